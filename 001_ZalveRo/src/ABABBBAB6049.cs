@@ -1,0 +1,55 @@
+using System.Resources;
+using ZalveRo;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Globalization;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Summary description for ProjectFieldSet.
+	/// </summary>
+	public sealed class ABABBBAB6049 : AAABBABB1507
+	{
+		private System.ComponentModel.IContainer components = null;
+		
+		/// <summary>
+		/// Sets up resources and culture before building the controls. This set has no fields of
+		/// its own, so its container is the only thing it needs to dispose.
+		/// </summary>
+		public ABABBBAB6049(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		{
+			AAABABAA1514(inResourceManager, inCultureInfo);
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing)
+		{
+			// Owned components are released only on an explicit dispose and not from a finalizer;
+			// the base class is always called afterwards.
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,65 @@
+using System.Resources;
+using ZalveRo;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Globalization;
+
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Summary description for RequirementFieldSet.
+	/// </summary>
+	public sealed class ABABBBBA6048 : AAABBABB1507
+	{
+		private System.ComponentModel.IContainer components = null;
+		
+		public ABABBBBA6048(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		{
+			AAABABAA1514(inResourceManager, inCultureInfo);
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+		}
+		#endregion
+		
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		{
+			// Load timing is recorded for every reply, including ones this set ignores. Only the
+			// requirements table is stored here.
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			
+			switch (inSendTableInstruction.BAAAABBB5495)
+			{
+					//	tRequirements
+				case BABBBAAA4166.BAAABAAB4213:
+					BBABAAAA302.ABABBABA5540 = inSendTableInstruction.ABABBABA5540;
+					break;
+			}
+		}
+	}
+}

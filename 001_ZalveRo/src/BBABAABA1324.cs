@@ -1,0 +1,1332 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Data;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace ZalveRo
+{
+	public class BBABAABA1324
+	{
+		private int itemCount;
+		private SqlDataAdapter dataAdapter;
+		private SqlConnection connection ;
+		private int fillResult;
+		private BBAABABA1332 sendTableSetHandlers;
+		private AAABABAB3305 testReporter = new AAABABAB3305 ();
+		private string connectionString = "NOTSET";
+		private BAAABAAB5493 tableSet = new BAAABAAB5493 ();
+		private string configFileName = "";
+		private string configArguments = "";
+		
+		public BBABAABA1324 (string inConnectionString, string inConfigFileName, string inConfigArguments)
+		{
+			connectionString = inConnectionString;
+			configFileName = inConfigFileName;
+			configArguments = inConfigArguments;
+			
+			connection = new SqlConnection (connectionString) ;
+			dataAdapter = new SqlDataAdapter () ;
+		}
+		
+		public void BBAABABB1331(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
+		{
+			bool firstOpenSucceeded = true;
+			
+			//If more than one thread path (childform and/or docked child) enters this routine, ensure 1 connection per database
+			if (connection.State == ConnectionState.Open) //can occur with >1 thread of "childform.embedded" or "docked childform"
+			{
+				connection.Close ();
+			}
+			
+			try
+			{
+				connection.Open () ;
+			}
+			catch (System.Exception exception1)
+			{
+				firstOpenSucceeded = false;
+				
+				if (configFileName == "")
+				{
+					Console.WriteLine ("[" + connection.State + "] " + exception1.Message);
+				}
+				else
+				{
+					MessageBox.Show ("[" + connection.State + "] " + exception1.Message, "Is SQL Server Running?");
+					
+					System.Windows.Forms.Application.DoEvents ();
+					
+					Process p = new Process () ;
+					p.StartInfo.FileName = configFileName;
+					p.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
+					p.StartInfo.Arguments = configArguments ;
+					p.Start () ;            // This actually runs the command.
+					
+					System.Windows.Forms.Application.DoEvents ();
+					p.WaitForExit () ;               // Wait for it to finish running.
+					p.Close () ;
+				}
+			}
+			
+			if (firstOpenSucceeded == false) //i.e. if the first SQL Server open failed, try once more
+			{
+				try
+				{
+					connection.Open () ;
+				}
+				catch (System.Exception exception2)
+				{
+					Console.WriteLine ("Second Attempt also failed [" + connection.State + "] " + exception2.Message);
+					System.Environment.Exit (4);
+				}
+			}
+			
+			if (connection.State == ConnectionState.Open)
+			{
+				string query = "" ;
+				LookupDataSet.BABBABAA2890 row ;
+				dataAdapter.SelectCommand = new SqlCommand () ;
+				dataAdapter.SelectCommand.Connection = connection ;
+				dataAdapter.SelectCommand.CommandType = CommandType.Text ;
+				
+				switch (inFillTableType)
+				{
+					case BABBBAAA4166.ABBABABB4243	:
+						tableSet.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tEditingForField WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBABBB5575) ;
+					break ;
+					case BABBBAAA4166.ABBABABA4244	:
+						tableSet.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tBibliographyStyle WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBABBA5576) ;
+					break ;
+					case BABBBAAA4166.ABBABAAB4245	:
+						tableSet.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFigureAndTableStyle WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBABAB5577) ;
+					break ;
+					case BABBBAAA4166.ABBABAAA4246	:
+						tableSet.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFootnoteStyle WHERE " + inWhereClause;
+						fillResult = dataAdapter.Fill (tableSet.AABBABAA5578) ;
+					break ;
+					case BABBBAAA4166.ABBAABBB4247	:
+						tableSet.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tCitationStyle WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBAABB5579) ;
+					break ;
+					case BABBBAAA4166.ABBAABBA4248	:
+						tableSet.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOutputStyleSet WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBAABA5580) ;
+					break ;
+					case BABBBAAA4166.ABBAABAB4249	:
+						itemCount = 0 ;
+						tableSet.AABBAAAA5582 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBBBBBBA0)))
+						{
+							itemCount++ ;
+							row = tableSet.AABBAAAA5582.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBBBBBA0), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABBAAAA5582.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABBAABAA4250	:
+						itemCount = 0 ;
+						tableSet.AABABBBB5583 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (AAAAAABA5628)))
+						{
+							itemCount++ ;
+							row = tableSet.AABABBBB5583.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AAAAAABA5628), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABABBBB5583.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABBAAABB4251	:
+						itemCount = 0 ;
+						tableSet.AABABBBA5584 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBABBBAA6178)))
+						{
+							itemCount++ ;
+							row = tableSet.AABABBBA5584.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBABBBAA6178), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABABBBA5584.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount ;
+					break ;
+					case BABBBAAA4166.ABBAAABA4252	:
+						itemCount = 0 ;
+						tableSet.AABABBAB5585 = new LookupDataSet.tForFieldComboBoxDataTable ();
+				
+						foreach (string name in System.Enum.GetNames (typeof (BABAAABA4700)))
+						{
+							itemCount++ ;
+							row = tableSet.AABABBAB5585.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAABA4700), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABABBAB5585.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount ;
+					break ;
+					case BABBBAAA4166.ABBAAAAB4253	:
+						tableSet.AABABBAA5586 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup" ;
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup WHERE " + inWhereClause ;
+						
+						fillResult = dataAdapter.Fill (tableSet.AABABBAA5586) ;
+					break ;
+					case BABBBAAA4166.ABBAAAAA4254	:
+						tableSet.AABABABB5587 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceTypeLookup ORDER BY theName" ;
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceTypeLookup WHERE " + inWhereClause + " ORDER BY theName";
+						
+						fillResult = dataAdapter.Fill (tableSet.AABABABB5587) ;
+					break ;
+					case BABBBAAA4166.ABABBBBB4255	:
+						itemCount = 0 ;
+						tableSet.AABABABA5588 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BAABBABA4708)))
+						{
+							itemCount++ ;
+							row = tableSet.AABABABA5588.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBABA4708), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							
+							tableSet.AABABABA5588.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+						
+					break;
+					case BABBBAAA4166.ABABBBBA4256	:
+						itemCount = 0 ;
+						tableSet.AABABAAB5589 = new LookupDataSet.tForFieldComboBoxDataTable ();
+				
+						foreach (string name in System.Enum.GetNames (typeof (AABABBAA2770)))
+						{
+							itemCount++ ;
+							row = tableSet.AABABAAB5589.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABABBAA2770), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABABAAB5589.AddtForFieldComboBoxRow (row) ;
+						}
+
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABBBAB4257	:
+						itemCount = 0 ;
+						tableSet.AABABAAA5590 = new LookupDataSet.tForFieldComboBoxDataTable ();
+
+						foreach (string name in System.Enum.GetNames (typeof (BBBAABBB2839)))
+						{
+							itemCount++;
+							row = tableSet.AABABAAA5590.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBAABBB2839), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABABAAA5590.AddtForFieldComboBoxRow (row) ;
+						}
+
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABBBAA4258	:
+						tableSet.AABAABBB5591 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImportFilterLookup ORDER BY theName" ;
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImportFilterLookup WHERE " + inWhereClause + " ORDER BY theName" ;
+						
+						fillResult = dataAdapter.Fill (tableSet.AABAABBB5591) ;
+					break ;
+					case BABBBAAA4166.ABABBABA4260	:
+						itemCount = 0 ;
+						tableSet.AABAABBA5592 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBAABAAB1333)))
+						{
+							itemCount++ ;
+							row = tableSet.AABAABBA5592.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABAAB1333), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABAABBA5592.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABBABB4259	:
+						itemCount = 0 ;
+						tableSet.AABAABAB5593 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBAABBBB4655)))
+						{
+							itemCount++ ;
+							row = tableSet.AABAABAB5593.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBBB4655), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABAABAB5593.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABBAAB4261	:
+						tableSet.ABBBAAAB5517 = new ListerDataSet.tItemForListerDataTable () ;
+						query = " SELECT tItem.ItemID, tItem.ItemTypeID, 'Item: ' + tItem.Name As Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1" +
+								"\r\n\t\t\t\t\t\t\t\t\t\tFROM tItem INNER JOIN" +
+								"\r\n\t\t\t\t\t\t\t\t\t\ttImage ON tItem.ImageID = tImage.ImageID LEFT OUTER JOIN" +
+								"\r\n\t\t\t\t\t\t\t\t\t\ttItemType ON tItem.ItemTypeID = tItemType.ItemTypeID" +
+								"\r\n\t\t\t\t\t\t\t\t\t\tWHERE  (tImage.ItemID = XXXX)" +
+								"\r\n\t\t\t\t\t\t\t\t\t\tUNION" +
+								"\r\n\t\t\t\t\t\t\t\t\t\tSELECT tDiagramItem.ItemIDofDiagram AS ItemID, tItem.ItemTypeID, 'Seen: ' + tItem.Name As Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1" +
+								"\r\n\t\t\t\t\t\t\t\t\t\tFROM   tItemType RIGHT OUTER JOIN" +
+								"\r\n\t\t\t\t\t\t\t\t\t\ttItem ON tItemType.ItemTypeID = tItem.ItemTypeID RIGHT OUTER JOIN" +
+								"\r\n\t\t\t\t\t\t\t\t\t\ttDiagramItem ON tItem.ItemID = tDiagramItem.ItemIDofDiagram LEFT OUTER JOIN" +
+								"\r\n\t\t\t\t\t\t\t\t\t\ttImage ON tDiagramItem.ImageID = tImage.ImageID" +
+								"\r\n\t\t\t\t\t\t\t\t\t\tWHERE (tImage.ItemID = XXXX)" +
+								"\r\n\t\t\t\t\t\t\t\t\t\tORDER BY Name";
+						query = query.Replace ("XXXX", inWhereClause).Replace ("\\\\r", " ").Replace ("\\\\t", " ").Replace ("\\\\n", " ");
+						dataAdapter.SelectCommand.CommandText = query ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBAAAB5517) ;
+					break ;
+					case BABBBAAA4166.ABABBAAA4262	:
+						itemCount = 0 ;
+						tableSet.AABAABAA5594 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBBBBBAB1)))
+						{
+							itemCount++ ;
+							row = tableSet.AABAABAA5594.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBBBBAB1), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABAABAA5594.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABABBB4263	:
+						itemCount = 0 ;
+						tableSet.AABAAABB5595 = new LookupDataSet.tForFieldComboBoxDataTable ();
+				
+						foreach (string name in System.Enum.GetNames (typeof (BABBAAAA1358)))
+						{
+							itemCount++ ;
+							row = tableSet.AABAAABB5595.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABBAAAA1358), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABAAABB5595.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount ;
+					break ;
+					case BABBBAAA4166.ABABABBA4264	:
+						itemCount = 0 ;
+						tableSet.AABAAABA5596 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBAABBBA4656)))
+						{
+							itemCount++ ;
+							row = tableSet.AABAAABA5596.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBBA4656), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABAAABA5596.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABABAB4265	:
+						itemCount = 0 ;
+						tableSet.AABAAAAB5597 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BAABBBAA4706)))
+						{
+							itemCount++ ;
+							row = tableSet.AABAAAAB5597.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAA4706), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABAAAAB5597.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABABAA4266	:
+						itemCount = 0 ;
+						tableSet.AABAAAAA5598 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (AABABBAB2769)))
+						{
+							itemCount++ ;
+							row = tableSet.AABAAAAA5598.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABABBAB2769), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AABAAAAA5598.AddtForFieldComboBoxRow (row) ;
+						}
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABAABB4267	:
+						itemCount = 0 ;
+						tableSet.AAABBBBB5599 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BAABBBAB4705)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABBBBB5599.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAB4705), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABBBBB5599.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABAABA4268	:
+						itemCount = 0 ;
+						tableSet.AAABBBBA5600 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBAAABAB5945)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABBBBA5600.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAB5945), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABBBBA5600.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABAAAB4269	:
+						itemCount = 0 ;
+						tableSet.AAABBBAB5601 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BABAAAAB2397)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABBBAB5601.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAB2397), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABBBAB5601.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABABAAAA4270	:
+						itemCount = 0 ;
+						tableSet.AAABBBAA5602 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (ABBBAABB3723)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABBBAA5602.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABBBAABB3723), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABBBAA5602.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABAABBBB4271	:
+						if (null == tableSet.AAABBABB5603) //only want a fill if this is our first time
+						{
+							itemCount = 0 ;
+							tableSet.AAABBABB5603 = new LookupDataSet.tForFieldComboBoxDataTable ();
+				
+							foreach (string name in System.Enum.GetNames (typeof (BBAABBAB4657)))
+							{
+								itemCount++ ;
+								row = tableSet.AAABBABB5603.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBAB4657), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAABBABB5603.AddtForFieldComboBoxRow (row) ;
+							}
+							
+							fillResult = itemCount;
+						}
+					break;
+					case BABBBAAA4166.ABAABBBA4272	:
+						itemCount = 0 ;
+						tableSet.AAABBAAB5605 = new LookupDataSet.tForFieldComboBoxDataTable ();
+				
+						foreach (string name in System.Enum.GetNames (typeof (BAABBABB4707)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABBAAB5605.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBABB4707), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABBAAB5605.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABAABBAB4273	:
+						itemCount = 0 ;
+						tableSet.AAABBABA5604 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (ABABABBA4520)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABBABA5604.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBA4520), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABBABA5604.AddtForFieldComboBoxRow (row) ;
+						}
+						
+						fillResult = itemCount;
+					break;
+
+					case BABBBAAA4166.ABAABBAA4274	:
+						if (null == tableSet.AAABBAAA5606)
+						{
+							itemCount = 0 ;
+							tableSet.AAABBAAA5606 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							
+							foreach (string name in System.Enum.GetNames (typeof (BABAAAAA2398)))
+							{
+								itemCount++ ;
+								row = tableSet.AAABBAAA5606.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAA2398), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAABBAAA5606.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount ;
+						}
+					break ;
+					case BABBBAAA4166.ABAABABB4275	:
+						itemCount = 0 ;
+						tableSet.AAABABBB5607 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BBAAABAA5946)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABABBB5607.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAA5946), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABABBB5607.AddtForFieldComboBoxRow (row) ;
+						}
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABAABABA4276	:
+						itemCount = 0 ;
+						tableSet.AAABABBA5608 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (AAAABBAB3313)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABABBA5608.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AAAABBAB3313), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABABBA5608.AddtForFieldComboBoxRow (row) ;
+						}
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABAABAAB4277	:
+						itemCount = 0 ;
+						tableSet.AAABABAB5609 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						foreach (string name in System.Enum.GetNames (typeof (BAABAABA5228)))
+						{
+							itemCount++ ;
+							row = tableSet.AAABABAB5609.NewtForFieldComboBoxRow () ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABAABA5228), name)) ;
+							row.BABAAABA92 = name.Replace ("_", " ") ;
+							tableSet.AAABABAB5609.AddtForFieldComboBoxRow (row) ;
+						}
+						fillResult = itemCount;
+					break;
+					case BABBBAAA4166.ABAAABBB4279	:
+						tableSet.AAABABAA5610 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vBibliographyStyleLookup ORDER BY theName" ;
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vBibliographyStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
+						
+						fillResult = dataAdapter.Fill (tableSet.AAABABAA5610);
+
+					break;
+					case BABBBAAA4166.ABAABAAA4278	:
+						tableSet.AAABAABB5611 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vCitationStyleLookup ORDER BY theName" ;
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vCitationStyleLookup WHERE " + inWhereClause + " ORDER BY theName" ;
+						
+						fillResult = dataAdapter.Fill (tableSet.AAABAABB5611) ;
+					break ;
+					case BABBBAAA4166.ABAAABBA4280	:
+						tableSet.AAABAABA5612 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFootnoteStyleLookup ORDER BY theName";
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFootnoteStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
+						
+						fillResult = dataAdapter.Fill (tableSet.AAABAABA5612);
+					break ;
+					case BABBBAAA4166.ABAAABAB4281	:
+						tableSet.AAABAAAB5613 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFigureAndTableStyleLookup ORDER BY theName";
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFigureAndTableStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
+						
+						fillResult = dataAdapter.Fill (tableSet.AAABAAAB5613) ;
+
+					break ;
+					case BABBBAAA4166.ABAAABAA4282	:
+						if (null == tableSet.AAABAAAA5614)
+						{
+							itemCount = 0 ;
+							tableSet.AAABAAAA5614 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							
+							foreach (string name in System.Enum.GetNames (typeof (AABBBBBB6079)))
+							{
+								itemCount++ ;
+								row = tableSet.AAABAAAA5614.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABBBBBB6079), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAABAAAA5614.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount ;
+						}
+					break ;
+					case BABBBAAA4166.ABAAAABB4283	:
+						if (null == tableSet.AAAABBBB5615)
+						{
+							itemCount = 0 ;
+							tableSet.AAAABBBB5615 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							
+							foreach (string name in System.Enum.GetNames (typeof (BABAAABB3163)))
+							{
+								itemCount++ ;
+								row = tableSet.AAAABBBB5615.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAABB3163), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAAABBBB5615.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount ;
+						}
+					break ;
+					case BABBBAAA4166.ABAAAABA4284	:
+						if (null == tableSet.AAAABBBA5616)
+						{
+							itemCount = 0 ;
+							tableSet.AAAABBBA5616 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							
+							foreach (string name in System.Enum.GetNames (typeof (ABABABBB4519)))
+							{
+								itemCount++ ;
+								row = tableSet.AAAABBBA5616.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBB4519), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAAABBBA5616.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount ;
+						}
+					break ;
+					case BABBBAAA4166.ABAAAAAB4285	:
+						if (null == tableSet.AAAABBAB5617)
+						{
+							itemCount = 0 ;
+							tableSet.AAAABBAB5617 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							
+							foreach (string name in System.Enum.GetNames (typeof (BAAAABAB3705)))
+							{
+								itemCount++ ;
+								row = tableSet.AAAABBAB5617.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAAAABAB3705), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAAABBAB5617.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount;
+						}
+					break;
+					case BABBBAAA4166.ABAAAAAA4286	:
+						if (null == tableSet.AAAABBAA5618)
+						{
+							itemCount = 0 ;
+							tableSet.AAAABBAA5618 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							
+							foreach (string name in System.Enum.GetNames (typeof (BBABABBB4647)))
+							{
+								itemCount++ ;
+								row = tableSet.AAAABBAA5618.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBABABBB4647), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAAABBAA5618.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount ;
+						}
+					break ;
+					case BABBBAAA4166.AABBBBBB4287	:
+						if (null == tableSet.AAAABABB5619)
+						{
+							itemCount = 0 ;
+							tableSet.AAAABABB5619 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						
+							foreach (string name in System.Enum.GetNames (typeof (BBAAAABA4156)))
+							{
+								itemCount++ ;
+								row = tableSet.AAAABABB5619.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAAABA4156), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAAABABB5619.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount;
+						}
+					break;
+					case BABBBAAA4166.AABBBBBA4288	:
+						tableSet.AAAABABA5620 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vHostLookup ORDER BY theName";
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vHostLookup WHERE " + inWhereClause + " ORDER BY theName";
+						
+						fillResult = dataAdapter.Fill (tableSet.AAAABABA5620) ;
+					break ;
+					case BABBBAAA4166.AABBBBAB4289	:
+						if (null == tableSet.AAAABAAB5621)
+						{
+							itemCount = 0 ;
+							tableSet.AAAABAAB5621 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							
+							foreach (string name in System.Enum.GetNames (typeof (BBBABAAB1557)))
+							{
+								itemCount++ ;
+								row = tableSet.AAAABAAB5621.NewtForFieldComboBoxRow () ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBABAAB1557), name)) ;
+								row.BABAAABA92 = name.Replace ("_", " ") ;
+								tableSet.AAAABAAB5621.AddtForFieldComboBoxRow (row) ;
+							}
+							fillResult = itemCount;
+						}
+					break;
+					case BABBBAAA4166.AABBBBAA4290	:
+						tableSet.ABBBABAB5513 = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults";
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults WHERE " + inWhereClause;
+						
+						fillResult = dataAdapter.Fill (tableSet.ABBBABAB5513) ;
+					break;
+					
+					case BABBBAAA4166.BABBABBB4167	:
+						if ("" == inWhereClause.Trim ())
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT vBrowser.* FROM vBrowser";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = inWhereClause;
+						}
+						
+						fillResult = dataAdapter.Fill (tableSet.BAAAABAA5498);
+						
+						tableSet.LastFillResultFor_theBrowserTable = fillResult;
+					break;
+					case BABBBAAA4166.BABBABBA4168	:
+						tableSet.BAAAAABB5499.Clear();
+						
+						if ("" == inWhereClause.Trim ())
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT vBrowser.* FROM vBrowser";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT vBrowser.* FROM vBrowser WHERE " + inWhereClause;
+						}
+						
+						fillResult = dataAdapter.Fill (tableSet.BAAAAABB5499);
+					break;
+					case BABBBAAA4166.BABBAABB4171	:
+						tableSet.BAAAAAAB5501 = new TreeDataSet.vForceAcceptanceDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT ItemTypeID, ForceAcceptance FROM vForceAcceptance";
+						fillResult = dataAdapter.Fill (tableSet.BAAAAAAB5501) ;
+					break ;
+					case BABBBAAA4166.BABBABAA4170	:
+						if (tableSet.BAAAABAB5497 == null)
+						{
+							tableSet.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
+						}
+						else if (tableSet.BAAAABAB5497.Rows.Count != 0)
+						{
+							tableSet.BAAAABAB5497.Clear();
+						}
+						
+						if (inWhereClause == "")
+						{
+							dataAdapter.SelectCommand.CommandText = 	"SELECT	ItemTypeID, " +
+																		"Name AS ItemTypeName, " +
+																		"Container, " +
+																		"ItemTypeClassificationID, " +
+																		"CreateString, " +
+																		"CreateDocumentation, " +
+																		"ShowGeneralTabPage, " +
+																		"ShowAttributesTabPage, " +
+																		"ShowDocumentationTabPage, " +
+																		"ShowOperationsTabPage, " +
+																		"ShowFormalArgumentsTabPage, " +
+																		"ShowDiagramsTabPage, " +
+																		"ShowFilesTabPage, " +
+																		"ShowNestedTabPage, " +
+																		"ShowComponentsTabPage, " +
+																		"ShowAppearsTabPage, " +
+																		"ShowLinkedToTabPage, " +
+																		"ConfirmOnPlacement, " +
+																		"ShowColoursTabPage " +
+																		"FROM tItemType " +
+																		"ORDER BY ItemTypeName";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = 	"SELECT 	ItemTypeID, " +
+																		"Name AS ItemTypeName, " +
+																		"Container, " +
+																		"ItemTypeClassificationID, " +
+																		"CreateString, " +
+																		"CreateDocumentation, " +
+																		"ShowGeneralTabPage, " +
+																		"ShowAttributesTabPage, " +
+																		"ShowDocumentationTabPage, " +
+																		"ShowOperationsTabPage, " +
+																		"ShowFormalArgumentsTabPage, " +
+																		"ShowDiagramsTabPage, " +
+																		"ShowFilesTabPage, " +
+																		"ShowNestedTabPage, " +
+																		"ShowComponentsTabPage, " +
+																		"ShowAppearsTabPage, " +
+																		"ShowLinkedToTabPage, " +
+																		"ConfirmOnPlacement, " +
+																		"ShowColoursTabPage" +
+																		" FROM tItemType " + 
+																		" WHERE " + inWhereClause + " ORDER BY ItemTypeName";
+						}
+
+						fillResult = dataAdapter.Fill (tableSet.BAAAABAB5497) ;
+					break ;
+					case BABBBAAA4166.BABBABAB4169	:
+						if (null == tableSet.BAAAAABA5500)
+						{
+							tableSet.BAAAAABA5500 = new TreeDataSet.tNumberOfItemsDataTable () ;
+						}
+						else
+						{
+							tableSet.BAAAAABA5500.Clear () ;
+						}
+
+						dataAdapter.SelectCommand.CommandText = "[CountOfItems]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.BAAAAABA5500) ;
+					break ;
+					case BABBBAAA4166.BABBAABA4172	:
+						if (null == tableSet.ABABAABB4523)
+						{
+							tableSet.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable () ;
+						}
+						else
+						{
+							tableSet.ABABAABB4523.Clear () ;
+						}
+
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tDiagram WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABABAABB4523) ;
+					break ;
+					case BABBBAAA4166.BABAABBA4184	:
+						if (null == tableSet.ABBBBAAA5510)
+						{
+							tableSet.ABBBBAAA5510 = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable () ;
+						}
+						else
+						{
+							tableSet.ABBBBAAA5510.Clear () ;
+						}
+
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemTableForDriverForWeb WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBAAA5510) ;
+					break ;
+					case BABBBAAA4166.BABAABBB4183	:
+						tableSet.ABBBBAAB5509 = new tDiagramListDataSet.vDiagramListDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramList WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBAAB5509) ;
+					break ;
+					case BABBBAAA4166.BABAABAB4185	:
+						tableSet.ABBBABBB5511 = new tItemListDataSet.vItemListDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemList WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBABBB5511) ;
+					break ;
+					case BABBBAAA4166.BABBAAAB4173	:
+						tableSet.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem " +
+																 " WHERE " + inWhereClause + " ORDER BY tDiagramItem.Z";
+
+						fillResult = dataAdapter.Fill (tableSet.AAAABBAA4082) ;
+					break ;
+					case BABBBAAA4166.BABBAAAA4174	:
+						tableSet.ABBBBBBA5504 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBBBA5504) ;
+					break ;
+					case BABBBAAA4166.BABABBBB4175	:
+						tableSet.ABBBBBBB5503 = new tItemDataSet.tItemDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT tItem.* FROM tItem WHERE (ParentItemID = 0)" ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBBBB5503) ;
+					break ;
+					case BABBBAAA4166.BABABBBA4176	:
+						tableSet.ABBBBABB5507 = new DesignerDataSet.tNamesForItemAndStereotypeDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT tItem.Name AS ItemName, tStereotype.Name AS StereotypeName, tItem.ItemID, tStereotype.StereotypeID " + 
+																 "FROM tItem INNER JOIN tStereotype ON tItem.StereotypeID = tStereotype.StereotypeID " +
+																 "WHERE " + inWhereClause;
+																 
+						fillResult = dataAdapter.Fill (tableSet.ABBBBABB5507) ;
+					break ;
+					case BABBBAAA4166.BABABBAB4177	:
+						tableSet.ABBBBABA5508 = new DesignerDataSet.spWhereDoIAppearDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT DiagramItemID, ItemIDofDiagram, ItemID FROM tDiagramItem WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBABA5508) ;
+					break ;
+					case BABBBAAA4166.BABABBAA4178	:
+						tableSet.BAAAAAAA5502 = new tProfileDataSet.tProfileDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tProfile WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.BAAAAAAA5502) ;
+					break ;
+					case BABBBAAA4166.BABABABB4179	:
+						tableSet.ABBBBBAA5506 = new vStereotypeDataSet.vStereotypeDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype WHERE " + inWhereClause + " ORDER BY StereotypeName";
+						fillResult = dataAdapter.Fill (tableSet.ABBBBBAA5506);
+					break ;
+					case BABBBAAA4166.BABAAABB4187	:
+						tableSet.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype ORDER BY StereotypeName" ;
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype WHERE " + inWhereClause + " ORDER BY StereotypeName";
+						
+						fillResult = dataAdapter.Fill (tableSet.ABBBABBA5512) ;
+					break ;
+					case BABBBAAA4166.BABABABA4180	:
+						tableSet.ABBBBBAB5505 = new DesignerDataSet.tDiagramsOfItemDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT tItem.ParentItemID, tItem.Name, tItem.ItemID FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID " +
+																 "INNER JOIN tItemTypeClassification ON tItemType.ItemTypeClassificationID = tItemTypeClassification.ItemTypeClassificationID " +
+																 "WHERE (tItemTypeClassification.ItemTypeClassificationID = 2) AND " + inWhereClause;
+
+						fillResult = dataAdapter.Fill (tableSet.ABBBBBAB5505) ;
+					break ;
+					case BABBBAAA4166.BABABAAB4181	:
+						tableSet.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramItemHelper WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AAAABABB4083) ;
+					break ;
+
+					case BABBBAAA4166.BABAABAA4186	:
+						if (null == tableSet.ABBBAAAA5518)
+						{
+							tableSet.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
+						}
+						else
+						{
+							tableSet.ABBBAAAA5518.Clear();
+						}
+
+
+						if ("" == inWhereClause.Trim ())
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItem";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItem WHERE " + inWhereClause;
+						}
+						
+						fillResult = dataAdapter.Fill (tableSet.ABBBAAAA5518);
+					break ;
+
+					case BABBBAAA4166.BABAAABA4188	:
+						tableSet.ABBABBBB5519 = new vAppearsDataSet.vAppearsDataTable () ;
+						if ("" == inWhereClause.Trim ())
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vAppears";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vAppears WHERE " + inWhereClause;
+						}
+						
+						fillResult = dataAdapter.Fill (tableSet.ABBABBBB5519);
+					break ;
+					case BABBBAAA4166.BABAAAAB4189	:
+						tableSet.ABBABBBA5520 = new vLinkDataSet.vLinkDataTable ();
+						
+						if ("" == inWhereClause.Trim ())
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vLink";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vLink WHERE " + inWhereClause;
+						}
+						
+						fillResult = dataAdapter.Fill (tableSet.ABBABBBA5520) ;
+
+					break ;
+					case BABBBAAA4166.BABABAAA4182	:
+						tableSet.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable () ;
+						
+						if ("" == inWhereClause.Trim ())
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT tItem.ItemID, tItem.ItemTypeID, tItem.Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID ORDER BY tItem.Name";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT tItem.ItemID, tItem.ItemTypeID, tItem.Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID WHERE " + inWhereClause + " ORDER BY tItem.Name";
+						}
+						
+						fillResult = dataAdapter.Fill (tableSet.ABBBABAA5514);
+					break ;
+					case BABBBAAA4166.BAABBBBB4191	:
+						tableSet.ABBBAABB5515 = new ListerDataSet.tItemForListerDataTable();
+						query = 		"SELECT     tItem.ItemID, tItem.ItemTypeID, 'DIAG: ' + REPLACE(REPLACE(CAST(tDiagramItem.Deleted AS varchar), '1', '[x] '), '0', '') + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 " +
+										"FROM         tItem INNER JOIN " +
+										"              tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID RIGHT OUTER JOIN " +
+										"              tDiagramItem ON tItem.ItemID = tDiagramItem.ItemIDofDiagram " +
+										" WHERE     (tDiagramItem.ItemID = XXXX) " +
+										" UNION " +
+										" SELECT     tItem.ItemID, tItem.ItemTypeID, 'NAME: ' + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 " +
+										"FROM         tItem INNER JOIN " +
+										" tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID " +
+										" WHERE tItem.ItemID <> XXXX AND PATINDEX('%' + @searchString + '%',LOWER(tItem.Name)) > 0 " +
+										" UNION " +
+										" SELECT tItem.ItemID, tItem.ItemTypeID, 'DOCO: ' + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 " +
+										"FROM tItem INNER JOIN " +
+										" tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID " +
+										" WHERE tItem.ItemID <> XXXX AND PATINDEX('%' + @searchString + '%',LOWER(tItem.Documentation)) > 0 " +
+										" ORDER BY Name";
+										
+						int indexOfWildCard = inWhereClause.IndexOf ("[|]");
+						if (indexOfWildCard > 1)
+						{
+							string firstPart = inWhereClause.Substring (0, indexOfWildCard);
+							string secondPart = inWhereClause.Substring ((indexOfWildCard + 3), (inWhereClause.Length - (indexOfWildCard + 3)));
+							query = query.Replace ("XXXX", firstPart);
+							dataAdapter.SelectCommand.Parameters.AddWithValue ("@searchString", secondPart);
+							dataAdapter.SelectCommand.CommandText = query;		
+							dataAdapter.SelectCommand.CommandType = CommandType.Text;
+							fillResult = dataAdapter.Fill (tableSet.ABBBAABB5515);
+						}
+						
+					break ;
+					case BABBBAAA4166.BAABBBBA4192	:
+						tableSet.ABBBAABA5516 =  new ListerDataSet.tItemForListerDataTable ();
+						query =	"SELECT tItem.ItemID, tItem.ItemTypeID, 'From: ' + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 "+
+							            "FROM tItem INNER JOIN " +
+										" tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID INNER JOIN " +
+										" tLink ON tItem.ItemID = tLink.FromItemID WHERE (tLink.ToItemID = XXXX) " +
+										"UNION " +
+            							"SELECT tItem.ItemID, tItem.ItemTypeID, 'To  : ' + tItem.Name As Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 " +
+										"FROM tItem INNER JOIN " +
+										" tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID INNER JOIN " +
+										" tLink ON tItem.ItemID = tLink.ToItemID WHERE (tLink.FromItemID = XXXX) ORDER BY Name";
+						query = query.Replace ("XXXX", inWhereClause) ;
+						dataAdapter.SelectCommand.CommandText = query ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBAABA5516) ; 
+
+					break ;
+					case BABBBAAA4166.BABAAAAA4190	:
+						tableSet.ABBABBAB5521 = new vImageExtendedDataSet.vImageExtendedDataTable ();
+						
+						if ("" == inWhereClause.Trim ())
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImageExtended";
+						}
+						else
+						{
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImageExtended WHERE " + inWhereClause;
+						}
+						
+						fillResult = dataAdapter.Fill (tableSet.ABBABBAB5521) ;
+
+					break ;
+					case BABBBAAA4166.BAABBAAA4198	:
+						tableSet.ABBAABBB5527 = new tActorDataSet.tActorDataTable ();
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tActor WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAABBB5527) ;
+					break ;
+					case BABBBAAA4166.BAABBAAB4197	:
+						tableSet.ABBABAAA5526 = new tClassDataSet.tClassDataTable (); 
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tClass WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABAAA5526) ;
+					break ;
+					case BABBBAAA4166.BAABBBAA4194	:
+						tableSet.ABBABABB5523 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						dataAdapter.SelectCommand.CommandText = "[ListOfClassTypes]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABABB5523) ;
+					break ;				
+					case BABBBAAA4166.BAABBABA4196	:
+						tableSet.ABBABAAB5525 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "[ListOfConcurrency]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABAAB5525) ;
+					break ;				
+					case BABBBAAA4166.BAABBABB4195	:
+						tableSet.ABBABABA5524 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "[ListOfMultiplicity]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABABA5524) ;
+					break ;
+					case BABBBAAA4166.BAABABBB4199	:
+						tableSet.ABBAABAB5529 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						dataAdapter.SelectCommand.CommandText = "[ListOfVisibility]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAABAB5529) ;
+					break ;
+					case BABBBAAA4166.BAABABBA4200	:
+						tableSet.ABBAABAA5530 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						dataAdapter.SelectCommand.CommandText = "[ListOfImages]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAABAA5530) ;
+					break ;
+					case BABBBAAA4166.BAABABAB4201	:
+						tableSet.ABBAABBA5528 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						dataAdapter.SelectCommand.CommandText = "SELECT     tItem.Name AS theName, tStereotype.StereotypeID AS theID, tItem.ItemID as theItemID,tStereotype.ItemTypeID " +
+																 "FROM         tStereotype INNER JOIN " +
+																 "tItem ON tStereotype.ItemID = tItem.ItemID INNER JOIN " +
+																 "tImage ON tItem.ImageID = tImage.ImageID WHERE " + inWhereClause + " ORDER BY Name";
+						fillResult = dataAdapter.Fill (tableSet.ABBAABBA5528) ;
+					break ;
+					case BABBBAAA4166.BAABAABA4204	:
+						tableSet.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tAttribute WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAAAB5533) ;
+					break ;
+					case BABBBAAA4166.BAABABAA4202	:
+						tableSet.ABBAAABB5531 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ReturnTypeClassificationID AS theID FROM tReturnTypeClassification ORDER BY Name" ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAABB5531) ;
+					break ;
+					case BABBBAAA4166.BAABAABB4203	:
+						tableSet.ABBAAABA5532 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ContainmentID AS theID FROM tContainment ORDER BY Name" ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAABA5532) ;
+					break ;
+					case BABBBAAA4166.BAABAAAB4205	:
+						tableSet.ABABBBBB5535 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						dataAdapter.SelectCommand.CommandText = "[ListOfHeaders]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABABBBBB5535) ;
+					break ;
+					case BABBBAAA4166.BAABAAAA4206	:
+						tableSet.ABABBBBA5536 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						dataAdapter.SelectCommand.CommandText = "[ListOfFooters]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABABBBBA5536) ;
+					break ;
+					case BABBBAAA4166.BAAABBBA4208	:
+						tableSet.ABABBBAB5537 = new tModelDataSet.tModelDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tModel WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABABBBAB5537) ;
+					break ;
+					case BABBBAAA4166.BAAABBBB4207	:
+						tableSet.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOperation WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAAAA5534) ;
+					break ;
+					case BABBBAAA4166.ABBBBBAB4225	:
+						tableSet.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImage WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABAABBAA5554) ;
+					break ;
+					case BABBBAAA4166.ABBBBBAA4226	:
+						tableSet.ABAABABB5555 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ItemTypeClassificationID AS theID FROM tItemTypeClassification ORDER BY Name" ;
+						fillResult = dataAdapter.Fill (tableSet.ABAABABB5555) ;
+					break ;
+					case BABBBAAA4166.BAAABBAA4210	:
+						tableSet.ABABABAB5545 = new tItemTypeDataSet.tItemTypeDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItemType WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABABABAB5545) ;
+					break ;
+					case BABBBAAA4166.BAAAAABA4220	:
+						tableSet.ABABAABA5548 = new tPackageDataSet.tPackageDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tPackage WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABABAABA5548) ;
+					break ;
+					case BABBBAAA4166.ABBBBABB4227	:
+						tableSet.ABAABABA5556 = new LookupDataSet.tForFieldComboBoxDataTable();
+						dataAdapter.SelectCommand.CommandText = "[ListOfProjects]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABAABABA5556) ;
+					break ;
+					case BABBBAAA4166.ABBBAAAB4237	:
+						tableSet.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tUseCase WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAAAAA5566) ;
+					break ;
+					case BABBBAAA4166.ABBBAABA4236	:
+						tableSet.ABAAAAAB5565 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "[ListOfActors]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;						
+						fillResult = dataAdapter.Fill (tableSet.ABAAAAAB5565);
+					break ;
+					
+					case BABBBAAA4166.ABBBBAAB4229	:
+						tableSet.ABAAABBB5559 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "[ListOfRequirementTypes]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAABBB5559) ;
+					break ;
+					case BABBBAAA4166.ABBBBAAA4230	:
+						tableSet.ABAAABBA5560 = new LookupDataSet.tForFieldComboBoxDataTable();
+						dataAdapter.SelectCommand.CommandText = "[ListOfGoConditions]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAABBA5560);
+					break ;
+					case BABBBAAA4166.ABBBABBB4231	:
+						tableSet.ABAAAABB5563 = new LookupDataSet.tForFieldComboBoxDataTable();
+						dataAdapter.SelectCommand.CommandText = "[ListOfExpectedTimes]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAAABB5563) ;
+					break ;
+					case BABBBAAA4166.ABBBABBA4232	:
+						tableSet.ABAAABAA5562 = new LookupDataSet.tForFieldComboBoxDataTable() ;
+						dataAdapter.SelectCommand.CommandText = "[ListOfReleases]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAABAA5562);
+					break ;
+					case BABBBAAA4166.ABBBABAB4233	:
+						tableSet.ABAAABAB5561 = new LookupDataSet.tForFieldComboBoxDataTable();
+						dataAdapter.SelectCommand.CommandText = "[ListOfBookmarks]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAABAB5561);
+					break ;
+					case BABBBAAA4166.ABBBAABB4235	:
+						tableSet.ABAAAABA5564 = new LookupDataSet.tForFieldComboBoxDataTable();
+						dataAdapter.SelectCommand.CommandText = "[ListOfItemTypes]";
+						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAAABA5564) ;
+					break ;
+					case BABBBAAA4166.ABBBABAA4234	:
+						tableSet.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tRequirement WHERE " + inWhereClause;
+						fillResult = dataAdapter.Fill (tableSet.ABAABAAA5558) ;
+					break ;
+					
+					case BABBBAAA4166.ABBBBABA4228	:
+						tableSet.ABAABAAB5557 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT tItem.ParentItemID AS AlsoLimitToItemID, vOrderedReferenceAttributes.LimitToItemID, tItem.ItemID, vOrderedReferenceAttributes.ReferenceAttributeName, tItem.Name FROM tItem LEFT OUTER JOIN vOrderedReferenceAttributes ON tItem.StereotypeID = vOrderedReferenceAttributes.StereotypeID " + 
+																				" WHERE (tItem.ParentItemID = " + inItemID.ToString() + ") AND (vOrderedReferenceAttributes.LimitToItemID = " + inItemID.ToString() + ")";
+						fillResult = dataAdapter.Fill (tableSet.ABAABAAB5557);
+					break;
+					
+					case BABBBAAA4166.ABBBAAAA4238	:
+						tableSet.AABBBBAB5569 = new tParentDataSet.tParentDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT        tItem.ItemID, tItem.ParentItemID, tItem_1.Name AS ParentItemName, tItemType.Name AS ItemTypeName, vStereotype.StereotypeName" +
+						"	FROM            tItem INNER JOIN " +
+						"	tItem AS tItem_1 ON tItem.ParentItemID = tItem_1.ItemID INNER JOIN " +
+						"	tItemType ON tItem_1.ItemTypeID = tItemType.ItemTypeID LEFT OUTER JOIN " +
+						"	vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID" +
+						"	WHERE        (" + inWhereClause + ")";
+						fillResult = dataAdapter.Fill (tableSet.AABBBBAB5569) ;
+					break ;
+					
+					case BABBBAAA4166.ABBBBBBA4224	:
+						tableSet.ABAABBAB5553 = new tStereotypeDataSet.tStereotypeDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tStereotype WHERE " + inWhereClause;
+						fillResult = dataAdapter.Fill (tableSet.ABAABBAB5553) ;
+					break ;
+					case BABBBAAA4166.ABBABBBA4240	:
+						tableSet.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tSearchAttribute WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBBABA5572) ;
+					break ;
+					case BABBBAAA4166.ABBABBAB4241	:
+						tableSet.AABBBAAB5573 = new tHostDataSet.tHostDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tHost WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBBAAB5573) ;
+					break ;
+					case BABBBAAA4166.ABBABBAA4242	:
+						tableSet.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImportFilter WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.AABBBAAA5574) ;
+					break ;
+					case BABBBAAA4166.ABBABBBB4239	:
+						tableSet.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable () ;
+						
+						if (inWhereClause == "")
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields";
+						else
+							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields WHERE " + inWhereClause;
+						
+						fillResult = dataAdapter.Fill (tableSet.AABBAAAB5581) ;
+					break ;
+				}
+
+				tableSet.BAAABAAA5494 = inConsumer;
+				tableSet.BAAAABBB5495 = inFillTableType;
+
+				
+				if (connection.State == ConnectionState.Open)
+				{
+					connection.Close();
+				}
+				
+				OnSendTableSet (this, tableSet, new System.EventArgs ());
+			}
+		}
+		
+		public event BBAABABA1332 BBAABBAA1330
+		{
+			[MethodImpl (MethodImplOptions.Synchronized)]
+			add
+			{
+				sendTableSetHandlers += value;
+			}
+			[MethodImpl (MethodImplOptions.Synchronized)]
+			remove
+			{
+				sendTableSetHandlers -= value;
+			}
+		}
+		
+		protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+		{
+			if (sendTableSetHandlers != null) 
+			{
+				sendTableSetHandlers.Invoke(this, inSendTableInstruction, e);
+			}
+			return true;
+		}
+		
+		public bool AABABBBB207(StreamWriter inStreamWriter)
+		{
+			bool result = true;
+			testReporter.AAABABAA3306 (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
+			return (result);
+		}
+		public delegate bool BBAABABA1332(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
+	}
+}

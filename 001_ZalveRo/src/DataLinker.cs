@@ -1,0 +1,40 @@
+using System.Windows.Forms;
+using System.IO;
+
+using Word = Microsoft.Office.Interop.Word;
+using Excel = Microsoft.Office.Interop.Excel;
+using SQLDMO;
+
+
+namespace ZalveRo
+{
+	public partial class DataLinker : WindowViewer
+	{
+        /// <summary>
+        /// Start, Stop, Attach and Connect clicks all go to this engine.
+        /// </summary>
+        private DataLinkerEngine theDataLinkerEngine = new DataLinkerEngine();
+
+		public DataLinker()
+		{
+		InitializeComponent();
+
+        				
+		} // DataLinker
+
+    /// <summary>
+    /// Always returns true; the base viewer does all the writing.
+    /// </summary>
+    public bool WriteToTextFile(StreamWriter inStreamWriter)
+    {
+        bool result = true;
+
+        base.WriteToTextFile(inStreamWriter);
+
+        return result;
+
+    } // WriteToTextFile(StreamWriter inStreamWriter)
+
+		
+	} // class DataLinker
+} // namespace ZalveRo

@@ -1,0 +1,930 @@
+using System;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Data;
+
+namespace ZalveRo
+{
+	public partial class Designer : DesignerBase
+	{
+		private void HandleShowOrHide(CommandType inCommandType)
+		{
+			// Showing or hiding a diagram affects every row in Diag; the other commands affect
+			// only the selected diagram items.
+			if ( inCommandType == CommandType.ShowDiagram || inCommandType == CommandType.HideDiagram)
+			{
+
+				foreach( tDiagramDataSet.tDiagramRow oDiagram in theDiagramDataSet.Diag )
+				{
+					oDiagram.ShowDiagram = (inCommandType == CommandType.ShowDiagram );
+					showInDiagram = oDiagram.ShowDiagram;
+					HandleShowOrHideDiagram(oDiagram.DiagName.ToString().Trim() ,oDiagram.DiagType.ToString().Trim(), oDiagram.FolderName.ToString().Trim());
+					invalidate = true;
+				}			
+			}
+
+				// We are dealing with Lines or Shape
+			else
+			{
+				if ( NumberSelected > 0 )
+				{
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+					{
+						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.ItemID);
+						// Only selected items change. Show commands clear the same Hide flags that
+						// the matching Hide commands set.
+						if ( oHelper.IsSelected == 1 )
+						{
+							switch(inCommandType)
+							{
+								case CommandType.HideShapes:
+									oDiagramItem.HideShapes = true;
+									break;
+								case CommandType.HideLinks:
+									oDiagramItem.HideLinks = true;
+									break;
+								case CommandType.HideRoleName:
+									oDiagramItem.HideRolename = true;
+									break;
+								case CommandType.HideMultiplicity:
+									oDiagramItem.HideMultiplicity = true;
+									break;
+								case CommandType.ShowShapes:
+									oDiagramItem.HideShapes = false;
+									break;
+								case CommandType.ShowLinks:
+									oDiagramItem.HideLinks = false;
+									break;
+								case CommandType.ShowRoleName:
+									oDiagramItem.HideRolename = false;
+									break;
+								case CommandType.ShowMultiplicity:
+									oDiagramItem.HideMultiplicity = false;
+									break;
+								default:
+									MessageBox.Show("Invalid inCommandType passed into Designer.HandleShowOrHide");
+									break;
+							}
+						}
+					}
+				}
+				invalidate = true;
+			}
+
+			// The canvas is always redrawn, even when nothing was selected.
+			DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false,false, zoom);
+
+		}
+
+		private void HandleHideShapesAndLinks()
+		{
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			{
+				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
+				{
+					HandleHideMyShapes();
+					break;
+				}
+			}
+		}
+
+		private void HandleShowShapesAndLinks()
+		{
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			{
+				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
+				{
+					HandleShowMyShapes();
+					break;
+				}
+			}
+		}
+
+		private void HandleHideMultiplicity()
+		{
+			if ( NumberSelected > 0 )
+			{
+				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+				{
+					oHelper = FindHelperRow(oDiagramItem.ItemID);
+				}
+				DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false,false, zoom);
+			}
+
+		}
+
+		private void FlipDiagramItem()
+		{
+
+			int tmp = 0;
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			{
+				oHelper = FindHelperRow(oDiagramItem.ItemID);
+				// Non-short-circuit & is used, so FindHelperRow is always called and oHelper is
+				// read for every row, lines or not.
+				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
+				{
+					// Swapping the From and To ids reverses the direction of the line. Every
+					// selected line is swapped until the user answers Yes, which renames that line
+					// and stops the loop; lines after it are not flipped.
+					tmp = oDiagramItem.FromDiagramItemID;
+					oDiagramItem.FromDiagramItemID = oDiagramItem.ToDiagramItemID;
+					oDiagramItem.ToDiagramItemID = tmp;
+					
+					DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false,false, zoom);
+					// The prompt comes after the redraw, so the user sees the reversed line before
+					// deciding whether it gets a new name.
+					DialogResult myDialogResult = MessageBox.Show(HANDLE_FLIP_DATA, HANDLE_FLIP_CAPTION , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+					if ( myDialogResult == DialogResult.Yes)
+					{
+						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.ItemID);
+						break;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// The new link name is built from the names of the items at both ends. If either end id
+		/// matches no row, that item id stays 0 and its name stays empty.
+		/// </summary>
+		private void HandleNamingFlip(int inFromDiagramItemID, int inToDiagramItemID, ItemTypeID inItemTypeID , int inItemID)
+		{
+			string newName = "";
+			string FromName = "";
+			string ToName = "";
+			int  FromItemID=0;
+			int  ToItemID = 0;
+
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in theDiagramDataSet.DiagItem )		
+			{
+				if ( oDiagramLink.DiagramItemID == inFromDiagramItemID )
+				{
+					FromItemID  =oDiagramLink.ItemID;
+					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(FromItemID);
+					FromName = oHelper.Name;
+					break;
+				}
+			}
+
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in theDiagramDataSet.DiagItem )		
+			{
+				if ( oDiagramLink.DiagramItemID == inToDiagramItemID )
+				{
+					ToItemID  =oDiagramLink.ItemID;
+					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(ToItemID);
+					ToName = oHelper.Name;
+					break;
+				}
+			}
+
+			// LinkNaming is created on first use and reused after that.
+			if ( linkNaming == null )
+			{
+				linkNaming = new LinkNaming( int32Parameter1, int32Parameter2  );
+			}
+
+			// The item table is filled only when it is missing or empty, so NameLink always gets a
+			// loaded table.
+			if ( theDiagramDataSet.ItemID == null || theDiagramDataSet.ItemID.Rows.Count == 0 )
+			{
+				OnFillTable(this, FillTable.BasicItemType,DatabaseAction.FillTable,"",0, new System.EventArgs());
+			}
+
+
+			newName = linkNaming.NameLink(inItemTypeID, FromItemID,ToItemID, FromName, ToName, theDiagramDataSet.ItemID);
+
+			// The model is reloaded after the rename so the canvas shows the new name.
+			OnChangeItemName(this, inItemTypeID, inItemID, newName, new System.EventArgs());
+			LoadModelNew();
+
+		}
+
+		private void HandleFlipDiagramItem()
+		{
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			{
+				oHelper = FindHelperRow(oDiagramItem.ItemID);
+				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
+				{
+					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.ItemID);
+					break;
+				}
+			}
+
+				
+		}
+
+		public bool PrepareForActivate()
+		{
+			currentMode = DesignerMode.UserCanViewViewColumn;
+			keyIsDown = false;
+			return true;
+		}
+		
+
+		private void Designer_DoubleClick(object sender, EventArgs e)
+		{
+			System.Diagnostics.Trace.Assert(overItemID >= 0, "The OverItemID        is negative", "Should have been set by Designer_MouseDown");
+			System.Diagnostics.Trace.Assert(overDiagramItemID >= 0, "The OverDiagramItemID is negative", "Should have been set by Designer_MouseDown");
+			bool showParentDesigner = false;
+
+			// When the user double clicks on a shape that has a child diagram, that child diagram should be disaplyed.
+			// To check to see if something has a child diagram, we really do not need to check for composite
+			// or component, we can determine if an object has a child diagram by running the query.
+			if ( overItemTypeID == ItemTypeID.Composite | 
+					overItemTypeID == ItemTypeID.Component | 
+					overItemTypeID == ItemTypeID.AssemblyClass |
+					overItemTypeID == ItemTypeID.Complex)
+			{
+				// The item table is refilled with the children of the clicked item. A non-empty
+				// result means it has a child diagram to open.
+				OnFillTable(this, currentFillTable, DatabaseAction.RunQuery , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
+				if ( theDiagramDataSet.tItem.Count > 0 )
+				{
+					showParentDesigner = true;
+				}
+			}
+			
+			if ( showParentDesigner )
+			{
+				
+				LeaveDiagram(false);
+				// arrivedFromParentDiagram is true only while the jump events run, so handlers can
+				// tell this entry apart from normal navigation.
+				arrivedFromParentDiagram = true;
+				OnIndicateAction(this, CommandType.JumpToChildDiagram, overItemTypeID,0,overItemID,MouseX, MouseY, 0,"", new System.EventArgs());
+				OnJumpToChildDiagramOf(this,overItemID,e);
+				arrivedFromParentDiagram = false;
+			}
+			else
+			{
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+				{
+					if ( oDiagramItem.DiagramItemID == overDiagramItemID )
+					{
+						// Without a child diagram, a double-click shows an item's shapes when its
+						// glossary description has the string, and hides them otherwise.
+						if (CheckForStringInGlossaryDescription(oDiagramItem))
+						{
+							HandleShowMyShapes();
+							break;
+						}
+						HandleHideMyShapes();
+						break;
+					}
+				}
+			}
+		}
+
+
+
+		private void theEditBox_Validated(object sender, EventArgs e)
+		{
+			if ( editItemTypeID != ItemTypeID.Null)
+			{
+				// An edit id of 0 means no edit is pending. Returning here leaves editItemTypeID
+				// as it is.
+				if ( editItemID == 0 )
+				{
+					return;
+				}
+
+				// Names are cut to 100 characters before saving; the user is told after the text
+				// has already been cut.
+				if ( theEditBox.Text.Length > 100 )
+				{
+					theEditBox.Text = theEditBox.Text.Substring(0, 100);
+					MessageBox.Show("Name may only be up to 100 characters.");
+				}
+
+				OnChangeItemName(this,editItemTypeID, editItemID,theEditBox.Text.ToString().Trim(), e);
+				LoadModelNew();
+				// The edit state is cleared so a later Validated event does not rename the item
+				// again.
+				editItemID = 0;
+				editItemTypeID = ItemTypeID.Null;
+			}
+		}
+
+		private void theComboBox_Validated(object sender, EventArgs e)
+		{
+			int stereoID = 0;
+			System.Diagnostics.Trace.Assert(editItemID !=0, "EditedItemID is zero", "theComboBox_Validated: This should never happen");
+			System.Diagnostics.Trace.Assert(editItemTypeID != ItemTypeID.Null, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
+
+			foreach( vStereotypeDataSet.vStereotypeRow oStereotype in theDiagramDataSet.vStereotype )
+			{
+				// A stereotype change is raised only when the chosen name matches a row whose id
+				// differs from the one kept in the Tag, so choosing the current stereotype raises
+				// nothing.
+				if(oStereotype.Name == Convert.ToString(theComboBox.Text) && oStereotype.ID!= System.Convert.ToInt16(theComboBox.Tag))
+				{
+					stereoID = oStereotype.ID;
+					OnChangeItemStereotype(this, editItemTypeID, editItemID, stereoID, oStereotype.Name, e);
+					break;
+				}
+			}
+			editItemID = 0;
+			editItemTypeID  = ItemTypeID.Null;
+		}
+
+
+		private bool HandleOverLinkEnd(tDiagramItemDataSet.tDiagramItemRow theRow)
+		{
+			bool pickedEnd = false;
+			if ( theRow.IsLine )
+			{
+				System.Diagnostics.Trace.Assert(theRow.IsLine, "OverLinkEnd called for non line" , "This should not happen");
+				// Screen coordinates become logical diagram coordinates: add the scroll offset,
+				// then divide by zoom. E.g. MouseX 120, offset 80 and zoom 2 give x = 100.
+				int x  = (int)((MouseX + LogicalXOffset)/zoom);
+				int y = (int)((MouseY + LogicalYOffset)/zoom);
+				// The grab tolerance is 6 screen pixels at any zoom, so it is 3 logical units at
+				// zoom 2 and 12 at zoom 0.5.
+				int buffer_x  = (int)(6/zoom);
+				int buffer_y = (int)(6/zoom);
+
+				// The From end is tested first; if both ends lie within tolerance (a very short
+				// line), the From end wins because the To test also needs !pickedEnd.
+				if ( x>= theRow.FromX - buffer_x & x <= theRow.FromX + buffer_x & y >= theRow.FromY - buffer_y & y <= theRow.FromY + buffer_y )
+				{
+					// pickedLineEnd 1 means the From end is being moved, so the rubber line is
+					// anchored at the fixed To end; 2 is the reverse. Designer_MouseUp relies on
+					// these two values.
+					pickedEnd = true;
+					pickedLineEnd = 1;
+					lineXStartPoint = theRow.ToX;
+					lineYStartPoint = theRow.ToY;
+				}
+
+				if ( !pickedEnd && x >= theRow.ToX - buffer_x & x <= theRow.ToX + buffer_x & y >= theRow.ToY - buffer_y & y <= theRow.ToY + buffer_y )
+				{
+					pickedEnd = true;
+					pickedLineEnd = 2;
+					lineXStartPoint = theRow.FromX;
+					lineYStartPoint = theRow.FromY;
+				}
+
+				if ( pickedEnd )
+				{
+					hourGlass.Text = CLICK_WITH_MOUSE_BUTTON_ONE_TO_RELINK;
+					this.Cursor = Cursors.Help;
+					// Lets get into re-link mode
+					currentMode = DesignerMode.UserIsRelinking;
+					reLinkingItemID = theRow.ItemID;
+					reLinkingDiagramItemID = theRow.DiagramItemID;
+					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(theRow.ItemID);
+					reLinkingItemTypeID = (ItemTypeID)oHelper.TypeID;
+				}
+
+			}
+			return pickedEnd;
+			
+		}
+
+
+		private void HandleMouseDown(System.Windows.Forms.MouseEventArgs e)
+		{
+			bool invalidateScreen = false;
+			// The selection count at the start is kept so an empty click redraws only when it
+			// actually cleared a selection.
+			uint startNumberSelected = NumberSelected;
+			picked = false;
+			overDiagramItemID = 0;
+			overItemID = 0;
+			overItemTypeID = ItemTypeID.Null;
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			{
+				oHelper = FindHelperRow(oDiagramItem.ItemID);
+				// Only the first item under the mouse is picked, in DiagItem order.
+				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, zoom, LogicalXOffset,LogicalYOffset ) )
+				{
+					picked = true;
+					overItemID = oDiagramItem.ItemID;
+					overDiagramItemID = oDiagramItem.DiagramItemID;
+					overItemTypeID = (ItemTypeID)oHelper.TypeID;
+					OnIndicateAction(this, CommandType.CurrentCommandOverObject, overItemTypeID, 0, overItemID, e.X, e.Y, 0, "", new System.EventArgs());  // let others know what is going on
+
+					// While linking, relinking, creating a call or rubber-band selecting, a picked
+					// item is not marked as Over and no rubber band starts.
+					if ( currentMode == DesignerMode.UserIsCreatingNewLink || currentMode == DesignerMode.UserIsRelinking || currentMode == DesignerMode.UserIsCreatingCall || currentMode == DesignerMode.UserSelecting)
+					{
+						doingRubberBand = false;
+					}
+					else
+					{
+						oHelper.IsOver = 1 ; // Mark as Over
+						doingRubberBand = true;
+					}
+
+					if ( oHelper.IsSelected == 0 )
+					{
+						oHelper.IsSelected = 1 ;
+						UpdateDiagramDataBaseIsSelected(oDiagramItem.ItemID , oDiagramItem.DiagramItemID, oHelper.Name);
+						System.Diagnostics.Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
+						UpdateStatusBar();
+						OnSomeSelected(this, NumberSelected , false, new System.EventArgs());
+						invalidateScreen = true;
+						// Highlight the selections in the browser
+						FillSelectedDiagramItemIDList(theSelectedDiagramItemIDList);
+						OnSelectInBrowser(this, lastMouseUpItemID, theSelectedDiagramItemIDList, new System.EventArgs()) ;
+					}
+				}
+
+				// In ClassView this check also runs for a row that was not picked. The first such
+				// row begins call mode and later ones set the call target.
+				if ( currentDiagramType == DiagramType.ClassView && IsNotUsingThisItem((ItemTypeID)oHelper.TypeID) & lineAllowed(oDiagramItem) )
+				{
+					if ( currentMode != DesignerMode.UserIsCreatingCall )
+					{
+						currentMode = DesignerMode.UserIsCreatingCall;
+						linkMouseDownX = oDiagramItem.X + oDiagramItem.Width/2;
+						linkMouseDownY = MouseY;
+						linkMouseDownItemID = oDiagramItem.ItemID;
+						linkMouseDownDiagramItemID = oDiagramItem.DiagramItemID;
+						linkMouseUpItemID = 0;
+						linkMouseUpDiagramItemID = 0;
+					}
+					else
+					{
+						System.Diagnostics.Trace.Assert(linkMouseDownItemID != 0, "You are in CallMode and the CallingItemID is zero", "This should not happen");
+						
+						linkMouseUpItemID = oDiagramItem.ItemID;
+						linkMouseUpDiagramItemID = oDiagramItem.DiagramItemID;
+					}
+				}
+				
+				if ( picked )
+				{
+					break;
+				}
+			}
+
+			if ( !picked && NumberSelected != 0)
+			{
+				ClearSelection();
+			}
+
+			// While a call is being made with no target yet, the rubber line starts at the mouse X
+			// but keeps the Y of the first press.
+			if (currentMode == DesignerMode.UserIsCreatingCall && linkMouseUpItemID == 0 )
+			{
+				lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+				lineYStartPoint  = (int)((linkMouseDownY + LogicalYOffset) /zoom);
+				invalidateScreen = true;
+			}
+			else if ( !picked )
+			{
+				OnSelectInBrowser(this, BrowserColumn, "" , new System.EventArgs()) ; // nothing is selected
+				if ( NumberSelected > 0 )
+				{
+					ClearSelection();
+				}
+				// Lets get into rubberband select mode.
+				currentMode = DesignerMode.UserSelecting;
+				lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+				lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
+
+
+				if ( startNumberSelected != NumberSelected )
+				{
+					invalidateScreen = true;
+				}
+
+			}
+			else 
+			{
+				if ( currentMode == DesignerMode.UserIsCreatingNewLink  & e.Button == MouseButtons.Left & linkFromItemID == 0)
+				{
+					linkFromItemID = lastMouseUpItemID;
+					linkFromDiagramItemID = lastMouseUpDiagramItemID;
+
+					lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+					lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
+					invalidateScreen = true;
+
+				}
+				// A line can be relinked only when it is the one selected item, so grabbing an end
+				// of a line that is part of a multi-selection does not relink it.
+				if ( currentMode != DesignerMode.UserIsRelinking & NumberSelected == 1 )
+				{
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )
+					{
+						if ( oDiagramItem.ItemID == overItemID & oDiagramItem.IsLine )
+						{
+							HandleOverLinkEnd(oDiagramItem);
+						}
+					}
+				}
+
+				if ( currentMode == DesignerMode.UserIsRelinking & reLinkingItemID == 0)
+				{
+					// Line Start
+					reLinkingItemID = lastMouseUpItemID;
+					reLinkingDiagramItemID = lastMouseUpDiagramItemID;
+
+					lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+					lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
+					invalidateScreen = true;
+				}
+
+			}
+
+
+			if ( invalidateScreen )
+			{
+				InvalidateCommand();
+			}
+
+
+		}
+
+		private void InitDesigner_MouseDown()
+		{
+			MouseDownX = (int)((MouseX + LogicalXOffset) / zoom);
+			MouseDownY = (int)((MouseY + LogicalYOffset) / zoom);
+			MouseDownZ = 0;
+		}
+
+
+		private void Designer_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			OnIndicateAction(this, CommandType.CurrentMouseEventIsDown, ItemTypeID.Null, 0 ,0, e.X, e.Y ,0,"", new System.EventArgs());
+
+			// required to make sure wheel works
+			this.Focus();
+
+			keyIsDown = true;
+			
+			// Hide the Link Focus Box and the Name Focus Box, after they have been clikced on and opened
+			theEditBox.Visible = false;
+			
+			// keyIsDown was set to true just above, so this block always runs.
+			if ( keyIsDown )	
+			{
+				theComboBox.Visible = false;
+				MouseX = e.X;
+				MouseY = e.Y;
+				MouseZ = 0 ;
+				tmpMouseDownX = MouseX;
+				tmpMouseDownY = MouseY;
+				tmpMouseDownZ = MouseZ;
+
+				InitDesigner_MouseDown();
+				OnInformXZY(this, MouseDownX, MouseDownY, MouseDownZ, new System.EventArgs());
+	
+
+				switch (e.Button)
+				{
+					case MouseButtons.XButton1:
+						HandleXButton1Down();
+						break;
+					case MouseButtons.XButton2:
+						HandleXButton2Down();
+						break;
+					case MouseButtons.Right:
+						HandleMouseDown(e);
+						break;
+					case MouseButtons.Left:
+						// Errors from a left press are written to the console and dropped, so one
+						// bad pick does not end the event.
+						try
+						{
+							HandleMouseDown(e);
+
+						}
+						catch(Exception exception)
+						{
+							Console.WriteLine ("Exception: {0}", exception.ToString());
+						}
+						break;
+				}
+
+
+				theDesignerController.Focus();
+
+				
+				UpdateStatusBar();
+
+			}
+
+		}
+	
+
+		private void Designer_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+
+			if ( e.Delta > 0)
+			{
+				// Wheel up moves one page toward Minimum, stopping at Minimum rather than going
+				// below it, since an out-of-range Value throws.
+				if(theVScrollBar.Value >= theVScrollBar.Minimum + theVScrollBar.LargeChange)
+				{
+					theVScrollBar.Value = theVScrollBar.Value - theVScrollBar.LargeChange;
+				}
+				else
+				{
+					theVScrollBar.Value = theVScrollBar.Minimum;
+				}
+			}
+
+			if ( e.Delta < 0)
+			{
+				if(theVScrollBar.Value <= theVScrollBar.Maximum - theVScrollBar.LargeChange)
+				{
+					theVScrollBar.Value = theVScrollBar.Value + theVScrollBar.LargeChange;
+				}
+				else
+				{
+					// At the bottom the scroll bar can only reach Maximum - LargeChange + 1, the
+					// same limit user scrolling has; e.g. Maximum 500, LargeChange 50 gives 451.
+					// It is clamped into [Minimum, Maximum] because setting Value outside that
+					// range throws.
+					int lastValue = theVScrollBar.Maximum - theVScrollBar.LargeChange + 1;
+					theVScrollBar.Value = Math.Max(theVScrollBar.Minimum, Math.Min(theVScrollBar.Maximum, lastValue));
+				}
+			}
+		}
+
+		private void Designer_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+
+			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ItemTypeID.Null, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
+			// A mouse up will end the keyIsDown state. So the mouse will no long be pressed.
+			keyIsDown = false;
+
+			MouseX = e.X;
+			MouseY = e.Y;
+
+			tmpMouseDownX = 0;
+			tmpMouseDownY = 0;
+			tmpMouseDownZ = 0;
+
+			SelectedOnThisArea = false;
+
+			int ii, jj;
+			switch(currentMode)
+			{
+				case DesignerMode.UserIsCreatingNewLink:
+					// A new link is made only when both ends are set; otherwise link mode is
+					// cancelled and the temporary line is removed.
+					if ( !(linkFromItemID == 0) & !(linkToItemID == 0)  )
+					{
+
+						OnCreateNewLink(this, currentLineType, linkFromItemID, linkToItemID, linkFromDiagramItemID, linkToDiagramItemID, e);
+					}
+					else
+					{
+						currentMode = DesignerMode.UserCanViewViewColumn;
+						DontUseLine();
+						DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+
+					}
+					break;
+
+				case DesignerMode.UserIsRelinking:
+					// The relink is applied only when the mouse is released over another item, and
+					// not over the line being relinked; otherwise the line keeps its ends and
+					// relink mode just ends.
+					if ( !(lastOverItemID == 0 | reLinkingItemID == lastOverItemID) )
+					{
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in theDiagramDataSet.DiagItem )
+						{
+							if (oDiagramLink.DiagramItemID == reLinkingDiagramItemID )
+							{
+								// pickedLineEnd decides which end is rewired, 1 for From and 2 for
+								// To, matching the values set in HandleOverLinkEnd.
+								switch( pickedLineEnd )
+								{
+									case 1:
+										oDiagramLink.FromDiagramItemID = lastOverDiagramItemID;
+										theDesignerClient =  new DesignerClient();
+										theDesignerClient.CommandID = 100;
+										theDesignerClient.ItemID = reLinkingItemID;
+										theDesignerClient.PassLineStartItemID = lastOverItemID;
+										OnRunCommand(this, theDesignerClient, new System.EventArgs());
+
+										break;
+
+									case 2:
+										oDiagramLink.ToDiagramItemID = lastOverDiagramItemID;
+										theDesignerClient =  new DesignerClient();
+										theDesignerClient.CommandID = 101;
+										theDesignerClient.ItemID = reLinkingItemID;
+										theDesignerClient.PassLineEndItemID = lastOverItemID;
+										OnRunCommand(this, theDesignerClient, new System.EventArgs());
+										break;
+
+									default:
+										System.Diagnostics.Trace.Assert(false, "Relink is unknown", "This should not happen");
+										break;
+								}
+								break;
+							}
+						
+						}
+					}
+					RelinkingISOver();
+					break;
+
+				case DesignerMode.UserIsCreatingCall:
+					if ( linkMouseUpItemID != 0 )
+					{
+						System.Diagnostics.Trace.Assert(linkMouseUpDiagramItemID != 0, "The CalleeDiagramItemID is zero");
+						OnCreateNewLink(this, ItemTypeID.Call, linkMouseDownItemID, linkMouseUpItemID, linkMouseDownDiagramItemID, linkMouseUpDiagramItemID, e);
+					}
+					EditModeIsOver();
+					break;
+
+				default:
+					
+					if ( NumberSelected > 0)
+					{
+						doingRubberBand = false;
+						foreach( vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in theDiagramDataSet.DiagHelp )
+						{
+							if (oHelper.IsOver == 1 )
+							{
+								oHelper.IsOver = 0;
+							}
+						}
+						// Non-short-circuit &: releasing over empty space clears the selection,
+						// but not at the end of a rubber-band selection.
+						if ( !picked &  currentMode != DesignerMode.UserSelecting)
+						{
+							ClearSelection();
+						}
+
+					
+					}
+					if ( currentMode == DesignerMode.UserSelecting )
+					{
+						currentMode = DesignerMode.UserCanViewViewColumn;
+						ii = (int)( ( MouseX + LogicalXOffset  )/zoom);
+						jj  =(int)( ( MouseY + LogicalYOffset  ) /zoom);
+						// The canvas is redrawn only when the rubber band covered some area; a
+						// click without dragging needs no redraw.
+						if ( !(lineXStartPoint == ii) | !(lineYStartPoint == jj) )
+						{
+							DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+						}
+					}
+					else 
+					{
+						currentMode = DesignerMode.UserCanViewViewColumn;
+					}
+					break;
+			}
+		}
+
+
+
+		private void Designer_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+		{
+			// Painting is skipped when there are no diagram items.
+			if ( NumberOfDiagramItems > 0 ) // we need lines and shape to paint properly Paint
+			{
+				theGraphics = e.Graphics;
+				DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false, false, zoom);
+			}
+		}
+
+
+		public void InvalidateCommand()
+		{
+			if ( NumberOfDiagramItems > 0 )
+			{
+				DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+			}
+		}
+
+
+		private void theDesignerController_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			Console.WriteLine(e.KeyCode +"");
+			if(e.Control == true)
+			{
+				ctrlIsDown = true;
+			}
+			
+			if ( NumberSelected > 0 )
+			{
+
+				if ( e.KeyCode == Keys.Delete)
+				{
+					HandleDeleteDiagramItem();
+				}
+				else if ( e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right  )
+				{
+					int delta = 0;
+					// Holding Ctrl moves items by 10 units instead of 1.
+					if ( e.Control )
+					{
+						delta = 10;
+					}
+					else
+					{
+						delta = 1;
+					}
+					if ( e.KeyCode == Keys.Down )
+					{
+						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						{
+							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							// In ClassView, items that IsNotUsingThisItem returns true for never
+							// move down.
+							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & IsNotUsingThisItem((ItemTypeID)oHelper.TypeID)))
+							{
+								// OldY and IsMoved record the move so it can be saved or undone
+								// later.
+								oDiagramItem.OldY = oDiagramItem.Y;
+								oDiagramItem.Y = oDiagramItem.Y + delta;
+								oDiagramItem.IsMoved = true;
+								invalidate = true;
+							}
+						}
+					}
+					else if ( e.KeyCode == Keys.Up  )
+					{
+						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						{
+							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							// In ClassView, an item that IsNotUsingThisItem returns true for
+							// cannot move up, and an item that IsUsingThisItemAsName returns true
+							// for cannot move up into the glossary band (GlossaryTopY +
+							// GlossaryHeight). Y is then kept at 0 or more.
+							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & 
+								(IsNotUsingThisItem((ItemTypeID)oHelper.TypeID) | IsUsingThisItemAsName((ItemTypeID)oHelper.TypeID) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
+							{
+								oDiagramItem.OldY = oDiagramItem.Y;
+								oDiagramItem.Y = oDiagramItem.Y - delta;
+								// Moving up or left stops at 0. Moving down or right has no upper
+								// limit.
+								if ( oDiagramItem.Y < 0 )
+								{
+									oDiagramItem.Y = 0 ;
+								}
+								oDiagramItem.IsMoved = true;
+								invalidate = true;
+							}
+						}
+					}
+					else if ( e.KeyCode == Keys.Left  )
+					{
+						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						{
+							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							// Package names in ClassView do not move sideways.
+							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.TypeID == ItemTypeID.PackageName) )
+							{
+
+								oDiagramItem.OldX = oDiagramItem.X;
+								oDiagramItem.X = oDiagramItem.X - delta;
+								if ( oDiagramItem.X < 0 )
+								{
+									oDiagramItem.X = 0 ;
+								}
+								oDiagramItem.IsMoved = true;
+								invalidate = true;
+							}
+						}
+					}
+					else if ( e.KeyCode == Keys.Right )
+					{
+						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						{
+							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.TypeID == ItemTypeID.PackageName) )
+							{
+								oDiagramItem.OldX = oDiagramItem.X;
+								oDiagramItem.X = oDiagramItem.X + delta;
+								oDiagramItem.IsMoved = true;
+								invalidate = true;
+							}
+						}
+					}
+					// ReDrawMe
+					DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+				}
+			} 
+
+
+		}
+
+		private void theDesignerController_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			ctrlIsDown = false;
+		}
+	}
+}

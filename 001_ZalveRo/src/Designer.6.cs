@@ -1,0 +1,1094 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Drawing;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace ZalveRo
+{
+    /// <summary>
+    /// Designer is a user control class that is in charge of generating and modifying the canvas, as
+    /// well as submitting user inputs into the database, as well as initiating windows messages.
+    /// </summary>
+    public partial class Designer : ZalveRo.Designer_h
+    {
+        #region PublicMethods - Database Interface - Designer_DatabaseInterface
+
+        /// <summary>
+        /// Loads a diagram from the database and renders it.  If the ItemID is the one currently loaded, the 
+        /// diagram is only reloaded when ForceLoad is set.
+        /// </summary>
+        /// <param name="inItemID"> The ItemID in the database that represents the diagram </param>
+        /// <param name="ForceLoad"> Loads the diagram even when it is the one currently loaded </param>
+        public void LoadTDiagram(int inItemID, bool ForceLoad, bool ResetScaleFactor, string inLoadMessage)
+        {
+            OnIndicateAction(this, CommandType.BusySignal, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "", new EventArgs());
+
+            #region Reset Variable and clearing the drawingboard
+
+            ResetLoadState();
+            PrepareForLoad();
+
+            #endregion
+
+            if (ForceLoad || !(ABBBBABB2179 == inItemID))
+            {
+                SyncLineSeen();
+
+                if (CDataSet.tDiagramCommitLogDataTable != null)
+                {
+                    ClearCommitLog();
+                }
+
+                #region Update StatusText
+                AAABAABA2284.Text = "|" + inItemID.ToString().Trim() + "| ";
+
+                if (inLoadMessage.Trim() == "")
+                {
+                    AAABAABA2284.Text = AAABAABA2284.Text + _LoadingDiagramString;
+                }
+                else
+                {
+                    AAABAABA2284.Text = (AAABAABA2284.Text + "[" + inLoadMessage.Trim() + "] " + _LoadingDiagramString);
+                }
+                #endregion
+
+                NumberOfLoadDiagram++;
+
+                if (CDataSet.tDiagramItemDataSet != null)
+                {
+                    ClearDrawingBoard(); // clearing the drawing board
+                }
+
+                ABBBAABB2187 = false;
+
+                StopRendering();
+
+                LoadDiagramFromDatabase(inItemID);
+
+                ClearCanvas();  // Clear the canvas here
+
+                ResetCanvas();
+
+                // first load the DiagramItems
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                {
+                    // Adjust the Y if neccassary
+                    if (ABBAABBA2200 == BlockEnv.TAlignType.aTop)
+                    {
+                        vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRowForAlignment =
+                            this.FindHelperRow(TDiatemRow.ID);
+
+                        if (IsContainerType((BlockEnv.TResize)tempHelperRowForAlignment.TDocType))
+                            TDiatemRow.Y = ABBAAABB2203;
+                    }
+
+                    SetRenderObjectFromItemDataTableRow(TDiatemRow); // this does the loading of an DiagramItem off of the dataset
+                    TDiatemRow.FlagRestore = false;
+                }
+
+                OnDiagramHasItems(this, CDataSet.tDiagramItemDataSet.Rows.Count, false, new EventArgs());
+
+                ABABBAAA2214 = 0;
+                DeselectAll();
+
+                RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false,
+                         ABABBABA2212);
+
+                AAABAABA2284.Text = BAAAABBB2167;
+                ABBBAABB2187 = false;
+            }
+
+            #region AutoSend - IF the AutoSend flags in Member Variable are true, then the respective command will be issued here.
+
+            if (AutoSendToWord)
+            {
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, BlockEnv.TResize.General, 0, 0, 0,
+                               0, 0, "", new EventArgs());
+            }
+            if (AutoSendToExcel)
+            {
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, BlockEnv.TResize.General, 0, 0, 0,
+                               0, 0, "", new EventArgs());
+            }
+
+            #endregion
+
+            OnIndicateAction(this, CommandType.DiagramLoaded, BlockEnv.TResize.General, 0, inItemID, 0, 0, 0, "",
+                           new EventArgs());
+        }
+
+        /// <summary>
+        /// Fills the diagram properties of the current diagram.
+        /// </summary>
+        private void FillOutProperties()
+        {
+            this.OnFillTable(this, ABABAAAA430, BlockEnv.AnyTable.VtDiagramProps,
+                             "ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(),
+                             0, new EventArgs()
+                );
+        }
+
+        /// <summary>
+        /// Writes the size of every diagram item to the console.
+        /// </summary>
+        /// <param name="inMessage"></param>
+        private void MessageAllDiagramItems(string inMessage)
+        {
+            Console.WriteLine("");
+            Console.WriteLine("");
+            Console.WriteLine(inMessage);
+            Console.WriteLine("");
+
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                Console.WriteLine("DiagramItemID: " + TDiatemRow.DiagramItemID.ToString());
+                Console.WriteLine("  Height: " + TDiatemRow.DiagramItemHeight.ToString());
+                Console.WriteLine("   Width: " + TDiatemRow.DiagramItemWidth.ToString());
+                Console.WriteLine("");
+            }
+        }
+
+        /// <summary>
+        /// This does the actual save to the database.  The commit log and the diagram items are passed on for update,
+        /// then a picture of the diagram is rendered into the picture folder.
+        /// </summary>
+        public void SaveDiagrams(bool ReloadBeforeRender)
+        {
+            if (HasChangesToSave())
+            {
+                ABABBAAB2213 = ABABBABA2212;
+
+                AAABAABA2284.Text = BAABBAAB2149;
+
+                #region Write this Designer's tDiagram to tDiagramCommitLog ...
+
+                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in CDataSet.tDiagramCommitLogDataTable)
+                {
+                    if (ABBBAABB2187 || TDiaclogRow.ScaleFactor != ABABBABA2212)
+                    {
+                        TDiaclogRow.ScaleFactor = ABABBABA2212;
+                        TDiaclogRow.SaveTime = DateTime.Now; // setting the time...
+
+                        if (TDiaclogRow.IncrementNeeded)
+                        {
+                            // need to increment the version number
+                            TDiaclogRow.DiagramVersion = TDiaclogRow.DiagramVersion + 1;
+                        }
+
+                        #region for each TDiaclogRow, let's commit
+
+                        SaveTDiagramToVTDiagramCommitLogTable(TDiaclogRow.ItemIDofDiagram.ToString().Trim(),
+                                                              TDiaclogRow.DiagramVersion.ToString().Trim(),
+                                                              TDiaclogRow.SaveTime.ToString().Trim());
+
+                        #endregion
+                    }
+                }
+
+                #endregion
+
+                #region Pass the commit log and the diagram items on for update ...
+
+                AAABAABA2284.Text = BAABBAAA2150;
+
+                UpdateDataSet.TableToUpdate = 200;
+                UpdateDataSet.tDiagramCommitLogDataTable = CDataSet.tDiagramCommitLogDataTable;
+                OnUpdateTable(this, UpdateDataSet, new EventArgs());
+
+                UpdateDataSet.TableToUpdate = 2001;
+                UpdateDataSet.tDiagramItemDataSet = CDataSet.tDiagramItemDataSet;
+                OnUpdateTable(this, UpdateDataSet, new EventArgs());
+
+                #endregion
+
+                ABABBAAA2214 = 0;
+
+                if (NumberSelected > 0)
+                {
+                    DeselectAll();
+                    HitTestToolTip();
+                }
+
+                #region Render the picture of the diagram ...
+
+                if (!Directory.Exists(BAAAAAAA2174))
+                {
+                    Directory.CreateDirectory(BAAAAAAA2174);
+                }
+
+                if (ReloadBeforeRender)
+                {
+                    ReloadCurrentDiagram();
+                }
+
+                OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
+
+                RenderDiagram(base.CreateGraphics(), false, false, true, false, false, false,
+                              BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
+                              RenderDestination.Picture, false, false, ABABBABA2212);
+
+                OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "SET", new EventArgs());
+
+                OnBubbleMessage(this, "Diagram Saved. ", new EventArgs());
+
+                #endregion
+            }
+            else
+            {
+                AAABAABA2284.Text = BAABABBA2152;
+            }
+
+            ABBBAABB2187 = false;
+            ABBBAABA2188 = false;
+        }
+
+        /// <summary>
+        /// Reloads the diagram that is currently loaded.
+        /// </summary>
+        public void ReloadCurrentDiagram()
+        {
+            AAABAABA2284.Text = _ReloadingDiagramString;
+
+            // check to see that it is not clearing the ItemIDofCurrentDiagram
+            Trace.Assert((ABBBBABB2179 != 0), "The ItemIDofCurrentDiagram is invalid at:" + ABBBBABB2179.ToString().Trim(), "Somewhere something is calling this without knowing of the ItemIDofCurrentDiagram.");
+
+            LoadTDiagram(ABBBBABB2179, true, false, _ReloadingDiagramString);
+        }
+
+        /// <summary>
+        /// Moves the selected items, together with their children, to the current parent, saves the diagram
+        /// and selects the moved items again.
+        /// </summary>
+        private void MoveToTopMenuItem_Click()
+        {
+            Trace.Assert((NumberSelected != 0), "theMoveToLastMenuItem_Click: NumberSelected is zero or negative", "NumberSelected here should have some value");
+            if (NumberSelected == 0)
+                return;
+
+            int theNewParentID = this.CurrentParentID;
+            Trace.Assert((this.CurrentParentID != ABBBBABB2179), "Current and Last are the same", "Should not happen");
+
+            int[] theUndoArray = new int[NumberSelected]; // we are going to write in this array..
+            int theCounter = 0;
+
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.ID);
+                if (temp.IsSelected == 1)
+                {
+                    TDiatemRow.ParentID = theNewParentID;
+                    ABBBAABB2187 = true;
+
+                    #region Synchronization between Parents and Childred
+
+                    foreach (
+                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in CDataSet.tDiagramItemDataSet.Rows
+                        )
+                    {
+                        if (TDiatemParentRow.TDiaParentID == TDiatemRow.DiagramItemID)
+                        {
+                            TDiatemParentRow.ParentID = theNewParentID;
+                        }
+                    }
+
+                    // record the ID, we are going to use them ...
+                    theUndoArray[theCounter] = TDiatemRow.ID;
+                    theCounter++;
+                    Trace.Assert((theCounter <= NumberSelected), "theCounter is beyond the NumberSelected", "This should never happen, it should max out at one less");
+                    #endregion
+                }
+            }
+
+            DeselectAll();
+
+            //vital. Refreshing the browser View.
+            SaveDiagrams(true);
+
+            OnSelectInBrowser(this, theNewParentID, "", new EventArgs());
+
+            // Undoing the Selects... for visual...
+            NumberSelected = 0;
+            for (int i = 0; i < (theUndoArray.Length); i++)
+            {
+                // find the index to this ID...
+                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in CDataSet.vDiagramItemHelperDataTable)
+                {
+                    if (theUndoArray[i] == TempHelperRow.ID)
+                    {
+                        TempHelperRow.IsSelected = 1;
+                        NumberSelected++;
+                        break;
+                    }
+                }
+            }
+
+            Trace.Assert((NumberSelected >= 0), "NumberSelected is zero or negative", "NumberSelected here should ");
+            OnSomeSelected(this, NumberSelected, false, new EventArgs());
+            DenoteSelectedAtoms();
+            this.HitTestToolTip();
+        }
+
+        /// <summary>
+        /// Loads the previously loaded diagram, if there is one and it is not the current diagram.
+        /// </summary>
+        public void MoveToLastMenuItem_Click()
+        {
+            if (LastItemID == 0)
+                return;
+
+            if (LastItemID != ABBBBABB2179)
+            {
+                int theLastItemID = LastItemID;
+
+                AAABAABA2284.Text = _LoadingPreviousDiagramString;
+
+                // check to see that it is not clearing the ItemIDofCurrentDiagram
+                Trace.Assert((LastItemID != 0), "The LastItemID is invalid at:" + LastItemID.ToString().Trim(), "Somewhere something is calling this without knowing of the LastItemID.");
+                OnSelectInBrowser(this, theLastItemID, "", new EventArgs());
+                LoadTDiagram(theLastItemID, false, true, BAABAABB2155); // load the old one
+            }
+        }
+
+        /// <summary>
+        /// Sets the bitmap bounding box of a diagram item from the size of its bitmap file.
+        /// </summary>
+        /// <param name="DataSetRow">.</param>
+        private void SetBitMapValues(tDiagramItemDataSet.tDiagramItemRow DataSetRow)
+        {
+            Trace.Assert((DataSetRow != null), "theRow is null in SetBitMapValues", "This should not happen");
+
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = FindHelperRow(DataSetRow.ID);
+
+            if (TempHelperRow.BitMap.ToString().Trim() == "")
+            {
+                if (TempHelperRow.TDocType == 37) //We have a Description item
+                    DataSetRow.BitMapBoundBoxHeight = DataSetRow.DescriptionLines * 3 + 12;
+                else //not a description item
+                    DataSetRow.BitMapBoundBoxHeight = 0;
+
+                DataSetRow.BitMapBoundBoxWidth = 0;
+            }
+            else
+            {
+                Trace.Assert(TempHelperRow.BitMap.ToString().Trim() != "",
+                                         "theRow.BitMap does not exist",
+                                         "Meaning: something has gone askew because future code will ensure all bitmaps exist on load an diagram");
+
+                if (File.Exists(BABBABBA328 + @"\" +
+                                TempHelperRow.BitMap.ToString().Trim()))
+                {
+                    Bitmap b = new Bitmap(BABBABBA328 + @"\" +
+                                          TempHelperRow.BitMap.ToString().Trim());
+                    DataSetRow.BitMapBoundBoxHeight = b.Height;
+                    DataSetRow.BitMapBoundBoxWidth = b.Width;
+                }
+                else
+                {
+                    MessageBox.Show(BABBABBA328 + @"\" + TempHelperRow.BitMap.ToString().Trim(), BABAAAAA2142);
+                    DataSetRow.BitMapBoundBoxHeight = 0;
+                    DataSetRow.BitMapBoundBoxWidth = 0;
+                }
+            }
+
+            RefreshBitmaps();
+        }
+
+        #endregion
+
+        #region Properties
+
+        private void SetColors()
+        {
+            if (NumberSelected > 0)
+            {
+                if (AABABAAA2262.ShowDialog() == DialogResult.OK)
+                {
+                    this.OnIndicateAction(this, 
+                        CommandType.DesignerSetFillColor, 
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        AABABAAA2262.Color.ToArgb().ToString(),
+                        new EventArgs());
+                }
+            }
+        }
+
+        private void SetLineColors()
+        {
+            if (NumberSelected > 0)
+            {
+                if (AABABABA2260.ShowDialog() == DialogResult.OK)
+                {
+                    this.OnIndicateAction(this, 
+                        CommandType.DesignerSetBackgroundColor,
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        AABABABA2260.Color.ToArgb().ToString(),
+                        new EventArgs());
+                }
+            }
+        }
+
+        private void SetBackgroundColors()
+        {
+            if (NumberSelected > 0)
+            {
+                if (AABABAAB2261.ShowDialog() == DialogResult.OK)
+                {
+                    this.OnIndicateAction(this, 
+                        CommandType.DesignerSetLineColor, 
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        AABABAAB2261.Color.ToArgb().ToString(),
+                        new EventArgs());
+                }
+            }
+        }
+
+        private void SetColors(Color theLineColor, Color theFillColor)
+        {
+            Trace.Assert((NumberSelected != 0), "NumberSelected is zero or negative", "Meaning: this should not have been able to be called.");
+
+            if (NumberSelected > 0)
+            {
+                ABBBAABB2187 = true;
+
+                AAABAABA2284.Text = "Setting Line and Fill...";
+
+                bool CTAGAtomSelectedOnCanvas = false;
+
+				SetBrushColor(BlockEnv.FillType.Single_Colour,
+												BlockEnv.Brushtype.Fill,
+                                                     theFillColor.A,
+                                                     theFillColor.R,
+                                                     theFillColor.G,
+                                                     theFillColor.B,
+                                                     false, 
+                                                     false);
+
+				SetBrushColor(BlockEnv.FillType.Single_Colour, 
+				                 BlockEnv.Brushtype.Line, 
+                                 theLineColor.A, 
+                                 theLineColor.R,
+                                 theLineColor.G, 
+                                 theLineColor.B,
+                                 true, 
+                                 CTAGAtomSelectedOnCanvas);
+
+                AAABAABA2284.Text = BAAAABBB2167;
+            }
+        }
+
+        private void SetFontName(string inFontName)
+        {
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    TDiatemRow.Font = inFontName;
+                    this.SetRenderObjectFromItemDataTableRow(TDiatemRow);
+                    TDiatemRow.FlagRestore = true;
+                    ABBBAABB2187 = true;
+                }
+            }
+        }
+
+        private void SetFontSize(byte inFontSize)
+        {
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    if (TDiatemRow.FontSize != inFontSize) // no change ...
+                    {
+                        // Modify
+                        TDiatemRow.FontSize = inFontSize;
+                        this.SetRenderObjectFromItemDataTableRow(TDiatemRow);
+                        TDiatemRow.FlagRestore = true;
+                        ABBBAABB2187 = true;
+                    }
+                }
+            }
+        }
+
+        private void SetFontBold(bool inBold)
+        {
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    if (TDiatemRow.FontBold != inBold) // no change ...
+                    {
+                        // Modify
+                        TDiatemRow.FontBold = inBold;
+                        this.SetRenderObjectFromItemDataTableRow(TDiatemRow);
+                        TDiatemRow.FlagRestore = true;
+                        ABBBAABB2187 = true;
+                    }
+                }
+            }
+        }
+
+        private void SetFontItalic(bool inItalic)
+        {
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    if (TDiatemRow.FontItalic != inItalic) // no change ...
+                    {
+                        // Modify ...
+                        TDiatemRow.FontItalic = inItalic;
+                        this.SetRenderObjectFromItemDataTableRow(TDiatemRow);
+                        TDiatemRow.FlagRestore = true;
+                        ABBBAABB2187 = true;
+                    }
+                }
+            }
+        }
+
+        private void SetFontUnderline(bool inUnderline)
+        {
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    if (TDiatemRow.FontUnderline != inUnderline) // no change ...
+                    {
+                        // Modify ...
+                        TDiatemRow.FontUnderline = inUnderline;
+                        this.SetRenderObjectFromItemDataTableRow(TDiatemRow);
+                        TDiatemRow.FlagRestore = true;
+                        ABBBAABB2187 = true;
+                    }
+                }
+            }
+        }
+
+        private void SetFontStrikeout(bool inStrikeout)
+        {
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    if (TDiatemRow.FontStrikeThrough != inStrikeout) // no change ...
+                    {
+                        // Modify ...
+                        TDiatemRow.FontStrikeThrough = inStrikeout;
+                        this.SetRenderObjectFromItemDataTableRow(TDiatemRow);
+                        TDiatemRow.FlagRestore = true;
+                        ABBBAABB2187 = true;
+                    }
+                }
+            }
+        }
+
+        public void SetFontSet()
+        {
+            if (NumberSelected > 0)
+            {
+                if (theFontDialog.ShowDialog() == DialogResult.OK)
+                {
+                    this.OnIndicateAction(this,
+                        CommandType.DesignerSetFontName,
+                        BlockEnv.TResize.General,
+                        0, 0, 0, 0, 0,
+                        theFontDialog.Font.Name.ToString(),
+                        new EventArgs());
+
+                    this.OnIndicateAction(this,
+                        CommandType.DesignerSetFontSize,
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        Convert.ToInt16(theFontDialog.Font.Size).ToString(),
+                        new EventArgs());
+
+                    this.OnIndicateAction(this,
+                        CommandType.DesignerSetFontBold,
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        theFontDialog.Font.Bold.ToString(),
+                        new EventArgs());
+
+                    this.OnIndicateAction(this,
+                        CommandType.DesignerSetFontItalic,
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        theFontDialog.Font.Italic.ToString(),
+                        new EventArgs());
+
+                    this.OnIndicateAction(this,
+                        CommandType.DesignerSetFontStrikeout,
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        theFontDialog.Font.Strikeout.ToString(),
+                        new EventArgs());
+
+                    this.OnIndicateAction(this,
+                        CommandType.DesignerSetFontUnderline,
+                        BlockEnv.TResize.None,
+                        0, 0, 0, 0, 0,
+                        theFontDialog.Font.Underline.ToString(),
+                        new EventArgs());
+
+                    this.OnIndicateAction(this,
+                        CommandType.FontRealign,
+                        BlockEnv.TResize.General,
+                        0, 0, 0, 0, 0,
+                        "",
+                        new EventArgs());
+                }
+            }
+        }
+
+        public void SetLineSeen(bool inSetting)
+        {
+            if (NumberSelected > 0)
+            {
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                {
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    if (TempHelperRow.IsSelected == 1)
+                    {
+                        TDiatemRow.NoLineIsVisible = inSetting;
+                        TDiatemRow.FlagRestore = true;
+                        this.CommitRowToDataset(TDiatemRow);
+                    }
+                }
+                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+            }
+        }
+
+        public void SetBlockSeen(bool inSetting)
+        {
+            if (NumberSelected > 0)
+            {
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                {
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    if (TempHelperRow.IsSelected == 1)
+                    {
+                        TDiatemRow.NoBlockIsVisible = inSetting;
+                        TDiatemRow.FlagRestore = true;
+                        this.CommitRowToDataset(TDiatemRow);
+                    }
+                }
+                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+            }
+        }
+
+        public void SetBulletVisible(bool inSetting)
+        {
+            Trace.Assert((NumberSelected != 0), "NumberSelected is zero or negative", "Meaning: this should not have been able to be called.");
+            if (NumberSelected > 0)
+            {
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                {
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    if (TempHelperRow.IsSelected == 1)
+                    {
+                        TDiatemRow.NoBulletIsVisible = inSetting;
+                        TDiatemRow.FlagRestore = true;
+                        this.CommitRowToDataset(TDiatemRow);
+                    }
+                }
+                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+            }
+        }
+
+        private void MenuAlign_Top()
+        {
+            Align(3);// align the top
+        }
+
+        private void MenuAlign_Bottom()
+        {
+            Align(4);// align the bottom
+        }
+
+        private void MenuAlign_Left()
+        {
+            Align(1);// align the left side 
+        }
+
+        private void MenuAlign_Right()
+        {
+            Align(2);// right
+        }
+
+        private void MenuAlign_Level()
+        {
+            Align(6);// put them all at the same Y level
+        }
+
+        private void MenuAlign_Center()
+        {
+            Align(5);// center
+        }
+
+        private void Set_SameWidth()
+        {
+            FixSize(1);// make them all the same width
+        }
+
+        private void Set_SameHeight()
+        {
+            FixSize(2);// make them all the same height
+        }
+
+        /// <summary>
+        /// Learns the edges and the maximum size of the selected items.
+        /// </summary>
+        private void FindMaximumEdges()
+        {
+            ABBBBABA2180 = 10000;
+            ABBBBAAB2181 = 0;
+            ABBBBAAA2182 = 10000;
+            ABBBABBB2183 = 0;
+            ABBBABBA2184 = 10000;
+            ABBBABAB2185 = 0;
+            ABBBABAA2186 = 0;
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                TempHelperRow = FindHelperRow(TDiatemRow.ID);
+
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    if (TDiatemRow.X < ABBBBABA2180)
+                    {
+                        ABBBBABA2180 = TDiatemRow.X;
+                    }
+                    
+                    if (TDiatemRow.X + TDiatemRow.DiagramItemWidth > ABBBBAAB2181)
+                    {
+                        ABBBBAAB2181 = TDiatemRow.X + TDiatemRow.DiagramItemWidth;
+                    }
+
+                    if (TDiatemRow.Y < ABBBBAAA2182)
+                    {
+                        ABBBBAAA2182 = TDiatemRow.Y;
+                    }
+
+                    if (TDiatemRow.Y + TDiatemRow.DiagramItemHeight > ABBBABBB2183)
+                    {
+                        ABBBABBB2183 = TDiatemRow.Y;
+                    }
+
+                    // Get the Min ...
+                    if (TDiatemRow.Y < ABBBABBA2184)
+                    {
+                        ABBBABBA2184 = TDiatemRow.Y;
+                    }
+
+                    // Let's learn the Maximum Width and Maximum Height...
+                    if (TDiatemRow.DiagramItemWidth > ABBBABAB2185)
+                    {
+                        ABBBABAB2185 = TDiatemRow.DiagramItemWidth;
+                    }
+
+                    if (TDiatemRow.DiagramItemHeight > ABBBABAA2186)
+                    {
+                        ABBBABAA2186 = TDiatemRow.DiagramItemHeight;
+                    }
+                }
+            }
+        }
+
+        private void FixSize(int inSameType)
+        {
+            if (NumberSelected > 0)
+            {
+                ABBBAABB2187 = true;
+                FindMaximumEdges();
+
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                {
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    if (TempHelperRow.IsSelected == 1)
+                    {
+                        // see what type of sizing we are doing ...
+                        switch (inSameType)
+                        {
+                            case 101: // store the bounds
+                                TDiatemRow.FixX = TDiatemRow.AnchorX;
+                                TDiatemRow.FixY = TDiatemRow.AnchorY;
+                                TDiatemRow.FixWidth = TDiatemRow.AnchorWidth;
+                                TDiatemRow.FixHeight = TDiatemRow.AnchorHeight;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 100: // restore the bounds
+                                TDiatemRow.AnchorX = TDiatemRow.FixX;
+                                TDiatemRow.AnchorY = TDiatemRow.FixY;
+                                TDiatemRow.AnchorWidth = TDiatemRow.FixWidth;
+                                TDiatemRow.AnchorHeight = TDiatemRow.FixHeight;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 1: // Make them all the same WIDTH
+                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 2: // Make them all the same HEIGHT
+                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
+                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 0: // Make them all the same WIDTH and HEIGHT
+                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
+                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            default:
+                                Trace.Assert(false, "SameType not handled",
+                                                         "Meaning: someone is passing in a wrong alignment type");
+                                break;
+                        }
+                    }
+                }
+                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+            }
+        }
+
+        private void Align(int inAlignmentType)
+        {
+            if (NumberSelected > 0)
+            {
+                ABBBAABB2187 = true;
+
+                FindMaximumEdges();
+
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                {
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    if (TempHelperRow.IsSelected == 1)
+                    {
+                        // see what type of alignment we are doing ...
+                        switch (inAlignmentType)
+                        {
+                            #region Bullet Correction
+                            case 9:
+                                /* Nothing to Do */
+                                break;
+
+                            case 10:
+                                /* Nothing to Do */
+                                break;
+
+                            case 11:
+                                /* Nothing to Do */
+                                break;
+
+                            case 12:
+                                /* Nothing to Do */
+                                break;
+
+                            case 13:
+                                /* Nothing to Do */
+                                break;
+                            #endregion
+                            case 1: // make them all left alignment
+                                TDiatemRow.X = ABBBBABA2180;
+                                TDiatemRow.FlagRestore = true; 
+                                break;
+
+                            case 2: // make them all right alignment
+                                TDiatemRow.X = ABBBBAAB2181 - TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 3: // make them all top alignment
+                                TDiatemRow.Y = ABBBBAAA2182;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 4: // make them all bottom alignment
+                                TDiatemRow.Y = ABBBABBB2183;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 5: // make them all centered
+                                TDiatemRow.X = ABBBBABA2180 + ABBBABAB2185 / 2 - TDiatemRow.DiagramItemWidth / 2;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 6: // make them all at the same Y level
+                                TDiatemRow.Y = ABBBABBA2184;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 7: // the Same Width Alignment type         
+                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            case 8: // the Same Height Alignment type
+                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
+                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.FlagRestore = true;
+                                break;
+
+                            default:
+                                Trace.Assert(false, "AlignmentType not handled",
+                                                         "Meaning: someone is passing in a wrong alignment type");
+                                break;
+                        }
+                    }
+                }
+
+                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+            }
+        }
+ 
+        /// <summary>
+        /// Records the last selected item and counts it as selected.
+        /// </summary>
+        /// <param name="inItemID"></param>
+        /// <param name="inDiagramItemID"></param>
+        /// <param name="inName"></param>
+        private void AddToHistorical(int inItemID, int inDiagramItemID, string inName)
+        {
+            ABAAAABA2236 = LastSelectedItemID;
+            ABAAAAAB2237 = LastSelectedDiagramItemID;
+
+            this.LastSelectedItemID = inItemID;
+            this.LastSelectedDiagramItemID = inDiagramItemID;
+
+            this.LastSelectedName = inName;
+            NumberSelected++;
+        }
+
+        /// <summary>
+        /// This denotes the render area as "selected" by having the toggle IsSelected switched to "true"
+        /// </summary>
+        /// <param name="inItemID"></param>
+        private void SelectAtom(int inItemID)
+        {
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                if (TDiatemRow.DisableCommit == false)
+                {
+                    if (TDiatemRow.ID == inItemID)
+                    {
+                        vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = 
+                            FindHelperRow(TDiatemRow.ID);
+                        TempHelperRow.IsSelected = 1; // TRUE ...
+                        AddToHistorical(TDiatemRow.ID, 
+                                        TDiatemRow.DiagramItemID, 
+                                        TempHelperRow.Name);
+                    }
+                }
+            }
+            Trace.Assert((NumberSelected >= 0), 
+                                     "NumberSelected is zero or negative",
+                                     "NumberSelected here should ");
+            this.DenoteSelectedAtoms();
+            OnSomeSelected(this, 
+                NumberSelected, false, new EventArgs());
+            this.HitTestToolTip();
+        }
+        
+        private void SelectAll()
+        {
+            NumberSelected = 0;
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                if (TDiatemRow.DisableCommit == false)
+                {
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow.IsSelected = 1; // TRUE ...
+                    AddToHistorical(TDiatemRow.ID, TDiatemRow.DiagramItemID, TempHelperRow.Name);
+                }
+            }
+            Trace.Assert((NumberSelected >= 0), 
+                                     "NumberSelected is zero or negative",
+                                     "NumberSelected here should ");
+            this.DenoteSelectedAtoms();
+            OnSomeSelected(this, NumberSelected, false, new EventArgs());
+            this.HitTestToolTip();
+        }
+        
+        private void AutoSelect()
+        {
+            NumberSelected = 0;
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            {
+                if (TDiatemRow.DisableCommit == false)
+                {
+                    if (TDiatemRow.AutoSelect == true)
+                    {
+                        TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                        TempHelperRow.IsSelected = 1; // TRUE ...
+                        AddToHistorical(TDiatemRow.ID, 
+                                        TDiatemRow.DiagramItemID, 
+                                        TempHelperRow.Name);
+                    }
+                }
+            }
+            Trace.Assert((NumberSelected >= 0), 
+                                     "NumberSelected is zero or negative",
+                                     "NumberSelected here should ");
+            this.DenoteSelectedAtoms();
+            OnSomeSelected(this, 
+                NumberSelected, false, new EventArgs());
+            this.HitTestToolTip();
+        }
+        
+        private bool DeselectAll()
+        {
+            // deselect all
+            bool selectedSomething = false;
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in CDataSet.vDiagramItemHelperDataTable)
+            {
+                if (TempHelperRow.IsSelected == 1)
+                {
+                    TempHelperRow.IsSelected = 0;
+                    selectedSomething = true;
+                }
+            }
+            NumberSelected = 0;
+            toBeGenerated = 0;
+            DenoteSelectedAtoms();
+            OnSomeSelected(this, NumberSelected, false, new EventArgs());
+            return selectedSomething;
+        }
+
+        private void SetBDiagramSynced(bool inSetting)
+        {
+            AABBBBBB2239 = inSetting;
+            this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+        }
+        #endregion
+    }
+}

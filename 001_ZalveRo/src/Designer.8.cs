@@ -1,0 +1,1078 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Text;
+using System.Data.Common;
+using System.Diagnostics;
+using System.Data.SqlClient;
+using System.Xml.Xsl;
+using System.Data;
+
+
+
+
+namespace ZalveRo
+{
+    public partial class Designer : Renderer
+    {
+
+        private void VerticalScrollBar_ValueChanged(object sender, System.EventArgs e)
+        {
+            // Keep the previous vertical offset before it is overwritten, so the old and new
+            // offsets are both available to later drawing.
+            AABBABBA2248 = AABBBAAA2246;
+
+            // The offset is the scroll value times 30 times the zoom value ABABBABA2212, truncated
+            // to int. For example, a value of 4 at zoom 1.5 gives 4 * 30 * 1.5 = 180.
+            AABBBAAA2246 = (int)((float)((ScrollBar)AAABBAAB2277).Value * 30 * ABABBABA2212);
+
+            // Listeners get the raw scroll bar value, not the scaled pixel offset.
+            OnIndicateAction(this, CommandType.MoveDocumentVertically, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)AAABBAAB2277).Value, "", new System.EventArgs());
+
+            // Only redraw when ABBABBAB2193 is set. Otherwise only the offsets and the event are
+            // updated.
+            if ((ABBABBAB2193))
+            {
+                // BABAAAAB2141 is set before DrawOn, so the draw sees it on this pass.
+                BABAAAAB2141 = true;
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+        }
+        private void HorizontalScrollBar_ValueChanged(object sender, System.EventArgs e)
+        {
+            // Keep the previous horizontal offset before it is overwritten, in the same way as the
+            // vertical handler.
+            AABBABAB2249 = AABBABBB2247;
+
+            // For example, a value of 10 at zoom 0.5 gives 10 * 30 * 0.5 = 150 pixels.
+            AABBABBB2247 = (int)((float)((ScrollBar)AAABBABA2276).Value * 30 * ABABBABA2212);
+
+            OnIndicateAction(this, CommandType.MoveDocumentHorizontally, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)AAABBABA2276).Value, "", new System.EventArgs());
+
+            if ((ABBABBAB2193))
+            {
+                BABAAAAB2141 = true;
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+        }
+
+        /// <summary>
+        /// Restores every row whose deleted flag is set, not only the rows from the latest delete.
+        /// All selection is cleared afterwards.
+        /// </summary>
+        private void UndoDelete()
+        {
+
+            // The assert only reports, and execution carries on when it fails. With a count of
+            // zero the loops below still run and restore any flagged rows.
+            Trace.Assert(NumberDeletedInPreviousDelete != 0, "NumberDeleted not greater than zero, value is:" + NumberDeletedInPreviousDelete.ToString().Trim(), "Meaning: You should not be able to restore if there is nothing to restore.");
+
+
+            int MyNumberDeleted = 0;
+
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+            {
+                if (item.theDeletedFlag)
+                {
+                    item.theDeletedFlag = false;
+                    MyNumberDeleted++;
+                }
+            }
+
+
+            // Restored items come back unselected, so the selection count can safely be reset to
+            // zero below.
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in theMainDataset.tDiagramItemHelper)
+            {
+                help.theSelectedFlag = (ushort)0;
+            }
+
+
+            // Skip the redraw when no row was restored.
+            if (MyNumberDeleted > 0)
+            {
+
+
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+
+            }
+
+
+
+            // The delete count is reset even when nothing was restored, so a second undo trips the
+            // assert above.
+            NumberDeletedInPreviousDelete = 0;
+            theNumberSelected = 0;
+
+            // The selection state must be updated before listeners are told the new count.
+            UpdateSelection();
+            OnSomeSelected(this, theNumberSelected, false, new EventArgs());
+        }
+        /// <summary>
+        /// Marks every selected, not-yet-deleted row as deleted and modified, and deselects it. The
+        /// count is kept so UndoDelete can check there is something to restore.
+        /// </summary>
+        private void DeleteSelectedItems()
+        {
+
+            // The assert only reports. With nothing selected the loop marks nothing and the count
+            // stays zero.
+            Trace.Assert(theNumberSelected != 0, "NumberSelected is zero or negative.", "");
+
+
+
+            // The count covers only this call, so it is reset before counting.
+            NumberDeletedInPreviousDelete = 0;
+
+
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+            {
+
+
+                // The result is used without a null check, so every item row must have a helper
+                // row.
+                helperitem = FindHelperRow(item.theID);
+
+                // Rows that are already deleted are skipped, so they are never counted twice.
+                if (((ushort)helperitem.theSelectedFlag == 1) & (!item.theDeletedFlag))
+                {
+                    item.theDeletedFlag = true;
+                    item.theModifiedFlag = true;
+                    helperitem.theSelectedFlag = (ushort)0;
+                    NumberDeletedInPreviousDelete++;
+
+                    // ABBBAABB2187 is set but never cleared here. A value left true by an earlier
+                    // edit also makes the redraw below run.
+                    ABBBAABB2187 = true;
+                }
+
+
+            }
+
+            // Refresh after the flags change and before the redraw.
+            RefreshAfterDelete();
+
+            if (!(ABBBAABB2187 == false))
+            {
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+
+
+
+
+
+            // The explanatory message is shown once. The flag is then cleared, so later deletes
+            // stay silent.
+            if (BABABAAA2134)
+            {
+                MessageBox.Show(theBeforeDiagramItemDeleted.GetString("DisplayFirstDeleteFromDiagramMessageText",
+                    theCurrentCulture), theBeforeDiagramItemDeleted.GetString(
+                    "DisplayFirstDeleteFromDiagramMessageCaption", theCurrentCulture));
+
+                BABABAAA2134 = false;
+
+            }
+
+
+
+        }
+
+        /// <summary>
+        /// Reloads only when a row with this ID is loaded in the current diagram. Deleted-flagged
+        /// rows also match. Returns whether a reload happened.
+        /// </summary>
+        public bool ReloadIfDiagramContainsItem(int inItemID)
+        {
+            bool reloadFlag = false;
+
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+            {
+
+                if (item.theID == inItemID)
+                {
+                    reloadFlag = true;
+                }
+            }
+
+            if (reloadFlag)
+            {
+                ReloadCurrentDiagram();
+            }
+
+            return reloadFlag;
+        }
+
+
+        /// <summary>
+        /// When items are selected, the user is asked whether to use the selection or the whole
+        /// diagram. A "No" answer, or having nothing selected, leaves AllSelection false.
+        /// </summary>
+        public void RenderDiagramAs(RenderAs inRenderAs)
+        {
+            bool AllSelection = false;
+
+
+
+            if ((theNumberSelected > 0) && (MessageBox.Show(BAAABABA2164, BAAABABB2163, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            {
+                AllSelection = true;
+            }
+
+
+
+            // This call differs from the screen redraw calls in its flags and in the requested
+            // output type.
+            DrawOn(base.CreateGraphics(), AllSelection, false, false, true, false, false, "", inRenderAs, false, false, ABABBABA2212);
+
+
+
+        }
+
+
+        /// <summary>
+        /// Like RenderDiagramAs, but asks DrawOn for a report as well. Afterwards it either raises
+        /// a bubble message or shows a message box, depending on the profile setting.
+        /// </summary>
+        public void RenderDiagramAsWithReport(RenderAs inRenderAs)
+        {
+            bool AllSelection = false;
+
+
+
+            if ((theNumberSelected > 0) && (MessageBox.Show(BAAABABA2164, BAAABABB2163, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            {
+                AllSelection = true;
+            }
+
+
+
+            DrawOn(base.CreateGraphics(), AllSelection, true, true, false, false, false, "", inRenderAs, true, false, ABABBABA2212);
+
+
+            if (theProfileRow.SendReportsToOperatingSystemFlag == true)
+            {
+                OnBubbleMessage(this, BAAABBAB2161 + " " + ItDepends, new System.EventArgs());
+            }
+            else
+            {
+                MessageBox.Show(BAAABBAB2161 + " " + ItDepends);
+            }
+
+
+
+        }
+
+        /// <summary>
+        /// Reloads the subchildren of inParentItemID and copies the edited item into each of them.
+        /// </summary>
+        public void ApplyEditToSubChildren(ClassType inClassType, int inItemID, int theClassID, int inParentItemID, int inImageID)
+        {
+            bool searchedForRowFlag = false;
+
+
+            // A zero parent ID would make the filter below select rows with ItemID = 0. The assert
+            // only reports this and does not stop the call.
+            Trace.Assert(!((inParentItemID == 0)), "inParentItemID is zero", "This should never happen");
+
+
+
+            // Clear first so the fill below does not add to rows left from an earlier call.
+            theMainDataset.tAllSubChildren.Clear();
+
+            // The filter is built by string concatenation from an int, so only a number can end up
+            // in it.
+            OnFillTable(this, ABABAAAA430, ZalveRoGeneral.TableDataSelectionType.CoordintatesToParent, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new System.EventArgs());
+
+
+
+            foreach (DesignerDataSet.tAllSubChildrenRow item in theMainDataset.tAllSubChildren)
+            {
+
+                // searchedForRowFlag is true only when the child's parent matches ABBBBABB2179,
+                // and it is recomputed for each row.
+                searchedForRowFlag = (item.theParentID == ABBBBABB2179);
+
+                CopyItemIntoParent(0, 0, 0, item.theParentID, inItemID, inClassType, theClassID, inParentItemID, item.theItemID, inImageID, 0, 0, 0, 0, searchedForRowFlag, BAAABBAA2162, false);
+
+
+            }
+
+
+
+
+        }
+        /// <summary>
+        /// Values that match no AlignmentType member are ignored.
+        /// </summary>
+        private void AlignSelected(int inAlignmentType)
+        {
+            switch (inAlignmentType)
+            {
+                case (int)AlignmentType.MakeSameHeightAsSelected:
+                    AlignMakeSameHeightAsSelected();
+                    break;
+                case (int)AlignmentType.MakeSameWidthAsSelected:
+                    AlignMakeSameWidthAsSelected();
+                    break;
+                case (int)AlignmentType.Left:
+                    AlignLeft();
+                    break;
+                case (int)AlignmentType.Top:
+                    AlignTop();
+                    break;
+                case (int)AlignmentType.Right:
+                    AlignRight();
+                    break;
+                case (int)AlignmentType.Bottom:
+                    AlignBottom();
+                    break;
+                default:
+                    break;
+            }
+        }
+        /// <summary>
+        /// SameType.Horizontally centres on both axes by running both centring steps. Values with
+        /// no matching case are ignored.
+        /// </summary>
+        private void CentreSelected(int inSameType)
+        {
+            switch (inSameType)
+            {
+                case (int)SameType.Horizontally:
+                    AlignCenterInMiddle();
+                    AlignCenterVertically();
+                    break;
+                case (int)SameType.CentreHorizontally:
+                    AlignCenterInMiddle();
+                    break;
+                case (int)SameType.CentreVertically:
+                    AlignCenterVertically();
+                    break;
+                default:
+                    break;
+            }
+        }
+        /// <summary>
+        /// Applies a single value to every selected item. inSetType picks which of the four
+        /// arguments is used, and the other three are ignored.
+        /// </summary>
+        private void SetSelectedDimension(int inSetType, int inWidth, int inHeight, int inLeft, int inTop)
+        {
+            // The assert only reports. The check below is what actually protects the zero case.
+            Trace.Assert(theNumberSelected != 0, "NumberSelected is zero or negative", "Meaning: this should not have been able to be called.");
+
+            if (theNumberSelected > 0)
+            {
+
+
+                ABBBAABB2187 = true;
+
+
+                // The state is saved before any value changes, so the previous dimensions are
+                // kept.
+                SaveStateInDiagramItemTable();
+
+
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                {
+                    helperitem = FindHelperRow(item.theID);
+
+                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    {
+                        switch (inSetType)
+                        {
+                            case (int)SetType.Width:
+                                {
+                                    item.theWidth = inWidth;
+                                    break;
+                                }
+                            case (int)SetType.Height:
+                                {
+                                    item.theHeight = inHeight;
+                                    break;
+                                }
+                            case (int)SetType.X:
+                                {
+                                    item.X = inLeft;
+                                    break;
+                                }
+                            case (int)SetType.Y:
+                                {
+                                    item.Y = inTop;
+                                    break;
+                                }
+                            // An unknown set type still reaches the redraw below after the assert.
+                            default:
+                                Trace.Assert(false, "SetType not handled", "Meaning: someone is passing in a wrong alignment type");
+                                break;
+                        }
+                    }
+
+
+
+                }
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+        }
+        /// <summary>
+        /// The long line is filled first, then the short one.
+        /// </summary>
+        private void FillDiagonalLines()
+        {
+
+            FillLongDiagonalLine(false);
+            FillShortDiagonalLine(false);
+        }
+
+        /// <summary>
+        /// inTo picks between the gradient end ("Extra"/"To") fields and the start fields. The
+        /// colour type is set either way.
+        /// </summary>
+        private void SetSelectedColour(ColourFillType inColourFillType, ColorType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inRender, bool inTo)
+        {
+
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+            switch (inColorType)
+            {
+                case ColorType.Outline:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+
+                                item.theOutlineColourType = (byte)inColourFillType;
+
+                                if (inTo)
+                                {
+                                    // The channels are stored crosswise: inRed goes into the Blue
+                                    // field and inBlue into the Red field. The same crossing is
+                                    // used in every branch of this method, so callers and readers
+                                    // of these fields must match it.
+                                    item.theOutlineBlueExtraAlpha = inAlpha;
+                                    item.theOutlineBlueExtraBlue = inRed;
+                                    item.theOutlineBlueExtraGreen = inGreen;
+                                    item.theOutlineBlueExtraRed = inBlue;
+                                }
+                                else
+                                {
+                                    item.theOutlineBlueAlpha = inAlpha;
+                                    item.theOutlineBlueBlue = inRed;
+                                    item.theOutlineBlueGreen = inGreen;
+                                    item.theOutlineBlueRed = inBlue;
+                                }
+                                item.theModifiedFlag = true;
+
+                                ABBBAABB2187 = true;
+                            }
+
+                        }
+                        break;
+                    }
+                case ColorType.Lines:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theConnectionsBlueColourType = (byte)inColourFillType;
+
+                                if (inTo)
+                                {
+                                    item.theConnectionsBlueExtraAlpha = inAlpha;
+                                    item.theConnectionsBlueExtraBlue = inRed;
+                                    item.theConnectionsBlueExtraGreen = inGreen;
+                                    item.theConnectionsBlueExtraRed = inBlue;
+                                }
+                                else
+                                {
+                                    item.theConnectionsBlueAlpha = inAlpha;
+                                    item.theConnectionsBlueBlue = inRed;
+                                    item.theConnectionsBlueGreen = inGreen;
+                                    item.theConnectionsBlueRed = inBlue;
+                                }
+                                item.theModifiedFlag = true;
+
+                                ABBBAABB2187 = true;
+                            }
+
+                        }
+                        break;
+                    }
+                case ColorType.Fill:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theSolidColourFillType = (byte)inColourFillType;
+
+                                if (inTo)
+                                {
+                                    item.TheSolidToAlpha = inAlpha;
+                                    item.TheSolidToBlue = inRed;
+                                    item.TheSolidToGreen = inGreen;
+                                    item.TheSolidToRed = inBlue;
+                                }
+                                else
+                                {
+                                    item.TheSolidFromAlpha = inAlpha;
+                                    item.TheSolidFromBlue = inRed;
+                                    item.TheSolidFromGreen = inGreen;
+                                    item.TheSolidFromRed = inBlue;
+                                }
+                                item.theModifiedFlag = true;
+
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                default:
+                    break;
+            }
+
+
+
+            // The redraw needs both the caller's request and a changed flag. Since the flag is
+            // never cleared here, a value left from an earlier edit also counts.
+            if ((inRender && ABBBAABB2187))
+            {
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+
+
+        }
+        /// <summary>
+        /// Sets the gradient angle for one part (outline, lines or fill) of each selected item.
+        /// Other colour types leave the items unchanged.
+        /// </summary>
+        private void SetSelectedColourAngle(ColorType inColorType, short inAngle, bool inRender)
+        {
+
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+            switch (inColorType)
+            {
+                case ColorType.Outline:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theOutlineBlueAngle = inAngle;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                case ColorType.Lines:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theConnectionsBlueAngle = inAngle;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                case ColorType.Fill:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theSolidAngle = inAngle;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                default:
+                    break;
+            }
+
+            if ((inRender && ABBBAABB2187))
+            {
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+        }
+        /// <summary>
+        /// Setting a zoom factor also switches that part of each selected item to ZoomingGradient.
+        /// </summary>
+        private void SetSelectedZoomFactor(ColorType inColorType, byte inZoomFactor, bool inRender)
+        {
+
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+            switch (inColorType)
+            {
+                case ColorType.Outline:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theOutlineColourType = (byte)ColourFillType.ZoomingGradient;
+                                item.theOutlineZoomFactor = inZoomFactor;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+
+                        }
+                        break;
+                    }
+                case ColorType.Lines:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theConnectionsBlueColourType = (byte)ColourFillType.ZoomingGradient;
+                                item.theConnectionBlueZoomFactor = inZoomFactor;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+
+                        }
+                        break;
+                    }
+                case ColorType.Fill:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theSolidColourFillType = (byte)ColourFillType.ZoomingGradient;
+                                item.theSolidZoomFactor = inZoomFactor;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+
+                        }
+                        break;
+                    }
+                default:
+                    break;
+            }
+
+
+
+            if ((inRender && ABBBAABB2187))
+            {
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+
+
+        }
+
+
+        /// <summary>
+        /// Setting a wrap mode also switches that part of each selected item to ZoomingGradient.
+        /// </summary>
+        private void SetSelectedWrapMode(ColorType inColorType, byte inWrapMode, bool inRender)
+        {
+
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+            switch (inColorType)
+            {
+                case ColorType.Outline:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theOutlineColourType = (byte)ColourFillType.ZoomingGradient;
+                                item.theOutlineWrapMode = inWrapMode;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                case ColorType.Lines:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theConnectionsBlueColourType = (byte)ColourFillType.ZoomingGradient;
+                                item.theConnectionsBlueWrapMode = inWrapMode;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+
+                        }
+                        break;
+                    }
+                case ColorType.Fill:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theSolidColourFillType = (byte)ColourFillType.ZoomingGradient;
+                                item.theSolidWrapMode = inWrapMode;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+
+                        }
+                        break;
+                    }
+                default:
+                    break;
+            }
+
+
+
+
+            if ((inRender && ABBBAABB2187))
+            {
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+        }
+        /// <summary>
+        /// Setting a zoom image also switches that part of each selected item to ZoomingGradient.
+        /// </summary>
+        private void SetSelectedZoomImage(ColorType inColorType, int inImageItemID, bool inRender)
+        {
+
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+            switch (inColorType)
+            {
+                case ColorType.Outline:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theOutlineColourType = (byte)ColourFillType.ZoomingGradient;
+                                item.theOutlineZoomImageID = inImageItemID;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                case ColorType.Lines:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theConnectionsBlueColourType = (byte)ColourFillType.ZoomingGradient;
+                                item.theConnectionsBlueZoomImageID = inImageItemID;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                case ColorType.Fill:
+                    {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        {
+                            helperitem = FindHelperRow(item.theID);
+
+                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            {
+                                item.theSolidColourFillType = (byte)ColourFillType.ZoomingGradient;
+                                item.theSolidZoomImageId = inImageItemID;
+
+                                item.theModifiedFlag = true;
+                                ABBBAABB2187 = true;
+                            }
+                        }
+                        break;
+                    }
+                default:
+                    break;
+            }
+
+
+
+            if ((inRender && ABBBAABB2187))
+            {
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+        }
+
+        /// <summary>
+        /// Only the outline width changes. ABBBAABB2187 is left untouched, and the redraw runs
+        /// whenever anything is selected.
+        /// </summary>
+        private void SetSelectedPenWidth(byte inPenWidth)
+        {
+
+            if (theNumberSelected > 0)
+            {
+
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                {
+                    helperitem = FindHelperRow(item.theID);
+
+                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    {
+                        item.theOutlineWidth = inPenWidth;
+                        item.theModifiedFlag = true;
+                    }
+                }
+
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+            }
+
+        }
+
+
+
+        /// <summary>
+        /// theBooleansAreaAlpha chooses whether the value goes to the connections alpha or the
+        /// outline alpha. Exactly one of the two is written.
+        /// </summary>
+        private void SetSelectedAlpha(byte inSetting)
+        {
+
+            if (theNumberSelected > 0)
+            {
+
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                {
+                    helperitem = FindHelperRow(item.theID);
+
+                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    {
+
+                        if (item.theBooleansAreaAlpha)
+                        {
+                            item.theConnectionsBlueAlpha = inSetting;
+                        }
+                        else
+                        {
+                            item.theOutlineBlueAlpha = inSetting;
+                        }
+                        item.theModifiedFlag = true;
+                    }
+
+                }
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+
+            }
+
+
+        }
+        public void HandleAutoSendToWord(bool inSetting)
+        {
+            AutoSendToWord = inSetting;
+        }
+
+        public void HandleAutoSendToExcel(bool inSetting)
+        {
+            AutoSendToExcel = inSetting;
+        }
+        /// <summary>
+        /// Raises one change-parent event per selected item, with ABBBBABB2179 as the new parent.
+        /// Nothing is changed here directly.
+        /// </summary>
+        private void ChangeParentOfSelected()
+        {
+            if (theNumberSelected > 0)
+            {
+
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                {
+                    helperitem = FindHelperRow(item.theID);
+
+                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    {
+
+
+                        OnChangeParent(this, item.theID, ABBBBABB2179, new System.EventArgs());
+                    }
+
+
+
+                }
+            }
+        }
+
+        public bool BusyAnimation
+        {
+            get { return BAAAAABA2172; }
+            set { BAAAAABA2172 = value; }
+        }
+
+
+
+
+
+
+        /// <summary>
+        /// The bitmap is stored in ABABBBBB2207, and false is always returned.
+        /// </summary>
+        private bool theRenderer_ProvideImage(object sender, Bitmap inBitmap, System.EventArgs e)
+        {
+            ABABBBBB2207 = inBitmap;
+
+            return false;
+        }
+
+
+
+        private void theEditBox_VisibleChanged(object sender, EventArgs e)
+        {
+            // Selection movement is enabled only while the edit box is hidden.
+            MoveSelection(!AAABABAB2281.Visible);
+        }
+
+
+        private void theEditBox_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            // Enter is swallowed so the box does not insert it. It closes the box and gives focus
+            // back to the designer, which moves the selection again through VisibleChanged.
+            if (e.KeyChar == '\r')
+            {
+                e.Handled = true;
+                AAABABAB2281.Visible = false;
+                base.Focus();
+            }
+            else
+            {
+                HandleEditBoxTyping();
+            }
+        }
+        private void theComboBox_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                e.Handled = true;
+                AAABABAA2282.Visible = false;
+                base.Focus();
+            }
+        }
+
+
+        #region Events
+        public delegate void NumberSelectedEventHandler(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e);
+        public delegate bool PositionEventHandler(object sender, int inX, int inY, int inZ, System.EventArgs e);
+
+        public event NumberSelectedEventHandler NumberSelected
+        {
+            add { fg += value; }
+            remove { fg -= value; }
+        }
+        /// <summary>
+        /// The class-like check runs only when a handler is attached and the table exists. Without
+        /// them, no event is raised at all.
+        /// </summary>
+        protected virtual void OnSomeSelected(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e)
+        {
+            if (fg != null)
+                if (theMainDataset.tDiagramItem != null)
+                {
+                    vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
+                    foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                    {
+                        helperitem = FindHelperRow(item.theID);
+                        // Items that have no helper row are skipped here.
+                        if (helperitem != null)
+                        {
+                            // A true value passed in by the caller is kept and the scan stops at
+                            // once. Otherwise the first selected class-like item sets it.
+                            if ((!SomeClassLikeSelected) & ((ushort)helperitem.theSelectedFlag == 1))
+                            {
+                                SomeClassLikeSelected = IsClassLikeType((ClassType)helperitem.theLevel);
+                            }
+                            if (SomeClassLikeSelected)
+                            {
+                                break;
+                            }
+                        }
+                    }
+
+
+                    fg(this, inNumberSelected, SomeClassLikeSelected, e);
+
+                }
+
+
+
+
+        }
+
+        public event PositionEventHandler ItemPositioned
+        {
+            add { fh += value; }
+            remove { fh -= value; }
+        }
+        /// <summary>
+        /// Always returns true, whether or not a handler is attached.
+        /// </summary>
+        protected virtual bool OnInformXZY(object sender, int inX, int inY, int inZ, System.EventArgs e)
+        {
+            Trace.Assert(!((e == null)), "EventArgs should not be null", "This should not happen");
+
+
+            if (fh != null)
+            {
+
+                fh(this, inX, inY, inZ, e);
+
+            }
+
+
+
+            return true;
+        }
+
+        #endregion
+    }
+}

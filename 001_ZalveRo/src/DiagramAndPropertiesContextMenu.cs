@@ -1,0 +1,377 @@
+using System; 
+using System.IO; 
+using System.Data; 
+using System.Drawing; 
+using System.Windows.Forms;
+#pragma warning disable 618, 162, 219, 168
+
+namespace ZalveRo
+{
+	public partial class DiagramAndPropertiesContextMenu : ContextMenuBase
+	{
+		/// <summary>
+		/// Raises HandledContextMenu with the current selection counts first, so a handler can see
+		/// the menu before the item states are set below. Every Enabled value is then worked out
+		/// again from the fields alone, and nothing a handler does to the menu items carries over.
+		/// </summary>
+		protected void UpdateMenuItemStates() 
+		{
+			OnHandledContextMenu (this, 
+				theNumberSelected, 
+				theNumberOfLines, 
+				theNumberOfItems, 
+				theNumberDeleted,
+				theNumberLinesSelected, 
+				theLastItemID, 
+				theLastSelectedItemID,
+				theDisplayedLinkLabelIsSelected, theAllowEdit,
+				new System.EventArgs()
+			);
+			
+			// This makes the enabledness identical to visibleness rather than enabledness
+			bool enabled = (0 < theNumberSelected);
+			// Each flag below is a plain threshold on one count. "0 <" means at least one, "1 =="
+			// means exactly one, and "1 <" means two or more. With three items selected, for
+			// example, enabled and enableSomething are true and enableEditOne is false.
+			bool enableEdit = (0 < theNumberOfLines);
+			bool enableToggle = (0 < theNumberOfItems);
+			bool enableToggleAndOpenForEdit = (0 < theNumberDeleted);
+			bool enableEditOne = (1 == theNumberSelected);
+			bool enableSelectionOptions = (1 == theNumberLinesSelected);
+			bool enableSomething = (1 < theNumberSelected);
+			// True for any nonzero id, negative ones included. Only the value 0 turns this off.
+			bool enableLink = (! (0 == theLastSelectedItemID));
+			theDeleteMenuItem.Enabled = enabled;
+			theRestoreDeletesMenuItem.Enabled = enableEdit;
+			// Rename needs both a selection and a nonzero theLastItemID. A selection whose last
+			// item id is 0 leaves Rename disabled.
+			theRenameMenuItem.Enabled = enabled && (! (0 == theLastItemID));
+			theChangeStereotypeMenuItem.Enabled = enableLink;
+			theDisplayContextMenuItem.Enabled = enabled;
+			theFontMenuItem.Enabled = enabled;
+			theLinkColourGreyMenuItem.Enabled = enabled;
+			theLinkColourBlueMenuItem.Enabled = enabled;
+			theLinkColourGreenMenuItem.Enabled = enabled;
+			theLinkColourPurpleMenuItem.Enabled = enabled;
+			theUsedByToolbarMenuItem.Enabled = enabled;
+			// The thickness menu opens only when two or more items are selected. With exactly one
+			// item selected it stays disabled.
+			theThicknessMenu.Enabled = enableSomething;
+			theSameWidthsMenuItem.Enabled = enabled;
+			theSameHeightsMenuItem.Enabled = enabled;
+			theAlignLeftsMenuItem.Enabled = enabled;
+			theAlignRightsMenuItem.Enabled = enableSomething;
+			theAlignTopsMenuItem.Enabled = enableSomething;
+			// These items follow theNumberOfItems and theNumberDeleted, not the selection count.
+			// So they can be enabled while nothing is selected, as long as those counts are
+			// nonzero.
+			theAlignBottomsMenuItem.Enabled = enableToggle;
+			theVerticalCentresMenuItem.Enabled = enableToggleAndOpenForEdit;
+			// Both items need exactly one selection and theAllowEdit. Selecting a second item
+			// disables them, even when editing is allowed.
+			theHorizontalCentreMenuItem.Enabled = enableEditOne && theAllowEdit;
+			theLinkSelectMenuItem.Enabled = enableEditOne && theAllowEdit;
+			theRenderDiagramToFileMenuItem.Enabled = enabled;
+			// These two are enabled only when exactly one line is selected. Two selected lines
+			// disable them, just as zero does.
+			theRenderDiagramToFileThumbnailMenuItem.Enabled = enableSelectionOptions;
+			theRenderDiagramToClipboardMenuItem.Enabled = enableSelectionOptions;
+			theRenderDiagramToClipboardThumbnailMenuItem.Enabled = enabled;
+			theSendToWebMenuItem.Enabled = enabled;
+			theRelocateToHereMenuItem.Enabled = enabled;
+			theExtractToMicrosoftWordMenuOption.Enabled = enabled;
+			theExtractToMicrosoftExcelMenuItem.Enabled = enabled;
+			theLinkColourYellowMenuItem.Enabled = enabled;
+			theLinkColourOrangeMenuItem.Enabled = enabled;
+			theGreySelectedLinkMenuItem.Enabled = enabled;
+			// The toolbar may be null. When it is, the loop is skipped and theOpenLoaderMenuItem
+			// keeps whatever Visible value it already had.
+			if ( null != theNaviationToolBar )
+			{
+				// The bound is Count - 1 with "<=", so an empty Items collection runs no passes.
+				for ( int item = 0 ; item <= theNaviationToolBar.Items.Count - 1 ; item++ ) 
+				{
+					// Makes each toolbar item show only while it is enabled, so an item that is
+					// disabled is hidden as well. This uses the Enabled value each toolbar item
+					// already has; the flags above set menu items, not these.
+					theNaviationToolBar.Items[item].Visible = theNaviationToolBar.Items[item].Enabled; 
+				}
+				// Done after the loop and only when the toolbar exists, which hides this menu item
+				// each time UpdateMenuItemStates runs with a toolbar present.
+				theOpenLoaderMenuItem.Visible = false; 
+			}
+		}
+		
+		/// <summary>
+		/// The counts are uint, so they are never negative. The two ids are int and may be zero or
+		/// negative. OnHandledContextMenu expects inNumberSelected to be no less than
+		/// inNumberLinesSelected.
+		/// </summary>
+		public delegate void HandledContextMenuEventHandler (object sender, uint inNumberSelected, uint inNumberOfLines, uint inNumberOfItems, uint inNumberDeleted, uint inNumberLinesSelected, int inLastItemID, int inLastSelectedItemID, bool inDisplayedLinkLabelIsSelected, bool inAllowEdit, System.EventArgs e);
+		
+		public event HandledContextMenuEventHandler HandledContextMenu;
+		
+		/// <summary>
+		/// Raises HandledContextMenu with the arguments unchanged, except that the sender is always
+		/// replaced by this. When nothing is subscribed, it returns without checking anything.
+		/// </summary>
+		public virtual void OnHandledContextMenu (object sender, 
+		                                          uint inNumberSelected,
+		                                          uint inNumberOfLines, 
+		                                          uint inNumberOfItems,
+		                                          uint inNumberDeleted,
+		                                          uint inNumberLinesSelected,
+		                                          int inLastItemID, 
+		                                          int inLastSelectedItemID, 
+		                                          bool inDisplayedLinkLabelIsSelected, 
+		                                          bool inAllowEdit, 
+		                                          System.EventArgs e)
+		{
+			// Reads the event field once for the test and again for the call. An unsubscribe
+			// between the two reads on another thread would leave a null delegate to call.
+			if ( HandledContextMenu != null )
+			{
+				// The check runs only when there are subscribers. When it fails, Trace.Assert
+				// reports it and execution can go on to raise the event with the inconsistent
+				// counts.
+				System.Diagnostics.Trace.Assert (
+					inNumberSelected >= inNumberLinesSelected,
+					"More lines are selected than selections",
+					"This should not happen");
+				
+				// Handlers run in the order they subscribed. An exception from one stops the later
+				// handlers and reaches UpdateMenuItemStates before any item state is set.
+				HandledContextMenu(this, 
+					inNumberSelected, 
+					inNumberOfLines, 
+					inNumberOfItems, 
+					inNumberDeleted,
+					inNumberLinesSelected,
+					inLastItemID, 
+					inLastSelectedItemID, 
+					inDisplayedLinkLabelIsSelected, 
+					inAllowEdit, 
+					e);
+			}
+		}
+		
+		/// <summary>
+		/// Sends the click coordinates with DisplayContext, unlike the other non-create commands
+		/// below, which send 0 for the position.
+		/// </summary>
+		private void theDisplayContextMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DisplayContext, ElementType.None, 0, 0, theClickX, theClickY,0,"" , e  );}
+		
+		private void thePreviousDiagramMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PreviousDiagram, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOpenTreeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenTree, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOpenListerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLister, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOpenLoaderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLoader, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOpenItemSheetMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenItemSheet, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOpenSenderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenSender, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOpenPainterMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenPainter, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOpenWizardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenWizard, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRenameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Rename, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theChangeStereotypeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ChangeStereotype, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRelocateToHereMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RelocateToHere, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theMoveToLastMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.MoveToLast, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		/// <summary>
+		/// Every create command passes the click position together with theContainerID and
+		/// theContainerName, so the new shape is placed where the menu was opened and inside that
+		/// container. The handlers from here down to the Tour item follow this same pattern, each
+		/// with its own ElementType.
+		/// </summary>
+		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Action, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Activity, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Actor, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.AssociationClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Class, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.ClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Document, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theFolderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Folder, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Thing, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.InstantiatedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.InstantiatedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Interface, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Note, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Object, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Package, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.ParameterisedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.ParameterisedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Requirement, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Benefit, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theRoleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Role, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.State, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Swimlane, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.TextBox, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.URL, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.UseCase, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Owner, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void thePersonMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Person, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		private void theTourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ElementType.Tour, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		
+		/// <summary>
+		/// The link-creation commands use CommandType.CreateLink with the link kind given as the
+		/// ElementType. They pass the same click position and container as the shape creates.
+		/// </summary>
+		private void theNewLinkAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Aggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkAnchorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Anchor, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Association, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkCallMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Call, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkDependencyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Dependency, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkGeneralisationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Generalisation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkRealiseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Realise, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkTransitionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.Transition, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkUnidirectionalAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.UnidirectionalAggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		private void theNewLinkUnidirectionalAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ElementType.UnidirectionalAssociation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		
+		/// <summary>
+		/// Colour, font, alignment, pen width and the other formatting and export commands carry no
+		/// position or container. They pass 0 and an empty name, so the receiver must take its
+		/// targets from the current selection.
+		/// </summary>
+		private void theYellowMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Yellow, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theBlueMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Blue, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theGreenMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Green, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theGreyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Grey, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void thePurpleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Purple, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theOrangeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Orange, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.FillColour, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LineColour, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theTextColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TextColour, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theFontMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Font, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theTransparencyOnMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOn, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theTransparencyOffMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOff, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theSameAsFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsFillColour, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theSameAsLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsLineColour, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theSameHeightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameHeights, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theSameWidthsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameWidths, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theAlignTopsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignTops, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theAlignBottomsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignBottoms, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theAlignLeftsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignLefts, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theAlignRightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignRights, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theHorizontalCentreMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.HorizontalCentre, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theVerticalCentresMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.VerticalCentres, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		/// <summary>
+		/// Each of the five pen widths has its own CommandType value rather than a numeric
+		/// argument. Adding a width means adding both a menu item and a command.
+		/// </summary>
+		private void thePenWidth1MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth1, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void thePenWidth2MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth2, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void thePenWidth3MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth3, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void thePenWidth4MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth4, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void thePenWidth5MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth5, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theLinkSelectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LinkSelect, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theSwapLinkEndsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SwapLinkEnds, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRegenerateLinkNameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RegenerateLinkName, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theExtractToMicrosoftWordMenuOption_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftWord, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theExtractToMicrosoftExcelMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftExcel, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theSendToWebMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToWeb, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRenderDiagramToFileMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFile, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRenderDiagramToFileThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFileThumbnail, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRenderDiagramToClipboardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboard, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRenderDiagramToClipboardThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboardThumbnail, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theDeleteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Delete, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRestoreDeletesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RestoreDeletes, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theReloadMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ReloadDiagram, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theRedimensionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Redimension, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		/// <summary>
+		/// This is the only handler here that fills the fourth numeric argument, passing
+		/// theDiagramID there. Every other handler passes 0 in that slot.
+		/// </summary>
+		private void theCreateDiagramImageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateDiagramImage, ElementType.None, 0,	theDiagramID, 0, 0,0,"" , e  );}
+		
+		private void theShowImagesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowImages, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theShowNamesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowNames, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+		
+		private void theShowShadingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowShading, ElementType.None, 0, 0, 0, 0,0,"" , e  );}
+	}
+}

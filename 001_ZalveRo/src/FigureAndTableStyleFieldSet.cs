@@ -1,0 +1,486 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Summary description for FigureAndTableStyleFieldSet.
+	/// </summary>
+	public class FigureAndTableStyleFieldSet : Field_BaseUserControl
+	{
+        #region Private data fields
+
+        private TabPage theFiguresAndTablesTabPage;
+        private TabPage theSeparationAndPunctuationTabPage;
+        private TabControl theTabControl;
+
+        #region Figures and Tables controls
+
+        private Field_OptionList Field_FigureCaptionPlaceType;
+        private Field_OptionList Field_FigurePlacementType;
+        private Field_OptionList Field_TableCaptionPlaceType;
+        private Field_OptionList Field_TablePlacementType;
+        private Field_CheckBox Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
+        #endregion
+
+        #region Separation and Punctuation controls
+
+        private Field_CheckBox Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
+        private Field_OptionList Field_Separation_Image_AboveAndBelowType;
+        private Field_OptionList Field_Separation_WhenAtEnd_AboveAndBelowType;
+        private Field_CheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
+        private Field_CheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
+        private GroupBox theCaptionPunctuationGroupBox;
+        private GroupBox theInTextGroupBox;
+        private GroupBox theImageSeparationWhenEndOfDocument;
+        private Field_CheckBox Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private GroupBox theForFiguresGroupBox;
+        private GroupBox theForTablesGroupBox;
+        #endregion
+
+        // Required designer variable.
+        private System.ComponentModel.IContainer components;
+        private FieldSetType theTablesPrefix = FieldSetType.FigureAndTableStyleFieldSet;
+
+        #endregion //end of Private data fields
+
+        /// <summary>
+        /// The resource manager and culture go to the base setup before InitializeComponent builds
+        /// the child fields, and the table name is set only after them.
+        /// </summary>
+        public FigureAndTableStyleFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+        {
+            DoConstructorStuff(inResourceManager, inCultureInfo);
+
+            // This call is required by the Windows.Forms Designer.
+            InitializeComponent();
+
+            SetDBTableName("tFigureAndTableStyle");
+
+        } //end of FigureAndTableStyleFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) constructor
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing )
+            {
+                if(components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose( disposing );
+        } //end of Dispose(bool disposing)
+
+        #region Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.theFiguresAndTablesTabPage = new System.Windows.Forms.TabPage();
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new ZalveRo.Field_CheckBox();
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new ZalveRo.Field_CheckBox();
+            this.Field_TableCaptionPlaceType = new ZalveRo.Field_OptionList();
+            this.Field_TablePlacementType = new ZalveRo.Field_OptionList();
+            this.Field_FigureCaptionPlaceType = new ZalveRo.Field_OptionList();
+            this.Field_FigurePlacementType = new ZalveRo.Field_OptionList();
+            this.theForFiguresGroupBox = new System.Windows.Forms.GroupBox();
+            this.theForTablesGroupBox = new System.Windows.Forms.GroupBox();
+            this.theSeparationAndPunctuationTabPage = new System.Windows.Forms.TabPage();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new ZalveRo.Field_CheckBox();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new ZalveRo.Field_CheckBox();
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new ZalveRo.Field_OptionList();
+            this.Field_Separation_Image_AboveAndBelowType = new ZalveRo.Field_OptionList();
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new ZalveRo.Field_CheckBox();
+            this.theCaptionPunctuationGroupBox = new System.Windows.Forms.GroupBox();
+            this.theInTextGroupBox = new System.Windows.Forms.GroupBox();
+            this.theImageSeparationWhenEndOfDocument = new System.Windows.Forms.GroupBox();
+            this.theTabControl = new System.Windows.Forms.TabControl();
+            this.theFiguresAndTablesTabPage.SuspendLayout();
+            this.theSeparationAndPunctuationTabPage.SuspendLayout();
+            this.theTabControl.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // theFiguresAndTablesTabPage
+            // 
+            this.theFiguresAndTablesTabPage.Controls.Add(this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines);
+            this.theFiguresAndTablesTabPage.Controls.Add(this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines);
+            this.theFiguresAndTablesTabPage.Controls.Add(this.Field_TableCaptionPlaceType);
+            this.theFiguresAndTablesTabPage.Controls.Add(this.Field_TablePlacementType);
+            this.theFiguresAndTablesTabPage.Controls.Add(this.Field_FigureCaptionPlaceType);
+            this.theFiguresAndTablesTabPage.Controls.Add(this.Field_FigurePlacementType);
+            this.theFiguresAndTablesTabPage.Controls.Add(this.theForFiguresGroupBox);
+            this.theFiguresAndTablesTabPage.Controls.Add(this.theForTablesGroupBox);
+            this.theFiguresAndTablesTabPage.Location = new System.Drawing.Point(4, 22);
+            this.theFiguresAndTablesTabPage.Name = "theFiguresAndTablesTabPage";
+            this.theFiguresAndTablesTabPage.Size = new System.Drawing.Size(408, 310);
+            this.theFiguresAndTablesTabPage.TabIndex = 0;
+            this.theFiguresAndTablesTabPage.Text = "Figures and Tables";
+            // 
+            // Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines
+            // 
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Location = new System.Drawing.Point(16, 120);
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Name = "Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines";
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Size = new System.Drawing.Size(364, 24);
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.TabIndex = 3;
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Tag = "Place Label and Caption on Separate Lines";
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
+            // 
+            // Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines
+            // 
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Location = new System.Drawing.Point(16, 280);
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Name = "Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines";
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Size = new System.Drawing.Size(364, 16);
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.TabIndex = 7;
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Tag = "Place Label and Caption on Separate Lines";
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
+            // 
+            // Field_TableCaptionPlaceType
+            // 
+            this.Field_TableCaptionPlaceType.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_TableCaptionPlaceType.Location = new System.Drawing.Point(16, 232);
+            this.Field_TableCaptionPlaceType.Name = "Field_TableCaptionPlaceType";
+            this.Field_TableCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
+            this.Field_TableCaptionPlaceType.TabIndex = 6;
+            this.Field_TableCaptionPlaceType.Tag = "Table Caption Placement";
+            this.Field_TableCaptionPlaceType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_TableCaptionPlaceType_UpdateRecord);
+            // 
+            // Field_TablePlacementType
+            // 
+            this.Field_TablePlacementType.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_TablePlacementType.Location = new System.Drawing.Point(16, 192);
+            this.Field_TablePlacementType.Name = "Field_TablePlacementType";
+            this.Field_TablePlacementType.Size = new System.Drawing.Size(368, 40);
+            this.Field_TablePlacementType.TabIndex = 5;
+            this.Field_TablePlacementType.Tag = "Table Placement";
+            this.Field_TablePlacementType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_TablePlacementType_UpdateRecord);
+            // 
+            // Field_FigureCaptionPlaceType
+            // 
+            this.Field_FigureCaptionPlaceType.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_FigureCaptionPlaceType.Location = new System.Drawing.Point(16, 80);
+            this.Field_FigureCaptionPlaceType.Name = "Field_FigureCaptionPlaceType";
+            this.Field_FigureCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
+            this.Field_FigureCaptionPlaceType.TabIndex = 2;
+            this.Field_FigureCaptionPlaceType.Tag = "Figure Caption Placement";
+            this.Field_FigureCaptionPlaceType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FigureCaptionPlaceType_UpdateRecord);
+            // 
+            // Field_FigurePlacementType
+            // 
+            this.Field_FigurePlacementType.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_FigurePlacementType.Location = new System.Drawing.Point(16, 40);
+            this.Field_FigurePlacementType.Name = "Field_FigurePlacementType";
+            this.Field_FigurePlacementType.Size = new System.Drawing.Size(368, 40);
+            this.Field_FigurePlacementType.TabIndex = 1;
+            this.Field_FigurePlacementType.Tag = "Figure Placement";
+            this.Field_FigurePlacementType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FigurePlacementType_UpdateRecord);
+            // 
+            // theForFiguresGroupBox
+            // 
+            this.theForFiguresGroupBox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.theForFiguresGroupBox.Location = new System.Drawing.Point(8, 16);
+            this.theForFiguresGroupBox.Name = "theForFiguresGroupBox";
+            this.theForFiguresGroupBox.Size = new System.Drawing.Size(392, 136);
+            this.theForFiguresGroupBox.TabIndex = 0;
+            this.theForFiguresGroupBox.TabStop = false;
+            this.theForFiguresGroupBox.Text = "For Figures";
+            // 
+            // theForTablesGroupBox
+            // 
+            this.theForTablesGroupBox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.theForTablesGroupBox.Location = new System.Drawing.Point(8, 176);
+            this.theForTablesGroupBox.Name = "theForTablesGroupBox";
+            this.theForTablesGroupBox.Size = new System.Drawing.Size(392, 128);
+            this.theForTablesGroupBox.TabIndex = 4;
+            this.theForTablesGroupBox.TabStop = false;
+            this.theForTablesGroupBox.Text = "For Tables";
+            // 
+            // theSeparationAndPunctuationTabPage
+            // 
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption);
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel);
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.Field_Separation_WhenAtEnd_AboveAndBelowType);
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.Field_Separation_Image_AboveAndBelowType);
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak);
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.theCaptionPunctuationGroupBox);
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.theInTextGroupBox);
+            this.theSeparationAndPunctuationTabPage.Controls.Add(this.theImageSeparationWhenEndOfDocument);
+            this.theSeparationAndPunctuationTabPage.Location = new System.Drawing.Point(4, 22);
+            this.theSeparationAndPunctuationTabPage.Name = "theSeparationAndPunctuationTabPage";
+            this.theSeparationAndPunctuationTabPage.Size = new System.Drawing.Size(408, 310);
+            this.theSeparationAndPunctuationTabPage.TabIndex = 2;
+            this.theSeparationAndPunctuationTabPage.Text = "Separation and Punctuation";
+            // 
+            // Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption
+            // 
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Location = new System.Drawing.Point(24, 272);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Name = "Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption";
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Size = new System.Drawing.Size(360, 16);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.TabIndex = 7;
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Tag = "Place a period after the caption";
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord);
+            // 
+            // Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel
+            // 
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Location = new System.Drawing.Point(24, 248);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Name = "Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel";
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Size = new System.Drawing.Size(360, 16);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.TabIndex = 6;
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Tag = "Place a period after the label";
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord);
+            // 
+            // Field_Separation_WhenAtEnd_AboveAndBelowType
+            // 
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.Location = new System.Drawing.Point(24, 152);
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.Name = "Field_Separation_WhenAtEnd_AboveAndBelowType";
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.Size = new System.Drawing.Size(360, 56);
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.TabIndex = 4;
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.Tag = "Blank lines either side";
+            this.toolTip.SetToolTip(this.Field_Separation_WhenAtEnd_AboveAndBelowType, "Place blank lines either side of figures and tables");
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord);
+            // 
+            // Field_Separation_Image_AboveAndBelowType
+            // 
+            this.Field_Separation_Image_AboveAndBelowType.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_Separation_Image_AboveAndBelowType.Location = new System.Drawing.Point(24, 32);
+            this.Field_Separation_Image_AboveAndBelowType.Name = "Field_Separation_Image_AboveAndBelowType";
+            this.Field_Separation_Image_AboveAndBelowType.Size = new System.Drawing.Size(360, 56);
+            this.Field_Separation_Image_AboveAndBelowType.TabIndex = 1;
+            this.Field_Separation_Image_AboveAndBelowType.Tag = "Image Separation Above and Below";
+            this.Field_Separation_Image_AboveAndBelowType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Separation_Image_AboveAndBelowType_UpdateRecord);
+            // 
+            // Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak
+            // 
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Location = new System.Drawing.Point(24, 128);
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Name = "Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak";
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Size = new System.Drawing.Size(360, 16);
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.TabIndex = 3;
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Tag = "Page break separation";
+            // 
+            // theCaptionPunctuationGroupBox
+            // 
+            this.theCaptionPunctuationGroupBox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.theCaptionPunctuationGroupBox.Location = new System.Drawing.Point(8, 224);
+            this.theCaptionPunctuationGroupBox.Name = "theCaptionPunctuationGroupBox";
+            this.theCaptionPunctuationGroupBox.Size = new System.Drawing.Size(392, 80);
+            this.theCaptionPunctuationGroupBox.TabIndex = 5;
+            this.theCaptionPunctuationGroupBox.TabStop = false;
+            this.theCaptionPunctuationGroupBox.Text = "Caption Punctuation";
+            // 
+            // theInTextGroupBox
+            // 
+            this.theInTextGroupBox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.theInTextGroupBox.Location = new System.Drawing.Point(8, 8);
+            this.theInTextGroupBox.Name = "theInTextGroupBox";
+            this.theInTextGroupBox.Size = new System.Drawing.Size(392, 88);
+            this.theInTextGroupBox.TabIndex = 0;
+            this.theInTextGroupBox.TabStop = false;
+            this.theInTextGroupBox.Text = "Image Separation: In Text Insertion";
+            // 
+            // theImageSeparationWhenEndOfDocument
+            // 
+            this.theImageSeparationWhenEndOfDocument.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.theImageSeparationWhenEndOfDocument.Location = new System.Drawing.Point(8, 104);
+            this.theImageSeparationWhenEndOfDocument.Name = "theImageSeparationWhenEndOfDocument";
+            this.theImageSeparationWhenEndOfDocument.Size = new System.Drawing.Size(392, 112);
+            this.theImageSeparationWhenEndOfDocument.TabIndex = 2;
+            this.theImageSeparationWhenEndOfDocument.TabStop = false;
+            this.theImageSeparationWhenEndOfDocument.Text = "Image Separation: Figures and Tables in end list";
+            // 
+            // theTabControl
+            // 
+            this.theTabControl.Controls.Add(this.theFiguresAndTablesTabPage);
+            this.theTabControl.Controls.Add(this.theSeparationAndPunctuationTabPage);
+            this.theTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.theTabControl.ItemSize = new System.Drawing.Size(46, 18);
+            this.theTabControl.Location = new System.Drawing.Point(0, 0);
+            this.theTabControl.Name = "theTabControl";
+            this.theTabControl.SelectedIndex = 0;
+            this.theTabControl.Size = new System.Drawing.Size(416, 336);
+            this.theTabControl.TabIndex = 0;
+            // 
+            // FigureAndTableStyleFieldSet
+            // 
+            this.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(255)), ((System.Byte)(255)));
+            this.Controls.Add(this.theTabControl);
+            this.Name = "FigureAndTableStyleFieldSet";
+            this.Size = new System.Drawing.Size(416, 336);
+            this.theFiguresAndTablesTabPage.ResumeLayout(false);
+            this.theSeparationAndPunctuationTabPage.ResumeLayout(false);
+            this.theTabControl.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        } //end of  private void InitializeComponent()
+
+        #endregion //end of Designer generated code
+
+        /// <summary>
+        /// Stores a table delivered for this panel in theDataTables under its own slot. Table types
+        /// not listed are ignored, and the load time is recorded for every type, listed or not.
+        /// </summary>
+        public void ReceiveTableResult(SendTableInstruction inSendTableInstruction)
+        {
+            RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+
+            switch (inSendTableInstruction.TableType)
+            {
+                case DBTableType.tFigureAndTableStyle:
+                    theDataTables.FigureAndTableStyleTable = inSendTableInstruction.FigureAndTableStyleTable;
+                    break;
+
+                case DBTableType.tPossibleValues_Placement_ForPicture:
+                    theDataTables.PossibleValues_Placement_ForPictureTable = inSendTableInstruction.PossibleValues_Placement_ForPictureTable;
+                    break;
+
+                case DBTableType.tPossibleValues_Position_OfCaption:
+                    theDataTables.PossibleValues_Position_OfCaptionTable = inSendTableInstruction.PossibleValues_Position_OfCaptionTable;
+                    break;
+
+                case DBTableType.tPossibleValues_SeparationType_ForPictures_WhenFileExported:
+                    theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable = inSendTableInstruction.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable;
+                    break;
+
+                default:
+                    break;
+            }
+        } //end of ReceiveTableResult(SendTableInstruction inSendTableInstruction)
+
+        /// <summary>
+        /// Fetches the three option lists once and hands each to the fields that pick from it.
+        /// Figures and tables share the placement list and the caption position list, and both
+        /// separation fields share the separation list.
+        /// </summary>
+        public void FillAndLoad()
+        {
+            // The flag is set first, so a later LoadRecord never fetches the option lists again,
+            // even if a fetch below brings back nothing.
+            FilledAndLoadedOnce = true;
+
+            // The next lines read theDataTables straight after this call, so the requested table
+            // has to arrive through ReceiveTableResult before OnFillTable returns.
+            OnFillTable(this, theTablesPrefix, DBTableType.tPossibleValues_Placement_ForPicture, "", 0, new EventArgs());
+            Field_FigurePlacementType.FillPossibleValues(theDataTables.PossibleValues_Placement_ForPictureTable);
+            Field_TablePlacementType.FillPossibleValues(theDataTables.PossibleValues_Placement_ForPictureTable);
+
+            OnFillTable(this, theTablesPrefix, DBTableType.tPossibleValues_Position_OfCaption, "", 0, new EventArgs());
+            Field_FigureCaptionPlaceType.FillPossibleValues(theDataTables.PossibleValues_Position_OfCaptionTable);
+            Field_TableCaptionPlaceType.FillPossibleValues(theDataTables.PossibleValues_Position_OfCaptionTable);
+
+            OnFillTable(this, theTablesPrefix, DBTableType.tPossibleValues_SeparationType_ForPictures_WhenFileExported, "", 0, new EventArgs());
+            Field_Separation_WhenAtEnd_AboveAndBelowType.FillPossibleValues(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
+            Field_Separation_Image_AboveAndBelowType.FillPossibleValues(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
+        } //end of void FillAndLoad()
+
+        /// <summary>
+        /// Loads the style record with the given ItemID into every field, each one editable only
+        /// when inAllowEdit is true. Always returns true.
+        /// </summary>
+        public bool LoadRecord(int inItemID, bool inAllowEdit)
+        {
+            // The option lists are filled before any stored value is loaded, so the choice fields
+            // already hold their options when a value is selected in them.
+            if (FilledAndLoadedOnce == false)
+            {
+                FillAndLoad();
+            }
+
+            theItemID = inItemID;
+            // The ItemID is an int, so the filter reads like "ItemID = 7".
+            theWhereClause = "ItemID = " + theItemID;
+            OnFillTable(this, theTablesPrefix, DBTableType.tFigureAndTableStyle, theWhereClause, theItemID, new EventArgs());
+
+            // Only the assert checks the count. With no matching row the loop below does nothing
+            // and the fields keep their earlier values. With several rows each is loaded in turn
+            // and the last one wins.
+            System.Diagnostics.Trace.Assert(theDataTables.FigureAndTableStyleTable.Count == 1, "FigureAndTableStyleTable should have a single record at this stage", "");
+
+            foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in theDataTables.FigureAndTableStyleTable)
+            {
+                Field_FigurePlacementType.LoadRecord(theRow.FigurePlacementType, inAllowEdit);
+                Field_FigureCaptionPlaceType.LoadRecord(theRow.FigureCaptionPlaceType, inAllowEdit);
+                Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.LoadRecord(theRow.FigureCaption_PlaceLabelAndCaptionOnSeparateLines, inAllowEdit);
+
+                Field_TablePlacementType.LoadRecord(theRow.TablePlacementType, inAllowEdit);
+                Field_TableCaptionPlaceType.LoadRecord(theRow.TableCaptionPlaceType, inAllowEdit);
+                Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.LoadRecord(theRow.TableCaption_PlaceLabelAndCaptionOnSeparateLines, inAllowEdit);
+
+                Field_Separation_Image_AboveAndBelowType.LoadRecord(theRow.Separation_Image_AboveAndBelowType, inAllowEdit);
+                Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.LoadRecord(theRow.Separation_WhenAtEnd_SeparateEachWithAPageBreak, inAllowEdit);
+                Field_Separation_WhenAtEnd_AboveAndBelowType.LoadRecord(theRow.Separation_WhenAtEnd_AboveAndBelowType, inAllowEdit);
+                Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.LoadRecord(theRow.CaptionPunctuation_PlaceAPeriodAfterTheLabel, inAllowEdit);
+                Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.LoadRecord(theRow.CaptionPunctuation_PlaceAPeriodAfterTheCaption, inAllowEdit);
+            }
+
+            return true;
+        } //end of bool LoadRecord(int inItemID, bool inAllowEdit)
+
+        #region UpdateRecord Events
+        /// <summary>
+        /// Each handler passes the changed field's column name to HandleUpdateRecord, which saves
+        /// the change. The column name must match the field in tFigureAndTableStyle exactly.
+        /// </summary>
+        private void Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "FigurePlacementType", inMessage, false, false, e);
+        } //end of Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "FigureCaptionPlaceType", inMessage, false, false, e);
+        } //end of Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "TablePlacementType", inMessage, false, false, e);
+        } //end of Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "TableCaptionPlaceType", inMessage, false, false, e);
+        } //end of Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "TableCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+        } //end of Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "Separation_Image_AboveAndBelowType", inMessage, false, false, e);
+        } //end of Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "Separation_WhenAtEnd_AboveAndBelowType", inMessage, false, false, e);
+        } //end of Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "CaptionPunctuation_PlaceAPeriodAfterTheLabel", inMessage, false, false, e);
+        } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "CaptionPunctuation_PlaceAPeriodAfterTheCaption", inMessage, false, false, e);
+        } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            HandleUpdateRecord(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+        } //end of Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
+        #endregion
+	} //end of public class FigureAndTableStyleFieldSet : Field_BaseUserControl
+} //end of ZalveRo

@@ -1,0 +1,517 @@
+namespace ZalveRo
+{
+	/// <summary>
+	/// Two-tab panel for one tHost record; connection settings on the first tab, login details on
+	/// the second.
+	/// </summary>
+	public class HostFieldSet : FieldSet
+	{
+		System.Windows.Forms.TabControl theTabControl;
+		System.Windows.Forms.TabPage theConnectionSettingsPage;
+		TextField Field_ConnectionDatabase;
+		TextField Field_ConnectionServerAddress;
+		System.Windows.Forms.TabPage theLoginInformationPage;
+		TextField Field_ConnectionServer;
+		TextField Field_ConnectionElementSet;
+		LookupField Field_ConnectionRecordSyntax;
+		TextField Field_ConnectionPortIdentifier;
+		TextField Field_ConnectionUserIdentifierString;
+		CheckBoxField Field_ConnectionUseUserIdentifier;
+		TextField Field_ConnectionPasswordString;
+		CheckBoxField Field_ConnectionUsePassword;
+		TextField Field_ConnectionGroupIdentifier;
+		CheckBoxField Field_ConnectionUseGroupIdentifier;
+		TextField Field_ConnectionCustomString;
+		CheckBoxField Field_ConnectionUseCustom;
+		CheckBoxField Field_ConnectionBatchDownload;
+		LookupField Field_ConnectionText;
+		TextField Field_ConnectionDatabaseName;
+
+		LookupField Field_ImportFilterID;
+		private System.ComponentModel.IContainer components = null;
+		/// <summary>
+		/// Passed with every fill request so replies can be routed back to this panel.
+		/// </summary>
+		FieldSetType theFieldSetType = FieldSetType.HostFieldSet;
+
+		public HostFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		{
+			// Resources are set before InitializeComponent so they are in place while the controls
+			// are created.
+			SetResources(inResourceManager, inCultureInfo);
+
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+			// The table name is set after the controls exist, naming the table that every
+			// UpdateField call writes to.
+			SetTableName("tHost");
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows Form Designer generated code
+
+		private void InitializeComponent()
+		{ 
+			this.theTabControl = new System.Windows.Forms.TabControl();
+			this.theConnectionSettingsPage = new System.Windows.Forms.TabPage();
+			this.Field_ConnectionPortIdentifier = new TextField();
+			this.Field_ConnectionText = new LookupField();
+			this.Field_ConnectionRecordSyntax = new LookupField();
+			this.Field_ConnectionElementSet = new TextField();
+			this.Field_ConnectionBatchDownload = new CheckBoxField();
+			this.Field_ImportFilterID = new LookupField();
+			this.Field_ConnectionDatabaseName = new TextField();
+			this.Field_ConnectionDatabase = new TextField();
+			this.Field_ConnectionServerAddress = new TextField();
+			this.Field_ConnectionServer = new TextField();
+			this.theLoginInformationPage = new System.Windows.Forms.TabPage();
+			this.Field_ConnectionCustomString = new TextField();
+			this.Field_ConnectionUseCustom = new CheckBoxField();
+			this.Field_ConnectionGroupIdentifier = new TextField();
+			this.Field_ConnectionUseGroupIdentifier = new CheckBoxField();
+			this.Field_ConnectionPasswordString = new TextField();
+			this.Field_ConnectionUsePassword = new CheckBoxField();
+			this.Field_ConnectionUserIdentifierString = new TextField();
+			this.Field_ConnectionUseUserIdentifier = new CheckBoxField();
+			this.theTabControl.SuspendLayout();
+			this.theConnectionSettingsPage.SuspendLayout();
+			this.theLoginInformationPage.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// theTabControl
+			// 
+			this.theTabControl.Controls.Add(this.theConnectionSettingsPage);
+			this.theTabControl.Controls.Add(this.theLoginInformationPage);
+			this.theTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.theTabControl.Location = new System.Drawing.Point(0, 0);
+			this.theTabControl.Name = "theTabControl";
+			this.theTabControl.SelectedIndex = 0;
+			this.theTabControl.Size = new System.Drawing.Size(416, 336);
+			this.theTabControl.TabIndex = 0;
+			// 
+			// theConnectionSettingsPage
+			// 
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionPortIdentifier);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionText);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionRecordSyntax);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionElementSet);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionBatchDownload);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ImportFilterID);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionDatabaseName);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionDatabase);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionServerAddress);
+			this.theConnectionSettingsPage.Controls.Add(this.Field_ConnectionServer);
+			this.theConnectionSettingsPage.Location = new System.Drawing.Point(4, 22);
+			this.theConnectionSettingsPage.Name = "theConnectionSettingsPage";
+			this.theConnectionSettingsPage.Size = new System.Drawing.Size(408, 310);
+			this.theConnectionSettingsPage.TabIndex = 0;
+			this.theConnectionSettingsPage.Text = "Connection Settings";
+			// 
+			// Field_ConnectionPortIdentifier
+			// 
+			this.Field_ConnectionPortIdentifier.AutoScroll = true;
+			this.Field_ConnectionPortIdentifier.Location = new System.Drawing.Point(16, 272);
+			this.Field_ConnectionPortIdentifier.Name = "Field_ConnectionPortIdentifier";
+			this.Field_ConnectionPortIdentifier.Size = new System.Drawing.Size(176, 29);
+			this.Field_ConnectionPortIdentifier.TabIndex = 8;
+			this.Field_ConnectionPortIdentifier.Tag = "Port Identifier";
+			this.Field_ConnectionPortIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionPortIdentifier_UpdateRecord);
+			// 
+			// Field_ConnectionText
+			// 
+			this.Field_ConnectionText.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionText.Location = new System.Drawing.Point(16, 240);
+			this.Field_ConnectionText.Name = "Field_ConnectionText";
+			this.Field_ConnectionText.Size = new System.Drawing.Size(384, 32);
+			this.Field_ConnectionText.TabIndex = 7;
+			this.Field_ConnectionText.Tag = "Text";
+			this.Field_ConnectionText.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionText_UpdateRecord);
+			// 
+			// Field_ConnectionRecordSyntax
+			// 
+			this.Field_ConnectionRecordSyntax.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionRecordSyntax.Location = new System.Drawing.Point(16, 208);
+			this.Field_ConnectionRecordSyntax.Name = "Field_ConnectionRecordSyntax";
+			this.Field_ConnectionRecordSyntax.Size = new System.Drawing.Size(384, 32);
+			this.Field_ConnectionRecordSyntax.TabIndex = 6;
+			this.Field_ConnectionRecordSyntax.Tag = "Record Syntax";
+			this.Field_ConnectionRecordSyntax.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionRecordSyntax_UpdateRecord);
+			// 
+			// Field_ConnectionElementSet
+			// 
+			this.Field_ConnectionElementSet.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionElementSet.AutoScroll = true;
+			this.Field_ConnectionElementSet.Location = new System.Drawing.Point(16, 176);
+			this.Field_ConnectionElementSet.Name = "Field_ConnectionElementSet";
+			this.Field_ConnectionElementSet.Size = new System.Drawing.Size(384, 29);
+			this.Field_ConnectionElementSet.TabIndex = 5;
+			this.Field_ConnectionElementSet.Tag = "Element Set";
+			this.Field_ConnectionElementSet.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionElementSet_UpdateRecord);
+			// 
+			// Field_ConnectionBatchDownload
+			// 
+			this.Field_ConnectionBatchDownload.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionBatchDownload.Location = new System.Drawing.Point(200, 280);
+			this.Field_ConnectionBatchDownload.Name = "Field_ConnectionBatchDownload";
+			this.Field_ConnectionBatchDownload.Size = new System.Drawing.Size(192, 16);
+			this.Field_ConnectionBatchDownload.TabIndex = 9;
+			this.Field_ConnectionBatchDownload.Tag = "Batch Download";
+			this.Field_ConnectionBatchDownload.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionBatchDownload_UpdateRecord);
+			// 
+			// Field_ImportFilterID
+			// 
+			this.Field_ImportFilterID.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ImportFilterID.Location = new System.Drawing.Point(16, 8);
+			this.Field_ImportFilterID.Name = "Field_ImportFilterID";
+			this.Field_ImportFilterID.Size = new System.Drawing.Size(384, 40);
+			this.Field_ImportFilterID.TabIndex = 0;
+			this.Field_ImportFilterID.Tag = "Import Filter";
+			this.Field_ImportFilterID.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ImportFilterID_UpdateRecord);
+			// 
+			// Field_ConnectionDatabaseName
+			// 
+			this.Field_ConnectionDatabaseName.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionDatabaseName.AutoScroll = true;
+			this.Field_ConnectionDatabaseName.Location = new System.Drawing.Point(16, 144);
+			this.Field_ConnectionDatabaseName.Name = "Field_ConnectionDatabaseName";
+			this.Field_ConnectionDatabaseName.Size = new System.Drawing.Size(384, 29);
+			this.Field_ConnectionDatabaseName.TabIndex = 4;
+			this.Field_ConnectionDatabaseName.Tag = "Database Name";
+			this.Field_ConnectionDatabaseName.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionDatabaseName_UpdateRecord);
+			// 
+			// Field_ConnectionDatabase
+			// 
+			this.Field_ConnectionDatabase.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionDatabase.AutoScroll = true;
+			this.Field_ConnectionDatabase.Location = new System.Drawing.Point(16, 112);
+			this.Field_ConnectionDatabase.Name = "Field_ConnectionDatabase";
+			this.Field_ConnectionDatabase.Size = new System.Drawing.Size(384, 29);
+			this.Field_ConnectionDatabase.TabIndex = 3;
+			this.Field_ConnectionDatabase.Tag = "Database";
+			this.Field_ConnectionDatabase.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionDatabase_UpdateRecord);
+			// 
+			// Field_ConnectionServerAddress
+			// 
+			this.Field_ConnectionServerAddress.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionServerAddress.AutoScroll = true;
+			this.Field_ConnectionServerAddress.Location = new System.Drawing.Point(16, 80);
+			this.Field_ConnectionServerAddress.Name = "Field_ConnectionServerAddress";
+			this.Field_ConnectionServerAddress.Size = new System.Drawing.Size(384, 29);
+			this.Field_ConnectionServerAddress.TabIndex = 2;
+			this.Field_ConnectionServerAddress.Tag = "Server Address";
+			this.Field_ConnectionServerAddress.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionServerAddress_UpdateRecord);
+			// 
+			// Field_ConnectionServer
+			// 
+			this.Field_ConnectionServer.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionServer.AutoScroll = true;
+			this.Field_ConnectionServer.Location = new System.Drawing.Point(16, 48);
+			this.Field_ConnectionServer.Name = "Field_ConnectionServer";
+			this.Field_ConnectionServer.Size = new System.Drawing.Size(384, 29);
+			this.Field_ConnectionServer.TabIndex = 1;
+			this.Field_ConnectionServer.Tag = "Connection Server";
+			this.Field_ConnectionServer.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionServer_UpdateRecord);
+			// 
+			// theLoginInformationPage
+			// 
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionCustomString);
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionUseCustom);
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionGroupIdentifier);
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionUseGroupIdentifier);
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionPasswordString);
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionUsePassword);
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionUserIdentifierString);
+			this.theLoginInformationPage.Controls.Add(this.Field_ConnectionUseUserIdentifier);
+			this.theLoginInformationPage.Location = new System.Drawing.Point(4, 22);
+			this.theLoginInformationPage.Name = "theLoginInformationPage";
+			this.theLoginInformationPage.Size = new System.Drawing.Size(408, 310);
+			this.theLoginInformationPage.TabIndex = 1;
+			this.theLoginInformationPage.Text = "Login Information";
+			// 
+			// Field_ConnectionCustomString
+			// 
+			this.Field_ConnectionCustomString.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionCustomString.AutoScroll = true;
+			this.Field_ConnectionCustomString.Location = new System.Drawing.Point(120, 192);
+			this.Field_ConnectionCustomString.Name = "Field_ConnectionCustomString";
+			this.Field_ConnectionCustomString.Size = new System.Drawing.Size(272, 40);
+			this.Field_ConnectionCustomString.TabIndex = 7;
+			this.Field_ConnectionCustomString.Tag = "Custom";
+			this.Field_ConnectionCustomString.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionCustomString_UpdateRecord);
+			// 
+			// Field_ConnectionUseCustom
+			// 
+			this.Field_ConnectionUseCustom.Location = new System.Drawing.Point(12, 176);
+			this.Field_ConnectionUseCustom.Name = "Field_ConnectionUseCustom";
+			this.Field_ConnectionUseCustom.Size = new System.Drawing.Size(88, 56);
+			this.Field_ConnectionUseCustom.TabIndex = 6;
+			this.Field_ConnectionUseCustom.Tag = "Use Custom";
+			this.Field_ConnectionUseCustom.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUseCustom_UpdateRecord);
+			// 
+			// Field_ConnectionGroupIdentifier
+			// 
+			this.Field_ConnectionGroupIdentifier.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionGroupIdentifier.AutoScroll = true;
+			this.Field_ConnectionGroupIdentifier.Location = new System.Drawing.Point(120, 136);
+			this.Field_ConnectionGroupIdentifier.Name = "Field_ConnectionGroupIdentifier";
+			this.Field_ConnectionGroupIdentifier.Size = new System.Drawing.Size(272, 40);
+			this.Field_ConnectionGroupIdentifier.TabIndex = 5;
+			this.Field_ConnectionGroupIdentifier.Tag = "Group ID";
+			this.Field_ConnectionGroupIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionGroupIdentifier_UpdateRecord);
+			// 
+			// Field_ConnectionUseGroupIdentifier
+			// 
+			this.Field_ConnectionUseGroupIdentifier.Location = new System.Drawing.Point(16, 120);
+			this.Field_ConnectionUseGroupIdentifier.Name = "Field_ConnectionUseGroupIdentifier";
+			this.Field_ConnectionUseGroupIdentifier.Size = new System.Drawing.Size(88, 56);
+			this.Field_ConnectionUseGroupIdentifier.TabIndex = 4;
+			this.Field_ConnectionUseGroupIdentifier.Tag = "Use Group ID";
+			this.Field_ConnectionUseGroupIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUseGroupIdentifier_UpdateRecord);
+			// 
+			// Field_ConnectionPasswordString
+			// 
+			this.Field_ConnectionPasswordString.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionPasswordString.AutoScroll = true;
+			this.Field_ConnectionPasswordString.Location = new System.Drawing.Point(120, 80);
+			this.Field_ConnectionPasswordString.Name = "Field_ConnectionPasswordString";
+			this.Field_ConnectionPasswordString.Size = new System.Drawing.Size(272, 40);
+			this.Field_ConnectionPasswordString.TabIndex = 3;
+			this.Field_ConnectionPasswordString.Tag = "Password";
+			this.Field_ConnectionPasswordString.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionPasswordString_UpdateRecord);
+			// 
+			// Field_ConnectionUsePassword
+			// 
+			this.Field_ConnectionUsePassword.Location = new System.Drawing.Point(8, 80);
+			this.Field_ConnectionUsePassword.Name = "Field_ConnectionUsePassword";
+			this.Field_ConnectionUsePassword.Size = new System.Drawing.Size(88, 24);
+			this.Field_ConnectionUsePassword.TabIndex = 2;
+			this.Field_ConnectionUsePassword.Tag = "Use Password";
+			this.Field_ConnectionUsePassword.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUsePassword_UpdateRecord);
+			// 
+			// Field_ConnectionUserIdentifierString
+			// 
+			this.Field_ConnectionUserIdentifierString.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			this.Field_ConnectionUserIdentifierString.AutoScroll = true;
+			this.Field_ConnectionUserIdentifierString.Location = new System.Drawing.Point(120, 16);
+			this.Field_ConnectionUserIdentifierString.Name = "Field_ConnectionUserIdentifierString";
+			this.Field_ConnectionUserIdentifierString.Size = new System.Drawing.Size(272, 48);
+			this.Field_ConnectionUserIdentifierString.TabIndex = 1;
+			this.Field_ConnectionUserIdentifierString.Tag = "User ID";
+			this.Field_ConnectionUserIdentifierString.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUserIdentifierString_UpdateRecord);
+			// 
+			// Field_ConnectionUseUserIdentifier
+			// 
+			this.Field_ConnectionUseUserIdentifier.Location = new System.Drawing.Point(8, 16);
+			this.Field_ConnectionUseUserIdentifier.Name = "Field_ConnectionUseUserIdentifier";
+			this.Field_ConnectionUseUserIdentifier.Size = new System.Drawing.Size(88, 48);
+			this.Field_ConnectionUseUserIdentifier.TabIndex = 0;
+			this.Field_ConnectionUseUserIdentifier.Tag = "Use User ID";
+			this.Field_ConnectionUseUserIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUseUserIdentifier_UpdateRecord);
+			// 
+			// HostFieldSet
+			// 
+			this.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(192)), ((System.Byte)(255)));
+			this.Controls.Add(this.theTabControl);
+			this.Name = "HostFieldSet";
+			this.Size = new System.Drawing.Size(416, 336);
+			this.theTabControl.ResumeLayout(false);
+			this.theConnectionSettingsPage.ResumeLayout(false);
+			this.theLoginInformationPage.ResumeLayout(false);
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+		/// <summary>
+		/// Stores a table sent back in answer to a fill request, replacing the whole table in
+		/// theDataSet; a table type not listed here is ignored after its load time is recorded.
+		/// </summary>
+		public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+		{
+			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.TableType);
+			switch(inSendTableInstruction.TableType)
+			{
+				case TableType.ImportFilter:
+					theDataSet.tImportFilter = inSendTableInstruction.tImportFilter;
+					break;
+				case TableType.ConnectionText:
+					theDataSet.tConnectionText = inSendTableInstruction.tConnectionText;
+					break;
+				case TableType.RecordSyntax:
+					theDataSet.tRecordSyntax = inSendTableInstruction.tRecordSyntax;
+					break;
+				case TableType.Host:
+					theDataSet.tHost = inSendTableInstruction.tHost;
+					break;
+			}
+		}
+		/// <summary>
+		/// Loads the three pick-list tables in turn and binds them; only the import filter list is
+		/// filled explicitly.
+		/// </summary>
+		public void FillAndLoad()
+		{
+			// Set before the fills so a later ShowRecord never repeats them, even if a fill below
+			// throws.
+			this.FilledAndLoadedOnce = true;
+			// Each OnFillTable call must come before the matching SetDataSource, because the data
+			// source is read from theDataSet only after ReceiveTable has stored the table the fill
+			// sends back.
+			OnFillTable(this, theFieldSetType, TableType.ImportFilter, "", 0, new System.EventArgs());
+			Field_ImportFilterID.SetDataSource(theDataSet.tImportFilter);
+			Field_ImportFilterID.FillList();
+			// This handler is attached only here, and FillAndLoad runs once per panel through the
+			// flag, so it is not added twice.
+			Field_ImportFilterID.SelectInBrowser += new LookupField.SelectInBrowserHandler(this.Common_SelectInBrowser);
+			OnFillTable(this, theFieldSetType, TableType.ConnectionText, "", 0, new System.EventArgs());
+			Field_ConnectionText.SetDataSource(theDataSet.tConnectionText);
+			OnFillTable(this, theFieldSetType, TableType.RecordSyntax, "", 0, new System.EventArgs());
+			Field_ConnectionRecordSyntax.SetDataSource(theDataSet.tRecordSyntax);
+		}
+		/// <summary>
+		/// Loads the host record with the given ItemID into every field and always returns true;
+		/// the pick lists are filled on the first call only.
+		/// </summary>
+		public bool ShowRecord(int inItemID, bool inAllowEdit)
+		{
+			if (FilledAndLoadedOnce == false)
+			{
+				FillAndLoad();
+			}
+			theItemID = inItemID;
+			// Example: an inItemID of 42 gives the filter "ItemID = 42".
+			theFilterString = "ItemID = " + theItemID;
+			OnFillTable(this, theFieldSetType, TableType.Host, theFilterString, theItemID, new System.EventArgs());
+			// OnFillTable is expected to have replaced tHost through ReceiveTable with only the
+			// rows matching theFilterString; the assert only traces a failure, so with zero rows
+			// the loop below shows nothing and the fields keep their previous values, and with
+			// several rows each later row overwrites the fields.
+			System.Diagnostics.Trace.Assert(theDataSet.tHost.Count == 1, "HostTable should have a single record at this stage", "");
+			foreach(tHostDataSet.tHostRow RecordWantedHost in theDataSet.tHost)
+			{
+				Field_ImportFilterID.ShowRecord(RecordWantedHost.ImportFilterID, inAllowEdit);
+				Field_ConnectionServer.ShowRecord(RecordWantedHost.ConnectionServer, inAllowEdit);
+				Field_ConnectionServerAddress.ShowRecord(RecordWantedHost.ConnectionServerAddress, inAllowEdit);
+				Field_ConnectionDatabase.ShowRecord(RecordWantedHost.ConnectionDatabase, inAllowEdit);
+				Field_ConnectionDatabaseName.ShowRecord(RecordWantedHost.ConnectionDatabaseName, inAllowEdit);
+				Field_ConnectionElementSet.ShowRecord(RecordWantedHost.ConnectionElementSet, inAllowEdit);
+				Field_ConnectionPortIdentifier.ShowRecord(RecordWantedHost.ConnectionPortIdentifier, inAllowEdit);
+				Field_ConnectionRecordSyntax.ShowRecord(RecordWantedHost.ConnectionRecordSyntax, inAllowEdit);
+				Field_ConnectionText.ShowRecord(RecordWantedHost.ConnectionText, inAllowEdit);
+				Field_ConnectionUseUserIdentifier.ShowRecord(RecordWantedHost.ConnectionUseUserIdentifier, inAllowEdit);
+				Field_ConnectionUsePassword.ShowRecord(RecordWantedHost.ConnectionUsePassword, inAllowEdit);
+				Field_ConnectionUseGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionUseGroupIdentifier, inAllowEdit);
+				Field_ConnectionUseCustom.ShowRecord(RecordWantedHost.ConnectionUseCustom, inAllowEdit);
+				Field_ConnectionUserIdentifierString.ShowRecord(RecordWantedHost.ConnectionUserIdentifierString, inAllowEdit);
+				Field_ConnectionPasswordString.ShowRecord(RecordWantedHost.ConnectionPasswordString, inAllowEdit);
+				Field_ConnectionGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionGroupIdentifier, inAllowEdit);
+				Field_ConnectionCustomString.ShowRecord(RecordWantedHost.ConnectionCustomString, inAllowEdit);
+				Field_ConnectionBatchDownload.ShowRecord(RecordWantedHost.ConnectionBatchDownload, inAllowEdit);
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Each handler below passes the edited value to UpdateField under the column name of tHost
+		/// that ShowRecord read it from, so a renamed column must be changed in both places.
+		/// </summary>
+		private void Field_ConnectionServer_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionServer", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionServerAddress_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionServerAddress", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionDatabase_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionDatabase", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionDatabaseName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionDatabaseName", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionElementSet_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionElementSet", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionRecordSyntax_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionRecordSyntax", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionText", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionPortIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionPortIdentifier", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionBatchDownload_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionBatchDownload", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionUseUserIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionUseUserIdentifier", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionUsePassword_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionUsePassword", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionUseGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionUseGroupIdentifier", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionUseCustom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionUseCustom", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionUserIdentifierString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionUserIdentifierString", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionPasswordString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionPasswordString", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionGroupIdentifier", inMessage, false, false, e);
+		}
+
+		private void Field_ConnectionCustomString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ConnectionCustomString", inMessage, false, false, e);
+		}
+
+		private void Field_ImportFilterID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			UpdateField(sender, "ImportFilterID", inMessage, false, false, e);
+		}
+	}
+}

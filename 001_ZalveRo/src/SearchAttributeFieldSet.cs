@@ -1,0 +1,197 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Resources;
+using System.Globalization;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Field set for editing the search attributes of a record.
+	/// </summary>
+	public partial class SearchAttributeFieldSet : FieldSet
+	{
+		/// <summary>
+		/// This is passed with every fill request so the reply can be matched to this field set.
+		/// </summary>
+		private FieldSetID fieldSetID = FieldSetID.SearchAttributeFieldSet;
+
+		/// <summary>
+		/// Component constructor
+		/// </summary>
+		public SearchAttributeFieldSet(System.Resources.ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		{
+            InitializeResources(inResourceManager, inCultureInfo);
+
+			InitializeComponent();
+		
+            SetTableName("tSearchAttribute");
+		}
+
+		#region ZensaRex message handlers
+
+		public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+		{
+			// Load ticks are recorded for every action, including those the switch below ignores.
+			RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableAction);
+ 
+			// Any other table action is ignored, and DataCache keeps its current tables.
+			switch (inSendTableInstruction.TableAction)
+			{
+				case TableActionID.BrowseTableFillByItemID: // dataset name: BrowseTable action name: FillByItemID
+					DataCache.SearchAttributeTable = inSendTableInstruction.SearchAttributeTable;
+					break;
+				case TableActionID.Z39_50UseItem: // dataset name: Z39_50Use action name: Item
+					DataCache.Z39_50UseTable = inSendTableInstruction.Z39_50UseTable;
+					break;
+				case TableActionID.Z39_50RelationItem: // dataset name: Z39_50Relation action name: Item
+					DataCache.Z39_50RelationTable = inSendTableInstruction.Z39_50RelationTable;
+					break;
+				case TableActionID.Z39_50PositionItem: // dataset name: Z39_50Position action name: Item
+					DataCache.Z39_50PositionTable = inSendTableInstruction.Z39_50PositionTable;
+					break;
+				case TableActionID.Z39_50StructureItem: // dataset name: Z39_50Structure action name: Item
+					DataCache.Z39_50StructureTable = inSendTableInstruction.Z39_50StructureTable;
+					break;
+				case TableActionID.Z39_50TruncationItem: // dataset name: Z39_50Truncation action name: Item
+					DataCache.Z39_50TruncationTable = inSendTableInstruction.Z39_50TruncationTable;
+					break;
+				case TableActionID.Z39_50CompletenessItem: // dataset name: Z39_50Completeness action name: Item
+					DataCache.Z39_50CompletenessTable = inSendTableInstruction.Z39_50CompletenessTable;
+					break;
+			}
+		}
+
+		public void FillAndLoad()
+		{
+			// The flag is set before any table is requested, so LoadRecord will not call this
+			// again even if a request below fails.
+			this.FilledAndLoadedOnce = true;
+
+			// LoadItems reads DataCache right after each request, so this order relies on the
+			// requested table having reached ReceiveTable before OnFillTable returns.
+			OnFillTable(this, fieldSetID, TableActionID.Z39_50UseItem /* Z39_50Use.Item */,
+				"", 0,
+				new EventArgs());
+ 
+			Field_Z39_50Use.LoadItems(DataCache.Z39_50UseTable);
+
+			OnFillTable(this, fieldSetID, TableActionID.Z39_50RelationItem /* Z39_50Relation.Item */,
+				"", 0,
+				new EventArgs());
+ 
+			Field_Z39_50Relation.LoadItems(DataCache.Z39_50RelationTable);
+
+			OnFillTable(this, fieldSetID, TableActionID.Z39_50PositionItem /* Z39_50Position.Item */,
+				"", 0,
+				new EventArgs());
+ 
+			Field_Z39_50Position.LoadItems(DataCache.Z39_50PositionTable);
+
+			OnFillTable(this, fieldSetID, TableActionID.Z39_50StructureItem /* Z39_50Structure.Item */,
+				"", 0,
+				new EventArgs());
+ 
+			Field_Z39_50Structure.LoadItems(DataCache.Z39_50StructureTable);
+
+			OnFillTable(this, fieldSetID, TableActionID.Z39_50TruncationItem /* Z39_50Truncation.Item */,
+				"", 0,
+				new EventArgs());
+ 
+			Field_Z39_50Truncation.LoadItems(DataCache.Z39_50TruncationTable);
+
+			OnFillTable(this, fieldSetID, TableActionID.Z39_50CompletenessItem /* Z39_50Completeness.Item */,
+				"", 0,
+				new EventArgs());
+ 
+			Field_Z39_50Completeness.LoadItems(DataCache.Z39_50CompletenessTable);
+
+		}
+
+		public bool LoadRecord(int inItemID, bool inAllowEdit)
+		{
+			//
+			// Prepare Raw Data Components
+			//
+			if (!this.FilledAndLoadedOnce)
+			{	
+				this.FillAndLoad();
+			}
+			
+			//
+			// Set Item ID for Update Record
+			//
+			ItemID = inItemID;
+			
+			// For an ItemID of 42 this gives the filter "ItemID = 42".
+			ItemFilter = "ItemID = " + ItemID;
+			
+			OnFillTable(this, fieldSetID, TableActionID.BrowseTableFillByItemID /* BrowseTable.FillByItemID */,
+				ItemFilter, ItemID,
+				new EventArgs());
+
+
+			//
+			// Prepare Display for Data
+			//
+
+			// here is where we call user control load methods, so by the time we
+			// move onto the next statement we know that the data has been loaded
+            System.Diagnostics.Trace.Assert(DataCache.SearchAttributeTable.Count == 1, "SearchAttributeTable should have a single record at this stage");
+            // Only one row is expected. With no row the six fields keep whatever they showed
+            // before, and with several rows the last one wins.
+            foreach (tSearchAttributeDataSet.tSearchAttributeRow currentSearchAttributeRow in
+DataCache.SearchAttributeTable)
+			{
+				Field_Z39_50Use.LoadRecord(currentSearchAttributeRow.Z39_50Use, inAllowEdit);
+				Field_Z39_50Relation.LoadRecord(currentSearchAttributeRow.Z39_50Relation, inAllowEdit);
+				Field_Z39_50Position.LoadRecord(currentSearchAttributeRow.Z39_50Position, inAllowEdit);
+				Field_Z39_50Structure.LoadRecord(currentSearchAttributeRow.Z39_50Structure, inAllowEdit);
+				Field_Z39_50Truncation.LoadRecord(currentSearchAttributeRow.Z39_50Truncation, inAllowEdit);
+				Field_Z39_50Completeness.LoadRecord(currentSearchAttributeRow.Z39_50Completeness, inAllowEdit);
+				
+			}
+			
+			// This method always returns true.
+			return true;
+		}
+
+		#endregion
+		
+		#region ZensaRex user-controlled methods
+		
+		private void Field_Z39_50Use_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			// The column name here must match the property read for this field in LoadRecord, so
+			// that an edit goes back to the column it was loaded from.
+			UpdateField(sender, "Z39_50Use", inMessage, false, false, e);
+		}
+
+		private void Field_Z39_50Relation_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateField(sender, "Z39_50Relation", inMessage, false, false, e);
+		}
+
+		private void Field_Z39_50Position_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateField(sender, "Z39_50Position", inMessage, false, false, e);
+		}
+
+		private void Field_Z39_50Structure_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateField(sender, "Z39_50Structure", inMessage, false, false, e);
+		}
+
+		private void Field_Z39_50Truncation_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateField(sender, "Z39_50Truncation", inMessage, false, false, e);
+		}
+
+		private void Field_Z39_50Completeness_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateField(sender, "Z39_50Completeness", inMessage, false, false, e);
+		}
+
+		#endregion
+	}
+}

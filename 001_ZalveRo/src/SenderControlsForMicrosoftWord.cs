@@ -1,0 +1,1114 @@
+#region Using directives
+
+using System;
+using System.IO;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Globalization;
+using System.Resources;
+using System.Configuration;
+
+#endregion
+
+namespace ZalveRo
+{
+    public sealed class SenderControlsForMicrosoftWord : SenderControlsBase
+    {
+        // Required by the Win.Forms designer
+        private System.ComponentModel.IContainer components;
+
+        #region Constructor, Destructor, Initialization
+
+        /// <summary>
+        /// Builds the panel. The settings reader, resource manager and culture are stored before
+        /// any Handle method runs, because those methods read saved settings and localized text
+        /// through them.
+        /// </summary>
+        public SenderControlsForMicrosoftWord(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
+            : base()
+        {
+            theConfigurationAppSettings = inConfigurationAppSettings;
+            theResourceManager = inResourceManager;
+            theCultureInfo = inCultureInfo;
+
+            InitializeComponent();
+
+            // Layout is suspended on every container that gets children below, so the many
+            // Location, Size and Controls.Add calls do not each trigger a layout pass. Each
+            // SuspendLayout here is paired with a ResumeLayout further down.
+            theWordTabControl.SuspendLayout();
+            theDiagramToWordTabPage.SuspendLayout();
+            theSendToExistingTableGroupBox.SuspendLayout();
+            theSettingsTabPage.SuspendLayout();
+            this.SuspendLayout();
+
+            // The Handle methods only configure controls and wire their events. Controls are
+            // attached to their parents in the later group-box and tab-page methods, so a new
+            // control needs its Handle call and an entry in one of those methods.
+            HandletheCreateTableOfContentsAndIndexTableinWordButton();
+            HandletheExtractDiagramToMSWordButton();
+            HandletheFillExistingTableButton();
+            this.HandletheForceMarginsButton();
+            this.HandletheMakeLandscapeButton();
+            this.HandletheMakePortraitButton();
+            this.HandlethePageNumberOnButton();
+
+            this.HandletheAutoNumbering();
+            this.HandletheDiagramItemsInTable();
+            this.HandletheDiagramViaClipboard();
+
+            // The Checked state from saved settings is assigned before each CheckedChanged handler
+            // is attached. Loading settings therefore raises no commands.
+            HandletheExtraColumn();
+            this.HandletheHideWordDuring();
+
+            this.HandletheHyperlinkinMSWord();
+            this.HandletheIncludeDocumentation();
+            this.HandletheIncludeGraphic();
+            this.HandletheIncludeLinks();
+            this.HandletheIncludeParentinModel();
+            this.HandletheIncludePlaceinModel();
+            this.HandletheIncludeStereotype();
+            this.HandletheIncludeTable();
+            this.HandletheItemIDAsComment();
+            this.HandletheMoveToEnd();
+            this.HandletheNumbersInImage();
+            this.HandlethePageBreak();
+            this.HandlethePlaceDiagramHeaderInTable();
+            this.HandletheShading();
+
+            // The combo box and the fill button are configured before the group box method adds
+            // them to the group box.
+            this.HandleInsertAtPointUsingComboBox();
+            this.HandleSendToExistingTableGroupBox();
+            this.HandlethetheWordTabControl();
+            this.HandletheDiagramToWordTabPage();
+            this.HandletheSettingsTabPage();
+
+            // The tab control and the five page-layout buttons sit directly on the panel, outside
+            // the tabs, so they stay reachable from either tab.
+            this.Controls.Add(this.theWordTabControl);
+            this.Controls.Add(this.theMakeLandscapeButton);
+            this.Controls.Add(this.theMakePortraitButton);
+            this.Controls.Add(this.thePageNumberOnButton);
+            this.Controls.Add(this.theForceMarginsButton);
+            this.Controls.Add(this.theCreateTableOfContentsAndIndexTableinWordButton);
+
+            // These replace the name and the 240 x 600 size set in InitializeComponent. The
+            // bottom-anchored buttons are laid out against this 448-pixel height.
+            this.Name = "theExtractorSetForMicrosoftWord";
+            this.Size = new System.Drawing.Size(232, 448);
+
+            // ResumeLayout(false) lifts the suspension without forcing an immediate layout pass.
+            theWordTabControl.ResumeLayout(false);
+            theDiagramToWordTabPage.ResumeLayout(false);
+            theSendToExistingTableGroupBox.ResumeLayout(false);
+            theSettingsTabPage.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+            theTangoInstruction.SenderType = 2;
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            // Only managed components are released when disposing is true. Base.Dispose always
+            // runs afterwards.
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // theExtractorSetForMicrosoftWord
+            this.MinimumSize = new System.Drawing.Size(0, 600);
+            this.Name = "SenderControlsForMicrosoftWord";
+            this.Size = new System.Drawing.Size(240, 600);
+            this.ResumeLayout(false);
+        }
+        #endregion
+
+        // Executes a ShapeScript command from a user interface command or from ShapeScript
+        public bool PerformCommand(CommandType inCommand, string inString)
+        {
+            // Runs one command, whether it came from the user interface or from a script. Every
+            // path returns true, including an unhandled command, which only shows a message box.
+            switch (inCommand)
+            {
+                // Tool Use
+                case CommandType.SenderControlsForWordExtractDiagram:
+                    // The action buttons all go through SendTangoWordInstruction, so each
+                    // instruction carries a fresh snapshot of every option.
+                    SendTangoWordInstruction(TangoWordInstructionType.ExtractDiagram);
+                    break;
+
+                case CommandType.SenderControlsForWordShowDiagramToWordTab:
+                    // The guard avoids reselecting the current tab. Selecting a tab raises
+                    // SelectedIndexChanged, and that handler indicates this same command again.
+                    if (theWordTabControl.SelectedTab != theDiagramToWordTabPage) theWordTabControl.SelectedTab = theDiagramToWordTabPage;
+                    break;
+
+                case CommandType.SenderControlsForWordShowSettingsTab:
+                    if (theWordTabControl.SelectedTab != theSettingsTabPage) theWordTabControl.SelectedTab = theSettingsTabPage;
+                    break;
+
+                case CommandType.SenderControlsForWordFillExistingTable:
+                    SendTangoWordInstruction(TangoWordInstructionType.FillExistingTable);
+                    break;
+
+                case CommandType.SenderControlsForWordMakePortrait:
+                    SendTangoWordInstruction(TangoWordInstructionType.MakePortrait);
+                    break;
+
+                case CommandType.SenderControlsForWordPageNumberOn:
+                    SendTangoWordInstruction(TangoWordInstructionType.PageNumberOn);
+                    break;
+
+                case CommandType.SenderControlsForWordMakeLandscape:
+                    SendTangoWordInstruction(TangoWordInstructionType.MakeLandscape);
+                    break;
+
+                case CommandType.SenderControlsForWordForceMargins:
+                    SendTangoWordInstruction(TangoWordInstructionType.ForceMargins);
+                    break;
+
+                case CommandType.SenderControlsForWordCreateTableOfContents:
+                    SendTangoWordInstruction(TangoWordInstructionType.CreateTableOfContents);
+                    break;
+
+                // Settings - button specifics
+                case CommandType.SenderControlsForWordSetInsertAtPointUsing:
+                    // "++" steps to the next item instead of naming one. Any other text is
+                    // assigned only when it differs from the current text, which keeps
+                    // SelectedIndexChanged from firing again for the same value.
+                    if (inString == "++") SelectNextItem(this.InsertAtPointUsingComboBox);
+                    else if (this.InsertAtPointUsingComboBox.Text != inString) this.InsertAtPointUsingComboBox.Text = inString;
+                    break;
+
+                // Settings
+                case CommandType.SenderControlsForWordSetAutoNumbering:
+                    // The option toggles compare against Boolean.ToString, which gives "True" or
+                    // "False". The comparison is ordinal, so "true" in lower case also counts as
+                    // different and flips the box. When the text already matches, nothing changes
+                    // and no CheckedChanged is raised, which stops the handler re-indicating the
+                    // same command.
+                    if (this.theAutoNumbering.Checked.ToString() != inString) this.theAutoNumbering.Checked = !this.theAutoNumbering.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetDiagramItemsInTable:
+                    if (this.theDiagramItemsInTable.Checked.ToString() != inString) this.theDiagramItemsInTable.Checked = !this.theDiagramItemsInTable.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetDiagramViaClipboard:
+                    if (this.theDiagramViaClipboard.Checked.ToString() != inString) this.theDiagramViaClipboard.Checked = !this.theDiagramViaClipboard.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetExtraColumn:
+                    if (this.theExtraColumn.Checked.ToString() != inString) this.theExtraColumn.Checked = !this.theExtraColumn.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetHideWordDuring:
+                    if (this.theHideWordDuring.Checked.ToString() != inString) this.theHideWordDuring.Checked = !this.theHideWordDuring.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetHyperlinkinMSWord:
+                    if (this.theHyperlinkinMSWord.Checked.ToString() != inString) this.theHyperlinkinMSWord.Checked = !this.theHyperlinkinMSWord.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetIncludeDocumentation:
+                    if (this.theIncludeDocumentation.Checked.ToString() != inString) this.theIncludeDocumentation.Checked = !this.theIncludeDocumentation.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetIncludeGraphic:
+                    if (this.theIncludeGraphic.Checked.ToString() != inString) this.theIncludeGraphic.Checked = !this.theIncludeGraphic.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetIncludeLinks:
+                    if (this.theIncludeLinks.Checked.ToString() != inString) this.theIncludeLinks.Checked = !this.theIncludeLinks.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetIncludeParentinModel:
+                    if (this.theIncludeParentinModel.Checked.ToString() != inString) this.theIncludeParentinModel.Checked = !this.theIncludeParentinModel.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetIncludePlaceinModel:
+                    if (this.theIncludePlaceinModel.Checked.ToString() != inString) this.theIncludePlaceinModel.Checked = !this.theIncludePlaceinModel.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetIncludeStereotype:
+                    if (this.theIncludeStereotype.Checked.ToString() != inString) this.theIncludeStereotype.Checked = !this.theIncludeStereotype.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetIncludeTable:
+                    if (this.theIncludeTable.Checked.ToString() != inString) this.theIncludeTable.Checked = !this.theIncludeTable.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetItemIDAsComment:
+                    if (this.theItemIDAsComment.Checked.ToString() != inString) this.theItemIDAsComment.Checked = !this.theItemIDAsComment.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetMoveToEnd:
+                    if (this.theMoveToEnd.Checked.ToString() != inString) this.theMoveToEnd.Checked = !this.theMoveToEnd.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetNumbersInImage:
+                    if (this.theNumbersInImage.Checked.ToString() != inString) this.theNumbersInImage.Checked = !this.theNumbersInImage.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetPageBreak:
+                    if (this.thePageBreak.Checked.ToString() != inString) this.thePageBreak.Checked = !this.thePageBreak.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable:
+                    if (this.thePlaceDiagramHeaderInTable.Checked.ToString() != inString) this.thePlaceDiagramHeaderInTable.Checked = !this.thePlaceDiagramHeaderInTable.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSetShading:
+                    if (this.theShading.Checked.ToString() != inString) this.theShading.Checked = !this.theShading.Checked;
+                    break;
+
+                case CommandType.SenderControlsForWordSendString:
+                    // SendString and SendEnd reuse the shared instruction object without
+                    // refreshing its option fields. Those fields keep whatever the last
+                    // SendTangoWordInstruction stored.
+                    theTangoInstruction.InstructionType = TangoWordInstructionType.SendString;
+                    theTangoInstruction.InstructionString = inString;
+                    // The instruction string stays set on the shared object after this call. A
+                    // later instruction sends it again unless something overwrites it.
+                    OnTangoBubbleInstruction(this, theTangoInstruction, new System.EventArgs());
+                    break;
+
+                case CommandType.SenderControlsForWordSendEnd:
+                    theTangoInstruction.InstructionType = TangoWordInstructionType.SendEnd;
+                    OnTangoBubbleInstruction(this, theTangoInstruction, new System.EventArgs());
+                    break;
+
+                default:
+                    // Unknown commands are reported to the user, not thrown, and the method still
+                    // returns true.
+                    System.Windows.Forms.MessageBox.Show(inCommand.ToString() + " not handled within SenderControlsForMicrosoftWord.PerformCommand");
+                    break;
+            }
+            return true;
+        }
+
+        private void HandletheCreateTableOfContentsAndIndexTableinWordButton()
+        {
+            // The bottom anchors on this and the other page-layout buttons keep them pinned to the
+            // panel's lower edge when the panel is resized.
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Anchor = theBottomLeftRightAnchor;
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Location = new System.Drawing.Point(8, 416);
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Name = "theCreateTableOfContentsAndIndexTableinWordButton";
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Size = new System.Drawing.Size(216, 24);
+            this.theCreateTableOfContentsAndIndexTableinWordButton.TabIndex = 3;
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Text = theResourceManager.GetString("theCreateTableOfContentsAndIndexTableinWordButtonText", theCultureInfo);
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Click += new System.EventHandler(this.theCreateTableOfContentsAndIndexTableinWordButton_Click);
+        }
+
+        private void HandletheExtractDiagramToMSWordButton()
+        {
+            this.theExtractDiagramToMSWordButton.Anchor = theTopLeftRightAnchor;
+            this.theExtractDiagramToMSWordButton.Location = new System.Drawing.Point(8, 8);
+            this.theExtractDiagramToMSWordButton.Name = "theExtractDiagramToMSWordButton";
+            this.theExtractDiagramToMSWordButton.Size = new System.Drawing.Size(202, 48);
+            this.theExtractDiagramToMSWordButton.TabIndex = 0;
+            this.theExtractDiagramToMSWordButton.Text = theResourceManager.GetString("theExtractDiagramToMSWordButtonText", theCultureInfo);
+            this.theExtractDiagramToMSWordButton.Click += new System.EventHandler(this.theExtractDiagramToMSWordButton_Click);
+        }
+
+        private void HandletheFillExistingTableButton()
+        {
+            this.theFillExistingTableButton.Anchor = theTopLeftRightAnchor;
+            this.theFillExistingTableButton.Location = new System.Drawing.Point(8, 32);
+            this.theFillExistingTableButton.Name = "theFillExistingTableButton";
+            this.theFillExistingTableButton.Size = new System.Drawing.Size(188, 32);
+            this.theFillExistingTableButton.TabIndex = 7;
+            this.theFillExistingTableButton.Text = theResourceManager.GetString("theFillExistingTableButtonText", theCultureInfo);
+            // The tooltip text comes from its own resource key, separate from the button caption.
+            this.toolTip.SetToolTip(this.theFillExistingTableButton, theResourceManager.GetString("theFillExistingTableButtonTooltip", theCultureInfo));
+            this.theFillExistingTableButton.Click += new System.EventHandler(this.theFillExistingTableButton_Click);
+        }
+
+        private void HandletheForceMarginsButton()
+        {
+            this.theForceMarginsButton.Anchor = theBottomRightAnchor;
+            this.theForceMarginsButton.Location = new System.Drawing.Point(120, 376);
+            this.theForceMarginsButton.Name = "theForceMarginsButton";
+            this.theForceMarginsButton.Size = new System.Drawing.Size(104, 32);
+            this.theForceMarginsButton.TabIndex = 5;
+            this.theForceMarginsButton.Text = theResourceManager.GetString("theForceMarginsButtonText", theCultureInfo);
+            this.theForceMarginsButton.Click += new System.EventHandler(this.theForceMarginsButton_Click);
+        }
+
+        private void HandletheMakeLandscapeButton()
+        {
+            this.theMakeLandscapeButton.Anchor = theBottomRightAnchor;
+            this.theMakeLandscapeButton.Location = new System.Drawing.Point(120, 352);
+            this.theMakeLandscapeButton.Name = "theMakeLandscapeButton";
+            this.theMakeLandscapeButton.Size = new System.Drawing.Size(104, 23);
+            this.theMakeLandscapeButton.TabIndex = 4;
+            this.theMakeLandscapeButton.Text = theResourceManager.GetString("theMakeLandscapeButtonText", theCultureInfo);
+            this.theMakeLandscapeButton.Click += new System.EventHandler(this.theMakeLandscapeButton_Click);
+        }
+
+        private void HandletheMakePortraitButton()
+        {
+            this.theMakePortraitButton.Anchor = theBottomLeftAnchor;
+            this.theMakePortraitButton.Location = new System.Drawing.Point(8, 352);
+            this.theMakePortraitButton.Name = "theMakePortraitButton";
+            this.theMakePortraitButton.Size = new System.Drawing.Size(104, 23);
+            this.theMakePortraitButton.TabIndex = 1;
+            this.theMakePortraitButton.Text = theResourceManager.GetString("theMakePortraitButtonText", theCultureInfo);
+            this.theMakePortraitButton.Click += new System.EventHandler(this.theMakePortraitButton_Click);
+        }
+
+        private void HandlethePageNumberOnButton()
+        {
+            this.thePageNumberOnButton.Anchor = theBottomLeftAnchor;
+            this.thePageNumberOnButton.Location = new System.Drawing.Point(8, 376);
+            this.thePageNumberOnButton.Name = "thePageNumberOnButton";
+            this.thePageNumberOnButton.Size = new System.Drawing.Size(104, 32);
+            this.thePageNumberOnButton.TabIndex = 2;
+            this.thePageNumberOnButton.Text = theResourceManager.GetString("thePageNumberOnButtonText", theCultureInfo);
+            this.thePageNumberOnButton.Click += new System.EventHandler(this.thePageNumberOnButton_Click);
+        }
+
+        private void HandletheAutoNumbering()
+        {
+            this.theAutoNumbering.Anchor = theTopLeftRightAnchor;
+            this.theAutoNumbering.Location = new System.Drawing.Point(9, 4);
+            this.theAutoNumbering.Name = "theAutoNumbering";
+            this.theAutoNumbering.Size = new System.Drawing.Size(206, 16);
+            this.theAutoNumbering.TabIndex = 0;
+            this.theAutoNumbering.Text = theResourceManager.GetString("theAutoNumberingText", theCultureInfo);
+            // Saved-setting keys follow the pattern "MSWordSend" plus the control name. The third
+            // argument is the default used when the key has no value.
+            this.theAutoNumbering.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheAutoNumbering", false);
+            this.theAutoNumbering.CheckedChanged += new System.EventHandler(this.theAutoNumbering_CheckedChanged);
+        }
+
+        private void HandletheDiagramItemsInTable()
+        {
+            this.theDiagramItemsInTable.Anchor = theTopLeftRightAnchor;
+            this.theDiagramItemsInTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheDiagramItemsInTable", true);
+            this.theDiagramItemsInTable.Location = new System.Drawing.Point(11, 200);
+            this.theDiagramItemsInTable.Name = "theDiagramItemsInTable";
+            this.theDiagramItemsInTable.Size = new System.Drawing.Size(202, 32);
+            this.theDiagramItemsInTable.TabIndex = 9;
+            this.theDiagramItemsInTable.Text = theResourceManager.GetString("theDiagramItemsInTableText", theCultureInfo);
+            this.theDiagramItemsInTable.CheckedChanged += new System.EventHandler(this.theDiagramItemsInTable_CheckedChanged);
+        }
+
+        private void HandletheDiagramViaClipboard()
+        {
+            this.theDiagramViaClipboard.Anchor = theTopLeftRightAnchor;
+            this.theDiagramViaClipboard.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheDiagramViaClipboard", true);
+            this.theDiagramViaClipboard.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theDiagramViaClipboard.Location = new System.Drawing.Point(24, 160);
+            this.theDiagramViaClipboard.Name = "theDiagramViaClipboard";
+            this.theDiagramViaClipboard.Size = new System.Drawing.Size(164, 15);
+            this.theDiagramViaClipboard.TabIndex = 5;
+            this.theDiagramViaClipboard.Text = theResourceManager.GetString("theDiagramViaClipboardText", theCultureInfo);
+            this.theDiagramViaClipboard.CheckedChanged += new System.EventHandler(this.theDiagramViaClipboard_CheckedChanged);
+        }
+
+        private void HandletheExtraColumn()
+        {
+            this.theExtraColumn.Anchor = theTopLeftRightAnchor;
+            this.theExtraColumn.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheExtraColumn", false);
+            this.theExtraColumn.Location = new System.Drawing.Point(9, 110);
+            this.theExtraColumn.Name = "theExtraColumn";
+            this.theExtraColumn.Size = new System.Drawing.Size(206, 17);
+            this.theExtraColumn.TabIndex = 5;
+            this.theExtraColumn.Text = theResourceManager.GetString("theExtraColumnText", theCultureInfo);
+            this.theExtraColumn.CheckedChanged += new System.EventHandler(this.theExtraColumn_CheckedChanged);
+        }
+
+        private void HandletheHideWordDuring()
+        {
+            this.theHideWordDuring.Anchor = theTopLeftRightAnchor;
+            this.theHideWordDuring.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheHideWordDuring", false);
+            this.theHideWordDuring.Location = new System.Drawing.Point(11, 296);
+            this.theHideWordDuring.Name = "theHideWordDuring";
+            this.theHideWordDuring.Size = new System.Drawing.Size(202, 16);
+            this.theHideWordDuring.TabIndex = 1;
+            this.theHideWordDuring.Text = theResourceManager.GetString("theHideWordDuringText", theCultureInfo);
+            this.theHideWordDuring.CheckedChanged += new System.EventHandler(this.theHideWordDuring_CheckedChanged);
+        }
+
+        private void HandletheHyperlinkinMSWord()
+        {
+            this.theHyperlinkinMSWord.Anchor = theTopLeftRightAnchor;
+            this.theHyperlinkinMSWord.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheHyperlinkinMSWord", false);
+            this.theHyperlinkinMSWord.Location = new System.Drawing.Point(9, 172);
+            this.theHyperlinkinMSWord.Name = "theHyperlinkinMSWord";
+            this.theHyperlinkinMSWord.Size = new System.Drawing.Size(202, 24);
+            this.theHyperlinkinMSWord.TabIndex = 8;
+            this.theHyperlinkinMSWord.Text = theResourceManager.GetString("theHyperlinkinMSWordText", theCultureInfo);
+            this.theHyperlinkinMSWord.CheckedChanged += new System.EventHandler(this.theHyperlinkinMSWord_CheckedChanged);
+        }
+
+        private void HandletheIncludeDocumentation()
+        {
+            this.theIncludeDocumentation.Anchor = theTopLeftRightAnchor;
+            this.theIncludeDocumentation.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeDocumentation", true);
+            this.theIncludeDocumentation.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theIncludeDocumentation.Location = new System.Drawing.Point(9, 24);
+            this.theIncludeDocumentation.Name = "theIncludeDocumentation";
+            this.theIncludeDocumentation.Size = new System.Drawing.Size(202, 16);
+            this.theIncludeDocumentation.TabIndex = 1;
+            this.theIncludeDocumentation.Text = theResourceManager.GetString("theIncludeDocumentationText", theCultureInfo);
+            this.theIncludeDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeDocumentation_CheckedChanged);
+        }
+
+        private void HandletheIncludeGraphic()
+        {
+            this.theIncludeGraphic.Anchor = theTopLeftRightAnchor;
+            this.theIncludeGraphic.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeGraphic", true);
+            this.theIncludeGraphic.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theIncludeGraphic.Location = new System.Drawing.Point(24, 112);
+            this.theIncludeGraphic.Name = "theIncludeGraphic";
+            this.theIncludeGraphic.Size = new System.Drawing.Size(180, 16);
+            this.theIncludeGraphic.TabIndex = 3;
+            this.theIncludeGraphic.Text = theResourceManager.GetString("theIncludeGraphicText", theCultureInfo);
+            this.theIncludeGraphic.CheckedChanged += new System.EventHandler(this.theIncludeGraphic_CheckedChanged);
+        }
+
+        private void HandletheIncludeLinks()
+        {
+            this.theIncludeLinks.Anchor = theTopLeftRightAnchor;
+            this.theIncludeLinks.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeLinks", true);
+            this.theIncludeLinks.Location = new System.Drawing.Point(24, 64);
+            this.theIncludeLinks.Name = "theIncludeLinks";
+            this.theIncludeLinks.Size = new System.Drawing.Size(172, 16);
+            this.theIncludeLinks.TabIndex = 1;
+            this.theIncludeLinks.Text = theResourceManager.GetString("theIncludeLinksText", theCultureInfo);
+            this.toolTip.SetToolTip(this.theIncludeLinks, theResourceManager.GetString("theIncludeLinksTooltip", theCultureInfo));
+            this.theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
+        }
+
+        private void HandletheIncludeParentinModel()
+        {
+            this.theIncludeParentinModel.Anchor = theTopLeftRightAnchor;
+            this.theIncludeParentinModel.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeParentinModel", false);
+            this.theIncludeParentinModel.Location = new System.Drawing.Point(9, 67);
+            this.theIncludeParentinModel.Name = "theIncludeParentinModel";
+            this.theIncludeParentinModel.Size = new System.Drawing.Size(198, 16);
+            this.theIncludeParentinModel.TabIndex = 3;
+            this.theIncludeParentinModel.Text = theResourceManager.GetString("theIncludeParentinModelText", theCultureInfo);
+            this.theIncludeParentinModel.CheckedChanged += new System.EventHandler(this.theIncludeParentinModel_CheckedChanged);
+        }
+
+        private void HandletheIncludePlaceinModel()
+        {
+            this.theIncludePlaceinModel.Anchor = theTopLeftRightAnchor;
+            this.theIncludePlaceinModel.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludePlaceinModel", false);
+            this.theIncludePlaceinModel.Location = new System.Drawing.Point(9, 44);
+            this.theIncludePlaceinModel.Name = "theIncludePlaceinModel";
+            this.theIncludePlaceinModel.Size = new System.Drawing.Size(202, 16);
+            this.theIncludePlaceinModel.TabIndex = 2;
+            this.theIncludePlaceinModel.Text = theResourceManager.GetString("theIncludePlaceinModelText", theCultureInfo);
+            this.theIncludePlaceinModel.CheckedChanged += new System.EventHandler(this.theIncludePlaceinModel_CheckedChanged);
+        }
+
+        private void HandletheIncludeStereotype()
+        {
+            this.theIncludeStereotype.Anchor = theTopLeftRightAnchor;
+            this.theIncludeStereotype.Location = new System.Drawing.Point(9, 87);
+            this.theIncludeStereotype.Name = "theIncludeStereotype";
+            this.theIncludeStereotype.Size = new System.Drawing.Size(206, 16);
+            this.theIncludeStereotype.TabIndex = 4;
+            this.theIncludeStereotype.Text = theResourceManager.GetString("theIncludeStereotypeText", theCultureInfo);
+            this.theIncludeStereotype.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeStereotype", false);
+            this.theIncludeStereotype.CheckedChanged += new System.EventHandler(this.theIncludeStereotype_CheckedChanged);
+        }
+
+        private void HandletheIncludeTable()
+        {
+            this.theIncludeTable.Anchor = theTopLeftRightAnchor;
+            this.theIncludeTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeTable", true);
+            this.theIncludeTable.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theIncludeTable.Location = new System.Drawing.Point(24, 88);
+            this.theIncludeTable.Name = "theIncludeTable";
+            this.theIncludeTable.Size = new System.Drawing.Size(180, 20);
+            this.theIncludeTable.TabIndex = 2;
+            this.theIncludeTable.Text = theResourceManager.GetString("theIncludeTableText", theCultureInfo);
+            this.theIncludeTable.CheckedChanged += new System.EventHandler(this.theIncludeTable_CheckedChanged);
+        }
+
+        private void HandletheItemIDAsComment()
+        {
+            this.theItemIDAsComment.Anchor = theTopLeftRightAnchor;
+            this.theItemIDAsComment.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheItemIDAsComment", false);
+            this.theItemIDAsComment.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theItemIDAsComment.Location = new System.Drawing.Point(9, 134);
+            this.theItemIDAsComment.Name = "theItemIDAsComment";
+            this.theItemIDAsComment.Size = new System.Drawing.Size(206, 16);
+            this.theItemIDAsComment.TabIndex = 6;
+            this.theItemIDAsComment.Text = theResourceManager.GetString("theItemIDAsCommentText", theCultureInfo);
+            this.theItemIDAsComment.CheckedChanged += new System.EventHandler(this.theItemIDAsComment_CheckedChanged);
+        }
+
+        private void HandletheMoveToEnd()
+        {
+            this.theMoveToEnd.Anchor = theTopLeftRightAnchor;
+            this.theMoveToEnd.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheMoveToEnd", true);
+            this.theMoveToEnd.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theMoveToEnd.Location = new System.Drawing.Point(11, 272);
+            this.theMoveToEnd.Name = "theMoveToEnd";
+            this.theMoveToEnd.Size = new System.Drawing.Size(184, 16);
+            this.theMoveToEnd.TabIndex = 0;
+            this.theMoveToEnd.Text = theResourceManager.GetString("theMoveToEndText", theCultureInfo);
+            this.theMoveToEnd.CheckedChanged += new System.EventHandler(this.theMoveToEnd_CheckedChanged);
+        }
+
+        private void HandletheNumbersInImage()
+        {
+            this.theNumbersInImage.Anchor = theTopLeftRightAnchor;
+            this.theNumbersInImage.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheNumbersInImage", false);
+            this.theNumbersInImage.Location = new System.Drawing.Point(24, 184);
+            this.theNumbersInImage.Name = "theNumbersInImage";
+            this.theNumbersInImage.Size = new System.Drawing.Size(172, 16);
+            this.theNumbersInImage.TabIndex = 6;
+            this.theNumbersInImage.Text = theResourceManager.GetString("theNumbersInImageText", theCultureInfo);
+            this.theNumbersInImage.CheckedChanged += new System.EventHandler(this.theNumbersInImage_CheckedChanged);
+        }
+
+        private void HandlethePageBreak()
+        {
+            this.thePageBreak.Anchor = theTopLeftRightAnchor;
+            this.thePageBreak.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendthePageBreak", true);
+            this.thePageBreak.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.thePageBreak.Location = new System.Drawing.Point(24, 136);
+            this.thePageBreak.Name = "thePageBreak";
+            this.thePageBreak.Size = new System.Drawing.Size(180, 17);
+            this.thePageBreak.TabIndex = 4;
+            this.thePageBreak.Text = theResourceManager.GetString("thePageBreakText", theCultureInfo);
+            this.thePageBreak.CheckedChanged += new System.EventHandler(this.thePageBreak_CheckedChanged);
+        }
+
+        private void HandlethePlaceDiagramHeaderInTable()
+        {
+            this.thePlaceDiagramHeaderInTable.Anchor = theTopLeftRightAnchor;
+            this.thePlaceDiagramHeaderInTable.Checked = false;
+            // The setting default here is true.
+            this.thePlaceDiagramHeaderInTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendthePlaceDiagramHeaderInTable", true);
+            this.thePlaceDiagramHeaderInTable.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.thePlaceDiagramHeaderInTable.Location = new System.Drawing.Point(11, 240);
+            this.thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
+            this.thePlaceDiagramHeaderInTable.Size = new System.Drawing.Size(202, 17);
+            this.thePlaceDiagramHeaderInTable.TabIndex = 10;
+            this.thePlaceDiagramHeaderInTable.Text = theResourceManager.GetString("thePlaceDiagramHeaderInTableText", theCultureInfo);
+            this.thePlaceDiagramHeaderInTable.CheckedChanged += new System.EventHandler(this.thePlaceDiagramHeaderInTable_CheckedChanged);
+        }
+
+        private void HandletheShading()
+        {
+            this.theShading.Anchor = theTopLeftRightAnchor;
+            this.theShading.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheShading", false);
+            this.theShading.Location = new System.Drawing.Point(9, 155);
+            this.theShading.Name = "theShading";
+            this.theShading.Size = new System.Drawing.Size(202, 17);
+            this.theShading.TabIndex = 7;
+            this.theShading.Text = theResourceManager.GetString("theShadingText", theCultureInfo);
+            this.theShading.CheckedChanged += new System.EventHandler(this.theShading_CheckedChanged);
+        }
+
+        private void HandleInsertAtPointUsingComboBox()
+        {
+            this.InsertAtPointUsingComboBox.Anchor = theTopLeftRightAnchor;
+            // The font is fixed, not inherited from the parent. A byte value of 0 for the
+            // character set selects the ANSI character set.
+            this.InsertAtPointUsingComboBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            // The item order matters. SendTangoWordInstruction passes the selected index, not the
+            // text, so reordering these resource keys changes the meaning of each index sent.
+            this.InsertAtPointUsingComboBox.Items.AddRange(new object[] {
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText001", theCultureInfo),  
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText002", theCultureInfo),  
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText003", theCultureInfo),  
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText004", theCultureInfo),  
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText005", theCultureInfo),  
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText006", theCultureInfo),  
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText007", theCultureInfo),  
+				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText008", theCultureInfo)});
+            this.InsertAtPointUsingComboBox.Location = new System.Drawing.Point(8, 72);
+            // Eight matches the number of items, so the whole list shows without scrolling.
+            this.InsertAtPointUsingComboBox.MaxDropDownItems = 8;
+            this.InsertAtPointUsingComboBox.Name = "InsertAtPointUsingComboBox";
+            this.InsertAtPointUsingComboBox.Size = new System.Drawing.Size(188, 21);
+            this.InsertAtPointUsingComboBox.TabIndex = 8;
+            this.InsertAtPointUsingComboBox.SelectedIndexChanged += new System.EventHandler(this.InsertAtPointUsingComboBox_SelectedIndexChanged);
+        }
+
+        private void HandleSendToExistingTableGroupBox()
+        {
+            this.theSendToExistingTableGroupBox.Anchor = theBottomLeftRightAnchor;
+            this.theSendToExistingTableGroupBox.Location = new System.Drawing.Point(8, 209);
+            this.theSendToExistingTableGroupBox.Name = "theSendToExistingTableGroupBox";
+            this.theSendToExistingTableGroupBox.Size = new System.Drawing.Size(204, 96);
+            this.theSendToExistingTableGroupBox.TabIndex = 9;
+            // TabStop is off so keyboard focus skips the box itself and goes to its children.
+            this.theSendToExistingTableGroupBox.TabStop = false;
+            // The box starts collapsed. Its height is set to 96 above and then cut to 16 below,
+            // and it uses the hover caption text until the mouse rests on it.
+            this.theSendToExistingTableGroupBox.Text = theResourceManager.GetString("theSendToExistingTableGroupBoxTextHover", theCultureInfo);
+            this.theSendToExistingTableGroupBox.HoverTopColor = System.Drawing.Color.Gainsboro;
+            this.theSendToExistingTableGroupBox.HoverBottomColor = System.Drawing.Color.Ivory;
+            // These are properties of ExpandingGroupBox. Their effect is defined by that class.
+            this.theSendToExistingTableGroupBox.OverHangBY1Pixel = 90;
+            this.theSendToExistingTableGroupBox.ShowExpandDown = true;
+            this.theSendToExistingTableGroupBox.Height = 16;
+            theSendToExistingTableGroupBox.MouseHover += new System.EventHandler(theSendToExistingTableGroupBox_MouseHover);
+
+            this.theSendToExistingTableGroupBox.Controls.Add(this.theFillExistingTableButton);
+            this.theSendToExistingTableGroupBox.Controls.Add(this.InsertAtPointUsingComboBox);
+        }
+
+        private void theSendToExistingTableGroupBox_MouseHover(object sender, System.EventArgs e)
+        {
+            // Hovering expands the box to its full 96-pixel height, which reveals the fill button
+            // and combo box, and swaps in the normal caption.
+            this.theSendToExistingTableGroupBox.Height = 96;
+            this.theSendToExistingTableGroupBox.Text = theResourceManager.GetString("theSendToExistingTableGroupBoxText", theCultureInfo);
+        }
+
+        private void HandlethetheWordTabControl()
+        {
+
+            // Anchored on all sides, the tab control grows with the panel. Its 344-pixel height
+            // leaves room below for the page-layout buttons, which start at y = 352.
+            this.theWordTabControl.Anchor = theAllSidesAnchor;
+            this.theWordTabControl.HotTrack = true;
+            this.theWordTabControl.Location = new System.Drawing.Point(0, 0);
+            this.theWordTabControl.Name = "theWordTabControl";
+            this.theWordTabControl.SelectedIndex = 0;
+            this.theWordTabControl.ShowToolTips = true;
+            this.theWordTabControl.Size = new System.Drawing.Size(232, 344);
+            this.theWordTabControl.TabIndex = 0;
+            // The order of Add calls sets the tab order: the diagram page is index 0 and the
+            // settings page is index 1.
+            this.theWordTabControl.Controls.Add(this.theDiagramToWordTabPage);
+            this.theWordTabControl.Controls.Add(this.theSettingsTabPage);
+            // The tab-change handler is attached after SelectedIndex is set to 0, so that initial
+            // selection raises no command.
+            this.theWordTabControl.SelectedIndexChanged += new System.EventHandler(this.theWordTabControl_SelectedIndexChanged);
+        }
+
+        private void HandletheDiagramToWordTabPage()
+        {
+            // Both pages share the same location and size. The tab control positions its pages
+            // itself.
+            this.theDiagramToWordTabPage.Location = new System.Drawing.Point(4, 25);
+            this.theDiagramToWordTabPage.Name = "theDiagramToWordTabPage";
+            this.theDiagramToWordTabPage.Size = new System.Drawing.Size(224, 315);
+            this.theDiagramToWordTabPage.TabIndex = 0;
+            this.theDiagramToWordTabPage.Text = theResourceManager.GetString("theDiagramToWordTabPageText", theCultureInfo);
+
+            this.theDiagramToWordTabPage.Controls.Add(this.theIncludeLinks);
+            this.theDiagramToWordTabPage.Controls.Add(this.theNumbersInImage);
+            this.theDiagramToWordTabPage.Controls.Add(this.theDiagramViaClipboard);
+            this.theDiagramToWordTabPage.Controls.Add(this.thePageBreak);
+            this.theDiagramToWordTabPage.Controls.Add(this.theIncludeGraphic);
+            this.theDiagramToWordTabPage.Controls.Add(this.theIncludeTable);
+            this.theDiagramToWordTabPage.Controls.Add(this.theExtractDiagramToMSWordButton);
+            this.theDiagramToWordTabPage.Controls.Add(this.theSendToExistingTableGroupBox);
+        }
+
+        private void HandletheSettingsTabPage()
+        {
+            this.theSettingsTabPage.Location = new System.Drawing.Point(4, 25);
+            this.theSettingsTabPage.Name = "theSettingsTabPage";
+            this.theSettingsTabPage.Size = new System.Drawing.Size(224, 315);
+            this.theSettingsTabPage.TabIndex = 2;
+            this.theSettingsTabPage.Text = theResourceManager.GetString("theSettingsTabPageText", theCultureInfo);
+            // Only the selected first page starts visible.
+            this.theSettingsTabPage.Visible = false;
+
+            this.theSettingsTabPage.Controls.Add(this.thePlaceDiagramHeaderInTable);
+            this.theSettingsTabPage.Controls.Add(this.theDiagramItemsInTable);
+            this.theSettingsTabPage.Controls.Add(this.theExtraColumn);
+            this.theSettingsTabPage.Controls.Add(this.theIncludeStereotype);
+            this.theSettingsTabPage.Controls.Add(this.theAutoNumbering);
+            this.theSettingsTabPage.Controls.Add(this.theIncludeParentinModel);
+            this.theSettingsTabPage.Controls.Add(this.theItemIDAsComment);
+            this.theSettingsTabPage.Controls.Add(this.theShading);
+            this.theSettingsTabPage.Controls.Add(this.theHyperlinkinMSWord);
+            this.theSettingsTabPage.Controls.Add(this.theIncludeDocumentation);
+            this.theSettingsTabPage.Controls.Add(this.theIncludePlaceinModel);
+            this.theSettingsTabPage.Controls.Add(this.theMoveToEnd);
+            this.theSettingsTabPage.Controls.Add(this.theHideWordDuring);
+        }
+
+        /// <summary>
+        /// Copies every option and the combo box index into the shared instruction, then raises it
+        /// to the host. SelectedIndex is -1 when no combo box item is selected.
+        /// </summary>
+        private void SendTangoWordInstruction(TangoWordInstructionType inTangoWordInstructionType)
+        {
+            theTangoInstruction.InstructionType = inTangoWordInstructionType;
+            theTangoInstruction.theDiagramViaClipboard = theDiagramViaClipboard.Checked;
+            theTangoInstruction.thePageBreak = thePageBreak.Checked;
+            theTangoInstruction.theIncludeGraphic = theIncludeGraphic.Checked;
+            theTangoInstruction.theIncludeTable = theIncludeTable.Checked;
+            theTangoInstruction.theShading = theShading.Checked;
+            theTangoInstruction.theHyperlinkinMSWord = theHyperlinkinMSWord.Checked;
+            theTangoInstruction.theIncludeDocumentation = theIncludeDocumentation.Checked;
+            theTangoInstruction.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
+            theTangoInstruction.theHideWordDuring = theHideWordDuring.Checked;
+            theTangoInstruction.theMoveToEnd = theMoveToEnd.Checked;
+            theTangoInstruction.theIncludeParentinModel = theIncludeParentinModel.Checked;
+            theTangoInstruction.theItemIDAsComment = theItemIDAsComment.Checked;
+            theTangoInstruction.theNumbersInImage = theNumbersInImage.Checked;
+            theTangoInstruction.theAutoNumbering = theAutoNumbering.Checked;
+            theTangoInstruction.theIncludeStereotype = theIncludeStereotype.Checked;
+            theTangoInstruction.theExtraColumn = theExtraColumn.Checked;
+            theTangoInstruction.theIncludeLinks = theIncludeLinks.Checked;
+            theTangoInstruction.theDiagramItemsInTable = theDiagramItemsInTable.Checked;
+            theTangoInstruction.thePlaceDiagramHeaderInTable = thePlaceDiagramHeaderInTable.Checked;
+            theTangoInstruction.InsertAtPointUsingComboBox = InsertAtPointUsingComboBox.SelectedIndex;
+
+            OnTangoBubbleInstruction(this, theTangoInstruction, new System.EventArgs());
+        }
+
+        /*
+        // Button Responses
+        */
+
+        public void theExtractDiagramToMSWordButton_Click(object sender, System.EventArgs e)
+        {
+            // Button clicks do not act directly. They indicate a command through the host with
+            // zero numeric arguments and an empty string, and the command then comes back through
+            // PerformCommand.
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordExtractDiagram,      
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, "",
+                e);
+        }
+
+        public void theForceMarginsButton_Click(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordForceMargins,		
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, "",
+                e);
+        }
+
+        public void theMakeLandscapeButton_Click(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordMakeLandscape,		
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, "",
+                e);
+        }
+
+        public void theMakePortraitButton_Click(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordMakePortrait,		
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, "",
+                e);
+        }
+
+        public void thePageNumberOnButton_Click(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordPageNumberOn,		
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, "",
+                e);
+        }
+
+        public void theCreateTableOfContentsAndIndexTableinWordButton_Click(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordCreateTableOfContents,		
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, "",
+                e);
+        }
+
+        public void theFillExistingTableButton_Click(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordFillExistingTable,		
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, "",
+                e);
+        }
+
+        // Save public settings of the tool
+        public bool SaveSettings(StreamWriter inStreamWriter)
+        {
+            // The result is always true. Whatever the base save returns is not used, and this
+            // panel adds no settings of its own.
+            bool returnBool = true;
+
+            // base save
+            base.SaveSettings(inStreamWriter);
+
+            return returnBool;
+        }
+
+        /*
+        // Other UI Control Responses
+        */
+
+        private void theWordTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            // Only the two known pages raise a command. Any other selection is ignored.
+            if (theWordTabControl.SelectedTab == theDiagramToWordTabPage) OnIndicateAction(this,
+                    CommandType.SenderControlsForWordShowDiagramToWordTab,
+                    ActionOrigin.UserInterface,
+                    0, 0, 0, 0, 0, "",
+                    new System.EventArgs());
+            else if (theWordTabControl.SelectedTab == theSettingsTabPage) OnIndicateAction(this,
+                    CommandType.SenderControlsForWordShowSettingsTab,
+                    ActionOrigin.UserInterface,
+                    0, 0, 0, 0, 0, "",
+                    new System.EventArgs());
+        }
+
+        private void InsertAtPointUsingComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            // The combo box's text, not its index, is indicated. PerformCommand later matches that
+            // text or steps with "++".
+            OnIndicateAction(this, 
+                CommandType.SenderControlsForWordSetInsertAtPointUsing,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, this.InsertAtPointUsingComboBox.Text.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theAutoNumbering_CheckedChanged(object sender, System.EventArgs e)
+        {
+            // Each option handler indicates its command with the new state as "True" or "False",
+            // the format the toggle cases in PerformCommand compare against.
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetAutoNumbering,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theAutoNumbering.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theDiagramItemsInTable_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetDiagramItemsInTable,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theDiagramItemsInTable.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theDiagramViaClipboard_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetDiagramViaClipboard,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theDiagramViaClipboard.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theExtraColumn_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetExtraColumn,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theExtraColumn.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theHideWordDuring_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetHideWordDuring,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theHideWordDuring.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theHyperlinkinMSWord_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetHyperlinkinMSWord,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theHyperlinkinMSWord.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theIncludeDocumentation_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetIncludeDocumentation,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theIncludeDocumentation.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theIncludeGraphic_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetIncludeGraphic,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theIncludeGraphic.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theIncludeLinks_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetIncludeLinks,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theIncludeLinks.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theIncludeParentinModel_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetIncludeParentinModel,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theIncludeParentinModel.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theIncludePlaceinModel_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetIncludePlaceinModel,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theIncludePlaceinModel.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theIncludeStereotype_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetIncludeStereotype,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theIncludeStereotype.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theIncludeTable_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetIncludeTable,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theIncludeTable.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theItemIDAsComment_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetItemIDAsComment,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theItemIDAsComment.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theMoveToEnd_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetMoveToEnd,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theMoveToEnd.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theNumbersInImage_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetNumbersInImage,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theNumbersInImage.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void thePageBreak_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetPageBreak,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, thePageBreak.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void thePlaceDiagramHeaderInTable_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, thePlaceDiagramHeaderInTable.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        private void theShading_CheckedChanged(object sender, System.EventArgs e)
+        {
+            OnIndicateAction(this,
+                CommandType.SenderControlsForWordSetShading,
+                ActionOrigin.UserInterface,
+                0, 0, 0, 0, 0, theShading.Checked.ToString(),
+                new System.EventArgs());
+        }
+
+        /*
+        // Control Variables
+        */
+        private System.Windows.Forms.Button theCreateTableOfContentsAndIndexTableinWordButton = new System.Windows.Forms.Button();
+        /// <summary>
+        /// The controls are created at declaration, before the constructor body runs. The Handle
+        /// methods can therefore configure them without any null checks.
+        /// </summary>
+        private System.Windows.Forms.Button theExtractDiagramToMSWordButton = new System.Windows.Forms.Button();
+        private System.Windows.Forms.Button theFillExistingTableButton = new System.Windows.Forms.Button();
+        private System.Windows.Forms.Button theForceMarginsButton = new System.Windows.Forms.Button();
+        private System.Windows.Forms.Button theMakeLandscapeButton = new System.Windows.Forms.Button();
+        private System.Windows.Forms.Button theMakePortraitButton = new System.Windows.Forms.Button();
+        private System.Windows.Forms.Button thePageNumberOnButton = new System.Windows.Forms.Button();
+        private SettingCheckBox theAutoNumbering = new SettingCheckBox();
+        private SettingCheckBox theDiagramItemsInTable = new SettingCheckBox();
+        private SettingCheckBox theDiagramViaClipboard = new SettingCheckBox();
+        private SettingCheckBox theExtraColumn = new SettingCheckBox();
+        private SettingCheckBox theHideWordDuring = new SettingCheckBox();
+        private SettingCheckBox theHyperlinkinMSWord = new SettingCheckBox();
+        private SettingCheckBox theIncludeDocumentation = new SettingCheckBox();
+        private SettingCheckBox theIncludeGraphic = new SettingCheckBox();
+        private SettingCheckBox theIncludeLinks = new SettingCheckBox();
+        private SettingCheckBox theIncludeParentinModel = new SettingCheckBox();
+        private SettingCheckBox theIncludePlaceinModel = new SettingCheckBox();
+        private SettingCheckBox theIncludeStereotype = new SettingCheckBox();
+        private SettingCheckBox theIncludeTable = new SettingCheckBox();
+        private SettingCheckBox theItemIDAsComment = new SettingCheckBox();
+        private SettingCheckBox theMoveToEnd = new SettingCheckBox();
+        private SettingCheckBox theNumbersInImage = new SettingCheckBox();
+        private SettingCheckBox thePageBreak = new SettingCheckBox();
+        private SettingCheckBox thePlaceDiagramHeaderInTable = new SettingCheckBox();
+        private SettingCheckBox theShading = new SettingCheckBox();
+        private System.Windows.Forms.ComboBox InsertAtPointUsingComboBox = new System.Windows.Forms.ComboBox();
+        private ExpandingGroupBox theSendToExistingTableGroupBox = new ExpandingGroupBox();
+        private System.Windows.Forms.TabControl theWordTabControl = new System.Windows.Forms.TabControl();
+        private System.Windows.Forms.TabPage theDiagramToWordTabPage = new System.Windows.Forms.TabPage();
+        private System.Windows.Forms.TabPage theSettingsTabPage = new System.Windows.Forms.TabPage();
+    }
+}

@@ -1,0 +1,227 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Diagnostics;
+#if SERVERPLUGIN
+using System.Data.SqlClient;
+#else
+using System.Windows.Forms;
+#endif
+
+namespace ZalveRo
+{
+    public sealed class StereotypeFieldSet : FieldSet
+    {
+        // constructors:
+        public StereotypeFieldSet(
+            System.Resources.ResourceManager inResourceManager
+            , System.Globalization.CultureInfo inCultureInfo
+            )
+        {
+            InitializeFieldSet(
+            inResourceManager
+            , inCultureInfo
+            );
+
+            InitializeComponent();
+            
+            SetTableName("tStereotype");
+        }
+        protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if( components != null )
+					components.Dispose();
+			}
+			base.Dispose( disposing );
+		}
+		private void InitializeComponent()
+		{
+            this.Field_ConfigurationElement = new Field();
+            this.Field_PureUML = new Field();
+            this.Field_DefaultStereotype = new Field();
+            this.Field_ItemTypeID = new ItemTypeIDField();
+            this.SuspendLayout();
+            // 
+            // Field_ConfigurationElement
+            // 
+            this.Field_ConfigurationElement.Location = new System.Drawing.Point(16, 64);
+            this.Field_ConfigurationElement.Name = "Field_ConfigurationElement";
+            this.Field_ConfigurationElement.Size = new System.Drawing.Size(128, 32);
+            this.Field_ConfigurationElement.TabIndex = 9;
+            this.Field_ConfigurationElement.Tag = "Configuration Element";
+            this.toolTip.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
+            this.Field_ConfigurationElement.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConfigurationElement_UpdateRecord);
+            // 
+            // Field_PureUML
+            // 
+            this.Field_PureUML.Location = new System.Drawing.Point(16, 40);
+            this.Field_PureUML.Name = "Field_PureUML";
+            this.Field_PureUML.Size = new System.Drawing.Size(128, 16);
+            this.Field_PureUML.TabIndex = 8;
+            this.Field_PureUML.Tag = "Pure UML";
+            this.Field_PureUML.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PureUML_UpdateRecord);
+            // 
+            // Field_DefaultStereotype
+            // 
+            this.Field_DefaultStereotype.Location = new System.Drawing.Point(16, 94);
+            this.Field_DefaultStereotype.Name = "Field_DefaultStereotype";
+            this.Field_DefaultStereotype.Size = new System.Drawing.Size(128, 32);
+            this.Field_DefaultStereotype.TabIndex = 10;
+            this.Field_DefaultStereotype.Tag = "Default Stereotype";
+            this.toolTip.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
+            this.Field_DefaultStereotype.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultStereotype_UpdateRecord);
+            // 
+            // Field_ItemTypeID
+            // 
+            this.Field_ItemTypeID.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) 
+                | AnchorStyles.Right)));
+            this.Field_ItemTypeID.Location = new System.Drawing.Point(16, 9);
+            this.Field_ItemTypeID.Name = "Field_ItemTypeID";
+            this.Field_ItemTypeID.Size = new System.Drawing.Size(288, 24);
+            this.Field_ItemTypeID.TabIndex = 7;
+            this.Field_ItemTypeID.Tag = "Item Type";
+            this.toolTip.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
+            this.Field_ItemTypeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ItemTypeID_UpdateRecord);
+            // 
+            // StereotypeFieldSet
+            // 
+            this.Controls.Add(this.Field_PureUML);
+            this.Controls.Add(this.Field_DefaultStereotype);
+            this.Controls.Add(this.Field_ItemTypeID);
+            this.Controls.Add(this.Field_ConfigurationElement);
+            this.Name = "StereotypeFieldSet";
+            this.Size = new System.Drawing.Size(320, 136);
+            this.ResumeLayout(false);
+
+		}
+        
+        // data members:
+        Field Field_ConfigurationElement;
+        Field Field_PureUML;
+        Field Field_DefaultStereotype;
+        ItemTypeIDField Field_ItemTypeID;
+
+        private IContainer components;
+        private FieldSetType ThisFieldSetType = FieldSetType.StereotypeFieldSet;
+
+        /// <summary>
+        /// Fill and Load
+        /// </summary>
+        public void ReceiveTable(SendTableInstruction
+            inSendTableInstruction)
+        {
+            RecordLoadTicks(
+                inSendTableInstruction.LoadTicks
+                , inSendTableInstruction.Mode
+                );
+            switch (inSendTableInstruction.Mode)
+            {
+                case FillTableMode.FillAndLoad:
+                    {
+                        // fill-and-load:
+                        this.TheDataSet.tStereotype
+                            = inSendTableInstruction.tStereotype;
+                        break;
+                    }
+                case FillTableMode.LoadOnly:
+                    {
+                        // just load:
+                        this.TheDataSet.tItemType
+                            = inSendTableInstruction.tItemType;
+                        break;
+                    }
+            }
+            return;
+        }
+        public new void FillAndLoad()
+        {
+            FilledAndLoadedOnce = true;
+            OnFillTable(
+                this
+                , ThisFieldSetType
+                , FillTableMode.LoadOnly
+                , ""
+                , 0
+                , new EventArgs()
+                );
+            this.Field_ItemTypeID.LoadItemTypes(
+                this.TheDataSet.tItemType
+                );
+            return;
+        }
+        public bool LoadItem(
+            int inItemID
+            , bool inAllowEdit
+            )
+        {
+            if (!FilledAndLoadedOnce) FillAndLoad();
+
+            CurrentItemID = inItemID;
+            CurrentFilter = "ItemID = " + CurrentItemID;
+            OnFillTable(
+                            this
+                            , ThisFieldSetType
+                            , FillTableMode.FillAndLoad
+                            , CurrentFilter
+                            , CurrentItemID
+                            , new EventArgs()
+                            );
+            Trace.Assert(
+                this.TheDataSet.tStereotype.Count == 1
+                , "theStereotypeTable should have a single record at this stage"
+                , ""
+                );
+            foreach (
+                tStereotypeDataSet.tStereotypeRow
+                theRow in this.TheDataSet.tStereotype)
+            {
+                this.Field_ConfigurationElement.LoadItem(
+                    theRow.ConfigurationElement
+                    , inAllowEdit
+                    );
+                this.Field_DefaultStereotype.LoadItem(
+                    theRow.DefaultStereotype
+                    , inAllowEdit
+                    );
+                this.Field_ItemTypeID.LoadItem(
+                    theRow.ItemTypeID
+                    , inAllowEdit
+                    );
+                this.Field_PureUML.LoadItem(
+                    theRow.PureUML
+                    , inAllowEdit
+                    );
+            }
+            return true;
+        }
+
+        private void Field_ItemTypeID_UpdateRecord(
+            object sender
+            , string inMessage
+            , EventArgs e
+            )
+        {
+            UpdateField(sender, "ItemTypeID", inMessage, false, false, e);
+        }
+        private void Field_PureUML_UpdateRecord(object sender
+            , string inMessage, EventArgs e) {
+            UpdateField(sender, "PureUML", inMessage, false, false, e);
+        }
+        private void Field_ConfigurationElement_UpdateRecord(object sender
+            , string inMessage, EventArgs e) {
+            UpdateField(sender, "ConfigurationElement", inMessage, false, false, e);
+        }
+
+        private void Field_DefaultStereotype_UpdateRecord(object sender
+            , string inMessage, EventArgs e)
+        {
+            UpdateField(
+                sender
+                , "DefaultStereotype"
+                , inMessage
+                , false, false, e);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ZalveRo
+{
+    public sealed class SupportChart : SupportBase
+    {
+        private System.ComponentModel.IContainer components;
+        public SupportChart(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+        {
+            InitializeResources(inResourceManager, inCultureInfo);
+            InitializeComponent();
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                    components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+        }
+
+        public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+        {
+            // Load ticks are recorded for every table kind, including kinds this panel otherwise
+            // ignores.
+            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableKind);
+            switch (inSendTableInstruction.TableKind)
+            {
+                // Only chart data is taken; any other table kind is dropped without error.
+                case TableKind.ChartData:
+                    {
+                        this.theChart.ChartTable = inSendTableInstruction.ChartTable;
+                    }
+                    break;
+            }
+        }
+    }
+}

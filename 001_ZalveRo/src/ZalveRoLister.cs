@@ -1,0 +1,990 @@
+namespace ZalveRo
+{
+	using System;
+	using System.Data;
+	using System.Diagnostics;
+	using System.Drawing;
+	using System.IO;
+	using System.Resources;
+	using System.Text;
+	using System.Windows.Forms;
+
+	/// <summary>
+	/// Search panel: collects the source, text, match mode, fields and optional type or stereotype,
+	/// builds the filter that loads matching items, and lists the results under a tree of the
+	/// criteria.
+	/// </summary>
+	public class ZalveRoLister : BBABBAAB293
+	{
+		public delegate void InvalidateDesignerEventHandler(object sender, EventArgs e);
+
+		private const string SingleQuote = "'";
+
+		private const string DoubleQuote = "\"";
+
+		private ListViewItem theDraggedListViewItem;
+
+		private Button theClearButton;
+
+		private Button theSearchButton;
+
+		private ComboBox theLookForComboBox;
+
+		private ComboBox theSourceComboBox;
+
+		private ComboBox theInsideOfComboBox;
+
+		private ComboBox theInComboBox;
+
+		private BABAAABB4699 theLookinLabel;
+
+		private BABAAABB4699 theLookHowLabel;
+
+		private BABAAABB4699 theLookForLabel;
+
+		private AAAAABAA1530 theFinderResultListerTree;
+
+		private AABAABAA730 theResultsGroupBox;
+
+		private BABAAABB4699 theSourceLabel;
+
+		private AABBBAAB709 theCommonSelector;
+
+		private string theInsideOfEndsWithText = "Ending with";
+
+		private string theInsideOfSoundsLikeText = "For sounds like";
+
+		private string theInsideOfWithinText = "Within";
+
+		private string theInsideOfOnlyText = "Only (just look for)";
+
+		private string theInsideOfStartsWithText = "Starting with";
+
+		private string theNameOnlyText = "Name only";
+
+		private string theDocumentationOnlyText = "Documentation Only";
+
+		private string theNameAndDocumentationText = "Name and Documentation";
+
+		private string theSourceKnowledgeBaseText = "Knowledge Base (entire)";
+
+		private string theSourceTreeText = "Tree (currently loaded)";
+
+		private string theSourceFlipperText = "Flipper ( current contents)";
+
+		private string theSourceSearchResultsText = "Search Results";
+
+		public bool ReloadItemTable = true;
+
+		private string theWhereClauseToSend = "";
+
+		private ContextMenuStrip theContextMenuStrip = new ContextMenuStrip();
+
+		private ToolStripMenuItem theSetFocusToSourceToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToItemTypeToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToStereotypeToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToLookForToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToWhereToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToInToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToPerformSearchToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToSearchResultToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theSetFocusToClearPerformedSearchesToolStripMenuItem = new ToolStripMenuItem();
+
+		private ToolStripMenuItem theFocusOnToolStripMenuItem = new ToolStripMenuItem();
+
+		public event InvalidateDesignerEventHandler InvalidateDesigner;
+
+		public ZalveRoLister(AAAABAAB3317 inVersionType, ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		{
+			AABAABBB215 = inVersionType;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
+			InitializeComponent();
+			theInsideOfEndsWithText = BBABABBB295.GetString("InsideOfEndsWithText", BBABABBA296);
+			theInsideOfSoundsLikeText = BBABABBB295.GetString("InsideOfSoundsLikeText", BBABABBA296);
+			theInsideOfWithinText = BBABABBB295.GetString("InsideOfWithinText", BBABABBA296);
+			theInsideOfOnlyText = BBABABBB295.GetString("InsideOfOnlyText", BBABABBA296);
+			theInsideOfStartsWithText = BBABABBB295.GetString("InsideOfStartsWithText", BBABABBA296);
+			theNameOnlyText = BBABABBB295.GetString("theNameOnlyText", BBABABBA296);
+			theDocumentationOnlyText = BBABABBB295.GetString("theDocumentationOnlyText", BBABABBA296);
+			theNameAndDocumentationText = BBABABBB295.GetString("theNameAndDocumentationText", BBABABBA296);
+			theSourceKnowledgeBaseText = BBABABBB295.GetString("theSourceKnowledgeBaseText", BBABABBA296);
+			theSourceTreeText = BBABABBB295.GetString("theSourceTreeText", BBABABBA296);
+			theSourceFlipperText = BBABABBB295.GetString("theSourceFlipperText", BBABABBA296);
+			theSourceSearchResultsText = BBABABBB295.GetString("theSourceSearchResultsText", BBABABBA296);
+			// Layout is suspended while the child controls are built and added, and resumed once
+			// at the end.
+			SuspendLayout();
+			InitializeContextMenu();
+			InitializeClearButton();
+			InitializeSearchButton();
+			InitializeFinderResultListerTree();
+			InitializeLookForLabel();
+			InitializeLookinLabel();
+			InitializeLookHowLabel();
+			InitializeSourceLabel();
+			InitializeSourceComboBox();
+			// In the Sneaky_Peek version the type and stereotype selector is never created and
+			// stays null.
+			if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
+			{
+				InitializeCommonSelector();
+			}
+			InitializeInComboBox();
+			InitializeInsideOfComboBox();
+			InitializeLookForComboBox();
+			InitializeResultsGroupBox();
+			BackColor = SystemColors.Control;
+			ContextMenuStrip = theContextMenuStrip;
+			Controls.Add(theCommonSelector);
+			Controls.Add(theSourceLabel);
+			Controls.Add(theSourceComboBox);
+			Controls.Add(theSearchButton);
+			Controls.Add(theLookinLabel);
+			Controls.Add(theInComboBox);
+			Controls.Add(theInsideOfComboBox);
+			Controls.Add(theLookForComboBox);
+			Controls.Add(theLookHowLabel);
+			Controls.Add(theLookForLabel);
+			Controls.Add(theResultsGroupBox);
+			theResultsGroupBox.ResumeLayout(false);
+			ResumeLayout(false);
+			// Marks the table kind this panel works with. SendTable asserts that incoming
+			// instructions carry the same value.
+			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.BBAAABAA5434;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			Name = "ZalveRoLister";
+			Size = new Size(384, 464);
+		}
+
+		/// <summary>
+		/// Runs a command sent to this panel. Commands that the first check accepts go to the
+		/// results tree, and the rest are handled here. It always returns true, including for
+		/// unhandled commands, which only show a message box.
+		/// </summary>
+		public bool PerformCommand(CommandType inCommand, int inX, int inY, int inZ, string inString)
+		{
+			if (BBBBBABA260(inCommand))
+			{
+				theFinderResultListerTree.BABABBAB337(inCommand, inString);
+			}
+			else
+			{
+				switch (inCommand)
+				{
+				case CommandType.BBBBAAAB4877:
+					PerformSearch();
+					break;
+				case CommandType.BBBBAAAA4878:
+					theFinderResultListerTree.BBBBAABA1548();
+					break;
+				case CommandType.BBBABBBB4879:
+					// Assign only when the text differs, so a value echoed back from this panel's
+					// own change event is not set again.
+					if (theSourceComboBox.Text != inString)
+					{
+						theSourceComboBox.Text = inString;
+					}
+					break;
+				case CommandType.BBBABBAB4881:
+					// The common selector exists only when the version type is not Sneaky_Peek, so
+					// every use of it in this method is guarded.
+					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
+					{
+						theCommonSelector.BABABBAB337(CommandType.BAABAAAB4973, inString);
+					}
+					break;
+				case CommandType.BBBABBBA4880:
+					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
+					{
+						theCommonSelector.BABABBAB337(CommandType.BAABAABA4972, inString);
+					}
+					break;
+				case CommandType.BBBABBAA4882:
+					// The action is raised before the text changes, and only when the text really
+					// differs.
+					if (theLookForComboBox.Text != inString)
+					{
+						OnIndicateAction(this, CommandType.BAABAAAB4717, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+						theLookForComboBox.Text = inString;
+					}
+					break;
+				case CommandType.BBBABABB4883:
+					// "++" is a special value that passes the combo box itself on instead of
+					// setting its text.
+					if (inString == "++")
+					{
+						BBBABBAB273(theInsideOfComboBox);
+					}
+					else if (theInsideOfComboBox.Text != inString)
+					{
+						theInsideOfComboBox.Text = inString;
+					}
+					break;
+				case CommandType.BBBABABA4884:
+					if (inString == "++")
+					{
+						BBBABBAB273(theInComboBox);
+					}
+					else if (theInComboBox.Text != inString)
+					{
+						theInComboBox.Text = inString;
+					}
+					break;
+				case CommandType.BBBABAAB4885:
+					ContextMenu.Show(this, new Point(5, 5));
+					break;
+				case CommandType.BAAABABA4980:
+					theSourceComboBox.Focus();
+					break;
+				case CommandType.BAAABAAB4981:
+					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
+					{
+						theCommonSelector.AABABBBA720();
+					}
+					break;
+				case CommandType.BAAABAAA4982:
+					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
+					{
+						theCommonSelector.AABABBAB721();
+					}
+					break;
+				case CommandType.BAAAABBB4983:
+					theLookForComboBox.Focus();
+					break;
+				case CommandType.BAAAABBA4984:
+					theInsideOfComboBox.Focus();
+					break;
+				case CommandType.BAAAABAB4985:
+					theInComboBox.Focus();
+					break;
+				case CommandType.BAAAABAA4986:
+					theSearchButton.Focus();
+					break;
+				case CommandType.BAAAAABB4987:
+					theFinderResultListerTree.Focus();
+					break;
+				case CommandType.BAAAAABA4988:
+					theClearButton.Focus();
+					break;
+				default:
+					MessageBox.Show(inCommand.ToString() + " unhandled command type passed into ZalveRoLister.PerformCommand");
+					break;
+				}
+			}
+			return true;
+		}
+
+		public void RefreshCommonSelector()
+		{
+			if (theCommonSelector != null)
+			{
+				theCommonSelector.AABABBAA722();
+			}
+		}
+
+		private void InitializeContextMenu()
+		{
+			// The context menu has a single top-level entry whose submenu moves focus to each part
+			// of the panel.
+			theContextMenuStrip.Items.AddRange(new ToolStripItem[1]
+			{
+				theFocusOnToolStripMenuItem
+			});
+			theSetFocusToSourceToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToSourceMenuItemText", BBABABBA296);
+			theSetFocusToSourceToolStripMenuItem.Click += theSetFocusToSourceToolStripMenuItem_Click;
+			theSetFocusToItemTypeToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToItemTypeMenuItemText", BBABABBA296);
+			theSetFocusToItemTypeToolStripMenuItem.Click += theSetFocusToItemTypeToolStripMenuItem_Click;
+			theSetFocusToStereotypeToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToStereotypeMenuItemText", BBABABBA296);
+			theSetFocusToStereotypeToolStripMenuItem.Click += theSetFocusToStereotypeToolStripMenuItem_Click;
+			theSetFocusToLookForToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToLookForMenuItemText", BBABABBA296);
+			theSetFocusToLookForToolStripMenuItem.Click += theSetFocusToLookForToolStripMenuItem_Click;
+			theSetFocusToWhereToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToWhereMenuItemText", BBABABBA296);
+			theSetFocusToWhereToolStripMenuItem.Click += theSetFocusToWhereToolStripMenuItem_Click;
+			theSetFocusToInToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToInMenuItemText", BBABABBA296);
+			theSetFocusToInToolStripMenuItem.Click += theSetFocusToInToolStripMenuItem_Click;
+			theSetFocusToPerformSearchToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToPerformSearchMenuItemText", BBABABBA296);
+			theSetFocusToPerformSearchToolStripMenuItem.Click += theSetFocusToPerformSearchToolStripMenuItem_Click;
+			theSetFocusToSearchResultToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToSearchResultMenuItemText", BBABABBA296);
+			theSetFocusToSearchResultToolStripMenuItem.Click += theSetFocusToSearchResultToolStripMenuItem_Click;
+			theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToClearPerformedSearchesMenuItemText", BBABABBA296);
+			theSetFocusToClearPerformedSearchesToolStripMenuItem.Click += theSetFocusToClearPerformedSearchesToolStripMenuItem_Click;
+			// ShortcutKeys is assigned twice. The later assignment below, Alt+Backspace, is the
+			// one in effect.
+			theFocusOnToolStripMenuItem.ShortcutKeys = Keys.F9;
+			theFocusOnToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[9]
+			{
+				theSetFocusToSourceToolStripMenuItem,
+				theSetFocusToItemTypeToolStripMenuItem,
+				theSetFocusToStereotypeToolStripMenuItem,
+				theSetFocusToLookForToolStripMenuItem,
+				theSetFocusToWhereToolStripMenuItem,
+				theSetFocusToInToolStripMenuItem,
+				theSetFocusToPerformSearchToolStripMenuItem,
+				theSetFocusToSearchResultToolStripMenuItem,
+				theSetFocusToClearPerformedSearchesToolStripMenuItem
+			});
+			theFocusOnToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Back;
+			theFocusOnToolStripMenuItem.Text = BBABABBB295.GetString("FocusOnMenuItemText", BBABABBA296);
+		}
+
+		private void InitializeClearButton()
+		{
+			theClearButton = new Button();
+			theClearButton.ContextMenuStrip = theContextMenuStrip;
+			// Docked at the bottom of the results group. The results tree fills the space left
+			// above it.
+			theClearButton.Dock = DockStyle.Bottom;
+			theClearButton.Enabled = false;
+			theClearButton.Location = new Point(3, 246);
+			theClearButton.Name = "theClearButton";
+			theClearButton.Size = new Size(370, 23);
+			theClearButton.TabIndex = 20;
+			theClearButton.Text = BBABABBB295.GetString("ClearPerformedSearchesText", BBABABBA296);
+			theClearButton.FlatStyle = FlatStyle.System;
+			AABAAAAA222.SetToolTip(theClearButton, BBABABBB295.GetString("ClearPerformedSearchesTooltip", BBABABBA296));
+			theClearButton.Click += theClearButton_Click;
+		}
+
+		private void InitializeFinderResultListerTree()
+		{
+			// The results tree raises requests and messages, and each one is forwarded below under
+			// this panel as sender.
+			theFinderResultListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
+			theFinderResultListerTree.Dock = DockStyle.Fill;
+			theFinderResultListerTree.Enabled = false;
+			theFinderResultListerTree.Location = new Point(3, 16);
+			theFinderResultListerTree.Name = "theFinderResultListerTree";
+			theFinderResultListerTree.Size = new Size(370, 230);
+			theFinderResultListerTree.TabIndex = 18;
+			theFinderResultListerTree.AAABAAAA238 += theFinderResultListerTree_AskForFlipper;
+			theFinderResultListerTree.BBAABABA308 += theFinderResultListerTree_AskForFlipperFillFromResult;
+			theFinderResultListerTree.BBAAABBB311 += theFinderResultListerTree_AskForPlace;
+			theFinderResultListerTree.AAAABBBA240 += theFinderResultListerTree_AskForTree;
+			theFinderResultListerTree.BBAABAAA310 += theFinderResultListerTree_BubbleMessage;
+			theFinderResultListerTree.BBBBABAB1545 += theFinderResultListerTree_InvalidateDesigner;
+			theFinderResultListerTree.BBAAABBA312 += theFinderResultListerTree_JumpTo;
+			theFinderResultListerTree.AAABAAAB237 += Common_SelectInBrowser;
+			theFinderResultListerTree.AAAABAAB245 += Common_IndicateAction;
+		}
+
+		private void InitializeLookForLabel()
+		{
+			theLookForLabel = new BABAAABB4699();
+			theLookForLabel.Location = new Point(16, 80);
+			theLookForLabel.Name = "theLookForLabel";
+			theLookForLabel.Size = new Size(72, 16);
+			theLookForLabel.TabIndex = 0;
+			theLookForLabel.Text = BBABABBB295.GetString("LookForText", BBABABBA296);
+			theLookForLabel.TextAlign = ContentAlignment.MiddleRight;
+		}
+
+		private void InitializeLookHowLabel()
+		{
+			theLookHowLabel = new BABAAABB4699();
+			theLookHowLabel.Location = new Point(24, 104);
+			theLookHowLabel.Name = "theLookHowLabel";
+			theLookHowLabel.Size = new Size(64, 16);
+			theLookHowLabel.TabIndex = 3;
+			theLookHowLabel.Text = BBABABBB295.GetString("LookHowText", BBABABBA296);
+			theLookHowLabel.TextAlign = ContentAlignment.MiddleRight;
+		}
+
+		private void InitializeLookinLabel()
+		{
+			theLookinLabel = new BABAAABB4699();
+			theLookinLabel.Location = new Point(16, 128);
+			theLookinLabel.Name = "theLookinLabel";
+			theLookinLabel.Size = new Size(72, 16);
+			theLookinLabel.TabIndex = 5;
+			theLookinLabel.Text = BBABABBB295.GetString("LookInText", BBABABBA296);
+			theLookinLabel.TextAlign = ContentAlignment.MiddleRight;
+		}
+
+		private void InitializeSourceLabel()
+		{
+			theSourceLabel = new BABAAABB4699();
+			theSourceLabel.Location = new Point(16, 8);
+			theSourceLabel.Name = "theSourceLabel";
+			theSourceLabel.Size = new Size(72, 16);
+			theSourceLabel.TabIndex = 23;
+			theSourceLabel.Text = BBABABBB295.GetString("SourceText", BBABABBA296);
+			theSourceLabel.TextAlign = ContentAlignment.MiddleRight;
+		}
+
+		private void InitializeInsideOfComboBox()
+		{
+			theInsideOfComboBox = new ComboBox();
+			theInsideOfComboBox.Anchor = AAABBBAB225;
+			theInsideOfComboBox.ContextMenuStrip = theContextMenuStrip;
+			theInsideOfComboBox.Enabled = false;
+			theInsideOfComboBox.Items.AddRange(new object[5]
+			{
+				theInsideOfEndsWithText,
+				theInsideOfSoundsLikeText,
+				theInsideOfWithinText,
+				theInsideOfOnlyText,
+				theInsideOfStartsWithText
+			});
+			theInsideOfComboBox.Location = new Point(96, 104);
+			theInsideOfComboBox.MaxDropDownItems = 20;
+			theInsideOfComboBox.Name = "theInsideOfComboBox";
+			theInsideOfComboBox.Size = new Size(280, 21);
+			// Sorted lists the entries alphabetically by their localized text, not in the order
+			// given here.
+			theInsideOfComboBox.Sorted = true;
+			theInsideOfComboBox.TabIndex = 4;
+			// The default is the "only" match mode. The box stays disabled, so this default is
+			// what is shown.
+			theInsideOfComboBox.Text = theInsideOfOnlyText;
+			theInsideOfComboBox.SelectedIndexChanged += theInsideOfComboBox_SelectedIndexChanged;
+			AABAAAAA222.SetToolTip(theInsideOfComboBox, BBABABBB295.GetString("InsideOfTooltip", BBABABBA296));
+		}
+
+		private void InitializeLookForComboBox()
+		{
+			theLookForComboBox = new ComboBox();
+			theLookForComboBox.Anchor = AAABBBAB225;
+			theLookForComboBox.ContextMenuStrip = theContextMenuStrip;
+			theLookForComboBox.Location = new Point(96, 80);
+			theLookForComboBox.MaxDropDownItems = 20;
+			theLookForComboBox.Name = "theLookForComboBox";
+			theLookForComboBox.Size = new Size(280, 21);
+			theLookForComboBox.Sorted = true;
+			theLookForComboBox.TabIndex = 1;
+			AABAAAAA222.SetToolTip(theLookForComboBox, BBABABBB295.GetString("LookForComboBoxTooltip", BBABABBA296));
+			theLookForComboBox.KeyPress += theLookForComboBox_KeyPress;
+			theLookForComboBox.SelectedIndexChanged += theLookForComboBox_SelectedIndexChanged;
+		}
+
+		private void InitializeInComboBox()
+		{
+			theInComboBox = new ComboBox();
+			theInComboBox.AllowDrop = true;
+			theInComboBox.Anchor = AAABBBAB225;
+			theInComboBox.ContextMenuStrip = theContextMenuStrip;
+			// Disabled like the match-mode box. The default below is "Name only".
+			theInComboBox.Enabled = false;
+			theInComboBox.Items.AddRange(new object[3]
+			{
+				theDocumentationOnlyText,
+				theNameAndDocumentationText,
+				theNameOnlyText
+			});
+			theInComboBox.Location = new Point(96, 128);
+			theInComboBox.MaxDropDownItems = 20;
+			theInComboBox.Name = "theInComboBox";
+			theInComboBox.Size = new Size(280, 21);
+			theInComboBox.Sorted = true;
+			theInComboBox.TabIndex = 6;
+			// The default must equal one of the three texts that FillResults checks, or no text
+			// clause is built.
+			theInComboBox.Text = theNameOnlyText;
+			AABAAAAA222.SetToolTip(theInComboBox, BBABABBB295.GetString("InComboBoxTooltip", BBABABBA296));
+			theInComboBox.SelectedIndexChanged += theInComboBox_SelectedIndexChanged;
+		}
+
+		private void InitializeSearchButton()
+		{
+			theSearchButton = new Button();
+			theSearchButton.Anchor = AAABBBAB225;
+			theSearchButton.ContextMenuStrip = theContextMenuStrip;
+			theSearchButton.Location = new Point(8, 154);
+			theSearchButton.Name = "theSearchButton";
+			theSearchButton.Size = new Size(368, 24);
+			theSearchButton.TabIndex = 2;
+			theSearchButton.Text = BBABABBB295.GetString("SearchButtonText", BBABABBA296);
+			theSearchButton.FlatStyle = FlatStyle.System;
+			AABAAAAA222.SetToolTip(theSearchButton, BBABABBB295.GetString("SearchButtonTooltip", BBABABBA296));
+			theSearchButton.Click += theSearchButton_Click;
+		}
+
+		private void InitializeResultsGroupBox()
+		{
+			theResultsGroupBox = new AABAABAA730();
+			theResultsGroupBox.SuspendLayout();
+			theResultsGroupBox.Anchor = AAABBAAB229;
+			theResultsGroupBox.BackColor = SystemColors.Control;
+			theResultsGroupBox.ContextMenuStrip = theContextMenuStrip;
+			theResultsGroupBox.Controls.Add(theFinderResultListerTree);
+			theResultsGroupBox.Controls.Add(theClearButton);
+			theResultsGroupBox.Location = new Point(4, 184);
+			theResultsGroupBox.Name = "theResultsGroupBox";
+			theResultsGroupBox.Size = new Size(376, 272);
+			theResultsGroupBox.TabIndex = 21;
+			theResultsGroupBox.TabStop = false;
+			theResultsGroupBox.Text = BBABABBB295.GetString("ResultsGroupBoxText", BBABABBA296);
+			AABAAAAA222.SetToolTip(theResultsGroupBox, BBABABBB295.GetString("ResultsGroupBoxTooltip", BBABABBA296));
+		}
+
+		private void InitializeSourceComboBox()
+		{
+			theSourceComboBox = new ComboBox();
+			theSourceComboBox.Anchor = AAABBBAB225;
+			theSourceComboBox.ContextMenuStrip = theContextMenuStrip;
+			theSourceComboBox.Items.AddRange(new object[4]
+			{
+				theSourceKnowledgeBaseText,
+				theSourceTreeText,
+				theSourceFlipperText,
+				theSourceSearchResultsText
+			});
+			theSourceComboBox.Location = new Point(96, 8);
+			theSourceComboBox.Name = "theSourceComboBox";
+			theSourceComboBox.Size = new Size(280, 21);
+			theSourceComboBox.TabIndex = 22;
+			// The default source is the currently loaded tree.
+			theSourceComboBox.Text = theSourceTreeText;
+			theSourceComboBox.SelectedIndexChanged += theSourceComboBox_SelectedIndexChanged;
+			AABAAAAA222.SetToolTip(theSourceComboBox, BBABABBB295.GetString("SourceComboBoxTooltip", BBABABBA296));
+		}
+
+		private void theSourceComboBox_Validated(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+		}
+
+		private void InitializeCommonSelector()
+		{
+			theCommonSelector = new AABBBAAB709(BBABABBB295, BBABABBA296, ABAABABA4532.BBAAABAA5434);
+			theCommonSelector.Anchor = AAABBBAB225;
+			theCommonSelector.ContextMenuStrip = theContextMenuStrip;
+			theCommonSelector.Location = new Point(16, 32);
+			theCommonSelector.Name = "theCommonSelector";
+			theCommonSelector.Size = new Size(360, 48);
+			theCommonSelector.TabIndex = 24;
+			theCommonSelector.AAAABAAB245 += Common_IndicateAction;
+			theCommonSelector.BBAABBBB303 += Common_FillTable;
+			theCommonSelector.AAABAAAB237 += Common_SelectInBrowser;
+		}
+
+		public void FocusLookFor()
+		{
+			theLookForComboBox.Focus();
+		}
+
+		/// <summary>
+		/// Receives a table instruction, either keeping the loaded item table or passing the
+		/// instruction to the common selector.
+		/// </summary>
+		public void SendTable(BAAABAAB5493 inSendTableInstruction)
+		{
+			// Instructions meant for another table kind are reported as an assertion failure, not
+			// silently ignored.
+			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
+			// One table kind is recorded and stored as the panel's item table. All others are
+			// passed to the common selector.
+			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
+			{
+				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+				BBABAAAA302.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
+			}
+			else
+			{
+				theCommonSelector.BABAABBA344(inSendTableInstruction);
+			}
+		}
+
+		/// <summary>
+		/// Builds the where clause when a reload is requested, then lists the results under a new
+		/// criteria node.
+		/// </summary>
+		private void FillResults(string inItemTypeName)
+		{
+			// The status area is shown for the whole fill and hidden again at the end, after its
+			// text is reset to empty.
+			OnShowStatusAndProgress(this, true, new EventArgs());
+			string itemTypeNameOf = "";
+			string stereotypeNameOf = "";
+			if (theCommonSelector != null)
+			{
+				itemTypeNameOf = theCommonSelector.AABABAAA726();
+				stereotypeNameOf = theCommonSelector.AABAABBB727();
+			}
+			int theItemTypeID = 0;
+			int theStereotypeID = 0;
+			// The item table is rebuilt and refilled only when this flag is set. PerformSearch
+			// always sets it, and it is cleared after the fill, so a later call that does not set
+			// it again reuses the loaded table.
+			if (ReloadItemTable)
+			{
+				OnSendStatusAndProgress(this, BBABABBB295.GetString("ReloadTheItemTableText", BBABABBA296), 0, 0, 0, 0, new EventArgs());
+				// The table is created on first use and cleared afterwards. This keeps the same
+				// instance that SendTable may already have stored.
+				if (BBABAAAA302.ABBBABAA5514 == null)
+				{
+					BBABAAAA302.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable();
+				}
+				else
+				{
+					BBABAAAA302.ABBBABAA5514.Clear();
+				}
+				theWhereClauseToSend = "";
+				if (theLookForComboBox.Text.Trim() != "")
+				{
+					// Build the match pattern: trim and lower-case the text, strip single and
+					// double quotes, and wrap it in % wildcards so it matches anywhere. For
+					// example, "  Order's Line " becomes "%orders line%". The column is lowered
+					// too, so the match ignores case.
+					string thePattern = "%" + theLookForComboBox.Text.Trim().ToLower().Replace("'", "")
+						.Replace("\"", "") + "%";
+					// Exactly one of these three checks can match, because the In box holds one of
+					// three fixed texts. If the text matches none of them, the clause stays empty
+					// and only the type or stereotype filter below applies.
+					if (theInComboBox.Text.Trim() == theNameOnlyText)
+					{
+						theWhereClauseToSend = "PATINDEX('" + thePattern + "',LOWER(tItem.Name)) > 0 ";
+					}
+					if (theInComboBox.Text.Trim() == theNameAndDocumentationText)
+					{
+						theWhereClauseToSend = "PATINDEX('" + thePattern + "',LOWER(tItem.Name)) > 0 OR PATINDEX('" + thePattern + "',LOWER(tItem.Documentation)) > 0 ";
+					}
+					if (theInComboBox.Text.Trim() == theDocumentationOnlyText)
+					{
+						theWhereClauseToSend = "PATINDEX('" + thePattern + "',LOWER(tItem.Documentation)) > 0 ";
+					}
+				}
+				// A stereotype filter takes precedence over an item type filter, and only one of
+				// them is ever added. The type ID is used only when no stereotype name is set.
+				if (stereotypeNameOf.Trim() != "")
+				{
+					theStereotypeID = theCommonSelector.AABABAAB725();
+					string theStereotypeClause = "tItem.StereotypeID = " + theStereotypeID.ToString().Trim();
+					// Join with AND only when a text clause already exists, so the clause never
+					// starts with a bare AND.
+					if (theWhereClauseToSend.Trim() != "")
+					{
+						theWhereClauseToSend = theWhereClauseToSend + " AND " + theStereotypeClause;
+					}
+					else
+					{
+						theWhereClauseToSend = theStereotypeClause;
+					}
+				}
+				else if (itemTypeNameOf.Trim() != "")
+				{
+					theItemTypeID = theCommonSelector.AABABABA724();
+					string theItemTypeClause = "tItem.ItemTypeID = " + theItemTypeID.ToString();
+					if (theWhereClauseToSend.Trim() != "")
+					{
+						theWhereClauseToSend = theWhereClauseToSend + " AND " + theItemTypeClause;
+					}
+					else
+					{
+						theWhereClauseToSend = theItemTypeClause;
+					}
+				}
+				// Ask for the table with the built where clause. An empty clause is still sent
+				// when no text, type or stereotype was given.
+				OnFillTable(this, ABAABABA4532.BBAAABAA5434, BABBBAAA4166.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
+				ReloadItemTable = false;
+			}
+			TreeNode theCriteriaNode = new TreeNode();
+			theCriteriaNode.Text = BBABABBB295.GetString("CriteriaCaption", BBABABBA296);
+			// Tick counts are appended to each node's Tag so the criteria nodes of separate
+			// searches carry distinct tags even when their captions are equal.
+			theCriteriaNode.Tag = theCriteriaNode.Text + " " + DateTime.Now.Ticks;
+			if (theSourceComboBox.Text.Trim() != "")
+			{
+				TreeNode theSourceNode = new TreeNode(BBABABBB295.GetString("SourceCaption", BBABABBA296) + ": " + theSourceComboBox.Text.Trim());
+				theSourceNode.Tag = BBABABBB295.GetString("SourceCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				theCriteriaNode.Nodes.Add(theSourceNode);
+			}
+			if (theLookForComboBox.Text.Trim() != "")
+			{
+				TreeNode theLookForNode = new TreeNode(BBABABBB295.GetString("LookForCaption", BBABABBA296) + ": " + theLookForComboBox.Text.Trim());
+				theLookForNode.Tag = BBABABBB295.GetString("LookForCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				theCriteriaNode.Nodes.Add(theLookForNode);
+			}
+			if (itemTypeNameOf.Trim() != "")
+			{
+				TreeNode theItemTypeNode = new TreeNode(BBABABBB295.GetString("ItemTypeOfCaption", BBABABBA296) + ": " + itemTypeNameOf);
+				theItemTypeNode.Tag = BBABABBB295.GetString("ItemTypeCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				theCriteriaNode.Nodes.Add(theItemTypeNode);
+			}
+			if (stereotypeNameOf.Trim() != "")
+			{
+				TreeNode theStereotypeNode = new TreeNode(BBABABBB295.GetString("StereotypeOfCaption", BBABABBA296) + ": " + stereotypeNameOf);
+				theStereotypeNode.Tag = BBABABBB295.GetString("StereotypeCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				theCriteriaNode.Nodes.Add(theStereotypeNode);
+			}
+			// The Where and In nodes are added only when there is text to look for, because
+			// without text those settings play no part in the filter.
+			if (theLookForComboBox.Text.Trim() != "")
+			{
+				if (theInsideOfComboBox.Text.Trim() != "")
+				{
+					TreeNode theWhereNode = new TreeNode(BBABABBB295.GetString("WhereCaption", BBABABBA296) + ": " + theInsideOfComboBox.Text.Trim());
+					theWhereNode.Tag = BBABABBB295.GetString("WhereCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+					theCriteriaNode.Nodes.Add(theWhereNode);
+				}
+				if (theInComboBox.Text.Trim() != "")
+				{
+					TreeNode theInNode = new TreeNode(BBABABBB295.GetString("InCaption", BBABABBA296) + ": " + theInComboBox.Text.Trim());
+					theInNode.Tag = BBABABBB295.GetString("InCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+					theCriteriaNode.Nodes.Add(theInNode);
+				}
+			}
+			// Map the displayed source text to a number: knowledge base 0, tree 1, flipper 2,
+			// search results 3. The comparison uses the localized strings loaded in the
+			// constructor. Any other text, including typed text, leaves the value at 0.
+			int inSourceType = 0;
+			if (theSourceComboBox.Text == theSourceKnowledgeBaseText)
+			{
+				inSourceType = 0;
+			}
+			if (theSourceComboBox.Text == theSourceTreeText)
+			{
+				inSourceType = 1;
+			}
+			if (theSourceComboBox.Text == theSourceFlipperText)
+			{
+				inSourceType = 2;
+			}
+			if (theSourceComboBox.Text == theSourceSearchResultsText)
+			{
+				inSourceType = 3;
+			}
+			// The criteria tree, source number and loaded table are handed over together. The
+			// table is the shared one filled above, or the one from an earlier fill.
+			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, BBABAAAA302.ABBBABAA5514);
+			// The results tree and Clear button start disabled and are first enabled here, once a
+			// search has produced results.
+			theFinderResultListerTree.Enabled = true;
+			theClearButton.Enabled = true;
+			OnSendStatusAndProgress(this, "", 0, 0, 0, 0, new EventArgs());
+			OnShowStatusAndProgress(this, false, new EventArgs());
+			theFinderResultListerTree.Enabled = true;
+		}
+
+		private void theItemTypeListView_DoubleClick(object sender, EventArgs e)
+		{
+			OnJumpTo(this, e);
+		}
+
+		private void theSearchButton_Click(object sender, EventArgs e)
+		{
+			// The button does not search directly. It raises the search command, and the search
+			// runs only when that command is passed back into PerformCommand.
+			OnIndicateAction(this, CommandType.BBBBAAAB4877, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+		}
+
+		/// <summary>
+		/// Runs when the search command comes back through PerformCommand. The button is disabled
+		/// for the duration so it cannot be pressed again mid-search.
+		/// </summary>
+		private void PerformSearch()
+		{
+			theSearchButton.Enabled = false;
+			ReloadItemTable = true;
+			// Remember the search text in the drop-down only if it is not already listed. The
+			// stored entry is trimmed and lower-cased.
+			if (theLookForComboBox.FindStringExact(theLookForComboBox.Text.ToLower()) == -1)
+			{
+				theLookForComboBox.Items.Add(theLookForComboBox.Text.Trim().ToLower());
+			}
+			FillResults(theInComboBox.Text);
+			theSearchButton.Enabled = true;
+		}
+
+		private void theFillToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			theSearchButton_Click(this, e);
+		}
+
+		private void theComboFillToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			theSearchButton_Click(this, e);
+		}
+
+		private void theReviewGrid_DoubleClick(object sender, EventArgs e)
+		{
+			OnJumpTo(this, e);
+		}
+
+		private void theLookForComboBox_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			// Enter in the look-for box starts a search the same way the button does.
+			if (e.KeyChar == '\r')
+			{
+				theSearchButton_Click(this, e);
+			}
+		}
+
+		private void theFinderResultListerTree_JumpTo(object sender, EventArgs e)
+		{
+			OnJumpTo(this, e);
+		}
+
+		private void theFinderResultListerTree_BubbleMessage(object sender, string inMessage, EventArgs e)
+		{
+			OnBubbleMessage(this, inMessage, e);
+		}
+
+		private void theFinderResultListerTree_InvalidateDesigner(object sender, EventArgs e)
+		{
+			OnInvalidateDesigner(this, e);
+		}
+
+		private void theFinderResultListerTree_AskForPlace(object sender, EventArgs e)
+		{
+			OnAskForPlace(this, e);
+		}
+
+		private void theClearButton_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BBBBAAAA4878, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theDisplayContextMenuToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BBBABAAB4885, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+		}
+
+		private bool theFinderResultListerTree_AskForFlipperFillFromResult(object sender, TreeNode inResultTreeNode, EventArgs e)
+		{
+			return OnAskForFlipperFillFromResult(this, inResultTreeNode, e);
+		}
+
+		private bool theFinderResultListerTree_AskForFlipper(object sender, EventArgs e)
+		{
+			return OnAskForFlipper(this, e);
+		}
+
+		private bool theFinderResultListerTree_AskForTree(object sender, EventArgs e)
+		{
+			return OnAskForTree(this, e);
+		}
+
+		public bool FindTreeNode(TreeNode theTreeNode)
+		{
+			return theFinderResultListerTree.BAABBBBB351(theTreeNode);
+		}
+
+		private void theSetFocusToSourceToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAABABA4980, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theSetFocusToItemTypeToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAABAAB4981, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theSetFocusToStereotypeToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAABAAA4982, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theSetFocusToLookForToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAAABBB4983, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theSetFocusToWhereToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAAABBA4984, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theSetFocusToInToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAAABAB4985, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			// Focus is moved here directly as well as by raising the focus command.
+			theInComboBox.Focus();
+		}
+
+		private void theSetFocusToPerformSearchToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAAABAA4986, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theSetFocusToSearchResultToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAAAABB4987, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theSetFocusToClearPerformedSearchesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BAAAAABA4988, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+		}
+
+		private void theItemTypeListView_DragEnter(object sender, DragEventArgs e)
+		{
+			// A drop is offered as a copy only when the data holds text.
+			if (e.Data.GetDataPresent(DataFormats.Text))
+			{
+				e.Effect = DragDropEffects.Copy;
+			}
+			else
+			{
+				e.Effect = DragDropEffects.None;
+			}
+		}
+
+		private void theItemTypeListView_ItemDrag(object sender, ItemDragEventArgs e)
+		{
+			// The dragged item's Tag is converted to an integer before the item text is dragged.
+			theDraggedListViewItem = (ListViewItem)e.Item;
+			Convert.ToInt32(theDraggedListViewItem.Tag.ToString());
+			DoDragDrop(e.Item.ToString().Trim(), DragDropEffects.Scroll | DragDropEffects.Move | DragDropEffects.Copy);
+		}
+
+		protected virtual void OnInvalidateDesigner(object sender, EventArgs e)
+		{
+			if (InvalidateDesigner != null)
+			{
+				InvalidateDesigner(sender, e);
+			}
+		}
+
+		/// <summary>
+		/// Writes the base state to the stream and always reports success.
+		/// </summary>
+		public bool SaveToStream(StreamWriter inStreamWriter)
+		{
+			bool result = true;
+			base.AABABBBB207(inStreamWriter);
+			return result;
+		}
+
+		/// <summary>
+		/// Changes in the match-mode, text, field and source boxes are reported as actions carrying
+		/// the new text rather than applied here.
+		/// </summary>
+		private void theInsideOfComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BBBABABB4883, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInsideOfComboBox.Text, e);
+		}
+
+		private void theLookForComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BBBABBAA4882, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theLookForComboBox.Text, e);
+		}
+
+		private void theInComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BBBABABA4884, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInComboBox.Text, e);
+		}
+
+		private void theSourceComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+		}
+	}
+}
