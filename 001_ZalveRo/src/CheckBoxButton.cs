@@ -89,7 +89,7 @@ namespace ZalveRo
             base.OnPaint(e);
 
             if (theFlatStyle.Equals(FlatStyle.System))
-                DrawingTools.DrawStandardSystemButton(e.Graphics, GetCheckBoxRectangle(), false, base.CheckState);
+                BBBBAAAA1550.BBBABBBB1551(e.Graphics, GetCheckBoxRectangle(), false, base.CheckState);
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -101,7 +101,7 @@ namespace ZalveRo
                 // This draws outside OnPaint. The next OnPaint redraws the box without the hover
                 // ring, because it always passes false.
                 Graphics g = base.CreateGraphics();
-                DrawingTools.DrawStandardSystemButton(g, GetCheckBoxRectangle(), false, base.CheckState);
+                BBBBAAAA1550.BBBABBBB1551(g, GetCheckBoxRectangle(), false, base.CheckState);
                 g.Dispose();
             }
         }
@@ -113,7 +113,7 @@ namespace ZalveRo
             if (theFlatStyle.Equals(FlatStyle.System))
             {
                 Graphics g = base.CreateGraphics();
-                DrawingTools.DrawStandardSystemButton(g, GetCheckBoxRectangle(), true, base.CheckState);
+                BBBBAAAA1550.BBBABBBB1551(g, GetCheckBoxRectangle(), true, base.CheckState);
                 g.Dispose();
             }
         }
@@ -125,7 +125,7 @@ namespace ZalveRo
             {
                 Graphics g = base.CreateGraphics();
                 // The box is drawn hot again after the click, with the state as of this point.
-                DrawingTools.DrawStandardSystemButton(g, GetCheckBoxRectangle(), true, base.CheckState);
+                BBBBAAAA1550.BBBABBBB1551(g, GetCheckBoxRectangle(), true, base.CheckState);
                 g.Dispose();
             }
         }
@@ -140,7 +140,7 @@ namespace ZalveRo
 
             if (base.CheckAlign.Equals(ContentAlignment.BottomCenter))
             {// at bottom center
-                x = DrawingTools.ToInt32((base.Width - size) / 2) - 1;
+                x = BBBBAAAA1550.BBBABABB1555((base.Width - size) / 2) - 1;
                 y = base.Height - size - 2;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.BottomLeft))
@@ -154,21 +154,21 @@ namespace ZalveRo
             }
             else if (base.CheckAlign.Equals(ContentAlignment.MiddleCenter))
             {// at middle center
-                x = DrawingTools.ToInt32((base.Width - size) / 2) - 1;
-                y = DrawingTools.ToInt32((base.Height - size) / 2) - 1;
+                x = BBBBAAAA1550.BBBABABB1555((base.Width - size) / 2) - 1;
+                y = BBBBAAAA1550.BBBABABB1555((base.Height - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.MiddleLeft))
             {// at middle left
-                y = DrawingTools.ToInt32((base.Height - size) / 2) - 1;
+                y = BBBBAAAA1550.BBBABABB1555((base.Height - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.MiddleRight))
             { // at middle right
                 x = base.Width - size - 2;
-                y = DrawingTools.ToInt32((base.Height - size) / 2) - 1;
+                y = BBBBAAAA1550.BBBABABB1555((base.Height - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.TopCenter))
             {// at top center
-                x = DrawingTools.ToInt32((base.Width - size) / 2) - 1;
+                x = BBBBAAAA1550.BBBABABB1555((base.Width - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.TopLeft))
             {// at top left
@@ -199,7 +199,7 @@ namespace ZalveRo
             // Focus 0 puts the peak of the end colour at the start of the diagonal. Scale 0.5
             // holds that peak to half strength.
             brush.SetSigmaBellShape(0f, 0.5f);
-            Pen pen = new Pen(ButtonColors.CheckBoxBorder, 1f);
+            Pen pen = new Pen(BAABBABA3684.BAABAAAA3694, 1f);
             graph.FillRectangle(brush, rect);
             graph.DrawRectangle(pen, rect);
             brush.Dispose();
@@ -208,7 +208,7 @@ namespace ZalveRo
 
         private static void DrawStandardSystemButtonHover(Graphics graph, Rectangle rect)
         {
-            LinearGradientBrush brush = new LinearGradientBrush(rect, ButtonColors.HotTrackLight, ButtonColors.HotTrackDark, LinearGradientMode.ForwardDiagonal);
+            LinearGradientBrush brush = new LinearGradientBrush(rect, BAABBABA3684.BAABAABA3692, BAABBABA3684.BAABAAAB3693, LinearGradientMode.ForwardDiagonal);
             Blend blend = new Blend();
             // The dark colour reaches 70 percent by the midpoint.
             blend.Factors = new float[] { 0f, 0.7f, 1f };
@@ -227,7 +227,7 @@ namespace ZalveRo
         {
             if (state == CheckState.Checked)
             {// draw the check mark
-                Pen pen = new Pen(ButtonColors.CheckMark, 1f);
+                Pen pen = new Pen(BAABBABA3684.BAAABBBB3695, 1f);
                 // Fixed offsets suited to a 12-pixel box, which do not scale with rect. One
                 // polyline draws three strokes one pixel apart, giving a tick three pixels thick.
                 PointF[] points = new PointF[] {
@@ -245,7 +245,7 @@ namespace ZalveRo
             }
             else if (state == CheckState.Indeterminate)
             {// fill the inner box
-                Brush brush = new SolidBrush(ButtonColors.CheckMark);
+                Brush brush = new SolidBrush(BAABBABA3684.BAAABBBB3695);
                 // For a 12-pixel box this fills a 7x7 square at offset (3,3).
                 Rectangle box = new Rectangle(rect.X + 3, rect.Y + 3, rect.Width - 5, rect.Height - 5);
                 graph.FillRectangle(brush, box);
