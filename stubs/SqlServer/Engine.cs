@@ -111,7 +111,21 @@ public class Engine : IDisposable
         return cmd;
     }
 
-    Translator NewTranslator(Scope scope) => new Translator(Database, scope.RowCount);
+    Translator NewTranslator(Scope scope) => new Translator(Database, scope.RowCount) { OtherDatabase = AttachOther };
+
+    readonly HashSet<string> attached = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+    string AttachOther(string name)
+    {
+        if (name.Equals("master", StringComparison.OrdinalIgnoreCase)) return "master";
+        if (!attached.Contains(name))
+        {
+            var file = server.Lookup(name) ?? throw new SqlError("Database '" + name + "' does not exist. Make sure that the name is entered correctly.", 911);
+            Execute(conn, "ATTACH DATABASE @f AS [" + name.Replace("]", "]]") + "]", ("@f", file));
+            attached.Add(name);
+        }
+        return name;
+    }
 
     object Eval(List<Tok> t, Scope scope)
     {
@@ -136,7 +150,7 @@ public class Engine : IDisposable
         var isMaster = name.Equals("master", StringComparison.OrdinalIgnoreCase);
         var opened = OpenFile(file, name, isMaster ? null : server.MasterFile);
         var old = Database;
-        conn?.Dispose(); conn = opened;
+        conn?.Dispose(); conn = opened; attached.Clear();
         Database = isMaster ? "master" : Server.SystemDatabases.FirstOrDefault(s => s.Equals(name, StringComparison.OrdinalIgnoreCase)) ?? name;
         if (tokens != null)
         {
@@ -257,9 +271,9 @@ public class Engine : IDisposable
             case "USE": Use(t[1].Text, tokens); return;
             case "EXEC": case "EXECUTE": Exec(t, 1, scope, tokens); return;
             case "CREATE": case "ALTER": case "DROP": Ddl(t, scope, tokens); return;
-            case "BACKUP": Backup(t, tokens); return;
-            case "RESTORE": Restore(t, tokens); return;
-            case "DBCC": Dbcc(t, tokens); return;
+            case "BACKUP": Backup(t, scope, tokens); return;
+            case "RESTORE": Restore(t, scope, tokens); return;
+            case "DBCC": Dbcc(t, scope, tokens); return;
         }
         if (t[0].IsName) { Exec(t, 0, scope, tokens); return; }
         throw new SqlError("Incorrect syntax near '" + t[0].Text + "'.", 102, 15);
@@ -283,9 +297,12 @@ public class Engine : IDisposable
 
     void SendResult(List<Column> columns, List<object[]> rows, TokenWriter tokens)
     {
-        tokens.ColMetadata(columns);
-        foreach (var row in rows) tokens.Row(columns, row);
-        tokens.Done(DoneToken, TokenWriter.More | TokenWriter.Count, TokenWriter.CmdSelect, rows.Count);
+        // Written aside first, so that a value that fails to convert leaves no half result.
+        var result = new TokenWriter();
+        result.ColMetadata(columns);
+        foreach (var row in rows) result.Row(columns, row);
+        result.Done(DoneToken, TokenWriter.More | TokenWriter.Count, TokenWriter.CmdSelect, rows.Count);
+        result.Stream.WriteTo(tokens.Stream);
     }
 
     // The SQL Server type of a result column: the declared type where SQLite knows it (table and
@@ -304,7 +321,7 @@ public class Engine : IDisposable
             else if (values.Any(v => v is byte[])) type = "image";
             else if (values.Any(v => v is double)) type = "float";
             else if (values.Count > 0 || decl == "INTEGER") type = "int";
-            else type = decl == "REAL" ? "float" : decl == "BLOB" ? "image" : "nvarchar";
+            else type = decl == "REAL" ? "float" : decl == "TEXT" ? "nvarchar" : "int";
         }
         else
         {
@@ -438,8 +455,8 @@ public class Engine : IDisposable
                     foreach (var (pname, value) in args.Skip(2)) scope.Vars[pname] = value;
                     ExecList(Parser.Parse(Values.ToText(args[0].value)), scope, tokens);
                     return (0, scope);
-                case "sp_attach_db": Attach(Values.ToText(args[0].value), Values.ToText(args[1].value)); return (0, null);
-                case "sp_detach_db": Detach(Values.ToText(args[0].value), false); return (0, null);
+                case "sp_attach_db": Attach(Values.ToText(Arg(args, "@dbname", 0)), Values.ToText(Arg(args, "@filename1", 1))); return (0, null);
+                case "sp_detach_db": Detach(Values.ToText(Arg(args, "@dbname", 0)), false); return (0, null);
             }
             var text = Scalar(conn, "SELECT text FROM __procs WHERE name = @n", ("@n", name)) as string
                 ?? throw new SqlError("Could not find stored procedure '" + name + "'.", 2812);
@@ -482,6 +499,10 @@ public class Engine : IDisposable
         }
         finally { procDepth--; }
     }
+
+    static object Arg(List<(string name, object value)> args, string name, int position) =>
+        args.Any(a => string.Equals(a.name, name, StringComparison.OrdinalIgnoreCase)) ? args.First(a => string.Equals(a.name, name, StringComparison.OrdinalIgnoreCase)).value
+        : position < args.Count ? args[position].value : throw new SqlError("Procedure expects parameter '" + name + "', which was not supplied.", 201);
 
     // ---- CREATE / ALTER / DROP ----
 
@@ -533,8 +554,8 @@ public class Engine : IDisposable
                     + Lexer.Render(t.GetRange(open, Lexer.Match(t, open) - open + 1)));
                 return;
             }
-            case ("CREATE", "DATABASE"): CreateDatabase(t, tokens); return;
-            case ("DROP", "DATABASE"): Detach(t[2].Text, true); return;
+            case ("CREATE", "DATABASE"): CreateDatabase(t, scope); return;
+            case ("DROP", "DATABASE"): Detach(Text(t[2], scope), true); return;
             case ("DROP", "PROCEDURE"):
             {
                 bool ifExists = t.Count > 3 && t[2].Is("IF");
@@ -569,12 +590,15 @@ public class Engine : IDisposable
 
     static string FilePath(string path) => Path.GetFullPath(Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path);
 
-    static string StringAfter(List<Tok> t, string word)
+    // A name or string in an administration statement: as written, or the value of a @variable.
+    static string Text(Tok k, Scope scope) => k.Kind == K.Var ? Values.ToText(scope.Vars.GetValueOrDefault(k.Text) ?? "") : k.Text;
+
+    static string StringAfter(List<Tok> t, string word, Scope scope)
     {
         int i = t.FindIndex(x => x.Is(word));
         if (i < 0) return null;
-        var s = t.Skip(i + 1).FirstOrDefault(x => x.Kind == K.Str);
-        return s?.Text;
+        var s = t.Skip(i + 1).FirstOrDefault(x => x.Kind == K.Str || x.Kind == K.Var);
+        return s == null ? null : Text(s, scope);
     }
 
     static bool IsSqliteFile(string file)
@@ -584,10 +608,10 @@ public class Engine : IDisposable
         return f.Read(head, 0, 16) == 16 && System.Text.Encoding.ASCII.GetString(head) == "SQLite format 3\0";
     }
 
-    void CreateDatabase(List<Tok> t, TokenWriter tokens)
+    void CreateDatabase(List<Tok> t, Scope scope)
     {
-        var name = t[2].Text;
-        var given = StringAfter(t, "FILENAME");
+        var name = Text(t[2], scope);
+        var given = StringAfter(t, "FILENAME", scope);
         bool attach = t.Any(x => x.Is("ATTACH") || x.Is("ATTACH_REBUILD_LOG"));
         if (attach) { Attach(name, given ?? throw new SqlError("CREATE DATABASE ... FOR ATTACH needs a FILENAME.", 1803)); return; }
         lock (server.Gate)
@@ -647,11 +671,11 @@ public class Engine : IDisposable
         catch (SqliteException) { throw new SqlError("The media family on device '" + path + "' is incorrectly formed. SQL Server cannot process this media family.", 3241); }
     }
 
-    void Backup(List<Tok> t, TokenWriter tokens)
+    void Backup(List<Tok> t, Scope scope, TokenWriter tokens)
     {
         if (!t[1].Is("DATABASE")) throw new SqlError("The statement BACKUP LOG is not allowed while the recovery model is SIMPLE. Use BACKUP DATABASE or change the recovery model using ALTER DATABASE.", 4208);
-        var name = t[2].Kind == K.Var ? "" : t[2].Text;
-        var path = FilePath(StringAfter(t, "DISK") ?? throw new SqlError("BACKUP DATABASE needs TO DISK = 'file'.", 3201));
+        var name = Text(t[2], scope);
+        var path = FilePath(StringAfter(t, "DISK", scope) ?? throw new SqlError("BACKUP DATABASE needs TO DISK = 'file'.", 3201));
         var file = server.Lookup(name) ?? throw new SqlError("Database '" + name + "' does not exist. Make sure that the name is entered correctly.", 911);
         if (!Directory.Exists(Path.GetDirectoryName(path)))
             throw new SqlError("Cannot open backup device '" + path + "'. Operating system error 3(The system cannot find the path specified.).\nBACKUP DATABASE is terminating abnormally.", 3201);
@@ -669,9 +693,9 @@ public class Engine : IDisposable
         tokens.Message(false, 3014, 0, "BACKUP DATABASE successfully processed " + pages + " pages in 0.010 seconds (1.000 MB/sec).");
     }
 
-    void Restore(List<Tok> t, TokenWriter tokens)
+    void Restore(List<Tok> t, Scope scope, TokenWriter tokens)
     {
-        var path = FilePath(StringAfter(t, "DISK") ?? throw new SqlError("RESTORE needs FROM DISK = 'file'.", 3201));
+        var path = FilePath(StringAfter(t, "DISK", scope) ?? throw new SqlError("RESTORE needs FROM DISK = 'file'.", 3201));
         var (backupName, date) = ReadBackup(path);
         switch (t[1].Up)
         {
@@ -696,13 +720,14 @@ public class Engine : IDisposable
             case "DATABASE": break;
             default: throw new SqlError("RESTORE " + t[1].Text + " is not supported by this server.", 156, 15);
         }
-        var name = t[2].Text;
+        var name = Text(t[2], scope);
         bool replace = t.Any(x => x.Is("REPLACE"));
         string moveTo = null;
         for (int i = 0; i < t.Count; i++)
             if (t[i].Is("MOVE"))
             {
-                var target = t.Skip(i + 1).Where(x => x.Kind == K.Str).Skip(1).FirstOrDefault()?.Text;
+                var found = t.Skip(i + 1).Where(x => x.Kind == K.Str || x.Kind == K.Var).Skip(1).FirstOrDefault();
+                var target = found == null ? null : Text(found, scope);
                 if (target != null && !target.EndsWith(".ldf", StringComparison.OrdinalIgnoreCase) && moveTo == null) moveTo = FilePath(target);
             }
         long pages;
@@ -732,11 +757,11 @@ public class Engine : IDisposable
         tokens.Message(false, 3014, 0, "RESTORE DATABASE successfully processed " + pages + " pages in 0.010 seconds (1.000 MB/sec).");
     }
 
-    void Dbcc(List<Tok> t, TokenWriter tokens)
+    void Dbcc(List<Tok> t, Scope scope, TokenWriter tokens)
     {
         int open = t.FindIndex(x => x.Kind == K.Open);
         var arg = open >= 0 && open + 1 < t.Count && t[open + 1].Kind != K.Close ? t[open + 1] : null;
-        var name = arg == null || arg.Kind == K.Num && arg.Text == "0" ? Database : arg.Text;
+        var name = arg == null || arg.Kind == K.Num && arg.Text == "0" ? Database : Text(arg, scope);
         var file = server.Lookup(name) ?? throw new SqlError("Database '" + name + "' does not exist. Make sure that the name is entered correctly.", 911);
         switch (t[1].Up)
         {

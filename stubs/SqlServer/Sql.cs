@@ -232,6 +232,8 @@ public class Translator
 {
     public readonly HashSet<string> Vars = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
     readonly string database; readonly long rowCount;
+    // Gives the SQLite schema name for another database named in db..object (attaching it), or null.
+    public Func<string, string> OtherDatabase = _ => null;
     static readonly HashSet<string> Keywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
         "SELECT", "FROM", "WHERE", "AND", "OR", "NOT", "AS", "ON", "JOIN", "WHEN", "THEN", "ELSE", "END", "CASE",
         "IS", "LIKE", "IN", "BETWEEN", "SET", "VALUES", "ORDER", "BY", "GROUP", "HAVING", "UNION", "ALL", "DISTINCT",
@@ -279,9 +281,9 @@ public class Translator
             if (next?.Kind == K.Dot && k.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { i++; continue; }
             if (next?.Kind == K.Dot && i + 2 < to && (t[i + 2].Kind == K.Dot || t[i + 2].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 3 < to && t[i + 3].Kind == K.Dot))
             {
-                bool master = k.Text.Equals("master", StringComparison.OrdinalIgnoreCase) && !database.Equals("master", StringComparison.OrdinalIgnoreCase);
+                var schema = k.Text.Equals(database, StringComparison.OrdinalIgnoreCase) ? null : OtherDatabase(k.Text);
                 i += t[i + 2].Kind == K.Dot ? 2 : 3;
-                if (master) { Out("master"); sb.Append('.'); sb.Append(t[i + 1].ToString()); i++; }
+                if (schema != null) { Out("[" + schema + "]"); sb.Append('.'); sb.Append(t[i + 1].ToString()); i++; }
                 continue;
             }
             if (next?.Kind == K.Dot && i + 2 < to && (k.Text.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) || k.Text.Equals("sys", StringComparison.OrdinalIgnoreCase)))
