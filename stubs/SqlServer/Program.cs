@@ -1,7 +1,9 @@
 // Stand-in for Microsoft SQL Server (README, "Stand-ins"): a small server that speaks TDS on a
 // loopback port and keeps each database as one SQLite file in its data folder.
-// Start: dotnet SqlServer.dll --port 14330 --data <folder>   (--port 0 picks a free port)
-// It prints "Listening on 127.0.0.1:<port>" once it accepts connections.
+// Start: dotnet SqlServer.dll --port 14330 --data <folder> [--instance SQLEXPRESS]
+// (--port 0 picks a free port.) It prints "Listening on 127.0.0.1:<port>" once it accepts
+// connections. With --instance it also answers SQL Server's instance look-up (SQL Server Browser,
+// UDP 1434 on loopback) for that instance name, so that ".\SQLEXPRESS" reaches it.
 // The databases are listed in master (table sysdatabases; view sys_databases), with master,
 // tempdb, model and msdb always present.
 using System.Net;
@@ -62,22 +64,52 @@ public class Server
 
     public static void Main(string[] args)
     {
-        int port = 14330; string data = "data/sql";
+        int port = 14330; string data = "data/sql", instance = null;
         for (int i = 0; i + 1 < args.Length; i += 2)
         {
             if (args[i] == "--port") port = int.Parse(args[i + 1]);
             else if (args[i] == "--data") data = args[i + 1];
+            else if (args[i] == "--instance") instance = args[i + 1];
         }
         var server = new Server(data);
         var listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
         Console.WriteLine("Listening on 127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
         Console.Out.Flush();
+        if (instance != null) Browse(instance, ((IPEndPoint)listener.LocalEndpoint).Port);
         while (true)
         {
             var client = listener.AcceptTcpClient();
             client.NoDelay = true;
             new Thread(() => new TdsSession(client, server).Run()) { IsBackground = true }.Start();
+        }
+    }
+
+    // Answers CLNT_BCAST_EX / CLNT_UCAST_EX (2, 3) and CLNT_UCAST_INST (4, with the instance name)
+    // with SVR_RESP (5) naming this instance and its TCP port.
+    static void Browse(string instance, int port)
+    {
+        var answer = System.Text.Encoding.ASCII.GetBytes("ServerName;" + Environment.MachineName + ";InstanceName;" + instance.ToUpperInvariant()
+            + ";IsClustered;No;Version;9.00.0000;tcp;" + port + ";;");
+        var response = new byte[] { 5, (byte)answer.Length, (byte)(answer.Length >> 8) }.Concat(answer).ToArray();
+        foreach (var address in new[] { IPAddress.Loopback, IPAddress.IPv6Loopback })
+        {
+            UdpClient udp;
+            try { udp = new UdpClient(new IPEndPoint(address, 1434)); }
+            catch (SocketException e) { Console.Error.WriteLine("Instance look-up on " + address + ":1434 not available: " + e.Message); continue; }
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    byte[] request;
+                    try { request = udp.Receive(ref from); } catch (SocketException) { continue; }
+                    if (request.Length == 0) continue;
+                    var name = System.Text.Encoding.ASCII.GetString(request, 1, request.Length - 1).TrimEnd('\0');
+                    if (request[0] == 2 || request[0] == 3 || request[0] == 4 && name.Equals(instance, StringComparison.OrdinalIgnoreCase))
+                        udp.Send(response, response.Length, from);
+                }
+            }) { IsBackground = true }.Start();
         }
     }
 }
