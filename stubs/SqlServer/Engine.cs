@@ -36,7 +36,6 @@ public class Engine : IDisposable
         c.CreateFunction("getdate", () => Values.FromDateTime(DateTime.Now));
         c.CreateFunction("newid", () => Guid.NewGuid().ToString());
         c.CreateFunction("db_name", () => database);
-        c.CreateFunction<object, object, object>("isnull", (a, b) => IsNull(a) ? b : a);
         c.CreateFunction<object, object>("len", a => IsNull(a) ? null : (long)Values.ToText(a).TrimEnd(' ').Length);
         c.CreateFunction<object, object>("year", a => IsNull(a) ? null : (long)Values.ToDateTime(a).Year);
         c.CreateFunction<object, object>("month", a => IsNull(a) ? null : (long)Values.ToDateTime(a).Month);

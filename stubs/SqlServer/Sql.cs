@@ -14,7 +14,7 @@
 //   RETURN [n], PRINT, RAISERROR(msg, severity, state), BEGIN TRAN / COMMIT / ROLLBACK.
 // - EXEC / EXECUTE [@r =] proc args (positional or @name = value), and a bare procedure name with
 //   arguments as a statement (implicit EXEC). RPC calls by name and sp_executesql.
-// - CREATE TABLE (SQL Server types, IDENTITY(seed, step), NULL / NOT NULL, DEFAULT, PRIMARY KEY,
+// - CREATE TABLE (SQL Server types, IDENTITY(seed, step) (the step is always 1), NULL / NOT NULL, DEFAULT, PRIMARY KEY,
 //   UNIQUE, COLLATE, CLUSTERED, ON [PRIMARY]; FOREIGN KEY and CHECK are accepted and not enforced),
 //   CREATE VIEW, CREATE PROCEDURE name @p type [= default] [OUTPUT], ... AS body, ALTER VIEW /
 //   PROCEDURE, CREATE INDEX, DROP TABLE / VIEW / PROCEDURE / INDEX / DATABASE, ALTER TABLE ADD col
@@ -319,6 +319,7 @@ public class Translator
                     i = close; continue;
                 }
                 if (u == "SCOPE_IDENTITY") { Out("last_insert_rowid()"); i = close; continue; }
+                if (u == "ISNULL") { Out("ifnull"); continue; }
                 if (u == "LEFT" || u == "RIGHT") { Out("tsql_" + u.ToLowerInvariant()); continue; }
             }
             if (u == "WITH" && next?.Kind == K.Open && i + 2 < to && t[i + 2].Is("NOLOCK")) { i = Lexer.Match(t, i + 1); continue; }

@@ -208,7 +208,10 @@ public class TdsSession
                     case 0x01:
                         var text = Encoding.Unicode.GetString(data, SkipHeaders(data), data.Length - SkipHeaders(data));
                         engine.RunBatch(text, tokens); break;
-                    case 0x03: Rpc(data, tokens); break;
+                    case 0x03:
+                        try { Rpc(data, tokens); }
+                        catch (SqlError e) { tokens.Message(true, e.Number, e.Class, e.Message); tokens.Done(0xFE, TokenWriter.Error, 0, 0); }
+                        break;
                     case 0x06: tokens.Done(0xFD, TokenWriter.Attention, 0, 0); break;
                     default: tokens.Done(0xFD, 0, 0, 0); break;
                 }
