@@ -21,7 +21,16 @@ public class Engine : IDisposable
     bool noCount; int procDepth;
     byte DoneToken => (byte)(procDepth > 0 ? 0xFF : 0xFD);
 
-    public Engine(Server server, string database) { this.server = server; Use(database, null); }
+    readonly string loginDatabase;
+
+    public Engine(Server server, string database) { this.server = server; loginDatabase = database; Use(database, null); }
+
+    // A pooled connection taken again (RESETCONNECTION): back to the login's database and options.
+    public void Reset()
+    {
+        noCount = false;
+        if (!Database.Equals(loginDatabase, StringComparison.OrdinalIgnoreCase) && server.Lookup(loginDatabase) != null) Use(loginDatabase, null);
+    }
 
     public void Dispose() => conn?.Dispose();
 

@@ -151,6 +151,7 @@ public class TdsSession
     readonly Server server;
     int packetSize = 4096;
     Engine engine;
+    bool reset;
 
     public TdsSession(TcpClient client, Server server) { net = client.GetStream(); this.server = server; }
 
@@ -168,6 +169,7 @@ public class TdsSession
         {
             var header = ReadExactly(8); if (header == null) return null;
             type = header[0];
+            if (data.Length == 0) reset = (header[1] & 0x08) != 0;
             int length = (header[2] << 8) | header[3];
             var body = ReadExactly(length - 8); if (body == null) return null;
             data.Write(body);
@@ -201,6 +203,7 @@ public class TdsSession
                 var message = ReadMessage(); if (message == null) break;
                 var (type, data) = message.Value;
                 var tokens = new TokenWriter();
+                if (reset && engine != null) engine.Reset();
                 switch (type)
                 {
                     case 0x12: Send(0x04, PreLogin()); continue;
