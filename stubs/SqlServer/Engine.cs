@@ -446,7 +446,7 @@ public class Engine : IDisposable
                 scope.Vars[variable] = param != "" ? inner.Vars.GetValueOrDefault(param) : inner.Vars.Values.ElementAtOrDefault(position);
         if (result != null) scope.Vars[result] = (long)status;
         tokens.ReturnStatus(status);
-        tokens.Done(0xFE, TokenWriter.More, 0xE0, 0);
+        tokens.Done(0xFE, TokenWriter.More, TokenWriter.CmdOther, 0);
     }
 
     (int status, Scope scope) CallProcedure(string name, List<(string name, object value)> args, TokenWriter tokens)
