@@ -52,7 +52,7 @@ namespace Microsoft.Office.Interop.Excel
 			Changed();
 		}
 
-		public string Name { get; private set; }
+		internal string Name { get; private set; }
 		public Sheets Worksheets { get; private set; }
 
 		internal void Changed()

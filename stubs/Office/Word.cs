@@ -147,7 +147,7 @@ namespace Microsoft.Office.Interop.Word
 		internal Window Window { get { return window; } }
 
 		public string Name { get; private set; }
-		public string FullName { get; private set; }
+		internal string FullName { get; private set; }
 		public Tables Tables { get; private set; }
 		public PageSetup PageSetup { get; private set; }
 		public Indexes Indexes { get; private set; }

@@ -62,14 +62,10 @@ namespace Zoom.Net.YazSharp
 
 	public class Bib1Exception : Exception
 	{
-		public Bib1Exception(int inCode, string inMessage)
+		public Bib1Exception(string inMessage)
 			: base(inMessage)
 		{
-			Code = inCode;
 		}
-
-		/// <summary>The Bib-1 diagnostic number.</summary>
-		public int Code { get; private set; }
 	}
 
 	public class ZoomConnection
@@ -126,7 +122,7 @@ namespace Zoom.Net.YazSharp
 				text += ": " + more;
 			}
 			if (Marshal.PtrToStringAnsi(Yaz.ZOOM_connection_diagset(connection)) == "Bib-1") {
-				throw new Bib1Exception(code, text);
+				throw new Bib1Exception(text);
 			}
 			throw new InvalidOperationException(text);
 		}
