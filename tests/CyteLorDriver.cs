@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
 using CyteLor;
@@ -46,26 +45,17 @@ static class CyteLorDriver
 	}
 
 	// Opens the form as the program does (Load runs on Show) and connects to the server with a
-	// SQL login.
+	// SQL login (integrated security unticked).
 	public static MainForm Connect(string server)
 	{
 		var form = new MainForm();
 		Answer(DialogResult.OK, form.Show);
 		Get<ComboBox>(form, "theServerComboBox").Text = server;
+		Get<CheckBox>(form, "theUseIntegratedSecurity").Checked = false;
 		Get<TextBox>(form, "theUser").Text = "sa";
 		Answer(DialogResult.OK, () => Click(form, "theConnectAttemptButton"));
 		return form;
 	}
 
 	public static void SelectDatabase(MainForm form, string name) => Get<ComboBox>(form, "theDatabaseNameComboBox").Text = name;
-
-	public static object Sql(string server, string database, string text)
-	{
-		using (var connection = new SqlConnection("Data Source=" + server + ";Initial Catalog=" + database + ";User ID=sa;Password=;Pooling=false"))
-		using (var command = new SqlCommand(text, connection))
-		{
-			connection.Open();
-			return command.ExecuteScalar();
-		}
-	}
 }
