@@ -7,7 +7,7 @@ using CyteLor;
 // Drives CyteLor's MainForm in tests. Its controls and handlers are private, so they are reached
 // by reflection. The form reports through modal message boxes: Answer closes each one that opens
 // while an action runs, from a timer that the dialog's own message loop runs, with the answer
-// given, and returns their captions.
+// given, and returns their captions. Only dialogs of the calling thread are answered.
 static class CyteLorDriver
 {
 	const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -32,7 +32,7 @@ static class CyteLorDriver
 			var open = new List<Form>();
 			foreach (Form form in Application.OpenForms) open.Add(form);
 			foreach (Form form in open)
-				if (form.Modal)
+				if (form.Modal && !form.InvokeRequired)
 				{
 					captions.Add(form.Text);
 					form.DialogResult = answer;
