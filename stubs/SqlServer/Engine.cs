@@ -21,7 +21,16 @@ public class Engine : IDisposable
     bool noCount; int procDepth;
     byte DoneToken => (byte)(procDepth > 0 ? 0xFF : 0xFD);
 
-    public Engine(Server server, string database) { this.server = server; Use(database, null); }
+    readonly string loginDatabase;
+
+    public Engine(Server server, string database) { this.server = server; loginDatabase = database; Use(database, null); }
+
+    // A pooled connection taken again (RESETCONNECTION): back to the login's database and options.
+    public void Reset()
+    {
+        noCount = false;
+        if (!Database.Equals(loginDatabase, StringComparison.OrdinalIgnoreCase) && server.Lookup(loginDatabase) != null) Use(loginDatabase, null);
+    }
 
     public void Dispose() => conn?.Dispose();
 
@@ -36,7 +45,6 @@ public class Engine : IDisposable
         c.CreateFunction("getdate", () => Values.FromDateTime(DateTime.Now));
         c.CreateFunction("newid", () => Guid.NewGuid().ToString());
         c.CreateFunction("db_name", () => database);
-        c.CreateFunction<object, object, object>("isnull", (a, b) => IsNull(a) ? b : a);
         c.CreateFunction<object, object>("len", a => IsNull(a) ? null : (long)Values.ToText(a).TrimEnd(' ').Length);
         c.CreateFunction<object, object>("year", a => IsNull(a) ? null : (long)Values.ToDateTime(a).Year);
         c.CreateFunction<object, object>("month", a => IsNull(a) ? null : (long)Values.ToDateTime(a).Month);
@@ -438,7 +446,7 @@ public class Engine : IDisposable
                 scope.Vars[variable] = param != "" ? inner.Vars.GetValueOrDefault(param) : inner.Vars.Values.ElementAtOrDefault(position);
         if (result != null) scope.Vars[result] = (long)status;
         tokens.ReturnStatus(status);
-        tokens.Done(0xFE, TokenWriter.More, 0xE0, 0);
+        tokens.Done(0xFE, TokenWriter.More, TokenWriter.CmdOther, 0);
     }
 
     (int status, Scope scope) CallProcedure(string name, List<(string name, object value)> args, TokenWriter tokens)

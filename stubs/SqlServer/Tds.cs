@@ -151,6 +151,7 @@ public class TdsSession
     readonly Server server;
     int packetSize = 4096;
     Engine engine;
+    bool reset;
 
     public TdsSession(TcpClient client, Server server) { net = client.GetStream(); this.server = server; }
 
@@ -168,6 +169,7 @@ public class TdsSession
         {
             var header = ReadExactly(8); if (header == null) return null;
             type = header[0];
+            if (data.Length == 0) reset = (header[1] & 0x08) != 0;
             int length = (header[2] << 8) | header[3];
             var body = ReadExactly(length - 8); if (body == null) return null;
             data.Write(body);
@@ -201,6 +203,7 @@ public class TdsSession
                 var message = ReadMessage(); if (message == null) break;
                 var (type, data) = message.Value;
                 var tokens = new TokenWriter();
+                if (reset && engine != null) engine.Reset();
                 switch (type)
                 {
                     case 0x12: Send(0x04, PreLogin()); continue;
@@ -208,7 +211,10 @@ public class TdsSession
                     case 0x01:
                         var text = Encoding.Unicode.GetString(data, SkipHeaders(data), data.Length - SkipHeaders(data));
                         engine.RunBatch(text, tokens); break;
-                    case 0x03: Rpc(data, tokens); break;
+                    case 0x03:
+                        try { Rpc(data, tokens); }
+                        catch (SqlError e) { tokens.Message(true, e.Number, e.Class, e.Message); tokens.Done(0xFE, TokenWriter.Error, 0, 0); }
+                        break;
                     case 0x06: tokens.Done(0xFD, TokenWriter.Attention, 0, 0); break;
                     default: tokens.Done(0xFD, 0, 0, 0); break;
                 }
