@@ -96,14 +96,12 @@ public class CyteLorTests : IClassFixture<SqlServerFixture>
 		form.Close();
 	}
 
-	// The stand-in keeps no log file; the form checks that the log file is there, so one is made.
 	[Fact]
 	public void AttachPutsADatabaseBackFromItsDataAndLogFiles()
 	{
 		NewDatabase("Gamma");
 		sql.Execute("EXEC sp_detach_db 'Gamma'");
 		string log = Path.Combine(sql.DataFolder, "Gamma_log.ldf");
-		File.WriteAllText(log, "");
 		var form = Connect(server);
 		Get<TextBox>(form, "theDataFileTextBox").Text = Path.Combine(sql.DataFolder, "Gamma.mdf");
 		Get<TextBox>(form, "theLogFileTextBox").Text = log;
@@ -119,7 +117,6 @@ public class CyteLorTests : IClassFixture<SqlServerFixture>
 	{
 		NewDatabase("Iota");
 		string log = Path.Combine(sql.DataFolder, "Iota_log.ldf");
-		File.WriteAllText(log, "");
 		var form = Connect(server);
 		Get<TextBox>(form, "theDataFileTextBox").Text = Path.Combine(sql.DataFolder, "Missing.mdf");
 		Get<TextBox>(form, "theLogFileTextBox").Text = log;

@@ -54,6 +54,9 @@ public class Server
         using var master = Master();
         Engine.Execute(master, "INSERT INTO sysdatabases (name, filename, crdate) VALUES (@n, @f, @d)",
             ("@n", name), ("@f", Path.GetFullPath(file)), ("@d", Values.FromDateTime(DateTime.Now)));
+        // SQL Server keeps a log file beside each database, and attaching asks for both; this one stays empty.
+        var log = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file))!, Path.GetFileNameWithoutExtension(file) + "_log.ldf");
+        if (!File.Exists(log)) File.WriteAllBytes(log, Array.Empty<byte>());
     }
 
     public void Unregister(string name)
