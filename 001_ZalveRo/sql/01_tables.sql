@@ -146,14 +146,18 @@ CREATE TABLE [tStereotype] (
 	[ItemTypeID] int DEFAULT 0,
 	[PureUML] bit DEFAULT 0,
 	[ConfigurationElement] bit DEFAULT 0,
-	[DefaultStereotype] bit DEFAULT 0
+	[DefaultStereotype] bit DEFAULT 0,
+	[SourceID] int DEFAULT 0,
+	[OriginalID] int DEFAULT 0
 )
 GO
 
 CREATE TABLE [tImage] (
 	[ImageID] int IDENTITY(1,1) PRIMARY KEY,
 	[ItemID] int DEFAULT 0,
-	[ImageFileLocation] varchar(255) DEFAULT ''
+	[ImageFileLocation] varchar(255) DEFAULT '',
+	[SourceID] int DEFAULT 0,
+	[OriginalID] int DEFAULT 0
 )
 GO
 
@@ -242,6 +246,14 @@ GO
 CREATE TABLE [tActor] (
 	[ActorID] int IDENTITY(1,1) PRIMARY KEY,
 	[ItemID] int DEFAULT 0,
+	[VisibilityID] int DEFAULT 0,
+	[ClassTypeID] int DEFAULT 0,
+	[MultiplicityID] int DEFAULT 0,
+	[ConcurrencyID] int DEFAULT 0,
+	[SpaceSetting] int DEFAULT 0,
+	[Abstract] bit DEFAULT 0,
+	[ShowInherited] bit DEFAULT 0,
+	[Persistent] bit DEFAULT 0,
 	[SourceID] int DEFAULT 0,
 	[OriginalID] int DEFAULT 0
 )
@@ -549,7 +561,7 @@ CREATE TABLE [tCitationStyle] (
 	[AmbiguousCitations_AddALetterAfterTheYearType] tinyint DEFAULT 0,
 	[AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName] varchar(255) DEFAULT '',
 	[AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors] bit DEFAULT 0,
-	[AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith] varchar(255) DEFAULT '',
+	[AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith] bit DEFAULT 0,
 	[AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText] varchar(255) DEFAULT '',
 	[AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes] bit DEFAULT 0,
 	[Numbering_AllReferences_UseNumberRangesForConsecutiveCitations] bit DEFAULT 0,
@@ -614,11 +626,11 @@ CREATE TABLE [tFootnoteStyle] (
 	[TitleCapitalisationType] tinyint DEFAULT 0,
 	[RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference] bit DEFAULT 0,
 	[RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle] bit DEFAULT 0,
-	[RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith] varchar(255) DEFAULT '',
+	[RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith] bit DEFAULT 0,
 	[RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText] varchar(255) DEFAULT '',
 	[RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData] bit DEFAULT 0,
 	[RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling] bit DEFAULT 0,
-	[RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith] varchar(255) DEFAULT '',
+	[RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith] bit DEFAULT 0,
 	[RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText] varchar(255) DEFAULT '',
 	[RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle] bit DEFAULT 0,
 	[RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling] bit DEFAULT 0,

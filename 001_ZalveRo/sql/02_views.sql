@@ -13,7 +13,7 @@ GO
 CREATE VIEW vBrowser AS
 SELECT tItem.ItemID, tItem.ParentItemID, tItem.ItemTypeID, tItem.StereotypeID, tItem.VisibilityID, tItem.Name,
 	tItemType.Name AS ItemTypeName, vStereotype.StereotypeName, tItemType.Container, tItemType.Containable,
-	tItemType.Classifier, tItemType.InTreeView, tItemType.ItemClassID, tItemType.Shape,
+	tItemType.Classifier, tItemType.InTreeView, tItemType.ItemClassID, tItemType.Shape, vStereotype.ImageID AS StereotypeImageID,
 	0 AS BrowserStatus, '' AS LoadedCaption, 0 AS SequenceID
 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID
 	LEFT OUTER JOIN vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID
@@ -48,8 +48,10 @@ FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID
 GO
 
 CREATE VIEW vDiagramItemHelper AS
-SELECT tDiagramItem.DiagramItemID, tDiagramItem.ItemIDofDiagram, tDiagramItem.ItemID, tItem.Name, tItem.ItemTypeID, tItem.StereotypeID, tItem.ImageID
+SELECT tDiagramItem.DiagramItemID, tDiagramItem.ItemIDofDiagram, tDiagramItem.ItemID, tItem.ParentItemID, tItem.Name, tItem.ItemTypeID,
+	tItem.StereotypeID, vStereotype.StereotypeName, tItem.ImageID
 FROM tDiagramItem INNER JOIN tItem ON tDiagramItem.ItemID = tItem.ItemID
+	LEFT OUTER JOIN vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID
 GO
 
 CREATE VIEW vAppears AS

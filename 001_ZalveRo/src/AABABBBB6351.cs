@@ -16,7 +16,7 @@ namespace ZalveRo
 		/// Builds the outline as a string of "x,y" corner pairs in scaled screen units, for the
 		/// given zoom factor.
 		/// </summary>
-		public string AABABBAA6354(tDiagramItemDataSet.BABABAAB1621 theRow, vDiagramItemHelperDataSet.BBBABABB19 theHelperRow, float inScaleFactor, bool inIncludeTextIfBitMap)
+		public string AABABBAA6354(tDiagramItemDataSet.tDiagramItemRow theRow, vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow, float inScaleFactor, bool inIncludeTextIfBitMap)
 		{
 			string e = "";
 			
@@ -169,7 +169,7 @@ namespace ZalveRo
 		/// Returns true when the shifted click point falls on the item at the given zoom; the
 		/// bounds are inclusive on all four edges.
 		/// </summary>
-		public bool AABABABA6356(tDiagramItemDataSet.BABABAAB1621 theRow, vDiagramItemHelperDataSet.BBBABABB19 theHelperRow, int inX, int inY, float inScaleFactor, int inAdjustByX, int inAdjustByY)
+		public bool AABABABA6356(tDiagramItemDataSet.tDiagramItemRow theRow, vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow, int inX, int inY, float inScaleFactor, int inAdjustByX, int inAdjustByY)
 		{
 			bool e = false;
 			

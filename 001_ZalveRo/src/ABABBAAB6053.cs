@@ -179,7 +179,7 @@ namespace ZalveRo
 			System.Console.WriteLine( inMessage );
 			System.Console.WriteLine( "" );
 
-			foreach( tDiagramItemDataSet.BABABAAB1621 diagramItem in inSendTableInstruction.AAAABBAA4082 )
+			foreach( tDiagramItemDataSet.tDiagramItemRow diagramItem in inSendTableInstruction.AAAABBAA4082 )
 			{
 				System.Console.WriteLine( "DiagramItemID: " + diagramItem.ABAAABBA184.ToString() );
 				System.Console.WriteLine( "  Height: " + diagramItem.BAABBBAB1633.ToString() );

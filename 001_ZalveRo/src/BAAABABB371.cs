@@ -457,12 +457,12 @@ namespace ZalveRo
         /// already be filled; the asserts fire when it is empty or has no row for the ID, and null
         /// is then returned.
         /// </summary>
-        protected vDiagramItemHelperDataSet.BBBABABB19 FindHelperRow(int inItemID)
+        protected vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRow(int inItemID)
         {
-            vDiagramItemHelperDataSet.BBBABABB19 theReturnRow = null;
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow theReturnRow = null;
             Trace.Assert(theSendTableInstruction.AAAABABB4083.Rows.Count  > 0, "theDiagramItemHelperTable is empty", "This should not happen!");
 
-            foreach (vDiagramItemHelperDataSet.BBBABABB19 theHelperRow in
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow in
                 theSendTableInstruction.AAAABABB4083)
             {
                 if(inItemID == theHelperRow.BBBABAAA22)
@@ -807,11 +807,11 @@ namespace ZalveRo
                     bool retValue = true;
                     // One polygon area is written per visible item that has a shape and a
                     // resolvable link. Unpublished targets get no hotspot.
-                    foreach (tDiagramItemDataSet.BABABAAB1621 theDiagramItemRow in theSendTableInstruction.AAAABBAA4082)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow theDiagramItemRow in theSendTableInstruction.AAAABBAA4082)
                     {
                         if(!theDiagramItemRow.ABAAABBB183)
                         {
-                            vDiagramItemHelperDataSet.BBBABABB19 theHelperRow = FindHelperRow(theDiagramItemRow.BBBABAAA22);
+                            vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow = FindHelperRow(theDiagramItemRow.BBBABAAA22);
                             // retValue is true only when none of the three channel values is 255.
                             retValue = !(theDiagramItemRow.ABBBBBAA1666 == 255) & !(theDiagramItemRow.ABBBBABB1667 == 255) & !(theDiagramItemRow.ABBBBABA1668 == 255);
                             hrefString = theThumbFactory.AABABBAA6354(theDiagramItemRow, theHelperRow, this.theFontSize, retValue);

@@ -254,7 +254,7 @@ namespace ZalveRo
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
-            foreach (tDiagramItemDataSet.BABABAAB1621 ADOtDiagramItem in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.AAAABBAA4082)
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
                 if (!ADOtDiagramItem.ABAAABBB183 &

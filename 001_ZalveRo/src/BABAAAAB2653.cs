@@ -1469,7 +1469,7 @@ namespace ZalveRo
 			}
 			// A fresh table is used on each call, so Update inserts only this one row.
 			BBABAAAA302.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
-			tItemDataSet.BBABBABA3876 theItemRow = BBABAAAA302.ABBBAAAA5518.NewtItemRow();
+			tItemDataSet.tItemRow theItemRow = BBABAAAA302.ABBBAAAA5518.NewtItemRow();
 
 			theItemRow.BBBAABBA24 = (ushort)inItemTypeID;
 			theItemRow.BBBAABAA26 = CurrentStereotypeID;

@@ -1515,7 +1515,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         new public void BABAABAB345(TreeNode inTreeNode,
-                              vBrowserDataSet.BBBAABBB1559 inItemRow,
+                              vBrowserDataSet.vBrowserRow inItemRow,
                               bool inAllowEdit)
         {
             theDiagrammer.BABAABAB345(inTreeNode,

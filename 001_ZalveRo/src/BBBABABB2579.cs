@@ -987,7 +987,7 @@ namespace ZalveRo {
             System.Diagnostics.Trace.Assert((BBABAAAA302.AABBABBA5576.Count == 1), "BibliographyStyleTable should have a single record at this stage", "");
             // Every iteration writes the same set of fields, so the fields end up showing the
             // values of the row processed last.
-            foreach (tBibliographyStyleDataSet.AAABABBB4583 theRecord in BBABAAAA302.AABBABBA5576) {
+            foreach (tBibliographyStyleDataSet.tBibliographyStyleRow theRecord in BBABAAAA302.AABBABBA5576) {
                 // The From, To, IfXorMore and ListFirstX columns are converted to decimal because
                 // the numeric field type takes a decimal value. The text, choice and check fields
                 // take the column value directly.

@@ -372,7 +372,7 @@ namespace ZalveRo
 					// The list is cleared first so that a repeated FieldComboBox delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
-					foreach (LookupDataSet.tForFieldComboBoxRow lDSR in theDataStore.theFieldComboBoxTable)
+					foreach (LookupDataSet.BABBABAA2890 lDSR in theDataStore.theFieldComboBoxTable)
 					{
 						theImageSelectorComboBox.Items.Add(lDSR.Description.ToString().Trim());
 					}
@@ -435,7 +435,7 @@ namespace ZalveRo
 				// Exactly one image row is expected per ItemID. If there are more, the loop below
 				// keeps the FileName of the last row.
 				System.Diagnostics.Trace.Assert((theDataStore.theImageTable.Count == 1), "ImageTable should have a single record at this stage", "");
-				foreach (tImageDataSet.tImageRow lDICR in theDataStore.theImageTable)
+				foreach (tImageDataSet.BABBABAA1610 lDICR in theDataStore.theImageTable)
 				{
 					// result should be just a single image in the rule - loop as no other way of getting single row
 					theImageFileName = lDICR.FileName;
@@ -459,7 +459,7 @@ namespace ZalveRo
 			if (this.theImageSelectorComboBox.SelectedIndex != theLastSelectedIndex)
 			{
 				//fire the following alen=gorithm - safety for not filling the list therefore returning theImages as null
-				foreach (LookupDataSet.tForFieldComboBoxRow lDICR in theDataStore.theFieldComboBoxTable)
+				foreach (LookupDataSet.BABBABAA2890 lDICR in theDataStore.theFieldComboBoxTable)
 				{
 					// Rows are matched by trimmed description, and the first match wins. If two
 					// rows share a description, the ID of the first one is always used.
@@ -582,7 +582,7 @@ namespace ZalveRo
 					if (theImageID.ToString() != inString)
 					{
 						bool lFound = false;
-						foreach (LookupDataSet.tForFieldComboBoxRow lCreortSelectedImage in theDataStore.theFieldComboBoxTable)
+						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in theDataStore.theFieldComboBoxTable)
 						//must cycle round all the lCreortSelectedImage to the list of options, due to different lengths of filenames
 						//thereis no way to test multiple IDs at once.
 						{

@@ -14,7 +14,7 @@ namespace ZalveRo
 		{
 			// show the combo box for editing
 
-			vDiagramItemHelperDataSet.BBBABABB19 HelperRow;
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow;
 
 			// The editor is shown only when exactly one item is selected. The edited item id and
 			// type are reset first so they stay cleared if no row qualifies.
@@ -25,7 +25,7 @@ namespace ZalveRo
 
 				this.AAABABAA2282.Tag = "";
 
-				foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -44,7 +44,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.BABABAAB1621 ParentRow in BBABAAAA302.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.AAAABBAA4082)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{
@@ -142,7 +142,7 @@ namespace ZalveRo
 		/// stereotype, and a click inside the band from the vertical middle to one and a half
 		/// heights down, inset by the margin on both sides, in zoomed coordinates.
 		/// </summary>
-		private bool IsInStereotypeRegion(tDiagramItemDataSet.BABABAAB1621 theRow)
+		private bool IsInStereotypeRegion(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			// determine if the click is in the region that allows editing for connector
 			// names
@@ -153,7 +153,7 @@ namespace ZalveRo
 			{
 				// this must be a connector
 
-				vDiagramItemHelperDataSet.BBBABABB19 HelperRow = this.FindHelperRow(theRow.BBBABAAA22);
+				vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = this.FindHelperRow(theRow.BBBABAAA22);
 
 				if (!(HelperRow.BBBAAABB27 == ""))
 				{
@@ -195,7 +195,7 @@ namespace ZalveRo
 			ABBBBBBA2176 = false;
 			ABBBBBAB2177 = false;
 
-			foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 			{
 				if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.BBBABAAA22)
 				{
@@ -213,7 +213,7 @@ namespace ZalveRo
 
 					if (MessageBox.Show(BAABBBBA2144, BAABBBAB2145, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+						foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 						{
 							// set the todelete flag to true and an update flag to false always
 							// on the connectors a delete should cascade through
@@ -274,13 +274,13 @@ namespace ZalveRo
 		{
 			// select the item
 
-			foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 			{
 				if (DiagramItemsRow.BBBABAAA22 == inItemID)
 				{
 					// found the row
 
-					vDiagramItemHelperDataSet.BBBABABB19 HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
+					vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
 
 					if (HelperRow.BBABBAAB37 == 0)
 					{
@@ -314,14 +314,14 @@ namespace ZalveRo
 
 			// show the text box for editing
 
-			vDiagramItemHelperDataSet.BBBABABB19 HelperRow;
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow;
 
 			if (BBBBABBB1799 == 1)
 			{
 				ABBAABAB2201 = 0;
 				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
 
-				foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -335,7 +335,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.BABABAAB1621 ParentRow in BBABAAAA302.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.AAAABBAA4082)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{

@@ -377,7 +377,7 @@ namespace ZalveRo
             case CommandType.AAAABABA4852:
                // Every row in the table is handled first, and the update below then runs once
                // rather than once per row.
-               foreach (tDiagramItemDataSet.BABABAAB1621 r in BBABAAAA302.AAAABBAA4082)
+               foreach (tDiagramItemDataSet.tDiagramItemRow r in BBABAAAA302.AAAABBAA4082)
                BBAAAABA2364(r);
                ABAAAABB699();
                break;

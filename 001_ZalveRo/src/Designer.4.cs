@@ -16,7 +16,7 @@ namespace ZalveRo
 			if ( inCommandType == CommandType.ShowDiagram || inCommandType == CommandType.HideDiagram)
 			{
 
-				foreach( tDiagramDataSet.tDiagramRow oDiagram in theDiagramDataSet.Diag )
+				foreach( tDiagramDataSet.BBAAABBA3896 oDiagram in theDiagramDataSet.Diag )
 				{
 					oDiagram.ShowDiagram = (inCommandType == CommandType.ShowDiagram );
 					showInDiagram = oDiagram.ShowDiagram;
@@ -318,7 +318,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(editItemID !=0, "EditedItemID is zero", "theComboBox_Validated: This should never happen");
 			System.Diagnostics.Trace.Assert(editItemTypeID != ItemTypeID.Null, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
 
-			foreach( vStereotypeDataSet.vStereotypeRow oStereotype in theDiagramDataSet.vStereotype )
+			foreach( vStereotypeDataSet.BABBABBB5959 oStereotype in theDiagramDataSet.vStereotype )
 			{
 				// A stereotype change is raised only when the chosen name matches a row whose id
 				// differs from the one kept in the Tag, so choosing the current stereotype raises

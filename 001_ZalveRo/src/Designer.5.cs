@@ -18,7 +18,7 @@ namespace ZalveRo
 		///<summary>
 		/// Lets the Designer know which browser node and item row are current and whether editing is allowed.
 		///</summary>
-		public void SetCurrents(TreeNode inTreeNode, vBrowserDataSet.BBBAABBB1559 inItemRow, bool inAllowEdit)
+		public void SetCurrents(TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inItemRow, bool inAllowEdit)
 		{
 			ABAAAAAA2238 = inTreeNode;
 			CurrentBrowserRow = inItemRow;
@@ -71,7 +71,7 @@ namespace ZalveRo
 					DesignerDataSet.ABBAAABB5787 TheNewRowxx;
 					// The copy holds only two values per row: the diagram item that becomes the
 					// parent and the diagram that item sits on.
-					foreach (tDiagramItemDataSet.BABABAAB1621 TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
 						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.ABAAABBA184;
@@ -113,7 +113,7 @@ namespace ZalveRo
 			if (ForceEdit && !BBBBAABB267(inDiagramItemTypeID))
 			{
 				BBAABABA2356();
-				vDiagramItemHelperDataSet.BBBABABB19 TheHelperRow = FindHelperRow(inItemID);
+				vDiagramItemHelperDataSet.vDiagramItemHelperRow TheHelperRow = FindHelperRow(inItemID);
 				TheHelperRow.BBABBAAB37 = 1;
 				BBBBABBB1799++;
 				BABBAAAA2126();
@@ -173,7 +173,7 @@ namespace ZalveRo
 				BBABAAAB301.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
 			}
 
-			tDiagramItemDataSet.BABABAAB1621 TheRow = BBABAAAB301.AAAABBAA4082.NewtDiagramItemRow();
+			tDiagramItemDataSet.tDiagramItemRow TheRow = BBABAAAB301.AAAABBAA4082.NewtDiagramItemRow();
 
 			// Every add depends on SetCurrents having been called first.
 			Trace.Assert(CurrentBrowserRow != null, "CurrentBrowserRow is null"
@@ -451,7 +451,7 @@ namespace ZalveRo
 			{
 				int NumberOfItemsOnCurrentDiagram = 0;
 
-				foreach (tDiagramItemDataSet.BABABAAB1621 TheItemRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.AAAABBAA4082)
 				{
 					if (!TheItemRow.ABAAABBB183 && (TheItemRow.ABAAABBA184 != TheRow.ABAAABBA184))
 					{
@@ -547,7 +547,7 @@ namespace ZalveRo
 				{
 					short ChildAttributeCounter = 0;
 					short ChildOperationCounter = 0;
-					foreach (tItemDataSet.BBABBABA3876 TheItemRow in BBABAAAA302.ABBBBBBB5503)
+					foreach (tItemDataSet.tItemRow TheItemRow in BBABAAAA302.ABBBBBBB5503)
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
@@ -707,7 +707,7 @@ namespace ZalveRo
 			{
 				if (BBABAAAA302.AAAABBAA4082 != null)
 				{
-					foreach (tDiagramItemDataSet.BABABAAB1621 TheRow in BBABAAAA302.AAAABBAA4082)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.AAAABBAA4082)
 					{
 						if (!thePleaseSaveIndicator && TheRow.ABBAABAA1690)
 						{

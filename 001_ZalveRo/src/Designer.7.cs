@@ -94,8 +94,8 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		BBBBBBBA1792 = false; // Do we have items that are ItemHidden
 		BABBBBBB2367(); // Center things between the partner box...
 
-		vDiagramItemHelperDataSet.BBBABABB19 FoundRow;
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		vDiagramItemHelperDataSet.vDiagramItemHelperRow FoundRow;
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			// Only rows shown on the design and not references are laid out. The item currently
 			// being drawn as a selection box is skipped.
@@ -117,7 +117,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		if (ABBAABBB2199 != BABABBAA1362.BABAABBB1367) BABBBBBB2367();
 	} // if TotalNumberObjects
 
-	vDiagramItemHelperDataSet.BBBABABB19 tempHelperRow;
+	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
 	switch (ABBAABBB2199) 
 	{
 		case BABABBAA1362.BABABABA1364:
@@ -131,7 +131,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 			AAABAABA2284.Text = BAABAAAB2157;
 			ABABAAAB2221 = 0;
 			ABABAAAA2222 = 0;
-			foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 			{
 				tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 				if (AABAAABA220.BBBBABAA266((ABBABBBA3728) tempHelperRow.BBBAABBA24)) 
@@ -249,8 +249,8 @@ private void BBAAABAB2361() // draw a box around item selected...
 	// ***************
 	ABAAABBB2231 = 0;
 	ABAAABBA2232 = 0; // First Item...
-	vDiagramItemHelperDataSet.BBBABABB19 tempHelperRow;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 
@@ -278,8 +278,8 @@ if (ABAABBBA2224 != 0)
 {
 	ABAABBAB2225 = 0;
 	ABAABABB2227 = 0;
-	vDiagramItemHelperDataSet.BBBABABB19 tempHelperRow;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 		if (!(tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABB3788 // Skip UI-only
@@ -345,8 +345,8 @@ private void BBAAAABB2363()
 			AAAABBBA2288 = SizeHeight;
 		} // else YAtFirstClick
 		// ****** Determine if item should be selected (dragged-over)
-		vDiagramItemHelperDataSet.BBBABABB19 tempHelperRow;
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			// Only items not yet selected are tested, so an item selected before the drag is never
@@ -397,7 +397,7 @@ private void BBAAAABB2363()
          #endregion
 
         #region AbstractClass - Designer
-private FontStyle GetFontStyle(tDiagramItemDataSet.BABABAAB1621 theRow) 
+private FontStyle GetFontStyle(tDiagramItemDataSet.tDiagramItemRow theRow) 
 {
 	FontStyle FtStyle = FontStyle.Regular;
     FontFamily FtFamily = null;
@@ -431,7 +431,7 @@ private FontStyle GetFontStyle(tDiagramItemDataSet.BABABAAB1621 theRow)
 	return(FtStyle);
 } // GetFontStyle
 
-private void BBAAAABA2364(tDiagramItemDataSet.BABABAAB1621 theRow) 
+private void BBAAAABA2364(tDiagramItemDataSet.tDiagramItemRow theRow) 
 {
 	Trace.Assert(!(theRow == null), "theRow is null in SetDimensions", "This should not happen"); 
 	BBAAAAAB2365(theRow);
@@ -441,7 +441,7 @@ private void BBAAAABA2364(tDiagramItemDataSet.BABABAAB1621 theRow)
 
         #region Main Guts implementaiton
 
-private void BBAAAAAB2365(tDiagramItemDataSet.BABABAAB1621 theRow) 
+private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow) 
 {
 // **
 // Sets the ShowWidth, and the dimensions of the Rectangle...
@@ -451,7 +451,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.BABABAAB1621 theRow)
 	// marked as overridden.
 	theRow.ABABABBB1703 = theRow.BAABBBAA1634;
 
-	vDiagramItemHelperDataSet.BBBABABB19 theHelperRow = FindHelperRow(theRow.BBBABAAA22);
+	vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow = FindHelperRow(theRow.BBBABAAA22);
 	// For view-specific rules...
 	if (theHelperRow.Name.ToString().Trim().Length 
 		> theHelperRow.BBBAAABB27.ToString().Trim().Length + 4) 
@@ -467,7 +467,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.BABABAAB1621 theRow)
 	{
 		// Only the first helper row owned by this item is examined, because of the break. Its name
 		// replaces the label only if it is longer.
-		foreach (vDiagramItemHelperDataSet.BBBABABB19 AssItrRow in BBABAAAA302.AAAABABB4083) 
+		foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow AssItrRow in BBABAAAA302.AAAABABB4083) 
 		{
 			if (AssItrRow.BBBAABBB23 == theRow.BBBABAAA22) 
 			{
@@ -515,14 +515,14 @@ private void BBAAAAAB2365(tDiagramItemDataSet.BABABAAB1621 theRow)
 			} // if ShowWidth != theRow.ABABABBB1703
 } // BBAAAAAB2365
 
-private void BBAAAAAA2366(tDiagramItemDataSet.BABABAAB1621 theRow) 
+private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow) 
 {
 	// Keep the height from before sizing, so the final comparison can detect a change.
 	theRow.ABABABBA1704 = theRow.BAABBBAB1633;
 
 	if (!theRow.BABAABAA1626) 
 	{
-		vDiagramItemHelperDataSet.BBBABABB19 theHelperRow = FindHelperRow(theRow.BBBABAAA22);
+		vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow = FindHelperRow(theRow.BBBABAAA22);
 		if (theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABB3788 
 			| theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725) 
 		{
@@ -544,11 +544,11 @@ private void BBAAAAAA2366(tDiagramItemDataSet.BABABAAB1621 theRow)
 		{
 			theRow.ABBABBBB1679 = 0;
 			theRow.ABBABBBA1680 = 0;
-			foreach (tDiagramItemDataSet.BABABAAB1621 GroupAssociate in BBABAAAA302.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.tDiagramItemRow GroupAssociate in BBABAAAA302.AAAABBAA4082) 
 			{
 				if (GroupAssociate.BABAABAB1625 == theRow.ABAAABBA184) 
 				{
-					vDiagramItemHelperDataSet.BBBABABB19 FindHelperRowForAssociations = FindHelperRow(GroupAssociate.BBBABAAA22);
+					vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRowForAssociations = FindHelperRow(GroupAssociate.BBBABAAA22);
 					if (theRow.ABBABBAB1681 && (ushort) FindHelperRowForAssociations.BBBAABBA24 == 
 							(ushort) ABBABBBA3728.AABBAABB3788 
 						&& GroupAssociate.ABBAABAB1689) 
@@ -581,11 +581,11 @@ private void BABBBBBB2367()
 {
 // Recomputes the dimensions and the center points of the items.
 	int NewLocation = 0;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		if (!itrRow.BABAABAA1626) 
 		{
-			vDiagramItemHelperDataSet.BBBABABB19 FindRowHelper = FindHelperRow(itrRow.BBBABAAA22);
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow FindRowHelper = FindHelperRow(itrRow.BBBABAAA22);
 			BBAAAAAB2365(itrRow);
 			BBAAAAAA2366(itrRow);
 			// The horizontal centre uses integer division, so an odd width rounds down. Example: X
@@ -618,8 +618,8 @@ private void BABBBBBB2367()
 	} // foreach
 } // private void BABBBBBB2367
 
-private void BABBBBBA2368(tDiagramItemDataSet.BABABAAB1621 theLine,
-                          vDiagramItemHelperDataSet.BBBABABB19 theHelperRow)
+private void BABBBBBA2368(tDiagramItemDataSet.tDiagramItemRow theLine,
+                          vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow)
 {
 // ***************
 // Query and ready the association lines
@@ -634,7 +634,7 @@ theHelperRow.BBABBBBA32 = theLine.ABAABBAA1714;
 theHelperRow.BBABBBAA34 = theLine.ABAABABA1716;
 theHelperRow.BBABBABB35 = theLine.ABAABAAB1717;
 
-foreach (tDiagramItemDataSet.BABABAAB1621 FindObjectItrRow in BBABAAAA302.AAAABBAA4082) 
+foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAAABBAA4082) 
 {
     // The line stores both end items by id. Each end is filled only once, and the loop stops when
     // both have been found.
@@ -814,7 +814,7 @@ private void BABBBBAB2369 ()
 {
 // Counts the rows flagged for display on the design.
 	BBBBABBA1800 = 0;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		if (itrRow.BABAABAA1626) 
 		{
@@ -831,7 +831,7 @@ private void BABBBBAA2370()
 // *******************
 	BBBBABAB1801 = 0;
 	BBBBABAA1802 = 0;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082)
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082)
 	{
 		if (!itrRow.BABAABAA1626) 
 		{
@@ -865,7 +865,7 @@ else
 	AABBBABB2243 = 0;
 	if (BBABAAAA302.AAAABBAA4082 != null) 
 	{
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			// Only visible items, as well.
 			if (!itrRow.ABAAABBB183 && (!itrRow.BABAABAA1626 || itrRow.BABAABAA1626 && itrRow.ABBABABA1684)) 
@@ -947,9 +947,9 @@ if (ABABBBBA2208)
 	int ZMovedAmount = (int)((AABAAABB2267 - BABAAABB2139) / ABABBABA2212);
 	if (!(XMovedAmount == 0 & YMovedAmount == 0 & ZMovedAmount == 0)) 
 	{
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
-			vDiagramItemHelperDataSet.BBBABABB19 HelperRow = FindHelperRow(itrRow.BBBABAAA22);
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			if (HelperRow.BBABBAAB37 == 1) 
 			{ // Selected
 				// Selected rows are marked as group-dragged, and that mark is kept after this

@@ -163,7 +163,7 @@ namespace ZalveRo {
 		private int snapDistance = 10;
 		private ABBABBBA3728 connectorArea;
 		private int currentNodeIndex;
-		public vBrowserDataSet.BBBAABBB1559 CurrentBrowserRow;
+		public vBrowserDataSet.vBrowserRow CurrentBrowserRow;
 		// Level of the current node.
 		private int currentNodeLevel;
 		private System.Windows.Forms.TreeNode currentNode = new System.Windows.Forms.TreeNode(@"");
@@ -640,7 +640,7 @@ namespace ZalveRo {
 				ABAAAABB699();
 			}
 		}
-		private bool IsMouseBelowItem(tDiagramItemDataSet.BABABAAB1621 theRow)
+		private bool IsMouseBelowItem(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			bool returnValue = false;
 			// Box is the connector strip under the item: centred on X + half of BAABBBAA1634,

@@ -396,7 +396,7 @@ namespace ZalveRo
 			// the loop below shows nothing and the fields keep their previous values, and with
 			// several rows each later row overwrites the fields.
 			System.Diagnostics.Trace.Assert(theDataSet.tHost.Count == 1, "HostTable should have a single record at this stage", "");
-			foreach(tHostDataSet.tHostRow RecordWantedHost in theDataSet.tHost)
+			foreach(tHostDataSet.BABBABAA6218 RecordWantedHost in theDataSet.tHost)
 			{
 				Field_ImportFilterID.ShowRecord(RecordWantedHost.ImportFilterID, inAllowEdit);
 				Field_ConnectionServer.ShowRecord(RecordWantedHost.ConnectionServer, inAllowEdit);

@@ -1003,7 +1003,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert( !(DataPackage.TheItemTypeViewTable == null), "theItemTypeViewTable is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(!(DataPackage.TheItemTypeViewTable.Rows.Count <= 0), "theItemTypeViewTable is empty","This should not happen");
 
-			foreach (vItemTypeDataSet.vItemTypeRow IdThisTablesCurrenTtItemRow in DataPackage.TheItemTypeViewTable )
+			foreach (vItemTypeDataSet.AABAAABA2780 IdThisTablesCurrenTtItemRow in DataPackage.TheItemTypeViewTable )
 			{
 				// Both sides are compared as ushort, so the ToolType value must match the stored
 				// ItemTypeKey in its low 16 bits.

@@ -2403,7 +2403,7 @@ namespace ZalveRo
 			// [word] [Model] [Main]".
 			return this.theApplicationTitle + ": [" + theWordForDiagram + "] [" + inDiagramName.Replace("\\", "] [") + "]";
 		}
-		private void theNavigator_NewbieNode(object inSender, System.Windows.Forms.TreeNode inTreeNode, vBrowserDataSet.BBBAABBB1559 invBrowserRow, bool inAllowEdit, System.EventArgs e)
+		private void theNavigator_NewbieNode(object inSender, System.Windows.Forms.TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, System.EventArgs e)
 		{
 			theDesigner.BABAABAB345(inTreeNode, invBrowserRow, inAllowEdit);
 			if (theNavigator.BBBBABBA264((ABBABBBA3728) invBrowserRow.BBBAABBA24))

@@ -107,7 +107,7 @@ namespace ZalveRo
             System.Diagnostics.Trace.Assert(this.theUpdateTableInstruction.TableFieldsRows.Count > 0, "theTableFieldsTable has not been loaded correctly.", "This should not happen");
 
             //Loop through all of the rows, but only process the ones for this table.
-            foreach (globaldbschema.vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
+            foreach (vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
             {
                 //Create a new command for this specific table
                 if (oneTableFieldsRow.TABLE_NAME == inTableName)
@@ -169,7 +169,7 @@ namespace ZalveRo
             }
 
             //Now add the update parameters
-            foreach (globaldbschema.vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
+            foreach (vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
             {
                 //Create a new command for this specific table
                 if (oneTableFieldsRow.TABLE_NAME == inTableName && oneTableFieldsRow.ORDINAL_POSITION > 1)
@@ -186,7 +186,7 @@ namespace ZalveRo
             }
 
             //Now add the parameters for the Original_ items for the update
-            foreach (globaldbschema.vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
+            foreach (vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
             {
                 //Create a new command for this specific table
                 if (oneTableFieldsRow.TABLE_NAME == inTableName)
@@ -203,7 +203,7 @@ namespace ZalveRo
             }
 
             //Now add the primary key in.
-            foreach (globaldbschema.vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
+            foreach (vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)
             {
                 //Create a new command for this specific table
                 if (oneTableFieldsRow.TABLE_NAME == inTableName && oneTableFieldsRow.ORDINAL_POSITION == 1)
@@ -237,7 +237,7 @@ namespace ZalveRo
 
         //This function returns the parameter size for a data type.
 
-        private int GetParamSize(System.Data.SqlDbType theDataType, globaldbschema.vTableFieldsDataSet.vTableFieldsRow theRow)
+        private int GetParamSize(System.Data.SqlDbType theDataType, vTableFieldsDataSet.vTableFieldsRow theRow)
         {
            
             int returnParamSize = 0;

@@ -1044,7 +1044,7 @@ namespace ZalveRo {
 				targetItemBrowserRecord.Name = FindChildNodeName(inItemType, inFromItemID, inToItemID);
 			}
 
-			foreach (vItemTypeDataSet.vItemTypeRow currentItemTypeRow in theUniverseTable.theItemTypeTable) {
+			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in theUniverseTable.theItemTypeTable) {
 				if ((ushort)currentItemTypeRow.ItemTypeID == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
 					targetItemBrowserRecord.LoadedCaption = theResourceManager.GetString("ShouldBeLoadedCaption", theCultureInfo);
@@ -1066,7 +1066,7 @@ namespace ZalveRo {
 			targetItemBrowserRecord.StereotypeName = "";
 			System.Diagnostics.Trace.Assert(theUniverseTable.theStereotypeTable.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
 
-			foreach (vStereotypeDataSet.vStereotypeRow currentStereotypeRow in theUniverseTable.theStereotypeTable) {
+			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in theUniverseTable.theStereotypeTable) {
 				if (currentStereotypeRow.StereotypeID == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
 					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.StereotypeName;

@@ -1,0 +1,254 @@
+using System;
+using System.Data;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Typed DataSet over tDiagram, tDiagramCommitLog, with the members the code calls.
+	/// </summary>
+	public class tDiagramDataSet : DataSet
+	{
+		public tDiagramDataSet()
+		{
+			DataSetName = "tDiagramDataSet";
+			Tables.Add(new tDiagramDataTable());
+			Tables.Add(new tDiagramCommitLogDataTable());
+		}
+
+		public tDiagramDataTable tDiagram
+		{
+			get { return (tDiagramDataTable)Tables["tDiagram"]; }
+		}
+
+		public tDiagramCommitLogDataTable tDiagramCommitLog
+		{
+			get { return (tDiagramCommitLogDataTable)Tables["tDiagramCommitLog"]; }
+		}
+
+		public class tDiagramDataTable : DataTable, System.Collections.IEnumerable
+		{
+			public tDiagramDataTable() : base("tDiagram")
+			{
+				Columns.Add("DiagramID", typeof(int));
+				Columns.Add("ItemID", typeof(int));
+				Columns.Add("DiagramType", typeof(int));
+				Columns.Add("HeaderItemID", typeof(int));
+				Columns.Add("FooterItemID", typeof(int));
+				Columns.Add("HorizontalScrollBar", typeof(int));
+				Columns.Add("VerticalScrollBar", typeof(int));
+				Columns.Add("AlphaOrderDisplay", typeof(bool));
+				Columns.Add("Zoom", typeof(double));
+				Columns.Add("ShowVersion", typeof(bool));
+				Columns.Add("VersionMajor", typeof(int));
+				Columns.Add("VersionMinor", typeof(int));
+				Columns.Add("LastSave", typeof(System.DateTime));
+				Columns.Add("SourceID", typeof(int));
+				Columns.Add("OriginalID", typeof(int));
+				Columns["DiagramID"].AutoIncrement = true;
+				Columns["DiagramID"].AutoIncrementSeed = -1;
+				Columns["DiagramID"].AutoIncrementStep = -1;
+				PrimaryKey = new DataColumn[] { Columns["DiagramID"] };
+			}
+
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
+			public BBAAABBA3896 NewtDiagramRow()
+			{
+				return (BBAAABBA3896)NewRow();
+			}
+
+			public void AddtDiagramRow(BBAAABBA3896 row)
+			{
+				Rows.Add(row);
+			}
+
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return Rows.GetEnumerator();
+			}
+
+			protected override DataTable CreateInstance()
+			{
+				return new tDiagramDataTable();
+			}
+
+			protected override Type GetRowType()
+			{
+				return typeof(BBAAABBA3896);
+			}
+
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+			{
+				return new BBAAABBA3896(builder);
+			}
+		}
+
+		public class BBAAABBA3896 : DataRow
+		{
+			internal BBAAABBA3896(DataRowBuilder builder) : base(builder)
+			{
+			}
+
+			public int BBBABAAA22
+			{
+				get { return (int)this["ItemID"]; }
+				set { this["ItemID"] = value; }
+			}
+
+			public int BBBABAAB1557
+			{
+				get { return (int)this["DiagramType"]; }
+				set { this["DiagramType"] = value; }
+			}
+
+			public int BBAAAABB3899
+			{
+				get { return (int)this["HeaderItemID"]; }
+				set { this["HeaderItemID"] = value; }
+			}
+
+			public int BBAAAABA3900
+			{
+				get { return (int)this["FooterItemID"]; }
+				set { this["FooterItemID"] = value; }
+			}
+
+			public int AAABBABA2276
+			{
+				get { return (int)this["HorizontalScrollBar"]; }
+				set { this["HorizontalScrollBar"] = value; }
+			}
+
+			public int AAABBAAB2277
+			{
+				get { return (int)this["VerticalScrollBar"]; }
+				set { this["VerticalScrollBar"] = value; }
+			}
+
+			public bool BBAAAAAA3902
+			{
+				get { return (bool)this["AlphaOrderDisplay"]; }
+				set { this["AlphaOrderDisplay"] = value; }
+			}
+
+			public double ABABBABA2212
+			{
+				get { return (double)this["Zoom"]; }
+				set { this["Zoom"] = value; }
+			}
+
+			public bool BABBABAA3914
+			{
+				get { return (bool)this["ShowVersion"]; }
+				set { this["ShowVersion"] = value; }
+			}
+
+			public int BABBBBAB3905
+			{
+				get { return (int)this["VersionMajor"]; }
+				set { this["VersionMajor"] = value; }
+			}
+
+			public int BABBBBAA3906
+			{
+				get { return (int)this["VersionMinor"]; }
+				set { this["VersionMinor"] = value; }
+			}
+
+			public System.DateTime BABBABBA3912
+			{
+				get { return (System.DateTime)this["LastSave"]; }
+				set { this["LastSave"] = value; }
+			}
+
+			public int ABBABAAB149
+			{
+				get { return (int)this["SourceID"]; }
+				set { this["SourceID"] = value; }
+			}
+
+			public int ABBABAAA150
+			{
+				get { return (int)this["OriginalID"]; }
+				set { this["OriginalID"] = value; }
+			}
+		}
+
+		public class tDiagramCommitLogDataTable : DataTable, System.Collections.IEnumerable
+		{
+			public tDiagramCommitLogDataTable() : base("tDiagramCommitLog")
+			{
+				Columns.Add("DiagramCommitLogID", typeof(int));
+				Columns.Add("ItemIDofDiagram", typeof(int));
+				Columns.Add("DiagramVersion", typeof(int));
+				Columns.Add("SaveTime", typeof(System.DateTime));
+				Columns.Add("ScaleFactor", typeof(double));
+				Columns.Add("IncrementNeeded", typeof(bool));
+				Columns["DiagramCommitLogID"].AutoIncrement = true;
+				Columns["DiagramCommitLogID"].AutoIncrementSeed = -1;
+				Columns["DiagramCommitLogID"].AutoIncrementStep = -1;
+				PrimaryKey = new DataColumn[] { Columns["DiagramCommitLogID"] };
+			}
+
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return Rows.GetEnumerator();
+			}
+
+			protected override DataTable CreateInstance()
+			{
+				return new tDiagramCommitLogDataTable();
+			}
+
+			protected override Type GetRowType()
+			{
+				return typeof(tDiagramCommitLogRow);
+			}
+
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+			{
+				return new tDiagramCommitLogRow(builder);
+			}
+		}
+
+		public class tDiagramCommitLogRow : DataRow
+		{
+			internal tDiagramCommitLogRow(DataRowBuilder builder) : base(builder)
+			{
+			}
+
+			public int ItemIDofDiagram
+			{
+				get { return (int)this["ItemIDofDiagram"]; }
+				set { this["ItemIDofDiagram"] = value; }
+			}
+
+			public int DiagramVersion
+			{
+				get { return (int)this["DiagramVersion"]; }
+				set { this["DiagramVersion"] = value; }
+			}
+
+			public System.DateTime SaveTime
+			{
+				get { return (System.DateTime)this["SaveTime"]; }
+				set { this["SaveTime"] = value; }
+			}
+
+			public double ScaleFactor
+			{
+				get { return (double)this["ScaleFactor"]; }
+				set { this["ScaleFactor"] = value; }
+			}
+
+			public bool IncrementNeeded
+			{
+				get { return (bool)this["IncrementNeeded"]; }
+				set { this["IncrementNeeded"] = value; }
+			}
+		}
+	}
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Typed DataSet over tLink, with the members the code calls.
+	/// </summary>
+	public class tLinkDataSet : DataSet
+	{
+		public tLinkDataSet()
+		{
+			DataSetName = "tLinkDataSet";
+			Tables.Add(new tLinkDataTable());
+		}
+
+		public tLinkDataTable tLink
+		{
+			get { return (tLinkDataTable)Tables["tLink"]; }
+		}
+
+		public class tLinkDataTable : DataTable, System.Collections.IEnumerable
+		{
+			public tLinkDataTable() : base("tLink")
+			{
+				Columns.Add("LinkID", typeof(int));
+				Columns.Add("ItemID", typeof(int));
+				Columns.Add("FromItemID", typeof(int));
+				Columns.Add("ToItemID", typeof(int));
+				Columns.Add("TransitionSendArguments", typeof(string));
+				Columns.Add("TransitionSendEvent", typeof(string));
+				Columns.Add("TransitionSendTarget", typeof(string));
+				Columns.Add("SourceID", typeof(int));
+				Columns.Add("OriginalID", typeof(int));
+				Columns["LinkID"].AutoIncrement = true;
+				Columns["LinkID"].AutoIncrementSeed = -1;
+				Columns["LinkID"].AutoIncrementStep = -1;
+				PrimaryKey = new DataColumn[] { Columns["LinkID"] };
+			}
+
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return Rows.GetEnumerator();
+			}
+
+			protected override DataTable CreateInstance()
+			{
+				return new tLinkDataTable();
+			}
+
+			protected override Type GetRowType()
+			{
+				return typeof(BBBBBABB4355);
+			}
+
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+			{
+				return new BBBBBABB4355(builder);
+			}
+		}
+
+		public class BBBBBABB4355 : DataRow
+		{
+			internal BBBBBABB4355(DataRowBuilder builder) : base(builder)
+			{
+			}
+
+			public int BBBABAAA22
+			{
+				get { return (int)this["ItemID"]; }
+				set { this["ItemID"] = value; }
+			}
+
+			public int BBBBBAAA4358
+			{
+				get { return (int)this["FromItemID"]; }
+				set { this["FromItemID"] = value; }
+			}
+
+			public int BBBBABBB4359
+			{
+				get { return (int)this["ToItemID"]; }
+				set { this["ToItemID"] = value; }
+			}
+
+			public string TransitionSendArguments
+			{
+				get { return (string)this["TransitionSendArguments"]; }
+				set { this["TransitionSendArguments"] = value; }
+			}
+
+			public string TransitionSendEvent
+			{
+				get { return (string)this["TransitionSendEvent"]; }
+				set { this["TransitionSendEvent"] = value; }
+			}
+
+			public string TransitionSendTarget
+			{
+				get { return (string)this["TransitionSendTarget"]; }
+				set { this["TransitionSendTarget"] = value; }
+			}
+
+			public int ABBABAAB149
+			{
+				get { return (int)this["SourceID"]; }
+				set { this["SourceID"] = value; }
+			}
+
+			public int ABBABAAA150
+			{
+				get { return (int)this["OriginalID"]; }
+				set { this["OriginalID"] = value; }
+			}
+		}
+	}
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Data;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Typed DataSet over vDiagramItemHelper, with the members the code calls.
+	/// </summary>
+	public class vDiagramItemHelperDataSet : DataSet
+	{
+		public vDiagramItemHelperDataSet()
+		{
+			DataSetName = "vDiagramItemHelperDataSet";
+			Tables.Add(new vDiagramItemHelperDataTable());
+		}
+
+		public vDiagramItemHelperDataTable vDiagramItemHelper
+		{
+			get { return (vDiagramItemHelperDataTable)Tables["vDiagramItemHelper"]; }
+		}
+
+		public class vDiagramItemHelperDataTable : DataTable, System.Collections.IEnumerable
+		{
+			public vDiagramItemHelperDataTable() : base("vDiagramItemHelper")
+			{
+				Columns.Add("DiagramItemID", typeof(int));
+				Columns.Add("ItemIDofDiagram", typeof(int));
+				Columns.Add("ItemID", typeof(int));
+				Columns.Add("ParentItemID", typeof(int));
+				Columns.Add("Name", typeof(string));
+				Columns.Add("ItemTypeID", typeof(int));
+				Columns.Add("StereotypeID", typeof(int));
+				Columns.Add("StereotypeName", typeof(string));
+				Columns.Add("ImageID", typeof(int));
+			}
+
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return Rows.GetEnumerator();
+			}
+
+			protected override DataTable CreateInstance()
+			{
+				return new vDiagramItemHelperDataTable();
+			}
+
+			protected override Type GetRowType()
+			{
+				return typeof(vDiagramItemHelperRow);
+			}
+
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+			{
+				return new vDiagramItemHelperRow(builder);
+			}
+		}
+
+		public class vDiagramItemHelperRow : DataRow
+		{
+			internal vDiagramItemHelperRow(DataRowBuilder builder) : base(builder)
+			{
+			}
+
+			public int BBBABAAA22
+			{
+				get { return (int)this["ItemID"]; }
+				set { this["ItemID"] = value; }
+			}
+
+			public int BBBAABBB23
+			{
+				get { return (int)this["ParentItemID"]; }
+				set { this["ParentItemID"] = value; }
+			}
+
+			public string Name
+			{
+				get { return (string)this["Name"]; }
+				set { this["Name"] = value; }
+			}
+
+			public int BBBAABBA24
+			{
+				get { return (int)this["ItemTypeID"]; }
+				set { this["ItemTypeID"] = value; }
+			}
+
+			public string BBBAAABB27
+			{
+				get { return (string)this["StereotypeName"]; }
+				set { this["StereotypeName"] = value; }
+			}
+		}
+	}
+}

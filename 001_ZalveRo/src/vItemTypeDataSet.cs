@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Typed DataSet over vItemType, with the members the code calls.
+	/// </summary>
+	public class vItemTypeDataSet : DataSet
+	{
+		public vItemTypeDataSet()
+		{
+			DataSetName = "vItemTypeDataSet";
+			Tables.Add(new vItemTypeDataTable());
+		}
+
+		public vItemTypeDataTable vItemType
+		{
+			get { return (vItemTypeDataTable)Tables["vItemType"]; }
+		}
+
+		public class vItemTypeDataTable : DataTable, System.Collections.IEnumerable
+		{
+			public vItemTypeDataTable() : base("vItemType")
+			{
+				Columns.Add("ItemTypeID", typeof(int));
+				Columns.Add("ItemTypeName", typeof(string));
+				Columns.Add("Container", typeof(bool));
+				Columns.Add("ItemTypeClassificationID", typeof(int));
+				Columns.Add("CreateString", typeof(string));
+				Columns.Add("CreateDocumentation", typeof(string));
+				Columns.Add("ShowGeneralTabPage", typeof(bool));
+				Columns.Add("ShowAttributesTabPage", typeof(bool));
+				Columns.Add("ShowDocumentationTabPage", typeof(bool));
+				Columns.Add("ShowOperationsTabPage", typeof(bool));
+				Columns.Add("ShowFormalArgumentsTabPage", typeof(bool));
+				Columns.Add("ShowDiagramsTabPage", typeof(bool));
+				Columns.Add("ShowFilesTabPage", typeof(bool));
+				Columns.Add("ShowNestedTabPage", typeof(bool));
+				Columns.Add("ShowComponentsTabPage", typeof(bool));
+				Columns.Add("ShowAppearsTabPage", typeof(bool));
+				Columns.Add("ShowLinkedToTabPage", typeof(bool));
+				Columns.Add("ConfirmOnPlacement", typeof(bool));
+				Columns.Add("ShowColoursTabPage", typeof(bool));
+			}
+
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return Rows.GetEnumerator();
+			}
+
+			protected override DataTable CreateInstance()
+			{
+				return new vItemTypeDataTable();
+			}
+
+			protected override Type GetRowType()
+			{
+				return typeof(AABAAABA2780);
+			}
+
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+			{
+				return new AABAAABA2780(builder);
+			}
+		}
+
+		public class AABAAABA2780 : DataRow
+		{
+			internal AABAAABA2780(DataRowBuilder builder) : base(builder)
+			{
+			}
+
+			public int BBBAABBA24
+			{
+				get { return (int)this["ItemTypeID"]; }
+				set { this["ItemTypeID"] = value; }
+			}
+
+			public int ItemTypeID
+			{
+				get { return (int)this["ItemTypeID"]; }
+				set { this["ItemTypeID"] = value; }
+			}
+
+			public string BBBAABAB25
+			{
+				get { return (string)this["ItemTypeName"]; }
+				set { this["ItemTypeName"] = value; }
+			}
+
+			public string ItemTypeName
+			{
+				get { return (string)this["ItemTypeName"]; }
+				set { this["ItemTypeName"] = value; }
+			}
+
+			public bool Container
+			{
+				get { return (bool)this["Container"]; }
+				set { this["Container"] = value; }
+			}
+
+			public string CreateString
+			{
+				get { return (string)this["CreateString"]; }
+				set { this["CreateString"] = value; }
+			}
+
+			public string CreateDocumentation
+			{
+				get { return (string)this["CreateDocumentation"]; }
+				set { this["CreateDocumentation"] = value; }
+			}
+		}
+	}
+}
