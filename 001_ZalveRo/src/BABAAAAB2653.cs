@@ -1097,10 +1097,10 @@ namespace ZalveRo
 			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = 0;
 			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = 0;
 			BBABAAAA302.theBibliographyStyleRow.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = false;
-			BBABAAAA302.theBibliographyStyleRow.AABABBAB2769 = 0;
+			BBABAAAA302.theBibliographyStyleRow.TitleCapitalisationType = 0;
 			BBABAAAA302.theBibliographyStyleRow.Layout_HangingIndentType = 0;
-			BBABAAAA302.theBibliographyStyleRow.ABBABAAA150 = 0;
-			BBABAAAA302.theBibliographyStyleRow.ABBABAAB149 = 0;
+			BBABAAAA302.theBibliographyStyleRow.OriginalID = 0;
+			BBABAAAA302.theBibliographyStyleRow.SourceID = 0;
 
 			BBABAAAA302.AABBABBA5576.AddtBibliographyStyleRow(BBABAAAA302.theBibliographyStyleRow);
 			BibliographyStyleAdapter.Update(BBABAAAA302.AABBABBA5576);

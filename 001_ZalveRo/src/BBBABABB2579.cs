@@ -1054,7 +1054,7 @@ namespace ZalveRo {
                 // The title capitalisation field is filled from AABABBAB2769 and not from a column
                 // named like the field. Its UpdateRecord handler writes to
                 // "TitleCapitalisationType".
-                Field_TitleCapitalisationType.AAAAABBB1527(theRecord.AABABBAB2769, inAllowEdit);
+                Field_TitleCapitalisationType.AAAAABBB1527(theRecord.TitleCapitalisationType, inAllowEdit);
             }
 
             return true;

@@ -613,30 +613,30 @@ namespace ZalveRo {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ToDiagramItemID {
                 get {
-                    return ((int)(this[this.AABAAAAB1757.ToDiagramItemIDColumn]));
+                    return ((int)(this[this.tablevDesigner.ToDiagramItemIDColumn]));
                 }
                 set {
-                    this[this.AABAAAAB1757.ToDiagramItemIDColumn] = value;
+                    this[this.tablevDesigner.ToDiagramItemIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool LineOnly {
                 get {
-                    return ((bool)(this[this.AABAAAAB1757.LineOnlyColumn]));
+                    return ((bool)(this[this.tablevDesigner.LineOnlyColumn]));
                 }
                 set {
-                    this[this.AABAAAAB1757.LineOnlyColumn] = value;
+                    this[this.tablevDesigner.LineOnlyColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool DisplayLabel {
                 get {
-                    return ((bool)(this[this.AABAAAAB1757.DisplayLabelColumn]));
+                    return ((bool)(this[this.tablevDesigner.DisplayLabelColumn]));
                 }
                 set {
-                    this[this.AABAAAAB1757.DisplayLabelColumn] = value;
+                    this[this.tablevDesigner.DisplayLabelColumn] = value;
                 }
             }
             
@@ -644,115 +644,115 @@ namespace ZalveRo {
             public int ParentItemID {
                 get {
                     try {
-                        return ((int)(this[this.AABAAAAB1757.ParentItemIDColumn]));
+                        return ((int)(this[this.tablevDesigner.ParentItemIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ParentItemID\' in table \'vDesigner\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.AABAAAAB1757.ParentItemIDColumn] = value;
+                    this[this.tablevDesigner.ParentItemIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ShowVisibility {
                 get {
-                    return ((bool)(this[this.AABAAAAB1757.ShowVisibilityColumn]));
+                    return ((bool)(this[this.tablevDesigner.ShowVisibilityColumn]));
                 }
                 set {
-                    this[this.AABAAAAB1757.ShowVisibilityColumn] = value;
+                    this[this.tablevDesigner.ShowVisibilityColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool ShowMe {
                 get {
-                    return ((bool)(this[this.AABAAAAB1757.ShowMeColumn]));
+                    return ((bool)(this[this.tablevDesigner.ShowMeColumn]));
                 }
                 set {
-                    this[this.AABAAAAB1757.ShowMeColumn] = value;
+                    this[this.tablevDesigner.ShowMeColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsKeyIDNull() {
-                return this.IsNull(this.AABAAAAB1757.KeyIDColumn);
+                return this.IsNull(this.tablevDesigner.KeyIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKeyIDNull() {
-                this[this.AABAAAAB1757.KeyIDColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.KeyIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemIDNull() {
-                return this.IsNull(this.AABAAAAB1757.ItemIDColumn);
+                return this.IsNull(this.tablevDesigner.ItemIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemIDNull() {
-                this[this.AABAAAAB1757.ItemIDColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.ItemIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemTypeIDNull() {
-                return this.IsNull(this.AABAAAAB1757.ItemTypeIDColumn);
+                return this.IsNull(this.tablevDesigner.ItemTypeIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemTypeIDNull() {
-                this[this.AABAAAAB1757.ItemTypeIDColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.ItemTypeIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemTypeNameNull() {
-                return this.IsNull(this.AABAAAAB1757.ItemTypeNameColumn);
+                return this.IsNull(this.tablevDesigner.ItemTypeNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemTypeNameNull() {
-                this[this.AABAAAAB1757.ItemTypeNameColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.ItemTypeNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemNameNull() {
-                return this.IsNull(this.AABAAAAB1757.ItemNameColumn);
+                return this.IsNull(this.tablevDesigner.ItemNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemNameNull() {
-                this[this.AABAAAAB1757.ItemNameColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.ItemNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStereotypeIDNull() {
-                return this.IsNull(this.AABAAAAB1757.StereotypeIDColumn);
+                return this.IsNull(this.tablevDesigner.StereotypeIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStereotypeIDNull() {
-                this[this.AABAAAAB1757.StereotypeIDColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.StereotypeIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemClassificationNameNull() {
-                return this.IsNull(this.AABAAAAB1757.ItemClassificationNameColumn);
+                return this.IsNull(this.tablevDesigner.ItemClassificationNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemClassificationNameNull() {
-                this[this.AABAAAAB1757.ItemClassificationNameColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.ItemClassificationNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsParentItemIDNull() {
-                return this.IsNull(this.AABAAAAB1757.ParentItemIDColumn);
+                return this.IsNull(this.tablevDesigner.ParentItemIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetParentItemIDNull() {
-                this[this.AABAAAAB1757.ParentItemIDColumn] = global::System.Convert.DBNull;
+                this[this.tablevDesigner.ParentItemIDColumn] = global::System.Convert.DBNull;
             }
         }
     }
