@@ -415,20 +415,22 @@ GO
 -- Items the settings name: the top node 0, the recycling bin (named as the resource RecyclingBinCaption),
 -- the default stereotype, UnknownUseCaseActorID 11, DiagramThumbnailsFolderItemID 12, DefaultSendItemID 14.
 SET IDENTITY_INSERT tItem ON;
-INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (0, 0, 0, 1, 'Universe', 1, 1, 10, GETDATE(), GETDATE());
-INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (1, 0, 469, 1, 'Recycling Bin', 1, 1, 10, GETDATE(), GETDATE());
-INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (2, 0, 484, 1, 'Default', 1, 1, 10, GETDATE(), GETDATE());
-INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (11, 0, 408, 1, 'Unknown Actor', 1, 1, 10, GETDATE(), GETDATE());
-INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (12, 0, 469, 1, 'Diagram Thumbnails', 1, 1, 10, GETDATE(), GETDATE());
-INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (14, 0, 72, 1, 'Default Send', 1, 1, 10, GETDATE(), GETDATE());
+INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (0, 0, 0, 0, 'Universe', 1, 1, 10, GETDATE(), GETDATE());
+INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (1, 0, 469, 0, 'Recycling Bin', 1, 1, 10, GETDATE(), GETDATE());
+INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (2, 0, 484, 0, 'Default', 1, 1, 10, GETDATE(), GETDATE());
+INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (11, 0, 408, 0, 'Unknown Actor', 1, 1, 10, GETDATE(), GETDATE());
+INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (12, 0, 469, 0, 'Diagram Thumbnails', 1, 1, 10, GETDATE(), GETDATE());
+INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (14, 0, 72, 0, 'Default Send', 1, 1, 10, GETDATE(), GETDATE());
 SET IDENTITY_INSERT tItem OFF;
 GO
 
--- The default stereotype (item 2) for every item type; its first row, StereotypeID 1, is the one the seeded items carry.
+-- The default stereotype (item 2) for every item type; each seeded item carries the one of its type.
 INSERT INTO tStereotype (ItemID, ItemTypeID, DefaultStereotype) SELECT 2, ItemTypeID, 1 FROM tItemType ORDER BY ItemTypeID;
+UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID);
 INSERT INTO tActor (ItemID) VALUES (11);
 INSERT INTO tPackage (ItemID) VALUES (1);
 INSERT INTO tPackage (ItemID) VALUES (12);
 INSERT INTO tSend (ItemID, CreatedByUserID, Created) VALUES (14, 1, GETDATE());
 INSERT INTO tProfile (UserID, Font, FontSize) VALUES (0, 'Arial', 10);
 GO
+
