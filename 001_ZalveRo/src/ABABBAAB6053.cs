@@ -181,7 +181,7 @@ namespace ZalveRo
 
 			foreach( tDiagramItemDataSet.tDiagramItemRow diagramItem in inSendTableInstruction.AAAABBAA4082 )
 			{
-				System.Console.WriteLine( "DiagramItemID: " + diagramItem.ABAAABBA184.ToString() );
+				System.Console.WriteLine( "DiagramItemID: " + diagramItem.DiagramItemID.ToString() );
 				System.Console.WriteLine( "  Height: " + diagramItem.BAABBBAB1633.ToString() );
 				System.Console.WriteLine( "   Width: " + diagramItem.BAABBBAA1634.ToString() );
 				System.Console.WriteLine( "" );

@@ -186,7 +186,7 @@ namespace ZalveRo
 			// move to a new position
 
 			// determine if this is a package
-			if (AABAAABA220.BBBBABBA264(((ABBABBBA3728)CurrentBrowserRow.BBBAABBA24)))
+			if (AABAAABA220.BBBBABBA264(((ABBABBBA3728)CurrentBrowserRow.ItemTypeID)))
 			{
 				MessageBox.Show(BAABBBBB2143);
 				return;
@@ -197,7 +197,7 @@ namespace ZalveRo
 
 			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 			{
-				if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.BBBABAAA22)
+				if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.ItemID)
 				{
 					ABBBBBBA2176 = true;
 					ABBBBBAB2177 = DiagramItemsRow.ABAAABBB183;
@@ -218,14 +218,14 @@ namespace ZalveRo
 							// set the todelete flag to true and an update flag to false always
 							// on the connectors a delete should cascade through
 
-							if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.BBBABAAA22)
+							if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.ItemID)
 							{
 								// Unhides the row and marks it, selects it without a repaint, and
 								// lowers the counter, which must stay at zero or above.
 								DiagramItemsRow.ABAAABBB183 = false;
 								DiagramItemsRow.ABBAABAA1690 = true;
 
-								SelectItem(CurrentBrowserRow.BBBABAAA22, false);
+								SelectItem(CurrentBrowserRow.ItemID, false);
 
 								BBBBABAA1802--;
 
@@ -244,7 +244,7 @@ namespace ZalveRo
 				else
 				{
 					// select the item
-					SelectItem(CurrentBrowserRow.BBBABAAA22, true);
+					SelectItem(CurrentBrowserRow.ItemID, true);
 				}
 				return;
 			}
@@ -261,7 +261,7 @@ namespace ZalveRo
 				DiffY = (int)((BABAABAA2138 + AABBBAAA2246) / ABABBABA2212);
 			}
 
-			BBBBABAA2314(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.BBBABAAA22, (ABBABBBA3728)CurrentBrowserRow.BBBAABBA24, CurrentBrowserRow.BBBAABAA26, CurrentBrowserRow.BBBAABBB23, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
+			BBBBABAA2314(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ABBABBBA3728)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
 
 
 		}
@@ -285,7 +285,7 @@ namespace ZalveRo
 					if (HelperRow.BBABBAAB37 == 0)
 					{
 						HelperRow.BBABBAAB37 = 1;
-						BBAABBAB2353(DiagramItemsRow.BBBABAAA22, DiagramItemsRow.ABAAABBA184, HelperRow.Name);
+						BBAABBAB2353(DiagramItemsRow.BBBABAAA22, DiagramItemsRow.DiagramItemID, HelperRow.Name);
 
 						Trace.Assert(BBBBABBB1799 != 0, "NumberSelected is zero or negative", "This should never happen");
 

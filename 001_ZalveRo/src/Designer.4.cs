@@ -32,7 +32,7 @@ namespace ZalveRo
 				{
 					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 					{
-						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.ItemID);
+						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 						// Only selected items change. Show commands clear the same Hide flags that
 						// the matching Hide commands set.
 						if ( oHelper.IsSelected == 1 )
@@ -109,7 +109,7 @@ namespace ZalveRo
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 				{
-					oHelper = FindHelperRow(oDiagramItem.ItemID);
+					oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				}
 				DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false,false, zoom);
 			}
@@ -123,7 +123,7 @@ namespace ZalveRo
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 			{
-				oHelper = FindHelperRow(oDiagramItem.ItemID);
+				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Non-short-circuit & is used, so FindHelperRow is always called and oHelper is
 				// read for every row, lines or not.
 				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
@@ -141,7 +141,7 @@ namespace ZalveRo
 					DialogResult myDialogResult = MessageBox.Show(HANDLE_FLIP_DATA, HANDLE_FLIP_CAPTION , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if ( myDialogResult == DialogResult.Yes)
 					{
-						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.ItemID);
+						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.BBBABAAA22);
 						break;
 					}
 				}
@@ -164,7 +164,7 @@ namespace ZalveRo
 			{
 				if ( oDiagramLink.DiagramItemID == inFromDiagramItemID )
 				{
-					FromItemID  =oDiagramLink.ItemID;
+					FromItemID  =oDiagramLink.BBBABAAA22;
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(FromItemID);
 					FromName = oHelper.Name;
 					break;
@@ -175,7 +175,7 @@ namespace ZalveRo
 			{
 				if ( oDiagramLink.DiagramItemID == inToDiagramItemID )
 				{
-					ToItemID  =oDiagramLink.ItemID;
+					ToItemID  =oDiagramLink.BBBABAAA22;
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(ToItemID);
 					ToName = oHelper.Name;
 					break;
@@ -209,10 +209,10 @@ namespace ZalveRo
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 			{
-				oHelper = FindHelperRow(oDiagramItem.ItemID);
+				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
 				{
-					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.ItemID);
+					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.BBBABAAA22);
 					break;
 				}
 			}
@@ -377,9 +377,9 @@ namespace ZalveRo
 					this.Cursor = Cursors.Help;
 					// Lets get into re-link mode
 					currentMode = DesignerMode.UserIsRelinking;
-					reLinkingItemID = theRow.ItemID;
+					reLinkingItemID = theRow.BBBABAAA22;
 					reLinkingDiagramItemID = theRow.DiagramItemID;
-					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(theRow.ItemID);
+					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(theRow.BBBABAAA22);
 					reLinkingItemTypeID = (ItemTypeID)oHelper.TypeID;
 				}
 
@@ -402,12 +402,12 @@ namespace ZalveRo
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 			{
-				oHelper = FindHelperRow(oDiagramItem.ItemID);
+				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Only the first item under the mouse is picked, in DiagItem order.
 				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, zoom, LogicalXOffset,LogicalYOffset ) )
 				{
 					picked = true;
-					overItemID = oDiagramItem.ItemID;
+					overItemID = oDiagramItem.BBBABAAA22;
 					overDiagramItemID = oDiagramItem.DiagramItemID;
 					overItemTypeID = (ItemTypeID)oHelper.TypeID;
 					OnIndicateAction(this, CommandType.CurrentCommandOverObject, overItemTypeID, 0, overItemID, e.X, e.Y, 0, "", new System.EventArgs());  // let others know what is going on
@@ -427,7 +427,7 @@ namespace ZalveRo
 					if ( oHelper.IsSelected == 0 )
 					{
 						oHelper.IsSelected = 1 ;
-						UpdateDiagramDataBaseIsSelected(oDiagramItem.ItemID , oDiagramItem.DiagramItemID, oHelper.Name);
+						UpdateDiagramDataBaseIsSelected(oDiagramItem.BBBABAAA22 , oDiagramItem.DiagramItemID, oHelper.Name);
 						System.Diagnostics.Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
 						UpdateStatusBar();
 						OnSomeSelected(this, NumberSelected , false, new System.EventArgs());
@@ -445,9 +445,9 @@ namespace ZalveRo
 					if ( currentMode != DesignerMode.UserIsCreatingCall )
 					{
 						currentMode = DesignerMode.UserIsCreatingCall;
-						linkMouseDownX = oDiagramItem.X + oDiagramItem.Width/2;
+						linkMouseDownX = oDiagramItem.X + oDiagramItem.BAABBBAA1634/2;
 						linkMouseDownY = MouseY;
-						linkMouseDownItemID = oDiagramItem.ItemID;
+						linkMouseDownItemID = oDiagramItem.BBBABAAA22;
 						linkMouseDownDiagramItemID = oDiagramItem.DiagramItemID;
 						linkMouseUpItemID = 0;
 						linkMouseUpDiagramItemID = 0;
@@ -456,7 +456,7 @@ namespace ZalveRo
 					{
 						System.Diagnostics.Trace.Assert(linkMouseDownItemID != 0, "You are in CallMode and the CallingItemID is zero", "This should not happen");
 						
-						linkMouseUpItemID = oDiagramItem.ItemID;
+						linkMouseUpItemID = oDiagramItem.BBBABAAA22;
 						linkMouseUpDiagramItemID = oDiagramItem.DiagramItemID;
 					}
 				}
@@ -517,7 +517,7 @@ namespace ZalveRo
 				{
 					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )
 					{
-						if ( oDiagramItem.ItemID == overItemID & oDiagramItem.IsLine )
+						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.IsLine )
 						{
 							HandleOverLinkEnd(oDiagramItem);
 						}
@@ -838,7 +838,7 @@ namespace ZalveRo
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 						{
-							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, items that IsNotUsingThisItem returns true for never
 							// move down.
 							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & IsNotUsingThisItem((ItemTypeID)oHelper.TypeID)))
@@ -857,7 +857,7 @@ namespace ZalveRo
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 						{
-							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, an item that IsNotUsingThisItem returns true for
 							// cannot move up, and an item that IsUsingThisItemAsName returns true
 							// for cannot move up into the glossary band (GlossaryTopY +
@@ -883,7 +883,7 @@ namespace ZalveRo
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 						{
-							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// Package names in ClassView do not move sideways.
 							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.TypeID == ItemTypeID.PackageName) )
 							{
@@ -904,7 +904,7 @@ namespace ZalveRo
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 						{
-							oHelper = FindHelperRow(oDiagramItem.ItemID);
+							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.TypeID == ItemTypeID.PackageName) )
 							{
 								oDiagramItem.OldX = oDiagramItem.X;

@@ -23,7 +23,7 @@ namespace ZalveRo
 			ABAAAAAA2238 = inTreeNode;
 			CurrentBrowserRow = inItemRow;
 			BBBBBABA1796 = inAllowEdit;
-			Trace.Assert(CurrentBrowserRow.BBBAABBA24 >= 0, "CurrentBrowserRow.ItemTypeID was not set", "At this stage the value should have been set");
+			Trace.Assert(CurrentBrowserRow.ItemTypeID >= 0, "CurrentBrowserRow.ItemTypeID was not set", "At this stage the value should have been set");
 			int TheStereotypeImageID = CurrentBrowserRow.BBBAAAAB29;
 			Trace.Assert(TheStereotypeImageID.ToString() != "", "CurrentBrowserRow.StereotypeImageID is null", "At this stage the value should have been set");
 			BABBAAAA2126();
@@ -745,7 +745,7 @@ namespace ZalveRo
 			// The value is cast through ushort, so a value outside 0 to 65535 wraps before the
 			// enum cast.
 			ea_ItemType TheCurrentBrowserRowItemTypeID =
-				(ea_ItemType)(ushort)CurrentBrowserRow.BBBAABBA24;
+				(ea_ItemType)(ushort)CurrentBrowserRow.ItemTypeID;
 
 			// A browser item that fails BBBBBABA264 leaves the diagram type as it was.
 			if (BBBBABBA264(TheCurrentBrowserRowItemTypeID))

@@ -100,7 +100,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 			// Only rows shown on the design and not references are laid out. The item currently
 			// being drawn as a selection box is skipped.
 			if (itrRow.BABAABAA1626 && !(itrRow.ABAAABBB183) 
-				&& !(ABBAABBB2199 == BABABBAA1362.BABABAAA1366 && itrRow.ABAAABBA184 == ABAABAAB2229))
+				&& !(ABBAABBB2199 == BABABBAA1362.BABABAAA1366 && itrRow.DiagramItemID == ABAABAAB2229))
 			{
 				FoundRow = FindHelperRow(itrRow.BBBABAAA22);
 				if (!SelectedOnly || FoundRow.BBABBAAB37 == 1) 
@@ -139,7 +139,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 					if (ABABAAAB2221 == 0 && AAAABAAA2294(itrRow)) 
 					{
 						ABABAAAB2221 = itrRow.BBBABAAA22;
-						ABABAAAA2222 = itrRow.ABAAABBA184;
+						ABABAAAA2222 = itrRow.DiagramItemID;
 					} // if
 				} // if
 			} // foreach
@@ -263,7 +263,7 @@ private void BBAAABAB2361() // draw a box around item selected...
 				(ABBAABBA2200 != BAABBAAA4710.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, BABAABAB2137, BABAABAA2138, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
 			{
 				ABAAABBB2231 = itrRow.BBBABAAA22;
-				ABAAABBA2232 = itrRow.ABAAABBA184;
+				ABAAABBA2232 = itrRow.DiagramItemID;
 			} // if clicked on
 		} // if
 	} // foreach
@@ -290,7 +290,7 @@ if (ABAABBBA2224 != 0)
 			if (AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, BABAABAB2137, BABAABAA2138, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
 			{
 				ABAABBAB2225 = itrRow.BBBABAAA22;
-				ABAABABB2227 = itrRow.ABAAABBA184;
+				ABAABABB2227 = itrRow.DiagramItemID;
 			} // if clicked on
 		} // if
 	} // foreach
@@ -546,7 +546,7 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 			theRow.ABBABBBA1680 = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow GroupAssociate in BBABAAAA302.AAAABBAA4082) 
 			{
-				if (GroupAssociate.BABAABAB1625 == theRow.ABAAABBA184) 
+				if (GroupAssociate.BABAABAB1625 == theRow.DiagramItemID) 
 				{
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRowForAssociations = FindHelperRow(GroupAssociate.BBBABAAA22);
 					if (theRow.ABBABBAB1681 && (ushort) FindHelperRowForAssociations.BBBAABBA24 == 
@@ -638,7 +638,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAA
 {
     // The line stores both end items by id. Each end is filled only once, and the loop stops when
     // both have been found.
-    if (!FirstFound && theLine.BABAABBB1623 == FindObjectItrRow.ABAAABBA184) 
+    if (!FirstFound && theLine.BABAABBB1623 == FindObjectItrRow.DiagramItemID) 
     {
 	    // The effective width is the larger of the item width and the alternative width, when that
 	    // option is set.
@@ -680,7 +680,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAA
 	    FirstFound = true;
 	} // if firstitem
 
-	if (!SecondFound && theLine.BABAABBA1624 == FindObjectItrRow.ABAAABBA184) 
+	if (!SecondFound && theLine.BABAABBA1624 == FindObjectItrRow.DiagramItemID) 
 	{
 	    if ((!FindObjectItrRow.ABBABAAB1685) || (FindObjectItrRow.BAABBBAA1634 > FindObjectItrRow.ABABBAAB1701)) 
 	    {

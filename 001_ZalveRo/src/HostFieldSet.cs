@@ -400,19 +400,19 @@ namespace ZalveRo
 			{
 				Field_ImportFilterID.ShowRecord(RecordWantedHost.ImportFilterID, inAllowEdit);
 				Field_ConnectionServer.ShowRecord(RecordWantedHost.ConnectionServer, inAllowEdit);
-				Field_ConnectionServerAddress.ShowRecord(RecordWantedHost.ConnectionServerAddress, inAllowEdit);
+				Field_ConnectionServerAddress.ShowRecord(RecordWantedHost.BABBAAAA6222, inAllowEdit);
 				Field_ConnectionDatabase.ShowRecord(RecordWantedHost.ConnectionDatabase, inAllowEdit);
-				Field_ConnectionDatabaseName.ShowRecord(RecordWantedHost.ConnectionDatabaseName, inAllowEdit);
+				Field_ConnectionDatabaseName.ShowRecord(RecordWantedHost.BABABBBA6224, inAllowEdit);
 				Field_ConnectionElementSet.ShowRecord(RecordWantedHost.ConnectionElementSet, inAllowEdit);
-				Field_ConnectionPortIdentifier.ShowRecord(RecordWantedHost.ConnectionPortIdentifier, inAllowEdit);
-				Field_ConnectionRecordSyntax.ShowRecord(RecordWantedHost.ConnectionRecordSyntax, inAllowEdit);
+				Field_ConnectionPortIdentifier.ShowRecord(RecordWantedHost.BABABBAA6226, inAllowEdit);
+				Field_ConnectionRecordSyntax.ShowRecord(RecordWantedHost.BABABABB6227, inAllowEdit);
 				Field_ConnectionText.ShowRecord(RecordWantedHost.ConnectionText, inAllowEdit);
 				Field_ConnectionUseUserIdentifier.ShowRecord(RecordWantedHost.ConnectionUseUserIdentifier, inAllowEdit);
 				Field_ConnectionUsePassword.ShowRecord(RecordWantedHost.ConnectionUsePassword, inAllowEdit);
 				Field_ConnectionUseGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionUseGroupIdentifier, inAllowEdit);
 				Field_ConnectionUseCustom.ShowRecord(RecordWantedHost.ConnectionUseCustom, inAllowEdit);
-				Field_ConnectionUserIdentifierString.ShowRecord(RecordWantedHost.ConnectionUserIdentifierString, inAllowEdit);
-				Field_ConnectionPasswordString.ShowRecord(RecordWantedHost.ConnectionPasswordString, inAllowEdit);
+				Field_ConnectionUserIdentifierString.ShowRecord(RecordWantedHost.BABAABAB6233, inAllowEdit);
+				Field_ConnectionPasswordString.ShowRecord(RecordWantedHost.BABAABAA6234, inAllowEdit);
 				Field_ConnectionGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionGroupIdentifier, inAllowEdit);
 				Field_ConnectionCustomString.ShowRecord(RecordWantedHost.ConnectionCustomString, inAllowEdit);
 				Field_ConnectionBatchDownload.ShowRecord(RecordWantedHost.ConnectionBatchDownload, inAllowEdit);

@@ -810,7 +810,7 @@ namespace ZalveRo
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
 			// loaded, this line dereferences null.
-			theItemFieldSet.ToThis(CurrentItemRow.ItemID, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.ImageID, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ToolType)CurrentItemRow.ItemTypeKey, inAllowEdit);
+			theItemFieldSet.ToThis(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ToolType)CurrentItemRow.ItemTypeKey, inAllowEdit);
 	
 		} // DoShenanigens
 
@@ -982,7 +982,7 @@ namespace ZalveRo
 			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in DataPackage.TheItemTableOfThisItemType )
 			{
 				CurrentItemRow = IdThisTablesCurrenTtItemRow;
-				CurrentItemID = IdThisTablesCurrenTtItemRow.ItemID;
+				CurrentItemID = IdThisTablesCurrenTtItemRow.BBBABAAA22;
 				CurrentItemName = IdThisTablesCurrenTtItemRow.Name.Trim();
 
 				// Only the dates are subtracted, so the bracket counts calendar days whatever the
@@ -1035,7 +1035,7 @@ namespace ZalveRo
 						this.PageColours.Visible		  = IdThisTablesCurrenTtItemRow.HasColours;
 					}
 
-					ItemSheetItemTypeToolTipText = IdThisTablesCurrenTtItemRow.ItemTypeName.ToString().Trim();
+					ItemSheetItemTypeToolTipText = IdThisTablesCurrenTtItemRow.BBBAABAB25.ToString().Trim();
 
 					// Only the first matching type row is used. If none matches, page visibility
 					// and the status text stay as set for the previous item.

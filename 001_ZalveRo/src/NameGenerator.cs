@@ -83,7 +83,7 @@ public class NameGenerator : ComponentML {
 			foreach ( vItemTypeDataSet.AABAAABA2780 itemTypeRow in inItemTypeView ) {
 				// Both sides are cast to ushort, so only the low 16 bits of each type ID take part
 				// in the match.
-				if ( (ushort) itemTypeRow.ItemTypeID == (ushort) inRelationshipItemTypeID ) {
+				if ( (ushort) itemTypeRow.BBBAABBA24 == (ushort) inRelationshipItemTypeID ) {
 					foundEntry = true;
 					// The row's trimmed CreateString is the default. It stands when both IDs are
 					// zero, or when the type has no case in the switch below.

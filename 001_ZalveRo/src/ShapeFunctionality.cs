@@ -2406,18 +2406,18 @@ namespace ZalveRo
 		private void theNavigator_NewbieNode(object inSender, System.Windows.Forms.TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, System.EventArgs e)
 		{
 			theDesigner.BABAABAB345(inTreeNode, invBrowserRow, inAllowEdit);
-			if (theNavigator.BBBBABBA264((ABBABBBA3728) invBrowserRow.BBBAABBA24))
+			if (theNavigator.BBBBABBA264((ABBABBBA3728) invBrowserRow.ItemTypeID))
 			{
-				theDesigner.ABAAABBB695(invBrowserRow.BBBABAAA22, inTreeNode.Text.Trim(), inTreeNode.FullPath.Trim().Replace("\\", "] ["), false, true, "");
+				theDesigner.ABAAABBB695(invBrowserRow.ItemID, inTreeNode.Text.Trim(), inTreeNode.FullPath.Trim().Replace("\\", "] ["), false, true, "");
 				this.Text = FormatCaption(inTreeNode.FullPath.Trim());
 
 				// These flags compare against raw item type numbers 5, 4, 7, 8 and 6. They change
 				// only when the selected node is a diagram.
-				theDesignerIsClass             = invBrowserRow.BBBAABBA24 == 5;
-				theDesignerIsPackage           = invBrowserRow.BBBAABBA24 == 4;
-				theDesignerIsUseCase           = invBrowserRow.BBBAABBA24 == 7;
-				theDesignerIsComponentDiagram  = invBrowserRow.BBBAABBA24 == 8;
-				theDesignerIsDeploymentDiagram = invBrowserRow.BBBAABBA24 == 6;
+				theDesignerIsClass             = invBrowserRow.ItemTypeID == 5;
+				theDesignerIsPackage           = invBrowserRow.ItemTypeID == 4;
+				theDesignerIsUseCase           = invBrowserRow.ItemTypeID == 7;
+				theDesignerIsComponentDiagram  = invBrowserRow.ItemTypeID == 8;
+				theDesignerIsDeploymentDiagram = invBrowserRow.ItemTypeID == 6;
 			}
 		}
 		private void theNavigator_AskForPlace(object sender, System.EventArgs e)

@@ -1045,7 +1045,7 @@ namespace ZalveRo {
 			}
 
 			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in theUniverseTable.theItemTypeTable) {
-				if ((ushort)currentItemTypeRow.ItemTypeID == (ushort)inItemType) {
+				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
 					targetItemBrowserRecord.LoadedCaption = theResourceManager.GetString("ShouldBeLoadedCaption", theCultureInfo);
 					targetItemBrowserRecord.ItemClassID = currentItemTypeRow.ItemClassID;
@@ -1067,9 +1067,9 @@ namespace ZalveRo {
 			System.Diagnostics.Trace.Assert(theUniverseTable.theStereotypeTable.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
 
 			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in theUniverseTable.theStereotypeTable) {
-				if (currentStereotypeRow.StereotypeID == inStereotypeID) {
+				if (currentStereotypeRow.BBBAABAA26 == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
-					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.StereotypeName;
+					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.BBBAAABB27;
 					break;
 				}
 			}

@@ -503,7 +503,7 @@ namespace ZalveRo {
 			// field shown.
 			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in theTables.tUseCase) {
 				// Interface to the Data record here
-				Field_Abstract.LoadPageCurrentSelection(DataRecord.Abstract, inAllowEdit);
+				Field_Abstract.LoadPageCurrentSelection(DataRecord.ABABBBAB161, inAllowEdit);
 				Field_AlternateFlow01.LoadPageCurrentSelection(DataRecord.AlternateFlow01, inAllowEdit);
 				Field_AlternateFlow02.LoadPageCurrentSelection(DataRecord.AlternateFlow02, inAllowEdit);
 				Field_AlternateFlow03.LoadPageCurrentSelection(DataRecord.AlternateFlow03, inAllowEdit);

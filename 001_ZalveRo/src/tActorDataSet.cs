@@ -95,22 +95,10 @@ namespace ZalveRo
 				set { this["VisibilityID"] = value; }
 			}
 
-			public int ABBAAABA156
-			{
-				get { return (int)this["ClassTypeID"]; }
-				set { this["ClassTypeID"] = value; }
-			}
-
 			public int ClassTypeID
 			{
 				get { return (int)this["ClassTypeID"]; }
 				set { this["ClassTypeID"] = value; }
-			}
-
-			public int ABBAAAAA158
-			{
-				get { return (int)this["MultiplicityID"]; }
-				set { this["MultiplicityID"] = value; }
 			}
 
 			public int MultiplicityID
@@ -119,22 +107,10 @@ namespace ZalveRo
 				set { this["MultiplicityID"] = value; }
 			}
 
-			public int ABABBBBB159
-			{
-				get { return (int)this["ConcurrencyID"]; }
-				set { this["ConcurrencyID"] = value; }
-			}
-
 			public int ConcurrencyID
 			{
 				get { return (int)this["ConcurrencyID"]; }
 				set { this["ConcurrencyID"] = value; }
-			}
-
-			public int ABABBBBA160
-			{
-				get { return (int)this["SpaceSetting"]; }
-				set { this["SpaceSetting"] = value; }
 			}
 
 			public int SpaceSetting
@@ -143,34 +119,16 @@ namespace ZalveRo
 				set { this["SpaceSetting"] = value; }
 			}
 
-			public bool ABABBBAB161
-			{
-				get { return (bool)this["Abstract"]; }
-				set { this["Abstract"] = value; }
-			}
-
 			public bool Abstract
 			{
 				get { return (bool)this["Abstract"]; }
 				set { this["Abstract"] = value; }
 			}
 
-			public bool ABABBBAA162
-			{
-				get { return (bool)this["ShowInherited"]; }
-				set { this["ShowInherited"] = value; }
-			}
-
 			public bool ShowInherited
 			{
 				get { return (bool)this["ShowInherited"]; }
 				set { this["ShowInherited"] = value; }
-			}
-
-			public bool ABABBABB163
-			{
-				get { return (bool)this["Persistent"]; }
-				set { this["Persistent"] = value; }
 			}
 
 			public bool Persistent

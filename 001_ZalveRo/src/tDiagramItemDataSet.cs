@@ -84,12 +84,6 @@ namespace ZalveRo
 			{
 			}
 
-			public int ABAAABBA184
-			{
-				get { return (int)this["DiagramItemID"]; }
-				set { this["DiagramItemID"] = value; }
-			}
-
 			public int DiagramItemID
 			{
 				get { return (int)this["DiagramItemID"]; }
@@ -108,12 +102,6 @@ namespace ZalveRo
 				set { this["ItemID"] = value; }
 			}
 
-			public int ItemID
-			{
-				get { return (int)this["ItemID"]; }
-				set { this["ItemID"] = value; }
-			}
-
 			public int X
 			{
 				get { return (int)this["X"]; }
@@ -127,12 +115,6 @@ namespace ZalveRo
 			}
 
 			public int BAABBBAA1634
-			{
-				get { return (int)this["Width"]; }
-				set { this["Width"] = value; }
-			}
-
-			public int Width
 			{
 				get { return (int)this["Width"]; }
 				set { this["Width"] = value; }

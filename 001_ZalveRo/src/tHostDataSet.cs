@@ -94,6 +94,12 @@ namespace ZalveRo
 				set { this["ItemID"] = value; }
 			}
 
+			public string BABBAAAB6221
+			{
+				get { return (string)this["ConnectionServer"]; }
+				set { this["ConnectionServer"] = value; }
+			}
+
 			public string ConnectionServer
 			{
 				get { return (string)this["ConnectionServer"]; }
@@ -106,10 +112,10 @@ namespace ZalveRo
 				set { this["ConnectionServerAddress"] = value; }
 			}
 
-			public string ConnectionServerAddress
+			public string BABABBBB6223
 			{
-				get { return (string)this["ConnectionServerAddress"]; }
-				set { this["ConnectionServerAddress"] = value; }
+				get { return (string)this["ConnectionDatabase"]; }
+				set { this["ConnectionDatabase"] = value; }
 			}
 
 			public string ConnectionDatabase
@@ -124,10 +130,10 @@ namespace ZalveRo
 				set { this["ConnectionDatabaseName"] = value; }
 			}
 
-			public string ConnectionDatabaseName
+			public string BABABBAB6225
 			{
-				get { return (string)this["ConnectionDatabaseName"]; }
-				set { this["ConnectionDatabaseName"] = value; }
+				get { return (string)this["ConnectionElementSet"]; }
+				set { this["ConnectionElementSet"] = value; }
 			}
 
 			public string ConnectionElementSet
@@ -148,19 +154,7 @@ namespace ZalveRo
 				set { this["ConnectionPortIdentifier"] = value; }
 			}
 
-			public string ConnectionPortIdentifier
-			{
-				get { return (string)this["ConnectionPortIdentifier"]; }
-				set { this["ConnectionPortIdentifier"] = value; }
-			}
-
 			public string BABAABAB6233
-			{
-				get { return (string)this["ConnectionUserIdentifierString"]; }
-				set { this["ConnectionUserIdentifierString"] = value; }
-			}
-
-			public string ConnectionUserIdentifierString
 			{
 				get { return (string)this["ConnectionUserIdentifierString"]; }
 				set { this["ConnectionUserIdentifierString"] = value; }
@@ -172,16 +166,22 @@ namespace ZalveRo
 				set { this["ConnectionPasswordString"] = value; }
 			}
 
-			public string ConnectionPasswordString
+			public string BABAAABB6235
 			{
-				get { return (string)this["ConnectionPasswordString"]; }
-				set { this["ConnectionPasswordString"] = value; }
+				get { return (string)this["ConnectionGroupIdentifier"]; }
+				set { this["ConnectionGroupIdentifier"] = value; }
 			}
 
 			public string ConnectionGroupIdentifier
 			{
 				get { return (string)this["ConnectionGroupIdentifier"]; }
 				set { this["ConnectionGroupIdentifier"] = value; }
+			}
+
+			public string BABAAABA6236
+			{
+				get { return (string)this["ConnectionCustomString"]; }
+				set { this["ConnectionCustomString"] = value; }
 			}
 
 			public string ConnectionCustomString
@@ -196,16 +196,16 @@ namespace ZalveRo
 				set { this["ConnectionRecordSyntax"] = value; }
 			}
 
-			public int ConnectionRecordSyntax
-			{
-				get { return (int)this["ConnectionRecordSyntax"]; }
-				set { this["ConnectionRecordSyntax"] = value; }
-			}
-
 			public bool ConnectionBatchDownload
 			{
 				get { return (bool)this["ConnectionBatchDownload"]; }
 				set { this["ConnectionBatchDownload"] = value; }
+			}
+
+			public bool BABABAAB6229
+			{
+				get { return (bool)this["ConnectionUseUserIdentifier"]; }
+				set { this["ConnectionUseUserIdentifier"] = value; }
 			}
 
 			public bool ConnectionUseUserIdentifier
@@ -214,16 +214,34 @@ namespace ZalveRo
 				set { this["ConnectionUseUserIdentifier"] = value; }
 			}
 
+			public bool BABABAAA6230
+			{
+				get { return (bool)this["ConnectionUsePassword"]; }
+				set { this["ConnectionUsePassword"] = value; }
+			}
+
 			public bool ConnectionUsePassword
 			{
 				get { return (bool)this["ConnectionUsePassword"]; }
 				set { this["ConnectionUsePassword"] = value; }
 			}
 
+			public bool BABAABBB6231
+			{
+				get { return (bool)this["ConnectionUseGroupIdentifier"]; }
+				set { this["ConnectionUseGroupIdentifier"] = value; }
+			}
+
 			public bool ConnectionUseGroupIdentifier
 			{
 				get { return (bool)this["ConnectionUseGroupIdentifier"]; }
 				set { this["ConnectionUseGroupIdentifier"] = value; }
+			}
+
+			public bool BABAABBA6232
+			{
+				get { return (bool)this["ConnectionUseCustom"]; }
+				set { this["ConnectionUseCustom"] = value; }
 			}
 
 			public bool ConnectionUseCustom

@@ -123,22 +123,10 @@ namespace ZalveRo
 				set { this["ItemID"] = value; }
 			}
 
-			public string AABBAAAA2510
-			{
-				get { return (string)this["BasedUpon"]; }
-				set { this["BasedUpon"] = value; }
-			}
-
 			public string BasedUpon
 			{
 				get { return (string)this["BasedUpon"]; }
 				set { this["BasedUpon"] = value; }
-			}
-
-			public string AABABBBB2511
-			{
-				get { return (string)this["Category"]; }
-				set { this["Category"] = value; }
 			}
 
 			public string Category
@@ -151,12 +139,6 @@ namespace ZalveRo
 			{
 				get { return (string)this["Comments"]; }
 				set { this["Comments"] = value; }
-			}
-
-			public string AABABBBA2512
-			{
-				get { return (string)this["Limitations"]; }
-				set { this["Limitations"] = value; }
 			}
 
 			public string Limitations

@@ -62,6 +62,35 @@ namespace ZalveRo
 				Columns.Add("TextColourG", typeof(short));
 				Columns.Add("TextColourB", typeof(short));
 				Columns.Add("PenWidth", typeof(short));
+				Columns.Add("Depth", typeof(int));
+				Columns.Add("UseTextColour", typeof(bool));
+				Columns.Add("LineColourFillType", typeof(byte));
+				Columns.Add("LineColourAto", typeof(short));
+				Columns.Add("LineColourRto", typeof(short));
+				Columns.Add("LineColourGto", typeof(short));
+				Columns.Add("LineColourBto", typeof(short));
+				Columns.Add("LineColourGradientAngle", typeof(int));
+				Columns.Add("LineColourTextureImageID", typeof(int));
+				Columns.Add("LineColourTextureZoomFactor", typeof(int));
+				Columns.Add("LineColourTextureWrapType", typeof(int));
+				Columns.Add("FillColourFillType", typeof(byte));
+				Columns.Add("FillColourAto", typeof(short));
+				Columns.Add("FillColourRto", typeof(short));
+				Columns.Add("FillColourGto", typeof(short));
+				Columns.Add("FillColourBto", typeof(short));
+				Columns.Add("FillColourGradientAngle", typeof(int));
+				Columns.Add("FillColourTextureImageID", typeof(int));
+				Columns.Add("FillColourTextureZoomFactor", typeof(int));
+				Columns.Add("FillColourTextureWrapType", typeof(int));
+				Columns.Add("TextColourFillType", typeof(byte));
+				Columns.Add("TextColourAto", typeof(short));
+				Columns.Add("TextColourRto", typeof(short));
+				Columns.Add("TextColourGto", typeof(short));
+				Columns.Add("TextColourBto", typeof(short));
+				Columns.Add("TextColourGradientAngle", typeof(int));
+				Columns.Add("TextColourTextureImageID", typeof(int));
+				Columns.Add("TextColourTextureZoomFactor", typeof(int));
+				Columns.Add("TextColourTextureWrapType", typeof(int));
 				Columns["ItemID"].AutoIncrement = true;
 				Columns["ItemID"].AutoIncrementSeed = -1;
 				Columns["ItemID"].AutoIncrementStep = -1;
@@ -116,12 +145,6 @@ namespace ZalveRo
 				set { this["ItemID"] = value; }
 			}
 
-			public int ItemID
-			{
-				get { return (int)this["ItemID"]; }
-				set { this["ItemID"] = value; }
-			}
-
 			public int BBBAABBB23
 			{
 				get { return (int)this["ParentItemID"]; }
@@ -147,12 +170,6 @@ namespace ZalveRo
 			}
 
 			public int BABBAABA1612
-			{
-				get { return (int)this["ImageID"]; }
-				set { this["ImageID"] = value; }
-			}
-
-			public int ImageID
 			{
 				get { return (int)this["ImageID"]; }
 				set { this["ImageID"] = value; }
@@ -254,6 +271,18 @@ namespace ZalveRo
 				set { this["FontStrikeThrough"] = value; }
 			}
 
+			public bool BAABBABA1636
+			{
+				get { return (bool)this["UseLineColour"]; }
+				set { this["UseLineColour"] = value; }
+			}
+
+			public bool BAAABBAA1650
+			{
+				get { return (bool)this["UseFillColour"]; }
+				set { this["UseFillColour"] = value; }
+			}
+
 			public short LineColourA
 			{
 				get { return (short)this["LineColourA"]; }
@@ -324,6 +353,186 @@ namespace ZalveRo
 			{
 				get { return (short)this["TextColourB"]; }
 				set { this["TextColourB"] = value; }
+			}
+
+			public short ABBBAAAB1677
+			{
+				get { return (short)this["PenWidth"]; }
+				set { this["PenWidth"] = value; }
+			}
+
+			public int BAABBABB1635
+			{
+				get { return (int)this["Depth"]; }
+				set { this["Depth"] = value; }
+			}
+
+			public bool BBABAABB3883
+			{
+				get { return (bool)this["UseTextColour"]; }
+				set { this["UseTextColour"] = value; }
+			}
+
+			public byte LineColourFillType
+			{
+				get { return (byte)this["LineColourFillType"]; }
+				set { this["LineColourFillType"] = value; }
+			}
+
+			public short LineColourAto
+			{
+				get { return (short)this["LineColourAto"]; }
+				set { this["LineColourAto"] = value; }
+			}
+
+			public short LineColourRto
+			{
+				get { return (short)this["LineColourRto"]; }
+				set { this["LineColourRto"] = value; }
+			}
+
+			public short LineColourGto
+			{
+				get { return (short)this["LineColourGto"]; }
+				set { this["LineColourGto"] = value; }
+			}
+
+			public short LineColourBto
+			{
+				get { return (short)this["LineColourBto"]; }
+				set { this["LineColourBto"] = value; }
+			}
+
+			public int LineColourGradientAngle
+			{
+				get { return (int)this["LineColourGradientAngle"]; }
+				set { this["LineColourGradientAngle"] = value; }
+			}
+
+			public int LineColourTextureImageID
+			{
+				get { return (int)this["LineColourTextureImageID"]; }
+				set { this["LineColourTextureImageID"] = value; }
+			}
+
+			public int LineColourTextureZoomFactor
+			{
+				get { return (int)this["LineColourTextureZoomFactor"]; }
+				set { this["LineColourTextureZoomFactor"] = value; }
+			}
+
+			public int LineColourTextureWrapType
+			{
+				get { return (int)this["LineColourTextureWrapType"]; }
+				set { this["LineColourTextureWrapType"] = value; }
+			}
+
+			public byte FillColourFillType
+			{
+				get { return (byte)this["FillColourFillType"]; }
+				set { this["FillColourFillType"] = value; }
+			}
+
+			public short FillColourAto
+			{
+				get { return (short)this["FillColourAto"]; }
+				set { this["FillColourAto"] = value; }
+			}
+
+			public short FillColourRto
+			{
+				get { return (short)this["FillColourRto"]; }
+				set { this["FillColourRto"] = value; }
+			}
+
+			public short FillColourGto
+			{
+				get { return (short)this["FillColourGto"]; }
+				set { this["FillColourGto"] = value; }
+			}
+
+			public short FillColourBto
+			{
+				get { return (short)this["FillColourBto"]; }
+				set { this["FillColourBto"] = value; }
+			}
+
+			public int FillColourGradientAngle
+			{
+				get { return (int)this["FillColourGradientAngle"]; }
+				set { this["FillColourGradientAngle"] = value; }
+			}
+
+			public int FillColourTextureImageID
+			{
+				get { return (int)this["FillColourTextureImageID"]; }
+				set { this["FillColourTextureImageID"] = value; }
+			}
+
+			public int FillColourTextureZoomFactor
+			{
+				get { return (int)this["FillColourTextureZoomFactor"]; }
+				set { this["FillColourTextureZoomFactor"] = value; }
+			}
+
+			public int FillColourTextureWrapType
+			{
+				get { return (int)this["FillColourTextureWrapType"]; }
+				set { this["FillColourTextureWrapType"] = value; }
+			}
+
+			public byte TextColourFillType
+			{
+				get { return (byte)this["TextColourFillType"]; }
+				set { this["TextColourFillType"] = value; }
+			}
+
+			public short TextColourAto
+			{
+				get { return (short)this["TextColourAto"]; }
+				set { this["TextColourAto"] = value; }
+			}
+
+			public short TextColourRto
+			{
+				get { return (short)this["TextColourRto"]; }
+				set { this["TextColourRto"] = value; }
+			}
+
+			public short TextColourGto
+			{
+				get { return (short)this["TextColourGto"]; }
+				set { this["TextColourGto"] = value; }
+			}
+
+			public short TextColourBto
+			{
+				get { return (short)this["TextColourBto"]; }
+				set { this["TextColourBto"] = value; }
+			}
+
+			public int TextColourGradientAngle
+			{
+				get { return (int)this["TextColourGradientAngle"]; }
+				set { this["TextColourGradientAngle"] = value; }
+			}
+
+			public int TextColourTextureImageID
+			{
+				get { return (int)this["TextColourTextureImageID"]; }
+				set { this["TextColourTextureImageID"] = value; }
+			}
+
+			public int TextColourTextureZoomFactor
+			{
+				get { return (int)this["TextColourTextureZoomFactor"]; }
+				set { this["TextColourTextureZoomFactor"] = value; }
+			}
+
+			public int TextColourTextureWrapType
+			{
+				get { return (int)this["TextColourTextureWrapType"]; }
+				set { this["TextColourTextureWrapType"] = value; }
 			}
 		}
 	}

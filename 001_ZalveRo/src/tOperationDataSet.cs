@@ -87,34 +87,16 @@ namespace ZalveRo
 				set { this["ItemID"] = value; }
 			}
 
-			public int AAAABBBB1775
-			{
-				get { return (int)this["ReturnTypeClassificationID"]; }
-				set { this["ReturnTypeClassificationID"] = value; }
-			}
-
 			public int ReturnTypeClassificationID
 			{
 				get { return (int)this["ReturnTypeClassificationID"]; }
 				set { this["ReturnTypeClassificationID"] = value; }
 			}
 
-			public int ABABBBBB159
-			{
-				get { return (int)this["ConcurrencyID"]; }
-				set { this["ConcurrencyID"] = value; }
-			}
-
 			public int ConcurrencyID
 			{
 				get { return (int)this["ConcurrencyID"]; }
 				set { this["ConcurrencyID"] = value; }
-			}
-
-			public string AAAABBAB1777
-			{
-				get { return (string)this["ReturnType"]; }
-				set { this["ReturnType"] = value; }
 			}
 
 			public string ReturnType

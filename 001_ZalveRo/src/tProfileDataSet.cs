@@ -119,6 +119,84 @@ namespace ZalveRo
 				get { return (bool)this["SendReportsToOperatingSystemFlag"]; }
 				set { this["SendReportsToOperatingSystemFlag"] = value; }
 			}
+
+			public short BAABBAAA1638
+			{
+				get { return (short)this["LineColourA"]; }
+				set { this["LineColourA"] = value; }
+			}
+
+			public short BAABABBB1639
+			{
+				get { return (short)this["LineColourR"]; }
+				set { this["LineColourR"] = value; }
+			}
+
+			public short BAABABBA1640
+			{
+				get { return (short)this["LineColourG"]; }
+				set { this["LineColourG"] = value; }
+			}
+
+			public short BAABABAB1641
+			{
+				get { return (short)this["LineColourB"]; }
+				set { this["LineColourB"] = value; }
+			}
+
+			public short BAAABABA1652
+			{
+				get { return (short)this["FillColourA"]; }
+				set { this["FillColourA"] = value; }
+			}
+
+			public short BAAABAAB1653
+			{
+				get { return (short)this["FillColourR"]; }
+				set { this["FillColourR"] = value; }
+			}
+
+			public short BAAABAAA1654
+			{
+				get { return (short)this["FillColourG"]; }
+				set { this["FillColourG"] = value; }
+			}
+
+			public short BAAAABBB1655
+			{
+				get { return (short)this["FillColourB"]; }
+				set { this["FillColourB"] = value; }
+			}
+
+			public short ABBBBBAB1665
+			{
+				get { return (short)this["TextColourA"]; }
+				set { this["TextColourA"] = value; }
+			}
+
+			public short ABBBBBAA1666
+			{
+				get { return (short)this["TextColourR"]; }
+				set { this["TextColourR"] = value; }
+			}
+
+			public short ABBBBABB1667
+			{
+				get { return (short)this["TextColourG"]; }
+				set { this["TextColourG"] = value; }
+			}
+
+			public short ABBBBABA1668
+			{
+				get { return (short)this["TextColourB"]; }
+				set { this["TextColourB"] = value; }
+			}
+
+			public short ABBBAAAB1677
+			{
+				get { return (short)this["PenWidth"]; }
+				set { this["PenWidth"] = value; }
+			}
 		}
 	}
 }

@@ -85,12 +85,6 @@ namespace ZalveRo
 				set { this["ItemID"] = value; }
 			}
 
-			public int BBBAABBA24
-			{
-				get { return (int)this["ItemTypeID"]; }
-				set { this["ItemTypeID"] = value; }
-			}
-
 			public int ItemTypeID
 			{
 				get { return (int)this["ItemTypeID"]; }

@@ -25,8 +25,8 @@ namespace ZalveRo
 			{
 				Columns.Add("UseCaseID", typeof(int));
 				Columns.Add("ItemID", typeof(int));
-				Columns.Add("Rank", typeof(int));
 				Columns.Add("MainActorItemID", typeof(int));
+				Columns.Add("Rank", typeof(string));
 				Columns.Add("Abstract", typeof(bool));
 				Columns.Add("AsIs", typeof(bool));
 				Columns.Add("ToBe", typeof(bool));
@@ -91,25 +91,19 @@ namespace ZalveRo
 				set { this["ItemID"] = value; }
 			}
 
-			public int Rank
-			{
-				get { return (int)this["Rank"]; }
-				set { this["Rank"] = value; }
-			}
-
 			public int MainActorItemID
 			{
 				get { return (int)this["MainActorItemID"]; }
 				set { this["MainActorItemID"] = value; }
 			}
 
-			public bool ABABBBAB161
+			public string Rank
 			{
-				get { return (bool)this["Abstract"]; }
-				set { this["Abstract"] = value; }
+				get { return (string)this["Rank"]; }
+				set { this["Rank"] = value; }
 			}
 
-			public bool Abstract
+			public bool ABABBBAB161
 			{
 				get { return (bool)this["Abstract"]; }
 				set { this["Abstract"] = value; }
@@ -119,6 +113,12 @@ namespace ZalveRo
 			{
 				get { return (bool)this["AsIs"]; }
 				set { this["AsIs"] = value; }
+			}
+
+			public bool ToBe
+			{
+				get { return (bool)this["ToBe"]; }
+				set { this["ToBe"] = value; }
 			}
 
 			public string PreConditions

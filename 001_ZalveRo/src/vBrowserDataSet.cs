@@ -70,22 +70,10 @@ namespace ZalveRo
 			{
 			}
 
-			public int BBBABAAA22
-			{
-				get { return (int)this["ItemID"]; }
-				set { this["ItemID"] = value; }
-			}
-
 			public int ItemID
 			{
 				get { return (int)this["ItemID"]; }
 				set { this["ItemID"] = value; }
-			}
-
-			public int BBBAABBB23
-			{
-				get { return (int)this["ParentItemID"]; }
-				set { this["ParentItemID"] = value; }
 			}
 
 			public int ParentItemID
@@ -94,22 +82,10 @@ namespace ZalveRo
 				set { this["ParentItemID"] = value; }
 			}
 
-			public int BBBAABBA24
-			{
-				get { return (int)this["ItemTypeID"]; }
-				set { this["ItemTypeID"] = value; }
-			}
-
 			public int ItemTypeID
 			{
 				get { return (int)this["ItemTypeID"]; }
 				set { this["ItemTypeID"] = value; }
-			}
-
-			public int BBBAABAA26
-			{
-				get { return (int)this["StereotypeID"]; }
-				set { this["StereotypeID"] = value; }
 			}
 
 			public int StereotypeID

@@ -77,19 +77,7 @@ namespace ZalveRo
 				set { this["ItemTypeID"] = value; }
 			}
 
-			public int ItemTypeID
-			{
-				get { return (int)this["ItemTypeID"]; }
-				set { this["ItemTypeID"] = value; }
-			}
-
 			public string BBBAABAB25
-			{
-				get { return (string)this["ItemTypeName"]; }
-				set { this["ItemTypeName"] = value; }
-			}
-
-			public string ItemTypeName
 			{
 				get { return (string)this["ItemTypeName"]; }
 				set { this["ItemTypeName"] = value; }

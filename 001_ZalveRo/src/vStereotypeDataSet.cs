@@ -66,12 +66,6 @@ namespace ZalveRo
 				set { this["StereotypeID"] = value; }
 			}
 
-			public int StereotypeID
-			{
-				get { return (int)this["StereotypeID"]; }
-				set { this["StereotypeID"] = value; }
-			}
-
 			public int BBBAABBA24
 			{
 				get { return (int)this["ItemTypeID"]; }
@@ -79,12 +73,6 @@ namespace ZalveRo
 			}
 
 			public string BBBAAABB27
-			{
-				get { return (string)this["StereotypeName"]; }
-				set { this["StereotypeName"] = value; }
-			}
-
-			public string StereotypeName
 			{
 				get { return (string)this["StereotypeName"]; }
 				set { this["StereotypeName"] = value; }
