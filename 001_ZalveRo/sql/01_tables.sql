@@ -204,6 +204,9 @@ CREATE TABLE [tDiagram] (
 	[VersionMajor] int DEFAULT 0,
 	[VersionMinor] int DEFAULT 0,
 	[LastSave] datetime NULL,
+	[AuthorItemID] int DEFAULT 0,
+	[Language] varchar(255) DEFAULT '',
+	[GeneratedDescription] text DEFAULT '',
 	[SourceID] int DEFAULT 0,
 	[OriginalID] int DEFAULT 0
 )
@@ -241,6 +244,7 @@ CREATE TABLE [tLink] (
 	[ItemID] int DEFAULT 0,
 	[FromItemID] int DEFAULT 0,
 	[ToItemID] int DEFAULT 0,
+	[Derived] bit DEFAULT 0,
 	[TransitionSendArguments] varchar(255) DEFAULT '',
 	[TransitionSendEvent] varchar(255) DEFAULT '',
 	[TransitionSendTarget] varchar(255) DEFAULT '',
@@ -730,6 +734,7 @@ GO
 CREATE TABLE [tURL] (
 	[URLID] int IDENTITY(1,1) PRIMARY KEY,
 	[ItemID] int DEFAULT 0,
+	[URL] varchar(255) DEFAULT '',
 	[SourceID] int DEFAULT 0,
 	[OriginalID] int DEFAULT 0
 )

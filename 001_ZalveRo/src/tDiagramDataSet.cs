@@ -42,6 +42,9 @@ namespace ZalveRo
 				Columns.Add("VersionMajor", typeof(int));
 				Columns.Add("VersionMinor", typeof(int));
 				Columns.Add("LastSave", typeof(System.DateTime));
+				Columns.Add("AuthorItemID", typeof(int));
+				Columns.Add("Language", typeof(string));
+				Columns.Add("GeneratedDescription", typeof(string));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
 				Columns["DiagramID"].AutoIncrement = true;
@@ -162,6 +165,24 @@ namespace ZalveRo
 			{
 				get { return (System.DateTime)this["LastSave"]; }
 				set { this["LastSave"] = value; }
+			}
+
+			public int BABBBABA3908
+			{
+				get { return (int)this["AuthorItemID"]; }
+				set { this["AuthorItemID"] = value; }
+			}
+
+			public string BABBBAAB3909
+			{
+				get { return (string)this["Language"]; }
+				set { this["Language"] = value; }
+			}
+
+			public string BABBBBBA3904
+			{
+				get { return (string)this["GeneratedDescription"]; }
+				set { this["GeneratedDescription"] = value; }
 			}
 
 			public int ABBABAAB149

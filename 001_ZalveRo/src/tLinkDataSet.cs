@@ -27,6 +27,7 @@ namespace ZalveRo
 				Columns.Add("ItemID", typeof(int));
 				Columns.Add("FromItemID", typeof(int));
 				Columns.Add("ToItemID", typeof(int));
+				Columns.Add("Derived", typeof(bool));
 				Columns.Add("TransitionSendArguments", typeof(string));
 				Columns.Add("TransitionSendEvent", typeof(string));
 				Columns.Add("TransitionSendTarget", typeof(string));
@@ -81,6 +82,12 @@ namespace ZalveRo
 			{
 				get { return (int)this["ToItemID"]; }
 				set { this["ToItemID"] = value; }
+			}
+
+			public bool AAAABABB1779
+			{
+				get { return (bool)this["Derived"]; }
+				set { this["Derived"] = value; }
 			}
 
 			public string TransitionSendArguments

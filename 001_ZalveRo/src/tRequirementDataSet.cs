@@ -212,6 +212,12 @@ namespace ZalveRo
 				set { this["BusinessImpactOfNotDoing"] = value; }
 			}
 
+			public string BBBABBBB3343
+			{
+				get { return (string)this["ProjectImpactOfNotDoing"]; }
+				set { this["ProjectImpactOfNotDoing"] = value; }
+			}
+
 			public string BBBABABB3347
 			{
 				get { return (string)this["CustomerImpactOfNotDoing"]; }

@@ -25,6 +25,7 @@ namespace ZalveRo
 			{
 				Columns.Add("URLID", typeof(int));
 				Columns.Add("ItemID", typeof(int));
+				Columns.Add("URL", typeof(string));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
 				Columns["URLID"].AutoIncrement = true;
@@ -64,6 +65,12 @@ namespace ZalveRo
 			{
 				get { return (int)this["ItemID"]; }
 				set { this["ItemID"] = value; }
+			}
+
+			public string BAABBAAA3174
+			{
+				get { return (string)this["URL"]; }
+				set { this["URL"] = value; }
 			}
 
 			public int ABBABAAB149
