@@ -8,7 +8,7 @@ namespace ZalveRo {
 /// <summary>
 /// Panel that edits a single citation style record across tabs for sort order, author names, author
 /// lists, numbering and ambiguous citations. Controls are loaded from one row of
-/// BBABAAAA302.AABBAABB5579, and each edit is passed on by column name through AAABABAB1513.
+/// BBABAAAA302.theCitationStyleTable, and each edit is passed on by column name through AAABABAB1513.
 /// </summary>
 public class AAAABAAB5365 : AAABBABB1507
 	{
@@ -968,47 +968,47 @@ public class AAAABAAB5365 : AAABBABB1507
 			//
 			// Load Ticks 
 			//
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			//
 			// Send Data 
 			//
-			switch (inSendTableInstruction.BAAAABBB5495) {
+			switch (inSendTableInstruction.theTable) {
 				// The style record itself. AAAAABBB1527 asks for it with an item filter and
 				// expects this table to hold exactly one row afterwards.
 				case BABBBAAA4166.ABBAABBB4247:
-					BBABAAAA302.AABBAABB5579 = inSendTableInstruction.AABBAABB5579;
+					BBABAAAA302.theCitationStyleTable = inSendTableInstruction.theCitationStyleTable;
 					break;
 				case BABBBAAA4166.ABABBAAA4262:
-					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+					BBABAAAA302.theLookupTable32 = inSendTableInstruction.theLookupTable32;
 					break;
 				case BABBBAAA4166.ABABABBB4263:
-					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+					BBABAAAA302.theLookupTable33 = inSendTableInstruction.theLookupTable33;
 					break;
 				case BABBBAAA4166.ABABABAB4265:
-					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+					BBABAAAA302.theLookupTable35 = inSendTableInstruction.theLookupTable35;
 					break;
 				case BABBBAAA4166.ABABABBA4264:
-					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+					BBABAAAA302.theLookupTable34 = inSendTableInstruction.theLookupTable34;
 					break;
 				case BABBBAAA4166.ABABABAA4266:
-					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+					BBABAAAA302.theLookupTable36 = inSendTableInstruction.theLookupTable36;
 					break;
 				case BABBBAAA4166.ABABAABA4268:
-					BBABAAAA302.AAABBBBA5600 = inSendTableInstruction.AAABBBBA5600;
+					BBABAAAA302.theLookupTable38 = inSendTableInstruction.theLookupTable38;
 					break;
 				case BABBBAAA4166.ABABAAAB4269:
-					BBABAAAA302.AAABBBAB5601 = inSendTableInstruction.AAABBBAB5601;
+					BBABAAAA302.theLookupTable39 = inSendTableInstruction.theLookupTable39;
 					break;
 				case BABBBAAA4166.ABABAAAA4270:
-					BBABAAAA302.AAABBBAA5602 = inSendTableInstruction.AAABBBAA5602;
+					BBABAAAA302.theLookupTable40 = inSendTableInstruction.theLookupTable40;
 					break;
 				// One search field table feeds all five "Sort Order" field pickers in FillAndLoad.
 				case BABBBAAA4166.ABBAAAAB4253:
-					BBABAAAA302.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
+					BBABAAAA302.theLookupTable24 = inSendTableInstruction.theLookupTable24;
 					break;
 				// One alpha order table feeds all five sort direction pickers in FillAndLoad.
 				case BABBBAAA4166.ABAABBBB4271:
-					BBABAAAA302.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
+					BBABAAAA302.theLookupTable41 = inSendTableInstruction.theLookupTable41;
 					break;
 				} // End Select 
 			} //End Sub 
@@ -1033,50 +1033,50 @@ public class AAAABAAB5365 : AAABBABB1507
 			// Each list is bound straight after its OnFillTable call, because binding reads the
 			// BBABAAAA302 member for that kind. Binding before the fill would show whatever the
 			// member held before, possibly nothing.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.theLookupTable32);
 			// The first and subsequent appearance pickers share one table, so both lists always
 			// hold the same choices.
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAABBAB5873(BBABAAAA302.theLookupTable32);
 
 			// One name format table serves both the first author and the other authors pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
+			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.theLookupTable34);
 
 			// The initials table also feeds the ambiguous citation name format picker, so a change
 			// to that table shows up on both tabs.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
-			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.theLookupTable35);
+			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAABBAB5873(BBABAAAA302.theLookupTable35);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAABA4268, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAABBAB5873(BBABAAAA302.AAABBBBA5600);
+			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAABBAB5873(BBABAAAA302.theLookupTable38);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAB4269, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAABBAB5873(BBABAAAA302.AAABBBAB5601);
+			Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAABBAB5873(BBABAAAA302.theLookupTable39);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAA4270, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderType.AAAABBAB5873(BBABAAAA302.AAABBBAA5602);
+			Field_SortOrder_CitationSortOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable40);
 
 			// All five "Sort Order n" pickers are bound to the same table, so the same field can
 			// be picked at more than one level.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
 
 			// The five direction pickers share one table, bound in the same 01 to 05 order as the
 			// field pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
 		} 
 		#endregion FillAndLoad 
 
@@ -1093,12 +1093,12 @@ public class AAAABAAB5365 : AAABBABB1507
 			// Only an int reaches it, so the text is always a number.
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			// The item ID goes as both the filter text and the numeric argument. The reply is
-			// expected to replace AABBAABB5579 with the matching rows only.
+			// expected to replace theCitationStyleTable with the matching rows only.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAABBB4247, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 			// Must be only 1 record at this stage 
-			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAABB5579.Count == 1, "CitationStyleTable should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.theCitationStyleTable.Count == 1, "CitationStyleTable should have a single record at this stage", "");
 			// Get Values For Whole Table 
-			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in BBABAAAA302.AABBAABB5579) {
+			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in BBABAAAA302.theCitationStyleTable) {
 				// Fields are loaded from the row in no required order, except the sort order group
 				// below.
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);

@@ -51,13 +51,13 @@ namespace ZalveRo
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// progress table is stored here.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 					//	tProgress
 				case BABBBAAA4166.BAAABABA4212:
-					BBABAAAA302.ABABBABB5539 = inSendTableInstruction.ABABBABB5539;
+					BBABAAAA302.theDeviceTable = inSendTableInstruction.theDeviceTable;
 					break;
 			}
 

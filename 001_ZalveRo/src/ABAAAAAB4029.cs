@@ -23,7 +23,7 @@ namespace ZalveRo {
 		}
 
 		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer , inSendTableInstruction.theTable);
 		}
 
    		/// <summary>

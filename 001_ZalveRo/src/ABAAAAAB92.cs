@@ -36,7 +36,7 @@ namespace ZalveRo {
     public BAAABBAB4465(){
     }
     public void BABAABBA344(BAAABAAB5493 inSendTableInstruction){
-      base.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
+      base.RecordLoadTicks(inSendTableInstruction.theConsumer,inSendTableInstruction.theTable);
     }
     public bool BAAABAAA4470(BBBBBAAB5893 inInstruction){
       base.BAABBBAA354 = inInstruction;

@@ -46,7 +46,7 @@ namespace ZalveRo
 
 			dataConsumer.BBAABBAA1330 += new BBABAABA1324.BBAABABA1332( this.Common_SendTableSet );
 
-			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.ABABBAAB6053;
+			BBABAAAB301.theConsumer = ABAABABA4532.ABABBAAB6053;
 			procedureConsumer = new BABABBBA4688( BABBABAA330 );
 			procedureConsumer.BBAABBAA1330 += new BABABABA2644.BBAABABA1332( this.Common_SendTableSet );
 
@@ -94,19 +94,19 @@ namespace ZalveRo
 		/// <param name="inSendTableInstruction"></param>
 		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
 		{
-			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
+			RecordLoadTicks( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
 #if TRACE
-			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.ABABBAAB6053,
+			Trace.Assert( inSendTableInstruction.theConsumer == ABAABABA4532.ABABBAAB6053,
 				"The Controller has received a SendTableInstruction which is for something else.", "" );
 #endif
-			BABBBAAA4166 fillTableType = inSendTableInstruction.BAAAABBB5495;
+			BABBBAAA4166 fillTableType = inSendTableInstruction.theTable;
 			switch ( fillTableType )
 			{
 				default:
 					break;
 
 				case BABBBAAA4166.ABBABBBB4239:
-					BBABAAAA302.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
+					BBABAAAA302.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
 					break;
 			}
 		}
@@ -179,7 +179,7 @@ namespace ZalveRo
 			System.Console.WriteLine( inMessage );
 			System.Console.WriteLine( "" );
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow diagramItem in inSendTableInstruction.AAAABBAA4082 )
+			foreach( tDiagramItemDataSet.tDiagramItemRow diagramItem in inSendTableInstruction.theDiagramItemTable )
 			{
 				System.Console.WriteLine( "DiagramItemID: " + diagramItem.DiagramItemID.ToString() );
 				System.Console.WriteLine( "  Height: " + diagramItem.BAABBBAB1633.ToString() );
@@ -190,7 +190,7 @@ namespace ZalveRo
 
 		public void BABAABAA4698( BAAABAAB5493 inSendTableInstruction )
 		{
-			switch ( inSendTableInstruction.BAAAABBA5496 )
+			switch ( inSendTableInstruction.theFillMode )
 			{
 				default:
 					break;

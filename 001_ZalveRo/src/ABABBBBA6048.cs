@@ -51,13 +51,13 @@ namespace ZalveRo
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// requirements table is stored here.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 					//	tRequirements
 				case BABBBAAA4166.BAAABAAB4213:
-					BBABAAAA302.ABABBABA5540 = inSendTableInstruction.ABABBABA5540;
+					BBABAAAA302.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
 					break;
 			}
 		}

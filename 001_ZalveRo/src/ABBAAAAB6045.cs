@@ -126,13 +126,13 @@ namespace ZalveRo
 
 		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 					//	tImage
 				case BABBBAAA4166.ABBBBBAB4225:
-					BBABAAAA302.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
+					BBABAAAA302.theImageTable = inSendTableInstruction.theImageTable;
 					break;
 			}
 		}
@@ -146,11 +146,11 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;	// can only be one image made for each entity
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBBAB4225, AAABBAAA1510, AAABBAAB1509,  new System.EventArgs());
 
-			Trace.Assert(this.BBABAAAA302.ABAABBAA5554.Count == 1, 
+			Trace.Assert(this.BBABAAAA302.theImageTable.Count == 1, 
 				AAABABBA1512() + " should have a single record at this stage: " + 
-				this.BBABAAAA302.ABAABBAA5554.Count.ToString(), "");
+				this.BBABAAAA302.theImageTable.Count.ToString(), "");
 			
-			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.BBABAAAA302.ABAABBAA5554)
+			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.BBABAAAA302.theImageTable)
 			{
 				Field_ImageFileLocation.AAAAABBB1527(aImageRow.AABBBBBA192, inAllowEdit);
 				

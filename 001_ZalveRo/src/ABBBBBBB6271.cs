@@ -154,28 +154,28 @@ namespace ZalveRo
 
 		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Replies that arrive for a table type not listed here are recorded but otherwise
 			// ignored.
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				//	tClass
 				case BABBBAAA4166.BAABBAAB4197:
-					BBABAAAA302.ABBABAAA5526 = inSendTableInstruction.ABBABAAA5526;
+					BBABAAAA302.theClassTable = inSendTableInstruction.theClassTable;
 					break;
 				
 				//	tClassType
 				case BABBBAAA4166.BAABBBAA4194:
-					BBABAAAA302.ABBABABB5523 = inSendTableInstruction.ABBABABB5523;
+					BBABAAAA302.theLookupTable1 = inSendTableInstruction.theLookupTable1;
 					break;
 					//	tMultiplicity
 				case BABBBAAA4166.BAABBABB4195:
-					BBABAAAA302.ABBABABA5524 = inSendTableInstruction.ABBABABA5524;
+					BBABAAAA302.theLookupTable2 = inSendTableInstruction.theLookupTable2;
 					break;
 					//	tConcurrency
 				case BABBBAAA4166.BAABBABA4196:
-					BBABAAAA302.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
+					BBABAAAA302.theLookupTable3 = inSendTableInstruction.theLookupTable3;
 					break;
 			}
 		}
@@ -188,13 +188,13 @@ namespace ZalveRo
 			// Each OnFillTable call has to come before the matching combo load, because
 			// BABAABBA344 stores the table that the next line reads.
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBBAA4194, "", 0, new System.EventArgs());
-			Field_ClassTypeID.AAAABBAB5873(BBABAAAA302.ABBABABB5523);
+			Field_ClassTypeID.AAAABBAB5873(BBABAAAA302.theLookupTable1);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABB4195, "", 0, new System.EventArgs());
-			Field_MultiplicityID.AAAABBAB5873(BBABAAAA302.ABBABABA5524);
+			Field_MultiplicityID.AAAABBAB5873(BBABAAAA302.theLookupTable2);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
-			Field_ConcurrencyID.AAAABBAB5873(BBABAAAA302.ABBABAAB5525);
+			Field_ConcurrencyID.AAAABBAB5873(BBABAAAA302.theLookupTable3);
 		}
 		public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
 		{
@@ -214,11 +214,11 @@ namespace ZalveRo
 			// Opening a class needs exactly one row for the item. A count of zero or more than one
 			// trips the assertion, and the loop below would then fill nothing or overwrite the
 			// fields again with each row.
-			Trace.Assert(this.BBABAAAA302.ABBABAAA5526.Count == 1, 
+			Trace.Assert(this.BBABAAAA302.theClassTable.Count == 1, 
 				"theClassTable should have a single record at this stage", 
 				"");
 
-			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.BBABAAAA302.ABBABAAA5526)
+			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.BBABAAAA302.theClassTable)
 			{
 				Field_Abstract.AAAAABBB1527(aClassRow.ABABBBAB161, inAllowEdit);
 				

@@ -49,13 +49,13 @@ namespace ZalveRo
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// information flow table is stored here.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 					//	tInformationFlow
 				case BABBBAAA4166.BAAAAAAB4221:
-					BBABAAAA302.ABABAAAB5549 = inSendTableInstruction.ABABAAAB5549;
+					BBABAAAA302.theProcessTable = inSendTableInstruction.theProcessTable;
 					break;
 			}
 		}

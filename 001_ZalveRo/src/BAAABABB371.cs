@@ -362,13 +362,13 @@ namespace ZalveRo
         /// </summary>
         public void FillContentTable(tContentDataSet.tContentDataTable inContentTable)
         {
-            theSendTableInstruction.AABBBBAA5570 = inContentTable;
-            theContentSelectionTableRows = theSendTableInstruction.AABBBBAA5570.Select(null, "Thing", DataViewRowState.CurrentRows);
+            theSendTableInstruction.theContentTable = inContentTable;
+            theContentSelectionTableRows = theSendTableInstruction.theContentTable.Select(null, "Thing", DataViewRowState.CurrentRows);
         }
 
         public tContentDataSet.tContentDataTable GetContentTable()
         {
-            return (theSendTableInstruction.AABBBBAA5570);
+            return (theSendTableInstruction.theContentTable);
         }
   
         
@@ -379,69 +379,69 @@ namespace ZalveRo
         /// </summary>
         public void FillSendTableInstructions(BAAABAAB5493 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
             // The diagram-item table is handled first, and it returns early.
-            if(inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABBAAAB4173)
+            if(inSendTableInstruction.theTable == BABBBAAA4166.BABBAAAB4173)
             {
-                theSendTableInstruction.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
+                theSendTableInstruction.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
                 return;
             }
-            switch(inSendTableInstruction.BAAAABBB5495)
+            switch(inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.BABBAABA4172:
                     {
-                        theSendTableInstruction.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
+                        theSendTableInstruction.theDiagramTable = inSendTableInstruction.theDiagramTable;
                         break;
                     }
                 case BABBBAAA4166.BABAABBB4183:
                     {
-                        theSendTableInstruction.ABBBBAAB5509 = inSendTableInstruction.ABBBBAAB5509;
+                        theSendTableInstruction.theDiagramListTable = inSendTableInstruction.theDiagramListTable;
                         break;
                     }
                 case BABBBAAA4166.BABAABAB4185:
                     {
-                        theSendTableInstruction.ABBBABBB5511 = inSendTableInstruction.ABBBABBB5511;
+                        theSendTableInstruction.theItemListTable = inSendTableInstruction.theItemListTable;
                         break;
                     }
                 case BABBBAAA4166.BABAABBA4184:
                     {
-                        theSendTableInstruction.ABBBBAAA5510 = inSendTableInstruction.ABBBBAAA5510;
+                        theSendTableInstruction.theItemTableForDriverForWeb = inSendTableInstruction.theItemTableForDriverForWeb;
                         break;
                     }
                 case BABBBAAA4166.ABBBAAAA4238:
                     {
-                        theSendTableInstruction.AABBBBAB5569 = inSendTableInstruction.AABBBBAB5569;
+                        theSendTableInstruction.theParentTable = inSendTableInstruction.theParentTable;
                         break;
                     }
 
                 case BABBBAAA4166.BABABAAB4181:
                     {
-                        theSendTableInstruction.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
+                        theSendTableInstruction.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;
                         break;
                     }
                 case BABBBAAA4166.BABBABAA4170:
                     {
-                        theSendTableInstruction.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
+                        theSendTableInstruction.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
                         break;
                     }
                 case BABBBAAA4166.BABAAABA4188:
                     {
-                        theSendTableInstruction.ABBABBBB5519 = inSendTableInstruction.ABBABBBB5519;
+                        theSendTableInstruction.theAppearsTable = inSendTableInstruction.theAppearsTable;
                         break;
                     }
                 case BABBBAAA4166.BABAAAAB4189:
                     {
-                        theSendTableInstruction.ABBABBBA5520 = inSendTableInstruction.ABBABBBA5520;
+                        theSendTableInstruction.theLinkViewTable = inSendTableInstruction.theLinkViewTable;
                         break;
                     }
                 case BABBBAAA4166.BABAAAAA4190:
                     {
-                        theSendTableInstruction.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
+                        theSendTableInstruction.theImageExtendedTable = inSendTableInstruction.theImageExtendedTable;
                         break;
                     }
                 case BABBBAAA4166.BABAAABB4187:
                     {
-                        theSendTableInstruction.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+                        theSendTableInstruction.theSecondStereotypeViewTable = inSendTableInstruction.theSecondStereotypeViewTable;
                         break;
                     }
                 // Unknown table types are ignored, and the stored tables stay as they were.
@@ -460,10 +460,10 @@ namespace ZalveRo
         protected vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRow(int inItemID)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow theReturnRow = null;
-            Trace.Assert(theSendTableInstruction.AAAABABB4083.Rows.Count  > 0, "theDiagramItemHelperTable is empty", "This should not happen!");
+            Trace.Assert(theSendTableInstruction.theDiagramItemHelperTable.Rows.Count  > 0, "theDiagramItemHelperTable is empty", "This should not happen!");
 
             foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow in
-                theSendTableInstruction.AAAABABB4083)
+                theSendTableInstruction.theDiagramItemHelperTable)
             {
                 if(inItemID == theHelperRow.BBBABAAA22)
                 {
@@ -491,7 +491,7 @@ namespace ZalveRo
             if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
             {
                 //Web Publish
-                Trace.Assert(theSendTableInstruction.AABBBBAA5570 != null, "Content Table has not been set", "This should not happen");
+                Trace.Assert(theSendTableInstruction.theContentTable != null, "Content Table has not been set", "This should not happen");
             }
 
             ABBABBBA3728 thePrimaryConsumerType = ABBABBBA3728.BAAAABBA2424;
@@ -516,7 +516,7 @@ namespace ZalveRo
                 0, new System.EventArgs());
                 
             // When several rows come back, the name and parent of the last row are used.
-            foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
+            foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.theItemTableForDriverForWeb)
             {
                 theItemName = theValidationHelper.AAAABBBA3312(theRow.Name);
                 string theDescription = theValidationHelper.AAAABBBA3312(theRow.BBBAABAB25);
@@ -567,10 +567,10 @@ namespace ZalveRo
 
                     // The walk stops as soon as a parent lookup does not return exactly one row,
                     // which prevents looping on missing data.
-                    if(theSendTableInstruction.AABBBBAB5569.Count == 1)
+                    if(theSendTableInstruction.theParentTable.Count == 1)
                     {
                         theCount ++;
-                        foreach (tParentDataSet.BBABBBBA3360 theListRow in theSendTableInstruction.AABBBBAB5569)
+                        foreach (tParentDataSet.BBABBBBA3360 theListRow in theSendTableInstruction.theParentTable)
                         {
                             if(theCount == 1)
                             {
@@ -621,10 +621,10 @@ namespace ZalveRo
                     "ItemID = " + inStringItemID,
                     0, new System.EventArgs());
 
-                if(theSendTableInstruction.ABBBBAAA5510.Rows.Count == 1){
+                if(theSendTableInstruction.theItemTableForDriverForWeb.Rows.Count == 1){
                     bool theImageFound = false;
                     string theImageURL = "";
-                    foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
+                    foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.theItemTableForDriverForWeb)
                     {
                         thePrimaryConsumerType = (ABBABBBA3728)theRow.BBBAABBA24;
                         theIsDiagram = theValidationHelper.BBBBABBA264(thePrimaryConsumerType);
@@ -635,9 +635,9 @@ namespace ZalveRo
                             bool copied = false;
                             // The image detail row is fetched only if it is not already held,
                             // which avoids a second fill for the same image.
-                            if(null != theSendTableInstruction.ABBABBAB5521)
+                            if(null != theSendTableInstruction.theImageExtendedTable)
                             {
-                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.ABBABBAB5521)
+                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.theImageExtendedTable)
                                 {
                                     if(theExtendedRow.BABBAABA1612 == theRow.BABBAABA1612)
                                     {
@@ -660,7 +660,7 @@ namespace ZalveRo
                             // copy. A missing source file leaves the image out.
                             if(!File.Exists(theImageURL))
                             {
-                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.ABBABBAB5521)
+                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.theImageExtendedTable)
                                 {
                                     if(theExtendedRow.BABBAABA1612 == theRow.BABBAABA1612)
                                     {
@@ -717,7 +717,7 @@ namespace ZalveRo
                         // and stereotype name, so later pages can use them.
                         if(inWebPublishType == BAABAAAB5229.AAAABBAA1778)
                         {
-                            foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.AABBBBAA5570)
+                            foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.theContentTable)
                             {
                                 if(theContentRow.BBBABAAA22 == theRow.BBBABAAA22.ToString().Trim())
                                 {                                    
@@ -726,7 +726,7 @@ namespace ZalveRo
                                     theContentRow.BABBAABA1612 = theRow.BABBAABA1612.ToString().Trim();
                                     // The stereotype table is loaded once, on first need, with no
                                     // filter.
-                                    if(null == theSendTableInstruction.ABBBABBA5512)
+                                    if(null == theSendTableInstruction.theSecondStereotypeViewTable)
                                     {
                                         OnFillTable(this, 
                                             theConsumerType, 
@@ -735,7 +735,7 @@ namespace ZalveRo
                                             0, new System.EventArgs());
                                     }
                                     foreach(vStereotypeDataSet.BABBABBB5959 theStereotypeRow in
-                                        theSendTableInstruction.ABBBABBA5512)
+                                        theSendTableInstruction.theSecondStereotypeViewTable)
                                     {
                                         if(theStereotypeRow.BBBAABAA26 == theRow.BBBAABAA26)
                                         {
@@ -752,7 +752,7 @@ namespace ZalveRo
                 }
                 else
                 {
-                    Trace.Assert(theSendTableInstruction.ABBBBAAA5510.Rows.Count == 1, "Item Record Not Found for ItemID = " + inStringItemID, "");
+                    Trace.Assert(theSendTableInstruction.theItemTableForDriverForWeb.Rows.Count == 1, "Item Record Not Found for ItemID = " + inStringItemID, "");
                 }
 
                 //Now lets find out what it has
@@ -774,7 +774,7 @@ namespace ZalveRo
                         "ItemIDofDiagram = " + inStringItemID.ToString().Trim(),
                         0, new System.EventArgs());
 
-                    foreach (tDiagramDataSet.BBAAABBA3896 theDiagramRow in theSendTableInstruction.ABABAABB4523)
+                    foreach (tDiagramDataSet.BBAAABBA3896 theDiagramRow in theSendTableInstruction.theDiagramTable)
                     {
                         // The font size comes from the last diagram row, and it scales the hotspot
                         // shapes below.
@@ -807,7 +807,7 @@ namespace ZalveRo
                     bool retValue = true;
                     // One polygon area is written per visible item that has a shape and a
                     // resolvable link. Unpublished targets get no hotspot.
-                    foreach (tDiagramItemDataSet.tDiagramItemRow theDiagramItemRow in theSendTableInstruction.AAAABBAA4082)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow theDiagramItemRow in theSendTableInstruction.theDiagramItemTable)
                     {
                         if(!theDiagramItemRow.ABAAABBB183)
                         {
@@ -852,7 +852,7 @@ namespace ZalveRo
                     // A non-diagram item lists its children and the diagrams it appears on. Link
                     // items show their two ends; other items show their incoming and outgoing
                     // links.
-                    if(theSendTableInstruction.ABBBABBB5511.Count > 0)
+                    if(theSendTableInstruction.theItemListTable.Count > 0)
                     {
                        URLsb.Append(RenderItemListTable(inExtra, inWebPublishType));
                     }
@@ -865,7 +865,7 @@ namespace ZalveRo
                             "ItemID=" + inStringItemID,
                             0, new System.EventArgs());
 
-                        if(theSendTableInstruction.ABBABBBB5519.Rows.Count > 0)
+                        if(theSendTableInstruction.theAppearsTable.Rows.Count > 0)
                         { 
                             URLsb.Append(TheUsedByLinks(theItemName, inExtra, inWebPublishType));
                         }
@@ -880,8 +880,8 @@ namespace ZalveRo
                             0, new System.EventArgs());
 
                         // A link item must match zero or one link record.
-                        Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count == 0 | theSendTableInstruction.ABBABBBA5520.Rows.Count == 1, "writeToFile", "Link should have a single record");
-                        if(theSendTableInstruction.ABBABBBA5520.Rows.Count == 1)
+                        Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count == 0 | theSendTableInstruction.theLinkViewTable.Rows.Count == 1, "writeToFile", "Link should have a single record");
+                        if(theSendTableInstruction.theLinkViewTable.Rows.Count == 1)
                         {
                             URLsb.Append(RenderFromToLinkTable(theItemName, inExtra, inWebPublishType));
                         }
@@ -896,7 +896,7 @@ namespace ZalveRo
                                 "ToItemID=" + inStringItemID,
                                 0, new System.EventArgs());
 
-                            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
+                            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
                             {
                                 URLsb.Append(RenderFromLinkTable(theItemName + TheCRLFString + theLinkedToByString, inExtra, inWebPublishType));
                             }
@@ -907,7 +907,7 @@ namespace ZalveRo
                                 "FromItemID=" + inStringItemID,
                                 0, new System.EventArgs());
 
-                            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
+                            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
                             {
                                 URLsb.Append(RenderToLinkTable(theItemName + " " + theLinksToString, inExtra, inWebPublishType));
                             }
@@ -1048,7 +1048,7 @@ namespace ZalveRo
             string theTempString = "";
             string theOneLine = "";
 
-            foreach(tContentDataSet.AAABAABA5100 theLookupRow in theSendTableInstruction.AABBBBAA5570)
+            foreach(tContentDataSet.AAABAABA5100 theLookupRow in theSendTableInstruction.theContentTable)
             {
                 if(theLookupRow.BBBABAAA22.ToString().Trim() == inID)
                 {
@@ -1084,7 +1084,7 @@ namespace ZalveRo
         private string GetBackFrontString(string inItemID, string inExtra, string inDisplayString)
         {
             string theResult = "";
-            foreach (tContentDataSet.AAABAABA5100 theUTALookupRow in theSendTableInstruction.AABBBBAA5570)
+            foreach (tContentDataSet.AAABAABA5100 theUTALookupRow in theSendTableInstruction.theContentTable)
             {
                 if(theUTALookupRow.BBBABAAA22.ToString().Trim() == inItemID)
                 {
@@ -1105,13 +1105,13 @@ namespace ZalveRo
         {
             string theResult = "";
             int cellCount = 0;
-            if(theSendTableInstruction.ABBABBBB5519.Rows.Count > 0)
+            if(theSendTableInstruction.theAppearsTable.Rows.Count > 0)
             {
                 string theUsedBy;
                 string theUsedByLink;
                 string theThumbLink;
 
-                foreach (vAppearsDataSet.AAABABBB1767 theRow in theSendTableInstruction.ABBABBBB5519)
+                foreach (vAppearsDataSet.AAABABBB1767 theRow in theSendTableInstruction.theAppearsTable)
                 {
                     // This counts every row, including nameless ones that are not drawn. So the
                     // header count can exceed the rows shown.
@@ -1192,9 +1192,9 @@ namespace ZalveRo
 
             int theCount = 0;
 
-            if(theSendTableInstruction.ABBBABBB5511.Rows.Count > 0)
+            if(theSendTableInstruction.theItemListTable.Rows.Count > 0)
             {
-                DataRow[] theFilteredRows = theSendTableInstruction.ABBBABBB5511.Select(null, "ThingType,Name", DataViewRowState.CurrentRows);
+                DataRow[] theFilteredRows = theSendTableInstruction.theItemListTable.Select(null, "ThingType,Name", DataViewRowState.CurrentRows);
 
                 foreach (tItemListDataSet.AABABAAA2518 theRow in theFilteredRows)
                 {
@@ -1333,9 +1333,9 @@ namespace ZalveRo
 
             int theDiagramCount = 0;
 
-            if(theSendTableInstruction.ABBBBAAB5509.Rows.Count > 0)
+            if(theSendTableInstruction.theDiagramListTable.Rows.Count > 0)
             {
-                DataRow[] theFilteredRows = theSendTableInstruction.ABBBBAAB5509.Select(null, "DiagramItemName", DataViewRowState.CurrentRows);
+                DataRow[] theFilteredRows = theSendTableInstruction.theDiagramListTable.Select(null, "DiagramItemName", DataViewRowState.CurrentRows);
                 
                 foreach (tDiagramListDataSet.BAAAAABA5756 theRow in theFilteredRows)
                 {
@@ -1531,9 +1531,9 @@ namespace ZalveRo
                     }
                     theAlreadyLinkedString = theAlreadyLinkedString + TheLFString;
 
-                    if (theSendTableInstruction.AABBBABB5571 == null)
+                    if (theSendTableInstruction.theHyperlinkTable == null)
                     {
-                        theSendTableInstruction.AABBBABB5571 = new tHyperlinkDataSet.tHyperlinkDataTable();
+                        theSendTableInstruction.theHyperlinkTable = new tHyperlinkDataSet.tHyperlinkDataTable();
                     }
                     			
                     // Longer phrases sort first, so a multi-word term is linked before any shorter
@@ -1550,11 +1550,11 @@ namespace ZalveRo
                             // items share its ID.
                             if(colCheckWordsRow.BBBBBBAB3841.ToLower() == thePhrase.Word.ToLower())
                             {
-                                foreach (tContentDataSet.AAABAABA5100 theRow1 in theSendTableInstruction.AABBBBAA5570)
+                                foreach (tContentDataSet.AAABAABA5100 theRow1 in theSendTableInstruction.theContentTable)
                                 {
                                     if(colCheckWordsRow.BBBABAAA22 == theRow1.BBBABAAA22)
                                     {                                    
-                                        theHyperlinkRow = theSendTableInstruction.AABBBABB5571.NewtHyperlinkRow();
+                                        theHyperlinkRow = theSendTableInstruction.theHyperlinkTable.NewtHyperlinkRow();
 
                                         theHyperlinkRow.AABABAAB1749 = theRow1.AABABAAB1749;
                                         theHyperlinkRow.Phrase = thePhrase.Word;
@@ -1564,22 +1564,22 @@ namespace ZalveRo
                                         theHyperlinkRow.AABAABBA4568 = theRow1.AABAABBA4568;
                                         theHyperlinkRow.AABAAABA3804 = theRow1.AABAAABA3804;
                                         theHyperlinkRow.BBBABAAA22 = Convert.ToInt32(theRow1.BBBABAAA22);
-                                        theSendTableInstruction.AABBBABB5571.AddtHyperlinkRow(theHyperlinkRow);
+                                        theSendTableInstruction.theHyperlinkTable.AddtHyperlinkRow(theHyperlinkRow);
                                     }
                                 }
                             }
                         }
                     }
 
-                    foreach (tHyperlinkDataSet.AABABABA4564 theHyperRow in theSendTableInstruction.AABBBABB5571)
+                    foreach (tHyperlinkDataSet.AABABABA4564 theHyperRow in theSendTableInstruction.theHyperlinkTable)
                     {            
-                        foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.AABBBBAA5570)
+                        foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.theContentTable)
                         {
                             if(theContentRow.BBBABAAA22 == theHyperRow.BBBABAAA22.ToString().Trim())
                             {
                                 // This loop repeats the whole scan once for every hyperlink row.
                                 // LookForWord skips text that is already linked.
-                                for (int countHyper = 1;countHyper <= theSendTableInstruction.AABBBABB5571.Rows.Count;countHyper ++)
+                                for (int countHyper = 1;countHyper <= theSendTableInstruction.theHyperlinkTable.Rows.Count;countHyper ++)
                                 {
                                     matchPoint = 1;
                                     searchFrom = 0;
@@ -1659,7 +1659,7 @@ namespace ZalveRo
                     }
 
                     thePhraseDataTable.Clear();
-                    theSendTableInstruction.AABBBABB5571.Clear();
+                    theSendTableInstruction.theHyperlinkTable.Clear();
                 }
 
                 // Single line breaks become doubled line breaks.
@@ -1735,11 +1735,11 @@ namespace ZalveRo
         {
             string theResult = "";
 
-            Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count  > 0, "PlaceFromLinkTable", "");
+            Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count  > 0, "PlaceFromLinkTable", "");
 
-            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
+            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
             {
-                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.ABBABBBA5520)
+                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.theLinkViewTable)
                 {
 
                     string theToLink = GetLinkedURL(theRow.BBBBABBB4359.ToString().Trim(), inExtra, 
@@ -1775,11 +1775,11 @@ namespace ZalveRo
         {
             string theResult = "";
 
-            Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count  > 0, "PlaceFromLinkTable", "");
+            Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count  > 0, "PlaceFromLinkTable", "");
 
-            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
+            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
             {
-                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.ABBABBBA5520)
+                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.theLinkViewTable)
                 {
 
                     string theFromLink = GetLinkedURL(theRow.BBBBBAAA4358.ToString().Trim(), inExtra, 
@@ -1816,11 +1816,11 @@ namespace ZalveRo
         {
             string theResult = "";
 
-            Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count  == 1, "PlaceFromToLinkTable", "Should be a single record for the link");
+            Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count  == 1, "PlaceFromToLinkTable", "Should be a single record for the link");
 
-            if(theSendTableInstruction.ABBABBBA5520.Rows.Count == 1)
+            if(theSendTableInstruction.theLinkViewTable.Rows.Count == 1)
             {
-                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.ABBABBBA5520)
+                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.theLinkViewTable)
                 {
                     string theFromLink = GetLinkedURL(theRow.BBBBBAAA4358.ToString().Trim(), inExtra, 
                         true, inWebPublishType);
@@ -1884,7 +1884,7 @@ namespace ZalveRo
 
             if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
             {
-                foreach(tContentDataSet.AAABAABA5100 theAccessRow in theSendTableInstruction.AABBBBAA5570)
+                foreach(tContentDataSet.AAABAABA5100 theAccessRow in theSendTableInstruction.theContentTable)
                 {
                     if(theAccessRow.BBBABAAA22 == inItemIDString)
                     {

@@ -114,21 +114,21 @@ namespace ZalveRo
         /// </summary>
         public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-            switch (inSendTableInstruction.BAAAABBB5495)
+            switch (inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.BABBAABA4172:
-                    BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
+                    BBABAAAA302.theDiagramTable = inSendTableInstruction.theDiagramTable;
                     break;
                 case BABBBAAA4166.BABBAAAB4173:
-                    BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
+                    BBABAAAA302.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
                     break;
                 case BABBBAAA4166.BABABAAB4181:
-                    BBABAAAA302.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
+                    BBABAAAA302.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;
                     break;
                 case BABBBAAA4166.BABAAAAA4190:
-                    BBABAAAA302.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
+                    BBABAAAA302.theImageExtendedTable = inSendTableInstruction.theImageExtendedTable;
                     break;
             }
 
@@ -143,7 +143,7 @@ namespace ZalveRo
         {
             // Instructions are sent to Common or to this class by consumer; any other consumer is
             // dropped but still reported as handled.
-            switch (inSendTableInstruction.BAAABAAA5494)
+            switch (inSendTableInstruction.theConsumer)
             {
                 case ABAABABA4532.BAAABABB371:
                     theCommon.BABAABBA344(inSendTableInstruction);
@@ -215,46 +215,46 @@ namespace ZalveRo
 
             // Each table is created on first use and cleared on later renders, so rows from a
             // previous diagram never mix into this one before the fill adds new rows.
-            if (BBABAAAA302.ABABAABB4523 == null)
+            if (BBABAAAA302.theDiagramTable == null)
             {
-                BBABAAAA302.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
+                BBABAAAA302.theDiagramTable = new tDiagramDataSet.tDiagramDataTable();
             }
             else
             {
-                BBABAAAA302.ABABAABB4523.Clear();
+                BBABAAAA302.theDiagramTable.Clear();
             }
             // The fill does not return rows; they arrive through the SendTableSet event, which
             // stores the table into BBABAAAA302 before this method reads it.
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
             // Only one diagram row is expected; if several match, the last one's zoom and version
             // settings win, and if none match the earlier values stay.
-            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in BBABAAAA302.ABABAABB4523)
+            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in BBABAAAA302.theDiagramTable)
             {
                 zoom = (float)ADOtDiagram.ABABBABA2212;
                 showVersion = ADOtDiagram.BABBABAA3914;
                 SetVersionText(ADOtDiagram.BABBBBAB3905.ToString().Trim(), ADOtDiagram.BABBBBAA3906.ToString().Trim(), ADOtDiagram.BABBABBA3912.ToString().Trim());
             }
 
-            if (BBABAAAA302.AAAABBAA4082 == null)
+            if (BBABAAAA302.theDiagramItemTable == null)
             {
-                BBABAAAA302.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
+                BBABAAAA302.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
             }
             else
             {
-                BBABAAAA302.AAAABBAA4082.Clear();
+                BBABAAAA302.theDiagramItemTable.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
-            if (BBABAAAA302.AAAABABB4083 == null)
+            if (BBABAAAA302.theDiagramItemHelperTable == null)
             {
-                BBABAAAA302.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                BBABAAAA302.theDiagramItemHelperTable = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
             }
             else
             {
-                BBABAAAA302.AAAABABB4083.Clear();
+                BBABAAAA302.theDiagramItemHelperTable.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.theDiagramItemTable)
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
                 if (!ADOtDiagramItem.ABAAABBB183 &
@@ -304,8 +304,8 @@ namespace ZalveRo
 
             // The output path uses the raw itemIDString, which passed the folder check above.
             theRenderer.BBBABAAB4117(null,
-                                    BBABAAAA302.AAAABBAA4082,
-                                    BBABAAAA302.AAAABABB4083,
+                                    BBABAAAA302.theDiagramItemTable,
+                                    BBABAAAA302.theDiagramItemHelperTable,
                                     RenderWithSource,
                                     RenderSourceLinks,
                                     RenderAttributeTypeLayers,

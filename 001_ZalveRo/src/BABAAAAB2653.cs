@@ -141,10 +141,10 @@ namespace ZalveRo
 			BABBABAA330 = inConnectionString;
 			BAABABAA362.ConnectionString = BABBABAA330;
 			InitializeComponent();
-			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.BBABAABB3115;
+			BBABAAAB301.theConsumer = ABAABABA4532.BBABAABB3115;
 			// Marks this control as the one that table instructions are meant for. BABAABBA344
 			// asserts on this value.
-			BBABAAAB301.BAAABAAA5494 = InstructionTarget;
+			BBABAAAB301.theConsumer = InstructionTarget;
 			ImageUpdateAdapter = new System.Data.SqlClient.SqlDataAdapter();
 			ImageUpdateAdapter.UpdateCommand = new System.Data.SqlClient.SqlCommand();
 			ImageUpdateAdapter.UpdateCommand.Connection = BAABABAA362;
@@ -176,18 +176,18 @@ namespace ZalveRo
 		{
 			// Timing is logged before the assert, so a wrongly routed instruction still shows up
 			// in the log.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
-			switch (inSendTableInstruction.BAAAABBB5495)
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == ABAABABA4532.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
+			switch (inSendTableInstruction.theTable)
 			{
 			case BABBBAAA4166.BABAAABB4187:
-				BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+				BBABAAAA302.theSecondStereotypeViewTable = inSendTableInstruction.theSecondStereotypeViewTable;
 				break;
 			case BABBBAAA4166.ABBABBBB4239:
-				BBABAAAA302.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
+				BBABAAAA302.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
 				break;
 			case BABBBAAA4166.AABBBBAA4290:
-				BBABAAAA302.ABBBABAB5513 = inSendTableInstruction.ABBBABAB5513;
+				BBABAAAA302.theStereotypeDefaultsTable = inSendTableInstruction.theStereotypeDefaultsTable;
 				break;
 			}
 		}
@@ -236,12 +236,12 @@ namespace ZalveRo
 			// The defaults table is requested through OnFillTable only when it is missing. A
 			// listener must fill it synchronously by calling BABAABBA344, because the assert below
 			// reads it straight away.
-			if (BBABAAAA302.ABBBABAB5513 == null)
+			if (BBABAAAA302.theStereotypeDefaultsTable == null)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBABAB5513.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
 			}
-			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in BBABAAAA302.ABBBABAB5513)
+			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in BBABAAAA302.theStereotypeDefaultsTable)
 			{
 				// The item type is compared as its ushort value, which is how it is stored in the
 				// row.
@@ -392,8 +392,8 @@ namespace ZalveRo
 		{
 			if (ImageAdapter == null) ImageAdapter = BABAABBB2647("tImage");
 			int returnValue = 0;
-			BBABAAAA302.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
-			BBABAAAA302.theImageRow = BBABAAAA302.ABAABBAA5554.NewtImageRow();
+			BBABAAAA302.theImageTable = new tImageDataSet.tImageDataTable();
+			BBABAAAA302.theImageRow = BBABAAAA302.theImageTable.NewtImageRow();
 			BBABAAAA302.theImageRow.AABBBBBA192 = inFileName;
 			// Here returnValue is still 0, so the image row is first stored with ItemID 0 until
 			// the update below.
@@ -402,8 +402,8 @@ namespace ZalveRo
 			BBABAAAA302.theImageRow.ABBABAAB149 = 0;
 			BBABAAAA302.theImageRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABAABBAA5554.AddtImageRow(BBABAAAA302.theImageRow);
-			ImageAdapter.Update(BBABAAAA302.ABAABBAA5554);
+			BBABAAAA302.theImageTable.AddtImageRow(BBABAAAA302.theImageRow);
+			ImageAdapter.Update(BBABAAAA302.theImageTable);
 
 			// The ImageID is read back from the row after Update, so the adapter's insert must
 			// refresh the key into the row.
@@ -445,8 +445,8 @@ namespace ZalveRo
 		{
 			if (StereotypeAdapter == null) StereotypeAdapter = BABAABBB2647("tStereotype");
 			int returnValue = 0;
-			BBABAAAA302.ABAABBAB5553 = new tStereotypeDataSet.tStereotypeDataTable();
-			BBABAAAA302.theStereotypeRow = BBABAAAA302.ABAABBAB5553.NewtStereotypeRow();
+			BBABAAAA302.theStereotypeTable = new tStereotypeDataSet.tStereotypeDataTable();
+			BBABAAAA302.theStereotypeRow = BBABAAAA302.theStereotypeTable.NewtStereotypeRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theStereotypeRow.BBBABAAA22 = returnValue;
@@ -457,8 +457,8 @@ namespace ZalveRo
 			BBABAAAA302.theStereotypeRow.ABBABAAB149 = 0;
 			BBABAAAA302.theStereotypeRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABAABBAB5553.AddtStereotypeRow(BBABAAAA302.theStereotypeRow);
-			StereotypeAdapter.Update(BBABAAAA302.ABAABBAB5553);
+			BBABAAAA302.theStereotypeTable.AddtStereotypeRow(BBABAAAA302.theStereotypeRow);
+			StereotypeAdapter.Update(BBABAAAA302.theStereotypeTable);
 
 			return returnValue;
 		}
@@ -535,8 +535,8 @@ namespace ZalveRo
 		{
 			if (RequirementAdapter == null) RequirementAdapter = BABAABBB2647("tRequirement");
 			int returnValue = 0;
-			BBABAAAA302.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
-			BBABAAAA302.theRequirementRow = BBABAAAA302.ABAABAAA5558.NewtRequirementRow();
+			BBABAAAA302.theRequirementTable = new tRequirementDataSet.tRequirementDataTable();
+			BBABAAAA302.theRequirementRow = BBABAAAA302.theRequirementTable.NewtRequirementRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theRequirementRow.BBBABAAA22 = returnValue;
@@ -579,8 +579,8 @@ namespace ZalveRo
 			BBABAAAA302.theRequirementRow.ABBABAAB149 = 0;
 			BBABAAAA302.theRequirementRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABAABAAA5558.AddtRequirementRow(BBABAAAA302.theRequirementRow);
-			RequirementAdapter.Update(BBABAAAA302.ABAABAAA5558);
+			BBABAAAA302.theRequirementTable.AddtRequirementRow(BBABAAAA302.theRequirementRow);
+			RequirementAdapter.Update(BBABAAAA302.theRequirementTable);
 			return returnValue;
 		}
 		
@@ -592,8 +592,8 @@ namespace ZalveRo
 			if (BenefitAdapter == null) BenefitAdapter = BABAABBB2647("tBenefit");
 			
 			int returnValue = 0;
-			BBABAAAA302.AABBBBBA5568 = new tBenefitDataSet.tBenefitDataTable();
-			BBABAAAA302.theBenefitRow = BBABAAAA302.AABBBBBA5568.NewtBenefitRow();
+			BBABAAAA302.theBenefitTable = new tBenefitDataSet.tBenefitDataTable();
+			BBABAAAA302.theBenefitRow = BBABAAAA302.theBenefitTable.NewtBenefitRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theBenefitRow.BBBABAAA22 = returnValue;
@@ -611,8 +611,8 @@ namespace ZalveRo
 			BBABAAAA302.theBenefitRow.ABBABAAB149 = 0;
 			BBABAAAA302.theBenefitRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBBBA5568.AddtBenefitRow(BBABAAAA302.theBenefitRow);
-			BenefitAdapter.Update(BBABAAAA302.AABBBBBA5568);
+			BBABAAAA302.theBenefitTable.AddtBenefitRow(BBABAAAA302.theBenefitRow);
+			BenefitAdapter.Update(BBABAAAA302.theBenefitTable);
 			return returnValue;
 		}
 		/// <summary>
@@ -622,8 +622,8 @@ namespace ZalveRo
 		private int CreateClass(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ClassAdapter == null) ClassAdapter = BABAABBB2647("tClass");
-			BBABAAAA302.ABBABAAA5526 = new tClassDataSet.tClassDataTable();
-			BBABAAAA302.theClassRow = BBABAAAA302.ABBABAAA5526.NewtClassRow();
+			BBABAAAA302.theClassTable = new tClassDataSet.tClassDataTable();
+			BBABAAAA302.theClassRow = BBABAAAA302.theClassTable.NewtClassRow();
 			
 			// The item row is written first so the type row can carry its ID. If that insert
 			// yields 0, the type row is still written with ID 0.
@@ -638,8 +638,8 @@ namespace ZalveRo
 			BBABAAAA302.theClassRow.ABBABAAB149 = 0;
 			BBABAAAA302.theClassRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBABAAA5526.AddtClassRow(BBABAAAA302.theClassRow);
-			ClassAdapter.Update(BBABAAAA302.ABBABAAA5526);
+			BBABAAAA302.theClassTable.AddtClassRow(BBABAAAA302.theClassRow);
+			ClassAdapter.Update(BBABAAAA302.theClassTable);
 			return BBABAAAA302.theClassRow.BBBABAAA22;
 		}
 		/// <summary>
@@ -648,8 +648,8 @@ namespace ZalveRo
 		private int CreateAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (AttributeAdapter == null) AttributeAdapter = BABAABBB2647("tAttribute");
-			BBABAAAA302.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
-			BBABAAAA302.theAttributeRow = BBABAAAA302.ABBAAAAB5533.NewtAttributeRow();
+			BBABAAAA302.theAttributeTable = new tAttributeDataSet.tAttributeDataTable();
+			BBABAAAA302.theAttributeRow = BBABAAAA302.theAttributeTable.NewtAttributeRow();
 
 			BBABAAAA302.theAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theAttributeRow.AAAABBBB1775 = 0;
@@ -661,8 +661,8 @@ namespace ZalveRo
 			BBABAAAA302.theAttributeRow.ABBABAAB149 = 0;
 			BBABAAAA302.theAttributeRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBAAAAB5533.AddtAttributeRow(BBABAAAA302.theAttributeRow);
-			AttributeAdapter.Update(BBABAAAA302.ABBAAAAB5533);
+			BBABAAAA302.theAttributeTable.AddtAttributeRow(BBABAAAA302.theAttributeRow);
+			AttributeAdapter.Update(BBABAAAA302.theAttributeTable);
 			return BBABAAAA302.theAttributeRow.BBBABAAA22;
 		}
 		/// <summary>
@@ -671,8 +671,8 @@ namespace ZalveRo
 		private int CreateOperation(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OperationAdapter == null) OperationAdapter = BABAABBB2647("tOperation");
-			BBABAAAA302.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable();
-			BBABAAAA302.theOperationRow = BBABAAAA302.ABBAAAAA5534.NewtOperationRow();
+			BBABAAAA302.theOperationTable = new tOperationDataSet.tOperationDataTable();
+			BBABAAAA302.theOperationRow = BBABAAAA302.theOperationTable.NewtOperationRow();
 
 			BBABAAAA302.theOperationRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theOperationRow.ReturnTypeClassificationID = 1;
@@ -690,8 +690,8 @@ namespace ZalveRo
 			BBABAAAA302.theOperationRow.ABBABAAB149 = 0;
 			BBABAAAA302.theOperationRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBAAAAA5534.AddtOperationRow(BBABAAAA302.theOperationRow);
-			OperationAdapter.Update(BBABAAAA302.ABBAAAAA5534);
+			BBABAAAA302.theOperationTable.AddtOperationRow(BBABAAAA302.theOperationRow);
+			OperationAdapter.Update(BBABAAAA302.theOperationTable);
 			return BBABAAAA302.theOperationRow.BBBABAAA22;
 		}
 		/// <summary>
@@ -700,8 +700,8 @@ namespace ZalveRo
 		private int CreateActor(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActorAdapter == null) ActorAdapter = BABAABBB2647("tActor");
-			BBABAAAA302.ABBAABBB5527 = new tActorDataSet.tActorDataTable();
-			BBABAAAA302.theActorRow = BBABAAAA302.ABBAABBB5527.NewtActorRow();
+			BBABAAAA302.theActorTable = new tActorDataSet.tActorDataTable();
+			BBABAAAA302.theActorRow = BBABAAAA302.theActorTable.NewtActorRow();
 
 			BBABAAAA302.theActorRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theActorRow.ClassTypeID = 1;
@@ -715,8 +715,8 @@ namespace ZalveRo
 			BBABAAAA302.theActorRow.ABBABAAB149 = 0;
 			BBABAAAA302.theActorRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBAABBB5527.AddtActorRow(BBABAAAA302.theActorRow);
-			ActorAdapter.Update(BBABAAAA302.ABBAABBB5527);
+			BBABAAAA302.theActorTable.AddtActorRow(BBABAAAA302.theActorRow);
+			ActorAdapter.Update(BBABAAAA302.theActorTable);
 			return BBABAAAA302.theActorRow.BBBABAAA22;
 		}
 		/// <summary>
@@ -725,8 +725,8 @@ namespace ZalveRo
 		private int CreatePackage(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (PackageAdapter == null) PackageAdapter = BABAABBB2647("tPackage");
-			BBABAAAA302.ABABAABA5548 = new tPackageDataSet.tPackageDataTable();
-			BBABAAAA302.thePackageRow = BBABAAAA302.ABABAABA5548.NewtPackageRow();
+			BBABAAAA302.thePackageTable = new tPackageDataSet.tPackageDataTable();
+			BBABAAAA302.thePackageRow = BBABAAAA302.thePackageTable.NewtPackageRow();
 
 			BBABAAAA302.thePackageRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.thePackageRow.ABBBAAAB2445 = 0;
@@ -734,8 +734,8 @@ namespace ZalveRo
 			BBABAAAA302.thePackageRow.ABBABAAB149 = 0;
 			BBABAAAA302.thePackageRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABABAABA5548.AddtPackageRow(BBABAAAA302.thePackageRow);
-			PackageAdapter.Update(BBABAAAA302.ABABAABA5548);
+			BBABAAAA302.thePackageTable.AddtPackageRow(BBABAAAA302.thePackageRow);
+			PackageAdapter.Update(BBABAAAA302.thePackageTable);
 			return BBABAAAA302.thePackageRow.BBBABAAA22;
 		}
 		
@@ -745,8 +745,8 @@ namespace ZalveRo
 		private int CreateUseCase(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (UseCaseAdapter == null) UseCaseAdapter = BABAABBB2647("tUseCase");
-			BBABAAAA302.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable();
-			BBABAAAA302.theUseCaseRow = BBABAAAA302.ABAAAAAA5566.NewtUseCaseRow();
+			BBABAAAA302.theUseCaseTable = new tUseCaseDataSet.tUseCaseDataTable();
+			BBABAAAA302.theUseCaseRow = BBABAAAA302.theUseCaseTable.NewtUseCaseRow();
 
 			BBABAAAA302.theUseCaseRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theUseCaseRow.Rank = "";
@@ -770,9 +770,9 @@ namespace ZalveRo
 			BBABAAAA302.theUseCaseRow.FinishesWhen = "";
 			BBABAAAA302.theUseCaseRow.ABBABAAB149 = 0;
 			BBABAAAA302.theUseCaseRow.ABBABAAA150 = 0;
-			BBABAAAA302.ABAAAAAA5566.AddtUseCaseRow(BBABAAAA302.theUseCaseRow);
+			BBABAAAA302.theUseCaseTable.AddtUseCaseRow(BBABAAAA302.theUseCaseRow);
 
-			UseCaseAdapter.Update(BBABAAAA302.ABAAAAAA5566);
+			UseCaseAdapter.Update(BBABAAAA302.theUseCaseTable);
 			return BBABAAAA302.theUseCaseRow.BBBABAAA22;
 		}
 		
@@ -782,16 +782,16 @@ namespace ZalveRo
 		private int CreateURL(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (URLAdapter == null) URLAdapter = BABAABBB2647("tURL");
-			BBABAAAA302.AABBBBBB5567 = new tURLDataSet.tURLDataTable();
-			BBABAAAA302.theURLRow = BBABAAAA302.AABBBBBB5567.NewtURLRow();
+			BBABAAAA302.theURLTable = new tURLDataSet.tURLDataTable();
+			BBABAAAA302.theURLRow = BBABAAAA302.theURLTable.NewtURLRow();
 
 			BBABAAAA302.theURLRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theURLRow.BAABBAAA3174 = "";
 			BBABAAAA302.theURLRow.ABBABAAB149 = 0;
 			BBABAAAA302.theURLRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBBBB5567.AddtURLRow(BBABAAAA302.theURLRow);
-			URLAdapter.Update(BBABAAAA302.AABBBBBB5567);
+			BBABAAAA302.theURLTable.AddtURLRow(BBABAAAA302.theURLRow);
+			URLAdapter.Update(BBABAAAA302.theURLTable);
 			return BBABAAAA302.theURLRow.BBBABAAA22;
 		}
 		
@@ -817,14 +817,14 @@ namespace ZalveRo
 
 			// The table fields table is created if missing and filled only when it is empty. A
 			// listener must fill it during OnFillTable for the assert to hold.
-			if (BBABAAAA302.AABBAAAB5581 == null)
+			if (BBABAAAA302.theTableFieldsTable == null)
 			{
-				BBABAAAA302.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable();
+				BBABAAAA302.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable();
 			}
-			if (BBABAAAA302.AABBAAAB5581.Count == 0)
+			if (BBABAAAA302.theTableFieldsTable.Count == 0)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAAAB5581.Count > 0, "theTableFieldsTable is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
 			}			
 			// inForceRefresh is true so listeners reload images once the link is written.
 			return CreateImage(ABBABBBA3728.Image, DiagramThumbnailsFolderItemID, inItemID.ToString().Trim() + " Thumbnail", "DiagramThumbnails\\" + inItemID.ToString().Trim() + "tn.jpg", "", true, true);
@@ -839,8 +839,8 @@ namespace ZalveRo
 		{
 
 			if (DiagramAdapter == null) DiagramAdapter = BABAABBB2647("tDiagram");
-			BBABAAAA302.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
-			BBABAAAA302.theDiagramRow = BBABAAAA302.ABABAABB4523.NewtDiagramRow();
+			BBABAAAA302.theDiagramTable = new tDiagramDataSet.tDiagramDataTable();
+			BBABAAAA302.theDiagramRow = BBABAAAA302.theDiagramTable.NewtDiagramRow();
 
 			BBABAAAA302.theDiagramRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, true);
 
@@ -870,8 +870,8 @@ namespace ZalveRo
 			BBABAAAA302.theDiagramRow.ABBABAAB149 = 0;
 			BBABAAAA302.theDiagramRow.ABBABAAA150 = 0;
 			
-			BBABAAAA302.ABABAABB4523.AddtDiagramRow(BBABAAAA302.theDiagramRow);
-			DiagramAdapter.Update(BBABAAAA302.ABABAABB4523);
+			BBABAAAA302.theDiagramTable.AddtDiagramRow(BBABAAAA302.theDiagramRow);
+			DiagramAdapter.Update(BBABAAAA302.theDiagramTable);
 			return BBABAAAA302.theDiagramRow.BBBABAAA22;
 		}
 
@@ -881,8 +881,8 @@ namespace ZalveRo
 		private int CreateLink(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, string inDocumentation)
 		{
 			if (LinkAdapter == null) LinkAdapter = BABAABBB2647("tLink");
-			BBABAAAA302.ABABABAA5546 = new tLinkDataSet.tLinkDataTable();
-			BBABAAAA302.theLinkRow = BBABAAAA302.ABABABAA5546.NewtLinkRow();
+			BBABAAAA302.theLinkTable = new tLinkDataSet.tLinkDataTable();
+			BBABAAAA302.theLinkRow = BBABAAAA302.theLinkTable.NewtLinkRow();
 
 			BBABAAAA302.theLinkRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theLinkRow.BBBBBAAA4358 = inFromItemID;
@@ -903,8 +903,8 @@ namespace ZalveRo
 			BBABAAAA302.theLinkRow.ABBABAAB149 = 0;
 			BBABAAAA302.theLinkRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABABABAA5546.AddtLinkRow(BBABAAAA302.theLinkRow);
-			LinkAdapter.Update(BBABAAAA302.ABABABAA5546);
+			BBABAAAA302.theLinkTable.AddtLinkRow(BBABAAAA302.theLinkRow);
+			LinkAdapter.Update(BBABAAAA302.theLinkTable);
 			return BBABAAAA302.theLinkRow.BBBABAAA22;
 		}
 		
@@ -945,8 +945,8 @@ namespace ZalveRo
 		private int CreateHost(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (HostAdapter == null) HostAdapter = BABAABBB2647("tHost");
-			BBABAAAA302.AABBBAAB5573 = new tHostDataSet.tHostDataTable();
-			BBABAAAA302.theHostRow = BBABAAAA302.AABBBAAB5573.NewtHostRow();
+			BBABAAAA302.theHostTable = new tHostDataSet.tHostDataTable();
+			BBABAAAA302.theHostRow = BBABAAAA302.theHostTable.NewtHostRow();
 
 			BBABAAAA302.theHostRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theHostRow.BBBABAAB4373 = 0;
@@ -971,16 +971,16 @@ namespace ZalveRo
 			BBABAAAA302.theHostRow.ABBABAAB149 = 0;
 			BBABAAAA302.theHostRow.ABBABAAA150 = 0;
 			
-			BBABAAAA302.AABBBAAB5573.AddtHostRow(BBABAAAA302.theHostRow);
-			HostAdapter.Update(BBABAAAA302.AABBBAAB5573);
+			BBABAAAA302.theHostTable.AddtHostRow(BBABAAAA302.theHostRow);
+			HostAdapter.Update(BBABAAAA302.theHostTable);
 			return BBABAAAA302.theHostRow.BBBABAAA22;
 		}
 		
 		private int CreateImportFilter(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ImportFilterAdapter == null) ImportFilterAdapter = BABAABBB2647("tImportFilter");
-			BBABAAAA302.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable();
-			BBABAAAA302.theImportFilterRow = BBABAAAA302.AABBBAAA5574.NewtImportFilterRow();
+			BBABAAAA302.theImportFilterTable = new tImportFilterDataSet.tImportFilterDataTable();
+			BBABAAAA302.theImportFilterRow = BBABAAAA302.theImportFilterTable.NewtImportFilterRow();
 
 			BBABAAAA302.theImportFilterRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theImportFilterRow.BasedUpon = "";
@@ -1034,16 +1034,16 @@ namespace ZalveRo
 			BBABAAAA302.theImportFilterRow.ABBABAAB149 = 0;
 			BBABAAAA302.theImportFilterRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBAAA5574.AddtImportFilterRow(BBABAAAA302.theImportFilterRow);
-			ImportFilterAdapter.Update(BBABAAAA302.AABBBAAA5574);
+			BBABAAAA302.theImportFilterTable.AddtImportFilterRow(BBABAAAA302.theImportFilterRow);
+			ImportFilterAdapter.Update(BBABAAAA302.theImportFilterTable);
 			return BBABAAAA302.theImportFilterRow.BBBABAAA22;
 		}
 		
 		private int CreateBibliographyStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (BibliographyStyleAdapter == null) BibliographyStyleAdapter = BABAABBB2647("tBibliographyStyle");
-			BBABAAAA302.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
-			BBABAAAA302.theBibliographyStyleRow = BBABAAAA302.AABBABBA5576.NewtBibliographyStyleRow();
+			BBABAAAA302.theBibliographyStyleTable = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
+			BBABAAAA302.theBibliographyStyleRow = BBABAAAA302.theBibliographyStyleTable.NewtBibliographyStyleRow();
 
 			BBABAAAA302.theBibliographyStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
@@ -1102,16 +1102,16 @@ namespace ZalveRo
 			BBABAAAA302.theBibliographyStyleRow.OriginalID = 0;
 			BBABAAAA302.theBibliographyStyleRow.SourceID = 0;
 
-			BBABAAAA302.AABBABBA5576.AddtBibliographyStyleRow(BBABAAAA302.theBibliographyStyleRow);
-			BibliographyStyleAdapter.Update(BBABAAAA302.AABBABBA5576);
+			BBABAAAA302.theBibliographyStyleTable.AddtBibliographyStyleRow(BBABAAAA302.theBibliographyStyleRow);
+			BibliographyStyleAdapter.Update(BBABAAAA302.theBibliographyStyleTable);
 			return BBABAAAA302.theBibliographyStyleRow.BBBABAAA22;
 		}
 		
 		private int CreateCitationStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (CitationStyleAdapter == null) CitationStyleAdapter = BABAABBB2647("tCitationStyle");
-			BBABAAAA302.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable();
-			BBABAAAA302.theCitationStyleRow = BBABAAAA302.AABBAABB5579.NewtCitationStyleRow();
+			BBABAAAA302.theCitationStyleTable = new tCitationStyleDataSet.tCitationStyleDataTable();
+			BBABAAAA302.theCitationStyleRow = BBABAAAA302.theCitationStyleTable.NewtCitationStyleRow();
 
 			BBABAAAA302.theCitationStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theCitationStyleRow.ABBABABB147 = 0;
@@ -1168,16 +1168,16 @@ namespace ZalveRo
 			BBABAAAA302.theCitationStyleRow.ABBABAAB149 = 0;
 			BBABAAAA302.theCitationStyleRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBAABB5579.AddtCitationStyleRow(BBABAAAA302.theCitationStyleRow);
-			CitationStyleAdapter.Update(BBABAAAA302.AABBAABB5579);
+			BBABAAAA302.theCitationStyleTable.AddtCitationStyleRow(BBABAAAA302.theCitationStyleRow);
+			CitationStyleAdapter.Update(BBABAAAA302.theCitationStyleTable);
 			return BBABAAAA302.theCitationStyleRow.BBBABAAA22;
 		}
 		
 		private int CreateFootnoteStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FootnoteStyleAdapter == null) FootnoteStyleAdapter = BABAABBB2647("tFootnoteStyle");
-			BBABAAAA302.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
-			BBABAAAA302.theFootnoteStyleRow = BBABAAAA302.AABBABAA5578.NewtFootnoteStyleRow();
+			BBABAAAA302.theFootnoteStyleTable = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+			BBABAAAA302.theFootnoteStyleRow = BBABAAAA302.theFootnoteStyleTable.NewtFootnoteStyleRow();
 
 			BBABAAAA302.theFootnoteStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theFootnoteStyleRow.AABAAAAB4573 = "";
@@ -1231,15 +1231,15 @@ namespace ZalveRo
 			BBABAAAA302.theFootnoteStyleRow.ABBABAAA150 = 0;
 			BBABAAAA302.theFootnoteStyleRow.ABBABAAB149 = 0;
 
-			BBABAAAA302.AABBABAA5578.AddtFootnoteStyleRow(BBABAAAA302.theFootnoteStyleRow);
-			FootnoteStyleAdapter.Update(BBABAAAA302.AABBABAA5578);
+			BBABAAAA302.theFootnoteStyleTable.AddtFootnoteStyleRow(BBABAAAA302.theFootnoteStyleRow);
+			FootnoteStyleAdapter.Update(BBABAAAA302.theFootnoteStyleTable);
 			return BBABAAAA302.theFootnoteStyleRow.BBBABAAA22;
 		}
 		private int CreateOutputStyleSet(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OutputStyleSetAdapter == null) OutputStyleSetAdapter = BABAABBB2647("tOutputStyleSet");
-			BBABAAAA302.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
-			BBABAAAA302.theOutputStyleSetRow = BBABAAAA302.AABBAABA5580.NewtOutputStyleSetRow();
+			BBABAAAA302.theOutputStyleSetTable = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
+			BBABAAAA302.theOutputStyleSetRow = BBABAAAA302.theOutputStyleSetTable.NewtOutputStyleSetRow();
 
 			BBABAAAA302.theOutputStyleSetRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theOutputStyleSetRow.ABBABBAA146 = 0;
@@ -1261,16 +1261,16 @@ namespace ZalveRo
 			BBABAAAA302.theOutputStyleSetRow.ABBABAAA150 = 0;
 			BBABAAAA302.theOutputStyleSetRow.ABBABAAB149 = 0;
 
-			BBABAAAA302.AABBAABA5580.AddtOutputStyleSetRow(BBABAAAA302.theOutputStyleSetRow);
-			OutputStyleSetAdapter.Update(BBABAAAA302.AABBAABA5580);
+			BBABAAAA302.theOutputStyleSetTable.AddtOutputStyleSetRow(BBABAAAA302.theOutputStyleSetRow);
+			OutputStyleSetAdapter.Update(BBABAAAA302.theOutputStyleSetTable);
 			return BBABAAAA302.theOutputStyleSetRow.BBBABAAA22;
 		}
 
 		private int CreateFigureAndTableStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FigureAndTableStyleAdapter == null) FigureAndTableStyleAdapter = BABAABBB2647("tFigureAndTableStyle");
-			BBABAAAA302.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
-			BBABAAAA302.theFigureAndTableStyleRow = BBABAAAA302.AABBABAB5577.NewtFigureAndTableStyleRow();
+			BBABAAAA302.theFigureAndTableStyleTable = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
+			BBABAAAA302.theFigureAndTableStyleRow = BBABAAAA302.theFigureAndTableStyleTable.NewtFigureAndTableStyleRow();
 
 			BBABAAAA302.theFigureAndTableStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theFigureAndTableStyleRow.BAABBABA4708 = 0;
@@ -1287,16 +1287,16 @@ namespace ZalveRo
 			BBABAAAA302.theFigureAndTableStyleRow.ABBABAAA150 = 0;
 			BBABAAAA302.theFigureAndTableStyleRow.ABBABAAB149 = 0;
 
-			BBABAAAA302.AABBABAB5577.AddtFigureAndTableStyleRow(BBABAAAA302.theFigureAndTableStyleRow);
-			FigureAndTableStyleAdapter.Update(BBABAAAA302.AABBABAB5577);
+			BBABAAAA302.theFigureAndTableStyleTable.AddtFigureAndTableStyleRow(BBABAAAA302.theFigureAndTableStyleRow);
+			FigureAndTableStyleAdapter.Update(BBABAAAA302.theFigureAndTableStyleTable);
 			return BBABAAAA302.theFigureAndTableStyleRow.BBBABAAA22;
 		}
 		
 		private int CreateEditingForField(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (EditingForFieldAdapter == null) EditingForFieldAdapter = BABAABBB2647("tEditingForField");
-			BBABAAAA302.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
-			BBABAAAA302.theEditingForFieldRow = BBABAAAA302.AABBABBB5575.NewtEditingForFieldRow();
+			BBABAAAA302.theEditingForFieldTable = new tEditingForFieldDataSet.tEditingForFieldDataTable();
+			BBABAAAA302.theEditingForFieldRow = BBABAAAA302.theEditingForFieldTable.NewtEditingForFieldRow();
 
 			BBABAAAA302.theEditingForFieldRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theEditingForFieldRow.BBBABAAB4373 = 0;
@@ -1306,16 +1306,16 @@ namespace ZalveRo
 			BBABAAAA302.theEditingForFieldRow.ABBABAAB149 = 0;
 			BBABAAAA302.theEditingForFieldRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBABBB5575.AddtEditingForFieldRow(BBABAAAA302.theEditingForFieldRow);
-			EditingForFieldAdapter.Update(BBABAAAA302.AABBABBB5575);
+			BBABAAAA302.theEditingForFieldTable.AddtEditingForFieldRow(BBABAAAA302.theEditingForFieldRow);
+			EditingForFieldAdapter.Update(BBABAAAA302.theEditingForFieldTable);
 			return BBABAAAA302.theEditingForFieldRow.BBBABAAA22;
 		}
 		
 		private int CreateSearchAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (SearchAttributeAdapter == null) SearchAttributeAdapter = BABAABBB2647("tSearchAttribute");
-			BBABAAAA302.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
-			BBABAAAA302.theSearchAttributeRow = BBABAAAA302.AABBBABA5572.NewtSearchAttributeRow();
+			BBABAAAA302.theSearchAttributeTable = new tSearchAttributeDataSet.tSearchAttributeDataTable();
+			BBABAAAA302.theSearchAttributeRow = BBABAAAA302.theSearchAttributeTable.NewtSearchAttributeRow();
 
 			BBABAAAA302.theSearchAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theSearchAttributeRow.Z39_50Use = 1016;
@@ -1327,8 +1327,8 @@ namespace ZalveRo
 			BBABAAAA302.theSearchAttributeRow.ABBABAAB149 = 0;
 			BBABAAAA302.theSearchAttributeRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBABA5572.AddtSearchAttributeRow(BBABAAAA302.theSearchAttributeRow);
-			SearchAttributeAdapter.Update(BBABAAAA302.AABBBABA5572);
+			BBABAAAA302.theSearchAttributeTable.AddtSearchAttributeRow(BBABAAAA302.theSearchAttributeRow);
+			SearchAttributeAdapter.Update(BBABAAAA302.theSearchAttributeTable);
 			return BBABAAAA302.theSearchAttributeRow.BBBABAAA22;
 		}
 		
@@ -1371,17 +1371,17 @@ namespace ZalveRo
 			int returnValue = 0;
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
-			BBABAAAA302.ABBABBAA5522 = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
+			BBABAAAA302.theReferenceAttributesTable = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
 			int viewSetRows = 0;
 			// The view is read again on each call, not cached, so the children follow the view's
 			// current contents.
 			if (ReferenceAttributesViewAdapter == null) ReferenceAttributesViewAdapter = BABAABBB2647("vReferenceAttributes");
 			ReferenceAttributesViewAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributes";
-			viewSetRows = ReferenceAttributesViewAdapter.Fill(BBABAAAA302.ABBABBAA5522);
+			viewSetRows = ReferenceAttributesViewAdapter.Fill(BBABAAAA302.theReferenceAttributesTable);
 			// If the view has no rows, the reference is created with no children and only the
 			// assert reports it.
 			System.Diagnostics.Trace.Assert(viewSetRows > 0, "theReferenceAttributesView is empty", "This should not happen");
-			foreach (vReferenceAttributesDataSet.ABAAABAB4537 ReferenceAttributesViewRow in BBABAAAA302.ABBABBAA5522)
+			foreach (vReferenceAttributesDataSet.ABAAABAB4537 ReferenceAttributesViewRow in BBABAAAA302.theReferenceAttributesTable)
 			{
 				CurrentStereotypeID = ReferenceAttributesViewRow.BBBAABAA26;
 				// Children are created with an empty name. CreateItemRecord skips the name check
@@ -1424,8 +1424,8 @@ namespace ZalveRo
 		private int CreateModel(ABBABBBA3728 inItemTypeID, string inName, string inDocumentation)
 		{
 			if (ModelAdapter == null) ModelAdapter = BABAABBB2647("tModel");
-			BBABAAAA302.ABABBBAB5537 = new tModelDataSet.tModelDataTable();
-			BBABAAAA302.theModelRow = BBABAAAA302.ABABBBAB5537.NewtModelRow();
+			BBABAAAA302.theModelTable = new tModelDataSet.tModelDataTable();
+			BBABAAAA302.theModelRow = BBABAAAA302.theModelTable.NewtModelRow();
 
 			BBABAAAA302.theModelRow.ABAAAAAB3773 = "";
 			BBABAAAA302.theModelRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, 0, 1, 0, inName, true, inDocumentation, false);
@@ -1433,8 +1433,8 @@ namespace ZalveRo
 			BBABAAAA302.theModelRow.ABBABAAB149 = 0;
 			BBABAAAA302.theModelRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABABBBAB5537.AddtModelRow(BBABAAAA302.theModelRow);
-			ModelAdapter.Update(BBABAAAA302.ABABBBAB5537);
+			BBABAAAA302.theModelTable.AddtModelRow(BBABAAAA302.theModelRow);
+			ModelAdapter.Update(BBABAAAA302.theModelTable);
 			// The model key is read back after Update, so it is only set if the adapter refreshes
 			// the row.
 			LastModelID = BBABAAAA302.theModelRow.ABBBAAAB6029;
@@ -1457,7 +1457,7 @@ namespace ZalveRo
 
 			// The stereotype view is loaded on first use because the image lookup below depends on
 			// it.
-			if (BBABAAAA302.ABBBABBA5512 == null)
+			if (BBABAAAA302.theSecondStereotypeViewTable == null)
 			{
 				ReloadStereotypeView();
 			}
@@ -1468,8 +1468,8 @@ namespace ZalveRo
 				System.Diagnostics.Trace.Assert(inName.Trim() != "", "inName is empty", "The inName should always have a value and never be empty.");
 			}
 			// A fresh table is used on each call, so Update inserts only this one row.
-			BBABAAAA302.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
-			tItemDataSet.tItemRow theItemRow = BBABAAAA302.ABBBAAAA5518.NewtItemRow();
+			BBABAAAA302.theSecondItemTable = new tItemDataSet.tItemDataTable();
+			tItemDataSet.tItemRow theItemRow = BBABAAAA302.theSecondItemTable.NewtItemRow();
 
 			theItemRow.BBBAABBA24 = (ushort)inItemTypeID;
 			theItemRow.BBBAABAA26 = CurrentStereotypeID;
@@ -1492,8 +1492,8 @@ namespace ZalveRo
 			// CurrentStereotypeID supplies the image. If none matches, the image ID stays 0.
 			if (inImageID == 0)
 			{
-				System.Diagnostics.Trace.Assert(this.BBABAAAA302.ABBBABBA5512.Rows.Count > 0, "empty view", "theStereotypeView is not full");
-				foreach (vStereotypeDataSet.BABBABBB5959 theStereotypeRow in BBABAAAA302.ABBBABBA5512)
+				System.Diagnostics.Trace.Assert(this.BBABAAAA302.theSecondStereotypeViewTable.Rows.Count > 0, "empty view", "theStereotypeView is not full");
+				foreach (vStereotypeDataSet.BABBABBB5959 theStereotypeRow in BBABAAAA302.theSecondStereotypeViewTable)
 				{
 					if (CurrentStereotypeID == theStereotypeRow.BBBAABAA26)
 					{
@@ -1588,8 +1588,8 @@ namespace ZalveRo
 			theItemRow.ABBABAAB149 = 0;
 			theItemRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBBAAAA5518.AddtItemRow(theItemRow);
-			ItemAdapter.Update(BBABAAAA302.ABBBAAAA5518);
+			BBABAAAA302.theSecondItemTable.AddtItemRow(theItemRow);
+			ItemAdapter.Update(BBABAAAA302.theSecondItemTable);
 			
 			// This must run after Update, because the thumbnail's file name and parent link need
 			// the new ItemID.
@@ -1626,15 +1626,15 @@ namespace ZalveRo
 		{
 			// Both lookups are loaded only when null. An empty but non-null table is not reloaded
 			// here.
-			if (BBABAAAA302.ABBBABAB5513 == null)
+			if (BBABAAAA302.theStereotypeDefaultsTable == null)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBABAB5513.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
 			}
-			if (BBABAAAA302.AABBAAAB5581 == null)
+			if (BBABAAAA302.theTableFieldsTable == null)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAAAB5581.Count > 0, "theTableFieldsTable is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
 			}
 			// Names are cut to 100 characters and documentation to 3000. For example, a
 			// 120-character name keeps its first 100 characters.

@@ -44,13 +44,13 @@ namespace ZalveRo
 
         public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
         {
-            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
-            switch ( inSendTableInstruction.BAAAABBB5495 )
+            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
+            switch ( inSendTableInstruction.theTable )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAABABB4211: 
                 {
-                    BBABAAAA302.ABABBBAA5538 = inSendTableInstruction.ABABBBAA5538 ;
+                    BBABAAAA302.theComponentTable = inSendTableInstruction.theComponentTable ;
                     break;
                 }
             }

@@ -131,28 +131,28 @@ namespace ZalveRo
 		/// </summary>
 		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
-			if(inSendTableInstruction.BAAABAAA5494==ABAABABA4532.BAAABABB371)
+			if(inSendTableInstruction.theConsumer==ABAABABA4532.BAAABABB371)
 			{
 				theHTMLPageGenerator.BABAABBA344(inSendTableInstruction);
 			}
 			else
 			{
-				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
-				switch(inSendTableInstruction.BAAAABBB5495)
+				RecordLoadTicks(inSendTableInstruction.theConsumer,inSendTableInstruction.theTable);
+				switch(inSendTableInstruction.theTable)
 				{
 					case	BABBBAAA4166.BABBABAA4170		:	
 					{
-						BBABAAAA302.BAAAABAB5497=inSendTableInstruction.BAAAABAB5497;
+						BBABAAAA302.theItemTypeViewTable=inSendTableInstruction.theItemTypeViewTable;
 						break;
 					}
 					case	BABBBAAA4166.BABAAABB4187		:	
 					{
-						BBABAAAA302.ABBBABBA5512=inSendTableInstruction.ABBBABBA5512;
+						BBABAAAA302.theSecondStereotypeViewTable=inSendTableInstruction.theSecondStereotypeViewTable;
 						break;
 					}
 					case	BABBBAAA4166.BABAAAAA4190		:	
 					{
-						BBABAAAA302.ABBABBAB5521=inSendTableInstruction.ABBABBAB5521;
+						BBABAAAA302.theImageExtendedTable=inSendTableInstruction.theImageExtendedTable;
 						break;
 					}
 					
@@ -226,7 +226,7 @@ namespace ZalveRo
 			
 			// Rows are sorted by ItemType so that rows with the same type are adjacent. The change
 			// detection below depends on that ordering.
-			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 	
 			tContentDataSet.AAABAABA5100 theRow;
 			System.Collections.IEnumerator myEnumerator=theDataRowCollection.GetEnumerator();
@@ -298,15 +298,15 @@ namespace ZalveRo
 
 		public void BAABBABB4451(ZalveRo .BBBBBAAB5893 inTangoInstruction)
 		{
-			BBABAAAA302.AABBBABB5571= new tHyperlinkDataSet.tHyperlinkDataTable();
+			BBABAAAA302.theHyperlinkTable= new tHyperlinkDataSet.tHyperlinkDataTable();
 			// This method only handles instructions of kind 7.
 			System.Diagnostics.Trace.Assert(inTangoInstruction.BBBBABBA5896==7,"You are handling a publish for non HTML instruction","This should never happen");		
-			BBABAAAA302.AABBBBAA5570=new ZalveRo.tContentDataSet.tContentDataTable();
+			BBABAAAA302.theContentTable=new ZalveRo.tContentDataSet.tContentDataTable();
 			OnFillTable(this,theConsumer,BABBBAAA4166.BABAAAAA4190,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBABBAB5521.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.theImageExtendedTable.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
 			OnFillTable(this,theConsumer,BABBBAAA4166.BABAAABB4187,"",0,System.EventArgs.Empty);
 			OnFillTable(this,theConsumer,BABBBAAA4166.BABBABAA4170,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(BBABAAAA302.BAAAABAB5497.Rows.Count>0,"theItemTypeViewTable is empty","It should be full here");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.theItemTypeViewTable.Rows.Count>0,"theItemTypeViewTable is empty","It should be full here");
 			BAABBBAA354=inTangoInstruction;
 			PageNumber=0;
 			string theLaunchPath=BAABBBAA354.BBAABAAA5942;
@@ -353,7 +353,7 @@ namespace ZalveRo
 
 				OnNeedTreeLocked(this,true,System.EventArgs.Empty);
 				FillContentTable(ABAABABA4020,"","");
-				theHTMLPageGenerator.AABAAAAA478(BBABAAAA302.AABBBBAA5570);
+				theHTMLPageGenerator.AABAAAAA478(BBABAAAA302.theContentTable);
 				inTangoInstruction.BBABAAAA5934=theSharedImagesPath;
 				// Two passes over the tree are required: the first creates every folder, the
 				// second writes pages, so every folder exists before any page is written into it.
@@ -362,11 +362,11 @@ namespace ZalveRo
 				OnNeedTreeLocked(this,false,System.EventArgs.Empty);
 				// The content table is replaced with the generator's copy, so rows changed during
 				// page generation are the ones used by the glossary and help files.
-				BBABAAAA302.AABBBBAA5570=theHTMLPageGenerator.AAABBBBB479();
+				BBABAAAA302.theContentTable=theHTMLPageGenerator.AAABBBBB479();
 				string theTempHeading="";
 				// Works out the letter each row is grouped under for the glossary. A title like
 				// "[x] Name" is grouped under the first character after "] ".
-				foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
+				foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.theContentTable)
 				{
 					theTempHeading=md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Trim());
 					// Substring(0,1) throws on an empty heading, so every item title must be
@@ -426,7 +426,7 @@ namespace ZalveRo
 			// a root.
 			if(theLastContentRow==null)
 			{
-				theLastContentRow= BBABAAAA302.AABBBBAA5570.NewtContentRow();
+				theLastContentRow= BBABAAAA302.theContentTable.NewtContentRow();
 				theLastContentRow.AAAABBBA5104=s;
 				theLastContentRow.AAAABBAA5106="0";
 				theIsRoot=true;
@@ -438,7 +438,7 @@ namespace ZalveRo
 			}
 			// PageNumber gives each row its position in depth-first order. It is reset to 0 before
 			// each publish.
-			theContentRow=BBABAAAA302.AABBBBAA5570.NewtContentRow();
+			theContentRow=BBABAAAA302.theContentTable.NewtContentRow();
 			
 			
 			PageNumber=PageNumber+1;
@@ -483,7 +483,7 @@ namespace ZalveRo
 			theContentRow.ABBABAAA150=0;
 			int theImageIndex=theStartingTreeNode.ImageIndex;
 			theContentRow.ABAABABB3763="";
-			if(BBABAAAA302.BAAAABAB5497==null)
+			if(BBABAAAA302.theItemTypeViewTable==null)
 			{
 				theContentRow.ABAABABB3763="";
 			}
@@ -491,7 +491,7 @@ namespace ZalveRo
 			{
 				// The item type is found by matching the node's ImageIndex. If nothing matches,
 				// ABAABABB3763 stays "".
-				foreach(vItemTypeDataSet.AABAAABA2780 theItemTypeRow in BBABAAAA302.BAAAABAB5497)
+				foreach(vItemTypeDataSet.AABAAABA2780 theItemTypeRow in BBABAAAA302.theItemTypeViewTable)
 				{
 					if(theItemTypeRow.BBBAABBA24==theImageIndex)
 					{
@@ -502,7 +502,7 @@ namespace ZalveRo
 			}
 			theContentRow.BABABABA84="";
 			theContentRow.BBBBBABB3843=AABAAABA220.BBBBABBA264((ABBABBBA3728)theImageIndex);
-			BBABAAAA302.AABBBBAA5570.AddtContentRow(theContentRow);
+			BBABAAAA302.theContentTable.AddtContentRow(theContentRow);
 			theLastContentRow=theContentRow;
 			if(theStartingTreeNode.Nodes.Count>0)
 			{
@@ -570,7 +570,7 @@ namespace ZalveRo
 			theStreamWriter.WriteLine(GetContentsEntry(theStartingTreeNode,""));
 			string theCurrentStereotype="";
 			
-			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 			
 			tContentDataSet.AAABAABA5100 theRow;
 
@@ -595,7 +595,7 @@ namespace ZalveRo
 			
 			// The rows sorted by letter are also the rows written to Content.xml below, so that
 			// file follows StartsWithLetter order.
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -647,7 +647,7 @@ namespace ZalveRo
 		
 
 			//Create Content Data File
-			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",BBABAAAA302.AABBBBAA5570.Columns.Count,theDataRowCollection,BBABAAAA302.AABBBBAA5570.Columns);
+			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",BBABAAAA302.theContentTable.Columns.Count,theDataRowCollection,BBABAAAA302.theContentTable.Columns);
 		}//end void
 		
 		private string GetGlossaryContentsEntry()
@@ -840,7 +840,7 @@ namespace ZalveRo
 			line="<UL>";				
 			theStreamWriter.WriteLine(line);//heading
 
-			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.theContentTable)
 			{
 				theParameterLocal="<param name=\"Local\" value=\"" + theRow.BABABABB83 + "\">";
 				theParameter="<param name=\"URL\" value=\""+ theRow.BABABABB83 + "\">";
@@ -994,7 +994,7 @@ namespace ZalveRo
 				);
 
 			r.Append("[FILES]\r\n");
-			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.theContentTable)
 			{
 				// Every row is listed, including rows whose page may not have been created.
 				r.Append(theRow.BABABABB83 + NewLine);
@@ -1023,7 +1023,7 @@ namespace ZalveRo
 			string theTempStereotypeLinks="";
 			string theTempStartLetterLinks="";
 			
-			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			
 			
 			//get unique stereotypes
@@ -1040,7 +1040,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
 				theRow=(tContentDataSet.AAABAABA5100)theDataRow;
@@ -1064,7 +1064,7 @@ namespace ZalveRo
 			//create main table
 			CreateListPage(inLaunchPath,theGlossaryCaption,"glossary","",BAABAAAB5229.AAAABBAA1778,theTempTables);
 
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			tContentDataSet.AAABAABA5100  theContentRow;
 			theCurrentStereotype="";
 			//loop through all stereotypes
@@ -1082,7 +1082,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			theTempFirstCharcter="";
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -1147,11 +1147,11 @@ namespace ZalveRo
 			System.Data.DataRow[] theDataRowCollection=null;
 			if(inFilter=="")
 			{
-				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=BBABAAAA302.theContentTable.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
 			}
 			else
 			{
-				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=BBABAAAA302.theContentTable.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
 
 			}
 			tContentDataSet.AAABAABA5100 theContentRow;
@@ -1233,7 +1233,7 @@ namespace ZalveRo
 		private void CheckContents(string inLaunchPath)
 		{
 			string FQFileName="";
-			foreach(tContentDataSet.AAABAABA5100 theContentRow in BBABAAAA302.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theContentRow in BBABAAAA302.theContentTable)
 			{
 				FQFileName=inLaunchPath+"\\"+theContentRow.BABABABB83;
 				if(!System.IO.File.Exists(FQFileName))
@@ -1281,7 +1281,7 @@ namespace ZalveRo
 			string theConvertedItemIDString =theStartingTreeNode.Tag.ToString();
 			string theWorkString="";
 			tContentDataSet.AAABAABA5100  theContentRow;
-			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=BBABAAAA302.theContentTable.GetEnumerator();
 			while ( myEnumerator.MoveNext())
 			{
 				theContentRow=(tContentDataSet.AAABAABA5100)myEnumerator.Current;
@@ -1373,7 +1373,7 @@ namespace ZalveRo
 		private string GetItemLink(string inItemIDString,string inExtra,bool inUseinExtra)
 		{
 			string theResultString="";
-			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=BBABAAAA302.theContentTable.GetEnumerator();
 			while ( myEnumerator.MoveNext()){
 				tContentDataSet.AAABAABA5100 theContentRow =(tContentDataSet.AAABAABA5100)myEnumerator.Current;
 				if(theContentRow.BBBABAAA22 ==inItemIDString)

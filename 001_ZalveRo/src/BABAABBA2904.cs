@@ -50,16 +50,16 @@ namespace ZalveRo
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
-            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
+            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
             // Only one command type is kept; any other instruction is dropped without error and
             // leaves the held table unchanged.
-            switch ( inSendTableInstruction.BAAAABBB5495 )
+            switch ( inSendTableInstruction.theTable )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAAABAB4217: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    BBABAAAA302.ABABABBA5544 = inSendTableInstruction.ABABABBA5544 ;
+                    BBABAAAA302.theGroupTable = inSendTableInstruction.theGroupTable ;
                     break;
                 }
             }

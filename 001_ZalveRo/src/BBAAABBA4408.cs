@@ -501,16 +501,16 @@ namespace ZalveRo
 		/// </summary>
 		public void BABAABBA344 (BAAABAAB5493 inSendTableInstruction)
 		{
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.ABBABBAB4241:
-					this.BBABAAAA302.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
+					this.BBABAAAA302.theHostTable = inSendTableInstruction.theHostTable;
 					break;
 				case BABBBAAA4166.AABBBBBA4288:
-					this.BBABAAAA302.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
+					this.BBABAAAA302.theLookupTable58 = inSendTableInstruction.theLookupTable58;
 					break;
 				case BABBBAAA4166.ABABBABA4260:
-					this.BBABAAAA302.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
+					this.BBABAAAA302.theLookupTable30 = inSendTableInstruction.theLookupTable30;
 					break;
 			}
 		}
@@ -520,14 +520,14 @@ namespace ZalveRo
 			// Each table is requested just before the field that shows it is loaded: the record
 			// syntax list first, then the hosts.
 			OnFillTable (this, theListerType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs ());
-			this.Field_ConnectionRecordSyntax.AAAABBAB5873 (this.BBABAAAA302.AABAABBA5592);
+			this.Field_ConnectionRecordSyntax.AAAABBAB5873 (this.BBABAAAA302.theLookupTable30);
 			OnFillTable (this, theListerType, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs ());
-			this.Field_HostSelector.AAAABBAB5873 (this.BBABAAAA302.AAAABABA5620);
+			this.Field_HostSelector.AAAABBAB5873 (this.BBABAAAA302.theLookupTable58);
 			this.Field_HostSelector.Visible = true;
 			this.Field_HostSelector.Enabled = true;
 			// Only the first host row is preselected; the loop breaks after one pass. If the host
 			// table is empty, nothing is preselected.
-			foreach (LookupDataSet.BABBABAA2890 row in this.BBABAAAA302.AAAABABA5620)
+			foreach (LookupDataSet.BABBABAA2890 row in this.BBABAAAA302.theLookupTable58)
 			{
 				this.Field_HostSelector.AAAAABBB1527 (row.BABBAABA2892, true);
 				break;
@@ -716,8 +716,8 @@ namespace ZalveRo
 			this.OnFillTable (this, theListerType, BABBBAAA4166.ABBABBAB4241, "HostID = " + inMessage, 0, new System.EventArgs ());
 			// Exactly one row is expected. If none comes back, theHostRow and the connection
 			// fields keep the previous host's values. If several come back, the last one wins.
-			System.Diagnostics.Trace.Assert (this.BBABAAAA302.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");
-			foreach (tHostDataSet.BABBABAA6218 row in this.BBABAAAA302.AABBBAAB5573)
+			System.Diagnostics.Trace.Assert (this.BBABAAAA302.theHostTable.Count == 1, "There is not a host record", "This should not happen");
+			foreach (tHostDataSet.BABBABAA6218 row in this.BBABAAAA302.theHostTable)
 			{
 				this.theHostRow = row;
 				this.Field_ConnectionServerAddress.AAAAABBB1527 (row.BABBAAAA6222, false);

@@ -95,127 +95,127 @@ namespace ZalveRo
 				switch (inFillTableType)
 				{
 					case BABBBAAA4166.ABBABABB4243	:
-						tableSet.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable () ;
+						tableSet.theEditingForFieldTable = new tEditingForFieldDataSet.tEditingForFieldDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tEditingForField WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBABBB5575) ;
+						fillResult = dataAdapter.Fill (tableSet.theEditingForFieldTable) ;
 					break ;
 					case BABBBAAA4166.ABBABABA4244	:
-						tableSet.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable () ;
+						tableSet.theBibliographyStyleTable = new tBibliographyStyleDataSet.tBibliographyStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tBibliographyStyle WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBABBA5576) ;
+						fillResult = dataAdapter.Fill (tableSet.theBibliographyStyleTable) ;
 					break ;
 					case BABBBAAA4166.ABBABAAB4245	:
-						tableSet.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable () ;
+						tableSet.theFigureAndTableStyleTable = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFigureAndTableStyle WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBABAB5577) ;
+						fillResult = dataAdapter.Fill (tableSet.theFigureAndTableStyleTable) ;
 					break ;
 					case BABBBAAA4166.ABBABAAA4246	:
-						tableSet.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+						tableSet.theFootnoteStyleTable = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFootnoteStyle WHERE " + inWhereClause;
-						fillResult = dataAdapter.Fill (tableSet.AABBABAA5578) ;
+						fillResult = dataAdapter.Fill (tableSet.theFootnoteStyleTable) ;
 					break ;
 					case BABBBAAA4166.ABBAABBB4247	:
-						tableSet.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable () ;
+						tableSet.theCitationStyleTable = new tCitationStyleDataSet.tCitationStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tCitationStyle WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBAABB5579) ;
+						fillResult = dataAdapter.Fill (tableSet.theCitationStyleTable) ;
 					break ;
 					case BABBBAAA4166.ABBAABBA4248	:
-						tableSet.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable () ;
+						tableSet.theOutputStyleSetTable = new tOutputStyleSetDataSet.tOutputStyleSetDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOutputStyleSet WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBAABA5580) ;
+						fillResult = dataAdapter.Fill (tableSet.theOutputStyleSetTable) ;
 					break ;
 					case BABBBAAA4166.ABBAABAB4249	:
 						itemCount = 0 ;
-						tableSet.AABBAAAA5582 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable20 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBBBBBBA0)))
 						{
 							itemCount++ ;
-							row = tableSet.AABBAAAA5582.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable20.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBBBBBA0), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABBAAAA5582.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable20.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABBAABAA4250	:
 						itemCount = 0 ;
-						tableSet.AABABBBB5583 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable21 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (AAAAAABA5628)))
 						{
 							itemCount++ ;
-							row = tableSet.AABABBBB5583.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable21.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AAAAAABA5628), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABABBBB5583.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable21.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABBAAABB4251	:
 						itemCount = 0 ;
-						tableSet.AABABBBA5584 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable22 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBABBBAA6178)))
 						{
 							itemCount++ ;
-							row = tableSet.AABABBBA5584.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable22.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBABBBAA6178), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABABBBA5584.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable22.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount ;
 					break ;
 					case BABBBAAA4166.ABBAAABA4252	:
 						itemCount = 0 ;
-						tableSet.AABABBAB5585 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable23 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 						foreach (string name in System.Enum.GetNames (typeof (BABAAABA4700)))
 						{
 							itemCount++ ;
-							row = tableSet.AABABBAB5585.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable23.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAABA4700), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABABBAB5585.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable23.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount ;
 					break ;
 					case BABBBAAA4166.ABBAAAAB4253	:
-						tableSet.AABABBAA5586 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable24 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup WHERE " + inWhereClause ;
 						
-						fillResult = dataAdapter.Fill (tableSet.AABABBAA5586) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable24) ;
 					break ;
 					case BABBBAAA4166.ABBAAAAA4254	:
-						tableSet.AABABABB5587 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable25 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceTypeLookup ORDER BY theName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceTypeLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.AABABABB5587) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable25) ;
 					break ;
 					case BABBBAAA4166.ABABBBBB4255	:
 						itemCount = 0 ;
-						tableSet.AABABABA5588 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable26 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BAABBABA4708)))
 						{
 							itemCount++ ;
-							row = tableSet.AABABABA5588.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable26.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBABA4708), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							
-							tableSet.AABABABA5588.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable26.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
@@ -223,76 +223,76 @@ namespace ZalveRo
 					break;
 					case BABBBAAA4166.ABABBBBA4256	:
 						itemCount = 0 ;
-						tableSet.AABABAAB5589 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable27 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 						foreach (string name in System.Enum.GetNames (typeof (AABABBAA2770)))
 						{
 							itemCount++ ;
-							row = tableSet.AABABAAB5589.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable27.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABABBAA2770), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABABAAB5589.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable27.AddtForFieldComboBoxRow (row) ;
 						}
 
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABBBAB4257	:
 						itemCount = 0 ;
-						tableSet.AABABAAA5590 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable28 = new LookupDataSet.tForFieldComboBoxDataTable ();
 
 						foreach (string name in System.Enum.GetNames (typeof (BBBAABBB2839)))
 						{
 							itemCount++;
-							row = tableSet.AABABAAA5590.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable28.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBAABBB2839), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABABAAA5590.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable28.AddtForFieldComboBoxRow (row) ;
 						}
 
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABBBAA4258	:
-						tableSet.AABAABBB5591 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable29 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImportFilterLookup ORDER BY theName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImportFilterLookup WHERE " + inWhereClause + " ORDER BY theName" ;
 						
-						fillResult = dataAdapter.Fill (tableSet.AABAABBB5591) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable29) ;
 					break ;
 					case BABBBAAA4166.ABABBABA4260	:
 						itemCount = 0 ;
-						tableSet.AABAABBA5592 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable30 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAABAAB1333)))
 						{
 							itemCount++ ;
-							row = tableSet.AABAABBA5592.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable30.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABAAB1333), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABAABBA5592.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable30.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABBABB4259	:
 						itemCount = 0 ;
-						tableSet.AABAABAB5593 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable31 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAABBBB4655)))
 						{
 							itemCount++ ;
-							row = tableSet.AABAABAB5593.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable31.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBBB4655), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABAABAB5593.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable31.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABBAAB4261	:
-						tableSet.ABBBAAAB5517 = new ListerDataSet.tItemForListerDataTable () ;
+						tableSet.theListerTable4 = new ListerDataSet.tItemForListerDataTable () ;
 						query = " SELECT tItem.ItemID, tItem.ItemTypeID, 'Item: ' + tItem.Name As Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1" +
 								"\r\n\t\t\t\t\t\t\t\t\t\tFROM tItem INNER JOIN" +
 								"\r\n\t\t\t\t\t\t\t\t\t\ttImage ON tItem.ImageID = tImage.ImageID LEFT OUTER JOIN" +
@@ -308,155 +308,155 @@ namespace ZalveRo
 								"\r\n\t\t\t\t\t\t\t\t\t\tORDER BY Name";
 						query = query.Replace ("XXXX", inWhereClause).Replace ("\\\\r", " ").Replace ("\\\\t", " ").Replace ("\\\\n", " ");
 						dataAdapter.SelectCommand.CommandText = query ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBAAAB5517) ;
+						fillResult = dataAdapter.Fill (tableSet.theListerTable4) ;
 					break ;
 					case BABBBAAA4166.ABABBAAA4262	:
 						itemCount = 0 ;
-						tableSet.AABAABAA5594 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable32 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBBBBBAB1)))
 						{
 							itemCount++ ;
-							row = tableSet.AABAABAA5594.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable32.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBBBBAB1), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABAABAA5594.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable32.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABABBB4263	:
 						itemCount = 0 ;
-						tableSet.AABAAABB5595 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable33 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 						foreach (string name in System.Enum.GetNames (typeof (BABBAAAA1358)))
 						{
 							itemCount++ ;
-							row = tableSet.AABAAABB5595.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable33.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABBAAAA1358), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABAAABB5595.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable33.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount ;
 					break ;
 					case BABBBAAA4166.ABABABBA4264	:
 						itemCount = 0 ;
-						tableSet.AABAAABA5596 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable34 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAABBBA4656)))
 						{
 							itemCount++ ;
-							row = tableSet.AABAAABA5596.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable34.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBBA4656), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABAAABA5596.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable34.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABABAB4265	:
 						itemCount = 0 ;
-						tableSet.AABAAAAB5597 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable35 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BAABBBAA4706)))
 						{
 							itemCount++ ;
-							row = tableSet.AABAAAAB5597.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable35.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAA4706), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABAAAAB5597.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable35.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABABAA4266	:
 						itemCount = 0 ;
-						tableSet.AABAAAAA5598 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable36 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (AABABBAB2769)))
 						{
 							itemCount++ ;
-							row = tableSet.AABAAAAA5598.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable36.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABABBAB2769), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AABAAAAA5598.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable36.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAABB4267	:
 						itemCount = 0 ;
-						tableSet.AAABBBBB5599 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable37 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BAABBBAB4705)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABBBBB5599.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable37.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAB4705), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABBBBB5599.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable37.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAABA4268	:
 						itemCount = 0 ;
-						tableSet.AAABBBBA5600 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable38 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAAABAB5945)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABBBBA5600.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable38.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAB5945), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABBBBA5600.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable38.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAAAB4269	:
 						itemCount = 0 ;
-						tableSet.AAABBBAB5601 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable39 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BABAAAAB2397)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABBBAB5601.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable39.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAB2397), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABBBAB5601.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable39.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAAAA4270	:
 						itemCount = 0 ;
-						tableSet.AAABBBAA5602 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable40 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (ABBBAABB3723)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABBBAA5602.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable40.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABBBAABB3723), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABBBAA5602.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable40.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABBBB4271	:
-						if (null == tableSet.AAABBABB5603) //only want a fill if this is our first time
+						if (null == tableSet.theLookupTable41) //only want a fill if this is our first time
 						{
 							itemCount = 0 ;
-							tableSet.AAABBABB5603 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable41 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 							foreach (string name in System.Enum.GetNames (typeof (BBAABBAB4657)))
 							{
 								itemCount++ ;
-								row = tableSet.AAABBABB5603.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable41.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBAB4657), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAABBABB5603.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable41.AddtForFieldComboBoxRow (row) ;
 							}
 							
 							fillResult = itemCount;
@@ -464,274 +464,274 @@ namespace ZalveRo
 					break;
 					case BABBBAAA4166.ABAABBBA4272	:
 						itemCount = 0 ;
-						tableSet.AAABBAAB5605 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable43 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 						foreach (string name in System.Enum.GetNames (typeof (BAABBABB4707)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABBAAB5605.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable43.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBABB4707), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABBAAB5605.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable43.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABBAB4273	:
 						itemCount = 0 ;
-						tableSet.AAABBABA5604 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable42 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (ABABABBA4520)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABBABA5604.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable42.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBA4520), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABBABA5604.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable42.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 
 					case BABBBAAA4166.ABAABBAA4274	:
-						if (null == tableSet.AAABBAAA5606)
+						if (null == tableSet.theLookupTable44)
 						{
 							itemCount = 0 ;
-							tableSet.AAABBAAA5606 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable44 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BABAAAAA2398)))
 							{
 								itemCount++ ;
-								row = tableSet.AAABBAAA5606.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable44.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAA2398), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAABBAAA5606.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable44.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAABABB4275	:
 						itemCount = 0 ;
-						tableSet.AAABABBB5607 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable45 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAAABAA5946)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABABBB5607.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable45.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAA5946), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABABBB5607.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable45.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABABA4276	:
 						itemCount = 0 ;
-						tableSet.AAABABBA5608 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable46 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (AAAABBAB3313)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABABBA5608.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable46.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AAAABBAB3313), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABABBA5608.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable46.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABAAB4277	:
 						itemCount = 0 ;
-						tableSet.AAABABAB5609 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable47 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BAABAABA5228)))
 						{
 							itemCount++ ;
-							row = tableSet.AAABABAB5609.NewtForFieldComboBoxRow () ;
+							row = tableSet.theLookupTable47.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABAABA5228), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.AAABABAB5609.AddtForFieldComboBoxRow (row) ;
+							tableSet.theLookupTable47.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAAABBB4279	:
-						tableSet.AAABABAA5610 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable48 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vBibliographyStyleLookup ORDER BY theName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vBibliographyStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.AAABABAA5610);
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable48);
 
 					break;
 					case BABBBAAA4166.ABAABAAA4278	:
-						tableSet.AAABAABB5611 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable49 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vCitationStyleLookup ORDER BY theName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vCitationStyleLookup WHERE " + inWhereClause + " ORDER BY theName" ;
 						
-						fillResult = dataAdapter.Fill (tableSet.AAABAABB5611) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable49) ;
 					break ;
 					case BABBBAAA4166.ABAAABBA4280	:
-						tableSet.AAABAABA5612 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable50 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFootnoteStyleLookup ORDER BY theName";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFootnoteStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.AAABAABA5612);
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable50);
 					break ;
 					case BABBBAAA4166.ABAAABAB4281	:
-						tableSet.AAABAAAB5613 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable51 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFigureAndTableStyleLookup ORDER BY theName";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFigureAndTableStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.AAABAAAB5613) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable51) ;
 
 					break ;
 					case BABBBAAA4166.ABAAABAA4282	:
-						if (null == tableSet.AAABAAAA5614)
+						if (null == tableSet.theLookupTable52)
 						{
 							itemCount = 0 ;
-							tableSet.AAABAAAA5614 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable52 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (AABBBBBB6079)))
 							{
 								itemCount++ ;
-								row = tableSet.AAABAAAA5614.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable52.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABBBBBB6079), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAABAAAA5614.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable52.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAAAABB4283	:
-						if (null == tableSet.AAAABBBB5615)
+						if (null == tableSet.theLookupTable53)
 						{
 							itemCount = 0 ;
-							tableSet.AAAABBBB5615 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable53 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BABAAABB3163)))
 							{
 								itemCount++ ;
-								row = tableSet.AAAABBBB5615.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable53.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAABB3163), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAAABBBB5615.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable53.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAAAABA4284	:
-						if (null == tableSet.AAAABBBA5616)
+						if (null == tableSet.theLookupTable54)
 						{
 							itemCount = 0 ;
-							tableSet.AAAABBBA5616 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable54 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (ABABABBB4519)))
 							{
 								itemCount++ ;
-								row = tableSet.AAAABBBA5616.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable54.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBB4519), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAAABBBA5616.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable54.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAAAAAB4285	:
-						if (null == tableSet.AAAABBAB5617)
+						if (null == tableSet.theLookupTable55)
 						{
 							itemCount = 0 ;
-							tableSet.AAAABBAB5617 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable55 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BAAAABAB3705)))
 							{
 								itemCount++ ;
-								row = tableSet.AAAABBAB5617.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable55.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAAAABAB3705), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAAABBAB5617.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable55.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount;
 						}
 					break;
 					case BABBBAAA4166.ABAAAAAA4286	:
-						if (null == tableSet.AAAABBAA5618)
+						if (null == tableSet.theLookupTable56)
 						{
 							itemCount = 0 ;
-							tableSet.AAAABBAA5618 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable56 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BBABABBB4647)))
 							{
 								itemCount++ ;
-								row = tableSet.AAAABBAA5618.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable56.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBABABBB4647), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAAABBAA5618.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable56.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.AABBBBBB4287	:
-						if (null == tableSet.AAAABABB5619)
+						if (null == tableSet.theLookupTable57)
 						{
 							itemCount = 0 ;
-							tableSet.AAAABABB5619 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable57 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 							foreach (string name in System.Enum.GetNames (typeof (BBAAAABA4156)))
 							{
 								itemCount++ ;
-								row = tableSet.AAAABABB5619.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable57.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAAABA4156), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAAABABB5619.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable57.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount;
 						}
 					break;
 					case BABBBAAA4166.AABBBBBA4288	:
-						tableSet.AAAABABA5620 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable58 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vHostLookup ORDER BY theName";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vHostLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.AAAABABA5620) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable58) ;
 					break ;
 					case BABBBAAA4166.AABBBBAB4289	:
-						if (null == tableSet.AAAABAAB5621)
+						if (null == tableSet.theLookupTable59)
 						{
 							itemCount = 0 ;
-							tableSet.AAAABAAB5621 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.theLookupTable59 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BBBABAAB1557)))
 							{
 								itemCount++ ;
-								row = tableSet.AAAABAAB5621.NewtForFieldComboBoxRow () ;
+								row = tableSet.theLookupTable59.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBABAAB1557), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.AAAABAAB5621.AddtForFieldComboBoxRow (row) ;
+								tableSet.theLookupTable59.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount;
 						}
 					break;
 					case BABBBAAA4166.AABBBBAA4290	:
-						tableSet.ABBBABAB5513 = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
+						tableSet.theStereotypeDefaultsTable = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults WHERE " + inWhereClause;
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBBABAB5513) ;
+						fillResult = dataAdapter.Fill (tableSet.theStereotypeDefaultsTable) ;
 					break;
 					
 					case BABBBAAA4166.BABBABBB4167	:
@@ -744,12 +744,12 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.BAAAABAA5498);
+						fillResult = dataAdapter.Fill (tableSet.theBrowserTable);
 						
 						tableSet.LastFillResultFor_theBrowserTable = fillResult;
 					break;
 					case BABBBAAA4166.BABBABBA4168	:
-						tableSet.BAAAAABB5499.Clear();
+						tableSet.theSecondBrowserTable.Clear();
 						
 						if ("" == inWhereClause.Trim ())
 						{
@@ -760,21 +760,21 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT vBrowser.* FROM vBrowser WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.BAAAAABB5499);
+						fillResult = dataAdapter.Fill (tableSet.theSecondBrowserTable);
 					break;
 					case BABBBAAA4166.BABBAABB4171	:
-						tableSet.BAAAAAAB5501 = new TreeDataSet.vForceAcceptanceDataTable () ;
+						tableSet.theForceAcceptanceTable = new TreeDataSet.vForceAcceptanceDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT ItemTypeID, ForceAcceptance FROM vForceAcceptance";
-						fillResult = dataAdapter.Fill (tableSet.BAAAAAAB5501) ;
+						fillResult = dataAdapter.Fill (tableSet.theForceAcceptanceTable) ;
 					break ;
 					case BABBBAAA4166.BABBABAA4170	:
-						if (tableSet.BAAAABAB5497 == null)
+						if (tableSet.theItemTypeViewTable == null)
 						{
-							tableSet.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
+							tableSet.theItemTypeViewTable = new vItemTypeDataSet.vItemTypeDataTable();
 						}
-						else if (tableSet.BAAAABAB5497.Rows.Count != 0)
+						else if (tableSet.theItemTypeViewTable.Rows.Count != 0)
 						{
-							tableSet.BAAAABAB5497.Clear();
+							tableSet.theItemTypeViewTable.Clear();
 						}
 						
 						if (inWhereClause == "")
@@ -826,130 +826,130 @@ namespace ZalveRo
 																		" WHERE " + inWhereClause + " ORDER BY ItemTypeName";
 						}
 
-						fillResult = dataAdapter.Fill (tableSet.BAAAABAB5497) ;
+						fillResult = dataAdapter.Fill (tableSet.theItemTypeViewTable) ;
 					break ;
 					case BABBBAAA4166.BABBABAB4169	:
-						if (null == tableSet.BAAAAABA5500)
+						if (null == tableSet.theNumberOfItemsTable)
 						{
-							tableSet.BAAAAABA5500 = new TreeDataSet.tNumberOfItemsDataTable () ;
+							tableSet.theNumberOfItemsTable = new TreeDataSet.tNumberOfItemsDataTable () ;
 						}
 						else
 						{
-							tableSet.BAAAAABA5500.Clear () ;
+							tableSet.theNumberOfItemsTable.Clear () ;
 						}
 
 						dataAdapter.SelectCommand.CommandText = "[CountOfItems]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.BAAAAABA5500) ;
+						fillResult = dataAdapter.Fill (tableSet.theNumberOfItemsTable) ;
 					break ;
 					case BABBBAAA4166.BABBAABA4172	:
-						if (null == tableSet.ABABAABB4523)
+						if (null == tableSet.theDiagramTable)
 						{
-							tableSet.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable () ;
+							tableSet.theDiagramTable = new tDiagramDataSet.tDiagramDataTable () ;
 						}
 						else
 						{
-							tableSet.ABABAABB4523.Clear () ;
+							tableSet.theDiagramTable.Clear () ;
 						}
 
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tDiagram WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABABAABB4523) ;
+						fillResult = dataAdapter.Fill (tableSet.theDiagramTable) ;
 					break ;
 					case BABBBAAA4166.BABAABBA4184	:
-						if (null == tableSet.ABBBBAAA5510)
+						if (null == tableSet.theItemTableForDriverForWeb)
 						{
-							tableSet.ABBBBAAA5510 = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable () ;
+							tableSet.theItemTableForDriverForWeb = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable () ;
 						}
 						else
 						{
-							tableSet.ABBBBAAA5510.Clear () ;
+							tableSet.theItemTableForDriverForWeb.Clear () ;
 						}
 
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemTableForDriverForWeb WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBBAAA5510) ;
+						fillResult = dataAdapter.Fill (tableSet.theItemTableForDriverForWeb) ;
 					break ;
 					case BABBBAAA4166.BABAABBB4183	:
-						tableSet.ABBBBAAB5509 = new tDiagramListDataSet.vDiagramListDataTable () ;
+						tableSet.theDiagramListTable = new tDiagramListDataSet.vDiagramListDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramList WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBBAAB5509) ;
+						fillResult = dataAdapter.Fill (tableSet.theDiagramListTable) ;
 					break ;
 					case BABBBAAA4166.BABAABAB4185	:
-						tableSet.ABBBABBB5511 = new tItemListDataSet.vItemListDataTable () ;
+						tableSet.theItemListTable = new tItemListDataSet.vItemListDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemList WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBABBB5511) ;
+						fillResult = dataAdapter.Fill (tableSet.theItemListTable) ;
 					break ;
 					case BABBBAAA4166.BABBAAAB4173	:
-						tableSet.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
+						tableSet.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem " +
 																 " WHERE " + inWhereClause + " ORDER BY tDiagramItem.Z";
 
-						fillResult = dataAdapter.Fill (tableSet.AAAABBAA4082) ;
+						fillResult = dataAdapter.Fill (tableSet.theDiagramItemTable) ;
 					break ;
 					case BABBBAAA4166.BABBAAAA4174	:
-						tableSet.ABBBBBBA5504 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
+						tableSet.theSecondDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBBBBA5504) ;
+						fillResult = dataAdapter.Fill (tableSet.theSecondDiagramItemTable) ;
 					break ;
 					case BABBBAAA4166.BABABBBB4175	:
-						tableSet.ABBBBBBB5503 = new tItemDataSet.tItemDataTable () ;
+						tableSet.theItemTable = new tItemDataSet.tItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.* FROM tItem WHERE (ParentItemID = 0)" ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBBBBB5503) ;
+						fillResult = dataAdapter.Fill (tableSet.theItemTable) ;
 					break ;
 					case BABBBAAA4166.BABABBBA4176	:
-						tableSet.ABBBBABB5507 = new DesignerDataSet.tNamesForItemAndStereotypeDataTable () ;
+						tableSet.theNamesForItemAndStereotypeTable = new DesignerDataSet.tNamesForItemAndStereotypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.Name AS ItemName, tStereotype.Name AS StereotypeName, tItem.ItemID, tStereotype.StereotypeID " + 
 																 "FROM tItem INNER JOIN tStereotype ON tItem.StereotypeID = tStereotype.StereotypeID " +
 																 "WHERE " + inWhereClause;
 																 
-						fillResult = dataAdapter.Fill (tableSet.ABBBBABB5507) ;
+						fillResult = dataAdapter.Fill (tableSet.theNamesForItemAndStereotypeTable) ;
 					break ;
 					case BABBBAAA4166.BABABBAB4177	:
-						tableSet.ABBBBABA5508 = new DesignerDataSet.spWhereDoIAppearDataTable () ;
+						tableSet.theWhereDoIAppearTable = new DesignerDataSet.spWhereDoIAppearDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT DiagramItemID, ItemIDofDiagram, ItemID FROM tDiagramItem WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBBABA5508) ;
+						fillResult = dataAdapter.Fill (tableSet.theWhereDoIAppearTable) ;
 					break ;
 					case BABBBAAA4166.BABABBAA4178	:
-						tableSet.BAAAAAAA5502 = new tProfileDataSet.tProfileDataTable () ;
+						tableSet.theProfileTable = new tProfileDataSet.tProfileDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tProfile WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.BAAAAAAA5502) ;
+						fillResult = dataAdapter.Fill (tableSet.theProfileTable) ;
 					break ;
 					case BABBBAAA4166.BABABABB4179	:
-						tableSet.ABBBBBAA5506 = new vStereotypeDataSet.vStereotypeDataTable () ;
+						tableSet.theStereotypeViewTable = new vStereotypeDataSet.vStereotypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype WHERE " + inWhereClause + " ORDER BY StereotypeName";
-						fillResult = dataAdapter.Fill (tableSet.ABBBBBAA5506);
+						fillResult = dataAdapter.Fill (tableSet.theStereotypeViewTable);
 					break ;
 					case BABBBAAA4166.BABAAABB4187	:
-						tableSet.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable () ;
+						tableSet.theSecondStereotypeViewTable = new vStereotypeDataSet.vStereotypeDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype ORDER BY StereotypeName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype WHERE " + inWhereClause + " ORDER BY StereotypeName";
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBBABBA5512) ;
+						fillResult = dataAdapter.Fill (tableSet.theSecondStereotypeViewTable) ;
 					break ;
 					case BABBBAAA4166.BABABABA4180	:
-						tableSet.ABBBBBAB5505 = new DesignerDataSet.tDiagramsOfItemDataTable () ;
+						tableSet.theDiagramsOfItemTable = new DesignerDataSet.tDiagramsOfItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.ParentItemID, tItem.Name, tItem.ItemID FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID " +
 																 "INNER JOIN tItemTypeClassification ON tItemType.ItemTypeClassificationID = tItemTypeClassification.ItemTypeClassificationID " +
 																 "WHERE (tItemTypeClassification.ItemTypeClassificationID = 2) AND " + inWhereClause;
 
-						fillResult = dataAdapter.Fill (tableSet.ABBBBBAB5505) ;
+						fillResult = dataAdapter.Fill (tableSet.theDiagramsOfItemTable) ;
 					break ;
 					case BABBBAAA4166.BABABAAB4181	:
-						tableSet.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable () ;
+						tableSet.theDiagramItemHelperTable = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramItemHelper WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AAAABABB4083) ;
+						fillResult = dataAdapter.Fill (tableSet.theDiagramItemHelperTable) ;
 					break ;
 
 					case BABBBAAA4166.BABAABAA4186	:
-						if (null == tableSet.ABBBAAAA5518)
+						if (null == tableSet.theSecondItemTable)
 						{
-							tableSet.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
+							tableSet.theSecondItemTable = new tItemDataSet.tItemDataTable();
 						}
 						else
 						{
-							tableSet.ABBBAAAA5518.Clear();
+							tableSet.theSecondItemTable.Clear();
 						}
 
 
@@ -962,11 +962,11 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItem WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBBAAAA5518);
+						fillResult = dataAdapter.Fill (tableSet.theSecondItemTable);
 					break ;
 
 					case BABBBAAA4166.BABAAABA4188	:
-						tableSet.ABBABBBB5519 = new vAppearsDataSet.vAppearsDataTable () ;
+						tableSet.theAppearsTable = new vAppearsDataSet.vAppearsDataTable () ;
 						if ("" == inWhereClause.Trim ())
 						{
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vAppears";
@@ -976,10 +976,10 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vAppears WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBABBBB5519);
+						fillResult = dataAdapter.Fill (tableSet.theAppearsTable);
 					break ;
 					case BABBBAAA4166.BABAAAAB4189	:
-						tableSet.ABBABBBA5520 = new vLinkDataSet.vLinkDataTable ();
+						tableSet.theLinkViewTable = new vLinkDataSet.vLinkDataTable ();
 						
 						if ("" == inWhereClause.Trim ())
 						{
@@ -990,11 +990,11 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vLink WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBABBBA5520) ;
+						fillResult = dataAdapter.Fill (tableSet.theLinkViewTable) ;
 
 					break ;
 					case BABBBAAA4166.BABABAAA4182	:
-						tableSet.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable () ;
+						tableSet.theListerTable1 = new ListerDataSet.tItemForListerDataTable () ;
 						
 						if ("" == inWhereClause.Trim ())
 						{
@@ -1005,10 +1005,10 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT tItem.ItemID, tItem.ItemTypeID, tItem.Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID WHERE " + inWhereClause + " ORDER BY tItem.Name";
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBBABAA5514);
+						fillResult = dataAdapter.Fill (tableSet.theListerTable1);
 					break ;
 					case BABBBAAA4166.BAABBBBB4191	:
-						tableSet.ABBBAABB5515 = new ListerDataSet.tItemForListerDataTable();
+						tableSet.theListerTable2 = new ListerDataSet.tItemForListerDataTable();
 						query = 		"SELECT     tItem.ItemID, tItem.ItemTypeID, 'DIAG: ' + REPLACE(REPLACE(CAST(tDiagramItem.Deleted AS varchar), '1', '[x] '), '0', '') + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 " +
 										"FROM         tItem INNER JOIN " +
 										"              tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID RIGHT OUTER JOIN " +
@@ -1035,12 +1035,12 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.Parameters.AddWithValue ("@searchString", secondPart);
 							dataAdapter.SelectCommand.CommandText = query;		
 							dataAdapter.SelectCommand.CommandType = CommandType.Text;
-							fillResult = dataAdapter.Fill (tableSet.ABBBAABB5515);
+							fillResult = dataAdapter.Fill (tableSet.theListerTable2);
 						}
 						
 					break ;
 					case BABBBAAA4166.BAABBBBA4192	:
-						tableSet.ABBBAABA5516 =  new ListerDataSet.tItemForListerDataTable ();
+						tableSet.theListerTable3 =  new ListerDataSet.tItemForListerDataTable ();
 						query =	"SELECT tItem.ItemID, tItem.ItemTypeID, 'From: ' + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 "+
 							            "FROM tItem INNER JOIN " +
 										" tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID INNER JOIN " +
@@ -1052,11 +1052,11 @@ namespace ZalveRo
 										" tLink ON tItem.ItemID = tLink.ToItemID WHERE (tLink.FromItemID = XXXX) ORDER BY Name";
 						query = query.Replace ("XXXX", inWhereClause) ;
 						dataAdapter.SelectCommand.CommandText = query ;
-						fillResult = dataAdapter.Fill (tableSet.ABBBAABA5516) ; 
+						fillResult = dataAdapter.Fill (tableSet.theListerTable3) ; 
 
 					break ;
 					case BABBBAAA4166.BABAAAAA4190	:
-						tableSet.ABBABBAB5521 = new vImageExtendedDataSet.vImageExtendedDataTable ();
+						tableSet.theImageExtendedTable = new vImageExtendedDataSet.vImageExtendedDataTable ();
 						
 						if ("" == inWhereClause.Trim ())
 						{
@@ -1067,226 +1067,226 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImageExtended WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBABBAB5521) ;
+						fillResult = dataAdapter.Fill (tableSet.theImageExtendedTable) ;
 
 					break ;
 					case BABBBAAA4166.BAABBAAA4198	:
-						tableSet.ABBAABBB5527 = new tActorDataSet.tActorDataTable ();
+						tableSet.theActorTable = new tActorDataSet.tActorDataTable ();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tActor WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBAABBB5527) ;
+						fillResult = dataAdapter.Fill (tableSet.theActorTable) ;
 					break ;
 					case BABBBAAA4166.BAABBAAB4197	:
-						tableSet.ABBABAAA5526 = new tClassDataSet.tClassDataTable (); 
+						tableSet.theClassTable = new tClassDataSet.tClassDataTable (); 
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tClass WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBABAAA5526) ;
+						fillResult = dataAdapter.Fill (tableSet.theClassTable) ;
 					break ;
 					case BABBBAAA4166.BAABBBAA4194	:
-						tableSet.ABBABABB5523 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable1 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfClassTypes]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABBABABB5523) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable1) ;
 					break ;				
 					case BABBBAAA4166.BAABBABA4196	:
-						tableSet.ABBABAAB5525 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable3 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfConcurrency]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABBABAAB5525) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable3) ;
 					break ;				
 					case BABBBAAA4166.BAABBABB4195	:
-						tableSet.ABBABABA5524 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable2 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfMultiplicity]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABBABABA5524) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable2) ;
 					break ;
 					case BABBBAAA4166.BAABABBB4199	:
-						tableSet.ABBAABAB5529 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable5 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfVisibility]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABBAABAB5529) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable5) ;
 					break ;
 					case BABBBAAA4166.BAABABBA4200	:
-						tableSet.ABBAABAA5530 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable6 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfImages]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABBAABAA5530) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable6) ;
 					break ;
 					case BABBBAAA4166.BAABABAB4201	:
-						tableSet.ABBAABBA5528 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable4 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "SELECT     tItem.Name AS theName, tStereotype.StereotypeID AS theID, tItem.ItemID as theItemID,tStereotype.ItemTypeID " +
 																 "FROM         tStereotype INNER JOIN " +
 																 "tItem ON tStereotype.ItemID = tItem.ItemID INNER JOIN " +
 																 "tImage ON tItem.ImageID = tImage.ImageID WHERE " + inWhereClause + " ORDER BY Name";
-						fillResult = dataAdapter.Fill (tableSet.ABBAABBA5528) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable4) ;
 					break ;
 					case BABBBAAA4166.BAABAABA4204	:
-						tableSet.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable () ;
+						tableSet.theAttributeTable = new tAttributeDataSet.tAttributeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tAttribute WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBAAAAB5533) ;
+						fillResult = dataAdapter.Fill (tableSet.theAttributeTable) ;
 					break ;
 					case BABBBAAA4166.BAABABAA4202	:
-						tableSet.ABBAAABB5531 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable7 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ReturnTypeClassificationID AS theID FROM tReturnTypeClassification ORDER BY Name" ;
-						fillResult = dataAdapter.Fill (tableSet.ABBAAABB5531) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable7) ;
 					break ;
 					case BABBBAAA4166.BAABAABB4203	:
-						tableSet.ABBAAABA5532 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable8 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ContainmentID AS theID FROM tContainment ORDER BY Name" ;
-						fillResult = dataAdapter.Fill (tableSet.ABBAAABA5532) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable8) ;
 					break ;
 					case BABBBAAA4166.BAABAAAB4205	:
-						tableSet.ABABBBBB5535 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable9 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfHeaders]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABABBBBB5535) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable9) ;
 					break ;
 					case BABBBAAA4166.BAABAAAA4206	:
-						tableSet.ABABBBBA5536 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theLookupTable10 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfFooters]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABABBBBA5536) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable10) ;
 					break ;
 					case BABBBAAA4166.BAAABBBA4208	:
-						tableSet.ABABBBAB5537 = new tModelDataSet.tModelDataTable () ;
+						tableSet.theModelTable = new tModelDataSet.tModelDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tModel WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABABBBAB5537) ;
+						fillResult = dataAdapter.Fill (tableSet.theModelTable) ;
 					break ;
 					case BABBBAAA4166.BAAABBBB4207	:
-						tableSet.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable () ;
+						tableSet.theOperationTable = new tOperationDataSet.tOperationDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOperation WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABBAAAAA5534) ;
+						fillResult = dataAdapter.Fill (tableSet.theOperationTable) ;
 					break ;
 					case BABBBAAA4166.ABBBBBAB4225	:
-						tableSet.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
+						tableSet.theImageTable = new tImageDataSet.tImageDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImage WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABAABBAA5554) ;
+						fillResult = dataAdapter.Fill (tableSet.theImageTable) ;
 					break ;
 					case BABBBAAA4166.ABBBBBAA4226	:
-						tableSet.ABAABABB5555 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable11 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ItemTypeClassificationID AS theID FROM tItemTypeClassification ORDER BY Name" ;
-						fillResult = dataAdapter.Fill (tableSet.ABAABABB5555) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable11) ;
 					break ;
 					case BABBBAAA4166.BAAABBAA4210	:
-						tableSet.ABABABAB5545 = new tItemTypeDataSet.tItemTypeDataTable () ;
+						tableSet.theItemTypeTable = new tItemTypeDataSet.tItemTypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItemType WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABABABAB5545) ;
+						fillResult = dataAdapter.Fill (tableSet.theItemTypeTable) ;
 					break ;
 					case BABBBAAA4166.BAAAAABA4220	:
-						tableSet.ABABAABA5548 = new tPackageDataSet.tPackageDataTable () ;
+						tableSet.thePackageTable = new tPackageDataSet.tPackageDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tPackage WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABABAABA5548) ;
+						fillResult = dataAdapter.Fill (tableSet.thePackageTable) ;
 					break ;
 					case BABBBAAA4166.ABBBBABB4227	:
-						tableSet.ABAABABA5556 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.theLookupTable12 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfProjects]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABAABABA5556) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable12) ;
 					break ;
 					case BABBBAAA4166.ABBBAAAB4237	:
-						tableSet.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable () ;
+						tableSet.theUseCaseTable = new tUseCaseDataSet.tUseCaseDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tUseCase WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABAAAAAA5566) ;
+						fillResult = dataAdapter.Fill (tableSet.theUseCaseTable) ;
 					break ;
 					case BABBBAAA4166.ABBBAABA4236	:
-						tableSet.ABAAAAAB5565 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable19 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfActors]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;						
-						fillResult = dataAdapter.Fill (tableSet.ABAAAAAB5565);
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable19);
 					break ;
 					
 					case BABBBAAA4166.ABBBBAAB4229	:
-						tableSet.ABAAABBB5559 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.theLookupTable13 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfRequirementTypes]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABAAABBB5559) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable13) ;
 					break ;
 					case BABBBAAA4166.ABBBBAAA4230	:
-						tableSet.ABAAABBA5560 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.theLookupTable14 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfGoConditions]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABAAABBA5560);
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable14);
 					break ;
 					case BABBBAAA4166.ABBBABBB4231	:
-						tableSet.ABAAAABB5563 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.theLookupTable17 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfExpectedTimes]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABAAAABB5563) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable17) ;
 					break ;
 					case BABBBAAA4166.ABBBABBA4232	:
-						tableSet.ABAAABAA5562 = new LookupDataSet.tForFieldComboBoxDataTable() ;
+						tableSet.theLookupTable16 = new LookupDataSet.tForFieldComboBoxDataTable() ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfReleases]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABAAABAA5562);
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable16);
 					break ;
 					case BABBBAAA4166.ABBBABAB4233	:
-						tableSet.ABAAABAB5561 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.theLookupTable15 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfBookmarks]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABAAABAB5561);
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable15);
 					break ;
 					case BABBBAAA4166.ABBBAABB4235	:
-						tableSet.ABAAAABA5564 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.theLookupTable18 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfItemTypes]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.ABAAAABA5564) ;
+						fillResult = dataAdapter.Fill (tableSet.theLookupTable18) ;
 					break ;
 					case BABBBAAA4166.ABBBABAA4234	:
-						tableSet.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
+						tableSet.theRequirementTable = new tRequirementDataSet.tRequirementDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tRequirement WHERE " + inWhereClause;
-						fillResult = dataAdapter.Fill (tableSet.ABAABAAA5558) ;
+						fillResult = dataAdapter.Fill (tableSet.theRequirementTable) ;
 					break ;
 					
 					case BABBBAAA4166.ABBBBABA4228	:
-						tableSet.ABAABAAB5557 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable () ;
+						tableSet.theAttributesForAReferenceTable = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.ParentItemID AS AlsoLimitToItemID, vOrderedReferenceAttributes.LimitToItemID, tItem.ItemID, vOrderedReferenceAttributes.ReferenceAttributeName, tItem.Name FROM tItem LEFT OUTER JOIN vOrderedReferenceAttributes ON tItem.StereotypeID = vOrderedReferenceAttributes.StereotypeID " + 
 																				" WHERE (tItem.ParentItemID = " + inItemID.ToString() + ") AND (vOrderedReferenceAttributes.LimitToItemID = " + inItemID.ToString() + ")";
-						fillResult = dataAdapter.Fill (tableSet.ABAABAAB5557);
+						fillResult = dataAdapter.Fill (tableSet.theAttributesForAReferenceTable);
 					break;
 					
 					case BABBBAAA4166.ABBBAAAA4238	:
-						tableSet.AABBBBAB5569 = new tParentDataSet.tParentDataTable () ;
+						tableSet.theParentTable = new tParentDataSet.tParentDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT        tItem.ItemID, tItem.ParentItemID, tItem_1.Name AS ParentItemName, tItemType.Name AS ItemTypeName, vStereotype.StereotypeName" +
 						"	FROM            tItem INNER JOIN " +
 						"	tItem AS tItem_1 ON tItem.ParentItemID = tItem_1.ItemID INNER JOIN " +
 						"	tItemType ON tItem_1.ItemTypeID = tItemType.ItemTypeID LEFT OUTER JOIN " +
 						"	vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID" +
 						"	WHERE        (" + inWhereClause + ")";
-						fillResult = dataAdapter.Fill (tableSet.AABBBBAB5569) ;
+						fillResult = dataAdapter.Fill (tableSet.theParentTable) ;
 					break ;
 					
 					case BABBBAAA4166.ABBBBBBA4224	:
-						tableSet.ABAABBAB5553 = new tStereotypeDataSet.tStereotypeDataTable () ;
+						tableSet.theStereotypeTable = new tStereotypeDataSet.tStereotypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tStereotype WHERE " + inWhereClause;
-						fillResult = dataAdapter.Fill (tableSet.ABAABBAB5553) ;
+						fillResult = dataAdapter.Fill (tableSet.theStereotypeTable) ;
 					break ;
 					case BABBBAAA4166.ABBABBBA4240	:
-						tableSet.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable () ;
+						tableSet.theSearchAttributeTable = new tSearchAttributeDataSet.tSearchAttributeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tSearchAttribute WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBBABA5572) ;
+						fillResult = dataAdapter.Fill (tableSet.theSearchAttributeTable) ;
 					break ;
 					case BABBBAAA4166.ABBABBAB4241	:
-						tableSet.AABBBAAB5573 = new tHostDataSet.tHostDataTable () ;
+						tableSet.theHostTable = new tHostDataSet.tHostDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tHost WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBBAAB5573) ;
+						fillResult = dataAdapter.Fill (tableSet.theHostTable) ;
 					break ;
 					case BABBBAAA4166.ABBABBAA4242	:
-						tableSet.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable () ;
+						tableSet.theImportFilterTable = new tImportFilterDataSet.tImportFilterDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImportFilter WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.AABBBAAA5574) ;
+						fillResult = dataAdapter.Fill (tableSet.theImportFilterTable) ;
 					break ;
 					case BABBBAAA4166.ABBABBBB4239	:
-						tableSet.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable () ;
+						tableSet.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields WHERE " + inWhereClause;
 						
-						fillResult = dataAdapter.Fill (tableSet.AABBAAAB5581) ;
+						fillResult = dataAdapter.Fill (tableSet.theTableFieldsTable) ;
 					break ;
 				}
 
-				tableSet.BAAABAAA5494 = inConsumer;
-				tableSet.BAAAABBB5495 = inFillTableType;
+				tableSet.theConsumer = inConsumer;
+				tableSet.theTable = inFillTableType;
 
 				
 				if (connection.State == ConnectionState.Open)

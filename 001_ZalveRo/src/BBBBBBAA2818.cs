@@ -943,49 +943,49 @@ namespace ZalveRo
 		
 		/// <summary>
 		/// Takes one reply from a fill request and stores its table in BBABAAAA302, choosing the
-		/// slot by the table kind in BAAAABBB5495. Load ticks are recorded for every reply, even
+		/// slot by the table kind in theTable. Load ticks are recorded for every reply, even
 		/// one whose kind matches no case. Such a reply changes nothing in BBABAAAA302.
 		/// </summary>
 		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
 		{
-			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
-			switch ( inSendTableInstruction.BAAAABBB5495 )
+			RecordLoadTicks( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
+			switch ( inSendTableInstruction.theTable )
 			{
 				// This is the style record itself, which AAAAABBB1527 asks for. The other cases
 				// hold the option lists that FillAndLoad asks for.
 				case BABBBAAA4166.ABBABAAA4246:
 				{
-					BBABAAAA302.AABBABAA5578 = inSendTableInstruction.AABBABAA5578;
+					BBABAAAA302.theFootnoteStyleTable = inSendTableInstruction.theFootnoteStyleTable;
 					break;
 				}	
 				case BABBBAAA4166.ABABBAAA4262:
 				{
-					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+					BBABAAAA302.theLookupTable32 = inSendTableInstruction.theLookupTable32;
 					break;
 				}	
 				case BABBBAAA4166.ABABABBB4263:
 				{
-					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+					BBABAAAA302.theLookupTable33 = inSendTableInstruction.theLookupTable33;
 					break;
 				}	
 				case BABBBAAA4166.ABABABAB4265:
 				{
-					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+					BBABAAAA302.theLookupTable35 = inSendTableInstruction.theLookupTable35;
 					break;
 				}	
 				case BABBBAAA4166.ABABABBA4264:
 				{
-					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+					BBABAAAA302.theLookupTable34 = inSendTableInstruction.theLookupTable34;
 					break;
 				}	
 				case BABBBAAA4166.ABABABAA4266:
 				{
-					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+					BBABAAAA302.theLookupTable36 = inSendTableInstruction.theLookupTable36;
 					break;
 				}	
 				case BABBBAAA4166.ABABAABB4267:
 				{
-					BBABAAAA302.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
+					BBABAAAA302.theLookupTable37 = inSendTableInstruction.theLookupTable37;
 					break;
 				}	
 			}
@@ -1006,32 +1006,32 @@ namespace ZalveRo
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new EventArgs() );
 			// Author and editor controls share one fetched table. Both must be loaded before the
 			// next OnFillTable replaces the slot's contents.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
-			Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.theLookupTable32);
+			Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(BBABAAAA302.theLookupTable32);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new EventArgs() );
 			// One name-format table feeds all four name-format controls, for first and other
 			// authors and first and other editors.
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
+			Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
+			Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
-			Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
+			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.theLookupTable34);
+			Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.theLookupTable34);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
-			Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.theLookupTable35);
+			Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.theLookupTable35);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new EventArgs() );
-			Field_TitleCapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAAAA5598);
+			Field_TitleCapitalisationType.AAAABBAB5873(BBABAAAA302.theLookupTable36);
 
 			// Only the author list has a subsequent-handling control, so this table has a single
 			// consumer.
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new EventArgs() );
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(BBABAAAA302.AAABBBBB5599);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(BBABAAAA302.theLookupTable37);
 		}
 	
 		/// <summary>
@@ -1053,8 +1053,8 @@ namespace ZalveRo
 			// the mirrored bools then keep the values of the previously loaded style, and
 			// UpdateRepeatedCitationsControls below acts on those stale bools. With several rows,
 			// the last row's values win.
-			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBABAA5578.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
-			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in BBABAAAA302.AABBABAA5578)
+			System.Diagnostics.Trace.Assert(BBABAAAA302.theFootnoteStyleTable.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
+			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in BBABAAAA302.theFootnoteStyleTable)
 			{
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);

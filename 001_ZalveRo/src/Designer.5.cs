@@ -64,14 +64,14 @@ namespace ZalveRo
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.ABBBBBBA5504.Count > 0)
+				if (BBABAAAA302.theSecondDiagramItemTable.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
 					DesignerDataSet.DiagramItemsForDataTable TheParentItems = new DesignerDataSet.DiagramItemsForDataTable();
 					DesignerDataSet.ABBAAABB5787 TheNewRowxx;
 					// The copy holds only two values per row: the diagram item that becomes the
 					// parent and the diagram that item sits on.
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.theSecondDiagramItemTable)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
 						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.ABAAABBA184;
@@ -168,12 +168,12 @@ namespace ZalveRo
 			AAABAABA2284.Text = "[" + inMessage.Trim() + "] Adding Diagram Element... (" + inItemID.ToString().Trim() + ")";
 
 			// The table may not exist yet on a diagram that has never had items.
-			if (BBABAAAB301.AAAABBAA4082 == null)
+			if (BBABAAAB301.theDiagramItemTable == null)
 			{
-				BBABAAAB301.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
+				BBABAAAB301.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
 			}
 
-			tDiagramItemDataSet.tDiagramItemRow TheRow = BBABAAAB301.AAAABBAA4082.NewtDiagramItemRow();
+			tDiagramItemDataSet.tDiagramItemRow TheRow = BBABAAAB301.theDiagramItemTable.NewtDiagramItemRow();
 
 			// Every add depends on SetCurrents having been called first.
 			Trace.Assert(CurrentBrowserRow != null, "CurrentBrowserRow is null"
@@ -437,8 +437,8 @@ namespace ZalveRo
 
 			// The row is stored once so it gets its DiagramItemID. Placement below needs that ID
 			// to skip the row itself while it scans the diagram.
-			BBABAAAB301.AAAABBAA4082.AddtDiagramItemRow(TheRow);
-			BBABAAAB301.BAAAABBA5496 = 2001;
+			BBABAAAB301.theDiagramItemTable.AddtDiagramItemRow(TheRow);
+			BBABAAAB301.theFillMode = 2001;
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 			BBBAABAB2329();
 			BBAAAABA2364(TheRow);
@@ -451,7 +451,7 @@ namespace ZalveRo
 			{
 				int NumberOfItemsOnCurrentDiagram = 0;
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.theDiagramItemTable)
 				{
 					if (!TheItemRow.ABAAABBB183 && (TheItemRow.ABAAABBA184 != TheRow.ABAAABBA184))
 					{
@@ -509,11 +509,11 @@ namespace ZalveRo
 			BBAAAABA2364(TheRow);
 
 			// Now: Update the diagram element with the new info...
-			BBABAAAB301.BAAAABBA5496 = 2001;
+			BBABAAAB301.theFillMode = 2001;
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
 			// The working table and the saved table become the same object from here on.
-			BBABAAAA302.AAAABBAA4082 = BBABAAAB301.AAAABBAA4082;
+			BBABAAAA302.theDiagramItemTable = BBABAAAB301.theDiagramItemTable;
 
 			ABABBAAA2214++;
 			BBBBABAB1801++;
@@ -526,7 +526,7 @@ namespace ZalveRo
 
 			TheRow.ABBAABAA1690 = false;
 
-			OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Count, false, new EventArgs());
+			OnDiagramHasItems(this, BBABAAAA302.theDiagramItemTable.Count, false, new EventArgs());
 
 			//
 			// Take all the attributes and operations of the element and draw them on the diagram...
@@ -543,11 +543,11 @@ namespace ZalveRo
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.ABBBBBBB5503.Count > 0)
+				if (BBABAAAA302.theItemTable.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
 					short ChildOperationCounter = 0;
-					foreach (tItemDataSet.tItemRow TheItemRow in BBABAAAA302.ABBBBBBB5503)
+					foreach (tItemDataSet.tItemRow TheItemRow in BBABAAAA302.theItemTable)
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
@@ -580,7 +580,7 @@ namespace ZalveRo
 					// element.
 					TheRow.ABBABBBB1679 = ChildAttributeCounter;                    //
 					TheRow.ABBABBBA1680 = ChildOperationCounter;					//
-				} // end of if (BBABAAAA302.ABBBBBBB5503.Count > 0)
+				} // end of if (BBABAAAA302.theItemTable.Count > 0)
 			} // end of if (BBBBABAA266(inDiagramItemTypeID))
 
 			// The diagram is marked as changed before the optional save below.
@@ -683,7 +683,7 @@ namespace ZalveRo
 		{
 			// The line counter must already be zero here, or the assert fires before it is
 			// cleared.
-			BBABAAAA302.AAAABBAA4082.Clear();
+			BBABAAAA302.theDiagramItemTable.Clear();
 			BABBBBAB2369();
 			Trace.Assert(BBBBABBA1800 == 0, "Number of lines is not zero.", "");
 			// The placement start goes back to 100, 100, and every counter returns to zero.
@@ -705,9 +705,9 @@ namespace ZalveRo
 			bool thePleaseSaveIndicator = ABBBAABB2187 || ABBBAABA2188;
 			if (!thePleaseSaveIndicator)
 			{
-				if (BBABAAAA302.AAAABBAA4082 != null)
+				if (BBABAAAA302.theDiagramItemTable != null)
 				{
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.AAAABBAA4082)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.theDiagramItemTable)
 					{
 						if (!thePleaseSaveIndicator && TheRow.ABBAABAA1690)
 						{
@@ -730,7 +730,7 @@ namespace ZalveRo
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
-				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.BAAAAAAA5502)
+				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.theProfileTable)
 				{
 					theProfileRow = TheProfileRow;
 				}
@@ -840,7 +840,7 @@ namespace ZalveRo
 		void SaveDiagramIfNeeded()
 		{
 			// A save needs all three: items on the diagram, a change, and a current diagram.
-			if ((BBABAAAA302.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
+			if ((BBABAAAA302.theDiagramItemTable.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
 			{
 				BBBAAABB2331(false);
 			}
@@ -897,9 +897,9 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
-			Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
+			Trace.Assert(BBABAAAA302.theDiagramTable.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
-			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in BBABAAAA302.ABABAABB4523)
+			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in BBABAAAA302.theDiagramTable)
 			{
 				ABABBABA2212 = (float)TheDiagramRow.ABABBABA2212;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;
@@ -917,8 +917,8 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
-			Trace.Assert(BBABAAAA302.AAAABBAA4082.Rows.Count == BBABAAAA302.AAAABABB4083.Rows.Count
-				, BBABAAAA302.AAAABBAA4082.Rows.Count.ToString() + " != " + BBABAAAA302.AAAABABB4083.Rows.Count.ToString()
+			Trace.Assert(BBABAAAA302.theDiagramItemTable.Rows.Count == BBABAAAA302.theDiagramItemHelperTable.Rows.Count
+				, BBABAAAA302.theDiagramItemTable.Rows.Count.ToString() + " != " + BBABAAAA302.theDiagramItemHelperTable.Rows.Count.ToString()
 				, "This should not happen");
 			BABBBBAA2370();
 			if (BBBBABAB1801 > 0)

@@ -295,7 +295,7 @@ namespace ZalveRo {
 
 			// Points the shared instruction target at this designer's target, the same value
 			// ProcessSendTableInstruction asserts against.
-			BBABAAAB301.BAAABAAA5494 = designerTarget;
+			BBABAAAB301.theConsumer = designerTarget;
 			base.SetStyle(0, true);
 			// The key-capturing text box is shrunk to nothing so it gets key events without being
 			// seen. It is also white on white with no border.
@@ -506,49 +506,49 @@ namespace ZalveRo {
 
 		public void ProcessSendTableInstruction(BAAABAAB5493 inSendTableInstruction) {
 
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			// Every instruction is recorded before this check, so a misrouted one is still counted
 			// by RecordLoadTicks even when the assert fires.
-			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == designerTarget, "The designer has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.theConsumer == designerTarget, "The designer has received a SendTableInstruction which is for something else.", "");
 			
 			// Each case replaces one table reference on BBABAAAA302 with the one carried by the
 			// instruction. Unknown kinds are ignored without error.
-			switch (inSendTableInstruction.BAAAABBB5495) {	
+			switch (inSendTableInstruction.theTable) {	
 				case BABBBAAA4166.BABBAABA4172:				
-					BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
+					BBABAAAA302.theDiagramTable = inSendTableInstruction.theDiagramTable;				
 				break;				
 				case BABBBAAA4166.BABBAAAB4173:				
-					BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
+					BBABAAAA302.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
 					break;				
 				case BABBBAAA4166.BABABAAB4181:
-					BBABAAAA302.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;				
+					BBABAAAA302.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;				
 				break;				
 				case BABBBAAA4166.BABBAAAA4174:				
-					BBABAAAA302.ABBBBBBA5504 = inSendTableInstruction.ABBBBBBA5504;				
+					BBABAAAA302.theSecondDiagramItemTable = inSendTableInstruction.theSecondDiagramItemTable;				
 					break;				
 				case BABBBAAA4166.BABABBBB4175:				
-					BBABAAAA302.ABBBBBBB5503 = inSendTableInstruction.ABBBBBBB5503;				
+					BBABAAAA302.theItemTable = inSendTableInstruction.theItemTable;				
 					break;				
 				case BABBBAAA4166.BABABBBA4176:				
-					BBABAAAA302.ABBBBABB5507 = inSendTableInstruction.ABBBBABB5507;				
+					BBABAAAA302.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
 					break;				
 				case BABBBAAA4166.BABABBAB4177:				
-					BBABAAAA302.ABBBBABA5508 = inSendTableInstruction.ABBBBABA5508;				
+					BBABAAAA302.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
 					break;				
 				case BABBBAAA4166.BABABBAA4178:
-					BBABAAAA302.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;				
+					BBABAAAA302.theProfileTable = inSendTableInstruction.theProfileTable;				
 					break;				
 				case BABBBAAA4166.BABABABB4179:
-					BBABAAAA302.ABBBBBAA5506 = inSendTableInstruction.ABBBBBAA5506;				
+					BBABAAAA302.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
 					break;				
 				case BABBBAAA4166.BABABABA4180:
-					BBABAAAA302.ABBBBBAB5505 = inSendTableInstruction.ABBBBBAB5505;				
+					BBABAAAA302.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
 					break;				
 				case BABBBAAA4166.BABBABAA4170:
-					BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;				
+					BBABAAAA302.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;				
 					break;				
 				case BABBBAAA4166.BABAAABB4187:				
-					BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+					BBABAAAA302.theSecondStereotypeViewTable = inSendTableInstruction.theSecondStereotypeViewTable;
 					
 					break;
 				default:

@@ -303,7 +303,7 @@ namespace ZalveRo
         public void AcceptSetTableSet(BAAABAAB5493 inSendTableInstruction)
         {
             // Fill the Table that has to be sent off to the consumer //
-            switch (inSendTableInstruction.BAAABAAA5494)
+            switch (inSendTableInstruction.theConsumer)
             {
                 case ABAABABA4532.theSenderForMicrosoftExcel: theSenderForMicrosoftExcel.BABAABBA344(inSendTableInstruction); break;
                 case ABAABABA4532.theSenderForWeb: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
@@ -314,7 +314,7 @@ namespace ZalveRo
                 case ABAABABA4532.theSenderForMicrosoftPowerPoint: break;
                 // An unknown consumer type is shown to the user rather than thrown, so the call
                 // returns normally with no table filled.
-                default: MessageBox.Show(inSendTableInstruction.BAAABAAA5494 + ": Unhandled ConsumerType within Sender.AcceptSetTableSet"); break;
+                default: MessageBox.Show(inSendTableInstruction.theConsumer + ": Unhandled ConsumerType within Sender.AcceptSetTableSet"); break;
             }
         }// Sender.AcceptSetTableSet()
 

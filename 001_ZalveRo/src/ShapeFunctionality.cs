@@ -485,23 +485,23 @@ namespace ZalveRo
         {
             // Each lookup table is replaced by the incoming instance, not merged, so a later fill
             // of the same table discards the earlier rows.
-            switch (inSendTableInstruction.BAAAABBB5495)
+            switch (inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.BABBABAA4170:
-                    theLookupTables.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
+                    theLookupTables.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
                     break;
                 case BABBBAAA4166.BABAAABB4187:
-                    theLookupTables.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
-                    System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Item Type does not have a single stereotype", "This should never happen");
+                    theLookupTables.theSecondStereotypeViewTable = inSendTableInstruction.theSecondStereotypeViewTable;
+                    System.Diagnostics.Trace.Assert(theLookupTables.theSecondStereotypeViewTable.Rows.Count > 0, "Item Type does not have a single stereotype", "This should never happen");
                     break;
                 case BABBBAAA4166.AABBBBBA4288:
-                    theLookupTables.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
-                    System.Diagnostics.Trace.Assert(theLookupTables.AAAABABA5620.Rows.Count > 0, "There are no host", "This should never happen");
+                    theLookupTables.theLookupTable58 = inSendTableInstruction.theLookupTable58;
+                    System.Diagnostics.Trace.Assert(theLookupTables.theLookupTable58.Rows.Count > 0, "There are no host", "This should never happen");
                     break;
                 case BABBBAAA4166.BAAAABBA2424:
                     // This case is the undefined table type, so the assert always fails when it is
                     // reached.
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
                     break;
             }
             // Only the local parameter is cleared. The caller's instance and the table now held in
@@ -722,18 +722,18 @@ namespace ZalveRo
 
             TriggerInternalUseEvent(CommandType.BAABAAAB4717);
 			TriggerInternalUseEvent(CommandType.BABABBBA4944);
-			theLookupTables.AAAABABA5620 = new LookupDataSet.tForFieldComboBoxDataTable();
+			theLookupTables.theLookupTable58 = new LookupDataSet.tForFieldComboBoxDataTable();
 
 			Common_FillTable(this, ABAABABA4532.ShapeFunctionality, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs());
 
-			System.Diagnostics.Trace.Assert(theLookupTables.AAAABABA5620.Rows.Count  > 0, "Empty theHostLookup", "Should not happen");
+			System.Diagnostics.Trace.Assert(theLookupTables.theLookupTable58.Rows.Count  > 0, "Empty theHostLookup", "Should not happen");
 			
 			this.Show();
 
 			TriggerInternalUseEvent(CommandType.OnlineDatabaseListerSetSearchTerm, "Knowledge");
 			TriggerInternalUseEvent(CommandType.OnlineDatabaseListerSetUse, "Title");
 
-			foreach (LookupDataSet.BABBABAA2890 theHost in theLookupTables.AAAABABA5620)
+			foreach (LookupDataSet.BABBABAA2890 theHost in theLookupTables.theLookupTable58)
 			{
 				TriggerInternalUseEvent(CommandType.OnlineDatabaseListerAddHost, theHost.BABBAABA2892.ToString());
 			}
@@ -1177,8 +1177,8 @@ namespace ZalveRo
             TriggerInternalUseEvent(CommandType.TestRun_Test_Model);
             TriggerInternalUseEvent(CommandType.SelectedTabPageForLoader);
 
-            theLookupTables.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
-            theLookupTables.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable();
+            theLookupTables.theItemTypeViewTable = new vItemTypeDataSet.vItemTypeDataTable();
+            theLookupTables.theSecondStereotypeViewTable = new vStereotypeDataSet.vStereotypeDataTable();
 
 			// Item types in classification 3 and the listed types are left out of the loader test.
 			string XWhereClause 
@@ -1196,12 +1196,12 @@ namespace ZalveRo
 			Common_FillTable(this, ABAABABA4532.ShapeFunctionality, BABBBAAA4166.BABBABAA4170, XWhereClause, 0, new System.EventArgs());
 			Common_FillTable(this, ABAABABA4532.ShapeFunctionality, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
 
-			System.Diagnostics.Trace.Assert(theLookupTables.BAAAABAB5497.Rows.Count  > 0, "Empty theItemTypeViewTable", "Should not happen");
-			System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
+			System.Diagnostics.Trace.Assert(theLookupTables.theItemTypeViewTable.Rows.Count  > 0, "Empty theItemTypeViewTable", "Should not happen");
+			System.Diagnostics.Trace.Assert(theLookupTables.theSecondStereotypeViewTable.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
 			
 			bool theAlternate = false;
 			
-			foreach (vItemTypeDataSet.AABAAABA2780 aItemType in theLookupTables.BAAAABAB5497)
+			foreach (vItemTypeDataSet.AABAAABA2780 aItemType in theLookupTables.theItemTypeViewTable)
 			{
 				System.Windows.Forms.Application.DoEvents();
 				
@@ -1214,7 +1214,7 @@ namespace ZalveRo
 				theAlternate = !theAlternate;
 				TriggerInternalUseEvent(CommandType.BBBAAABA4892, theAlternate.ToString());
 				TriggerInternalUseEvent(CommandType.BBBAAAAB4893);
-				foreach (vStereotypeDataSet.BABBABBB5959 theStereotype in theLookupTables.ABBBABBA5512)
+				foreach (vStereotypeDataSet.BABBABBB5959 theStereotype in theLookupTables.theSecondStereotypeViewTable)
 				{
 					if (theStereotype.BBBAABBA24 == aItemType.BBBAABBA24)
 					{
@@ -1258,23 +1258,23 @@ namespace ZalveRo
 			TriggerInternalUseEvent(CommandType.BBBBAAAB4877);
 			TriggerInternalUseEvent(CommandType.BBBBAAAA4878);
 
-			theLookupTables.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
-			theLookupTables.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable();
+			theLookupTables.theItemTypeViewTable = new vItemTypeDataSet.vItemTypeDataTable();
+			theLookupTables.theSecondStereotypeViewTable = new vStereotypeDataSet.vStereotypeDataTable();
 
 			Common_FillTable(this, ABAABABA4532.ShapeFunctionality, BABBBAAA4166.BABBABAA4170, "", 0, new System.EventArgs());
 			Common_FillTable(this, ABAABABA4532.ShapeFunctionality, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
 
-			System.Diagnostics.Trace.Assert(theLookupTables.BAAAABAB5497.Rows.Count > 0, "Empty theItemTypeViewTable", "Should not happen");
-			System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
+			System.Diagnostics.Trace.Assert(theLookupTables.theItemTypeViewTable.Rows.Count > 0, "Empty theItemTypeViewTable", "Should not happen");
+			System.Diagnostics.Trace.Assert(theLookupTables.theSecondStereotypeViewTable.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
 
-			foreach (vItemTypeDataSet.AABAAABA2780 aItemType in theLookupTables.BAAAABAB5497)
+			foreach (vItemTypeDataSet.AABAAABA2780 aItemType in theLookupTables.theItemTypeViewTable)
 			{
 				System.Windows.Forms.Application.DoEvents();
 				
 				this.Show();
 				this.Focus();
 				TriggerInternalUseEvent(CommandType.ModelItemListerUpdateItemTypeID, aItemType.BBBAABBA24.ToString().Trim());
-				foreach (vStereotypeDataSet.BABBABBB5959 theStereotype in theLookupTables.ABBBABBA5512)
+				foreach (vStereotypeDataSet.BABBABBB5959 theStereotype in theLookupTables.theSecondStereotypeViewTable)
 				{
 					if (theStereotype.BBBAABBA24 == aItemType.BBBAABBA24)
 					{
@@ -2615,17 +2615,17 @@ namespace ZalveRo
         {
             // Tables addressed to this form are handled locally. Consumers accepted by the checker
             // go to the navigator with the flag true; the rest are routed by consumer below.
-            if (inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.ShapeFunctionality)
+            if (inSendTableInstruction.theConsumer == ABAABABA4532.ShapeFunctionality)
             {
                 ShapeFunctionality_SendTableSet(inSendTableInstruction);
             }
-            else if (theConsumerChecker.AAABAAAA3310(inSendTableInstruction.BAAABAAA5494))
+            else if (theConsumerChecker.AAABAAAA3310(inSendTableInstruction.theConsumer))
             {
                 theNavigator.BABAABBA344(inSendTableInstruction, true);
             }
             else
             {
-                switch (inSendTableInstruction.BAAABAAA5494)
+                switch (inSendTableInstruction.theConsumer)
                 {
                     // A table with the undefined consumer only shows a warning; it is not
                     // forwarded anywhere.
@@ -2643,10 +2643,10 @@ namespace ZalveRo
                         // Only this one table type is shared. It is sent to the navigator
                         // re-addressed to the web sender, then the consumer is set back so the
                         // caller sees its instance unchanged.
-                        if (BABBBAAA4166.BABBAAAB4173 != inSendTableInstruction.BAAAABBB5495) break;
-                        inSendTableInstruction.BAAABAAA5494 = ABAABABA4532.theSenderForWeb;
+                        if (BABBBAAA4166.BABBAAAB4173 != inSendTableInstruction.theTable) break;
+                        inSendTableInstruction.theConsumer = ABAABABA4532.theSenderForWeb;
                         theNavigator.BABAABBA344(inSendTableInstruction, false);
-                        inSendTableInstruction.BAAABAAA5494 = ABAABABA4532.BBABAAAB3117;
+                        inSendTableInstruction.theConsumer = ABAABABA4532.BBABAAAB3117;
                         break;
                     default:
                         theNavigator.BABAABBA344(inSendTableInstruction, false);

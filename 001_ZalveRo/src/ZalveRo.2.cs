@@ -61,13 +61,13 @@ namespace ZalveRo
 		{
 			// The ticks are recorded for every instruction, including kinds that the switch below
 			// ignores.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Only this one table kind is stored; any other instruction is just timed.
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.BAAAAABB4219:
-					BBABAAAA302.ABAABBBB5551 = inSendTableInstruction.ABAABBBB5551;
+					BBABAAAA302.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
 					break;
 			}
 		}
@@ -224,24 +224,24 @@ namespace ZalveRo
 			BAAABAAB5493 inSendTableInstruction
 		)
 		{
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Only the three table kinds this field set asks for are stored; the load ticks are
 			// recorded for every instruction first.
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.BAABAABA4204:
 					// The record table for the current item is filled by AAAAABBB1527 with a
 					// filter.
-					BBABAAAA302.ABBAAAAB5533 = inSendTableInstruction.ABBAAAAB5533;
+					BBABAAAA302.theAttributeTable = inSendTableInstruction.theAttributeTable;
 					break;
 				case BABBBAAA4166.BAABABAA4202:
 					// This is the list behind Field_ReturnTypeClassificationID.
-					BBABAAAA302.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
+					BBABAAAA302.theLookupTable7 = inSendTableInstruction.theLookupTable7;
 					break;
 				case BABBBAAA4166.BAABAABB4203:
 					// This is the list behind Field_ContainmentID.
-					BBABAAAA302.ABBAAABA5532 = inSendTableInstruction.ABBAAABA5532;
+					BBABAAAA302.theLookupTable8 = inSendTableInstruction.theLookupTable8;
 					break;
 			}
 		}
@@ -260,9 +260,9 @@ namespace ZalveRo
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABB4203, "", 0, new System.EventArgs());
 			// The table is read only after its fill, because BABAABBA344 swaps in the table
 			// carried by the instruction and does not copy into the old one.
-			Field_ContainmentID.AAAABBAB5873(BBABAAAA302.ABBAAABA5532);
+			Field_ContainmentID.AAAABBAB5873(BBABAAAA302.theLookupTable8);
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-			Field_ReturnTypeClassificationID.AAAABBAB5873(BBABAAAA302.ABBAAABB5531);
+			Field_ReturnTypeClassificationID.AAAABBAB5873(BBABAAAA302.theLookupTable7);
 		}
 
 		//-----------------------------------------------------------------------
@@ -280,7 +280,7 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			// Rows from the previous item are cleared, so the count check and the loop below see
 			// only the rows for this item.
-			BBABAAAA302.ABBAAAAB5533.Clear();
+			BBABAAAA302.theAttributeTable.Clear();
 
 			//
 			// Fill
@@ -290,10 +290,10 @@ namespace ZalveRo
 			//
 			// There should be only 1 record at this stage, so copy it across
 			//
-			Trace.Assert(BBABAAAA302.ABBAAAAB5533.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
+			Trace.Assert(BBABAAAA302.theAttributeTable.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
 			// If the assertion is dismissed and execution goes on, zero rows leave every field as
 			// it was, and several rows leave the last one shown.
-			foreach (tAttributeDataSet.BBABABAB4393 Record in BBABAAAA302.ABBAAAAB5533)
+			foreach (tAttributeDataSet.BBABABAB4393 Record in BBABAAAA302.theAttributeTable)
 			{
 				Field_ReturnTypeClassificationID.AAAAABBB1527(Record.AAAABBBB1775, inAllowEdit);				
 				Field_ContainmentID.AAAAABBB1527(Record.AAAABBBA1776, inAllowEdit);

@@ -159,7 +159,7 @@ namespace ZalveRo
 			ResumeLayout(false);
 			// Marks the table kind this panel works with. SendTable asserts that incoming
 			// instructions carry the same value.
-			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.BBAAABAA5434;
+			BBABAAAB301.theConsumer = ABAABABA4532.BBAAABAA5434;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -587,13 +587,13 @@ namespace ZalveRo
 		{
 			// Instructions meant for another table kind are reported as an assertion failure, not
 			// silently ignored.
-			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.theConsumer == ABAABABA4532.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
 			// One table kind is recorded and stored as the panel's item table. All others are
 			// passed to the common selector.
-			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
+			if (inSendTableInstruction.theTable == BABBBAAA4166.BABABAAA4182)
 			{
-				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-				BBABAAAA302.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
+				RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+				BBABAAAA302.theListerTable1 = inSendTableInstruction.theListerTable1;
 			}
 			else
 			{
@@ -627,13 +627,13 @@ namespace ZalveRo
 				OnSendStatusAndProgress(this, BBABABBB295.GetString("ReloadTheItemTableText", BBABABBA296), 0, 0, 0, 0, new EventArgs());
 				// The table is created on first use and cleared afterwards. This keeps the same
 				// instance that SendTable may already have stored.
-				if (BBABAAAA302.ABBBABAA5514 == null)
+				if (BBABAAAA302.theListerTable1 == null)
 				{
-					BBABAAAA302.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable();
+					BBABAAAA302.theListerTable1 = new ListerDataSet.tItemForListerDataTable();
 				}
 				else
 				{
-					BBABAAAA302.ABBBABAA5514.Clear();
+					BBABAAAA302.theListerTable1.Clear();
 				}
 				theWhereClauseToSend = "";
 				if (theLookForComboBox.Text.Trim() != "")
@@ -763,7 +763,7 @@ namespace ZalveRo
 			}
 			// The criteria tree, source number and loaded table are handed over together. The
 			// table is the shared one filled above, or the one from an earlier fill.
-			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, BBABAAAA302.ABBBABAA5514);
+			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, BBABAAAA302.theListerTable1);
 			// The results tree and Clear button start disabled and are first enabled here, once a
 			// search has produced results.
 			theFinderResultListerTree.Enabled = true;
