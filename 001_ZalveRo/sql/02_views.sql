@@ -1,7 +1,7 @@
 -- 001_ZalveRo database: views. Run after 01_tables.sql; each batch ends at a GO line.
 
 CREATE VIEW vStereotype AS
-SELECT tStereotype.StereotypeID, tStereotype.ItemID, tStereotype.ItemTypeID, tItem.Name AS StereotypeName, tItem.ImageID,
+SELECT tStereotype.StereotypeID, tStereotype.ItemID, tStereotype.ItemTypeID, tStereotype.Name AS StereotypeName, tItem.ImageID,
 	tStereotype.PureUML, tStereotype.ConfigurationElement, tStereotype.DefaultStereotype
 FROM tStereotype INNER JOIN tItem ON tStereotype.ItemID = tItem.ItemID
 GO

@@ -425,7 +425,7 @@ SET IDENTITY_INSERT tItem OFF;
 GO
 
 -- The default stereotype (item 2) for every item type; each seeded item carries the one of its type.
-INSERT INTO tStereotype (ItemID, ItemTypeID, DefaultStereotype) SELECT 2, ItemTypeID, 1 FROM tItemType ORDER BY ItemTypeID;
+INSERT INTO tStereotype (ItemID, ItemTypeID, Name, DefaultStereotype) SELECT 2, ItemTypeID, 'Default', 1 FROM tItemType ORDER BY ItemTypeID;
 UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID);
 INSERT INTO tActor (ItemID) VALUES (11);
 INSERT INTO tPackage (ItemID) VALUES (1);

@@ -26,6 +26,7 @@ namespace ZalveRo
 				Columns.Add("DiagramItemID", typeof(int));
 				Columns.Add("ItemIDofDiagram", typeof(int));
 				Columns.Add("ItemID", typeof(int));
+				Columns.Add("ImageID", typeof(int));
 				Columns.Add("X", typeof(int));
 				Columns.Add("Y", typeof(int));
 				Columns.Add("Z", typeof(int));

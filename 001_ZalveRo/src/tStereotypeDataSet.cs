@@ -26,6 +26,7 @@ namespace ZalveRo
 				Columns.Add("StereotypeID", typeof(int));
 				Columns.Add("ItemID", typeof(int));
 				Columns.Add("ItemTypeID", typeof(int));
+				Columns.Add("Name", typeof(string));
 				Columns.Add("PureUML", typeof(bool));
 				Columns.Add("ConfigurationElement", typeof(bool));
 				Columns.Add("DefaultStereotype", typeof(bool));
