@@ -35,13 +35,13 @@ FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID
 GO
 
 CREATE VIEW vDiagramList AS
-SELECT tItem.ItemID, tItem.ParentItemID, tItem.ItemTypeID, tItem.Name AS DiagramName, tItem.Documentation, tDiagram.DiagramID
+SELECT tItem.ItemID, tItem.ParentItemID, tItem.ItemTypeID, tItem.Name AS DiagramItemName, tItem.Documentation, tDiagram.DiagramID
 FROM tDiagram INNER JOIN tItem ON tDiagram.ItemID = tItem.ItemID
 GO
 
 CREATE VIEW vItemList AS
 SELECT tItem.ItemID, tItem.ParentItemID, tItem.ItemTypeID, tItem.Name, tItem.Documentation,
-	tItemTypeClassification.Name AS ItemClassificationName, tImage.ImageFileLocation
+	tItemTypeClassification.Name AS ThingType, tImage.ImageFileLocation
 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID
 	LEFT OUTER JOIN tItemTypeClassification ON tItemType.ItemTypeClassificationID = tItemTypeClassification.ItemTypeClassificationID
 	LEFT OUTER JOIN tImage ON tItem.ImageID = tImage.ImageID

@@ -26,8 +26,8 @@ namespace ZalveRo
 				Columns.Add("ItemID", typeof(string));
 				Columns.Add("ImageID", typeof(string));
 				Columns.Add("PageNumber", typeof(int));
-				Columns.Add("Heading", typeof(string));
-				Columns.Add("IndexLetter", typeof(string));
+				Columns.Add("Thing", typeof(string));
+				Columns.Add("StartsWithLetter", typeof(string));
 				Columns.Add("Graphic", typeof(string));
 				Columns.Add("Level", typeof(int));
 				Columns.Add("FileName", typeof(string));
@@ -43,8 +43,8 @@ namespace ZalveRo
 				Columns.Add("NextNextItemID", typeof(string));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
-				Columns.Add("ItemTypeName", typeof(string));
-				Columns.Add("StereotypeName", typeof(string));
+				Columns.Add("ItemType", typeof(string));
+				Columns.Add("Stereotype", typeof(string));
 				Columns.Add("Shape", typeof(bool));
 			}
 
@@ -95,14 +95,14 @@ namespace ZalveRo
 
 			public string BBBBBBAB3841
 			{
-				get { return (string)this["Heading"]; }
-				set { this["Heading"] = value; }
+				get { return (string)this["Thing"]; }
+				set { this["Thing"] = value; }
 			}
 
 			public string AAAABABB5107
 			{
-				get { return (string)this["IndexLetter"]; }
-				set { this["IndexLetter"] = value; }
+				get { return (string)this["StartsWithLetter"]; }
+				set { this["StartsWithLetter"] = value; }
 			}
 
 			public string Graphic
@@ -197,14 +197,14 @@ namespace ZalveRo
 
 			public string ABAABABB3763
 			{
-				get { return (string)this["ItemTypeName"]; }
-				set { this["ItemTypeName"] = value; }
+				get { return (string)this["ItemType"]; }
+				set { this["ItemType"] = value; }
 			}
 
 			public string BABABABA84
 			{
-				get { return (string)this["StereotypeName"]; }
-				set { this["StereotypeName"] = value; }
+				get { return (string)this["Stereotype"]; }
+				set { this["Stereotype"] = value; }
 			}
 
 			public bool BBBBBABB3843

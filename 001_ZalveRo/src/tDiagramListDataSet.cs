@@ -26,7 +26,7 @@ namespace ZalveRo
 				Columns.Add("ItemID", typeof(int));
 				Columns.Add("ParentItemID", typeof(int));
 				Columns.Add("ItemTypeID", typeof(int));
-				Columns.Add("DiagramName", typeof(string));
+				Columns.Add("DiagramItemName", typeof(string));
 				Columns.Add("Documentation", typeof(string));
 				Columns.Add("DiagramID", typeof(int));
 			}
@@ -66,8 +66,8 @@ namespace ZalveRo
 
 			public string BAAAAAAA5758
 			{
-				get { return (string)this["DiagramName"]; }
-				set { this["DiagramName"] = value; }
+				get { return (string)this["DiagramItemName"]; }
+				set { this["DiagramItemName"] = value; }
 			}
 
 			public string ABABAABB171

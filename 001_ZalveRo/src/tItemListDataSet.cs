@@ -28,7 +28,7 @@ namespace ZalveRo
 				Columns.Add("ItemTypeID", typeof(int));
 				Columns.Add("Name", typeof(string));
 				Columns.Add("Documentation", typeof(string));
-				Columns.Add("ItemClassificationName", typeof(string));
+				Columns.Add("ThingType", typeof(string));
 				Columns.Add("ImageFileLocation", typeof(string));
 				Columns.Add("ImageText", typeof(string));
 			}
@@ -85,8 +85,8 @@ namespace ZalveRo
 
 			public string BABABAAB85
 			{
-				get { return (string)this["ItemClassificationName"]; }
-				set { this["ItemClassificationName"] = value; }
+				get { return (string)this["ThingType"]; }
+				set { this["ThingType"] = value; }
 			}
 
 			public string AABAABAB2521

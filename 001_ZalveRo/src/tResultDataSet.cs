@@ -25,8 +25,8 @@ namespace ZalveRo
 			{
 				Columns.Add("Name", typeof(string));
 				Columns.Add("FileName", typeof(string));
-				Columns.Add("StereotypeName", typeof(string));
-				Columns.Add("ItemClassificationName", typeof(string));
+				Columns.Add("Stereotype", typeof(string));
+				Columns.Add("ThingType", typeof(string));
 				Columns.Add("ResultID", typeof(int));
 			}
 
@@ -81,14 +81,14 @@ namespace ZalveRo
 
 			public string BABABABA84
 			{
-				get { return (string)this["StereotypeName"]; }
-				set { this["StereotypeName"] = value; }
+				get { return (string)this["Stereotype"]; }
+				set { this["Stereotype"] = value; }
 			}
 
 			public string BABABAAB85
 			{
-				get { return (string)this["ItemClassificationName"]; }
-				set { this["ItemClassificationName"] = value; }
+				get { return (string)this["ThingType"]; }
+				set { this["ThingType"] = value; }
 			}
 
 			public int BABABAAA86
