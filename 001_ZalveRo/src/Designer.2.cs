@@ -14,7 +14,7 @@ namespace ZalveRo
 		{
 			// show the combo box for editing
 
-			vDiagramItemHelperDataSet.BBBABABB19 HelperRow;
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow;
 
 			// The editor is shown only when exactly one item is selected. The edited item id and
 			// type are reset first so they stay cleared if no row qualifies.
@@ -25,7 +25,7 @@ namespace ZalveRo
 
 				this.AAABABAA2282.Tag = "";
 
-				foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.theDiagramItemTable)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -44,7 +44,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.BABABAAB1621 ParentRow in BBABAAAA302.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.theDiagramItemTable)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{
@@ -94,7 +94,7 @@ namespace ZalveRo
 							BAABBAAA358 = (ABBABBBA3728)HelperRow.BBBAABBA24;
 						}
 
-						foreach (vStereotypeDataSet.BABBABBB5959 r in BBABAAAA302.ABBBBBAA5506)
+						foreach (vStereotypeDataSet.BABBABBB5959 r in BBABAAAA302.theStereotypeViewTable)
 						{
 							// Stereotype names are compared ignoring case and surrounding blanks;
 							// if none matches, Text stays as it was and Tag stays empty.
@@ -130,7 +130,7 @@ namespace ZalveRo
 			// add the stereotypes to the combo box
 			AAABABAA2282.Items.Clear();
 
-			foreach (vStereotypeDataSet.BABBABBB5959 StereotypeRow in BBABAAAA302.ABBBBBAA5506)
+			foreach (vStereotypeDataSet.BABBABBB5959 StereotypeRow in BBABAAAA302.theStereotypeViewTable)
 			{
 				AAABABAA2282.Items.Add(StereotypeRow.BBBAAABB27.Trim());
 			}
@@ -142,7 +142,7 @@ namespace ZalveRo
 		/// stereotype, and a click inside the band from the vertical middle to one and a half
 		/// heights down, inset by the margin on both sides, in zoomed coordinates.
 		/// </summary>
-		private bool IsInStereotypeRegion(tDiagramItemDataSet.BABABAAB1621 theRow)
+		private bool IsInStereotypeRegion(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			// determine if the click is in the region that allows editing for connector
 			// names
@@ -153,7 +153,7 @@ namespace ZalveRo
 			{
 				// this must be a connector
 
-				vDiagramItemHelperDataSet.BBBABABB19 HelperRow = this.FindHelperRow(theRow.BBBABAAA22);
+				vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = this.FindHelperRow(theRow.BBBABAAA22);
 
 				if (!(HelperRow.BBBAAABB27 == ""))
 				{
@@ -186,7 +186,7 @@ namespace ZalveRo
 			// move to a new position
 
 			// determine if this is a package
-			if (AABAAABA220.BBBBABBA264(((ABBABBBA3728)CurrentBrowserRow.BBBAABBA24)))
+			if (AABAAABA220.BBBBABBA264(((ABBABBBA3728)CurrentBrowserRow.ItemTypeID)))
 			{
 				MessageBox.Show(BAABBBBB2143);
 				return;
@@ -195,9 +195,9 @@ namespace ZalveRo
 			ABBBBBBA2176 = false;
 			ABBBBBAB2177 = false;
 
-			foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.theDiagramItemTable)
 			{
-				if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.BBBABAAA22)
+				if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.ItemID)
 				{
 					ABBBBBBA2176 = true;
 					ABBBBBAB2177 = DiagramItemsRow.ABAAABBB183;
@@ -213,19 +213,19 @@ namespace ZalveRo
 
 					if (MessageBox.Show(BAABBBBA2144, BAABBBAB2145, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+						foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.theDiagramItemTable)
 						{
 							// set the todelete flag to true and an update flag to false always
 							// on the connectors a delete should cascade through
 
-							if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.BBBABAAA22)
+							if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.ItemID)
 							{
 								// Unhides the row and marks it, selects it without a repaint, and
 								// lowers the counter, which must stay at zero or above.
 								DiagramItemsRow.ABAAABBB183 = false;
 								DiagramItemsRow.ABBAABAA1690 = true;
 
-								SelectItem(CurrentBrowserRow.BBBABAAA22, false);
+								SelectItem(CurrentBrowserRow.ItemID, false);
 
 								BBBBABAA1802--;
 
@@ -244,7 +244,7 @@ namespace ZalveRo
 				else
 				{
 					// select the item
-					SelectItem(CurrentBrowserRow.BBBABAAA22, true);
+					SelectItem(CurrentBrowserRow.ItemID, true);
 				}
 				return;
 			}
@@ -261,7 +261,7 @@ namespace ZalveRo
 				DiffY = (int)((BABAABAA2138 + AABBBAAA2246) / ABABBABA2212);
 			}
 
-			BBBBABAA2314(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.BBBABAAA22, (ABBABBBA3728)CurrentBrowserRow.BBBAABBA24, CurrentBrowserRow.BBBAABAA26, CurrentBrowserRow.BBBAABBB23, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
+			BBBBABAA2314(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ABBABBBA3728)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
 
 
 		}
@@ -274,18 +274,18 @@ namespace ZalveRo
 		{
 			// select the item
 
-			foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.theDiagramItemTable)
 			{
 				if (DiagramItemsRow.BBBABAAA22 == inItemID)
 				{
 					// found the row
 
-					vDiagramItemHelperDataSet.BBBABABB19 HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
+					vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
 
 					if (HelperRow.BBABBAAB37 == 0)
 					{
 						HelperRow.BBABBAAB37 = 1;
-						BBAABBAB2353(DiagramItemsRow.BBBABAAA22, DiagramItemsRow.ABAAABBA184, HelperRow.Name);
+						BBAABBAB2353(DiagramItemsRow.BBBABAAA22, DiagramItemsRow.DiagramItemID, HelperRow.Name);
 
 						Trace.Assert(BBBBABBB1799 != 0, "NumberSelected is zero or negative", "This should never happen");
 
@@ -314,14 +314,14 @@ namespace ZalveRo
 
 			// show the text box for editing
 
-			vDiagramItemHelperDataSet.BBBABABB19 HelperRow;
+			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow;
 
 			if (BBBBABBB1799 == 1)
 			{
 				ABBAABAB2201 = 0;
 				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
 
-				foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.theDiagramItemTable)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -335,7 +335,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.BABABAAB1621 ParentRow in BBABAAAA302.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.theDiagramItemTable)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{

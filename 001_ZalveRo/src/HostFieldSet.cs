@@ -396,23 +396,23 @@ namespace ZalveRo
 			// the loop below shows nothing and the fields keep their previous values, and with
 			// several rows each later row overwrites the fields.
 			System.Diagnostics.Trace.Assert(theDataSet.tHost.Count == 1, "HostTable should have a single record at this stage", "");
-			foreach(tHostDataSet.tHostRow RecordWantedHost in theDataSet.tHost)
+			foreach(tHostDataSet.BABBABAA6218 RecordWantedHost in theDataSet.tHost)
 			{
 				Field_ImportFilterID.ShowRecord(RecordWantedHost.ImportFilterID, inAllowEdit);
 				Field_ConnectionServer.ShowRecord(RecordWantedHost.ConnectionServer, inAllowEdit);
-				Field_ConnectionServerAddress.ShowRecord(RecordWantedHost.ConnectionServerAddress, inAllowEdit);
+				Field_ConnectionServerAddress.ShowRecord(RecordWantedHost.BABBAAAA6222, inAllowEdit);
 				Field_ConnectionDatabase.ShowRecord(RecordWantedHost.ConnectionDatabase, inAllowEdit);
-				Field_ConnectionDatabaseName.ShowRecord(RecordWantedHost.ConnectionDatabaseName, inAllowEdit);
+				Field_ConnectionDatabaseName.ShowRecord(RecordWantedHost.BABABBBA6224, inAllowEdit);
 				Field_ConnectionElementSet.ShowRecord(RecordWantedHost.ConnectionElementSet, inAllowEdit);
-				Field_ConnectionPortIdentifier.ShowRecord(RecordWantedHost.ConnectionPortIdentifier, inAllowEdit);
-				Field_ConnectionRecordSyntax.ShowRecord(RecordWantedHost.ConnectionRecordSyntax, inAllowEdit);
+				Field_ConnectionPortIdentifier.ShowRecord(RecordWantedHost.BABABBAA6226, inAllowEdit);
+				Field_ConnectionRecordSyntax.ShowRecord(RecordWantedHost.BABABABB6227, inAllowEdit);
 				Field_ConnectionText.ShowRecord(RecordWantedHost.ConnectionText, inAllowEdit);
 				Field_ConnectionUseUserIdentifier.ShowRecord(RecordWantedHost.ConnectionUseUserIdentifier, inAllowEdit);
 				Field_ConnectionUsePassword.ShowRecord(RecordWantedHost.ConnectionUsePassword, inAllowEdit);
 				Field_ConnectionUseGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionUseGroupIdentifier, inAllowEdit);
 				Field_ConnectionUseCustom.ShowRecord(RecordWantedHost.ConnectionUseCustom, inAllowEdit);
-				Field_ConnectionUserIdentifierString.ShowRecord(RecordWantedHost.ConnectionUserIdentifierString, inAllowEdit);
-				Field_ConnectionPasswordString.ShowRecord(RecordWantedHost.ConnectionPasswordString, inAllowEdit);
+				Field_ConnectionUserIdentifierString.ShowRecord(RecordWantedHost.BABAABAB6233, inAllowEdit);
+				Field_ConnectionPasswordString.ShowRecord(RecordWantedHost.BABAABAA6234, inAllowEdit);
 				Field_ConnectionGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionGroupIdentifier, inAllowEdit);
 				Field_ConnectionCustomString.ShowRecord(RecordWantedHost.ConnectionCustomString, inAllowEdit);
 				Field_ConnectionBatchDownload.ShowRecord(RecordWantedHost.ConnectionBatchDownload, inAllowEdit);

@@ -1044,8 +1044,8 @@ namespace ZalveRo {
 				targetItemBrowserRecord.Name = FindChildNodeName(inItemType, inFromItemID, inToItemID);
 			}
 
-			foreach (vItemTypeDataSet.vItemTypeRow currentItemTypeRow in theUniverseTable.theItemTypeTable) {
-				if ((ushort)currentItemTypeRow.ItemTypeID == (ushort)inItemType) {
+			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in theUniverseTable.theItemTypeTable) {
+				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
 					targetItemBrowserRecord.LoadedCaption = theResourceManager.GetString("ShouldBeLoadedCaption", theCultureInfo);
 					targetItemBrowserRecord.ItemClassID = currentItemTypeRow.ItemClassID;
@@ -1066,10 +1066,10 @@ namespace ZalveRo {
 			targetItemBrowserRecord.StereotypeName = "";
 			System.Diagnostics.Trace.Assert(theUniverseTable.theStereotypeTable.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
 
-			foreach (vStereotypeDataSet.vStereotypeRow currentStereotypeRow in theUniverseTable.theStereotypeTable) {
-				if (currentStereotypeRow.StereotypeID == inStereotypeID) {
+			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in theUniverseTable.theStereotypeTable) {
+				if (currentStereotypeRow.BBBAABAA26 == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
-					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.StereotypeName;
+					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.BBBAAABB27;
 					break;
 				}
 			}
