@@ -56,10 +56,11 @@ public static class Values
             case "float": case "real": case "decimal": case "numeric": case "money":
                 return Convert.ToDouble(v, Inv);
             case "datetime": case "smalldatetime": case "date":
-                if (v is string text && style == 101)
-                    return FromDateTime(DateTime.ParseExact(text.Trim(), new[] { "MM/dd/yyyy", "M/d/yyyy" }, Inv, DateTimeStyles.None));
-                if (v is string text103 && style == 103)
-                    return FromDateTime(DateTime.ParseExact(text103.Trim(), new[] { "dd/MM/yyyy", "d/M/yyyy" }, Inv, DateTimeStyles.None));
+                // The style fixes the order of numeric dates; other forms ('Dec 13 2026 9:00 PM') read as without it.
+                if (v is string text && style == 101 && DateTime.TryParseExact(text.Trim(), new[] { "MM/dd/yyyy", "M/d/yyyy" }, Inv, DateTimeStyles.None, out var mdy))
+                    return FromDateTime(mdy);
+                if (v is string text103 && style == 103 && DateTime.TryParseExact(text103.Trim(), new[] { "dd/MM/yyyy", "d/M/yyyy" }, Inv, DateTimeStyles.None, out var dmy))
+                    return FromDateTime(dmy);
                 return FromDateTime(ToDateTime(v));
             default:
                 if (v is string str && style == 101 && DateTime.TryParseExact(str, DateFormat, Inv, DateTimeStyles.None, out var dt))
