@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ShapeTypeValues = ZalveRo.ABBABBBA3728;
+using ShapeTypeValues = ZalveRo.ShapeKind;
 
 namespace ZalveRo
 {

@@ -16,7 +16,7 @@ namespace ZalveRo {
 		/// <summary>
 		/// This tells OnFillTable which kind of control is asking for data.
 		/// </summary>
-		private ABAABABA4532 theControlType = ABAABABA4532.AAAAAABA5116;
+		private ComponentKind theControlType = ComponentKind.AAAAAABA5116;
 		private System.Drawing.Size theFieldSize = new System.Drawing.Size(310, 28);
 		
 		private AABAABAA5850 theFieldTextBox001 = new AABAABAA5850();

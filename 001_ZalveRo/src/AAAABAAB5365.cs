@@ -81,7 +81,7 @@ public class AAAABAAB5365 : AAABBABB1507
 		/// Identifies this panel in every OnFillTable request, so the handler can tell which field
 		/// set is asking for data.
 		/// </summary>
-		private ABAABABA4532 theFieldSetKind = ABAABABA4532.AAAABAAB5365;
+		private ComponentKind theFieldSetKind = ComponentKind.AAAABAAB5365;
 
 
 		/// <summary>

@@ -46,7 +46,7 @@ namespace ZalveRo
 
 			dataConsumer.BBAABBAA1330 += new BBABAABA1324.BBAABABA1332( this.Common_SendTableSet );
 
-			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.ABABBAAB6053;
+			BBABAAAB301.BAAABAAA5494 = ComponentKind.ABABBAAB6053;
 			procedureConsumer = new BABABBBA4688( BABBABAA330 );
 			procedureConsumer.BBAABBAA1330 += new BABABABA2644.BBAABABA1332( this.Common_SendTableSet );
 
@@ -96,7 +96,7 @@ namespace ZalveRo
 		{
 			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 #if TRACE
-			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.ABABBAAB6053,
+			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ComponentKind.ABABBAAB6053,
 				"The Controller has received a SendTableInstruction which is for something else.", "" );
 #endif
 			BABBBAAA4166 fillTableType = inSendTableInstruction.BAAAABBB5495;
@@ -121,7 +121,7 @@ namespace ZalveRo
 		/// <param name="inFillTableType"></param>
 		/// <param name="inWhereClause"></param>
 		/// <param name="inItemID"></param>
-		public void BBAABABB1331( ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
+		public void BBAABABB1331( ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
 		{
 			dataConsumer.BBAABABB1331( inConsumer, inFillTableType, inWhereClause, inItemID );
 		}

@@ -23,7 +23,7 @@ namespace ZalveRo
 		private System.Windows.Forms.OpenFileDialog theOpenFileDialog;
 		private System.ComponentModel.IContainer components = null;
 
-		private ZalveRo.ABAABABA4532 theFieldSetType = ZalveRo.ABAABABA4532.ABBAAAAB6045;
+		private ZalveRo.ComponentKind theFieldSetType = ZalveRo.ComponentKind.ABBAAAAB6045;
 
 		private string theGraphicLocation = "";
 		

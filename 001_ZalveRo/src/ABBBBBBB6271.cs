@@ -22,7 +22,7 @@ namespace ZalveRo
 		private AAAAABAB4601 Field_Persistent;
 		private System.ComponentModel.IContainer components = null;
 
-		private ABAABABA4532 theFieldSetType = ABAABABA4532.ABBBBBBB6271;
+		private ComponentKind theFieldSetType = ComponentKind.ABBBBBBB6271;
 		
 		/// <summary>
 		/// The table name is registered after InitializeComponent, once the child fields exist.

@@ -111,7 +111,7 @@ namespace ZalveRo
 
         private string theCommentWith = "";
 
-        private ABAABABA4532 theConsumerType = ABAABABA4532.BAAABABB371;
+        private ComponentKind theConsumerType = ComponentKind.BAAABABB371;
 
         #region Custom Display Captions
 
@@ -494,7 +494,7 @@ namespace ZalveRo
                 Trace.Assert(theSendTableInstruction.AABBBBAA5570 != null, "Content Table has not been set", "This should not happen");
             }
 
-            ABBABBBA3728 thePrimaryConsumerType = ABBABBBA3728.BAAAABBA2424;
+            ShapeKind thePrimaryConsumerType = ShapeKind.BAAAABBA2424;
 
             string hrefString = "";
             string theSubTempDestination = "";
@@ -626,7 +626,7 @@ namespace ZalveRo
                     string theImageURL = "";
                     foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
                     {
-                        thePrimaryConsumerType = (ABBABBBA3728)theRow.BBBAABBA24;
+                        thePrimaryConsumerType = (ShapeKind)theRow.BBBAABBA24;
                         theIsDiagram = theValidationHelper.BBBBABBA264(thePrimaryConsumerType);
 
                         // An image ID of 0 means the item has no image.
@@ -1932,7 +1932,7 @@ namespace ZalveRo
         /// and the idle time since the last load, which RecordLoadTicks uses.
         /// </summary>
         protected virtual void OnFillTable(object sender, 
-            ABAABABA4532 inConsumer,
+            ComponentKind inConsumer,
             BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
         {
             if(FillTable != null)
@@ -1982,7 +1982,7 @@ namespace ZalveRo
         /// Writes the elapsed ticks and the enum names of the consumer and table to the trace, only
         /// when tick display is on.
         /// </summary>
-        protected void RecordLoadTicks(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTable)
+        protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
         {
             if(theShowLoadTicks)
             {
@@ -1991,9 +1991,9 @@ namespace ZalveRo
                 theProcessTicks = System.DateTime.Now.Ticks - theStartTicksTotal;
                 theProcessTicksEnd = DateTime.Now.Ticks;
 
-                foreach (string ename in Enum.GetNames(typeof(ABAABABA4532)))
+                foreach (string ename in Enum.GetNames(typeof(ComponentKind)))
                 {
-                    if(theConsumer == "" && inConsumer == (ABAABABA4532)Enum.Parse(typeof(ABAABABA4532), ename))
+                    if(theConsumer == "" && inConsumer == (ComponentKind)Enum.Parse(typeof(ComponentKind), ename))
                     {
                         theConsumer = ename;
                     }
@@ -2044,7 +2044,7 @@ namespace ZalveRo
             string inFileName, bool inWithBorder, EventArgs e);
         //Defines the method used to post back to whomever implements this delegate
         public delegate void FillTableHandler(object sender,
-            ABAABABA4532 inConsumer, 
+            ComponentKind inConsumer, 
             BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e);
 
         public delegate bool SelectInBrowserHandler(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);

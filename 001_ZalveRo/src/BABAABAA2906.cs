@@ -27,7 +27,7 @@ namespace ZalveRo
         /// This table type is sent with every fill request so the handler can tell which panel is
         /// asking.
         /// </summary>
-        private ZalveRo.ABAABABA4532 tableType = ABAABABA4532.BABAABAA2906;
+        private ZalveRo.ComponentKind tableType = ComponentKind.BABAABAA2906;
 
 
         public BABAABAA2906(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()

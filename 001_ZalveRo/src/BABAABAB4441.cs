@@ -64,7 +64,7 @@ namespace ZalveRo
 		int theDaysSinceBuild = 0;
 		int PageNumber=0;
 		string theRegisteredName="ZalveRo Evaluation";
-		ABAABABA4532  theConsumer=ABAABABA4532.ABAABAAA4534;
+		ComponentKind  theConsumer=ComponentKind.ABAABAAA4534;
 		string theGlossaryPosition="Bottom";
 		string theGlossaryCaption="Term List";
 		string theSharedImagesPath="";
@@ -131,7 +131,7 @@ namespace ZalveRo
 		/// </summary>
 		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
-			if(inSendTableInstruction.BAAABAAA5494==ABAABABA4532.BAAABABB371)
+			if(inSendTableInstruction.BAAABAAA5494==ComponentKind.BAAABABB371)
 			{
 				theHTMLPageGenerator.BABAABBA344(inSendTableInstruction);
 			}
@@ -501,7 +501,7 @@ namespace ZalveRo
 				}
 			}
 			theContentRow.BABABABA84="";
-			theContentRow.BBBBBABB3843=AABAAABA220.BBBBABBA264((ABBABBBA3728)theImageIndex);
+			theContentRow.BBBBBABB3843=AABAAABA220.BBBBABBA264((ShapeKind)theImageIndex);
 			BBABAAAA302.AABBBBAA5570.AddtContentRow(theContentRow);
 			theLastContentRow=theContentRow;
 			if(theStartingTreeNode.Nodes.Count>0)
@@ -1238,7 +1238,7 @@ namespace ZalveRo
 				FQFileName=inLaunchPath+"\\"+theContentRow.BABABABB83;
 				if(!System.IO.File.Exists(FQFileName))
 				{
-					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ABBABBBA3728.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
+					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ShapeKind.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
 				}
 			}
 		}
@@ -1427,7 +1427,7 @@ namespace ZalveRo
 		// Event handling methods
 			private void theHTMLPageGenerator_FillTable(
 				object sender ,
-				ABAABABA4532 inConsumer ,
+				ComponentKind inConsumer ,
 				BABBBAAA4166 inTable ,
 				string inWhereClause ,
 				int inItemID,

@@ -440,7 +440,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ABBABBBA3728.BAAAABBA2424,
+                         ShapeKind.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -561,7 +561,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ABBABBBA3728.BAAAABBA2424,
+                         ShapeKind.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -914,7 +914,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_ChangeItemStereotype(Object sender,
-                                                       ABBABBBA3728 inElementOrRelationshipType,
+                                                       ShapeKind inElementOrRelationshipType,
                                                        int inItemID,
                                                        int inStereotypeID,
                                                        String inName,
@@ -928,7 +928,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_ChangeItemName(Object sender,
-                                                 ABBABBBA3728 inElementOrRelationshipType,
+                                                 ShapeKind inElementOrRelationshipType,
                                                  int inItemID,
                                                  String inName,
                                                  System.EventArgs e) {
@@ -940,7 +940,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_AskForCreateAndPlace(Object sender,
-                                                       ABBABBBA3728 inElementOrRelationshipType,
+                                                       ShapeKind inElementOrRelationshipType,
                                                        int x,
                                                        int y,
                                                        int z,
@@ -1016,7 +1016,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_CreateNewLink(Object sender,
-                                                ABBABBBA3728 inElementOrRelationshipType,
+                                                ShapeKind inElementOrRelationshipType,
                                                  int SourceItemID,
                                                  int TargetItemID,
                                                  int SourceDiagramItemID,
@@ -1082,7 +1082,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         public bool ABAABABA692(int inItemID,
-                          ABBABBBA3728 inElementOrRelationshipType,
+                          ShapeKind inElementOrRelationshipType,
                           string inName)
         {
             bool found = false;
@@ -1185,7 +1185,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             // flip to the drawing
             OnIndicateAction(this,
                  CommandType.GotoDesigner,
-                 ABBABBBA3728.BAAAABBA2424,
+                 ShapeKind.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1523,7 +1523,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                               inAllowEdit);
         }
 
-        new public void ABAAABBA696(ABBABBBA3728 inElementOrRelationshipType,
+        new public void ABAAABBA696(ShapeKind inElementOrRelationshipType,
                               int inItemID,
                               int inStereotypeID,
                               int inParentItemID,
@@ -1540,7 +1540,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                               int Y,
                               int Z,
                               int inItemID,
-                              ABBABBBA3728 inElementOrRelationshipType,
+                              ShapeKind inElementOrRelationshipType,
                               int inStereotypeID,
                               int inParentItemID,
                               int inParentDiagramItemID,
@@ -1578,7 +1578,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         new public bool BABABBAB337(CommandType inCommand,
-                        ABBABBBA3728 inElementOrRelationshipType,
+                        ShapeKind inElementOrRelationshipType,
                         int inItemID,
                         int inX,
                         int inY,
@@ -1659,7 +1659,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                                         {
                                             OnIndicateAction(this,
                                                    CommandType.Save,
-                                                   ABBABBBA3728.BAAAABBA2424,
+                                                   ShapeKind.BAAAABBA2424,
                                                    0,
                                                    0,
                                                    0,
@@ -1734,7 +1734,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_FillTable(Object sender,
-                        ABAABABA4532 inConsumer,
+                        ComponentKind inConsumer,
                         BABBBAAA4166 inTable,
                         String inWhereClause,
                         int inItemID,
@@ -1781,7 +1781,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDesignerItemTool_AskForCreateAndPlace(Object sender,
-                                                    ABBABBBA3728 inElementOrRelationshipType,
+                                                    ShapeKind inElementOrRelationshipType,
                                                     int x,
                                                     int y,
                                                     int z,
@@ -1858,7 +1858,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         {
             OnIndicateAction(this,
                  CommandType.DiagramTabControlSelectionChanged,
-                 ABBABBBA3728.BAAAABBA2424,
+                 ShapeKind.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1884,7 +1884,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                 {
                     OnIndicateAction(this,
                          CommandType.DesignerCompoundDrawingTabPage,
-                         ABBABBBA3728.BAAAABBA2424,
+                         ShapeKind.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -1899,7 +1899,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                     {
                         OnIndicateAction(this,
                              CommandType.DesignerCompoundImageSourcerTabPage,
-                             ABBABBBA3728.BAAAABBA2424,
+                             ShapeKind.BAAAABBA2424,
                              0,
                              0,
                              0,
@@ -1914,7 +1914,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                         {
                             OnIndicateAction(this,
                                  CommandType.DesignerCompoundReferencerTabPage,
-                                 ABBABBBA3728.BAAAABBA2424,
+                                 ShapeKind.BAAAABBA2424,
                                  0,
                                  0,
                                  0,
@@ -1929,7 +1929,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                             {
                                 OnIndicateAction(this,
                                      CommandType.DesignerCompoundHelperTabPage,
-                                     ABBABBBA3728.BAAAABBA2424,
+                                     ShapeKind.BAAAABBA2424,
                                      0,
                                      0,
                                      0,
@@ -1944,7 +1944,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                                 {
                                     OnIndicateAction(this,
                                          CommandType.DesignerCompoundWebBrowserTabPage,
-                                         ABBABBBA3728.BAAAABBA2424,
+                                         ShapeKind.BAAAABBA2424,
                                          0,
                                          0,
                                          0,

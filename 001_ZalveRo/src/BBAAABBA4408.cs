@@ -26,7 +26,7 @@ namespace ZalveRo
 		private TextBox theSearchTermTextBox;
 		private BABAAABB4699 theSearchTermLabel;
 		private string theRecordContent = "";
-		private ABAABABA4532 theListerType = ABAABABA4532.BBAAABBA4408;
+		private ComponentKind theListerType = ComponentKind.BBAAABBA4408;
 		private BABAAABB4699 theCompletenessLabel;
 		private BABAAABB4699 theTruncationLabel;
 		private BABAAABB4699 theStructureLabel;
@@ -539,7 +539,7 @@ namespace ZalveRo
 		public bool OnlineDatabaseLister_SelectInBrowser (object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
 		{
 			OnSelectInBrowser (this, inItemID, inLastSelectedItemName, new System.EventArgs ());
-			OnIndicateAction (this, CommandType.AAABBBBB4831, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.AAABBBBB4831, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			return true;
 		}
 
@@ -553,7 +553,7 @@ namespace ZalveRo
 
 		private void StartSearch ()
 		{
-			OnIndicateAction (this, CommandType.BAAAABBA4728, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
+			OnIndicateAction (this, CommandType.BAAAABBA4728, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
 			RunSearch ();
 		}
 
@@ -561,7 +561,7 @@ namespace ZalveRo
 		{
 			// Clicking Search does not search directly. It raises the search command, and
 			// StartSearch runs when that command reaches BABABBAB337.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void CancelSearch ()
@@ -574,7 +574,7 @@ namespace ZalveRo
 
 		private void theStopButton_Click (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void RunSearch ()
@@ -707,7 +707,7 @@ namespace ZalveRo
 		{
 			// The selector's new value goes out as the SetHost command and becomes the HostID
 			// filter in SetHost.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
 		}
 
 		private void SetHost (string inMessage)
@@ -731,37 +731,37 @@ namespace ZalveRo
 
 		private void theSearchTermTextBox_TextChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
 		}
 
 		private void theUseComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
 		}
 
 		private void theRelationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
 		}
 
 		private void thePositionComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
 		}
 
 		private void theStructureComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
 		}
 
 		private void theTruncationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
 		}
 
 		private void theCompletenessComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace ZalveRo
 			dataAdapter = new SqlDataAdapter () ;
 		}
 		
-		public void BBAABABB1331(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
+		public void BBAABABB1331(ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
 		{
 			bool firstOpenSucceeded = true;
 			

@@ -148,7 +148,7 @@ namespace ZalveRo {
         /// <summary>
         /// Passed with every fill request, so the callback side can tell which field set asked.
         /// </summary>
-        private ABAABABA4532 theFieldSetType = ABAABABA4532.BBBABABB2579;
+        private ComponentKind theFieldSetType = ComponentKind.BBBABABB2579;
 
         /// <summary>
         /// Resources and culture are set before InitializeComponent, so they are available while

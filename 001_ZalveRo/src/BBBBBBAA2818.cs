@@ -85,7 +85,7 @@ namespace ZalveRo
 		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
 		private System.ComponentModel.IContainer components;
 
-		private ABAABABA4532 theFieldSetType = ABAABABA4532.BBBBBBAA2818;
+		private ComponentKind theFieldSetType = ComponentKind.BBBBBBAA2818;
 
 		/// <summary>
 		/// The base setup runs before InitializeComponent because the designer code calls

@@ -365,7 +365,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.TableType)
 				//if using a case I believe it is more tidy to have the largest resultant block under the first case statement
 			{
-				case TableType.FieldComboBox:
+				case BABBBAAA4166.FieldComboBox:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
 					theDataStore.theFieldComboBoxTable = inSendTableInstruction.theFieldComboBoxTable;
@@ -383,7 +383,7 @@ namespace ZalveRo
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box
 					break;
-				case TableType.Image:
+				case BABBBAAA4166.Image:
 					//leave this as an if statement as theImageList does not always need to be filled
 					//e.g. it is only populated on a shape by shape basis, if a shape does not have
 					//an image for a seleciton box then theImageList will not be filled
@@ -408,7 +408,7 @@ namespace ZalveRo
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
 			theDataStore.theFieldComboBoxTable = new LookupDataSet.tForFieldComboBoxDataTable();
-			this.OnFillTable(this, theCaller, TableType.FieldComboBox, "", 0, new EventArgs());
+			this.OnFillTable(this, theCaller, BABBBAAA4166.FieldComboBox, "", 0, new EventArgs());
 			#endregion
 			return true;
 		}
@@ -424,7 +424,7 @@ namespace ZalveRo
 			theFillingImageTable = true;
 			// The count check below reads theImageTable straight after this call. It therefore
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
-			OnFillTable(this, theCaller, TableType.Image, theFilter, theImageID, new EventArgs());
+			OnFillTable(this, theCaller, BABBBAAA4166.Image, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
 			if (theDataStore.theImageTable.Count == 0)
 			{

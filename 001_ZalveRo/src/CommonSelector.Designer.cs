@@ -10,7 +10,7 @@ namespace ZalveRo
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
 
-        private ConsumerType ConsumerDesignation;
+        private ComponentKind ConsumerDesignation;
 
         private BrowserStateInfo BrowserState = new BrowserStateInfo();
 
@@ -23,7 +23,7 @@ namespace ZalveRo
         public theItemTypeComboBox theStereotypeCombo;
 
 
-        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ConsumerType inConsumer)
+        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ComponentKind inConsumer)
         {
             this.ConsumerDesignation = inConsumer;
             this.localizationManager = inResourceManager;
@@ -168,9 +168,9 @@ namespace ZalveRo
             switch (inSendTableInstruction.FillTableType)
             {
                 //theItemTypeLookup
-                case FillTableType.theItemTypeLookup:
+                case BABBBAAA4166.theItemTypeLookup:
                     DataModel.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
-                    if (ConsumerDesignation == ConsumerType.theLoaderTop)
+                    if (ConsumerDesignation == ComponentKind.theLoaderTop)
                     {
                         foreach (LookupDataSet.theItemTypeLookupRow theRow in DataModel.theItemTypeLookup)
                         {
@@ -192,14 +192,14 @@ namespace ZalveRo
 
                     break;
                 //theStereotypeLookup
-                case FillTableType.theStereotypeLookup:
+                case BABBBAAA4166.theStereotypeLookup:
                     DataModel.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 
                     System.Diagnostics.Trace.Assert(DataModel.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
                         "This should never happen");
                     break;
-                case FillTableType.None:
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.FillTableType != FillTableType.None,
+                case BABBBAAA4166.None:
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.FillTableType != BABBBAAA4166.None,
                         this.Name.ToString() + " received an unknown FillTableType", "This should never happen");
                     break;
             }
@@ -214,7 +214,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Enabled = false;
             this.theItemTypeCombo.Visible = false;
 
-            OnFillTable(this, ConsumerDesignation, FillTableType.theItemTypeLookup, "", 0, new System.EventArgs());
+            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theItemTypeLookup, "", 0, new System.EventArgs());
 
             System.Diagnostics.Trace.Assert(DataModel.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
                 "It should be full here");
@@ -245,7 +245,7 @@ namespace ZalveRo
                 CommonSelector_Fill();
             }
 
-            OnFillTable(this, ConsumerDesignation, FillTableType.theStereotypeLookup,
+            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theStereotypeLookup,
                 "tStereotype.ItemTypeID = " + inItemTypeIDString, 0, new System.EventArgs());
 
             this.theStereotypeCombo.FillFromTable(DataModel.theStereotypeLookup);

@@ -19,7 +19,7 @@ namespace ZalveRo
 
 		// Adapter for the list of packages, classes, use cases to show to the user to relate them to a newly added item
 
-		public ZalveRo.ABAABABA4532 theConsumer;
+		public ZalveRo.ComponentKind theConsumer;
 		public ZalveRo.BABBBAAA4166 theTable;
 		public ushort theFillMode;
 		/// <summary>

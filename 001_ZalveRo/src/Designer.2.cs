@@ -21,7 +21,7 @@ namespace ZalveRo
 			if (BBBBABBB1799 == 1)
 			{
 				ABBAABAB2201 = 0;
-				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
+				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
 
 				this.AAABABAA2282.Tag = "";
 
@@ -88,10 +88,10 @@ namespace ZalveRo
 
 						// fill the combo box with the appropriate strings
 
-						if ((ABBABBBA3728)HelperRow.BBBAABBA24 != BAABBAAA358)
+						if ((ShapeKind)HelperRow.BBBAABBA24 != BAABBAAA358)
 						{
-							FillStereotypeComboBox((ABBABBBA3728)HelperRow.BBBAABBA24);
-							BAABBAAA358 = (ABBABBBA3728)HelperRow.BBBAABBA24;
+							FillStereotypeComboBox((ShapeKind)HelperRow.BBBAABBA24);
+							BAABBAAA358 = (ShapeKind)HelperRow.BBBAABBA24;
 						}
 
 						foreach (vStereotypeDataSet.BABBABBB5959 r in BBABAAAA302.ABBBBBAA5506)
@@ -110,7 +110,7 @@ namespace ZalveRo
 						AAABABAA2282.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
-						ABBAABAA2202 = (ABBABBBA3728)HelperRow.BBBAABBA24;
+						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;
 
 
 						return;
@@ -123,7 +123,7 @@ namespace ZalveRo
 		/// Reloads the stereotype table for the given item type, then rebuilds the combo box items
 		/// from it, trimmed.
 		/// </summary>
-		private void FillStereotypeComboBox(ABBABBBA3728 inItemType)
+		private void FillStereotypeComboBox(ShapeKind inItemType)
 		{
 			OnFillTable(this, ABABAAAA430, (BABBBAAA4166)(ushort)107, "ItemTypeID = " + System.Convert.ToInt32(inItemType).ToString(), 0, new System.EventArgs());
 
@@ -186,7 +186,7 @@ namespace ZalveRo
 			// move to a new position
 
 			// determine if this is a package
-			if (AABAAABA220.BBBBABBA264(((ABBABBBA3728)CurrentBrowserRow.BBBAABBA24)))
+			if (AABAAABA220.BBBBABBA264(((ShapeKind)CurrentBrowserRow.BBBAABBA24)))
 			{
 				MessageBox.Show(BAABBBBB2143);
 				return;
@@ -261,7 +261,7 @@ namespace ZalveRo
 				DiffY = (int)((BABAABAA2138 + AABBBAAA2246) / ABABBABA2212);
 			}
 
-			BBBBABAA2314(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.BBBABAAA22, (ABBABBBA3728)CurrentBrowserRow.BBBAABBA24, CurrentBrowserRow.BBBAABAA26, CurrentBrowserRow.BBBAABBB23, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
+			BBBBABAA2314(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.BBBABAAA22, (ShapeKind)CurrentBrowserRow.BBBAABBA24, CurrentBrowserRow.BBBAABAA26, CurrentBrowserRow.BBBAABBB23, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
 
 
 		}
@@ -319,7 +319,7 @@ namespace ZalveRo
 			if (BBBBABBB1799 == 1)
 			{
 				ABBAABAB2201 = 0;
-				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
+				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
 
 				foreach (tDiagramItemDataSet.BABABAAB1621 DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 				{
@@ -344,7 +344,7 @@ namespace ZalveRo
 								}
 							}
 						}
-						else if (this.BBBBAABB267((ABBABBBA3728)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
+						else if (this.BBBBAABB267((ShapeKind)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
 						{
 							this.AAABABAB2281.Left = DiagramItemsRow.X;
 							this.AAABABAB2281.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702;
@@ -398,7 +398,7 @@ namespace ZalveRo
 						AAABABAB2281.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
-						ABBAABAA2202 = (ABBABBBA3728)HelperRow.BBBAABBA24;
+						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;
 
 						break;
 					}

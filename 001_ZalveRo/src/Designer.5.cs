@@ -46,7 +46,7 @@ namespace ZalveRo
 			, int Y
 			, int inTheta
 			, int inItemID
-			, ea_ItemType inDiagramItemTypeID
+			, ShapeKind inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -58,7 +58,7 @@ namespace ZalveRo
 			, bool PleaseRender
 			, bool ForceEdit)
 		{
-			if ((inDiagramItemTypeID == ea_ItemType.ABBAABBA3736) || (inDiagramItemTypeID == ea_ItemType.ABAAAABA3772))
+			if ((inDiagramItemTypeID == ShapeKind.ABBAABBA3736) || (inDiagramItemTypeID == ShapeKind.ABAAAABA3772))
 			{
 				// Attributes and operations belong to a parent item that may be shown on several
 				// diagrams, so the diagram items showing that parent are read first; each one gets
@@ -142,7 +142,7 @@ namespace ZalveRo
 			, int inTheta
 			, int inItemIDofDiagram
 			, int inItemID
-			, ea_ItemType inDiagramItemTypeID
+			, ShapeKind inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -161,7 +161,7 @@ namespace ZalveRo
 			{
 				BBBAAABB2331(false);
 			}
-			OnIndicateAction(this, CommandType.BAAABAAA4726, ea_ItemType.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 			Init_ResetSchmetics();
 			// The bracketed message tells which parent a copy is being added for; it is empty for
 			// a plain add.
@@ -181,12 +181,12 @@ namespace ZalveRo
 
 			switch (inDiagramItemTypeID)
 			{
-				case ea_ItemType.ABBAABBA3736:
+				case ShapeKind.ABBAABBA3736:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the attrbute will not correctly display for a class like element");
 					break;
 
-				case ea_ItemType.ABAAAABA3772:
+				case ShapeKind.ABAAAABA3772:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the operation will not correctly display for a class like element");
 					break;
@@ -425,12 +425,12 @@ namespace ZalveRo
 			// is stored.
 			TheRow.BBBABAAB21 = inItemIDofDiagram;
 
-			if (inDiagramItemTypeID == ea_ItemType.ABBAABBA3736)
+			if (inDiagramItemTypeID == ShapeKind.ABBAABBA3736)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an attribute", "This should not happen");
 			}
 
-			if (inDiagramItemTypeID == ea_ItemType.ABAAAABA3772)
+			if (inDiagramItemTypeID == ShapeKind.ABAAAABA3772)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an operation", "This should not happen");
 			}
@@ -551,17 +551,17 @@ namespace ZalveRo
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
-						if (((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABBAABBA3736) || ((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABAAAABA3772))
+						if (((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) || ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772))
 						{
-							if ((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
-							if ((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
+							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
+							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
 
 							// Each child is added with no position, so it is stacked below what is
 							// already on the diagram. Its own reload and render stay off.
 							AddDiagramElement1(0, 0, 0
 								, inItemIDofDiagram
 								, TheItemRow.BBBABAAA22
-								, (ea_ItemType)TheItemRow.BBBAABBA24
+								, (ShapeKind)TheItemRow.BBBAABBA24
 								, TheItemRow.BBBAABAA26
 								, inItemID
 								, mNewParentDiagramItemID
@@ -605,7 +605,7 @@ namespace ZalveRo
 		///<summary>
 		/// Starts acquiring a new link of the given type.  When two items are already selected the link is created at once.
 		///</summary>
-		void AcquireLink_Start(ea_ItemType AcquireLinkStartItemTypeID)
+		void AcquireLink_Start(ShapeKind AcquireLinkStartItemTypeID)
 		{
 			ABBAABBB2199 = SelectionTypes.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
@@ -646,7 +646,7 @@ namespace ZalveRo
 			ABAABBAB2225 = 0;
 			ABAABBAA2226 = 0;
 			ABAABABB2227 = 0;
-			ABAAABAB2233 = ea_ItemType.BAAAABBA2424;
+			ABAAABAB2233 = ShapeKind.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -658,7 +658,7 @@ namespace ZalveRo
 			ABBAABBB2199 = SelectionTypes.BABABABB1363;
 			ABAABABA2228 = 0;
 			ABAABAAB2229 = 0;
-			ABAABAAA2230 = ea_ItemType.BAAAABBA2424;
+			ABAABAAA2230 = ShapeKind.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -744,81 +744,81 @@ namespace ZalveRo
 		{
 			// The value is cast through ushort, so a value outside 0 to 65535 wraps before the
 			// enum cast.
-			ea_ItemType TheCurrentBrowserRowItemTypeID =
-				(ea_ItemType)(ushort)CurrentBrowserRow.BBBAABBA24;
+			ShapeKind TheCurrentBrowserRowItemTypeID =
+				(ShapeKind)(ushort)CurrentBrowserRow.BBBAABBA24;
 
 			// A browser item that fails BBBBBABA264 leaves the diagram type as it was.
 			if (BBBBABBA264(TheCurrentBrowserRowItemTypeID))
 			{
 				switch (TheCurrentBrowserRowItemTypeID)
 				{
-					case ea_ItemType.AABAABBB3799:
+					case ShapeKind.AABAABBB3799:
 
 						ABBAABBA2200 = ea_DiagramType.AABAABBB3799;
 
 						break;
 
-					case ea_ItemType.ABBAAAAA3742:
+					case ShapeKind.ABBAAAAA3742:
 
 						ABBAABBA2200 = ea_DiagramType.ABBAAAAA3742;
 
 						break;
 
-					case ea_ItemType.AABBAABB3787:
+					case ShapeKind.AABBAABB3787:
 
 						ABBAABBA2200 = ea_DiagramType.AABBAABB3787;
 
 						break;
 
-					case ea_ItemType.AABBAAAB3789:
+					case ShapeKind.AABBAAAB3789:
 
 						ABBAABBA2200 = ea_DiagramType.AABBAAAB3789;
 
 						break;
 
-					case ea_ItemType.ABBABBAB3729:
+					case ShapeKind.ABBABBAB3729:
 
 						ABBAABBA2200 = ea_DiagramType.ABBABBAB3729;
 
 						break;
 
-					case ea_ItemType.ABABBBBA3744:
+					case ShapeKind.ABABBBBA3744:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBBBA3744;
 
 						break;
 
-					case ea_ItemType.ABABBBAA3746:
+					case ShapeKind.ABABBBAA3746:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBBAA3746;
 
 						break;
 
-					case ea_ItemType.ABABBAAA3750:
+					case ShapeKind.ABABBAAA3750:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBAAA3750;
 
 						break;
 
-					case ea_ItemType.ABAAABAA3770:
+					case ShapeKind.ABAAABAA3770:
 
 						ABBAABBA2200 = ea_DiagramType.ABAAABAA3770;
 
 						break;
 
-					case ea_ItemType.BBBBBABB3843:
+					case ShapeKind.BBBBBABB3843:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBABB3843;
 
 						break;
 
-					case ea_ItemType.BBBBBBBA3840:
+					case ShapeKind.BBBBBBBA3840:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBBBA3840;
 
 						break;
 
-					case ea_ItemType.BBBBBABA3844:
+					case ShapeKind.BBBBBABA3844:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBABA3844;
 

@@ -31,7 +31,7 @@ namespace ZalveRo {
 		private int defaultHeight = 200;
 		private int defaultDepth = 200;
 		private AABABBBB6351 loadStatistics = new AABABBBB6351();
-		private ABAABABA4532 designerTarget = ABAABABA4532.BBABAAAB3117;
+		private ComponentKind designerTarget = ComponentKind.BBABAAAB3117;
 		
 		private static bool designerInitialized;
 		/// <summary>
@@ -120,11 +120,11 @@ namespace ZalveRo {
 		private System.Drawing.SolidBrush darkBlueTextBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkBlue);
 		private System.Drawing.Brush darkGrayBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGray);
 		private System.Drawing.Pen darkGrayPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 2F);
-		private ABBABBBA3728 currentArea;
+		private ShapeKind currentArea;
 		private BABABBAA1362 dragMode;
 		private BAABBAAA4710 selectionMode;
 		private int dragItemIndex;
-		private ABBABBBA3728 previousArea;
+		private ShapeKind previousArea;
 		private int defaultItemWidth = 100;
 		private int defaultItemHeight = 50;
 		private int connectorWidth = 5;
@@ -133,7 +133,7 @@ namespace ZalveRo {
 		private bool isResizing;
 		private int resizeStartX;
 		private int resizeStartY;
-		private ABBABBBA3728 resizeArea;
+		private ShapeKind resizeArea;
 		/// <summary>
 		/// zoomFactor multiplies item coordinates to get screen pixels; 1 means unscaled.
 		/// </summary>
@@ -156,12 +156,12 @@ namespace ZalveRo {
 		private int connectorEndIndex;
 		private int connectorStartX;
 		private int connectorStartY;
-		private ABBABBBA3728 dragStartArea;
+		private ShapeKind dragStartArea;
 		private int connectorEndX;
 		private int connectorEndY;
 		private int gridSpacing = 20;
 		private int snapDistance = 10;
-		private ABBABBBA3728 connectorArea;
+		private ShapeKind connectorArea;
 		private int currentNodeIndex;
 		public vBrowserDataSet.BBBAABBB1559 CurrentBrowserRow;
 		// Level of the current node.

@@ -42,7 +42,7 @@ namespace ZalveRo
 
         // Required designer variable.
         private System.ComponentModel.IContainer components;
-        private FieldSetType theTablesPrefix = FieldSetType.FigureAndTableStyleFieldSet;
+        private ComponentKind theTablesPrefix = ComponentKind.FigureAndTableStyleFieldSet;
 
         #endregion //end of Private data fields
 

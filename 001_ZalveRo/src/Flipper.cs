@@ -127,7 +127,7 @@ namespace ZalveRo
 		/// <summary>
 		/// The constructor for Flipper.
 		/// </summary>
-		public Flipper(VersionType inVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public Flipper(AAAABAAB3317 inVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			// These must be set before InitializeComponent, because it reads every caption from
 			// theResourceManager with theCultureInfo.
@@ -403,7 +403,7 @@ namespace ZalveRo
 			this.ContextMenuStrip = this.theContextMenuStrip;
 			this.Controls.Add(this.theFillFlipperButton);
 			this.Controls.Add(this.theFlipperPointButton);
-			if (VersionType != VersionType.Sneaky_Peek)
+			if (VersionType != AAAABAAB3317.Sneaky_Peek)
 			{
 				this.Controls.Add(this.theExcelToggle);
 				this.Controls.Add(this.theWordToggle);

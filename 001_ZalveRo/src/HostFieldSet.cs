@@ -32,7 +32,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Passed with every fill request so replies can be routed back to this panel.
 		/// </summary>
-		FieldSetType theFieldSetType = FieldSetType.HostFieldSet;
+		ComponentKind theFieldSetType = ComponentKind.HostFieldSet;
 
 		public HostFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
@@ -340,16 +340,16 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.TableType);
 			switch(inSendTableInstruction.TableType)
 			{
-				case TableType.ImportFilter:
+				case BABBBAAA4166.ImportFilter:
 					theDataSet.tImportFilter = inSendTableInstruction.tImportFilter;
 					break;
-				case TableType.ConnectionText:
+				case BABBBAAA4166.ConnectionText:
 					theDataSet.tConnectionText = inSendTableInstruction.tConnectionText;
 					break;
-				case TableType.RecordSyntax:
+				case BABBBAAA4166.RecordSyntax:
 					theDataSet.tRecordSyntax = inSendTableInstruction.tRecordSyntax;
 					break;
-				case TableType.Host:
+				case BABBBAAA4166.Host:
 					theDataSet.tHost = inSendTableInstruction.tHost;
 					break;
 			}
@@ -366,15 +366,15 @@ namespace ZalveRo
 			// Each OnFillTable call must come before the matching SetDataSource, because the data
 			// source is read from theDataSet only after ReceiveTable has stored the table the fill
 			// sends back.
-			OnFillTable(this, theFieldSetType, TableType.ImportFilter, "", 0, new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ImportFilter, "", 0, new System.EventArgs());
 			Field_ImportFilterID.SetDataSource(theDataSet.tImportFilter);
 			Field_ImportFilterID.FillList();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
 			Field_ImportFilterID.SelectInBrowser += new LookupField.SelectInBrowserHandler(this.Common_SelectInBrowser);
-			OnFillTable(this, theFieldSetType, TableType.ConnectionText, "", 0, new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ConnectionText, "", 0, new System.EventArgs());
 			Field_ConnectionText.SetDataSource(theDataSet.tConnectionText);
-			OnFillTable(this, theFieldSetType, TableType.RecordSyntax, "", 0, new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.RecordSyntax, "", 0, new System.EventArgs());
 			Field_ConnectionRecordSyntax.SetDataSource(theDataSet.tRecordSyntax);
 		}
 		/// <summary>
@@ -390,7 +390,7 @@ namespace ZalveRo
 			theItemID = inItemID;
 			// Example: an inItemID of 42 gives the filter "ItemID = 42".
 			theFilterString = "ItemID = " + theItemID;
-			OnFillTable(this, theFieldSetType, TableType.Host, theFilterString, theItemID, new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.Host, theFilterString, theItemID, new System.EventArgs());
 			// OnFillTable is expected to have replaced tHost through ReceiveTable with only the
 			// rows matching theFilterString; the assert only traces a failure, so with zero rows
 			// the loop below shows nothing and the fields keep their previous values, and with

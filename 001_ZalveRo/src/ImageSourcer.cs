@@ -544,7 +544,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(inSendTableInstruction.wTopTable == this.wTopTable, "The image sourcer has received a SendTableInstruction which is for something else.", "");
 			switch(inSendTableInstruction.wTableType)
 			{
-				case TableType.UsageTable:
+				case BABBBAAA4166.UsageTable:
 					this.theTables.wUsageTable = inSendTableInstruction.wUsageTable;
 					break;
 			}

@@ -79,7 +79,7 @@ namespace ZalveRo
 		private GroupBox theDatabaseIdentificationGroupBox;
 		private System.Windows.Forms.TabPage theSourceParsingPage2;
 		private System.ComponentModel.IContainer components;
-		private FieldSetType ActiveTableActionFor = FieldSetType.ImportFilterFieldSet;
+		private ComponentKind ActiveTableActionFor = ComponentKind.ImportFilterFieldSet;
 	
 		/// <summary>
 		/// The resource manager must be set before InitializeComponent, and the designer controls

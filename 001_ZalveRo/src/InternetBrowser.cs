@@ -99,7 +99,7 @@ namespace ZalveRo
         /// <summary>
         /// Builds the panel and starts navigation to its start page immediately.
         /// </summary>
-        public InternetBrowser(ZalveRoVersionType inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inuriString, string inGraphicLocation)
+        public InternetBrowser(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inuriString, string inGraphicLocation)
         {
             theResourceManager = inResourceManager;
             theCultureInfo = inCultureInfo;
@@ -1098,7 +1098,7 @@ namespace ZalveRo
             this.theSelectedTextToListerToolStripMenuItem.Enabled = theHighlightedText != "" && this.theDiagramIsOpen;
             // The Loader submenu is never offered for Sneaky_Peek or for the enum's default value,
             // whatever the selection.
-            if (theZalveRoVersionType == ZalveRoVersionType.Sneaky_Peek || theZalveRoVersionType == default(ZalveRoVersionType))
+            if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek || theZalveRoVersionType == default(AAAABAAB3317))
             {
                 this.theSelectedTextToLoaderToolStripMenuItem.Enabled = false;
                 this.theSelectedTextToLoaderToolStripMenuItem.Visible = false;

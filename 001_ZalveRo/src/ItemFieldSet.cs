@@ -29,7 +29,7 @@ namespace ZalveRo
 		/// The kind last loaded. Load compares against it to decide whether the filtered stereotype
 		/// list must be fetched again.
 		/// </summary>
-		private ItemTypeEnum
+		private ShapeKind
 			IenumItemType;
 
 		private TextFieldSetControl
@@ -166,7 +166,7 @@ namespace ZalveRo
 			theReloadStereotypesMenuItem = new MenuItem();
 
 		public ItemFieldSet
-			(ZalveRo4.VersionTypeEnum inVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
+			(AAAABAAB3317 inVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
 		{
 			// The version type and image path are stored before any child is built.
 			// HandleFieldSet_theImageFieldSet passes IstrImagePath to its constructor, and the
@@ -275,7 +275,7 @@ namespace ZalveRo
 			// This runs after every child exists. Common_ShowHideFieldSets with NotSet hides all
 			// kind-specific panels, so nothing extra shows before the first Load.
 			SetTableName("tItem");
-			Common_ShowHideFieldSets(ItemTypeEnum.NotSet);
+			Common_ShowHideFieldSets(ShapeKind.NotSet);
 
 			this.ResumeLayout(false);
 		}
@@ -809,7 +809,7 @@ namespace ZalveRo
 			Controls.Add(theItemTypeFieldSet);			
 			// The Sneaky_Peek version disables this panel as soon as it is created. Load keeps it
 			// disabled.
-			if (IeVersionType == ZalveRo4.VersionTypeEnum.Sneaky_Peek)
+			if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
 			{
 				theItemTypeFieldSet.Enabled = false;
 			}
@@ -936,7 +936,7 @@ namespace ZalveRo
 			Controls.Add(theStereotypeFieldSet);
 			// The stereotype panel is disabled at creation in the Sneaky_Peek version, like the
 			// item type panel.
-			if (IeVersionType == ZalveRo4.VersionTypeEnum.Sneaky_Peek)
+			if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
 			{
 				theStereotypeFieldSet.Enabled = false;
 			}
@@ -1153,11 +1153,11 @@ namespace ZalveRo
 		/// dereferences every panel field, so it must run only after all HandleFieldSet_ methods
 		/// have created them. The constructor calls it last for that reason.
 		/// </summary>
-		private void Common_ShowHideFieldSets(ItemTypeEnum inItemTypeEnum) 
+		private void Common_ShowHideFieldSets(ShapeKind inItemTypeEnum) 
 		{
 			// Diagrams cannot change their stereotype. Every other kind, including NotSet at
 			// construction, gets the type lookup enabled again.
-			if (inItemTypeEnum == ItemTypeEnum.Diagram) 
+			if (inItemTypeEnum == ShapeKind.Diagram) 
 			{
 				this.Field_StereotypeID.Enabled = false;
 			} 
@@ -1186,7 +1186,7 @@ namespace ZalveRo
 			if 
 			(
 				theActorFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Actor
+				& inItemTypeEnum != ShapeKind.Actor
 			) 
 			{
 				this.theActorFieldSet.Visible = false;
@@ -1195,7 +1195,7 @@ namespace ZalveRo
 			if 
 			(
 				theStereotypeFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Stereotype
+				& inItemTypeEnum != ShapeKind.Stereotype
 			) 
 			{
 				this.theStereotypeFieldSet.Visible = false;
@@ -1204,7 +1204,7 @@ namespace ZalveRo
 			if 
 			(
 				theItemTypeFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.ItemType
+				& inItemTypeEnum != ShapeKind.ItemType
 			) 
 			{
 				theItemTypeFieldSet.Visible = false;
@@ -1213,7 +1213,7 @@ namespace ZalveRo
 			if 
 			(
 				theAttributeFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Attribute
+				& inItemTypeEnum != ShapeKind.Attribute
 			) 
 			{
 				this.theAttributeFieldSet.Visible = false;
@@ -1222,7 +1222,7 @@ namespace ZalveRo
 			if 
 			(
 				thePackageFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Package
+				& inItemTypeEnum != ShapeKind.Package
 			) 
 			{
 				this.thePackageFieldSet.Visible = false;
@@ -1231,7 +1231,7 @@ namespace ZalveRo
 			if 
 			(
 				theOperationFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Operation
+				& inItemTypeEnum != ShapeKind.Operation
 			) 
 			{
 				this.theOperationFieldSet.Visible = false;
@@ -1240,7 +1240,7 @@ namespace ZalveRo
 			if 
 			(
 				theUseCaseFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.UseCase
+				& inItemTypeEnum != ShapeKind.UseCase
 			) 
 			{
 				this.theUseCaseFieldSet.Visible = false;
@@ -1249,7 +1249,7 @@ namespace ZalveRo
 			if 
 			(
 				theModelFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Model
+				& inItemTypeEnum != ShapeKind.Model
 			) 
 			{
 				this.theModelFieldSet.Visible = false;
@@ -1258,7 +1258,7 @@ namespace ZalveRo
 			if 
 			(
 				theRequirementFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Requirement
+				& inItemTypeEnum != ShapeKind.Requirement
 			) 
 			{
 				this.theRequirementFieldSet.Visible = false;
@@ -1267,7 +1267,7 @@ namespace ZalveRo
 			if 
 			(
 				theImageFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Image
+				& inItemTypeEnum != ShapeKind.Image
 			) 
 			{
 				this.theImageFieldSet.Visible = false;
@@ -1276,7 +1276,7 @@ namespace ZalveRo
 			if 
 			(
 				theReferenceFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Reference
+				& inItemTypeEnum != ShapeKind.Reference
 			) 
 			{
 				this.theReferenceFieldSet.Visible = false;
@@ -1285,7 +1285,7 @@ namespace ZalveRo
 			if 
 			(
 				theActionFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Action
+				& inItemTypeEnum != ShapeKind.Action
 			) 
 			{
 				this.theActionFieldSet.Visible = false;
@@ -1294,7 +1294,7 @@ namespace ZalveRo
 			if 
 			(
 				theReferenceFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Reference
+				& inItemTypeEnum != ShapeKind.Reference
 			) 
 			{
 				this.theReferenceFieldSet.Visible = false;
@@ -1303,7 +1303,7 @@ namespace ZalveRo
 			if 
 			(
 				theArgumentFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Argument
+				& inItemTypeEnum != ShapeKind.Argument
 			) 
 			{
 				this.theArgumentFieldSet.Visible = false;
@@ -1312,7 +1312,7 @@ namespace ZalveRo
 			if 
 			(
 				theComponentFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Component
+				& inItemTypeEnum != ShapeKind.Component
 			) 
 			{
 				this.theComponentFieldSet.Visible = false;
@@ -1321,7 +1321,7 @@ namespace ZalveRo
 			if 
 			(
 				theDeviceFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Device
+				& inItemTypeEnum != ShapeKind.Device
 			) 
 			{
 				this.theDeviceFieldSet.Visible = false;
@@ -1330,7 +1330,7 @@ namespace ZalveRo
 			if 
 			(
 				theDiscussionFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Discussion
+				& inItemTypeEnum != ShapeKind.Discussion
 			) 
 			{
 				this.theDiscussionFieldSet.Visible = false;
@@ -1339,7 +1339,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Document
+				& inItemTypeEnum != ShapeKind.Document
 			) 
 			{
 				this.theDocumentFieldSet.Visible = false;
@@ -1348,7 +1348,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentHistoryFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.DocumentHistory
+				& inItemTypeEnum != ShapeKind.DocumentHistory
 			) 
 			{
 				this.theDocumentHistoryFieldSet.Visible = false;
@@ -1357,7 +1357,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentTypeFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.DocumentType
+				& inItemTypeEnum != ShapeKind.DocumentType
 			) 
 			{
 				this.theDocumentTypeFieldSet.Visible = false;
@@ -1366,7 +1366,7 @@ namespace ZalveRo
 			if 
 			(
 				theGroupFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Group
+				& inItemTypeEnum != ShapeKind.Group
 			) 
 			{
 				this.theGroupFieldSet.Visible = false;
@@ -1375,7 +1375,7 @@ namespace ZalveRo
 			if 
 			(
 				theItemTypeFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.ItemType
+				& inItemTypeEnum != ShapeKind.ItemType
 			) 
 			{
 				theItemTypeFieldSet.Visible = false;
@@ -1384,7 +1384,7 @@ namespace ZalveRo
 			if 
 			(
 				theLinkFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Link
+				& inItemTypeEnum != ShapeKind.Link
 			) 
 			{
 				this.theLinkFieldSet.Visible = false;
@@ -1393,7 +1393,7 @@ namespace ZalveRo
 			if 
 			(
 				theObjectFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Object
+				& inItemTypeEnum != ShapeKind.Object
 			) 
 			{
 				this.theObjectFieldSet.Visible = false;
@@ -1402,7 +1402,7 @@ namespace ZalveRo
 			if 
 			(
 				theObjectFlowFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.ObjectFlow
+				& inItemTypeEnum != ShapeKind.ObjectFlow
 			) 
 			{
 				this.theObjectFlowFieldSet.Visible = false;
@@ -1411,7 +1411,7 @@ namespace ZalveRo
 			if 
 			(
 				theProcessFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Process
+				& inItemTypeEnum != ShapeKind.Process
 			) 
 			{
 				this.theProcessFieldSet.Visible = false;
@@ -1420,7 +1420,7 @@ namespace ZalveRo
 			if 
 			(
 				theProcessorFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Processor
+				& inItemTypeEnum != ShapeKind.Processor
 			) 
 			{
 				this.theProcessorFieldSet.Visible = false;
@@ -1429,7 +1429,7 @@ namespace ZalveRo
 			if 
 			(
 				theProfileFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Profile
+				& inItemTypeEnum != ShapeKind.Profile
 			) 
 			{
 				this.theProfileFieldSet.Visible = false;
@@ -1438,7 +1438,7 @@ namespace ZalveRo
 			if 
 			(
 				theProjectFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Project
+				& inItemTypeEnum != ShapeKind.Project
 			) 
 			{
 				this.theProjectFieldSet.Visible = false;
@@ -1447,7 +1447,7 @@ namespace ZalveRo
 			if 
 			(
 				theRoleFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Role
+				& inItemTypeEnum != ShapeKind.Role
 			) 
 			{
 				this.theRoleFieldSet.Visible = false;
@@ -1456,7 +1456,7 @@ namespace ZalveRo
 			if 
 			(
 				theViewFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.View
+				& inItemTypeEnum != ShapeKind.View
 			) 
 			{
 				this.theViewFieldSet.Visible = false;
@@ -1465,7 +1465,7 @@ namespace ZalveRo
 			if 
 			(
 				theSearchAttributeFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.SearchAttribute
+				& inItemTypeEnum != ShapeKind.SearchAttribute
 			) 
 			{
 				this.theSearchAttributeFieldSet.Visible = false;
@@ -1474,7 +1474,7 @@ namespace ZalveRo
 			if 
 			(
 				theHostFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.Host
+				& inItemTypeEnum != ShapeKind.Host
 			) 
 			{
 				this.theHostFieldSet.Visible = false;
@@ -1483,7 +1483,7 @@ namespace ZalveRo
 			if 
 			(
 				theImportFilterFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.ImportFilter
+				& inItemTypeEnum != ShapeKind.ImportFilter
 			) 
 			{
 				this.theImportFilterFieldSet.Visible = false;
@@ -1492,7 +1492,7 @@ namespace ZalveRo
 			if 
 			(
 				theEditingForFieldFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.EditingForField
+				& inItemTypeEnum != ShapeKind.EditingForField
 			) 
 			{
 				this.theEditingForFieldFieldSet.Visible = false;
@@ -1501,7 +1501,7 @@ namespace ZalveRo
 			if 
 			(
 				theBibliographyStyleFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.BibliographyStyle
+				& inItemTypeEnum != ShapeKind.BibliographyStyle
 			) 
 			{
 				this.theBibliographyStyleFieldSet.Visible = false;
@@ -1510,7 +1510,7 @@ namespace ZalveRo
 			if 
 			(
 				theFigureAndTableStyleFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.FigureAndTableStyle
+				& inItemTypeEnum != ShapeKind.FigureAndTableStyle
 			) 
 			{
 				this.theFigureAndTableStyleFieldSet.Visible = false;
@@ -1519,7 +1519,7 @@ namespace ZalveRo
 			if 
 			(
 				theFootnoteStyleFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.FootnoteStyle
+				& inItemTypeEnum != ShapeKind.FootnoteStyle
 			) 
 			{
 				this.theFootnoteStyleFieldSet.Visible = false;
@@ -1528,7 +1528,7 @@ namespace ZalveRo
 			if 
 			(
 				theCitationStyleFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.CitationStyle
+				& inItemTypeEnum != ShapeKind.CitationStyle
 			) 
 			{
 				this.theCitationStyleFieldSet.Visible = false;
@@ -1537,7 +1537,7 @@ namespace ZalveRo
 			if 
 			(
 				theOutputStyleSetFieldSet.Visible
-				& inItemTypeEnum != ItemTypeEnum.OutputStyleSet
+				& inItemTypeEnum != ShapeKind.OutputStyleSet
 			) 
 			{
 				this.theOutputStyleSetFieldSet.Visible = false;
@@ -1607,7 +1607,7 @@ namespace ZalveRo
 				int inImageID,
 				bool inAllowLoading,
 				string inDocumentation,
-				ItemTypeEnum inItemType,
+				ShapeKind inItemType,
 				bool inAllowEdit
 			)
 		{
@@ -1615,7 +1615,7 @@ namespace ZalveRo
 			IblnAllowEdit = inAllowEdit;
 
 			this.SuspendLayout();
-			System.Diagnostics.Trace.Assert(IeVersionType != ZalveRo4.VersionTypeEnum.NotSet, "theZalveRoVersionType has not been set", "Should not happen");
+			System.Diagnostics.Trace.Assert(IeVersionType != AAAABAAB3317.NotSet, "theZalveRoVersionType has not been set", "Should not happen");
 			// The first Load triggers the one-time lookup fill. FillAndLoad sets the flag before
 			// requesting, so this cannot recur.
 			if (!FilledAndLoadedOnce) FillAndLoad();
@@ -1680,62 +1680,62 @@ namespace ZalveRo
 			{
 				switch(inItemType) 
 				{
-					case ItemTypeEnum.Actor:
+					case ShapeKind.Actor:
 						this.theActorFieldSet.Load(inItemID, inAllowEdit);
 
 						theActorFieldSet.Visible = true;
 						theActorFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theActorFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Attribute:
+					case ShapeKind.Attribute:
 						this.theAttributeFieldSet.Load(inItemID, inAllowEdit);
 
 						theAttributeFieldSet.Visible = true;
 						theAttributeFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theAttributeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Package:
+					case ShapeKind.Package:
 						this.thePackageFieldSet.Load(inItemID, inAllowEdit);
 
 						thePackageFieldSet.Visible = true;
 						thePackageFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.thePackageFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Operation:
+					case ShapeKind.Operation:
 						this.theOperationFieldSet.Load(inItemID, inAllowEdit);
 
 						theOperationFieldSet.Visible = true;
 						theOperationFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theOperationFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.UseCase:
+					case ShapeKind.UseCase:
 						this.theUseCaseFieldSet.Load(inItemID, inAllowEdit);
 
 						theUseCaseFieldSet.Visible = true;
 						theUseCaseFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theUseCaseFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Model:
+					case ShapeKind.Model:
 						this.theModelFieldSet.Load(inItemID, inAllowEdit);
 
 						theModelFieldSet.Visible = true;
 						theModelFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theModelFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Requirement:
+					case ShapeKind.Requirement:
 						this.theRequirementFieldSet.Load(inItemID, inAllowEdit);
 
 						theRequirementFieldSet.Visible = true;
 						theRequirementFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theRequirementFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.ItemType:
+					case ShapeKind.ItemType:
 						// In the Sneaky_Peek version item types are always read-only, whatever
 						// inAllowEdit says, and the panel is also disabled.
-						this.theItemTypeFieldSet.Load(inItemID, inAllowEdit & ! (IeVersionType == ZalveRo4.VersionTypeEnum.Sneaky_Peek));
+						this.theItemTypeFieldSet.Load(inItemID, inAllowEdit & ! (IeVersionType == AAAABAAB3317.Sneaky_Peek));
 
 						theItemTypeFieldSet.Visible = true;
-						if (IeVersionType == ZalveRo4.VersionTypeEnum.Sneaky_Peek)
+						if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
 						{
 							theItemTypeFieldSet.Enabled = false;
 						}
@@ -1745,13 +1745,13 @@ namespace ZalveRo
 						}
 						this.Field_Documentation.Height = this.theItemTypeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Stereotype:
+					case ShapeKind.Stereotype:
 						// In the Sneaky_Peek version stereotypes are always read-only and the
 						// panel is disabled, the same as item types.
-						this.theStereotypeFieldSet.Load(inItemID, inAllowEdit & ! (IeVersionType == ZalveRo4.VersionTypeEnum.Sneaky_Peek));
+						this.theStereotypeFieldSet.Load(inItemID, inAllowEdit & ! (IeVersionType == AAAABAAB3317.Sneaky_Peek));
 
 						theStereotypeFieldSet.Visible = true;
-						if (IeVersionType == ZalveRo4.VersionTypeEnum.Sneaky_Peek)
+						if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
 						{
 							theStereotypeFieldSet.Enabled = false;
 						}
@@ -1761,77 +1761,77 @@ namespace ZalveRo
 						}
 						this.Field_Documentation.Height = this.theStereotypeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Image:
+					case ShapeKind.Image:
 						this.theImageFieldSet.Load(inItemID, inAllowEdit);
 						
 						theImageFieldSet.Visible = true;
 						theImageFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theImageFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ItemTypeEnum.Reference:
+					case ShapeKind.Reference:
 						this.theReferenceFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theReferenceFieldSet.Top - Field_Documentation.Top;
 						theReferenceFieldSet.Visible = true;
 						theReferenceFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.SearchAttribute:
+					case ShapeKind.SearchAttribute:
 						this.theSearchAttributeFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theSearchAttributeFieldSet.Top - Field_Documentation.Top;
 						theSearchAttributeFieldSet.Visible = true;
 						theSearchAttributeFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.Host:
+					case ShapeKind.Host:
 						this.theHostFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theHostFieldSet.Top - Field_Documentation.Top;
 						theHostFieldSet.Visible = true;
 						theHostFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.ImportFilter:
+					case ShapeKind.ImportFilter:
 						this.theImportFilterFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theImportFilterFieldSet.Top - Field_Documentation.Top;
 						theImportFilterFieldSet.Visible = true;
 						theImportFilterFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.EditingForField:
+					case ShapeKind.EditingForField:
 						this.theEditingForFieldFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theEditingForFieldFieldSet.Top - Field_Documentation.Top;
 						theEditingForFieldFieldSet.Visible = true;
 						theEditingForFieldFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.BibliographyStyle:
+					case ShapeKind.BibliographyStyle:
 						this.theBibliographyStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theBibliographyStyleFieldSet.Top - Field_Documentation.Top;
 						theBibliographyStyleFieldSet.Visible = true;
 						theBibliographyStyleFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.FigureAndTableStyle:
+					case ShapeKind.FigureAndTableStyle:
 						this.theFigureAndTableStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theFigureAndTableStyleFieldSet.Top - Field_Documentation.Top;
 						theFigureAndTableStyleFieldSet.Visible = true;
 						theFigureAndTableStyleFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.FootnoteStyle:
+					case ShapeKind.FootnoteStyle:
 						this.theFootnoteStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theFootnoteStyleFieldSet.Top - Field_Documentation.Top;
 						theFootnoteStyleFieldSet.Visible = true;
 						theFootnoteStyleFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.CitationStyle:
+					case ShapeKind.CitationStyle:
 						this.theCitationStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theCitationStyleFieldSet.Top - Field_Documentation.Top;
 						theCitationStyleFieldSet.Visible = true;
 						theCitationStyleFieldSet.Enabled = true;
 						break;
-					case ItemTypeEnum.OutputStyleSet:
+					case ShapeKind.OutputStyleSet:
 						this.theOutputStyleSetFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theOutputStyleSetFieldSet.Top - Field_Documentation.Top;
@@ -1845,7 +1845,7 @@ namespace ZalveRo
 			// below then processes any messages queued by the panel loads.
 			this.ResumeLayout(true);
 			// Image items hide the image lookup. Every other kind loads it and shows it.
-			if (inItemType == ItemTypeEnum.Image) 
+			if (inItemType == ShapeKind.Image) 
 			{
 				Field_ImageID.Visible = false;
 			} 

@@ -206,50 +206,50 @@ namespace ZalveRo
 		{
 			// Only instructions addressed to ItemSheet are unpacked here. All others go straight
 			// to the field set at the end.
-			if (inSendTableInstruction.Consumer == ConsumerType.ItemSheet)
+			if (inSendTableInstruction.Consumer == ComponentKind.ItemSheet)
 			{
 				RecordLoadTicks(inSendTableInstruction.Consumer, inSendTableInstruction.Table);
 
 				switch (inSendTableInstruction.Table)
 				{
-					case FillTableType.Item:
+					case BABBBAAA4166.Item:
 						DataPackage.TheItemTableOfThisItemType = inSendTableInstruction.TheItemTableOfThisItemType;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
-						inSendTableInstruction.Consumer = ConsumerType.ItemFieldSet;
+						inSendTableInstruction.Consumer = ComponentKind.ItemFieldSet;
 						theItemFieldSet.SendTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.ItemTypeView:
+					case BABBBAAA4166.ItemTypeView:
 						DataPackage.TheItemTypeViewTable = inSendTableInstruction.TheItemTypeViewTable;
 						break;
 
-					case FillTableType.ItemAppearsView:
+					case BABBBAAA4166.ItemAppearsView:
 						DataPackage.TheViewOfWhereAnItemAppears = inSendTableInstruction.TheViewOfWhereAnItemAppears;
 						break;
 
-					case FillTableType.ItemLinksToView:
+					case BABBBAAA4166.ItemLinksToView:
 						DataPackage.TheViewOfWhatAnItemLinksTo = inSendTableInstruction.TheViewOfWhatAnItemLinksTo;
 						break;
 
-					case FillTableType.ImageUsedByView:
+					case BABBBAAA4166.ImageUsedByView:
 						DataPackage.TheViewOfWhatUsesAnImage = inSendTableInstruction.TheViewOfWhatUsesAnImage;
 						break;
 
 					// Painter image and texture lists arrive here because Painter_FillTable asks
 					// for them under the ItemSheet consumer.
-					case FillTableType.PainterImages:
+					case BABBBAAA4166.PainterImages:
 						thePainter.SendTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.PainterTextures:
+					case BABBBAAA4166.PainterTextures:
 						thePainter.SendTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.Unknown:
+					case BABBBAAA4166.Unknown:
 						// Within this case the condition is always false, so reaching it always
 						// reports the assertion.
-						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.Table == FillTableType.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
+						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.Table == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
 						break;
 				} // switch
 
@@ -342,7 +342,7 @@ namespace ZalveRo
 		/// The graphic location, resource manager and culture are stored before any control is
 		/// built, because thePainter and the localized captions depend on them.
 		/// </summary>
-		public ItemSheet(VersionType inVersionType, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inConnectionString, string inGraphicLocation)
+		public ItemSheet(AAAABAAB3317 inVersionType, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inConnectionString, string inGraphicLocation)
 		{
 			theVersionType = inVersionType;
 			GraphicLocation = inGraphicLocation;
@@ -637,7 +637,7 @@ namespace ZalveRo
 
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
-			TheSendTableInstruction.Consumer = ConsumerType.ItemSheet;
+			TheSendTableInstruction.Consumer = ComponentKind.ItemSheet;
 			SetTableName("tItem");
 
 			// theItemFieldSet
@@ -765,9 +765,9 @@ namespace ZalveRo
 		/// Requests from the painter are re-sent as ItemSheet requests. The results come back
 		/// through SendTable, which hands the painter tables on to thePainter.
 		/// </summary>
-		private void Painter_FillTable(object sender, ConsumerType inConsumer, FillTableType inTable, string inWhereClause, int inItemID, EventArgs e)
+		private void Painter_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
-			OnFillTable(this, ConsumerType.ItemSheet, inTable, inWhereClause, inItemID, e);
+			OnFillTable(this, ComponentKind.ItemSheet, inTable, inWhereClause, inItemID, e);
 		}
 
 		private void InitializeComponent()
@@ -833,7 +833,7 @@ namespace ZalveRo
 			// The where clause carries the ID and the trimmed name separated by "[|]", e.g. item
 			// 42 named "Pump" gives "42[|]Pump". The view is read straight after OnFillTable, so
 			// it must already have arrived through SendTable when that call returns.
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ItemAppearsView, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemAppearsView, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theAppearsTreeNode = new System.Windows.Forms.TreeNode("Appears on...");
 
@@ -854,7 +854,7 @@ namespace ZalveRo
 		{
 			System.Diagnostics.Trace.Assert(!LinkToLoaded, "Handle Linked To has been called for this item", "Non Optimal");
 					
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ItemLinksToView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemLinksToView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theLinkToTreeNode = new System.Windows.Forms.TreeNode(LinksText);
 
@@ -873,7 +873,7 @@ namespace ZalveRo
 		{
 			// The where clause is the bare item ID. As with the other lists, the view is read
 			// right after the request, so it must have been delivered by then.
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ImageUsedByView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ImageUsedByView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theImageUsedTreeNode = new System.Windows.Forms.TreeNode("Image Used By");
 
@@ -964,7 +964,7 @@ namespace ZalveRo
 			// The same ID filter is kept in FilterClause for later requests from this control.
 			this.FilterClause = "ItemID = " + inItemID.ToString().Trim();
 			
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.Item, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.Item, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
 
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
@@ -995,7 +995,7 @@ namespace ZalveRo
 			// The item type view is fetched once, then kept in DataPackage for later items.
 			if (DataPackage.TheItemTypeViewTable == null)
 			{
-				OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ItemTypeView, "", inItemID, new System.EventArgs() );
+				OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemTypeView, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
@@ -1026,7 +1026,7 @@ namespace ZalveRo
 					this.PageLinkedTo.Visible		  = IdThisTablesCurrenTtItemRow.HasLinkedTo;
 
 					// Sneaky_Peek never shows the colour tab, whatever the type allows.
-					if (theVersionType == VersionType.Sneaky_Peek)
+					if (theVersionType == AAAABAAB3317.Sneaky_Peek)
 					{
 						this.PageColours.Visible = false;
 					}

@@ -31,7 +31,7 @@ namespace ZalveRo
         AAAAABAB4601 Field_ShowColoursTabPage;
         private System.Windows.Forms.GroupBox theSheetGroupBox;
         private System.ComponentModel.IContainer components;
-        private ABAABABA4532 theFieldSetKind = ABAABABA4532.BBBBBBBA2816;
+        private ComponentKind theFieldSetKind = ComponentKind.BBBBBBBA2816;
         #endregion
 
 		public ItemTypeFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)

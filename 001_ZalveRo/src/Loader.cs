@@ -17,7 +17,7 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Privates
 		///////////////////////////////////////////////////////////////////
-		private ItemType   Loader_ItemTypeID = null;
+		private ShapeKind   Loader_ItemTypeID = null;
 		private int        Loader_StereotypeID;
 	
 		private LoaderBottom     theLoaderBottom;
@@ -278,14 +278,14 @@ namespace ZalveRo
 				theLoaderTop.SendTableInstruction(inSendTableInstruction);
 			}
 		}
-		private void theLoaderTop_SetValues(object sender, ItemType inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_SetValues(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// These ids are kept because CreateNewItem carries only a name, documentation and a
 			// placement flag. The item type and stereotype added to the event come from here.
 			this.Loader_ItemTypeID   = inItemTypeID;
 			this.Loader_StereotypeID = inStereoTypeID;
 		}
-		private void theLoaderTop_LoadPages(object sender, ItemType inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_LoadPages(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// Taken over from theLoaderTop_SetValues
 			this.Loader_ItemTypeID   = inItemTypeID;
@@ -301,12 +301,12 @@ namespace ZalveRo
 			// neither has fired yet, the item type is still null and the stereotype is 0.
 			OnCreateNewItem(sender, inName, inDocumentation, Loader_ItemTypeID, Loader_StereotypeID, inPlace, e);
 		}
-		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ItemType inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
+		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
 		public event CreateNewItemEventHandler CreateNewItem;    
 		///////////////////////////////////////////////////////////////////
 		// AREA: On..<an event>
 		///////////////////////////////////////////////////////////////////
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ItemType inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
 		{
 			if (this.CreateNewItem != null) 
 			{

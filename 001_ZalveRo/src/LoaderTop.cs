@@ -12,7 +12,7 @@ namespace ZalveRo
 	{
 		#region Private member variables
 
-		ItemType						theItemType;
+		ShapeKind						theItemType;
 		int								theItemTypeVariation;
 		
 		LoaderCommon					theCommonSelector;
@@ -119,7 +119,7 @@ namespace ZalveRo
 					{
 						// The loader tab page is selected before the text changes, so the update
 						// lands on the page that is shown.
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ItemType.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
 						theNameTextBox.Text = inString;
 					}
 					break;
@@ -129,7 +129,7 @@ namespace ZalveRo
 				{
 					if (theDocumentationTextBox.Text != inString)
 					{
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ItemType.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
 						theDocumentationTextBox.Text = inString;
 					}
 					break;
@@ -286,7 +286,7 @@ namespace ZalveRo
 
 		void GetValues()
 		{
-			theItemType				= (ItemType)theCommonSelector.SelectedItemType();
+			theItemType				= (ShapeKind)theCommonSelector.SelectedItemType();
 			theItemTypeVariation	= theCommonSelector.SelectedItemTypeVariation();
 		}
 
@@ -294,7 +294,7 @@ namespace ZalveRo
 
 		public event LoadPagesEventHandler			LoadPages;
 
-		protected virtual void OnLoadPages(object sender, ItemType inItemType, int inItemTypeVariation, EventArgs e)
+		protected virtual void OnLoadPages(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e)
 		{
 			if (LoadPages != null)
 			{
@@ -304,7 +304,7 @@ namespace ZalveRo
 
 		public event SetValuesEventHandler			SetValues;
 
-		protected virtual void OnSetValues(object sender, ItemType inItemType, int inItemTypeVariation, EventArgs e)
+		protected virtual void OnSetValues(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e)
 		{
 			if (SetValues != null)
 			{
@@ -348,7 +348,7 @@ namespace ZalveRo
 		{
 			// The click does not create directly; it reports CreateLoader upward, and creation
 			// happens when that command comes back through PerformCommand.
-			OnIndicateAction(this, CommandType.CreateLoader, ItemType.Loader, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.CreateLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", e);
 		}
 
 		#region Looking for the name/docu, when creating a new item
@@ -392,7 +392,7 @@ namespace ZalveRo
 			}
 		}
 
-		void theCommonSelector_FillTable(object sender, GlobalActiveWindows inConsumer, TableType inTable, string inWhereClause, int inItemID, EventArgs e)
+		void theCommonSelector_FillTable(object sender, GlobalActiveWindows inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
 			OnFillTable(this, inConsumer, inTable, inWhereClause, inItemID, e);
 		}
@@ -412,14 +412,14 @@ namespace ZalveRo
 		{
 			EnableDisableCreateItemButton();
 
-			OnIndicateAction(this, CommandType.SetNameInLoaderTopEnterField, ItemType.Loader, 0, 0, 0, 0, 0, theNameTextBox.Text, new EventArgs());
+			OnIndicateAction(this, CommandType.SetNameInLoaderTopEnterField, ShapeKind.Loader, 0, 0, 0, 0, 0, theNameTextBox.Text, new EventArgs());
 		}
 
 		/// <summary>
 		/// Maps the selector's own highlight and select commands to the panel-level ones, so
 		/// listeners see them as coming from this panel; other commands pass through unchanged.
 		/// </summary>
-		bool Common_IndicateAction(object sender, CommandType inCommand, ItemType inActiveWindowIndicator, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		bool Common_IndicateAction(object sender, CommandType inCommand, ShapeKind inActiveWindowIndicator, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			if (inCommand == CommandType.HighlightCommonInBrowser)
 			{
@@ -456,7 +456,7 @@ namespace ZalveRo
 
 		void theDocumentationTextBox_TextChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SetDocumentationInLoaderTopEnterField, ItemType.Loader, 0, 0, 0, 0, 0, theDocumentationTextBox.Text, new EventArgs());
+			OnIndicateAction(this, CommandType.SetDocumentationInLoaderTopEnterField, ShapeKind.Loader, 0, 0, 0, 0, 0, theDocumentationTextBox.Text, new EventArgs());
 		}
 
 		private void thePlaceCheckBox_CheckedChanged(object sender, System.EventArgs e)
@@ -469,8 +469,8 @@ namespace ZalveRo
 
 		public delegate void CreationPossibleEventHandler(object sender, EventArgs e);
 
-		public delegate void SetValuesEventHandler(object sender, ItemType inItemType, int inItemTypeVariation, EventArgs e);
+		public delegate void SetValuesEventHandler(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e);
 
-		public delegate void LoadPagesEventHandler(object sender, ItemType inItemType, int inItemTypeVariation, EventArgs e);
+		public delegate void LoadPagesEventHandler(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e);
 	}
 }

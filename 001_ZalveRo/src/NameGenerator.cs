@@ -60,7 +60,7 @@ public class NameGenerator : ComponentML {
 		/// The following function generates a default name for the 
 		/// dependant that is based upon the relationship.
 		/// </summary>
-		public string GeneratedName( ItemType inRelationshipItemTypeID, int inFromItemID, int inToItemID, string inFromName, string inToName, vItemTypeDataSet.vItemTypeDataTable inItemTypeView )  {
+		public string GeneratedName( ShapeKind inRelationshipItemTypeID, int inFromItemID, int inToItemID, string inFromName, string inToName, vItemTypeDataSet.vItemTypeDataTable inItemTypeView )  {
 			// Trace.Assert reports a failure but does not stop execution, so every check below is
 			// advisory and the method carries on after a failed assertion.
 			System.Diagnostics.Trace.Assert( inItemTypeView != null, "NameGenerator.GeneratedName inItemTypeView is empty", "This should not happen" );
@@ -91,171 +91,171 @@ public class NameGenerator : ComponentML {
 					//only applies if the from and to items are set
 					if ( ( inFromItemID != 0 ) || ( inToItemID != 0 ) ) {
             switch ( inRelationshipItemTypeID ) {
-              case ItemType.Containment:
+              case ShapeKind.Containment:
                 //Contains
                 result = inFromName + " " + Caption( "ContainsCaption" ) + " " + inToName;
                 break;
-              case ItemType.AnchoredLink:
+              case ShapeKind.AnchoredLink:
                 //Anchored Link
                 result = inFromName + " " + Caption( "IsAnchoredToCaption" ) + " " + inToName;
                 break;
-              case ItemType.BasicLink:
+              case ShapeKind.BasicLink:
                 //Basic Link
                 result = inFromName + " " + Caption( "IsLinkedToCaption" ) + " " + inToName;
                 break;
-              case ItemType.DependantLink:
+              case ShapeKind.DependantLink:
                 //Dependant Link
                 result = inFromName + " " + Caption( "DependsUponCaption" ) + " " + inToName;
                 break;
-              case ItemType.Specialisation:
+              case ShapeKind.Specialisation:
                 //Specialisation
                 result = inFromName + " " + Caption( "IsASpecialisedFormOfCaption" ) + " " + inToName;
                 break;
-              case ItemType.Realisation:
+              case ShapeKind.Realisation:
                 //Realisation
                 result = inFromName + " " + Caption( "RealisesCaption" ) + " " + inToName;
                 break;
-              case ItemType.MutualContainment:
+              case ShapeKind.MutualContainment:
                 //Contain Each Other
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "ContainEachOtherCaption" );
                 break;
-              case ItemType.MutualLink:
+              case ShapeKind.MutualLink:
                 //Link To Each Other
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "LinkToEachOtherCaption" );
                 break;
-              case ItemType.TransitionsInto:
+              case ShapeKind.TransitionsInto:
                 //Transitions Into
                 result = inFromName + " " + Caption( "TransitionsIntoCaption" ) + " " + inToName;
                 break;
-              case ItemType.Call:
+              case ShapeKind.Call:
                 //Call
                 result = inFromName + " " + Caption( "CallsCaption" ) + " " + inToName;
                 break;
-              case ItemType.Controls:
+              case ShapeKind.Controls:
                 //Controls
                 result = inFromName + " " + Caption( "ControlsCaption" ) + " " + inToName;
                 break;
-              case ItemType.Governs:
+              case ShapeKind.Governs:
                 //Governs
                 result = inFromName + " " + Caption( "GovernsCaption" ) + " " + inToName;
                 break;
-              case ItemType.Handles:
+              case ShapeKind.Handles:
                 //Handles
                 result = inFromName + " " + Caption( "HandlesCaption" ) + " " + inToName;
                 break;
-              case ItemType.IsResponsibleFor:
+              case ShapeKind.IsResponsibleFor:
                 //Is Responsible
                 result = inFromName + " " + Caption( "IsResponsibleForCaption" ) + " " + inToName;
                 break;
-              case ItemType.Transforms:
+              case ShapeKind.Transforms:
                 //Transforms
                 result = inFromName + " " + Caption( "TransformsCaption" ) + " " + inToName;
                 break;
-              case ItemType.Owns:
+              case ShapeKind.Owns:
                 //Owns
                 result = inFromName + " " + Caption( "OwnsCaption" ) + " " + inToName;
                 break;
-              case ItemType.HasJuristrictionOver:
+              case ShapeKind.HasJuristrictionOver:
                 //Has Juristriction Over
                 result = inFromName + " " + Caption( "HasJuristrictionOverCaption" ) + " " + inToName;
                 break;
-              case ItemType.Supervises:
+              case ShapeKind.Supervises:
                 //Supervises
                 result = inFromName + " " + Caption( "SupervisesCaption" ) + " " + inToName;
                 break;
-              case ItemType.ReportsTo:
+              case ShapeKind.ReportsTo:
                 //Reports To
                 result = inFromName + " " + Caption( "ReportsToCaption" ) + " " + inToName;
                 break;
-              case ItemType.Becomes:
+              case ShapeKind.Becomes:
                 //Becomes
                 result = inFromName + " " + Caption( "BecomesCaption" ) + " " + inToName;
                 break;
-              case ItemType.TurnsInto:
+              case ShapeKind.TurnsInto:
                 //Turns Into
                 result = inFromName + " " + Caption( "TurnsIntoCaption" ) + " " + inToName;
                 break;
-              case ItemType.Knows:
+              case ShapeKind.Knows:
                 //Knows
                 result = inFromName + " " + Caption( "KnowsCaption" ) + " " + inToName;
                 break;
-              case ItemType.KnowsAbout:
+              case ShapeKind.KnowsAbout:
                 //Knows About
                 result = inFromName + " " + Caption( "KnowsAboutCaption" ) + " " + inToName;
                 break;
-              case ItemType.LinksTo:
+              case ShapeKind.LinksTo:
                 //Links To
                 result = inFromName + " " + Caption( "LinksToCaption" ) + " " + inToName;
                 break;
-              case ItemType.RelatesTo:
+              case ShapeKind.RelatesTo:
                 //Relates To
                 result = inFromName + " " + Caption( "RelatesToCaption" ) + " " + inToName;
                 break;
-              case ItemType.Then:
+              case ShapeKind.Then:
                 //Then
                 result = inFromName + " " + Caption( "ThenCaption" ) + " " + inToName;
                 break;
-              case ItemType.Follows:
+              case ShapeKind.Follows:
                 //Follows
                 result = inFromName + " " + Caption( "FollowsCaption" ) + " " + inToName;
                 break;
-              case ItemType.Requires:
+              case ShapeKind.Requires:
                 //Requires
                 result = inFromName + " " + Caption( "RequiresCaption" ) + " " + inToName;
                 break;
-              case ItemType.AreSiblings:
+              case ShapeKind.AreSiblings:
                 //Are Siblings
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "AreSiblingsCaption" );
                 break;
-              case ItemType.IsParentOf:
+              case ShapeKind.IsParentOf:
                 //Is Parent Of
                 result = inFromName + " " + Caption( "IsAParentOfCaption" ) + " " + inToName;
                 break;
-              case ItemType.IsATypeOf:
+              case ShapeKind.IsATypeOf:
                 //Is A Type Of
                 result = inFromName + " " + Caption( "IsATypeOfCaption" ) + " " + inToName;
                 break;
-              case ItemType.DependsOn:
+              case ShapeKind.DependsOn:
                 //Depends On
                 result = inFromName + " " + Caption( "DependsOnCaption" ) + " " + inToName;
                 break;
-              case ItemType.IsAPartOf:
+              case ShapeKind.IsAPartOf:
                 //Is A Part Of
                 result = inFromName + " " + Caption( "IsAPartOfCaption" ) + " " + inToName;
                 break;
-              case ItemType.Contains:
+              case ShapeKind.Contains:
                 //Contains
                 result = inFromName + " " + Caption( "ContainsCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_NormalFlow:
+              case ShapeKind.BPML_NormalFlow:
                 //Flow
                 result = inFromName + " " + Caption( "FlowsToCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_UncontrolledFlow:
+              case ShapeKind.BPML_UncontrolledFlow:
                 //Uncontrolled Flows
                 result = inFromName + " " + Caption( "UncontrolledFlowToCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_ConditionalFlow:
+              case ShapeKind.BPML_ConditionalFlow:
                 //Conditional Flows
                 result = inFromName + " " + Caption( "ConditionalFlowToCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_DefaultFlow:
+              case ShapeKind.BPML_DefaultFlow:
                 //Default Flows
                 result = inFromName + " " + Caption( "DefaultFlowsToCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_ExceptionFlow:
+              case ShapeKind.BPML_ExceptionFlow:
                 //Exception Flows
                 result = inFromName + " " + Caption( "ExceptionFlowCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_MessageFlow:
+              case ShapeKind.BPML_MessageFlow:
                 //Message Flows
                 result = inFromName + " " + Caption( "MessageFlowCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_Association:
+              case ShapeKind.BPML_Association:
                 //Associations
                 result = inFromName + " " + Caption( "IsAssociatedWithCaption" ) + " " + inToName;
                 break;
-              case ItemType.BPML_CompensationAssociation:
+              case ShapeKind.BPML_CompensationAssociation:
                 //Associations
                 result = inFromName + " " + Caption( "CompensationAssociationCaption" ) + " " + inToName;
                 break;

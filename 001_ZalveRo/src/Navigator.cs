@@ -21,7 +21,7 @@ namespace ZalveRo {
 		private bool thePlayMode;
 		private bool theFlipperAtTop;
 		private int theNewbieItemID;
-		private ShapeType theNewbieShapeType;
+		private ShapeKind theNewbieShapeType;
 		public int MinimumWidth = 200;
 		private bool theNewbieAllowEdit;
 		public int PreferredWidth;
@@ -72,7 +72,7 @@ namespace ZalveRo {
 
 
 		// CONSTRUCTOR
-		public Navigator(ZalveRoVersionType inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
+		public Navigator(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
 			theZalveRoVersionType = inZalveRoVersionType;
 			theMoveInstruction.MoveTable = new tMoveDataSet.tMoveDataTable();
 			theResourceManager = inResourceManager;
@@ -116,7 +116,7 @@ namespace ZalveRo {
 
 			// In the Sneaky_Peek version the loader menu item stays in the menu, hidden and
 			// disabled, so the menu item order is unchanged.
-			if (theZalveRoVersionType == ZalveRoVersionType.Sneaky_Peek) {
+			if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek) {
 				theOpenLoaderMenuItem.Text = "-";
 				theOpenLoaderMenuItem.Enabled = false;
 				theOpenLoaderMenuItem.Visible = false;
@@ -266,7 +266,7 @@ namespace ZalveRo {
 			theTabControl.Controls.Add(theTreePage);
 			theTabControl.Controls.Add(theSheetPage);
 			theTabControl.Controls.Add(theListTabPage);
-			if ((theZalveRoVersionType == ZalveRoVersionType.More_Fun) || (theZalveRoVersionType == ZalveRoVersionType.Most_Fun) || (theZalveRoVersionType == ZalveRoVersionType.All_Fun)) {
+			if ((theZalveRoVersionType == AAAABAAB3317.More_Fun) || (theZalveRoVersionType == AAAABAAB3317.Most_Fun) || (theZalveRoVersionType == AAAABAAB3317.All_Fun)) {
 				theTabControl.Controls.Add(theLoaderTabPage);
 			}
 			theTabControl.Controls.Add(theSenderTabPage);
@@ -388,28 +388,28 @@ namespace ZalveRo {
 		}
 
 		private void theOpenTreeMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenTree, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenListerMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLister, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenLoaderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLoader, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenItemSheetMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenItemSheet, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenItemSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenSenderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenSender, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenPainterMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenPainter, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenWizardMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenWizard, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theDisplayContextMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.DisplayContextMenu, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.DisplayContextMenu, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		/// <summary>
 		/// Routes a command to the first view whose classifier claims it, checked in order: paint,
@@ -520,7 +520,7 @@ namespace ZalveRo {
 					case CommandType.SelectedTabPageForLoader :
 						// In the Sneaky_Peek version the loader page is never switched to.
 						// theLoader is still activated.
-						if ((theZalveRoVersionType != ZalveRoVersionType.Sneaky_Peek) && (theTabControl.SelectedTab != theLoaderTabPage)) {
+						if ((theZalveRoVersionType != AAAABAAB3317.Sneaky_Peek) && (theTabControl.SelectedTab != theLoaderTabPage)) {
 							theTabControl.SelectedTab = theLoaderTabPage;
 						}
 						theLoader.Activate();
@@ -652,7 +652,7 @@ namespace ZalveRo {
 		}
 
 		private void SetupItemSheet() {
-			Trace.Assert(theZalveRoVersionType != ZalveRoVersionType.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
+			Trace.Assert(theZalveRoVersionType != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
 			theItemSheet = new ItemSheet(theZalveRoVersionType, theResourceManager, theCultureInfo, theConnectionString, theGraphicLocation);
 			theSheetPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSheet });
 			theItemSheet.Dock = DockStyle.Fill;
@@ -898,7 +898,7 @@ namespace ZalveRo {
 			return theTree.SelectItem(inItemID);
 		}
 
-		public int GetItemCount(ShapeType inShapeType) {
+		public int GetItemCount(ShapeKind inShapeType) {
 			return theTree.GetItemCount(inShapeType);
 		}
 
@@ -910,7 +910,7 @@ namespace ZalveRo {
 			return theTree.GetSelectedItemPath();
 		}
 
-		public void AddTreeNode(int inItemID, ShapeType inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddTreeNode(int inItemID, ShapeKind inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			theTree.AddNode(inItemID, inShapeType, inShapeSubType, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
 		}
 
@@ -922,18 +922,18 @@ namespace ZalveRo {
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public void RenameNode(object sender, ShapeType inShapeType, int inItemID, string inName, EventArgs e) {
+		public void RenameNode(object sender, ShapeKind inShapeType, int inItemID, string inName, EventArgs e) {
 			theTree.RenameNode(inItemID, inShapeType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 			theTree.SetLastName(inShapeType, inName);
 		}
 
-		public void ChangeNodeShape(object sender, ShapeType inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
+		public void ChangeNodeShape(object sender, ShapeKind inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
 			theTree.ChangeNodeShape(inItemID, inShapeType, inShapeSubType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public string GetConnectionName(ShapeType inShapeType, int inFromItemID, int inToItemID) {
+		public string GetConnectionName(ShapeKind inShapeType, int inFromItemID, int inToItemID) {
 			return theTree.GetConnectionName(inShapeType, inFromItemID, inToItemID);
 		}
 
@@ -1092,7 +1092,7 @@ namespace ZalveRo {
 				theNewbieItemID = inBrowserRow.ItemID;
 				// Shape is narrowed to ushort before the cast to ShapeType. Any bits above 16 are
 				// dropped.
-				theNewbieShapeType = (ShapeType)(ushort)inBrowserRow.Shape;
+				theNewbieShapeType = (ShapeKind)(ushort)inBrowserRow.Shape;
 				theNewbieAllowEdit = inAllowEdit;
 				theSender.SetCurrentItem(theNewbieItemID, theNewbieShapeType,  ((object) inBrowserRow.Name).ToString().Trim());
 				NewbieNode(this, inTreeNode, inBrowserRow, inAllowEdit, e);
@@ -1131,13 +1131,13 @@ namespace ZalveRo {
 
 		private void theTreeControl_NewbieNode(object inSender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, EventArgs e) {
 			// Only block shapes are queued for naming by the sender.
-			if (theCommandClassifier.IsBlockShape((ShapeType)(ushort)invBrowserRow.Shape)) {
+			if (theCommandClassifier.IsBlockShape((ShapeKind)(ushort)invBrowserRow.Shape)) {
 				theSender.QueueNewbie(invBrowserRow.ItemID);	// handle "newbie" naming
 			}
 			OnNewbieNode(inSender, inTreeNode, invBrowserRow, inAllowEdit, e);
 		}
 
-		private void theTreeControl_AskForCreateAndPlace(object sender, ShapeType inShapeType, EventArgs e) {
+		private void theTreeControl_AskForCreateAndPlace(object sender, ShapeKind inShapeType, EventArgs e) {
 			OnAskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 		}
 
@@ -1167,13 +1167,13 @@ namespace ZalveRo {
 
 		public event AskForCreateAndPlaceHandler					AskForCreateAndPlace;	// ADdress "create shape and place it at mouse location "
 
-		protected virtual void OnAskForCreateAndPlace(object sender, ShapeType inShapeType, int x, int y, int z, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e) {
 			if (AskForCreateAndPlace != null) {
 				AskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 				// vwDesigner.DLL reports as being a NewShape not because we pasted it, but because we created it this event handler gets fired (vwDesigner)                 
 				// too, after both the blocks and the lines have been pasted (otherwise it would not be possible to transfer all the data to generate the code appropriately.)
 				// BUT: the reason for creating lines is not supposed to cause these actions to occur, they are supposed to only occur when a block has been created (e.g. for undo)
-				if ((IsBlockShape(inShapeType)) & (inShapeType != ShapeType.Note)) {
+				if ((IsBlockShape(inShapeType)) & (inShapeType != ShapeKind.Note)) {
 					theTree.RefreshAfterCreate();
 				}
 			}
@@ -1194,7 +1194,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theTreeControl_ChangeTo(object sender, int inItemID, ShapeType inShapeType, string inName, EventArgs e) {
+		private void theTreeControl_ChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
 			OnChangeTo(this, inItemID, inShapeType, inName, e);
 		}
 
@@ -1248,7 +1248,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ShapeType inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			OnCreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
 			// After an item is created, the lister is told to reload its item table.
 			theLister.SetReloadItemTable(true);
@@ -1256,7 +1256,7 @@ namespace ZalveRo {
 
 		public event CreateNewItemHandler					CreateNewItem;
 
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeType inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			// CHANGES:		  02/14/05   /   03/10/05   /   08/07/05    /  11/04/05 - (namer duplicate and add instructions)
 			if (CreateNewItem != null) {
 				CreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
@@ -1310,7 +1310,7 @@ namespace ZalveRo {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialItemType value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialItemType = "Thing";
 			}
-			OnIndicateAction(this, CommandType.SetLoaderItemType, ShapeType.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
+			OnIndicateAction(this, CommandType.SetLoaderItemType, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
 			
 			// 07/07/06
 			string theLoaderInitialStereotype = "";
@@ -1321,20 +1321,20 @@ namespace ZalveRo {
 				theLoaderInitialStereotype = "";
 			}
 			if (theLoaderInitialStereotype != "") {
-				OnIndicateAction(this, CommandType.SetLoaderStereotype, ShapeType.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
+				OnIndicateAction(this, CommandType.SetLoaderStereotype, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
 			}
 		}
 
 		private void theLoadPartThenAll_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartThenAll, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartThenAll, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadPartModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartModel, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadEntireModel, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadEntireModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		public void LoadEntireModel() {
@@ -1442,14 +1442,14 @@ namespace ZalveRo {
 							theFirstListerLoad = true;
 							theLister.FillDataSet();	// so we call fillDataSet in case of the lister being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "TreePage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "SheetPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "LoaderTabPage" :
@@ -1458,16 +1458,16 @@ namespace ZalveRo {
 							theFirstLoad = true;
 							theLoader.FillDataSet();	// so we call fillDataSet in case of the loader being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "SenderTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "PainterTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "WizardTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 				}
 			}
@@ -1559,18 +1559,18 @@ namespace ZalveRo {
 		public delegate void TangoBubbleInstructionHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
 		public delegate void SaveSendInstructionHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
 		public delegate void InvalidateDesignerHandler(object sender, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeType inShapeType, int x, int y, int z, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void PlaceShapeHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
-		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ShapeType inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
+		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
 		public delegate void ReloadCurrentDiagramHandler(object sender, EventArgs e);
 		public delegate void AutoSendToWordHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void AutoSendToExcelHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void ShowDesignerHandler(object sender, EventArgs e);
-		public delegate void ChangeToHandler(object sender, int inItemID, ShapeType inShapeType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e);
 
 		// Uses
 		public event TangoBubbleInstructionHandler					TangoBubbleInstruction;	// to indicate tango bubble to tango
@@ -1601,7 +1601,7 @@ namespace ZalveRo {
 		// Common
 		public event ChangeToHandler					ChangeTo;
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ShapeType inShapeType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
 			if (ChangeTo != null) {
 				ChangeTo(this, inItemID, inShapeType, inName, e);
 			}
@@ -1631,7 +1631,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeType inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
 			// Y is overwritten with 2, which marks the command as a painter command when
 			// PerformCommand routes it.
 			OnIndicateAction(this, inCommandType, inShapeType, inShapeSubType, inItemID, inX, 2, inZ, inString, e);	// y is always 2 for Paint

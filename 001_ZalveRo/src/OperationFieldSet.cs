@@ -27,7 +27,7 @@ namespace ZalveRo
         private TextField Field_Semantics;
         private TextField Field_PostConditions;
         private System.ComponentModel.IContainer components = null;
-        private FieldSetType fieldSetType = FieldSetType.OperationFieldSet;
+        private ComponentKind fieldSetType = ComponentKind.OperationFieldSet;
 
         public OperationFieldSet(System.Resources.ResourceManager inResourceManager, CultureInfo inCultureInfo)
             : base()
@@ -241,13 +241,13 @@ namespace ZalveRo
             this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.Table);
             switch (inSendTableInstruction.Table)
             {
-                case TableType.tOperation:
+                case BABBBAAA4166.tOperation:
                     DataCache.OperationDataSet = inSendTableInstruction.OperationDataSet;
                     return;
-                case TableType.tClassification:
+                case BABBBAAA4166.tClassification:
                     DataCache.ClassificationDataSet = inSendTableInstruction.ClassificationDataSet;
                     return;
-                case TableType.tQualification:
+                case BABBBAAA4166.tQualification:
                     DataCache.QualificationDataSet = inSendTableInstruction.QualificationDataSet;
                     return;
             }
@@ -261,11 +261,11 @@ namespace ZalveRo
             //
             // Populate static lookups.
             //
-            this.OnFillTable(this, this.fieldSetType, TableType.tConcurrency, "", 0, new System.EventArgs());
+            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.tConcurrency, "", 0, new System.EventArgs());
             // The cache is read straight after the fill request, so the cache must already be
             // filled when OnFillTable returns.
             this.Field_ConcurrencyID.PopulateLookup(DataCache.ConcurrencyDataSet);
-            this.OnFillTable(this, this.fieldSetType, TableType.tClassification, "", 0, new System.EventArgs());
+            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.tClassification, "", 0, new System.EventArgs());
             this.Field_ReturnTypeClassificationID.PopulateLookup(DataCache.ClassificationDataSet);
         }
 
@@ -282,7 +282,7 @@ namespace ZalveRo
             // Cleared so the rows of a previously loaded record don't stay in the cache and affect
             // the single-row check.
             DataCache.OperationDataSet.Clear();
-            this.OnFillTable(this, this.fieldSetType, TableType.tOperation, this.RecordFilter, this.ItemID, new System.EventArgs());
+            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.tOperation, this.RecordFilter, this.ItemID, new System.EventArgs());
             // Trace.Assert reports a failed check but does not stop execution. With no row, the
             // loop leaves every field as it was.
             Trace.Assert(DataCache.OperationDataSet.Count == 1, this.GetTableName() + " should have a single record at this stage", "");

@@ -36,7 +36,7 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     /// This value is passed with every fill request so that replies can be sent back to this kind
     /// of panel.
     /// </summary>
-    private ABAABABA4532 theFieldSetType = ABAABABA4532.BABABBAB2897;
+    private ComponentKind theFieldSetType = ComponentKind.BABABBAB2897;
     /// <summary>
     /// The resource setup runs before InitializeComponent, and the table name is set only after the
     /// controls exist.

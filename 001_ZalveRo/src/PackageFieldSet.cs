@@ -15,7 +15,7 @@ namespace ZalveRo
 		private AABAAABB5851 Field_ProjectID;
 		private System.ComponentModel.IContainer components = null;
 
-		private ABAABABA4532 TheTableType = ABAABABA4532.BBAAABBB4407;
+		private ComponentKind TheTableType = ComponentKind.BBAAABBB4407;
 
 		public PackageFieldSet(ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{

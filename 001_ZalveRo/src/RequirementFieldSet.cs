@@ -20,7 +20,7 @@ namespace ZalveRo
         /// Passed as the field set type on every OnFillTable request, both for lookup lists and for
         /// the requirement row.
         /// </summary>
-        private ABAABABA4532 theFieldSetType = ABAABABA4532.AAAABAAB5877;     // PROTOTYPE Requirement
+        private ComponentKind theFieldSetType = ComponentKind.AAAABAAB5877;     // PROTOTYPE Requirement
         #region Form controls etc
         // PROTOTYPE
         // Fields

@@ -104,7 +104,7 @@ namespace ZalveRo
         ItemTypeIDField Field_ItemTypeID;
 
         private IContainer components;
-        private FieldSetType ThisFieldSetType = FieldSetType.StereotypeFieldSet;
+        private ComponentKind ThisFieldSetType = ComponentKind.StereotypeFieldSet;
 
         /// <summary>
         /// Fill and Load

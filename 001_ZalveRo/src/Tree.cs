@@ -257,7 +257,7 @@ namespace ZalveRo {
 		private ToolStripMenuItem theMindMapDiagramToolStripMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theNewOperationToolStripMenuItem = new ToolStripMenuItem();
 
-		public Tree(ZalveRoVersionType inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
+		public Tree(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
 			theZalveRoVersionType = inZalveRoVersionType;
 			theResourceManager = inResourceManager;
 			theCultureInfo = inCultureInfo;
@@ -431,7 +431,7 @@ namespace ZalveRo {
 
 			// BPML diagrams show only in the DocDeployment and LearnDeployment editions; UML
 			// diagrams only in LearnDeployment.
-			if ((theZalveRoVersionType == ZalveRoVersionType.DocDeployment) || (theZalveRoVersionType == ZalveRoVersionType.LearnDeployment)) {
+			if ((theZalveRoVersionType == AAAABAAB3317.DocDeployment) || (theZalveRoVersionType == AAAABAAB3317.LearnDeployment)) {
 				theBPMLDiagramsToolStripMenuItem.Enabled = true;
 				theBPMLDiagramsToolStripMenuItem.Visible = true;
 			} else {
@@ -442,7 +442,7 @@ namespace ZalveRo {
 			// theBusinessProcessDiagramToolStripMenuItem
 			theBusinessProcessDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", theCultureInfo);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
-			theBusinessProcessDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.BusinessProcessDiagram);
+			theBusinessProcessDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
@@ -464,7 +464,7 @@ namespace ZalveRo {
 																							theNewSequenceDiagramToolStripMenuItem,
 																							theNewStatechartDiagramToolStripMenuItem,
 																							theNewUseCaseDiagramToolStripMenuItem});
-			if (theZalveRoVersionType == ZalveRoVersionType.LearnDeployment) {
+			if (theZalveRoVersionType == AAAABAAB3317.LearnDeployment) {
 				theUMLDiagramsToolStripMenuItem.Enabled = true;
 				theUMLDiagramsToolStripMenuItem.Visible = true;
 			} else {
@@ -482,13 +482,13 @@ namespace ZalveRo {
 			// theZalveRoDiagramDefaultToolStripMenuItem
 			theZalveRoDiagramDefaultToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", theCultureInfo);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
-			theZalveRoDiagramDefaultToolStripMenuItem.Image = BuildImageFromItemType(ItemType.ZalveRoDiagram);
+			theZalveRoDiagramDefaultToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
 			theMindMapDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMindMapDiagram", theCultureInfo);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
-			theMindMapDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.MindMapDiagram);
+			theMindMapDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theTreeView.ContextMenuStrip = theTreeContextMenu;
@@ -545,7 +545,7 @@ namespace ZalveRo {
 
 		private void SetPropertiesOfOpenToolStripMenuItems() {
 			// The Sneaky_Peek edition leaves the Loader item out of the Open menu.
-			if (theZalveRoVersionType == ZalveRoVersionType.Sneaky_Peek) {
+			if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek) {
 				theOpenToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theOpenListerToolStripMenuItem,
 																								theOpenSheetToolStripMenuItem,
 																								theOpenSenderToolStripMenuItem,
@@ -620,54 +620,54 @@ namespace ZalveRo {
 
 			theNewActivityDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", theCultureInfo);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
-			theNewActivityDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.ActivityDiagram);
+			theNewActivityDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewClassDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayClassDiagram", theCultureInfo);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
-			theNewClassDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.ClassDiagram);
+			theNewClassDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewCollaborationDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", theCultureInfo);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
-			theNewCollaborationDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.CollaborationDiagram);
+			theNewCollaborationDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewDeploymentDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", theCultureInfo);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
-			theNewDeploymentDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.DeploymentDiagram);
+			theNewDeploymentDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewSequenceDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", theCultureInfo);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
-			theNewSequenceDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.SequenceDiagram);
+			theNewSequenceDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewStatechartDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", theCultureInfo);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
-			theNewStatechartDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.StatechartDiagram);
+			theNewStatechartDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewUseCaseDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", theCultureInfo);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
-			theNewUseCaseDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.UseCaseDiagram);
+			theNewUseCaseDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
 			theNewAttributeToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayAttribute", theCultureInfo);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
-			theNewAttributeToolStripMenuItem.Image = BuildImageFromItemType(ItemType.Attribute);
+			theNewAttributeToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Attribute);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
 			theNewOperationToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayOperation", theCultureInfo);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
-			theNewOperationToolStripMenuItem.Image = BuildImageFromItemType(ItemType.Operation);
+			theNewOperationToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Operation);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewModelToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayModel", theCultureInfo);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
-			theNewModelToolStripMenuItem.Image = BuildImageFromItemType(ItemType.Model);
+			theNewModelToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Model);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
@@ -798,28 +798,28 @@ namespace ZalveRo {
 				"");
 
 			switch (inSendTableInstruction.theDestinationTable) {
-				case FillTableType.Stereotype:
+				case BABBBAAA4166.Stereotype:
 					theUniverseTable.theStereotypeTable = inSendTableInstruction.theStereotypeTable;
 					break;
-				case FillTableType.Browser:
+				case BABBBAAA4166.Browser:
 					theUniverseTable.theBrowserTable = inSendTableInstruction.theBrowserTable;
 					theUniverseTable.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
 					break;
-				case FillTableType.BrowserSingleRecord:
+				case BABBBAAA4166.BrowserSingleRecord:
 					theUniverseTable.theBrowserTableWithSingleUpdatedRecord = inSendTableInstruction.theBrowserTableWithSingleUpdatedRecord;
 					break;
-				case FillTableType.ContainerType:
+				case BABBBAAA4166.ContainerType:
 					theUniverseTable.theContainerTypeTable = inSendTableInstruction.theContainerTypeTable;
 					break;
-				case FillTableType.ItemType:
+				case BABBBAAA4166.ItemType:
 					theUniverseTable.theItemTypeTable = inSendTableInstruction.theItemTypeTable;
 					break;
-				case FillTableType.Count:
+				case BABBBAAA4166.Count:
 					theUniverseTable.theCountTable = inSendTableInstruction.theCountTable;
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
-				case FillTableType.None:
-					System.Diagnostics.Trace.Assert(inSendTableInstruction.theDestinationTable != FillTableType.None,
+				case BABBBAAA4166.None:
+					System.Diagnostics.Trace.Assert(inSendTableInstruction.theDestinationTable != BABBBAAA4166.None,
 						"The tree has received an unknown FillTableType",
 						"This should never happen");
 					break;
@@ -839,7 +839,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void SetCountAndLoading() {
 			theLoadedItemCount = 0;
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.Count, "", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
 			if (theUniverseTable.theCountTable == null) {
 				return;
 			}
@@ -869,11 +869,11 @@ namespace ZalveRo {
 
 			SetCountAndLoading();
 
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.ItemType, "", 0, new EventArgs());
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.ContainerType, "", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.ItemType, "", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
 
 			theUniverseTable.theBrowserTable.Clear();
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.Browser, "SPVBrowserTopNode", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
 			Application.DoEvents();
 
 			if (theUniverseTable.theBrowserTable.Count != 0) {
@@ -919,7 +919,7 @@ namespace ZalveRo {
 		/// Command 3 changes the stereotype; command 2 below renames and command 1 moves. ChangeTo
 		/// tells listeners afterwards.
 		/// </summary>
-		public void ChangeStereotype(int inItemID, ItemType inItemType, int inStereotypeID, string inName, EventArgs e) {
+		public void ChangeStereotype(int inItemID, ShapeKind inItemType, int inStereotypeID, string inName, EventArgs e) {
 			theRunCommandRow = new ProgramTreeRunCommandTableRow();
 			theRunCommandRow.CommandID = 3;
 			theRunCommandRow.ItemID = inItemID;
@@ -929,7 +929,7 @@ namespace ZalveRo {
 			OnChangeTo(this, inItemID, inItemType, inName, e);
 		}
 
-		public void RenameNode(int inItemID, ItemType inItemType, string inName, EventArgs e) {
+		public void RenameNode(int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
 			theRunCommandRow = new ProgramTreeRunCommandTableRow();
 			theRunCommandRow.CommandID = 2;
 			theRunCommandRow.ItemID = inItemID;
@@ -951,7 +951,7 @@ namespace ZalveRo {
 		/// Looks up the Containable flag of an item type in the container type table. An unknown
 		/// type gives false.
 		/// </summary>
-		private bool FindIfContainedInItemType(ItemType inItemType) {
+		private bool FindIfContainedInItemType(ShapeKind inItemType) {
 			bool isContainerType = false;
 
 			foreach (TreeDataSet.ContainerTypeRow currentItemTypeRow in theUniverseTable.theContainerTypeTable) {
@@ -970,9 +970,9 @@ namespace ZalveRo {
 		/// containable type goes under the selected node; anything else goes under the nearest
 		/// container above the selection. Needs a selected node.
 		/// </summary>
-		public int FindParentItemID(ItemType inItemType) {
+		public int FindParentItemID(ShapeKind inItemType) {
 			int returnValue = -1;
-			if (inItemType == ItemType.Model) {
+			if (inItemType == ShapeKind.Model) {
 				returnValue = 0;
 			} else if (FindIfContainedInItemType(inItemType)) {
 				returnValue = theTreeView.SelectedNode.Tag.GetHashCode();
@@ -1009,7 +1009,7 @@ namespace ZalveRo {
 		/// Finds the names of the two end items in the loaded browser rows and lets the name
 		/// builder make the new child's name. An ID that is not loaded gives an empty name.
 		/// </summary>
-		public string FindChildNodeName(ItemType inItemType, int inFromItemID, int inToItemID) {
+		public string FindChildNodeName(ShapeKind inItemType, int inFromItemID, int inToItemID) {
 			string FromItemNameString = "";
 			string ToItemNameString = "";
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
@@ -1028,7 +1028,7 @@ namespace ZalveRo {
 		/// one built from the from and to items. The item type must exist in the item type table,
 		/// and the stereotype table is filled on first use.
 		/// </summary>
-		public void AddNode(int inItemID, ItemType inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddNode(int inItemID, ShapeKind inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			bool classifierFound = false;
 			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = theUniverseTable.theBrowserTable.NewvBrowserRow();
 			targetItemBrowserRecord.Containable = FindIfContainedInItemType(inItemType);
@@ -1060,7 +1060,7 @@ namespace ZalveRo {
 			targetItemBrowserRecord.InTreeView = 1;
 
 			if (theUniverseTable.theStereotypeTable == null) {
-				OnFillTable(this, SourceTable.TreeContainer, FillTableType.Stereotype, "", 0, new EventArgs());
+				OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Stereotype, "", 0, new EventArgs());
 			}
 
 			targetItemBrowserRecord.StereotypeName = "";
@@ -1078,7 +1078,7 @@ namespace ZalveRo {
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
-			if (inItemType == ItemType.Model) {
+			if (inItemType == ShapeKind.Model) {
 				currentLayerTreeNode = AddNewNodeUsingStereotypeText(theTopTreeNode, targetItemBrowserRecord.StereotypeName.ToString().Trim(), targetItemBrowserRecord.Name.ToString().Trim(), targetItemBrowserRecord.ItemID, targetItemBrowserRecord.ItemTypeID);
 			} else {
 				// Selects the parent so the new node can be added under SelectedNode. If the
@@ -1171,7 +1171,7 @@ namespace ZalveRo {
 			int returnValue = 0;
 
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
-				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ItemType)currentUniverseItemRecord.ItemTypeID)) {
+				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ShapeKind)currentUniverseItemRecord.ItemTypeID)) {
 					returnValue = currentUniverseItemRecord.ItemID;
 					break;
 				}
@@ -1218,7 +1218,7 @@ namespace ZalveRo {
 
 				OnFillTable(this,
 					SourceTable.TreeContainer,
-					FillTableType.Browser,
+					BABBBAAA4166.Browser,
 					"spvBrowser " + itemID.ToString(),
 					itemID,
 					new EventArgs());
@@ -1242,7 +1242,7 @@ namespace ZalveRo {
 			// Select with ParentItemID and InTreeView = 0 returns only rows of this parent not yet
 			// shown. CurrentRows skips deleted rows.
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
-				if (IsDiagram((ItemType)LocalUniverseTableRow.ItemTypeID)) {
+				if (IsDiagram((ShapeKind)LocalUniverseTableRow.ItemTypeID)) {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
 					// The first diagram placed during this Tree's life is remembered for
@@ -1259,21 +1259,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ItemType.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ItemType.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ItemType.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ItemType.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1382,7 +1382,7 @@ namespace ZalveRo {
 							// The edit is saved through RenameNode before the node text and the
 							// cached browser row are updated; the stereotype prefix is not added
 							// back to the text.
-							RenameNode(e.Node.Tag.GetHashCode(), (ItemType)e.Node.ImageIndex, e.Label.Trim(), e);
+							RenameNode(e.Node.Tag.GetHashCode(), (ShapeKind)e.Node.ImageIndex, e.Label.Trim(), e);
 							e.Node.Text = e.Label.Trim();
 							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 								if (LocalUniverseTableRow.ItemID == e.Node.Tag.GetHashCode()) {
@@ -1391,7 +1391,7 @@ namespace ZalveRo {
 								}
 							}
 						}
-						OfferNewDiagram((ItemType)e.Node.ImageIndex, e.Label.Trim());
+						OfferNewDiagram((ShapeKind)e.Node.ImageIndex, e.Label.Trim());
 					} else {
 						e.CancelEdit = true;
 						System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("InvalidTreeNodeLabelCaption", theCultureInfo) + ".\n" + theResourceManager.GetString("InvalidCharactersAreCaption", theCultureInfo) + ": '@','.', ',', '!'", theResourceManager.GetString("TreeNodeLabelEditCaption", theCultureInfo));
@@ -1418,7 +1418,7 @@ namespace ZalveRo {
 
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-			OnIndicateAction(this, CommandType.TreeNodeSelected, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeNodeSelected, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 			OnShowStatusAndProgress(this, true, new EventArgs());
 
 			ExpandTreeNode(e.Node, e);
@@ -1577,7 +1577,7 @@ namespace ZalveRo {
 		private void theTreeView_ItemDrag(object sender, ItemDragEventArgs e) {
 			bool allowEdit = false;
 			theDropNode = (TreeNode)e.Item;
-			if (!IsDiagram((ItemType)theDropNode.ImageIndex)) {
+			if (!IsDiagram((ShapeKind)theDropNode.ImageIndex)) {
 				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 					if (LocalUniverseTableRow.ItemID == theDropNode.Tag.GetHashCode()) {
 						allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
@@ -1647,7 +1647,7 @@ namespace ZalveRo {
 			int SelectedItemID = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 				if (!foundit && (LocalUniverseTableRow.ItemID == SelectedItemID)) {
-					OnFillTable(this, SourceTable.TreeContainer, FillTableType.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
+					OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
 					if (theUniverseTable.theBrowserTableWithSingleUpdatedRecord.Rows.Count == 1) {
 						System.Diagnostics.Trace.Assert(theUniverseTable.theBrowserTableWithSingleUpdatedRecord.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
 						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in theUniverseTable.theBrowserTableWithSingleUpdatedRecord) {
@@ -1760,7 +1760,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void PrepareContextMenu() {
 			if (theTreeView.SelectedNode != null) {
-				bool isClassLike = IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex);
+				bool isClassLike = IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex);
 				theNewAttributeToolStripMenuItem.Enabled = isClassLike;
 				theNewOperationToolStripMenuItem.Enabled = isClassLike;
 				theRelocateToTargetToolStripMenuItem.Enabled = (theLocationFromID != -1);
@@ -1792,81 +1792,81 @@ namespace ZalveRo {
 		}
 
 		private void theNewAttributeToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
-			if (IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ItemType.Attribute, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
+			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ShapeKind.Attribute, e);
 			}
 		}
 
 		private void theNewOperationToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
-			if (IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ItemType.Operation, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
+			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ShapeKind.Operation, e);
 			}
 		}
 
 		private void thePackageToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Package, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Package, e);
 		}
 
 		private void theUseCaseToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.UseCase, e);
+			OnAskForCreateAndPlace(this, ShapeKind.UseCase, e);
 		}
 
 		private void theActorToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Actor, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Actor, e);
 		}
 
 		private void theClassToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Class, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Class, e);
 		}
 
 		private void theNewStateChartDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.StatechartDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.StatechartDiagram, e);
 		}
 
 		private void theNewActivityDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.ActivityDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ActivityDiagram, e);
 		}
 
 		private void theNewDocumentAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Document, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
 		}
 
 		private void theNewURLAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.URL, e);
+			OnAskForCreateAndPlace(this, ShapeKind.URL, e);
 		}
 
 		private void theActionToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Action, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Action, e);
 		}
 
 		private void theActivityToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Activity, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Activity, e);
 		}
 
 		private void theObjectToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Object, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Object, e);
 		}
 
 		private void theStateToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.State, e);
+			OnAskForCreateAndPlace(this, ShapeKind.State, e);
 		}
 
 		private void theSwimlaneToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Swimlane, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Swimlane, e);
 		}
 
 		private void theDocumentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Document, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
 		}
 
 		private void theRequirementToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Requirement, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Requirement, e);
 		}
 
 		private void theURLToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.URL, e);
+			OnAskForCreateAndPlace(this, ShapeKind.URL, e);
 		}
 
 		private void theRenameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1874,21 +1874,21 @@ namespace ZalveRo {
 		}
 
 		private void theNewNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Note, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Note, e);
 		}
 
 		private void theNewTextNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.TextBox, e);
+			OnAskForCreateAndPlace(this, ShapeKind.TextBox, e);
 		}
 		#endregion
 
 		#region Events
-		public delegate void ChangeToHandler(object sender, int inItemID, ItemType inItemType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ItemType inItemType, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inItemType, EventArgs e);
 
 		public event HasElementsHandler HasElements {
 			add { theHasElementsHandler += value; }
@@ -1906,7 +1906,7 @@ namespace ZalveRo {
 			remove { theChangeToHandler -= value; }
 		}
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ItemType inItemType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
 			if (theChangeToHandler != null) {
 				theChangeToHandler(this, inItemID, inItemType, inName, e);
 			}
@@ -1921,7 +1921,7 @@ namespace ZalveRo {
 		/// After the create request, Topic and Package items also lead to an offer of a first
 		/// diagram inside them. Nothing happens when no listener is attached.
 		/// </summary>
-		protected virtual void OnAskForCreateAndPlace(object sender, ItemType inItemType, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inItemType, EventArgs e) {
 			if (theAskForCreateAndPlaceHandler != null) {
 				theAskForCreateAndPlaceHandler(this, inItemType, e);
 				OfferNewDiagram(inItemType, "");
@@ -2086,15 +2086,15 @@ namespace ZalveRo {
 		}
 
 		private void theNewClassDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.ClassDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ClassDiagram, e);
 		}
 
 		private void theNewCollaborationDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.CollaborationDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.CollaborationDiagram, e);
 		}
 
 		private void theNewDeploymentDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.DeploymentDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.DeploymentDiagram, e);
 		}
 
 		/// <summary>
@@ -2102,11 +2102,11 @@ namespace ZalveRo {
 		/// and a missing handler would throw.
 		/// </summary>
 		private void theNewSequenceDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			theAskForCreateAndPlaceHandler(this, ItemType.SequenceDiagram, e);
+			theAskForCreateAndPlaceHandler(this, ShapeKind.SequenceDiagram, e);
 		}
 
 		private void theNewUseCaseDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.UseCaseDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.UseCaseDiagram, e);
 		}
 		#endregion
 
@@ -2150,12 +2150,12 @@ namespace ZalveRo {
 
 		#region Fill Flipper
 		private void theFillFlipperToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.FillFlipper, ItemType.None, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.FillFlipper, ShapeKind.None, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 		#endregion
 
 		private void theModelToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Model, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Model, e);
 		}
 
 		#region Mark Spot
@@ -2182,9 +2182,9 @@ namespace ZalveRo {
 		/// <summary>
 		/// Only Topic and Package items get a new diagram offered.
 		/// </summary>
-		public void OfferNewDiagram(ItemType inItemType, string inName) {
-			if ((inItemType == ItemType.Topic) || (inItemType == ItemType.Package)) {
-				DoOfferNewDiagram(ItemType.ZalveRoDiagram, true, inName);
+		public void OfferNewDiagram(ShapeKind inItemType, string inName) {
+			if ((inItemType == ShapeKind.Topic) || (inItemType == ShapeKind.Package)) {
+				DoOfferNewDiagram(ShapeKind.ZalveRoDiagram, true, inName);
 			}
 		}
 
@@ -2193,14 +2193,14 @@ namespace ZalveRo {
 		/// that diagram type yet. The question is asked only when the name differs from the last
 		/// one asked about, so repeated edits of the same name do not ask twice.
 		/// </summary>
-		private void DoOfferNewDiagram(ItemType inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
+		private void DoOfferNewDiagram(ShapeKind inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
 			bool ok = false;
 			bool answer = true;
 
 			if (inFirstBornOnly) {
 				int SelectedItemID = theTreeView.SelectedNode.Tag.GetHashCode();
 				// This query refills the browser table through the Query source.
-				OnFillTable(this, SourceTable.Query, FillTableType.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
+				OnFillTable(this, SourceTable.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
 				if (theUniverseTable.LastFillResultFor_theBrowserTable == 0) {
 					ok = true;
 				}
@@ -2662,23 +2662,23 @@ namespace ZalveRo {
 		/// Sends the node's full text, including any stereotype prefix, as the search term.
 		/// </summary>
 		private void theGoogleThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.GoogleThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.GoogleThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theYahooThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.YahooThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.YahooThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theEbayThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.EbayThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.EbayThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theAmazonThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.AmazonThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.AmazonThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theMSNThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.MSNThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.MSNThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 		#endregion
 
@@ -2689,17 +2689,17 @@ namespace ZalveRo {
 		/// </summary>
 		private void theTreeView_BeforeCollapse(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeExpand(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeExpand, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeExpand, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 		#endregion Before Events
 
@@ -2711,10 +2711,10 @@ namespace ZalveRo {
 			if (theTreeView.SelectedNode != null) {
 				int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ItemType)theTreeView.SelectedNode.ImageIndex);
+				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ShapeKind)theTreeView.SelectedNode.ImageIndex);
 				theRenameToolStripMenuItem.Enabled = !(theTreeView.SelectedNode == theRecycleBinTreeNode);
 
-				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 			}
 		}
 
@@ -2726,7 +2726,7 @@ namespace ZalveRo {
 
 		#region BPML Events
 		private void theBusinessProcessDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.BusinessProcessDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.BusinessProcessDiagram, e);
 		}
 
 		#region Business Diagrams
@@ -2796,11 +2796,11 @@ namespace ZalveRo {
 		#endregion Learning Diagrams
 
 		private void theZalveRoDiagramDefaultToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.ZalveRoDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ZalveRoDiagram, e);
 		}
 
 		private void theMindMapDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.MindMapDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.MindMapDiagram, e);
 		}
 
 		private void theZalveRoDiagramToolStripMenuItem03_Click(object sender, EventArgs e) {

@@ -94,7 +94,7 @@ namespace ZalveRo
 		/// <summary>
 		/// This passes with every OnFillTable call to say which field set is asking.
 		/// </summary>
-		private ABAABABA4532 FieldSetType = ABAABABA4532.AAAAAAAB4605;
+		private ComponentKind FieldSetType = ComponentKind.AAAAAAAB4605;
 
 		private System.ComponentModel.IContainer	components;
 
