@@ -55,7 +55,7 @@ namespace ZalveRo
 		protected System.Resources.ResourceManager BBABABBB295;
 		protected System.Globalization.CultureInfo BBABABBA296;
 		private NavigatorDataSet.AABABABB1747 theLineListRow;
-		private BBABBABA4644 theTabControl;
+		private DoubleBufferedTabControl theTabControl;
 		private System.Windows.Forms.TabPage theAsLinesTabPage;
 		private System.Windows.Forms.ColumnHeader theLineColumnHeader;
 		private System.Windows.Forms.ListView theLineListView;
@@ -68,7 +68,7 @@ namespace ZalveRo
 			BBABABBB295 = inResourceManager;
 			BBABABBA296 = inCultureInfo;
 			InitializeComponent();
-			theTabControl = new BBABBABA4644();
+			theTabControl = new DoubleBufferedTabControl();
 			theFullClipboardTabPage = new System.Windows.Forms.TabPage();
 			theScratchPad = new System.Windows.Forms.TextBox();
 			theAsLinesTabPage = new System.Windows.Forms.TabPage();

@@ -108,8 +108,8 @@ namespace ZalveRo {
         // it belongs at the top, above the toolstrip
         DesignerTool theDesignerToolBar;
 
-		BBABBABA4644 theDiagramTabControl = new BBABBABA4644();
-		BBABBABA4644 theDesignerTabControl = new BBABBABA4644();
+		DoubleBufferedTabControl theDiagramTabControl = new DoubleBufferedTabControl();
+		DoubleBufferedTabControl theDesignerTabControl = new DoubleBufferedTabControl();
 
         string m_GraphicLocation = "";
 
@@ -681,9 +681,9 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                 theDiagramTabControl.Alignment = TabAlignment.Bottom;
             }
 
-            theDiagramTabControl.AABABBAA210 = System.Drawing.Color.Goldenrod;
-            theDiagramTabControl.AABABABA212 = 90F;
-            theDiagramTabControl.AABABABB211 = System.Drawing.Color.Gold;
+            theDiagramTabControl.myBackgroundColor1 = System.Drawing.Color.Goldenrod;
+            theDiagramTabControl.myBackgroundGradient = 90F;
+            theDiagramTabControl.myBackgroundColor2 = System.Drawing.Color.Gold;
             theDiagramTabControl.Cursor = Cursors.Hand;
             theDiagramTabControl.Visible = true;
             theDiagramTabControl.Enabled = false;

@@ -13,8 +13,8 @@ namespace ZalveRo {
 	public partial class Designer : AAAAAAAA1790 {
 		private System.Windows.Forms.TextBox theDesignerController;
 		private System.Windows.Forms.StatusBar theStatusBar;
-		private ABBAABAB2713 VerticalScrollBar;
-		private BBAABABB4147 HorizontalScrollBar;
+		private VScrollBarML VerticalScrollBar;
+		private HScrollBarML HorizontalScrollBar;
 		private System.Windows.Forms.MenuItem menuItem5;
 		private System.Windows.Forms.StatusBarPanel theStatusBarPanelCovered;
 		private System.Windows.Forms.ProgressBar theProgressBar;
@@ -348,8 +348,8 @@ namespace ZalveRo {
 			base.Dispose(disposing);
 		}
 		private void InitializeComponent() {
-			this.HorizontalScrollBar = new BBAABABB4147();
-			this.VerticalScrollBar = new ABBAABAB2713();
+			this.HorizontalScrollBar = new HScrollBarML();
+			this.VerticalScrollBar = new VScrollBarML();
 			this.menuItem5 = new System.Windows.Forms.MenuItem();
 			this.theDesignerController = new System.Windows.Forms.TextBox();
 			this.theStatusBar = new System.Windows.Forms.StatusBar();

@@ -8,7 +8,7 @@ namespace ZalveRo
     public class FieldCheckBox : Field
     {
         private bool theOriginalValue = false;
-        private FlatCheckBox theControl;
+        private CheckBoxButton theControl;
         private System.ComponentModel.IContainer components = null;
 
         public FieldCheckBox()
@@ -36,7 +36,7 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.theControl = new ZalveRo.FlatCheckBox();
+            this.theControl = new ZalveRo.CheckBoxButton();
             this.SuspendLayout();
             // 
             // theLinkLabel

@@ -42,8 +42,8 @@ namespace ZalveRo
 		private Button theClearButton = new Button(); 
 		private Button theSourceFromButton = new Button(); 
 		private Button theSaveSelectedPortionAsJPEGButton = new Button(); 
-		private StyledCheckBox theHideZalveRoCheckBox; 
-		private StyledCheckBox theGenerateNameCheckBox; 
+		private CheckBoxButton theHideZalveRoCheckBox; 
+		private CheckBoxButton theGenerateNameCheckBox; 
 		private GradientGroupBox theCreateGroupBox;
 		private TabControl theTabControl; 
 		private TabPage theSourceImagePage;
@@ -97,8 +97,8 @@ namespace ZalveRo
 			// InitializeComponent is empty, so every child control is created here, before the
 			// Initialize methods below set them up.
 			InitializeComponent();
-			theHideZalveRoCheckBox = new StyledCheckBox();
-			theGenerateNameCheckBox = new StyledCheckBox();
+			theHideZalveRoCheckBox = new CheckBoxButton();
+			theGenerateNameCheckBox = new CheckBoxButton();
 			theSourceGroupBox = new GradientGroupBox();
 			theSourceFromComboBox = new ComboBox();
 			thePortionGroupBox = new GradientGroupBox();

@@ -22,7 +22,7 @@ namespace ZalveRo
 	
 		private LoaderBottom     theLoaderBottom;
 		private LoaderTop        theLoaderTop;
-		private GradientSplitter theSplitter;
+		private Splitter theSplitter;
 	
 		private System.ComponentModel.Container components = null;
 		///////////////////////////////////////////////////////////////////
@@ -232,9 +232,9 @@ namespace ZalveRo
 		/// </summary>
 		private void HandleSplitter() 
 		{
-			theSplitter = new GradientSplitter();
-			theSplitter.ColorFrom = System.Drawing.Color.OrangeRed;
-			theSplitter.ColorTo = System.Drawing.Color.Orange;
+			theSplitter = new Splitter();
+			theSplitter.StartColor = System.Drawing.Color.OrangeRed;
+			theSplitter.EndColor = System.Drawing.Color.Orange;
 			theSplitter.GradientAngle = 30f;
 			theSplitter.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			theSplitter.Dock = System.Windows.Forms.DockStyle.Top;

@@ -48,7 +48,7 @@ namespace ZalveRo {
 		public TabPage theListTabPage = new TabPage();
 		public TabPage theSenderTabPage = new TabPage();
 		public TabPage thePainterTabPage = new TabPage();
-		public CustomTabControl theTabControl;
+		public DoubleBufferedTabControl theTabControl;
 		private Button theLoadPartModelButton = new Button();
 		private Button theLoadEntireModelButton = new Button();
 		private Button theLoadPartThenAllButton = new Button();
@@ -93,7 +93,7 @@ namespace ZalveRo {
 
 			components = new Container();
 			theImageList = new ImageList(components);
-			theTabControl = new CustomTabControl();
+			theTabControl = new DoubleBufferedTabControl();
 			theSplitter = new Splitter();
 			theStatusBar = new StatusBar();
 			theProgressBar = new ProgressBar();

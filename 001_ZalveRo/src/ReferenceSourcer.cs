@@ -16,10 +16,10 @@ namespace ZalveRo
 		private ExpanderDataGrid theDataGrid;
 		private tReferenceSetDataSet thetReferenceSetDataSet;
 		private tReferenceSetDataSet.tReferenceSetRow theReferenceRow;
-		private PaintedGroupBox theGroupBox;
+		private GradientGroupBox theGroupBox;
 		private System.Windows.Forms.Button theClearButton;
 		private System.Windows.Forms.Button theOpenFileButton;
-		private PaintedGroupBox theCreateGroupBox;
+		private GradientGroupBox theCreateGroupBox;
 		private System.Windows.Forms.Button theSaveFileButton;
 		private System.Windows.Forms.Button theNewReferencesButton;
 		private System.Windows.Forms.Button theAutoSizeButton;
@@ -87,11 +87,11 @@ namespace ZalveRo
 		{
 			this.theDataGrid = new ExpanderDataGrid();
 			this.thetReferenceSetDataSet = new tReferenceSetDataSet();
-			this.theGroupBox = new PaintedGroupBox();
+			this.theGroupBox = new GradientGroupBox();
 			this.theAutoSizeButton = new System.Windows.Forms.Button();
 			this.theClearButton = new System.Windows.Forms.Button();
 			this.theOpenFileButton = new System.Windows.Forms.Button();
-			this.theCreateGroupBox = new PaintedGroupBox();
+			this.theCreateGroupBox = new GradientGroupBox();
 			this.theSaveFileButton = new System.Windows.Forms.Button();
 			this.theNewReferencesButton = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.theDataGrid)).BeginInit();

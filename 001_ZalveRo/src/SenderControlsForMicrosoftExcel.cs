@@ -20,12 +20,12 @@ namespace ZalveRo
 
 		private System.Windows.Forms.Button theSendFlipperToMicrosoftExcelButton = new System.Windows.Forms.Button ();
 		private System.Windows.Forms.Button theSendDiagramToMicrosoftExcelButton = new System.Windows.Forms.Button ();
-		private GroupBox2 theMatrixSpreadsheetGroupBox = new GroupBox2 ();
+		private GradientGroupBox theMatrixSpreadsheetGroupBox = new GradientGroupBox ();
 		private System.Windows.Forms.Button theCreateMatrixButton = new System.Windows.Forms.Button ();
-		private CheckBox2 theHyperlinkinMSExcel = new CheckBox2 ();
+		private CheckBoxButton theHyperlinkinMSExcel = new CheckBoxButton ();
 		private System.Windows.Forms.ComboBox RotateComboBox = new System.Windows.Forms.ComboBox ();
-		private CheckBox2 theIncludeDocumentationForColumn = new CheckBox2 ();
-		private CheckBox2 theIncludeDocumentationForRows = new CheckBox2 ();
+		private CheckBoxButton theIncludeDocumentationForColumn = new CheckBoxButton ();
+		private CheckBoxButton theIncludeDocumentationForRows = new CheckBoxButton ();
 
 		private System.ComponentModel.Container components = null;
 

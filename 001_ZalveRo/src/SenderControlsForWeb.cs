@@ -28,23 +28,23 @@ namespace ZalveRo
 		private System.ComponentModel.IContainer components;
 
 		private System.Windows.Forms.Button theExtractToWebButton = new Button();
-		private CheckBoxEx theIncludeHyperlinksWithinDocumentation = new CheckBoxEx();
-		private CheckBoxEx theIncludeToolbar = new CheckBoxEx();
-		private CheckBoxEx theIncludeOnlyItemsWithDocumentationInTables = new CheckBoxEx();
-		private CheckBoxEx theTablesWithColumns = new CheckBoxEx();
-		private CheckBoxEx theIncludeAppearsWithinTables = new CheckBoxEx();
-		private CheckBoxEx theIncludeLinksFromAnToTables = new CheckBoxEx();
-		private CheckBoxEx theMakeSnapShot = new CheckBoxEx();
-		private CheckBoxEx theOpenShapeSnapShot = new CheckBoxEx();
-		private CheckBoxEx theOpenWebSite = new CheckBoxEx();
+		private CheckBoxButton theIncludeHyperlinksWithinDocumentation = new CheckBoxButton();
+		private CheckBoxButton theIncludeToolbar = new CheckBoxButton();
+		private CheckBoxButton theIncludeOnlyItemsWithDocumentationInTables = new CheckBoxButton();
+		private CheckBoxButton theTablesWithColumns = new CheckBoxButton();
+		private CheckBoxButton theIncludeAppearsWithinTables = new CheckBoxButton();
+		private CheckBoxButton theIncludeLinksFromAnToTables = new CheckBoxButton();
+		private CheckBoxButton theMakeSnapShot = new CheckBoxButton();
+		private CheckBoxButton theOpenShapeSnapShot = new CheckBoxButton();
+		private CheckBoxButton theOpenWebSite = new CheckBoxButton();
 		private System.Windows.Forms.FolderBrowserDialog theSendToLaunchPointFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
-		private GroupBoxEx theShapeSnapShotGroupBox = new GroupBoxEx();
-		private GroupBoxEx theWebSettingsGroupBox = new GroupBoxEx();
-		private LabelEx theEmailAddressForCommentsLabel = new LabelEx();
-		private LabelEx theOnEveryPageAtBottomLabel = new LabelEx();
-		private LabelEx theOnEveryPageAtTopLabel = new LabelEx();
-		private LabelEx theShapeSnapShotFileNameLabel = new LabelEx();
-		private LabelEx theShapeSnapShotTitleLabel = new LabelEx();
+		private GradientGroupBox theShapeSnapShotGroupBox = new GradientGroupBox();
+		private GradientGroupBox theWebSettingsGroupBox = new GradientGroupBox();
+		private TextLabel theEmailAddressForCommentsLabel = new TextLabel();
+		private TextLabel theOnEveryPageAtBottomLabel = new TextLabel();
+		private TextLabel theOnEveryPageAtTopLabel = new TextLabel();
+		private TextLabel theShapeSnapShotFileNameLabel = new TextLabel();
+		private TextLabel theShapeSnapShotTitleLabel = new TextLabel();
 		private System.Windows.Forms.LinkLabel theSendToLinkLabel = new System.Windows.Forms.LinkLabel();
 		private System.Windows.Forms.TextBox theSendToLaunchPoint = new System.Windows.Forms.TextBox();
 		private System.Windows.Forms.TextBox theCommentToEmailAccount = new System.Windows.Forms.TextBox();
@@ -496,9 +496,9 @@ namespace ZalveRo
 			theShapeSnapShotGroupBox.TabIndex = 16;
 			theShapeSnapShotGroupBox.TabStop = false;
 			theShapeSnapShotGroupBox.Text = _ResourceManager.GetString("theShapeSnapShotGroupBoxTextHover", _CultureInfo);
-			theShapeSnapShotGroupBox.gradientColorStart = Color.Gainsboro;
-			theShapeSnapShotGroupBox.gradientColorEnd = Color.Ivory;
-			theShapeSnapShotGroupBox.gradientAngle = 90f;
+			theShapeSnapShotGroupBox.GradientStartColor = Color.Gainsboro;
+			theShapeSnapShotGroupBox.GradientEndColor = Color.Ivory;
+			theShapeSnapShotGroupBox.GradientAngle = 90f;
 			theShapeSnapShotGroupBox.GradientAttributesEnabled = true;
 			// The group box starts collapsed to a 16-pixel strip showing the hover caption. Its
 			// hover handler opens it to the full 160 pixels. Nothing shown here collapses it
@@ -537,9 +537,9 @@ namespace ZalveRo
 			theWebSettingsGroupBox.TabIndex = 17;
 			theWebSettingsGroupBox.TabStop = false;
 			theWebSettingsGroupBox.Text = _ResourceManager.GetString("theWebSettingsGroupBoxTextHover", _CultureInfo);
-			theWebSettingsGroupBox.gradientColorStart = Color.Gainsboro;
-			theWebSettingsGroupBox.gradientColorEnd = Color.Ivory;
-			theWebSettingsGroupBox.gradientAngle = 90f;
+			theWebSettingsGroupBox.GradientStartColor = Color.Gainsboro;
+			theWebSettingsGroupBox.GradientEndColor = Color.Ivory;
+			theWebSettingsGroupBox.GradientAngle = 90f;
 			theWebSettingsGroupBox.GradientAttributesEnabled = true;
 			this.theWebSettingsGroupBox.MouseHover += new System.EventHandler(this.theWebSettingsGroupBox_MouseHover);
 			// This is collapsed the same way as the snapshot box. The hover handler restores it to
