@@ -57,7 +57,7 @@ namespace ZalveRo
 			{
 					//	tProgress
 				case BABBBAAA4166.BAAABABA4212:
-					BBABAAAA302.ABABBABB5539 = inSendTableInstruction.ABABBABB5539;
+					currentRecord.ABABBABB5539 = inSendTableInstruction.ABABBABB5539;
 					break;
 			}
 

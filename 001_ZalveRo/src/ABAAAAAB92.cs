@@ -360,9 +360,9 @@ namespace ZalveRo {
     }
     #endregion
 
-    protected System.Configuration.AppSettingsReader BBABBAAA294;
-    protected System.Resources.ResourceManager BBABABBB295;
-    protected System.Globalization.CultureInfo BBABABBA296;
+    protected System.Configuration.AppSettingsReader appSettingsReader;
+    protected System.Resources.ResourceManager resourceManager;
+    protected System.Globalization.CultureInfo cultureInfo;
     public int BBABBAAB2597;
     protected BBBBBAAB5893 BBABAAAB301 = new BBBBBAAB5893();
 
@@ -379,7 +379,7 @@ namespace ZalveRo {
   }
   
 
-  public class ABAABABB4019: BBABBAAB293 {
+  public class ABAABABB4019: ConsumerUserControl {
     public delegate void ABAAAABB4027(object sender, int inItemID, EventArgs e);
     public delegate void ABAAAABA4028(object sender, int inItemIDofDiagram, EventArgs e);
 

@@ -106,7 +106,7 @@ namespace ZalveRo
 					break;
 
 				case BABBBAAA4166.ABBABBBB4239:
-					BBABAAAA302.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
+					currentRecord.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
 					break;
 			}
 		}
@@ -143,21 +143,21 @@ namespace ZalveRo
 						+ inRunCommandInstruction.BABAAABA92.Trim().Replace( "'", "''" )
 						+ "' " 
 						+ "WHERE (ItemID = " + inRunCommandInstruction.BABBAAAB2893.ToString().Trim() + ")";
-					BABABAAB2645.BBAABBBA304( this.BAABABAA362, command );
+					BABABAAB2645.RunCommand( this.BAABABAA362, command );
 					break;
 
 				case 1://   "SetParentItemID":
 					command.CommandText = "UPDATE tItem SET ParentItemID = " 
 												+ inRunCommandInstruction.AAAAABBA5624.ToString().Trim() + " "
 												+ "WHERE (ItemID = " + inRunCommandInstruction.BABBAAAB2893.ToString().Trim() + ")";
-					BABABAAB2645.BBAABBBA304( this.BAABABAA362, command );
+					BABABAAB2645.RunCommand( this.BAABABAA362, command );
 					break;
 
 				case 3://   "SetStereotypeID":
 					command.CommandText = "UPDATE tItem SET StereotypeID = " 
 												+ inRunCommandInstruction.AAAAABAB5625.ToString().Trim() + " "
 												+ "WHERE (ItemID = " + inRunCommandInstruction.BABBAAAB2893.ToString().Trim() + ")";
-					BABABAAB2645.BBAABBBA304( this.BAABABAA362, command );
+					BABABAAB2645.RunCommand( this.BAABABAA362, command );
 					break;
 
 				case 0:

@@ -57,7 +57,7 @@ namespace ZalveRo
 			{
 					//	tRequirements
 				case BABBBAAA4166.BAAABAAB4213:
-					BBABAAAA302.ABABBABA5540 = inSendTableInstruction.ABABBABA5540;
+					currentRecord.ABABBABA5540 = inSendTableInstruction.ABABBABA5540;
 					break;
 			}
 		}

@@ -55,7 +55,7 @@ namespace ZalveRo
 			{
 					//	tInformationFlow
 				case BABBBAAA4166.BAAAAAAB4221:
-					BBABAAAA302.ABABAAAB5549 = inSendTableInstruction.ABABAAAB5549;
+					currentRecord.ABABAAAB5549 = inSendTableInstruction.ABABAAAB5549;
 					break;
 			}
 		}

@@ -59,7 +59,7 @@ namespace ZalveRo
                 case ZalveRo.BABBBAAA4166.BAAABAAA4214: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    BBABAAAA302.ABABBAAB5541 = inSendTableInstruction.ABABBAAB5541 ;
+                    currentRecord.ABABBAAB5541 = inSendTableInstruction.ABABBAAB5541 ;
                     break;
                 }
             }

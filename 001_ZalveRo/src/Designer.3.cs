@@ -274,42 +274,42 @@ namespace ZalveRo
                // Each colour preset makes four calls. There are two calls for each of two targets,
                // and within each pair the last argument is false and then true. Keep this order
                // and pairing when adding presets.
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 192, 192, 0, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 255, 128, true, true);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 192, 192, 0, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 255, 128, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 192, 192, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 255, 128, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 192, 192, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 255, 128, true, true);
                break;
             case CommandType.AAABBAAB4837:
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 0, 128, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 128, 255, true, true);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 0, 128, 255, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 171, 222, 252, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 0, 128, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 128, 255, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 0, 128, 255, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 171, 222, 252, true, true);
                break;
             case CommandType.AAABBAAA4838:
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 138, 0, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 230, 0, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 138, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 230, 0, true, true);
                // This preset uses a different first argument for its second target, taking its
                // values from the named LimeGreen and YellowGreen colours.
-               BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.LimeGreen.R, System.Drawing.Color.LimeGreen.G, System.Drawing.Color.LimeGreen.B, true, false);
-               BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.YellowGreen.R, System.Drawing.Color.YellowGreen.G, System.Drawing.Color.YellowGreen.B, true, true);
+               BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.LimeGreen.R, System.Drawing.Color.LimeGreen.G, System.Drawing.Color.LimeGreen.B, true, false);
+               BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.YellowGreen.R, System.Drawing.Color.YellowGreen.G, System.Drawing.Color.YellowGreen.B, true, true);
                break;
             case CommandType.AAABABBB4839:
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 0, 160, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 128, 128, 255, true, true);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 128, 128, 255, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 217, 217, 255, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 0, 160, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 128, 128, 255, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 128, 128, 255, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 217, 217, 255, true, true);
                break;
             case CommandType.AAABABBA4840:
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 128, 64, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 255, 0, true, true);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 128, 0, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 188, 121, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 128, 64, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 255, 0, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 128, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 188, 121, true, true);
                break;
             case CommandType.AAABABAB4841:
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 128, 128, 128, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 192, 192, 192, true, true);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 192, 192, 192, true, false);
-               BABABBBA2384(BBBABBBB5647.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 223, 223, 223, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 128, 128, 128, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 192, 192, 192, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 192, 192, 192, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 223, 223, 223, true, true);
                break;
             case CommandType.AAABABAA4842:
                // 128 and 255 are the only two fixed values offered here.
@@ -377,7 +377,7 @@ namespace ZalveRo
             case CommandType.AAAABABA4852:
                // Every row in the table is handled first, and the update below then runs once
                // rather than once per row.
-               foreach (tDiagramItemDataSet.BABABAAB1621 r in BBABAAAA302.AAAABBAA4082)
+               foreach (tDiagramItemDataSet.BABABAAB1621 r in currentRecord.AAAABBAA4082)
                BBAAAABA2364(r);
                ABAAAABB699();
                break;
@@ -431,67 +431,67 @@ namespace ZalveRo
                // inString holds a packed ARGB integer in decimal. Color.FromArgb splits it into
                // bytes, so "-16777216" (0xFF000000) gives A=255, R=0, G=0, B=0. A non-numeric
                // string throws FormatException.
-               BABABBBA2384(BBBABBBB5647.BAAAAAAA5648, BAAABBBB5231.BAAABBAA5234, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAA5234, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABBBBBBB4991:
-               BABABBBA2384(BBBABBBB5647.BAAAAAAA5648, BAAABBBB5231.BAAABBBA5232, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBBA5232, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABBBBBBA4992:
-               BABABBBA2384(BBBABBBB5647.BAAAAAAA5648, BAAABBBB5231.BAAABBAB5233, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAB5233, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABABAABB5035:
                // inX chooses which of three targets receives the colour (1, 2 or 3). Any other
                // value does nothing.
                if (inX == 1)
                {
-                  BABABBBA2384(BBBABBBB5647.BAAAAAAA5648, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                  BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(BBBABBBB5647.BAAAAAAA5648, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(BBBABBBB5647.BAAAAAAA5648, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                }
                break;
             case CommandType.ABABAABA5036:
                if (inX == 1)
                {
-                  BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                  BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                }
                break;
             case CommandType.ABABAAAB5037:
                if (inX == 1)
                {
-                  BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                  BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(BBBABBBB5647.BBAAABBB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                   }
                }
                break;

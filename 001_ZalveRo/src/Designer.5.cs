@@ -64,14 +64,14 @@ namespace ZalveRo
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.ABBBBBBA5504.Count > 0)
+				if (currentRecord.ABBBBBBA5504.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
 					DesignerDataSet.DiagramItemsForDataTable TheParentItems = new DesignerDataSet.DiagramItemsForDataTable();
 					DesignerDataSet.ABBAAABB5787 TheNewRowxx;
 					// The copy holds only two values per row: the diagram item that becomes the
 					// parent and the diagram that item sits on.
-					foreach (tDiagramItemDataSet.BABABAAB1621 TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
+					foreach (tDiagramItemDataSet.BABABAAB1621 TheDiagramItemRow in currentRecord.ABBBBBBA5504)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
 						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.ABAAABBA184;
@@ -215,7 +215,7 @@ namespace ZalveRo
 				TheRow.BABAABBA1624 = inToDiagramItemID;
 				BBBBABBA1800++;
 			}
-			else if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
+			else if ((ABBAABBB2199 == BABABBAA1362.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				// A link is being drawn between two diagram items: place it where the mouse was
 				TheRow.BABAABAA1626 = true;
@@ -375,7 +375,7 @@ namespace ZalveRo
 
 			// For a link drawn with the mouse, the points start at the placed position, so this
 			// test must stay the same as the one that set X and Y above.
-			if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
+			if ((ABBAABBB2199 == BABABBAA1362.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				TheRow.ABAABBAB1713 = TheRow.X;
 				TheRow.ABAABBAA1714 = TheRow.Y;
@@ -451,7 +451,7 @@ namespace ZalveRo
 			{
 				int NumberOfItemsOnCurrentDiagram = 0;
 
-				foreach (tDiagramItemDataSet.BABABAAB1621 TheItemRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.BABABAAB1621 TheItemRow in currentRecord.AAAABBAA4082)
 				{
 					if (!TheItemRow.ABAAABBB183 && (TheItemRow.ABAAABBA184 != TheRow.ABAAABBA184))
 					{
@@ -513,7 +513,7 @@ namespace ZalveRo
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
 			// The working table and the saved table become the same object from here on.
-			BBABAAAA302.AAAABBAA4082 = BBABAAAB301.AAAABBAA4082;
+			currentRecord.AAAABBAA4082 = BBABAAAB301.AAAABBAA4082;
 
 			ABABBAAA2214++;
 			BBBBABAB1801++;
@@ -526,7 +526,7 @@ namespace ZalveRo
 
 			TheRow.ABBAABAA1690 = false;
 
-			OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Count, false, new EventArgs());
+			OnDiagramHasItems(this, currentRecord.AAAABBAA4082.Count, false, new EventArgs());
 
 			//
 			// Take all the attributes and operations of the element and draw them on the diagram...
@@ -543,11 +543,11 @@ namespace ZalveRo
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.ABBBBBBB5503.Count > 0)
+				if (currentRecord.ABBBBBBB5503.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
 					short ChildOperationCounter = 0;
-					foreach (tItemDataSet.BBABBABA3876 TheItemRow in BBABAAAA302.ABBBBBBB5503)
+					foreach (tItemDataSet.BBABBABA3876 TheItemRow in currentRecord.ABBBBBBB5503)
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
@@ -607,7 +607,7 @@ namespace ZalveRo
 		///</summary>
 		void AcquireLink_Start(ShapeKind AcquireLinkStartItemTypeID)
 		{
-			ABBAABBB2199 = SelectionTypes.BABABABA1364;
+			ABBAABBB2199 = BABABBAA1362.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
 
 			// LINES: Clear out the last acquired relation information
@@ -641,7 +641,7 @@ namespace ZalveRo
 		void AcquireLink_Reset()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = SelectionTypes.BABABABB1363;
+			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABAABBBA2224 = 0;
 			ABAABBAB2225 = 0;
 			ABAABBAA2226 = 0;
@@ -655,7 +655,7 @@ namespace ZalveRo
 		void AcquireLink_ResetItem()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = SelectionTypes.BABABABB1363;
+			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABAABABA2228 = 0;
 			ABAABAAB2229 = 0;
 			ABAABAAA2230 = ShapeKind.BAAAABBA2424;
@@ -667,7 +667,7 @@ namespace ZalveRo
 		void AcquireLink_ResetPointToPoint()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = SelectionTypes.BABABABB1363;
+			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABABAABB2219 = 0;
 			ABABAABA2220 = 0;
 			ABABAAAB2221 = 0;
@@ -683,7 +683,7 @@ namespace ZalveRo
 		{
 			// The line counter must already be zero here, or the assert fires before it is
 			// cleared.
-			BBABAAAA302.AAAABBAA4082.Clear();
+			currentRecord.AAAABBAA4082.Clear();
 			BABBBBAB2369();
 			Trace.Assert(BBBBABBA1800 == 0, "Number of lines is not zero.", "");
 			// The placement start goes back to 100, 100, and every counter returns to zero.
@@ -705,9 +705,9 @@ namespace ZalveRo
 			bool thePleaseSaveIndicator = ABBBAABB2187 || ABBBAABA2188;
 			if (!thePleaseSaveIndicator)
 			{
-				if (BBABAAAA302.AAAABBAA4082 != null)
+				if (currentRecord.AAAABBAA4082 != null)
 				{
-					foreach (tDiagramItemDataSet.BABABAAB1621 TheRow in BBABAAAA302.AAAABBAA4082)
+					foreach (tDiagramItemDataSet.BABABAAB1621 TheRow in currentRecord.AAAABBAA4082)
 					{
 						if (!thePleaseSaveIndicator && TheRow.ABBAABAA1690)
 						{
@@ -730,7 +730,7 @@ namespace ZalveRo
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
-				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.BAAAAAAA5502)
+				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in currentRecord.BAAAAAAA5502)
 				{
 					theProfileRow = TheProfileRow;
 				}
@@ -840,7 +840,7 @@ namespace ZalveRo
 		void SaveDiagramIfNeeded()
 		{
 			// A save needs all three: items on the diagram, a change, and a current diagram.
-			if ((BBABAAAA302.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
+			if ((currentRecord.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
 			{
 				BBBAAABB2331(false);
 			}
@@ -897,9 +897,9 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
-			Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
+			Trace.Assert(currentRecord.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
-			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in BBABAAAA302.ABABAABB4523)
+			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in currentRecord.ABABAABB4523)
 			{
 				ABABBABA2212 = (float)TheDiagramRow.ABABBABA2212;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;
@@ -917,8 +917,8 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
-			Trace.Assert(BBABAAAA302.AAAABBAA4082.Rows.Count == BBABAAAA302.AAAABABB4083.Rows.Count
-				, BBABAAAA302.AAAABBAA4082.Rows.Count.ToString() + " != " + BBABAAAA302.AAAABABB4083.Rows.Count.ToString()
+			Trace.Assert(currentRecord.AAAABBAA4082.Rows.Count == currentRecord.AAAABABB4083.Rows.Count
+				, currentRecord.AAAABBAA4082.Rows.Count.ToString() + " != " + currentRecord.AAAABABB4083.Rows.Count.ToString()
 				, "This should not happen");
 			BABBBBAA2370();
 			if (BBBBABAB1801 > 0)

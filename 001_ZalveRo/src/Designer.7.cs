@@ -46,7 +46,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
             /// </summary>
             private void ReloadStereotypeView()
             {
-                BBABAAAA302.ABBBABBA5512.Clear();
+                currentRecord.ABBBABBA5512.Clear();
                 OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
             }
 
@@ -68,7 +68,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 
 	// We have to re-build the combo box list, in case a language-switch
 	// assignment has occured while the designer wasn't in focus.
-	if (BBABAAAA302.ABBBABBA5512 != null) ReloadStereotypeView();
+	if (currentRecord.ABBBABBA5512 != null) ReloadStereotypeView();
 
 	// A full export or copy first acts on the current selection so that nothing is drawn as
 	// selected.
@@ -95,7 +95,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		BABBBBBB2367(); // Center things between the partner box...
 
 		vDiagramItemHelperDataSet.BBBABABB19 FoundRow;
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 		{
 			// Only rows shown on the design and not references are laid out. The item currently
 			// being drawn as a selection box is skipped.
@@ -131,7 +131,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 			AAABAABA2284.Text = BAABAAAB2157;
 			ABABAAAB2221 = 0;
 			ABABAAAA2222 = 0;
-			foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 			{
 				tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 				if (AABAAABA220.BBBBABAA266((ShapeKind) tempHelperRow.BBBAABBA24)) 
@@ -155,8 +155,8 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 	ABABBBBB2207 = // Put it in the picture box...
 		BABAABBB2135.BBBABAAB4117(
 		this.BABAAABA2140, 
-		BBABAAAA302.AAAABBAA4082, 
-		BBABAAAA302.AAAABABB4083,
+		currentRecord.AAAABBAA4082, 
+		currentRecord.AAAABABB4083,
 		SelectedOnly, // Only draw selected objects
 		ScreenDisplay, // Screen Display is separate from file writing
 		SaveToFile, // Are we saving to a file
@@ -250,7 +250,7 @@ private void BBAAABAB2361() // draw a box around item selected...
 	ABAAABBB2231 = 0;
 	ABAAABBA2232 = 0; // First Item...
 	vDiagramItemHelperDataSet.BBBABABB19 tempHelperRow;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 
@@ -279,7 +279,7 @@ if (ABAABBBA2224 != 0)
 	ABAABBAB2225 = 0;
 	ABAABABB2227 = 0;
 	vDiagramItemHelperDataSet.BBBABABB19 tempHelperRow;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 		if (!(tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 // Skip UI-only
@@ -346,7 +346,7 @@ private void BBAAAABB2363()
 		} // else YAtFirstClick
 		// ****** Determine if item should be selected (dragged-over)
 		vDiagramItemHelperDataSet.BBBABABB19 tempHelperRow;
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 		{
 			tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			// Only items not yet selected are tested, so an item selected before the drag is never
@@ -467,7 +467,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.BABABAAB1621 theRow)
 	{
 		// Only the first helper row owned by this item is examined, because of the break. Its name
 		// replaces the label only if it is longer.
-		foreach (vDiagramItemHelperDataSet.BBBABABB19 AssItrRow in BBABAAAA302.AAAABABB4083) 
+		foreach (vDiagramItemHelperDataSet.BBBABABB19 AssItrRow in currentRecord.AAAABABB4083) 
 		{
 			if (AssItrRow.BBBAABBB23 == theRow.BBBABAAA22) 
 			{
@@ -544,7 +544,7 @@ private void BBAAAAAA2366(tDiagramItemDataSet.BABABAAB1621 theRow)
 		{
 			theRow.ABBABBBB1679 = 0;
 			theRow.ABBABBBA1680 = 0;
-			foreach (tDiagramItemDataSet.BABABAAB1621 GroupAssociate in BBABAAAA302.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.BABABAAB1621 GroupAssociate in currentRecord.AAAABBAA4082) 
 			{
 				if (GroupAssociate.BABAABAB1625 == theRow.ABAAABBA184) 
 				{
@@ -581,7 +581,7 @@ private void BABBBBBB2367()
 {
 // Recomputes the dimensions and the center points of the items.
 	int NewLocation = 0;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 	{
 		if (!itrRow.BABAABAA1626) 
 		{
@@ -634,7 +634,7 @@ theHelperRow.BBABBBBA32 = theLine.ABAABBAA1714;
 theHelperRow.BBABBBAA34 = theLine.ABAABABA1716;
 theHelperRow.BBABBABB35 = theLine.ABAABAAB1717;
 
-foreach (tDiagramItemDataSet.BABABAAB1621 FindObjectItrRow in BBABAAAA302.AAAABBAA4082) 
+foreach (tDiagramItemDataSet.BABABAAB1621 FindObjectItrRow in currentRecord.AAAABBAA4082) 
 {
     // The line stores both end items by id. Each end is filled only once, and the loop stops when
     // both have been found.
@@ -814,7 +814,7 @@ private void BABBBBAB2369 ()
 {
 // Counts the rows flagged for display on the design.
 	BBBBABBA1800 = 0;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 	{
 		if (itrRow.BABAABAA1626) 
 		{
@@ -831,7 +831,7 @@ private void BABBBBAA2370()
 // *******************
 	BBBBABAB1801 = 0;
 	BBBBABAA1802 = 0;
-	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082)
+	foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082)
 	{
 		if (!itrRow.BABAABAA1626) 
 		{
@@ -863,9 +863,9 @@ else
 {
 	AABBBBAA2242 = 0;
 	AABBBABB2243 = 0;
-	if (BBABAAAA302.AAAABBAA4082 != null) 
+	if (currentRecord.AAAABBAA4082 != null) 
 	{
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 		{
 			// Only visible items, as well.
 			if (!itrRow.ABAAABBB183 && (!itrRow.BABAABAA1626 || itrRow.BABAABAA1626 && itrRow.ABBABABA1684)) 
@@ -947,7 +947,7 @@ if (ABABBBBA2208)
 	int ZMovedAmount = (int)((AABAAABB2267 - BABAAABB2139) / ABABBABA2212);
 	if (!(XMovedAmount == 0 & YMovedAmount == 0 & ZMovedAmount == 0)) 
 	{
-		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.BABABAAB1621 itrRow in currentRecord.AAAABBAA4082) 
 		{
 			vDiagramItemHelperDataSet.BBBABABB19 HelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			if (HelperRow.BBABBAAB37 == 1) 

@@ -36,7 +36,7 @@ namespace ZalveRo
             {
                 // BABAAAAB2141 is set before DrawOn, so the draw sees it on this pass.
                 BABAAAAB2141 = true;
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
         private void HorizontalScrollBar_ValueChanged(object sender, System.EventArgs e)
@@ -53,7 +53,7 @@ namespace ZalveRo
             if ((ABBABBAB2193))
             {
                 BABAAAAB2141 = true;
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -94,7 +94,7 @@ namespace ZalveRo
             {
 
 
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 
             }
 
@@ -156,7 +156,7 @@ namespace ZalveRo
 
             if (!(ABBBAABB2187 == false))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
 
 
@@ -209,7 +209,7 @@ namespace ZalveRo
         /// When items are selected, the user is asked whether to use the selection or the whole
         /// diagram. A "No" answer, or having nothing selected, leaves AllSelection false.
         /// </summary>
-        public void RenderDiagramAs(RenderAs inRenderAs)
+        public void RenderDiagramAs(BBAAABAA4666 inRenderAs)
         {
             bool AllSelection = false;
 
@@ -235,7 +235,7 @@ namespace ZalveRo
         /// Like RenderDiagramAs, but asks DrawOn for a report as well. Afterwards it either raises
         /// a bubble message or shows a message box, depending on the profile setting.
         /// </summary>
-        public void RenderDiagramAsWithReport(RenderAs inRenderAs)
+        public void RenderDiagramAsWithReport(BBAAABAA4666 inRenderAs)
         {
             bool AllSelection = false;
 
@@ -414,7 +414,7 @@ namespace ZalveRo
 
 
                 }
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
         /// <summary>
@@ -431,13 +431,13 @@ namespace ZalveRo
         /// inTo picks between the gradient end ("Extra"/"To") fields and the start fields. The
         /// colour type is set either way.
         /// </summary>
-        private void SetSelectedColour(ColourFillType inColourFillType, ColorType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inRender, bool inTo)
+        private void SetSelectedColour(ColourFillType inColourFillType, BAAABBBB5231 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inRender, bool inTo)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case ColorType.Outline:
+                case BAAABBBB5231.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -474,7 +474,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Lines:
+                case BAAABBBB5231.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -506,7 +506,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Fill:
+                case BAAABBBB5231.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -547,7 +547,7 @@ namespace ZalveRo
             // never cleared here, a value left from an earlier edit also counts.
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
 
 
@@ -556,13 +556,13 @@ namespace ZalveRo
         /// Sets the gradient angle for one part (outline, lines or fill) of each selected item.
         /// Other colour types leave the items unchanged.
         /// </summary>
-        private void SetSelectedColourAngle(ColorType inColorType, short inAngle, bool inRender)
+        private void SetSelectedColourAngle(BAAABBBB5231 inColorType, short inAngle, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case ColorType.Outline:
+                case BAAABBBB5231.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -578,7 +578,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Lines:
+                case BAAABBBB5231.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -594,7 +594,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Fill:
+                case BAAABBBB5231.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -616,19 +616,19 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
         /// <summary>
         /// Setting a zoom factor also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void SetSelectedZoomFactor(ColorType inColorType, byte inZoomFactor, bool inRender)
+        private void SetSelectedZoomFactor(BAAABBBB5231 inColorType, byte inZoomFactor, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case ColorType.Outline:
+                case BAAABBBB5231.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -646,7 +646,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Lines:
+                case BAAABBBB5231.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -664,7 +664,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Fill:
+                case BAAABBBB5231.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -690,7 +690,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
 
 
@@ -700,13 +700,13 @@ namespace ZalveRo
         /// <summary>
         /// Setting a wrap mode also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void SetSelectedWrapMode(ColorType inColorType, byte inWrapMode, bool inRender)
+        private void SetSelectedWrapMode(BAAABBBB5231 inColorType, byte inWrapMode, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case ColorType.Outline:
+                case BAAABBBB5231.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -723,7 +723,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Lines:
+                case BAAABBBB5231.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -741,7 +741,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Fill:
+                case BAAABBBB5231.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -768,19 +768,19 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
         /// <summary>
         /// Setting a zoom image also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void SetSelectedZoomImage(ColorType inColorType, int inImageItemID, bool inRender)
+        private void SetSelectedZoomImage(BAAABBBB5231 inColorType, int inImageItemID, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case ColorType.Outline:
+                case BAAABBBB5231.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -797,7 +797,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Lines:
+                case BAAABBBB5231.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -814,7 +814,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case ColorType.Fill:
+                case BAAABBBB5231.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
@@ -839,7 +839,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -865,7 +865,7 @@ namespace ZalveRo
                     }
                 }
 
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
 
         }
@@ -902,7 +902,7 @@ namespace ZalveRo
                     }
 
                 }
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 
             }
 

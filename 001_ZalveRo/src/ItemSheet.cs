@@ -1403,11 +1403,11 @@ namespace ZalveRo
 		}
 		// these have been included to indicate what the components are, rather than passing throufgh to the parent, which conceeds the original event SOURCE - tabbeditemsheet, now instead the components are echoed
 
-		private void SetColour(ColourFillType inColourFillType, ColourType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inTo)
+		private void SetColour(ColourFillType inColourFillType, BAAABBBB5231 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inTo)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
@@ -1425,7 +1425,7 @@ namespace ZalveRo
 					}
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
@@ -1443,7 +1443,7 @@ namespace ZalveRo
 					}
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
@@ -1466,19 +1466,19 @@ namespace ZalveRo
 		/// <summary>
 		/// Only the angle is written; the fill type is left as it is.
 		/// </summary>
-		private void SetGradientAngle(ColourType inColorType, short inAngle)
+		private void SetGradientAngle(BAAABBBB5231 inColorType, short inAngle)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
@@ -1488,21 +1488,21 @@ namespace ZalveRo
 		/// Setting a texture property also switches that colour to Textured_By_Image, so each call
 		/// makes two updates.
 		/// </summary>
-		private void SetTextureZoomFactor(ColourType inColorType, byte inZoomFactor)
+		private void SetTextureZoomFactor(BAAABBBB5231 inColorType, byte inZoomFactor)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
@@ -1513,21 +1513,21 @@ namespace ZalveRo
 		/// As with the zoom factor, the fill type is switched to Textured_By_Image along with the
 		/// value.
 		/// </summary>
-		private void SetTextureWrapType(ColourType inColorType, byte inWrapMode)
+		private void SetTextureWrapType(BAAABBBB5231 inColorType, byte inWrapMode)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
@@ -1538,21 +1538,21 @@ namespace ZalveRo
 		/// As with the zoom factor, the fill type is switched to Textured_By_Image along with the
 		/// image ID.
 		/// </summary>
-		private void SetTextureImageID(ColourType inColorType, int inImageItemID)
+		private void SetTextureImageID(BAAABBBB5231 inColorType, int inImageItemID)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
@@ -1634,17 +1634,17 @@ namespace ZalveRo
 							{
 								// inString carries a packed ARGB Int32 as decimal text. For
 								// example, "-16776961" splits into A=255, R=0, G=0, B=255.
-								SetColour(ColourFillType.Single_Colour, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Single_Colour, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Single_Colour, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							break;
 
@@ -1653,17 +1653,17 @@ namespace ZalveRo
 						case CommandType.GradientFromColourChanged: // gradient FromButton
 							if (inX == 1)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							break;
 						
@@ -1671,17 +1671,17 @@ namespace ZalveRo
 						case CommandType.GradientToColourChanged: // gradient ToButton
 							if (inX == 1)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							break;
 
@@ -1689,17 +1689,17 @@ namespace ZalveRo
 							if (inX == 1)
 							{
 								// The cast keeps only the low 16 bits, e.g. 70000 becomes 4464.
-								SetGradientAngle(ColourType.Line, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(BAAABBBB5231.Line, (short)System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetGradientAngle(ColourType.Fill, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(BAAABBBB5231.Fill, (short)System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetGradientAngle(ColourType.Text, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(BAAABBBB5231.Text, (short)System.Convert.ToInt32(inString));
 							} // if
 								
 							break;
@@ -1711,17 +1711,17 @@ namespace ZalveRo
 							{
 								if (inX == 1)
 								{
-									SetTextureZoomFactor(ColourType.Line, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(BAAABBBB5231.Line, System.Convert.ToByte(inString));
 								} // if
 								else 
 									if (inX == 2)
 								{
-									SetTextureZoomFactor(ColourType.Fill, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(BAAABBBB5231.Fill, System.Convert.ToByte(inString));
 								} // if
 								else 
 									if (inX == 3)
 								{
-									SetTextureZoomFactor(ColourType.Text, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(BAAABBBB5231.Text, System.Convert.ToByte(inString));
 								} // if
 							} // if
 							
@@ -1732,17 +1732,17 @@ namespace ZalveRo
 							{
 								// inString must hold a value from 0 to 255 here; Convert.ToByte
 								// throws outside that range.
-								SetTextureWrapType(ColourType.Line, System.Convert.ToByte(inString));
+								SetTextureWrapType(BAAABBBB5231.Line, System.Convert.ToByte(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetTextureWrapType(ColourType.Fill, System.Convert.ToByte(inString));
+								SetTextureWrapType(BAAABBBB5231.Fill, System.Convert.ToByte(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetTextureWrapType(ColourType.Text, System.Convert.ToByte(inString));
+								SetTextureWrapType(BAAABBBB5231.Text, System.Convert.ToByte(inString));
 							} // if
 
 							break;
@@ -1751,17 +1751,17 @@ namespace ZalveRo
 							if (inX == 1)
 							{
 								// inString must parse as an Int32.
-								SetTextureImageID(ColourType.Line, System.Convert.ToInt32(inString));
+								SetTextureImageID(BAAABBBB5231.Line, System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetTextureImageID(ColourType.Fill, System.Convert.ToInt32(inString));
+								SetTextureImageID(BAAABBBB5231.Fill, System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetTextureImageID(ColourType.Text, System.Convert.ToInt32(inString));
+								SetTextureImageID(BAAABBBB5231.Text, System.Convert.ToInt32(inString));
 							} // if
 							break;
 

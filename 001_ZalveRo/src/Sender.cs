@@ -10,7 +10,7 @@ using System.Text;
 using System.Drawing;
 namespace ZalveRo
 {
-    public class Sender : BBABBAAB293
+    public class Sender : ConsumerUserControl
     {
         private BABBBBBB5183 theSenderForMicrosoftWord;
         private BAAABBAB369 theSenderForMicrosoftExcel;
@@ -29,9 +29,9 @@ namespace ZalveRo
         public Sender(System.Configuration.AppSettingsReader inConfigurationAppSettings, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, string inWebBrowserStartCommand, bool inDisplayCompleteMessage)
         {
             SuspendLayout();
-            BBABBAAA294 = inConfigurationAppSettings;
-            BBABABBB295 = inResourceManager;
-            BBABABBA296 = inCultureInfo;
+            appSettingsReader = inConfigurationAppSettings;
+            resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
             theStyleSheetLocation = inStyleSheetLocation;
             theConnectionString = inConnectionString;
@@ -166,7 +166,7 @@ namespace ZalveRo
             this.theTabControl.TabIndex = 0;
             // The tooltip text is looked up through the resource manager passed to the
             // constructor, in the culture passed with it.
-            this.AABAAAAA222.SetToolTip(this.theTabControl, BBABABBB295.GetString("SenderTabControlTooltip", BBABABBA296));
+            this.AABAAAAA222.SetToolTip(this.theTabControl, resourceManager.GetString("SenderTabControlTooltip", cultureInfo));
             this.theTabControl.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
         }// Sender.PrepareTheTab()
 
@@ -185,8 +185,8 @@ namespace ZalveRo
             this.theToWordTabPage.Name = "theToWordTabPage";
             this.theToWordTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToWordTabPage.TabIndex = 0;
-            this.theToWordTabPage.Text = BBABABBB295.GetString("theToWordTabPageText", BBABABBA296);
-            this.theToWordTabPage.ToolTipText = BBABABBB295.GetString("theToWordTabPageTooltip", BBABABBA296);
+            this.theToWordTabPage.Text = resourceManager.GetString("theToWordTabPageText", cultureInfo);
+            this.theToWordTabPage.ToolTipText = resourceManager.GetString("theToWordTabPageTooltip", cultureInfo);
         }
         private void PrepareTheToExcelTabPage()
         {
@@ -201,8 +201,8 @@ namespace ZalveRo
             this.theToExcelTabPage.Name = "theToExcelTabPage";
             this.theToExcelTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToExcelTabPage.TabIndex = 1;
-            this.theToExcelTabPage.Text = BBABABBB295.GetString("theToExcelTabPageText", BBABABBA296);
-            this.theToExcelTabPage.ToolTipText = BBABABBB295.GetString("theToExcelTabPageTooltip", BBABABBA296);
+            this.theToExcelTabPage.Text = resourceManager.GetString("theToExcelTabPageText", cultureInfo);
+            this.theToExcelTabPage.ToolTipText = resourceManager.GetString("theToExcelTabPageTooltip", cultureInfo);
         }
         private void PrepareTheToWebTabPage()
         {
@@ -216,8 +216,8 @@ namespace ZalveRo
             this.theToWebTabPage.Name = "theToWebTabPage";
             this.theToWebTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToWebTabPage.TabIndex = 5;
-            this.theToWebTabPage.Text = BBABABBB295.GetString("theToWebTabPageText", BBABABBA296);
-            this.theToWebTabPage.ToolTipText = BBABABBB295.GetString("theToWebTabPageTooltip", BBABABBA296);
+            this.theToWebTabPage.Text = resourceManager.GetString("theToWebTabPageText", cultureInfo);
+            this.theToWebTabPage.ToolTipText = resourceManager.GetString("theToWebTabPageTooltip", cultureInfo);
         }
         private void PrepareTheToImageList()
         {
@@ -233,20 +233,20 @@ namespace ZalveRo
             // The word sender gets the application settings and connection string; the excel
             // sender below gets the connection string but no settings, and the web sender gets the
             // settings but no connection string.
-            theSenderForMicrosoftWord = new ZalveRo.BABBBBBB5183(BBABBAAA294, BBABABBB295, BBABABBA296, theConnectionString);
+            theSenderForMicrosoftWord = new ZalveRo.BABBBBBB5183(appSettingsReader, resourceManager, cultureInfo, theConnectionString);
             theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             theSenderForMicrosoftWord.TabIndex = 0;
             theSenderForMicrosoftWord.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
             theSenderForMicrosoftWord.AAABABBA232 += new AABABBAB209.BBBABAAB277(BBAAAABB315);
             // This render handler is attached twice for the word sender (here and below), so each
             // render request from that sender calls CommonRenderTo twice.
-            theSenderForMicrosoftWord.BBAABAAB309 += new BBABBAAB293.BABBBABB323(CommonRenderTo);
-            theSenderForMicrosoftWord.BBAABAAA310 += new BBABBAAB293.BABBBABA324(BBAAABAA314);
+            theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
+            theSenderForMicrosoftWord.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(BBAAABAA314);
             theSenderForMicrosoftWord.SaveSendInstruction += new BAABBBAB353.BAABBBBA352(CommonSaveSendInstruction);
             theSenderForMicrosoftWord.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForMicrosoftWord.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
-            theSenderForMicrosoftWord.BBAABAAB309 += new BBABBAAB293.BABBBABB323(CommonRenderTo);
-            theSenderForMicrosoftWord.BBAABBBB303 += new BBABBAAB293.BBAAAAAB317(Common_FillTable);
+            theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
+            theSenderForMicrosoftWord.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
             theSenderForMicrosoftWord.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
             // The sender is docked after being added to its page so it fills the page and scrolls
             // within it.
@@ -257,7 +257,7 @@ namespace ZalveRo
 
         private void HandleSenderForMicrosoftExcel()
         {
-            theSenderForMicrosoftExcel = new ZalveRo.BAAABBAB369(BBABABBB295, BBABABBA296, theConnectionString);
+            theSenderForMicrosoftExcel = new ZalveRo.BAAABBAB369(resourceManager, cultureInfo, theConnectionString);
             theSenderForMicrosoftExcel.Name = "theSenderForMicrosoftExcel";
             theSenderForMicrosoftExcel.TabIndex = 0;
             theSenderForMicrosoftExcel.AutoScroll = true;
@@ -265,12 +265,12 @@ namespace ZalveRo
             theSenderForMicrosoftExcel.Dock = System.Windows.Forms.DockStyle.Fill;
             theSenderForMicrosoftExcel.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
             theSenderForMicrosoftExcel.AAABABBA232 += new AABABBAB209.BBBABAAB277(BBAAAABB315);
-            theSenderForMicrosoftExcel.BBAABAAA310 += new BBABBAAB293.BABBBABA324(BBAAABAA314);
+            theSenderForMicrosoftExcel.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(BBAAABAA314);
             theSenderForMicrosoftExcel.SaveSendInstruction += new BAABBBAB353.BAABBBBA352(CommonSaveSendInstruction);
             theSenderForMicrosoftExcel.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForMicrosoftExcel.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
-            theSenderForMicrosoftExcel.BBAABAAB309 += new BBABBAAB293.BABBBABB323(CommonRenderTo);
-            theSenderForMicrosoftExcel.BBAABBBB303 += new BBABBAAB293.BBAAAAAB317(Common_FillTable);
+            theSenderForMicrosoftExcel.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
+            theSenderForMicrosoftExcel.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
             theSenderForMicrosoftExcel.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
         }// Sender.HandleSenderForMicrosoftExcel()
 
@@ -278,7 +278,7 @@ namespace ZalveRo
         {
             // The web sender receives the browser start command and the completion-message flag
             // stored on the base class in the constructor.
-            theSenderForWeb = new ZalveRo.BBBBABBA2824(BBABBAAA294, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
+            theSenderForWeb = new ZalveRo.BBBBABBA2824(appSettingsReader, resourceManager, cultureInfo, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
             theSenderForWeb.Name = "theSenderForWeb";
             theSenderForWeb.TabIndex = 0;
             theSenderForWeb.AutoScroll = true;
@@ -286,12 +286,12 @@ namespace ZalveRo
             theSenderForWeb.Dock = System.Windows.Forms.DockStyle.Fill;
             theSenderForWeb.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
             theSenderForWeb.AAABABBA232 += new AABABBAB209.BBBABAAB277(BBAAAABB315);
-            theSenderForWeb.BBAABAAA310 += new BBABBAAB293.BABBBABA324(BBAAABAA314);
+            theSenderForWeb.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(BBAAABAA314);
             theSenderForWeb.SaveSendInstruction += new BAABBBAB353.BAABBBBA352(CommonSaveSendInstruction);
             theSenderForWeb.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForWeb.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
-            theSenderForWeb.BBAABAAB309 += new BBABBAAB293.BABBBABB323(CommonRenderTo);
-            theSenderForWeb.BBAABBBB303 += new BBABBAAB293.BBAAAAAB317(Common_FillTable);
+            theSenderForWeb.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
+            theSenderForWeb.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
             theSenderForWeb.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
         }// Sender.HandleSenderForWeb()
 

@@ -1972,7 +1972,7 @@ namespace ZalveRo
 			this.theCreator.Visible = false;
 			this.theCreator.ABBABBAB2705 += new BABAAAAB2653.ABBAABBA2712(this.theCreator_InsertNode);
 			this.theCreator.ABABABAB681 += new BABAAAAB2653.ABBABAAB2709(this.theCreator_ForceImageRefresh);
-			this.theCreator.BBAABBBB303 += new BABABABA2644.BBAAAAAB317(this.Common_FillTable);
+			this.theCreator.FillTable += new BABABABA2644.BBAAAAAB317(this.Common_FillTable);
 		}
 		/// <summary>
 		/// Create the controller
@@ -1989,7 +1989,7 @@ namespace ZalveRo
 			this.theController.TabIndex = 7;
 			this.theController.Visible = false;
 			this.theController.BBAABBAA1330 += new BABABABA2644.BBAABABA1332(this.theController_SendTableSet);
-			this.theController.BBAABBBB303 += new BABABABA2644.BBAAAAAB317(this.Common_FillTable);
+			this.theController.FillTable += new BABABABA2644.BBAAAAAB317(this.Common_FillTable);
 			this.theController.ReloadCurrentDiagram += new ABABBAAB6053.ABAABBBB2991(this.Common_ReloadCurrentDiagram);
 			this.theController.ReloadCurrentTreeNode += new ABABBAAB6053.AABAABBA5848(this.Common_ReloadCurrentTreeNode);
 		}
@@ -2008,15 +2008,15 @@ namespace ZalveRo
             theOriginalSplitterDistance = this.theNavigator.Width;
 			theNavigator.BAABBABB2915 = this.theNavigator.Width;
 
-			theNavigator.AAAABAAB501 += new Navigator.BBBBBBBB511(Common_NewModelElement);
-			theNavigator.BBAAABBB311 += new BBABBAAB293.BABBBAAB325(theNavigator_AskForPlace);
+			theNavigator.AskForCreateAndPlace += new Navigator.BBBBBBBB511(Common_NewModelElement);
+			theNavigator.AskForPlace += new ConsumerUserControl.AskForPlaceEventHandler(theNavigator_AskForPlace);
 			theNavigator.AutoSendToWord += new Navigator.ABAABBBA2992(theNavigator_AutoSendToWord);
 			theNavigator.AutoSendToExcel += new Navigator.ABAABBAB2993(theNavigator_AutoSendToExcel);
-			theNavigator.BBAABAAA310 += new BBABBAAB293.BABBBABA324(Common_BubbleMessage);
+			theNavigator.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
 			theNavigator.ABBBBABB2947 += new Navigator.ABAABAAB2997(theNavigator_ChangeTo);
 			theNavigator.CreateNewItem += new Navigator.ABABAAAA2990(theNavigator_CreateNewItem);
 			theNavigator.ABBBBBBA2944 += new Navigator.ABABAABB2987(theNavigator_EmptyUniverse);
-			theNavigator.BBAABBBB303 += new BBABBAAB293.BBAAAAAB317(Common_FillTable);
+			theNavigator.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theNavigator.AAAABABA244 += new AABABBAB209.BBABBBAB289(Common_ForceMouseUp);
 			theNavigator.AAAABABB243 += new AABABBAB209.BBABBBBA288(Common_ForceDiagramSave);
 			theNavigator.ABBBBBAB2945 += new Navigator.ABABAAAB2989(theNavigator_HasElements);
@@ -2024,13 +2024,13 @@ namespace ZalveRo
 			theNavigator.AAABABAA234 += new AABABBAB209.BBBAABBB279(SetSelectedTabPage);
 			theNavigator.AAAABBAA242 += new AABABBAB209.BBABBBBB287(Common_PreventDiagramSave);
 			theNavigator.ReloadCurrentDiagram += new Navigator.ABAABBBB2991(Common_ReloadCurrentDiagram);
-			theNavigator.BBAABAAB309 += new BBABBAAB293.BABBBABB323(theNavigator_RenderTo);
-			theNavigator.BBAABBBA304 += new BBABBAAB293.BBAAAAAA318(Common_RunCommand);
+			theNavigator.RenderTo += new ConsumerUserControl.RenderToEventHandler(theNavigator_RenderTo);
+			theNavigator.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
 			theNavigator.SaveSendInstruction += new Navigator.BAABBBBA352(theNavigator_SaveSendInstruction);
 			theNavigator.AAAABBAB241 += new AABABBAB209.BBBAAAAA286(theNavigator_SetWidth);
 			theNavigator.ABBBBBAA2946 += new Navigator.ABAABBAA2994(theNavigator_ShowDesigner);
-			theNavigator.BBAABBAB305 += new BBABBAAB293.BABBBBBB319(Common_UpdateTable);
-			theNavigator.BBAABBAA306 += new BBABBAAB293.BABBBBBA320(Common_UpdateField);
+			theNavigator.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(Common_UpdateTable);
+			theNavigator.UpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
 			theNavigator.AAAABAAA246 += new AABABBAB209.BBABBABB291(Navigator_CommonSendReferenceRecord);
 			theNavigator.AAAAABBB247 += new AABABBAB209.BBABBABA292(Navigator_CommonSendURLRecord);
 			theNavigator.AAAABAAB245 += new AABABBAB209.BBABBBAA290(TriggerCommand);
@@ -2064,26 +2064,26 @@ namespace ZalveRo
             this.theDesigner.TabIndex = 5;
             this.theDesigner.Visible = true;
             this.theDesigner.Enabled = true;
-            this.theDesigner.BBAABABB307 += new BBABBAAB293.BABBBBAB321(this.theDesigner_AdjustPathOfImage);
-            this.theDesigner.AAAABAAB501 += new AAAABBBA496.BBBBBBBB511(this.Common_NewModelElement);
-            this.theDesigner.AAAABAAA502 += new AAAABBBA496.BBBBBBBA512(this.theDesigner_AskForCreateAndPlaceImage);
-            this.theDesigner.BBAABAAA310 += new BBABBAAB293.BABBBABA324(this.Common_BubbleMessage);
-            this.theDesigner.AAAABABA500 += new AAAABBBA496.AAAAAAAA510(this.theDesigner_ChangeItemName);
-            this.theDesigner.AAAABABB499 += new AAAABBBA496.AAAAAAAB509(this.theDesigner_ChangeItemStereotype);
-            this.theDesigner.AAAAABAB505 += new AAAABBBA496.BBBBBABA516(this.theDesigner_MoveItem);
-            this.theDesigner.CreateNewLink += new AAAABBBA496.BBBBBAAB517(this.theDesigner_CreateNewLink);
-            this.theDesigner.AAAAABAA506 += new AAAABBBA496.BBBBBAAA518(this.theDesigner_DiagramHasItems);
-            this.theDesigner.AAAAABBB503 += new AAAABBBA496.BBBBBBAA514(this.theDesigner_SendTo);
-            this.theDesigner.BBAABBBB303 += new BBABBAAB293.BBAAAAAB317(this.Common_FillTable);
-            this.theDesigner.FormWindowState += new AAAABBBA496.BBBBBBAB513(this.theDesigner_FormWindowState);
-            this.theDesigner.AAAAABBA504 += new AAAABBBA496.BBBBBABB515(this.theDesigner_JumpToChildDiagramOf);
+            this.theDesigner.AdjustPathOfImage += new ConsumerUserControl.AdjustPathOfImageEventHandler(this.theDesigner_AdjustPathOfImage);
+            this.theDesigner.AskForCreateAndPlace += new Shapes.AskForCreateAndPlaceEventHandler(this.Common_NewModelElement);
+            this.theDesigner.AskForCreateAndPlaceImage += new Shapes.AskForCreateAndPlaceImageEventHandler(this.theDesigner_AskForCreateAndPlaceImage);
+            this.theDesigner.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(this.Common_BubbleMessage);
+            this.theDesigner.ChangeItemName += new Shapes.ChangeItemNameEventHandler(this.theDesigner_ChangeItemName);
+            this.theDesigner.ChangeItemStereotype += new Shapes.ChangeItemStereotypeEventHandler(this.theDesigner_ChangeItemStereotype);
+            this.theDesigner.ChangeParent += new Shapes.ChangeParentEventHandler(this.theDesigner_MoveItem);
+            this.theDesigner.CreateNewLink += new Shapes.CreateNewLinkWithSourceEventHandler(this.theDesigner_CreateNewLink);
+            this.theDesigner.DiagramHasItems += new Shapes.DiagramHasItemsEventHandler(this.theDesigner_DiagramHasItems);
+            this.theDesigner.ExtractTo += new Shapes.ExtractToEventHandler(this.theDesigner_SendTo);
+            this.theDesigner.FillTable += new ConsumerUserControl.FillTableEventHandler(this.Common_FillTable);
+            this.theDesigner.FormWindowState += new Shapes.FormWindowStateEventHandler(this.theDesigner_FormWindowState);
+            this.theDesigner.JumpToChildDiagramOf += new Shapes.JumpToChildDiagramOfEventHandler(this.theDesigner_JumpToChildDiagramOf);
             this.theDesigner.AAABABAA234 += new AABABBAB209.BBBAABBB279(this.SetSelectedTabPage);
-            this.theDesigner.AAAABBAA498 += new AAAABBBA496.AAAAAABA508(this.theDesigner_PreviousDiagramPossible);
-            this.theDesigner.BBAABBBA304 += new BBABBAAB293.BBAAAAAA318(Common_RunCommand);
+            this.theDesigner.PreviousDiagramPossible += new Shapes.PreviousDiagramPossibleEventHandler(this.theDesigner_PreviousDiagramPossible);
+            this.theDesigner.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
             this.theDesigner.AAABAAAB237 += new AABABBAB209.BBBAABAA282(this.theDesigner_SelectedItem);
             this.theDesigner.AAAABAAB245 += new AABABBAB209.BBABBBAA290(TriggerCommand);
             this.theDesigner.ABABBAAA678 += new BABAABBA600.AABBBBAA706(this.theDesigner_SomeSelected);
-            this.theDesigner.BBAABBAB305 += new BBABBAAB293.BABBBBBB319(Common_UpdateTable);
+            this.theDesigner.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(Common_UpdateTable);
         }
 		
 		#endregion
@@ -2384,15 +2384,15 @@ namespace ZalveRo
 		}
 		private void theDesigner_ChangeItemName(object sender, ShapeKind inItemTypeID, int inItemID, string inName, System.EventArgs e)
 		{
-			theNavigator.AAAABABA500(this, inItemTypeID, inItemID, inName, e);
+			theNavigator.ChangeItemName(this, inItemTypeID, inItemID, inName, e);
 		}
 		private void theDesigner_ChangeItemStereotype(object sender, ShapeKind inItemTypeID, int inItemID, int inStereotypeID, string inName, System.EventArgs e)
 		{
-			theNavigator.AAAABABB499(this, inItemTypeID, inItemID, inStereotypeID, inName, e);
+			theNavigator.ChangeItemStereotype(this, inItemTypeID, inItemID, inStereotypeID, inName, e);
 		}
 		private void theDesigner_JumpToChildDiagramOf(object sender, int inItemID, System.EventArgs e)
 		{
-			theNavigator.AAAAABBA504(this, inItemID, e);
+			theNavigator.JumpToChildDiagramOf(this, inItemID, e);
 		}
         /// <summary>
         /// Format the form caption for a diagram
@@ -3132,7 +3132,7 @@ namespace ZalveRo
 		}
 		private void theDesigner_MoveItem(object sender, int inItemID, int inToParentOfItemID, System.EventArgs e)
 		{
-			theNavigator.AAAAABAB505(inItemID, inToParentOfItemID);
+			theNavigator.ChangeParent(inItemID, inToParentOfItemID);
 		}
 		private void theNavigator_AutoSendToExcel(object sender, bool inSetting, System.EventArgs e)
 		{

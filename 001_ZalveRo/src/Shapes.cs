@@ -32,7 +32,7 @@ namespace ZalveRo {
     /// <item><description><c>public event DiagramHasItemsEventHandler DiagramHasItems</c></description></item>
     /// </list>
     /// </summary>
-	public class Shapes : DesignerBubbler {
+	public class Shapes : ConsumerUserControl {
         /// <summary>
         /// Nothing in this class assigns it, so it stays null and Dispose skips it.
         /// </summary>
@@ -68,7 +68,7 @@ namespace ZalveRo {
         public delegate void AskForCreateAndPlaceEventHandler(object sender, ShapeKind inSource, int x, int y, int z, EventArgs e);
         public delegate void AskForCreateAndPlaceImageEventHandler(object sender, string inName, string inFileName, int x, int y, int z, EventArgs e);
         public delegate void FormWindowStateEventHandler(object sender, int inWindowState, EventArgs e);
-        public delegate void ExtractToEventHandler(object sender, int inItemID, wLibShapeActionPane.wLibShapeActionPane.eActionPanes inExtractToType, EventArgs e);
+        public delegate void ExtractToEventHandler(object sender, int inItemID, AABABABB2771 inExtractToType, EventArgs e);
         public delegate void JumpToChildDiagramOfEventHandler(object sender, int inItemID, EventArgs e);
         public delegate void ChangeParentEventHandler(object sender, int inItemID, int inToParentOfItemID, EventArgs e);
         public delegate void CreateNewLinkWithSourceEventHandler(object sender, ShapeKind inSource, int SourceItemID, int inLinkTypeShiftID, int SourceDiagramItemID, int link_id, EventArgs e);
@@ -108,13 +108,13 @@ namespace ZalveRo {
         /// <param name="inConfigurationAppSettings"></param>
         /// <param name="inResourceManager"></param>
         /// <param name="inCultureInfo"></param>
-		public void InitForm(DiagramType inZalveRoVersionType, AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo) {
+		public void InitForm(AAAABAAB3317 inZalveRoVersionType, AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo) {
 			// Assigns the four values without checking them, so a null argument is kept as given;
 			// nothing else is set up here.
-			fMainWindowsResourceManager = inResourceManager;
-            fMainWindowsCultureInfo = inCultureInfo;
-            myDiagramType = inZalveRoVersionType;
-            fConfigurationAppSettings = inConfigurationAppSettings;
+			resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
+            AABAABBB215 = inZalveRoVersionType;
+            appSettingsReader = inConfigurationAppSettings;
 		}
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. Simply fires off the above event.
         /// </summary>
-        protected virtual void OnExtractTo(object sender, int inItemID, wLibShapeActionPane.wLibShapeActionPane.eActionPanes inExtractToType, EventArgs e)
+        protected virtual void OnExtractTo(object sender, int inItemID, AABABABB2771 inExtractToType, EventArgs e)
         {
             if (eExtractToEvent != null)
             {

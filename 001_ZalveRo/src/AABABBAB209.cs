@@ -1,0 +1,201 @@
+namespace ZalveRo
+{
+	using System;
+	using System.Drawing;
+	using System.Drawing.Drawing2D;
+	using System.Runtime.CompilerServices;
+	using System.Windows.Forms;
+
+	/// <summary>
+	/// The common control at the root of the program's user controls (ConsumerUserControl and the
+	/// others derive from it). No file defines it, so it is written from its callers: a gradient
+	/// background, a tool tip, the settings its subclasses share, and the events that hand commands
+	/// and requests up to the host (IndicateAction above all). Like ConsumerUserControl, each raiser
+	/// passes this control as the sender and does nothing when no handler is attached.
+	/// </summary>
+	public class AABABBAB209 : UserControl
+	{
+		// Background gradient: from colour, to colour, angle.
+		public Color AABABBAA210 = SystemColors.Control;
+		public Color AABABABB211 = Color.Gainsboro;
+		public float AABABABA212 = 90.0f;
+
+		// Web browser start command and whether a completion message is shown.
+		protected string AABABAAB213 = "";
+		protected bool AABABAAA214 = true;
+
+		// The version the program runs as.
+		protected AAAABAAB3317 AABAABBB215;
+
+		// Fill timing in ticks: this fill, its duration, the previous fill.
+		protected Int64 AABAABBA216;
+		protected Int64 AABAABAB217;
+		protected Int64 AABAABAA218;
+		protected Int64 AABAAABB219;
+
+		protected ToolTip AABAAAAA222;
+
+		// Anchors shared by the layouts: top-left-right, bottom-right, bottom-left-right, all sides.
+		protected const AnchorStyles AAABBBAB225 = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+		protected const AnchorStyles AAABBABB227 = AnchorStyles.Bottom | AnchorStyles.Right;
+		protected const AnchorStyles AAABBABA228 = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+		protected const AnchorStyles AAABBAAB229 = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+
+		// Selection colours.
+		protected Color AAAAABBA248 = Color.White;
+		protected Color AAAAABAB249 = Color.White;
+
+		private System.ComponentModel.IContainer components;
+
+		public AABABBAB209()
+		{
+			components = new System.ComponentModel.Container();
+			AABAAAAA222 = new ToolTip(components);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		/// <summary>
+		/// With a zero width or height the gradient brush would throw, so nothing is painted.
+		/// </summary>
+		protected override void OnPaintBackground(PaintEventArgs inPaintEventArguments)
+		{
+			if ((Width > 0) && (Height > 0))
+			{
+				Rectangle area = new Rectangle(0, 0, Width, Height);
+				using (LinearGradientBrush brush = new LinearGradientBrush(area, AABABBAA210, AABABABB211, AABABABA212))
+				{
+					inPaintEventArguments.Graphics.FillRectangle(brush, area);
+				}
+			}
+		}
+
+		/// <summary>
+		/// An embedded image by its resource name, or a blank one when the assembly holds none.
+		/// </summary>
+		protected Bitmap BBBABABA276(string inResourceName)
+		{
+			System.IO.Stream stream = typeof(AABABBAB209).Assembly.GetManifestResourceStream(inResourceName);
+			return stream == null ? new Bitmap(16, 16) : new Bitmap(stream);
+		}
+
+		/// <summary>
+		/// The image of an item type, embedded beside the command images.
+		/// </summary>
+		protected Bitmap BBBABABB275(ShapeKind inItemType)
+		{
+			return BBBABABA276("ZalveRo.Graphics.Images.ItemTypes." + inItemType.ToString() + ".bmp");
+		}
+
+		public event BBBABAAB277 AAABABBA232;
+		public event BBBABAAA278 AAABABAB233;
+		public event BBBAABBB279 AAABABAA234;
+		public event BBBAABBA280 AAABAABB235;
+		public event BBBAABAA282 AAABAAAB237;
+		public event AskForFlipperEventHandler AAABAAAA238;
+		public event AskForTreeEventHandler AAAABBBA240;
+		public event BBBAAAAA286 AAAABBAB241;
+		public event BBABBBBB287 AAAABBAA242;
+		public event BBABBBBA288 AAAABABB243;
+		public event BBABBBAB289 AAAABABA244;
+		public event BBABBBAA290 AAAABAAB245;
+		public event BBABBABB291 AAAABAAA246;
+		public event BBABBABA292 AAAAABBB247;
+
+		protected virtual bool OnShowStatusAndProgress(object sender, bool inVisible, EventArgs e)
+		{
+			return AAABABBA232 != null && AAABABBA232(this, inVisible, e);
+		}
+
+		protected virtual bool OnSendStatusAndProgress(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarStep, int ProgressBarMinimum, int ProgressBarMaximum, EventArgs e)
+		{
+			return AAABABAB233 != null && AAABABAB233(this, StatusBarText, ProgressBarValue, ProgressBarStep, ProgressBarMinimum, ProgressBarMaximum, e);
+		}
+
+		protected virtual bool OnOpenPage(object sender, int inPage, EventArgs e)
+		{
+			return AAABABAA234 != null && AAABABAA234(this, inPage, e);
+		}
+
+		protected virtual bool OnNeedTreeNode(object sender, bool inFullTree, EventArgs e)
+		{
+			return AAABAABB235 != null && AAABAABB235(this, inFullTree, e);
+		}
+
+		protected virtual bool OnSelectInBrowser(object sender, int inItemID, string inLastSelectedItemName, EventArgs e)
+		{
+			return AAABAAAB237 != null && AAABAAAB237(this, inItemID, inLastSelectedItemName, e);
+		}
+
+		protected virtual bool OnAskForFlipper(object sender, EventArgs e)
+		{
+			return AAABAAAA238 != null && AAABAAAA238(this, e);
+		}
+
+		protected virtual bool OnAskForTree(object sender, EventArgs e)
+		{
+			return AAAABBBA240 != null && AAAABBBA240(this, e);
+		}
+
+		protected virtual bool OnSetWidth(object sender, int inWidth, EventArgs e)
+		{
+			return AAAABBAB241 != null && AAAABBAB241(this, inWidth, e);
+		}
+
+		protected virtual bool OnPreventDiagramSave(object sender, EventArgs e)
+		{
+			return AAAABBAA242 != null && AAAABBAA242(this, e);
+		}
+
+		protected virtual bool OnForceDiagramSave(object sender, EventArgs e)
+		{
+			return AAAABABB243 != null && AAAABABB243(this, e);
+		}
+
+		protected virtual bool OnForceMouseUp(object sender, EventArgs e)
+		{
+			return AAAABABA244 != null && AAAABABA244(this, e);
+		}
+
+		/// <summary>
+		/// Hands a command up to the host: the command, the item type it concerns, a variation, an
+		/// item ID, a position and a text. False when no host listens.
+		/// </summary>
+		protected virtual bool OnIndicateAction(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		{
+			return AAAABAAB245 != null && AAAABAAB245(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
+		}
+
+		protected virtual bool OnSendReferenceRecord(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e)
+		{
+			return AAAABAAA246 != null && AAAABAAA246(this, inAttachment, inAuthor, inYear, inTitle, inURL, e);
+		}
+
+		protected virtual bool OnSendURLRecord(object sender, string inTitle, string inURL, string inSnippet, EventArgs e)
+		{
+			return AAAAABBB247 != null && AAAAABBB247(this, inTitle, inURL, inSnippet, e);
+		}
+
+		public delegate bool BBBABAAB277(object sender, bool inVisible, EventArgs e);
+		public delegate bool BBBABAAA278(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarStep, int ProgressBarMinimum, int ProgressBarMaximum, EventArgs e);
+		public delegate bool BBBAABBB279(object sender, int inPage, EventArgs e);
+		public delegate bool BBBAABBA280(object sender, bool inFullTree, EventArgs e);
+		public delegate bool BBBAABAA282(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);
+		public delegate bool AskForFlipperEventHandler(object sender, EventArgs e);
+		public delegate bool AskForTreeEventHandler(object sender, EventArgs e);
+		public delegate bool BBBAAAAA286(object sender, int inWidth, EventArgs e);
+		public delegate bool BBABBBBB287(object sender, EventArgs e);
+		public delegate bool BBABBBBA288(object sender, EventArgs e);
+		public delegate bool BBABBBAB289(object sender, EventArgs e);
+		public delegate bool BBABBBAA290(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
+		public delegate bool BBABBABB291(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e);
+		public delegate bool BBABBABA292(object sender, string inTitle, string inURL, string inSnippet, EventArgs e);
+	}
+}
