@@ -184,10 +184,10 @@ namespace ZalveRo {
 		/// Records the load timing for every instruction. Only replies of the ABBBBABA4228 kind
 		/// replace the shared attribute set that the fill and update code read.
 		/// </summary>
-		public void BABAABBA344 (BAAABAAB5493 inSendTableInstruction) {
-			RecordLoadTicks (inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+		public void BABAABBA344 (ControlRecord inSendTableInstruction) {
+			RecordLoadTicks (inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			
-			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.ABBBBABA4228) {
+			if (inSendTableInstruction.theTable == BABBBAAA4166.ABBBBABA4228) {
 				currentRecord.ABAABAAB5557 = inSendTableInstruction.ABAABAAB5557;
 			}
 		}
@@ -495,15 +495,15 @@ namespace ZalveRo {
 						// them in that same order.
 						if (i == recordCount) {
 						
-							ABABBBAB3233 theUpdateInstruction = new ABABBBAB3233 ();
+							FieldUpdateInstruction theUpdateInstruction = new FieldUpdateInstruction ();
 							// Always targets tItem. The column name comes from the record's
 							// BBAABBAB4401 value, which is also the Tag set during the fill.
-							theUpdateInstruction.AAABBABA1508 = "tItem";
-							theUpdateInstruction.ABABBBAA3234 = aReferenceRecord.BBAABBAB4401.Trim ();
-							theUpdateInstruction.ABABBABB3235 = inUpdateValue;
+							theUpdateInstruction.TableName = "tItem";
+							theUpdateInstruction.FieldName = aReferenceRecord.BBAABBAB4401.Trim ();
+							theUpdateInstruction.FieldValue = inUpdateValue;
 							// The row filter uses the record's own BBBABAAA22 value, not
 							// AAABBAAB1509.
-							theUpdateInstruction.AAABBAAA1510 = "ItemID = " + aReferenceRecord.BBBABAAA22.ToString().Trim();
+							theUpdateInstruction.KeyFieldName = "ItemID = " + aReferenceRecord.BBBABAAA22.ToString().Trim();
 							OnUpdateField (this, theUpdateInstruction, true, true, new EventArgs());
 							// Only leaves the record loop. The outer loop keeps scanning the
 							// remaining controls, but none of them can equal the sender again.

@@ -964,15 +964,15 @@ public class AAAABAAB5365 : AAABBABB1507
 		/// then the payload is stored in the BBABAAAA302 member for that kind. A kind with no case
 		/// here is recorded but its data is dropped, so each new lookup table needs its own case.
 		/// </summary>
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
+		public void BABAABBA344(ControlRecord inSendTableInstruction) {
 			//
 			// Load Ticks 
 			//
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			//
 			// Send Data 
 			//
-			switch (inSendTableInstruction.BAAAABBB5495) {
+			switch (inSendTableInstruction.theTable) {
 				// The style record itself. AAAAABBB1527 asks for it with an item filter and
 				// expects this table to hold exactly one row afterwards.
 				case BABBBAAA4166.ABBAABBB4247:

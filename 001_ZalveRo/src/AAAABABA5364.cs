@@ -47,13 +47,13 @@ namespace ZalveRo
 		}
 		#endregion
 		
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// progress table is stored here.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 					//	tProgress
 				case BABBBAAA4166.BAAABABA4212:

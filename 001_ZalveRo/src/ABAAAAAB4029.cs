@@ -22,15 +22,15 @@ namespace ZalveRo {
 		public ABAAAAAB4029 ()	{
 		}
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495);
+		public void BABAABBA344(ControlRecord inSendTableInstruction) {
+			RecordLoadTicks(inSendTableInstruction.theConsumer , inSendTableInstruction.theTable);
 		}
 
    		/// <summary>
    		/// Sets the move-to-end flag before extracting, so the diagram header finishes with the
    		/// cursor at the end of the document rather than just below the table.
    		/// </summary>
-   		public bool AABBBBAA4034(BBBBBAAB5893 inInstruction)	{
+   		public bool AABBBBAA4034(SendInstruction inInstruction)	{
 
 			BAABBBAA354 = inInstruction;
 			OpenWordDocument();										// associate application and document objects
@@ -79,7 +79,7 @@ namespace ZalveRo {
 		/// The structured extract only reports an unsuitable selection. Its result is not used
 		/// here, and Word is always made visible afterwards.
 		/// </summary>
-		public bool AABBBABB4035(BBBBBAAB5893 inInstruction)	{
+		public bool AABBBABB4035(SendInstruction inInstruction)	{
 
 			BAABBBAA354 = inInstruction;
 			OpenWordDocument();										// associate application and document objects
@@ -97,7 +97,7 @@ namespace ZalveRo {
 
 
 
-		public bool AABBBABA4036(BBBBBAAB5893 inInstruction)	{
+		public bool AABBBABA4036(SendInstruction inInstruction)	{
 
 			BAABBBAA354 = inInstruction;
 			OpenWordDocument();										// associate application and document objects
@@ -115,7 +115,7 @@ namespace ZalveRo {
 
 
 
-		public void AABBBAAB4037(BBBBBAAB5893 inInstruction)	{		// fills rows into an existing table
+		public void AABBBAAB4037(SendInstruction inInstruction)	{		// fills rows into an existing table
 
 			// store the inInstruction in the member variable
 			BAABBBAA354 = inInstruction;

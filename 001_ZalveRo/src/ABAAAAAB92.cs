@@ -35,10 +35,10 @@ namespace ZalveRo {
     private Microsoft.Office.Interop.Excel.Worksheet worksheet;
     public BAAABBAB4465(){
     }
-    public void BABAABBA344(BAAABAAB5493 inSendTableInstruction){
-      base.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
+    public void BABAABBA344(ControlRecord inSendTableInstruction){
+      base.RecordLoadTicks(inSendTableInstruction.theConsumer,inSendTableInstruction.theTable);
     }
-    public bool BAAABAAA4470(BBBBBAAB5893 inInstruction){
+    public bool BAAABAAA4470(SendInstruction inInstruction){
       base.BAABBBAA354 = inInstruction;
       GainAccessToExcel();
       BAABBBAA354.BBBABABB5395=true;
@@ -46,7 +46,7 @@ namespace ZalveRo {
       System.Data.DataRow theRow = base.BAABBBAA354.BBABAABA2604;
       return true;
     }
-    public bool BAAAABBB4471(BBBBBAAB5893 inInstruction){
+    public bool BAAAABBB4471(SendInstruction inInstruction){
       // This is just used when the full tree needs to be flippered...
       this.OnShowStatusAndProgress(this,true,new EventArgs());
       this.OnSendStatusAndProgress(this,"Using tree...",0,0,0,0,new EventArgs());
@@ -167,7 +167,7 @@ namespace ZalveRo {
         return false;
       }
     }
-    public bool BBBBBABA4(BBBBBAAB5893 inInstruction){
+    public bool BBBBBABA4(SendInstruction inInstruction){
       bool result=false;
       this.OnShowStatusAndProgress(this,true,new EventArgs());
       BAABBBAA354 = inInstruction;
@@ -329,10 +329,10 @@ namespace ZalveRo {
     public BBABBABA2596(){
       InitializeComponent();
     }
-    public delegate void BAAABBBA368(object sender, BBBBBAAB5893 BBABAAAB301, EventArgs e);
+    public delegate void BAAABBBA368(object sender, SendInstruction BBABAAAB301, EventArgs e);
     public event BAAABBBA368 BAABAAAA366;
 
-    protected virtual void OnTangoBubbleInstruction(object sender, BBBBBAAB5893 BBABAAAB301,EventArgs e) {
+    protected virtual void OnTangoBubbleInstruction(object sender, SendInstruction BBABAAAB301,EventArgs e) {
       // With no subscribers the instruction is dropped without notice.
       if ( BAABAAAA366 != null ) {
         // Every instruction raised must carry a non-zero instruction type; the assertion checks
@@ -364,7 +364,7 @@ namespace ZalveRo {
     protected System.Resources.ResourceManager resourceManager;
     protected System.Globalization.CultureInfo cultureInfo;
     public int BBABBAAB2597;
-    protected BBBBBAAB5893 BBABAAAB301 = new BBBBBAAB5893();
+    protected SendInstruction BBABAAAB301 = new SendInstruction();
 
     public void BBABBAAA2598(int inValue){
       BBABBAAB2597=inValue;
@@ -395,7 +395,7 @@ namespace ZalveRo {
         ABAABAAA4022(this,inItemIDofDiagram,e);
       }
     }
-    protected BBBBBAAB5893 BAABBBAA354 = new BBBBBAAB5893();
+    protected SendInstruction BAABBBAA354 = new SendInstruction();
     public int BAABBAAB357;
     protected ShapeKind BAABBAAA358;
     protected int BAABABBB359;

@@ -46,7 +46,7 @@ namespace ZalveRo
 
 			dataConsumer.BBAABBAA1330 += new BBABAABA1324.BBAABABA1332( this.Common_SendTableSet );
 
-			BBABAAAB301.BAAABAAA5494 = ComponentKind.ABABBAAB6053;
+			BBABAAAB301.theConsumer = ComponentKind.ABABBAAB6053;
 			procedureConsumer = new BABABBBA4688( BABBABAA330 );
 			procedureConsumer.BBAABBAA1330 += new BABABABA2644.BBAABABA1332( this.Common_SendTableSet );
 
@@ -92,14 +92,14 @@ namespace ZalveRo
 		/// Instructions from Database
 		/// </summary>
 		/// <param name="inSendTableInstruction"></param>
-		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
+		public void BABAABBA344( ControlRecord inSendTableInstruction )
 		{
-			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
+			RecordLoadTicks( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
 #if TRACE
-			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ComponentKind.ABABBAAB6053,
+			Trace.Assert( inSendTableInstruction.theConsumer == ComponentKind.ABABBAAB6053,
 				"The Controller has received a SendTableInstruction which is for something else.", "" );
 #endif
-			BABBBAAA4166 fillTableType = inSendTableInstruction.BAAAABBB5495;
+			BABBBAAA4166 fillTableType = inSendTableInstruction.theTable;
 			switch ( fillTableType )
 			{
 				default:
@@ -128,11 +128,11 @@ namespace ZalveRo
 		#endregion
 
 		#region textBoxes
-		public void ABABABBA6056( AAAABAAA5622 inRunCommandInstruction )
+		public void ABABABBA6056( RunCommandInstruction inRunCommandInstruction )
 		{
 			System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand();
 
-			int i = inRunCommandInstruction.AAAAABBB5623;
+			int i = inRunCommandInstruction.CommandType;
 			switch ( i )
 			{
 				case -1://  "Abort"
@@ -140,23 +140,23 @@ namespace ZalveRo
 
 				case 2://   "SetName"
 					command.CommandText = "UPDATE tItem SET Name = '" 
-						+ inRunCommandInstruction.BABAAABA92.Trim().Replace( "'", "''" )
+						+ inRunCommandInstruction.StoredProcedureName.Trim().Replace( "'", "''" )
 						+ "' " 
-						+ "WHERE (ItemID = " + inRunCommandInstruction.BABBAAAB2893.ToString().Trim() + ")";
+						+ "WHERE (ItemID = " + inRunCommandInstruction.ItemID.ToString().Trim() + ")";
 					BABABAAB2645.RunCommand( this.BAABABAA362, command );
 					break;
 
 				case 1://   "SetParentItemID":
 					command.CommandText = "UPDATE tItem SET ParentItemID = " 
-												+ inRunCommandInstruction.AAAAABBA5624.ToString().Trim() + " "
-												+ "WHERE (ItemID = " + inRunCommandInstruction.BABBAAAB2893.ToString().Trim() + ")";
+												+ inRunCommandInstruction.Parameter1.ToString().Trim() + " "
+												+ "WHERE (ItemID = " + inRunCommandInstruction.ItemID.ToString().Trim() + ")";
 					BABABAAB2645.RunCommand( this.BAABABAA362, command );
 					break;
 
 				case 3://   "SetStereotypeID":
 					command.CommandText = "UPDATE tItem SET StereotypeID = " 
-												+ inRunCommandInstruction.AAAAABAB5625.ToString().Trim() + " "
-												+ "WHERE (ItemID = " + inRunCommandInstruction.BABBAAAB2893.ToString().Trim() + ")";
+												+ inRunCommandInstruction.Parameter2.ToString().Trim() + " "
+												+ "WHERE (ItemID = " + inRunCommandInstruction.ItemID.ToString().Trim() + ")";
 					BABABAAB2645.RunCommand( this.BAABABAA362, command );
 					break;
 
@@ -172,7 +172,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		private void ReportDiagramItems( string inMessage, BAAABAAB5493 inSendTableInstruction )
+		private void ReportDiagramItems( string inMessage, ControlRecord inSendTableInstruction )
 		{
 			System.Console.WriteLine( "" );
 			System.Console.WriteLine( "" );
@@ -188,7 +188,7 @@ namespace ZalveRo
 			}
 		}
 
-		public void BABAABAA4698( BAAABAAB5493 inSendTableInstruction )
+		public void BABAABAA4698( ControlRecord inSendTableInstruction )
 		{
 			switch ( inSendTableInstruction.BAAAABBA5496 )
 			{
@@ -204,17 +204,17 @@ namespace ZalveRo
 
 		#region FieldControl Handler
 
-		public void ABABABAB6057( ABABBBAB3233 inFieldUpdateInstruction, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode )
+		public void ABABABAB6057( FieldUpdateInstruction inFieldUpdateInstruction, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode )
 		{
-			if ( inFieldUpdateInstruction.AAABBABA1508 != "" )
+			if ( inFieldUpdateInstruction.TableName != "" )
 			{
 				string setClause = "";
-				if ( inFieldUpdateInstruction.AAABBABA1508.ToUpper().Trim() == "TITEM" )
-					setClause = inFieldUpdateInstruction.ABABBBAA3234.Trim() + " = " + inFieldUpdateInstruction.ABABBABB3235.Trim() + ", Updated = CONVERT(DATETIME, '" + BBBABBBB271( System.DateTime.Now.Month ) + " " + System.DateTime.Now.Day.ToString().Trim() + " " + System.DateTime.Now.Year.ToString().Trim() + " " + System.DateTime.Now.ToShortTimeString() + "', 101)";
+				if ( inFieldUpdateInstruction.TableName.ToUpper().Trim() == "TITEM" )
+					setClause = inFieldUpdateInstruction.FieldName.Trim() + " = " + inFieldUpdateInstruction.FieldValue.Trim() + ", Updated = CONVERT(DATETIME, '" + BBBABBBB271( System.DateTime.Now.Month ) + " " + System.DateTime.Now.Day.ToString().Trim() + " " + System.DateTime.Now.Year.ToString().Trim() + " " + System.DateTime.Now.ToShortTimeString() + "', 101)";
 				else
-					setClause = inFieldUpdateInstruction.ABABBBAA3234.Trim() + " = " + inFieldUpdateInstruction.ABABBABB3235.Trim();
+					setClause = inFieldUpdateInstruction.FieldName.Trim() + " = " + inFieldUpdateInstruction.FieldValue.Trim();
 
-				updateCommand.CommandText = "UPDATE " + inFieldUpdateInstruction.AAABBABA1508.Trim() + " SET " + setClause + " WHERE " + inFieldUpdateInstruction.AAABBAAA1510;
+				updateCommand.CommandText = "UPDATE " + inFieldUpdateInstruction.TableName.Trim() + " SET " + setClause + " WHERE " + inFieldUpdateInstruction.KeyFieldName;
 
 				this.BAABABAA362.Open();
 
@@ -234,7 +234,7 @@ namespace ZalveRo
 				else
 				{
 					this.BAABABAA362.Close();
-					MessageBox.Show( "Problem: " + inFieldUpdateInstruction.ABABBBAA3234.Trim() + " was not automatically saved." );
+					MessageBox.Show( "Problem: " + inFieldUpdateInstruction.FieldName.Trim() + " was not automatically saved." );
 					inReloadCurrentDiagram = false;
 					inReloadCurrentTreeNode = false;
 				}
@@ -249,13 +249,13 @@ namespace ZalveRo
 			else
 			{
 #if TRACE
-				Trace.Assert( inFieldUpdateInstruction.AAABBABA1508 != "", "theTableName has not been set", "The FieldSet does not know the table to which to save." );
+				Trace.Assert( inFieldUpdateInstruction.TableName != "", "theTableName has not been set", "The FieldSet does not know the table to which to save." );
 #endif
 			}
 		}
 		#endregion
 
-		private bool Common_SendTableSet( object sender, BAAABAAB5493 inSendTableInstruction, EventArgs e )
+		private bool Common_SendTableSet( object sender, ControlRecord inSendTableInstruction, EventArgs e )
 		{
 			return OnSendTableSet( this, inSendTableInstruction, e );
 		}

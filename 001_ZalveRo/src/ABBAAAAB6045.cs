@@ -124,11 +124,11 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 					//	tImage
 				case BABBBAAA4166.ABBBBBAB4225:

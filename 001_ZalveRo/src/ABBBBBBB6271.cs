@@ -152,13 +152,13 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Replies that arrive for a table type not listed here are recorded but otherwise
 			// ignored.
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				//	tClass
 				case BABBBAAA4166.BAABBAAB4197:

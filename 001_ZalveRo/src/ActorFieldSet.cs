@@ -153,7 +153,7 @@ namespace ZalveRo
 		/// matching its FillTableSelection; selections not listed are only recorded by
 		/// RecordLoadTicks and otherwise ignored.
 		/// </summary>
-		public void LoadReconciliationTable ( SendTableInstruction inSendTableInstruction ) 
+		public void LoadReconciliationTable ( ControlRecord inSendTableInstruction ) 
 		{
 			RecordLoadTicks ( inSendTableInstruction.theFillTableType, inSendTableInstruction.FillTableSelection );
 

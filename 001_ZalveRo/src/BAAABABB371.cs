@@ -177,10 +177,10 @@ namespace ZalveRo
         //Members to save instructions from Tango
         private DataRow[] theContentSelectionTableRows;
 
-        private BBBBBAAB5893 theTangoInstruction = new BBBBBAAB5893();
+        private SendInstruction theTangoInstruction = new SendInstruction();
         private AAABAABB3307 theValidationHelper = new AAABAABB3307();
         
-        private BAAABAAB5493 theSendTableInstruction = new BAAABAAB5493();
+        private ControlRecord theSendTableInstruction = new ControlRecord();
 
 
         #region Help routines
@@ -377,16 +377,16 @@ namespace ZalveRo
         /// Tables of other types keep whatever an earlier fill left there. Timing is recorded
         /// before the copy.
         /// </summary>
-        public void FillSendTableInstructions(BAAABAAB5493 inSendTableInstruction)
+        public void FillSendTableInstructions(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
             // The diagram-item table is handled first, and it returns early.
-            if(inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABBAAAB4173)
+            if(inSendTableInstruction.theTable == BABBBAAA4166.BABBAAAB4173)
             {
                 theSendTableInstruction.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
                 return;
             }
-            switch(inSendTableInstruction.BAAAABBB5495)
+            switch(inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.BABBAABA4172:
                     {
@@ -482,7 +482,7 @@ namespace ZalveRo
         /// FillSendTableInstructions before it returns, since the table is read right after.
         /// </summary>
         public string RenderHtmlString(
-            BBBBBAAB5893 inTangoInstruction, string inStringItemID, string inExtra, string inFileStub,
+            SendInstruction inTangoInstruction, string inStringItemID, string inExtra, string inFileStub,
             int inTopParentItemID, 
             BAABAAAB5229 inWebPublishType, bool inIncludeLevelUp)
         {

@@ -30,14 +30,14 @@ namespace ZalveRo
 
 	    private string yourName = "ZalveRo Evaluation"; // ApplicationConfiguration YourName.
         private ComponentKind consumer = ComponentKind.BAABABAB5225;
-        protected BAAABAAB5493 currentRecord = new BAAABAAB5493();
+        protected ControlRecord currentRecord = new ControlRecord();
         private ResourceManager resourceManager = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
         private CultureInfo culture = new CultureInfo("en-AU");
         private AppSettingsReader appSettings = new AppSettingsReader();
 	    private string graphicLocation = "";
 	    private string styleSheetLocation = "";
 	    private string connectionString = "";
-        private BBBBBAAB5893 sendSettings = new BBBBBAAB5893();
+        private SendInstruction sendSettings = new SendInstruction();
 	    private string itemIDString = "";
 	    private int padding = 9;
 	    private float zoom = 1;
@@ -112,11 +112,11 @@ namespace ZalveRo
         /// Copies only the table that matches the instruction's table kind into BBABAAAA302; other
         /// kinds are ignored.
         /// </summary>
-        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+        public void BABAABBA344(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-            switch (inSendTableInstruction.BAAAABBB5495)
+            switch (inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.BABBAABA4172:
                     currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
@@ -138,12 +138,12 @@ namespace ZalveRo
         //-------------------------------------------------------------------
 	    // Event Listeners
         //********************************************************
-        private bool Common_SendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+        private bool Common_SendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
         //********************************************************
         {
             // Instructions are sent to Common or to this class by consumer; any other consumer is
             // dropped but still reported as handled.
-            switch (inSendTableInstruction.BAAABAAA5494)
+            switch (inSendTableInstruction.theConsumer)
             {
                 case ComponentKind.BAAABABB371:
                     theCommon.BABAABBA344(inSendTableInstruction);

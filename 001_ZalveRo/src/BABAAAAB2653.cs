@@ -141,10 +141,10 @@ namespace ZalveRo
 			BABBABAA330 = inConnectionString;
 			BAABABAA362.ConnectionString = BABBABAA330;
 			InitializeComponent();
-			BBABAAAB301.BAAABAAA5494 = ComponentKind.BBABAABB3115;
+			BBABAAAB301.theConsumer = ComponentKind.BBABAABB3115;
 			// Marks this control as the one that table instructions are meant for. BABAABBA344
 			// asserts on this value.
-			BBABAAAB301.BAAABAAA5494 = InstructionTarget;
+			BBABAAAB301.theConsumer = InstructionTarget;
 			ImageUpdateAdapter = new System.Data.SqlClient.SqlDataAdapter();
 			ImageUpdateAdapter.UpdateCommand = new System.Data.SqlClient.SqlCommand();
 			ImageUpdateAdapter.UpdateCommand.Connection = BAABABAA362;
@@ -172,13 +172,13 @@ namespace ZalveRo
 		/// slot: the stereotype view, the table fields, or the stereotype defaults. Instruction
 		/// kinds not listed here are ignored.
 		/// </summary>
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
 			// Timing is logged before the assert, so a wrongly routed instruction still shows up
 			// in the log.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
-			switch (inSendTableInstruction.BAAAABBB5495)
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == ComponentKind.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
+			switch (inSendTableInstruction.theTable)
 			{
 			case BABBBAAA4166.BABAAABB4187:
 				currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
@@ -261,7 +261,7 @@ namespace ZalveRo
 		/// instruction's settings. The tItem row has to exist first so its ID can be written into
 		/// the send row.
 		/// </summary>
-		private int CreateSend(int inParentItemID, BBBBBAAB5893 inSendInstruction, string inName, string inDocumentation)
+		private int CreateSend(int inParentItemID, SendInstruction inSendInstruction, string inName, string inDocumentation)
 		{
 			if (SendAdapter == null) SendAdapter = BABAABBB2647("tSend");
 			int returnValue = 0;
@@ -320,7 +320,7 @@ namespace ZalveRo
 		/// Turns a send instruction into a saved send. Only instruction kind 2 writes records.
 		/// Kinds 3, 4, 5 and 7 only show a message, and kind 1 changes nothing.
 		/// </summary>
-		public int HandleSendInstruction(BBBBBAAB5893 inSendInstruction)
+		public int HandleSendInstruction(SendInstruction inSendInstruction)
 		{
 			int returnValue = 0;
 			// Example name: "Send of " followed by the local time text, a space, and the trimmed

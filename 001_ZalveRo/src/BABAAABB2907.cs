@@ -42,10 +42,10 @@ namespace ZalveRo
         }
 
 
-        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
         {
-            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
-            switch ( inSendTableInstruction.BAAAABBB5495 )
+            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
+            switch ( inSendTableInstruction.theTable )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAABABB4211: 

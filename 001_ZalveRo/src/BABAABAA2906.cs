@@ -162,14 +162,14 @@ namespace ZalveRo
         // END_NEW_FIELDS
 
 
-        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
-            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
+            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
             // Each command type fills one table: the diagram record, the header list, the footer
             // list or the diagram type list. Anything else is ignored.
-            switch ( inSendTableInstruction.BAAAABBB5495 )
+            switch ( inSendTableInstruction.theTable )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BABBAABA4172:

@@ -46,14 +46,14 @@ namespace ZalveRo
         }
 
 
-        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
-            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
+            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
             // Only one command type is kept; any other instruction is dropped without error and
             // leaves the held table unchanged.
-            switch ( inSendTableInstruction.BAAAABBB5495 )
+            switch ( inSendTableInstruction.theTable )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAABAAA4214: 

@@ -129,16 +129,16 @@ namespace ZalveRo
 		/// Instructions for the page generator are passed through. Any other instruction stores its
 		/// table in the shared data, chosen by table kind.
 		/// </summary>
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
-			if(inSendTableInstruction.BAAABAAA5494==ComponentKind.BAAABABB371)
+			if(inSendTableInstruction.theConsumer==ComponentKind.BAAABABB371)
 			{
 				theHTMLPageGenerator.BABAABBA344(inSendTableInstruction);
 			}
 			else
 			{
-				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
-				switch(inSendTableInstruction.BAAAABBB5495)
+				RecordLoadTicks(inSendTableInstruction.theConsumer,inSendTableInstruction.theTable);
+				switch(inSendTableInstruction.theTable)
 				{
 					case	BABBBAAA4166.BABBABAA4170		:	
 					{
@@ -296,7 +296,7 @@ namespace ZalveRo
 		}
 
 
-		public void BAABBABB4451(ZalveRo .BBBBBAAB5893 inTangoInstruction)
+		public void BAABBABB4451(ZalveRo .SendInstruction inTangoInstruction)
 		{
 			currentRecord.AABBBABB5571= new tHyperlinkDataSet.tHyperlinkDataTable();
 			// This method only handles instructions of kind 7.
@@ -1247,7 +1247,7 @@ namespace ZalveRo
 		/// Writes &lt;folder&gt;\&lt;id&gt;.HTML using the generator and records it in the result
 		/// table. Returns the node text, which the caller passes on as the parent hierarchy.
 		/// </summary>
-		private string CreateItemPage(BBBBBAAB5893 inTangoInstruction,System.Windows.Forms.TreeNode inTreeNode,string theParentDirectory,string inStringItemID,string inExtra,string inParentHierarchy,bool inIncludeLevelUp)
+		private string CreateItemPage(SendInstruction inTangoInstruction,System.Windows.Forms.TreeNode inTreeNode,string theParentDirectory,string inStringItemID,string inExtra,string inParentHierarchy,bool inIncludeLevelUp)
 		{
 			theParentDirectory=theParentDirectory +"\\"+ inStringItemID.Trim();
 			settingValue=theParentDirectory+".HTML";
@@ -1326,7 +1326,7 @@ namespace ZalveRo
 		/// inCreateType 1 creates folders and copies the stylesheet and watermark into them. 2
 		/// writes pages. Only nodes that have children get a folder, named after the node's Tag.
 		/// </summary>
-		private  void CreateFoldersAndPages( BBBBBAAB5893 inTangoInstruction,int inCreateType,System.Windows.Forms.TreeNode inStartingTreeNode,string inParentDirectory,string inExtra,string inParentHierarchy,bool inIncludeLevelUp)
+		private  void CreateFoldersAndPages( SendInstruction inTangoInstruction,int inCreateType,System.Windows.Forms.TreeNode inStartingTreeNode,string inParentDirectory,string inExtra,string inParentHierarchy,bool inIncludeLevelUp)
 	    {
 			string theConvertedItemIDString=inStartingTreeNode.Tag.ToString();
 			

@@ -1032,7 +1032,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                             e);
         }
 
-        new public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+        new public void BABAABBA344(ControlRecord inSendTableInstruction)
         {
             theDiagrammer.BABAABBA344(inSendTableInstruction);
         }
@@ -1749,7 +1749,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_UpdateTable(Object sender,
-                        BAAABAAB5493 inSendTableInstruction,
+                        ControlRecord inSendTableInstruction,
                         System.EventArgs e)
         {
             OnUpdateTable(this,

@@ -499,9 +499,9 @@ namespace ZalveRo
 		/// table kind. FillAndLoad and SetHost read BBABAAAA302 as soon as OnFillTable returns, so
 		/// the table must have arrived here before that call returns.
 		/// </summary>
-		public void BABAABBA344 (BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344 (ControlRecord inSendTableInstruction)
 		{
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.ABBABBAB4241:
 					this.currentRecord.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;

@@ -17,7 +17,7 @@ namespace ZalveRo
 		private BBAABABA1332 sendTableSetHandlers;
 		private AAABABAB3305 testReporter = new AAABABAB3305 ();
 		private string connectionString = "NOTSET";
-		private BAAABAAB5493 tableSet = new BAAABAAB5493 ();
+		private ControlRecord tableSet = new ControlRecord ();
 		private string configFileName = "";
 		private string configArguments = "";
 		
@@ -1285,8 +1285,8 @@ namespace ZalveRo
 					break ;
 				}
 
-				tableSet.BAAABAAA5494 = inConsumer;
-				tableSet.BAAAABBB5495 = inFillTableType;
+				tableSet.theConsumer = inConsumer;
+				tableSet.theTable = inFillTableType;
 
 				
 				if (connection.State == ConnectionState.Open)
@@ -1312,7 +1312,7 @@ namespace ZalveRo
 			}
 		}
 		
-		protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+		protected virtual bool OnSendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
 		{
 			if (sendTableSetHandlers != null) 
 			{
@@ -1327,6 +1327,6 @@ namespace ZalveRo
 			testReporter.AAABABAA3306 (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
 			return (result);
 		}
-		public delegate bool BBAABABA1332(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
+		public delegate bool BBAABABA1332(object sender, ControlRecord inSendTableInstruction, System.EventArgs e);
 	}
 }

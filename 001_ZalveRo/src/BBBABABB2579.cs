@@ -841,12 +841,12 @@ namespace ZalveRo {
         /// in the BBABAAAA302 slot that matches the instruction kind. A kind not listed here is
         /// timed but not stored, so any field reading that slot keeps its previous table.
         /// </summary>
-        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
+        public void BABAABBA344(ControlRecord inSendTableInstruction) {
             // Timing is recorded before the switch, so every instruction is timed, including ones
             // the switch ignores.
-            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-            switch (inSendTableInstruction.BAAAABBB5495) {
+            switch (inSendTableInstruction.theTable) {
                 case BABBBAAA4166.ABBABABA4244:
                     // The style record table itself, as opposed to a lookup list. AAAAABBB1527
                     // reads it right after its OnFillTable call.

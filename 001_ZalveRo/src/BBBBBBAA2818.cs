@@ -946,10 +946,10 @@ namespace ZalveRo
 		/// slot by the table kind in BAAAABBB5495. Load ticks are recorded for every reply, even
 		/// one whose kind matches no case. Such a reply changes nothing in BBABAAAA302.
 		/// </summary>
-		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
+		public void BABAABBA344( ControlRecord inSendTableInstruction )
 		{
-			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
-			switch ( inSendTableInstruction.BAAAABBB5495 )
+			RecordLoadTicks( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
+			switch ( inSendTableInstruction.theTable )
 			{
 				// This is the style record itself, which AAAAABBB1527 asks for. The other cases
 				// hold the option lists that FillAndLoad asks for.

@@ -357,7 +357,7 @@ namespace ZalveRo
 
 		#region TableMethods
 
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.RequestTicks, inSendTableInstruction.TableType);
 			#region Property Setting

@@ -161,7 +161,7 @@ namespace ZalveRo
             this.theStereotypeCombo.OpenDropDown();
         }
 
-        public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.FillTableType);
 

@@ -295,7 +295,7 @@ namespace ZalveRo {
 
 			// Points the shared instruction target at this designer's target, the same value
 			// ProcessSendTableInstruction asserts against.
-			BBABAAAB301.BAAABAAA5494 = designerTarget;
+			BBABAAAB301.theConsumer = designerTarget;
 			base.SetStyle(0, true);
 			// The key-capturing text box is shrunk to nothing so it gets key events without being
 			// seen. It is also white on white with no border.
@@ -504,16 +504,16 @@ namespace ZalveRo {
 			BAABABBB359 = inLastItemIDofDiagram;
 		}
 
-		public void ProcessSendTableInstruction(BAAABAAB5493 inSendTableInstruction) {
+		public void ProcessSendTableInstruction(ControlRecord inSendTableInstruction) {
 
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			// Every instruction is recorded before this check, so a misrouted one is still counted
 			// by RecordLoadTicks even when the assert fires.
-			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == designerTarget, "The designer has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.theConsumer == designerTarget, "The designer has received a SendTableInstruction which is for something else.", "");
 			
 			// Each case replaces one table reference on BBABAAAA302 with the one carried by the
 			// instruction. Unknown kinds are ignored without error.
-			switch (inSendTableInstruction.BAAAABBB5495) {	
+			switch (inSendTableInstruction.theTable) {	
 				case BABBBAAA4166.BABBAABA4172:				
 					currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
 				break;				

@@ -30,9 +30,9 @@ namespace ZalveRo
 		/// </summary>
 		protected	string									StyleSheetLocation			=	"";
 		protected	string									GraphicLocation				=	"";
-		protected	TangoBubbleInstruction					theTangoBubbleInstruction	=	new TangoBubbleInstruction();
+		protected	SendInstruction					theTangoBubbleInstruction	=	new SendInstruction();
 
-		public		event									TangoBubbleInstructionEventHandler		TangoBubbleInstruction;
+		public		event									TangoBubbleInstructionEventHandler		SendInstruction;
 
 		public		event									SaveSendInstructionEventHandler			SaveSendInstruction;
 
@@ -65,8 +65,8 @@ namespace ZalveRo
 
 		#endregion
 
-		public delegate void TangoBubbleInstructionEventHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
-		public delegate void SaveSendInstructionEventHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
+		public delegate void TangoBubbleInstructionEventHandler(object sender, SendInstruction inInstruction, EventArgs e);
+		public delegate void SaveSendInstructionEventHandler(object sender, SendInstruction inInstruction, EventArgs e);
 
 		/// <summary>
 		/// Builds the adapters and the connection. A derived constructor sets its connection string
@@ -234,7 +234,7 @@ namespace ZalveRo
 		/// The instruction is filled from the latest selection only when a handler is attached;
 		/// with no subscriber it is left unchanged.
 		/// </summary>
-		protected virtual void	OnSaveSendInstruction	(object sender, TangoBubbleInstruction inInstruction, EventArgs e)
+		protected virtual void	OnSaveSendInstruction	(object sender, SendInstruction inInstruction, EventArgs e)
 		{
 		if (SaveSendInstruction != null)
 			{
@@ -245,14 +245,14 @@ namespace ZalveRo
 			}
 		}
 
-		protected virtual void	OnTangoBubbleInstruction(object sender, TangoBubbleInstruction inInstruction, EventArgs e)
+		protected virtual void	OnTangoBubbleInstruction(object sender, SendInstruction inInstruction, EventArgs e)
 		{
 			// When no one is subscribed, the event is skipped and the NotSet assertion is never
 			// checked.
-			if (TangoBubbleInstruction != null)
+			if (SendInstruction != null)
 			{
 				System.Diagnostics.Trace.Assert(inInstruction.TangoInstructionType != TangoInstructionType.NotSet, "Raising a TangoBubbleInstruction without a TangoInstructionType", "");
-				TangoBubbleInstruction(this, inInstruction, e);
+				SendInstruction(this, inInstruction, e);
 			}
 		}
 

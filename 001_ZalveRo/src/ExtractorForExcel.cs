@@ -48,7 +48,7 @@ namespace ZalveRo
 			theSenderControls.Size						=	new Size((int)330, (int)500);
 			theSenderControls.TabIndex					=	0;
 			theSenderControls.AutoScroll				=	true;
-			theSenderControls.TangoBubbleInstruction		+=	new ZalveRo.SenderControlsForExcel.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.SendInstruction		+=	new ZalveRo.SenderControlsForExcel.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
 			theSenderControls.IndicateAction						+=	new ZalveRo.SenderControlsForExcel.IndicateActionEventHandler(this.Common_IndicateAction);
 
 
@@ -116,13 +116,13 @@ namespace ZalveRo
 
 		#region ExtractorFor visible groups of services and events
 
-		public new void	SendTable					(SendHeaderAndOrColumnInstruction inSendTableInstruction)
+		public new void	SendTable					(ControlRecord inSendTableInstruction)
 		{
 			theDriver.SendTable(inSendTableInstruction);
 		}
 
 		#region SenderControls TangoBubbleInstructions
-		private void	theSenderControls_TangoBubbleInstruction		(object sender, TangoBubbleInstruction inInstruction, EventArgs e)
+		private void	theSenderControls_TangoBubbleInstruction		(object sender, SendInstruction inInstruction, EventArgs e)
 		{
 			theDriver.SetItemIDAndItemTypeAndItemName(LastSelectedItemID, LastSelectedItemType, DiagramItemIDofDiagram);
 

@@ -78,7 +78,7 @@ namespace ZalveRo
 			this.AutoScroll							=	true;
 			this.Controls.Add(theSenderControls);
 
-			theSenderControls.TangoBubbleInstruction	+=	new ZalveRo.SenderControlsForHTML.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.SendInstruction	+=	new ZalveRo.SenderControlsForHTML.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
 
 			// The driver gets the image and stylesheet locations stored just above, so those
 			// assignments must come first.
@@ -175,7 +175,7 @@ namespace ZalveRo
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			theSenderControls.Select_Menu_Item(theTreeNode.Tag.GetHashCode());
 		}
-		public new void	SendTable					(SendHeaderAndOrColumnInstruction inSendTableInstruction)
+		public new void	SendTable					(ControlRecord inSendTableInstruction)
 		{
 			theDriver.SendTable(inSendTableInstruction);
 		}
@@ -185,7 +185,7 @@ namespace ZalveRo
 		/// Only SelectInBrowser is handled; every other HTML instruction is ignored without any
 		/// message.
 		/// </summary>
-		private void	theSenderControls_TangoBubbleInstruction		(object sender, TangoBubbleInstruction theStage1Instruction, EventArgs e)
+		private void	theSenderControls_TangoBubbleInstruction		(object sender, SendInstruction theStage1Instruction, EventArgs e)
 		{
 			switch (theStage1Instruction.TangoHTMLInstructionType)
 			{

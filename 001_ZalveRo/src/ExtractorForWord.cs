@@ -67,7 +67,7 @@ namespace ZalveRo
 
 			// The handlers are attached before the control is added, so no instruction raised once
 			// it is shown is missed.
-			theSenderControls.TangoBubbleInstruction	+=	new ZalveRo.SenderControls.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.SendInstruction	+=	new ZalveRo.SenderControls.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
 			theSenderControls.IndicateAction			+=	new ZalveRo.SenderControls.IndicateActionEventHandler(this.Common_IndicateAction);
 
 			AutoScroll									=	true;
@@ -135,7 +135,7 @@ namespace ZalveRo
 
 		#region ExtractorFor visible groups of services and events
 		#region SenderControls TangoBubbleInstructions
-		private void	theSenderControls_TangoBubbleInstruction		(object sender, TangoBubbleInstruction inInstruction, EventArgs e)
+		private void	theSenderControls_TangoBubbleInstruction		(object sender, SendInstruction inInstruction, EventArgs e)
 		{
 			// Only Word instructions should reach this handler; any other type trips the
 			// assertion.
@@ -237,7 +237,7 @@ namespace ZalveRo
 		/// Hides the base SendTable, so a call made through an ExtractorFor reference does not
 		/// reach this driver.
 		/// </summary>
-		public new void	SendTable					(SendHeaderAndOrColumnInstruction inSendTableInstruction)
+		public new void	SendTable					(ControlRecord inSendTableInstruction)
 		{
 			theDriver.SendTable(inSendTableInstruction);
 		}

@@ -331,7 +331,7 @@ namespace ZalveRo
         /// Stores a table delivered for this panel in theDataTables under its own slot. Table types
         /// not listed are ignored, and the load time is recorded for every type, listed or not.
         /// </summary>
-        public void ReceiveTableResult(SendTableInstruction inSendTableInstruction)
+        public void ReceiveTableResult(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
 

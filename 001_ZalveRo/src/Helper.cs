@@ -260,7 +260,7 @@ namespace ZalveRo
         /// Records the load time before the assert, so the ticks are kept even when the instruction
         /// has a source other than the Helper.
         /// </summary>
-        public void SendSchemaRow(SendTableInstruction inSendTableInstruction)
+        public void SendSchemaRow(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.TheCommandSource, inSendTableInstruction.LoadedTicks);
             System.Diagnostics.Trace.Assert(

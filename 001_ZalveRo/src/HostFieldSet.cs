@@ -335,7 +335,7 @@ namespace ZalveRo
 		/// Stores a table sent back in answer to a fill request, replacing the whole table in
 		/// theDataSet; a table type not listed here is ignored after its load time is recorded.
 		/// </summary>
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.TableType);
 			switch(inSendTableInstruction.TableType)

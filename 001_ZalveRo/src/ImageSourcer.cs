@@ -536,7 +536,7 @@ namespace ZalveRo
 			this.thePortionGroupBox.ForeColor = Color.White;
 			this.theToolTipMaker.SetToolTip(this.thePortionGroupBox, this.theResourceManager.GetString("thePortionGroupBoxTooltip", this.theCultureInfo));
 		}
-		public void wSendTableInstruction(SendTableInstruction inSendTableInstruction)
+		public void wSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
 			this.RecordLoadTicks(inSendTableInstruction.wTopTable, inSendTableInstruction.wTableType);
 			// The load ticks are recorded before this check, so a misrouted instruction is still

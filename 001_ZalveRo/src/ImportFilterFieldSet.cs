@@ -947,7 +947,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void UnloadFieldsFromTableInstruction(SendTableInstruction inSendTableInstruction)
+		public void UnloadFieldsFromTableInstruction(ControlRecord inSendTableInstruction)
 		{
 			// The load timestamp is recorded before the payload is stored, for whichever table the
 			// instruction targets.

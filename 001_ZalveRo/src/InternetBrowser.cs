@@ -878,7 +878,7 @@ namespace ZalveRo
         }
 
 
-        public void ProcessSendTableInstruction(SendTableInstruction inSendTableInstruction)
+        public void ProcessSendTableInstruction(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.theWebLoaderStatus, inSendTableInstruction.theTicks);
             // Load ticks are recorded before the check. An instruction meant for another loader

@@ -1916,7 +1916,7 @@ namespace ZalveRo
 		/// table named by the instruction. Replies from a kind-specific panel go to that panel.
 		/// Sender types without a case are dropped without notice.
 		/// </summary>
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction) 
+		public void ReceiveTable(ControlRecord inSendTableInstruction) 
 		{
 			// Load timing is recorded for every reply, including ones that are dropped.
 			RecordLoadTicks(inSendTableInstruction.theSenderTypeEnum, inSendTableInstruction.theFillTableInstruction);

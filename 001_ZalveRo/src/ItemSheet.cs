@@ -202,7 +202,7 @@ namespace ZalveRo
 			theItemFieldSet.SaveChanges();
 		} // SaveChanges
 
-		public void SendTable(SendTableInstruction inSendTableInstruction)
+		public void SendTable(ControlRecord inSendTableInstruction)
 		{
 			// Only instructions addressed to ItemSheet are unpacked here. All others go straight
 			// to the field set at the end.

@@ -313,10 +313,10 @@ namespace ZalveRo
         }
         #endregion
 
-        public void BABAABBA344(ZalveRo.BAAABAAB5493 inSendTableInstruction)
+        public void BABAABBA344(ZalveRo.ControlRecord inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-            switch (inSendTableInstruction.BAAAABBB5495)
+            this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            switch (inSendTableInstruction.theTable)
             {
                 case ZalveRo.BABBBAAA4166.BAAABBAA4210:
                     this.currentRecord.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;

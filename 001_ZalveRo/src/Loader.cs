@@ -266,7 +266,7 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Events
 		///////////////////////////////////////////////////////////////////
-		public void SendTableInstruction(SendTableInstruction inSendTableInstruction)
+		public void ControlRecord(ControlRecord inSendTableInstruction)
 		{
 			// Timings
 			RecordLoadTicks(inSendTableInstruction.ControlWhereFrom, inSendTableInstruction.Subject);
@@ -275,7 +275,7 @@ namespace ZalveRo
 			// Instructions from other controls stop here after being recorded.
 			if (inSendTableInstruction.ControlWhereFrom == ControlWhere.theLoaderTop) 
 			{
-				theLoaderTop.SendTableInstruction(inSendTableInstruction);
+				theLoaderTop.ControlRecord(inSendTableInstruction);
 			}
 		}
 		private void theLoaderTop_SetValues(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)

@@ -270,7 +270,7 @@ namespace ZalveRo
 				new ModelerEvents.SelectInBrowserEventHandler(this.Common_SelectInBrowser);
 		}
 
-		public void PassItemForFillingTables(SendTableInstruction inSendTableInstruction)
+		public void PassItemForFillingTables(ControlRecord inSendTableInstruction)
 		{
 			// The instruction must target this panel; Trace.Assert reports a mismatch and then the
 			// call still goes on.

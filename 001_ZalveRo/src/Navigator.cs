@@ -786,7 +786,7 @@ namespace ZalveRo {
 		/// When inIsFieldSet is true, the table always goes to the item sheet whatever its Target.
 		/// Otherwise the table goes by Target, and targets listed without a receiver are dropped.
 		/// </summary>
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction, bool inIsFieldSet) {
+		public void ReceiveTable(ControlRecord inSendTableInstruction, bool inIsFieldSet) {
 			#region Observation
 			// Summary:       handle send to other internal windows
 			#endregion
@@ -1416,7 +1416,7 @@ namespace ZalveRo {
 			return Navigator_ShowStatusAndProgress(this, inVisible, e);
 		}
 
-		private void CommonSaveSendInstruction(object sender, TangoBubbleInstruction inInstruction, EventArgs e) {
+		private void CommonSaveSendInstruction(object sender, SendInstruction inInstruction, EventArgs e) {
 			OnSaveSendInstruction(sender, inInstruction, e);
 		}
 
@@ -1556,8 +1556,8 @@ namespace ZalveRo {
 		}
 
 		// Interface
-		public delegate void TangoBubbleInstructionHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
-		public delegate void SaveSendInstructionHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
+		public delegate void TangoBubbleInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
+		public delegate void SaveSendInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
 		public delegate void InvalidateDesignerHandler(object sender, EventArgs e);
 		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
@@ -1573,18 +1573,18 @@ namespace ZalveRo {
 		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e);
 
 		// Uses
-		public event TangoBubbleInstructionHandler					TangoBubbleInstruction;	// to indicate tango bubble to tango
+		public event TangoBubbleInstructionHandler					SendInstruction;	// to indicate tango bubble to tango
 		public event SaveSendInstructionHandler					SaveSendInstruction;
 
-		protected virtual void OnTangoBubbleInstruction(object sender, TangoBubbleInstruction inInstruction, EventArgs e) {
+		protected virtual void OnTangoBubbleInstruction(object sender, SendInstruction inInstruction, EventArgs e) {
 			// CHANGES:		02/01/05   - if appsettings.debug check!           --|     (is done for all older vwDesignerCS.dll versions)			
-			if (TangoBubbleInstruction != null) {
+			if (SendInstruction != null) {
 				Trace.Assert(inInstruction.TangoInstructionType != 0, "theNavigator is raising a TangoBubbleInstruction without a TangoInstructionType", "");
-				TangoBubbleInstruction(this, inInstruction, e);
+				SendInstruction(this, inInstruction, e);
 			}
 		}
 
-		protected virtual void OnSaveSendInstruction(object sender, TangoBubbleInstruction inInstruction, EventArgs e) {
+		protected virtual void OnSaveSendInstruction(object sender, SendInstruction inInstruction, EventArgs e) {
 			// 04/09/06 - for ZalveRo version, where the whole insert has been re-designed
 			if (SaveSendInstruction != null) {
 				SaveSendInstruction(this, inInstruction, e);

@@ -236,7 +236,7 @@ namespace ZalveRo
         /// Load ticks are recorded for every table, but only these three table types are cached
         /// here; any other type is ignored.
         /// </summary>
-        public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.Table);
             switch (inSendTableInstruction.Table)

@@ -326,12 +326,12 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     this.theExtrasPage.ResumeLayout(false);
     this.ResumeLayout(false);
 }
-public void ReceiveTable(BAAABAAB5493 inSendTableInstruction){
+public void ReceiveTable(ControlRecord inSendTableInstruction){
 // The load time is recorded before the switch, so it is recorded even for a table kind this panel
 // does not handle.
-RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 // A table kind not listed here is ignored and nothing is stored.
-switch (inSendTableInstruction.BAAAABBB5495) {
+switch (inSendTableInstruction.theTable) {
 case BABBBAAA4166.ABBAABBA4248:
 currentRecord.AABBAABA5580 = inSendTableInstruction.AABBAABA5580;
 break;

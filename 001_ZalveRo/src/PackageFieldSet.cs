@@ -77,12 +77,12 @@ namespace ZalveRo
 		#endregion
 
 		#region SendTable
-		public void SendTable(BAAABAAB5493 inSendTableInstruction)
+		public void SendTable(ControlRecord inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			// Stores the incoming table by its kind. Other kinds are ignored after the load time
 			// is recorded.
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 			case BABBBAAA4166.BAAAAABA4220:
 				currentRecord.ABABAABA5548 = inSendTableInstruction.ABABAABA5548;

@@ -280,7 +280,7 @@ namespace ZalveRo
 			// The grid stays disabled until the first reference is added, which enables it again.
 			theDataGrid.Enabled = false;
 		}
-		public void ReceiveSendTableInstruction(SendTableInstruction inSendTableInstruction)
+		public void ReceiveSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
 			//
 			// Record the time it took to receive this command.

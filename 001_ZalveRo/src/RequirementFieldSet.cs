@@ -601,14 +601,14 @@ namespace ZalveRo
         }
 
         // PROTOTYPE
-        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             // Timing is recorded before the switch, so table kinds the switch does not handle are
             // counted as well.
-            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495); //  Performance tuning
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable); //  Performance tuning
             // Stores each incoming table where FillAndLoad and Populate read it. A table kind with
             // no case is ignored.
-            switch (inSendTableInstruction.BAAAABBB5495) // PROTOTYPE
+            switch (inSendTableInstruction.theTable) // PROTOTYPE
             {
                 case BABBBAAA4166.ABBBABAA4234:
                     // Populate expects exactly one row here after asking for the record by its id.

@@ -30,7 +30,7 @@ namespace ZalveRo
 
 		#region ZensaRex message handlers
 
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Load ticks are recorded for every action, including those the switch below ignores.
 			RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableAction);

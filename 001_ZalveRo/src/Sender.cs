@@ -300,10 +300,10 @@ namespace ZalveRo
         /// consumer types also go to the web sender, while word, project and powerpoint types are
         /// accepted and ignored.
         /// </summary>
-        public void AcceptSetTableSet(BAAABAAB5493 inSendTableInstruction)
+        public void AcceptSetTableSet(ControlRecord inSendTableInstruction)
         {
             // Fill the Table that has to be sent off to the consumer //
-            switch (inSendTableInstruction.BAAABAAA5494)
+            switch (inSendTableInstruction.theConsumer)
             {
                 case ComponentKind.theSenderForMicrosoftExcel: theSenderForMicrosoftExcel.BABAABBA344(inSendTableInstruction); break;
                 case ComponentKind.theSenderForWeb: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
@@ -314,7 +314,7 @@ namespace ZalveRo
                 case ComponentKind.theSenderForMicrosoftPowerPoint: break;
                 // An unknown consumer type is shown to the user rather than thrown, so the call
                 // returns normally with no table filled.
-                default: MessageBox.Show(inSendTableInstruction.BAAABAAA5494 + ": Unhandled ConsumerType within Sender.AcceptSetTableSet"); break;
+                default: MessageBox.Show(inSendTableInstruction.theConsumer + ": Unhandled ConsumerType within Sender.AcceptSetTableSet"); break;
             }
         }// Sender.AcceptSetTableSet()
 

@@ -136,7 +136,7 @@ namespace ZalveRo
 		private string theMMCEXEArguments = ""; 
 
 		//Lookup tables filled for this form
-		private BAAABAAB5493 theLookupTables = new BAAABAAB5493();
+		private ControlRecord theLookupTables = new ControlRecord();
 
 		private int theLastCreatedItemID = -1;   
 
@@ -481,11 +481,11 @@ namespace ZalveRo
         /// Handle lookup tables sent to this form
         /// </summary>
         /// <param name="inSendTableInstruction"></param>
-        private void ShapeFunctionality_SendTableSet(BAAABAAB5493 inSendTableInstruction)
+        private void ShapeFunctionality_SendTableSet(ControlRecord inSendTableInstruction)
         {
             // Each lookup table is replaced by the incoming instance, not merged, so a later fill
             // of the same table discards the earlier rows.
-            switch (inSendTableInstruction.BAAAABBB5495)
+            switch (inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.BABBABAA4170:
                     theLookupTables.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
@@ -501,7 +501,7 @@ namespace ZalveRo
                 case BABBBAAA4166.BAAAABBA2424:
                     // This case is the undefined table type, so the assert always fails when it is
                     // reached.
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
                     break;
             }
             // Only the local parameter is cleared. The caller's instance and the table now held in
@@ -2471,7 +2471,7 @@ namespace ZalveRo
 		{
 			theNavigator.ReloadCurrentTreeNode();
 		}
-		private void theNavigator_SaveSendInstruction(object sender, BBBBBAAB5893 inSendInstruction, System.EventArgs e)
+		private void theNavigator_SaveSendInstruction(object sender, SendInstruction inSendInstruction, System.EventArgs e)
 		{
 			theCreator.HandleSendInstruction(inSendInstruction);
 		}
@@ -2581,21 +2581,21 @@ namespace ZalveRo
 		/// <summary>
 		/// Handle Run command received from underlying components
 		/// </summary>
-		private void Common_RunCommand(object sender, AAAABAAA5622 inRunCommandInstruction, System.EventArgs e)
+		private void Common_RunCommand(object sender, RunCommandInstruction inRunCommandInstruction, System.EventArgs e)
 		{
             theController.ABABABBA6056(inRunCommandInstruction);
 		}
         /// <summary>
         /// Handle Update command received from underlying components
         /// </summary>
-		private void Common_UpdateTable(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+		private void Common_UpdateTable(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
 		{
 			theController.BABAABAA4698(inSendTableInstruction);
 		}
         /// <summary>
         /// Handle Update command received from underlying components
         /// </summary>
-        private void Common_UpdateField(object sender, ABABBBAB3233 inFieldUpdateInstruction, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e)
+        private void Common_UpdateField(object sender, FieldUpdateInstruction inFieldUpdateInstruction, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e)
 		{
 			theController.ABABABAB6057(inFieldUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode);
 		}
@@ -2611,21 +2611,21 @@ namespace ZalveRo
 
 		#region Controller Event Handlers
 
-        private bool theController_SendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+        private bool theController_SendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
         {
             // Tables addressed to this form are handled locally. Consumers accepted by the checker
             // go to the navigator with the flag true; the rest are routed by consumer below.
-            if (inSendTableInstruction.BAAABAAA5494 == ComponentKind.ShapeFunctionality)
+            if (inSendTableInstruction.theConsumer == ComponentKind.ShapeFunctionality)
             {
                 ShapeFunctionality_SendTableSet(inSendTableInstruction);
             }
-            else if (theConsumerChecker.AAABAAAA3310(inSendTableInstruction.BAAABAAA5494))
+            else if (theConsumerChecker.AAABAAAA3310(inSendTableInstruction.theConsumer))
             {
                 theNavigator.BABAABBA344(inSendTableInstruction, true);
             }
             else
             {
-                switch (inSendTableInstruction.BAAABAAA5494)
+                switch (inSendTableInstruction.theConsumer)
                 {
                     // A table with the undefined consumer only shows a warning; it is not
                     // forwarded anywhere.
@@ -2643,10 +2643,10 @@ namespace ZalveRo
                         // Only this one table type is shared. It is sent to the navigator
                         // re-addressed to the web sender, then the consumer is set back so the
                         // caller sees its instance unchanged.
-                        if (BABBBAAA4166.BABBAAAB4173 != inSendTableInstruction.BAAAABBB5495) break;
-                        inSendTableInstruction.BAAABAAA5494 = ComponentKind.theSenderForWeb;
+                        if (BABBBAAA4166.BABBAAAB4173 != inSendTableInstruction.theTable) break;
+                        inSendTableInstruction.theConsumer = ComponentKind.theSenderForWeb;
                         theNavigator.BABAABBA344(inSendTableInstruction, false);
-                        inSendTableInstruction.BAAABAAA5494 = ComponentKind.BBABAAAB3117;
+                        inSendTableInstruction.theConsumer = ComponentKind.BBABAAAB3117;
                         break;
                     default:
                         theNavigator.BABAABBA344(inSendTableInstruction, false);

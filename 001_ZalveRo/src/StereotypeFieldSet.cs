@@ -109,7 +109,7 @@ namespace ZalveRo
         /// <summary>
         /// Fill and Load
         /// </summary>
-        public void ReceiveTable(SendTableInstruction
+        public void ReceiveTable(ControlRecord
             inSendTableInstruction)
         {
             RecordLoadTicks(

@@ -791,7 +791,7 @@ namespace ZalveRo {
 		/// <summary>
 		/// Receives a table sent for the tree.
 		/// </summary>
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction) {
+		public void ReceiveTable(ControlRecord inSendTableInstruction) {
 			RecordLoadTicks(inSendTableInstruction.theSourceTable, inSendTableInstruction.theDestinationTable);
 			System.Diagnostics.Trace.Assert(inSendTableInstruction.theSourceTable == SourceTable.TreeContainer,
 				"The tree has received a SendTableInstruction which is for something else.",

@@ -431,7 +431,7 @@ namespace ZalveRo {
 		/// </summary>
 		/// <param name="inSendTableInstruction">Instruction carrying the filled table</param>
 		///-------------------------------------------------------------------------------
-		public void Instruction(SendTableInstruction inSendTableInstruction) {
+		public void Instruction(ControlRecord inSendTableInstruction) {
 			// Load timing is recorded for every instruction, including event codes the switch
 			// ignores.
 			RecordLoadTicks(inSendTableInstruction.SaveRestoreFilter, inSendTableInstruction.EventCode);

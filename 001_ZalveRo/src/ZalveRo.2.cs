@@ -56,15 +56,15 @@ namespace ZalveRo
 		public void BABAABBA344
 		//-----------------------------------------------------------------------
 		(
-			BAAABAAB5493 inSendTableInstruction
+			ControlRecord inSendTableInstruction
 		)
 		{
 			// The ticks are recorded for every instruction, including kinds that the switch below
 			// ignores.
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Only this one table kind is stored; any other instruction is just timed.
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.BAAAAABB4219:
 					currentRecord.ABAABBBB5551 = inSendTableInstruction.ABAABBBB5551;
@@ -221,14 +221,14 @@ namespace ZalveRo
 		public void BABAABBA344
 		//-----------------------------------------------------------------------
 		(
-			BAAABAAB5493 inSendTableInstruction
+			ControlRecord inSendTableInstruction
 		)
 		{
-			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Only the three table kinds this field set asks for are stored; the load ticks are
 			// recorded for every instruction first.
-			switch (inSendTableInstruction.BAAAABBB5495)
+			switch (inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.BAABAABA4204:
 					// The record table for the current item is filled by AAAAABBB1527 with a

@@ -159,7 +159,7 @@ namespace ZalveRo
 			ResumeLayout(false);
 			// Marks the table kind this panel works with. SendTable asserts that incoming
 			// instructions carry the same value.
-			BBABAAAB301.BAAABAAA5494 = ComponentKind.BBAAABAA5434;
+			BBABAAAB301.theConsumer = ComponentKind.BBAAABAA5434;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -583,16 +583,16 @@ namespace ZalveRo
 		/// Receives a table instruction, either keeping the loaded item table or passing the
 		/// instruction to the common selector.
 		/// </summary>
-		public void SendTable(BAAABAAB5493 inSendTableInstruction)
+		public void SendTable(ControlRecord inSendTableInstruction)
 		{
 			// Instructions meant for another table kind are reported as an assertion failure, not
 			// silently ignored.
-			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.theConsumer == ComponentKind.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
 			// One table kind is recorded and stored as the panel's item table. All others are
 			// passed to the common selector.
-			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
+			if (inSendTableInstruction.theTable == BABBBAAA4166.BABABAAA4182)
 			{
-				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+				RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 				currentRecord.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
 			}
 			else
