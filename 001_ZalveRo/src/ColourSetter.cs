@@ -646,32 +646,32 @@ namespace ZalveRo
 		#region Events
 		private void theSingleColourRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ActionKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
 			//ugly - used to set the colour the same for single and dual - as it is not visible to the user simple to just recolour it
 			//the user sees it as only setting the SingleColour when no dual colour is set.
 			if (this.theSingleColourRadioButton.Checked == true)
 			{
 				// This reports the single combo's BackColor, not its selected colour name.
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ActionKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theDualColoursRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterDualColours, ActionKind.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterDualColours, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
 			if (this.theDualColoursRadioButton.Checked == true)
 			{
 				// Turning on dual mode re-sends the from colour, the to colour and the angle
 				// together, so the host has a complete gradient even if none of them changed.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theZalveRoImageAsTextureRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ActionKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
 			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (theDataStore.theFieldComboBoxTable == null))
@@ -682,12 +682,12 @@ namespace ZalveRo
 
 		private void theAngleNumericUpDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theTextureNumericUpAndDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ActionKind.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theImageSelectorComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -695,14 +695,14 @@ namespace ZalveRo
 			FindSelectedImageID();
 			// theImageID can still hold the previous selection if FindSelectedImageID found no
 			// matching description.
-			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ActionKind.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ShapeKind.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
 		}
 
 		private void theWrapTypeComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// The index is sent, not the name. PerformCommand turns it back into a TextureWrapType
 			// through Enum.Parse.
-			OnIndicateAction(this, CommandType.ColourSetterWrapType, ActionKind.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterWrapType, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
 		}
 		#endregion
 
@@ -735,7 +735,7 @@ namespace ZalveRo
 			// An empty colour name is not reported, so the host keeps the colour it had.
 			if (theSingleColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
@@ -745,9 +745,9 @@ namespace ZalveRo
 			{
 				// A change to either end re-sends all three gradient values, in the same order as
 				// the dual radio handler.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
@@ -755,9 +755,9 @@ namespace ZalveRo
 		{
 			if (theToColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 		#endregion

@@ -111,7 +111,7 @@ namespace ZalveRo
             {
                 FillTableStereotype(inMessage);
             }
-            OnIndicateAction(this, CommandType.ItemTypeChanged, ObjectType.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.ItemTypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         // theStereotypeCombo
@@ -139,14 +139,14 @@ namespace ZalveRo
             int inItemID, string inLastSelectedItemName, System.EventArgs e)
         {
             OnSelectInBrowser(this, inItemID, inLastSelectedItemName, new System.EventArgs());
-            OnIndicateAction(this, CommandType.SelectInBrowser, ObjectType.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectInBrowser, ShapeKind.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
             return true;
         }
 
         private void theStereotypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
             LastSelectedStereotypeID = Convert.ToInt32(inMessage);
-            OnIndicateAction(this, CommandType.StereotypeChanged, ObjectType.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.StereotypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         public void CommonSelector_ItemTypeFocus()
@@ -174,7 +174,7 @@ namespace ZalveRo
                     {
                         foreach (LookupDataSet.theItemTypeLookupRow theRow in DataModel.theItemTypeLookup)
                         {
-                            if (BrowserState.IsHiddenObjectType((ObjectType)(ushort)theRow.ObjectTypeID) ||
+                            if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.ObjectTypeID) ||
                                 (ushort)theRow.ObjectTypeID == 17 ||
                                 (ushort)theRow.ObjectTypeID == 15 ||
                                 (ushort)theRow.ObjectTypeID == 61 ||

@@ -617,7 +617,7 @@ namespace ZalveRo
 					// A value of -1 means no earlier item type has been recorded. In that case the
 					// plain NewItem command is sent, with zero for every numeric argument and an
 					// empty string.
-					OnIndicateAction(this, CommandType.NewItem, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
+					OnIndicateAction(this, CommandType.NewItem, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
 				}
 				else
 				{
@@ -636,7 +636,7 @@ namespace ZalveRo
 				// NewLink command is sent.
 				if (LastNewLink == -1)
 				{
-					OnIndicateAction(this, CommandType.NewLink, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
+					OnIndicateAction(this, CommandType.NewLink, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
 				}
 				else
 				{
@@ -652,49 +652,49 @@ namespace ZalveRo
 			else if ( e.ClickedItem == theLastDiagramToolBarButton )
 			{
 				// Last Diagram
-				OnIndicateAction(this, CommandType.LastDiagram, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LastDiagram, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theSaveToolBarButton )
 			{
 				// Save
-				OnIndicateAction(this, CommandType.Save, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Save, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.thePrintToolBarButton )
 			{
 				// Print
-				OnIndicateAction(this, CommandType.Print, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Print, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theCutToolBarButton )
 			{
-                OnIndicateAction(this, CommandType.Cut, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Cut, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theCopyToolBarButton )
 			{
 				// Copy
-				OnIndicateAction(this, CommandType.Copy, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Copy, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.thePasteToolBarButton )
 			{
 				// Paste
-				OnIndicateAction(this, CommandType.Paste, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Paste, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theSelectAlltoolBarButton )
 			{
 				// Select All
-				OnIndicateAction(this, CommandType.SelectAll, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SelectAll, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == theFindToolBarButton )
 			{
 				// Find
-				OnIndicateAction(this, CommandType.ClearFind, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ClearFind, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 				// ClearFind is sent before Find, so the host clears any earlier search state
 				// before the new search starts. Keep the two commands in this order.
-				OnIndicateAction(this, CommandType.Find, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Find, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theLocateHereToolBarButton )
 			{
 				// Locate Here
-				OnIndicateAction(this, CommandType.LocateHere, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LocateHere, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theZoomToSelectionToolBarButton )
 			{
@@ -704,117 +704,117 @@ namespace ZalveRo
 		if (e.ClickedItem == this.theZoomToOneMenuItem)
 			{
 				// Zoom to One
-				OnIndicateAction(this, CommandType.ZoomToOne, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ZoomToOne, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomInToolBarButton)
 			{
 				// Zoom In
-				OnIndicateAction(this, CommandType.ZoomIn, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ZoomIn, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomOutToolBarButton)
 			{
 				// Zoom Out
-                OnIndicateAction(this, CommandType.ZoomOut, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.ZoomOut, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFitInWindowToolBarButton)
 			{
 				// Zoom to fit in window
-				OnIndicateAction(this, CommandType.FitInWindow, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.FitInWindow, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theUndoFitInWindowToolBarButton)
 			{
 				// Undo fit in window
-				OnIndicateAction(this, CommandType.UndoFitInWindow, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.UndoFitInWindow, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFontToolBarButton)
 			{
 				// Font button
-                OnIndicateAction(this, CommandType.Font, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Font, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theTextToolBarButton)
 			{
 				// Text edit button
-				OnIndicateAction(this, CommandType.EditText, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.EditText, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theLineToolBarButton)
 			{
 				// Line button
-				OnIndicateAction(this, CommandType.LineColour, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LineColour, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theLineAsFillToolBarButton)
 			{
 				// Line as fill indicator button
-				OnIndicateAction(this, CommandType.LineAsFill, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LineAsFill, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFillToolBarButton)
 			{
 				// Fill button
-                OnIndicateAction(this, CommandType.Fill, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Fill, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFillAsLineToolBarButton)
 			{
 				// Fill as line indicator button
-				OnIndicateAction(this, CommandType.FillAsLine, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.FillAsLine, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSuppressAttributesToolBarButton)
 			{
 				// Suppress attributes
-				OnIndicateAction(this, CommandType.SuppressAttributes, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SuppressAttributes, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSuppressOperationsToolBarButton)
 			{
 				// Suppress operations
-				OnIndicateAction(this, CommandType.SuppressOperations, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SuppressOperations, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theShowAttributesToolBarButton)
 			{
 				// Show attributes
-				OnIndicateAction(this, CommandType.ShowAttributes, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ShowAttributes, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theShowOperationsToolBarButton)
 			{
 				// Show operations
-                OnIndicateAction(this, CommandType.ShowOperations, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.ShowOperations, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignTopToolBarButton)
 			{
 				// Align Tops
-				OnIndicateAction(this, CommandType.AlignTop, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignTop, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignBottomToolBarButton)
 			{
 				// Align Bottoms
-				OnIndicateAction(this, CommandType.AlignBottom, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignBottom, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignLeftToolBarButton)
 			{
 				// Align Left
-				OnIndicateAction(this, CommandType.AlignLeft, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignLeft, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignRightToolBarButton)
 			{
 				// Align Right
-				OnIndicateAction(this, CommandType.AlignRight, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignRight, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignHorizontalCentresToolBarButton)
 			{
 				// Align Horizontal Centres
-				OnIndicateAction(this, CommandType.AlignHorizontalCentres, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignHorizontalCentres, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignVerticalCentresToolBarButton)
 			{
 				// Align Verticle Centres
-				OnIndicateAction(this, CommandType.AlignVerticalCentres, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignVerticalCentres, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameWidthToolBarButton)
 			{
 				// Same width
-				OnIndicateAction(this, CommandType.SameWidth, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SameWidth, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameHeightToolBarButton)
 			{
 				// Same height
-				OnIndicateAction(this, CommandType.SameHeight, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SameHeight, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
@@ -824,67 +824,67 @@ namespace ZalveRo
 		{
 			// Each preset zoom menu item sends exactly one zoom command, with no parameters, to
 			// the host.
-			OnIndicateAction(this, CommandType.Zoom500, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom500, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}		
 
 		private void theZoom400MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom400, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom400, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom300MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom300, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom300, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom200MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom200, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom200, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom90MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom90, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom90, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom80MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom80, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom80, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom70MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom70, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom70, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom60MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom60, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom60, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 			
 		private void theZoom50MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom50, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom50, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom40MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom40, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom40, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom30MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom30, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom30, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom20MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom20, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom20, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom10MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom10, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom10, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -893,7 +893,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToLastSaveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZoomToLastSave, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ZoomToLastSave, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -902,7 +902,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToOneMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZoomToOne, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ZoomToOne, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -911,32 +911,32 @@ namespace ZalveRo
 		/// </summary>
 		private void theYellowMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetYellow, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetYellow, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theBlueMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetBlue, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetBlue, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theGreenMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetGreen, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetGreen, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theGreyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetGrey, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetGrey, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void thePurpleMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetPurple, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetPurple, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theOrangeMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetOrange, ModuleActionType.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetOrange, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion		// End of Component Designer generated code.
 
@@ -962,7 +962,7 @@ namespace ZalveRo
 		private bool	IndicateActionAtPosition	(
 			object					sender,
 			CommandType				inCommand,
-			ModuleActionType		inModuleActionType,
+			ShapeKind		inModuleActionType,
 			int						inParameter,
 			int						inItemID,
 			int						inX,

@@ -20,7 +20,7 @@ namespace ZalveRo
 		private int rowIndex = 0;
 		private int lastSelectedIndex = -1;
 		private bool isFreeText = false;
-		protected AABAAABA732 theControl;
+		protected CustomComboBox theControl;
 		private System.ComponentModel.IContainer components;
 		private MenuItem theSameAsLastMenuItem01;
 		private MenuItem theSameAsLastMenuItem02;
@@ -39,7 +39,7 @@ namespace ZalveRo
 		{
 			InitializeComponent();
 
-			this.theControl = new AABAAABA732();
+			this.theControl = new CustomComboBox();
 
 			this.SuspendLayout();
 
@@ -49,8 +49,8 @@ namespace ZalveRo
 			// 
 			// theLinkLabel
 			// 
-			this.ABBABAAA3222.LinkArea = new System.Windows.Forms.LinkArea(0, 20);
-			this.ABBABAAA3222.Text = "";
+			this.theLinkLabel.LinkArea = new System.Windows.Forms.LinkArea(0, 20);
+			this.theLinkLabel.Text = "";
 			// 
 			// theControl
 			// 
@@ -67,7 +67,7 @@ namespace ZalveRo
 			// 
 			// FieldComboBox
 			// 
-			this.Controls.AddRange(new Control[] {this.ABBABAAA3222, this.theControl});
+			this.Controls.AddRange(new Control[] {this.theLinkLabel, this.theControl});
 			this.Name = "FieldComboBox";
 			this.Size = new System.Drawing.Size(280, 24);
 			// Leaving the field runs the same handler as a selection change. The lastSelectedIndex
@@ -102,13 +102,13 @@ namespace ZalveRo
 			// 
 			// theLinkLabel
 			// 
-			this.ABBABAAA3222.ActiveLinkColor = System.Drawing.SystemColors.Highlight;
-			this.ABBABAAA3222.LinkArea = new System.Windows.Forms.LinkArea(0, 1000);
-			this.ABBABAAA3222.LinkColor = System.Drawing.SystemColors.Highlight;
-			this.ABBABAAA3222.Name = "theLinkLabel";
-			this.ABBABAAA3222.Text = "Field Name goes here";
-			this.ABBABAAA3222.TextAlign = System.Drawing.ContentAlignment.TopRight;
-			this.ABBABAAA3222.LinkClicked += new LinkLabelLinkClickedEventHandler(theLinkLabel_LinkClicked);
+			this.theLinkLabel.ActiveLinkColor = System.Drawing.SystemColors.Highlight;
+			this.theLinkLabel.LinkArea = new System.Windows.Forms.LinkArea(0, 1000);
+			this.theLinkLabel.LinkColor = System.Drawing.SystemColors.Highlight;
+			this.theLinkLabel.Name = "theLinkLabel";
+			this.theLinkLabel.Text = "Field Name goes here";
+			this.theLinkLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.theLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(theLinkLabel_LinkClicked);
 			// 
 			// FieldComboBox
 			// 
@@ -130,11 +130,11 @@ namespace ZalveRo
 		{
 			isHyperLink = true;
 			
-			this.ABBABAAA3222.Enabled = true;
+			this.theLinkLabel.Enabled = true;
 
-			this.ABBABAAA3222.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
+			this.theLinkLabel.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
 
-			this.AABAAAAA222.SetToolTip(this.ABBABAAA3222, "-->");
+			this.AABAAAAA222.SetToolTip(this.theLinkLabel, "-->");
 		}
 		public bool FillItems(LookupDataSet.tForFieldComboBoxDataTable inTable)
 		{
@@ -207,7 +207,7 @@ namespace ZalveRo
 			// below, so setting a value from code never reports an update or a changed value.
 			isSettingValue = true;
 
-			this.ABBABAAA3222.Enabled = inAllowEdit;
+			this.theLinkLabel.Enabled = inAllowEdit;
 
 			if (isFreeText == false)
 			{

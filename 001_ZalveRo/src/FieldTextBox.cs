@@ -42,7 +42,7 @@ namespace ZalveRo
         /// InitializeComponent use it and do not follow later culture changes.
         /// </summary>
         protected System.Globalization.CultureInfo cInfo = new CultureInfo(CultureInfo.CurrentCulture.Name);
-        CommandText mytext = new CommandText();
+        SqlTextEscaper mytext = new SqlTextEscaper();
 
         public FieldTextBox()
         {
@@ -76,9 +76,9 @@ namespace ZalveRo
             // 
             // theDescription
             // 
-            this.theDescription.LinkArea = new System.Windows.Forms.LinkArea(0, 20);
-            this.theDescription.Text = "Field Name goes here";
-            this.theDescription.UseCompatibleTextRendering = false;
+            this.theLinkLabel.LinkArea = new System.Windows.Forms.LinkArea(0, 20);
+            this.theLinkLabel.Text = "Field Name goes here";
+            this.theLinkLabel.UseCompatibleTextRendering = false;
             // 
             // theControl
             // 
@@ -192,7 +192,7 @@ namespace ZalveRo
             this.Size = new System.Drawing.Size(288, 24);
             this.Leave += new System.EventHandler(this.theControl_Validated);
             this.Controls.SetChildIndex(this.theControl, 0);
-            this.Controls.SetChildIndex(this.theDescription, 0);
+            this.Controls.SetChildIndex(this.theLinkLabel, 0);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -203,12 +203,12 @@ namespace ZalveRo
         public bool FillData(string inValue, bool inAllowEdit)
         {
             //Change the control text
-            if (theDescription.Text != this.Tag.ToString().Trim())
+            if (theLinkLabel.Text != this.Tag.ToString().Trim())
             {
                 // Tag must be set before this call. A null Tag throws in the ToString call above.
-                theDescription.Text = this.Tag.ToString().Trim();
+                theLinkLabel.Text = this.Tag.ToString().Trim();
             }
-            theDescription.Enabled = inAllowEdit;
+            theLinkLabel.Enabled = inAllowEdit;
             theControl.Text = inValue;
             theControl.Enabled = inAllowEdit;
             // Recording the loaded text here means the next validation does not treat it as a user
@@ -248,7 +248,7 @@ namespace ZalveRo
             {
                 //Update the text in database
                 // raise the event that OnUpdateRecord is calling
-                OnUpdateRecord(this, "'" + mytext.DbEscape(theControl.Text) + "'", e);
+                OnUpdateRecord(this, "'" + mytext.Escape(theControl.Text) + "'", e);
                 // Updating oldvalue only after the update is raised stops a repeated validation
                 // from sending the same text again.
                 oldvalue = theControl.Text;
@@ -301,28 +301,28 @@ namespace ZalveRo
         {
             // Each search item passes the current selection unchanged, which may be empty. Only
             // the CommandType differs between the items.
-            OnIndicateAction(this, CommandType.CONTROL_AMAZON_THIS, ScreenBroadcast.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_AMAZON_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
 
         private void theebayToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_EBAY_THIS, ScreenBroadcast.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_EBAY_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
 
         }
 
         private void theGoogleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_GOOGLE_THIS, ScreenBroadcast.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_GOOGLE_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
 
         private void theYahooToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_YAHOO_THIS, ScreenBroadcast.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_YAHOO_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
 
         private void theMSNToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_MSN_THIS, ScreenBroadcast.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_MSN_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
     }
 }

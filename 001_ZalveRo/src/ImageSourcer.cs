@@ -300,7 +300,7 @@ namespace ZalveRo
 		}
 		private void theHideZalveRoCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.HideZalveRoChecked,ActionScope.Local, 0, 0, 0, 0, 0, theHideZalveRoCheckBox.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.HideZalveRoChecked,ShapeKind.Local, 0, 0, 0, 0, 0, theHideZalveRoCheckBox.Checked.ToString(), new System.EventArgs());
 		}
 		private void InitializeSourceGroup()
 		{
@@ -401,7 +401,7 @@ namespace ZalveRo
 		}
 		private void theGenerateNameCheckBox_CheckStateChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.GenerateNameChecked,ActionScope.Local, 0, 0, 0, 0, 0, theGenerateNameCheckBox.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.GenerateNameChecked,ShapeKind.Local, 0, 0, 0, 0, 0, theGenerateNameCheckBox.Checked.ToString(), new System.EventArgs());
 		}
 		private void InitializeCreatePictureBox()
 		{
@@ -573,7 +573,7 @@ namespace ZalveRo
 		}
 		private void SourceFromDesktop()
 		{
-			OnIndicateAction(this, CommandType.SourceFromDesktop,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		/// <summary>
 		/// Puts the selector back at the origin and sizes the scroll ranges to the image.
@@ -660,7 +660,7 @@ namespace ZalveRo
 			theImagePictureBox.Visible = true;
 			theImagePictureBox.Enabled = true;
 			theTabControl.SelectedTab = theCreationImagePage;
-			OnIndicateAction(this, CommandType.PortionSelected, ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.PortionSelected, ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		protected string GetSourceState()
 		{
@@ -737,7 +737,7 @@ namespace ZalveRo
 		}
 		private void SourceFromImageFile()
 		{
-			OnIndicateAction(this, CommandType.SourceFromImageFile,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromImageFile,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		/// <summary>
 		/// Loads a bitmap from the clipboard, or tells the user the clipboard holds none.
@@ -760,11 +760,11 @@ namespace ZalveRo
 		}
 		private void SourceFromClipboard()
 		{
-			OnIndicateAction(this, CommandType.SourceFromClipboard,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		void theSourceFromClipboardMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SourceFromClipboard,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		private void CreateLastSelection()
 		{
@@ -783,7 +783,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(ibLastSelection != null, "SourceFromSelection called without Last Selection made", "This should not happen");
 			if(ibLastSelection != null)
 			{
-				OnIndicateAction(this, CommandType.SourceFromLastSelection,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromLastSelection,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 		}
 		public void wRequestImageSelectorFocus()
@@ -796,7 +796,7 @@ namespace ZalveRo
 			// checked again here.
 			if(icCreateable)
 			{
-				OnIndicateAction(this, CommandType.CreateImageFromSelection, ActionScope.Local, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 		private void theCreateImageMenuItem_Click(object sender, System.EventArgs e)
@@ -820,7 +820,7 @@ namespace ZalveRo
 		}
 		private void theSourceFromDesktopMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SourceFromDesktop,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		private void theVerticalScrollBar_ValueChanged(object sender, System.EventArgs e)
 		{
@@ -871,7 +871,7 @@ namespace ZalveRo
 		}
 		private void theSaveSelectedPortionAsJPEGButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SaveSelectedPortionAsJPEG, ActionScope.Local, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.SaveSelectedPortionAsJPEG, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theSaveasPathToButton_Click(object sender, System.EventArgs e)
 		{
@@ -880,7 +880,7 @@ namespace ZalveRo
 			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.theResourceManager, this.theCultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
-				OnIndicateAction(this, CommandType.CreateImageFromSelection, ActionScope.Local, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
 				if(theSavedFileName.ToUpper().Contains(icSourceImagePath.ToUpper()))
 				{
 					string sName = theSavedFileName.Substring(theSavedFileName.LastIndexOf("\\") + 1, theSavedFileName.Length - theSavedFileName.LastIndexOf("\\") - 5) + " Image";
@@ -898,15 +898,15 @@ namespace ZalveRo
 			// matches none of the four starts nothing.
 			if(this.theSourceFromComboBox.Text == HideZalveRoString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromClipboard,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			if(this.theSourceFromComboBox.Text == GenerateNameString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromDesktop,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			if(this.theSourceFromComboBox.Text == FullScreenString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromImageFile,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromImageFile,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			// The last selection goes through SourceFromSelection, which skips the command when no
 			// selection exists.
@@ -918,7 +918,7 @@ namespace ZalveRo
 		}
 		private void theClearButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ClearImageSource,ActionScope.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.ClearImageSource,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 
 		public bool SavePropertyVectors(StreamWriter inStreamWriter)

@@ -57,7 +57,7 @@ namespace ZalveRo
 		ListerTree theImageUsedListerTree;
 		public tItemDataSet.tItemRow CurrentItemRow;
 
-		ToolType theToolType;
+		ShapeKind theToolType;
 		#endregion
 		#region interface
 		public ItemSheetTabControl theTabControl;
@@ -172,14 +172,14 @@ namespace ZalveRo
 					case CommandType.AddField: // Add
 						// ItemChanged is raised before the field set acts, so listeners learn of
 						// the edit first.
-						OnIndicateAction(this, CommandType.ItemChanged, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
 						break;
 
 					case CommandType.DeleteField: // Del
-						OnIndicateAction(this, CommandType.ItemChanged, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
@@ -810,7 +810,7 @@ namespace ZalveRo
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
 			// loaded, this line dereferences null.
-			theItemFieldSet.ToThis(CurrentItemRow.ItemID, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.ImageID, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ToolType)CurrentItemRow.ItemTypeKey, inAllowEdit);
+			theItemFieldSet.ToThis(CurrentItemRow.ItemID, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.ImageID, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ShapeKind)CurrentItemRow.ItemTypeKey, inAllowEdit);
 	
 		} // DoShenanigens
 
@@ -954,7 +954,7 @@ namespace ZalveRo
 		/// page visibility, then the fields are shown, and finally the tab set is rebuilt and the
 		/// earlier selection restored.
 		/// </summary>
-		public void HandleFields(int inItemID, ToolType inToolType, bool inAllowEdit)
+		public void HandleFields(int inItemID, ShapeKind inToolType, bool inAllowEdit)
 		{
 			// Under the flag, TextChanged adds the ID to the list and SelectedValueChanged does
 			// not raise Newbie, which would ask for this same item again.
@@ -1045,7 +1045,7 @@ namespace ZalveRo
 			} // foreach
 
 			// The image usage tab depends only on the tool type, not on the type view.
-			PageImageUsed.Visible = ( ToolType.Image == inToolType );
+			PageImageUsed.Visible = ( ShapeKind.Image == inToolType );
 
 			{
 				// Removing pages can move the selection, so the tab shown before the refresh is
@@ -1297,52 +1297,52 @@ namespace ZalveRo
 		{
 			if (this.theTabControl.SelectedTab == PageGeneral)
 			{
-				OnIndicateAction(this, CommandType.JumpToGeneral, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToGeneral, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAttributes)
 			{
-				OnIndicateAction(this, CommandType.JumpToAttributes, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAttributes, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageOperations)
 			{
-				OnIndicateAction(this, CommandType.JumpToOperations, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToOperations, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageFormalArguments)
 			{
-				OnIndicateAction(this, CommandType.JumpToFormalArguments, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToFormalArguments, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageNested)
 			{
-				OnIndicateAction(this, CommandType.JumpToNested, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToNested, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageComponents)
 			{
-				OnIndicateAction(this, CommandType.JumpToComponents, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToComponents, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAppears)
 			{
-				OnIndicateAction(this, CommandType.JumpToAppears, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAppears, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageLinkedTo)
 			{
-				OnIndicateAction(this, CommandType.JumpToLinkedTo, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToLinkedTo, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageImageUsed)
 			{
-				OnIndicateAction(this, CommandType.JumpToImageUsed, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToImageUsed, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageColours)
 			{
-				OnIndicateAction(this, CommandType.JumpToColours, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToColours, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			SetTabControlHeight();
@@ -1559,7 +1559,7 @@ namespace ZalveRo
 			} // switch
 		} // SetTextureImageID
 		
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ToolType inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			// Set while HandleColorsAndEffects pushes stored values into the painter. The painter
 			// reports those changes back through this handler, and skipping them here stops a

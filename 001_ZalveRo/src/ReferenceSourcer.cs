@@ -414,7 +414,7 @@ namespace ZalveRo
 			{
 				// Clearing runs through the command route rather than calling ClearReferences
 				// directly, so the command reaches this panel through PerformCommand.
-				OnIndicateAction(this, CommandType.ClearReferences, ContentType.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
+				OnIndicateAction(this, CommandType.ClearReferences, ShapeKind.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
 			}
 		}
 

@@ -352,7 +352,7 @@ namespace ZalveRo
 			// The click only reports the command with idle action and zero numbers. The
 			// instruction event is raised when CreateMatrixOrSpreadsheetInMicrosoftExcel comes
 			// back through PerformCommand.
-			OnIndicateAction (this, CommandType.CreateMatrixOrSpreadsheetInMicrosoftExcel, ItemActionType.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.CreateMatrixOrSpreadsheetInMicrosoftExcel, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -362,7 +362,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendFlipperToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.SendFlipperToOffice, ItemActionType.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.SendFlipperToOffice, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -372,7 +372,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendDiagramToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.SendDiagramToOffice, ItemActionType.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.SendDiagramToOffice, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -403,24 +403,24 @@ namespace ZalveRo
 		{
 			// The current text is sent as the command string, which PerformCommand compares
 			// against the box text before assigning it.
-			OnIndicateAction (this, CommandType.SetRotationInMicrosoftExcel, ItemActionType.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SetRotationInMicrosoftExcel, ShapeKind.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
 		}
 
 		private void theHyperlinkinMSExcel_CheckedChanged (object sender, System.EventArgs e)
 		{
 			// The new state is sent as "True" or "False", the form PerformCommand compares
 			// against.
-			OnIndicateAction (this, CommandType.SetHyperlinkInMicrosoftExcel, ItemActionType.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SetHyperlinkInMicrosoftExcel, ShapeKind.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
 		}
 
 		private void theIncludeDocumentationForColumn_CheckedChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForColumn, ItemActionType.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForColumn.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForColumn, ShapeKind.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForColumn.Checked.ToString (), new System.EventArgs ());
 		}
 
 		private void theIncludeDocumentationForRows_CheckedChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForRows, ItemActionType.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForRows, ShapeKind.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
 		}
 	}
 }

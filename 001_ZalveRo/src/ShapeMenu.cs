@@ -417,102 +417,102 @@ namespace ZalveRo
         {
             // Each menu handler only forwards one CommandType to the host with Root scope, zero
             // numeric arguments and empty text. The menu itself prints, closes or moves nothing.
-            OnIndicateAction(this, CommandType.Print, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.Print, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
         }
 
         private void thePageSetupMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.PageSetup, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.PageSetup, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
         }
 
 		private void theCloseMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Close, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Close, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCutMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Cut, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Cut, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCopyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Copy, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Copy, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void thePasteMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Paste, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Paste, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theBackMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Back, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Back, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theForwardMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Forward, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Forward, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theContentsandIndexMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ContentsandIndex, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ContentsandIndex, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theSearchforHelpOnMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SearchforHelpOn, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.SearchforHelpOn, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theUsingHelpMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.UsingHelp, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.UsingHelp, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theExtendedHelpMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ExtendedHelp, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ExtendedHelp, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theContactingTechnicalSupportMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ContactingTechnicalSupport, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ContactingTechnicalSupport, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theZalveRoontheWebMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZalveRoontheWeb, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ZalveRoontheWeb, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theModellerNetworkMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ModellerNetwork, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ModellerNetwork, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theAboutZalveRoMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AboutZalveRo, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AboutZalveRo, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theFarLeftMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.FarLeft, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.FarLeft, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theToTheMiddleMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ToTheMiddle, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ToTheMiddle, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theFarRightMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.FarRight, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.FarRight, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theSplitterAsLastMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SplitterAsLast, CommandScope.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.SplitterAsLast, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		#region Private section.
 		private void ResetToDefaultSettings()

@@ -1,0 +1,50 @@
+namespace ZalveRo
+{
+	using System;
+	using System.Windows.Forms;
+
+	/// <summary>
+	/// The base of the field controls of a field set (FieldTextBox, FieldCheckBox, FieldComboBox,
+	/// FieldNumericUpDown, FieldRichTextBox): a link label that names the field, and the two events
+	/// a field raises, one when the user commits a new value (the field set saves it) and one on
+	/// every change of the value. No file defines it, so it is written from its subclasses and the
+	/// field sets that use them.
+	/// </summary>
+	public class Field : AABABBAB209
+	{
+		protected LinkLabel theLinkLabel;
+
+		public Field()
+		{
+			theLinkLabel = new LinkLabel();
+			theLinkLabel.Dock = DockStyle.Left;
+			theLinkLabel.Name = "theLinkLabel";
+		}
+
+		// Raised when a new value is committed; inMessage is the value as the record takes it.
+		public event ABBAABAA3226 ABBAABBB3223;
+
+		// Raised on every change of the value.
+		public event ABBAAABB3227 ABBAABBA3224;
+
+		protected virtual void OnUpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			if (ABBAABBB3223 != null)
+			{
+				ABBAABBB3223(this, inMessage, e);
+			}
+		}
+
+		protected virtual void OnChangedValue(object sender, string inMessage, EventArgs e)
+		{
+			if (ABBAABBA3224 != null)
+			{
+				ABBAABBA3224(this, inMessage, e);
+			}
+		}
+
+		public delegate void ABBAABAA3226(object sender, string inMessage, EventArgs e);
+
+		public delegate void ABBAAABB3227(object sender, string inMessage, EventArgs e);
+	}
+}
