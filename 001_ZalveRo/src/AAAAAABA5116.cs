@@ -19,66 +19,66 @@ namespace ZalveRo {
 		private ComponentKind theControlType = ComponentKind.AAAAAABA5116;
 		private System.Drawing.Size theFieldSize = new System.Drawing.Size(310, 28);
 		
-		private AABAABAA5850 theFieldTextBox001 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox002 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox003 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox004 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox005 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox006 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox007 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox008 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox009 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox010 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox011 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox012 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox013 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox014 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox015 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox016 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox017 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox018 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox019 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox020 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox021 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox022 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox023 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox024 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox025 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox026 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox027 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox028 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox029 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox030 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox031 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox032 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox033 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox034 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox035 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox036 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox037 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox038 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox039 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox040 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox041 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox042 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox043 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox044 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox045 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox046 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox047 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox048 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox049 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox050 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox051 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox052 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox053 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox054 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox055 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox056 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox057 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox058 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox059 = new AABAABAA5850();
-		private AABAABAA5850 theFieldTextBox060 = new AABAABAA5850();
+		private FieldTextBox theFieldTextBox001 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox002 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox003 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox004 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox005 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox006 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox007 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox008 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox009 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox010 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox011 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox012 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox013 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox014 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox015 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox016 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox017 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox018 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox019 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox020 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox021 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox022 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox023 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox024 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox025 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox026 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox027 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox028 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox029 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox030 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox031 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox032 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox033 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox034 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox035 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox036 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox037 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox038 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox039 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox040 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox041 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox042 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox043 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox044 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox045 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox046 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox047 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox048 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox049 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox050 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox051 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox052 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox053 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox054 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox055 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox056 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox057 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox058 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox059 = new FieldTextBox();
+		private FieldTextBox theFieldTextBox060 = new FieldTextBox();
 		
 		public AAAAAABA5116(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
 			AAABABAA1514 (inResourceManager, inCultureInfo);
@@ -198,7 +198,7 @@ namespace ZalveRo {
 		/// count of zero. With the 28-pixel field height, the third box (count 2) sits at y = 2 *
 		/// 28 + 8 = 64.
 		/// </summary>
-		private void ArrangeFieldTextBox (AABAABAA5850 inFieldtextBox, string inName) {
+		private void ArrangeFieldTextBox (FieldTextBox inFieldtextBox, string inName) {
 			// Each row is one field height tall, with an 8-pixel top margin.
 			int tabIndex = theFieldCount * theFieldSize.Height + 8;
 			inFieldtextBox.Location = new System.Drawing.Point (8, tabIndex);
@@ -284,184 +284,184 @@ namespace ZalveRo {
 				recordCount++;
 				switch (recordCount) {
 				case 1:
-					theFieldTextBox001.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox001.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 2:
-					theFieldTextBox002.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox002.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 3:
-					theFieldTextBox003.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox003.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 4:
-					theFieldTextBox004.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox004.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 5:
-					theFieldTextBox005.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox005.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 6:
-					theFieldTextBox006.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox006.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 7:
-					theFieldTextBox007.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox007.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 8:
-					theFieldTextBox008.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox008.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 9:
-					theFieldTextBox009.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox009.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 10:
-					theFieldTextBox010.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox010.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 11:
-					theFieldTextBox011.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox011.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 12:
-					theFieldTextBox012.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox012.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 13:
-					theFieldTextBox013.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox013.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 14:
-					theFieldTextBox014.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox014.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 15:
-					theFieldTextBox015.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox015.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 16:
-					theFieldTextBox016.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox016.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 17:
-					theFieldTextBox017.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox017.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 18:
-					theFieldTextBox018.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox018.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 19:
-					theFieldTextBox019.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox019.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 20:
-					theFieldTextBox020.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox020.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 21:
-					theFieldTextBox021.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox021.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 22:
-					theFieldTextBox022.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox022.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 23:
-					theFieldTextBox023.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox023.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 24:
-					theFieldTextBox024.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox024.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 25:
-					theFieldTextBox025.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox025.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 26:
-					theFieldTextBox026.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox026.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 27:
-					theFieldTextBox027.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox027.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 28:
-					theFieldTextBox028.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox028.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 29:
-					theFieldTextBox029.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox029.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 30:
-					theFieldTextBox030.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox030.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 31:
-					theFieldTextBox031.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox031.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 32:
-					theFieldTextBox032.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox032.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 33:
-					theFieldTextBox033.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox033.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 34:
-					theFieldTextBox034.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox034.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 35:
-					theFieldTextBox035.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox035.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 36:
-					theFieldTextBox036.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox036.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 37:
-					theFieldTextBox037.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox037.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 38:
-					theFieldTextBox038.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox038.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 39:
-					theFieldTextBox039.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox039.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 40:
-					theFieldTextBox040.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox040.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 41:
-					theFieldTextBox041.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox041.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 42:
-					theFieldTextBox042.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox042.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 43:
-					theFieldTextBox043.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox043.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 44:
-					theFieldTextBox044.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox044.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 45:
-					theFieldTextBox045.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox045.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 46:
-					theFieldTextBox046.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox046.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 47:
-					theFieldTextBox047.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox047.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 48:
-					theFieldTextBox048.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox048.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 49:
-					theFieldTextBox049.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox049.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 50:
-					theFieldTextBox050.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox050.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 51:
-					theFieldTextBox051.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox051.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 52:
-					theFieldTextBox052.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox052.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 53:
-					theFieldTextBox053.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox053.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 54:
-					theFieldTextBox054.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox054.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 55:
-					theFieldTextBox055.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox055.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 56:
-					theFieldTextBox056.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox056.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 57:
-					theFieldTextBox057.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox057.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 58:
-					theFieldTextBox058.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox058.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 59:
-					theFieldTextBox059.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox059.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				case 60:
-					theFieldTextBox060.AAAAABBB1527 (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
+					theFieldTextBox060.FillData (aReferenceRecord.Name.ToString().Trim(), inAllowEdit);
 					break;
 				}
 			}

@@ -173,6 +173,31 @@ namespace ZalveRo
 			return AAAABAAB245 != null && AAAABAAB245(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
 		}
 
+		/// <summary>
+		/// Passes a command raised by a child control (a field, a menu) up as this control's own.
+		/// </summary>
+		protected bool Common_IndicateAction(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		{
+			return OnIndicateAction(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
+		}
+
+		// Shows load timings (set by a subclass while measuring).
+		protected bool theShowLoadTicks = false;
+
+		/// <summary>
+		/// Records how long the last fill took, from AABAABBA216 (stamped when the fill was asked
+		/// for), and with theShowLoadTicks traces it with the consumer and table.
+		/// </summary>
+		protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
+		{
+			if (theShowLoadTicks)
+			{
+				AABAABAB217 = DateTime.Now.Ticks - AABAABBA216;
+				AABAAABB219 = DateTime.Now.Ticks;
+				System.Diagnostics.Trace.WriteLine(AABAABAB217.ToString().PadRight(15) + " | " + inConsumer.ToString() + " | " + inFillTable.ToString());
+			}
+		}
+
 		protected virtual bool OnSendReferenceRecord(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e)
 		{
 			return AAAABAAA246 != null && AAAABAAA246(this, inAttachment, inAuthor, inYear, inTitle, inURL, e);

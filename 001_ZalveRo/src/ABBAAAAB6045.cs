@@ -16,7 +16,7 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBAAAAB6045 : AAABBABB1507
 	{
-		private AABAABAA5850 Field_ImageFileLocation;
+		private FieldTextBox Field_ImageFileLocation;
 		private System.Windows.Forms.PictureBox thePictureBox;
 		
 		private System.Windows.Forms.Button theButton;
@@ -64,7 +64,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ImageFileLocation = new AABAABAA5850();
+			this.Field_ImageFileLocation = new FieldTextBox();
 			this.thePictureBox = new PictureBox();
 			this.theButton = new System.Windows.Forms.Button();
 			this.theOpenFileDialog = new System.Windows.Forms.OpenFileDialog();
@@ -152,7 +152,7 @@ namespace ZalveRo
 			
 			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.currentRecord.ABAABBAA5554)
 			{
-				Field_ImageFileLocation.AAAAABBB1527(aImageRow.AABBBBBA192, inAllowEdit);
+				Field_ImageFileLocation.FillData(aImageRow.AABBBBBA192, inAllowEdit);
 				
 				theImageFileLocation = aImageRow.AABBBBBA192;
 			}
@@ -217,7 +217,7 @@ namespace ZalveRo
 					// Difference 6, so Substring(5, 5) is "a.jpg".
 					theImageFileLocation = CandidateGraphicFileLocation.Substring(GraphicLocationLength + 1, Difference - 1);
 					
-					Field_ImageFileLocation.AAAAABBB1527(theImageFileLocation, true); 
+					Field_ImageFileLocation.FillData(theImageFileLocation, true); 
 					
 					// The value is wrapped in single quotes, unlike the typed path in the handler
 					// above.

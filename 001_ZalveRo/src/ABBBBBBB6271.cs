@@ -13,13 +13,13 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBBBBBB6271 : AAABBABB1507
 	{
-		private AABAAABB5851 Field_ClassTypeID;
-		private AABAABAA5850 Field_SpaceSetting;
-		private AABAAABB5851 Field_MultiplicityID;
-		private AABAAABB5851 Field_ConcurrencyID;
-		private AAAAABAB4601 Field_Abstract;
-		private AAAAABAB4601 Field_ShowInherited;
-		private AAAAABAB4601 Field_Persistent;
+		private FieldComboBox Field_ClassTypeID;
+		private FieldTextBox Field_SpaceSetting;
+		private FieldComboBox Field_MultiplicityID;
+		private FieldComboBox Field_ConcurrencyID;
+		private FieldCheckBox Field_Abstract;
+		private FieldCheckBox Field_ShowInherited;
+		private FieldCheckBox Field_Persistent;
 		private System.ComponentModel.IContainer components = null;
 
 		private ComponentKind theFieldSetType = ComponentKind.ABBBBBBB6271;
@@ -57,13 +57,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ClassTypeID = new AABAAABB5851();
-			this.Field_SpaceSetting = new AABAABAA5850();
-			this.Field_MultiplicityID = new AABAAABB5851();
-			this.Field_ConcurrencyID = new AABAAABB5851();
-			this.Field_Abstract = new AAAAABAB4601();
-			this.Field_ShowInherited = new AAAAABAB4601();
-			this.Field_Persistent = new AAAAABAB4601();
+			this.Field_ClassTypeID = new FieldComboBox();
+			this.Field_SpaceSetting = new FieldTextBox();
+			this.Field_MultiplicityID = new FieldComboBox();
+			this.Field_ConcurrencyID = new FieldComboBox();
+			this.Field_Abstract = new FieldCheckBox();
+			this.Field_ShowInherited = new FieldCheckBox();
+			this.Field_Persistent = new FieldCheckBox();
 			this.SuspendLayout();
 			// 
 			// Field_ClassTypeID
@@ -188,13 +188,13 @@ namespace ZalveRo
 			// Each OnFillTable call has to come before the matching combo load, because
 			// BABAABBA344 stores the table that the next line reads.
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBBAA4194, "", 0, new System.EventArgs());
-			Field_ClassTypeID.AAAABBAB5873(currentRecord.ABBABABB5523);
+			Field_ClassTypeID.FillItems(currentRecord.ABBABABB5523);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABB4195, "", 0, new System.EventArgs());
-			Field_MultiplicityID.AAAABBAB5873(currentRecord.ABBABABA5524);
+			Field_MultiplicityID.FillItems(currentRecord.ABBABABA5524);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
-			Field_ConcurrencyID.AAAABBAB5873(currentRecord.ABBABAAB5525);
+			Field_ConcurrencyID.FillItems(currentRecord.ABBABAAB5525);
 		}
 		public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
 		{
@@ -220,19 +220,19 @@ namespace ZalveRo
 
 			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.currentRecord.ABBABAAA5526)
 			{
-				Field_Abstract.AAAAABBB1527(aClassRow.ABABBBAB161, inAllowEdit);
+				Field_Abstract.SetValue(aClassRow.ABABBBAB161, inAllowEdit);
 				
-				Field_ClassTypeID.AAAAABBB1527(aClassRow.ABBAAABA156, inAllowEdit);
+				Field_ClassTypeID.SetValue(aClassRow.ABBAAABA156, inAllowEdit);
 				
-				Field_ConcurrencyID.AAAAABBB1527(aClassRow.ABABBBBB159, inAllowEdit);
+				Field_ConcurrencyID.SetValue(aClassRow.ABABBBBB159, inAllowEdit);
 				
-				Field_MultiplicityID.AAAAABBB1527(aClassRow.ABBAAAAA158, inAllowEdit);
+				Field_MultiplicityID.SetValue(aClassRow.ABBAAAAA158, inAllowEdit);
 				
-				Field_Persistent.AAAAABBB1527(aClassRow.ABABBABB163, inAllowEdit);
+				Field_Persistent.SetValue(aClassRow.ABABBABB163, inAllowEdit);
 				
-				Field_ShowInherited.AAAAABBB1527(aClassRow.ABABBBAA162, inAllowEdit);
+				Field_ShowInherited.SetValue(aClassRow.ABABBBAA162, inAllowEdit);
 				
-				Field_SpaceSetting.AAAAABBB1527(aClassRow.ABABBBBA160, inAllowEdit);
+				Field_SpaceSetting.FillData(aClassRow.ABABBBBA160, inAllowEdit);
 			}
 
 			return true;

@@ -10,13 +10,13 @@ namespace ZalveRo
     public sealed class BABAABAA2906 : ZalveRo.AAABBABB1507
     {
         // START_DIM_FIELDS
-        private ZalveRo.AABAAABB5851  Field_FooterItemID;
-        private ZalveRo.AABAAABB5851  Field_HeaderItemID;
-        private ZalveRo.AAAAABAB4601  Field_AlphaOrderDisplay;
-        private ZalveRo.ABBAAABA3228  Field_VerticalScrollBar;
-        private ZalveRo.ABBAAABA3228  Field_HorizontalScrollBar;
-        private ZalveRo.ABBAAABA3228  Field_ScaleFactor;
-        private ZalveRo.AABAAABB5851  Field_DiagramType;
+        private ZalveRo.FieldComboBox  Field_FooterItemID;
+        private ZalveRo.FieldComboBox  Field_HeaderItemID;
+        private ZalveRo.FieldCheckBox  Field_AlphaOrderDisplay;
+        private ZalveRo.FieldNumericUpDown  Field_VerticalScrollBar;
+        private ZalveRo.FieldNumericUpDown  Field_HorizontalScrollBar;
+        private ZalveRo.FieldNumericUpDown  Field_ScaleFactor;
+        private ZalveRo.FieldComboBox  Field_DiagramType;
         // END_DIM_FIELDS
 
         /// <summary>
@@ -60,13 +60,13 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             // START_NEW_FIELDS
-            this.Field_FooterItemID = new ZalveRo.AABAAABB5851();
-            this.Field_HeaderItemID = new ZalveRo.AABAAABB5851();
-            this.Field_VerticalScrollBar = new ZalveRo.ABBAAABA3228();
-            this.Field_HorizontalScrollBar = new ZalveRo.ABBAAABA3228();
-            this.Field_ScaleFactor = new ZalveRo.ABBAAABA3228();
-            this.Field_AlphaOrderDisplay = new ZalveRo.AAAAABAB4601();
-            this.Field_DiagramType = new ZalveRo.AABAAABB5851();
+            this.Field_FooterItemID = new ZalveRo.FieldComboBox();
+            this.Field_HeaderItemID = new ZalveRo.FieldComboBox();
+            this.Field_VerticalScrollBar = new ZalveRo.FieldNumericUpDown();
+            this.Field_HorizontalScrollBar = new ZalveRo.FieldNumericUpDown();
+            this.Field_ScaleFactor = new ZalveRo.FieldNumericUpDown();
+            this.Field_AlphaOrderDisplay = new ZalveRo.FieldCheckBox();
+            this.Field_DiagramType = new ZalveRo.FieldComboBox();
             this.SuspendLayout();
             // 
             // Field_FooterItemID
@@ -206,20 +206,20 @@ namespace ZalveRo
             // The fill request is expected to come back through BABAABBA344 before the next line
             // reads the header table.
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAB4205,"",0,new EventArgs());
-            this.Field_HeaderItemID.AAAABBAB5873(currentRecord.ABABBBBB5535) ;
-            this.Field_HeaderItemID.AAAABBBA5872();
+            this.Field_HeaderItemID.FillItems(currentRecord.ABABBBBB5535) ;
+            this.Field_HeaderItemID.SetHyperLink();
             // The handler is added only here, and this method runs once, so it is never added
             // twice.
-            this.Field_HeaderItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_HeaderItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
             
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAA4206,"",0,new EventArgs());
-            this.Field_FooterItemID.AAAABBAB5873(currentRecord.ABABBBBA5536) ;
-            this.Field_FooterItemID.AAAABBBA5872();
-            this.Field_FooterItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_FooterItemID.FillItems(currentRecord.ABABBBBA5536) ;
+            this.Field_FooterItemID.SetHyperLink();
+            this.Field_FooterItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
             // The diagram type list is filled but, unlike header and footer, gets no browser
             // handler, which fits this field being disabled.
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.AABBBBAB4289,"",0,new EventArgs());
-            this.Field_DiagramType.AAAABBAB5873(currentRecord.AAAABAAB5621) ;
+            this.Field_DiagramType.FillItems(currentRecord.AAAABAAB5621) ;
 
         }
 
@@ -246,13 +246,13 @@ namespace ZalveRo
             System.Diagnostics.Trace.Assert(currentRecord.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
             foreach ( ZalveRo.tDiagramDataSet.BBAAABBA3896 drx in currentRecord.ABABAABB4523 )
             {
-                this.Field_AlphaOrderDisplay.AAAAABBB1527(drx.BBAAAAAA3902,inAllowEdit);
-                this.Field_FooterItemID.AAAAABBB1527(drx.BBAAAABA3900,inAllowEdit);
-                this.Field_HeaderItemID.AAAAABBB1527(drx.BBAAAABB3899,inAllowEdit);
-                this.Field_DiagramType.AAAAABBB1527(drx.BBBABAAB1557,inAllowEdit);
-                this.Field_HorizontalScrollBar.AAAAABBB1527(drx.AAABBABA2276,inAllowEdit);
-                this.Field_ScaleFactor.AAAAABBB1527(drx.ABABBABA2212,inAllowEdit);
-                this.Field_VerticalScrollBar.AAAAABBB1527(drx.AAABBAAB2277,inAllowEdit);
+                this.Field_AlphaOrderDisplay.SetValue(drx.BBAAAAAA3902,inAllowEdit);
+                this.Field_FooterItemID.SetValue(drx.BBAAAABA3900,inAllowEdit);
+                this.Field_HeaderItemID.SetValue(drx.BBAAAABB3899,inAllowEdit);
+                this.Field_DiagramType.SetValue(drx.BBBABAAB1557,inAllowEdit);
+                this.Field_HorizontalScrollBar.SetValue(drx.AAABBABA2276,inAllowEdit);
+                this.Field_ScaleFactor.SetValue(drx.ABABBABA2212,inAllowEdit);
+                this.Field_VerticalScrollBar.SetValue(drx.AAABBAAB2277,inAllowEdit);
 
 
             }
@@ -279,15 +279,15 @@ namespace ZalveRo
         private void Field_VerticalScrollBar_Leave( object sender, EventArgs e )
         {
             // The value is read from the field itself because this event carries no message.
-            AAABABAB1513(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.ABABBBBB3231()  ,false,false,e) ;
+            AAABABAB1513(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValueText()  ,false,false,e) ;
         }
         private void Field_HorizontalScrollBar_Leave( object sender, EventArgs e )
         {
-            AAABABAB1513(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.ABABBBBB3231()  ,false,false,e) ;
+            AAABABAB1513(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValueText()  ,false,false,e) ;
         }
         private void Field_ScaleFactor_Leave( object sender, EventArgs e )
         {
-            AAABABAB1513(sender,"ScaleFactor",this.Field_ScaleFactor.ABABBBBB3231()  ,false,false,e) ;
+            AAABABAB1513(sender,"ScaleFactor",this.Field_ScaleFactor.GetValueText()  ,false,false,e) ;
         }
         private void Field_DiagramType_UpdateRecord( object sender, string inMessage, EventArgs e )
         {

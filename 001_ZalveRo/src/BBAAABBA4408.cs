@@ -40,13 +40,13 @@ namespace ZalveRo
 		private ComboBox theTruncationComboBox;
 		private ComboBox theStructureComboBox;
 		private StatusBar theStatusBar;
-		private AABAAABB5851 Field_HostSelector;
-		private AABAABAA5850 Field_ConnectionPortIdentifier;
-		private AABAAABB5851 Field_ConnectionRecordSyntax;
-		private AABAABAA5850 Field_ConnectionServerAddress;
-		private AABAABAA5850 Field_ConnectionPasswordString;
-		private AABAABAA5850 Field_ConnectionUserIdentifierString;
-		private AABAABAA5850 Field_ConnectionDatabaseName;
+		private FieldComboBox Field_HostSelector;
+		private FieldTextBox Field_ConnectionPortIdentifier;
+		private FieldComboBox Field_ConnectionRecordSyntax;
+		private FieldTextBox Field_ConnectionServerAddress;
+		private FieldTextBox Field_ConnectionPasswordString;
+		private FieldTextBox Field_ConnectionUserIdentifierString;
+		private FieldTextBox Field_ConnectionDatabaseName;
 		private Button theStopButton;
 		private System.ComponentModel.IContainer components;
 		private System.Resources.ResourceManager theResourceManager = new System.Resources.ResourceManager (typeof (BBAAABBA4408));
@@ -124,13 +124,13 @@ namespace ZalveRo
 			this.theRelationLabel = new BABAAABB4699 ();
 			this.theUseLabel = new BABAAABB4699 ();
 			this.theStatusBar = new StatusBar ();
-			this.Field_HostSelector = new AABAAABB5851 ();
-			this.Field_ConnectionPortIdentifier = new AABAABAA5850 ();
-			this.Field_ConnectionRecordSyntax = new AABAAABB5851 ();
-			this.Field_ConnectionDatabaseName = new AABAABAA5850 ();
-			this.Field_ConnectionServerAddress = new AABAABAA5850 ();
-			this.Field_ConnectionPasswordString = new AABAABAA5850 ();
-			this.Field_ConnectionUserIdentifierString = new AABAABAA5850 ();
+			this.Field_HostSelector = new FieldComboBox ();
+			this.Field_ConnectionPortIdentifier = new FieldTextBox ();
+			this.Field_ConnectionRecordSyntax = new FieldComboBox ();
+			this.Field_ConnectionDatabaseName = new FieldTextBox ();
+			this.Field_ConnectionServerAddress = new FieldTextBox ();
+			this.Field_ConnectionPasswordString = new FieldTextBox ();
+			this.Field_ConnectionUserIdentifierString = new FieldTextBox ();
 			this.SuspendLayout ();
 			// 
 			// theUseComboBox
@@ -520,20 +520,20 @@ namespace ZalveRo
 			// Each table is requested just before the field that shows it is loaded: the record
 			// syntax list first, then the hosts.
 			OnFillTable (this, theListerType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs ());
-			this.Field_ConnectionRecordSyntax.AAAABBAB5873 (this.currentRecord.AABAABBA5592);
+			this.Field_ConnectionRecordSyntax.FillItems (this.currentRecord.AABAABBA5592);
 			OnFillTable (this, theListerType, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs ());
-			this.Field_HostSelector.AAAABBAB5873 (this.currentRecord.AAAABABA5620);
+			this.Field_HostSelector.FillItems (this.currentRecord.AAAABABA5620);
 			this.Field_HostSelector.Visible = true;
 			this.Field_HostSelector.Enabled = true;
 			// Only the first host row is preselected; the loop breaks after one pass. If the host
 			// table is empty, nothing is preselected.
 			foreach (LookupDataSet.BABBABAA2890 row in this.currentRecord.AAAABABA5620)
 			{
-				this.Field_HostSelector.AAAAABBB1527 (row.BABBAABA2892, true);
+				this.Field_HostSelector.SetValue (row.BABBAABA2892, true);
 				break;
 			}
-			this.Field_HostSelector.AAAABBBA5872 ();
-			this.Field_HostSelector.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876 (this.OnlineDatabaseLister_SelectInBrowser);
+			this.Field_HostSelector.SetHyperLink ();
+			this.Field_HostSelector.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler (this.OnlineDatabaseLister_SelectInBrowser);
 		}
 
 		public bool OnlineDatabaseLister_SelectInBrowser (object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
@@ -720,12 +720,12 @@ namespace ZalveRo
 			foreach (tHostDataSet.BABBABAA6218 row in this.currentRecord.AABBBAAB5573)
 			{
 				this.theHostRow = row;
-				this.Field_ConnectionServerAddress.AAAAABBB1527 (row.BABBAAAA6222, false);
-				this.Field_ConnectionDatabaseName.AAAAABBB1527 (row.BABABBBA6224, false);
-				this.Field_ConnectionPortIdentifier.AAAAABBB1527 (row.BABABBAA6226, false);
-				this.Field_ConnectionRecordSyntax.AAAAABBB1527 (row.BABABABB6227, false);
-				this.Field_ConnectionUserIdentifierString.AAAAABBB1527 (row.BABAABAB6233, false);
-				this.Field_ConnectionPasswordString.AAAAABBB1527 (row.BABAABAA6234, false);
+				this.Field_ConnectionServerAddress.FillData (row.BABBAAAA6222, false);
+				this.Field_ConnectionDatabaseName.FillData (row.BABABBBA6224, false);
+				this.Field_ConnectionPortIdentifier.FillData (row.BABABBAA6226, false);
+				this.Field_ConnectionRecordSyntax.SetValue (row.BABABABB6227, false);
+				this.Field_ConnectionUserIdentifierString.FillData (row.BABAABAB6233, false);
+				this.Field_ConnectionPasswordString.FillData (row.BABAABAA6234, false);
 			}			
 		}
 

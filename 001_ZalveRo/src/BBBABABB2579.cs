@@ -19,31 +19,31 @@ namespace ZalveRo {
         
         private System.Windows.Forms.TabPage theTitleCapitalisationPage;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
         
-        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
         
-        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
         
-        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
         
-        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
         
-        private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+        private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
         
@@ -53,95 +53,95 @@ namespace ZalveRo {
         
         private System.Windows.Forms.GroupBox theForSequentWorksBySameAuthorGroupBox;
         
-        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
+        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
         
-        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
+        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+        private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
+        private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
+        private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+        private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_FirstEditorNameFormatType;
+        private FieldComboBox Field_EditorName_NameFormat_FirstEditorNameFormatType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_InitialsType;
+        private FieldComboBox Field_EditorName_NameFormat_InitialsType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_CapitalisationType;
+        private FieldComboBox Field_EditorName_NameFormat_CapitalisationType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_OtherEditorsNameFormatType;
+        private FieldComboBox Field_EditorName_NameFormat_OtherEditorsNameFormatType;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsFirstRangeGroupBox;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsSecondRangeGroupBox;
         
-        private AABAAABB5851 Field_EditorLists_AbbreviatedEditorList_AppearanceType;
+        private FieldComboBox Field_EditorLists_AbbreviatedEditorList_AppearanceType;
         
-        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
+        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
         
-        private AABAABAA5850 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
+        private FieldTextBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
         
-        private AAAAABAB4601 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
+        private FieldCheckBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAbbreviatedEditorListGroupBox;
         
-        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
+        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
         
-        private AABAAABB5851 Field_TitleCapitalisationType;
+        private FieldComboBox Field_TitleCapitalisationType;
         
         private System.Windows.Forms.TabPage theLayoutPage;
         
         private System.Windows.Forms.TabPage theSortOrderPage;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
         
-        private AAAAABAB4601 Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
+        private FieldCheckBox Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
         
-        private AABAAABB5851 Field_Layout_HangingIndentType;
+        private FieldComboBox Field_Layout_HangingIndentType;
         
-        private AABAABAA5850 Field_Layout_StartEachReferenceWith;
+        private FieldTextBox Field_Layout_StartEachReferenceWith;
         
-        private AABAABAA5850 Field_Layout_EndEachReferenceWith;
+        private FieldTextBox Field_Layout_EndEachReferenceWith;
 
         private System.ComponentModel.IContainer components;
 
@@ -186,72 +186,72 @@ namespace ZalveRo {
             this.theTabControl = new System.Windows.Forms.TabControl();
             this.theTemplatesPage = new System.Windows.Forms.TabPage();
             this.theSortOrderPage = new System.Windows.Forms.TabPage();
-            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new AAAAABAB4601();
-            this.Field_SortOrder_BibliographySortOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new FieldCheckBox();
+            this.Field_SortOrder_BibliographySortOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new FieldComboBox();
             this.theLayoutPage = new System.Windows.Forms.TabPage();
-            this.Field_Layout_EndEachReferenceWith = new AABAABAA5850();
-            this.Field_Layout_HangingIndentType = new AABAAABB5851();
-            this.Field_Layout_StartEachReferenceWith = new AABAABAA5850();
+            this.Field_Layout_EndEachReferenceWith = new FieldTextBox();
+            this.Field_Layout_HangingIndentType = new FieldComboBox();
+            this.Field_Layout_StartEachReferenceWith = new FieldTextBox();
             this.theEditorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new AABAAABB5851();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new ABBAAABA3228();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new AABAABAA5850();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new FieldComboBox();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new FieldNumericUpDown();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new FieldTextBox();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
             this.theAbbreviatedEditorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new ABBAAABA3228();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new ABBAAABA3228();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new ABBAAABA3228();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new FieldNumericUpDown();
             this.theEditorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new ABBAAABA3228();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new FieldNumericUpDown();
             this.theEditorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new AABAABAA5850();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new AABAAABB5851();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new FieldTextBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new FieldComboBox();
             this.theForSequentWorksBySameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new AABAAABB5851();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ABBAAABA3228();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ABBAAABA3228();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ABBAAABA3228();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ABBAAABA3228();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new FieldComboBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new FieldNumericUpDown();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new FieldNumericUpDown();
             this.theAbbreviatedAuthorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ABBAAABA3228();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new FieldNumericUpDown();
             this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new AABAAABB5851();
-            this.Field_AuthorName_NameFormat_InitialsType = new AABAAABB5851();
-            this.Field_AuthorName_NameFormat_CapitalisationType = new AABAAABB5851();
-            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_InitialsType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_CapitalisationType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new FieldComboBox();
             this.theEditorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new AABAAABB5851();
-            this.Field_EditorName_NameFormat_InitialsType = new AABAAABB5851();
-            this.Field_EditorName_NameFormat_CapitalisationType = new AABAAABB5851();
-            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_InitialsType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_CapitalisationType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new FieldComboBox();
             this.theTitleCapitalisationPage = new System.Windows.Forms.TabPage();
-            this.Field_TitleCapitalisationType = new AABAAABB5851();
+            this.Field_TitleCapitalisationType = new FieldComboBox();
             this.theTabControl.SuspendLayout();
             this.theSortOrderPage.SuspendLayout();
             this.theLayoutPage.SuspendLayout();
@@ -904,58 +904,58 @@ namespace ZalveRo {
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
             // The author list and the editor list read the same appearance table, so one fill
             // serves both.
-            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
-            Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
+            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.FillItems(currentRecord.AABAABAA5594);
+            Field_EditorLists_AbbreviatedEditorList_AppearanceType.FillItems(currentRecord.AABAABAA5594);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
             // All four name format fields, for the first and other authors and editors, share one
             // table.
-            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-            Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-            Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.FillItems(currentRecord.AABAAABB5595);
+            Field_EditorName_NameFormat_FirstEditorNameFormatType.FillItems(currentRecord.AABAAABB5595);
+            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.FillItems(currentRecord.AABAAABB5595);
+            Field_EditorName_NameFormat_OtherEditorsNameFormatType.FillItems(currentRecord.AABAAABB5595);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
-            Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
+            Field_AuthorName_NameFormat_CapitalisationType.FillItems(currentRecord.AABAAABA5596);
+            Field_EditorName_NameFormat_CapitalisationType.FillItems(currentRecord.AABAAABA5596);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
-            Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+            Field_AuthorName_NameFormat_InitialsType.FillItems(currentRecord.AABAAAAB5597);
+            Field_EditorName_NameFormat_InitialsType.FillItems(currentRecord.AABAAAAB5597);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new System.EventArgs());
-            Field_TitleCapitalisationType.AAAABBAB5873(currentRecord.AABAAAAA5598);
+            Field_TitleCapitalisationType.FillItems(currentRecord.AABAAAAA5598);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new System.EventArgs());
-            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(currentRecord.AAABBBBB5599);
+            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.FillItems(currentRecord.AAABBBBB5599);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
             // The five search field selectors share one table, so they always offer the same
             // choices.
-            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.FillItems(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.FillItems(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.FillItems(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.FillItems(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.FillItems(currentRecord.AABABBAA5586);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
             // The five alpha order selectors share one table, filled once for all of them.
-            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.FillItems(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.FillItems(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.FillItems(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.FillItems(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.FillItems(currentRecord.AAABBABB5603);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBA4272, "", 0, new System.EventArgs());
-            Field_Layout_HangingIndentType.AAAABBAB5873(currentRecord.AAABBAAB5605);
+            Field_Layout_HangingIndentType.FillItems(currentRecord.AAABBAAB5605);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAB4273, "", 0, new System.EventArgs());
             // The sort order type field gets its list here, before any record loads. The "5" test
             // in SetSortOrderFieldsEnabled compares against the values this list provides.
-            Field_SortOrder_BibliographySortOrderType.AAAABBAB5873(currentRecord.AAABBABA5604);
+            Field_SortOrder_BibliographySortOrderType.FillItems(currentRecord.AAABBABA5604);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAA4274, "", 0, new System.EventArgs());
-            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.AAAABBAB5873(currentRecord.AAABBAAA5606);
+            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.FillItems(currentRecord.AAABBAAA5606);
         }
 
         /// <summary>
@@ -991,46 +991,46 @@ namespace ZalveRo {
                 // The From, To, IfXorMore and ListFirstX columns are converted to decimal because
                 // the numeric field type takes a decimal value. The text, choice and check fields
                 // take the column value directly.
-                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.AAAAABBB1527(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom)), inAllowEdit);
-                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.AAAAABBB1527(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstTo)), inAllowEdit);
-                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.AAAAABBB1527(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween, inAllowEdit);
-                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.AAAAABBB1527(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, inAllowEdit);
-                Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.AAAAABBB1527(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom)), inAllowEdit);
-                Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.AAAAABBB1527(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondTo)), inAllowEdit);
-                Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.AAAAABBB1527(theRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, inAllowEdit);
-                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.AAAAABBB1527(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, inAllowEdit);
-                Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAAABBB1527(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceType, inAllowEdit);
-                Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.AAAAABBB1527(((decimal)(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore)), inAllowEdit);
-                Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.AAAAABBB1527(((decimal)(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX)), inAllowEdit);
-                Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.AAAAABBB1527(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith, inAllowEdit);
-                Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.AAAAABBB1527(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic, inAllowEdit);
-                Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAAABBB1527(theRecord.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType, inAllowEdit);
-                Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.AAAAABBB1527(theRecord.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, inAllowEdit);
-                Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAAABBB1527(theRecord.AuthorName_NameFormat_FirstAuthorNameFormatType, inAllowEdit);
-                Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAAABBB1527(theRecord.AuthorName_NameFormat_OtherAuthorsNameFormatType, inAllowEdit);
-                Field_AuthorName_NameFormat_CapitalisationType.AAAAABBB1527(theRecord.AuthorName_NameFormat_CapitalisationType, inAllowEdit);
-                Field_AuthorName_NameFormat_InitialsType.AAAAABBB1527(theRecord.AuthorName_NameFormat_InitialsType, inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.AAAAABBB1527(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsFirstFrom)), inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsFirstTo.AAAAABBB1527(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsFirstTo)), inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.AAAAABBB1527(theRecord.EditorLists_EditorSeparator_NoEditorsFirstBetween, inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.AAAAABBB1527(theRecord.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast, inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.AAAAABBB1527(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsSecondFrom)), inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsSecondTo.AAAAABBB1527(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsSecondTo)), inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.AAAAABBB1527(theRecord.EditorLists_EditorSeparator_NoEditorsSecondBetween, inAllowEdit);
-                Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.AAAAABBB1527(theRecord.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast, inAllowEdit);
-                Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAAABBB1527(theRecord.EditorLists_AbbreviatedEditorList_AppearanceType, inAllowEdit);
-                Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.AAAAABBB1527(((decimal)(theRecord.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore)), inAllowEdit);
-                Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.AAAAABBB1527(((decimal)(theRecord.EditorLists_AbbreviatedEditorList_AppearanceListFirstX)), inAllowEdit);
-                Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.AAAAABBB1527(theRecord.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith, inAllowEdit);
-                Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.AAAAABBB1527(theRecord.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic, inAllowEdit);
-                Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAAABBB1527(theRecord.EditorName_NameFormat_FirstEditorNameFormatType, inAllowEdit);
-                Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAAABBB1527(theRecord.EditorName_NameFormat_OtherEditorsNameFormatType, inAllowEdit);
-                Field_EditorName_NameFormat_CapitalisationType.AAAAABBB1527(theRecord.EditorName_NameFormat_CapitalisationType, inAllowEdit);
-                Field_EditorName_NameFormat_InitialsType.AAAAABBB1527(theRecord.EditorName_NameFormat_InitialsType, inAllowEdit);
-                Field_Layout_StartEachReferenceWith.AAAAABBB1527(theRecord.Layout_StartEachReferenceWith, inAllowEdit);
-                Field_Layout_EndEachReferenceWith.AAAAABBB1527(theRecord.Layout_EndEachReferenceWith, inAllowEdit);
-                Field_Layout_HangingIndentType.AAAAABBB1527(theRecord.Layout_HangingIndentType, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderType.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderType, inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom)), inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.SetValue(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstTo)), inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.FillData(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween, inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.FillData(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.SetValue(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom)), inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.SetValue(((decimal)(theRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondTo)), inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.FillData(theRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, inAllowEdit);
+                Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.FillData(theRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, inAllowEdit);
+                Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.SetValue(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceType, inAllowEdit);
+                Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.SetValue(((decimal)(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore)), inAllowEdit);
+                Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.SetValue(((decimal)(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX)), inAllowEdit);
+                Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.FillData(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith, inAllowEdit);
+                Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.SetValue(theRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic, inAllowEdit);
+                Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.SetValue(theRecord.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType, inAllowEdit);
+                Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.FillData(theRecord.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, inAllowEdit);
+                Field_AuthorName_NameFormat_FirstAuthorNameFormatType.SetValue(theRecord.AuthorName_NameFormat_FirstAuthorNameFormatType, inAllowEdit);
+                Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.SetValue(theRecord.AuthorName_NameFormat_OtherAuthorsNameFormatType, inAllowEdit);
+                Field_AuthorName_NameFormat_CapitalisationType.SetValue(theRecord.AuthorName_NameFormat_CapitalisationType, inAllowEdit);
+                Field_AuthorName_NameFormat_InitialsType.SetValue(theRecord.AuthorName_NameFormat_InitialsType, inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.SetValue(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsFirstFrom)), inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsFirstTo.SetValue(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsFirstTo)), inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.FillData(theRecord.EditorLists_EditorSeparator_NoEditorsFirstBetween, inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.FillData(theRecord.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast, inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.SetValue(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsSecondFrom)), inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsSecondTo.SetValue(((decimal)(theRecord.EditorLists_EditorSeparator_NoEditorsSecondTo)), inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.FillData(theRecord.EditorLists_EditorSeparator_NoEditorsSecondBetween, inAllowEdit);
+                Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.FillData(theRecord.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast, inAllowEdit);
+                Field_EditorLists_AbbreviatedEditorList_AppearanceType.SetValue(theRecord.EditorLists_AbbreviatedEditorList_AppearanceType, inAllowEdit);
+                Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.SetValue(((decimal)(theRecord.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore)), inAllowEdit);
+                Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.SetValue(((decimal)(theRecord.EditorLists_AbbreviatedEditorList_AppearanceListFirstX)), inAllowEdit);
+                Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.FillData(theRecord.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith, inAllowEdit);
+                Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.SetValue(theRecord.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic, inAllowEdit);
+                Field_EditorName_NameFormat_FirstEditorNameFormatType.SetValue(theRecord.EditorName_NameFormat_FirstEditorNameFormatType, inAllowEdit);
+                Field_EditorName_NameFormat_OtherEditorsNameFormatType.SetValue(theRecord.EditorName_NameFormat_OtherEditorsNameFormatType, inAllowEdit);
+                Field_EditorName_NameFormat_CapitalisationType.SetValue(theRecord.EditorName_NameFormat_CapitalisationType, inAllowEdit);
+                Field_EditorName_NameFormat_InitialsType.SetValue(theRecord.EditorName_NameFormat_InitialsType, inAllowEdit);
+                Field_Layout_StartEachReferenceWith.FillData(theRecord.Layout_StartEachReferenceWith, inAllowEdit);
+                Field_Layout_EndEachReferenceWith.FillData(theRecord.Layout_EndEachReferenceWith, inAllowEdit);
+                Field_Layout_HangingIndentType.SetValue(theRecord.Layout_HangingIndentType, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderType.SetValue(theRecord.SortOrder_BibliographySortOrderType, inAllowEdit);
                 // Runs right after the sort order type field is loaded and before the ten
                 // dependent fields get their values. The enabled state therefore always matches
                 // the stored type, even when the user never touches the field. The stored value is
@@ -1039,22 +1039,22 @@ namespace ZalveRo {
                 SetSortOrderFieldsEnabled(theRecord.SortOrder_BibliographySortOrderType.ToString().Trim());
                 // The sort-order fields are still loaded while disabled, so their stored values
                 // are shown and kept even when the type is not "5".
-                Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther01AlphaOrderType, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther02AlphaOrderType, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther03AlphaOrderType, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther04AlphaOrderType, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType, inAllowEdit);
-                Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.AAAAABBB1527(theRecord.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder, inAllowEdit);
-                Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.AAAAABBB1527(theRecord.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther01AlphaOrderType, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther02AlphaOrderType, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther03AlphaOrderType, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther04AlphaOrderType, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType, inAllowEdit);
+                Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder, inAllowEdit);
+                Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.SetValue(theRecord.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor, inAllowEdit);
                 // The title capitalisation field is filled from AABABBAB2769 and not from a column
                 // named like the field. Its UpdateRecord handler writes to
                 // "TitleCapitalisationType".
-                Field_TitleCapitalisationType.AAAAABBB1527(theRecord.AABABBAB2769, inAllowEdit);
+                Field_TitleCapitalisationType.SetValue(theRecord.AABABBAB2769, inAllowEdit);
             }
 
             return true;

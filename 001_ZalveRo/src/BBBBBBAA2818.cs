@@ -26,63 +26,63 @@ namespace ZalveRo
 		private System.Windows.Forms.TabPage theEditorNamePage;
 		private System.Windows.Forms.TabPage theRepeatedCitationsPage;
 		private System.Windows.Forms.TabPage theTitleCapitalisationPage;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
-		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
-		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
-		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
-		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
-		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsSecondRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListGroupBox;
 		private System.Windows.Forms.GroupBox theForSequentWorksBySameAuthorGroupBox;
-		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
-		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
-		private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
-		private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
-		private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
-		private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
-		private AABAAABB5851 Field_EditorName_NameFormat_FirstEditorNameFormatType;
-		private AABAAABB5851 Field_EditorName_NameFormat_InitialsType;
-		private AABAAABB5851 Field_EditorName_NameFormat_CapitalisationType;
-		private AABAAABB5851 Field_EditorName_NameFormat_OtherEditorsNameFormatType;
-		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
-		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
-		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
-		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
+		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
+		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
+		private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+		private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
+		private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
+		private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+		private FieldComboBox Field_EditorName_NameFormat_FirstEditorNameFormatType;
+		private FieldComboBox Field_EditorName_NameFormat_InitialsType;
+		private FieldComboBox Field_EditorName_NameFormat_CapitalisationType;
+		private FieldComboBox Field_EditorName_NameFormat_OtherEditorsNameFormatType;
+		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
+		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
+		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
+		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
 		private System.Windows.Forms.GroupBox theEditorSeparatorsFirstRangeGroupBox;
-		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
-		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
-		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
-		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
+		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
+		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
+		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
+		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
 		private System.Windows.Forms.GroupBox theEditorSeparatorsSecondRangeGroupBox;
-		private AABAAABB5851 Field_EditorLists_AbbreviatedEditorList_AppearanceType;
-		private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
-		private AABAABAA5850 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
-		private AAAAABAB4601 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
+		private FieldComboBox Field_EditorLists_AbbreviatedEditorList_AppearanceType;
+		private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
+		private FieldTextBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
+		private FieldCheckBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAbbreviatedEditorListGroupBox;
-		private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
-		private AABAAABB5851 Field_TitleCapitalisationType;
-		private AAAAABAB4601 Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
-		private AAAAABAB4601 Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle;
+		private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
+		private FieldComboBox Field_TitleCapitalisationType;
+		private FieldCheckBox Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
+		private FieldCheckBox Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle;
 		private System.Windows.Forms.GroupBox theIfAReferenceRepeatsGroupBox;
 		private System.Windows.Forms.GroupBox theIfSameReferenceRepeatsGroupBox;
 		private System.Windows.Forms.GroupBox theIfTheSameSourceRepeatsGroupBox;
-		private AABAABAA5850 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
-		private AABAABAA5850 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
-		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData;
-		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
-		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
-		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle;
-		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
-		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
+		private FieldTextBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
+		private FieldTextBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
+		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData;
+		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
+		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
+		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle;
+		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
+		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
 		private System.ComponentModel.IContainer components;
 
 		private ComponentKind theFieldSetType = ComponentKind.BBBBBBAA2818;
@@ -128,68 +128,68 @@ namespace ZalveRo
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theTemplatesPage = new System.Windows.Forms.TabPage();
 			this.theRepeatedCitationsPage = new System.Windows.Forms.TabPage();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new AAAAABAB4601();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = new AAAAABAB4601();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new AAAAABAB4601();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new AAAAABAB4601();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new AAAAABAB4601();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new AAAAABAB4601();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = new AAAAABAB4601();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new AABAABAA5850();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new AABAABAA5850();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new FieldTextBox();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new FieldTextBox();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new FieldCheckBox();
 			this.theIfAReferenceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theIfSameReferenceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theIfTheSameSourceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theEditorListsPage = new System.Windows.Forms.TabPage();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new AABAAABB5851();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new ABBAAABA3228();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new AABAABAA5850();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new FieldComboBox();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new FieldNumericUpDown();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new FieldTextBox();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
 			this.theAbbreviatedEditorListGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new ABBAAABA3228();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new AABAABAA5850();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new AABAABAA5850();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new ABBAAABA3228();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new ABBAAABA3228();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new FieldNumericUpDown();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new FieldTextBox();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new FieldTextBox();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new FieldNumericUpDown();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new FieldNumericUpDown();
 			this.theEditorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new AABAABAA5850();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new AABAABAA5850();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new ABBAAABA3228();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new ABBAAABA3228();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new FieldTextBox();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new FieldTextBox();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new FieldNumericUpDown();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new FieldNumericUpDown();
 			this.theEditorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorListsPage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new AABAABAA5850();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new AABAAABB5851();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new FieldTextBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new FieldComboBox();
 			this.theForSequentWorksBySameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new AABAAABB5851();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ABBAAABA3228();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ABBAAABA3228();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ABBAAABA3228();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ABBAAABA3228();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new FieldComboBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new FieldNumericUpDown();
 			this.theAbbreviatedAuthorListGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new FieldNumericUpDown();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new AABAAABB5851();
-			this.Field_AuthorName_NameFormat_InitialsType = new AABAAABB5851();
-			this.Field_AuthorName_NameFormat_CapitalisationType = new AABAAABB5851();
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new AABAAABB5851();
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new FieldComboBox();
+			this.Field_AuthorName_NameFormat_InitialsType = new FieldComboBox();
+			this.Field_AuthorName_NameFormat_CapitalisationType = new FieldComboBox();
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new FieldComboBox();
 			this.theEditorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new AABAAABB5851();
-			this.Field_EditorName_NameFormat_InitialsType = new AABAAABB5851();
-			this.Field_EditorName_NameFormat_CapitalisationType = new AABAAABB5851();
-			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new AABAAABB5851();
+			this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new FieldComboBox();
+			this.Field_EditorName_NameFormat_InitialsType = new FieldComboBox();
+			this.Field_EditorName_NameFormat_CapitalisationType = new FieldComboBox();
+			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new FieldComboBox();
 			this.theTitleCapitalisationPage = new System.Windows.Forms.TabPage();
-			this.Field_TitleCapitalisationType = new AABAAABB5851();
+			this.Field_TitleCapitalisationType = new FieldComboBox();
 			this.theTabControl.SuspendLayout();
 			this.theRepeatedCitationsPage.SuspendLayout();
 			this.theEditorListsPage.SuspendLayout();
@@ -1006,32 +1006,32 @@ namespace ZalveRo
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new EventArgs() );
 			// Author and editor controls share one fetched table. Both must be loaded before the
 			// next OnFillTable replaces the slot's contents.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
-			Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.FillItems(currentRecord.AABAABAA5594);
+			Field_EditorLists_AbbreviatedEditorList_AppearanceType.FillItems(currentRecord.AABAABAA5594);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new EventArgs() );
 			// One name-format table feeds all four name-format controls, for first and other
 			// authors and first and other editors.
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.FillItems(currentRecord.AABAAABB5595);
+			Field_EditorName_NameFormat_FirstEditorNameFormatType.FillItems(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.FillItems(currentRecord.AABAAABB5595);
+			Field_EditorName_NameFormat_OtherEditorsNameFormatType.FillItems(currentRecord.AABAAABB5595);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
-			Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
+			Field_AuthorName_NameFormat_CapitalisationType.FillItems(currentRecord.AABAAABA5596);
+			Field_EditorName_NameFormat_CapitalisationType.FillItems(currentRecord.AABAAABA5596);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
-			Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+			Field_AuthorName_NameFormat_InitialsType.FillItems(currentRecord.AABAAAAB5597);
+			Field_EditorName_NameFormat_InitialsType.FillItems(currentRecord.AABAAAAB5597);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new EventArgs() );
-			Field_TitleCapitalisationType.AAAABBAB5873(currentRecord.AABAAAAA5598);
+			Field_TitleCapitalisationType.FillItems(currentRecord.AABAAAAA5598);
 
 			// Only the author list has a subsequent-handling control, so this table has a single
 			// consumer.
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new EventArgs() );
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(currentRecord.AAABBBBB5599);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.FillItems(currentRecord.AAABBBBB5599);
 		}
 	
 		/// <summary>
@@ -1056,71 +1056,71 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(currentRecord.AABBABAA5578.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
 			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in currentRecord.AABBABAA5578)
 			{
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.FillData(row.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.FillData(row.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, inAllowEdit);
 
-				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsSecondTo, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsSecondTo, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.FillData(row.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, inAllowEdit);
 		
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.AAAAABBB1527(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.FillData(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, inAllowEdit);
 
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAAABBB1527(row.AuthorLists_AbbreviatedAuthorList_AppearanceType, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.AAAAABBB1527(row.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.AAAAABBB1527(row.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.AAAAABBB1527(row.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.AAAAABBB1527(row.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.SetValue(row.AuthorLists_AbbreviatedAuthorList_AppearanceType, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.SetValue(row.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.SetValue(row.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.FillData(row.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.SetValue(row.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic, inAllowEdit);
 				
-				Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAAABBB1527(row.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.AAAAABBB1527(row.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.SetValue(row.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.FillData(row.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, inAllowEdit);
 				
-				Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAAABBB1527(row.AuthorName_NameFormat_FirstAuthorNameFormatType, inAllowEdit);
-				Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAAABBB1527(row.AuthorName_NameFormat_OtherAuthorsNameFormatType, inAllowEdit);
-				Field_AuthorName_NameFormat_CapitalisationType.AAAAABBB1527(row.AuthorName_NameFormat_CapitalisationType, inAllowEdit);
-				Field_AuthorName_NameFormat_InitialsType.AAAAABBB1527(row.AuthorName_NameFormat_InitialsType, inAllowEdit);
+				Field_AuthorName_NameFormat_FirstAuthorNameFormatType.SetValue(row.AuthorName_NameFormat_FirstAuthorNameFormatType, inAllowEdit);
+				Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.SetValue(row.AuthorName_NameFormat_OtherAuthorsNameFormatType, inAllowEdit);
+				Field_AuthorName_NameFormat_CapitalisationType.SetValue(row.AuthorName_NameFormat_CapitalisationType, inAllowEdit);
+				Field_AuthorName_NameFormat_InitialsType.SetValue(row.AuthorName_NameFormat_InitialsType, inAllowEdit);
 				
-				Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsFirstFrom, inAllowEdit);
-				Field_EditorLists_EditorSeparator_NoEditorsFirstTo.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsFirstTo, inAllowEdit);
-				Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsFirstBetween, inAllowEdit);
-				Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.SetValue(row.EditorLists_EditorSeparator_NoEditorsFirstFrom, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsFirstTo.SetValue(row.EditorLists_EditorSeparator_NoEditorsFirstTo, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.FillData(row.EditorLists_EditorSeparator_NoEditorsFirstBetween, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.FillData(row.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast, inAllowEdit);
 				
-				Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsSecondFrom, inAllowEdit);
-				Field_EditorLists_EditorSeparator_NoEditorsSecondTo.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsSecondTo, inAllowEdit);
-				Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsSecondBetween, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.SetValue(row.EditorLists_EditorSeparator_NoEditorsSecondFrom, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsSecondTo.SetValue(row.EditorLists_EditorSeparator_NoEditorsSecondTo, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.FillData(row.EditorLists_EditorSeparator_NoEditorsSecondBetween, inAllowEdit);
 				
-				Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.AAAAABBB1527(row.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast, inAllowEdit);
+				Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.FillData(row.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast, inAllowEdit);
 				
-				Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAAABBB1527(row.EditorLists_AbbreviatedEditorList_AppearanceType, inAllowEdit);
-				Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.AAAAABBB1527(row.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore, inAllowEdit);
-				Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.AAAAABBB1527(row.EditorLists_AbbreviatedEditorList_AppearanceListFirstX, inAllowEdit);
-				Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.AAAAABBB1527(row.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith, inAllowEdit);
-				Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.AAAAABBB1527(row.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic, inAllowEdit);
+				Field_EditorLists_AbbreviatedEditorList_AppearanceType.SetValue(row.EditorLists_AbbreviatedEditorList_AppearanceType, inAllowEdit);
+				Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.SetValue(row.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore, inAllowEdit);
+				Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.SetValue(row.EditorLists_AbbreviatedEditorList_AppearanceListFirstX, inAllowEdit);
+				Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.FillData(row.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith, inAllowEdit);
+				Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.SetValue(row.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic, inAllowEdit);
 			
-				Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAAABBB1527(row.EditorName_NameFormat_FirstEditorNameFormatType, inAllowEdit);
-				Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAAABBB1527(row.EditorName_NameFormat_OtherEditorsNameFormatType, inAllowEdit);
-				Field_EditorName_NameFormat_CapitalisationType.AAAAABBB1527(row.EditorName_NameFormat_CapitalisationType, inAllowEdit);
-				Field_EditorName_NameFormat_InitialsType.AAAAABBB1527(row.EditorName_NameFormat_InitialsType, inAllowEdit);
+				Field_EditorName_NameFormat_FirstEditorNameFormatType.SetValue(row.EditorName_NameFormat_FirstEditorNameFormatType, inAllowEdit);
+				Field_EditorName_NameFormat_OtherEditorsNameFormatType.SetValue(row.EditorName_NameFormat_OtherEditorsNameFormatType, inAllowEdit);
+				Field_EditorName_NameFormat_CapitalisationType.SetValue(row.EditorName_NameFormat_CapitalisationType, inAllowEdit);
+				Field_EditorName_NameFormat_InitialsType.SetValue(row.EditorName_NameFormat_InitialsType, inAllowEdit);
 				
-				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.AAAAABBB1527(row.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference, inAllowEdit);
-				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle.AAAAABBB1527(row.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle, inAllowEdit);
+				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.SetValue(row.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference, inAllowEdit);
+				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle.SetValue(row.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle, inAllowEdit);
 				
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.AAAAABBB1527(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith, inAllowEdit);
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.AAAAABBB1527(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.SetValue(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.FillData(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText, inAllowEdit);
 				
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.AAAAABBB1527(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData, inAllowEdit);
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.AAAAABBB1527(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.SetValue(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.SetValue(row.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling, inAllowEdit);
 
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.AAAAABBB1527(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith, inAllowEdit);
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.AAAAABBB1527(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.SetValue(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.FillData(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText, inAllowEdit);
 				
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle.AAAAABBB1527(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle, inAllowEdit);
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.AAAAABBB1527(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle.SetValue(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.SetValue(row.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling, inAllowEdit);
 
 				// The row's title capitalisation column is read through AABABBAB2769 rather than a
 				// descriptive name. The save handler writes it under "TitleCapitalisationType".
-				Field_TitleCapitalisationType.AAAAABBB1527(row.AABABBAB2769, inAllowEdit);
+				Field_TitleCapitalisationType.SetValue(row.AABABBAB2769, inAllowEdit);
 
 				// These bools mirror the row, so UpdateRepeatedCitationsControls can decide which
 				// controls are enabled and shown without reading the controls back. They must be

@@ -11,24 +11,24 @@ namespace ZalveRo
 	public sealed class ItemTypeFieldSet : AAABBABB1507
 	{
         #region Fields
-        AABAAABB5851 Field_ItemTypeClassificationID;
-        AABAAABB5851 Field_DefaultHeaderItemID;
-        AABAAABB5851 Field_DefaultFooterItemID;
-        AAAAABAB4601 Field_Container;
-        AABAABAA5850 Field_Name;
-        AABAABAA5850 Field_CreateString;
-        AABAABAA5850 Field_CreateDocumentation;
-        AAAAABAB4601 Field_ShowGeneralTabPage;
-        AAAAABAB4601 Field_ShowAttributesTabPage;
-        AAAAABAB4601 Field_ShowOperationsTabPage;
-        AAAAABAB4601 Field_ShowFormalArgumentsTabPage;
-        AAAAABAB4601 Field_ShowDiagramsTabPage;
-        AAAAABAB4601 Field_ShowFilesTabPage;
-        AAAAABAB4601 Field_ShowNestedTabPage;
-        AAAAABAB4601 Field_ShowComponentsTabPage;
-        AAAAABAB4601 Field_ShowAppearsTabPage;
-        AAAAABAB4601 Field_ShowLinkedToTabPage;
-        AAAAABAB4601 Field_ShowColoursTabPage;
+        FieldComboBox Field_ItemTypeClassificationID;
+        FieldComboBox Field_DefaultHeaderItemID;
+        FieldComboBox Field_DefaultFooterItemID;
+        FieldCheckBox Field_Container;
+        FieldTextBox Field_Name;
+        FieldTextBox Field_CreateString;
+        FieldTextBox Field_CreateDocumentation;
+        FieldCheckBox Field_ShowGeneralTabPage;
+        FieldCheckBox Field_ShowAttributesTabPage;
+        FieldCheckBox Field_ShowOperationsTabPage;
+        FieldCheckBox Field_ShowFormalArgumentsTabPage;
+        FieldCheckBox Field_ShowDiagramsTabPage;
+        FieldCheckBox Field_ShowFilesTabPage;
+        FieldCheckBox Field_ShowNestedTabPage;
+        FieldCheckBox Field_ShowComponentsTabPage;
+        FieldCheckBox Field_ShowAppearsTabPage;
+        FieldCheckBox Field_ShowLinkedToTabPage;
+        FieldCheckBox Field_ShowColoursTabPage;
         private System.Windows.Forms.GroupBox theSheetGroupBox;
         private System.ComponentModel.IContainer components;
         private ComponentKind theFieldSetKind = ComponentKind.BBBBBBBA2816;
@@ -62,25 +62,25 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.Field_ItemTypeClassificationID = new ZalveRo.AABAAABB5851();
-            this.Field_DefaultHeaderItemID = new ZalveRo.AABAAABB5851();
-            this.Field_DefaultFooterItemID = new ZalveRo.AABAAABB5851();
-            this.Field_Container = new ZalveRo.AAAAABAB4601();
-            this.Field_Name = new ZalveRo.AABAABAA5850();
-            this.Field_CreateString = new ZalveRo.AABAABAA5850();
-            this.Field_CreateDocumentation = new ZalveRo.AABAABAA5850();
-            this.Field_ShowGeneralTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowAttributesTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowOperationsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowDiagramsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowFilesTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowNestedTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowComponentsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowAppearsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowLinkedToTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ItemTypeClassificationID = new ZalveRo.FieldComboBox();
+            this.Field_DefaultHeaderItemID = new ZalveRo.FieldComboBox();
+            this.Field_DefaultFooterItemID = new ZalveRo.FieldComboBox();
+            this.Field_Container = new ZalveRo.FieldCheckBox();
+            this.Field_Name = new FieldTextBox();
+            this.Field_CreateString = new FieldTextBox();
+            this.Field_CreateDocumentation = new FieldTextBox();
+            this.Field_ShowGeneralTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowAttributesTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowOperationsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowDiagramsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowFilesTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowNestedTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowComponentsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowAppearsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowLinkedToTabPage = new ZalveRo.FieldCheckBox();
             this.theSheetGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_ShowColoursTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowColoursTabPage = new ZalveRo.FieldCheckBox();
             this.theSheetGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -345,9 +345,9 @@ namespace ZalveRo
                 this.currentRecord.ABABBBBB5535.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAB4205, "", 0, new System.EventArgs());
-            this.Field_DefaultHeaderItemID.AAAABBAB5873(this.currentRecord.ABABBBBB5535);
-            this.Field_DefaultHeaderItemID.AAAABBBA5872();
-            this.Field_DefaultHeaderItemID.AAABAAAB5869 += new ZalveRo.AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultHeaderItemID.FillItems(this.currentRecord.ABABBBBB5535);
+            this.Field_DefaultHeaderItemID.SetHyperLink();
+            this.Field_DefaultHeaderItemID.HyperLinkTo += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
             if (this.currentRecord.ABABBBBA5536 == null)
             {
                 this.currentRecord.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
@@ -357,9 +357,9 @@ namespace ZalveRo
                 this.currentRecord.ABABBBBA5536.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAA4206, "", 0, new System.EventArgs());
-            this.Field_DefaultFooterItemID.AAAABBAB5873(this.currentRecord.ABABBBBA5536);
-            this.Field_DefaultFooterItemID.AAAABBBA5872();
-            this.Field_DefaultFooterItemID.AAABAAAB5869 += new ZalveRo.AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultFooterItemID.FillItems(this.currentRecord.ABABBBBA5536);
+            this.Field_DefaultFooterItemID.SetHyperLink();
+            this.Field_DefaultFooterItemID.HyperLinkTo += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
             if (this.currentRecord.ABAABABB5555 == null)
             {
                 this.currentRecord.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
@@ -369,7 +369,7 @@ namespace ZalveRo
                 this.currentRecord.ABAABABB5555.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.ABBBBBAA4226, "", 0, new System.EventArgs());
-            this.Field_ItemTypeClassificationID.AAAABBAB5873(this.currentRecord.ABAABABB5555);
+            this.Field_ItemTypeClassificationID.FillItems(this.currentRecord.ABAABABB5555);
         }
         
         public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
@@ -392,24 +392,24 @@ namespace ZalveRo
             System.Diagnostics.Trace.Assert((this.currentRecord.ABABABAB5545.Count == 1), "theItemTypeTable should have a single record at this stage", "");
             foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.currentRecord.ABABABAB5545)
             {
-                this.Field_Container.AAAAABBB1527(theItemTypeRow.Container, inAllowEdit);
-                this.Field_CreateDocumentation.AAAAABBB1527(theItemTypeRow.CreateDocumentation, inAllowEdit);
-                this.Field_CreateString.AAAAABBB1527(theItemTypeRow.CreateString, inAllowEdit);
-                this.Field_DefaultFooterItemID.AAAAABBB1527(theItemTypeRow.AAAAAAAB2557, inAllowEdit);
-                this.Field_DefaultHeaderItemID.AAAAABBB1527(theItemTypeRow.AAAAAABA2556, inAllowEdit);
-                this.Field_ItemTypeClassificationID.AAAAABBB1527(theItemTypeRow.ABABBBAA1442, inAllowEdit);
-                this.Field_Name.AAAAABBB1527(theItemTypeRow.Name, inAllowEdit);
-                this.Field_ShowAppearsTabPage.AAAAABBB1527(theItemTypeRow.BBBBABBA2568, inAllowEdit);
-                this.Field_ShowAttributesTabPage.AAAAABBB1527(theItemTypeRow.BBBBBBBA2560, inAllowEdit);
-                this.Field_ShowComponentsTabPage.AAAAABBB1527(theItemTypeRow.BBBBABBB2567, inAllowEdit);
-                this.Field_ShowDiagramsTabPage.AAAAABBB1527(theItemTypeRow.BBBBBABA2564, inAllowEdit);
-                this.Field_ShowFilesTabPage.AAAAABBB1527(theItemTypeRow.BBBBBAAB2565, inAllowEdit);
-                this.Field_ShowFormalArgumentsTabPage.AAAAABBB1527(theItemTypeRow.BBBBBABB2563, inAllowEdit);
-                this.Field_ShowGeneralTabPage.AAAAABBB1527(theItemTypeRow.BBBBBBBB2559, inAllowEdit);
-                this.Field_ShowLinkedToTabPage.AAAAABBB1527(theItemTypeRow.BBBBABAB2569, inAllowEdit);
-                this.Field_ShowNestedTabPage.AAAAABBB1527(theItemTypeRow.BBBBBAAA2566, inAllowEdit);
-                this.Field_ShowOperationsTabPage.AAAAABBB1527(theItemTypeRow.BBBBBBAA2562, inAllowEdit);
-                this.Field_ShowColoursTabPage.AAAAABBB1527(theItemTypeRow.AABAAAAA2782, inAllowEdit);
+                this.Field_Container.SetValue(theItemTypeRow.Container, inAllowEdit);
+                this.Field_CreateDocumentation.FillData(theItemTypeRow.CreateDocumentation, inAllowEdit);
+                this.Field_CreateString.FillData(theItemTypeRow.CreateString, inAllowEdit);
+                this.Field_DefaultFooterItemID.SetValue(theItemTypeRow.AAAAAAAB2557, inAllowEdit);
+                this.Field_DefaultHeaderItemID.SetValue(theItemTypeRow.AAAAAABA2556, inAllowEdit);
+                this.Field_ItemTypeClassificationID.SetValue(theItemTypeRow.ABABBBAA1442, inAllowEdit);
+                this.Field_Name.FillData(theItemTypeRow.Name, inAllowEdit);
+                this.Field_ShowAppearsTabPage.SetValue(theItemTypeRow.BBBBABBA2568, inAllowEdit);
+                this.Field_ShowAttributesTabPage.SetValue(theItemTypeRow.BBBBBBBA2560, inAllowEdit);
+                this.Field_ShowComponentsTabPage.SetValue(theItemTypeRow.BBBBABBB2567, inAllowEdit);
+                this.Field_ShowDiagramsTabPage.SetValue(theItemTypeRow.BBBBBABA2564, inAllowEdit);
+                this.Field_ShowFilesTabPage.SetValue(theItemTypeRow.BBBBBAAB2565, inAllowEdit);
+                this.Field_ShowFormalArgumentsTabPage.SetValue(theItemTypeRow.BBBBBABB2563, inAllowEdit);
+                this.Field_ShowGeneralTabPage.SetValue(theItemTypeRow.BBBBBBBB2559, inAllowEdit);
+                this.Field_ShowLinkedToTabPage.SetValue(theItemTypeRow.BBBBABAB2569, inAllowEdit);
+                this.Field_ShowNestedTabPage.SetValue(theItemTypeRow.BBBBBAAA2566, inAllowEdit);
+                this.Field_ShowOperationsTabPage.SetValue(theItemTypeRow.BBBBBBAA2562, inAllowEdit);
+                this.Field_ShowColoursTabPage.SetValue(theItemTypeRow.AABAAAAA2782, inAllowEdit);
             }
             return true;
         }

@@ -14,23 +14,23 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     private System.Windows.Forms.TabPage theAboutPage;
     private System.Windows.Forms.TabPage theStylesPage;
     private System.Windows.Forms.TabPage theExtrasPage;
-    private AABAABAA5850 Field_Limitations;
-    private AABAABAA5850 Field_Comments;
-    private AABAABAA5850 Field_Category;
-    private AABAABAA5850 Field_BasedUpon;
+    private FieldTextBox Field_Limitations;
+    private FieldTextBox Field_Comments;
+    private FieldTextBox Field_Category;
+    private FieldTextBox Field_BasedUpon;
     private System.Windows.Forms.GroupBox theJournalNamesGroupBox;
-    private AAAAABAB4601 Field_JournalName_AbbreviateJournalArticlesOnly;
-    private AAAAABAB4601 Field_JournalName_RemovePeriods;
+    private FieldCheckBox Field_JournalName_AbbreviateJournalArticlesOnly;
+    private FieldCheckBox Field_JournalName_RemovePeriods;
     private System.Windows.Forms.GroupBox thePageNumbersGroupBox;
-    private AABAAABB5851 Field_JournalNameFormatType;
-    private AABAAABB5851 Field_PageNumberFormatType;
-    private AABAAABB5851 Field_CitationStyleID;
-    private AABAAABB5851 Field_FigureAndTableStyleID;
-    private AABAAABB5851 Field_FootnoteStyleID;
-    private AABAAABB5851 Field_BibliographyStyleID;
+    private FieldComboBox Field_JournalNameFormatType;
+    private FieldComboBox Field_PageNumberFormatType;
+    private FieldComboBox Field_CitationStyleID;
+    private FieldComboBox Field_FigureAndTableStyleID;
+    private FieldComboBox Field_FootnoteStyleID;
+    private FieldComboBox Field_BibliographyStyleID;
     private System.Windows.Forms.GroupBox theAnonymousWorksHandlingGroupBox;
-    private AABAAABB5851 Field_AnonymousWorkType;
-    private AABAABAA5850 Field_AnonymousWorkInsertText;
+    private FieldComboBox Field_AnonymousWorkType;
+    private FieldTextBox Field_AnonymousWorkInsertText;
     private System.ComponentModel.IContainer components;
     /// <summary>
     /// This value is passed with every fill request so that replies can be sent back to this kind
@@ -57,22 +57,22 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     private void InitializeComponent(){
     this.theTabControl = new System.Windows.Forms.TabControl();
     this.theAboutPage = new System.Windows.Forms.TabPage();
-    this.Field_Limitations = new AABAABAA5850();
-    this.Field_Comments = new AABAABAA5850();
-    this.Field_Category = new AABAABAA5850();
-    this.Field_BasedUpon = new AABAABAA5850();
+    this.Field_Limitations = new FieldTextBox();
+    this.Field_Comments = new FieldTextBox();
+    this.Field_Category = new FieldTextBox();
+    this.Field_BasedUpon = new FieldTextBox();
     this.theStylesPage = new System.Windows.Forms.TabPage();
-    this.Field_BibliographyStyleID = new AABAAABB5851();
-    this.Field_FootnoteStyleID = new AABAAABB5851();
-    this.Field_FigureAndTableStyleID = new AABAAABB5851();
-    this.Field_CitationStyleID = new AABAAABB5851();
+    this.Field_BibliographyStyleID = new FieldComboBox();
+    this.Field_FootnoteStyleID = new FieldComboBox();
+    this.Field_FigureAndTableStyleID = new FieldComboBox();
+    this.Field_CitationStyleID = new FieldComboBox();
     this.theExtrasPage = new System.Windows.Forms.TabPage();
-    this.Field_AnonymousWorkInsertText = new AABAABAA5850();
-    this.Field_AnonymousWorkType = new AABAAABB5851();
-    this.Field_JournalName_RemovePeriods = new AAAAABAB4601();
-    this.Field_JournalName_AbbreviateJournalArticlesOnly = new AAAAABAB4601();
-    this.Field_PageNumberFormatType = new AABAAABB5851();
-    this.Field_JournalNameFormatType = new AABAAABB5851();
+    this.Field_AnonymousWorkInsertText = new FieldTextBox();
+    this.Field_AnonymousWorkType = new FieldComboBox();
+    this.Field_JournalName_RemovePeriods = new FieldCheckBox();
+    this.Field_JournalName_AbbreviateJournalArticlesOnly = new FieldCheckBox();
+    this.Field_PageNumberFormatType = new FieldComboBox();
+    this.Field_JournalNameFormatType = new FieldComboBox();
     this.theAnonymousWorksHandlingGroupBox = new System.Windows.Forms.GroupBox();
     this.thePageNumbersGroupBox = new System.Windows.Forms.GroupBox();
     this.theJournalNamesGroupBox = new System.Windows.Forms.GroupBox();
@@ -366,19 +366,19 @@ this.FilledAndLoadedOnce = true;
 // Each fill is expected to arrive back through ReceiveTable before the next line runs, since the
 // next line reads the table that ReceiveTable stores.
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABB4275, "", 0, new EventArgs());
-this.Field_JournalNameFormatType.AAAABBAB5873(this.currentRecord.AAABABBB5607);
+this.Field_JournalNameFormatType.FillItems(this.currentRecord.AAABABBB5607);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABA4276, "", 0, new EventArgs());
-this.Field_PageNumberFormatType.AAAABBAB5873(this.currentRecord.AAABABBA5608);
+this.Field_PageNumberFormatType.FillItems(this.currentRecord.AAABABBA5608);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAB4277, "", 0, new EventArgs());
-this.Field_AnonymousWorkType.AAAABBAB5873(this.currentRecord.AAABABAB5609);
+this.Field_AnonymousWorkType.FillItems(this.currentRecord.AAABABAB5609);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBB4279, "", 0, new EventArgs());
-this.Field_BibliographyStyleID.AAAABBAB5873(this.currentRecord.AAABABAA5610);
+this.Field_BibliographyStyleID.FillItems(this.currentRecord.AAABABAA5610);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAA4278, "", 0, new EventArgs());
-this.Field_CitationStyleID.AAAABBAB5873(this.currentRecord.AAABAABB5611);
+this.Field_CitationStyleID.FillItems(this.currentRecord.AAABAABB5611);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBA4280, "", 0, new EventArgs());
-this.Field_FootnoteStyleID.AAAABBAB5873(this.currentRecord.AAABAABA5612);
+this.Field_FootnoteStyleID.FillItems(this.currentRecord.AAABAABA5612);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABAB4281, "", 0, new EventArgs());
-this.Field_FigureAndTableStyleID.AAAABBAB5873(this.currentRecord.AAABAAAB5613);
+this.Field_FigureAndTableStyleID.FillItems(this.currentRecord.AAABAAAB5613);
 }
 /// <summary>
 /// Fills in the data into the tables and then loads it into the controls.
@@ -400,24 +400,24 @@ this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAABBA4248, this.AAABBAAA
 System.Diagnostics.Trace.Assert(this.currentRecord.AABBAABA5580.Count == 1, "OutputStyleSetTable should have a single record at this stage", "");
 foreach (tOutputStyleSetDataSet.AABBABBA2504 theRow in this.currentRecord.AABBAABA5580) {
 // Fill Strings
-this.Field_BasedUpon.AAAAABBB1527(theRow.AABBAAAA2510, inAllowEdit);
-this.Field_Category.AAAAABBB1527(theRow.AABABBBB2511, inAllowEdit);
-this.Field_Limitations.AAAAABBB1527(theRow.AABABBBA2512, inAllowEdit);
-this.Field_Comments.AAAAABBB1527(theRow.Comments, inAllowEdit);
-this.Field_CitationStyleID.AAAAABBB1527(theRow.ABBABBAA146, inAllowEdit);
-this.Field_BibliographyStyleID.AAAAABBB1527(theRow.AABBAABB2507, inAllowEdit);
-this.Field_FootnoteStyleID.AAAAABBB1527(theRow.AABBAABA2508, inAllowEdit);
-this.Field_FigureAndTableStyleID.AAAAABBB1527(theRow.AABBAAAB2509, inAllowEdit);
-this.Field_AnonymousWorkType.AAAAABBB1527(theRow.AABABBAB2513, inAllowEdit);
+this.Field_BasedUpon.FillData(theRow.AABBAAAA2510, inAllowEdit);
+this.Field_Category.FillData(theRow.AABABBBB2511, inAllowEdit);
+this.Field_Limitations.FillData(theRow.AABABBBA2512, inAllowEdit);
+this.Field_Comments.FillData(theRow.Comments, inAllowEdit);
+this.Field_CitationStyleID.SetValue(theRow.ABBABBAA146, inAllowEdit);
+this.Field_BibliographyStyleID.SetValue(theRow.AABBAABB2507, inAllowEdit);
+this.Field_FootnoteStyleID.SetValue(theRow.AABBAABA2508, inAllowEdit);
+this.Field_FigureAndTableStyleID.SetValue(theRow.AABBAAAB2509, inAllowEdit);
+this.Field_AnonymousWorkType.SetValue(theRow.AABABBAB2513, inAllowEdit);
 // The type value is trimmed before the check, because ManageInterrelatedFields compares the exact
 // string "4" and padding such as "4 " would leave the insert-text field disabled.
 this.ManageInterrelatedFields(theRow.AABABBAB2513.ToString().Trim());
-this.Field_AnonymousWorkInsertText.AAAAABBB1527(theRow.AABABBAA2514, inAllowEdit);
-this.Field_PageNumberFormatType.AAAAABBB1527(theRow.AAAABBAB3313, inAllowEdit);
-this.Field_JournalNameFormatType.AAAAABBB1527(theRow.BBAAABAA5946, inAllowEdit);
+this.Field_AnonymousWorkInsertText.FillData(theRow.AABABBAA2514, inAllowEdit);
+this.Field_PageNumberFormatType.SetValue(theRow.AAAABBAB3313, inAllowEdit);
+this.Field_JournalNameFormatType.SetValue(theRow.BBAAABAA5946, inAllowEdit);
 // Fill Booleans
-this.Field_JournalName_AbbreviateJournalArticlesOnly.AAAAABBB1527(theRow.JournalName_AbbreviateJournalArticlesOnly, inAllowEdit);
-this.Field_JournalName_RemovePeriods.AAAAABBB1527(theRow.JournalName_RemovePeriods, inAllowEdit);
+this.Field_JournalName_AbbreviateJournalArticlesOnly.SetValue(theRow.JournalName_AbbreviateJournalArticlesOnly, inAllowEdit);
+this.Field_JournalName_RemovePeriods.SetValue(theRow.JournalName_RemovePeriods, inAllowEdit);
 }
 return true;
 }

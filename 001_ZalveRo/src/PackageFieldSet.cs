@@ -11,8 +11,8 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class PackageFieldSet : AAABBABB1507
 	{
-		private AAAAABAB4601 Field_GlobalSetting;
-		private AABAAABB5851 Field_ProjectID;
+		private FieldCheckBox Field_GlobalSetting;
+		private FieldComboBox Field_ProjectID;
 		private System.ComponentModel.IContainer components = null;
 
 		private ComponentKind TheTableType = ComponentKind.BBAAABBB4407;
@@ -40,8 +40,8 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_GlobalSetting = new AAAAABAB4601();
-			this.Field_ProjectID = new AABAAABB5851();
+			this.Field_GlobalSetting = new FieldCheckBox();
+			this.Field_ProjectID = new FieldComboBox();
 			this.SuspendLayout();
 			// 
 			// Field_GlobalSetting
@@ -99,9 +99,9 @@ namespace ZalveRo
 			// Set first so that later calls to LoadRecord skip the fill.
 			FilledAndLoadedOnce = true;
 			OnFillTable(this,TheTableType, BABBBAAA4166.ABBBBABB4227, "", 0, new EventArgs());
-			Field_ProjectID.AAAABBAB5873(currentRecord.ABAABABA5556);
-			Field_ProjectID.AAAABBBA5872();
-			Field_ProjectID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ProjectID.FillItems(currentRecord.ABAABABA5556);
+			Field_ProjectID.SetHyperLink();
+			Field_ProjectID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 		}
 
 		public bool LoadRecord(int inItemID, bool inAllowEdit)
@@ -124,8 +124,8 @@ namespace ZalveRo
 			// fields; if none arrive, the fields keep their previous values.
 			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in currentRecord.ABABAABA5548)
 			{
-				Field_ProjectID.AAAAABBB1527(ThePackageRow.ABBBAAAB2445, inAllowEdit);
-				Field_GlobalSetting.AAAAABBB1527(ThePackageRow.AABBBAAB2501, inAllowEdit);
+				Field_ProjectID.SetValue(ThePackageRow.ABBBAAAB2445, inAllowEdit);
+				Field_GlobalSetting.SetValue(ThePackageRow.AABBBAAB2501, inAllowEdit);
 			}
 			ResumeLayout(false);
 			return true;

@@ -24,42 +24,42 @@ namespace ZalveRo
         #region Form controls etc
         // PROTOTYPE
         // Fields
-        private AABAABAA5850 Field_ImpactOfDelay;
-        private AABAABAA5850 Field_MethodOfImplementation;
-        private AABAABAA5850 Field_ReasonFor;
-        private AABAABAA5850 Field_SuspectDateTime;
-        private AABAABAA5850 Field_Flags;
-        private AABAABAA5850 Field_CustomerImpactOfDoing;
-        private AABAABAA5850 Field_ProjectImpactOfDoing;
-        private AABAABAA5850 Field_BusinessImpactOfDoing;
-        private AABAABAA5850 Field_CustomerImpactOfNotDoing;
-        private AABAABAA5850 Field_ProjectImpactOfNotDoing;
-        private AABAABAA5850 Field_BusinessImpactOfNotDoing;
-        private AABAABAA5850 Field_RequirementPrefix;
-        private AABAABAA5850 Field_LastChildTag;
-        private AABAABAA5850 Field_BookmarkName;
-        private AABAABAA5850 Field_DocumentPosition;
-        private AABAABAA5850 Field_LongTagNumber;
+        private FieldTextBox Field_ImpactOfDelay;
+        private FieldTextBox Field_MethodOfImplementation;
+        private FieldTextBox Field_ReasonFor;
+        private FieldTextBox Field_SuspectDateTime;
+        private FieldTextBox Field_Flags;
+        private FieldTextBox Field_CustomerImpactOfDoing;
+        private FieldTextBox Field_ProjectImpactOfDoing;
+        private FieldTextBox Field_BusinessImpactOfDoing;
+        private FieldTextBox Field_CustomerImpactOfNotDoing;
+        private FieldTextBox Field_ProjectImpactOfNotDoing;
+        private FieldTextBox Field_BusinessImpactOfNotDoing;
+        private FieldTextBox Field_RequirementPrefix;
+        private FieldTextBox Field_LastChildTag;
+        private FieldTextBox Field_BookmarkName;
+        private FieldTextBox Field_DocumentPosition;
+        private FieldTextBox Field_LongTagNumber;
         /// <summary>
         /// Lookup fields. Their lists come from FillAndLoad, so they hold no choices until that has
         /// run once.
         /// </summary>
-        private AABAAABB5851 Field_RequirementTypeID;
-        private AABAAABB5851 Field_GoConditionID;
-        private AABAAABB5851 Field_TestingExpectedTimeID;
-        private AABAAABB5851 Field_DevelopmentExpectedTimeID;
-        private AABAAABB5851 Field_ApprovalExpectTimeID;
-        private AABAAABB5851 Field_DueInReleaseID;
-        private AABAAABB5851 Field_PostPoneUntilReleaseID;
-        private AABAAABB5851 Field_BookmarkDocumentID;
+        private FieldComboBox Field_RequirementTypeID;
+        private FieldComboBox Field_GoConditionID;
+        private FieldComboBox Field_TestingExpectedTimeID;
+        private FieldComboBox Field_DevelopmentExpectedTimeID;
+        private FieldComboBox Field_ApprovalExpectTimeID;
+        private FieldComboBox Field_DueInReleaseID;
+        private FieldComboBox Field_PostPoneUntilReleaseID;
+        private FieldComboBox Field_BookmarkDocumentID;
         /// <summary>
         /// Check box fields. Populate gives them their values but no lookup list.
         /// </summary>
-        private AAAAABAB4601 Field_PostPone;
-        private AAAAABAB4601 Field_Negotiable;
-        private AAAAABAB4601 Field_IsUnambiguous;
-        private AAAAABAB4601 Field_IsTraceable;
-        private AAAAABAB4601 Field_IsVerifiable;
+        private FieldCheckBox Field_PostPone;
+        private FieldCheckBox Field_Negotiable;
+        private FieldCheckBox Field_IsUnambiguous;
+        private FieldCheckBox Field_IsTraceable;
+        private FieldCheckBox Field_IsVerifiable;
         // Form stuff
         private TabControl theTabControl;
         private TabPage theBackgroundTabPage;
@@ -100,40 +100,40 @@ namespace ZalveRo
         {
             this.theTabControl = new TabControl();
             this.theBackgroundTabPage = new TabPage();
-            this.Field_ReasonFor = new AABAABAA5850();
-            this.Field_GoConditionID = new AABAAABB5851();
-            this.Field_RequirementTypeID = new AABAAABB5851();
-            this.Field_MethodOfImplementation = new AABAABAA5850();
+            this.Field_ReasonFor = new FieldTextBox();
+            this.Field_GoConditionID = new FieldComboBox();
+            this.Field_RequirementTypeID = new FieldComboBox();
+            this.Field_MethodOfImplementation = new FieldTextBox();
             this.theTracingTabPage = new TabPage();
-            this.Field_Flags = new AABAABAA5850();
-            this.Field_SuspectDateTime = new AABAABAA5850();
-            this.Field_IsUnambiguous = new AAAAABAB4601();
-            this.Field_IsTraceable = new AAAAABAB4601();
-            this.Field_IsVerifiable = new AAAAABAB4601();
+            this.Field_Flags = new FieldTextBox();
+            this.Field_SuspectDateTime = new FieldTextBox();
+            this.Field_IsUnambiguous = new FieldCheckBox();
+            this.Field_IsTraceable = new FieldCheckBox();
+            this.Field_IsVerifiable = new FieldCheckBox();
             this.theImpactOfDoingTabPage = new TabPage();
-            this.Field_CustomerImpactOfDoing = new AABAABAA5850();
-            this.Field_ProjectImpactOfDoing = new AABAABAA5850();
-            this.Field_BusinessImpactOfDoing = new AABAABAA5850();
+            this.Field_CustomerImpactOfDoing = new FieldTextBox();
+            this.Field_ProjectImpactOfDoing = new FieldTextBox();
+            this.Field_BusinessImpactOfDoing = new FieldTextBox();
             this.theImpactOfNotDoingTabPage = new TabPage();
-            this.Field_CustomerImpactOfNotDoing = new AABAABAA5850();
-            this.Field_ProjectImpactOfNotDoing = new AABAABAA5850();
-            this.Field_BusinessImpactOfNotDoing = new AABAABAA5850();
+            this.Field_CustomerImpactOfNotDoing = new FieldTextBox();
+            this.Field_ProjectImpactOfNotDoing = new FieldTextBox();
+            this.Field_BusinessImpactOfNotDoing = new FieldTextBox();
             this.theSchedulingTabPage = new TabPage();
-            this.Field_TestingExpectedTimeID = new AABAAABB5851();
-            this.Field_DevelopmentExpectedTimeID = new AABAAABB5851();
-            this.Field_ApprovalExpectTimeID = new AABAAABB5851();
-            this.Field_DueInReleaseID = new AABAAABB5851();
-            this.Field_PostPoneUntilReleaseID = new AABAAABB5851();
-            this.Field_PostPone = new AAAAABAB4601();
-            this.Field_Negotiable = new AAAAABAB4601();
+            this.Field_TestingExpectedTimeID = new FieldComboBox();
+            this.Field_DevelopmentExpectedTimeID = new FieldComboBox();
+            this.Field_ApprovalExpectTimeID = new FieldComboBox();
+            this.Field_DueInReleaseID = new FieldComboBox();
+            this.Field_PostPoneUntilReleaseID = new FieldComboBox();
+            this.Field_PostPone = new FieldCheckBox();
+            this.Field_Negotiable = new FieldCheckBox();
             this.theReferencingTabPage = new TabPage();
-            this.Field_LongTagNumber = new AABAABAA5850();
-            this.Field_DocumentPosition = new AABAABAA5850();
-            this.Field_BookmarkName = new AABAABAA5850();
-            this.Field_LastChildTag = new AABAABAA5850();
-            this.Field_RequirementPrefix = new AABAABAA5850();
-            this.Field_BookmarkDocumentID = new AABAAABB5851();
-            this.Field_ImpactOfDelay = new AABAABAA5850();
+            this.Field_LongTagNumber = new FieldTextBox();
+            this.Field_DocumentPosition = new FieldTextBox();
+            this.Field_BookmarkName = new FieldTextBox();
+            this.Field_LastChildTag = new FieldTextBox();
+            this.Field_RequirementPrefix = new FieldTextBox();
+            this.Field_BookmarkDocumentID = new FieldComboBox();
+            this.Field_ImpactOfDelay = new FieldTextBox();
             this.theTabControl.SuspendLayout();
             this.theBackgroundTabPage.SuspendLayout();
             this.theTracingTabPage.SuspendLayout();
@@ -642,40 +642,40 @@ namespace ZalveRo
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAB4229, "", 0, new System.EventArgs());
             // Reads the table that OnFillTable has just delivered through ReceiveTable. Each
             // request must therefore come before the read that uses it.
-            Field_RequirementTypeID.AAAABBAB5873(currentRecord.ABAAABBB5559);
+            Field_RequirementTypeID.FillItems(currentRecord.ABAAABBB5559);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAA4230, "", 0, new System.EventArgs());
-            Field_GoConditionID.AAAABBAB5873(currentRecord.ABAAABBA5560);
-            Field_GoConditionID.AAAABBBA5872();
+            Field_GoConditionID.FillItems(currentRecord.ABAAABBA5560);
+            Field_GoConditionID.SetHyperLink();
             // Handlers are attached here and nowhere else. Calling FillAndLoad a second time would
             // attach each one twice.
-            Field_GoConditionID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_GoConditionID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
             // One expected time table feeds testing, development and approval. The release table
             // below feeds both release fields in the same way.
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBB4231, "", 0, new System.EventArgs());
-            Field_TestingExpectedTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
-            Field_TestingExpectedTimeID.AAAABBBA5872();
-            Field_TestingExpectedTimeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
-            Field_DevelopmentExpectedTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
-            Field_DevelopmentExpectedTimeID.AAAABBBA5872();
-            Field_DevelopmentExpectedTimeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
-            Field_ApprovalExpectTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
-            Field_ApprovalExpectTimeID.AAAABBBA5872();
-            Field_ApprovalExpectTimeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_TestingExpectedTimeID.FillItems(currentRecord.ABAAAABB5563);
+            Field_TestingExpectedTimeID.SetHyperLink();
+            Field_TestingExpectedTimeID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_DevelopmentExpectedTimeID.FillItems(currentRecord.ABAAAABB5563);
+            Field_DevelopmentExpectedTimeID.SetHyperLink();
+            Field_DevelopmentExpectedTimeID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_ApprovalExpectTimeID.FillItems(currentRecord.ABAAAABB5563);
+            Field_ApprovalExpectTimeID.SetHyperLink();
+            Field_ApprovalExpectTimeID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBA4232, "", 0, new System.EventArgs());
-            Field_DueInReleaseID.AAAABBAB5873(currentRecord.ABAAABAA5562);
-            Field_DueInReleaseID.AAAABBBA5872();
-            Field_DueInReleaseID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
-            Field_PostPoneUntilReleaseID.AAAABBAB5873(currentRecord.ABAAABAA5562);
-            Field_PostPoneUntilReleaseID.AAAABBBA5872();
-            Field_PostPoneUntilReleaseID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_DueInReleaseID.FillItems(currentRecord.ABAAABAA5562);
+            Field_DueInReleaseID.SetHyperLink();
+            Field_DueInReleaseID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_PostPoneUntilReleaseID.FillItems(currentRecord.ABAAABAA5562);
+            Field_PostPoneUntilReleaseID.SetHyperLink();
+            Field_PostPoneUntilReleaseID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABAB4233, "", 0, new System.EventArgs());
-            Field_BookmarkDocumentID.AAAABBAB5873(currentRecord.ABAAABAB5561);
-            Field_BookmarkDocumentID.AAAABBBA5872();
-            Field_BookmarkDocumentID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_BookmarkDocumentID.FillItems(currentRecord.ABAAABAB5561);
+            Field_BookmarkDocumentID.SetHyperLink();
+            Field_BookmarkDocumentID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
         }
 
         // PROTOTYPE
@@ -698,35 +698,35 @@ namespace ZalveRo
             foreach (tRequirementDataSet.AAAAABAB3321 inRow in currentRecord.ABAABAAA5558) // PROTOTYPE
             {
 				// set the values into the fields
-                Field_Flags.AAAAABBB1527(inRow.AABBBABB1475.ToString().Trim(), inAllowEdit);
-                Field_BookmarkDocumentID.AAAAABBB1527(inRow.AAAAAABA3324, inAllowEdit);
-                Field_BookmarkName.AAAAABBB1527(inRow.BBBBBABA3332, inAllowEdit);
-                Field_BusinessImpactOfDoing.AAAAABBB1527(inRow.BBBBAAAA3342, inAllowEdit);
-                Field_BusinessImpactOfNotDoing.AAAAABBB1527(inRow.BBBABBAB3345, inAllowEdit);
-                Field_CustomerImpactOfDoing.AAAAABBB1527(inRow.BBBABBAA3346, inAllowEdit);
-                Field_CustomerImpactOfNotDoing.AAAAABBB1527(inRow.BBBABABB3347, inAllowEdit);
-                Field_DevelopmentExpectedTimeID.AAAAABBB1527(inRow.BBBBBBBA3328, inAllowEdit);
-                Field_DocumentPosition.AAAAABBB1527(inRow.BBBBBAAB3333.ToString().Trim(), inAllowEdit);
-                Field_ApprovalExpectTimeID.AAAAABBB1527(inRow.BBBBBBBB3327, inAllowEdit);
-                Field_GoConditionID.AAAAABBB1527(inRow.ABABABBA1448, inAllowEdit);
-                Field_IsTraceable.AAAAABBB1527(inRow.BBBBABAA3338, inAllowEdit);
-                Field_ImpactOfDelay.AAAAABBB1527(inRow.BBBABABA3348, inAllowEdit);
-                Field_IsUnambiguous.AAAAABBB1527(inRow.BBBBAABB3339, inAllowEdit);
-                Field_DueInReleaseID.AAAAABBB1527(inRow.AAAAAAAA3326, inAllowEdit);
-                Field_IsVerifiable.AAAAABBB1527(inRow.BBBBABAB3337, inAllowEdit);
-                Field_LastChildTag.AAAAABBB1527(inRow.BBBBBABB3331.ToString().Trim(), inAllowEdit);
-                Field_LongTagNumber.AAAAABBB1527(inRow.BBBBBAAA3334, inAllowEdit);
-                Field_MethodOfImplementation.AAAAABBB1527(inRow.BBBBAAAB3341, inAllowEdit);
-                Field_Negotiable.AAAAABBB1527(inRow.BBBABAAA3350, inAllowEdit);
-                Field_PostPone.AAAAABBB1527(inRow.BBBABAAB3349, inAllowEdit);
-                Field_PostPoneUntilReleaseID.AAAAABBB1527(inRow.AAAAAAAB3325, inAllowEdit);
-                Field_ProjectImpactOfDoing.AAAAABBB1527(inRow.BBBABBBA3344, inAllowEdit);
-                Field_ProjectImpactOfNotDoing.AAAAABBB1527(inRow.BBBABBAB3345, inAllowEdit);
-                Field_ReasonFor.AAAAABBB1527(inRow.BBBBAABA3340, inAllowEdit);
-                Field_RequirementPrefix.AAAAABBB1527(inRow.BBBBABBB3335, inAllowEdit);
-                Field_RequirementTypeID.AAAAABBB1527(inRow.AAAAAABB3323, inAllowEdit);
-                Field_SuspectDateTime.AAAAABBB1527(inRow.BBBBABBA3336.ToString().Trim(), inAllowEdit);
-                Field_TestingExpectedTimeID.AAAAABBB1527(inRow.BBBBBBAB3329, inAllowEdit);
+                Field_Flags.FillData(inRow.AABBBABB1475.ToString().Trim(), inAllowEdit);
+                Field_BookmarkDocumentID.SetValue(inRow.AAAAAABA3324, inAllowEdit);
+                Field_BookmarkName.FillData(inRow.BBBBBABA3332, inAllowEdit);
+                Field_BusinessImpactOfDoing.FillData(inRow.BBBBAAAA3342, inAllowEdit);
+                Field_BusinessImpactOfNotDoing.FillData(inRow.BBBABBAB3345, inAllowEdit);
+                Field_CustomerImpactOfDoing.FillData(inRow.BBBABBAA3346, inAllowEdit);
+                Field_CustomerImpactOfNotDoing.FillData(inRow.BBBABABB3347, inAllowEdit);
+                Field_DevelopmentExpectedTimeID.SetValue(inRow.BBBBBBBA3328, inAllowEdit);
+                Field_DocumentPosition.FillData(inRow.BBBBBAAB3333.ToString().Trim(), inAllowEdit);
+                Field_ApprovalExpectTimeID.SetValue(inRow.BBBBBBBB3327, inAllowEdit);
+                Field_GoConditionID.SetValue(inRow.ABABABBA1448, inAllowEdit);
+                Field_IsTraceable.SetValue(inRow.BBBBABAA3338, inAllowEdit);
+                Field_ImpactOfDelay.FillData(inRow.BBBABABA3348, inAllowEdit);
+                Field_IsUnambiguous.SetValue(inRow.BBBBAABB3339, inAllowEdit);
+                Field_DueInReleaseID.SetValue(inRow.AAAAAAAA3326, inAllowEdit);
+                Field_IsVerifiable.SetValue(inRow.BBBBABAB3337, inAllowEdit);
+                Field_LastChildTag.FillData(inRow.BBBBBABB3331.ToString().Trim(), inAllowEdit);
+                Field_LongTagNumber.FillData(inRow.BBBBBAAA3334, inAllowEdit);
+                Field_MethodOfImplementation.FillData(inRow.BBBBAAAB3341, inAllowEdit);
+                Field_Negotiable.SetValue(inRow.BBBABAAA3350, inAllowEdit);
+                Field_PostPone.SetValue(inRow.BBBABAAB3349, inAllowEdit);
+                Field_PostPoneUntilReleaseID.SetValue(inRow.AAAAAAAB3325, inAllowEdit);
+                Field_ProjectImpactOfDoing.FillData(inRow.BBBABBBA3344, inAllowEdit);
+                Field_ProjectImpactOfNotDoing.FillData(inRow.BBBABBAB3345, inAllowEdit);
+                Field_ReasonFor.FillData(inRow.BBBBAABA3340, inAllowEdit);
+                Field_RequirementPrefix.FillData(inRow.BBBBABBB3335, inAllowEdit);
+                Field_RequirementTypeID.SetValue(inRow.AAAAAABB3323, inAllowEdit);
+                Field_SuspectDateTime.FillData(inRow.BBBBABBA3336.ToString().Trim(), inAllowEdit);
+                Field_TestingExpectedTimeID.SetValue(inRow.BBBBBBAB3329, inAllowEdit);
             }
             // Passing false resumes layout without forcing an immediate relayout.
             ResumeLayout(false);

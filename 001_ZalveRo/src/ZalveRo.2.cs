@@ -84,12 +84,12 @@ namespace ZalveRo
 		/// _UpdateRecord handler below. ReturnType and InitialValue also send AAAABAAB245 to
 		/// Common_IndicateAction.
 		/// </summary>
-		private AAAAABAB4601 		Field_Derived;
-		private AAAAABAB4601 		Field_Static;
-		private AABAAABB5851 Field_ReturnTypeClassificationID;
-		private AABAABAA5850 			Field_ReturnType;
-		private AABAAABB5851		Field_ContainmentID;
-		private AABAABAA5850 			Field_InitialValue;
+		private FieldCheckBox 		Field_Derived;
+		private FieldCheckBox 		Field_Static;
+		private FieldComboBox Field_ReturnTypeClassificationID;
+		private FieldTextBox 			Field_ReturnType;
+		private FieldComboBox		Field_ContainmentID;
+		private FieldTextBox 			Field_InitialValue;
 
 		/// <summary>
 		/// This passes with every OnFillTable call to say which field set is asking.
@@ -128,12 +128,12 @@ namespace ZalveRo
 		private void InitializeComponent()
 		//-----------------------------------------------------------------------
 		{
-			Field_Derived = new AAAAABAB4601();
-			Field_Static = new AAAAABAB4601();
-			Field_ReturnTypeClassificationID = new AABAAABB5851();
-			Field_ReturnType = new AABAABAA5850();
-			Field_ContainmentID = new AABAAABB5851();
-			Field_InitialValue = new AABAABAA5850();
+			Field_Derived = new FieldCheckBox();
+			Field_Static = new FieldCheckBox();
+			Field_ReturnTypeClassificationID = new FieldComboBox();
+			Field_ReturnType = new FieldTextBox();
+			Field_ContainmentID = new FieldComboBox();
+			Field_InitialValue = new FieldTextBox();
 			SuspendLayout();
 
 			//
@@ -260,9 +260,9 @@ namespace ZalveRo
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABB4203, "", 0, new System.EventArgs());
 			// The table is read only after its fill, because BABAABBA344 swaps in the table
 			// carried by the instruction and does not copy into the old one.
-			Field_ContainmentID.AAAABBAB5873(currentRecord.ABBAAABA5532);
+			Field_ContainmentID.FillItems(currentRecord.ABBAAABA5532);
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-			Field_ReturnTypeClassificationID.AAAABBAB5873(currentRecord.ABBAAABB5531);
+			Field_ReturnTypeClassificationID.FillItems(currentRecord.ABBAAABB5531);
 		}
 
 		//-----------------------------------------------------------------------
@@ -295,12 +295,12 @@ namespace ZalveRo
 			// it was, and several rows leave the last one shown.
 			foreach (tAttributeDataSet.BBABABAB4393 Record in currentRecord.ABBAAAAB5533)
 			{
-				Field_ReturnTypeClassificationID.AAAAABBB1527(Record.AAAABBBB1775, inAllowEdit);				
-				Field_ContainmentID.AAAAABBB1527(Record.AAAABBBA1776, inAllowEdit);
-				Field_ReturnType.AAAAABBB1527(Record.AAAABBAB1777, inAllowEdit);
-				Field_InitialValue.AAAAABBB1527(Record.AAABAAAB1773, inAllowEdit);
-				Field_Static.AAAAABBB1527(Record.AAAABBAA1778, inAllowEdit);
-				Field_Derived.AAAAABBB1527(Record.AAAABABB1779, inAllowEdit);
+				Field_ReturnTypeClassificationID.SetValue(Record.AAAABBBB1775, inAllowEdit);				
+				Field_ContainmentID.SetValue(Record.AAAABBBA1776, inAllowEdit);
+				Field_ReturnType.FillData(Record.AAAABBAB1777, inAllowEdit);
+				Field_InitialValue.FillData(Record.AAABAAAB1773, inAllowEdit);
+				Field_Static.SetValue(Record.AAAABBAA1778, inAllowEdit);
+				Field_Derived.SetValue(Record.AAAABABB1779, inAllowEdit);
 			}
 			// This always returns true, whatever was found.
 			return true;
