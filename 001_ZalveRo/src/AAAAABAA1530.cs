@@ -10,7 +10,7 @@ using System.Globalization;
 
 namespace ZalveRo
 {
-	public class AAAAABAA1530 : ZalveRo.AABBBABB707
+	public class AAAAABAA1530 : ConsumerUserControl
 	{
 		// The designer generates things marked as //NEU (new)
 		// Nobody calls Dispose manually, but we need to have this

@@ -94,6 +94,57 @@ namespace ZalveRo
 			return BBBABABA276("ZalveRo.Graphics.Images.ItemTypes." + inItemType.ToString() + ".bmp");
 		}
 
+		/// <summary>
+		/// A yes/no setting: true when the key reads "1", false for any other value, inDefault when
+		/// the key is missing.
+		/// </summary>
+		protected bool BBBBAAAB269(System.Configuration.AppSettingsReader inConfigurationAppSettings, string inValueToCheck, bool inDefault)
+		{
+			try
+			{
+				return ((string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(string))).Trim() == "1";
+			}
+			catch (InvalidOperationException)
+			{
+				return inDefault;
+			}
+		}
+
+		/// <summary>
+		/// The control's self-test hook; the base has nothing of its own to check.
+		/// </summary>
+		public bool AABABBBB207(System.IO.StreamWriter inStreamWriter)
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// A month as SQL Server reads it in a date text (its English short name), e.g. 1 gives Jan.
+		/// </summary>
+		protected string BBBABBBB271(int inMonth)
+		{
+			return System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName(inMonth);
+		}
+
+		/// <summary>
+		/// Whether a text starts with a letter (the index pages are built for letters only).
+		/// </summary>
+		protected bool BBBABBBA272(string inString)
+		{
+			return inString != null && inString.Length > 0 && char.IsLetter(inString[0]);
+		}
+
+		/// <summary>
+		/// Moves a list on to its next entry, wrapping round after the last ("++" in a command).
+		/// </summary>
+		protected void BBBABBAB273(ComboBox inComboBox)
+		{
+			if (inComboBox.Items.Count > 0)
+			{
+				inComboBox.SelectedIndex = (inComboBox.SelectedIndex + 1) % inComboBox.Items.Count;
+			}
+		}
+
 		public event BBBABAAB277 AAABABBA232;
 		public event BBBABAAA278 AAABABAB233;
 		public event BBBAABBB279 AAABABAA234;

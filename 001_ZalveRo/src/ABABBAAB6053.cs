@@ -143,21 +143,21 @@ namespace ZalveRo
 						+ inRunCommandInstruction.StoredProcedureName.Trim().Replace( "'", "''" )
 						+ "' " 
 						+ "WHERE (ItemID = " + inRunCommandInstruction.ItemID.ToString().Trim() + ")";
-					BABABAAB2645.RunCommand( this.BAABABAA362, command );
+					BABABAAB2645.ExecuteNonQuery( this.BAABABAA362, command );
 					break;
 
 				case 1://   "SetParentItemID":
 					command.CommandText = "UPDATE tItem SET ParentItemID = " 
 												+ inRunCommandInstruction.Parameter1.ToString().Trim() + " "
 												+ "WHERE (ItemID = " + inRunCommandInstruction.ItemID.ToString().Trim() + ")";
-					BABABAAB2645.RunCommand( this.BAABABAA362, command );
+					BABABAAB2645.ExecuteNonQuery( this.BAABABAA362, command );
 					break;
 
 				case 3://   "SetStereotypeID":
 					command.CommandText = "UPDATE tItem SET StereotypeID = " 
 												+ inRunCommandInstruction.Parameter2.ToString().Trim() + " "
 												+ "WHERE (ItemID = " + inRunCommandInstruction.ItemID.ToString().Trim() + ")";
-					BABABAAB2645.RunCommand( this.BAABABAA362, command );
+					BABABAAB2645.ExecuteNonQuery( this.BAABABAA362, command );
 					break;
 
 				case 0:

@@ -121,7 +121,7 @@ namespace ZalveRo
 			this.Field_SpaceSetting.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_SpaceSetting_UpdateRecord);
 			// Only the space field forwards IndicateAction to the shared handler; the other fields
 			// do not raise it here.
-			this.Field_SpaceSetting.IndicateAction += new BaseControl.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.Field_SpaceSetting.IndicateAction += new ConsumerUserControl.IndicateActionEventHandler(this.Common_IndicateAction);
 			// 
 			// Field_ClassTypeID
 			// 

@@ -1604,13 +1604,13 @@ namespace ZalveRo
 				itemImageCommand.Parameters.AddWithValue("@ItemID", theItemRow.BBBABAAA22);
 				// The row has already been saved, so the new ImageID is written with a direct
 				// UPDATE, first to the item itself and then to its parent item.
-				BABABAAB2645.RunCommand(BAABABAA362, itemImageCommand);
+				BABABAAB2645.ExecuteNonQuery(BAABABAA362, itemImageCommand);
 				// The parent receives the same thumbnail, so the containing item shows the new
 				// diagram's image.
 				SqlCommand parentImageCommand = new SqlCommand("UPDATE tItem SET ImageID = @ImageID WHERE ItemID = @ItemID");
 				parentImageCommand.Parameters.AddWithValue("@ImageID", theItemRow.BABBAABA1612);
 				parentImageCommand.Parameters.AddWithValue("@ItemID", theItemRow.BBBAABBB23);
-				BABABAAB2645.RunCommand(BAABABAA362, parentImageCommand);
+				BABABAAB2645.ExecuteNonQuery(BAABABAA362, parentImageCommand);
 			}
 
 			return theItemRow.BBBABAAA22;

@@ -9,7 +9,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ColourSetter.
 	/// </summary>
-	public class ColourSetter : PropertyControl
+	public class ColourSetter : ConsumerUserControl
 	{
 		private int theImageID = 0;
 		private int theLastSelectedIndex = -2; 								//used to identify double actions on theImageSelectorComboBox
@@ -42,19 +42,19 @@ namespace ZalveRo
 
 		public ColourSetter(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
 		{
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			InitializeComponent();
 			this.theWrapTypeComboBox.DataSource = Enum.GetValues(typeof(TextureWrapType));
 			// This runs after InitializeComponent so the designer's Checked state decides the
 			// first layout: single colour is shown and the dual and texture controls stay hidden.
 			UpdateVisibleControls();
-			this.theZalveRoImageAsTextureRadioButton.Text = theResourceManager.GetString("ColourSetterUseImageAsTexture", theCultureInfo);
-			this.theDualColoursRadioButton.Text = theResourceManager.GetString("ColourSetterUseDualColours", theCultureInfo);
-			this.theSingleColourRadioButton.Text = theResourceManager.GetString("ColourSetterUseSingleColour", theCultureInfo);
-			this.theAngleLabel.Text = theResourceManager.GetString("ColourSetterAngle", theCultureInfo);
-			this.theTextureZoomLabel.Text = theResourceManager.GetString("ColourSetterTextureZoomPercentage", theCultureInfo);
+			this.theZalveRoImageAsTextureRadioButton.Text = resourceManager.GetString("ColourSetterUseImageAsTexture", cultureInfo);
+			this.theDualColoursRadioButton.Text = resourceManager.GetString("ColourSetterUseDualColours", cultureInfo);
+			this.theSingleColourRadioButton.Text = resourceManager.GetString("ColourSetterUseSingleColour", cultureInfo);
+			this.theAngleLabel.Text = resourceManager.GetString("ColourSetterAngle", cultureInfo);
+			this.theTextureZoomLabel.Text = resourceManager.GetString("ColourSetterTextureZoomPercentage", cultureInfo);
 			theSingleColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theFromColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theToColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
@@ -241,7 +241,7 @@ namespace ZalveRo
 			this.theAngleNumericUpDown.Size = new System.Drawing.Size(56, 20);
 			this.theAngleNumericUpDown.TabIndex = 6;
 			this.theAngleNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.theToolTip.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
+			this.AABAAAAA222.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
 			this.theAngleNumericUpDown.Visible = false;
 			this.theAngleNumericUpDown.ValueChanged += new System.EventHandler(this.theAngleNumericUpDown_ValueChanged);
 			// 
@@ -278,7 +278,7 @@ namespace ZalveRo
 			this.theTextureNumericUpAndDown.Size = new System.Drawing.Size(56, 20);
 			this.theTextureNumericUpAndDown.TabIndex = 10;
 			this.theTextureNumericUpAndDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.theToolTip.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
+			this.AABAAAAA222.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
 			this.theTextureNumericUpAndDown.Value = new System.Decimal(new int[] {
 																															 100,
 																															 0,
@@ -378,7 +378,7 @@ namespace ZalveRo
 					}
 					// The tooltip shows the number of rows loaded. This lets a user check the list
 					// against the table.
-					theToolTip.SetToolTip(theImageSelectorComboBox, theDataStore.theFieldComboBoxTable.Count.ToString().Trim());
+					AABAAAAA222.SetToolTip(theImageSelectorComboBox, theDataStore.theFieldComboBoxTable.Count.ToString().Trim());
 					//the tool tip will be cleared when loading new data - we need to have 
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box

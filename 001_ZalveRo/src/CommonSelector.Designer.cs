@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-    public sealed class CommonSelector : IndicateActionViewBrowser
+    public sealed class CommonSelector : ConsumerUserControl
     {
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
@@ -97,7 +97,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theItemTypeCombo.TabIndex = 6;
             this.theItemTypeCombo.Tag = localizationManager.GetString("ItemTypeCaption", localizationCulture);
-            toolTipProvider.SetToolTip(this.theItemTypeCombo, localizationManager.GetString("theItemTypeComboBoxTooltip", localizationCulture));
+            AABAAAAA222.SetToolTip(this.theItemTypeCombo, localizationManager.GetString("theItemTypeComboBoxTooltip", localizationCulture));
             this.theItemTypeCombo.UpdateRecord += new Field.UpdateRecordHandler(this.theItemTypeComboBox_UpdateRecord);
             this.theItemTypeCombo.InitializeCombo();
 
@@ -124,7 +124,7 @@ namespace ZalveRo
             this.theStereotypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theStereotypeCombo.TabIndex = 7;
             this.theStereotypeCombo.Tag = localizationManager.GetString("StereotypeCaption", localizationCulture);
-            toolTipProvider.SetToolTip(this.theStereotypeCombo, localizationManager.GetString("theStereotypeComboBoxTooltip", localizationCulture));
+            AABAAAAA222.SetToolTip(this.theStereotypeCombo, localizationManager.GetString("theStereotypeComboBoxTooltip", localizationCulture));
             this.theStereotypeCombo.UpdateRecord += new Field.UpdateRecordHandler(this.theStereotypeComboBox_UpdateRecord);
             this.theStereotypeCombo.InitializeCombo();
 

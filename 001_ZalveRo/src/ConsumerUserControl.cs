@@ -43,6 +43,9 @@ namespace ZalveRo
 
 		protected RunCommandInstruction runCommandInstruction;
 
+		// The instruction this control sends with its requests; its consumer names this control.
+		protected SendInstruction BBABAAAB301 = new SendInstruction();
+
 		// Create a ControlRecord class that holds current record.
 
 		protected ControlRecord currentRecord = new ControlRecord();

@@ -16,7 +16,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Base class of the designer tool
 	/// </summary>
-	public class DesignerTool : DesignerWindowRoot
+	public class DesignerTool : ConsumerUserControl
 	{
 	private System.Windows.Forms.ImageList	theImageList;
 		private System.ComponentModel.IContainer theComponents;
@@ -123,7 +123,7 @@ namespace ZalveRo
 			)
 		{
 			// Set up the private / protected module links that we have received
-			theResourceManager 		= inResourceManager;
+			resourceManager 		= inResourceManager;
 			// Both the resource manager and the culture must be assigned before the next two
 			// calls, because DesignerTool_InitializeComponent reads them to set the preset colour
 			// menu texts.
@@ -138,71 +138,71 @@ namespace ZalveRo
 			DesignerTool_InitializeComponent				();
 			
 			// Configure the context menu
-			ConfigureContextMenus (theContextMenu, theConfigAppSettings, theResourceManager, theCulture);
+			ConfigureContextMenus (theContextMenu, theConfigAppSettings, resourceManager, theCulture);
 
 			// The button texts come from the resource manager for the given culture.
 			// ResourceManager.GetString returns null for a missing key, which leaves the button
 			// with no text.
-			theNewItemToolBarButton.Text = theResourceManager.GetString("DT_theNewItemToolBarButtonText", theCulture);
-			theNewItemToolBarButton.ToolTipText = theResourceManager.GetString("DT_theNewItemToolBarButtonToolTipText", theCulture);
-			this.theNewLinkToolBarButton.Text = theResourceManager.GetString("DT_theNewLinkToolBarButtonText", theCulture);
-			this.theLastDiagramToolBarButton.Text = theResourceManager.GetString("DT_thePreviousDiagramToolBarButtonText", theCulture);
-			this.theLastDiagramToolBarButton.ToolTipText = theResourceManager.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", theCulture);
-			this.theSaveToolBarButton.ToolTipText = theResourceManager.GetString("DT_theSaveToolBarButtonToolTipText", theCulture);
-			this.thePrintToolBarButton.ToolTipText = theResourceManager.GetString("DT_thePrintToolBarButtonToolTipText", theCulture);
-			this.theCutToolBarButton.ToolTipText = theResourceManager.GetString("DT_theCutToolBarButtonToolTipText", theCulture);
-			this.theCopyToolBarButton.ToolTipText = theResourceManager.GetString("DT_theCopyToolBarButtonToolTipText", theCulture);
-			this.thePasteToolBarButton.ToolTipText = theResourceManager.GetString("DT_thePasteToolBarButtonToolTipText", theCulture);
-			this.theSelectAlltoolBarButton.ToolTipText = theResourceManager.GetString("DT_theSelectAlltoolBarButtonToolTipText", theCulture);
-			this.theFindToolBarButton.ToolTipText = theResourceManager.GetString("DT_theFindToolBarButtonToolTipText", theCulture);
-			this.theLocateHereToolBarButton.ToolTipText = theResourceManager.GetString("DT_theLocateHereToolBarButtonToolTipText", theCulture);
-			this.theZoomToSelectionToolBarButton.ToolTipText = theResourceManager.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", theCulture);
-			this.theZoomToToolBarButton.ToolTipText = theResourceManager.GetString("DT_theZoomToToolBarButtonToolTipText", theCulture);
-			this.theZoomToLastSaveMenuItem.Text = theResourceManager.GetString("DT_theZoomToLastSaveMenuItemText", theCulture);
-			this.theZoomToTinyMenuItem.Text = theResourceManager.GetString("DT_theZoomToTinyMenuItemText", theCulture);
-			this.theZoom10MenuItem.Text = theResourceManager.GetString("DT_theZoom10MenuItemText", theCulture);
-			this.theZoom20MenuItem.Text = theResourceManager.GetString("DT_theZoom20MenuItemText", theCulture);
-			this.theZoom30MenuItem.Text = theResourceManager.GetString("DT_theZoom30MenuItemText", theCulture);
-			this.theZoom40MenuItem.Text = theResourceManager.GetString("DT_theZoom40MenuItemText", theCulture);
-			this.theSmallMenuItem.Text = theResourceManager.GetString("DT_theSmallMenuItemText", theCulture);
-			this.theZoom50MenuItem.Text = theResourceManager.GetString("DT_theZoom50MenuItemText", theCulture);
-			this.theZoom60MenuItem.Text = theResourceManager.GetString("DT_theZoom60MenuItemText", theCulture);
-			this.theZoom70MenuItem.Text = theResourceManager.GetString("DT_theZoom70MenuItemText", theCulture);
-			this.theZoom80MenuItem.Text = theResourceManager.GetString("DT_theZoom80MenuItemText", theCulture);
-			this.theZoom90MenuItem.Text = theResourceManager.GetString("DT_theZoom90MenuItemText", theCulture);
-			this.theZoomToOneMenuItem.Text = theResourceManager.GetString("DT_theZoomToOneMenuItemText", theCulture);
-			this.theZoomToLargeMenuItem.Text = theResourceManager.GetString("DT_theZoomToLargeMenuItemText", theCulture);
-			this.theZoom200MenuItem.Text = theResourceManager.GetString("DT_theZoom200MenuItemText", theCulture);
-			this.theZoom300MenuItem.Text = theResourceManager.GetString("DT_theZoom300MenuItemText", theCulture);
-			this.theZoom400MenuItem.Text = theResourceManager.GetString("DT_theZoom400MenuItemText", theCulture);
-			this.theZoom500MenuItem.Text = theResourceManager.GetString("DT_theZoom500MenuItemText", theCulture);
-			this.theZoomInToolBarButton.ToolTipText = theResourceManager.GetString("DT_theZoomInToolBarButtonToolTipText", theCulture);
-			this.theZoomOutToolBarButton.ToolTipText = theResourceManager.GetString("DT_theZoomOutToolBarButtonToolTipText", theCulture);
-			this.theFitInWindowToolBarButton.Text = theResourceManager.GetString("DT_theFitInWindowToolBarButtonText", theCulture);
-			this.theFitInWindowToolBarButton.ToolTipText = theResourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", theCulture);
-			this.theUndoFitInWindowToolBarButton.ToolTipText = theResourceManager.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", theCulture);
-			this.theFontToolBarButton.Text = theResourceManager.GetString("DT_theFontToolBarButtonText", theCulture);
-			this.theFontToolBarButton.ToolTipText = theResourceManager.GetString("DT_theFontToolBarButtonToolTipText", theCulture);
-			this.theTextToolBarButton.Text = theResourceManager.GetString("DT_theTextToolBarButtonText", theCulture);
-			this.theTextToolBarButton.ToolTipText = theResourceManager.GetString("DT_theTextToolBarButtonToolTipText", theCulture);
-			this.theLineToolBarButton.Text = theResourceManager.GetString("DT_theLineToolBarButtonText", theCulture);
-			this.theLineToolBarButton.ToolTipText = theResourceManager.GetString("DT_theLineToolBarButtonToolTipText", theCulture);
-			this.theLineAsFillToolBarButton.ToolTipText = theResourceManager.GetString("DT_theLineAsFillToolBarButtonToolTipText", theCulture);
-			this.theFillToolBarButton.Text = theResourceManager.GetString("DT_theFillToolBarButtonText", theCulture);
-			this.theFillToolBarButton.ToolTipText = theResourceManager.GetString("DT_theFillToolBarButtonToolTipText", theCulture);
-			this.theFillAsLineToolBarButton.ToolTipText = theResourceManager.GetString("DT_theFillAsLineToolBarButtonToolTipText", theCulture);
-			this.theSuppressAttributesToolBarButton.ToolTipText = theResourceManager.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", theCulture);
-			this.theSuppressOperationsToolBarButton.ToolTipText = theResourceManager.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", theCulture);
-			this.theShowAttributesToolBarButton.ToolTipText = theResourceManager.GetString("DT_theShowAttributesToolBarButtonToolTipText", theCulture);
-			this.theShowOperationsToolBarButton.ToolTipText = theResourceManager.GetString("DT_theShowOperationsToolBarButtonToolTipText", theCulture);
-			this.theAlignTopToolBarButton.ToolTipText = theResourceManager.GetString("DT_theAlignTopToolBarButtonToolTipText", theCulture);
-			this.theAlignBottomToolBarButton.ToolTipText = theResourceManager.GetString("DT_theAlignBottomToolBarButtonToolTipText", theCulture);
-			this.theAlignLeftToolBarButton.ToolTipText = theResourceManager.GetString("DT_theAlignLeftToolBarButtonToolTipText", theCulture);
-			this.theAlignRightToolBarButton.ToolTipText = theResourceManager.GetString("DT_theAlignRightToolBarButtonToolTipText", theCulture);
-			this.theAlignHorizontalCentresToolBarButton.ToolTipText = theResourceManager.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", theCulture);
-			this.theAlignVerticalCentresToolBarButton.ToolTipText = theResourceManager.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", theCulture);
-			this.theSameWidthToolBarButton.ToolTipText = theResourceManager.GetString("DT_theSameWidthToolBarButtonToolTipText", theCulture);
-			this.theSameHeightToolBarButton.ToolTipText = theResourceManager.GetString("DT_theSameHeightToolBarButtonToolTipText", theCulture);
+			theNewItemToolBarButton.Text = resourceManager.GetString("DT_theNewItemToolBarButtonText", theCulture);
+			theNewItemToolBarButton.ToolTipText = resourceManager.GetString("DT_theNewItemToolBarButtonToolTipText", theCulture);
+			this.theNewLinkToolBarButton.Text = resourceManager.GetString("DT_theNewLinkToolBarButtonText", theCulture);
+			this.theLastDiagramToolBarButton.Text = resourceManager.GetString("DT_thePreviousDiagramToolBarButtonText", theCulture);
+			this.theLastDiagramToolBarButton.ToolTipText = resourceManager.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", theCulture);
+			this.theSaveToolBarButton.ToolTipText = resourceManager.GetString("DT_theSaveToolBarButtonToolTipText", theCulture);
+			this.thePrintToolBarButton.ToolTipText = resourceManager.GetString("DT_thePrintToolBarButtonToolTipText", theCulture);
+			this.theCutToolBarButton.ToolTipText = resourceManager.GetString("DT_theCutToolBarButtonToolTipText", theCulture);
+			this.theCopyToolBarButton.ToolTipText = resourceManager.GetString("DT_theCopyToolBarButtonToolTipText", theCulture);
+			this.thePasteToolBarButton.ToolTipText = resourceManager.GetString("DT_thePasteToolBarButtonToolTipText", theCulture);
+			this.theSelectAlltoolBarButton.ToolTipText = resourceManager.GetString("DT_theSelectAlltoolBarButtonToolTipText", theCulture);
+			this.theFindToolBarButton.ToolTipText = resourceManager.GetString("DT_theFindToolBarButtonToolTipText", theCulture);
+			this.theLocateHereToolBarButton.ToolTipText = resourceManager.GetString("DT_theLocateHereToolBarButtonToolTipText", theCulture);
+			this.theZoomToSelectionToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", theCulture);
+			this.theZoomToToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomToToolBarButtonToolTipText", theCulture);
+			this.theZoomToLastSaveMenuItem.Text = resourceManager.GetString("DT_theZoomToLastSaveMenuItemText", theCulture);
+			this.theZoomToTinyMenuItem.Text = resourceManager.GetString("DT_theZoomToTinyMenuItemText", theCulture);
+			this.theZoom10MenuItem.Text = resourceManager.GetString("DT_theZoom10MenuItemText", theCulture);
+			this.theZoom20MenuItem.Text = resourceManager.GetString("DT_theZoom20MenuItemText", theCulture);
+			this.theZoom30MenuItem.Text = resourceManager.GetString("DT_theZoom30MenuItemText", theCulture);
+			this.theZoom40MenuItem.Text = resourceManager.GetString("DT_theZoom40MenuItemText", theCulture);
+			this.theSmallMenuItem.Text = resourceManager.GetString("DT_theSmallMenuItemText", theCulture);
+			this.theZoom50MenuItem.Text = resourceManager.GetString("DT_theZoom50MenuItemText", theCulture);
+			this.theZoom60MenuItem.Text = resourceManager.GetString("DT_theZoom60MenuItemText", theCulture);
+			this.theZoom70MenuItem.Text = resourceManager.GetString("DT_theZoom70MenuItemText", theCulture);
+			this.theZoom80MenuItem.Text = resourceManager.GetString("DT_theZoom80MenuItemText", theCulture);
+			this.theZoom90MenuItem.Text = resourceManager.GetString("DT_theZoom90MenuItemText", theCulture);
+			this.theZoomToOneMenuItem.Text = resourceManager.GetString("DT_theZoomToOneMenuItemText", theCulture);
+			this.theZoomToLargeMenuItem.Text = resourceManager.GetString("DT_theZoomToLargeMenuItemText", theCulture);
+			this.theZoom200MenuItem.Text = resourceManager.GetString("DT_theZoom200MenuItemText", theCulture);
+			this.theZoom300MenuItem.Text = resourceManager.GetString("DT_theZoom300MenuItemText", theCulture);
+			this.theZoom400MenuItem.Text = resourceManager.GetString("DT_theZoom400MenuItemText", theCulture);
+			this.theZoom500MenuItem.Text = resourceManager.GetString("DT_theZoom500MenuItemText", theCulture);
+			this.theZoomInToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomInToolBarButtonToolTipText", theCulture);
+			this.theZoomOutToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomOutToolBarButtonToolTipText", theCulture);
+			this.theFitInWindowToolBarButton.Text = resourceManager.GetString("DT_theFitInWindowToolBarButtonText", theCulture);
+			this.theFitInWindowToolBarButton.ToolTipText = resourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", theCulture);
+			this.theUndoFitInWindowToolBarButton.ToolTipText = resourceManager.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", theCulture);
+			this.theFontToolBarButton.Text = resourceManager.GetString("DT_theFontToolBarButtonText", theCulture);
+			this.theFontToolBarButton.ToolTipText = resourceManager.GetString("DT_theFontToolBarButtonToolTipText", theCulture);
+			this.theTextToolBarButton.Text = resourceManager.GetString("DT_theTextToolBarButtonText", theCulture);
+			this.theTextToolBarButton.ToolTipText = resourceManager.GetString("DT_theTextToolBarButtonToolTipText", theCulture);
+			this.theLineToolBarButton.Text = resourceManager.GetString("DT_theLineToolBarButtonText", theCulture);
+			this.theLineToolBarButton.ToolTipText = resourceManager.GetString("DT_theLineToolBarButtonToolTipText", theCulture);
+			this.theLineAsFillToolBarButton.ToolTipText = resourceManager.GetString("DT_theLineAsFillToolBarButtonToolTipText", theCulture);
+			this.theFillToolBarButton.Text = resourceManager.GetString("DT_theFillToolBarButtonText", theCulture);
+			this.theFillToolBarButton.ToolTipText = resourceManager.GetString("DT_theFillToolBarButtonToolTipText", theCulture);
+			this.theFillAsLineToolBarButton.ToolTipText = resourceManager.GetString("DT_theFillAsLineToolBarButtonToolTipText", theCulture);
+			this.theSuppressAttributesToolBarButton.ToolTipText = resourceManager.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", theCulture);
+			this.theSuppressOperationsToolBarButton.ToolTipText = resourceManager.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", theCulture);
+			this.theShowAttributesToolBarButton.ToolTipText = resourceManager.GetString("DT_theShowAttributesToolBarButtonToolTipText", theCulture);
+			this.theShowOperationsToolBarButton.ToolTipText = resourceManager.GetString("DT_theShowOperationsToolBarButtonToolTipText", theCulture);
+			this.theAlignTopToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignTopToolBarButtonToolTipText", theCulture);
+			this.theAlignBottomToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignBottomToolBarButtonToolTipText", theCulture);
+			this.theAlignLeftToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignLeftToolBarButtonToolTipText", theCulture);
+			this.theAlignRightToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignRightToolBarButtonToolTipText", theCulture);
+			this.theAlignHorizontalCentresToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", theCulture);
+			this.theAlignVerticalCentresToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", theCulture);
+			this.theSameWidthToolBarButton.ToolTipText = resourceManager.GetString("DT_theSameWidthToolBarButtonToolTipText", theCulture);
+			this.theSameHeightToolBarButton.ToolTipText = resourceManager.GetString("DT_theSameHeightToolBarButtonToolTipText", theCulture);
 
 			// Setup button images
 			
@@ -304,12 +304,12 @@ namespace ZalveRo
 			this.theLastDiagramToolBarButton.Enabled = false;
 			
 			// Useful Current values
-			DT_SameItemTypeAsLastText		= theResourceManager.GetString("DT_SameItemTypeAsLastText"		,theCulture);
+			DT_SameItemTypeAsLastText		= resourceManager.GetString("DT_SameItemTypeAsLastText"		,theCulture);
 			// These strings are the prompt text and caption shown when a last item or link type
 			// has been recorded.
-			DT_SameItemTypeAsLastCaption	= theResourceManager.GetString("DT_SameItemTypeAsLastCaption"	,theCulture);
-			DT_SameLinkTypeAsLastText		= theResourceManager.GetString("DT_SameLinkTypeAsLastText"		,theCulture);
-			DT_SameLinkTypeAsLastCaption	= theResourceManager.GetString("DT_SameLinkTypeAsLastCaption"	,theCulture);
+			DT_SameItemTypeAsLastCaption	= resourceManager.GetString("DT_SameItemTypeAsLastCaption"	,theCulture);
+			DT_SameLinkTypeAsLastText		= resourceManager.GetString("DT_SameLinkTypeAsLastText"		,theCulture);
+			DT_SameLinkTypeAsLastCaption	= resourceManager.GetString("DT_SameLinkTypeAsLastCaption"	,theCulture);
 
 			// Set the text colour of the labelled buttons
 			
@@ -498,37 +498,37 @@ namespace ZalveRo
 			this.thePreSetsToolBarButton.Image			= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
 			this.thePreSetsToolBarButton.ImageTransparentColor = Color.White;
 			// 
-			this.theYellowMenuItem.Text	= theResourceManager.GetString("DCM_theYellowMenuItemText" , theCulture);
+			this.theYellowMenuItem.Text	= resourceManager.GetString("DCM_theYellowMenuItemText" , theCulture);
 			this.theYellowMenuItem.Click +=				new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.MouseHover +=			new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
 			this.theYellowMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theBlueMenuItem.Text	= theResourceManager.GetString("DCM_theBlueMenuItemText" , theCulture);
+			this.theBlueMenuItem.Text	= resourceManager.GetString("DCM_theBlueMenuItemText" , theCulture);
 			this.theBlueMenuItem.Click +=				new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.MouseHover +=			new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
 			this.theBlueMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreenMenuItem.Text	= theResourceManager.GetString("DCM_theGreenMenuItemText" , theCulture);
+			this.theGreenMenuItem.Text	= resourceManager.GetString("DCM_theGreenMenuItemText" , theCulture);
 			this.theGreenMenuItem.Click +=				new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.MouseHover +=			new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
 			this.theGreenMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreyMenuItem.Text	= theResourceManager.GetString("DCM_theGreyMenuItemText" , theCulture);
+			this.theGreyMenuItem.Text	= resourceManager.GetString("DCM_theGreyMenuItemText" , theCulture);
 			this.theGreyMenuItem.Click +=				new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.MouseHover +=			new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
 			this.theGreyMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.thePurpleMenuItem.Text	= theResourceManager.GetString("DCM_thePurpleMenuItemText" , theCulture);
+			this.thePurpleMenuItem.Text	= resourceManager.GetString("DCM_thePurpleMenuItemText" , theCulture);
 			this.thePurpleMenuItem.Click +=				new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.MouseHover +=			new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
 			this.thePurpleMenuItem.ImageTransparentColor	= Color.White;
 			// 
-			this.theOrangeMenuItem.Text	= theResourceManager.GetString("DCM_theOrangeMenuItemText" , theCulture);
+			this.theOrangeMenuItem.Text	= resourceManager.GetString("DCM_theOrangeMenuItemText" , theCulture);
 			this.theOrangeMenuItem.Click +=				new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.MouseHover +=			new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");

@@ -14,7 +14,7 @@ namespace ZalveRo
 	/// all of the extractor derived classes.
 	/// </summary>
 
-	public class ExtractorFor : Trinity
+	public class ExtractorFor : ConsumerUserControl
 	{
 		#region Fields
 

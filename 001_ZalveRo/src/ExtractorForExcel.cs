@@ -121,7 +121,7 @@ namespace ZalveRo
 			theDriver.SendTable(inSendTableInstruction);
 		}
 
-		#region SenderControls TangoBubbleInstructions
+		#region ConsumerUserControl TangoBubbleInstructions
 		private void	theSenderControls_TangoBubbleInstruction		(object sender, SendInstruction inInstruction, EventArgs e)
 		{
 			theDriver.SetItemIDAndItemTypeAndItemName(LastSelectedItemID, LastSelectedItemType, DiagramItemIDofDiagram);

@@ -180,7 +180,7 @@ namespace ZalveRo
 			theDriver.SendTable(inSendTableInstruction);
 		}
 
-		#region SenderControls TangoBubbleInstructions
+		#region ConsumerUserControl TangoBubbleInstructions
 		/// <summary>
 		/// Only SelectInBrowser is handled; every other HTML instruction is ignored without any
 		/// message.

@@ -18,7 +18,7 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ExtractorForWord : ExtractorFor
 	{
-		private SenderControls									theSenderControls;
+		private ConsumerUserControl									theSenderControls;
 		private ABestPracticeMethodologyDriver				theDriver;
 
 		/// <summary>
@@ -43,7 +43,7 @@ namespace ZalveRo
 
 			// The sender controls are built after InitializeComponent so they are added on top of
 			// whatever the designer creates.
-			theSenderControls	=	new SenderControls
+			theSenderControls	=	new ConsumerUserControl
 			(
 				ConfigurationAppSettings,
 				theResourceManager,
@@ -134,7 +134,7 @@ namespace ZalveRo
 		}
 
 		#region ExtractorFor visible groups of services and events
-		#region SenderControls TangoBubbleInstructions
+		#region ConsumerUserControl TangoBubbleInstructions
 		private void	theSenderControls_TangoBubbleInstruction		(object sender, SendInstruction inInstruction, EventArgs e)
 		{
 			// Only Word instructions should reach this handler; any other type trips the

@@ -16,7 +16,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Flipper manages a collection of shapes that will be played more sequentially, one by one.
 	/// </summary>
-	public class Flipper : TheMovingPictureShapeBox
+	public class Flipper : ConsumerUserControl
 	{
 		protected ResourceManager theResourceManager;
 		protected CultureInfo theCultureInfo;
@@ -319,7 +319,7 @@ namespace ZalveRo
 			// 
 			// theTrackBar
 			// 
-			this.theTrackBar.Anchor = this.AnchorTopLeftRight;
+			this.theTrackBar.Anchor = this.AAABBBAB225;
 			this.theTrackBar.BackColor = System.Drawing.Color.Gold;
 			this.theTrackBar.Cursor = System.Windows.Forms.Cursors.Default;
 			this.theTrackBar.Enabled = false;
@@ -393,7 +393,7 @@ namespace ZalveRo
 			this.theFillFlipperButton.Size = new System.Drawing.Size(48, 32);
 			this.theFillFlipperButton.TabIndex = 0;
 			this.theFillFlipperButton.Text = this.theResourceManager.GetString("FlipperFillFlipperButtonText", this.theCultureInfo);
-			this.theToolTip.SetToolTip(this.theFillFlipperButton, this.theResourceManager.GetString("FlipperFillFlipperButtonToolTip", this.theCultureInfo));
+			this.AABAAAAA222.SetToolTip(this.theFillFlipperButton, this.theResourceManager.GetString("FlipperFillFlipperButtonToolTip", this.theCultureInfo));
 			this.theFillFlipperButton.ContextMenuStrip = this.theContextMenuStrip;
 			this.theFillFlipperButton.Click += new System.EventHandler(this.theFillFlipperButton_Click);
 			// 
@@ -777,7 +777,7 @@ namespace ZalveRo
 		{
 			// Float division keeps half seconds. For example, 500 ms shows as 0.5.
 			float f = this.theTimer.Interval / 1000f;
-			theToolTip.SetToolTip(thePlayPauseButton, theResourceManager.GetString("FlipperFlipInterval", theCultureInfo) + " " + f.ToString().Trim() + " " + theResourceManager.GetString("FlipperSeconds", theCultureInfo));
+			AABAAAAA222.SetToolTip(thePlayPauseButton, theResourceManager.GetString("FlipperFlipInterval", theCultureInfo) + " " + f.ToString().Trim() + " " + theResourceManager.GetString("FlipperSeconds", theCultureInfo));
 		}
 
 		/// <summary>
@@ -792,7 +792,7 @@ namespace ZalveRo
 			string strWork = this.theTrackBar.Value.ToString().Trim() + "|" + this.intTrackBarMaximum.ToString().Trim() + " [" + ((string)theResourceManager.GetString("FlipperLoopTime", theCultureInfo)).ToString() + " " + f.ToString().Trim() + " " + ((string)theResourceManager.GetString("FlipperSeconds", theCultureInfo)).ToString() + "] ";
 			if (theTreeThatIsClonedFrom != null)
 				strWork += this.theTreeThatIsClonedFrom.Text.Trim();
-			theToolTip.SetToolTip(this.theTrackBar, strWork);
+			AABAAAAA222.SetToolTip(this.theTrackBar, strWork);
 			AdjustIntervalTooltip();
 		}
 

@@ -13,7 +13,7 @@ namespace ZalveRo
 	/// Help panel: toolbar clicks and page loads are reported to the host through OnIndicateAction,
 	/// and the browser is driven only when the host sends a command back to PerformCommand.
 	/// </summary>
-	public class Helper : BaseUserControl
+	public class Helper : ConsumerUserControl
 	{
 		private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ToolStrip theToolStrip;
@@ -29,8 +29,8 @@ namespace ZalveRo
 			System.Globalization.CultureInfo inCultureInfo ,
 			string inuriString)
 		{
-			theResourceManager = inResourceManager;
-			theCultureInfo= inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo= inCultureInfo;
 			InitializeComponent();
 
             theHomeToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");

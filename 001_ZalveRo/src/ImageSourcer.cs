@@ -15,7 +15,7 @@ namespace ZalveRo
 	/// menu items do not act directly. They announce a CommandType through OnIndicateAction, and
 	/// the work is done when that command reaches SetCommand.
 	/// </summary>
-	public class ImageSourcer : AreaProtrusion																																
+	public class ImageSourcer : ConsumerUserControl																																
 	{
 		public delegate void CreateImageEventHandler(object sender, string inName, string inFileName, System.EventArgs e);
 		public delegate void FormWindowStateEventHandler(object sender, int inWindowState, System.EventArgs e);
@@ -71,25 +71,25 @@ namespace ZalveRo
 		/// </summary>
 		public ImageSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
 		{
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			icSourceImagePath = inGraphicLocation;
-			icXMLFileWriter = new XMLFileWriter(theResourceManager, theCultureInfo, icSourceImagePath);
+			icXMLFileWriter = new XMLFileWriter(resourceManager, cultureInfo, icSourceImagePath);
 			// These four texts are both the combo box items and the values
 			// theSourceFromButton_Click compares against. They must stay the same strings or no
 			// source will match.
-			HideZalveRoString = theResourceManager.GetString("FromClipboardString", theCultureInfo);
-			GenerateNameString = theResourceManager.GetString("FromDesktopString", theCultureInfo);
-			FullScreenString = theResourceManager.GetString("FromImageFileString", theCultureInfo);
-			LastSelectionString = theResourceManager.GetString("FromLastSelectionString", theCultureInfo);
+			HideZalveRoString = resourceManager.GetString("FromClipboardString", cultureInfo);
+			GenerateNameString = resourceManager.GetString("FromDesktopString", cultureInfo);
+			FullScreenString = resourceManager.GetString("FromImageFileString", cultureInfo);
+			LastSelectionString = resourceManager.GetString("FromLastSelectionString", cultureInfo);
 			System.Diagnostics.Trace.Assert(HideZalveRoString != null, "FromClipboardString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(GenerateNameString != null, "FromDesktopString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(FullScreenString != null, "FromImageFileString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(LastSelectionString != null, "FromLastSelectionString is null", "This should not happen");
-			SelectedPortionString = theResourceManager.GetString("SelectedPortionSavedAsString", theCultureInfo);
-			PathOfGraphicsFile = theResourceManager.GetString("GraphicsFileLocationWarningString", theCultureInfo);
-			CreateImageString = theResourceManager.GetString("UnableToCreateImageString", theCultureInfo);
-			ClipboardDoesNotContainGraphicString = theResourceManager.GetString("ClipboardWithoutGraphicString", theCultureInfo);
+			SelectedPortionString = resourceManager.GetString("SelectedPortionSavedAsString", cultureInfo);
+			PathOfGraphicsFile = resourceManager.GetString("GraphicsFileLocationWarningString", cultureInfo);
+			CreateImageString = resourceManager.GetString("UnableToCreateImageString", cultureInfo);
+			ClipboardDoesNotContainGraphicString = resourceManager.GetString("ClipboardWithoutGraphicString", cultureInfo);
 			System.Diagnostics.Trace.Assert(SelectedPortionString != null, "SelectedPortionSavedAsString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(PathOfGraphicsFile != null, "GraphicsFileLocationWarningString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(CreateImageString != null, "UnableToCreateImageString is null", "This should not happen");
@@ -242,13 +242,13 @@ namespace ZalveRo
 			// shares this menu.
 			theContextMenu.Items.AddRange(new ToolStripItem[] { this.theSourceFromClipboardMenuItem,this.theSourceFromDesktopMenuItem,this.toolStripMenuItem2,this.theCreateImageMenuItem});
 			theSourceFromClipboardMenuItem.ShortcutKeys = Keys.Control | Keys.V;
-			theSourceFromClipboardMenuItem.Text = theResourceManager.GetString("theSourceFromClipboardMenuItemText", theCultureInfo);
+			theSourceFromClipboardMenuItem.Text = resourceManager.GetString("theSourceFromClipboardMenuItemText", cultureInfo);
 			theSourceFromClipboardMenuItem.Click += new System.EventHandler(theSourceFromClipboardMenuItem_Click);
 			theSourceFromDesktopMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.D;
-			theSourceFromDesktopMenuItem.Text = theResourceManager.GetString("theSourceFromDesktopMenuItemText", theCultureInfo);
+			theSourceFromDesktopMenuItem.Text = resourceManager.GetString("theSourceFromDesktopMenuItemText", cultureInfo);
 			theSourceFromDesktopMenuItem.Click += new System.EventHandler(theSourceFromDesktopMenuItem_Click);
 			theCreateImageMenuItem.ShortcutKeys = Keys.Insert;
-			theCreateImageMenuItem.Text = theResourceManager.GetString("theCreateImageMenuItemText", theCultureInfo);
+			theCreateImageMenuItem.Text = resourceManager.GetString("theCreateImageMenuItemText", cultureInfo);
 			// The create item starts disabled until CommandType.EnableCreate arrives.
 			theCreateImageMenuItem.Enabled = icCreateable;
 			theCreateImageMenuItem.Click += new System.EventHandler(theCreateImageMenuItem_Click);
@@ -263,8 +263,8 @@ namespace ZalveRo
 			theCreateButton.Size = new System.Drawing.Size(300, 24);
 			theCreateButton.TabIndex = 5;
 			theCreateButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			theCreateButton.Text = theResourceManager.GetString("theCreateButtonText", theCultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theCreateButton, theResourceManager.GetString("theCreateButtonTooltip", theCultureInfo));
+			theCreateButton.Text = resourceManager.GetString("theCreateButtonText", cultureInfo);
+			this.theToolTipMaker.SetToolTip(this.theCreateButton, resourceManager.GetString("theCreateButtonTooltip", cultureInfo));
 			theCreateButton.Click += new System.EventHandler(theCreateButton_Click);
 		}
 		private void InitializeClearButton()
@@ -279,8 +279,8 @@ namespace ZalveRo
 			theClearButton.Size = new System.Drawing.Size(88, 24);
 			theClearButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			theClearButton.TabIndex = 6;
-			theClearButton.Text = theResourceManager.GetString("theClearButtonText", theCultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theClearButton, theResourceManager.GetString("theClearButtonTooltip", theCultureInfo));
+			theClearButton.Text = resourceManager.GetString("theClearButtonText", cultureInfo);
+			this.theToolTipMaker.SetToolTip(this.theClearButton, resourceManager.GetString("theClearButtonTooltip", cultureInfo));
 			theClearButton.Click += new System.EventHandler(theClearButton_Click);
 		}
 		private void InitializeHideZalveRoCheckBox()
@@ -294,9 +294,9 @@ namespace ZalveRo
 			theHideZalveRoCheckBox.Name = "theHideZalveRoCheckBox";
 			theHideZalveRoCheckBox.Size = new System.Drawing.Size(100, 29);
 			theHideZalveRoCheckBox.TabIndex = 2;
-			theHideZalveRoCheckBox.Text = theResourceManager.GetString("theHideZalveRoCheckBoxText", theCultureInfo);
+			theHideZalveRoCheckBox.Text = resourceManager.GetString("theHideZalveRoCheckBoxText", cultureInfo);
 			theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-			this.theToolTipMaker.SetToolTip(this.theHideZalveRoCheckBox, this.theResourceManager.GetString("theHideZalveRoCheckBoxToolTip", this.theCultureInfo));
+			this.theToolTipMaker.SetToolTip(this.theHideZalveRoCheckBox, this.resourceManager.GetString("theHideZalveRoCheckBoxToolTip", this.cultureInfo));
 		}
 		private void theHideZalveRoCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
@@ -315,7 +315,7 @@ namespace ZalveRo
 			this.theSourceGroupBox.Size = new System.Drawing.Size(520, 48);
 			this.theSourceGroupBox.TabIndex = 0;
 			this.theSourceGroupBox.TabStop = false;
-			this.theSourceGroupBox.Text = theResourceManager.GetString("theSourceGroupBoxText", theCultureInfo);
+			this.theSourceGroupBox.Text = resourceManager.GetString("theSourceGroupBoxText", cultureInfo);
 			this.theSourceGroupBox.ForeColor = Color.White;
 			this.theSourceGroupBox.Controls.Add(this.theSourceFromButton);
 			this.theSourceGroupBox.Controls.Add(this.theSourceFromComboBox);
@@ -330,7 +330,7 @@ namespace ZalveRo
 			theSourceFromButton.Size = new System.Drawing.Size(100, 24);
 			theSourceFromButton.TabIndex = 5;
 			theSourceFromButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			theSourceFromButton.Text = theResourceManager.GetString("theSourceFromButtonText", theCultureInfo);
+			theSourceFromButton.Text = resourceManager.GetString("theSourceFromButtonText", cultureInfo);
 			theSourceFromButton.AutoSize = true;
 			theSourceFromButton.Click += new System.EventHandler(theSourceFromButton_Click);
 		}
@@ -365,7 +365,7 @@ namespace ZalveRo
 			this.theCreateGroupBox.Size = new System.Drawing.Size(520, 48);
 			this.theCreateGroupBox.TabIndex = 3;
 			this.theCreateGroupBox.TabStop = false;
-			this.theCreateGroupBox.Text = this.theResourceManager.GetString("theCreateGroupBoxText", this.theCultureInfo);
+			this.theCreateGroupBox.Text = this.resourceManager.GetString("theCreateGroupBoxText", this.cultureInfo);
 			this.theCreateGroupBox.ForeColor = Color.White;
 			// The create group and the tab control stay hidden until LoadImage has shown an image.
 			this.theCreateGroupBox.Visible = false;
@@ -382,8 +382,8 @@ namespace ZalveRo
 			this.theSaveSelectedPortionAsJPEGButton.Size = new System.Drawing.Size(112, 24);
 			this.theSaveSelectedPortionAsJPEGButton.TabIndex = 7;
 			this.theSaveSelectedPortionAsJPEGButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.theSaveSelectedPortionAsJPEGButton.Text = this.theResourceManager.GetString("theSaveSelectedPortionAsJPEGButtonText", this.theCultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, theResourceManager.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", theCultureInfo));
+			this.theSaveSelectedPortionAsJPEGButton.Text = this.resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonText", this.cultureInfo);
+			this.theToolTipMaker.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", cultureInfo));
 			this.theSaveSelectedPortionAsJPEGButton.Click += new System.EventHandler(this.theSaveSelectedPortionAsJPEGButton_Click);
 		}
 		private void InitializeGenerateNameCheckBox()
@@ -395,8 +395,8 @@ namespace ZalveRo
 			this.theGenerateNameCheckBox.Size = new System.Drawing.Size(80, 16);
 			this.theGenerateNameCheckBox.TabIndex = 0;
 			this.theGenerateNameCheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.theGenerateNameCheckBox.Text = theResourceManager.GetString("theGenerateNameCheckBoxText", theCultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theGenerateNameCheckBox, theResourceManager.GetString("theGenerateNameCheckBoxTooltip", theCultureInfo));
+			this.theGenerateNameCheckBox.Text = resourceManager.GetString("theGenerateNameCheckBoxText", cultureInfo);
+			this.theToolTipMaker.SetToolTip(this.theGenerateNameCheckBox, resourceManager.GetString("theGenerateNameCheckBoxTooltip", cultureInfo));
 			this.theGenerateNameCheckBox.CheckStateChanged += new System.EventHandler(this.theGenerateNameCheckBox_CheckStateChanged);
 		}
 		private void theGenerateNameCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -409,7 +409,7 @@ namespace ZalveRo
 			// theTabControl
 			//
 			this.theTabControl.Alignment = System.Windows.Forms.TabAlignment.Top;
-			this.theTabControl.Anchor = theTopLeftRightAnchor;
+			this.theTabControl.Anchor = AAABBBAB225;
 			this.theTabControl.ContextMenuStrip = theContextMenu;
 			this.theTabControl.HotTrack = true;
 			this.theTabControl.Location = new System.Drawing.Point(8, 56);
@@ -433,8 +433,8 @@ namespace ZalveRo
 			this.theSourceImagePage.Name = "theSourceImagePage";
 			this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theSourceImagePage.TabIndex = 0;
-			this.theSourceImagePage.Text = theResourceManager.GetString("theSourceImagePageText", theCultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theSourceImagePage, this.theResourceManager.GetString("theSourceImagePageTextTooltip", this.theCultureInfo));
+			this.theSourceImagePage.Text = resourceManager.GetString("theSourceImagePageText", cultureInfo);
+			this.theToolTipMaker.SetToolTip(this.theSourceImagePage, this.resourceManager.GetString("theSourceImagePageTextTooltip", this.cultureInfo));
 			this.theSourceImagePage.Controls.Add(this.theVerticalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theHorizontalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theImageSelector);
@@ -470,7 +470,7 @@ namespace ZalveRo
 			//
 			// theImageSelector
 			//
-			this.theImageSelector.Anchor = theTopLeftRightAnchor;
+			this.theImageSelector.Anchor = AAABBBAB225;
 			this.theImageSelector.AutoScroll = true;
 			this.theImageSelector.wCornerColor = System.Drawing.Color.LightYellow;
 			this.theImageSelector.wRectangleColor = System.Drawing.Color.DarkGoldenrod;
@@ -486,7 +486,7 @@ namespace ZalveRo
 			this.theImageSelector.Name = "theImageSelector";
 			this.theImageSelector.Size = new System.Drawing.Size(478, 268);
 			this.theImageSelector.TabIndex = 0;
-			this.theToolTipMaker.SetToolTip(this.theImageSelector, this.theResourceManager.GetString("theImageSelectorTooltip", this.theCultureInfo));
+			this.theToolTipMaker.SetToolTip(this.theImageSelector, this.resourceManager.GetString("theImageSelectorTooltip", this.cultureInfo));
 			this.theImageSelector.SelectedBitmap += new PictureBoxWithSelector.SelectedBitmapDelegate(this.theImageSelector_SelectedBitmap);
 		}
 		private void InitializeCreationImagePage()
@@ -498,8 +498,8 @@ namespace ZalveRo
 			this.theCreationImagePage.Name = "theCreationImagePage";
 			this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theCreationImagePage.TabIndex = 1;
-			this.theCreationImagePage.Text = theResourceManager.GetString("theCreationImagePageText", theCultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theCreationImagePage, this.theResourceManager.GetString("theCreationImagePageTextTooltip", this.theCultureInfo));
+			this.theCreationImagePage.Text = resourceManager.GetString("theCreationImagePageText", cultureInfo);
+			this.theToolTipMaker.SetToolTip(this.theCreationImagePage, this.resourceManager.GetString("theCreationImagePageTextTooltip", this.cultureInfo));
 			this.theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
 		}
 		private void InitializeImagePictureBox()
@@ -514,7 +514,7 @@ namespace ZalveRo
 			this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
 			this.theImagePictureBox.TabIndex = 21;
 			this.theImagePictureBox.TabStop = false;
-			this.theToolTipMaker.SetToolTip(this.theImagePictureBox, this.theResourceManager.GetString("theImagePictureBoxTooltip", this.theCultureInfo));
+			this.theToolTipMaker.SetToolTip(this.theImagePictureBox, this.resourceManager.GetString("theImagePictureBoxTooltip", this.cultureInfo));
 			this.theImagePictureBox.Visible = false;
 			this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
 		}
@@ -532,9 +532,9 @@ namespace ZalveRo
 			this.thePortionGroupBox.Size = new System.Drawing.Size(520, 424);
 			this.thePortionGroupBox.TabIndex = 1;
 			this.thePortionGroupBox.TabStop = false;
-			this.thePortionGroupBox.Text = this.theResourceManager.GetString("thePortionGroupBoxText", this.theCultureInfo);
+			this.thePortionGroupBox.Text = this.resourceManager.GetString("thePortionGroupBoxText", this.cultureInfo);
 			this.thePortionGroupBox.ForeColor = Color.White;
-			this.theToolTipMaker.SetToolTip(this.thePortionGroupBox, this.theResourceManager.GetString("thePortionGroupBoxTooltip", this.theCultureInfo));
+			this.theToolTipMaker.SetToolTip(this.thePortionGroupBox, this.resourceManager.GetString("thePortionGroupBoxTooltip", this.cultureInfo));
 		}
 		public void wSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
@@ -669,7 +669,7 @@ namespace ZalveRo
 		private void CreateImageFromSelection()
 		{
 			// An empty result means nothing was saved, and nothing is announced.
-			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.theResourceManager, this.theCultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
 				// The comparison ignores case. The cuts below assume the graphics folder is the
@@ -867,7 +867,7 @@ namespace ZalveRo
 		private void SaveSelectedPortion()
 		{
 			// Saves only. The returned name is not used, so no image item is announced.
-			icXMLFileWriter.wSaveAsJPEGFile(this.theResourceManager, this.theCultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 		}
 		private void theSaveSelectedPortionAsJPEGButton_Click(object sender, System.EventArgs e)
 		{
@@ -877,7 +877,7 @@ namespace ZalveRo
 		{
 			// The same save, followed by the same path checks as CreateImageFromSelection. Here
 			// the relative name goes to OnAdjustPathOfImage instead of OnCreateImage.
-			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.theResourceManager, this.theCultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
 				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);

@@ -20,7 +20,7 @@ namespace ZalveRo
 	/// bottom tab control. HandleFields loads an item and decides which tabs exist, related lists
 	/// fill on first view, and colour edits from the painter are written back as field updates.
 	/// </summary>
-	public class ItemSheet : BaseControl
+	public class ItemSheet : ConsumerUserControl
 	{
 		#region private state
 		string LinksText = "Links";
@@ -347,8 +347,8 @@ namespace ZalveRo
 			theVersionType = inVersionType;
 			GraphicLocation = inGraphicLocation;
 
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 
 			ConnectionString = inConnectionString;
 
@@ -381,7 +381,7 @@ namespace ZalveRo
 			this.theItemPanel = new System.Windows.Forms.StatusBarPanel();
 			this.theCreateAndChangeDates = new System.Windows.Forms.StatusBarPanel();
 			this.theIDPanel = new System.Windows.Forms.StatusBarPanel();
-			this.thePainter = new ItemSheetPainter(theResourceManager, theCultureInfo, GraphicLocation);
+			this.thePainter = new ItemSheetPainter(resourceManager, cultureInfo, GraphicLocation);
 			this.theTabControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theItemPanel)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.theCreateAndChangeDates)).BeginInit();
@@ -416,13 +416,13 @@ namespace ZalveRo
 			// theNextInTreeMenuItem
 			//
 			this.theNextInTreeMenuItem.Index = 0;
-			this.theNextInTreeMenuItem.Text = theResourceManager.GetString("theNextInTreeMenuItemText", theCultureInfo);
+			this.theNextInTreeMenuItem.Text = resourceManager.GetString("theNextInTreeMenuItemText", cultureInfo);
 			this.theNextInTreeMenuItem.Click += new System.EventHandler(this.theNextInTreeMenuItem_Click);
 			//
 			// thePriorInTreeMenuItem
 			//
 			this.thePriorInTreeMenuItem.Index = 1;
-			this.thePriorInTreeMenuItem.Text = theResourceManager.GetString("thePriorInTreeMenuItemText", theCultureInfo);
+			this.thePriorInTreeMenuItem.Text = resourceManager.GetString("thePriorInTreeMenuItemText", cultureInfo);
 			this.thePriorInTreeMenuItem.Click += new System.EventHandler(this.thePriorInTreeMenuItem_Click);
 			//
 			// PageGeneral
@@ -435,8 +435,8 @@ namespace ZalveRo
 			this.PageGeneral.Name = "PageGeneral";
 			this.PageGeneral.Size = new System.Drawing.Size(524, 0);
 			this.PageGeneral.TabIndex = 0;
-			this.PageGeneral.Text = theResourceManager.GetString("PageGeneralText", theCultureInfo);
-			this.PageGeneral.ToolTipText = theResourceManager.GetString("PageGeneralToolTipText", theCultureInfo);
+			this.PageGeneral.Text = resourceManager.GetString("PageGeneralText", cultureInfo);
+			this.PageGeneral.ToolTipText = resourceManager.GetString("PageGeneralToolTipText", cultureInfo);
 			//
 			// theTabControlImageList
 			//
@@ -453,7 +453,7 @@ namespace ZalveRo
 			this.PageComponents.Name = "PageComponents";
 			this.PageComponents.Size = new System.Drawing.Size(524, 21);
 			this.PageComponents.TabIndex = 8;
-			this.PageComponents.Text = theResourceManager.GetString("PageComponentsText", theCultureInfo);
+			this.PageComponents.Text = resourceManager.GetString("PageComponentsText", cultureInfo);
 			//
 			// PageNested
 			//
@@ -464,7 +464,7 @@ namespace ZalveRo
 			this.PageNested.Name = "PageNested";
 			this.PageNested.Size = new System.Drawing.Size(524, 21);
 			this.PageNested.TabIndex = 7;
-			this.PageNested.Text = theResourceManager.GetString("PageNestedText", theCultureInfo);
+			this.PageNested.Text = resourceManager.GetString("PageNestedText", cultureInfo);
 			//
 			// PageAttributes
 			//
@@ -475,8 +475,8 @@ namespace ZalveRo
 			this.PageAttributes.Name = "PageAttributes";
 			this.PageAttributes.Size = new System.Drawing.Size(524, 21);
 			this.PageAttributes.TabIndex = 6;
-			this.PageAttributes.Text = theResourceManager.GetString("PageAttributesText", theCultureInfo);
-			this.PageAttributes.ToolTipText = theResourceManager.GetString("PageAttributesToolTipText", theCultureInfo);
+			this.PageAttributes.Text = resourceManager.GetString("PageAttributesText", cultureInfo);
+			this.PageAttributes.ToolTipText = resourceManager.GetString("PageAttributesToolTipText", cultureInfo);
 			//
 			// PageLinkedTo
 			//
@@ -487,8 +487,8 @@ namespace ZalveRo
 			this.PageLinkedTo.Name = "PageLinkedTo";
 			this.PageLinkedTo.Size = new System.Drawing.Size(524, 21);
 			this.PageLinkedTo.TabIndex = 10;
-			this.PageLinkedTo.Text = theResourceManager.GetString("PageLinkedToText", theCultureInfo);
-			this.PageLinkedTo.ToolTipText = theResourceManager.GetString("PageLinkedToToolTipText", theCultureInfo);
+			this.PageLinkedTo.Text = resourceManager.GetString("PageLinkedToText", cultureInfo);
+			this.PageLinkedTo.ToolTipText = resourceManager.GetString("PageLinkedToToolTipText", cultureInfo);
 			//
 			// PageFormalArguments
 			//
@@ -500,8 +500,8 @@ namespace ZalveRo
 			this.PageFormalArguments.Name = "PageFormalArguments";
 			this.PageFormalArguments.Size = new System.Drawing.Size(524, 21);
 			this.PageFormalArguments.TabIndex = 4;
-			this.PageFormalArguments.Text = theResourceManager.GetString("PageFormalArgumentsText", theCultureInfo);
-			this.PageFormalArguments.ToolTipText = theResourceManager.GetString("PageFormalArgumentsToolTipText", theCultureInfo);
+			this.PageFormalArguments.Text = resourceManager.GetString("PageFormalArgumentsText", cultureInfo);
+			this.PageFormalArguments.ToolTipText = resourceManager.GetString("PageFormalArgumentsToolTipText", cultureInfo);
 			//
 			// PageOperations
 			//
@@ -512,8 +512,8 @@ namespace ZalveRo
 			this.PageOperations.Name = "PageOperations";
 			this.PageOperations.Size = new System.Drawing.Size(524, 21);
 			this.PageOperations.TabIndex = 5;
-			this.PageOperations.Text = theResourceManager.GetString("PageOperationsText", theCultureInfo);
-			this.PageOperations.ToolTipText = theResourceManager.GetString("PageOperationsToolTipText", theCultureInfo);
+			this.PageOperations.Text = resourceManager.GetString("PageOperationsText", cultureInfo);
+			this.PageOperations.ToolTipText = resourceManager.GetString("PageOperationsToolTipText", cultureInfo);
 			//
 			// PageAppears
 			//
@@ -524,8 +524,8 @@ namespace ZalveRo
 			this.PageAppears.Name = "PageAppears";
 			this.PageAppears.Size = new System.Drawing.Size(524, 21);
 			this.PageAppears.TabIndex = 9;
-			this.PageAppears.Text = theResourceManager.GetString("PageAppearsText", theCultureInfo);
-			this.PageAppears.ToolTipText = theResourceManager.GetString("PageAppearsToolTipText", theCultureInfo);
+			this.PageAppears.Text = resourceManager.GetString("PageAppearsText", cultureInfo);
+			this.PageAppears.ToolTipText = resourceManager.GetString("PageAppearsToolTipText", cultureInfo);
 			//
 			// PageImageUsed
 			//
@@ -536,8 +536,8 @@ namespace ZalveRo
 			this.PageImageUsed.Name = "PageImageUsed";
 			this.PageImageUsed.Size = new System.Drawing.Size(524, 21);
 			this.PageImageUsed.TabIndex = 10;
-			this.PageImageUsed.Text = theResourceManager.GetString("PageImageUsed", theCultureInfo);
-			this.PageImageUsed.ToolTipText = theResourceManager.GetString("PageImageUsedToolTipText", theCultureInfo);
+			this.PageImageUsed.Text = resourceManager.GetString("PageImageUsed", cultureInfo);
+			this.PageImageUsed.ToolTipText = resourceManager.GetString("PageImageUsedToolTipText", cultureInfo);
 			//
 			// PageColours
 			//
@@ -548,8 +548,8 @@ namespace ZalveRo
 			this.PageColours.Name = "PageColours";
 			this.PageColours.Size = new System.Drawing.Size(524, 21);
 			this.PageColours.TabIndex = 11;
-			this.PageColours.Text = theResourceManager.GetString("PageColours", theCultureInfo);
-			this.PageColours.ToolTipText = theResourceManager.GetString("PageColoursToolTipText", theCultureInfo);
+			this.PageColours.Text = resourceManager.GetString("PageColours", cultureInfo);
+			this.PageColours.ToolTipText = resourceManager.GetString("PageColoursToolTipText", cultureInfo);
 			//
 			// theAttributeVisibilityImageList
 			//
@@ -571,7 +571,7 @@ namespace ZalveRo
 			//
 			// theStatusBar
 			//
-			this.theStatusBar.Anchor = AnchorTopLeftRight;
+			this.theStatusBar.Anchor = AAABBBAB225;
 			this.theStatusBar.ContextMenu = this.theItemContextMenu;
 			this.theStatusBar.Dock = System.Windows.Forms.DockStyle.Top;
 			this.theStatusBar.Location = new System.Drawing.Point(8, 2);
@@ -589,7 +589,7 @@ namespace ZalveRo
 			//
 			this.theItemPanel.Alignment = System.Windows.Forms.HorizontalAlignment.Center;
 			this.theItemPanel.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
-			this.theItemPanel.Text = theResourceManager.GetString("theItemPanelText", theCultureInfo);
+			this.theItemPanel.Text = resourceManager.GetString("theItemPanelText", cultureInfo);
 			this.theItemPanel.Width = 416;
 			//
 			// theCreateAndChangeDates
@@ -641,7 +641,7 @@ namespace ZalveRo
 			SetTableName("tItem");
 
 			// theItemFieldSet
-			theItemFieldSet = new ItemFieldSet(theVersionType, theResourceManager, theCultureInfo, GraphicLocation);
+			theItemFieldSet = new ItemFieldSet(theVersionType, resourceManager, cultureInfo, GraphicLocation);
 			theItemFieldSet.Dock = System.Windows.Forms.DockStyle.Fill;
 			theItemFieldSet.Location = new System.Drawing.Point(8, 31);
 			theItemFieldSet.Size = new System.Drawing.Size(520, 393);
@@ -677,7 +677,7 @@ namespace ZalveRo
 			KFixedSizeOfTabbedItemsSheet = theItemFieldSet.Height;
 
 			// theAppearsListerTree
-			theAppearsListerTree = new ListerTree(theResourceManager, theCultureInfo);
+			theAppearsListerTree = new ListerTree(resourceManager, cultureInfo);
 			theAppearsListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The tree stays disabled while it is wired and parented, then is enabled below.
 			theAppearsListerTree.Enabled = false;
@@ -700,7 +700,7 @@ namespace ZalveRo
 			theAppearsListerTree.Visible = true;
 
 			// theLinkToListerTree
-			theLinkToListerTree = new ListerTree(theResourceManager, theCultureInfo);
+			theLinkToListerTree = new ListerTree(resourceManager, cultureInfo);
 			theLinkToListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theLinkToListerTree.Enabled = false;
 			theLinkToListerTree.Location = new System.Drawing.Point(3, 16);
@@ -721,7 +721,7 @@ namespace ZalveRo
 			theLinkToListerTree.Visible = true;
 
 			// theImageUsedListerTree
-			theImageUsedListerTree = new ListerTree(theResourceManager, theCultureInfo);
+			theImageUsedListerTree = new ListerTree(resourceManager, cultureInfo);
 			theImageUsedListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theImageUsedListerTree.Enabled = false;
 			theImageUsedListerTree.Location = new System.Drawing.Point(3, 16);
@@ -742,7 +742,7 @@ namespace ZalveRo
 			theImageUsedListerTree.Visible = true;
 
 			// The localized caption for the root node of the links list.
-			LinksText = theResourceManager.GetString("LinksText", theCultureInfo);
+			LinksText = resourceManager.GetString("LinksText", cultureInfo);
 
 			// thePainter
 			thePainter.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -12,7 +12,7 @@ namespace ZalveRo
 	///////////////////////////////////////////////////////////////////
 	// CLASS: Loader
 	///////////////////////////////////////////////////////////////////
-	public class Loader : CommonU
+	public class Loader : ConsumerUserControl
 	{
 		///////////////////////////////////////////////////////////////////
 		// AREA: Privates
@@ -37,8 +37,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Keep the inputs for eventual use
 			/////////////////////////////////////////////////////////////
-			this.theResourceManager      = inResourceManager;
-			this.theCultureInfo          = inCultureInfo;
+			this.resourceManager      = inResourceManager;
+			this.cultureInfo          = inCultureInfo;
 			/////////////////////////////////////////////////////////////
 			// This call is required by the Win Form Designer
 			/////////////////////////////////////////////////////////////
@@ -47,8 +47,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Initializationbefore the event handlers are connected
 			/////////////////////////////////////////////////////////////
-			theLoaderBottom = new LoaderBottom(theResourceManager, theCultureInfo);
-			theLoaderTop    = new LoaderTop(theResourceManager, theCultureInfo);
+			theLoaderBottom = new LoaderBottom(resourceManager, cultureInfo);
+			theLoaderTop    = new LoaderTop(resourceManager, cultureInfo);
 			///////////////////////////////////////////////////////////
 			// Start collecting Suspended
 			///////////////////////////////////////////////////////////
@@ -247,7 +247,7 @@ namespace ZalveRo
 			theSplitter.TabStop = false;
 			// The tooltip text is looked up with the culture passed to the constructor, so it
 			// follows the same language as the two areas.
-			theToolTip.SetToolTip(this.theSplitter, theResourceManager.GetString("LoaderSplitterTooltip", theCultureInfo));
+			AABAAAAA222.SetToolTip(this.theSplitter, resourceManager.GetString("LoaderSplitterTooltip", cultureInfo));
 		}
 		/// //////////////////////////////////////////////////////////
 		// End: HandleSplitter

@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for LoaderTop.
 	/// </summary>
-	public class LoaderTop : ModelerControl
+	public class LoaderTop : ConsumerUserControl
 	{
 		#region Private member variables
 
@@ -26,8 +26,8 @@ namespace ZalveRo
 			
 		public LoaderTop(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 
 			InitializeComponent();
 
@@ -170,7 +170,7 @@ namespace ZalveRo
 			thePlaceCheckBox.Name			= "thePlaceCheckBox";
 			thePlaceCheckBox.Size			= new System.Drawing.Size(96, 24);
 			thePlaceCheckBox.TabIndex		= 0;
-			thePlaceCheckBox.Text			= theResourceManager.GetString("Place", theCultureInfo);
+			thePlaceCheckBox.Text			= resourceManager.GetString("Place", cultureInfo);
 			thePlaceCheckBox.TextAlign		= ContentAlignment.MiddleRight;
 			// Starts checked, so new items are placed unless the user unchecks the box.
 			thePlaceCheckBox.Checked		= true;
@@ -183,7 +183,7 @@ namespace ZalveRo
 		{
 			theNameTextBox					= new System.Windows.Forms.TextBox();
 			theNameTextBox.AllowDrop		= true;
-			theNameTextBox.Anchor			= AnchorTopLeftRight;
+			theNameTextBox.Anchor			= AAABBBAB225;
 			theNameTextBox.Location			= new System.Drawing.Point(8, 24);
 			theNameTextBox.Name				= "theNameTextBox";
 			theNameTextBox.Size				= new System.Drawing.Size(248, 20);
@@ -228,7 +228,7 @@ namespace ZalveRo
 			theCreateItemButton.Name			= "theCreateItemButton";
 			theCreateItemButton.Size			= new System.Drawing.Size(248, 32);
 			theCreateItemButton.TabIndex		= 2;
-			theCreateItemButton.Text			= theResourceManager.GetString("CreateItemButtonText", theCultureInfo);
+			theCreateItemButton.Text			= resourceManager.GetString("CreateItemButtonText", cultureInfo);
 
 			theCreateItemButton.Click += new System.EventHandler(this.theCreateItemButton_Click);
 		}
@@ -243,7 +243,7 @@ namespace ZalveRo
 			theHandEnterGroupBox.Size		= new System.Drawing.Size(264, 208);
 			theHandEnterGroupBox.TabIndex	= 4;
 			theHandEnterGroupBox.TabStop	= false;
-			theHandEnterGroupBox.Text		= theResourceManager.GetString("HandEnterGroupBoxText", theCultureInfo);
+			theHandEnterGroupBox.Text		= resourceManager.GetString("HandEnterGroupBoxText", cultureInfo);
 
 			theHandEnterGroupBox.Controls.Add(theDocumentationTextBox);
 			theHandEnterGroupBox.Controls.Add(theNameTextBox);
@@ -255,8 +255,8 @@ namespace ZalveRo
 		{
 			// The selector is given the same consumer value as theSendTableInstruction, so table
 			// fills it requests are routed back to this panel.
-			theCommonSelector					= new LoaderCommon(theResourceManager, theCultureInfo, GlobalActiveWindows.theLoaderTop);
-			theCommonSelector.Anchor			= AnchorTopLeftRight;
+			theCommonSelector					= new LoaderCommon(resourceManager, cultureInfo, GlobalActiveWindows.theLoaderTop);
+			theCommonSelector.Anchor			= AAABBBAB225;
 			theCommonSelector.Location			= new System.Drawing.Point(8, 8);
 			theCommonSelector.Name				= "theCommonSelector";
 			theCommonSelector.Size				= new System.Drawing.Size(264, 56);

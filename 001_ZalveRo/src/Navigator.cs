@@ -10,7 +10,7 @@ namespace ZalveRo {
 	using System.Configuration;
 	using Lorsatia;
 
-	public class Navigator : CommonNavigator {
+	public class Navigator : ConsumerUserControl {
 
 		// VARIABLES
 		private Font theTabPageFont = new Font("Verona", 9);
@@ -75,8 +75,8 @@ namespace ZalveRo {
 		public Navigator(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
 			theZalveRoVersionType = inZalveRoVersionType;
 			theMoveInstruction.MoveTable = new tMoveDataSet.tMoveDataTable();
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			theStyleSheetLocation = inStyleSheetLocation;
 			theConnectionString = inConnectionString;
@@ -103,13 +103,13 @@ namespace ZalveRo {
 			this.ContextMenuStrip = theContextMenuStrip;
 
 			theOpenTreeMenuItem.ShortcutKeys = Keys.Control | Keys.D1;
-			theOpenTreeMenuItem.Text = theResourceManager.GetString("DCM_theOpenTreeMenuItemText", theCultureInfo);
+			theOpenTreeMenuItem.Text = resourceManager.GetString("DCM_theOpenTreeMenuItemText", cultureInfo);
 			theOpenTreeMenuItem.Click += new EventHandler(theOpenTreeMenuItem_Click);
 			theOpenTreeMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theOpenTreeMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenListerMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerMenuItem.Text = theResourceManager.GetString("DCM_theOpenListerMenuItemText", theCultureInfo);
+			theOpenListerMenuItem.Text = resourceManager.GetString("DCM_theOpenListerMenuItemText", cultureInfo);
 			theOpenListerMenuItem.Click += new EventHandler(theOpenListerMenuItem_Click);
 			theOpenListerMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerMenuItem.ImageTransparentColor = Color.White;
@@ -122,32 +122,32 @@ namespace ZalveRo {
 				theOpenLoaderMenuItem.Visible = false;
 			} else {
 				theOpenLoaderMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-				theOpenLoaderMenuItem.Text = theResourceManager.GetString("DCM_theOpenLoaderMenuItemText", theCultureInfo);
+				theOpenLoaderMenuItem.Text = resourceManager.GetString("DCM_theOpenLoaderMenuItemText", cultureInfo);
 				theOpenLoaderMenuItem.Click += new EventHandler(theOpenLoaderMenuItem_Click);
 				theOpenLoaderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 				theOpenLoaderMenuItem.ImageTransparentColor = Color.White;
 			}
 
 			theOpenItemSheetMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenItemSheetMenuItem.Text = theResourceManager.GetString("DCM_theOpenItemSheetMenuItemText", theCultureInfo);
+			theOpenItemSheetMenuItem.Text = resourceManager.GetString("DCM_theOpenItemSheetMenuItemText", cultureInfo);
 			theOpenItemSheetMenuItem.Click += new EventHandler(theOpenItemSheetMenuItem_Click);
 			theOpenItemSheetMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenItemSheetMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenSenderMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderMenuItem.Text = theResourceManager.GetString("DCM_theOpenSenderMenuItemText", theCultureInfo);
+			theOpenSenderMenuItem.Text = resourceManager.GetString("DCM_theOpenSenderMenuItemText", cultureInfo);
 			theOpenSenderMenuItem.Click += new EventHandler(theOpenSenderMenuItem_Click);
 			theOpenSenderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenPainterMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterMenuItem.Text = theResourceManager.GetString("DCM_theOpenPainterMenuItemText", theCultureInfo);
+			theOpenPainterMenuItem.Text = resourceManager.GetString("DCM_theOpenPainterMenuItemText", cultureInfo);
 			theOpenPainterMenuItem.Click += new EventHandler(theOpenPainterMenuItem_Click);
 			theOpenPainterMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterMenuItem.ImageTransparentColor = Color.White;
 
 			theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuItem.Text = theResourceManager.GetString("DCM_theDisplayContextMenuItemText", theCultureInfo);
+			theDisplayContextMenuItem.Text = resourceManager.GetString("DCM_theDisplayContextMenuItemText", cultureInfo);
 			theDisplayContextMenuItem.Visible = false;
 			theDisplayContextMenuItem.Click += new EventHandler(theDisplayContextMenuItem_Click);
 
@@ -184,10 +184,10 @@ namespace ZalveRo {
 			theLoadPartThenAllButton.Name = "theLoadPartThenAllButton";
 			theLoadPartThenAllButton.Size = new Size(408, 110);
 			theLoadPartThenAllButton.TabIndex = 1;
-			theLoadPartThenAllButton.Text = theResourceManager.GetString("LoadPartThenAllButtonText", theCultureInfo);
+			theLoadPartThenAllButton.Text = resourceManager.GetString("LoadPartThenAllButtonText", cultureInfo);
 			theLoadPartThenAllButton.FlatStyle = FlatStyle.System;
 			theLoadPartThenAllButton.Click += new EventHandler(theLoadPartThenAll_Click);
-			theToolTip.SetToolTip(theLoadPartThenAllButton, theResourceManager.GetString("LoadPartThenAllButtonToolTip", theCultureInfo));
+			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, resourceManager.GetString("LoadPartThenAllButtonToolTip", cultureInfo));
 			theLoadPartThenAllButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartThenAllButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartThenAllButton.UseVisualStyleBackColor = true;
@@ -197,10 +197,10 @@ namespace ZalveRo {
 			theLoadPartModelButton.Name = "theLoadPartModelButton";
 			theLoadPartModelButton.Size = new Size(408, 55);
 			theLoadPartModelButton.TabIndex = 2;
-			theLoadPartModelButton.Text = theResourceManager.GetString("LoadPartModelButtonText", theCultureInfo);
+			theLoadPartModelButton.Text = resourceManager.GetString("LoadPartModelButtonText", cultureInfo);
 			theLoadPartModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadPartModelButton.Click += new EventHandler(theLoadPartModelButton_Click);
-			theToolTip.SetToolTip(theLoadPartModelButton, theResourceManager.GetString("LoadPartModelButtonToolTip", theCultureInfo));
+			AABAAAAA222.SetToolTip(theLoadPartModelButton, resourceManager.GetString("LoadPartModelButtonToolTip", cultureInfo));
 			theLoadPartModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartModelButton.UseVisualStyleBackColor = true;
@@ -210,10 +210,10 @@ namespace ZalveRo {
 			theLoadEntireModelButton.Name = "theLoadEntireModelButton";
 			theLoadEntireModelButton.Size = new Size(408, 55);
 			theLoadEntireModelButton.TabIndex = 3;
-			theLoadEntireModelButton.Text = theResourceManager.GetString("LoadEntireModelButtonText", theCultureInfo);
+			theLoadEntireModelButton.Text = resourceManager.GetString("LoadEntireModelButtonText", cultureInfo);
 			theLoadEntireModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadEntireModelButton.Click += new EventHandler(theLoadModelButton_Click);
-			theToolTip.SetToolTip(theLoadEntireModelButton, theResourceManager.GetString("LoadEntireModelButtonToolTip", theCultureInfo));
+			AABAAAAA222.SetToolTip(theLoadEntireModelButton, resourceManager.GetString("LoadEntireModelButtonToolTip", cultureInfo));
 			theLoadEntireModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadEntireModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadEntireModelButton.UseVisualStyleBackColor = true;
@@ -357,7 +357,7 @@ namespace ZalveRo {
 			SetupFlipper();
 
 			base.Controls.Add(theFlipper);
-			theToolTip.SetToolTip(this, theResourceManager.GetString("NavigatorTooltip", theCultureInfo));
+			AABAAAAA222.SetToolTip(this, resourceManager.GetString("NavigatorTooltip", cultureInfo));
 
 			theTabControl.Alignment = TabAlignment.Top;
 
@@ -550,7 +550,7 @@ namespace ZalveRo {
 
 		private void SetupSender() {
 			Trace.Assert(theWebBrowserStartCommand != "", "_WebBrowserStartCommand is empty", "This should not happen");
-			theSender = new Sender(theAppSettingsReader, theResourceManager, theCultureInfo, theGraphicLocation, theStyleSheetLocation, theConnectionString, theWebBrowserStartCommand, theDisplayCompleteMessage);
+			theSender = new Sender(theAppSettingsReader, resourceManager, cultureInfo, theGraphicLocation, theStyleSheetLocation, theConnectionString, theWebBrowserStartCommand, theDisplayCompleteMessage);
 			theSenderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] {theSender});
 			theSender.BackColor = SystemColors.Control;
 			theSender.Dock = DockStyle.Fill;
@@ -559,23 +559,23 @@ namespace ZalveRo {
 			theSender.Size = new System.Drawing.Size(448, 397);
 			theSender.TabIndex = 0;
 
-			theSender.BubbleMessage += new CommonNavigator.BubbleMessageHandler(theSender_BubbleMessage);
-			theSender.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			theSender.BubbleMessage += new ConsumerUserControl.BubbleMessageHandler(theSender_BubbleMessage);
+			theSender.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 			theSender.NeedTreeLocked += new CommonControl.NeedTreeLockedHandler(theSender_NeedTreeLocked);
 			theSender.NeedTreeNode += new CommonControl.NeedTreeNodeHandler(theSender_NeedTreeNode);
-			theSender.RenderTo += new CommonNavigator.RenderToHandler(theSender_RenderTo);
+			theSender.RenderTo += new ConsumerUserControl.RenderToHandler(theSender_RenderTo);
 			theSender.SaveSendInstruction += new Sender.SaveSendInstructionHandler(CommonSaveSendInstruction);
 			theSender.SelectInBrowser += new CommonControl.SelectInBrowserHandler(theSender_SelectInBrowser);
 			theSender.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theSender.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			theSender.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 
-			theSenderTabPage.Text = theResourceManager.GetString("NavigatorPageSenderText", theCultureInfo);
-			theSenderTabPage.ToolTipText = theResourceManager.GetString("NavigatorPageSenderTooltip", theCultureInfo);
+			theSenderTabPage.Text = resourceManager.GetString("NavigatorPageSenderText", cultureInfo);
+			theSenderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageSenderTooltip", cultureInfo);
 		}
 
 		private void SetupTree() {
-			theTree = new Tree(theZalveRoVersionType, theResourceManager, theCultureInfo, theTestLogStreamWriter);
+			theTree = new Tree(theZalveRoVersionType, resourceManager, cultureInfo, theTestLogStreamWriter);
 			theTreePage.Controls.AddRange(new System.Windows.Forms.Control[] { theTree });
 			theTreePage.Controls.Add(theSplitter);
 			theSplitter.Visible = false;
@@ -585,27 +585,27 @@ namespace ZalveRo {
 			theTree.TabIndex = 0;
 
 			theTree.AskForCreateAndPlace += new Tree.AskForCreateAndPlaceHandler(theTreeControl_AskForCreateAndPlace);
-			theTree.RefreshView += new CommonNavigator.RefreshViewHandler(Common_RefreshView);
+			theTree.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theTree.ChangeTo += new Tree.ChangeToHandler(theTreeControl_ChangeTo);
 			theTree.EmptyUniverse += new Tree.EmptyUniverseHandler(theTreeControl_EmptyUniverse);
-			theTree.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			theTree.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 			theTree.ForceMouseUp += new CommonControl.ForceMouseUpHandler(theTreeControl_ForceMouseUp);
 			theTree.HasElements += new Tree.HasElementsHandler(theTreeControl_HasElements);
-			theTree.JumpTo += new CommonNavigator.JumpToHandler(CommonNavigator_JumpTo);
+			theTree.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
 			theTree.OpenPage += new CommonControl.OpenPageHandler(theTreeControl_OpenPage);
 			theTree.NewbieNode += new Tree.NewbieNodeHandler(theTreeControl_NewbieNode);	// Instruction for Tango
-			theTree.RunCommand += new CommonNavigator.RunCommandHandler(Common_RunCommand);
+			theTree.RunCommand += new ConsumerUserControl.RunCommandHandler(Common_RunCommand);
 			theTree.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theTree.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 
-			theTreePage.Text = theResourceManager.GetString("NavigatorPageTreeText", theCultureInfo);
-			theTreePage.ToolTipText = theResourceManager.GetString("NavigatorPageTreeTooltip", theCultureInfo);
+			theTreePage.Text = resourceManager.GetString("NavigatorPageTreeText", cultureInfo);
+			theTreePage.ToolTipText = resourceManager.GetString("NavigatorPageTreeTooltip", cultureInfo);
 
 			theTree.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 		}
 
 		private void SetupLoader() {
-			theLoader = new Loader(theResourceManager, theCultureInfo);
+			theLoader = new Loader(resourceManager, cultureInfo);
 			theLoaderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLoader });
 			theLoader.Dock = DockStyle.Fill;
 			theLoader.Name = "theLoader";
@@ -613,21 +613,21 @@ namespace ZalveRo {
 			theLoader.TabIndex = 0;
 
 			theLoader.CreateNewItem += new Loader.CreateNewItemHandler(theLoader_CreateNewItem);
-			theLoader.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			theLoader.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 			theLoader.ForceDiagramSave += new CommonControl.ForceDiagramSaveHandler(Common_ForceDiagramSave);
 			theLoader.PreventDiagramSave += new CommonControl.PreventDiagramSaveHandler(Common_PreventDiagramSave);
-			theLoader.RunCommand += new CommonNavigator.RunCommandHandler(Common_RunCommand);
+			theLoader.RunCommand += new ConsumerUserControl.RunCommandHandler(Common_RunCommand);
 			theLoader.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theLoader.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			theLoader.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 			theLoader.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
 			
-			theLoaderTabPage.Text = theResourceManager.GetString("NavigatorPageLoaderText", theCultureInfo);
-			theLoaderTabPage.ToolTipText = theResourceManager.GetString("NavigatorPageLoaderTooltip", theCultureInfo);
+			theLoaderTabPage.Text = resourceManager.GetString("NavigatorPageLoaderText", cultureInfo);
+			theLoaderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageLoaderTooltip", cultureInfo);
 		}
 
 		private void SetupLister() {
-			theLister = new Lister(theZalveRoVersionType, theAppSettingsReader, theResourceManager, theCultureInfo);
+			theLister = new Lister(theZalveRoVersionType, theAppSettingsReader, resourceManager, cultureInfo);
 			theListTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLister });
 			theLister.Name = "theLister";
 			theLister.Size = new System.Drawing.Size(432, 491);
@@ -635,11 +635,11 @@ namespace ZalveRo {
 			theLister.TabIndex = 0;
 
 			theLister.AskForFlipper += new CommonControl.AskForFlipperHandler(theLister_AskForFlipper);
-			theLister.AskForFillFlipperFromResult += new CommonNavigator.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
-			theLister.RefreshView += new CommonNavigator.RefreshViewHandler(Common_RefreshView);
+			theLister.AskForFillFlipperFromResult += new ConsumerUserControl.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
+			theLister.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theLister.AskForTree += new CommonControl.AskForTreeHandler(theLister_AskForTree);
-			theLister.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
-			theLister.JumpTo += new CommonNavigator.JumpToHandler(CommonNavigator_JumpTo);
+			theLister.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
+			theLister.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
 			theLister.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
 			theLister.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theLister.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
@@ -647,13 +647,13 @@ namespace ZalveRo {
 			theLister.SendReferenceRecord += new CommonControl.SendReferenceRecordHandler(CommonSendReferenceRecord);
 			theLister.SendURLRecord += new CommonControl.SendURLRecordHandler(CommonSendURLRecord);
 
-			theListTabPage.Text = theResourceManager.GetString("NavigatorPageListerText", theCultureInfo);
-			theListTabPage.ToolTipText = theResourceManager.GetString("NavigatorPageListerTooltip", theCultureInfo);
+			theListTabPage.Text = resourceManager.GetString("NavigatorPageListerText", cultureInfo);
+			theListTabPage.ToolTipText = resourceManager.GetString("NavigatorPageListerTooltip", cultureInfo);
 		}
 
 		private void SetupItemSheet() {
 			Trace.Assert(theZalveRoVersionType != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
-			theItemSheet = new ItemSheet(theZalveRoVersionType, theResourceManager, theCultureInfo, theConnectionString, theGraphicLocation);
+			theItemSheet = new ItemSheet(theZalveRoVersionType, resourceManager, cultureInfo, theConnectionString, theGraphicLocation);
 			theSheetPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSheet });
 			theItemSheet.Dock = DockStyle.Fill;
 			theItemSheet.DockPadding.All = 2;
@@ -661,29 +661,29 @@ namespace ZalveRo {
 			theItemSheet.Size = new System.Drawing.Size(100, 100);
 			theItemSheet.TabIndex = 0;
 
-			theItemSheet.RefreshView += new CommonNavigator.RefreshViewHandler(Common_RefreshView);
-			theItemSheet.AskForFillFlipperFromResult += new CommonNavigator.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
-			theItemSheet.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
-			theItemSheet.JumpTo += new CommonNavigator.JumpToHandler(CommonNavigator_JumpTo);
+			theItemSheet.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
+			theItemSheet.AskForFillFlipperFromResult += new ConsumerUserControl.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
+			theItemSheet.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
+			theItemSheet.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
 			theItemSheet.Newbie += new ItemSheet.NewbieHandler(theItemSheet_Newbie);
 
 			theItemSheet.NextInTree += new ItemSheet.NextInTreeHandler(theItemSheet_NextInTree);
 			theItemSheet.PriorInTree  += new ItemSheet.PriorInTreeHandler(theItemSheet_PriorInTree);
 			theItemSheet.ReloadCurrentDiagram  += new ItemSheet.ReloadCurrentDiagramHandler(theItemSheet_ReloadCurrentDiagram);
 			theItemSheet.ReloadCurrentTreeNode += new ItemSheet.ReloadCurrentTreeNodeHandler(theItemSheet_ReloadCurrentTreeNode);	// Update Cardinality
-			theItemSheet.SelectThisNode += new CommonNavigator.SelectThisNodeHandler(CommonNavigator_SelectThisNode);
+			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeHandler(CommonNavigator_SelectThisNode);
 			theItemSheet.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theItemSheet.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			theItemSheet.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
 			theItemSheet.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
-			theItemSheet.UpdateField += new CommonNavigator.UpdateFieldHandler(Common_UpdateField);
+			theItemSheet.UpdateField += new ConsumerUserControl.UpdateFieldHandler(Common_UpdateField);
 
-			theSheetPage.Text = theResourceManager.GetString("NavigatorPageSheetText", theCultureInfo);
-			theSheetPage.ToolTipText = theResourceManager.GetString("NavigatorPageSheetTooltip", theCultureInfo);
+			theSheetPage.Text = resourceManager.GetString("NavigatorPageSheetText", cultureInfo);
+			theSheetPage.ToolTipText = resourceManager.GetString("NavigatorPageSheetTooltip", cultureInfo);
 		}
 
 		private void SetupFlipper() {
-			theFlipper = new Flipper(theZalveRoVersionType, theResourceManager, theCultureInfo);
+			theFlipper = new Flipper(theZalveRoVersionType, resourceManager, cultureInfo);
 			if (theFlipperAtTop) {
 				theFlipper.Anchor = TopAnchor;	// 07/06/05
 				theFlipper.Location = new System.Drawing.Point(2, 2);
@@ -712,7 +712,7 @@ namespace ZalveRo {
 		}
 
 		private void SetupPainter() {
-			thePainter = new Painter(theResourceManager, theCultureInfo, theGraphicLocation);
+			thePainter = new Painter(resourceManager, cultureInfo, theGraphicLocation);
 			thePainterTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { thePainter });
 			thePainter.Dock = DockStyle.Fill;
 			thePainter.Name = "thePainter";
@@ -722,10 +722,10 @@ namespace ZalveRo {
 			thePainter.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			thePainter.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			thePainter.IndicateAction += new CommonControl.IndicateActionHandler(thePainter_IndicateAction);
-			thePainter.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			thePainter.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 		
-			thePainterTabPage.Text = theResourceManager.GetString("NavigatorPagePainterText", theCultureInfo);
-			thePainterTabPage.ToolTipText = theResourceManager.GetString("NavigatorPagePainterTooltip", theCultureInfo);
+			thePainterTabPage.Text = resourceManager.GetString("NavigatorPagePainterText", cultureInfo);
+			thePainterTabPage.ToolTipText = resourceManager.GetString("NavigatorPagePainterTooltip", cultureInfo);
 		}
 
 		private void SetupWizard() {
@@ -1493,8 +1493,8 @@ namespace ZalveRo {
 			// When the flipper holds no node, the sender falls back to the whole tree and tells
 			// the user with a message box.
 			if (theFlipper.CurrentTreeNode == null) {
-				theFlipperEmptyMessage = theResourceManager.GetString("FlipperIsEmptyUsingEntireTreeMessage", theCultureInfo);
-				theFlipperEmptyCaption = theResourceManager.GetString("FlipperIsEmptyUsingEntireTreeCaption", theCultureInfo);
+				theFlipperEmptyMessage = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeMessage", cultureInfo);
+				theFlipperEmptyCaption = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeCaption", cultureInfo);
 				MessageBox.Show(theFlipperEmptyMessage, theFlipperEmptyCaption);
 				theSender.FillFrom(theTree.GetRootNode());
 			} else {

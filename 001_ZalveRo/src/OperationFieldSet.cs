@@ -77,7 +77,7 @@ namespace ZalveRo
             this.Field_ReturnType.Tag = "Return Type";
             this.toolTip.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
             this.Field_ReturnType.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ReturnType_UpdateRecord);
-            this.Field_ReturnType.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_ReturnType.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_Protocol
@@ -91,7 +91,7 @@ namespace ZalveRo
             this.Field_Protocol.Tag = "Protocol";
             this.toolTip.SetToolTip(this.Field_Protocol, "Protocol for the operation");
             this.Field_Protocol.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Protocol_UpdateRecord);
-            this.Field_Protocol.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_Protocol.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_Qualifications
@@ -105,7 +105,7 @@ namespace ZalveRo
             this.Field_Qualifications.Tag = "Qualifications";
             this.toolTip.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
             this.Field_Qualifications.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Qualifications_UpdateRecord);
-            this.Field_Qualifications.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_Qualifications.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_Exceptions
@@ -119,7 +119,7 @@ namespace ZalveRo
             this.Field_Exceptions.Tag = "Exceptions";
             this.toolTip.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
             this.Field_Exceptions.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Exceptions_UpdateRecord);
-            this.Field_Exceptions.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_Exceptions.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_OperationSize
@@ -133,7 +133,7 @@ namespace ZalveRo
             this.Field_OperationSize.Tag = "Size";
             this.toolTip.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
             this.Field_OperationSize.UpdateRecord += new Field.UpdateRecordHandler(this.Field_OperationSize_UpdateRecord);
-            this.Field_OperationSize.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_OperationSize.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_OperationTime
@@ -147,7 +147,7 @@ namespace ZalveRo
             this.Field_OperationTime.Tag = "Time";
             this.toolTip.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
             this.Field_OperationTime.UpdateRecord += new Field.UpdateRecordHandler(this.Field_OperationTime_UpdateRecord);
-            this.Field_OperationTime.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_OperationTime.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_PreConditions
@@ -161,7 +161,7 @@ namespace ZalveRo
             this.Field_PreConditions.Tag = "Pre Conditions";
             this.toolTip.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
             this.Field_PreConditions.UpdateRecord += new Field.UpdateRecordHandler(this.Field_PreConditions_UpdateRecord);
-            this.Field_PreConditions.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_PreConditions.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_Semantics
@@ -175,7 +175,7 @@ namespace ZalveRo
             this.Field_Semantics.Tag = "Semantics";
             this.toolTip.SetToolTip(this.Field_Semantics, "Semantics for the operation");
             this.Field_Semantics.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Semantics_UpdateRecord);
-            this.Field_Semantics.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_Semantics.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_PostConditions
@@ -189,7 +189,7 @@ namespace ZalveRo
             this.Field_PostConditions.Tag = "Post Conditions";
             this.toolTip.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
             this.Field_PostConditions.UpdateRecord += new Field.UpdateRecordHandler(this.Field_PostConditions_UpdateRecord);
-            this.Field_PostConditions.IndicateAction += new BaseUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.Field_PostConditions.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
 
             // 
             // Field_ConcurrencyID

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-	public class ReferenceSourcer : DragDropUserControl
+	public class ReferenceSourcer : ConsumerUserControl
 	{
 		#region References Edition Variables
 		private ExpanderDataGrid theDataGrid;
@@ -31,8 +31,8 @@ namespace ZalveRo
 
 		public ReferenceSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			this.theResourceManager = inResourceManager;
-			this.theCultureInfo = inCultureInfo;
+			this.resourceManager = inResourceManager;
+			this.cultureInfo = inCultureInfo;
 			//
 			// Required for Windows.Forms Class Composition Designer support
 			//
@@ -40,8 +40,8 @@ namespace ZalveRo
 
 			// The localized strings replace the English defaults; these lookups run after
 			// InitializeComponent, so the resource manager must already be assigned above.
-			theClearAllMessage = theResourceManager.GetString("ClearAllReferencesMessage", theCultureInfo);
-			theClearAllCaption = theResourceManager.GetString("ClearAllReferencesMessageCaption", theCultureInfo);
+			theClearAllMessage = resourceManager.GetString("ClearAllReferencesMessage", cultureInfo);
+			theClearAllCaption = resourceManager.GetString("ClearAllReferencesMessageCaption", cultureInfo);
 
 			SuspendLayout();
 

@@ -13,7 +13,7 @@ using System.Configuration;
 
 namespace ZalveRo
 {
-    public sealed class SenderControlsForMicrosoftWord : SenderControlsBase
+    public sealed class SenderControlsForMicrosoftWord : ConsumerUserControl
     {
         // Required by the Win.Forms designer
         private System.ComponentModel.IContainer components;
@@ -29,8 +29,8 @@ namespace ZalveRo
             : base()
         {
             theConfigurationAppSettings = inConfigurationAppSettings;
-            theResourceManager = inResourceManager;
-            theCultureInfo = inCultureInfo;
+            resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
 
             InitializeComponent();
 
@@ -317,31 +317,31 @@ namespace ZalveRo
             this.theCreateTableOfContentsAndIndexTableinWordButton.Name = "theCreateTableOfContentsAndIndexTableinWordButton";
             this.theCreateTableOfContentsAndIndexTableinWordButton.Size = new System.Drawing.Size(216, 24);
             this.theCreateTableOfContentsAndIndexTableinWordButton.TabIndex = 3;
-            this.theCreateTableOfContentsAndIndexTableinWordButton.Text = theResourceManager.GetString("theCreateTableOfContentsAndIndexTableinWordButtonText", theCultureInfo);
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Text = resourceManager.GetString("theCreateTableOfContentsAndIndexTableinWordButtonText", cultureInfo);
             this.theCreateTableOfContentsAndIndexTableinWordButton.Click += new System.EventHandler(this.theCreateTableOfContentsAndIndexTableinWordButton_Click);
         }
 
         private void HandletheExtractDiagramToMSWordButton()
         {
-            this.theExtractDiagramToMSWordButton.Anchor = theTopLeftRightAnchor;
+            this.theExtractDiagramToMSWordButton.Anchor = AAABBBAB225;
             this.theExtractDiagramToMSWordButton.Location = new System.Drawing.Point(8, 8);
             this.theExtractDiagramToMSWordButton.Name = "theExtractDiagramToMSWordButton";
             this.theExtractDiagramToMSWordButton.Size = new System.Drawing.Size(202, 48);
             this.theExtractDiagramToMSWordButton.TabIndex = 0;
-            this.theExtractDiagramToMSWordButton.Text = theResourceManager.GetString("theExtractDiagramToMSWordButtonText", theCultureInfo);
+            this.theExtractDiagramToMSWordButton.Text = resourceManager.GetString("theExtractDiagramToMSWordButtonText", cultureInfo);
             this.theExtractDiagramToMSWordButton.Click += new System.EventHandler(this.theExtractDiagramToMSWordButton_Click);
         }
 
         private void HandletheFillExistingTableButton()
         {
-            this.theFillExistingTableButton.Anchor = theTopLeftRightAnchor;
+            this.theFillExistingTableButton.Anchor = AAABBBAB225;
             this.theFillExistingTableButton.Location = new System.Drawing.Point(8, 32);
             this.theFillExistingTableButton.Name = "theFillExistingTableButton";
             this.theFillExistingTableButton.Size = new System.Drawing.Size(188, 32);
             this.theFillExistingTableButton.TabIndex = 7;
-            this.theFillExistingTableButton.Text = theResourceManager.GetString("theFillExistingTableButtonText", theCultureInfo);
+            this.theFillExistingTableButton.Text = resourceManager.GetString("theFillExistingTableButtonText", cultureInfo);
             // The tooltip text comes from its own resource key, separate from the button caption.
-            this.toolTip.SetToolTip(this.theFillExistingTableButton, theResourceManager.GetString("theFillExistingTableButtonTooltip", theCultureInfo));
+            this.toolTip.SetToolTip(this.theFillExistingTableButton, resourceManager.GetString("theFillExistingTableButtonTooltip", cultureInfo));
             this.theFillExistingTableButton.Click += new System.EventHandler(this.theFillExistingTableButton_Click);
         }
 
@@ -352,7 +352,7 @@ namespace ZalveRo
             this.theForceMarginsButton.Name = "theForceMarginsButton";
             this.theForceMarginsButton.Size = new System.Drawing.Size(104, 32);
             this.theForceMarginsButton.TabIndex = 5;
-            this.theForceMarginsButton.Text = theResourceManager.GetString("theForceMarginsButtonText", theCultureInfo);
+            this.theForceMarginsButton.Text = resourceManager.GetString("theForceMarginsButtonText", cultureInfo);
             this.theForceMarginsButton.Click += new System.EventHandler(this.theForceMarginsButton_Click);
         }
 
@@ -363,7 +363,7 @@ namespace ZalveRo
             this.theMakeLandscapeButton.Name = "theMakeLandscapeButton";
             this.theMakeLandscapeButton.Size = new System.Drawing.Size(104, 23);
             this.theMakeLandscapeButton.TabIndex = 4;
-            this.theMakeLandscapeButton.Text = theResourceManager.GetString("theMakeLandscapeButtonText", theCultureInfo);
+            this.theMakeLandscapeButton.Text = resourceManager.GetString("theMakeLandscapeButtonText", cultureInfo);
             this.theMakeLandscapeButton.Click += new System.EventHandler(this.theMakeLandscapeButton_Click);
         }
 
@@ -374,7 +374,7 @@ namespace ZalveRo
             this.theMakePortraitButton.Name = "theMakePortraitButton";
             this.theMakePortraitButton.Size = new System.Drawing.Size(104, 23);
             this.theMakePortraitButton.TabIndex = 1;
-            this.theMakePortraitButton.Text = theResourceManager.GetString("theMakePortraitButtonText", theCultureInfo);
+            this.theMakePortraitButton.Text = resourceManager.GetString("theMakePortraitButtonText", cultureInfo);
             this.theMakePortraitButton.Click += new System.EventHandler(this.theMakePortraitButton_Click);
         }
 
@@ -385,18 +385,18 @@ namespace ZalveRo
             this.thePageNumberOnButton.Name = "thePageNumberOnButton";
             this.thePageNumberOnButton.Size = new System.Drawing.Size(104, 32);
             this.thePageNumberOnButton.TabIndex = 2;
-            this.thePageNumberOnButton.Text = theResourceManager.GetString("thePageNumberOnButtonText", theCultureInfo);
+            this.thePageNumberOnButton.Text = resourceManager.GetString("thePageNumberOnButtonText", cultureInfo);
             this.thePageNumberOnButton.Click += new System.EventHandler(this.thePageNumberOnButton_Click);
         }
 
         private void HandletheAutoNumbering()
         {
-            this.theAutoNumbering.Anchor = theTopLeftRightAnchor;
+            this.theAutoNumbering.Anchor = AAABBBAB225;
             this.theAutoNumbering.Location = new System.Drawing.Point(9, 4);
             this.theAutoNumbering.Name = "theAutoNumbering";
             this.theAutoNumbering.Size = new System.Drawing.Size(206, 16);
             this.theAutoNumbering.TabIndex = 0;
-            this.theAutoNumbering.Text = theResourceManager.GetString("theAutoNumberingText", theCultureInfo);
+            this.theAutoNumbering.Text = resourceManager.GetString("theAutoNumberingText", cultureInfo);
             // Saved-setting keys follow the pattern "MSWordSend" plus the control name. The third
             // argument is the default used when the key has no value.
             this.theAutoNumbering.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheAutoNumbering", false);
@@ -405,207 +405,207 @@ namespace ZalveRo
 
         private void HandletheDiagramItemsInTable()
         {
-            this.theDiagramItemsInTable.Anchor = theTopLeftRightAnchor;
+            this.theDiagramItemsInTable.Anchor = AAABBBAB225;
             this.theDiagramItemsInTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheDiagramItemsInTable", true);
             this.theDiagramItemsInTable.Location = new System.Drawing.Point(11, 200);
             this.theDiagramItemsInTable.Name = "theDiagramItemsInTable";
             this.theDiagramItemsInTable.Size = new System.Drawing.Size(202, 32);
             this.theDiagramItemsInTable.TabIndex = 9;
-            this.theDiagramItemsInTable.Text = theResourceManager.GetString("theDiagramItemsInTableText", theCultureInfo);
+            this.theDiagramItemsInTable.Text = resourceManager.GetString("theDiagramItemsInTableText", cultureInfo);
             this.theDiagramItemsInTable.CheckedChanged += new System.EventHandler(this.theDiagramItemsInTable_CheckedChanged);
         }
 
         private void HandletheDiagramViaClipboard()
         {
-            this.theDiagramViaClipboard.Anchor = theTopLeftRightAnchor;
+            this.theDiagramViaClipboard.Anchor = AAABBBAB225;
             this.theDiagramViaClipboard.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheDiagramViaClipboard", true);
             this.theDiagramViaClipboard.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theDiagramViaClipboard.Location = new System.Drawing.Point(24, 160);
             this.theDiagramViaClipboard.Name = "theDiagramViaClipboard";
             this.theDiagramViaClipboard.Size = new System.Drawing.Size(164, 15);
             this.theDiagramViaClipboard.TabIndex = 5;
-            this.theDiagramViaClipboard.Text = theResourceManager.GetString("theDiagramViaClipboardText", theCultureInfo);
+            this.theDiagramViaClipboard.Text = resourceManager.GetString("theDiagramViaClipboardText", cultureInfo);
             this.theDiagramViaClipboard.CheckedChanged += new System.EventHandler(this.theDiagramViaClipboard_CheckedChanged);
         }
 
         private void HandletheExtraColumn()
         {
-            this.theExtraColumn.Anchor = theTopLeftRightAnchor;
+            this.theExtraColumn.Anchor = AAABBBAB225;
             this.theExtraColumn.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheExtraColumn", false);
             this.theExtraColumn.Location = new System.Drawing.Point(9, 110);
             this.theExtraColumn.Name = "theExtraColumn";
             this.theExtraColumn.Size = new System.Drawing.Size(206, 17);
             this.theExtraColumn.TabIndex = 5;
-            this.theExtraColumn.Text = theResourceManager.GetString("theExtraColumnText", theCultureInfo);
+            this.theExtraColumn.Text = resourceManager.GetString("theExtraColumnText", cultureInfo);
             this.theExtraColumn.CheckedChanged += new System.EventHandler(this.theExtraColumn_CheckedChanged);
         }
 
         private void HandletheHideWordDuring()
         {
-            this.theHideWordDuring.Anchor = theTopLeftRightAnchor;
+            this.theHideWordDuring.Anchor = AAABBBAB225;
             this.theHideWordDuring.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheHideWordDuring", false);
             this.theHideWordDuring.Location = new System.Drawing.Point(11, 296);
             this.theHideWordDuring.Name = "theHideWordDuring";
             this.theHideWordDuring.Size = new System.Drawing.Size(202, 16);
             this.theHideWordDuring.TabIndex = 1;
-            this.theHideWordDuring.Text = theResourceManager.GetString("theHideWordDuringText", theCultureInfo);
+            this.theHideWordDuring.Text = resourceManager.GetString("theHideWordDuringText", cultureInfo);
             this.theHideWordDuring.CheckedChanged += new System.EventHandler(this.theHideWordDuring_CheckedChanged);
         }
 
         private void HandletheHyperlinkinMSWord()
         {
-            this.theHyperlinkinMSWord.Anchor = theTopLeftRightAnchor;
+            this.theHyperlinkinMSWord.Anchor = AAABBBAB225;
             this.theHyperlinkinMSWord.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheHyperlinkinMSWord", false);
             this.theHyperlinkinMSWord.Location = new System.Drawing.Point(9, 172);
             this.theHyperlinkinMSWord.Name = "theHyperlinkinMSWord";
             this.theHyperlinkinMSWord.Size = new System.Drawing.Size(202, 24);
             this.theHyperlinkinMSWord.TabIndex = 8;
-            this.theHyperlinkinMSWord.Text = theResourceManager.GetString("theHyperlinkinMSWordText", theCultureInfo);
+            this.theHyperlinkinMSWord.Text = resourceManager.GetString("theHyperlinkinMSWordText", cultureInfo);
             this.theHyperlinkinMSWord.CheckedChanged += new System.EventHandler(this.theHyperlinkinMSWord_CheckedChanged);
         }
 
         private void HandletheIncludeDocumentation()
         {
-            this.theIncludeDocumentation.Anchor = theTopLeftRightAnchor;
+            this.theIncludeDocumentation.Anchor = AAABBBAB225;
             this.theIncludeDocumentation.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeDocumentation", true);
             this.theIncludeDocumentation.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeDocumentation.Location = new System.Drawing.Point(9, 24);
             this.theIncludeDocumentation.Name = "theIncludeDocumentation";
             this.theIncludeDocumentation.Size = new System.Drawing.Size(202, 16);
             this.theIncludeDocumentation.TabIndex = 1;
-            this.theIncludeDocumentation.Text = theResourceManager.GetString("theIncludeDocumentationText", theCultureInfo);
+            this.theIncludeDocumentation.Text = resourceManager.GetString("theIncludeDocumentationText", cultureInfo);
             this.theIncludeDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeDocumentation_CheckedChanged);
         }
 
         private void HandletheIncludeGraphic()
         {
-            this.theIncludeGraphic.Anchor = theTopLeftRightAnchor;
+            this.theIncludeGraphic.Anchor = AAABBBAB225;
             this.theIncludeGraphic.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeGraphic", true);
             this.theIncludeGraphic.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeGraphic.Location = new System.Drawing.Point(24, 112);
             this.theIncludeGraphic.Name = "theIncludeGraphic";
             this.theIncludeGraphic.Size = new System.Drawing.Size(180, 16);
             this.theIncludeGraphic.TabIndex = 3;
-            this.theIncludeGraphic.Text = theResourceManager.GetString("theIncludeGraphicText", theCultureInfo);
+            this.theIncludeGraphic.Text = resourceManager.GetString("theIncludeGraphicText", cultureInfo);
             this.theIncludeGraphic.CheckedChanged += new System.EventHandler(this.theIncludeGraphic_CheckedChanged);
         }
 
         private void HandletheIncludeLinks()
         {
-            this.theIncludeLinks.Anchor = theTopLeftRightAnchor;
+            this.theIncludeLinks.Anchor = AAABBBAB225;
             this.theIncludeLinks.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeLinks", true);
             this.theIncludeLinks.Location = new System.Drawing.Point(24, 64);
             this.theIncludeLinks.Name = "theIncludeLinks";
             this.theIncludeLinks.Size = new System.Drawing.Size(172, 16);
             this.theIncludeLinks.TabIndex = 1;
-            this.theIncludeLinks.Text = theResourceManager.GetString("theIncludeLinksText", theCultureInfo);
-            this.toolTip.SetToolTip(this.theIncludeLinks, theResourceManager.GetString("theIncludeLinksTooltip", theCultureInfo));
+            this.theIncludeLinks.Text = resourceManager.GetString("theIncludeLinksText", cultureInfo);
+            this.toolTip.SetToolTip(this.theIncludeLinks, resourceManager.GetString("theIncludeLinksTooltip", cultureInfo));
             this.theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
         }
 
         private void HandletheIncludeParentinModel()
         {
-            this.theIncludeParentinModel.Anchor = theTopLeftRightAnchor;
+            this.theIncludeParentinModel.Anchor = AAABBBAB225;
             this.theIncludeParentinModel.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeParentinModel", false);
             this.theIncludeParentinModel.Location = new System.Drawing.Point(9, 67);
             this.theIncludeParentinModel.Name = "theIncludeParentinModel";
             this.theIncludeParentinModel.Size = new System.Drawing.Size(198, 16);
             this.theIncludeParentinModel.TabIndex = 3;
-            this.theIncludeParentinModel.Text = theResourceManager.GetString("theIncludeParentinModelText", theCultureInfo);
+            this.theIncludeParentinModel.Text = resourceManager.GetString("theIncludeParentinModelText", cultureInfo);
             this.theIncludeParentinModel.CheckedChanged += new System.EventHandler(this.theIncludeParentinModel_CheckedChanged);
         }
 
         private void HandletheIncludePlaceinModel()
         {
-            this.theIncludePlaceinModel.Anchor = theTopLeftRightAnchor;
+            this.theIncludePlaceinModel.Anchor = AAABBBAB225;
             this.theIncludePlaceinModel.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludePlaceinModel", false);
             this.theIncludePlaceinModel.Location = new System.Drawing.Point(9, 44);
             this.theIncludePlaceinModel.Name = "theIncludePlaceinModel";
             this.theIncludePlaceinModel.Size = new System.Drawing.Size(202, 16);
             this.theIncludePlaceinModel.TabIndex = 2;
-            this.theIncludePlaceinModel.Text = theResourceManager.GetString("theIncludePlaceinModelText", theCultureInfo);
+            this.theIncludePlaceinModel.Text = resourceManager.GetString("theIncludePlaceinModelText", cultureInfo);
             this.theIncludePlaceinModel.CheckedChanged += new System.EventHandler(this.theIncludePlaceinModel_CheckedChanged);
         }
 
         private void HandletheIncludeStereotype()
         {
-            this.theIncludeStereotype.Anchor = theTopLeftRightAnchor;
+            this.theIncludeStereotype.Anchor = AAABBBAB225;
             this.theIncludeStereotype.Location = new System.Drawing.Point(9, 87);
             this.theIncludeStereotype.Name = "theIncludeStereotype";
             this.theIncludeStereotype.Size = new System.Drawing.Size(206, 16);
             this.theIncludeStereotype.TabIndex = 4;
-            this.theIncludeStereotype.Text = theResourceManager.GetString("theIncludeStereotypeText", theCultureInfo);
+            this.theIncludeStereotype.Text = resourceManager.GetString("theIncludeStereotypeText", cultureInfo);
             this.theIncludeStereotype.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeStereotype", false);
             this.theIncludeStereotype.CheckedChanged += new System.EventHandler(this.theIncludeStereotype_CheckedChanged);
         }
 
         private void HandletheIncludeTable()
         {
-            this.theIncludeTable.Anchor = theTopLeftRightAnchor;
+            this.theIncludeTable.Anchor = AAABBBAB225;
             this.theIncludeTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeTable", true);
             this.theIncludeTable.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeTable.Location = new System.Drawing.Point(24, 88);
             this.theIncludeTable.Name = "theIncludeTable";
             this.theIncludeTable.Size = new System.Drawing.Size(180, 20);
             this.theIncludeTable.TabIndex = 2;
-            this.theIncludeTable.Text = theResourceManager.GetString("theIncludeTableText", theCultureInfo);
+            this.theIncludeTable.Text = resourceManager.GetString("theIncludeTableText", cultureInfo);
             this.theIncludeTable.CheckedChanged += new System.EventHandler(this.theIncludeTable_CheckedChanged);
         }
 
         private void HandletheItemIDAsComment()
         {
-            this.theItemIDAsComment.Anchor = theTopLeftRightAnchor;
+            this.theItemIDAsComment.Anchor = AAABBBAB225;
             this.theItemIDAsComment.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheItemIDAsComment", false);
             this.theItemIDAsComment.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theItemIDAsComment.Location = new System.Drawing.Point(9, 134);
             this.theItemIDAsComment.Name = "theItemIDAsComment";
             this.theItemIDAsComment.Size = new System.Drawing.Size(206, 16);
             this.theItemIDAsComment.TabIndex = 6;
-            this.theItemIDAsComment.Text = theResourceManager.GetString("theItemIDAsCommentText", theCultureInfo);
+            this.theItemIDAsComment.Text = resourceManager.GetString("theItemIDAsCommentText", cultureInfo);
             this.theItemIDAsComment.CheckedChanged += new System.EventHandler(this.theItemIDAsComment_CheckedChanged);
         }
 
         private void HandletheMoveToEnd()
         {
-            this.theMoveToEnd.Anchor = theTopLeftRightAnchor;
+            this.theMoveToEnd.Anchor = AAABBBAB225;
             this.theMoveToEnd.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheMoveToEnd", true);
             this.theMoveToEnd.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theMoveToEnd.Location = new System.Drawing.Point(11, 272);
             this.theMoveToEnd.Name = "theMoveToEnd";
             this.theMoveToEnd.Size = new System.Drawing.Size(184, 16);
             this.theMoveToEnd.TabIndex = 0;
-            this.theMoveToEnd.Text = theResourceManager.GetString("theMoveToEndText", theCultureInfo);
+            this.theMoveToEnd.Text = resourceManager.GetString("theMoveToEndText", cultureInfo);
             this.theMoveToEnd.CheckedChanged += new System.EventHandler(this.theMoveToEnd_CheckedChanged);
         }
 
         private void HandletheNumbersInImage()
         {
-            this.theNumbersInImage.Anchor = theTopLeftRightAnchor;
+            this.theNumbersInImage.Anchor = AAABBBAB225;
             this.theNumbersInImage.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheNumbersInImage", false);
             this.theNumbersInImage.Location = new System.Drawing.Point(24, 184);
             this.theNumbersInImage.Name = "theNumbersInImage";
             this.theNumbersInImage.Size = new System.Drawing.Size(172, 16);
             this.theNumbersInImage.TabIndex = 6;
-            this.theNumbersInImage.Text = theResourceManager.GetString("theNumbersInImageText", theCultureInfo);
+            this.theNumbersInImage.Text = resourceManager.GetString("theNumbersInImageText", cultureInfo);
             this.theNumbersInImage.CheckedChanged += new System.EventHandler(this.theNumbersInImage_CheckedChanged);
         }
 
         private void HandlethePageBreak()
         {
-            this.thePageBreak.Anchor = theTopLeftRightAnchor;
+            this.thePageBreak.Anchor = AAABBBAB225;
             this.thePageBreak.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendthePageBreak", true);
             this.thePageBreak.CheckState = System.Windows.Forms.CheckState.Checked;
             this.thePageBreak.Location = new System.Drawing.Point(24, 136);
             this.thePageBreak.Name = "thePageBreak";
             this.thePageBreak.Size = new System.Drawing.Size(180, 17);
             this.thePageBreak.TabIndex = 4;
-            this.thePageBreak.Text = theResourceManager.GetString("thePageBreakText", theCultureInfo);
+            this.thePageBreak.Text = resourceManager.GetString("thePageBreakText", cultureInfo);
             this.thePageBreak.CheckedChanged += new System.EventHandler(this.thePageBreak_CheckedChanged);
         }
 
         private void HandlethePlaceDiagramHeaderInTable()
         {
-            this.thePlaceDiagramHeaderInTable.Anchor = theTopLeftRightAnchor;
+            this.thePlaceDiagramHeaderInTable.Anchor = AAABBBAB225;
             this.thePlaceDiagramHeaderInTable.Checked = false;
             // The setting default here is true.
             this.thePlaceDiagramHeaderInTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendthePlaceDiagramHeaderInTable", true);
@@ -614,39 +614,39 @@ namespace ZalveRo
             this.thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
             this.thePlaceDiagramHeaderInTable.Size = new System.Drawing.Size(202, 17);
             this.thePlaceDiagramHeaderInTable.TabIndex = 10;
-            this.thePlaceDiagramHeaderInTable.Text = theResourceManager.GetString("thePlaceDiagramHeaderInTableText", theCultureInfo);
+            this.thePlaceDiagramHeaderInTable.Text = resourceManager.GetString("thePlaceDiagramHeaderInTableText", cultureInfo);
             this.thePlaceDiagramHeaderInTable.CheckedChanged += new System.EventHandler(this.thePlaceDiagramHeaderInTable_CheckedChanged);
         }
 
         private void HandletheShading()
         {
-            this.theShading.Anchor = theTopLeftRightAnchor;
+            this.theShading.Anchor = AAABBBAB225;
             this.theShading.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheShading", false);
             this.theShading.Location = new System.Drawing.Point(9, 155);
             this.theShading.Name = "theShading";
             this.theShading.Size = new System.Drawing.Size(202, 17);
             this.theShading.TabIndex = 7;
-            this.theShading.Text = theResourceManager.GetString("theShadingText", theCultureInfo);
+            this.theShading.Text = resourceManager.GetString("theShadingText", cultureInfo);
             this.theShading.CheckedChanged += new System.EventHandler(this.theShading_CheckedChanged);
         }
 
         private void HandleInsertAtPointUsingComboBox()
         {
-            this.InsertAtPointUsingComboBox.Anchor = theTopLeftRightAnchor;
+            this.InsertAtPointUsingComboBox.Anchor = AAABBBAB225;
             // The font is fixed, not inherited from the parent. A byte value of 0 for the
             // character set selects the ANSI character set.
             this.InsertAtPointUsingComboBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             // The item order matters. SendTangoWordInstruction passes the selected index, not the
             // text, so reordering these resource keys changes the meaning of each index sent.
             this.InsertAtPointUsingComboBox.Items.AddRange(new object[] {
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText001", theCultureInfo),  
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText002", theCultureInfo),  
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText003", theCultureInfo),  
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText004", theCultureInfo),  
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText005", theCultureInfo),  
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText006", theCultureInfo),  
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText007", theCultureInfo),  
-				theResourceManager.GetString("InsertAtPointUsingComboBoxItemText008", theCultureInfo)});
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText001", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText002", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText003", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText004", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText005", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText006", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText007", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText008", cultureInfo)});
             this.InsertAtPointUsingComboBox.Location = new System.Drawing.Point(8, 72);
             // Eight matches the number of items, so the whole list shows without scrolling.
             this.InsertAtPointUsingComboBox.MaxDropDownItems = 8;
@@ -667,7 +667,7 @@ namespace ZalveRo
             this.theSendToExistingTableGroupBox.TabStop = false;
             // The box starts collapsed. Its height is set to 96 above and then cut to 16 below,
             // and it uses the hover caption text until the mouse rests on it.
-            this.theSendToExistingTableGroupBox.Text = theResourceManager.GetString("theSendToExistingTableGroupBoxTextHover", theCultureInfo);
+            this.theSendToExistingTableGroupBox.Text = resourceManager.GetString("theSendToExistingTableGroupBoxTextHover", cultureInfo);
             this.theSendToExistingTableGroupBox.HoverTopColor = System.Drawing.Color.Gainsboro;
             this.theSendToExistingTableGroupBox.HoverBottomColor = System.Drawing.Color.Ivory;
             // These are properties of ExpandingGroupBox. Their effect is defined by that class.
@@ -685,7 +685,7 @@ namespace ZalveRo
             // Hovering expands the box to its full 96-pixel height, which reveals the fill button
             // and combo box, and swaps in the normal caption.
             this.theSendToExistingTableGroupBox.Height = 96;
-            this.theSendToExistingTableGroupBox.Text = theResourceManager.GetString("theSendToExistingTableGroupBoxText", theCultureInfo);
+            this.theSendToExistingTableGroupBox.Text = resourceManager.GetString("theSendToExistingTableGroupBoxText", cultureInfo);
         }
 
         private void HandlethetheWordTabControl()
@@ -718,7 +718,7 @@ namespace ZalveRo
             this.theDiagramToWordTabPage.Name = "theDiagramToWordTabPage";
             this.theDiagramToWordTabPage.Size = new System.Drawing.Size(224, 315);
             this.theDiagramToWordTabPage.TabIndex = 0;
-            this.theDiagramToWordTabPage.Text = theResourceManager.GetString("theDiagramToWordTabPageText", theCultureInfo);
+            this.theDiagramToWordTabPage.Text = resourceManager.GetString("theDiagramToWordTabPageText", cultureInfo);
 
             this.theDiagramToWordTabPage.Controls.Add(this.theIncludeLinks);
             this.theDiagramToWordTabPage.Controls.Add(this.theNumbersInImage);
@@ -736,7 +736,7 @@ namespace ZalveRo
             this.theSettingsTabPage.Name = "theSettingsTabPage";
             this.theSettingsTabPage.Size = new System.Drawing.Size(224, 315);
             this.theSettingsTabPage.TabIndex = 2;
-            this.theSettingsTabPage.Text = theResourceManager.GetString("theSettingsTabPageText", theCultureInfo);
+            this.theSettingsTabPage.Text = resourceManager.GetString("theSettingsTabPageText", cultureInfo);
             // Only the selected first page starts visible.
             this.theSettingsTabPage.Visible = false;
 

@@ -15,7 +15,7 @@ namespace ZalveRo {
 	/// the ItemTypeID, so casting ImageIndex to ItemType is how the item type of a node is
 	/// recovered throughout.
 	/// </summary>
-	public class Tree : UniverseControl {
+	public class Tree : ConsumerUserControl {
 		/// <summary>Set while a node is being relocated, so AfterSelect is ignored.</summary>
 		private bool theRelocationInProgress;
 
@@ -259,14 +259,14 @@ namespace ZalveRo {
 
 		public Tree(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
 			theZalveRoVersionType = inZalveRoVersionType;
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theTestLogStreamWriter = inTestLogStreamWriter;
 
-			theStereotypeDelimeterCharacterLeft = theResourceManager.GetString("StereotypeDelimeterCharacterLeft", theCultureInfo);
-			theStereotypeDelimeterCharacterRight = theResourceManager.GetString("StereotypeDelimeterCharacterRight", theCultureInfo);
-			theNewDiagramCaption = theResourceManager.GetString("NewDiagram", theCultureInfo);
-			theIncludeNewDiagramCaption = theResourceManager.GetString("IncludeNewDiagram", theCultureInfo);
+			theStereotypeDelimeterCharacterLeft = resourceManager.GetString("StereotypeDelimeterCharacterLeft", cultureInfo);
+			theStereotypeDelimeterCharacterRight = resourceManager.GetString("StereotypeDelimeterCharacterRight", cultureInfo);
+			theNewDiagramCaption = resourceManager.GetString("NewDiagram", cultureInfo);
+			theIncludeNewDiagramCaption = resourceManager.GetString("IncludeNewDiagram", cultureInfo);
 
 			InitializeComponent();
 			SuspendLayout();
@@ -317,7 +317,7 @@ namespace ZalveRo {
 
 			// theDisplayContextMenuToolStripMenuItem
 			theDisplayContextMenuToolStripMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayContextMenu", theCultureInfo);
+			theDisplayContextMenuToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayContextMenu", cultureInfo);
 			theDisplayContextMenuToolStripMenuItem.Visible = false;
 			theDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(theDisplayContextMenuToolStripMenuItem_Click);
 
@@ -325,18 +325,18 @@ namespace ZalveRo {
 
 			// thePlaceOnDiagramToolStripMenuItem
 			thePlaceOnDiagramToolStripMenuItem.ShortcutKeys = Keys.F2;
-			thePlaceOnDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayPlace", theCultureInfo);
+			thePlaceOnDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPlace", cultureInfo);
 			thePlaceOnDiagramToolStripMenuItem.Click += new System.EventHandler(thePlaceOnDiagramToolStripMenuItem_Click);
 
 			// theRenameToolStripMenuItem
-			theRenameToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRename", theCultureInfo);
+			theRenameToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRename", cultureInfo);
 			theRenameToolStripMenuItem.Click += new System.EventHandler(theRenameToolStripMenuItem_Click);
 
 			SetPropertiesOfNewToolStripMenuItems();
 
 			// theRecycleToolStripMenuItem
 			theRecycleToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Delete;
-			theRecycleToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRecycle", theCultureInfo);
+			theRecycleToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRecycle", cultureInfo);
 			theRecycleToolStripMenuItem.Click += new System.EventHandler(theRecycleToolStripMenuItem_Click);
 			theRecycleToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
 			theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -345,89 +345,89 @@ namespace ZalveRo {
 
 			// theMarkSpotToolStripMenuItem
 			theMarkSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F11;
-			theMarkSpotToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayMarkSpot", theCultureInfo);
+			theMarkSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMarkSpot", cultureInfo);
 			theMarkSpotToolStripMenuItem.Click += new System.EventHandler(theMarkSpotToolStripMenuItem_Click);
 
 			theGotoSpotToolStripMenuItem.Enabled = false;
 			theGotoSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F12;
-			theGotoSpotToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayGotoSpot", theCultureInfo);
+			theGotoSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayGotoSpot", cultureInfo);
 			theGotoSpotToolStripMenuItem.Click += new System.EventHandler(theGotoSpotToolStripMenuItem_Click);
 
 			SetPropertiesOfLocateWithinToolStripMenuItems();
 
 			// theMakeArrowToolStripMenuItem
 			theMakeArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMakeArrowToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayMakeArrow", theCultureInfo);
+			theMakeArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMakeArrow", cultureInfo);
 			theMakeArrowToolStripMenuItem.Click += new System.EventHandler(theMakeArrowToolStripMenuItem_Click);
 
 			theFireArrowToolStripMenuItem.Enabled = false;
 			theFireArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F;
-			theFireArrowToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayFireArrow", theCultureInfo);
+			theFireArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFireArrow", cultureInfo);
 			theFireArrowToolStripMenuItem.Click += new System.EventHandler(theFireArrowToolStripMenuItem_Click);
 
 			theShowArrowToolStripMenuItem.Enabled = false;
 			theShowArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.W;
-			theShowArrowToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayShowArrow", theCultureInfo);
+			theShowArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowArrow", cultureInfo);
 			theShowArrowToolStripMenuItem.Click += new System.EventHandler(theSelectArrowToolStripMenuItem_Click);
 
 			theSetTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.T;
-			theSetTargetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySetTarget", theCultureInfo);
+			theSetTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySetTarget", cultureInfo);
 			theSetTargetToolStripMenuItem.Click += new System.EventHandler(theSetTargetToolStripMenuItem_Click);
 
 			theRelocateToTargetToolStripMenuItem.Enabled = false;
 			theRelocateToTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.R;
-			theRelocateToTargetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRelocateToTarget", theCultureInfo);
+			theRelocateToTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRelocateToTarget", cultureInfo);
 			theRelocateToTargetToolStripMenuItem.Click += new System.EventHandler(theRelocateToSameToolStripMenuItem_Click);
 
 			theShowTargetToolStripMenuItem.Enabled = false;
 			theShowTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.G;
-			theShowTargetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayShowTarget", theCultureInfo);
+			theShowTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowTarget", cultureInfo);
 			theShowTargetToolStripMenuItem.Click += new System.EventHandler(theSelectTargetToolStripMenuItem_Click);
 
-			theLoadEverythingToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLoadEveryThing", theCultureInfo);
+			theLoadEverythingToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadEveryThing", cultureInfo);
 			theLoadEverythingToolStripMenuItem.Click += new System.EventHandler(theLoadEverythingToolStripMenuItem_Click);
 
-			theLoadAsYouGoToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLoadAsYouGo", theCultureInfo);
+			theLoadAsYouGoToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadAsYouGo", cultureInfo);
 			theLoadAsYouGoToolStripMenuItem.Click += new System.EventHandler(theLoadAsYouGoToolStripMenuItem_Click);
 
 			theRefreshToolStripMenuItem.ShortcutKeys = Keys.F5;
-			theRefreshToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRefreshTree", theCultureInfo);
+			theRefreshToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRefreshTree", cultureInfo);
 			theRefreshToolStripMenuItem.Click += new System.EventHandler(theRefreshToolStripMenuItem_Click);
 
-			theCollapseToHereToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayCollapseTo", theCultureInfo);
+			theCollapseToHereToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollapseTo", cultureInfo);
 			theCollapseToHereToolStripMenuItem.Click += new System.EventHandler(theCollapseToHereToolStripMenuItem_Click);
 
-			theExpandFromToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayExpandFrom", theCultureInfo);
+			theExpandFromToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayExpandFrom", cultureInfo);
 			theExpandFromToolStripMenuItem.Click += new System.EventHandler(theExpandFromToolStripMenuItem_Click);
 
-			theFillFlipperToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayFillFlipper", theCultureInfo);
+			theFillFlipperToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFillFlipper", cultureInfo);
 			theFillFlipperToolStripMenuItem.Click += new System.EventHandler(theFillFlipperToolStripMenuItem_Click);
 
 			// theAmazonThisToolStripMenuItem
-			theAmazonThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionAmazonThis", theCultureInfo);
+			theAmazonThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionAmazonThis", cultureInfo);
 			theAmazonThisToolStripMenuItem.Click += new System.EventHandler(theAmazonThisToolStripMenuItem_Click);
 			theAmazonThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.A;
 
 			// theEbayThisToolStripMenuItem
-			theEbayThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionEbayThis", theCultureInfo);
+			theEbayThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionEbayThis", cultureInfo);
 			theEbayThisToolStripMenuItem.Click += new System.EventHandler(theEbayThisToolStripMenuItem_Click);
 			theEbayThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.E;
 
 			// theGoogleThisToolStripMenuItem
-			theGoogleThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionGoogleThis", theCultureInfo);
+			theGoogleThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionGoogleThis", cultureInfo);
 			theGoogleThisToolStripMenuItem.Click += new System.EventHandler(theGoogleThisToolStripMenuItem_Click);
 			theGoogleThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.G;
 
-			theMSNThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMSNThis", theCultureInfo);
+			theMSNThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMSNThis", cultureInfo);
 			theMSNThisToolStripMenuItem.Click += new System.EventHandler(theMSNThisToolStripMenuItem_Click);
 			theMSNThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.M;
 
-			theYahooThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionYahooThis", theCultureInfo);
+			theYahooThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionYahooThis", cultureInfo);
 			theYahooThisToolStripMenuItem.Click += new System.EventHandler(theYahooThisToolStripMenuItem_Click);
 			theYahooThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.Y;
 
 			theBPMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theBusinessProcessDiagramToolStripMenuItem });
-			theBPMLDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionBPMLDiagrams", theCultureInfo);
+			theBPMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBPMLDiagrams", cultureInfo);
 
 			// BPML diagrams show only in the DocDeployment and LearnDeployment editions; UML
 			// diagrams only in LearnDeployment.
@@ -440,23 +440,23 @@ namespace ZalveRo {
 			}
 
 			// theBusinessProcessDiagramToolStripMenuItem
-			theBusinessProcessDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", theCultureInfo);
+			theBusinessProcessDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", cultureInfo);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
 			theBusinessProcessDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
-			theBusinessDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionBusinessDiagrams", theCultureInfo);
+			theBusinessDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessDiagrams", cultureInfo);
 			theBusinessDiagramsToolStripMenuItem.Enabled = false;
 			theBusinessDiagramsToolStripMenuItem.Visible = false;
 
 			// theLearningDiagramsToolStripMenuItem
-			theLearningDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionLearningDiagrams", theCultureInfo);
+			theLearningDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLearningDiagrams", cultureInfo);
 			theLearningDiagramsToolStripMenuItem.Enabled = false;
 			theLearningDiagramsToolStripMenuItem.Visible = false;
 
 			// theUMLDiagramsToolStripMenuItem
-			theUMLDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionUMLDiagrams", theCultureInfo);
+			theUMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionUMLDiagrams", cultureInfo);
 			theUMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewActivityDiagramToolStripMenuItem,
 																							theNewClassDiagramToolStripMenuItem,
 																							theNewCollaborationDiagramToolStripMenuItem,
@@ -475,18 +475,18 @@ namespace ZalveRo {
 			// theZalveRoDiagramToolStripMenuItem
 			theZalveRoDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramDefaultToolStripMenuItem,
 																							theMindMapDiagramToolStripMenuItem});
-			theZalveRoDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionZalveRoDiagram", theCultureInfo);
+			theZalveRoDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDiagram", cultureInfo);
 			theZalveRoDiagramToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			theZalveRoDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theZalveRoDiagramDefaultToolStripMenuItem
-			theZalveRoDiagramDefaultToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", theCultureInfo);
+			theZalveRoDiagramDefaultToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", cultureInfo);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
 			theZalveRoDiagramDefaultToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
-			theMindMapDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMindMapDiagram", theCultureInfo);
+			theMindMapDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMindMapDiagram", cultureInfo);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
 			theMindMapDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -497,10 +497,10 @@ namespace ZalveRo {
 			Size = new System.Drawing.Size(304, 360);
 			ResumeLayout(false);
 
-			theRecyclingBinCaption = theResourceManager.GetString("RecyclingBinCaption", theCultureInfo);
-			theTreeContainsCaption = theResourceManager.GetString("TreeContainsCaption", theCultureInfo);
-			_LoadingCaption = theResourceManager.GetString("LoadingCaption", theCultureInfo);
-			theChildNameBuilder = new ChildNodeNameBuilder(theResourceManager, theCultureInfo);
+			theRecyclingBinCaption = resourceManager.GetString("RecyclingBinCaption", cultureInfo);
+			theTreeContainsCaption = resourceManager.GetString("TreeContainsCaption", cultureInfo);
+			_LoadingCaption = resourceManager.GetString("LoadingCaption", cultureInfo);
+			theChildNameBuilder = new ChildNodeNameBuilder(resourceManager, cultureInfo);
 			theTreeView.ImageList = theUniversalTreeNodeImageList;
 		}
 
@@ -559,39 +559,39 @@ namespace ZalveRo {
 																								theOpenPainterToolStripMenuItem,
 																								theOpenWizardToolStripMenuItem});
 			}
-			theOpenToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayOpen", theCultureInfo);
+			theOpenToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOpen", cultureInfo);
 
 			// theOpenListerToolStripMenuItem
 			theOpenListerToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLister", theCultureInfo);
+			theOpenListerToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLister", cultureInfo);
 			theOpenListerToolStripMenuItem.Click += new System.EventHandler(theOpenListerToolStripMenuItem_Click);
 			theOpenListerToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenLoaderToolStripMenuItem
 			theOpenLoaderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-			theOpenLoaderToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLoader", theCultureInfo);
+			theOpenLoaderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoader", cultureInfo);
 			theOpenLoaderToolStripMenuItem.Click += new System.EventHandler(theOpenLoaderToolStripMenuItem_Click);
 			theOpenLoaderToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 			theOpenLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSheetToolStripMenuItem
 			theOpenSheetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenSheetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySheet", theCultureInfo);
+			theOpenSheetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySheet", cultureInfo);
 			theOpenSheetToolStripMenuItem.Click += new System.EventHandler(theOpenSheetToolStripMenuItem_Click);
 			theOpenSheetToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenSheetToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSenderToolStripMenuItem
 			theOpenSenderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySender", theCultureInfo);
+			theOpenSenderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySender", cultureInfo);
 			theOpenSenderToolStripMenuItem.Click += new System.EventHandler(theOpenSenderToolStripMenuItem_Click);
 			theOpenSenderToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenPainterToolStripMenuItem
 			theOpenPainterToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayPainter", theCultureInfo);
+			theOpenPainterToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPainter", cultureInfo);
 			theOpenPainterToolStripMenuItem.Click += new System.EventHandler(theOpenPainterToolStripMenuItem_Click);
 			theOpenPainterToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -602,7 +602,7 @@ namespace ZalveRo {
 		}
 
 		private void SetPropertiesOfNewToolStripMenuItems() {
-			theNewToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayNew", theCultureInfo);
+			theNewToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayNew", cultureInfo);
 			theNewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewDiagramToolStripMenuItem,
 																							theSeparator05,
 																							theNewAttributeToolStripMenuItem,
@@ -610,7 +610,7 @@ namespace ZalveRo {
 																							theSeparator06,
 																							theNewModelToolStripMenuItem});
 
-			theNewDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayDiagram", theCultureInfo);
+			theNewDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDiagram", cultureInfo);
 			theNewDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramToolStripMenuItem,
 																							theSeparator14,
 																							theBPMLDiagramsToolStripMenuItem,
@@ -618,54 +618,54 @@ namespace ZalveRo {
 																							theLearningDiagramsToolStripMenuItem,
 																							theUMLDiagramsToolStripMenuItem});
 
-			theNewActivityDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", theCultureInfo);
+			theNewActivityDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", cultureInfo);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
 			theNewActivityDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewClassDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayClassDiagram", theCultureInfo);
+			theNewClassDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayClassDiagram", cultureInfo);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
 			theNewClassDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewCollaborationDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", theCultureInfo);
+			theNewCollaborationDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", cultureInfo);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
 			theNewCollaborationDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewDeploymentDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", theCultureInfo);
+			theNewDeploymentDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", cultureInfo);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
 			theNewDeploymentDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewSequenceDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", theCultureInfo);
+			theNewSequenceDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", cultureInfo);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
 			theNewSequenceDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewStatechartDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", theCultureInfo);
+			theNewStatechartDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", cultureInfo);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
 			theNewStatechartDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewUseCaseDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", theCultureInfo);
+			theNewUseCaseDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", cultureInfo);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
 			theNewUseCaseDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
-			theNewAttributeToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayAttribute", theCultureInfo);
+			theNewAttributeToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayAttribute", cultureInfo);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
 			theNewAttributeToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Attribute);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
-			theNewOperationToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayOperation", theCultureInfo);
+			theNewOperationToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOperation", cultureInfo);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
 			theNewOperationToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Operation);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewModelToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayModel", theCultureInfo);
+			theNewModelToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayModel", cultureInfo);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
 			theNewModelToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Model);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -684,7 +684,7 @@ namespace ZalveRo {
 																							theMoveTo09ToolStripMenuItem,
 																							theMoveTo10ToolStripMenuItem});
 			theMoveToToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMoveToToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMoveTo", theCultureInfo);
+			theMoveToToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMoveTo", cultureInfo);
 
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo01ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D1, theMoveTo01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo02ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D2, theMoveTo02ToolStripMenuItem_Click);
@@ -721,7 +721,7 @@ namespace ZalveRo {
 																							theLocateWithin19ToolStripMenuItem,
 																							theLocateWithin20ToolStripMenuItem});
 			theLocateWithinToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.L;
-			theLocateWithinToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionLocateWithin", theCultureInfo);
+			theLocateWithinToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLocateWithin", cultureInfo);
 
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin01ToolStripMenuItem, Keys.Alt | Keys.D1, theLocateWithin01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin02ToolStripMenuItem, Keys.Alt | Keys.D2, theLocateWithin02ToolStripMenuItem_Click);
@@ -990,7 +990,7 @@ namespace ZalveRo {
 		public string FindParentNodeName() {
 			string ParentNodeName = "";
 			if (theTreeView.SelectedNode.Tag.GetHashCode() == 0) {
-				ParentNodeName = theResourceManager.GetString("PleaseEnterCaption", theCultureInfo);
+				ParentNodeName = resourceManager.GetString("PleaseEnterCaption", cultureInfo);
 			} else {
 				ParentNodeName = theTreeView.SelectedNode.Parent.Text.Trim();
 			}
@@ -1047,7 +1047,7 @@ namespace ZalveRo {
 			foreach (vItemTypeDataSet.vItemTypeRow currentItemTypeRow in theUniverseTable.theItemTypeTable) {
 				if ((ushort)currentItemTypeRow.ItemTypeID == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
-					targetItemBrowserRecord.LoadedCaption = theResourceManager.GetString("ShouldBeLoadedCaption", theCultureInfo);
+					targetItemBrowserRecord.LoadedCaption = resourceManager.GetString("ShouldBeLoadedCaption", cultureInfo);
 					targetItemBrowserRecord.ItemClassID = currentItemTypeRow.ItemClassID;
 					targetItemBrowserRecord.Container = currentItemTypeRow.Container;
 					classifierFound = true;
@@ -1135,7 +1135,7 @@ namespace ZalveRo {
 					// Still not selected after a full load means the item is not in the table, so
 					// the user is told.
 					if (theTreeView.SelectedNode.Tag.GetHashCode() != inItemID) {
-						System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("ItemWithIDOfCaption", theCultureInfo) + ": " + inItemID.ToString().Trim() + " " + theResourceManager.GetString("DoesNotExistInTreeCaption", theCultureInfo) + ".");
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("ItemWithIDOfCaption", cultureInfo) + ": " + inItemID.ToString().Trim() + " " + resourceManager.GetString("DoesNotExistInTreeCaption", cultureInfo) + ".");
 					}
 				}
 			}
@@ -1394,12 +1394,12 @@ namespace ZalveRo {
 						OfferNewDiagram((ShapeKind)e.Node.ImageIndex, e.Label.Trim());
 					} else {
 						e.CancelEdit = true;
-						System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("InvalidTreeNodeLabelCaption", theCultureInfo) + ".\n" + theResourceManager.GetString("InvalidCharactersAreCaption", theCultureInfo) + ": '@','.', ',', '!'", theResourceManager.GetString("TreeNodeLabelEditCaption", theCultureInfo));
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("InvalidCharactersAreCaption", cultureInfo) + ": '@','.', ',', '!'", resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
 						e.Node.BeginEdit();
 					}
 				} else {
 					e.CancelEdit = true;
-					System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("InvalidTreeNodeLabelCaption", theCultureInfo) + ".\n" + theResourceManager.GetString("TheLabelCannotBeBlankCaption", theCultureInfo), theResourceManager.GetString("TreeNodeLabelEditCaption", theCultureInfo));
+					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("TheLabelCannotBeBlankCaption", cultureInfo), resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
 					e.Node.BeginEdit();
 				}
 			}
@@ -1463,8 +1463,8 @@ namespace ZalveRo {
 			if ((inNewParentTreeNode != null) && (inTreeNodeToRelocate.Parent != inNewParentTreeNode)) {
 				TreeNode OriginalParentTreeNode = inTreeNodeToRelocate.Parent;
 				if (inTreeNodeToRelocate.Parent == null) {
-					System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("CannotMovePastLastCaption", theCultureInfo),
-						theResourceManager.GetString("SorryCaption", theCultureInfo));
+					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("CannotMovePastLastCaption", cultureInfo),
+						resourceManager.GetString("SorryCaption", cultureInfo));
 					return;
 				}
 
@@ -1498,7 +1498,7 @@ namespace ZalveRo {
 					RelocateTreeNodeToNewParent(OriginalParentTreeNode, inNewParentTreeNode, inTreeNodeToRelocate);
 				} else {
 					System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.Trim() + "] "
-						+ theResourceManager.GetString("CannotAcceptCaption", theCultureInfo) + " ["
+						+ resourceManager.GetString("CannotAcceptCaption", cultureInfo) + " ["
 						+ inTreeNodeToRelocate.Text.Trim() + "]");
 				}
 			}
@@ -1537,12 +1537,12 @@ namespace ZalveRo {
 		private void RelocateTreeNodeToNewParent(TreeNode OriginalParentTreeNode, TreeNode inNewParentTreeNode, TreeNode inTreeNodeToRelocate) {
 
 			if (inTreeNodeToRelocate == inNewParentTreeNode) {
-				System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("AttemptToLocateWithinSelf", theCultureInfo) + ": " + inTreeNodeToRelocate.Text.Trim(), theResourceManager.GetString("ItemRelocationNotPossible", theCultureInfo));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateWithinSelf", cultureInfo) + ": " + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
 				return;
 			}
 
 			if (FindIfWithinChild(inNewParentTreeNode, inTreeNodeToRelocate)) {
-				System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("AttemptToLocateParentItemWithinChild", theCultureInfo) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), theResourceManager.GetString("ItemRelocationNotPossible", theCultureInfo));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateParentItemWithinChild", cultureInfo) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
 				return;
 			}
 
@@ -1662,7 +1662,7 @@ namespace ZalveRo {
 							FixupTreeNode(theTreeView.SelectedNode, LocalUniverseTableOneItemRow.StereotypeName, LocalUniverseTableOneItemRow.Name, SelectedItemID, LocalUniverseTableOneItemRow.ItemTypeID);
 						}
 					} else {
-						System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("UnableToUpdateNodeInTreeCaption", theCultureInfo));
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("UnableToUpdateNodeInTreeCaption", cultureInfo));
 					}
 					foundit = true;
 				}
