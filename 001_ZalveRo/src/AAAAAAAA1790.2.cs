@@ -8,9 +8,6 @@ namespace ZalveRo
         /// This is the only flag here that starts true.
         /// </summary>
         protected bool BBBBBBBA1792 = true;
-        protected int BBBBBBAB1793 = 0;
-        protected int BBBBBBAA1794 = 0;
-        protected int BBBBBABB1795 = 0;
         protected bool BBBBBABA1796 = false;
 		/// <summary>
 		/// Without an initializer this still starts at zero, like the explicitly set counters.

@@ -51,7 +51,7 @@ namespace ZalveRo
 		bool AppearsLoaded = false;
 		bool LinkToLoaded = false;
 
-		ItemSheetPainter thePainter;
+		ColourSetter thePainter;
 		ListerTree theAppearsListerTree;
 		ListerTree theLinkToListerTree;
 		ListerTree theImageUsedListerTree;
@@ -381,7 +381,7 @@ namespace ZalveRo
 			this.theItemPanel = new System.Windows.Forms.StatusBarPanel();
 			this.theCreateAndChangeDates = new System.Windows.Forms.StatusBarPanel();
 			this.theIDPanel = new System.Windows.Forms.StatusBarPanel();
-			this.thePainter = new ItemSheetPainter(resourceManager, cultureInfo, GraphicLocation);
+			this.thePainter = new ColourSetter(resourceManager, cultureInfo, GraphicLocation);
 			this.theTabControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theItemPanel)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.theCreateAndChangeDates)).BeginInit();
@@ -1576,7 +1576,7 @@ namespace ZalveRo
 					// nothing.
 					switch (inCommandType)
 					{
-						case CommandType.FillTypeSingleColour: // FillTypeFieldChange|flat
+						case CommandType.ColourSetterSingleColour: // FillTypeFieldChange|flat
 							if (inX == 1)
 							{
 								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
@@ -1593,7 +1593,7 @@ namespace ZalveRo
 							} // if
 							break;
 
-						case CommandType.FillTypeGradient: // FillTypeFieldChange|gradient
+						case CommandType.ColourSetterDualColours: // FillTypeFieldChange|gradient
 							if (inX == 1)
 							{
 								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
@@ -1610,7 +1610,7 @@ namespace ZalveRo
 							} // if
 							break;
 
-						case CommandType.FillTypeTexture: // FillTypeFieldChange|texture
+						case CommandType.ColourSetterImageAsTexture: // FillTypeFieldChange|texture
 							if (inX == 1)
 							{
 								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
@@ -1629,7 +1629,7 @@ namespace ZalveRo
 
 						// A single colour change also sets that colour's fill type to single
 						// colour, through SetColour.
-						case CommandType.SingleColourChanged: // single colour button
+						case CommandType.ColourSetterSingleColourChoice: // single colour button
 							if (inX == 1)
 							{
 								// inString carries a packed ARGB Int32 as decimal text. For
@@ -1650,7 +1650,7 @@ namespace ZalveRo
 
 						// The start colour goes to the same fields as the single colour, with the
 						// fill type set to gradient.
-						case CommandType.GradientFromColourChanged: // gradient FromButton
+						case CommandType.ColourSetterFromColour: // gradient FromButton
 							if (inX == 1)
 							{
 								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
@@ -1668,7 +1668,7 @@ namespace ZalveRo
 							break;
 						
 						// inTo set to true sends the channels to the gradient end fields instead.
-						case CommandType.GradientToColourChanged: // gradient ToButton
+						case CommandType.ColourSetterToColour: // gradient ToButton
 							if (inX == 1)
 							{
 								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
@@ -1685,7 +1685,7 @@ namespace ZalveRo
 							} // if
 							break;
 
-						case CommandType.GradientAngleChanged: // LineColourGradientAngle
+						case CommandType.ColourSetterAngle: // LineColourGradientAngle
 							if (inX == 1)
 							{
 								// The cast keeps only the low 16 bits, e.g. 70000 becomes 4464.
@@ -1704,7 +1704,7 @@ namespace ZalveRo
 								
 							break;
 
-						case CommandType.TextureZoomFactorChanged: // LineTextureFillZoomFactorTextBox
+						case CommandType.ColourSetterTextureZoom: // LineTextureFillZoomFactorTextBox
 							// Values outside 0 to 255 are dropped without a write, since
 							// Convert.ToByte would throw for them.
 							if (((System.Convert.ToInt32(inString) >= 0) && (System.Convert.ToInt32(inString)) <= 255))
@@ -1727,7 +1727,7 @@ namespace ZalveRo
 							
 							break;
 
-						case CommandType.TextureWrapTypeChanged: // LineTextureFillWrapTextBox
+						case CommandType.ColourSetterWrapType: // LineTextureFillWrapTextBox
 							if (inX == 1)
 							{
 								// inString must hold a value from 0 to 255 here; Convert.ToByte
@@ -1747,7 +1747,7 @@ namespace ZalveRo
 
 							break;
 
-						case CommandType.TextureImageIDChanged: // LineTextureFillImageIDTextBox
+						case CommandType.ColourSetterSelectImage: // LineTextureFillImageIDTextBox
 							if (inX == 1)
 							{
 								// inString must parse as an Int32.

@@ -1011,42 +1011,42 @@ namespace ZalveRo
 		{
 			// The state goes out as "True" or "False", the same form PerformCommand compares
 			// against.
-			OnIndicateAction(this, CommandType.WebSendtheIncludeHyperlinksWithinDocumentation, 0, 0, 0, 0, 0, 0, this.theIncludeHyperlinksWithinDocumentation.Checked.ToString(), new System.EventArgs()); 
+			OnIndicateAction(this, CommandType.IncludeHyperlinksWithinDocumentationString, 0, 0, 0, 0, 0, 0, this.theIncludeHyperlinksWithinDocumentation.Checked.ToString(), new System.EventArgs()); 
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeToolbar_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeToolbar, 0, 0, 0, 0, 0, 0, this.theIncludeToolbar.Checked.ToString(), new System.EventArgs()); 		
+			OnIndicateAction(this, CommandType.IncludeToolbarString, 0, 0, 0, 0, 0, 0, this.theIncludeToolbar.Checked.ToString(), new System.EventArgs()); 		
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeOnlyItemsWithDocumentationInTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeOnlyItemsWithDocumentationInTables, 0, 0, 0, 0, 0, 0, this.theIncludeOnlyItemsWithDocumentationInTables.Checked.ToString(), new System.EventArgs());		
+			OnIndicateAction(this, CommandType.IncludeOnlyItemsWithDocumentationInTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeOnlyItemsWithDocumentationInTables.Checked.ToString(), new System.EventArgs());		
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theTablesWithColumns_CheckChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheTablesWithColumns, 0, 0, 0, 0, 0, 0, this.theTablesWithColumns.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.TablesWithColumnsString, 0, 0, 0, 0, 0, 0, this.theTablesWithColumns.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeAppearsWithinTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeAppearsWithinTables, 0, 0, 0, 0, 0, 0, this.theIncludeAppearsWithinTables.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.IncludeAppearsWithinTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeAppearsWithinTables.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeLinksFromAnToTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeLinksFromAnToTables, 0, 0, 0, 0, 0, 0, this.theIncludeLinksFromAnToTables.Checked.ToString(), new System.EventArgs());				
+			OnIndicateAction(this, CommandType.IncludeLinksFromAnToTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeLinksFromAnToTables.Checked.ToString(), new System.EventArgs());				
 		}
 		/// <summary>
 		/// react to checks automatically
@@ -1055,21 +1055,21 @@ namespace ZalveRo
 		{
 			// This also fires while the panel is built, when the stored setting is applied after
 			// the handler is attached.
-			OnIndicateAction(this, CommandType.WebSendtheMakeSnapShot, 0, 0, 0, 0, 0, 0, this.theMakeSnapShot.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.MakeSnapShotString, 0, 0, 0, 0, 0, 0, this.theMakeSnapShot.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theOpenShapeSnapShot_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheOpenShapeSnapShot, 0, 0, 0, 0, 0, 0, this.theOpenShapeSnapShot.Checked.ToString(), new System.EventArgs());				
+			OnIndicateAction(this, CommandType.OpenShapeSnapShotString, 0, 0, 0, 0, 0, 0, this.theOpenShapeSnapShot.Checked.ToString(), new System.EventArgs());				
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theOpenWebSite_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheOpenWebSite, 0, 0, 0, 0, 0, 0, this.theOpenWebSite.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.OpenWebString, 0, 0, 0, 0, 0, 0, this.theOpenWebSite.Checked.ToString(), new System.EventArgs());			
 		}
 		#endregion
 
