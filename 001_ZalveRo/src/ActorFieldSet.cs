@@ -8,7 +8,7 @@ using System.Globalization;
 
 namespace ZalveRo
 {
-	public sealed class ActorFieldSet : BaseFieldSet 
+	public sealed class ActorFieldSet : AAABBABB1507 
 	{
 		private CheckBoxField   Field_Persistent;
 		private CheckBoxField   Field_ShowInherited;

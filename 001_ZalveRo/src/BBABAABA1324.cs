@@ -15,7 +15,7 @@ namespace ZalveRo
 		private SqlConnection connection ;
 		private int fillResult;
 		private BBAABABA1332 sendTableSetHandlers;
-		private AAABABAB3305 testReporter = new AAABABAB3305 ();
+		private TestResultWriter testReporter = new TestResultWriter ();
 		private string connectionString = "NOTSET";
 		private ControlRecord tableSet = new ControlRecord ();
 		private string configFileName = "";
@@ -1324,7 +1324,7 @@ namespace ZalveRo
 		public bool AABABBBB207(StreamWriter inStreamWriter)
 		{
 			bool result = true;
-			testReporter.AAABABAA3306 (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
+			testReporter.WriteTestResult (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
 			return (result);
 		}
 		public delegate bool BBAABABA1332(object sender, ControlRecord inSendTableInstruction, System.EventArgs e);

@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for FigureAndTableStyleFieldSet.
 	/// </summary>
-	public class FigureAndTableStyleFieldSet : Field_BaseUserControl
+	public class FigureAndTableStyleFieldSet : AAABBABB1507
 	{
         #region Private data fields
 

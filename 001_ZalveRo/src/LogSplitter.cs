@@ -15,7 +15,7 @@ namespace ZalveRo
 
 		protected StreamWriter				theTestLogStreamWriter;
 
-		TraceUtilities						utilities = new ZalveRo.TraceUtilities();
+		TestResultWriter						utilities = new TestResultWriter();
 
 		#region "it's me" section
 
@@ -69,7 +69,7 @@ namespace ZalveRo
 
 			// Writes a fixed label to the given writer, not to the writer passed into the
 			// constructor.
-			utilities.DebugPrintString(inStreamWriter, 0, 0, 0, "AppSplitter.TestMe", "");
+			utilities.WriteTestResult(inStreamWriter, 0, 0, 0, "AppSplitter.TestMe", "");
 
 			return theReturnValue;
 		}

@@ -13,7 +13,7 @@ namespace ZalveRo
     /// once, loads one row by ItemID, and writes each field back to its own column when that field
     /// reports a change.
     /// </summary>
-    public sealed class OperationFieldSet : FieldSet
+    public sealed class OperationFieldSet : AAABBABB1507
     {
         private LookupField Field_ConcurrencyID;
         private LookupField Field_ReturnTypeClassificationID;

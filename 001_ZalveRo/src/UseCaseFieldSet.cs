@@ -11,7 +11,7 @@ namespace ZalveRo {
 	///   A field set for an UseCase record
 	/// </summary>
 	///-------------------------------------------------------------------------------
-	public sealed class UseCaseFieldSet : FieldSetBase {
+	public sealed class UseCaseFieldSet : AAABBABB1507 {
 		private void InitializeComponent() {
 			this.Field_MainActorItemID = new ZalveRo.Field_Link();
 			this.Field_PreConditions = new ZalveRo.Field_Memo();
