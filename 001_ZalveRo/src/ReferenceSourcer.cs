@@ -13,7 +13,7 @@ namespace ZalveRo
 	public class ReferenceSourcer : ConsumerUserControl
 	{
 		#region References Edition Variables
-		private ExpanderDataGrid theDataGrid;
+		private AutoSizeDataGrid theDataGrid;
 		private tReferenceSetDataSet thetReferenceSetDataSet;
 		private tReferenceSetDataSet.tReferenceSetRow theReferenceRow;
 		private GradientGroupBox theGroupBox;
@@ -85,7 +85,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.theDataGrid = new ExpanderDataGrid();
+			this.theDataGrid = new AutoSizeDataGrid();
 			this.thetReferenceSetDataSet = new tReferenceSetDataSet();
 			this.theGroupBox = new GradientGroupBox();
 			this.theAutoSizeButton = new System.Windows.Forms.Button();
@@ -231,7 +231,7 @@ namespace ZalveRo
 					ClearReferences();
 					break;
 				case CommandType.AutoSizeColumns:
-					theDataGrid.AutoSizeColumns();
+					theDataGrid.ForceRender();
 					break;
 				case CommandType.OpenFile:
 					break;
@@ -425,7 +425,7 @@ namespace ZalveRo
 
 		private void theAutoSizeButton_Click(object sender, System.EventArgs e)
 		{
-			theDataGrid.AutoSizeColumns();
+			theDataGrid.ForceRender();
 		}
 	}
 }
