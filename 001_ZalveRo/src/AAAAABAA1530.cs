@@ -452,13 +452,13 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Depth-first search for LookFor among the node Tags, stopping at the first match. The
-		/// descent stops at any node whose Tag is null or fails the AAABAAAB3309 test, so that
+		/// descent stops at any node whose Tag is null or fails the StartsWithDigit test, so that
 		/// node's children are never visited.
 		/// </summary>
 		private bool IsInTree(System.Windows.Forms.TreeNode treeNode, int LookFor)
 		{
 			bool rtnValue = false;
-			if(treeNode.Tag != null && AABAAABA220.AAABAAAB3309(treeNode.Tag.ToString ()))
+			if(treeNode.Tag != null && AABAAABA220.StartsWithDigit(treeNode.Tag.ToString ()))
 			{
 				// Convert.ToInt32 accepts both the string Tags and the boxed int Tags that
 				// BBBBABAA1546 sets.
@@ -535,7 +535,7 @@ namespace ZalveRo
 		private void theTreeView_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
 			// Tell the browser to select the item from selected in lister
-			if((theTreeView.SelectedNode != null)&&(theTreeView.SelectedNode.Tag != null) && AABAAABA220.AAABAAAB3309 (theTreeView.SelectedNode.Tag.ToString ()))
+			if((theTreeView.SelectedNode != null)&&(theTreeView.SelectedNode.Tag != null) && AABAAABA220.StartsWithDigit (theTreeView.SelectedNode.Tag.ToString ()))
 			{
 				OnSelectInBrowser(this, Convert.ToInt32 (theTreeView.SelectedNode.Tag.ToString ()), "", new System.EventArgs ());
 			} // if not null

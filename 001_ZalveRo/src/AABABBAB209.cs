@@ -35,6 +35,9 @@ namespace ZalveRo
 
 		protected ToolTip AABAAAAA222;
 
+		// Classifies commands, item types and consumers for the subclasses.
+		protected CommandClasses AABAAABA220 = new CommandClasses();
+
 		// Anchors shared by the layouts: top-left-right, bottom-right, bottom-left-right, all sides.
 		protected const AnchorStyles AAABBBAB225 = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 		protected const AnchorStyles AAABBABB227 = AnchorStyles.Bottom | AnchorStyles.Right;

@@ -6,7 +6,7 @@ namespace ZalveRo
 		
 		private bool doCoordDebug;
 		
-		private AAABAABB3307 itemTypeInfo = new AAABAABB3307();
+		private CommandClasses itemTypeInfo = new CommandClasses();
 		
 		public AABABBBB6351()
 		{

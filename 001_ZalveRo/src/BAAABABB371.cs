@@ -178,7 +178,7 @@ namespace ZalveRo
         private DataRow[] theContentSelectionTableRows;
 
         private SendInstruction theTangoInstruction = new SendInstruction();
-        private AAABAABB3307 theValidationHelper = new AAABAABB3307();
+        private CommandClasses theValidationHelper = new CommandClasses();
         
         private ControlRecord theSendTableInstruction = new ControlRecord();
 
@@ -505,8 +505,8 @@ namespace ZalveRo
 
             theCommentWith = inTangoInstruction.BBAABBAA5938.Trim().Trim();
 
-            this.theComplexContent = theValidationHelper.AAAABBBA3312(theTangoInstruction.BBAABBAB5937);
-            this.theSimpleContent = theValidationHelper.AAAABBBA3312(theTangoInstruction.BBAABBBA5936);
+            this.theComplexContent = theValidationHelper.ToHtmlText(theTangoInstruction.BBAABBAB5937);
+            this.theSimpleContent = theValidationHelper.ToHtmlText(theTangoInstruction.BBAABBBA5936);
 
             theImageLocation = theTangoInstruction.BBABAAAA5934;
             
@@ -518,9 +518,9 @@ namespace ZalveRo
             // When several rows come back, the name and parent of the last row are used.
             foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
             {
-                theItemName = theValidationHelper.AAAABBBA3312(theRow.Name);
-                string theDescription = theValidationHelper.AAAABBBA3312(theRow.BBBAABAB25);
-                string theClass = theValidationHelper.AAAABBBA3312(theRow.BBBAAABB27);
+                theItemName = theValidationHelper.ToHtmlText(theRow.Name);
+                string theDescription = theValidationHelper.ToHtmlText(theRow.BBBAABAB25);
+                string theClass = theValidationHelper.ToHtmlText(theRow.BBBAAABB27);
                 thetParentItemID = theRow.BBBAABBB23.ToString().Trim();
             }
 
@@ -575,7 +575,7 @@ namespace ZalveRo
                             if(theCount == 1)
                             {
 
-                                string theOverallRender = theValidationHelper.AAAABBBA3312(theListRow.BBABBBAA3362.Trim());
+                                string theOverallRender = theValidationHelper.ToHtmlText(theListRow.BBABBBAA3362.Trim());
                             }
                             // Each published level sits one folder higher, so the relative prefix
                             // grows by "../" per step. After two steps it is "../../".
@@ -583,12 +583,12 @@ namespace ZalveRo
                             {
                                 theUpLevel += "../";
                                 theUpLinks = Thetd + "<A HREF=\"" + theUpLevel + theListRow.BBBAABBB23.ToString().Trim() + ".HTML\">" +
-                                          theValidationHelper.AAAABBBA3312(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
+                                          theValidationHelper.ToHtmlText(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
                             }
                             else
                             {
                                theUpLinks = Thetd + "<A HREF=\"Search.aspx?ItemID=" + theListRow.BBBAABBB23.ToString().Trim() + "\">" +
-                                              theValidationHelper.AAAABBBA3312(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
+                                              theValidationHelper.ToHtmlText(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
                             }
                             // Stops at the requested top parent, or at 0, which ends the chain.
                             if(theListRow.BBBAABBB23 == inTopParentItemID | theListRow.BBBAABBB23 == 0)
@@ -614,7 +614,7 @@ namespace ZalveRo
 
  
             URLsb.Append(TheCRLFString);
-            if(theValidationHelper.AAABAAAB3309(inStringItemID))
+            if(theValidationHelper.StartsWithDigit(inStringItemID))
             {
                 OnFillTable(this,
                     theConsumerType, BABBBAAA4166.BABAABBA4184,
@@ -627,7 +627,7 @@ namespace ZalveRo
                     foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
                     {
                         thePrimaryConsumerType = (ShapeKind)theRow.BBBAABBA24;
-                        theIsDiagram = theValidationHelper.BBBBABBA264(thePrimaryConsumerType);
+                        theIsDiagram = theValidationHelper.IsMainShapeType(thePrimaryConsumerType);
 
                         // An image ID of 0 means the item has no image.
                         if(theRow.BABBAABA1612 != 0  )
@@ -691,7 +691,7 @@ namespace ZalveRo
                                     + theRow.BABBAABA1612.ToString().Trim() + ".jpg\"></p>&nbsp;<BR><BR>");
                             }
                         }
-                        URLsb.Append("<H1>" + theValidationHelper.AAAABBBA3312(theItemName) + "</H1>");  
+                        URLsb.Append("<H1>" + theValidationHelper.ToHtmlText(theItemName) + "</H1>");  
 
                         // The description goes through auto-linking only when that option is set.
                         // Backslashes become forward slashes, and a blank line starts a new
@@ -708,7 +708,7 @@ namespace ZalveRo
                                 theSubTempDestination = theRow.ABABAABB171;
                             }
                             theSubTempDestination = theSubTempDestination.Replace(TheBackSlashString, TheForwardSlashString).Replace("\n\n", ThepString);
-                            theSubTempDestination = ThepString + theValidationHelper.AAAABBBA3312(theSubTempDestination);
+                            theSubTempDestination = ThepString + theValidationHelper.ToHtmlText(theSubTempDestination);
                             URLsb.Append(theSubTempDestination);
                         }
 
@@ -985,7 +985,7 @@ namespace ZalveRo
             headerSb.Append(TheHTMLOnString);
             headerSb.Append(TheHEADString);
             headerSb.Append(@"<link rel=stylesheet href=stylesheets.css>");
-            headerSb.Append("<TITLE>" + theValidationHelper.AAAABBBA3312(theItemName).Replace(TheCRLFString," ") + "</TITLE>");
+            headerSb.Append("<TITLE>" + theValidationHelper.ToHtmlText(theItemName).Replace(TheCRLFString," ") + "</TITLE>");
             // The toggle script is emitted only when some table asked to be collapsed. init() runs
             // on load and toggles each gathered table once, hiding it.
             if(theRenderDescription != "")
@@ -1089,7 +1089,7 @@ namespace ZalveRo
                 if(theUTALookupRow.BBBABAAA22.ToString().Trim() == inItemID)
                 {
                     theResult = inExtra + theUTALookupRow.AABAAABA3804 + theUTALookupRow.BABABABB83;
-                    theResult = theValidationHelper.AAAABBBA3312(theResult.Replace(@"\", "/").Replace(" ", "%20")) + "'>" + inDisplayString + " </a>";
+                    theResult = theValidationHelper.ToHtmlText(theResult.Replace(@"\", "/").Replace(" ", "%20")) + "'>" + inDisplayString + " </a>";
                     break;
                 }
             }
@@ -1126,7 +1126,7 @@ namespace ZalveRo
 
                         if(theUsedBy != "")
                         { 
-                            theUsedByLink = "<A HREF=\"" + theUsedBy + "\">" + theValidationHelper.AAAABBBA3312(theRow.Name) + ThehrefOffString;
+                            theUsedByLink = "<A HREF=\"" + theUsedBy + "\">" + theValidationHelper.ToHtmlText(theRow.Name) + ThehrefOffString;
 
                             if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
                             {
@@ -1143,7 +1143,7 @@ namespace ZalveRo
                         }
                         else
                         {
-                            theUsedByLink = theValidationHelper.AAAABBBA3312(theRow.Name) + " [" + theRow.BBBABAAB21.ToString().Trim() + "]";
+                            theUsedByLink = theValidationHelper.ToHtmlText(theRow.Name) + " [" + theRow.BBBABAAB21.ToString().Trim() + "]";
                             theThumbLink = "[" + theNotPublishedCaption  + "]";
                         }
                         theResult= theResult + "<tr><td>" + theUsedByLink + "</td><td>" + theThumbLink + "</td><td>" +
@@ -1212,11 +1212,11 @@ namespace ZalveRo
                                     true, inWebPublishType);
                                 if (theLink == "")
                                 {
-                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.AAAABBBA3312(theRow.Name);
+                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.ToHtmlText(theRow.Name);
                                 }
                                 else
                                 {
-                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.AAAABBBA3312(theRow.Name) + ThehrefOffString;
+                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.ToHtmlText(theRow.Name) + ThehrefOffString;
                                 }
 
                                 string theImageText = "";
@@ -1279,11 +1279,11 @@ namespace ZalveRo
                                     true, inWebPublishType);
                                 if (theLink == "")
                                 {
-                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.AAAABBBA3312(theRow.Name);
+                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.ToHtmlText(theRow.Name);
                                 }
                                 else
                                 {
-                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.AAAABBBA3312(theRow.Name) + ThehrefOffString;
+                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.ToHtmlText(theRow.Name) + ThehrefOffString;
                                 }
 
                                 if (!theTangoInstruction.BBBABBBA3600)
@@ -1321,7 +1321,7 @@ namespace ZalveRo
                 }
             }
 
-            return theValidationHelper.AAAABBBA3312(theResult);
+            return theValidationHelper.ToHtmlText(theResult);
         }
 
         /// <summary>
@@ -1447,7 +1447,7 @@ namespace ZalveRo
                 {
                     theTestString += ".";
                 }
-                theSentenceCount = theValidationHelper.AAAABBBB3311(theTestString, delimiter1);
+                theSentenceCount = theValidationHelper.CountOccurrences(theTestString, delimiter1);
 
                 if(theSentenceCount == 0)
                 {
@@ -1467,7 +1467,7 @@ namespace ZalveRo
                     // This counts spaces; there is one more word than there are spaces, hence the
                     // increment below. A space is also appended so the last word has a space to
                     // end at.
-                    WordCount = theValidationHelper.AAAABBBB3311(currentSentence, delimiter2);
+                    WordCount = theValidationHelper.CountOccurrences(currentSentence, delimiter2);
 
                     currentSentence = currentSentence + delimiter2;
 
@@ -1667,7 +1667,7 @@ namespace ZalveRo
 
             }
 
-            return (theValidationHelper.AAAABBBA3312(theResult));
+            return (theValidationHelper.ToHtmlText(theResult));
         }
 
         /// <summary>

@@ -200,7 +200,7 @@ namespace ZalveRo
 		{
 			// For diagram types, a save is requested first, and the new diagram is never placed on
 			// a canvas.
-			bool isDiagram = AABAAABA220.BBBBABBA264(inItemTypeID);
+			bool isDiagram = AABAAABA220.IsMainShapeType(inItemTypeID);
 			// The name must contain something other than spaces. HandleCreation checks the same
 			// thing again after truncating the name.
 			System.Diagnostics.Trace.Assert(inName.Trim() != "", "inName is empty", "The inName should always have a value and never be empty.");

@@ -57,7 +57,7 @@ namespace ZalveRo
 		tResultDataSet.BABABBBB79 theResultRow;
 		tContentDataSet.AAABAABA5100  theContentRow;
 		tContentDataSet.AAABAABA5100   theLastContentRow;
-		AAABAABB3307 md_TangoMiscLibrary=new AAABAABB3307();
+		CommandClasses md_TangoMiscLibrary=new CommandClasses();
 		string theTableBorderColor="#99CCFF";
 		int theRootItemId;
 		string theImageBorder="1";
@@ -239,7 +239,7 @@ namespace ZalveRo
 					theCurrentStereotype=theRow.ABAABABB3763.Trim();
 
 					theStreamWriter.WriteLine("          <sitemap>");
-					theStreamWriter.WriteLine("               <loc>"+inURLofSite +"/gsm_"+md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml</loc>");
+					theStreamWriter.WriteLine("               <loc>"+inURLofSite +"/gsm_"+md_TangoMiscLibrary.ToHtmlText(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml</loc>");
 					// lastmod uses local time but carries a "+00:00" suffix. Each field is padded
 					// to two digits, for example 2-5 becomes "02-05".
 					theStreamWriter.WriteLine("               <lastmod>"+System.DateTime.Now.Year.ToString() + "-" +System.DateTime.Now.Month.ToString().Trim().PadLeft(2,'0') + "-" +System.DateTime.Now.Day.ToString().Trim().PadLeft(2,'0') + "T" +System.DateTime.Now.Hour.ToString().Trim().PadLeft(2,'0')+":"+System.DateTime.Now.Minute.ToString().Trim().PadLeft(2,'0')+":"+System.DateTime.Now.Second.ToString().Trim().PadLeft(2,'0')+"+00:00</lastmod>");
@@ -270,7 +270,7 @@ namespace ZalveRo
 					}
 					theCurrentStereotype=theContentRow.ABAABABB3763.Trim();
 
-					settingValue=inLaunchPath+"\\gsm_"+md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml";
+					settingValue=inLaunchPath+"\\gsm_"+md_TangoMiscLibrary.ToHtmlText(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml";
 
 					if(System.IO.File.Exists(settingValue) == true)
 					{
@@ -368,9 +368,9 @@ namespace ZalveRo
 				// "[x] Name" is grouped under the first character after "] ".
 				foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.AABBBBAA5570)
 				{
-					theTempHeading=md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Trim());
+					theTempHeading=md_TangoMiscLibrary.ToHtmlText(theRow.BBBBBBAB3841.Trim());
 					// Substring(0,1) throws on an empty heading, so every item title must be
-					// non-empty after AAAABBBA3312.
+					// non-empty after ToHtmlText.
 					if(theTempHeading.Substring(0,1)=="[")
 					{
 						// If the title starts with "[" but has no "] ", it falls back to the "["
@@ -448,7 +448,7 @@ namespace ZalveRo
 			theContentRow.BBBBBBAB3841=theStartingTreeNode.Text.Trim();
 			theContentRow.AAAABABB5107="";
 			theContentRow.Graphic="";
-			theLevel=md_TangoMiscLibrary.AAAABBBB3311(theContentRow.BBBBBBAB3841," ");
+			theLevel=md_TangoMiscLibrary.CountOccurrences(theContentRow.BBBBBBAB3841," ");
 			theContentRow.AAAABAAB5109=theLevel;
 			
 			if(inDeep=="" & theParentDirectory=="")
@@ -501,7 +501,7 @@ namespace ZalveRo
 				}
 			}
 			theContentRow.BABABABA84="";
-			theContentRow.BBBBBABB3843=AABAAABA220.BBBBABBA264((ShapeKind)theImageIndex);
+			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ShapeKind)theImageIndex);
 			currentRecord.AABBBBAA5570.AddtContentRow(theContentRow);
 			theLastContentRow=theContentRow;
 			if(theStartingTreeNode.Nodes.Count>0)
@@ -583,7 +583,7 @@ namespace ZalveRo
 					theCurrentStereotype = theRow.ABAABABB3763.Trim();
 					
 					line="<LI> <OBJECT type=\"text/sitemap\">\r\n"+
-						"<param name=\"Name\" value=\""	+ theGlossaryCaption +": " + md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype) + "\">\r\n"+
+						"<param name=\"Name\" value=\""	+ theGlossaryCaption +": " + md_TangoMiscLibrary.ToHtmlText(theCurrentStereotype) + "\">\r\n"+
 						"<param name=\"Local\" value=\"" + theCurrentStereotype  + ".HTML\">\r\n"+
 						"<param name=\"ImageNumber\" value=\"11\">\r\n"+
 						"</OBJECT>\r\n";
@@ -607,7 +607,7 @@ namespace ZalveRo
 						if(BBBABBBA272(theTempFirstCharcter))
 						{
 							line="<LI> <OBJECT type=\"text/sitemap\">\r\n"+
-								"<param name=\"Name\" value=\"" + theGlossaryCaption +" ["+ md_TangoMiscLibrary.AAAABBBA3312(theTempFirstCharcter) +"]\">\r\n"+
+								"<param name=\"Name\" value=\"" + theGlossaryCaption +" ["+ md_TangoMiscLibrary.ToHtmlText(theTempFirstCharcter) +"]\">\r\n"+
 								"<param name=\"Local\" value=\"" +theGlossaryCaption  + "_" +theTempFirstCharcter + ".HTML\">\r\n"+
 								"<param name=\"ImageNumber\" value=\"11\">\r\n"+
 								"</OBJECT>\r\n";
@@ -844,7 +844,7 @@ namespace ZalveRo
 			{
 				theParameterLocal="<param name=\"Local\" value=\"" + theRow.BABABABB83 + "\">";
 				theParameter="<param name=\"URL\" value=\""+ theRow.BABABABB83 + "\">";
-				theParameterName= "<param name=\"Name\" value=\"" + md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +"\">";
+				theParameterName= "<param name=\"Name\" value=\"" + md_TangoMiscLibrary.ToHtmlText(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +"\">";
 
 				theStreamWriter.WriteLine(theParameterStart);//heading
 							
@@ -878,7 +878,7 @@ namespace ZalveRo
 				{
 					theTime=theTime.Substring(0,11);
 				}
-				theParameterName= "<param name=\"Name\" value=\"" + theRow.BBBABAAA22.ToString().Trim() + " ||| " +theRow.Created.Year.ToString().Trim()+ " " +theRow.Created.Month.ToString().Trim().PadLeft(2,zeroCharacter) + " " +theRow.Created.Day.ToString().Trim().PadLeft(2,zeroCharacter) + " || " + theTime  + "  | " +theRow.ABAABABB3763.Trim()+ " - " +md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +" \">";
+				theParameterName= "<param name=\"Name\" value=\"" + theRow.BBBABAAA22.ToString().Trim() + " ||| " +theRow.Created.Year.ToString().Trim()+ " " +theRow.Created.Month.ToString().Trim().PadLeft(2,zeroCharacter) + " " +theRow.Created.Day.ToString().Trim().PadLeft(2,zeroCharacter) + " || " + theTime  + "  | " +theRow.ABAABABB3763.Trim()+ " - " +md_TangoMiscLibrary.ToHtmlText(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +" \">";
 
 				theStreamWriter.WriteLine(theParameterStart);//heading
 							
@@ -1166,7 +1166,7 @@ namespace ZalveRo
 				if(	System.IO.File.Exists(theTemp))
 				{
 					theWorkStringTwo=GetItemLink(theContentRow.BBBABAAA22,"",true);
-					theTableHeading="<A HREF=\"" + theWorkStringTwo  + "\">" + md_TangoMiscLibrary.AAAABBBA3312(theContentRow.BBBBBBAB3841  )+  AnchorEnd;
+					theTableHeading="<A HREF=\"" + theWorkStringTwo  + "\">" + md_TangoMiscLibrary.ToHtmlText(theContentRow.BBBBBBAB3841  )+  AnchorEnd;
 					counter++;//new column added
 					//new column added  and switch to create the output images map
 					if(theContentRow.BBBBBABB3843 ==true)
@@ -1291,7 +1291,7 @@ namespace ZalveRo
 					{
 						theWorkString=
 							"<LI> <OBJECT type=\"text/sitemap\">" +
-							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.AAAABBBA3312(theContentRow.BBBBBBAB3841  )+ "\">" +
+							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.ToHtmlText(theContentRow.BBBBBBAB3841  )+ "\">" +
 							"\r\n<param name=\"Local\" value=\"" +theContentRow.BABABABB83+ "\">" +
 							"\r\n<param name=\"ImageNumber\" value=\"1\">"   +
 							"\r\n</OBJECT>\r\n";
@@ -1310,7 +1310,7 @@ namespace ZalveRo
 					{
 						theWorkString=
 							"<LI> <OBJECT type=\"text/sitemap\">" +
-							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.AAAABBBA3312(theContentRow.BBBBBBAB3841  )+ "\">" +
+							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.ToHtmlText(theContentRow.BBBBBBAB3841  )+ "\">" +
 							"\r\n<param name=\"Local\" value=\"" + theContentRow.BABABABB83+ "\">" +
 							"\r\n<param name=\"ImageNumber\" value=\"11\">"   +
 							"\r\n</OBJECT>\r\n";

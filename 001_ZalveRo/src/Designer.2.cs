@@ -186,7 +186,7 @@ namespace ZalveRo
 			// move to a new position
 
 			// determine if this is a package
-			if (AABAAABA220.BBBBABBA264(((ShapeKind)CurrentBrowserRow.BBBAABBA24)))
+			if (AABAAABA220.IsMainShapeType(((ShapeKind)CurrentBrowserRow.BBBAABBA24)))
 			{
 				MessageBox.Show(BAABBBBB2143);
 				return;

@@ -250,7 +250,7 @@ namespace ZalveRo
 		private string theWebBrowserStartCommand = "IExplore.exe";
 
 		protected BBAABABA4148 theRosette = new BBAABABA4148();
-		private AAABAABB3307 theConsumerChecker = new AAABAABB3307();
+		private CommandClasses theConsumerChecker = new CommandClasses();
 
 		#endregion
         #region Main Application
@@ -2619,7 +2619,7 @@ namespace ZalveRo
             {
                 ShapeFunctionality_SendTableSet(inSendTableInstruction);
             }
-            else if (theConsumerChecker.AAABAAAA3310(inSendTableInstruction.theConsumer))
+            else if (theConsumerChecker.IsListedConsumer(inSendTableInstruction.theConsumer))
             {
                 theNavigator.BABAABBA344(inSendTableInstruction, true);
             }
