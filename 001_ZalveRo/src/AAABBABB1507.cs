@@ -60,13 +60,5 @@ namespace ZalveRo
 			theUpdateInstruction.FieldValue = inValue;
 			Common_UpdateField(sender, theUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode, e);
 		}
-
-		/// <summary>
-		/// A lookup field asks for its item to be selected in the browser.
-		/// </summary>
-		protected bool Common_SelectInBrowser(object sender, int inItemID, string inLastSelectedItemName, EventArgs e)
-		{
-			return OnSelectInBrowser(this, inItemID, inLastSelectedItemName, e);
-		}
 	}
 }

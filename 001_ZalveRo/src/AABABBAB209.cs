@@ -235,6 +235,14 @@ namespace ZalveRo
 			return OnIndicateAction(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
 		}
 
+		/// <summary>
+		/// A child control (a lookup field, a list) asks for its item to be selected in the browser.
+		/// </summary>
+		protected bool Common_SelectInBrowser(object sender, int inItemID, string inLastSelectedItemName, EventArgs e)
+		{
+			return OnSelectInBrowser(this, inItemID, inLastSelectedItemName, e);
+		}
+
 		// Shows load timings (set by a subclass while measuring).
 		protected bool theShowLoadTicks = false;
 

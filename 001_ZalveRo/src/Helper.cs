@@ -23,7 +23,7 @@ namespace ZalveRo
         private System.Windows.Forms.ToolStripButton theRefreshToolStripButton;
         private System.Windows.Forms.ToolStripButton theHomeToolStripButton;
 		private System.Windows.Forms.WebBrowser theWebBrowser;
-		private HelperSource theHelperSource= HelperSource.Helper;
+		private ComponentKind theHelperSource= ComponentKind.Helper;
 		private Uri homePage= new Uri("http://www.helper-home.example");
 		public Helper(System.Resources.ResourceManager inResourceManager ,
 			System.Globalization.CultureInfo inCultureInfo ,
@@ -52,7 +52,7 @@ namespace ZalveRo
 
             // Marks this panel's table instructions with the Helper source, which SendSchemaRow
             // asserts on when an instruction comes back.
-            theSendTableInstruction.TheCommandSource = theHelperSource;
+            currentRecord.theConsumer = theHelperSource;
 			// Replaces the field's default home page with the caller's address; new Uri throws
 			// UriFormatException on a relative or malformed string and ArgumentNullException on
 			// null, so construction fails.
@@ -262,9 +262,9 @@ namespace ZalveRo
         /// </summary>
         public void SendSchemaRow(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.TheCommandSource, inSendTableInstruction.LoadedTicks);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.LoadedTicks);
             System.Diagnostics.Trace.Assert(
-                (inSendTableInstruction.TheCommandSource == theHelperSource),
+                (inSendTableInstruction.theConsumer == theHelperSource),
                 "The URL sourcer has received a SendTableInstruction which is for something else.",
                 "");
         }

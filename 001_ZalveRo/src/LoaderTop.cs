@@ -15,7 +15,7 @@ namespace ZalveRo
 		ShapeKind						theItemType;
 		int								theItemTypeVariation;
 		
-		LoaderCommon					theCommonSelector;
+		CommonSelector					theCommonSelector;
 		System.Windows.Forms.Button		theCreateItemButton;
 		GroupBox						theHandEnterGroupBox;
 		TextBox							theNameTextBox;
@@ -52,7 +52,7 @@ namespace ZalveRo
 
 			// Marks the table instruction as belonging to this panel; PassItemForFillingTables
 			// asserts this same consumer value.
-			theSendTableInstruction.theConsumer = GlobalActiveWindows.theLoaderTop;
+			currentRecord.theConsumer = ComponentKind.theLoaderTop;
 		}
 
 		#region Dispose
@@ -253,9 +253,9 @@ namespace ZalveRo
 		
 		void AddTheCommonSelector()
 		{
-			// The selector is given the same consumer value as theSendTableInstruction, so table
+			// The selector is given the same consumer value as currentRecord, so table
 			// fills it requests are routed back to this panel.
-			theCommonSelector					= new LoaderCommon(resourceManager, cultureInfo, GlobalActiveWindows.theLoaderTop);
+			theCommonSelector					= new CommonSelector(resourceManager, cultureInfo, ComponentKind.theLoaderTop);
 			theCommonSelector.Anchor			= AAABBBAB225;
 			theCommonSelector.Location			= new System.Drawing.Point(8, 8);
 			theCommonSelector.Name				= "theCommonSelector";
@@ -274,7 +274,7 @@ namespace ZalveRo
 		{
 			// The instruction must target this panel; Trace.Assert reports a mismatch and then the
 			// call still goes on.
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == GlobalActiveWindows.theLoaderTop, "The LoaderTop has received a SendTableInstruction which is for something else.", "");
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == ComponentKind.theLoaderTop, "The LoaderTop has received a SendTableInstruction which is for something else.", "");
 			theCommonSelector.PassItemForFillingTables(inSendTableInstruction);
 			// Creation is announced as possible once the selector has received its table data.
 			OnCreationPossible(this, new EventArgs());
@@ -392,7 +392,7 @@ namespace ZalveRo
 			}
 		}
 
-		void theCommonSelector_FillTable(object sender, GlobalActiveWindows inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
+		void theCommonSelector_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
 			OnFillTable(this, inConsumer, inTable, inWhereClause, inItemID, e);
 		}

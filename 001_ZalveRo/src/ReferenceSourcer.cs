@@ -23,7 +23,7 @@ namespace ZalveRo
 		private System.Windows.Forms.Button theSaveFileButton;
 		private System.Windows.Forms.Button theNewReferencesButton;
 		private System.Windows.Forms.Button theAutoSizeButton;
-		private DocumentPanelType thePanelType = DocumentPanelType.ReferenceSourcer;
+		private ComponentKind thePanelType = ComponentKind.ReferenceSourcer;
 		private string theClearAllMessage = "Clear all References?";
 		private string theClearAllCaption = "Do you wish to clear all References?";
 		private System.ComponentModel.IContainer components;
@@ -62,7 +62,7 @@ namespace ZalveRo
 
 			// Outgoing table instructions are addressed to this panel type, the same type checked
 			// when instructions are received.
-			theSendTableInstruction.TargetPanel = thePanelType;
+			currentRecord.theConsumer = thePanelType;
 		}
 
 		// Clean up any resources being used.
@@ -285,9 +285,9 @@ namespace ZalveRo
 			//
 			// Record the time it took to receive this command.
 			//
-			RecordLoadTicks(inSendTableInstruction.TargetPanel, inSendTableInstruction.Behaviour);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.Behaviour);
 
-			Trace.Assert(inSendTableInstruction.TargetPanel == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.theConsumer == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
 			// Only Refresh instructions copy their content; every other behaviour is ignored after
 			// its load time is recorded.
 			if(inSendTableInstruction.Behaviour != LoadBehaviour.Refresh)

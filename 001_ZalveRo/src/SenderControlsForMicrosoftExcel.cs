@@ -14,7 +14,7 @@ namespace ZalveRo
 	/// only report a command outward, while PerformCommand applies incoming commands to the
 	/// controls and raises the instruction event.
 	/// </summary>
-	public sealed class SenderControlsForMicrosoftExcel : ConsumerUserControl
+	public sealed class SenderControlsForMicrosoftExcel : BBABBABA2596
 	{
 		#region private variables
 

@@ -13,7 +13,7 @@ using System.Configuration;
 
 namespace ZalveRo
 {
-    public sealed class SenderControlsForMicrosoftWord : ConsumerUserControl
+    public sealed class SenderControlsForMicrosoftWord : BBABBABA2596
     {
         // Required by the Win.Forms designer
         private System.ComponentModel.IContainer components;

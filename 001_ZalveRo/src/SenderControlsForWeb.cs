@@ -22,7 +22,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for Sender. No real talent required here,automatic code only
 	/// </summary>
-	public sealed partial class SenderControlsForWeb : AABABBAB209
+	public sealed partial class SenderControlsForWeb : BBABBABA2596
 	{
 		#region Automatically Generated Code
 		private System.ComponentModel.IContainer components;

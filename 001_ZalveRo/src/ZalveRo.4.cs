@@ -135,6 +135,8 @@ namespace ZalveRo {
 		ItemSheet = 124,
 		OperationFieldSet = 125,
 		StereotypeFieldSet = 126,
+		// Components named by further callers; one value each.
+		ReferenceSourcer = 127,
 	}
 
 	public enum CaptionPlacement : byte {
