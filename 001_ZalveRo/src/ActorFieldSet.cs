@@ -155,9 +155,9 @@ namespace ZalveRo
 		/// </summary>
 		public void LoadReconciliationTable ( ControlRecord inSendTableInstruction ) 
 		{
-			RecordLoadTicks ( inSendTableInstruction.theFillTableType, inSendTableInstruction.FillTableSelection );
+			RecordLoadTicks ( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
 
-			switch ( inSendTableInstruction.FillTableSelection ) 
+			switch ( inSendTableInstruction.theTable ) 
 			{
 				case FillTables.Actors:
 					SharedTables.theActorTable = inSendTableInstruction.theActorTable ; 

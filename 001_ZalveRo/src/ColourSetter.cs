@@ -359,10 +359,10 @@ namespace ZalveRo
 
 		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.RequestTicks, inSendTableInstruction.TableType);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			#region Property Setting
 			//here the main form will populate the property this with the specified data
-			switch (inSendTableInstruction.TableType)
+			switch (inSendTableInstruction.theTable)
 				//if using a case I believe it is more tidy to have the largest resultant block under the first case statement
 			{
 				case BABBBAAA4166.FieldComboBox:

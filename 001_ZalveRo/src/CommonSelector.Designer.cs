@@ -163,9 +163,9 @@ namespace ZalveRo
 
         public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.FillTableType);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-            switch (inSendTableInstruction.FillTableType)
+            switch (inSendTableInstruction.theTable)
             {
                 //theItemTypeLookup
                 case BABBBAAA4166.theItemTypeLookup:
@@ -199,7 +199,7 @@ namespace ZalveRo
                         "This should never happen");
                     break;
                 case BABBBAAA4166.None:
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.FillTableType != BABBBAAA4166.None,
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.None,
                         this.Name.ToString() + " received an unknown FillTableType", "This should never happen");
                     break;
             }

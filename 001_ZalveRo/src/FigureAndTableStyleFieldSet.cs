@@ -333,9 +333,9 @@ namespace ZalveRo
         /// </summary>
         public void ReceiveTableResult(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-            switch (inSendTableInstruction.TableType)
+            switch (inSendTableInstruction.theTable)
             {
                 case DBTableType.tFigureAndTableStyle:
                     theDataTables.FigureAndTableStyleTable = inSendTableInstruction.FigureAndTableStyleTable;

@@ -262,7 +262,7 @@ namespace ZalveRo
         /// </summary>
         public void SendSchemaRow(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.LoadedTicks);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
             System.Diagnostics.Trace.Assert(
                 (inSendTableInstruction.theConsumer == theHelperSource),
                 "The URL sourcer has received a SendTableInstruction which is for something else.",

@@ -337,8 +337,8 @@ namespace ZalveRo
 		/// </summary>
 		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.TableType);
-			switch(inSendTableInstruction.TableType)
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			switch(inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.ImportFilter:
 					theDataSet.tImportFilter = inSendTableInstruction.tImportFilter;

@@ -538,11 +538,11 @@ namespace ZalveRo
 		}
 		public void wSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
-			this.RecordLoadTicks(inSendTableInstruction.wTopTable, inSendTableInstruction.wTableType);
+			this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			// The load ticks are recorded before this check, so a misrouted instruction is still
 			// counted.
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.wTopTable == this.wTopTable, "The image sourcer has received a SendTableInstruction which is for something else.", "");
-			switch(inSendTableInstruction.wTableType)
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == this.wTopTable, "The image sourcer has received a SendTableInstruction which is for something else.", "");
+			switch(inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.UsageTable:
 					this.theTables.wUsageTable = inSendTableInstruction.wUsageTable;

@@ -951,12 +951,12 @@ namespace ZalveRo
 		{
 			// The load timestamp is recorded before the payload is stored, for whichever table the
 			// instruction targets.
-			RecordLoadTicks(inSendTableInstruction.MyTimeTicksFromTableCenter, inSendTableInstruction.MyTableActionFor);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Each case stores only the DataTable that matches the instruction's target, so other
 			// tables already held in TheFieldTable stay as they were. An action with no case here
 			// is ignored after its timestamp has been recorded.
-			switch (inSendTableInstruction.MyTableActionFor)
+			switch (inSendTableInstruction.theTable)
 			{
 				case TableActionFor.MyColumnInformation:
 					this.TheFieldTable.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;

@@ -880,10 +880,10 @@ namespace ZalveRo
 
         public void ProcessSendTableInstruction(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.theWebLoaderStatus, inSendTableInstruction.theTicks);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
             // Load ticks are recorded before the check. An instruction meant for another loader
             // status still gets recorded and then fails the assert.
-            Trace.Assert(inSendTableInstruction.theWebLoaderStatus == this.theWLSattus, "The URL sourcer has received a SendTableInstruction which is for something else.", "");
+            Trace.Assert(inSendTableInstruction.theConsumer == this.theWLSattus, "The URL sourcer has received a SendTableInstruction which is for something else.", "");
         }
 
         public void FocusWebBrowser()

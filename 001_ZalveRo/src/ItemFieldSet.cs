@@ -1919,13 +1919,13 @@ namespace ZalveRo
 		public void ReceiveTable(ControlRecord inSendTableInstruction) 
 		{
 			// Load timing is recorded for every reply, including ones that are dropped.
-			RecordLoadTicks(inSendTableInstruction.theSenderTypeEnum, inSendTableInstruction.theFillTableInstruction);
-			switch(inSendTableInstruction.theSenderTypeEnum) 
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			switch(inSendTableInstruction.theConsumer) 
 			{
 				case BaseFieldSetControl.SenderTypeEnum.ItemFieldSet:
 					// Each instruction fills exactly one shared table. Other instructions sent
 					// with this sender type are ignored.
-					switch(inSendTableInstruction.theFillTableInstruction) 
+					switch(inSendTableInstruction.theTable) 
 					{
 						case FillTableInstructionType.FillItemTypeIDTables:
 							theLookupTables.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;

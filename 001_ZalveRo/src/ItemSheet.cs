@@ -206,17 +206,17 @@ namespace ZalveRo
 		{
 			// Only instructions addressed to ItemSheet are unpacked here. All others go straight
 			// to the field set at the end.
-			if (inSendTableInstruction.Consumer == ComponentKind.ItemSheet)
+			if (inSendTableInstruction.theConsumer == ComponentKind.ItemSheet)
 			{
-				RecordLoadTicks(inSendTableInstruction.Consumer, inSendTableInstruction.Table);
+				RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-				switch (inSendTableInstruction.Table)
+				switch (inSendTableInstruction.theTable)
 				{
 					case BABBBAAA4166.Item:
 						DataPackage.TheItemTableOfThisItemType = inSendTableInstruction.TheItemTableOfThisItemType;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
-						inSendTableInstruction.Consumer = ComponentKind.ItemFieldSet;
+						inSendTableInstruction.theConsumer = ComponentKind.ItemFieldSet;
 						theItemFieldSet.SendTable(inSendTableInstruction);
 						break;
 
@@ -249,7 +249,7 @@ namespace ZalveRo
 					case BABBBAAA4166.Unknown:
 						// Within this case the condition is always false, so reaching it always
 						// reports the assertion.
-						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.Table == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
+						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.theTable == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
 						break;
 				} // switch
 

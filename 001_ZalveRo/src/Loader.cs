@@ -269,11 +269,11 @@ namespace ZalveRo
 		public void ControlRecord(ControlRecord inSendTableInstruction)
 		{
 			// Timings
-			RecordLoadTicks(inSendTableInstruction.ControlWhereFrom, inSendTableInstruction.Subject);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Every instruction is timed, but only those from the top area are forwarded.
 			// Instructions from other controls stop here after being recorded.
-			if (inSendTableInstruction.ControlWhereFrom == ControlWhere.theLoaderTop) 
+			if (inSendTableInstruction.theConsumer == ControlWhere.theLoaderTop) 
 			{
 				theLoaderTop.ControlRecord(inSendTableInstruction);
 			}

@@ -238,8 +238,8 @@ namespace ZalveRo
         /// </summary>
         public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.Table);
-            switch (inSendTableInstruction.Table)
+            this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            switch (inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.tOperation:
                     DataCache.OperationDataSet = inSendTableInstruction.OperationDataSet;

@@ -285,12 +285,12 @@ namespace ZalveRo
 			//
 			// Record the time it took to receive this command.
 			//
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.Behaviour);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			Trace.Assert(inSendTableInstruction.theConsumer == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
 			// Only Refresh instructions copy their content; every other behaviour is ignored after
 			// its load time is recorded.
-			if(inSendTableInstruction.Behaviour != LoadBehaviour.Refresh)
+			if(inSendTableInstruction.theTable != LoadBehaviour.Refresh)
 			{
 				return;
 			}

@@ -33,10 +33,10 @@ namespace ZalveRo
 		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Load ticks are recorded for every action, including those the switch below ignores.
-			RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableAction);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
  
 			// Any other table action is ignored, and DataCache keeps its current tables.
-			switch (inSendTableInstruction.TableAction)
+			switch (inSendTableInstruction.theTable)
 			{
 				case TableActionID.BrowseTableFillByItemID: // dataset name: BrowseTable action name: FillByItemID
 					DataCache.SearchAttributeTable = inSendTableInstruction.SearchAttributeTable;

@@ -113,10 +113,10 @@ namespace ZalveRo
             inSendTableInstruction)
         {
             RecordLoadTicks(
-                inSendTableInstruction.LoadTicks
-                , inSendTableInstruction.Mode
+                inSendTableInstruction.theConsumer
+                , inSendTableInstruction.theTable
                 );
-            switch (inSendTableInstruction.Mode)
+            switch (inSendTableInstruction.theTable)
             {
                 case FillTableMode.FillAndLoad:
                     {

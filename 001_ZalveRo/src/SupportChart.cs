@@ -29,8 +29,8 @@ namespace ZalveRo
         {
             // Load ticks are recorded for every table kind, including kinds this panel otherwise
             // ignores.
-            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableKind);
-            switch (inSendTableInstruction.TableKind)
+            this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            switch (inSendTableInstruction.theTable)
             {
                 // Only chart data is taken; any other table kind is dropped without error.
                 case TableKind.ChartData:

@@ -792,12 +792,12 @@ namespace ZalveRo {
 		/// Receives a table sent for the tree.
 		/// </summary>
 		public void ReceiveTable(ControlRecord inSendTableInstruction) {
-			RecordLoadTicks(inSendTableInstruction.theSourceTable, inSendTableInstruction.theDestinationTable);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.theSourceTable == SourceTable.TreeContainer,
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == SourceTable.TreeContainer,
 				"The tree has received a SendTableInstruction which is for something else.",
 				"");
 
-			switch (inSendTableInstruction.theDestinationTable) {
+			switch (inSendTableInstruction.theTable) {
 				case BABBBAAA4166.Stereotype:
 					theUniverseTable.theStereotypeTable = inSendTableInstruction.theStereotypeTable;
 					break;
@@ -819,7 +819,7 @@ namespace ZalveRo {
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
 				case BABBBAAA4166.None:
-					System.Diagnostics.Trace.Assert(inSendTableInstruction.theDestinationTable != BABBBAAA4166.None,
+					System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.None,
 						"The tree has received an unknown FillTableType",
 						"This should never happen");
 					break;

@@ -434,10 +434,10 @@ namespace ZalveRo {
 		public void Instruction(ControlRecord inSendTableInstruction) {
 			// Load timing is recorded for every instruction, including event codes the switch
 			// ignores.
-			RecordLoadTicks(inSendTableInstruction.SaveRestoreFilter, inSendTableInstruction.EventCode);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			// Only PerformQuery and PerformUpdate replace a table; any other event code leaves
 			// theTables unchanged.
-			switch (inSendTableInstruction.EventCode) {
+			switch (inSendTableInstruction.theTable) {
 				case DBEvent.PerformQuery: {
 					theTables.tUseCase = inSendTableInstruction.tUseCase;
 					break;

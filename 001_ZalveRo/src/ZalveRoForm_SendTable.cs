@@ -34,8 +34,8 @@ namespace ZalveRo
 		{
 			// Ticks are recorded before the switch, so every document type gets timed, even those
 			// no case below handles.
-			RecordLoadTicks(inSendTableInstruction.recordLoadTicks_Int64, inSendTableInstruction.typeDocument_Enum);
-			switch(inSendTableInstruction.typeDocument_Enum)
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			switch(inSendTableInstruction.theTable)
 			{
 				// Only Navigator documents store a table; any other type leaves the data set
 				// untouched.
