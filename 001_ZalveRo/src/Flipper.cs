@@ -297,7 +297,7 @@ namespace ZalveRo
 			this.thePriorMenuItem.Text = this.theResourceManager.GetString("FlipperPriorMenuItemText", this.theCultureInfo);
 			this.thePriorMenuItem.Enabled = false;
 			this.thePriorMenuItem.Click += new System.EventHandler(this.thePriorToolStripMenuItem_Click);
-			this.thePriorMenuItem.Image = GetManifestIcon("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
+			this.thePriorMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
 			this.thePriorMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theCurrentFlipperPointMenuItem
@@ -305,7 +305,7 @@ namespace ZalveRo
 			this.theCurrentFlipperPointMenuItem.Text = this.theResourceManager.GetString("FlipperCurrentFlipperPointMenuItemText", this.theCultureInfo);
 			this.theCurrentFlipperPointMenuItem.Enabled = false;
 			this.theCurrentFlipperPointMenuItem.Click += new System.EventHandler(this.theCurrentFlipperPointToolStripMenuItem_Click);
-			this.theCurrentFlipperPointMenuItem.Image = GetManifestIcon("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
+			this.theCurrentFlipperPointMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
 			this.theCurrentFlipperPointMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theNextMenuItem
@@ -314,7 +314,7 @@ namespace ZalveRo
 			this.theNextMenuItem.Text = this.theResourceManager.GetString("FlipperNextMenuItemText", this.theCultureInfo);
 			this.theNextMenuItem.Enabled = false;
 			this.theNextMenuItem.Click += new System.EventHandler(this.theNextToolStripMenuItem_Click);
-			this.theNextMenuItem.Image = GetManifestIcon("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
+			this.theNextMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
 			this.theNextMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theTrackBar

@@ -338,7 +338,7 @@ namespace ZalveRo {
 			theRecycleToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Delete;
 			theRecycleToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRecycle", cultureInfo);
 			theRecycleToolStripMenuItem.Click += new System.EventHandler(theRecycleToolStripMenuItem_Click);
-			theRecycleToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
+			theRecycleToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
 			theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			SetPropertiesOfMoveToToolStripMenuItems();
@@ -442,7 +442,7 @@ namespace ZalveRo {
 			// theBusinessProcessDiagramToolStripMenuItem
 			theBusinessProcessDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", cultureInfo);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
-			theBusinessProcessDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.BusinessProcessDiagram);
+			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
@@ -476,19 +476,19 @@ namespace ZalveRo {
 			theZalveRoDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramDefaultToolStripMenuItem,
 																							theMindMapDiagramToolStripMenuItem});
 			theZalveRoDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDiagram", cultureInfo);
-			theZalveRoDiagramToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+			theZalveRoDiagramToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			theZalveRoDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theZalveRoDiagramDefaultToolStripMenuItem
 			theZalveRoDiagramDefaultToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", cultureInfo);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
-			theZalveRoDiagramDefaultToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ZalveRoDiagram);
+			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ShapeKind.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
 			theMindMapDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMindMapDiagram", cultureInfo);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
-			theMindMapDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.MindMapDiagram);
+			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theTreeView.ContextMenuStrip = theTreeContextMenu;
@@ -565,35 +565,35 @@ namespace ZalveRo {
 			theOpenListerToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
 			theOpenListerToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLister", cultureInfo);
 			theOpenListerToolStripMenuItem.Click += new System.EventHandler(theOpenListerToolStripMenuItem_Click);
-			theOpenListerToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+			theOpenListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenLoaderToolStripMenuItem
 			theOpenLoaderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
 			theOpenLoaderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoader", cultureInfo);
 			theOpenLoaderToolStripMenuItem.Click += new System.EventHandler(theOpenLoaderToolStripMenuItem_Click);
-			theOpenLoaderToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+			theOpenLoaderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 			theOpenLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSheetToolStripMenuItem
 			theOpenSheetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
 			theOpenSheetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySheet", cultureInfo);
 			theOpenSheetToolStripMenuItem.Click += new System.EventHandler(theOpenSheetToolStripMenuItem_Click);
-			theOpenSheetToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+			theOpenSheetToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenSheetToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSenderToolStripMenuItem
 			theOpenSenderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
 			theOpenSenderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySender", cultureInfo);
 			theOpenSenderToolStripMenuItem.Click += new System.EventHandler(theOpenSenderToolStripMenuItem_Click);
-			theOpenSenderToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
+			theOpenSenderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenPainterToolStripMenuItem
 			theOpenPainterToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
 			theOpenPainterToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPainter", cultureInfo);
 			theOpenPainterToolStripMenuItem.Click += new System.EventHandler(theOpenPainterToolStripMenuItem_Click);
-			theOpenPainterToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
+			theOpenPainterToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenWizardToolStripMenuItem
@@ -620,54 +620,54 @@ namespace ZalveRo {
 
 			theNewActivityDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", cultureInfo);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
-			theNewActivityDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ActivityDiagram);
+			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewClassDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayClassDiagram", cultureInfo);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
-			theNewClassDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.ClassDiagram);
+			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewCollaborationDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", cultureInfo);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
-			theNewCollaborationDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.CollaborationDiagram);
+			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewDeploymentDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", cultureInfo);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
-			theNewDeploymentDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.DeploymentDiagram);
+			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewSequenceDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", cultureInfo);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
-			theNewSequenceDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.SequenceDiagram);
+			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewStatechartDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", cultureInfo);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
-			theNewStatechartDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.StatechartDiagram);
+			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewUseCaseDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", cultureInfo);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
-			theNewUseCaseDiagramToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.UseCaseDiagram);
+			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
 			theNewAttributeToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayAttribute", cultureInfo);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
-			theNewAttributeToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Attribute);
+			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ShapeKind.Attribute);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
 			theNewOperationToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOperation", cultureInfo);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
-			theNewOperationToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Operation);
+			theNewOperationToolStripMenuItem.Image = BBBABABB275(ShapeKind.Operation);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewModelToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayModel", cultureInfo);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
-			theNewModelToolStripMenuItem.Image = BuildImageFromItemType(ShapeKind.Model);
+			theNewModelToolStripMenuItem.Image = BBBABABB275(ShapeKind.Model);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
