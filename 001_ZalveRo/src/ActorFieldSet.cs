@@ -10,13 +10,13 @@ namespace ZalveRo
 {
 	public sealed class ActorFieldSet : AAABBABB1507 
 	{
-		private CheckBoxField   Field_Persistent;
-		private CheckBoxField   Field_ShowInherited;
-		private CheckBoxField   Field_Abstract;
-		private ComboBoxField   Field_ConcurrencyID;
-		private ComboBoxField   Field_MultiplicityID;
-		private ComboBoxField   Field_ClassTypeID;
-		private NumericField    Field_SpaceSetting;
+		private FieldCheckBox   Field_Persistent;
+		private FieldCheckBox   Field_ShowInherited;
+		private FieldCheckBox   Field_Abstract;
+		private FieldComboBox   Field_ConcurrencyID;
+		private FieldComboBox   Field_MultiplicityID;
+		private FieldComboBox   Field_ClassTypeID;
+		private FieldNumericUpDown    Field_SpaceSetting;
 
 		private System.ComponentModel.IContainer components;
 
@@ -32,7 +32,7 @@ namespace ZalveRo
 			InitializeComponent ( inResourceManager, inCultureInfo ); 
 			InitializeComponent2();
 			// Every field change is saved against this table through CommonFieldEvent.
-			SetTableName ( "tActor" );
+			AAABABBB1511 ( "tActor" );
 		}
 
 		protected override void Dispose( bool disposing ) 
@@ -54,13 +54,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent2() 
 		{
-			this.Field_Persistent = new ZalveRo.CheckBoxField();
-			this.Field_ShowInherited = new ZalveRo.CheckBoxField();
-			this.Field_Abstract = new ZalveRo.CheckBoxField();
-			this.Field_ConcurrencyID = new ZalveRo.ComboBoxField();
-			this.Field_MultiplicityID = new ZalveRo.ComboBoxField();
-			this.Field_SpaceSetting = new ZalveRo.NumericField();
-			this.Field_ClassTypeID = new ZalveRo.ComboBoxField();
+			this.Field_Persistent = new FieldCheckBox();
+			this.Field_ShowInherited = new FieldCheckBox();
+			this.Field_Abstract = new FieldCheckBox();
+			this.Field_ConcurrencyID = new FieldComboBox();
+			this.Field_MultiplicityID = new FieldComboBox();
+			this.Field_SpaceSetting = new FieldNumericUpDown();
+			this.Field_ClassTypeID = new FieldComboBox();
 			this.SuspendLayout();
 			// 
 			// Field_Persistent
@@ -70,7 +70,7 @@ namespace ZalveRo
 			this.Field_Persistent.Size = new System.Drawing.Size(128, 16);
 			this.Field_Persistent.TabIndex = 13;
 			this.Field_Persistent.Tag = "Persistent";
-			this.Field_Persistent.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_Persistent_UpdateRecord);
+			this.Field_Persistent.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Persistent_UpdateRecord);
 			// 
 			// Field_ShowInherited
 			// 
@@ -79,7 +79,7 @@ namespace ZalveRo
 			this.Field_ShowInherited.Size = new System.Drawing.Size(128, 16);
 			this.Field_ShowInherited.TabIndex = 12;
 			this.Field_ShowInherited.Tag = "Show Inherited";
-			this.Field_ShowInherited.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_ShowInherited_UpdateRecord);
+			this.Field_ShowInherited.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ShowInherited_UpdateRecord);
 			// 
 			// Field_Abstract
 			// 
@@ -88,7 +88,7 @@ namespace ZalveRo
 			this.Field_Abstract.Size = new System.Drawing.Size(128, 16);
 			this.Field_Abstract.TabIndex = 11;
 			this.Field_Abstract.Tag = "Abstract";
-			this.Field_Abstract.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_Abstract_UpdateRecord);
+			this.Field_Abstract.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Abstract_UpdateRecord);
 			// 
 			// Field_ConcurrencyID
 			// 
@@ -98,7 +98,7 @@ namespace ZalveRo
 			this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ConcurrencyID.TabIndex = 10;
 			this.Field_ConcurrencyID.Tag = "Concurrency";
-			this.Field_ConcurrencyID.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_ConcurrencyID_UpdateRecord);
+			this.Field_ConcurrencyID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConcurrencyID_UpdateRecord);
 			// 
 			// Field_MultiplicityID
 			// 
@@ -108,7 +108,7 @@ namespace ZalveRo
 			this.Field_MultiplicityID.Size = new System.Drawing.Size(288, 24);
 			this.Field_MultiplicityID.TabIndex = 9;
 			this.Field_MultiplicityID.Tag = "Multiplicity";
-			this.Field_MultiplicityID.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_MultiplicityID_UpdateRecord);
+			this.Field_MultiplicityID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MultiplicityID_UpdateRecord);
 			// 
 			// Field_SpaceSetting
 			// 
@@ -118,10 +118,10 @@ namespace ZalveRo
 			this.Field_SpaceSetting.Size = new System.Drawing.Size(288, 24);
 			this.Field_SpaceSetting.TabIndex = 8;
 			this.Field_SpaceSetting.Tag = "Space";
-			this.Field_SpaceSetting.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_SpaceSetting_UpdateRecord);
+			this.Field_SpaceSetting.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SpaceSetting_UpdateRecord);
 			// Only the space field forwards IndicateAction to the shared handler; the other fields
 			// do not raise it here.
-			this.Field_SpaceSetting.IndicateAction += new ConsumerUserControl.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.Field_SpaceSetting.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
 			// 
 			// Field_ClassTypeID
 			// 
@@ -131,7 +131,7 @@ namespace ZalveRo
 			this.Field_ClassTypeID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ClassTypeID.TabIndex = 7;
 			this.Field_ClassTypeID.Tag = "Class Type";
-			this.Field_ClassTypeID.UpdateRecord += new Field.MultiTypeReturnEventHandler(this.Field_ClassTypeID_UpdateRecord);
+			this.Field_ClassTypeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ClassTypeID_UpdateRecord);
 			// 
 			// ActorFieldSet
 			// 
@@ -186,13 +186,13 @@ namespace ZalveRo
 			OnFillTable ( this, fillTables, FillTables.Fill_ClassZ_From_ClassTypeTable, "", 0, new EventArgs() ) ;
 			// Each fillComboBox reads the shared table only after the matching OnFillTable call
 			// has replaced it, so each fill must stay directly before its combo box load.
-			Field_ClassTypeID.fillComboBox ( SharedTables.theClassTypeTable );
+			Field_ClassTypeID.FillItems ( SharedTables.theClassTypeTable );
 
 			OnFillTable ( this, fillTables, FillTables.Fill_MultiplicityZ_From_MultiplicityTable, "", 0, new EventArgs() ) ;
-			Field_MultiplicityID.fillComboBox ( SharedTables.theMultiplicityTable );
+			Field_MultiplicityID.FillItems ( SharedTables.theMultiplicityTable );
 
 			OnFillTable ( this, fillTables, FillTables.Fill_Concurrencyz_From_ConcurrencyTable, "", 0, new EventArgs() ) ;
-			Field_ConcurrencyID.fillComboBox ( SharedTables.theConcurrencyTable );
+			Field_ConcurrencyID.FillItems ( SharedTables.theConcurrencyTable );
 		}
 
 		/// <summary>
@@ -209,15 +209,15 @@ namespace ZalveRo
 				FillAndLoad() ; 
 			}
 
-			CurrentItemID = inItemID ;
+			AAABBAAB1509 = inItemID ;
 
 			// The filter is built by concatenating an int, so it is always a plain number
 			// comparison; it is kept in HoldSQLWhereClause and passed on with the fill request.
-			HoldSQLWhereClause = "ItemID = " + CurrentItemID ;
+			AAABBAAA1510 = "ItemID = " + AAABBAAB1509 ;
 
 			// OnFillTable is expected to answer synchronously by calling LoadReconciliationTable,
 			// which replaces SharedTables.theActorTable before the assert below reads it.
-			OnFillTable ( this, fillTables, FillTables.Actors, HoldSQLWhereClause, CurrentItemID, new EventArgs() ) ; // filterString
+			OnFillTable ( this, fillTables, FillTables.Actors, AAABBAAA1510, AAABBAAB1509, new EventArgs() ) ; // filterString
 
 			// The actor query filters on a single ItemID, so exactly one row is expected; the loop
 			// below pushes every row it finds into the fields, so with duplicates the last row's
@@ -226,13 +226,13 @@ namespace ZalveRo
 
 			foreach ( tActorDataSet.ActorRow row in SharedTables.theActorTable )
 			{
-				Field_Abstract.LoadRecord ( row.Abstract, inAllowEdit );
-				Field_ClassTypeID.LoadRecord ( row.ClassTypeID, inAllowEdit );
-				Field_ConcurrencyID.LoadRecord ( row.ConcurrencyID, inAllowEdit );
-				Field_MultiplicityID.LoadRecord ( row.MultiplicityID, inAllowEdit );
-				Field_Persistent.LoadRecord ( row.Persistent, inAllowEdit );
-				Field_ShowInherited.LoadRecord ( row.ShowInherited, inAllowEdit );
-				Field_SpaceSetting.LoadRecord ( row.SpaceSetting, inAllowEdit );
+				Field_Abstract.SetValue ( row.Abstract, inAllowEdit );
+				Field_ClassTypeID.SetValue ( row.ClassTypeID, inAllowEdit );
+				Field_ConcurrencyID.SetValue ( row.ConcurrencyID, inAllowEdit );
+				Field_MultiplicityID.SetValue ( row.MultiplicityID, inAllowEdit );
+				Field_Persistent.SetValue ( row.Persistent, inAllowEdit );
+				Field_ShowInherited.SetValue ( row.ShowInherited, inAllowEdit );
+				Field_SpaceSetting.SetValue ( row.SpaceSetting, inAllowEdit );
 			}	
 			
 			return true;
@@ -244,37 +244,37 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ClassTypeID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			CommonFieldEvent( sender, "ClassTypeID", inMessage, false, false, e);
+			AAABABAB1513( sender, "ClassTypeID", inMessage, false, false, e);
 		}
 
 		private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			CommonFieldEvent( sender, "MultiplicityID", inMessage, false, false, e);
+			AAABABAB1513( sender, "MultiplicityID", inMessage, false, false, e);
 		}
 
 		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			CommonFieldEvent( sender, "ConcurrencyID", inMessage, false, false, e);
+			AAABABAB1513( sender, "ConcurrencyID", inMessage, false, false, e);
 		}
 
 		private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			CommonFieldEvent( sender, "SpaceSetting", inMessage, false, false, e);
+			AAABABAB1513( sender, "SpaceSetting", inMessage, false, false, e);
 		}
 
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			CommonFieldEvent( sender, "Abstract", inMessage, false, false, e);
+			AAABABAB1513( sender, "Abstract", inMessage, false, false, e);
 		}
 
 		private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			CommonFieldEvent( sender, "ShowInherited", inMessage, false, false, e);
+			AAABABAB1513( sender, "ShowInherited", inMessage, false, false, e);
 		}
 
 		private void Field_Persistent_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			CommonFieldEvent( sender, "Persistent", inMessage, false, false, e);
+			AAABABAB1513( sender, "Persistent", inMessage, false, false, e);
 		}	
 	}
 }

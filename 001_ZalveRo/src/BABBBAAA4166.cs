@@ -153,5 +153,23 @@ namespace ZalveRo
 		tQualification = 225,
 		theItemTypeLookup = 226,
 		theStereotypeLookup = 227,
+		// Table kinds named by further callers; one value each.
+		BrowseTableFillByItemID = 228,
+		DataTypes = 229,
+		DeleteRow = 230,
+		MyColumnInformation = 231,
+		NameOrder = 232,
+		ReferenceTypes = 233,
+		UserPreferences = 234,
+		Z39_50CompletenessItem = 235,
+		Z39_50PositionItem = 236,
+		Z39_50RelationItem = 237,
+		Z39_50StructureItem = 238,
+		Z39_50TruncationItem = 239,
+		Z39_50UseItem = 240,
+		tFigureAndTableStyle = 241,
+		tPossibleValues_Placement_ForPicture = 242,
+		tPossibleValues_Position_OfCaption = 243,
+		tPossibleValues_SeparationType_ForPictures_WhenFileExported = 244,
 	}
 }

@@ -18,24 +18,24 @@ namespace ZalveRo
 
         #region Figures and Tables controls
 
-        private Field_OptionList Field_FigureCaptionPlaceType;
-        private Field_OptionList Field_FigurePlacementType;
-        private Field_OptionList Field_TableCaptionPlaceType;
-        private Field_OptionList Field_TablePlacementType;
-        private Field_CheckBox Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private FieldComboBox Field_FigureCaptionPlaceType;
+        private FieldComboBox Field_FigurePlacementType;
+        private FieldComboBox Field_TableCaptionPlaceType;
+        private FieldComboBox Field_TablePlacementType;
+        private FieldCheckBox Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
         #endregion
 
         #region Separation and Punctuation controls
 
-        private Field_CheckBox Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
-        private Field_OptionList Field_Separation_Image_AboveAndBelowType;
-        private Field_OptionList Field_Separation_WhenAtEnd_AboveAndBelowType;
-        private Field_CheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
-        private Field_CheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
+        private FieldCheckBox Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
+        private FieldComboBox Field_Separation_Image_AboveAndBelowType;
+        private FieldComboBox Field_Separation_WhenAtEnd_AboveAndBelowType;
+        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
+        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
         private GroupBox theCaptionPunctuationGroupBox;
         private GroupBox theInTextGroupBox;
         private GroupBox theImageSeparationWhenEndOfDocument;
-        private Field_CheckBox Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private FieldCheckBox Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
         private GroupBox theForFiguresGroupBox;
         private GroupBox theForTablesGroupBox;
         #endregion
@@ -52,12 +52,12 @@ namespace ZalveRo
         /// </summary>
         public FigureAndTableStyleFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
-            DoConstructorStuff(inResourceManager, inCultureInfo);
+            AAABABAA1514(inResourceManager, inCultureInfo);
 
             // This call is required by the Windows.Forms Designer.
             InitializeComponent();
 
-            SetDBTableName("tFigureAndTableStyle");
+            AAABABBB1511("tFigureAndTableStyle");
 
         } //end of FigureAndTableStyleFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) constructor
 
@@ -85,20 +85,20 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             this.theFiguresAndTablesTabPage = new System.Windows.Forms.TabPage();
-            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new ZalveRo.Field_CheckBox();
-            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new ZalveRo.Field_CheckBox();
-            this.Field_TableCaptionPlaceType = new ZalveRo.Field_OptionList();
-            this.Field_TablePlacementType = new ZalveRo.Field_OptionList();
-            this.Field_FigureCaptionPlaceType = new ZalveRo.Field_OptionList();
-            this.Field_FigurePlacementType = new ZalveRo.Field_OptionList();
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
+            this.Field_TableCaptionPlaceType = new FieldComboBox();
+            this.Field_TablePlacementType = new FieldComboBox();
+            this.Field_FigureCaptionPlaceType = new FieldComboBox();
+            this.Field_FigurePlacementType = new FieldComboBox();
             this.theForFiguresGroupBox = new System.Windows.Forms.GroupBox();
             this.theForTablesGroupBox = new System.Windows.Forms.GroupBox();
             this.theSeparationAndPunctuationTabPage = new System.Windows.Forms.TabPage();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new ZalveRo.Field_CheckBox();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new ZalveRo.Field_CheckBox();
-            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new ZalveRo.Field_OptionList();
-            this.Field_Separation_Image_AboveAndBelowType = new ZalveRo.Field_OptionList();
-            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new ZalveRo.Field_CheckBox();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new FieldCheckBox();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new FieldCheckBox();
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new FieldComboBox();
+            this.Field_Separation_Image_AboveAndBelowType = new FieldComboBox();
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new FieldCheckBox();
             this.theCaptionPunctuationGroupBox = new System.Windows.Forms.GroupBox();
             this.theInTextGroupBox = new System.Windows.Forms.GroupBox();
             this.theImageSeparationWhenEndOfDocument = new System.Windows.Forms.GroupBox();
@@ -132,7 +132,7 @@ namespace ZalveRo
             this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Size = new System.Drawing.Size(364, 24);
             this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.TabIndex = 3;
             this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
             // 
             // Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines
             // 
@@ -142,7 +142,7 @@ namespace ZalveRo
             this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Size = new System.Drawing.Size(364, 16);
             this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.TabIndex = 7;
             this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
             // 
             // Field_TableCaptionPlaceType
             // 
@@ -152,7 +152,7 @@ namespace ZalveRo
             this.Field_TableCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_TableCaptionPlaceType.TabIndex = 6;
             this.Field_TableCaptionPlaceType.Tag = "Table Caption Placement";
-            this.Field_TableCaptionPlaceType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_TableCaptionPlaceType_UpdateRecord);
+            this.Field_TableCaptionPlaceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TableCaptionPlaceType_UpdateRecord);
             // 
             // Field_TablePlacementType
             // 
@@ -162,7 +162,7 @@ namespace ZalveRo
             this.Field_TablePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_TablePlacementType.TabIndex = 5;
             this.Field_TablePlacementType.Tag = "Table Placement";
-            this.Field_TablePlacementType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_TablePlacementType_UpdateRecord);
+            this.Field_TablePlacementType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TablePlacementType_UpdateRecord);
             // 
             // Field_FigureCaptionPlaceType
             // 
@@ -172,7 +172,7 @@ namespace ZalveRo
             this.Field_FigureCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigureCaptionPlaceType.TabIndex = 2;
             this.Field_FigureCaptionPlaceType.Tag = "Figure Caption Placement";
-            this.Field_FigureCaptionPlaceType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FigureCaptionPlaceType_UpdateRecord);
+            this.Field_FigureCaptionPlaceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FigureCaptionPlaceType_UpdateRecord);
             // 
             // Field_FigurePlacementType
             // 
@@ -182,7 +182,7 @@ namespace ZalveRo
             this.Field_FigurePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigurePlacementType.TabIndex = 1;
             this.Field_FigurePlacementType.Tag = "Figure Placement";
-            this.Field_FigurePlacementType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FigurePlacementType_UpdateRecord);
+            this.Field_FigurePlacementType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FigurePlacementType_UpdateRecord);
             // 
             // theForFiguresGroupBox
             // 
@@ -228,7 +228,7 @@ namespace ZalveRo
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Size = new System.Drawing.Size(360, 16);
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.TabIndex = 7;
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Tag = "Place a period after the caption";
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord);
             // 
             // Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel
             // 
@@ -238,7 +238,7 @@ namespace ZalveRo
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Size = new System.Drawing.Size(360, 16);
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.TabIndex = 6;
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Tag = "Place a period after the label";
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord);
             // 
             // Field_Separation_WhenAtEnd_AboveAndBelowType
             // 
@@ -248,8 +248,8 @@ namespace ZalveRo
             this.Field_Separation_WhenAtEnd_AboveAndBelowType.Size = new System.Drawing.Size(360, 56);
             this.Field_Separation_WhenAtEnd_AboveAndBelowType.TabIndex = 4;
             this.Field_Separation_WhenAtEnd_AboveAndBelowType.Tag = "Blank lines either side";
-            this.toolTip.SetToolTip(this.Field_Separation_WhenAtEnd_AboveAndBelowType, "Place blank lines either side of figures and tables");
-            this.Field_Separation_WhenAtEnd_AboveAndBelowType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord);
+            this.AABAAAAA222.SetToolTip(this.Field_Separation_WhenAtEnd_AboveAndBelowType, "Place blank lines either side of figures and tables");
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord);
             // 
             // Field_Separation_Image_AboveAndBelowType
             // 
@@ -259,7 +259,7 @@ namespace ZalveRo
             this.Field_Separation_Image_AboveAndBelowType.Size = new System.Drawing.Size(360, 56);
             this.Field_Separation_Image_AboveAndBelowType.TabIndex = 1;
             this.Field_Separation_Image_AboveAndBelowType.Tag = "Image Separation Above and Below";
-            this.Field_Separation_Image_AboveAndBelowType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Separation_Image_AboveAndBelowType_UpdateRecord);
+            this.Field_Separation_Image_AboveAndBelowType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Separation_Image_AboveAndBelowType_UpdateRecord);
             // 
             // Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak
             // 
@@ -337,19 +337,19 @@ namespace ZalveRo
 
             switch (inSendTableInstruction.theTable)
             {
-                case DBTableType.tFigureAndTableStyle:
+                case BABBBAAA4166.tFigureAndTableStyle:
                     theDataTables.FigureAndTableStyleTable = inSendTableInstruction.FigureAndTableStyleTable;
                     break;
 
-                case DBTableType.tPossibleValues_Placement_ForPicture:
+                case BABBBAAA4166.tPossibleValues_Placement_ForPicture:
                     theDataTables.PossibleValues_Placement_ForPictureTable = inSendTableInstruction.PossibleValues_Placement_ForPictureTable;
                     break;
 
-                case DBTableType.tPossibleValues_Position_OfCaption:
+                case BABBBAAA4166.tPossibleValues_Position_OfCaption:
                     theDataTables.PossibleValues_Position_OfCaptionTable = inSendTableInstruction.PossibleValues_Position_OfCaptionTable;
                     break;
 
-                case DBTableType.tPossibleValues_SeparationType_ForPictures_WhenFileExported:
+                case BABBBAAA4166.tPossibleValues_SeparationType_ForPictures_WhenFileExported:
                     theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable = inSendTableInstruction.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable;
                     break;
 
@@ -371,17 +371,17 @@ namespace ZalveRo
 
             // The next lines read theDataTables straight after this call, so the requested table
             // has to arrive through ReceiveTableResult before OnFillTable returns.
-            OnFillTable(this, theTablesPrefix, DBTableType.tPossibleValues_Placement_ForPicture, "", 0, new EventArgs());
-            Field_FigurePlacementType.FillPossibleValues(theDataTables.PossibleValues_Placement_ForPictureTable);
-            Field_TablePlacementType.FillPossibleValues(theDataTables.PossibleValues_Placement_ForPictureTable);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_Placement_ForPicture, "", 0, new EventArgs());
+            Field_FigurePlacementType.FillItems(theDataTables.PossibleValues_Placement_ForPictureTable);
+            Field_TablePlacementType.FillItems(theDataTables.PossibleValues_Placement_ForPictureTable);
 
-            OnFillTable(this, theTablesPrefix, DBTableType.tPossibleValues_Position_OfCaption, "", 0, new EventArgs());
-            Field_FigureCaptionPlaceType.FillPossibleValues(theDataTables.PossibleValues_Position_OfCaptionTable);
-            Field_TableCaptionPlaceType.FillPossibleValues(theDataTables.PossibleValues_Position_OfCaptionTable);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_Position_OfCaption, "", 0, new EventArgs());
+            Field_FigureCaptionPlaceType.FillItems(theDataTables.PossibleValues_Position_OfCaptionTable);
+            Field_TableCaptionPlaceType.FillItems(theDataTables.PossibleValues_Position_OfCaptionTable);
 
-            OnFillTable(this, theTablesPrefix, DBTableType.tPossibleValues_SeparationType_ForPictures_WhenFileExported, "", 0, new EventArgs());
-            Field_Separation_WhenAtEnd_AboveAndBelowType.FillPossibleValues(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
-            Field_Separation_Image_AboveAndBelowType.FillPossibleValues(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_SeparationType_ForPictures_WhenFileExported, "", 0, new EventArgs());
+            Field_Separation_WhenAtEnd_AboveAndBelowType.FillItems(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
+            Field_Separation_Image_AboveAndBelowType.FillItems(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
         } //end of void FillAndLoad()
 
         /// <summary>
@@ -397,10 +397,10 @@ namespace ZalveRo
                 FillAndLoad();
             }
 
-            theItemID = inItemID;
+            AAABBAAB1509 = inItemID;
             // The ItemID is an int, so the filter reads like "ItemID = 7".
-            theWhereClause = "ItemID = " + theItemID;
-            OnFillTable(this, theTablesPrefix, DBTableType.tFigureAndTableStyle, theWhereClause, theItemID, new EventArgs());
+            AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tFigureAndTableStyle, AAABBAAA1510, AAABBAAB1509, new EventArgs());
 
             // Only the assert checks the count. With no matching row the loop below does nothing
             // and the fields keep their earlier values. With several rows each is loaded in turn
@@ -409,19 +409,19 @@ namespace ZalveRo
 
             foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in theDataTables.FigureAndTableStyleTable)
             {
-                Field_FigurePlacementType.LoadRecord(theRow.FigurePlacementType, inAllowEdit);
-                Field_FigureCaptionPlaceType.LoadRecord(theRow.FigureCaptionPlaceType, inAllowEdit);
-                Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.LoadRecord(theRow.FigureCaption_PlaceLabelAndCaptionOnSeparateLines, inAllowEdit);
+                Field_FigurePlacementType.SetValue(theRow.FigurePlacementType, inAllowEdit);
+                Field_FigureCaptionPlaceType.SetValue(theRow.FigureCaptionPlaceType, inAllowEdit);
+                Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.SetValue(theRow.FigureCaption_PlaceLabelAndCaptionOnSeparateLines, inAllowEdit);
 
-                Field_TablePlacementType.LoadRecord(theRow.TablePlacementType, inAllowEdit);
-                Field_TableCaptionPlaceType.LoadRecord(theRow.TableCaptionPlaceType, inAllowEdit);
-                Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.LoadRecord(theRow.TableCaption_PlaceLabelAndCaptionOnSeparateLines, inAllowEdit);
+                Field_TablePlacementType.SetValue(theRow.TablePlacementType, inAllowEdit);
+                Field_TableCaptionPlaceType.SetValue(theRow.TableCaptionPlaceType, inAllowEdit);
+                Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.SetValue(theRow.TableCaption_PlaceLabelAndCaptionOnSeparateLines, inAllowEdit);
 
-                Field_Separation_Image_AboveAndBelowType.LoadRecord(theRow.Separation_Image_AboveAndBelowType, inAllowEdit);
-                Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.LoadRecord(theRow.Separation_WhenAtEnd_SeparateEachWithAPageBreak, inAllowEdit);
-                Field_Separation_WhenAtEnd_AboveAndBelowType.LoadRecord(theRow.Separation_WhenAtEnd_AboveAndBelowType, inAllowEdit);
-                Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.LoadRecord(theRow.CaptionPunctuation_PlaceAPeriodAfterTheLabel, inAllowEdit);
-                Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.LoadRecord(theRow.CaptionPunctuation_PlaceAPeriodAfterTheCaption, inAllowEdit);
+                Field_Separation_Image_AboveAndBelowType.SetValue(theRow.Separation_Image_AboveAndBelowType, inAllowEdit);
+                Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.SetValue(theRow.Separation_WhenAtEnd_SeparateEachWithAPageBreak, inAllowEdit);
+                Field_Separation_WhenAtEnd_AboveAndBelowType.SetValue(theRow.Separation_WhenAtEnd_AboveAndBelowType, inAllowEdit);
+                Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.SetValue(theRow.CaptionPunctuation_PlaceAPeriodAfterTheLabel, inAllowEdit);
+                Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.SetValue(theRow.CaptionPunctuation_PlaceAPeriodAfterTheCaption, inAllowEdit);
             }
 
             return true;
@@ -434,52 +434,52 @@ namespace ZalveRo
         /// </summary>
         private void Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "FigurePlacementType", inMessage, false, false, e);
+            AAABABAB1513(sender, "FigurePlacementType", inMessage, false, false, e);
         } //end of Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "FigureCaptionPlaceType", inMessage, false, false, e);
+            AAABABAB1513(sender, "FigureCaptionPlaceType", inMessage, false, false, e);
         } //end of Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "TablePlacementType", inMessage, false, false, e);
+            AAABABAB1513(sender, "TablePlacementType", inMessage, false, false, e);
         } //end of Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "TableCaptionPlaceType", inMessage, false, false, e);
+            AAABABAB1513(sender, "TableCaptionPlaceType", inMessage, false, false, e);
         } //end of Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "TableCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+            AAABABAB1513(sender, "TableCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
         } //end of Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "Separation_Image_AboveAndBelowType", inMessage, false, false, e);
+            AAABABAB1513(sender, "Separation_Image_AboveAndBelowType", inMessage, false, false, e);
         } //end of Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "Separation_WhenAtEnd_AboveAndBelowType", inMessage, false, false, e);
+            AAABABAB1513(sender, "Separation_WhenAtEnd_AboveAndBelowType", inMessage, false, false, e);
         } //end of Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "CaptionPunctuation_PlaceAPeriodAfterTheLabel", inMessage, false, false, e);
+            AAABABAB1513(sender, "CaptionPunctuation_PlaceAPeriodAfterTheLabel", inMessage, false, false, e);
         } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "CaptionPunctuation_PlaceAPeriodAfterTheCaption", inMessage, false, false, e);
+            AAABABAB1513(sender, "CaptionPunctuation_PlaceAPeriodAfterTheCaption", inMessage, false, false, e);
         } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            HandleUpdateRecord(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+            AAABABAB1513(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
         } //end of Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
         #endregion
 	} //end of public class FigureAndTableStyleFieldSet : Field_BaseUserControl

@@ -8,26 +8,26 @@ namespace ZalveRo
 	{
 		System.Windows.Forms.TabControl theTabControl;
 		System.Windows.Forms.TabPage theConnectionSettingsPage;
-		TextField Field_ConnectionDatabase;
-		TextField Field_ConnectionServerAddress;
+		FieldTextBox Field_ConnectionDatabase;
+		FieldTextBox Field_ConnectionServerAddress;
 		System.Windows.Forms.TabPage theLoginInformationPage;
-		TextField Field_ConnectionServer;
-		TextField Field_ConnectionElementSet;
-		LookupField Field_ConnectionRecordSyntax;
-		TextField Field_ConnectionPortIdentifier;
-		TextField Field_ConnectionUserIdentifierString;
-		CheckBoxField Field_ConnectionUseUserIdentifier;
-		TextField Field_ConnectionPasswordString;
-		CheckBoxField Field_ConnectionUsePassword;
-		TextField Field_ConnectionGroupIdentifier;
-		CheckBoxField Field_ConnectionUseGroupIdentifier;
-		TextField Field_ConnectionCustomString;
-		CheckBoxField Field_ConnectionUseCustom;
-		CheckBoxField Field_ConnectionBatchDownload;
-		LookupField Field_ConnectionText;
-		TextField Field_ConnectionDatabaseName;
+		FieldTextBox Field_ConnectionServer;
+		FieldTextBox Field_ConnectionElementSet;
+		FieldComboBox Field_ConnectionRecordSyntax;
+		FieldTextBox Field_ConnectionPortIdentifier;
+		FieldTextBox Field_ConnectionUserIdentifierString;
+		FieldCheckBox Field_ConnectionUseUserIdentifier;
+		FieldTextBox Field_ConnectionPasswordString;
+		FieldCheckBox Field_ConnectionUsePassword;
+		FieldTextBox Field_ConnectionGroupIdentifier;
+		FieldCheckBox Field_ConnectionUseGroupIdentifier;
+		FieldTextBox Field_ConnectionCustomString;
+		FieldCheckBox Field_ConnectionUseCustom;
+		FieldCheckBox Field_ConnectionBatchDownload;
+		FieldComboBox Field_ConnectionText;
+		FieldTextBox Field_ConnectionDatabaseName;
 
-		LookupField Field_ImportFilterID;
+		FieldComboBox Field_ImportFilterID;
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// Passed with every fill request so replies can be routed back to this panel.
@@ -38,7 +38,7 @@ namespace ZalveRo
 		{
 			// Resources are set before InitializeComponent so they are in place while the controls
 			// are created.
-			SetResources(inResourceManager, inCultureInfo);
+			AAABABAA1514(inResourceManager, inCultureInfo);
 
 			//
 			// Required for Windows Form Designer support
@@ -46,7 +46,7 @@ namespace ZalveRo
 			InitializeComponent();
 			// The table name is set after the controls exist, naming the table that every
 			// UpdateField call writes to.
-			SetTableName("tHost");
+			AAABABBB1511("tHost");
 		}
 
 		protected override void Dispose( bool disposing )
@@ -64,25 +64,25 @@ namespace ZalveRo
 		{ 
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theConnectionSettingsPage = new System.Windows.Forms.TabPage();
-			this.Field_ConnectionPortIdentifier = new TextField();
-			this.Field_ConnectionText = new LookupField();
-			this.Field_ConnectionRecordSyntax = new LookupField();
-			this.Field_ConnectionElementSet = new TextField();
-			this.Field_ConnectionBatchDownload = new CheckBoxField();
-			this.Field_ImportFilterID = new LookupField();
-			this.Field_ConnectionDatabaseName = new TextField();
-			this.Field_ConnectionDatabase = new TextField();
-			this.Field_ConnectionServerAddress = new TextField();
-			this.Field_ConnectionServer = new TextField();
+			this.Field_ConnectionPortIdentifier = new FieldTextBox();
+			this.Field_ConnectionText = new FieldComboBox();
+			this.Field_ConnectionRecordSyntax = new FieldComboBox();
+			this.Field_ConnectionElementSet = new FieldTextBox();
+			this.Field_ConnectionBatchDownload = new FieldCheckBox();
+			this.Field_ImportFilterID = new FieldComboBox();
+			this.Field_ConnectionDatabaseName = new FieldTextBox();
+			this.Field_ConnectionDatabase = new FieldTextBox();
+			this.Field_ConnectionServerAddress = new FieldTextBox();
+			this.Field_ConnectionServer = new FieldTextBox();
 			this.theLoginInformationPage = new System.Windows.Forms.TabPage();
-			this.Field_ConnectionCustomString = new TextField();
-			this.Field_ConnectionUseCustom = new CheckBoxField();
-			this.Field_ConnectionGroupIdentifier = new TextField();
-			this.Field_ConnectionUseGroupIdentifier = new CheckBoxField();
-			this.Field_ConnectionPasswordString = new TextField();
-			this.Field_ConnectionUsePassword = new CheckBoxField();
-			this.Field_ConnectionUserIdentifierString = new TextField();
-			this.Field_ConnectionUseUserIdentifier = new CheckBoxField();
+			this.Field_ConnectionCustomString = new FieldTextBox();
+			this.Field_ConnectionUseCustom = new FieldCheckBox();
+			this.Field_ConnectionGroupIdentifier = new FieldTextBox();
+			this.Field_ConnectionUseGroupIdentifier = new FieldCheckBox();
+			this.Field_ConnectionPasswordString = new FieldTextBox();
+			this.Field_ConnectionUsePassword = new FieldCheckBox();
+			this.Field_ConnectionUserIdentifierString = new FieldTextBox();
+			this.Field_ConnectionUseUserIdentifier = new FieldCheckBox();
 			this.theTabControl.SuspendLayout();
 			this.theConnectionSettingsPage.SuspendLayout();
 			this.theLoginInformationPage.SuspendLayout();
@@ -125,7 +125,7 @@ namespace ZalveRo
 			this.Field_ConnectionPortIdentifier.Size = new System.Drawing.Size(176, 29);
 			this.Field_ConnectionPortIdentifier.TabIndex = 8;
 			this.Field_ConnectionPortIdentifier.Tag = "Port Identifier";
-			this.Field_ConnectionPortIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionPortIdentifier_UpdateRecord);
+			this.Field_ConnectionPortIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionPortIdentifier_UpdateRecord);
 			// 
 			// Field_ConnectionText
 			// 
@@ -135,7 +135,7 @@ namespace ZalveRo
 			this.Field_ConnectionText.Size = new System.Drawing.Size(384, 32);
 			this.Field_ConnectionText.TabIndex = 7;
 			this.Field_ConnectionText.Tag = "Text";
-			this.Field_ConnectionText.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionText_UpdateRecord);
+			this.Field_ConnectionText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionText_UpdateRecord);
 			// 
 			// Field_ConnectionRecordSyntax
 			// 
@@ -145,7 +145,7 @@ namespace ZalveRo
 			this.Field_ConnectionRecordSyntax.Size = new System.Drawing.Size(384, 32);
 			this.Field_ConnectionRecordSyntax.TabIndex = 6;
 			this.Field_ConnectionRecordSyntax.Tag = "Record Syntax";
-			this.Field_ConnectionRecordSyntax.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionRecordSyntax_UpdateRecord);
+			this.Field_ConnectionRecordSyntax.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionRecordSyntax_UpdateRecord);
 			// 
 			// Field_ConnectionElementSet
 			// 
@@ -156,7 +156,7 @@ namespace ZalveRo
 			this.Field_ConnectionElementSet.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionElementSet.TabIndex = 5;
 			this.Field_ConnectionElementSet.Tag = "Element Set";
-			this.Field_ConnectionElementSet.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionElementSet_UpdateRecord);
+			this.Field_ConnectionElementSet.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionElementSet_UpdateRecord);
 			// 
 			// Field_ConnectionBatchDownload
 			// 
@@ -166,7 +166,7 @@ namespace ZalveRo
 			this.Field_ConnectionBatchDownload.Size = new System.Drawing.Size(192, 16);
 			this.Field_ConnectionBatchDownload.TabIndex = 9;
 			this.Field_ConnectionBatchDownload.Tag = "Batch Download";
-			this.Field_ConnectionBatchDownload.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionBatchDownload_UpdateRecord);
+			this.Field_ConnectionBatchDownload.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionBatchDownload_UpdateRecord);
 			// 
 			// Field_ImportFilterID
 			// 
@@ -176,7 +176,7 @@ namespace ZalveRo
 			this.Field_ImportFilterID.Size = new System.Drawing.Size(384, 40);
 			this.Field_ImportFilterID.TabIndex = 0;
 			this.Field_ImportFilterID.Tag = "Import Filter";
-			this.Field_ImportFilterID.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ImportFilterID_UpdateRecord);
+			this.Field_ImportFilterID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ImportFilterID_UpdateRecord);
 			// 
 			// Field_ConnectionDatabaseName
 			// 
@@ -187,7 +187,7 @@ namespace ZalveRo
 			this.Field_ConnectionDatabaseName.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionDatabaseName.TabIndex = 4;
 			this.Field_ConnectionDatabaseName.Tag = "Database Name";
-			this.Field_ConnectionDatabaseName.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionDatabaseName_UpdateRecord);
+			this.Field_ConnectionDatabaseName.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionDatabaseName_UpdateRecord);
 			// 
 			// Field_ConnectionDatabase
 			// 
@@ -198,7 +198,7 @@ namespace ZalveRo
 			this.Field_ConnectionDatabase.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionDatabase.TabIndex = 3;
 			this.Field_ConnectionDatabase.Tag = "Database";
-			this.Field_ConnectionDatabase.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionDatabase_UpdateRecord);
+			this.Field_ConnectionDatabase.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionDatabase_UpdateRecord);
 			// 
 			// Field_ConnectionServerAddress
 			// 
@@ -209,7 +209,7 @@ namespace ZalveRo
 			this.Field_ConnectionServerAddress.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionServerAddress.TabIndex = 2;
 			this.Field_ConnectionServerAddress.Tag = "Server Address";
-			this.Field_ConnectionServerAddress.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionServerAddress_UpdateRecord);
+			this.Field_ConnectionServerAddress.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionServerAddress_UpdateRecord);
 			// 
 			// Field_ConnectionServer
 			// 
@@ -220,7 +220,7 @@ namespace ZalveRo
 			this.Field_ConnectionServer.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionServer.TabIndex = 1;
 			this.Field_ConnectionServer.Tag = "Connection Server";
-			this.Field_ConnectionServer.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionServer_UpdateRecord);
+			this.Field_ConnectionServer.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionServer_UpdateRecord);
 			// 
 			// theLoginInformationPage
 			// 
@@ -247,7 +247,7 @@ namespace ZalveRo
 			this.Field_ConnectionCustomString.Size = new System.Drawing.Size(272, 40);
 			this.Field_ConnectionCustomString.TabIndex = 7;
 			this.Field_ConnectionCustomString.Tag = "Custom";
-			this.Field_ConnectionCustomString.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionCustomString_UpdateRecord);
+			this.Field_ConnectionCustomString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionCustomString_UpdateRecord);
 			// 
 			// Field_ConnectionUseCustom
 			// 
@@ -256,7 +256,7 @@ namespace ZalveRo
 			this.Field_ConnectionUseCustom.Size = new System.Drawing.Size(88, 56);
 			this.Field_ConnectionUseCustom.TabIndex = 6;
 			this.Field_ConnectionUseCustom.Tag = "Use Custom";
-			this.Field_ConnectionUseCustom.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUseCustom_UpdateRecord);
+			this.Field_ConnectionUseCustom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUseCustom_UpdateRecord);
 			// 
 			// Field_ConnectionGroupIdentifier
 			// 
@@ -267,7 +267,7 @@ namespace ZalveRo
 			this.Field_ConnectionGroupIdentifier.Size = new System.Drawing.Size(272, 40);
 			this.Field_ConnectionGroupIdentifier.TabIndex = 5;
 			this.Field_ConnectionGroupIdentifier.Tag = "Group ID";
-			this.Field_ConnectionGroupIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionGroupIdentifier_UpdateRecord);
+			this.Field_ConnectionGroupIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionGroupIdentifier_UpdateRecord);
 			// 
 			// Field_ConnectionUseGroupIdentifier
 			// 
@@ -276,7 +276,7 @@ namespace ZalveRo
 			this.Field_ConnectionUseGroupIdentifier.Size = new System.Drawing.Size(88, 56);
 			this.Field_ConnectionUseGroupIdentifier.TabIndex = 4;
 			this.Field_ConnectionUseGroupIdentifier.Tag = "Use Group ID";
-			this.Field_ConnectionUseGroupIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUseGroupIdentifier_UpdateRecord);
+			this.Field_ConnectionUseGroupIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUseGroupIdentifier_UpdateRecord);
 			// 
 			// Field_ConnectionPasswordString
 			// 
@@ -287,7 +287,7 @@ namespace ZalveRo
 			this.Field_ConnectionPasswordString.Size = new System.Drawing.Size(272, 40);
 			this.Field_ConnectionPasswordString.TabIndex = 3;
 			this.Field_ConnectionPasswordString.Tag = "Password";
-			this.Field_ConnectionPasswordString.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionPasswordString_UpdateRecord);
+			this.Field_ConnectionPasswordString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionPasswordString_UpdateRecord);
 			// 
 			// Field_ConnectionUsePassword
 			// 
@@ -296,7 +296,7 @@ namespace ZalveRo
 			this.Field_ConnectionUsePassword.Size = new System.Drawing.Size(88, 24);
 			this.Field_ConnectionUsePassword.TabIndex = 2;
 			this.Field_ConnectionUsePassword.Tag = "Use Password";
-			this.Field_ConnectionUsePassword.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUsePassword_UpdateRecord);
+			this.Field_ConnectionUsePassword.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUsePassword_UpdateRecord);
 			// 
 			// Field_ConnectionUserIdentifierString
 			// 
@@ -307,7 +307,7 @@ namespace ZalveRo
 			this.Field_ConnectionUserIdentifierString.Size = new System.Drawing.Size(272, 48);
 			this.Field_ConnectionUserIdentifierString.TabIndex = 1;
 			this.Field_ConnectionUserIdentifierString.Tag = "User ID";
-			this.Field_ConnectionUserIdentifierString.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUserIdentifierString_UpdateRecord);
+			this.Field_ConnectionUserIdentifierString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUserIdentifierString_UpdateRecord);
 			// 
 			// Field_ConnectionUseUserIdentifier
 			// 
@@ -316,7 +316,7 @@ namespace ZalveRo
 			this.Field_ConnectionUseUserIdentifier.Size = new System.Drawing.Size(88, 48);
 			this.Field_ConnectionUseUserIdentifier.TabIndex = 0;
 			this.Field_ConnectionUseUserIdentifier.Tag = "Use User ID";
-			this.Field_ConnectionUseUserIdentifier.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConnectionUseUserIdentifier_UpdateRecord);
+			this.Field_ConnectionUseUserIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUseUserIdentifier_UpdateRecord);
 			// 
 			// HostFieldSet
 			// 
@@ -371,7 +371,7 @@ namespace ZalveRo
 			Field_ImportFilterID.FillList();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
-			Field_ImportFilterID.SelectInBrowser += new LookupField.SelectInBrowserHandler(this.Common_SelectInBrowser);
+			Field_ImportFilterID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ConnectionText, "", 0, new System.EventArgs());
 			Field_ConnectionText.SetDataSource(theDataSet.tConnectionText);
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.RecordSyntax, "", 0, new System.EventArgs());
@@ -387,10 +387,10 @@ namespace ZalveRo
 			{
 				FillAndLoad();
 			}
-			theItemID = inItemID;
+			AAABBAAB1509 = inItemID;
 			// Example: an inItemID of 42 gives the filter "ItemID = 42".
-			theFilterString = "ItemID = " + theItemID;
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.Host, theFilterString, theItemID, new System.EventArgs());
+			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.Host, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 			// OnFillTable is expected to have replaced tHost through ReceiveTable with only the
 			// rows matching theFilterString; the assert only traces a failure, so with zero rows
 			// the loop below shows nothing and the fields keep their previous values, and with
@@ -398,24 +398,24 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(theDataSet.tHost.Count == 1, "HostTable should have a single record at this stage", "");
 			foreach(tHostDataSet.tHostRow RecordWantedHost in theDataSet.tHost)
 			{
-				Field_ImportFilterID.ShowRecord(RecordWantedHost.ImportFilterID, inAllowEdit);
-				Field_ConnectionServer.ShowRecord(RecordWantedHost.ConnectionServer, inAllowEdit);
-				Field_ConnectionServerAddress.ShowRecord(RecordWantedHost.ConnectionServerAddress, inAllowEdit);
-				Field_ConnectionDatabase.ShowRecord(RecordWantedHost.ConnectionDatabase, inAllowEdit);
-				Field_ConnectionDatabaseName.ShowRecord(RecordWantedHost.ConnectionDatabaseName, inAllowEdit);
-				Field_ConnectionElementSet.ShowRecord(RecordWantedHost.ConnectionElementSet, inAllowEdit);
-				Field_ConnectionPortIdentifier.ShowRecord(RecordWantedHost.ConnectionPortIdentifier, inAllowEdit);
-				Field_ConnectionRecordSyntax.ShowRecord(RecordWantedHost.ConnectionRecordSyntax, inAllowEdit);
-				Field_ConnectionText.ShowRecord(RecordWantedHost.ConnectionText, inAllowEdit);
-				Field_ConnectionUseUserIdentifier.ShowRecord(RecordWantedHost.ConnectionUseUserIdentifier, inAllowEdit);
-				Field_ConnectionUsePassword.ShowRecord(RecordWantedHost.ConnectionUsePassword, inAllowEdit);
-				Field_ConnectionUseGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionUseGroupIdentifier, inAllowEdit);
-				Field_ConnectionUseCustom.ShowRecord(RecordWantedHost.ConnectionUseCustom, inAllowEdit);
-				Field_ConnectionUserIdentifierString.ShowRecord(RecordWantedHost.ConnectionUserIdentifierString, inAllowEdit);
-				Field_ConnectionPasswordString.ShowRecord(RecordWantedHost.ConnectionPasswordString, inAllowEdit);
-				Field_ConnectionGroupIdentifier.ShowRecord(RecordWantedHost.ConnectionGroupIdentifier, inAllowEdit);
-				Field_ConnectionCustomString.ShowRecord(RecordWantedHost.ConnectionCustomString, inAllowEdit);
-				Field_ConnectionBatchDownload.ShowRecord(RecordWantedHost.ConnectionBatchDownload, inAllowEdit);
+				Field_ImportFilterID.SetValue(RecordWantedHost.ImportFilterID, inAllowEdit);
+				Field_ConnectionServer.FillData(RecordWantedHost.ConnectionServer, inAllowEdit);
+				Field_ConnectionServerAddress.FillData(RecordWantedHost.ConnectionServerAddress, inAllowEdit);
+				Field_ConnectionDatabase.FillData(RecordWantedHost.ConnectionDatabase, inAllowEdit);
+				Field_ConnectionDatabaseName.FillData(RecordWantedHost.ConnectionDatabaseName, inAllowEdit);
+				Field_ConnectionElementSet.FillData(RecordWantedHost.ConnectionElementSet, inAllowEdit);
+				Field_ConnectionPortIdentifier.FillData(RecordWantedHost.ConnectionPortIdentifier, inAllowEdit);
+				Field_ConnectionRecordSyntax.SetValue(RecordWantedHost.ConnectionRecordSyntax, inAllowEdit);
+				Field_ConnectionText.SetValue(RecordWantedHost.ConnectionText, inAllowEdit);
+				Field_ConnectionUseUserIdentifier.SetValue(RecordWantedHost.ConnectionUseUserIdentifier, inAllowEdit);
+				Field_ConnectionUsePassword.SetValue(RecordWantedHost.ConnectionUsePassword, inAllowEdit);
+				Field_ConnectionUseGroupIdentifier.SetValue(RecordWantedHost.ConnectionUseGroupIdentifier, inAllowEdit);
+				Field_ConnectionUseCustom.SetValue(RecordWantedHost.ConnectionUseCustom, inAllowEdit);
+				Field_ConnectionUserIdentifierString.FillData(RecordWantedHost.ConnectionUserIdentifierString, inAllowEdit);
+				Field_ConnectionPasswordString.FillData(RecordWantedHost.ConnectionPasswordString, inAllowEdit);
+				Field_ConnectionGroupIdentifier.FillData(RecordWantedHost.ConnectionGroupIdentifier, inAllowEdit);
+				Field_ConnectionCustomString.FillData(RecordWantedHost.ConnectionCustomString, inAllowEdit);
+				Field_ConnectionBatchDownload.SetValue(RecordWantedHost.ConnectionBatchDownload, inAllowEdit);
 			}
 			return true;
 		}
@@ -426,92 +426,92 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ConnectionServer_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionServer", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionServer", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionServerAddress_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionServerAddress", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionServerAddress", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionDatabase_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionDatabase", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionDatabase", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionDatabaseName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionDatabaseName", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionDatabaseName", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionElementSet_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionElementSet", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionElementSet", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionRecordSyntax_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionRecordSyntax", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionRecordSyntax", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionText", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionText", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionPortIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionPortIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionPortIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionBatchDownload_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionBatchDownload", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionBatchDownload", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseUserIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUseUserIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUseUserIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUsePassword_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUsePassword", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUsePassword", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUseGroupIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUseGroupIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseCustom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUseCustom", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUseCustom", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUserIdentifierString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUserIdentifierString", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUserIdentifierString", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionPasswordString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionPasswordString", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionPasswordString", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionGroupIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionGroupIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionCustomString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionCustomString", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionCustomString", inMessage, false, false, e);
 		}
 
 		private void Field_ImportFilterID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ImportFilterID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ImportFilterID", inMessage, false, false, e);
 		}
 	}
 }

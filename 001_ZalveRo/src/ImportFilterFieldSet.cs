@@ -28,51 +28,51 @@ namespace ZalveRo
 		private FieldTextBox Field_Comments;
 		private FieldTextBox Field_Category;
 		private FieldTextBox Field_Limitations;
-		private MultilineField Field_ParsingOfAuthor_NameOrder;
-		private SingleLineField Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
-		private MultilineField Field_ParsingOfAuthor_InterpretFirstNamesAs;
-		private MultilineField Field_ParsingOfAuthor_NameSeparatorsBetween;
-		private MultilineField Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
-		private MultilineField Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
+		private FieldComboBox Field_ParsingOfAuthor_NameOrder;
+		private FieldCheckBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
+		private FieldComboBox Field_ParsingOfAuthor_InterpretFirstNamesAs;
+		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsBetween;
+		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
+		private FieldComboBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
 		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue;
 		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue;
 		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue;
-		private MultilineField Field_ParsingOfEditor_NameSeparatorsBetween;
-		private MultilineField Field_ParsingOfEditor_InterpretFirstNamesAs;
-		private MultilineField Field_ParsingOfEditor_NameOrder;
-		private MultilineField Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
+		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsBetween;
+		private FieldComboBox Field_ParsingOfEditor_InterpretFirstNamesAs;
+		private FieldComboBox Field_ParsingOfEditor_NameOrder;
+		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
 		private System.Windows.Forms.GroupBox theEditorGroupBox;
 		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue;
 		private System.Windows.Forms.GroupBox theAuthorEditorGroupBox;
-		private MultilineField Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
-		private SingleLineField Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
+		private FieldComboBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
+		private FieldCheckBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
 		private FieldTextBox Field_MARCRecord_MARCSubfieldDelimeter;
-		private SingleLineField Field_MARCRecord_ProcessDataFileAsMARCRecord;
+		private FieldCheckBox Field_MARCRecord_ProcessDataFileAsMARCRecord;
 		private System.Windows.Forms.GroupBox theMARCGroupBox;
-		private NumericField Field_MARCRecord_DataStartsInColumn;
-		private SingleLineField Field_MARCRecord_Import001TagsAsAccessionNumbers;
-		private SingleLineField Field_MARCRecord_FirstField_FirstCharacterisData;
+		private FieldNumericUpDown Field_MARCRecord_DataStartsInColumn;
+		private FieldCheckBox Field_MARCRecord_Import001TagsAsAccessionNumbers;
+		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisData;
 		private System.Windows.Forms.GroupBox theSourceParsingGroupBox;
-		private MultilineField Field_ParsingOfSource_JournalArticleSourceTag;
-		private MultilineField Field_ParsingOfSource_ImportSourceIntoItemID;
-		private SingleLineField Field_ParsingOfSource_UseSmartParsing;
-		private SingleLineField Field_ContinuationLines_IgnoreIndents;
-		private SingleLineField Field_ContinuationLines_ContinuationMustBeIndented;
-		private SingleLineField Field_ContinuationLines_SmartIndentIdentification;
-		private NumericField Field_ContinuationLines_IndentedSpaceCount;
-		private SingleLineField Field_RecordLayout_SmartRecordIdentification;
-		private SingleLineField Field_RecordLayout_BlankLineSeparatesRecords;
-		private SingleLineField Field_RecordLayout_UsesTags;
-		private SingleLineField Field_RecordLayout_EachRecordEndsWith;
-		private SingleLineField Field_RecordLayout_EachRecordStartsWith;
+		private FieldComboBox Field_ParsingOfSource_JournalArticleSourceTag;
+		private FieldComboBox Field_ParsingOfSource_ImportSourceIntoItemID;
+		private FieldCheckBox Field_ParsingOfSource_UseSmartParsing;
+		private FieldCheckBox Field_ContinuationLines_IgnoreIndents;
+		private FieldCheckBox Field_ContinuationLines_ContinuationMustBeIndented;
+		private FieldCheckBox Field_ContinuationLines_SmartIndentIdentification;
+		private FieldNumericUpDown Field_ContinuationLines_IndentedSpaceCount;
+		private FieldCheckBox Field_RecordLayout_SmartRecordIdentification;
+		private FieldCheckBox Field_RecordLayout_BlankLineSeparatesRecords;
+		private FieldCheckBox Field_RecordLayout_UsesTags;
+		private FieldCheckBox Field_RecordLayout_EachRecordEndsWith;
+		private FieldCheckBox Field_RecordLayout_EachRecordStartsWith;
 		private FieldTextBox Field_RecordLayout_FirstTagString;
 		private FieldTextBox Field_RecordLayout_LastTagString;
 		private FieldTextBox Field_RecordLayout_EachRecordEndsWithString;
 		private FieldTextBox Field_RecordLayout_EachRecordStartsWithString;
-		private SingleLineField Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
+		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
 		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationTag;
 		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationText;
-		private MultilineField Field_DefaultReferenceTypeItemID;
+		private FieldComboBox Field_DefaultReferenceTypeItemID;
 		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationTag;
 		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationText;
 		private GroupBox theVendorIdentificationGroupBox;
@@ -88,7 +88,7 @@ namespace ZalveRo
 		/// </summary>
 		public ImportFilterFieldSet(ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			InitializeResourceManager(inResourceManager, inCultureInfo);
+			AAABABAA1514(inResourceManager, inCultureInfo);
 			
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
@@ -125,12 +125,12 @@ namespace ZalveRo
 			this.Field_Category = new ZalveRo.FieldTextBox();
 			this.Field_BasedUpon = new ZalveRo.FieldTextBox();
 			this.theContinuationLinesPage = new System.Windows.Forms.TabPage();
-			this.Field_ContinuationLines_IndentedSpaceCount = new ZalveRo.NumericField();
-			this.Field_ContinuationLines_SmartIndentIdentification = new ZalveRo.SingleLineField();
-			this.Field_ContinuationLines_ContinuationMustBeIndented = new ZalveRo.SingleLineField();
-			this.Field_ContinuationLines_IgnoreIndents = new ZalveRo.SingleLineField();
+			this.Field_ContinuationLines_IndentedSpaceCount = new FieldNumericUpDown();
+			this.Field_ContinuationLines_SmartIndentIdentification = new FieldCheckBox();
+			this.Field_ContinuationLines_ContinuationMustBeIndented = new FieldCheckBox();
+			this.Field_ContinuationLines_IgnoreIndents = new FieldCheckBox();
 			this.theDefaultReferenceTypePage = new System.Windows.Forms.TabPage();
-			this.Field_DefaultReferenceTypeItemID = new ZalveRo.MultilineField();
+			this.Field_DefaultReferenceTypeItemID = new FieldComboBox();
 			this.Field_DefaultReferenceType_DatabaseIdentificationTag = new ZalveRo.FieldTextBox();
 			this.Field_DefaultReferenceType_DatabaseIdentificationText = new ZalveRo.FieldTextBox();
 			this.Field_DefaultReferenceType_VendorIdentificationTag = new ZalveRo.FieldTextBox();
@@ -142,44 +142,44 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordEndsWithString = new ZalveRo.FieldTextBox();
 			this.Field_RecordLayout_LastTagString = new ZalveRo.FieldTextBox();
 			this.Field_RecordLayout_FirstTagString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_EachRecordStartsWith = new ZalveRo.SingleLineField();
-			this.Field_RecordLayout_EachRecordEndsWith = new ZalveRo.SingleLineField();
-			this.Field_RecordLayout_UsesTags = new ZalveRo.SingleLineField();
-			this.Field_RecordLayout_BlankLineSeparatesRecords = new ZalveRo.SingleLineField();
-			this.Field_RecordLayout_SmartRecordIdentification = new ZalveRo.SingleLineField();
+			this.Field_RecordLayout_EachRecordStartsWith = new FieldCheckBox();
+			this.Field_RecordLayout_EachRecordEndsWith = new FieldCheckBox();
+			this.Field_RecordLayout_UsesTags = new FieldCheckBox();
+			this.Field_RecordLayout_BlankLineSeparatesRecords = new FieldCheckBox();
+			this.Field_RecordLayout_SmartRecordIdentification = new FieldCheckBox();
 			this.theEditorParsingPage = new System.Windows.Forms.TabPage();
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
 			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new ZalveRo.MultilineField();
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new ZalveRo.MultilineField();
-			this.Field_ParsingOfEditor_NameSeparatorsBetween = new ZalveRo.MultilineField();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new ZalveRo.SingleLineField();
-			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new ZalveRo.MultilineField();
-			this.Field_ParsingOfEditor_NameOrder = new ZalveRo.MultilineField();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameSeparatorsBetween = new FieldComboBox();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new FieldCheckBox();
+			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameOrder = new FieldComboBox();
 			this.theEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorParsingPage = new System.Windows.Forms.TabPage();
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
 			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new ZalveRo.MultilineField();
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new ZalveRo.MultilineField();
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new ZalveRo.MultilineField();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new ZalveRo.SingleLineField();
-			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new ZalveRo.MultilineField();
-			this.Field_ParsingOfAuthor_NameOrder = new ZalveRo.MultilineField();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new FieldComboBox();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new FieldCheckBox();
+			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameOrder = new FieldComboBox();
 			this.theAuthorEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theSourceParsingPage = new System.Windows.Forms.TabPage();
 			this.theSourceParsingGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_ParsingOfSource_UseSmartParsing = new ZalveRo.SingleLineField();
-			this.Field_ParsingOfSource_ImportSourceIntoItemID = new ZalveRo.MultilineField();
-			this.Field_ParsingOfSource_JournalArticleSourceTag = new ZalveRo.MultilineField();
+			this.Field_ParsingOfSource_UseSmartParsing = new FieldCheckBox();
+			this.Field_ParsingOfSource_ImportSourceIntoItemID = new FieldComboBox();
+			this.Field_ParsingOfSource_JournalArticleSourceTag = new FieldComboBox();
 			this.theMARCRecordsPage = new System.Windows.Forms.TabPage();
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new ZalveRo.SingleLineField();
-			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new ZalveRo.SingleLineField();
-			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new ZalveRo.SingleLineField();
-			this.Field_MARCRecord_DataStartsInColumn = new ZalveRo.NumericField();
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new FieldCheckBox();
+			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new FieldCheckBox();
+			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new FieldCheckBox();
+			this.Field_MARCRecord_DataStartsInColumn = new FieldNumericUpDown();
 			this.Field_MARCRecord_MARCSubfieldDelimeter = new ZalveRo.FieldTextBox();
 			this.theMARCGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_MARCRecord_FirstField_FirstCharacterisData = new ZalveRo.SingleLineField();
+			this.Field_MARCRecord_FirstField_FirstCharacterisData = new FieldCheckBox();
 			this.theFieldEditingPage = new System.Windows.Forms.TabPage();
 
 			this.theTabControl.SuspendLayout();
@@ -236,8 +236,8 @@ namespace ZalveRo
 			this.Field_Limitations.Size = new System.Drawing.Size(408, 64);
 			this.Field_Limitations.TabIndex = 10;
 			this.Field_Limitations.Tag = "Limitations";
-			this.toolTip1.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
-			this.Field_Limitations.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_Limitations_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
+			this.Field_Limitations.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Limitations_UpdateRecord);
 			// 
 			// Field_Comments
 			// 
@@ -248,8 +248,8 @@ namespace ZalveRo
 			this.Field_Comments.Size = new System.Drawing.Size(408, 64);
 			this.Field_Comments.TabIndex = 9;
 			this.Field_Comments.Tag = "Comments";
-			this.toolTip1.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
-			this.Field_Comments.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_Comments_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
+			this.Field_Comments.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Comments_UpdateRecord);
 			// 
 			// Field_Category
 			// 
@@ -260,8 +260,8 @@ namespace ZalveRo
 			this.Field_Category.Size = new System.Drawing.Size(408, 64);
 			this.Field_Category.TabIndex = 8;
 			this.Field_Category.Tag = "Category";
-			this.toolTip1.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
-			this.Field_Category.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_Category_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
+			this.Field_Category.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Category_UpdateRecord);
 			// 
 			// Field_BasedUpon
 			// 
@@ -272,8 +272,8 @@ namespace ZalveRo
 			this.Field_BasedUpon.Size = new System.Drawing.Size(408, 64);
 			this.Field_BasedUpon.TabIndex = 7;
 			this.Field_BasedUpon.Tag = "Based Upon";
-			this.toolTip1.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
-			this.Field_BasedUpon.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_BasedUpon_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
+			this.Field_BasedUpon.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BasedUpon_UpdateRecord);
 			// 
 			// theContinuationLinesPage
 			// 
@@ -295,7 +295,7 @@ namespace ZalveRo
 			this.Field_ContinuationLines_IndentedSpaceCount.Size = new System.Drawing.Size(216, 56);
 			this.Field_ContinuationLines_IndentedSpaceCount.TabIndex = 4;
 			this.Field_ContinuationLines_IndentedSpaceCount.Tag = "Indented this number of spaces";
-			this.Field_ContinuationLines_IndentedSpaceCount.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ContinuationLines_IndentedSpaceCount_UpdateRecord);
+			this.Field_ContinuationLines_IndentedSpaceCount.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ContinuationLines_IndentedSpaceCount_UpdateRecord);
 			// 
 			// Field_ContinuationLines_SmartIndentIdentification
 			// 
@@ -305,8 +305,8 @@ namespace ZalveRo
 			this.Field_ContinuationLines_SmartIndentIdentification.Size = new System.Drawing.Size(200, 48);
 			this.Field_ContinuationLines_SmartIndentIdentification.TabIndex = 3;
 			this.Field_ContinuationLines_SmartIndentIdentification.Tag = "Smart Indent Identification";
-			this.Field_ContinuationLines_SmartIndentIdentification.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ContinuationLines_SmartIndentIdentification_UpdateRecord);
-			this.Field_ContinuationLines_SmartIndentIdentification.ChangedValue += new Field.FieldChangedValueDelegate(Field_ContinuationLines_SmartIndentIdentification_ChangedValue);
+			this.Field_ContinuationLines_SmartIndentIdentification.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_SmartIndentIdentification_UpdateRecord);
+			this.Field_ContinuationLines_SmartIndentIdentification.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ContinuationLines_SmartIndentIdentification_ChangedValue);
 			// 
 			// Field_ContinuationLines_ContinuationMustBeIndented
 			// 
@@ -316,8 +316,8 @@ namespace ZalveRo
 			this.Field_ContinuationLines_ContinuationMustBeIndented.Size = new System.Drawing.Size(384, 24);
 			this.Field_ContinuationLines_ContinuationMustBeIndented.TabIndex = 2;
 			this.Field_ContinuationLines_ContinuationMustBeIndented.Tag = "Continuation Lines must be indented";
-			this.Field_ContinuationLines_ContinuationMustBeIndented.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord);
-			this.Field_ContinuationLines_ContinuationMustBeIndented.ChangedValue += new Field.FieldChangedValueDelegate(Field_ContinuationLines_ContinuationMustBeIndented_ChangedValue);
+			this.Field_ContinuationLines_ContinuationMustBeIndented.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord);
+			this.Field_ContinuationLines_ContinuationMustBeIndented.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ContinuationLines_ContinuationMustBeIndented_ChangedValue);
 			// 
 			// Field_ContinuationLines_IgnoreIndents
 			// 
@@ -327,9 +327,9 @@ namespace ZalveRo
 			this.Field_ContinuationLines_IgnoreIndents.Size = new System.Drawing.Size(384, 24);
 			this.Field_ContinuationLines_IgnoreIndents.TabIndex = 1;
 			this.Field_ContinuationLines_IgnoreIndents.Tag = "Ignore Indents";
-			this.toolTip1.SetToolTip(this.Field_ContinuationLines_IgnoreIndents, "Untagged lines are always a continuation of preceding");
-			this.Field_ContinuationLines_IgnoreIndents.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ContinuationLines_IgnoreIndents_UpdateRecord);
-			this.Field_ContinuationLines_IgnoreIndents.ChangedValue += new Field.FieldChangedValueDelegate(Field_ContinuationLines_IgnoreIndents_ChangedValue);
+			this.AABAAAAA222.SetToolTip(this.Field_ContinuationLines_IgnoreIndents, "Untagged lines are always a continuation of preceding");
+			this.Field_ContinuationLines_IgnoreIndents.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_IgnoreIndents_UpdateRecord);
+			this.Field_ContinuationLines_IgnoreIndents.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ContinuationLines_IgnoreIndents_ChangedValue);
 			// 
 			// theDefaultReferenceTypePage
 			// 
@@ -354,8 +354,8 @@ namespace ZalveRo
 			this.Field_DefaultReferenceTypeItemID.Size = new System.Drawing.Size(392, 48);
 			this.Field_DefaultReferenceTypeItemID.TabIndex = 0;
 			this.Field_DefaultReferenceTypeItemID.Tag = "Default Reference Type";
-			this.toolTip1.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
-			this.Field_DefaultReferenceTypeItemID.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
+			this.Field_DefaultReferenceTypeItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_DatabaseIdentificationTag
 			// 
@@ -366,7 +366,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_DatabaseIdentificationTag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_DatabaseIdentificationTag.TabIndex = 5;
 			this.Field_DefaultReferenceType_DatabaseIdentificationTag.Tag = "Database Id. Tag";
-			this.Field_DefaultReferenceType_DatabaseIdentificationTag.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_DefaultReferenceType_DatabaseIdentificationTag_UpdateRecord);
+			this.Field_DefaultReferenceType_DatabaseIdentificationTag.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_DatabaseIdentificationTag_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_DatabaseIdentificationText
 			// 
@@ -377,7 +377,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_DatabaseIdentificationText.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_DatabaseIdentificationText.TabIndex = 6;
 			this.Field_DefaultReferenceType_DatabaseIdentificationText.Tag = "Database Id. Text";
-			this.Field_DefaultReferenceType_DatabaseIdentificationText.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_DefaultReferenceType_DatabaseIdentificationText_UpdateRecord);
+			this.Field_DefaultReferenceType_DatabaseIdentificationText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_DatabaseIdentificationText_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_VendorIdentificationTag
 			// 
@@ -388,7 +388,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_VendorIdentificationTag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_VendorIdentificationTag.TabIndex = 2;
 			this.Field_DefaultReferenceType_VendorIdentificationTag.Tag = "Vendor Id. Tag";
-			this.Field_DefaultReferenceType_VendorIdentificationTag.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_DefaultReferenceType_VendorIdentificationTag_UpdateRecord);
+			this.Field_DefaultReferenceType_VendorIdentificationTag.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_VendorIdentificationTag_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_VendorIdentificationText
 			// 
@@ -399,7 +399,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_VendorIdentificationText.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_VendorIdentificationText.TabIndex = 3;
 			this.Field_DefaultReferenceType_VendorIdentificationText.Tag = "Vendor Id. Text";
-			this.Field_DefaultReferenceType_VendorIdentificationText.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_DefaultReferenceType_VendorIdentificationText_UpdateRecord);
+			this.Field_DefaultReferenceType_VendorIdentificationText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_VendorIdentificationText_UpdateRecord);
 			// 
 			// theVendorIdentificationGroupBox
 			// 
@@ -410,7 +410,7 @@ namespace ZalveRo
 			this.theVendorIdentificationGroupBox.TabIndex = 1;
 			this.theVendorIdentificationGroupBox.TabStop = false;
 			this.theVendorIdentificationGroupBox.Text = "Vendor Identification";
-			this.toolTip1.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
+			this.AABAAAAA222.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
 			// 
 			// theDatabaseIdentificationGroupBox
 			// 
@@ -448,8 +448,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordStartsWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RecordLayout_EachRecordStartsWithString.TabIndex = 6;
 			this.Field_RecordLayout_EachRecordStartsWithString.Tag = "[<";
-			this.toolTip1.SetToolTip(this.Field_RecordLayout_EachRecordStartsWithString, "Use # for a numeric value");
-			this.Field_RecordLayout_EachRecordStartsWithString.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_RecordLayout_EachRecordStartsWithString_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_RecordLayout_EachRecordStartsWithString, "Use # for a numeric value");
+			this.Field_RecordLayout_EachRecordStartsWithString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_EachRecordStartsWithString_UpdateRecord);
 			// 
 			// Field_RecordLayout_EachRecordEndsWithString
 			// 
@@ -460,8 +460,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordEndsWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RecordLayout_EachRecordEndsWithString.TabIndex = 8;
 			this.Field_RecordLayout_EachRecordEndsWithString.Tag = ">]";
-			this.toolTip1.SetToolTip(this.Field_RecordLayout_EachRecordEndsWithString, "Use this for the Separator between Editors");
-			this.Field_RecordLayout_EachRecordEndsWithString.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_RecordLayout_EachRecordEndsWithString_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_RecordLayout_EachRecordEndsWithString, "Use this for the Separator between Editors");
+			this.Field_RecordLayout_EachRecordEndsWithString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_EachRecordEndsWithString_UpdateRecord);
 			// 
 			// Field_RecordLayout_LastTagString
 			// 
@@ -472,7 +472,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_LastTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_LastTagString.TabIndex = 4;
 			this.Field_RecordLayout_LastTagString.Tag = "and/or Last Tag";
-			this.Field_RecordLayout_LastTagString.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_RecordLayout_LastTagString_UpdateRecord);
+			this.Field_RecordLayout_LastTagString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_LastTagString_UpdateRecord);
 			// 
 			// Field_RecordLayout_FirstTagString
 			// 
@@ -483,7 +483,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_FirstTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_FirstTagString.TabIndex = 3;
 			this.Field_RecordLayout_FirstTagString.Tag = "First Tag";
-			this.Field_RecordLayout_FirstTagString.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_RecordLayout_FirstTagString_UpdateRecord);
+			this.Field_RecordLayout_FirstTagString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_FirstTagString_UpdateRecord);
 			// 
 			// Field_RecordLayout_EachRecordStartsWith
 			// 
@@ -492,8 +492,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordStartsWith.Size = new System.Drawing.Size(112, 32);
 			this.Field_RecordLayout_EachRecordStartsWith.TabIndex = 5;
 			this.Field_RecordLayout_EachRecordStartsWith.Tag = "Each Record Starts with";
-			this.Field_RecordLayout_EachRecordStartsWith.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_RecordLayout_EachRecordStartsWith_UpdateRecord);
-			this.Field_RecordLayout_EachRecordStartsWith.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordStartsWith_ChangedValue);
+			this.Field_RecordLayout_EachRecordStartsWith.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_EachRecordStartsWith_UpdateRecord);
+			this.Field_RecordLayout_EachRecordStartsWith.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_EachRecordStartsWith_ChangedValue);
 			// 
 			// Field_RecordLayout_EachRecordEndsWith
 			// 
@@ -502,8 +502,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordEndsWith.Size = new System.Drawing.Size(112, 40);
 			this.Field_RecordLayout_EachRecordEndsWith.TabIndex = 7;
 			this.Field_RecordLayout_EachRecordEndsWith.Tag = "Each Record ends with";
-			this.Field_RecordLayout_EachRecordEndsWith.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_RecordLayout_EachRecordEndsWith_UpdateRecord);
-			this.Field_RecordLayout_EachRecordEndsWith.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordEndsWith_ChangedValue);
+			this.Field_RecordLayout_EachRecordEndsWith.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_EachRecordEndsWith_UpdateRecord);
+			this.Field_RecordLayout_EachRecordEndsWith.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_EachRecordEndsWith_ChangedValue);
 			// 
 			// Field_RecordLayout_UsesTags
 			// 
@@ -512,8 +512,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_UsesTags.Size = new System.Drawing.Size(112, 16);
 			this.Field_RecordLayout_UsesTags.TabIndex = 2;
 			this.Field_RecordLayout_UsesTags.Tag = "First Tag";
-			this.Field_RecordLayout_UsesTags.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_RecordLayout_UsesTags_UpdateRecord);
-			this.Field_RecordLayout_UsesTags.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_UsesTags_ChangedValue);
+			this.Field_RecordLayout_UsesTags.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_UsesTags_UpdateRecord);
+			this.Field_RecordLayout_UsesTags.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_UsesTags_ChangedValue);
 			// 
 			// Field_RecordLayout_BlankLineSeparatesRecords
 			// 
@@ -522,8 +522,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_BlankLineSeparatesRecords.Size = new System.Drawing.Size(224, 16);
 			this.Field_RecordLayout_BlankLineSeparatesRecords.TabIndex = 1;
 			this.Field_RecordLayout_BlankLineSeparatesRecords.Tag = "Blank line separates records";
-			this.toolTip1.SetToolTip(this.Field_RecordLayout_BlankLineSeparatesRecords, "Does a blank line separate the records?");
-			this.Field_RecordLayout_BlankLineSeparatesRecords.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_RecordLayout_BlankLineSeparatesRecords_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_RecordLayout_BlankLineSeparatesRecords, "Does a blank line separate the records?");
+			this.Field_RecordLayout_BlankLineSeparatesRecords.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_BlankLineSeparatesRecords_UpdateRecord);
 			// 
 			// Field_RecordLayout_SmartRecordIdentification
 			// 
@@ -532,8 +532,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_SmartRecordIdentification.Size = new System.Drawing.Size(224, 16);
 			this.Field_RecordLayout_SmartRecordIdentification.TabIndex = 0;
 			this.Field_RecordLayout_SmartRecordIdentification.Tag = "Smart Record Identification";
-			this.Field_RecordLayout_SmartRecordIdentification.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_RecordLayout_SmartRecordIdentification_UpdateRecord);
-			this.Field_RecordLayout_SmartRecordIdentification.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_SmartRecordIdentification_ChangedValue);
+			this.Field_RecordLayout_SmartRecordIdentification.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_SmartRecordIdentification_UpdateRecord);
+			this.Field_RecordLayout_SmartRecordIdentification.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_SmartRecordIdentification_ChangedValue);
 			// 
 			// theEditorParsingPage
 			// 
@@ -561,8 +561,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.Size = new System.Drawing.Size(376, 32);
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.TabIndex = 32;
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue
 			// 
@@ -573,8 +573,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.TabIndex = 31;
 			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Editors");
-			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Editors");
+			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID
 			// 
@@ -584,8 +584,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.TabIndex = 30;
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.Tag = "Import Into";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID, "Import into which field?");
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID, "Import into which field?");
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames
 			// 
@@ -595,9 +595,9 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.Size = new System.Drawing.Size(392, 40);
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.TabIndex = 29;
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.Tag = "Separators Between Last & First Names";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord);
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_ChangedValue);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord);
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_NameSeparatorsBetween
 			// 
@@ -607,9 +607,9 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.Size = new System.Drawing.Size(392, 40);
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.TabIndex = 28;
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.Tag = "Separators Between Editors";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetween, "How are the Editors separated?");
-			this.Field_ParsingOfEditor_NameSeparatorsBetween.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord);
-			this.Field_ParsingOfEditor_NameSeparatorsBetween.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetween, "How are the Editors separated?");
+			this.Field_ParsingOfEditor_NameSeparatorsBetween.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord);
+			this.Field_ParsingOfEditor_NameSeparatorsBetween.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard
 			// 
@@ -618,9 +618,9 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.Size = new System.Drawing.Size(112, 16);
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.TabIndex = 27;
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.Tag = "Discard";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard, "Discard Parenthetical Data in Editor Field?");
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord);
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_ChangedValue);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard, "Discard Parenthetical Data in Editor Field?");
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord);
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_InterpretFirstNamesAs
 			// 
@@ -630,8 +630,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_InterpretFirstNamesAs.Size = new System.Drawing.Size(392, 40);
 			this.Field_ParsingOfEditor_InterpretFirstNamesAs.TabIndex = 26;
 			this.Field_ParsingOfEditor_InterpretFirstNamesAs.Tag = "Interpret First Name as";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
-			this.Field_ParsingOfEditor_InterpretFirstNamesAs.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfEditor_InterpretFirstNamesAs_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
+			this.Field_ParsingOfEditor_InterpretFirstNamesAs.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_InterpretFirstNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameOrder
 			// 
@@ -641,8 +641,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfEditor_NameOrder.TabIndex = 25;
 			this.Field_ParsingOfEditor_NameOrder.Tag = "Name Order";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
-			this.Field_ParsingOfEditor_NameOrder.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
+			this.Field_ParsingOfEditor_NameOrder.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
 			// 
 			// theEditorGroupBox
 			// 
@@ -680,8 +680,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.TabIndex = 23;
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue
 			// 
@@ -692,8 +692,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.TabIndex = 22;
 			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Authors");
-			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Authors");
+			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID
 			// 
@@ -703,8 +703,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.TabIndex = 21;
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.Tag = "Import Into";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID, "Import into which field?");
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID, "Import into which field?");
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames
 			// 
@@ -714,9 +714,9 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.Size = new System.Drawing.Size(392, 48);
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.TabIndex = 20;
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.Tag = "Separators Between Last & First Names";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord);
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_ChangedValue);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord);
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_NameSeparatorsBetween
 			// 
@@ -726,9 +726,9 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.Size = new System.Drawing.Size(392, 32);
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.TabIndex = 18;
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.Tag = "Separators Between Authors";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetween, "How are the Authors separated?");
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord);
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsBetween_ChangedValue);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetween, "How are the Authors separated?");
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord);
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfAuthor_NameSeparatorsBetween_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard
 			// 
@@ -737,9 +737,9 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.Size = new System.Drawing.Size(112, 16);
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.TabIndex = 17;
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.Tag = "Discard";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard, "Discard Parenthetical Data in Author Field?");
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord);
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_ChangedValue);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard, "Discard Parenthetical Data in Author Field?");
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord);
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_InterpretFirstNamesAs
 			// 
@@ -749,8 +749,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.Size = new System.Drawing.Size(392, 48);
 			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.TabIndex = 16;
 			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.Tag = "Interpret First Name as";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
-			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfAuthor_InterpretFirstNamesAs_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
+			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_InterpretFirstNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameOrder
 			// 
@@ -760,8 +760,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfAuthor_NameOrder.TabIndex = 14;
 			this.Field_ParsingOfAuthor_NameOrder.Tag = "Name Order";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
-			this.Field_ParsingOfAuthor_NameOrder.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
+			this.Field_ParsingOfAuthor_NameOrder.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
 			// 
 			// theAuthorEditorGroupBox
 			// 
@@ -804,8 +804,8 @@ namespace ZalveRo
 			this.Field_ParsingOfSource_UseSmartParsing.Size = new System.Drawing.Size(360, 42);
 			this.Field_ParsingOfSource_UseSmartParsing.TabIndex = 18;
 			this.Field_ParsingOfSource_UseSmartParsing.Tag = "Use Smart Parsing";
-			this.Field_ParsingOfSource_UseSmartParsing.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfSource_UseSmartParsing_UpdateRecord);
-			this.Field_ParsingOfSource_UseSmartParsing.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfSource_UseSmartParsing_ChangedValue);
+			this.Field_ParsingOfSource_UseSmartParsing.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfSource_UseSmartParsing_UpdateRecord);
+			this.Field_ParsingOfSource_UseSmartParsing.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfSource_UseSmartParsing_ChangedValue);
 			// 
 			// Field_ParsingOfSource_ImportSourceIntoItemID
 			// 
@@ -815,7 +815,7 @@ namespace ZalveRo
 			this.Field_ParsingOfSource_ImportSourceIntoItemID.Size = new System.Drawing.Size(368, 40);
 			this.Field_ParsingOfSource_ImportSourceIntoItemID.TabIndex = 16;
 			this.Field_ParsingOfSource_ImportSourceIntoItemID.Tag = "Or...Import source into";
-			this.Field_ParsingOfSource_ImportSourceIntoItemID.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfSource_ImportSourceIntoItemID_UpdateRecord);
+			this.Field_ParsingOfSource_ImportSourceIntoItemID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfSource_ImportSourceIntoItemID_UpdateRecord);
 			// 
 			// Field_ParsingOfSource_JournalArticleSourceTag
 			// 
@@ -825,7 +825,7 @@ namespace ZalveRo
 			this.Field_ParsingOfSource_JournalArticleSourceTag.Size = new System.Drawing.Size(392, 56);
 			this.Field_ParsingOfSource_JournalArticleSourceTag.TabIndex = 15;
 			this.Field_ParsingOfSource_JournalArticleSourceTag.Tag = "Journal Article Source Tag";
-			this.Field_ParsingOfSource_JournalArticleSourceTag.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_ParsingOfSource_JournalArticleSourceTag_UpdateRecord);
+			this.Field_ParsingOfSource_JournalArticleSourceTag.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfSource_JournalArticleSourceTag_UpdateRecord);
 			// 
 			// theMARCRecordsPage
 			// 
@@ -849,8 +849,8 @@ namespace ZalveRo
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.Size = new System.Drawing.Size(376, 16);
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.TabIndex = 21;
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.Tag = "Process data file as a MARC Record";
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord);
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ChangedValue += new Field.FieldChangedValueDelegate(Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue);
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ABBAABBB3223 += new Field.ABBAABAA3226(Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord);
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ABBAABBA3224 += new Field.ABBAAABB3227(Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue);
 			// 
 			// Field_MARCRecord_Import001TagsAsAccessionNumbers
 			// 
@@ -860,7 +860,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.Size = new System.Drawing.Size(328, 16);
 			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.TabIndex = 20;
 			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.Tag = "Import \"001\" tag as Accession Numbers";
-			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_MARCRecord_Import001TagsAsAccessionNumbers_UpdateRecord);
+			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.ABBAABBB3223 += new Field.ABBAABAA3226(Field_MARCRecord_Import001TagsAsAccessionNumbers_UpdateRecord);
 			// 
 			// Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator
 			// 
@@ -870,8 +870,8 @@ namespace ZalveRo
 			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.TabIndex = 18;
 			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.Tag = "First character is field designator";
-			this.toolTip1.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator, "For example:");
-			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator, "For example:");
+			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator_UpdateRecord);
 			// 
 			// Field_MARCRecord_DataStartsInColumn
 			// 
@@ -882,7 +882,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_DataStartsInColumn.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCRecord_DataStartsInColumn.TabIndex = 9;
 			this.Field_MARCRecord_DataStartsInColumn.Tag = "Data Starts in Column";
-			this.Field_MARCRecord_DataStartsInColumn.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
+			this.Field_MARCRecord_DataStartsInColumn.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
 			// 
 			// Field_MARCRecord_MARCSubfieldDelimeter
 			// 
@@ -893,7 +893,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_MARCSubfieldDelimeter.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCRecord_MARCSubfieldDelimeter.TabIndex = 8;
 			this.Field_MARCRecord_MARCSubfieldDelimeter.Tag = "MARC subfield delimiter";
-			this.Field_MARCRecord_MARCSubfieldDelimeter.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(this.Field_MARCRecord_MARCSubfieldDelimeter_UpdateRecord);
+			this.Field_MARCRecord_MARCSubfieldDelimeter.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MARCRecord_MARCSubfieldDelimeter_UpdateRecord);
 			// 
 			// theMARCGroupBox
 			// 
@@ -914,8 +914,8 @@ namespace ZalveRo
 			this.Field_MARCRecord_FirstField_FirstCharacterisData.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCRecord_FirstField_FirstCharacterisData.TabIndex = 19;
 			this.Field_MARCRecord_FirstField_FirstCharacterisData.Tag = "First Character is Data";
-			this.toolTip1.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisData, "For example: ");
-			this.Field_MARCRecord_FirstField_FirstCharacterisData.UpdateRecord += new ZalveRo.Field.FieldUpdateRecordDelegate(Field_MARCRecord_FirstField_FirstCharacterisData_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisData, "For example: ");
+			this.Field_MARCRecord_FirstField_FirstCharacterisData.ABBAABBB3223 += new Field.ABBAABAA3226(Field_MARCRecord_FirstField_FirstCharacterisData_UpdateRecord);
 			// 
 			// theFieldEditingPage
 			// 
@@ -958,25 +958,25 @@ namespace ZalveRo
 			// is ignored after its timestamp has been recorded.
 			switch (inSendTableInstruction.theTable)
 			{
-				case TableActionFor.MyColumnInformation:
+				case BABBBAAA4166.MyColumnInformation:
 					this.TheFieldTable.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
 					break;
-				case TableActionFor.ImportFilter:
+				case BABBBAAA4166.ImportFilter:
 					this.TheFieldTable.ImportFilterDataTable = inSendTableInstruction.ImportFilterDataTable;
 					break;
-				case TableActionFor.DataTypes:
+				case BABBBAAA4166.DataTypes:
 					this.TheFieldTable.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
 					break;
-				case TableActionFor.UserPreferences:
+				case BABBBAAA4166.UserPreferences:
 					this.TheFieldTable.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
 					break;
-				case TableActionFor.DeleteRow:
+				case BABBBAAA4166.DeleteRow:
 					this.TheFieldTable.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
 					break;
-				case TableActionFor.NameOrder:
+				case BABBBAAA4166.NameOrder:
 					this.TheFieldTable.NameOrderDataTable = inSendTableInstruction.NameOrderDataTable;
 					break;
-				case TableActionFor.ReferenceTypes:
+				case BABBBAAA4166.ReferenceTypes:
 					this.TheFieldTable.ReferenceTypesDataTable = inSendTableInstruction.ReferenceTypesDataTable;
 					break;
 			}
@@ -995,49 +995,49 @@ namespace ZalveRo
 
 			// This bounds "Data Starts in Column" by 0 and 255, as the name suggests, before any
 			// value is loaded into it.
-			Field_MARCRecord_DataStartsInColumn.FieldMustBeLargerThanNValue(0, 255);
+			Field_MARCRecord_DataStartsInColumn.SetRange(0, 255);
 			
-			OnFillTable(this, ActiveTableActionFor, TableActionFor.NameOrder, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.NameOrder, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.NameOrderDataTable);
-			Field_ParsingOfEditor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.NameOrderDataTable);
+			Field_ParsingOfAuthor_NameOrder.FillItems(TheFieldTable.NameOrderDataTable);
+			Field_ParsingOfEditor_NameOrder.FillItems(TheFieldTable.NameOrderDataTable);
 
-			OnFillTable(this, ActiveTableActionFor, TableActionFor.DataTypes, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DataTypes, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.DataTypeParametersDataTable);
-			Field_ParsingOfEditor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.DataTypeParametersDataTable);
+			Field_ParsingOfAuthor_InterpretFirstNamesAs.FillItems(TheFieldTable.DataTypeParametersDataTable);
+			Field_ParsingOfEditor_InterpretFirstNamesAs.FillItems(TheFieldTable.DataTypeParametersDataTable);
 
-			OnFillTable(this, ActiveTableActionFor, TableActionFor.UserPreferences, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.UserPreferences, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsBetween.FillItems(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.FillItems(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsBetween.FillItems(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.FillItems(TheFieldTable.UserPreferencesDataTable);
 
-			OnFillTable(this, ActiveTableActionFor, TableActionFor.MyColumnInformation, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.MyColumnInformation, "", 0, new EventArgs());
 
-			Field_ParsingOfSource_ImportSourceIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.FillItems(this.TheFieldTable.MyColumnInformationDataTable);
 			// The "import into" combos require a selection and open the shared browser picker. The
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfSource_ImportSourceIntoItemID.SelectInBrowser += new MultilineField.SelectInBrowserDelegate(Common_SelectInBrowser);
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.FillItems(this.TheFieldTable.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.SelectInBrowser += new MultilineField.SelectInBrowserDelegate(Common_SelectInBrowser);
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.FillItems(this.TheFieldTable.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.SelectInBrowser += new MultilineField.SelectInBrowserDelegate(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
 
-			OnFillTable(this, ActiveTableActionFor, TableActionFor.ReferenceTypes, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ReferenceTypes, "", 0, new EventArgs());
 
-			Field_DefaultReferenceTypeItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.TheFieldTable.ReferenceTypesDataTable);
+			Field_DefaultReferenceTypeItemID.FillItems(this.TheFieldTable.ReferenceTypesDataTable);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
-			Field_DefaultReferenceTypeItemID.SelectInBrowser += new MultilineField.SelectInBrowserDelegate(Common_SelectInBrowser);
+			Field_DefaultReferenceTypeItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
 			// The DeleteRow table is requested last. Nothing in this method reads it afterwards.
-			OnFillTable(this, ActiveTableActionFor, TableActionFor.DeleteRow, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DeleteRow, "", 0, new EventArgs());
 
 		}
 
@@ -1052,10 +1052,10 @@ namespace ZalveRo
 
 			// The key and filter string are stored on the instance before the fill, so later
 			// record updates through the base class can refer to them.
-			MyItemID = inItemID;
-			MyKeyedFilterString = "ItemID = " + MyItemID;
+			AAABBAAB1509 = inItemID;
+			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 
-			OnFillTable(this, ActiveTableActionFor, TableActionFor.ImportFilter, MyKeyedFilterString, MyItemID, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ImportFilter, AAABBAAA1510, AAABBAAB1509, new EventArgs());
 			// Filtering on "ItemID = n" is expected to return exactly one import filter row. The
 			// loop below still runs once per row, so zero rows leaves every field untouched, and
 			// several rows leave the fields showing whichever row comes last.
@@ -1064,70 +1064,70 @@ namespace ZalveRo
 
 			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in TheFieldTable.ImportFilterDataTable)
 			{
-				Field_BasedUpon.LoadFieldFromTableBasedUponKey(ThisRow.BasedUpon, inAllowEdit);
+				Field_BasedUpon.FillData(ThisRow.BasedUpon, inAllowEdit);
 
-				Field_Category.LoadFieldFromTableBasedUponKey(ThisRow.Category, inAllowEdit);
+				Field_Category.FillData(ThisRow.Category, inAllowEdit);
 
-				Field_Comments.LoadFieldFromTableBasedUponKey(ThisRow.Comments, inAllowEdit);
+				Field_Comments.FillData(ThisRow.Comments, inAllowEdit);
 
-				Field_Limitations.LoadFieldFromTableBasedUponKey(ThisRow.Limitations, inAllowEdit);
+				Field_Limitations.FillData(ThisRow.Limitations, inAllowEdit);
 
-				Field_ParsingOfAuthor_NameOrder.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_NameOrder, inAllowEdit);
-				Field_ParsingOfAuthor_InterpretFirstNamesAs.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_InterpretFirstNamesAs, inAllowEdit);
-				Field_ParsingOfAuthor_NameSeparatorsBetween.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_NameSeparatorsBetween, inAllowEdit);
-				Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_NameSeparatorsBetweenOtherValue, inAllowEdit);
-				Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNames, inAllowEdit);
-				Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, inAllowEdit);
-				Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard, inAllowEdit);
-				Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID, inAllowEdit);
+				Field_ParsingOfAuthor_NameOrder.SetValue(ThisRow.ParsingOfAuthor_NameOrder, inAllowEdit);
+				Field_ParsingOfAuthor_InterpretFirstNamesAs.SetValue(ThisRow.ParsingOfAuthor_InterpretFirstNamesAs, inAllowEdit);
+				Field_ParsingOfAuthor_NameSeparatorsBetween.SetValue(ThisRow.ParsingOfAuthor_NameSeparatorsBetween, inAllowEdit);
+				Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.FillData(ThisRow.ParsingOfAuthor_NameSeparatorsBetweenOtherValue, inAllowEdit);
+				Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.SetValue(ThisRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNames, inAllowEdit);
+				Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.FillData(ThisRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, inAllowEdit);
+				Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.SetValue(ThisRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard, inAllowEdit);
+				Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.SetValue(ThisRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID, inAllowEdit);
 
-				Field_ParsingOfEditor_NameOrder.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_NameOrder, inAllowEdit);
+				Field_ParsingOfEditor_NameOrder.SetValue(ThisRow.ParsingOfEditor_NameOrder, inAllowEdit);
 
-				Field_ParsingOfEditor_InterpretFirstNamesAs.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_InterpretFirstNamesAs, inAllowEdit);
-				Field_ParsingOfEditor_NameSeparatorsBetween.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_NameSeparatorsBetween, inAllowEdit);
-				Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_NameSeparatorsBetweenOtherValue, inAllowEdit);
-				Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_NameSeparatorsLastAndFirstNames, inAllowEdit);
-				Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue, inAllowEdit);
-				Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_ParentheticalDatainEditorFieldDiscard, inAllowEdit);
-				Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID, inAllowEdit);
+				Field_ParsingOfEditor_InterpretFirstNamesAs.SetValue(ThisRow.ParsingOfEditor_InterpretFirstNamesAs, inAllowEdit);
+				Field_ParsingOfEditor_NameSeparatorsBetween.SetValue(ThisRow.ParsingOfEditor_NameSeparatorsBetween, inAllowEdit);
+				Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.FillData(ThisRow.ParsingOfEditor_NameSeparatorsBetweenOtherValue, inAllowEdit);
+				Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.SetValue(ThisRow.ParsingOfEditor_NameSeparatorsLastAndFirstNames, inAllowEdit);
+				Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.FillData(ThisRow.ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue, inAllowEdit);
+				Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.SetValue(ThisRow.ParsingOfEditor_ParentheticalDatainEditorFieldDiscard, inAllowEdit);
+				Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.SetValue(ThisRow.ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID, inAllowEdit);
 
 				// The source tag list is a fixed set of literal tags offered alongside the stored
 				// value, with "{NONE}" first. It is not read from a lookup table, so adding a tag
 				// means editing this array.
 				Field_ParsingOfSource_JournalArticleSourceTag.LoadFieldFromTableBasedUponKeyAndItems(ThisRow.ParsingOfSource_JournalArticleSourceTag, new object[] {"{NONE}", "PT -", "AB -", "AN -", "AU -", "AV -", "DE-", "FS -", "PN -", "SO -", "TI -", "UP -", "YR -"}, inAllowEdit);
 
-				Field_ParsingOfSource_UseSmartParsing.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfSource_UseSmartParsing, inAllowEdit);
-				Field_ParsingOfSource_ImportSourceIntoItemID.LoadFieldFromTableBasedUponKey(ThisRow.ParsingOfSource_ImportSourceIntoItemID, inAllowEdit);
+				Field_ParsingOfSource_UseSmartParsing.SetValue(ThisRow.ParsingOfSource_UseSmartParsing, inAllowEdit);
+				Field_ParsingOfSource_ImportSourceIntoItemID.SetValue(ThisRow.ParsingOfSource_ImportSourceIntoItemID, inAllowEdit);
 
-				Field_MARCRecord_ProcessDataFileAsMARCRecord.LoadFieldFromTableBasedUponKey(ThisRow.MARCRecord_ProcessDataFileAsMARCRecord, inAllowEdit);
-				Field_MARCRecord_MARCSubfieldDelimeter.LoadFieldFromTableBasedUponKey(ThisRow.MARCRecord_MARCSubfieldDelimeter, inAllowEdit);
+				Field_MARCRecord_ProcessDataFileAsMARCRecord.SetValue(ThisRow.MARCRecord_ProcessDataFileAsMARCRecord, inAllowEdit);
+				Field_MARCRecord_MARCSubfieldDelimeter.FillData(ThisRow.MARCRecord_MARCSubfieldDelimeter, inAllowEdit);
 				// The NumericField loaders take decimal, so the stored column is cast. The range
 				// set in FillAndLoad (0, 255) applies to this value.
-				Field_MARCRecord_DataStartsInColumn.LoadFieldFromTableBasedUponKey((decimal)ThisRow.MARCRecord_DataStartsInColumn, inAllowEdit);
-				Field_MARCRecord_Import001TagsAsAccessionNumbers.LoadFieldFromTableBasedUponKey(ThisRow.MARCRecord_Import001TagsAsAccessionNumbers, inAllowEdit);
-				Field_MARCRecord_FirstField_FirstCharacterisData.LoadFieldFromTableBasedUponKey(ThisRow.MARCRecord_FirstField_FirstCharacterisData, inAllowEdit);
-				Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.LoadFieldFromTableBasedUponKey(ThisRow.MARCRecord_FirstField_FirstCharacterisFieldDesignator, inAllowEdit);
+				Field_MARCRecord_DataStartsInColumn.SetValue((decimal)ThisRow.MARCRecord_DataStartsInColumn, inAllowEdit);
+				Field_MARCRecord_Import001TagsAsAccessionNumbers.SetValue(ThisRow.MARCRecord_Import001TagsAsAccessionNumbers, inAllowEdit);
+				Field_MARCRecord_FirstField_FirstCharacterisData.SetValue(ThisRow.MARCRecord_FirstField_FirstCharacterisData, inAllowEdit);
+				Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.SetValue(ThisRow.MARCRecord_FirstField_FirstCharacterisFieldDesignator, inAllowEdit);
 
-				Field_RecordLayout_SmartRecordIdentification.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_SmartRecordIdentification, inAllowEdit);
-				Field_RecordLayout_BlankLineSeparatesRecords.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_BlankLineSeparatesRecords, inAllowEdit);
-				Field_RecordLayout_UsesTags.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_UsesTags, inAllowEdit);
-				Field_RecordLayout_FirstTagString.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_FirstTagString, inAllowEdit);
-				Field_RecordLayout_LastTagString.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_LastTagString, inAllowEdit);
-				Field_RecordLayout_EachRecordEndsWith.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_EachRecordEndsWith, inAllowEdit);
-				Field_RecordLayout_EachRecordEndsWithString.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_EachRecordEndsWithString, inAllowEdit);
-				Field_RecordLayout_EachRecordStartsWith.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_EachRecordStartsWith, inAllowEdit);
-				Field_RecordLayout_EachRecordStartsWithString.LoadFieldFromTableBasedUponKey(ThisRow.RecordLayout_EachRecordStartsWithString, inAllowEdit);
+				Field_RecordLayout_SmartRecordIdentification.SetValue(ThisRow.RecordLayout_SmartRecordIdentification, inAllowEdit);
+				Field_RecordLayout_BlankLineSeparatesRecords.SetValue(ThisRow.RecordLayout_BlankLineSeparatesRecords, inAllowEdit);
+				Field_RecordLayout_UsesTags.SetValue(ThisRow.RecordLayout_UsesTags, inAllowEdit);
+				Field_RecordLayout_FirstTagString.FillData(ThisRow.RecordLayout_FirstTagString, inAllowEdit);
+				Field_RecordLayout_LastTagString.FillData(ThisRow.RecordLayout_LastTagString, inAllowEdit);
+				Field_RecordLayout_EachRecordEndsWith.SetValue(ThisRow.RecordLayout_EachRecordEndsWith, inAllowEdit);
+				Field_RecordLayout_EachRecordEndsWithString.FillData(ThisRow.RecordLayout_EachRecordEndsWithString, inAllowEdit);
+				Field_RecordLayout_EachRecordStartsWith.SetValue(ThisRow.RecordLayout_EachRecordStartsWith, inAllowEdit);
+				Field_RecordLayout_EachRecordStartsWithString.FillData(ThisRow.RecordLayout_EachRecordStartsWithString, inAllowEdit);
 
-				Field_DefaultReferenceTypeItemID.LoadFieldFromTableBasedUponKey(ThisRow.DefaultReferenceType_ReferenceTypeItemID, inAllowEdit);
-				Field_DefaultReferenceType_VendorIdentificationTag.LoadFieldFromTableBasedUponKey(ThisRow.DefaultReferenceType_VendorIdentificationTag, inAllowEdit);
-				Field_DefaultReferenceType_VendorIdentificationText.LoadFieldFromTableBasedUponKey(ThisRow.DefaultReferenceType_VendorIdentificationText, inAllowEdit);
-				Field_DefaultReferenceType_DatabaseIdentificationTag.LoadFieldFromTableBasedUponKey(ThisRow.DefaultReferenceType_DatabaseIdentificationTag, inAllowEdit);
-				Field_DefaultReferenceType_DatabaseIdentificationText.LoadFieldFromTableBasedUponKey(ThisRow.DefaultReferenceType_DatabaseIdentificationText, inAllowEdit);
+				Field_DefaultReferenceTypeItemID.SetValue(ThisRow.DefaultReferenceType_ReferenceTypeItemID, inAllowEdit);
+				Field_DefaultReferenceType_VendorIdentificationTag.FillData(ThisRow.DefaultReferenceType_VendorIdentificationTag, inAllowEdit);
+				Field_DefaultReferenceType_VendorIdentificationText.FillData(ThisRow.DefaultReferenceType_VendorIdentificationText, inAllowEdit);
+				Field_DefaultReferenceType_DatabaseIdentificationTag.FillData(ThisRow.DefaultReferenceType_DatabaseIdentificationTag, inAllowEdit);
+				Field_DefaultReferenceType_DatabaseIdentificationText.FillData(ThisRow.DefaultReferenceType_DatabaseIdentificationText, inAllowEdit);
 
-				Field_ContinuationLines_IgnoreIndents.LoadFieldFromTableBasedUponKey(ThisRow.ContinuationLines_IgnoreIndents, inAllowEdit);
-				Field_ContinuationLines_ContinuationMustBeIndented.LoadFieldFromTableBasedUponKey(ThisRow.ContinuationLines_ContinuationMustBeIndented, inAllowEdit);
-				Field_ContinuationLines_SmartIndentIdentification.LoadFieldFromTableBasedUponKey(ThisRow.ContinuationLines_SmartIndentIdentification, inAllowEdit);
-				Field_ContinuationLines_IndentedSpaceCount.LoadFieldFromTableBasedUponKey((decimal)ThisRow.ContinuationLines_IndentedSpaceCount, inAllowEdit);
+				Field_ContinuationLines_IgnoreIndents.SetValue(ThisRow.ContinuationLines_IgnoreIndents, inAllowEdit);
+				Field_ContinuationLines_ContinuationMustBeIndented.SetValue(ThisRow.ContinuationLines_ContinuationMustBeIndented, inAllowEdit);
+				Field_ContinuationLines_SmartIndentIdentification.SetValue(ThisRow.ContinuationLines_SmartIndentIdentification, inAllowEdit);
+				Field_ContinuationLines_IndentedSpaceCount.SetValue((decimal)ThisRow.ContinuationLines_IndentedSpaceCount, inAllowEdit);
 
 				// The enabled state of the "other value" boxes is recomputed from the row just
 				// loaded, because loading the combo values may not raise ChangedValue. Only the
@@ -1250,32 +1250,32 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_BasedUpon_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "BasedUpon", inMessage, false, false, e);
+			AAABABAB1513(sender, "BasedUpon", inMessage, false, false, e);
 		}
 
 		private void Field_Category_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "Category", inMessage, false, false, e);
+			AAABABAB1513(sender, "Category", inMessage, false, false, e);
 		}
 
 		private void Field_Comments_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "Comments", inMessage, false, false, e);
+			AAABABAB1513(sender, "Comments", inMessage, false, false, e);
 		}
 
 		private void Field_Limitations_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "Limitations", inMessage, false, false, e);
+			AAABABAB1513(sender, "Limitations", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_NameOrder", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameOrder", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_InterpretFirstNamesAs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_InterpretFirstNamesAs", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_InterpretFirstNamesAs", inMessage, false, false, e);
 		}
 
 		/// <summary>
@@ -1285,33 +1285,33 @@ namespace ZalveRo
 		private void Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
 			MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue, inMessage);
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_NameSeparatorsBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsBetween", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
 			MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, inMessage);
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID", inMessage, false, false, e);
 		}
 
 		private void theTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1330,12 +1330,12 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_NameOrder", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameOrder", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_InterpretFirstNamesAs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_InterpretFirstNamesAs", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_InterpretFirstNamesAs", inMessage, false, false, e);
 		}
 
 		/// <summary>
@@ -1344,17 +1344,17 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_NameSeparatorsBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsBetween", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1369,17 +1369,17 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldDiscard", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldDiscard", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1389,32 +1389,32 @@ namespace ZalveRo
 
 		private void Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "MARCRecord_ProcessDataFileAsMARCRecord", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_ProcessDataFileAsMARCRecord", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_MARCSubfieldDelimeter_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "MARCRecord_MARCSubfieldDelimeter", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_MARCSubfieldDelimeter", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_DataStartsInColumn_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "MARCRecord_DataStartsInColumn", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_DataStartsInColumn", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_Import001TagsAsAccessionNumbers_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "MARCRecord_Import001TagsAsAccessionNumbers", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_Import001TagsAsAccessionNumbers", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_FirstField_FirstCharacterisData_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "MARCRecord_FirstField_FirstCharacterisData", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_FirstField_FirstCharacterisData", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "MARCRecord_FirstField_FirstCharacterisFieldDesignator", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_FirstField_FirstCharacterisFieldDesignator", inMessage, false, false, e);
 		}
 
 		private void theSourceParsingGroupBox_Enter(object sender, System.EventArgs e)
@@ -1423,17 +1423,17 @@ namespace ZalveRo
 
 		private void Field_ParsingOfSource_JournalArticleSourceTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfSource_JournalArticleSourceTag", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfSource_JournalArticleSourceTag", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_ImportSourceIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfSource_ImportSourceIntoItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfSource_ImportSourceIntoItemID", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_UseSmartParsing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ParsingOfSource_UseSmartParsing", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfSource_UseSmartParsing", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_UseSmartParsing_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1453,22 +1453,22 @@ namespace ZalveRo
 
 		private void Field_ContinuationLines_IgnoreIndents_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ContinuationLines_IgnoreIndents", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_IgnoreIndents", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ContinuationLines_ContinuationMustBeIndented", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_ContinuationMustBeIndented", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_SmartIndentIdentification_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ContinuationLines_SmartIndentIdentification", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_SmartIndentIdentification", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_IndentedSpaceCount_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "ContinuationLines_IndentedSpaceCount", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_IndentedSpaceCount", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_IgnoreIndents_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1486,47 +1486,47 @@ namespace ZalveRo
 
 		private void Field_RecordLayout_SmartRecordIdentification_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_SmartRecordIdentification", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_SmartRecordIdentification", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_BlankLineSeparatesRecords_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_BlankLineSeparatesRecords", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_BlankLineSeparatesRecords", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_UsesTags_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_UsesTags", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_UsesTags", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_FirstTagString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_FirstTagString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_FirstTagString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_LastTagString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_LastTagString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_LastTagString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordStartsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_EachRecordStartsWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordStartsWith", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordEndsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_EachRecordEndsWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordEndsWith", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordStartsWithString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_EachRecordStartsWithString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordStartsWithString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordEndsWithString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "RecordLayout_EachRecordEndsWithString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordEndsWithString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_SmartRecordIdentification_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1553,27 +1553,27 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_DefaultReferenceTypeItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "DefaultReferenceTypeItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceTypeItemID", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_VendorIdentificationTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "DefaultReferenceType_VendorIdentificationTag", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_VendorIdentificationTag", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_VendorIdentificationText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "DefaultReferenceType_VendorIdentificationText", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_VendorIdentificationText", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_DatabaseIdentificationTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "DefaultReferenceType_DatabaseIdentificationTag", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_DatabaseIdentificationTag", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_DatabaseIdentificationText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateTheRecordUsingTheColumnNameAndTableActionFor(sender, "DefaultReferenceType_DatabaseIdentificationText", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_DatabaseIdentificationText", inMessage, false, false, e);
 		}
 	}
 }

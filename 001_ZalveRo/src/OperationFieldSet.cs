@@ -15,26 +15,26 @@ namespace ZalveRo
     /// </summary>
     public sealed class OperationFieldSet : AAABBABB1507
     {
-        private LookupField Field_ConcurrencyID;
-        private LookupField Field_ReturnTypeClassificationID;
-        private TextField Field_ReturnType;
-        private TextField Field_Protocol;
-        private TextField Field_Qualifications;
-        private TextField Field_Exceptions;
-        private TextField Field_OperationSize;
-        private TextField Field_OperationTime;
-        private TextField Field_PreConditions;
-        private TextField Field_Semantics;
-        private TextField Field_PostConditions;
+        private FieldComboBox Field_ConcurrencyID;
+        private FieldComboBox Field_ReturnTypeClassificationID;
+        private FieldTextBox Field_ReturnType;
+        private FieldTextBox Field_Protocol;
+        private FieldTextBox Field_Qualifications;
+        private FieldTextBox Field_Exceptions;
+        private FieldTextBox Field_OperationSize;
+        private FieldTextBox Field_OperationTime;
+        private FieldTextBox Field_PreConditions;
+        private FieldTextBox Field_Semantics;
+        private FieldTextBox Field_PostConditions;
         private System.ComponentModel.IContainer components = null;
         private ComponentKind fieldSetType = ComponentKind.OperationFieldSet;
 
         public OperationFieldSet(System.Resources.ResourceManager inResourceManager, CultureInfo inCultureInfo)
             : base()
         {
-            this.InitializeResources(inResourceManager, inCultureInfo);
+            AAABABAA1514(inResourceManager, inCultureInfo);
             this.InitializeComponent();
-            this.SetTableName("tOperation");
+            this.AAABABBB1511("tOperation");
         }
 
         protected override void Dispose(bool disposing)
@@ -53,17 +53,17 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.Field_ReturnType = new TextField();
-            this.Field_Protocol = new TextField();
-            this.Field_Qualifications = new TextField();
-            this.Field_Exceptions = new TextField();
-            this.Field_OperationSize = new TextField();
-            this.Field_OperationTime = new TextField();
-            this.Field_PreConditions = new TextField();
-            this.Field_Semantics = new TextField();
-            this.Field_PostConditions = new TextField();
-            this.Field_ConcurrencyID = new LookupField();
-            this.Field_ReturnTypeClassificationID = new LookupField();
+            this.Field_ReturnType = new FieldTextBox();
+            this.Field_Protocol = new FieldTextBox();
+            this.Field_Qualifications = new FieldTextBox();
+            this.Field_Exceptions = new FieldTextBox();
+            this.Field_OperationSize = new FieldTextBox();
+            this.Field_OperationTime = new FieldTextBox();
+            this.Field_PreConditions = new FieldTextBox();
+            this.Field_Semantics = new FieldTextBox();
+            this.Field_PostConditions = new FieldTextBox();
+            this.Field_ConcurrencyID = new FieldComboBox();
+            this.Field_ReturnTypeClassificationID = new FieldComboBox();
             this.SuspendLayout();
             // 
             // Field_ReturnType
@@ -75,9 +75,9 @@ namespace ZalveRo
             this.Field_ReturnType.Size = new Size(288, 44);
             this.Field_ReturnType.TabIndex = 3;
             this.Field_ReturnType.Tag = "Return Type";
-            this.toolTip.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
-            this.Field_ReturnType.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ReturnType_UpdateRecord);
-            this.Field_ReturnType.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
+            this.Field_ReturnType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ReturnType_UpdateRecord);
+            this.Field_ReturnType.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_Protocol
@@ -89,9 +89,9 @@ namespace ZalveRo
             this.Field_Protocol.Size = new Size(288, 44);
             this.Field_Protocol.TabIndex = 4;
             this.Field_Protocol.Tag = "Protocol";
-            this.toolTip.SetToolTip(this.Field_Protocol, "Protocol for the operation");
-            this.Field_Protocol.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Protocol_UpdateRecord);
-            this.Field_Protocol.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_Protocol, "Protocol for the operation");
+            this.Field_Protocol.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Protocol_UpdateRecord);
+            this.Field_Protocol.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_Qualifications
@@ -103,9 +103,9 @@ namespace ZalveRo
             this.Field_Qualifications.Size = new Size(288, 44);
             this.Field_Qualifications.TabIndex = 5;
             this.Field_Qualifications.Tag = "Qualifications";
-            this.toolTip.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
-            this.Field_Qualifications.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Qualifications_UpdateRecord);
-            this.Field_Qualifications.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
+            this.Field_Qualifications.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Qualifications_UpdateRecord);
+            this.Field_Qualifications.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_Exceptions
@@ -117,9 +117,9 @@ namespace ZalveRo
             this.Field_Exceptions.Size = new Size(288, 44);
             this.Field_Exceptions.TabIndex = 6;
             this.Field_Exceptions.Tag = "Exceptions";
-            this.toolTip.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
-            this.Field_Exceptions.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Exceptions_UpdateRecord);
-            this.Field_Exceptions.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
+            this.Field_Exceptions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Exceptions_UpdateRecord);
+            this.Field_Exceptions.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_OperationSize
@@ -131,9 +131,9 @@ namespace ZalveRo
             this.Field_OperationSize.Size = new Size(288, 44);
             this.Field_OperationSize.TabIndex = 7;
             this.Field_OperationSize.Tag = "Size";
-            this.toolTip.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
-            this.Field_OperationSize.UpdateRecord += new Field.UpdateRecordHandler(this.Field_OperationSize_UpdateRecord);
-            this.Field_OperationSize.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
+            this.Field_OperationSize.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_OperationSize_UpdateRecord);
+            this.Field_OperationSize.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_OperationTime
@@ -145,9 +145,9 @@ namespace ZalveRo
             this.Field_OperationTime.Size = new Size(288, 44);
             this.Field_OperationTime.TabIndex = 8;
             this.Field_OperationTime.Tag = "Time";
-            this.toolTip.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
-            this.Field_OperationTime.UpdateRecord += new Field.UpdateRecordHandler(this.Field_OperationTime_UpdateRecord);
-            this.Field_OperationTime.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
+            this.Field_OperationTime.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_OperationTime_UpdateRecord);
+            this.Field_OperationTime.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_PreConditions
@@ -159,9 +159,9 @@ namespace ZalveRo
             this.Field_PreConditions.Size = new Size(288, 44);
             this.Field_PreConditions.TabIndex = 9;
             this.Field_PreConditions.Tag = "Pre Conditions";
-            this.toolTip.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
-            this.Field_PreConditions.UpdateRecord += new Field.UpdateRecordHandler(this.Field_PreConditions_UpdateRecord);
-            this.Field_PreConditions.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
+            this.Field_PreConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PreConditions_UpdateRecord);
+            this.Field_PreConditions.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_Semantics
@@ -173,9 +173,9 @@ namespace ZalveRo
             this.Field_Semantics.Size = new Size(288, 44);
             this.Field_Semantics.TabIndex = 10;
             this.Field_Semantics.Tag = "Semantics";
-            this.toolTip.SetToolTip(this.Field_Semantics, "Semantics for the operation");
-            this.Field_Semantics.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Semantics_UpdateRecord);
-            this.Field_Semantics.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_Semantics, "Semantics for the operation");
+            this.Field_Semantics.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Semantics_UpdateRecord);
+            this.Field_Semantics.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_PostConditions
@@ -187,9 +187,9 @@ namespace ZalveRo
             this.Field_PostConditions.Size = new Size(288, 44);
             this.Field_PostConditions.TabIndex = 11;
             this.Field_PostConditions.Tag = "Post Conditions";
-            this.toolTip.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
-            this.Field_PostConditions.UpdateRecord += new Field.UpdateRecordHandler(this.Field_PostConditions_UpdateRecord);
-            this.Field_PostConditions.IndicateAction += new ConsumerUserControl.IndicateActionHandler(Common_IndicateAction);
+            this.AABAAAAA222.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
+            this.Field_PostConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PostConditions_UpdateRecord);
+            this.Field_PostConditions.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
 
             // 
             // Field_ConcurrencyID
@@ -201,7 +201,7 @@ namespace ZalveRo
             this.Field_ConcurrencyID.Size = new Size(288, 24);
             this.Field_ConcurrencyID.TabIndex = 2;
             this.Field_ConcurrencyID.Tag = "Concurrency";
-            this.Field_ConcurrencyID.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConcurrencyID_UpdateRecord);
+            this.Field_ConcurrencyID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConcurrencyID_UpdateRecord);
             // 
             // Field_ReturnTypeClassificationID
             // 
@@ -212,7 +212,7 @@ namespace ZalveRo
             this.Field_ReturnTypeClassificationID.Size = new Size(288, 28);
             this.Field_ReturnTypeClassificationID.TabIndex = 1;
             this.Field_ReturnTypeClassificationID.Tag = "Return Type Classification";
-            this.Field_ReturnTypeClassificationID.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ReturnTypeClassificationID_UpdateRecord);
+            this.Field_ReturnTypeClassificationID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ReturnTypeClassificationID_UpdateRecord);
             // 
             // OperationFieldSet
             // 
@@ -276,29 +276,29 @@ namespace ZalveRo
             if (!this.FilledAndLoadedOnce)
                 this.FillAndLoad();
 
-            this.ItemID = inItemID;
+            this.AAABBAAB1509 = inItemID;
             // For ItemID 42 this gives the filter "ItemID = 42".
-            this.RecordFilter = "ItemID = " + this.ItemID;
+            this.AAABBAAA1510 = "ItemID = " + this.AAABBAAB1509;
             // Cleared so the rows of a previously loaded record don't stay in the cache and affect
             // the single-row check.
             DataCache.OperationDataSet.Clear();
-            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.tOperation, this.RecordFilter, this.ItemID, new System.EventArgs());
+            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.tOperation, this.AAABBAAA1510, this.AAABBAAB1509, new System.EventArgs());
             // Trace.Assert reports a failed check but does not stop execution. With no row, the
             // loop leaves every field as it was.
-            Trace.Assert(DataCache.OperationDataSet.Count == 1, this.GetTableName() + " should have a single record at this stage", "");
+            Trace.Assert(DataCache.OperationDataSet.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
             foreach (tOperationDataSet.tOperationRow DataRow in DataCache.OperationDataSet)
             {
-                this.Field_ConcurrencyID.LoadRecord(DataRow.ConcurrencyID, inAllowEdit);
-                this.Field_Exceptions.LoadRecord(DataRow.Exceptions, inAllowEdit);
-                this.Field_OperationSize.LoadRecord(DataRow.OperationSize, inAllowEdit);
-                this.Field_OperationTime.LoadRecord(DataRow.OperationTime, inAllowEdit);
-                this.Field_PostConditions.LoadRecord(DataRow.PostConditions, inAllowEdit);
-                this.Field_PreConditions.LoadRecord(DataRow.PreConditions, inAllowEdit);
-                this.Field_Protocol.LoadRecord(DataRow.Protocol, inAllowEdit);
-                this.Field_Qualifications.LoadRecord(DataRow.Qualifications, inAllowEdit);
-                this.Field_ReturnType.LoadRecord(DataRow.ReturnType, inAllowEdit);
-                this.Field_ReturnTypeClassificationID.LoadRecord(DataRow.ReturnTypeClassificationID, inAllowEdit);
-                this.Field_Semantics.LoadRecord(DataRow.Semantics, inAllowEdit);
+                this.Field_ConcurrencyID.SetValue(DataRow.ConcurrencyID, inAllowEdit);
+                this.Field_Exceptions.FillData(DataRow.Exceptions, inAllowEdit);
+                this.Field_OperationSize.FillData(DataRow.OperationSize, inAllowEdit);
+                this.Field_OperationTime.FillData(DataRow.OperationTime, inAllowEdit);
+                this.Field_PostConditions.FillData(DataRow.PostConditions, inAllowEdit);
+                this.Field_PreConditions.FillData(DataRow.PreConditions, inAllowEdit);
+                this.Field_Protocol.FillData(DataRow.Protocol, inAllowEdit);
+                this.Field_Qualifications.FillData(DataRow.Qualifications, inAllowEdit);
+                this.Field_ReturnType.FillData(DataRow.ReturnType, inAllowEdit);
+                this.Field_ReturnTypeClassificationID.SetValue(DataRow.ReturnTypeClassificationID, inAllowEdit);
+                this.Field_Semantics.FillData(DataRow.Semantics, inAllowEdit);
             }
             return true;
         }
@@ -309,57 +309,57 @@ namespace ZalveRo
         /// </summary>
         private void Field_ReturnTypeClassificationID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
+            AAABABAB1513(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
         }
 
         private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "ConcurrencyID", inMessage, false, false, e);
+            AAABABAB1513(sender, "ConcurrencyID", inMessage, false, false, e);
         }
 
         private void Field_ReturnType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "ReturnType", inMessage, false, false, e);
+            AAABABAB1513(sender, "ReturnType", inMessage, false, false, e);
         }
 
         private void Field_Protocol_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "Protocol", inMessage, false, false, e);
+            AAABABAB1513(sender, "Protocol", inMessage, false, false, e);
         }
 
         private void Field_Qualifications_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "Qualifications", inMessage, false, false, e);
+            AAABABAB1513(sender, "Qualifications", inMessage, false, false, e);
         }
 
         private void Field_Exceptions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "Exceptions", inMessage, false, false, e);
+            AAABABAB1513(sender, "Exceptions", inMessage, false, false, e);
         }
 
         private void Field_OperationSize_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "OperationSize", inMessage, false, false, e);
+            AAABABAB1513(sender, "OperationSize", inMessage, false, false, e);
         }
 
         private void Field_OperationTime_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "OperationTime", inMessage, false, false, e);
+            AAABABAB1513(sender, "OperationTime", inMessage, false, false, e);
         }
 
         private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "PreConditions", inMessage, false, false, e);
+            AAABABAB1513(sender, "PreConditions", inMessage, false, false, e);
         }
 
         private void Field_Semantics_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "Semantics", inMessage, false, false, e);
+            AAABABAB1513(sender, "Semantics", inMessage, false, false, e);
         }
 
         private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateColumn(sender, "PostConditions", inMessage, false, false, e);
+            AAABABAB1513(sender, "PostConditions", inMessage, false, false, e);
         }
     }
 }

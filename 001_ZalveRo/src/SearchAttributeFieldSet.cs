@@ -21,11 +21,11 @@ namespace ZalveRo
 		/// </summary>
 		public SearchAttributeFieldSet(System.Resources.ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-            InitializeResources(inResourceManager, inCultureInfo);
+            AAABABAA1514(inResourceManager, inCultureInfo);
 
 			InitializeComponent();
 		
-            SetTableName("tSearchAttribute");
+            AAABABBB1511("tSearchAttribute");
 		}
 
 		#region ZensaRex message handlers
@@ -38,25 +38,25 @@ namespace ZalveRo
 			// Any other table action is ignored, and DataCache keeps its current tables.
 			switch (inSendTableInstruction.theTable)
 			{
-				case TableActionID.BrowseTableFillByItemID: // dataset name: BrowseTable action name: FillByItemID
+				case BABBBAAA4166.BrowseTableFillByItemID: // dataset name: BrowseTable action name: FillByItemID
 					DataCache.SearchAttributeTable = inSendTableInstruction.SearchAttributeTable;
 					break;
-				case TableActionID.Z39_50UseItem: // dataset name: Z39_50Use action name: Item
+				case BABBBAAA4166.Z39_50UseItem: // dataset name: Z39_50Use action name: Item
 					DataCache.Z39_50UseTable = inSendTableInstruction.Z39_50UseTable;
 					break;
-				case TableActionID.Z39_50RelationItem: // dataset name: Z39_50Relation action name: Item
+				case BABBBAAA4166.Z39_50RelationItem: // dataset name: Z39_50Relation action name: Item
 					DataCache.Z39_50RelationTable = inSendTableInstruction.Z39_50RelationTable;
 					break;
-				case TableActionID.Z39_50PositionItem: // dataset name: Z39_50Position action name: Item
+				case BABBBAAA4166.Z39_50PositionItem: // dataset name: Z39_50Position action name: Item
 					DataCache.Z39_50PositionTable = inSendTableInstruction.Z39_50PositionTable;
 					break;
-				case TableActionID.Z39_50StructureItem: // dataset name: Z39_50Structure action name: Item
+				case BABBBAAA4166.Z39_50StructureItem: // dataset name: Z39_50Structure action name: Item
 					DataCache.Z39_50StructureTable = inSendTableInstruction.Z39_50StructureTable;
 					break;
-				case TableActionID.Z39_50TruncationItem: // dataset name: Z39_50Truncation action name: Item
+				case BABBBAAA4166.Z39_50TruncationItem: // dataset name: Z39_50Truncation action name: Item
 					DataCache.Z39_50TruncationTable = inSendTableInstruction.Z39_50TruncationTable;
 					break;
-				case TableActionID.Z39_50CompletenessItem: // dataset name: Z39_50Completeness action name: Item
+				case BABBBAAA4166.Z39_50CompletenessItem: // dataset name: Z39_50Completeness action name: Item
 					DataCache.Z39_50CompletenessTable = inSendTableInstruction.Z39_50CompletenessTable;
 					break;
 			}
@@ -70,37 +70,37 @@ namespace ZalveRo
 
 			// LoadItems reads DataCache right after each request, so this order relies on the
 			// requested table having reached ReceiveTable before OnFillTable returns.
-			OnFillTable(this, fieldSetID, TableActionID.Z39_50UseItem /* Z39_50Use.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50UseItem /* Z39_50Use.Item */,
 				"", 0,
 				new EventArgs());
  
 			Field_Z39_50Use.LoadItems(DataCache.Z39_50UseTable);
 
-			OnFillTable(this, fieldSetID, TableActionID.Z39_50RelationItem /* Z39_50Relation.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50RelationItem /* Z39_50Relation.Item */,
 				"", 0,
 				new EventArgs());
  
 			Field_Z39_50Relation.LoadItems(DataCache.Z39_50RelationTable);
 
-			OnFillTable(this, fieldSetID, TableActionID.Z39_50PositionItem /* Z39_50Position.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50PositionItem /* Z39_50Position.Item */,
 				"", 0,
 				new EventArgs());
  
 			Field_Z39_50Position.LoadItems(DataCache.Z39_50PositionTable);
 
-			OnFillTable(this, fieldSetID, TableActionID.Z39_50StructureItem /* Z39_50Structure.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50StructureItem /* Z39_50Structure.Item */,
 				"", 0,
 				new EventArgs());
  
 			Field_Z39_50Structure.LoadItems(DataCache.Z39_50StructureTable);
 
-			OnFillTable(this, fieldSetID, TableActionID.Z39_50TruncationItem /* Z39_50Truncation.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50TruncationItem /* Z39_50Truncation.Item */,
 				"", 0,
 				new EventArgs());
  
 			Field_Z39_50Truncation.LoadItems(DataCache.Z39_50TruncationTable);
 
-			OnFillTable(this, fieldSetID, TableActionID.Z39_50CompletenessItem /* Z39_50Completeness.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50CompletenessItem /* Z39_50Completeness.Item */,
 				"", 0,
 				new EventArgs());
  
@@ -121,13 +121,13 @@ namespace ZalveRo
 			//
 			// Set Item ID for Update Record
 			//
-			ItemID = inItemID;
+			AAABBAAB1509 = inItemID;
 			
 			// For an ItemID of 42 this gives the filter "ItemID = 42".
-			ItemFilter = "ItemID = " + ItemID;
+			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			
-			OnFillTable(this, fieldSetID, TableActionID.BrowseTableFillByItemID /* BrowseTable.FillByItemID */,
-				ItemFilter, ItemID,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.BrowseTableFillByItemID /* BrowseTable.FillByItemID */,
+				AAABBAAA1510, AAABBAAB1509,
 				new EventArgs());
 
 
@@ -164,32 +164,32 @@ DataCache.SearchAttributeTable)
 		{
 			// The column name here must match the property read for this field in LoadRecord, so
 			// that an edit goes back to the column it was loaded from.
-			UpdateField(sender, "Z39_50Use", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Use", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Relation_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Relation", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Relation", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Position_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Position", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Position", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Structure_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Structure", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Structure", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Truncation_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Truncation", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Truncation", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Completeness_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Completeness", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Completeness", inMessage, false, false, e);
 		}
 
 		#endregion

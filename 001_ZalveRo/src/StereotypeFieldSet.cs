@@ -18,14 +18,14 @@ namespace ZalveRo
             , System.Globalization.CultureInfo inCultureInfo
             )
         {
-            InitializeFieldSet(
+            AAABABAA1514(
             inResourceManager
             , inCultureInfo
             );
 
             InitializeComponent();
             
-            SetTableName("tStereotype");
+            AAABABBB1511("tStereotype");
         }
         protected override void Dispose( bool disposing )
 		{
@@ -38,10 +38,10 @@ namespace ZalveRo
 		}
 		private void InitializeComponent()
 		{
-            this.Field_ConfigurationElement = new Field();
-            this.Field_PureUML = new Field();
-            this.Field_DefaultStereotype = new Field();
-            this.Field_ItemTypeID = new ItemTypeIDField();
+            this.Field_ConfigurationElement = new FieldCheckBox();
+            this.Field_PureUML = new FieldCheckBox();
+            this.Field_DefaultStereotype = new FieldCheckBox();
+            this.Field_ItemTypeID = new FieldComboBox();
             this.SuspendLayout();
             // 
             // Field_ConfigurationElement
@@ -51,8 +51,8 @@ namespace ZalveRo
             this.Field_ConfigurationElement.Size = new System.Drawing.Size(128, 32);
             this.Field_ConfigurationElement.TabIndex = 9;
             this.Field_ConfigurationElement.Tag = "Configuration Element";
-            this.toolTip.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
-            this.Field_ConfigurationElement.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConfigurationElement_UpdateRecord);
+            this.AABAAAAA222.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
+            this.Field_ConfigurationElement.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConfigurationElement_UpdateRecord);
             // 
             // Field_PureUML
             // 
@@ -61,7 +61,7 @@ namespace ZalveRo
             this.Field_PureUML.Size = new System.Drawing.Size(128, 16);
             this.Field_PureUML.TabIndex = 8;
             this.Field_PureUML.Tag = "Pure UML";
-            this.Field_PureUML.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PureUML_UpdateRecord);
+            this.Field_PureUML.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PureUML_UpdateRecord);
             // 
             // Field_DefaultStereotype
             // 
@@ -70,8 +70,8 @@ namespace ZalveRo
             this.Field_DefaultStereotype.Size = new System.Drawing.Size(128, 32);
             this.Field_DefaultStereotype.TabIndex = 10;
             this.Field_DefaultStereotype.Tag = "Default Stereotype";
-            this.toolTip.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
-            this.Field_DefaultStereotype.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultStereotype_UpdateRecord);
+            this.AABAAAAA222.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
+            this.Field_DefaultStereotype.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultStereotype_UpdateRecord);
             // 
             // Field_ItemTypeID
             // 
@@ -82,8 +82,8 @@ namespace ZalveRo
             this.Field_ItemTypeID.Size = new System.Drawing.Size(288, 24);
             this.Field_ItemTypeID.TabIndex = 7;
             this.Field_ItemTypeID.Tag = "Item Type";
-            this.toolTip.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
-            this.Field_ItemTypeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ItemTypeID_UpdateRecord);
+            this.AABAAAAA222.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
+            this.Field_ItemTypeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ItemTypeID_UpdateRecord);
             // 
             // StereotypeFieldSet
             // 
@@ -98,10 +98,10 @@ namespace ZalveRo
 		}
         
         // data members:
-        Field Field_ConfigurationElement;
-        Field Field_PureUML;
-        Field Field_DefaultStereotype;
-        ItemTypeIDField Field_ItemTypeID;
+        FieldCheckBox Field_ConfigurationElement;
+        FieldCheckBox Field_PureUML;
+        FieldCheckBox Field_DefaultStereotype;
+        FieldComboBox Field_ItemTypeID;
 
         private IContainer components;
         private ComponentKind ThisFieldSetType = ComponentKind.StereotypeFieldSet;
@@ -146,7 +146,7 @@ namespace ZalveRo
                 , 0
                 , new EventArgs()
                 );
-            this.Field_ItemTypeID.LoadItemTypes(
+            this.Field_ItemTypeID.FillItems(
                 this.TheDataSet.tItemType
                 );
             return;
@@ -158,14 +158,14 @@ namespace ZalveRo
         {
             if (!FilledAndLoadedOnce) FillAndLoad();
 
-            CurrentItemID = inItemID;
-            CurrentFilter = "ItemID = " + CurrentItemID;
+            AAABBAAB1509 = inItemID;
+            AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
             OnFillTable(
                             this
                             , ThisFieldSetType
                             , FillTableMode.FillAndLoad
-                            , CurrentFilter
-                            , CurrentItemID
+                            , AAABBAAA1510
+                            , AAABBAAB1509
                             , new EventArgs()
                             );
             Trace.Assert(
@@ -177,19 +177,19 @@ namespace ZalveRo
                 tStereotypeDataSet.tStereotypeRow
                 theRow in this.TheDataSet.tStereotype)
             {
-                this.Field_ConfigurationElement.LoadItem(
+                this.Field_ConfigurationElement.SetValue(
                     theRow.ConfigurationElement
                     , inAllowEdit
                     );
-                this.Field_DefaultStereotype.LoadItem(
+                this.Field_DefaultStereotype.SetValue(
                     theRow.DefaultStereotype
                     , inAllowEdit
                     );
-                this.Field_ItemTypeID.LoadItem(
+                this.Field_ItemTypeID.SetValue(
                     theRow.ItemTypeID
                     , inAllowEdit
                     );
-                this.Field_PureUML.LoadItem(
+                this.Field_PureUML.SetValue(
                     theRow.PureUML
                     , inAllowEdit
                     );
@@ -203,21 +203,21 @@ namespace ZalveRo
             , EventArgs e
             )
         {
-            UpdateField(sender, "ItemTypeID", inMessage, false, false, e);
+            AAABABAB1513(sender, "ItemTypeID", inMessage, false, false, e);
         }
         private void Field_PureUML_UpdateRecord(object sender
             , string inMessage, EventArgs e) {
-            UpdateField(sender, "PureUML", inMessage, false, false, e);
+            AAABABAB1513(sender, "PureUML", inMessage, false, false, e);
         }
         private void Field_ConfigurationElement_UpdateRecord(object sender
             , string inMessage, EventArgs e) {
-            UpdateField(sender, "ConfigurationElement", inMessage, false, false, e);
+            AAABABAB1513(sender, "ConfigurationElement", inMessage, false, false, e);
         }
 
         private void Field_DefaultStereotype_UpdateRecord(object sender
             , string inMessage, EventArgs e)
         {
-            UpdateField(
+            AAABABAB1513(
                 sender
                 , "DefaultStereotype"
                 , inMessage

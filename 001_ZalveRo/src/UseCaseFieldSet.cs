@@ -13,18 +13,18 @@ namespace ZalveRo {
 	///-------------------------------------------------------------------------------
 	public sealed class UseCaseFieldSet : AAABBABB1507 {
 		private void InitializeComponent() {
-			this.Field_MainActorItemID = new ZalveRo.Field_Link();
-			this.Field_PreConditions = new ZalveRo.Field_Memo();
-			this.Field_PostConditions = new ZalveRo.Field_Memo();
-			this.Field_CostToProvide = new ZalveRo.Field_Currency();
-			this.Field_CostToConsume = new ZalveRo.Field_Currency();
-			this.Field_StartsWhen = new ZalveRo.Field_Memo();
-			this.Field_FinishesWhen = new ZalveRo.Field_Memo();
-			this.Field_NormalFlow = new ZalveRo.Field_Memo();
-			this.Field_Abstract = new ZalveRo.Field_Boolean();
-			this.Field_AsIs = new ZalveRo.Field_Boolean();
-			this.Field_ToBe = new ZalveRo.Field_Boolean();
-			this.Field_Rank = new ZalveRo.Field_Memo();
+			this.Field_MainActorItemID = new FieldComboBox();
+			this.Field_PreConditions = new FieldTextBox();
+			this.Field_PostConditions = new FieldTextBox();
+			this.Field_CostToProvide = new FieldNumericUpDown();
+			this.Field_CostToConsume = new FieldNumericUpDown();
+			this.Field_StartsWhen = new FieldTextBox();
+			this.Field_FinishesWhen = new FieldTextBox();
+			this.Field_NormalFlow = new FieldTextBox();
+			this.Field_Abstract = new FieldCheckBox();
+			this.Field_AsIs = new FieldCheckBox();
+			this.Field_ToBe = new FieldCheckBox();
+			this.Field_Rank = new FieldTextBox();
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.thePreConditionsPage = new System.Windows.Forms.TabPage();
 			this.theStartPage = new System.Windows.Forms.TabPage();
@@ -32,11 +32,11 @@ namespace ZalveRo {
 			this.theFlowTabControl = new System.Windows.Forms.TabControl();
 			this.theNormalPage = new System.Windows.Forms.TabPage();
 			this.theAlt1Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow01 = new ZalveRo.Field_Memo();
+			this.Field_AlternateFlow01 = new FieldTextBox();
 			this.theAlt2Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow02 = new ZalveRo.Field_Memo();
+			this.Field_AlternateFlow02 = new FieldTextBox();
 			this.theAlt3Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow03 = new ZalveRo.Field_Memo();
+			this.Field_AlternateFlow03 = new FieldTextBox();
 			this.theFinishPage = new System.Windows.Forms.TabPage();
 			this.thePostConditionsPage = new System.Windows.Forms.TabPage();
 			this.theExtrasPage = new System.Windows.Forms.TabPage();
@@ -62,8 +62,8 @@ namespace ZalveRo {
 			this.Field_MainActorItemID.Size = new System.Drawing.Size(296, 26);
 			this.Field_MainActorItemID.TabIndex = 7;
 			this.Field_MainActorItemID.Tag = "Main Actor";
-			this.gToolTip.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
-			this.Field_MainActorItemID.UpdateRecord += new Field.FieldEventHandler(this.Field_MainActorItemID_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
+			this.Field_MainActorItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MainActorItemID_UpdateRecord);
 			// 
 			// Field_PreConditions
 			//
@@ -73,8 +73,8 @@ namespace ZalveRo {
 			this.Field_PreConditions.Size = new System.Drawing.Size(292, 211);
 			this.Field_PreConditions.TabIndex = 9;
 			this.Field_PreConditions.Tag = "Pre Conditions";
-			this.gToolTip.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
-			this.Field_PreConditions.UpdateRecord += new Field.FieldEventHandler(this.Field_PreConditions_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
+			this.Field_PreConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PreConditions_UpdateRecord);
 			// 
 			// Field_PostConditions
 			//
@@ -84,8 +84,8 @@ namespace ZalveRo {
 			this.Field_PostConditions.Size = new System.Drawing.Size(292, 211);
 			this.Field_PostConditions.TabIndex = 12;
 			this.Field_PostConditions.Tag = "Post Conditions";
-			this.gToolTip.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
-			this.Field_PostConditions.UpdateRecord += new Field.FieldEventHandler(this.Field_PostConditions_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
+			this.Field_PostConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PostConditions_UpdateRecord);
 			// 
 			// Field_CostToProvide
 			//
@@ -95,7 +95,7 @@ namespace ZalveRo {
 			this.Field_CostToProvide.Size = new System.Drawing.Size(280, 24);
 			this.Field_CostToProvide.TabIndex = 23;
 			this.Field_CostToProvide.Tag = "Cost To Provide";
-			this.gToolTip.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
+			this.AABAAAAA222.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
 			this.Field_CostToProvide.Leave += new System.EventHandler(this.Field_CostToProvide_Leave);
 			// 
 			// Field_CostToConsume
@@ -106,7 +106,7 @@ namespace ZalveRo {
 			this.Field_CostToConsume.Size = new System.Drawing.Size(280, 24);
 			this.Field_CostToConsume.TabIndex = 22;
 			this.Field_CostToConsume.Tag = "Cost to Consume";
-			this.gToolTip.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
+			this.AABAAAAA222.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
 			this.Field_CostToConsume.Leave += new System.EventHandler(this.Field_CostToConsume_Leave);
 			// 
 			// Field_StartsWhen
@@ -117,8 +117,8 @@ namespace ZalveRo {
 			this.Field_StartsWhen.Size = new System.Drawing.Size(292, 211);
 			this.Field_StartsWhen.TabIndex = 10;
 			this.Field_StartsWhen.Tag = "Starts When";
-			this.gToolTip.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
-			this.Field_StartsWhen.UpdateRecord += new Field.FieldEventHandler(this.Field_StartsWhen_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
+			this.Field_StartsWhen.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_StartsWhen_UpdateRecord);
 			// 
 			// Field_FinishesWhen
 			//
@@ -128,8 +128,8 @@ namespace ZalveRo {
 			this.Field_FinishesWhen.Size = new System.Drawing.Size(292, 211);
 			this.Field_FinishesWhen.TabIndex = 11;
 			this.Field_FinishesWhen.Tag = "Finishes When";
-			this.gToolTip.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
-			this.Field_FinishesWhen.UpdateRecord += new Field.FieldEventHandler(this.Field_FinishesWhen_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
+			this.Field_FinishesWhen.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FinishesWhen_UpdateRecord);
 			// 
 			// Field_NormalFlow
 			//
@@ -139,8 +139,8 @@ namespace ZalveRo {
 			this.Field_NormalFlow.Size = new System.Drawing.Size(284, 185);
 			this.Field_NormalFlow.TabIndex = 12;
 			this.Field_NormalFlow.Tag = "Normal Flow";
-			this.gToolTip.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
-			this.Field_NormalFlow.UpdateRecord += new Field.FieldEventHandler(this.Field_NormalFlow_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
+			this.Field_NormalFlow.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_NormalFlow_UpdateRecord);
 			// 
 			// Field_Abstract
 			//
@@ -149,8 +149,8 @@ namespace ZalveRo {
 			this.Field_Abstract.Size = new System.Drawing.Size(88, 16);
 			this.Field_Abstract.TabIndex = 24;
 			this.Field_Abstract.Tag = "Is Abstract";
-			this.gToolTip.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
-			this.Field_Abstract.UpdateRecord += new Field.FieldEventHandler(this.Field_Abstract_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
+			this.Field_Abstract.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Abstract_UpdateRecord);
 			// 
 			// Field_AsIs
 			//
@@ -159,8 +159,8 @@ namespace ZalveRo {
 			this.Field_AsIs.Size = new System.Drawing.Size(88, 16);
 			this.Field_AsIs.TabIndex = 25;
 			this.Field_AsIs.Tag = "As Is";
-			this.gToolTip.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
-			this.Field_AsIs.UpdateRecord += new Field.FieldEventHandler(this.Field_AsIs_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
+			this.Field_AsIs.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AsIs_UpdateRecord);
 			// 
 			// Field_ToBe
 			//
@@ -169,8 +169,8 @@ namespace ZalveRo {
 			this.Field_ToBe.Size = new System.Drawing.Size(88, 16);
 			this.Field_ToBe.TabIndex = 26;
 			this.Field_ToBe.Tag = "To Be";
-			this.gToolTip.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
-			this.Field_ToBe.UpdateRecord += new Field.FieldEventHandler(this.Field_ToBe_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
+			this.Field_ToBe.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ToBe_UpdateRecord);
 			// 
 			// Field_Rank
 			//
@@ -181,8 +181,8 @@ namespace ZalveRo {
 			this.Field_Rank.Size = new System.Drawing.Size(165, 136);
 			this.Field_Rank.TabIndex = 27;
 			this.Field_Rank.Tag = "Rank";
-			this.gToolTip.SetToolTip(this.Field_Rank, "Ranking for this use case");
-			this.Field_Rank.UpdateRecord += new Field.FieldEventHandler(this.Field_Rank_UpdateRecord);
+			this.AABAAAAA222.SetToolTip(this.Field_Rank, "Ranking for this use case");
+			this.Field_Rank.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Rank_UpdateRecord);
 			// 
 			// theTabControl
 			//
@@ -270,7 +270,7 @@ namespace ZalveRo {
 			this.Field_AlternateFlow01.Size = new System.Drawing.Size(284, 185);
 			this.Field_AlternateFlow01.TabIndex = 0;
 			this.Field_AlternateFlow01.Tag = "Alternate Flow 1";
-			this.Field_AlternateFlow01.UpdateRecord += new Field.FieldEventHandler(this.Field_AlternateFlow01_UpdateRecord);
+			this.Field_AlternateFlow01.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AlternateFlow01_UpdateRecord);
 			// 
 			// theAlt2Page
 			//
@@ -289,7 +289,7 @@ namespace ZalveRo {
 			this.Field_AlternateFlow02.Size = new System.Drawing.Size(284, 185);
 			this.Field_AlternateFlow02.TabIndex = 0;
 			this.Field_AlternateFlow02.Tag = "Alternate Flow 2";
-			this.Field_AlternateFlow02.UpdateRecord += new Field.FieldEventHandler(this.Field_AlternateFlow02_UpdateRecord);
+			this.Field_AlternateFlow02.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AlternateFlow02_UpdateRecord);
 			// 
 			// theAlt3Page
 			//
@@ -308,7 +308,7 @@ namespace ZalveRo {
 			this.Field_AlternateFlow03.Size = new System.Drawing.Size(284, 185);
 			this.Field_AlternateFlow03.TabIndex = 0;
 			this.Field_AlternateFlow03.Tag = "Alternate Flow 3";
-			this.Field_AlternateFlow03.UpdateRecord += new Field.FieldEventHandler(this.Field_AlternateFlow03_UpdateRecord);
+			this.Field_AlternateFlow03.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AlternateFlow03_UpdateRecord);
 			// 
 			// theFinishPage
 			//
@@ -365,33 +365,33 @@ namespace ZalveRo {
 			this.theExtrasPage.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
-		private Field_Link Field_MainActorItemID;
+		private FieldComboBox Field_MainActorItemID;
 		private System.Windows.Forms.TabControl theTabControl;
 		private System.Windows.Forms.TabPage theNormalFlowPage;
 		private System.Windows.Forms.TabPage thePreConditionsPage;
 		private System.Windows.Forms.TabPage thePostConditionsPage;
-		private Field_Memo Field_PreConditions;
-		private Field_Memo Field_PostConditions;
-		private Field_Currency Field_CostToProvide;
-		private Field_Currency Field_CostToConsume;
+		private FieldTextBox Field_PreConditions;
+		private FieldTextBox Field_PostConditions;
+		private FieldNumericUpDown Field_CostToProvide;
+		private FieldNumericUpDown Field_CostToConsume;
 		private System.Windows.Forms.TabPage theStartPage;
-		private Field_Memo Field_StartsWhen;
+		private FieldTextBox Field_StartsWhen;
 		private System.Windows.Forms.TabPage theFinishPage;
-		private Field_Memo Field_FinishesWhen;
+		private FieldTextBox Field_FinishesWhen;
 		private System.Windows.Forms.TabControl theFlowTabControl;
-		private Field_Memo Field_NormalFlow;
+		private FieldTextBox Field_NormalFlow;
 		private System.Windows.Forms.TabPage theNormalPage;
-		private Field_Boolean Field_Abstract;
-		private Field_Boolean Field_AsIs;
-		private Field_Boolean Field_ToBe;
-		private Field_Memo Field_Rank;
+		private FieldCheckBox Field_Abstract;
+		private FieldCheckBox Field_AsIs;
+		private FieldCheckBox Field_ToBe;
+		private FieldTextBox Field_Rank;
 		private System.Windows.Forms.TabPage theExtrasPage;
 		private System.Windows.Forms.TabPage theAlt1Page;
 		private System.Windows.Forms.TabPage theAlt2Page;
-		private ZalveRo.Field_Memo Field_AlternateFlow01;
+		private FieldTextBox Field_AlternateFlow01;
 		private System.Windows.Forms.TabPage theAlt3Page;
-		private ZalveRo.Field_Memo Field_AlternateFlow02;
-		private ZalveRo.Field_Memo Field_AlternateFlow03;
+		private FieldTextBox Field_AlternateFlow02;
+		private FieldTextBox Field_AlternateFlow03;
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// Tells OnFillTable which dataset this field set asks for.
@@ -418,7 +418,7 @@ namespace ZalveRo {
 		///-------------------------------------------------------------------------------
 		public UseCaseFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
 			// Resources are set before InitializeComponent builds the controls.
-			SetResources(inResourceManager, inCultureInfo);
+			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// Registers "tUseCase" as this page's table before any record is loaded.
 			ThisPageClicked("tUseCase");
@@ -465,11 +465,11 @@ namespace ZalveRo {
 				"", 0,
 				new System.EventArgs()
 				);
-			Field_MainActorItemID.LoadPageCurrentSelection(theTables.tReferenceableSet);
+			Field_MainActorItemID.SetValue(theTables.tReferenceableSet);
 			Field_MainActorItemID.UpdateVisibleWhenChangeOccurs();
 			// Subscribed here rather than in InitializeComponent, so the link field raises
 			// SelectInBrowser only after its reference list is loaded.
-			Field_MainActorItemID.SelectInBrowser += new ZalveRo.Field_Link.FieldEventHandler(this.Common_SelectInBrowser);
+			Field_MainActorItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
 		}
 		///-------------------------------------------------------------------------------
 		/// <summary>
@@ -485,15 +485,15 @@ namespace ZalveRo {
 				FillAndLoad();
 			}
 			// The filter is built from the number, e.g. item 42 gives "ItemID = 42".
-			thisItemID = inItemID;
-			thisFilter = "ItemID = " + thisItemID;
+			AAABBAAB1509 = inItemID;
+			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 
 			// PerformQuery is the event Instruction answers by replacing theTables.tUseCase, which
 			// the loop below reads.
 			OnFillTable(this,
 				thisDataset,
 				DBEvent.PerformQuery,
-				thisFilter, thisItemID,
+				AAABBAAA1510, AAABBAAB1509,
 				new System.EventArgs()
 				);
 
@@ -503,21 +503,21 @@ namespace ZalveRo {
 			// field shown.
 			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in theTables.tUseCase) {
 				// Interface to the Data record here
-				Field_Abstract.LoadPageCurrentSelection(DataRecord.Abstract, inAllowEdit);
-				Field_AlternateFlow01.LoadPageCurrentSelection(DataRecord.AlternateFlow01, inAllowEdit);
-				Field_AlternateFlow02.LoadPageCurrentSelection(DataRecord.AlternateFlow02, inAllowEdit);
-				Field_AlternateFlow03.LoadPageCurrentSelection(DataRecord.AlternateFlow03, inAllowEdit);
-				Field_AsIs.LoadPageCurrentSelection(DataRecord.AsIs, inAllowEdit);
+				Field_Abstract.SetValue(DataRecord.Abstract, inAllowEdit);
+				Field_AlternateFlow01.FillData(DataRecord.AlternateFlow01, inAllowEdit);
+				Field_AlternateFlow02.FillData(DataRecord.AlternateFlow02, inAllowEdit);
+				Field_AlternateFlow03.FillData(DataRecord.AlternateFlow03, inAllowEdit);
+				Field_AsIs.SetValue(DataRecord.AsIs, inAllowEdit);
 				// The currency fields take decimal, so both cost columns are cast before loading.
-				Field_CostToConsume.LoadPageCurrentSelection((decimal)DataRecord.CostToConsume, inAllowEdit);
-				Field_CostToProvide.LoadPageCurrentSelection((decimal)DataRecord.CostToProvide, inAllowEdit);
-				Field_FinishesWhen.LoadPageCurrentSelection(DataRecord.FinishesWhen, inAllowEdit);
-				Field_MainActorItemID.LoadPageCurrentSelection(DataRecord.MainActorItemID, inAllowEdit);
-				Field_NormalFlow.LoadPageCurrentSelection(DataRecord.NormalFlow, inAllowEdit);
-				Field_PostConditions.LoadPageCurrentSelection(DataRecord.PostConditions, inAllowEdit);
-				Field_PreConditions.LoadPageCurrentSelection(DataRecord.PreConditions, inAllowEdit);
-				Field_Rank.LoadPageCurrentSelection(DataRecord.Rank, inAllowEdit);
-				Field_StartsWhen.LoadPageCurrentSelection(DataRecord.StartsWhen, inAllowEdit);
+				Field_CostToConsume.SetValue((decimal)DataRecord.CostToConsume, inAllowEdit);
+				Field_CostToProvide.SetValue((decimal)DataRecord.CostToProvide, inAllowEdit);
+				Field_FinishesWhen.FillData(DataRecord.FinishesWhen, inAllowEdit);
+				Field_MainActorItemID.SetValue(DataRecord.MainActorItemID, inAllowEdit);
+				Field_NormalFlow.FillData(DataRecord.NormalFlow, inAllowEdit);
+				Field_PostConditions.FillData(DataRecord.PostConditions, inAllowEdit);
+				Field_PreConditions.FillData(DataRecord.PreConditions, inAllowEdit);
+				Field_Rank.FillData(DataRecord.Rank, inAllowEdit);
+				Field_StartsWhen.FillData(DataRecord.StartsWhen, inAllowEdit);
 			}
 			// false skips an immediate layout pass after the batch of loads.
 			ResumeLayout(false);
@@ -530,10 +530,10 @@ namespace ZalveRo {
 		/// the string here, because nothing ties it to the typed row.
 		/// </summary>
 		private void Field_Rank_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "Rank", inMessage, false, false, e);
+			AAABABAB1513(sender, "Rank", inMessage, false, false, e);
 		}
 		private void Field_MainActorItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "MainActorItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "MainActorItemID", inMessage, false, false, e);
 		}
 		/// <summary>
 		/// The cost fields save whenever focus leaves them, not through UpdateRecord, so a save
@@ -541,43 +541,43 @@ namespace ZalveRo {
 		/// a message.
 		/// </summary>
 		private void Field_CostToConsume_Leave(object sender, System.EventArgs e) {
-			SaveData(sender, "CostToConsume", Field_CostToConsume.fieldCurrency(), false, false, e);
+			AAABABAB1513(sender, "CostToConsume", Field_CostToConsume.fieldCurrency(), false, false, e);
 		}
 		private void Field_CostToProvide_Leave(object sender, System.EventArgs e) {
-			SaveData(sender, "CostToProvide", Field_CostToProvide.fieldCurrency(), false, false, e);
+			AAABABAB1513(sender, "CostToProvide", Field_CostToProvide.fieldCurrency(), false, false, e);
 		}
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "Abstract", inMessage, false, false, e);
+			AAABABAB1513(sender, "Abstract", inMessage, false, false, e);
 		}
 		private void Field_AsIs_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "AsIs", inMessage, false, false, e);
+			AAABABAB1513(sender, "AsIs", inMessage, false, false, e);
 		}
 		private void Field_ToBe_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "ToBe", inMessage, false, false, e);
+			AAABABAB1513(sender, "ToBe", inMessage, false, false, e);
 		}
 		private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "PreConditions", inMessage, false, false, e);
+			AAABABAB1513(sender, "PreConditions", inMessage, false, false, e);
 		}
 		private void Field_StartsWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "StartsWhen", inMessage, false, false, e);
+			AAABABAB1513(sender, "StartsWhen", inMessage, false, false, e);
 		}
 		private void Field_NormalFlow_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "NormalFlow", inMessage, false, false, e);
+			AAABABAB1513(sender, "NormalFlow", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow01_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "AlternateFlow01", inMessage, false, false, e);
+			AAABABAB1513(sender, "AlternateFlow01", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow02_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "AlternateFlow02", inMessage, false, false, e);
+			AAABABAB1513(sender, "AlternateFlow02", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow03_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "AlternateFlow03", inMessage, false, false, e);
+			AAABABAB1513(sender, "AlternateFlow03", inMessage, false, false, e);
 		}
 		private void Field_FinishesWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "FinishesWhen", inMessage, false, false, e);
+			AAABABAB1513(sender, "FinishesWhen", inMessage, false, false, e);
 		}
 		private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			SaveData(sender, "PostConditions", inMessage, false, false, e);
+			AAABABAB1513(sender, "PostConditions", inMessage, false, false, e);
 		}
 		#endregion
 	}
