@@ -16,72 +16,72 @@ public class AAAABAAB5365 : AAABBABB1507
 		private System.Windows.Forms.TabPage theTemplatesPage;
 		private System.Windows.Forms.TabPage theAuthorListsPage;
 		private System.Windows.Forms.TabPage theAuthorNamePage;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
-		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
-		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
-		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
-		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
-		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
-		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
-		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsSecondRangeGroupBox;
-		private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
-		private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
-		private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
-		private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+		private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+		private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
+		private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
+		private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
 		private System.Windows.Forms.TabPage theSortOrderPage;
 		private System.Windows.Forms.TabPage theAmbiguousCitationsPage;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListFirstAppearanceGroupBox;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListSubsequentAppearanceGroupBox;
-		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentType;
-		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX;
-		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore;
-		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith;
-		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic;
-		private AABAAABB5851 Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType;
-		private AAAAABAB4601 Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName;
-		private AAAAABAB4601 Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique;
-		private AABAAABB5851 Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType;
-		private AAAAABAB4601 Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor;
-		private AABAAABB5851 Field_AmbiguousCitations_AddALetterAfterTheYearType;
-		private AAAAABAB4601 Field_AmbiguousCitations_AddALetterAfterTheYear;
+		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentType;
+		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX;
+		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore;
+		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith;
+		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic;
+		private FieldComboBox Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType;
+		private FieldCheckBox Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName;
+		private FieldCheckBox Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique;
+		private FieldComboBox Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType;
+		private FieldCheckBox Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor;
+		private FieldComboBox Field_AmbiguousCitations_AddALetterAfterTheYearType;
+		private FieldCheckBox Field_AmbiguousCitations_AddALetterAfterTheYear;
 		private System.Windows.Forms.TabPage theNumberingPage;
-		private AAAAABAB4601 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
+		private FieldCheckBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
 		private System.Windows.Forms.GroupBox theAllReferencesGroupBox;
-		private AAAAABAB4601 Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations;
-		private AABAABAA5850 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
+		private FieldCheckBox Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations;
+		private FieldTextBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
 		private System.Windows.Forms.GroupBox theGroupedReferencesGroupBox;
 		private System.Windows.Forms.GroupBox theConsecutiveCitationsSameAuthorGroupBox;
-		private AAAAABAB4601 Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
-		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
-		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
-		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
-		private AABAABAA5850 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
+		private FieldCheckBox Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
+		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
+		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
+		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
+		private FieldTextBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
 		private System.Windows.Forms.GroupBox theCitationSortOrderGroupBox;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderType;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType;
-		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType;
+		private FieldComboBox Field_SortOrder_CitationSortOrderType;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType;
+		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType;
 		private System.ComponentModel.IContainer components;
 		
 		/// <summary>
 		/// Identifies this panel in every OnFillTable request, so the handler can tell which field
 		/// set is asking for data.
 		/// </summary>
-		private ABAABABA4532 theFieldSetKind = ABAABABA4532.AAAABAAB5365;
+		private ComponentKind theFieldSetKind = ComponentKind.AAAABAAB5365;
 
 
 		/// <summary>
@@ -129,66 +129,66 @@ public class AAAABAAB5365 : AAABBABB1507
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theTemplatesPage = new System.Windows.Forms.TabPage();
 			this.theSortOrderPage = new System.Windows.Forms.TabPage();
-			this.Field_SortOrder_CitationSortOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderType = new ZalveRo.FieldComboBox();
 			this.theCitationSortOrderGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ZalveRo.AAAAABAB4601();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ZalveRo.AAAAABAB4601();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ZalveRo.AAAAABAB4601();
-			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ZalveRo.AAAAABAB4601();
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new ZalveRo.AABAAABB5851();
-			this.Field_AuthorName_NameFormat_InitialsType = new ZalveRo.AABAAABB5851();
-			this.Field_AuthorName_NameFormat_CapitalisationType = new ZalveRo.AABAAABB5851();
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ZalveRo.FieldCheckBox();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ZalveRo.FieldCheckBox();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ZalveRo.FieldCheckBox();
+			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ZalveRo.FieldCheckBox();
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new ZalveRo.FieldComboBox();
+			this.Field_AuthorName_NameFormat_InitialsType = new ZalveRo.FieldComboBox();
+			this.Field_AuthorName_NameFormat_CapitalisationType = new ZalveRo.FieldComboBox();
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new ZalveRo.FieldComboBox();
 			this.theConsecutiveCitationsSameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new ZalveRo.AABAABAA5850();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new FieldTextBox();
 			this.theAuthorListsPage = new System.Windows.Forms.TabPage();
 			this.theAbbreviatedAuthorListSubsequentAppearanceGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType = new ZalveRo.AABAAABB5851();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = new ZalveRo.ABBAAABA3228();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = new ZalveRo.ABBAAABA3228();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = new ZalveRo.AABAABAA5850();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = new ZalveRo.AAAAABAB4601();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new ZalveRo.AABAABAA5850();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new ZalveRo.AABAABAA5850();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new ZalveRo.AABAAABB5851();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ZalveRo.ABBAAABA3228();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ZalveRo.ABBAAABA3228();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new ZalveRo.AABAABAA5850();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new ZalveRo.AAAAABAB4601();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ZalveRo.ABBAAABA3228();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new ZalveRo.AABAABAA5850();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new ZalveRo.AABAABAA5850();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ZalveRo.ABBAAABA3228();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType = new ZalveRo.FieldComboBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = new FieldTextBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = new ZalveRo.FieldCheckBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new ZalveRo.FieldComboBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new ZalveRo.FieldCheckBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ZalveRo.FieldNumericUpDown();
 			this.theAbbreviatedAuthorListFirstAppearanceGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ZalveRo.FieldNumericUpDown();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theNumberingPage = new System.Windows.Forms.TabPage();
-			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = new ZalveRo.AAAAABAB4601();
+			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = new ZalveRo.FieldCheckBox();
 			this.theAllReferencesGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new ZalveRo.AABAABAA5850();
-			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ZalveRo.AAAAABAB4601();
+			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new FieldTextBox();
+			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ZalveRo.FieldCheckBox();
 			this.theGroupedReferencesGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAmbiguousCitationsPage = new System.Windows.Forms.TabPage();
-			this.Field_AmbiguousCitations_AddALetterAfterTheYearType = new ZalveRo.AABAAABB5851();
-			this.Field_AmbiguousCitations_AddALetterAfterTheYear = new ZalveRo.AAAAABAB4601();
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = new ZalveRo.AABAAABB5851();
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = new ZalveRo.AAAAABAB4601();
-			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = new ZalveRo.AAAAABAB4601();
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = new ZalveRo.AABAAABB5851();
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName = new ZalveRo.AAAAABAB4601();
-			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType = new ZalveRo.AABAAABB5851();
-			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_AmbiguousCitations_AddALetterAfterTheYearType = new ZalveRo.FieldComboBox();
+			this.Field_AmbiguousCitations_AddALetterAfterTheYear = new ZalveRo.FieldCheckBox();
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = new ZalveRo.FieldComboBox();
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = new ZalveRo.FieldCheckBox();
+			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = new ZalveRo.FieldCheckBox();
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = new ZalveRo.FieldComboBox();
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName = new ZalveRo.FieldCheckBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType = new ZalveRo.FieldComboBox();
 			this.theTabControl.SuspendLayout();
 			this.theSortOrderPage.SuspendLayout();
 			this.theCitationSortOrderGroupBox.SuspendLayout();
@@ -964,7 +964,7 @@ public class AAAABAAB5365 : AAABBABB1507
 		/// then the payload is stored in the BBABAAAA302 member for that kind. A kind with no case
 		/// here is recorded but its data is dropped, so each new lookup table needs its own case.
 		/// </summary>
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
+		public void BABAABBA344(ControlRecord inSendTableInstruction) {
 			//
 			// Load Ticks 
 			//
@@ -976,39 +976,39 @@ public class AAAABAAB5365 : AAABBABB1507
 				// The style record itself. AAAAABBB1527 asks for it with an item filter and
 				// expects this table to hold exactly one row afterwards.
 				case BABBBAAA4166.ABBAABBB4247:
-					BBABAAAA302.theCitationStyleTable = inSendTableInstruction.theCitationStyleTable;
+					currentRecord.theCitationStyleTable = inSendTableInstruction.theCitationStyleTable;
 					break;
 				case BABBBAAA4166.ABABBAAA4262:
-					BBABAAAA302.theLookupTable32 = inSendTableInstruction.theLookupTable32;
+					currentRecord.theLookupTable32 = inSendTableInstruction.theLookupTable32;
 					break;
 				case BABBBAAA4166.ABABABBB4263:
-					BBABAAAA302.theLookupTable33 = inSendTableInstruction.theLookupTable33;
+					currentRecord.theLookupTable33 = inSendTableInstruction.theLookupTable33;
 					break;
 				case BABBBAAA4166.ABABABAB4265:
-					BBABAAAA302.theLookupTable35 = inSendTableInstruction.theLookupTable35;
+					currentRecord.theLookupTable35 = inSendTableInstruction.theLookupTable35;
 					break;
 				case BABBBAAA4166.ABABABBA4264:
-					BBABAAAA302.theLookupTable34 = inSendTableInstruction.theLookupTable34;
+					currentRecord.theLookupTable34 = inSendTableInstruction.theLookupTable34;
 					break;
 				case BABBBAAA4166.ABABABAA4266:
-					BBABAAAA302.theLookupTable36 = inSendTableInstruction.theLookupTable36;
+					currentRecord.theLookupTable36 = inSendTableInstruction.theLookupTable36;
 					break;
 				case BABBBAAA4166.ABABAABA4268:
-					BBABAAAA302.theLookupTable38 = inSendTableInstruction.theLookupTable38;
+					currentRecord.theLookupTable38 = inSendTableInstruction.theLookupTable38;
 					break;
 				case BABBBAAA4166.ABABAAAB4269:
-					BBABAAAA302.theLookupTable39 = inSendTableInstruction.theLookupTable39;
+					currentRecord.theLookupTable39 = inSendTableInstruction.theLookupTable39;
 					break;
 				case BABBBAAA4166.ABABAAAA4270:
-					BBABAAAA302.theLookupTable40 = inSendTableInstruction.theLookupTable40;
+					currentRecord.theLookupTable40 = inSendTableInstruction.theLookupTable40;
 					break;
 				// One search field table feeds all five "Sort Order" field pickers in FillAndLoad.
 				case BABBBAAA4166.ABBAAAAB4253:
-					BBABAAAA302.theLookupTable24 = inSendTableInstruction.theLookupTable24;
+					currentRecord.theLookupTable24 = inSendTableInstruction.theLookupTable24;
 					break;
 				// One alpha order table feeds all five sort direction pickers in FillAndLoad.
 				case BABBBAAA4166.ABAABBBB4271:
-					BBABAAAA302.theLookupTable41 = inSendTableInstruction.theLookupTable41;
+					currentRecord.theLookupTable41 = inSendTableInstruction.theLookupTable41;
 					break;
 				} // End Select 
 			} //End Sub 
@@ -1033,50 +1033,50 @@ public class AAAABAAB5365 : AAABBABB1507
 			// Each list is bound straight after its OnFillTable call, because binding reads the
 			// BBABAAAA302 member for that kind. Binding before the fill would show whatever the
 			// member held before, possibly nothing.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.theLookupTable32);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.FillItems(currentRecord.theLookupTable32);
 			// The first and subsequent appearance pickers share one table, so both lists always
 			// hold the same choices.
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAABBAB5873(BBABAAAA302.theLookupTable32);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.FillItems(currentRecord.theLookupTable32);
 
 			// One name format table serves both the first author and the other authors pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.theLookupTable33);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.FillItems(currentRecord.theLookupTable33);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.FillItems(currentRecord.theLookupTable33);
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.theLookupTable34);
+			Field_AuthorName_NameFormat_CapitalisationType.FillItems(currentRecord.theLookupTable34);
 
 			// The initials table also feeds the ambiguous citation name format picker, so a change
 			// to that table shows up on both tabs.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.theLookupTable35);
-			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAABBAB5873(BBABAAAA302.theLookupTable35);
+			Field_AuthorName_NameFormat_InitialsType.FillItems(currentRecord.theLookupTable35);
+			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.FillItems(currentRecord.theLookupTable35);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAABA4268, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAABBAB5873(BBABAAAA302.theLookupTable38);
+			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.FillItems(currentRecord.theLookupTable38);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAB4269, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAABBAB5873(BBABAAAA302.theLookupTable39);
+			Field_AmbiguousCitations_AddALetterAfterTheYearType.FillItems(currentRecord.theLookupTable39);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAA4270, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable40);
+			Field_SortOrder_CitationSortOrderType.FillItems(currentRecord.theLookupTable40);
 
 			// All five "Sort Order n" pickers are bound to the same table, so the same field can
 			// be picked at more than one level.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(BBABAAAA302.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
 
 			// The five direction pickers share one table, bound in the same 01 to 05 order as the
 			// field pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAABBAB5873(BBABAAAA302.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.FillItems(currentRecord.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.FillItems(currentRecord.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.FillItems(currentRecord.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.FillItems(currentRecord.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.FillItems(currentRecord.theLookupTable41);
 		} 
 		#endregion FillAndLoad 
 
@@ -1096,66 +1096,66 @@ public class AAAABAAB5365 : AAABBABB1507
 			// expected to replace theCitationStyleTable with the matching rows only.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAABBB4247, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 			// Must be only 1 record at this stage 
-			System.Diagnostics.Trace.Assert(BBABAAAA302.theCitationStyleTable.Count == 1, "CitationStyleTable should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(currentRecord.theCitationStyleTable.Count == 1, "CitationStyleTable should have a single record at this stage", "");
 			// Get Values For Whole Table 
-			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in BBABAAAA302.theCitationStyleTable) {
+			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in currentRecord.theCitationStyleTable) {
 				// Fields are loaded from the row in no required order, except the sort order group
 				// below.
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondTo, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, inAllowEdit);
-				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.AAAAABBB1527(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, inAllowEdit);
-				Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAAABBB1527(InsertRecord.AuthorName_NameFormat_FirstAuthorNameFormatType, inAllowEdit);
-				Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAAABBB1527(InsertRecord.AuthorName_NameFormat_OtherAuthorsNameFormatType, inAllowEdit);
-				Field_AuthorName_NameFormat_CapitalisationType.AAAAABBB1527(InsertRecord.AuthorName_NameFormat_CapitalisationType, inAllowEdit);
-				Field_AuthorName_NameFormat_InitialsType.AAAAABBB1527(InsertRecord.AuthorName_NameFormat_InitialsType, inAllowEdit);
-				Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName.AAAAABBB1527(InsertRecord.AmbiguousCitations_IncludeAuthorInitialsOrFullName, inAllowEdit);
-				Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAAABBB1527(InsertRecord.AmbiguousCitations_IncludeAuthorInitialsOrFullNameType, inAllowEdit);
-				Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique.AAAAABBB1527(InsertRecord.AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique, inAllowEdit);
-				Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor.AAAAABBB1527(InsertRecord.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor, inAllowEdit);
-				Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAAABBB1527(InsertRecord.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType, inAllowEdit);
-				Field_AmbiguousCitations_AddALetterAfterTheYear.AAAAABBB1527(InsertRecord.AmbiguousCitations_AddALetterAfterTheYear, inAllowEdit);
-				Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAAABBB1527(InsertRecord.AmbiguousCitations_AddALetterAfterTheYearType, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceType, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentType, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith, inAllowEdit);
-				Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic.AAAAABBB1527(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic, inAllowEdit);
-				Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.AAAAABBB1527(InsertRecord.AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName, inAllowEdit);
-				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.AAAAABBB1527(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, inAllowEdit);
-				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.AAAAABBB1527(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith, inAllowEdit);
-				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.AAAAABBB1527(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText, inAllowEdit);
-				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.AAAAABBB1527(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes, inAllowEdit);
-				Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations.AAAAABBB1527(InsertRecord.Numbering_AllReferences_UseNumberRangesForConsecutiveCitations, inAllowEdit);
-				Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.AAAAABBB1527(InsertRecord.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether, inAllowEdit);
-				Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.AAAAABBB1527(InsertRecord.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.SetValue(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.FillData(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.FillData(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.SetValue(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.SetValue(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondTo, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.FillData(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, inAllowEdit);
+				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.FillData(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, inAllowEdit);
+				Field_AuthorName_NameFormat_FirstAuthorNameFormatType.SetValue(InsertRecord.AuthorName_NameFormat_FirstAuthorNameFormatType, inAllowEdit);
+				Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.SetValue(InsertRecord.AuthorName_NameFormat_OtherAuthorsNameFormatType, inAllowEdit);
+				Field_AuthorName_NameFormat_CapitalisationType.SetValue(InsertRecord.AuthorName_NameFormat_CapitalisationType, inAllowEdit);
+				Field_AuthorName_NameFormat_InitialsType.SetValue(InsertRecord.AuthorName_NameFormat_InitialsType, inAllowEdit);
+				Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName.SetValue(InsertRecord.AmbiguousCitations_IncludeAuthorInitialsOrFullName, inAllowEdit);
+				Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.SetValue(InsertRecord.AmbiguousCitations_IncludeAuthorInitialsOrFullNameType, inAllowEdit);
+				Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique.SetValue(InsertRecord.AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique, inAllowEdit);
+				Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor.SetValue(InsertRecord.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor, inAllowEdit);
+				Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.SetValue(InsertRecord.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType, inAllowEdit);
+				Field_AmbiguousCitations_AddALetterAfterTheYear.SetValue(InsertRecord.AmbiguousCitations_AddALetterAfterTheYear, inAllowEdit);
+				Field_AmbiguousCitations_AddALetterAfterTheYearType.SetValue(InsertRecord.AmbiguousCitations_AddALetterAfterTheYearType, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceType, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.FillData(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentType, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith.FillData(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith, inAllowEdit);
+				Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic.SetValue(InsertRecord.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic, inAllowEdit);
+				Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.SetValue(InsertRecord.AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName, inAllowEdit);
+				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.SetValue(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, inAllowEdit);
+				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.SetValue(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith, inAllowEdit);
+				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.FillData(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText, inAllowEdit);
+				Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.SetValue(InsertRecord.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes, inAllowEdit);
+				Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations.SetValue(InsertRecord.Numbering_AllReferences_UseNumberRangesForConsecutiveCitations, inAllowEdit);
+				Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.SetValue(InsertRecord.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether, inAllowEdit);
+				Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.FillData(InsertRecord.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText, inAllowEdit);
 				// The sort order type is loaded before the enable state is worked out, and the
 				// state comes from the record value rather than the control. The five sort levels
 				// then get their values whether they end up enabled or not.
-				Field_SortOrder_CitationSortOrderType.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderType, inAllowEdit);
+				Field_SortOrder_CitationSortOrderType.SetValue(InsertRecord.SortOrder_CitationSortOrderType, inAllowEdit);
 				// ToString().Trim() turns the stored value into the same text form that
 				// ChangedValue passes in, so both paths compare against "5" the same way. Padding
 				// such as "5 " still enables the levels.
 				EnableOtherSortOrderFields(InsertRecord.SortOrder_CitationSortOrderType.ToString().Trim());
-				Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther01SearchFieldItemID, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther01AlphaOrderType, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther02SearchFieldItemID, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther02AlphaOrderType, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther03SearchFieldItemID, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther03AlphaOrderType, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther04SearchFieldItemID, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther04AlphaOrderType, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther05SearchFieldItemID, inAllowEdit);
-				Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAAABBB1527(InsertRecord.SortOrder_CitationSortOrderWhenOther05AlphaOrderType, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther01SearchFieldItemID, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther01AlphaOrderType, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther02SearchFieldItemID, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther02AlphaOrderType, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther03SearchFieldItemID, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther03AlphaOrderType, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther04SearchFieldItemID, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther04AlphaOrderType, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther05SearchFieldItemID, inAllowEdit);
+				Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.SetValue(InsertRecord.SortOrder_CitationSortOrderWhenOther05AlphaOrderType, inAllowEdit);
 				} // End Get Values For Each Section 
 			// Always returns true. Failures show only through the trace assertion or exceptions.
 			return true;

@@ -47,7 +47,7 @@ namespace ZalveRo
 		}
 		#endregion
 		
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// progress table is stored here.
@@ -57,7 +57,7 @@ namespace ZalveRo
 			{
 					//	tProgress
 				case BABBBAAA4166.BAAABABA4212:
-					BBABAAAA302.theDeviceTable = inSendTableInstruction.theDeviceTable;
+					currentRecord.theDeviceTable = inSendTableInstruction.theDeviceTable;
 					break;
 			}
 

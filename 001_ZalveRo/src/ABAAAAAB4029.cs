@@ -22,7 +22,7 @@ namespace ZalveRo {
 		public ABAAAAAB4029 ()	{
 		}
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
+		public void BABAABBA344(ControlRecord inSendTableInstruction) {
 			RecordLoadTicks(inSendTableInstruction.theConsumer , inSendTableInstruction.theTable);
 		}
 
@@ -30,7 +30,7 @@ namespace ZalveRo {
    		/// Sets the move-to-end flag before extracting, so the diagram header finishes with the
    		/// cursor at the end of the document rather than just below the table.
    		/// </summary>
-   		public bool AABBBBAA4034(BBBBBAAB5893 inInstruction)	{
+   		public bool AABBBBAA4034(SendInstruction inInstruction)	{
 
 			BAABBBAA354 = inInstruction;
 			OpenWordDocument();										// associate application and document objects
@@ -79,7 +79,7 @@ namespace ZalveRo {
 		/// The structured extract only reports an unsuitable selection. Its result is not used
 		/// here, and Word is always made visible afterwards.
 		/// </summary>
-		public bool AABBBABB4035(BBBBBAAB5893 inInstruction)	{
+		public bool AABBBABB4035(SendInstruction inInstruction)	{
 
 			BAABBBAA354 = inInstruction;
 			OpenWordDocument();										// associate application and document objects
@@ -97,7 +97,7 @@ namespace ZalveRo {
 
 
 
-		public bool AABBBABA4036(BBBBBAAB5893 inInstruction)	{
+		public bool AABBBABA4036(SendInstruction inInstruction)	{
 
 			BAABBBAA354 = inInstruction;
 			OpenWordDocument();										// associate application and document objects
@@ -115,7 +115,7 @@ namespace ZalveRo {
 
 
 
-		public void AABBBAAB4037(BBBBBAAB5893 inInstruction)	{		// fills rows into an existing table
+		public void AABBBAAB4037(SendInstruction inInstruction)	{		// fills rows into an existing table
 
 			// store the inInstruction in the member variable
 			BAABBBAA354 = inInstruction;
@@ -771,7 +771,7 @@ namespace ZalveRo {
 
 					itemCounter++;
 
-					if (ABAAABBA4024((ABBABBBA3728)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
+					if (ABAAABBA4024((ShapeKind)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
 						OnSendStatusAndProgress(this , "" , itemCounter , 1, 0 , progressMaximum , new System.EventArgs());
 
 						if (BAABBBAA354.BBBBBAAA5382) {					// want to number each block...
@@ -901,7 +901,7 @@ namespace ZalveRo {
 			if (OpenWordDocument()) {					// associate application and document objects
 				if (wordDocument != null) {
 					System.Diagnostics.Trace.Assert(wordApplication != null , "WordApp is null" , "MS Word has not been correctly opened by ZalveRo");
-					if (BAABBAAB357 != 0 || BAABBAAA358 == ABBABBBA3728.ABAAAAAA3774 | BAABBAAA358 == ABBABBBA3728.BBBBBBAA3842) {
+					if (BAABBAAB357 != 0 || BAABBAAA358 == ShapeKind.ABAAAAAA3774 | BAABBAAA358 == ShapeKind.BBBBBBAA3842) {
 						MessageBox.Show("Please Select a single Folder or UML Package in a diagram");
 					}
 				}
@@ -973,7 +973,7 @@ namespace ZalveRo {
 					int	itemCounter = 0;
 					foreach (DriverDataSet.ABAABABA180 item in BAABBABA356) {
 
-						if (ABAAABBA4024((ABBABBBA3728)((ushort)item.BBBAABBA24))) {
+						if (ABAAABBA4024((ShapeKind)((ushort)item.BBBAABBA24))) {
 
 							// only want items that are not the next levels down
 							itemCounter++;
@@ -1038,7 +1038,7 @@ namespace ZalveRo {
 					foreach (DriverDataSet.ABAABABA180 item in BAABBABA356) {
 
 
-						if (ABAAABBA4024((ABBABBBA3728)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
+						if (ABAAABBA4024((ShapeKind)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
 							blockCounter++;
 							OnSendStatusAndProgress(this , "" , blockCounter, 1, 0 , rowCount , new System.EventArgs());
 

@@ -35,10 +35,10 @@ namespace ZalveRo {
     private Microsoft.Office.Interop.Excel.Worksheet worksheet;
     public BAAABBAB4465(){
     }
-    public void BABAABBA344(BAAABAAB5493 inSendTableInstruction){
+    public void BABAABBA344(ControlRecord inSendTableInstruction){
       base.RecordLoadTicks(inSendTableInstruction.theConsumer,inSendTableInstruction.theTable);
     }
-    public bool BAAABAAA4470(BBBBBAAB5893 inInstruction){
+    public bool BAAABAAA4470(SendInstruction inInstruction){
       base.BAABBBAA354 = inInstruction;
       GainAccessToExcel();
       BAABBBAA354.BBBABABB5395=true;
@@ -46,7 +46,7 @@ namespace ZalveRo {
       System.Data.DataRow theRow = base.BAABBBAA354.BBABAABA2604;
       return true;
     }
-    public bool BAAAABBB4471(BBBBBAAB5893 inInstruction){
+    public bool BAAAABBB4471(SendInstruction inInstruction){
       // This is just used when the full tree needs to be flippered...
       this.OnShowStatusAndProgress(this,true,new EventArgs());
       this.OnSendStatusAndProgress(this,"Using tree...",0,0,0,0,new EventArgs());
@@ -167,7 +167,7 @@ namespace ZalveRo {
         return false;
       }
     }
-    public bool BBBBBABA4(BBBBBAAB5893 inInstruction){
+    public bool BBBBBABA4(SendInstruction inInstruction){
       bool result=false;
       this.OnShowStatusAndProgress(this,true,new EventArgs());
       BAABBBAA354 = inInstruction;
@@ -233,7 +233,7 @@ namespace ZalveRo {
 
         foreach(DriverDataSet.ABAABABA180 aDiagramItemForWordRow in BAABBABA356){
           // Determine whether to add the row or not...
-          if(this.ABAAABBA4024((ABBABBBA3728)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
+          if(this.ABAAABBA4024((ShapeKind)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
             // it does pass test ie. include this row in Word doc...
             currentRowNumber=currentRowNumber+1;
             this.OnSendStatusAndProgress(this,"",currentRowNumber,1,0,numberOfApplicableRows,new EventArgs());
@@ -329,10 +329,10 @@ namespace ZalveRo {
     public BBABBABA2596(){
       InitializeComponent();
     }
-    public delegate void BAAABBBA368(object sender, BBBBBAAB5893 BBABAAAB301, EventArgs e);
+    public delegate void BAAABBBA368(object sender, SendInstruction BBABAAAB301, EventArgs e);
     public event BAAABBBA368 BAABAAAA366;
 
-    protected virtual void OnTangoBubbleInstruction(object sender, BBBBBAAB5893 BBABAAAB301,EventArgs e) {
+    protected virtual void OnTangoBubbleInstruction(object sender, SendInstruction BBABAAAB301,EventArgs e) {
       // With no subscribers the instruction is dropped without notice.
       if ( BAABAAAA366 != null ) {
         // Every instruction raised must carry a non-zero instruction type; the assertion checks
@@ -360,11 +360,11 @@ namespace ZalveRo {
     }
     #endregion
 
-    protected System.Configuration.AppSettingsReader BBABBAAA294;
-    protected System.Resources.ResourceManager BBABABBB295;
-    protected System.Globalization.CultureInfo BBABABBA296;
+    protected System.Configuration.AppSettingsReader appSettingsReader;
+    protected System.Resources.ResourceManager resourceManager;
+    protected System.Globalization.CultureInfo cultureInfo;
     public int BBABBAAB2597;
-    protected BBBBBAAB5893 BBABAAAB301 = new BBBBBAAB5893();
+    protected SendInstruction BBABAAAB301 = new SendInstruction();
 
     public void BBABBAAA2598(int inValue){
       BBABBAAB2597=inValue;
@@ -379,7 +379,7 @@ namespace ZalveRo {
   }
   
 
-  public class ABAABABB4019: BBABBAAB293 {
+  public class ABAABABB4019: ConsumerUserControl {
     public delegate void ABAAAABB4027(object sender, int inItemID, EventArgs e);
     public delegate void ABAAAABA4028(object sender, int inItemIDofDiagram, EventArgs e);
 
@@ -395,9 +395,9 @@ namespace ZalveRo {
         ABAABAAA4022(this,inItemIDofDiagram,e);
       }
     }
-    protected BBBBBAAB5893 BAABBBAA354 = new BBBBBAAB5893();
+    protected SendInstruction BAABBBAA354 = new SendInstruction();
     public int BAABBAAB357;
-    protected ABBABBBA3728 BAABBAAA358;
+    protected ShapeKind BAABBAAA358;
     protected int BAABABBB359;
     protected System.Windows.Forms.TreeNode ABAABABA4020;
 
@@ -409,14 +409,14 @@ namespace ZalveRo {
     public string ABAAABBB4023(){
       return BAABBAAB357.ToString().Trim();
     }
-    public void BABAABAB345(int inItemID,ABBABBBA3728 BABBBAAB5189,int inItemIDofDiagram){
+    public void BABAABAB345(int inItemID,ShapeKind BABBBAAB5189,int inItemIDofDiagram){
       // A ushort cast is never negative, so this assertion always passes.
       Trace.Assert(((ushort)BABBBAAB5189>=0),"inItemTypeID was not set","At this stage the value should have been set");
       BAABBAAB357=inItemID;
       BAABBAAA358=BABBBAAB5189;
       BAABABBB359=inItemIDofDiagram;
     }
-    protected bool ABAAABBA4024(ABBABBBA3728 BABBBAAB5189){
+    protected bool ABAAABBA4024(ShapeKind BABBBAAB5189){
       // Should we build this element?
       if(BAABBBAA354.BBBBAAAB5389){
         // When draw-all is set, every item type is included without asking BBBBAABB267.
@@ -435,7 +435,7 @@ namespace ZalveRo {
         // we have to count iteratively...
         int result=0;
         foreach(DriverDataSet.ABAABABA180 theRow in BAABBABA356){
-          if(!this.BBBBAABB267((ABBABBBA3728)(ushort)theRow.BBBAABBA24)){
+          if(!this.BBBBAABB267((ShapeKind)(ushort)theRow.BBBAABBA24)){
             result=result+1;
           }
         }

@@ -47,7 +47,7 @@ namespace ZalveRo
 		}
 		#endregion
 		
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// requirements table is stored here.
@@ -57,7 +57,7 @@ namespace ZalveRo
 			{
 					//	tRequirements
 				case BABBBAAA4166.BAAABAAB4213:
-					BBABAAAA302.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
+					currentRecord.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
 					break;
 			}
 		}

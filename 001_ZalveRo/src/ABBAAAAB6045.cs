@@ -16,14 +16,14 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBAAAAB6045 : AAABBABB1507
 	{
-		private AABAABAA5850 Field_ImageFileLocation;
+		private FieldTextBox Field_ImageFileLocation;
 		private System.Windows.Forms.PictureBox thePictureBox;
 		
 		private System.Windows.Forms.Button theButton;
 		private System.Windows.Forms.OpenFileDialog theOpenFileDialog;
 		private System.ComponentModel.IContainer components = null;
 
-		private ZalveRo.ABAABABA4532 theFieldSetType = ZalveRo.ABAABABA4532.ABBAAAAB6045;
+		private ZalveRo.ComponentKind theFieldSetType = ZalveRo.ComponentKind.ABBAAAAB6045;
 
 		private string theGraphicLocation = "";
 		
@@ -64,7 +64,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ImageFileLocation = new AABAABAA5850();
+			this.Field_ImageFileLocation = new FieldTextBox();
 			this.thePictureBox = new PictureBox();
 			this.theButton = new System.Windows.Forms.Button();
 			this.theOpenFileDialog = new System.Windows.Forms.OpenFileDialog();
@@ -124,7 +124,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
@@ -132,7 +132,7 @@ namespace ZalveRo
 			{
 					//	tImage
 				case BABBBAAA4166.ABBBBBAB4225:
-					BBABAAAA302.theImageTable = inSendTableInstruction.theImageTable;
+					currentRecord.theImageTable = inSendTableInstruction.theImageTable;
 					break;
 			}
 		}
@@ -146,13 +146,13 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;	// can only be one image made for each entity
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBBAB4225, AAABBAAA1510, AAABBAAB1509,  new System.EventArgs());
 
-			Trace.Assert(this.BBABAAAA302.theImageTable.Count == 1, 
+			Trace.Assert(this.currentRecord.theImageTable.Count == 1, 
 				AAABABBA1512() + " should have a single record at this stage: " + 
-				this.BBABAAAA302.theImageTable.Count.ToString(), "");
+				this.currentRecord.theImageTable.Count.ToString(), "");
 			
-			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.BBABAAAA302.theImageTable)
+			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.currentRecord.theImageTable)
 			{
-				Field_ImageFileLocation.AAAAABBB1527(aImageRow.AABBBBBA192, inAllowEdit);
+				Field_ImageFileLocation.FillData(aImageRow.AABBBBBA192, inAllowEdit);
 				
 				theImageFileLocation = aImageRow.AABBBBBA192;
 			}
@@ -217,7 +217,7 @@ namespace ZalveRo
 					// Difference 6, so Substring(5, 5) is "a.jpg".
 					theImageFileLocation = CandidateGraphicFileLocation.Substring(GraphicLocationLength + 1, Difference - 1);
 					
-					Field_ImageFileLocation.AAAAABBB1527(theImageFileLocation, true); 
+					Field_ImageFileLocation.FillData(theImageFileLocation, true); 
 					
 					// The value is wrapped in single quotes, unlike the typed path in the handler
 					// above.

@@ -45,7 +45,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// information flow table is stored here.
@@ -55,7 +55,7 @@ namespace ZalveRo
 			{
 					//	tInformationFlow
 				case BABBBAAA4166.BAAAAAAB4221:
-					BBABAAAA302.theProcessTable = inSendTableInstruction.theProcessTable;
+					currentRecord.theProcessTable = inSendTableInstruction.theProcessTable;
 					break;
 			}
 		}

@@ -29,15 +29,15 @@ namespace ZalveRo
 	    private bool showVersion = true;
 
 	    private string yourName = "ZalveRo Evaluation"; // ApplicationConfiguration YourName.
-        private ABAABABA4532 consumer = ABAABABA4532.BAABABAB5225;
-        protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
+        private ComponentKind consumer = ComponentKind.BAABABAB5225;
+        protected ControlRecord currentRecord = new ControlRecord();
         private ResourceManager resourceManager = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
         private CultureInfo culture = new CultureInfo("en-AU");
         private AppSettingsReader appSettings = new AppSettingsReader();
 	    private string graphicLocation = "";
 	    private string styleSheetLocation = "";
 	    private string connectionString = "";
-        private BBBBBAAB5893 sendSettings = new BBBBBAAB5893();
+        private SendInstruction sendSettings = new SendInstruction();
 	    private string itemIDString = "";
 	    private int padding = 9;
 	    private float zoom = 1;
@@ -71,8 +71,8 @@ namespace ZalveRo
             theCommon = new BAAABABB371(appSettings, resourceManager, culture, graphicLocation, styleSheetLocation);
             // Fill requests from Common are forwarded to the database, whose result returns
             // through the SendTableSet event.
-            theCommon.BBAABBBB303 += new BAAABABB371.BBAAAAAB317(Common_FillTable);
-            theCommon.BBAABAAB309 += new BAAABABB371.BABBBABB323(theCommon_RenderTo);
+            theCommon.FillTable += new BAAABABB371.BBAAAAAB317(Common_FillTable);
+            theCommon.RenderTo += new BAAABABB371.BABBBABB323(theCommon_RenderTo);
 	    
             theRenderer = new AAABBBAA4066(resourceManager, culture, graphicLocation);
         }
@@ -112,23 +112,23 @@ namespace ZalveRo
         /// Copies only the table that matches the instruction's table kind into BBABAAAA302; other
         /// kinds are ignored.
         /// </summary>
-        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+        public void BABAABBA344(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
             switch (inSendTableInstruction.theTable)
             {
                 case BABBBAAA4166.BABBAABA4172:
-                    BBABAAAA302.theDiagramTable = inSendTableInstruction.theDiagramTable;
+                    currentRecord.theDiagramTable = inSendTableInstruction.theDiagramTable;
                     break;
                 case BABBBAAA4166.BABBAAAB4173:
-                    BBABAAAA302.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
+                    currentRecord.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
                     break;
                 case BABBBAAA4166.BABABAAB4181:
-                    BBABAAAA302.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;
+                    currentRecord.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;
                     break;
                 case BABBBAAA4166.BABAAAAA4190:
-                    BBABAAAA302.theImageExtendedTable = inSendTableInstruction.theImageExtendedTable;
+                    currentRecord.theImageExtendedTable = inSendTableInstruction.theImageExtendedTable;
                     break;
             }
 
@@ -138,17 +138,17 @@ namespace ZalveRo
         //-------------------------------------------------------------------
 	    // Event Listeners
         //********************************************************
-        private bool Common_SendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+        private bool Common_SendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
         //********************************************************
         {
             // Instructions are sent to Common or to this class by consumer; any other consumer is
             // dropped but still reported as handled.
             switch (inSendTableInstruction.theConsumer)
             {
-                case ABAABABA4532.BAAABABB371:
+                case ComponentKind.BAAABABB371:
                     theCommon.BABAABBA344(inSendTableInstruction);
                     break;
-                case ABAABABA4532.BAABABAB5225:
+                case ComponentKind.BAABABAB5225:
                     BABAABBA344(inSendTableInstruction);
                     break;
             }
@@ -159,7 +159,7 @@ namespace ZalveRo
 
 
         //******************************
-        private void Common_FillTable(object sender, ABAABABA4532 inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+        private void Common_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
         //******************************   
         {
             theDatabase.BBAABABB1331(inConsumer, inTable, inWhereClause, inItemID);
@@ -215,46 +215,46 @@ namespace ZalveRo
 
             // Each table is created on first use and cleared on later renders, so rows from a
             // previous diagram never mix into this one before the fill adds new rows.
-            if (BBABAAAA302.theDiagramTable == null)
+            if (currentRecord.theDiagramTable == null)
             {
-                BBABAAAA302.theDiagramTable = new tDiagramDataSet.tDiagramDataTable();
+                currentRecord.theDiagramTable = new tDiagramDataSet.tDiagramDataTable();
             }
             else
             {
-                BBABAAAA302.theDiagramTable.Clear();
+                currentRecord.theDiagramTable.Clear();
             }
             // The fill does not return rows; they arrive through the SendTableSet event, which
             // stores the table into BBABAAAA302 before this method reads it.
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
             // Only one diagram row is expected; if several match, the last one's zoom and version
             // settings win, and if none match the earlier values stay.
-            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in BBABAAAA302.theDiagramTable)
+            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in currentRecord.theDiagramTable)
             {
                 zoom = (float)ADOtDiagram.ABABBABA2212;
                 showVersion = ADOtDiagram.BABBABAA3914;
                 SetVersionText(ADOtDiagram.BABBBBAB3905.ToString().Trim(), ADOtDiagram.BABBBBAA3906.ToString().Trim(), ADOtDiagram.BABBABBA3912.ToString().Trim());
             }
 
-            if (BBABAAAA302.theDiagramItemTable == null)
+            if (currentRecord.theDiagramItemTable == null)
             {
-                BBABAAAA302.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
+                currentRecord.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
             }
             else
             {
-                BBABAAAA302.theDiagramItemTable.Clear();
+                currentRecord.theDiagramItemTable.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
-            if (BBABAAAA302.theDiagramItemHelperTable == null)
+            if (currentRecord.theDiagramItemHelperTable == null)
             {
-                BBABAAAA302.theDiagramItemHelperTable = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                currentRecord.theDiagramItemHelperTable = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
             }
             else
             {
-                BBABAAAA302.theDiagramItemHelperTable.Clear();
+                currentRecord.theDiagramItemHelperTable.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.theDiagramItemTable)
+            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in currentRecord.theDiagramItemTable)
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
                 if (!ADOtDiagramItem.ABAAABBB183 &
@@ -304,8 +304,8 @@ namespace ZalveRo
 
             // The output path uses the raw itemIDString, which passed the folder check above.
             theRenderer.BBBABAAB4117(null,
-                                    BBABAAAA302.theDiagramItemTable,
-                                    BBABAAAA302.theDiagramItemHelperTable,
+                                    currentRecord.theDiagramItemTable,
+                                    currentRecord.theDiagramItemHelperTable,
                                     RenderWithSource,
                                     RenderSourceLinks,
                                     RenderAttributeTypeLayers,
@@ -328,8 +328,8 @@ namespace ZalveRo
                                     zoom,
                                     BABABBAA1362.BABABABB1363, false,
                                     0, 0, 0, 0, 0, 0,
-                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0,
-                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
+                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0,
+                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
                                     showVersion, versionText,
                                     0, 0, 0, 0
                                     );
@@ -382,7 +382,7 @@ namespace ZalveRo
             return returnValue;
         }
 	    //********************************************************
-	    protected void RecordLoadTicks(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTable)
+	    protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
 	    //********************************************************
 	    {
 		    // Elapsed ticks are measured from AABAABBA216, which this method never sets, so the
@@ -396,13 +396,13 @@ namespace ZalveRo
 			    AABAAABB219 = DateTime.Now.Ticks;
 
 			    // What is my number ?
-			    foreach(String aNum in Enum.GetNames (typeof(ABAABABA4532)))
+			    foreach(String aNum in Enum.GetNames (typeof(ComponentKind)))
 			    {
 				    // The first enum name whose value matches is kept; where values are aliased,
 				    // later names are skipped.
 				    if(FillName == "")
 				    {
-					    if (inConsumer == (ABAABABA4532) Enum.Parse(typeof(ABAABABA4532), aNum) ) {FillName = aNum;}
+					    if (inConsumer == (ComponentKind) Enum.Parse(typeof(ComponentKind), aNum) ) {FillName = aNum;}
 				    }
 			    }		
 				

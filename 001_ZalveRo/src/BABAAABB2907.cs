@@ -42,7 +42,7 @@ namespace ZalveRo
         }
 
 
-        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
         {
             RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
             switch ( inSendTableInstruction.theTable )
@@ -50,7 +50,7 @@ namespace ZalveRo
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAABABB4211: 
                 {
-                    BBABAAAA302.theComponentTable = inSendTableInstruction.theComponentTable ;
+                    currentRecord.theComponentTable = inSendTableInstruction.theComponentTable ;
                     break;
                 }
             }

@@ -46,7 +46,7 @@ namespace ZalveRo
         }
 
 
-        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
@@ -59,7 +59,7 @@ namespace ZalveRo
                 case ZalveRo.BABBBAAA4166.BAAABAAA4214: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    BBABAAAA302.theDocumentTable = inSendTableInstruction.theDocumentTable ;
+                    currentRecord.theDocumentTable = inSendTableInstruction.theDocumentTable ;
                     break;
                 }
             }

@@ -15,9 +15,9 @@ namespace ZalveRo
 		private SqlConnection connection ;
 		private int fillResult;
 		private BBAABABA1332 sendTableSetHandlers;
-		private AAABABAB3305 testReporter = new AAABABAB3305 ();
+		private TestResultWriter testReporter = new TestResultWriter ();
 		private string connectionString = "NOTSET";
-		private BAAABAAB5493 tableSet = new BAAABAAB5493 ();
+		private ControlRecord tableSet = new ControlRecord ();
 		private string configFileName = "";
 		private string configArguments = "";
 		
@@ -31,7 +31,7 @@ namespace ZalveRo
 			dataAdapter = new SqlDataAdapter () ;
 		}
 		
-		public void BBAABABB1331(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
+		public void BBAABABB1331(ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
 		{
 			bool firstOpenSucceeded = true;
 			
@@ -1312,7 +1312,7 @@ namespace ZalveRo
 			}
 		}
 		
-		protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+		protected virtual bool OnSendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
 		{
 			if (sendTableSetHandlers != null) 
 			{
@@ -1324,9 +1324,9 @@ namespace ZalveRo
 		public bool AABABBBB207(StreamWriter inStreamWriter)
 		{
 			bool result = true;
-			testReporter.AAABABAA3306 (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
+			testReporter.WriteTestResult (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
 			return (result);
 		}
-		public delegate bool BBAABABA1332(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
+		public delegate bool BBAABABA1332(object sender, ControlRecord inSendTableInstruction, System.EventArgs e);
 	}
 }

@@ -9,7 +9,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ColourSetter.
 	/// </summary>
-	public class ColourSetter : PropertyControl
+	public class ColourSetter : ConsumerUserControl
 	{
 		private int theImageID = 0;
 		private int theLastSelectedIndex = -2; 								//used to identify double actions on theImageSelectorComboBox
@@ -42,19 +42,19 @@ namespace ZalveRo
 
 		public ColourSetter(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
 		{
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			InitializeComponent();
 			this.theWrapTypeComboBox.DataSource = Enum.GetValues(typeof(TextureWrapType));
 			// This runs after InitializeComponent so the designer's Checked state decides the
 			// first layout: single colour is shown and the dual and texture controls stay hidden.
 			UpdateVisibleControls();
-			this.theZalveRoImageAsTextureRadioButton.Text = theResourceManager.GetString("ColourSetterUseImageAsTexture", theCultureInfo);
-			this.theDualColoursRadioButton.Text = theResourceManager.GetString("ColourSetterUseDualColours", theCultureInfo);
-			this.theSingleColourRadioButton.Text = theResourceManager.GetString("ColourSetterUseSingleColour", theCultureInfo);
-			this.theAngleLabel.Text = theResourceManager.GetString("ColourSetterAngle", theCultureInfo);
-			this.theTextureZoomLabel.Text = theResourceManager.GetString("ColourSetterTextureZoomPercentage", theCultureInfo);
+			this.theZalveRoImageAsTextureRadioButton.Text = resourceManager.GetString("ColourSetterUseImageAsTexture", cultureInfo);
+			this.theDualColoursRadioButton.Text = resourceManager.GetString("ColourSetterUseDualColours", cultureInfo);
+			this.theSingleColourRadioButton.Text = resourceManager.GetString("ColourSetterUseSingleColour", cultureInfo);
+			this.theAngleLabel.Text = resourceManager.GetString("ColourSetterAngle", cultureInfo);
+			this.theTextureZoomLabel.Text = resourceManager.GetString("ColourSetterTextureZoomPercentage", cultureInfo);
 			theSingleColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theFromColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theToColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
@@ -241,7 +241,7 @@ namespace ZalveRo
 			this.theAngleNumericUpDown.Size = new System.Drawing.Size(56, 20);
 			this.theAngleNumericUpDown.TabIndex = 6;
 			this.theAngleNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.theToolTip.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
+			this.AABAAAAA222.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
 			this.theAngleNumericUpDown.Visible = false;
 			this.theAngleNumericUpDown.ValueChanged += new System.EventHandler(this.theAngleNumericUpDown_ValueChanged);
 			// 
@@ -278,7 +278,7 @@ namespace ZalveRo
 			this.theTextureNumericUpAndDown.Size = new System.Drawing.Size(56, 20);
 			this.theTextureNumericUpAndDown.TabIndex = 10;
 			this.theTextureNumericUpAndDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.theToolTip.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
+			this.AABAAAAA222.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
 			this.theTextureNumericUpAndDown.Value = new System.Decimal(new int[] {
 																															 100,
 																															 0,
@@ -357,15 +357,15 @@ namespace ZalveRo
 
 		#region TableMethods
 
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.RequestTicks, inSendTableInstruction.TableType);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			#region Property Setting
 			//here the main form will populate the property this with the specified data
-			switch (inSendTableInstruction.TableType)
+			switch (inSendTableInstruction.theTable)
 				//if using a case I believe it is more tidy to have the largest resultant block under the first case statement
 			{
-				case TableType.FieldComboBox:
+				case BABBBAAA4166.FieldComboBox:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
 					theDataStore.theFieldComboBoxTable = inSendTableInstruction.theFieldComboBoxTable;
@@ -378,12 +378,12 @@ namespace ZalveRo
 					}
 					// The tooltip shows the number of rows loaded. This lets a user check the list
 					// against the table.
-					theToolTip.SetToolTip(theImageSelectorComboBox, theDataStore.theFieldComboBoxTable.Count.ToString().Trim());
+					AABAAAAA222.SetToolTip(theImageSelectorComboBox, theDataStore.theFieldComboBoxTable.Count.ToString().Trim());
 					//the tool tip will be cleared when loading new data - we need to have 
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box
 					break;
-				case TableType.Image:
+				case BABBBAAA4166.Image:
 					//leave this as an if statement as theImageList does not always need to be filled
 					//e.g. it is only populated on a shape by shape basis, if a shape does not have
 					//an image for a seleciton box then theImageList will not be filled
@@ -408,7 +408,7 @@ namespace ZalveRo
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
 			theDataStore.theFieldComboBoxTable = new LookupDataSet.tForFieldComboBoxDataTable();
-			this.OnFillTable(this, theCaller, TableType.FieldComboBox, "", 0, new EventArgs());
+			this.OnFillTable(this, theCaller, BABBBAAA4166.FieldComboBox, "", 0, new EventArgs());
 			#endregion
 			return true;
 		}
@@ -424,7 +424,7 @@ namespace ZalveRo
 			theFillingImageTable = true;
 			// The count check below reads theImageTable straight after this call. It therefore
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
-			OnFillTable(this, theCaller, TableType.Image, theFilter, theImageID, new EventArgs());
+			OnFillTable(this, theCaller, BABBBAAA4166.Image, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
 			if (theDataStore.theImageTable.Count == 0)
 			{
@@ -646,32 +646,32 @@ namespace ZalveRo
 		#region Events
 		private void theSingleColourRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ActionKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
 			//ugly - used to set the colour the same for single and dual - as it is not visible to the user simple to just recolour it
 			//the user sees it as only setting the SingleColour when no dual colour is set.
 			if (this.theSingleColourRadioButton.Checked == true)
 			{
 				// This reports the single combo's BackColor, not its selected colour name.
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ActionKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theDualColoursRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterDualColours, ActionKind.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterDualColours, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
 			if (this.theDualColoursRadioButton.Checked == true)
 			{
 				// Turning on dual mode re-sends the from colour, the to colour and the angle
 				// together, so the host has a complete gradient even if none of them changed.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theZalveRoImageAsTextureRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ActionKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
 			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (theDataStore.theFieldComboBoxTable == null))
@@ -682,12 +682,12 @@ namespace ZalveRo
 
 		private void theAngleNumericUpDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theTextureNumericUpAndDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ActionKind.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theImageSelectorComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -695,14 +695,14 @@ namespace ZalveRo
 			FindSelectedImageID();
 			// theImageID can still hold the previous selection if FindSelectedImageID found no
 			// matching description.
-			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ActionKind.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ShapeKind.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
 		}
 
 		private void theWrapTypeComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// The index is sent, not the name. PerformCommand turns it back into a TextureWrapType
 			// through Enum.Parse.
-			OnIndicateAction(this, CommandType.ColourSetterWrapType, ActionKind.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterWrapType, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
 		}
 		#endregion
 
@@ -735,7 +735,7 @@ namespace ZalveRo
 			// An empty colour name is not reported, so the host keeps the colour it had.
 			if (theSingleColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
@@ -745,9 +745,9 @@ namespace ZalveRo
 			{
 				// A change to either end re-sends all three gradient values, in the same order as
 				// the dual radio handler.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
@@ -755,9 +755,9 @@ namespace ZalveRo
 		{
 			if (theToColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ActionKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ActionKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 		#endregion

@@ -5,12 +5,12 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-    public sealed class CommonSelector : IndicateActionViewBrowser
+    public sealed class CommonSelector : ConsumerUserControl
     {
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
 
-        private ConsumerType ConsumerDesignation;
+        private ComponentKind ConsumerDesignation;
 
         private BrowserStateInfo BrowserState = new BrowserStateInfo();
 
@@ -23,7 +23,7 @@ namespace ZalveRo
         public theItemTypeComboBox theStereotypeCombo;
 
 
-        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ConsumerType inConsumer)
+        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ComponentKind inConsumer)
         {
             this.ConsumerDesignation = inConsumer;
             this.localizationManager = inResourceManager;
@@ -97,7 +97,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theItemTypeCombo.TabIndex = 6;
             this.theItemTypeCombo.Tag = localizationManager.GetString("ItemTypeCaption", localizationCulture);
-            toolTipProvider.SetToolTip(this.theItemTypeCombo, localizationManager.GetString("theItemTypeComboBoxTooltip", localizationCulture));
+            AABAAAAA222.SetToolTip(this.theItemTypeCombo, localizationManager.GetString("theItemTypeComboBoxTooltip", localizationCulture));
             this.theItemTypeCombo.UpdateRecord += new Field.UpdateRecordHandler(this.theItemTypeComboBox_UpdateRecord);
             this.theItemTypeCombo.InitializeCombo();
 
@@ -111,7 +111,7 @@ namespace ZalveRo
             {
                 FillTableStereotype(inMessage);
             }
-            OnIndicateAction(this, CommandType.ItemTypeChanged, ObjectType.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.ItemTypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         // theStereotypeCombo
@@ -124,7 +124,7 @@ namespace ZalveRo
             this.theStereotypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theStereotypeCombo.TabIndex = 7;
             this.theStereotypeCombo.Tag = localizationManager.GetString("StereotypeCaption", localizationCulture);
-            toolTipProvider.SetToolTip(this.theStereotypeCombo, localizationManager.GetString("theStereotypeComboBoxTooltip", localizationCulture));
+            AABAAAAA222.SetToolTip(this.theStereotypeCombo, localizationManager.GetString("theStereotypeComboBoxTooltip", localizationCulture));
             this.theStereotypeCombo.UpdateRecord += new Field.UpdateRecordHandler(this.theStereotypeComboBox_UpdateRecord);
             this.theStereotypeCombo.InitializeCombo();
 
@@ -139,14 +139,14 @@ namespace ZalveRo
             int inItemID, string inLastSelectedItemName, System.EventArgs e)
         {
             OnSelectInBrowser(this, inItemID, inLastSelectedItemName, new System.EventArgs());
-            OnIndicateAction(this, CommandType.SelectInBrowser, ObjectType.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectInBrowser, ShapeKind.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
             return true;
         }
 
         private void theStereotypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
             LastSelectedStereotypeID = Convert.ToInt32(inMessage);
-            OnIndicateAction(this, CommandType.StereotypeChanged, ObjectType.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.StereotypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         public void CommonSelector_ItemTypeFocus()
@@ -161,20 +161,20 @@ namespace ZalveRo
             this.theStereotypeCombo.OpenDropDown();
         }
 
-        public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.FillTableType);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-            switch (inSendTableInstruction.FillTableType)
+            switch (inSendTableInstruction.theTable)
             {
                 //theItemTypeLookup
-                case FillTableType.theItemTypeLookup:
+                case BABBBAAA4166.theItemTypeLookup:
                     DataModel.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
-                    if (ConsumerDesignation == ConsumerType.theLoaderTop)
+                    if (ConsumerDesignation == ComponentKind.theLoaderTop)
                     {
                         foreach (LookupDataSet.theItemTypeLookupRow theRow in DataModel.theItemTypeLookup)
                         {
-                            if (BrowserState.IsHiddenObjectType((ObjectType)(ushort)theRow.ObjectTypeID) ||
+                            if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.ObjectTypeID) ||
                                 (ushort)theRow.ObjectTypeID == 17 ||
                                 (ushort)theRow.ObjectTypeID == 15 ||
                                 (ushort)theRow.ObjectTypeID == 61 ||
@@ -192,14 +192,14 @@ namespace ZalveRo
 
                     break;
                 //theStereotypeLookup
-                case FillTableType.theStereotypeLookup:
+                case BABBBAAA4166.theStereotypeLookup:
                     DataModel.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 
                     System.Diagnostics.Trace.Assert(DataModel.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
                         "This should never happen");
                     break;
-                case FillTableType.None:
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.FillTableType != FillTableType.None,
+                case BABBBAAA4166.None:
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.None,
                         this.Name.ToString() + " received an unknown FillTableType", "This should never happen");
                     break;
             }
@@ -214,7 +214,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Enabled = false;
             this.theItemTypeCombo.Visible = false;
 
-            OnFillTable(this, ConsumerDesignation, FillTableType.theItemTypeLookup, "", 0, new System.EventArgs());
+            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theItemTypeLookup, "", 0, new System.EventArgs());
 
             System.Diagnostics.Trace.Assert(DataModel.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
                 "It should be full here");
@@ -245,7 +245,7 @@ namespace ZalveRo
                 CommonSelector_Fill();
             }
 
-            OnFillTable(this, ConsumerDesignation, FillTableType.theStereotypeLookup,
+            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theStereotypeLookup,
                 "tStereotype.ItemTypeID = " + inItemTypeIDString, 0, new System.EventArgs());
 
             this.theStereotypeCombo.FillFromTable(DataModel.theStereotypeLookup);

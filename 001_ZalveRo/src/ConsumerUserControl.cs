@@ -43,6 +43,9 @@ namespace ZalveRo
 
 		protected RunCommandInstruction runCommandInstruction;
 
+		// The instruction this control sends with its requests; its consumer names this control.
+		protected SendInstruction BBABAAAB301 = new SendInstruction();
+
 		// Create a ControlRecord class that holds current record.
 
 		protected ControlRecord currentRecord = new ControlRecord();
@@ -123,7 +126,7 @@ namespace ZalveRo
 		}
 
 
-		protected virtual void OnFillTable(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected virtual void OnFillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 			// The timing fields only change when a handler is attached, so a fill with no listener
 			// leaves them untouched.
@@ -145,7 +148,7 @@ namespace ZalveRo
 			}
 		}
 
-		protected void Common_FillTable(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected void Common_FillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 
 			// Any sender given here is replaced by this control before the event is raised.
@@ -525,6 +528,6 @@ namespace ZalveRo
 
 		public delegate void RunCommandEventHandler(object sender, ZalveRo.RunCommandInstruction inRunCommandInstruction, System.EventArgs e);
 
-		public delegate void FillTableEventHandler(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
+		public delegate void FillTableEventHandler(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
 	}
 }

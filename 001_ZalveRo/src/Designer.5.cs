@@ -46,7 +46,7 @@ namespace ZalveRo
 			, int Y
 			, int inTheta
 			, int inItemID
-			, ea_ItemType inDiagramItemTypeID
+			, ShapeKind inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -58,20 +58,20 @@ namespace ZalveRo
 			, bool PleaseRender
 			, bool ForceEdit)
 		{
-			if ((inDiagramItemTypeID == ea_ItemType.ABBAABBA3736) || (inDiagramItemTypeID == ea_ItemType.ABAAAABA3772))
+			if ((inDiagramItemTypeID == ShapeKind.ABBAABBA3736) || (inDiagramItemTypeID == ShapeKind.ABAAAABA3772))
 			{
 				// Attributes and operations belong to a parent item that may be shown on several
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.theSecondDiagramItemTable.Count > 0)
+				if (currentRecord.theSecondDiagramItemTable.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
 					DesignerDataSet.DiagramItemsForDataTable TheParentItems = new DesignerDataSet.DiagramItemsForDataTable();
 					DesignerDataSet.ABBAAABB5787 TheNewRowxx;
 					// The copy holds only two values per row: the diagram item that becomes the
 					// parent and the diagram that item sits on.
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.theSecondDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in currentRecord.theSecondDiagramItemTable)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
 						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.ABAAABBA184;
@@ -142,7 +142,7 @@ namespace ZalveRo
 			, int inTheta
 			, int inItemIDofDiagram
 			, int inItemID
-			, ea_ItemType inDiagramItemTypeID
+			, ShapeKind inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -161,7 +161,7 @@ namespace ZalveRo
 			{
 				BBBAAABB2331(false);
 			}
-			OnIndicateAction(this, CommandType.BAAABAAA4726, ea_ItemType.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 			Init_ResetSchmetics();
 			// The bracketed message tells which parent a copy is being added for; it is empty for
 			// a plain add.
@@ -181,12 +181,12 @@ namespace ZalveRo
 
 			switch (inDiagramItemTypeID)
 			{
-				case ea_ItemType.ABBAABBA3736:
+				case ShapeKind.ABBAABBA3736:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the attrbute will not correctly display for a class like element");
 					break;
 
-				case ea_ItemType.ABAAAABA3772:
+				case ShapeKind.ABAAAABA3772:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the operation will not correctly display for a class like element");
 					break;
@@ -215,7 +215,7 @@ namespace ZalveRo
 				TheRow.BABAABBA1624 = inToDiagramItemID;
 				BBBBABBA1800++;
 			}
-			else if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
+			else if ((ABBAABBB2199 == BABABBAA1362.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				// A link is being drawn between two diagram items: place it where the mouse was
 				TheRow.BABAABAA1626 = true;
@@ -375,7 +375,7 @@ namespace ZalveRo
 
 			// For a link drawn with the mouse, the points start at the placed position, so this
 			// test must stay the same as the one that set X and Y above.
-			if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
+			if ((ABBAABBB2199 == BABABBAA1362.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				TheRow.ABAABBAB1713 = TheRow.X;
 				TheRow.ABAABBAA1714 = TheRow.Y;
@@ -425,12 +425,12 @@ namespace ZalveRo
 			// is stored.
 			TheRow.BBBABAAB21 = inItemIDofDiagram;
 
-			if (inDiagramItemTypeID == ea_ItemType.ABBAABBA3736)
+			if (inDiagramItemTypeID == ShapeKind.ABBAABBA3736)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an attribute", "This should not happen");
 			}
 
-			if (inDiagramItemTypeID == ea_ItemType.ABAAAABA3772)
+			if (inDiagramItemTypeID == ShapeKind.ABAAAABA3772)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an operation", "This should not happen");
 			}
@@ -451,7 +451,7 @@ namespace ZalveRo
 			{
 				int NumberOfItemsOnCurrentDiagram = 0;
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.theDiagramItemTable)
+				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in currentRecord.theDiagramItemTable)
 				{
 					if (!TheItemRow.ABAAABBB183 && (TheItemRow.ABAAABBA184 != TheRow.ABAAABBA184))
 					{
@@ -513,7 +513,7 @@ namespace ZalveRo
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
 			// The working table and the saved table become the same object from here on.
-			BBABAAAA302.theDiagramItemTable = BBABAAAB301.theDiagramItemTable;
+			currentRecord.theDiagramItemTable = BBABAAAB301.theDiagramItemTable;
 
 			ABABBAAA2214++;
 			BBBBABAB1801++;
@@ -526,7 +526,7 @@ namespace ZalveRo
 
 			TheRow.ABBAABAA1690 = false;
 
-			OnDiagramHasItems(this, BBABAAAA302.theDiagramItemTable.Count, false, new EventArgs());
+			OnDiagramHasItems(this, currentRecord.theDiagramItemTable.Count, false, new EventArgs());
 
 			//
 			// Take all the attributes and operations of the element and draw them on the diagram...
@@ -543,25 +543,25 @@ namespace ZalveRo
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.theItemTable.Count > 0)
+				if (currentRecord.theItemTable.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
 					short ChildOperationCounter = 0;
-					foreach (tItemDataSet.tItemRow TheItemRow in BBABAAAA302.theItemTable)
+					foreach (tItemDataSet.tItemRow TheItemRow in currentRecord.theItemTable)
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
-						if (((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABBAABBA3736) || ((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABAAAABA3772))
+						if (((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) || ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772))
 						{
-							if ((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
-							if ((ea_ItemType)TheItemRow.BBBAABBA24 == ea_ItemType.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
+							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
+							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
 
 							// Each child is added with no position, so it is stacked below what is
 							// already on the diagram. Its own reload and render stay off.
 							AddDiagramElement1(0, 0, 0
 								, inItemIDofDiagram
 								, TheItemRow.BBBABAAA22
-								, (ea_ItemType)TheItemRow.BBBAABBA24
+								, (ShapeKind)TheItemRow.BBBAABBA24
 								, TheItemRow.BBBAABAA26
 								, inItemID
 								, mNewParentDiagramItemID
@@ -605,9 +605,9 @@ namespace ZalveRo
 		///<summary>
 		/// Starts acquiring a new link of the given type.  When two items are already selected the link is created at once.
 		///</summary>
-		void AcquireLink_Start(ea_ItemType AcquireLinkStartItemTypeID)
+		void AcquireLink_Start(ShapeKind AcquireLinkStartItemTypeID)
 		{
-			ABBAABBB2199 = SelectionTypes.BABABABA1364;
+			ABBAABBB2199 = BABABBAA1362.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
 
 			// LINES: Clear out the last acquired relation information
@@ -641,12 +641,12 @@ namespace ZalveRo
 		void AcquireLink_Reset()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = SelectionTypes.BABABABB1363;
+			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABAABBBA2224 = 0;
 			ABAABBAB2225 = 0;
 			ABAABBAA2226 = 0;
 			ABAABABB2227 = 0;
-			ABAAABAB2233 = ea_ItemType.BAAAABBA2424;
+			ABAAABAB2233 = ShapeKind.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -655,10 +655,10 @@ namespace ZalveRo
 		void AcquireLink_ResetItem()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = SelectionTypes.BABABABB1363;
+			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABAABABA2228 = 0;
 			ABAABAAB2229 = 0;
-			ABAABAAA2230 = ea_ItemType.BAAAABBA2424;
+			ABAABAAA2230 = ShapeKind.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -667,7 +667,7 @@ namespace ZalveRo
 		void AcquireLink_ResetPointToPoint()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = SelectionTypes.BABABABB1363;
+			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABABAABB2219 = 0;
 			ABABAABA2220 = 0;
 			ABABAAAB2221 = 0;
@@ -683,7 +683,7 @@ namespace ZalveRo
 		{
 			// The line counter must already be zero here, or the assert fires before it is
 			// cleared.
-			BBABAAAA302.theDiagramItemTable.Clear();
+			currentRecord.theDiagramItemTable.Clear();
 			BABBBBAB2369();
 			Trace.Assert(BBBBABBA1800 == 0, "Number of lines is not zero.", "");
 			// The placement start goes back to 100, 100, and every counter returns to zero.
@@ -705,9 +705,9 @@ namespace ZalveRo
 			bool thePleaseSaveIndicator = ABBBAABB2187 || ABBBAABA2188;
 			if (!thePleaseSaveIndicator)
 			{
-				if (BBABAAAA302.theDiagramItemTable != null)
+				if (currentRecord.theDiagramItemTable != null)
 				{
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.theDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in currentRecord.theDiagramItemTable)
 					{
 						if (!thePleaseSaveIndicator && TheRow.ABBAABAA1690)
 						{
@@ -730,7 +730,7 @@ namespace ZalveRo
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
-				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.theProfileTable)
+				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in currentRecord.theProfileTable)
 				{
 					theProfileRow = TheProfileRow;
 				}
@@ -744,81 +744,81 @@ namespace ZalveRo
 		{
 			// The value is cast through ushort, so a value outside 0 to 65535 wraps before the
 			// enum cast.
-			ea_ItemType TheCurrentBrowserRowItemTypeID =
-				(ea_ItemType)(ushort)CurrentBrowserRow.ItemTypeID;
+			ShapeKind TheCurrentBrowserRowItemTypeID =
+				(ShapeKind)(ushort)CurrentBrowserRow.ItemTypeID;
 
 			// A browser item that fails BBBBBABA264 leaves the diagram type as it was.
 			if (BBBBABBA264(TheCurrentBrowserRowItemTypeID))
 			{
 				switch (TheCurrentBrowserRowItemTypeID)
 				{
-					case ea_ItemType.AABAABBB3799:
+					case ShapeKind.AABAABBB3799:
 
 						ABBAABBA2200 = ea_DiagramType.AABAABBB3799;
 
 						break;
 
-					case ea_ItemType.ABBAAAAA3742:
+					case ShapeKind.ABBAAAAA3742:
 
 						ABBAABBA2200 = ea_DiagramType.ABBAAAAA3742;
 
 						break;
 
-					case ea_ItemType.AABBAABB3787:
+					case ShapeKind.AABBAABB3787:
 
 						ABBAABBA2200 = ea_DiagramType.AABBAABB3787;
 
 						break;
 
-					case ea_ItemType.AABBAAAB3789:
+					case ShapeKind.AABBAAAB3789:
 
 						ABBAABBA2200 = ea_DiagramType.AABBAAAB3789;
 
 						break;
 
-					case ea_ItemType.ABBABBAB3729:
+					case ShapeKind.ABBABBAB3729:
 
 						ABBAABBA2200 = ea_DiagramType.ABBABBAB3729;
 
 						break;
 
-					case ea_ItemType.ABABBBBA3744:
+					case ShapeKind.ABABBBBA3744:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBBBA3744;
 
 						break;
 
-					case ea_ItemType.ABABBBAA3746:
+					case ShapeKind.ABABBBAA3746:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBBAA3746;
 
 						break;
 
-					case ea_ItemType.ABABBAAA3750:
+					case ShapeKind.ABABBAAA3750:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBAAA3750;
 
 						break;
 
-					case ea_ItemType.ABAAABAA3770:
+					case ShapeKind.ABAAABAA3770:
 
 						ABBAABBA2200 = ea_DiagramType.ABAAABAA3770;
 
 						break;
 
-					case ea_ItemType.BBBBBABB3843:
+					case ShapeKind.BBBBBABB3843:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBABB3843;
 
 						break;
 
-					case ea_ItemType.BBBBBBBA3840:
+					case ShapeKind.BBBBBBBA3840:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBBBA3840;
 
 						break;
 
-					case ea_ItemType.BBBBBABA3844:
+					case ShapeKind.BBBBBABA3844:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBABA3844;
 
@@ -840,7 +840,7 @@ namespace ZalveRo
 		void SaveDiagramIfNeeded()
 		{
 			// A save needs all three: items on the diagram, a change, and a current diagram.
-			if ((BBABAAAA302.theDiagramItemTable.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
+			if ((currentRecord.theDiagramItemTable.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
 			{
 				BBBAAABB2331(false);
 			}
@@ -897,9 +897,9 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
-			Trace.Assert(BBABAAAA302.theDiagramTable.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
+			Trace.Assert(currentRecord.theDiagramTable.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
-			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in BBABAAAA302.theDiagramTable)
+			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in currentRecord.theDiagramTable)
 			{
 				ABABBABA2212 = (float)TheDiagramRow.ABABBABA2212;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;
@@ -917,8 +917,8 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
-			Trace.Assert(BBABAAAA302.theDiagramItemTable.Rows.Count == BBABAAAA302.theDiagramItemHelperTable.Rows.Count
-				, BBABAAAA302.theDiagramItemTable.Rows.Count.ToString() + " != " + BBABAAAA302.theDiagramItemHelperTable.Rows.Count.ToString()
+			Trace.Assert(currentRecord.theDiagramItemTable.Rows.Count == currentRecord.theDiagramItemHelperTable.Rows.Count
+				, currentRecord.theDiagramItemTable.Rows.Count.ToString() + " != " + currentRecord.theDiagramItemHelperTable.Rows.Count.ToString()
 				, "This should not happen");
 			BABBBBAA2370();
 			if (BBBBABAB1801 > 0)

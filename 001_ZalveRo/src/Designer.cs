@@ -13,8 +13,8 @@ namespace ZalveRo {
 	public partial class Designer : AAAAAAAA1790 {
 		private System.Windows.Forms.TextBox theDesignerController;
 		private System.Windows.Forms.StatusBar theStatusBar;
-		private ABBAABAB2713 VerticalScrollBar;
-		private BBAABABB4147 HorizontalScrollBar;
+		private VScrollBarML VerticalScrollBar;
+		private HScrollBarML HorizontalScrollBar;
 		private System.Windows.Forms.MenuItem menuItem5;
 		private System.Windows.Forms.StatusBarPanel theStatusBarPanelCovered;
 		private System.Windows.Forms.ProgressBar theProgressBar;
@@ -31,7 +31,7 @@ namespace ZalveRo {
 		private int defaultHeight = 200;
 		private int defaultDepth = 200;
 		private AABABBBB6351 loadStatistics = new AABABBBB6351();
-		private ABAABABA4532 designerTarget = ABAABABA4532.BBABAAAB3117;
+		private ComponentKind designerTarget = ComponentKind.BBABAAAB3117;
 		
 		private static bool designerInitialized;
 		/// <summary>
@@ -120,11 +120,11 @@ namespace ZalveRo {
 		private System.Drawing.SolidBrush darkBlueTextBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkBlue);
 		private System.Drawing.Brush darkGrayBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGray);
 		private System.Drawing.Pen darkGrayPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 2F);
-		private ABBABBBA3728 currentArea;
+		private ShapeKind currentArea;
 		private BABABBAA1362 dragMode;
 		private BAABBAAA4710 selectionMode;
 		private int dragItemIndex;
-		private ABBABBBA3728 previousArea;
+		private ShapeKind previousArea;
 		private int defaultItemWidth = 100;
 		private int defaultItemHeight = 50;
 		private int connectorWidth = 5;
@@ -133,7 +133,7 @@ namespace ZalveRo {
 		private bool isResizing;
 		private int resizeStartX;
 		private int resizeStartY;
-		private ABBABBBA3728 resizeArea;
+		private ShapeKind resizeArea;
 		/// <summary>
 		/// zoomFactor multiplies item coordinates to get screen pixels; 1 means unscaled.
 		/// </summary>
@@ -156,12 +156,12 @@ namespace ZalveRo {
 		private int connectorEndIndex;
 		private int connectorStartX;
 		private int connectorStartY;
-		private ABBABBBA3728 dragStartArea;
+		private ShapeKind dragStartArea;
 		private int connectorEndX;
 		private int connectorEndY;
 		private int gridSpacing = 20;
 		private int snapDistance = 10;
-		private ABBABBBA3728 connectorArea;
+		private ShapeKind connectorArea;
 		private int currentNodeIndex;
 		public vBrowserDataSet.vBrowserRow CurrentBrowserRow;
 		// Level of the current node.
@@ -241,51 +241,51 @@ namespace ZalveRo {
 			// control. The measuring and painting code uses this handle, not one from the paint
 			// event.
 			designerGraphics = base.CreateGraphics();
-			BBABBAAA294 = inConfigAppSettings;
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			appSettingsReader = inConfigAppSettings;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			graphicLocation = inGraphicLocation;
 			AABABAAB213 = inWebBrowserStartCommand;
 			positionY = inPositionY;
 			
 			// Must run before the resource lookups below, which read BBABABBB295 and BBABABBA296
 			// as set just above.
-			AAAAAABB507(AABAABBB215, BBABBAAA294, BBABABBB295, BBABABBA296);
+			InitForm(AABAABBB215, appSettingsReader, resourceManager, cultureInfo);
 			// To be able to call methods thru the memberobject structure.
-			memberObject = new AAABBBAA4066(BBABABBB295, BBABABBA296, graphicLocation);
+			memberObject = new AAABBBAA4066(resourceManager, cultureInfo, graphicLocation);
 
 			// Strings obtained from the resources necessary for string
 			// operations.
-			_GraphicsFileNoLongerExists = BBABABBB295.GetString(@"GraphicsFileNoLongerExists", BBABABBA296);
-			_FontNotSupported = BBABABBB295.GetString(@"FontNotSupported", BBABABBA296);
-			_DiagramsMayNotBePlacedString = BBABABBB295.GetString(@"DiagramsMayNotBePlacedString", BBABABBA296);
-			_RestoreDeletedItemMessage = BBABABBB295.GetString(@"RestoreDeletedItemMessage", BBABABBA296);
-			_RestoreDeletedItemMessageCaption = BBABABBB295.GetString(@"RestoreDeletedItemMessageCaption", BBABABBA296);
-			_RegenerateLinkNameMessage = BBABABBB295.GetString(@"RegenerateLinkNameMessage", BBABABBA296);
-			_RegenerateLinkNameMessageCaption = BBABABBB295.GetString(@"RegenerateLinkNameMessageCaption", BBABABBA296);
-			_StartingRelinkString = BBABABBB295.GetString(@"StartingRelinkString", BBABABBA296);
-			_LoadingDiagramString = BBABABBB295.GetString(@"LoadingDiagramString", BBABABBA296);
-			_ReloadingDiagramString = BBABABBB295.GetString(@"ReloadingDiagramString", BBABABBA296);
-			_SavingDiagramString = BBABABBB295.GetString(@"SavingDiagramString", BBABABBA296);
-			_UpdatingDiagramString = BBABABBB295.GetString(@"UpdatingDiagramString", BBABABBA296);
-			_DiagramItemsSavedString = BBABABBB295.GetString(@"DiagramItemsSavedString", BBABABBA296);
-			_DiagramNotChangedString = BBABABBB295.GetString(@"DiagramNotChangedString", BBABABBA296);
-			_TreeMustBeFilledToUseWhiteboardString = BBABABBB295.GetString(@"TreeMustBeFilledToUseWhiteboardString", BBABABBA296);
-			_LastString = BBABABBB295.GetString(@"LastString", BBABABBA296);
-			_LoadingPreviousDiagramString = BBABABBB295.GetString(@"LoadingPreviousDiagramString", BBABABBA296);
-			_PreviousString = BBABABBB295.GetString(@"PreviousString", BBABABBA296);
-			_SaveAsString = BBABABBB295.GetString(@"SaveAsString", BBABABBA296);
-			_CallingString = BBABABBB295.GetString(@"CallingString", BBABABBA296);
-			_DraggingString = BBABABBB295.GetString(@"DraggingString", BBABABBA296);
-			_AcquiringString = BBABABBB295.GetString(@"AcquiringString", BBABABBA296);
-			_DeterminingSelectionString = BBABABBB295.GetString(@"DeterminingSelectionstring", BBABABBA296);
-			_DesignerDiagramSavedString = BBABABBB295.GetString(@"DesignerDiagramSavedString", BBABABBA296);
-			_InsertDiagramItemChildrenString = BBABABBB295.GetString(@"InsertDiagramItemChildrenString", BBABABBA296);
-			_OnlySelectedString = BBABABBB295.GetString(@"OnlySelectedString", BBABABBA296);
-			_OnlySelectedMessage = BBABABBB295.GetString(@"OnlySelectedMessage", BBABABBA296);
-			_VersionCaption = BBABABBB295.GetString(@"VersionCaption", BBABABBA296);
-			_LastSaveCaption = BBABABBB295.GetString(@"LastSaveCaption", BBABABBA296);
-			_WhiteboardEmptyCaption = BBABABBB295.GetString(@"WhiteboardEmptyCaption", BBABABBA296);
+			_GraphicsFileNoLongerExists = resourceManager.GetString(@"GraphicsFileNoLongerExists", cultureInfo);
+			_FontNotSupported = resourceManager.GetString(@"FontNotSupported", cultureInfo);
+			_DiagramsMayNotBePlacedString = resourceManager.GetString(@"DiagramsMayNotBePlacedString", cultureInfo);
+			_RestoreDeletedItemMessage = resourceManager.GetString(@"RestoreDeletedItemMessage", cultureInfo);
+			_RestoreDeletedItemMessageCaption = resourceManager.GetString(@"RestoreDeletedItemMessageCaption", cultureInfo);
+			_RegenerateLinkNameMessage = resourceManager.GetString(@"RegenerateLinkNameMessage", cultureInfo);
+			_RegenerateLinkNameMessageCaption = resourceManager.GetString(@"RegenerateLinkNameMessageCaption", cultureInfo);
+			_StartingRelinkString = resourceManager.GetString(@"StartingRelinkString", cultureInfo);
+			_LoadingDiagramString = resourceManager.GetString(@"LoadingDiagramString", cultureInfo);
+			_ReloadingDiagramString = resourceManager.GetString(@"ReloadingDiagramString", cultureInfo);
+			_SavingDiagramString = resourceManager.GetString(@"SavingDiagramString", cultureInfo);
+			_UpdatingDiagramString = resourceManager.GetString(@"UpdatingDiagramString", cultureInfo);
+			_DiagramItemsSavedString = resourceManager.GetString(@"DiagramItemsSavedString", cultureInfo);
+			_DiagramNotChangedString = resourceManager.GetString(@"DiagramNotChangedString", cultureInfo);
+			_TreeMustBeFilledToUseWhiteboardString = resourceManager.GetString(@"TreeMustBeFilledToUseWhiteboardString", cultureInfo);
+			_LastString = resourceManager.GetString(@"LastString", cultureInfo);
+			_LoadingPreviousDiagramString = resourceManager.GetString(@"LoadingPreviousDiagramString", cultureInfo);
+			_PreviousString = resourceManager.GetString(@"PreviousString", cultureInfo);
+			_SaveAsString = resourceManager.GetString(@"SaveAsString", cultureInfo);
+			_CallingString = resourceManager.GetString(@"CallingString", cultureInfo);
+			_DraggingString = resourceManager.GetString(@"DraggingString", cultureInfo);
+			_AcquiringString = resourceManager.GetString(@"AcquiringString", cultureInfo);
+			_DeterminingSelectionString = resourceManager.GetString(@"DeterminingSelectionstring", cultureInfo);
+			_DesignerDiagramSavedString = resourceManager.GetString(@"DesignerDiagramSavedString", cultureInfo);
+			_InsertDiagramItemChildrenString = resourceManager.GetString(@"InsertDiagramItemChildrenString", cultureInfo);
+			_OnlySelectedString = resourceManager.GetString(@"OnlySelectedString", cultureInfo);
+			_OnlySelectedMessage = resourceManager.GetString(@"OnlySelectedMessage", cultureInfo);
+			_VersionCaption = resourceManager.GetString(@"VersionCaption", cultureInfo);
+			_LastSaveCaption = resourceManager.GetString(@"LastSaveCaption", cultureInfo);
+			_WhiteboardEmptyCaption = resourceManager.GetString(@"WhiteboardEmptyCaption", cultureInfo);
 			// Assigned a second time here; thumbnailFolder is built from it as a subfolder beneath
 			// graphicLocation.
 			graphicLocation = inGraphicLocation;
@@ -348,8 +348,8 @@ namespace ZalveRo {
 			base.Dispose(disposing);
 		}
 		private void InitializeComponent() {
-			this.HorizontalScrollBar = new BBAABABB4147();
-			this.VerticalScrollBar = new ABBAABAB2713();
+			this.HorizontalScrollBar = new HScrollBarML();
+			this.VerticalScrollBar = new VScrollBarML();
 			this.menuItem5 = new System.Windows.Forms.MenuItem();
 			this.theDesignerController = new System.Windows.Forms.TextBox();
 			this.theStatusBar = new System.Windows.Forms.StatusBar();
@@ -504,7 +504,7 @@ namespace ZalveRo {
 			BAABABBB359 = inLastItemIDofDiagram;
 		}
 
-		public void ProcessSendTableInstruction(BAAABAAB5493 inSendTableInstruction) {
+		public void ProcessSendTableInstruction(ControlRecord inSendTableInstruction) {
 
 			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			// Every instruction is recorded before this check, so a misrouted one is still counted
@@ -515,40 +515,40 @@ namespace ZalveRo {
 			// instruction. Unknown kinds are ignored without error.
 			switch (inSendTableInstruction.theTable) {	
 				case BABBBAAA4166.BABBAABA4172:				
-					BBABAAAA302.theDiagramTable = inSendTableInstruction.theDiagramTable;				
+					currentRecord.theDiagramTable = inSendTableInstruction.theDiagramTable;				
 				break;				
 				case BABBBAAA4166.BABBAAAB4173:				
-					BBABAAAA302.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
+					currentRecord.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
 					break;				
 				case BABBBAAA4166.BABABAAB4181:
-					BBABAAAA302.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;				
+					currentRecord.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;				
 				break;				
 				case BABBBAAA4166.BABBAAAA4174:				
-					BBABAAAA302.theSecondDiagramItemTable = inSendTableInstruction.theSecondDiagramItemTable;				
+					currentRecord.theSecondDiagramItemTable = inSendTableInstruction.theSecondDiagramItemTable;				
 					break;				
 				case BABBBAAA4166.BABABBBB4175:				
-					BBABAAAA302.theItemTable = inSendTableInstruction.theItemTable;				
+					currentRecord.theItemTable = inSendTableInstruction.theItemTable;				
 					break;				
 				case BABBBAAA4166.BABABBBA4176:				
-					BBABAAAA302.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
+					currentRecord.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
 					break;				
 				case BABBBAAA4166.BABABBAB4177:				
-					BBABAAAA302.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
+					currentRecord.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
 					break;				
 				case BABBBAAA4166.BABABBAA4178:
-					BBABAAAA302.theProfileTable = inSendTableInstruction.theProfileTable;				
+					currentRecord.theProfileTable = inSendTableInstruction.theProfileTable;				
 					break;				
 				case BABBBAAA4166.BABABABB4179:
-					BBABAAAA302.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
+					currentRecord.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
 					break;				
 				case BABBBAAA4166.BABABABA4180:
-					BBABAAAA302.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
+					currentRecord.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
 					break;				
 				case BABBBAAA4166.BABBABAA4170:
-					BBABAAAA302.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;				
+					currentRecord.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;				
 					break;				
 				case BABBBAAA4166.BABAAABB4187:				
-					BBABAAAA302.theSecondStereotypeViewTable = inSendTableInstruction.theSecondStereotypeViewTable;
+					currentRecord.theSecondStereotypeViewTable = inSendTableInstruction.theSecondStereotypeViewTable;
 					
 					break;
 				default:

@@ -8,7 +8,7 @@ namespace ZalveRo
     public class FieldCheckBox : Field
     {
         private bool theOriginalValue = false;
-        private FlatCheckBox theControl;
+        private CheckBoxButton theControl;
         private System.ComponentModel.IContainer components = null;
 
         public FieldCheckBox()
@@ -36,7 +36,7 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.theControl = new ZalveRo.FlatCheckBox();
+            this.theControl = new ZalveRo.CheckBoxButton();
             this.SuspendLayout();
             // 
             // theLinkLabel
@@ -47,7 +47,7 @@ namespace ZalveRo
             this.theLinkLabel.Name = "theLinkLabel";
             this.theLinkLabel.Size = new System.Drawing.Size(96, 16);
             this.theLinkLabel.Text = "Field Name goes here";
-            this.theToolTip.SetToolTip(this.theLinkLabel, "");
+            this.AABAAAAA222.SetToolTip(this.theLinkLabel, "");
             this.theLinkLabel.Visible = false;
             // 
             // theCheckBox
@@ -69,7 +69,7 @@ namespace ZalveRo
             this.Controls.Add(this.theControl);
             this.Name = "FieldCheckBox";
             this.Size = new System.Drawing.Size(120, 16);
-            this.theToolTip.SetToolTip(this, "");
+            this.AABAAAAA222.SetToolTip(this, "");
             this.Load += new System.EventHandler(this.FieldCheckBox_Load);
             this.Leave += new System.EventHandler(this.theControl_Validated);
             this.Controls.SetChildIndex(this.theLinkLabel, 0);

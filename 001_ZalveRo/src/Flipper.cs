@@ -16,7 +16,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Flipper manages a collection of shapes that will be played more sequentially, one by one.
 	/// </summary>
-	public class Flipper : TheMovingPictureShapeBox
+	public class Flipper : ConsumerUserControl
 	{
 		protected ResourceManager theResourceManager;
 		protected CultureInfo theCultureInfo;
@@ -127,7 +127,7 @@ namespace ZalveRo
 		/// <summary>
 		/// The constructor for Flipper.
 		/// </summary>
-		public Flipper(VersionType inVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public Flipper(AAAABAAB3317 inVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			// These must be set before InitializeComponent, because it reads every caption from
 			// theResourceManager with theCultureInfo.
@@ -297,7 +297,7 @@ namespace ZalveRo
 			this.thePriorMenuItem.Text = this.theResourceManager.GetString("FlipperPriorMenuItemText", this.theCultureInfo);
 			this.thePriorMenuItem.Enabled = false;
 			this.thePriorMenuItem.Click += new System.EventHandler(this.thePriorToolStripMenuItem_Click);
-			this.thePriorMenuItem.Image = GetManifestIcon("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
+			this.thePriorMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
 			this.thePriorMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theCurrentFlipperPointMenuItem
@@ -305,7 +305,7 @@ namespace ZalveRo
 			this.theCurrentFlipperPointMenuItem.Text = this.theResourceManager.GetString("FlipperCurrentFlipperPointMenuItemText", this.theCultureInfo);
 			this.theCurrentFlipperPointMenuItem.Enabled = false;
 			this.theCurrentFlipperPointMenuItem.Click += new System.EventHandler(this.theCurrentFlipperPointToolStripMenuItem_Click);
-			this.theCurrentFlipperPointMenuItem.Image = GetManifestIcon("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
+			this.theCurrentFlipperPointMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
 			this.theCurrentFlipperPointMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theNextMenuItem
@@ -314,12 +314,12 @@ namespace ZalveRo
 			this.theNextMenuItem.Text = this.theResourceManager.GetString("FlipperNextMenuItemText", this.theCultureInfo);
 			this.theNextMenuItem.Enabled = false;
 			this.theNextMenuItem.Click += new System.EventHandler(this.theNextToolStripMenuItem_Click);
-			this.theNextMenuItem.Image = GetManifestIcon("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
+			this.theNextMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
 			this.theNextMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theTrackBar
 			// 
-			this.theTrackBar.Anchor = this.AnchorTopLeftRight;
+			this.theTrackBar.Anchor = this.AAABBBAB225;
 			this.theTrackBar.BackColor = System.Drawing.Color.Gold;
 			this.theTrackBar.Cursor = System.Windows.Forms.Cursors.Default;
 			this.theTrackBar.Enabled = false;
@@ -393,7 +393,7 @@ namespace ZalveRo
 			this.theFillFlipperButton.Size = new System.Drawing.Size(48, 32);
 			this.theFillFlipperButton.TabIndex = 0;
 			this.theFillFlipperButton.Text = this.theResourceManager.GetString("FlipperFillFlipperButtonText", this.theCultureInfo);
-			this.theToolTip.SetToolTip(this.theFillFlipperButton, this.theResourceManager.GetString("FlipperFillFlipperButtonToolTip", this.theCultureInfo));
+			this.AABAAAAA222.SetToolTip(this.theFillFlipperButton, this.theResourceManager.GetString("FlipperFillFlipperButtonToolTip", this.theCultureInfo));
 			this.theFillFlipperButton.ContextMenuStrip = this.theContextMenuStrip;
 			this.theFillFlipperButton.Click += new System.EventHandler(this.theFillFlipperButton_Click);
 			// 
@@ -403,7 +403,7 @@ namespace ZalveRo
 			this.ContextMenuStrip = this.theContextMenuStrip;
 			this.Controls.Add(this.theFillFlipperButton);
 			this.Controls.Add(this.theFlipperPointButton);
-			if (VersionType != VersionType.Sneaky_Peek)
+			if (VersionType != AAAABAAB3317.Sneaky_Peek)
 			{
 				this.Controls.Add(this.theExcelToggle);
 				this.Controls.Add(this.theWordToggle);
@@ -567,12 +567,12 @@ namespace ZalveRo
 
 		private void thePriorButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperMoveToPrior, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperMoveToPrior, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theNextButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperMoveToNext, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperMoveToNext, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -760,13 +760,13 @@ namespace ZalveRo
 		{
 			// The checkbox is cleared first, so the command below carries "False".
 			thePlayPauseButton.Checked = false;
-            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, IndicateActionVia.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, ShapeKind.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), new System.EventArgs());
 		}
 
 		// HELP{DOC}:FlipperPlayPauseButton
 		private void thePlayPauseButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, IndicateActionVia.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), e);
+            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, ShapeKind.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), e);
 		}
 
 
@@ -777,7 +777,7 @@ namespace ZalveRo
 		{
 			// Float division keeps half seconds. For example, 500 ms shows as 0.5.
 			float f = this.theTimer.Interval / 1000f;
-			theToolTip.SetToolTip(thePlayPauseButton, theResourceManager.GetString("FlipperFlipInterval", theCultureInfo) + " " + f.ToString().Trim() + " " + theResourceManager.GetString("FlipperSeconds", theCultureInfo));
+			AABAAAAA222.SetToolTip(thePlayPauseButton, theResourceManager.GetString("FlipperFlipInterval", theCultureInfo) + " " + f.ToString().Trim() + " " + theResourceManager.GetString("FlipperSeconds", theCultureInfo));
 		}
 
 		/// <summary>
@@ -792,7 +792,7 @@ namespace ZalveRo
 			string strWork = this.theTrackBar.Value.ToString().Trim() + "|" + this.intTrackBarMaximum.ToString().Trim() + " [" + ((string)theResourceManager.GetString("FlipperLoopTime", theCultureInfo)).ToString() + " " + f.ToString().Trim() + " " + ((string)theResourceManager.GetString("FlipperSeconds", theCultureInfo)).ToString() + "] ";
 			if (theTreeThatIsClonedFrom != null)
 				strWork += this.theTreeThatIsClonedFrom.Text.Trim();
-			theToolTip.SetToolTip(this.theTrackBar, strWork);
+			AABAAAAA222.SetToolTip(this.theTrackBar, strWork);
 			AdjustIntervalTooltip();
 		}
 
@@ -848,57 +848,57 @@ namespace ZalveRo
 
 		private void theSeconds1ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet1Second, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet1Second, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds3ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet3Seconds, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet3Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds5ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet5Seconds, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet5Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds10ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet10Seconds, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet10Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds15ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet15Seconds, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet15Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds20ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet20Seconds, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet20Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theIncreaseToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperIncreaseSpeed, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperIncreaseSpeed, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theDecreaseToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperDecreaseSpeed, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperDecreaseSpeed, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theHalfSecondToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperHalfSecond, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperHalfSecond, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theWordToggle_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CT_FlipperWordToggle, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.CT_FlipperWordToggle, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theExcelToggle_CheckedChanged(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperExcelToggle, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperExcelToggle, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void thePriorToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -913,12 +913,12 @@ namespace ZalveRo
 
 		private void theFlipperPointButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperFlipperPoint, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperFlipperPoint, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCurrentFlipperPointToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperCurrentPoint, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperCurrentPoint, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 			theFlipperPointButton_Click(this, e);
 		}
 
@@ -952,7 +952,7 @@ namespace ZalveRo
 
 		private void theFillFlipperButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperFillFlipper, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperFillFlipper, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -988,7 +988,7 @@ namespace ZalveRo
 
 		private void theDisplayContextMenuStripItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperDisplayMenu, IndicateActionVia.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperDisplayMenu, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		#region Input and Output

@@ -13,7 +13,7 @@ namespace ZalveRo
 	/// Help panel: toolbar clicks and page loads are reported to the host through OnIndicateAction,
 	/// and the browser is driven only when the host sends a command back to PerformCommand.
 	/// </summary>
-	public class Helper : BaseUserControl
+	public class Helper : ConsumerUserControl
 	{
 		private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ToolStrip theToolStrip;
@@ -23,14 +23,14 @@ namespace ZalveRo
         private System.Windows.Forms.ToolStripButton theRefreshToolStripButton;
         private System.Windows.Forms.ToolStripButton theHomeToolStripButton;
 		private System.Windows.Forms.WebBrowser theWebBrowser;
-		private HelperSource theHelperSource= HelperSource.Helper;
+		private ComponentKind theHelperSource= ComponentKind.Helper;
 		private Uri homePage= new Uri("http://www.helper-home.example");
 		public Helper(System.Resources.ResourceManager inResourceManager ,
 			System.Globalization.CultureInfo inCultureInfo ,
 			string inuriString)
 		{
-			theResourceManager = inResourceManager;
-			theCultureInfo= inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo= inCultureInfo;
 			InitializeComponent();
 
             theHomeToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
@@ -52,7 +52,7 @@ namespace ZalveRo
 
             // Marks this panel's table instructions with the Helper source, which SendSchemaRow
             // asserts on when an instruction comes back.
-            theSendTableInstruction.TheCommandSource = theHelperSource;
+            currentRecord.theConsumer = theHelperSource;
 			// Replaces the field's default home page with the caller's address; new Uri throws
 			// UriFormatException on a relative or malformed string and ArgumentNullException on
 			// null, so construction fails.
@@ -260,11 +260,11 @@ namespace ZalveRo
         /// Records the load time before the assert, so the ticks are kept even when the instruction
         /// has a source other than the Helper.
         /// </summary>
-        public void SendSchemaRow(SendTableInstruction inSendTableInstruction)
+        public void SendSchemaRow(ControlRecord inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.TheCommandSource, inSendTableInstruction.LoadedTicks);
+            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
             System.Diagnostics.Trace.Assert(
-                (inSendTableInstruction.TheCommandSource == theHelperSource),
+                (inSendTableInstruction.theConsumer == theHelperSource),
                 "The URL sourcer has received a SendTableInstruction which is for something else.",
                 "");
         }

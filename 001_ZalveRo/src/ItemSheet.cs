@@ -20,7 +20,7 @@ namespace ZalveRo
 	/// bottom tab control. HandleFields loads an item and decides which tabs exist, related lists
 	/// fill on first view, and colour edits from the painter are written back as field updates.
 	/// </summary>
-	public class ItemSheet : BaseControl
+	public class ItemSheet : ConsumerUserControl
 	{
 		#region private state
 		string LinksText = "Links";
@@ -51,13 +51,13 @@ namespace ZalveRo
 		bool AppearsLoaded = false;
 		bool LinkToLoaded = false;
 
-		ItemSheetPainter thePainter;
+		ColourSetter thePainter;
 		ListerTree theAppearsListerTree;
 		ListerTree theLinkToListerTree;
 		ListerTree theImageUsedListerTree;
 		public tItemDataSet.tItemRow CurrentItemRow;
 
-		ToolType theToolType;
+		ShapeKind theToolType;
 		#endregion
 		#region interface
 		public ItemSheetTabControl theTabControl;
@@ -172,14 +172,14 @@ namespace ZalveRo
 					case CommandType.AddField: // Add
 						// ItemChanged is raised before the field set acts, so listeners learn of
 						// the edit first.
-						OnIndicateAction(this, CommandType.ItemChanged, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
 						break;
 
 					case CommandType.DeleteField: // Del
-						OnIndicateAction(this, CommandType.ItemChanged, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
@@ -202,54 +202,54 @@ namespace ZalveRo
 			theItemFieldSet.SaveChanges();
 		} // SaveChanges
 
-		public void SendTable(SendTableInstruction inSendTableInstruction)
+		public void SendTable(ControlRecord inSendTableInstruction)
 		{
 			// Only instructions addressed to ItemSheet are unpacked here. All others go straight
 			// to the field set at the end.
-			if (inSendTableInstruction.Consumer == ConsumerType.ItemSheet)
+			if (inSendTableInstruction.theConsumer == ComponentKind.ItemSheet)
 			{
-				RecordLoadTicks(inSendTableInstruction.Consumer, inSendTableInstruction.Table);
+				RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-				switch (inSendTableInstruction.Table)
+				switch (inSendTableInstruction.theTable)
 				{
-					case FillTableType.Item:
+					case BABBBAAA4166.Item:
 						DataPackage.TheItemTableOfThisItemType = inSendTableInstruction.TheItemTableOfThisItemType;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
-						inSendTableInstruction.Consumer = ConsumerType.ItemFieldSet;
+						inSendTableInstruction.theConsumer = ComponentKind.ItemFieldSet;
 						theItemFieldSet.SendTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.ItemTypeView:
+					case BABBBAAA4166.ItemTypeView:
 						DataPackage.TheItemTypeViewTable = inSendTableInstruction.TheItemTypeViewTable;
 						break;
 
-					case FillTableType.ItemAppearsView:
+					case BABBBAAA4166.ItemAppearsView:
 						DataPackage.TheViewOfWhereAnItemAppears = inSendTableInstruction.TheViewOfWhereAnItemAppears;
 						break;
 
-					case FillTableType.ItemLinksToView:
+					case BABBBAAA4166.ItemLinksToView:
 						DataPackage.TheViewOfWhatAnItemLinksTo = inSendTableInstruction.TheViewOfWhatAnItemLinksTo;
 						break;
 
-					case FillTableType.ImageUsedByView:
+					case BABBBAAA4166.ImageUsedByView:
 						DataPackage.TheViewOfWhatUsesAnImage = inSendTableInstruction.TheViewOfWhatUsesAnImage;
 						break;
 
 					// Painter image and texture lists arrive here because Painter_FillTable asks
 					// for them under the ItemSheet consumer.
-					case FillTableType.PainterImages:
+					case BABBBAAA4166.PainterImages:
 						thePainter.SendTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.PainterTextures:
+					case BABBBAAA4166.PainterTextures:
 						thePainter.SendTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.Unknown:
+					case BABBBAAA4166.Unknown:
 						// Within this case the condition is always false, so reaching it always
 						// reports the assertion.
-						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.Table == FillTableType.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
+						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.theTable == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
 						break;
 				} // switch
 
@@ -342,13 +342,13 @@ namespace ZalveRo
 		/// The graphic location, resource manager and culture are stored before any control is
 		/// built, because thePainter and the localized captions depend on them.
 		/// </summary>
-		public ItemSheet(VersionType inVersionType, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inConnectionString, string inGraphicLocation)
+		public ItemSheet(AAAABAAB3317 inVersionType, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inConnectionString, string inGraphicLocation)
 		{
 			theVersionType = inVersionType;
 			GraphicLocation = inGraphicLocation;
 
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 
 			ConnectionString = inConnectionString;
 
@@ -381,7 +381,7 @@ namespace ZalveRo
 			this.theItemPanel = new System.Windows.Forms.StatusBarPanel();
 			this.theCreateAndChangeDates = new System.Windows.Forms.StatusBarPanel();
 			this.theIDPanel = new System.Windows.Forms.StatusBarPanel();
-			this.thePainter = new ItemSheetPainter(theResourceManager, theCultureInfo, GraphicLocation);
+			this.thePainter = new ColourSetter(resourceManager, cultureInfo, GraphicLocation);
 			this.theTabControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theItemPanel)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.theCreateAndChangeDates)).BeginInit();
@@ -416,13 +416,13 @@ namespace ZalveRo
 			// theNextInTreeMenuItem
 			//
 			this.theNextInTreeMenuItem.Index = 0;
-			this.theNextInTreeMenuItem.Text = theResourceManager.GetString("theNextInTreeMenuItemText", theCultureInfo);
+			this.theNextInTreeMenuItem.Text = resourceManager.GetString("theNextInTreeMenuItemText", cultureInfo);
 			this.theNextInTreeMenuItem.Click += new System.EventHandler(this.theNextInTreeMenuItem_Click);
 			//
 			// thePriorInTreeMenuItem
 			//
 			this.thePriorInTreeMenuItem.Index = 1;
-			this.thePriorInTreeMenuItem.Text = theResourceManager.GetString("thePriorInTreeMenuItemText", theCultureInfo);
+			this.thePriorInTreeMenuItem.Text = resourceManager.GetString("thePriorInTreeMenuItemText", cultureInfo);
 			this.thePriorInTreeMenuItem.Click += new System.EventHandler(this.thePriorInTreeMenuItem_Click);
 			//
 			// PageGeneral
@@ -435,8 +435,8 @@ namespace ZalveRo
 			this.PageGeneral.Name = "PageGeneral";
 			this.PageGeneral.Size = new System.Drawing.Size(524, 0);
 			this.PageGeneral.TabIndex = 0;
-			this.PageGeneral.Text = theResourceManager.GetString("PageGeneralText", theCultureInfo);
-			this.PageGeneral.ToolTipText = theResourceManager.GetString("PageGeneralToolTipText", theCultureInfo);
+			this.PageGeneral.Text = resourceManager.GetString("PageGeneralText", cultureInfo);
+			this.PageGeneral.ToolTipText = resourceManager.GetString("PageGeneralToolTipText", cultureInfo);
 			//
 			// theTabControlImageList
 			//
@@ -453,7 +453,7 @@ namespace ZalveRo
 			this.PageComponents.Name = "PageComponents";
 			this.PageComponents.Size = new System.Drawing.Size(524, 21);
 			this.PageComponents.TabIndex = 8;
-			this.PageComponents.Text = theResourceManager.GetString("PageComponentsText", theCultureInfo);
+			this.PageComponents.Text = resourceManager.GetString("PageComponentsText", cultureInfo);
 			//
 			// PageNested
 			//
@@ -464,7 +464,7 @@ namespace ZalveRo
 			this.PageNested.Name = "PageNested";
 			this.PageNested.Size = new System.Drawing.Size(524, 21);
 			this.PageNested.TabIndex = 7;
-			this.PageNested.Text = theResourceManager.GetString("PageNestedText", theCultureInfo);
+			this.PageNested.Text = resourceManager.GetString("PageNestedText", cultureInfo);
 			//
 			// PageAttributes
 			//
@@ -475,8 +475,8 @@ namespace ZalveRo
 			this.PageAttributes.Name = "PageAttributes";
 			this.PageAttributes.Size = new System.Drawing.Size(524, 21);
 			this.PageAttributes.TabIndex = 6;
-			this.PageAttributes.Text = theResourceManager.GetString("PageAttributesText", theCultureInfo);
-			this.PageAttributes.ToolTipText = theResourceManager.GetString("PageAttributesToolTipText", theCultureInfo);
+			this.PageAttributes.Text = resourceManager.GetString("PageAttributesText", cultureInfo);
+			this.PageAttributes.ToolTipText = resourceManager.GetString("PageAttributesToolTipText", cultureInfo);
 			//
 			// PageLinkedTo
 			//
@@ -487,8 +487,8 @@ namespace ZalveRo
 			this.PageLinkedTo.Name = "PageLinkedTo";
 			this.PageLinkedTo.Size = new System.Drawing.Size(524, 21);
 			this.PageLinkedTo.TabIndex = 10;
-			this.PageLinkedTo.Text = theResourceManager.GetString("PageLinkedToText", theCultureInfo);
-			this.PageLinkedTo.ToolTipText = theResourceManager.GetString("PageLinkedToToolTipText", theCultureInfo);
+			this.PageLinkedTo.Text = resourceManager.GetString("PageLinkedToText", cultureInfo);
+			this.PageLinkedTo.ToolTipText = resourceManager.GetString("PageLinkedToToolTipText", cultureInfo);
 			//
 			// PageFormalArguments
 			//
@@ -500,8 +500,8 @@ namespace ZalveRo
 			this.PageFormalArguments.Name = "PageFormalArguments";
 			this.PageFormalArguments.Size = new System.Drawing.Size(524, 21);
 			this.PageFormalArguments.TabIndex = 4;
-			this.PageFormalArguments.Text = theResourceManager.GetString("PageFormalArgumentsText", theCultureInfo);
-			this.PageFormalArguments.ToolTipText = theResourceManager.GetString("PageFormalArgumentsToolTipText", theCultureInfo);
+			this.PageFormalArguments.Text = resourceManager.GetString("PageFormalArgumentsText", cultureInfo);
+			this.PageFormalArguments.ToolTipText = resourceManager.GetString("PageFormalArgumentsToolTipText", cultureInfo);
 			//
 			// PageOperations
 			//
@@ -512,8 +512,8 @@ namespace ZalveRo
 			this.PageOperations.Name = "PageOperations";
 			this.PageOperations.Size = new System.Drawing.Size(524, 21);
 			this.PageOperations.TabIndex = 5;
-			this.PageOperations.Text = theResourceManager.GetString("PageOperationsText", theCultureInfo);
-			this.PageOperations.ToolTipText = theResourceManager.GetString("PageOperationsToolTipText", theCultureInfo);
+			this.PageOperations.Text = resourceManager.GetString("PageOperationsText", cultureInfo);
+			this.PageOperations.ToolTipText = resourceManager.GetString("PageOperationsToolTipText", cultureInfo);
 			//
 			// PageAppears
 			//
@@ -524,8 +524,8 @@ namespace ZalveRo
 			this.PageAppears.Name = "PageAppears";
 			this.PageAppears.Size = new System.Drawing.Size(524, 21);
 			this.PageAppears.TabIndex = 9;
-			this.PageAppears.Text = theResourceManager.GetString("PageAppearsText", theCultureInfo);
-			this.PageAppears.ToolTipText = theResourceManager.GetString("PageAppearsToolTipText", theCultureInfo);
+			this.PageAppears.Text = resourceManager.GetString("PageAppearsText", cultureInfo);
+			this.PageAppears.ToolTipText = resourceManager.GetString("PageAppearsToolTipText", cultureInfo);
 			//
 			// PageImageUsed
 			//
@@ -536,8 +536,8 @@ namespace ZalveRo
 			this.PageImageUsed.Name = "PageImageUsed";
 			this.PageImageUsed.Size = new System.Drawing.Size(524, 21);
 			this.PageImageUsed.TabIndex = 10;
-			this.PageImageUsed.Text = theResourceManager.GetString("PageImageUsed", theCultureInfo);
-			this.PageImageUsed.ToolTipText = theResourceManager.GetString("PageImageUsedToolTipText", theCultureInfo);
+			this.PageImageUsed.Text = resourceManager.GetString("PageImageUsed", cultureInfo);
+			this.PageImageUsed.ToolTipText = resourceManager.GetString("PageImageUsedToolTipText", cultureInfo);
 			//
 			// PageColours
 			//
@@ -548,8 +548,8 @@ namespace ZalveRo
 			this.PageColours.Name = "PageColours";
 			this.PageColours.Size = new System.Drawing.Size(524, 21);
 			this.PageColours.TabIndex = 11;
-			this.PageColours.Text = theResourceManager.GetString("PageColours", theCultureInfo);
-			this.PageColours.ToolTipText = theResourceManager.GetString("PageColoursToolTipText", theCultureInfo);
+			this.PageColours.Text = resourceManager.GetString("PageColours", cultureInfo);
+			this.PageColours.ToolTipText = resourceManager.GetString("PageColoursToolTipText", cultureInfo);
 			//
 			// theAttributeVisibilityImageList
 			//
@@ -571,7 +571,7 @@ namespace ZalveRo
 			//
 			// theStatusBar
 			//
-			this.theStatusBar.Anchor = AnchorTopLeftRight;
+			this.theStatusBar.Anchor = AAABBBAB225;
 			this.theStatusBar.ContextMenu = this.theItemContextMenu;
 			this.theStatusBar.Dock = System.Windows.Forms.DockStyle.Top;
 			this.theStatusBar.Location = new System.Drawing.Point(8, 2);
@@ -589,7 +589,7 @@ namespace ZalveRo
 			//
 			this.theItemPanel.Alignment = System.Windows.Forms.HorizontalAlignment.Center;
 			this.theItemPanel.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
-			this.theItemPanel.Text = theResourceManager.GetString("theItemPanelText", theCultureInfo);
+			this.theItemPanel.Text = resourceManager.GetString("theItemPanelText", cultureInfo);
 			this.theItemPanel.Width = 416;
 			//
 			// theCreateAndChangeDates
@@ -637,11 +637,11 @@ namespace ZalveRo
 
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
-			TheSendTableInstruction.Consumer = ConsumerType.ItemSheet;
+			TheSendTableInstruction.Consumer = ComponentKind.ItemSheet;
 			SetTableName("tItem");
 
 			// theItemFieldSet
-			theItemFieldSet = new ItemFieldSet(theVersionType, theResourceManager, theCultureInfo, GraphicLocation);
+			theItemFieldSet = new ItemFieldSet(theVersionType, resourceManager, cultureInfo, GraphicLocation);
 			theItemFieldSet.Dock = System.Windows.Forms.DockStyle.Fill;
 			theItemFieldSet.Location = new System.Drawing.Point(8, 31);
 			theItemFieldSet.Size = new System.Drawing.Size(520, 393);
@@ -677,7 +677,7 @@ namespace ZalveRo
 			KFixedSizeOfTabbedItemsSheet = theItemFieldSet.Height;
 
 			// theAppearsListerTree
-			theAppearsListerTree = new ListerTree(theResourceManager, theCultureInfo);
+			theAppearsListerTree = new ListerTree(resourceManager, cultureInfo);
 			theAppearsListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The tree stays disabled while it is wired and parented, then is enabled below.
 			theAppearsListerTree.Enabled = false;
@@ -700,7 +700,7 @@ namespace ZalveRo
 			theAppearsListerTree.Visible = true;
 
 			// theLinkToListerTree
-			theLinkToListerTree = new ListerTree(theResourceManager, theCultureInfo);
+			theLinkToListerTree = new ListerTree(resourceManager, cultureInfo);
 			theLinkToListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theLinkToListerTree.Enabled = false;
 			theLinkToListerTree.Location = new System.Drawing.Point(3, 16);
@@ -721,7 +721,7 @@ namespace ZalveRo
 			theLinkToListerTree.Visible = true;
 
 			// theImageUsedListerTree
-			theImageUsedListerTree = new ListerTree(theResourceManager, theCultureInfo);
+			theImageUsedListerTree = new ListerTree(resourceManager, cultureInfo);
 			theImageUsedListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theImageUsedListerTree.Enabled = false;
 			theImageUsedListerTree.Location = new System.Drawing.Point(3, 16);
@@ -742,7 +742,7 @@ namespace ZalveRo
 			theImageUsedListerTree.Visible = true;
 
 			// The localized caption for the root node of the links list.
-			LinksText = theResourceManager.GetString("LinksText", theCultureInfo);
+			LinksText = resourceManager.GetString("LinksText", cultureInfo);
 
 			// thePainter
 			thePainter.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -765,9 +765,9 @@ namespace ZalveRo
 		/// Requests from the painter are re-sent as ItemSheet requests. The results come back
 		/// through SendTable, which hands the painter tables on to thePainter.
 		/// </summary>
-		private void Painter_FillTable(object sender, ConsumerType inConsumer, FillTableType inTable, string inWhereClause, int inItemID, EventArgs e)
+		private void Painter_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
-			OnFillTable(this, ConsumerType.ItemSheet, inTable, inWhereClause, inItemID, e);
+			OnFillTable(this, ComponentKind.ItemSheet, inTable, inWhereClause, inItemID, e);
 		}
 
 		private void InitializeComponent()
@@ -810,7 +810,7 @@ namespace ZalveRo
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
 			// loaded, this line dereferences null.
-			theItemFieldSet.ToThis(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ToolType)CurrentItemRow.ItemTypeKey, inAllowEdit);
+			theItemFieldSet.ToThis(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ShapeKind)CurrentItemRow.ItemTypeKey, inAllowEdit);
 	
 		} // DoShenanigens
 
@@ -833,7 +833,7 @@ namespace ZalveRo
 			// The where clause carries the ID and the trimmed name separated by "[|]", e.g. item
 			// 42 named "Pump" gives "42[|]Pump". The view is read straight after OnFillTable, so
 			// it must already have arrived through SendTable when that call returns.
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ItemAppearsView, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemAppearsView, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theAppearsTreeNode = new System.Windows.Forms.TreeNode("Appears on...");
 
@@ -854,7 +854,7 @@ namespace ZalveRo
 		{
 			System.Diagnostics.Trace.Assert(!LinkToLoaded, "Handle Linked To has been called for this item", "Non Optimal");
 					
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ItemLinksToView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemLinksToView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theLinkToTreeNode = new System.Windows.Forms.TreeNode(LinksText);
 
@@ -873,7 +873,7 @@ namespace ZalveRo
 		{
 			// The where clause is the bare item ID. As with the other lists, the view is read
 			// right after the request, so it must have been delivered by then.
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ImageUsedByView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ImageUsedByView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theImageUsedTreeNode = new System.Windows.Forms.TreeNode("Image Used By");
 
@@ -954,7 +954,7 @@ namespace ZalveRo
 		/// page visibility, then the fields are shown, and finally the tab set is rebuilt and the
 		/// earlier selection restored.
 		/// </summary>
-		public void HandleFields(int inItemID, ToolType inToolType, bool inAllowEdit)
+		public void HandleFields(int inItemID, ShapeKind inToolType, bool inAllowEdit)
 		{
 			// Under the flag, TextChanged adds the ID to the list and SelectedValueChanged does
 			// not raise Newbie, which would ask for this same item again.
@@ -964,7 +964,7 @@ namespace ZalveRo
 			// The same ID filter is kept in FilterClause for later requests from this control.
 			this.FilterClause = "ItemID = " + inItemID.ToString().Trim();
 			
-			OnFillTable(this, ConsumerType.ItemSheet, FillTableType.Item, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.Item, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
 
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
@@ -995,7 +995,7 @@ namespace ZalveRo
 			// The item type view is fetched once, then kept in DataPackage for later items.
 			if (DataPackage.TheItemTypeViewTable == null)
 			{
-				OnFillTable(this, ConsumerType.ItemSheet, FillTableType.ItemTypeView, "", inItemID, new System.EventArgs() );
+				OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemTypeView, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
@@ -1026,7 +1026,7 @@ namespace ZalveRo
 					this.PageLinkedTo.Visible		  = IdThisTablesCurrenTtItemRow.HasLinkedTo;
 
 					// Sneaky_Peek never shows the colour tab, whatever the type allows.
-					if (theVersionType == VersionType.Sneaky_Peek)
+					if (theVersionType == AAAABAAB3317.Sneaky_Peek)
 					{
 						this.PageColours.Visible = false;
 					}
@@ -1045,7 +1045,7 @@ namespace ZalveRo
 			} // foreach
 
 			// The image usage tab depends only on the tool type, not on the type view.
-			PageImageUsed.Visible = ( ToolType.Image == inToolType );
+			PageImageUsed.Visible = ( ShapeKind.Image == inToolType );
 
 			{
 				// Removing pages can move the selection, so the tab shown before the refresh is
@@ -1297,52 +1297,52 @@ namespace ZalveRo
 		{
 			if (this.theTabControl.SelectedTab == PageGeneral)
 			{
-				OnIndicateAction(this, CommandType.JumpToGeneral, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToGeneral, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAttributes)
 			{
-				OnIndicateAction(this, CommandType.JumpToAttributes, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAttributes, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageOperations)
 			{
-				OnIndicateAction(this, CommandType.JumpToOperations, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToOperations, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageFormalArguments)
 			{
-				OnIndicateAction(this, CommandType.JumpToFormalArguments, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToFormalArguments, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageNested)
 			{
-				OnIndicateAction(this, CommandType.JumpToNested, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToNested, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageComponents)
 			{
-				OnIndicateAction(this, CommandType.JumpToComponents, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToComponents, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAppears)
 			{
-				OnIndicateAction(this, CommandType.JumpToAppears, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAppears, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageLinkedTo)
 			{
-				OnIndicateAction(this, CommandType.JumpToLinkedTo, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToLinkedTo, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageImageUsed)
 			{
-				OnIndicateAction(this, CommandType.JumpToImageUsed, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToImageUsed, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageColours)
 			{
-				OnIndicateAction(this, CommandType.JumpToColours, ToolType.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToColours, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			SetTabControlHeight();
@@ -1403,11 +1403,11 @@ namespace ZalveRo
 		}
 		// these have been included to indicate what the components are, rather than passing throufgh to the parent, which conceeds the original event SOURCE - tabbeditemsheet, now instead the components are echoed
 
-		private void SetColour(ColourFillType inColourFillType, ColourType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inTo)
+		private void SetColour(ColourFillType inColourFillType, BAAABBBB5231 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inTo)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
@@ -1425,7 +1425,7 @@ namespace ZalveRo
 					}
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
@@ -1443,7 +1443,7 @@ namespace ZalveRo
 					}
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
@@ -1466,19 +1466,19 @@ namespace ZalveRo
 		/// <summary>
 		/// Only the angle is written; the fill type is left as it is.
 		/// </summary>
-		private void SetGradientAngle(ColourType inColorType, short inAngle)
+		private void SetGradientAngle(BAAABBBB5231 inColorType, short inAngle)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
@@ -1488,21 +1488,21 @@ namespace ZalveRo
 		/// Setting a texture property also switches that colour to Textured_By_Image, so each call
 		/// makes two updates.
 		/// </summary>
-		private void SetTextureZoomFactor(ColourType inColorType, byte inZoomFactor)
+		private void SetTextureZoomFactor(BAAABBBB5231 inColorType, byte inZoomFactor)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
@@ -1513,21 +1513,21 @@ namespace ZalveRo
 		/// As with the zoom factor, the fill type is switched to Textured_By_Image along with the
 		/// value.
 		/// </summary>
-		private void SetTextureWrapType(ColourType inColorType, byte inWrapMode)
+		private void SetTextureWrapType(BAAABBBB5231 inColorType, byte inWrapMode)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
@@ -1538,28 +1538,28 @@ namespace ZalveRo
 		/// As with the zoom factor, the fill type is switched to Textured_By_Image along with the
 		/// image ID.
 		/// </summary>
-		private void SetTextureImageID(ColourType inColorType, int inImageItemID)
+		private void SetTextureImageID(BAAABBBB5231 inColorType, int inImageItemID)
 		{
 			switch (inColorType)
 			{
-				case ColourType.Fill:
+				case BAAABBBB5231.Fill:
 					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Line:
+				case BAAABBBB5231.Line:
 					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
-				case ColourType.Text:
+				case BAAABBBB5231.Text:
 					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 					OnUpdateField(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureImageID
 		
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ToolType inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			// Set while HandleColorsAndEffects pushes stored values into the painter. The painter
 			// reports those changes back through this handler, and skipping them here stops a
@@ -1576,7 +1576,7 @@ namespace ZalveRo
 					// nothing.
 					switch (inCommandType)
 					{
-						case CommandType.FillTypeSingleColour: // FillTypeFieldChange|flat
+						case CommandType.ColourSetterSingleColour: // FillTypeFieldChange|flat
 							if (inX == 1)
 							{
 								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
@@ -1593,7 +1593,7 @@ namespace ZalveRo
 							} // if
 							break;
 
-						case CommandType.FillTypeGradient: // FillTypeFieldChange|gradient
+						case CommandType.ColourSetterDualColours: // FillTypeFieldChange|gradient
 							if (inX == 1)
 							{
 								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
@@ -1610,7 +1610,7 @@ namespace ZalveRo
 							} // if
 							break;
 
-						case CommandType.FillTypeTexture: // FillTypeFieldChange|texture
+						case CommandType.ColourSetterImageAsTexture: // FillTypeFieldChange|texture
 							if (inX == 1)
 							{
 								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
@@ -1629,139 +1629,139 @@ namespace ZalveRo
 
 						// A single colour change also sets that colour's fill type to single
 						// colour, through SetColour.
-						case CommandType.SingleColourChanged: // single colour button
+						case CommandType.ColourSetterSingleColourChoice: // single colour button
 							if (inX == 1)
 							{
 								// inString carries a packed ARGB Int32 as decimal text. For
 								// example, "-16776961" splits into A=255, R=0, G=0, B=255.
-								SetColour(ColourFillType.Single_Colour, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Single_Colour, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Single_Colour, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							break;
 
 						// The start colour goes to the same fields as the single colour, with the
 						// fill type set to gradient.
-						case CommandType.GradientFromColourChanged: // gradient FromButton
+						case CommandType.ColourSetterFromColour: // gradient FromButton
 							if (inX == 1)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							break;
 						
 						// inTo set to true sends the channels to the gradient end fields instead.
-						case CommandType.GradientToColourChanged: // gradient ToButton
+						case CommandType.ColourSetterToColour: // gradient ToButton
 							if (inX == 1)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							break;
 
-						case CommandType.GradientAngleChanged: // LineColourGradientAngle
+						case CommandType.ColourSetterAngle: // LineColourGradientAngle
 							if (inX == 1)
 							{
 								// The cast keeps only the low 16 bits, e.g. 70000 becomes 4464.
-								SetGradientAngle(ColourType.Line, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(BAAABBBB5231.Line, (short)System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetGradientAngle(ColourType.Fill, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(BAAABBBB5231.Fill, (short)System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetGradientAngle(ColourType.Text, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(BAAABBBB5231.Text, (short)System.Convert.ToInt32(inString));
 							} // if
 								
 							break;
 
-						case CommandType.TextureZoomFactorChanged: // LineTextureFillZoomFactorTextBox
+						case CommandType.ColourSetterTextureZoom: // LineTextureFillZoomFactorTextBox
 							// Values outside 0 to 255 are dropped without a write, since
 							// Convert.ToByte would throw for them.
 							if (((System.Convert.ToInt32(inString) >= 0) && (System.Convert.ToInt32(inString)) <= 255))
 							{
 								if (inX == 1)
 								{
-									SetTextureZoomFactor(ColourType.Line, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(BAAABBBB5231.Line, System.Convert.ToByte(inString));
 								} // if
 								else 
 									if (inX == 2)
 								{
-									SetTextureZoomFactor(ColourType.Fill, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(BAAABBBB5231.Fill, System.Convert.ToByte(inString));
 								} // if
 								else 
 									if (inX == 3)
 								{
-									SetTextureZoomFactor(ColourType.Text, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(BAAABBBB5231.Text, System.Convert.ToByte(inString));
 								} // if
 							} // if
 							
 							break;
 
-						case CommandType.TextureWrapTypeChanged: // LineTextureFillWrapTextBox
+						case CommandType.ColourSetterWrapType: // LineTextureFillWrapTextBox
 							if (inX == 1)
 							{
 								// inString must hold a value from 0 to 255 here; Convert.ToByte
 								// throws outside that range.
-								SetTextureWrapType(ColourType.Line, System.Convert.ToByte(inString));
+								SetTextureWrapType(BAAABBBB5231.Line, System.Convert.ToByte(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetTextureWrapType(ColourType.Fill, System.Convert.ToByte(inString));
+								SetTextureWrapType(BAAABBBB5231.Fill, System.Convert.ToByte(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetTextureWrapType(ColourType.Text, System.Convert.ToByte(inString));
+								SetTextureWrapType(BAAABBBB5231.Text, System.Convert.ToByte(inString));
 							} // if
 
 							break;
 
-						case CommandType.TextureImageIDChanged: // LineTextureFillImageIDTextBox
+						case CommandType.ColourSetterSelectImage: // LineTextureFillImageIDTextBox
 							if (inX == 1)
 							{
 								// inString must parse as an Int32.
-								SetTextureImageID(ColourType.Line, System.Convert.ToInt32(inString));
+								SetTextureImageID(BAAABBBB5231.Line, System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetTextureImageID(ColourType.Fill, System.Convert.ToInt32(inString));
+								SetTextureImageID(BAAABBBB5231.Fill, System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetTextureImageID(ColourType.Text, System.Convert.ToInt32(inString));
+								SetTextureImageID(BAAABBBB5231.Text, System.Convert.ToInt32(inString));
 							} // if
 							break;
 

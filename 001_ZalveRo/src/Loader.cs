@@ -12,17 +12,17 @@ namespace ZalveRo
 	///////////////////////////////////////////////////////////////////
 	// CLASS: Loader
 	///////////////////////////////////////////////////////////////////
-	public class Loader : CommonU
+	public class Loader : ConsumerUserControl
 	{
 		///////////////////////////////////////////////////////////////////
 		// AREA: Privates
 		///////////////////////////////////////////////////////////////////
-		private ItemType   Loader_ItemTypeID = null;
+		private ShapeKind   Loader_ItemTypeID = null;
 		private int        Loader_StereotypeID;
 	
 		private LoaderBottom     theLoaderBottom;
 		private LoaderTop        theLoaderTop;
-		private GradientSplitter theSplitter;
+		private Splitter theSplitter;
 	
 		private System.ComponentModel.Container components = null;
 		///////////////////////////////////////////////////////////////////
@@ -37,8 +37,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Keep the inputs for eventual use
 			/////////////////////////////////////////////////////////////
-			this.theResourceManager      = inResourceManager;
-			this.theCultureInfo          = inCultureInfo;
+			this.resourceManager      = inResourceManager;
+			this.cultureInfo          = inCultureInfo;
 			/////////////////////////////////////////////////////////////
 			// This call is required by the Win Form Designer
 			/////////////////////////////////////////////////////////////
@@ -47,8 +47,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Initializationbefore the event handlers are connected
 			/////////////////////////////////////////////////////////////
-			theLoaderBottom = new LoaderBottom(theResourceManager, theCultureInfo);
-			theLoaderTop    = new LoaderTop(theResourceManager, theCultureInfo);
+			theLoaderBottom = new LoaderBottom(resourceManager, cultureInfo);
+			theLoaderTop    = new LoaderTop(resourceManager, cultureInfo);
 			///////////////////////////////////////////////////////////
 			// Start collecting Suspended
 			///////////////////////////////////////////////////////////
@@ -232,9 +232,9 @@ namespace ZalveRo
 		/// </summary>
 		private void HandleSplitter() 
 		{
-			theSplitter = new GradientSplitter();
-			theSplitter.ColorFrom = System.Drawing.Color.OrangeRed;
-			theSplitter.ColorTo = System.Drawing.Color.Orange;
+			theSplitter = new Splitter();
+			theSplitter.StartColor = System.Drawing.Color.OrangeRed;
+			theSplitter.EndColor = System.Drawing.Color.Orange;
 			theSplitter.GradientAngle = 30f;
 			theSplitter.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			theSplitter.Dock = System.Windows.Forms.DockStyle.Top;
@@ -247,7 +247,7 @@ namespace ZalveRo
 			theSplitter.TabStop = false;
 			// The tooltip text is looked up with the culture passed to the constructor, so it
 			// follows the same language as the two areas.
-			theToolTip.SetToolTip(this.theSplitter, theResourceManager.GetString("LoaderSplitterTooltip", theCultureInfo));
+			AABAAAAA222.SetToolTip(this.theSplitter, resourceManager.GetString("LoaderSplitterTooltip", cultureInfo));
 		}
 		/// //////////////////////////////////////////////////////////
 		// End: HandleSplitter
@@ -266,26 +266,26 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Events
 		///////////////////////////////////////////////////////////////////
-		public void SendTableInstruction(SendTableInstruction inSendTableInstruction)
+		public void ControlRecord(ControlRecord inSendTableInstruction)
 		{
 			// Timings
-			RecordLoadTicks(inSendTableInstruction.ControlWhereFrom, inSendTableInstruction.Subject);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
 			// Every instruction is timed, but only those from the top area are forwarded.
 			// Instructions from other controls stop here after being recorded.
-			if (inSendTableInstruction.ControlWhereFrom == ControlWhere.theLoaderTop) 
+			if (inSendTableInstruction.theConsumer == ControlWhere.theLoaderTop) 
 			{
-				theLoaderTop.SendTableInstruction(inSendTableInstruction);
+				theLoaderTop.ControlRecord(inSendTableInstruction);
 			}
 		}
-		private void theLoaderTop_SetValues(object sender, ItemType inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_SetValues(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// These ids are kept because CreateNewItem carries only a name, documentation and a
 			// placement flag. The item type and stereotype added to the event come from here.
 			this.Loader_ItemTypeID   = inItemTypeID;
 			this.Loader_StereotypeID = inStereoTypeID;
 		}
-		private void theLoaderTop_LoadPages(object sender, ItemType inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_LoadPages(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// Taken over from theLoaderTop_SetValues
 			this.Loader_ItemTypeID   = inItemTypeID;
@@ -301,12 +301,12 @@ namespace ZalveRo
 			// neither has fired yet, the item type is still null and the stereotype is 0.
 			OnCreateNewItem(sender, inName, inDocumentation, Loader_ItemTypeID, Loader_StereotypeID, inPlace, e);
 		}
-		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ItemType inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
+		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
 		public event CreateNewItemEventHandler CreateNewItem;    
 		///////////////////////////////////////////////////////////////////
 		// AREA: On..<an event>
 		///////////////////////////////////////////////////////////////////
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ItemType inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
 		{
 			if (this.CreateNewItem != null) 
 			{

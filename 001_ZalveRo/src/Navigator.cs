@@ -10,7 +10,7 @@ namespace ZalveRo {
 	using System.Configuration;
 	using Lorsatia;
 
-	public class Navigator : CommonNavigator {
+	public class Navigator : ConsumerUserControl {
 
 		// VARIABLES
 		private Font theTabPageFont = new Font("Verona", 9);
@@ -21,7 +21,7 @@ namespace ZalveRo {
 		private bool thePlayMode;
 		private bool theFlipperAtTop;
 		private int theNewbieItemID;
-		private ShapeType theNewbieShapeType;
+		private ShapeKind theNewbieShapeType;
 		public int MinimumWidth = 200;
 		private bool theNewbieAllowEdit;
 		public int PreferredWidth;
@@ -48,7 +48,7 @@ namespace ZalveRo {
 		public TabPage theListTabPage = new TabPage();
 		public TabPage theSenderTabPage = new TabPage();
 		public TabPage thePainterTabPage = new TabPage();
-		public CustomTabControl theTabControl;
+		public DoubleBufferedTabControl theTabControl;
 		private Button theLoadPartModelButton = new Button();
 		private Button theLoadEntireModelButton = new Button();
 		private Button theLoadPartThenAllButton = new Button();
@@ -72,11 +72,11 @@ namespace ZalveRo {
 
 
 		// CONSTRUCTOR
-		public Navigator(ZalveRoVersionType inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
+		public Navigator(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
 			theZalveRoVersionType = inZalveRoVersionType;
 			theMoveInstruction.MoveTable = new tMoveDataSet.tMoveDataTable();
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			theStyleSheetLocation = inStyleSheetLocation;
 			theConnectionString = inConnectionString;
@@ -93,7 +93,7 @@ namespace ZalveRo {
 
 			components = new Container();
 			theImageList = new ImageList(components);
-			theTabControl = new CustomTabControl();
+			theTabControl = new DoubleBufferedTabControl();
 			theSplitter = new Splitter();
 			theStatusBar = new StatusBar();
 			theProgressBar = new ProgressBar();
@@ -103,51 +103,51 @@ namespace ZalveRo {
 			this.ContextMenuStrip = theContextMenuStrip;
 
 			theOpenTreeMenuItem.ShortcutKeys = Keys.Control | Keys.D1;
-			theOpenTreeMenuItem.Text = theResourceManager.GetString("DCM_theOpenTreeMenuItemText", theCultureInfo);
+			theOpenTreeMenuItem.Text = resourceManager.GetString("DCM_theOpenTreeMenuItemText", cultureInfo);
 			theOpenTreeMenuItem.Click += new EventHandler(theOpenTreeMenuItem_Click);
 			theOpenTreeMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theOpenTreeMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenListerMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerMenuItem.Text = theResourceManager.GetString("DCM_theOpenListerMenuItemText", theCultureInfo);
+			theOpenListerMenuItem.Text = resourceManager.GetString("DCM_theOpenListerMenuItemText", cultureInfo);
 			theOpenListerMenuItem.Click += new EventHandler(theOpenListerMenuItem_Click);
 			theOpenListerMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerMenuItem.ImageTransparentColor = Color.White;
 
 			// In the Sneaky_Peek version the loader menu item stays in the menu, hidden and
 			// disabled, so the menu item order is unchanged.
-			if (theZalveRoVersionType == ZalveRoVersionType.Sneaky_Peek) {
+			if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek) {
 				theOpenLoaderMenuItem.Text = "-";
 				theOpenLoaderMenuItem.Enabled = false;
 				theOpenLoaderMenuItem.Visible = false;
 			} else {
 				theOpenLoaderMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-				theOpenLoaderMenuItem.Text = theResourceManager.GetString("DCM_theOpenLoaderMenuItemText", theCultureInfo);
+				theOpenLoaderMenuItem.Text = resourceManager.GetString("DCM_theOpenLoaderMenuItemText", cultureInfo);
 				theOpenLoaderMenuItem.Click += new EventHandler(theOpenLoaderMenuItem_Click);
 				theOpenLoaderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 				theOpenLoaderMenuItem.ImageTransparentColor = Color.White;
 			}
 
 			theOpenItemSheetMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenItemSheetMenuItem.Text = theResourceManager.GetString("DCM_theOpenItemSheetMenuItemText", theCultureInfo);
+			theOpenItemSheetMenuItem.Text = resourceManager.GetString("DCM_theOpenItemSheetMenuItemText", cultureInfo);
 			theOpenItemSheetMenuItem.Click += new EventHandler(theOpenItemSheetMenuItem_Click);
 			theOpenItemSheetMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenItemSheetMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenSenderMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderMenuItem.Text = theResourceManager.GetString("DCM_theOpenSenderMenuItemText", theCultureInfo);
+			theOpenSenderMenuItem.Text = resourceManager.GetString("DCM_theOpenSenderMenuItemText", cultureInfo);
 			theOpenSenderMenuItem.Click += new EventHandler(theOpenSenderMenuItem_Click);
 			theOpenSenderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenPainterMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterMenuItem.Text = theResourceManager.GetString("DCM_theOpenPainterMenuItemText", theCultureInfo);
+			theOpenPainterMenuItem.Text = resourceManager.GetString("DCM_theOpenPainterMenuItemText", cultureInfo);
 			theOpenPainterMenuItem.Click += new EventHandler(theOpenPainterMenuItem_Click);
 			theOpenPainterMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterMenuItem.ImageTransparentColor = Color.White;
 
 			theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuItem.Text = theResourceManager.GetString("DCM_theDisplayContextMenuItemText", theCultureInfo);
+			theDisplayContextMenuItem.Text = resourceManager.GetString("DCM_theDisplayContextMenuItemText", cultureInfo);
 			theDisplayContextMenuItem.Visible = false;
 			theDisplayContextMenuItem.Click += new EventHandler(theDisplayContextMenuItem_Click);
 
@@ -184,10 +184,10 @@ namespace ZalveRo {
 			theLoadPartThenAllButton.Name = "theLoadPartThenAllButton";
 			theLoadPartThenAllButton.Size = new Size(408, 110);
 			theLoadPartThenAllButton.TabIndex = 1;
-			theLoadPartThenAllButton.Text = theResourceManager.GetString("LoadPartThenAllButtonText", theCultureInfo);
+			theLoadPartThenAllButton.Text = resourceManager.GetString("LoadPartThenAllButtonText", cultureInfo);
 			theLoadPartThenAllButton.FlatStyle = FlatStyle.System;
 			theLoadPartThenAllButton.Click += new EventHandler(theLoadPartThenAll_Click);
-			theToolTip.SetToolTip(theLoadPartThenAllButton, theResourceManager.GetString("LoadPartThenAllButtonToolTip", theCultureInfo));
+			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, resourceManager.GetString("LoadPartThenAllButtonToolTip", cultureInfo));
 			theLoadPartThenAllButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartThenAllButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartThenAllButton.UseVisualStyleBackColor = true;
@@ -197,10 +197,10 @@ namespace ZalveRo {
 			theLoadPartModelButton.Name = "theLoadPartModelButton";
 			theLoadPartModelButton.Size = new Size(408, 55);
 			theLoadPartModelButton.TabIndex = 2;
-			theLoadPartModelButton.Text = theResourceManager.GetString("LoadPartModelButtonText", theCultureInfo);
+			theLoadPartModelButton.Text = resourceManager.GetString("LoadPartModelButtonText", cultureInfo);
 			theLoadPartModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadPartModelButton.Click += new EventHandler(theLoadPartModelButton_Click);
-			theToolTip.SetToolTip(theLoadPartModelButton, theResourceManager.GetString("LoadPartModelButtonToolTip", theCultureInfo));
+			AABAAAAA222.SetToolTip(theLoadPartModelButton, resourceManager.GetString("LoadPartModelButtonToolTip", cultureInfo));
 			theLoadPartModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartModelButton.UseVisualStyleBackColor = true;
@@ -210,10 +210,10 @@ namespace ZalveRo {
 			theLoadEntireModelButton.Name = "theLoadEntireModelButton";
 			theLoadEntireModelButton.Size = new Size(408, 55);
 			theLoadEntireModelButton.TabIndex = 3;
-			theLoadEntireModelButton.Text = theResourceManager.GetString("LoadEntireModelButtonText", theCultureInfo);
+			theLoadEntireModelButton.Text = resourceManager.GetString("LoadEntireModelButtonText", cultureInfo);
 			theLoadEntireModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadEntireModelButton.Click += new EventHandler(theLoadModelButton_Click);
-			theToolTip.SetToolTip(theLoadEntireModelButton, theResourceManager.GetString("LoadEntireModelButtonToolTip", theCultureInfo));
+			AABAAAAA222.SetToolTip(theLoadEntireModelButton, resourceManager.GetString("LoadEntireModelButtonToolTip", cultureInfo));
 			theLoadEntireModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadEntireModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadEntireModelButton.UseVisualStyleBackColor = true;
@@ -266,7 +266,7 @@ namespace ZalveRo {
 			theTabControl.Controls.Add(theTreePage);
 			theTabControl.Controls.Add(theSheetPage);
 			theTabControl.Controls.Add(theListTabPage);
-			if ((theZalveRoVersionType == ZalveRoVersionType.More_Fun) || (theZalveRoVersionType == ZalveRoVersionType.Most_Fun) || (theZalveRoVersionType == ZalveRoVersionType.All_Fun)) {
+			if ((theZalveRoVersionType == AAAABAAB3317.More_Fun) || (theZalveRoVersionType == AAAABAAB3317.Most_Fun) || (theZalveRoVersionType == AAAABAAB3317.All_Fun)) {
 				theTabControl.Controls.Add(theLoaderTabPage);
 			}
 			theTabControl.Controls.Add(theSenderTabPage);
@@ -357,7 +357,7 @@ namespace ZalveRo {
 			SetupFlipper();
 
 			base.Controls.Add(theFlipper);
-			theToolTip.SetToolTip(this, theResourceManager.GetString("NavigatorTooltip", theCultureInfo));
+			AABAAAAA222.SetToolTip(this, resourceManager.GetString("NavigatorTooltip", cultureInfo));
 
 			theTabControl.Alignment = TabAlignment.Top;
 
@@ -388,28 +388,28 @@ namespace ZalveRo {
 		}
 
 		private void theOpenTreeMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenTree, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenListerMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLister, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenLoaderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLoader, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenItemSheetMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenItemSheet, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenItemSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenSenderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenSender, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenPainterMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenPainter, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenWizardMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenWizard, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theDisplayContextMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.DisplayContextMenu, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.DisplayContextMenu, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		/// <summary>
 		/// Routes a command to the first view whose classifier claims it, checked in order: paint,
@@ -520,7 +520,7 @@ namespace ZalveRo {
 					case CommandType.SelectedTabPageForLoader :
 						// In the Sneaky_Peek version the loader page is never switched to.
 						// theLoader is still activated.
-						if ((theZalveRoVersionType != ZalveRoVersionType.Sneaky_Peek) && (theTabControl.SelectedTab != theLoaderTabPage)) {
+						if ((theZalveRoVersionType != AAAABAAB3317.Sneaky_Peek) && (theTabControl.SelectedTab != theLoaderTabPage)) {
 							theTabControl.SelectedTab = theLoaderTabPage;
 						}
 						theLoader.Activate();
@@ -550,7 +550,7 @@ namespace ZalveRo {
 
 		private void SetupSender() {
 			Trace.Assert(theWebBrowserStartCommand != "", "_WebBrowserStartCommand is empty", "This should not happen");
-			theSender = new Sender(theAppSettingsReader, theResourceManager, theCultureInfo, theGraphicLocation, theStyleSheetLocation, theConnectionString, theWebBrowserStartCommand, theDisplayCompleteMessage);
+			theSender = new Sender(theAppSettingsReader, resourceManager, cultureInfo, theGraphicLocation, theStyleSheetLocation, theConnectionString, theWebBrowserStartCommand, theDisplayCompleteMessage);
 			theSenderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] {theSender});
 			theSender.BackColor = SystemColors.Control;
 			theSender.Dock = DockStyle.Fill;
@@ -559,23 +559,23 @@ namespace ZalveRo {
 			theSender.Size = new System.Drawing.Size(448, 397);
 			theSender.TabIndex = 0;
 
-			theSender.BubbleMessage += new CommonNavigator.BubbleMessageHandler(theSender_BubbleMessage);
-			theSender.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			theSender.BubbleMessage += new ConsumerUserControl.BubbleMessageHandler(theSender_BubbleMessage);
+			theSender.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 			theSender.NeedTreeLocked += new CommonControl.NeedTreeLockedHandler(theSender_NeedTreeLocked);
 			theSender.NeedTreeNode += new CommonControl.NeedTreeNodeHandler(theSender_NeedTreeNode);
-			theSender.RenderTo += new CommonNavigator.RenderToHandler(theSender_RenderTo);
+			theSender.RenderTo += new ConsumerUserControl.RenderToHandler(theSender_RenderTo);
 			theSender.SaveSendInstruction += new Sender.SaveSendInstructionHandler(CommonSaveSendInstruction);
 			theSender.SelectInBrowser += new CommonControl.SelectInBrowserHandler(theSender_SelectInBrowser);
 			theSender.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theSender.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			theSender.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 
-			theSenderTabPage.Text = theResourceManager.GetString("NavigatorPageSenderText", theCultureInfo);
-			theSenderTabPage.ToolTipText = theResourceManager.GetString("NavigatorPageSenderTooltip", theCultureInfo);
+			theSenderTabPage.Text = resourceManager.GetString("NavigatorPageSenderText", cultureInfo);
+			theSenderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageSenderTooltip", cultureInfo);
 		}
 
 		private void SetupTree() {
-			theTree = new Tree(theZalveRoVersionType, theResourceManager, theCultureInfo, theTestLogStreamWriter);
+			theTree = new Tree(theZalveRoVersionType, resourceManager, cultureInfo, theTestLogStreamWriter);
 			theTreePage.Controls.AddRange(new System.Windows.Forms.Control[] { theTree });
 			theTreePage.Controls.Add(theSplitter);
 			theSplitter.Visible = false;
@@ -585,27 +585,27 @@ namespace ZalveRo {
 			theTree.TabIndex = 0;
 
 			theTree.AskForCreateAndPlace += new Tree.AskForCreateAndPlaceHandler(theTreeControl_AskForCreateAndPlace);
-			theTree.RefreshView += new CommonNavigator.RefreshViewHandler(Common_RefreshView);
+			theTree.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theTree.ChangeTo += new Tree.ChangeToHandler(theTreeControl_ChangeTo);
 			theTree.EmptyUniverse += new Tree.EmptyUniverseHandler(theTreeControl_EmptyUniverse);
-			theTree.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			theTree.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 			theTree.ForceMouseUp += new CommonControl.ForceMouseUpHandler(theTreeControl_ForceMouseUp);
 			theTree.HasElements += new Tree.HasElementsHandler(theTreeControl_HasElements);
-			theTree.JumpTo += new CommonNavigator.JumpToHandler(CommonNavigator_JumpTo);
+			theTree.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
 			theTree.OpenPage += new CommonControl.OpenPageHandler(theTreeControl_OpenPage);
 			theTree.NewbieNode += new Tree.NewbieNodeHandler(theTreeControl_NewbieNode);	// Instruction for Tango
-			theTree.RunCommand += new CommonNavigator.RunCommandHandler(Common_RunCommand);
+			theTree.RunCommand += new ConsumerUserControl.RunCommandHandler(Common_RunCommand);
 			theTree.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theTree.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 
-			theTreePage.Text = theResourceManager.GetString("NavigatorPageTreeText", theCultureInfo);
-			theTreePage.ToolTipText = theResourceManager.GetString("NavigatorPageTreeTooltip", theCultureInfo);
+			theTreePage.Text = resourceManager.GetString("NavigatorPageTreeText", cultureInfo);
+			theTreePage.ToolTipText = resourceManager.GetString("NavigatorPageTreeTooltip", cultureInfo);
 
 			theTree.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 		}
 
 		private void SetupLoader() {
-			theLoader = new Loader(theResourceManager, theCultureInfo);
+			theLoader = new Loader(resourceManager, cultureInfo);
 			theLoaderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLoader });
 			theLoader.Dock = DockStyle.Fill;
 			theLoader.Name = "theLoader";
@@ -613,21 +613,21 @@ namespace ZalveRo {
 			theLoader.TabIndex = 0;
 
 			theLoader.CreateNewItem += new Loader.CreateNewItemHandler(theLoader_CreateNewItem);
-			theLoader.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			theLoader.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 			theLoader.ForceDiagramSave += new CommonControl.ForceDiagramSaveHandler(Common_ForceDiagramSave);
 			theLoader.PreventDiagramSave += new CommonControl.PreventDiagramSaveHandler(Common_PreventDiagramSave);
-			theLoader.RunCommand += new CommonNavigator.RunCommandHandler(Common_RunCommand);
+			theLoader.RunCommand += new ConsumerUserControl.RunCommandHandler(Common_RunCommand);
 			theLoader.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theLoader.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			theLoader.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 			theLoader.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
 			
-			theLoaderTabPage.Text = theResourceManager.GetString("NavigatorPageLoaderText", theCultureInfo);
-			theLoaderTabPage.ToolTipText = theResourceManager.GetString("NavigatorPageLoaderTooltip", theCultureInfo);
+			theLoaderTabPage.Text = resourceManager.GetString("NavigatorPageLoaderText", cultureInfo);
+			theLoaderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageLoaderTooltip", cultureInfo);
 		}
 
 		private void SetupLister() {
-			theLister = new Lister(theZalveRoVersionType, theAppSettingsReader, theResourceManager, theCultureInfo);
+			theLister = new Lister(theZalveRoVersionType, theAppSettingsReader, resourceManager, cultureInfo);
 			theListTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLister });
 			theLister.Name = "theLister";
 			theLister.Size = new System.Drawing.Size(432, 491);
@@ -635,11 +635,11 @@ namespace ZalveRo {
 			theLister.TabIndex = 0;
 
 			theLister.AskForFlipper += new CommonControl.AskForFlipperHandler(theLister_AskForFlipper);
-			theLister.AskForFillFlipperFromResult += new CommonNavigator.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
-			theLister.RefreshView += new CommonNavigator.RefreshViewHandler(Common_RefreshView);
+			theLister.AskForFillFlipperFromResult += new ConsumerUserControl.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
+			theLister.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theLister.AskForTree += new CommonControl.AskForTreeHandler(theLister_AskForTree);
-			theLister.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
-			theLister.JumpTo += new CommonNavigator.JumpToHandler(CommonNavigator_JumpTo);
+			theLister.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
+			theLister.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
 			theLister.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
 			theLister.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theLister.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
@@ -647,13 +647,13 @@ namespace ZalveRo {
 			theLister.SendReferenceRecord += new CommonControl.SendReferenceRecordHandler(CommonSendReferenceRecord);
 			theLister.SendURLRecord += new CommonControl.SendURLRecordHandler(CommonSendURLRecord);
 
-			theListTabPage.Text = theResourceManager.GetString("NavigatorPageListerText", theCultureInfo);
-			theListTabPage.ToolTipText = theResourceManager.GetString("NavigatorPageListerTooltip", theCultureInfo);
+			theListTabPage.Text = resourceManager.GetString("NavigatorPageListerText", cultureInfo);
+			theListTabPage.ToolTipText = resourceManager.GetString("NavigatorPageListerTooltip", cultureInfo);
 		}
 
 		private void SetupItemSheet() {
-			Trace.Assert(theZalveRoVersionType != ZalveRoVersionType.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
-			theItemSheet = new ItemSheet(theZalveRoVersionType, theResourceManager, theCultureInfo, theConnectionString, theGraphicLocation);
+			Trace.Assert(theZalveRoVersionType != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
+			theItemSheet = new ItemSheet(theZalveRoVersionType, resourceManager, cultureInfo, theConnectionString, theGraphicLocation);
 			theSheetPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSheet });
 			theItemSheet.Dock = DockStyle.Fill;
 			theItemSheet.DockPadding.All = 2;
@@ -661,29 +661,29 @@ namespace ZalveRo {
 			theItemSheet.Size = new System.Drawing.Size(100, 100);
 			theItemSheet.TabIndex = 0;
 
-			theItemSheet.RefreshView += new CommonNavigator.RefreshViewHandler(Common_RefreshView);
-			theItemSheet.AskForFillFlipperFromResult += new CommonNavigator.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
-			theItemSheet.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
-			theItemSheet.JumpTo += new CommonNavigator.JumpToHandler(CommonNavigator_JumpTo);
+			theItemSheet.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
+			theItemSheet.AskForFillFlipperFromResult += new ConsumerUserControl.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
+			theItemSheet.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
+			theItemSheet.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
 			theItemSheet.Newbie += new ItemSheet.NewbieHandler(theItemSheet_Newbie);
 
 			theItemSheet.NextInTree += new ItemSheet.NextInTreeHandler(theItemSheet_NextInTree);
 			theItemSheet.PriorInTree  += new ItemSheet.PriorInTreeHandler(theItemSheet_PriorInTree);
 			theItemSheet.ReloadCurrentDiagram  += new ItemSheet.ReloadCurrentDiagramHandler(theItemSheet_ReloadCurrentDiagram);
 			theItemSheet.ReloadCurrentTreeNode += new ItemSheet.ReloadCurrentTreeNodeHandler(theItemSheet_ReloadCurrentTreeNode);	// Update Cardinality
-			theItemSheet.SelectThisNode += new CommonNavigator.SelectThisNodeHandler(CommonNavigator_SelectThisNode);
+			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeHandler(CommonNavigator_SelectThisNode);
 			theItemSheet.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theItemSheet.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			theItemSheet.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
 			theItemSheet.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
-			theItemSheet.UpdateField += new CommonNavigator.UpdateFieldHandler(Common_UpdateField);
+			theItemSheet.UpdateField += new ConsumerUserControl.UpdateFieldHandler(Common_UpdateField);
 
-			theSheetPage.Text = theResourceManager.GetString("NavigatorPageSheetText", theCultureInfo);
-			theSheetPage.ToolTipText = theResourceManager.GetString("NavigatorPageSheetTooltip", theCultureInfo);
+			theSheetPage.Text = resourceManager.GetString("NavigatorPageSheetText", cultureInfo);
+			theSheetPage.ToolTipText = resourceManager.GetString("NavigatorPageSheetTooltip", cultureInfo);
 		}
 
 		private void SetupFlipper() {
-			theFlipper = new Flipper(theZalveRoVersionType, theResourceManager, theCultureInfo);
+			theFlipper = new Flipper(theZalveRoVersionType, resourceManager, cultureInfo);
 			if (theFlipperAtTop) {
 				theFlipper.Anchor = TopAnchor;	// 07/06/05
 				theFlipper.Location = new System.Drawing.Point(2, 2);
@@ -712,7 +712,7 @@ namespace ZalveRo {
 		}
 
 		private void SetupPainter() {
-			thePainter = new Painter(theResourceManager, theCultureInfo, theGraphicLocation);
+			thePainter = new Painter(resourceManager, cultureInfo, theGraphicLocation);
 			thePainterTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { thePainter });
 			thePainter.Dock = DockStyle.Fill;
 			thePainter.Name = "thePainter";
@@ -722,10 +722,10 @@ namespace ZalveRo {
 			thePainter.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			thePainter.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			thePainter.IndicateAction += new CommonControl.IndicateActionHandler(thePainter_IndicateAction);
-			thePainter.FillTable += new CommonNavigator.FillTableHandler(Common_FillTable);
+			thePainter.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 		
-			thePainterTabPage.Text = theResourceManager.GetString("NavigatorPagePainterText", theCultureInfo);
-			thePainterTabPage.ToolTipText = theResourceManager.GetString("NavigatorPagePainterTooltip", theCultureInfo);
+			thePainterTabPage.Text = resourceManager.GetString("NavigatorPagePainterText", cultureInfo);
+			thePainterTabPage.ToolTipText = resourceManager.GetString("NavigatorPagePainterTooltip", cultureInfo);
 		}
 
 		private void SetupWizard() {
@@ -786,7 +786,7 @@ namespace ZalveRo {
 		/// When inIsFieldSet is true, the table always goes to the item sheet whatever its Target.
 		/// Otherwise the table goes by Target, and targets listed without a receiver are dropped.
 		/// </summary>
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction, bool inIsFieldSet) {
+		public void ReceiveTable(ControlRecord inSendTableInstruction, bool inIsFieldSet) {
 			#region Observation
 			// Summary:       handle send to other internal windows
 			#endregion
@@ -898,7 +898,7 @@ namespace ZalveRo {
 			return theTree.SelectItem(inItemID);
 		}
 
-		public int GetItemCount(ShapeType inShapeType) {
+		public int GetItemCount(ShapeKind inShapeType) {
 			return theTree.GetItemCount(inShapeType);
 		}
 
@@ -910,7 +910,7 @@ namespace ZalveRo {
 			return theTree.GetSelectedItemPath();
 		}
 
-		public void AddTreeNode(int inItemID, ShapeType inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddTreeNode(int inItemID, ShapeKind inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			theTree.AddNode(inItemID, inShapeType, inShapeSubType, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
 		}
 
@@ -922,18 +922,18 @@ namespace ZalveRo {
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public void RenameNode(object sender, ShapeType inShapeType, int inItemID, string inName, EventArgs e) {
+		public void RenameNode(object sender, ShapeKind inShapeType, int inItemID, string inName, EventArgs e) {
 			theTree.RenameNode(inItemID, inShapeType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 			theTree.SetLastName(inShapeType, inName);
 		}
 
-		public void ChangeNodeShape(object sender, ShapeType inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
+		public void ChangeNodeShape(object sender, ShapeKind inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
 			theTree.ChangeNodeShape(inItemID, inShapeType, inShapeSubType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public string GetConnectionName(ShapeType inShapeType, int inFromItemID, int inToItemID) {
+		public string GetConnectionName(ShapeKind inShapeType, int inFromItemID, int inToItemID) {
 			return theTree.GetConnectionName(inShapeType, inFromItemID, inToItemID);
 		}
 
@@ -1092,7 +1092,7 @@ namespace ZalveRo {
 				theNewbieItemID = inBrowserRow.ItemID;
 				// Shape is narrowed to ushort before the cast to ShapeType. Any bits above 16 are
 				// dropped.
-				theNewbieShapeType = (ShapeType)(ushort)inBrowserRow.Shape;
+				theNewbieShapeType = (ShapeKind)(ushort)inBrowserRow.Shape;
 				theNewbieAllowEdit = inAllowEdit;
 				theSender.SetCurrentItem(theNewbieItemID, theNewbieShapeType,  ((object) inBrowserRow.Name).ToString().Trim());
 				NewbieNode(this, inTreeNode, inBrowserRow, inAllowEdit, e);
@@ -1131,13 +1131,13 @@ namespace ZalveRo {
 
 		private void theTreeControl_NewbieNode(object inSender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, EventArgs e) {
 			// Only block shapes are queued for naming by the sender.
-			if (theCommandClassifier.IsBlockShape((ShapeType)(ushort)invBrowserRow.Shape)) {
+			if (theCommandClassifier.IsBlockShape((ShapeKind)(ushort)invBrowserRow.Shape)) {
 				theSender.QueueNewbie(invBrowserRow.ItemID);	// handle "newbie" naming
 			}
 			OnNewbieNode(inSender, inTreeNode, invBrowserRow, inAllowEdit, e);
 		}
 
-		private void theTreeControl_AskForCreateAndPlace(object sender, ShapeType inShapeType, EventArgs e) {
+		private void theTreeControl_AskForCreateAndPlace(object sender, ShapeKind inShapeType, EventArgs e) {
 			OnAskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 		}
 
@@ -1167,13 +1167,13 @@ namespace ZalveRo {
 
 		public event AskForCreateAndPlaceHandler					AskForCreateAndPlace;	// ADdress "create shape and place it at mouse location "
 
-		protected virtual void OnAskForCreateAndPlace(object sender, ShapeType inShapeType, int x, int y, int z, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e) {
 			if (AskForCreateAndPlace != null) {
 				AskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 				// vwDesigner.DLL reports as being a NewShape not because we pasted it, but because we created it this event handler gets fired (vwDesigner)                 
 				// too, after both the blocks and the lines have been pasted (otherwise it would not be possible to transfer all the data to generate the code appropriately.)
 				// BUT: the reason for creating lines is not supposed to cause these actions to occur, they are supposed to only occur when a block has been created (e.g. for undo)
-				if ((IsBlockShape(inShapeType)) & (inShapeType != ShapeType.Note)) {
+				if ((IsBlockShape(inShapeType)) & (inShapeType != ShapeKind.Note)) {
 					theTree.RefreshAfterCreate();
 				}
 			}
@@ -1194,7 +1194,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theTreeControl_ChangeTo(object sender, int inItemID, ShapeType inShapeType, string inName, EventArgs e) {
+		private void theTreeControl_ChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
 			OnChangeTo(this, inItemID, inShapeType, inName, e);
 		}
 
@@ -1248,7 +1248,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ShapeType inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			OnCreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
 			// After an item is created, the lister is told to reload its item table.
 			theLister.SetReloadItemTable(true);
@@ -1256,7 +1256,7 @@ namespace ZalveRo {
 
 		public event CreateNewItemHandler					CreateNewItem;
 
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeType inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			// CHANGES:		  02/14/05   /   03/10/05   /   08/07/05    /  11/04/05 - (namer duplicate and add instructions)
 			if (CreateNewItem != null) {
 				CreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
@@ -1310,7 +1310,7 @@ namespace ZalveRo {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialItemType value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialItemType = "Thing";
 			}
-			OnIndicateAction(this, CommandType.SetLoaderItemType, ShapeType.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
+			OnIndicateAction(this, CommandType.SetLoaderItemType, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
 			
 			// 07/07/06
 			string theLoaderInitialStereotype = "";
@@ -1321,20 +1321,20 @@ namespace ZalveRo {
 				theLoaderInitialStereotype = "";
 			}
 			if (theLoaderInitialStereotype != "") {
-				OnIndicateAction(this, CommandType.SetLoaderStereotype, ShapeType.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
+				OnIndicateAction(this, CommandType.SetLoaderStereotype, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
 			}
 		}
 
 		private void theLoadPartThenAll_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartThenAll, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartThenAll, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadPartModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartModel, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadEntireModel, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadEntireModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		public void LoadEntireModel() {
@@ -1416,7 +1416,7 @@ namespace ZalveRo {
 			return Navigator_ShowStatusAndProgress(this, inVisible, e);
 		}
 
-		private void CommonSaveSendInstruction(object sender, TangoBubbleInstruction inInstruction, EventArgs e) {
+		private void CommonSaveSendInstruction(object sender, SendInstruction inInstruction, EventArgs e) {
 			OnSaveSendInstruction(sender, inInstruction, e);
 		}
 
@@ -1442,14 +1442,14 @@ namespace ZalveRo {
 							theFirstListerLoad = true;
 							theLister.FillDataSet();	// so we call fillDataSet in case of the lister being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "TreePage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "SheetPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "LoaderTabPage" :
@@ -1458,16 +1458,16 @@ namespace ZalveRo {
 							theFirstLoad = true;
 							theLoader.FillDataSet();	// so we call fillDataSet in case of the loader being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "SenderTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "PainterTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "WizardTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ShapeType.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 				}
 			}
@@ -1493,8 +1493,8 @@ namespace ZalveRo {
 			// When the flipper holds no node, the sender falls back to the whole tree and tells
 			// the user with a message box.
 			if (theFlipper.CurrentTreeNode == null) {
-				theFlipperEmptyMessage = theResourceManager.GetString("FlipperIsEmptyUsingEntireTreeMessage", theCultureInfo);
-				theFlipperEmptyCaption = theResourceManager.GetString("FlipperIsEmptyUsingEntireTreeCaption", theCultureInfo);
+				theFlipperEmptyMessage = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeMessage", cultureInfo);
+				theFlipperEmptyCaption = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeCaption", cultureInfo);
 				MessageBox.Show(theFlipperEmptyMessage, theFlipperEmptyCaption);
 				theSender.FillFrom(theTree.GetRootNode());
 			} else {
@@ -1556,35 +1556,35 @@ namespace ZalveRo {
 		}
 
 		// Interface
-		public delegate void TangoBubbleInstructionHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
-		public delegate void SaveSendInstructionHandler(object sender, TangoBubbleInstruction inInstruction, EventArgs e);
+		public delegate void TangoBubbleInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
+		public delegate void SaveSendInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
 		public delegate void InvalidateDesignerHandler(object sender, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeType inShapeType, int x, int y, int z, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void PlaceShapeHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
-		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ShapeType inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
+		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
 		public delegate void ReloadCurrentDiagramHandler(object sender, EventArgs e);
 		public delegate void AutoSendToWordHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void AutoSendToExcelHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void ShowDesignerHandler(object sender, EventArgs e);
-		public delegate void ChangeToHandler(object sender, int inItemID, ShapeType inShapeType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e);
 
 		// Uses
-		public event TangoBubbleInstructionHandler					TangoBubbleInstruction;	// to indicate tango bubble to tango
+		public event TangoBubbleInstructionHandler					SendInstruction;	// to indicate tango bubble to tango
 		public event SaveSendInstructionHandler					SaveSendInstruction;
 
-		protected virtual void OnTangoBubbleInstruction(object sender, TangoBubbleInstruction inInstruction, EventArgs e) {
+		protected virtual void OnTangoBubbleInstruction(object sender, SendInstruction inInstruction, EventArgs e) {
 			// CHANGES:		02/01/05   - if appsettings.debug check!           --|     (is done for all older vwDesignerCS.dll versions)			
-			if (TangoBubbleInstruction != null) {
+			if (SendInstruction != null) {
 				Trace.Assert(inInstruction.TangoInstructionType != 0, "theNavigator is raising a TangoBubbleInstruction without a TangoInstructionType", "");
-				TangoBubbleInstruction(this, inInstruction, e);
+				SendInstruction(this, inInstruction, e);
 			}
 		}
 
-		protected virtual void OnSaveSendInstruction(object sender, TangoBubbleInstruction inInstruction, EventArgs e) {
+		protected virtual void OnSaveSendInstruction(object sender, SendInstruction inInstruction, EventArgs e) {
 			// 04/09/06 - for ZalveRo version, where the whole insert has been re-designed
 			if (SaveSendInstruction != null) {
 				SaveSendInstruction(this, inInstruction, e);
@@ -1601,7 +1601,7 @@ namespace ZalveRo {
 		// Common
 		public event ChangeToHandler					ChangeTo;
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ShapeType inShapeType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
 			if (ChangeTo != null) {
 				ChangeTo(this, inItemID, inShapeType, inName, e);
 			}
@@ -1631,7 +1631,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeType inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
 			// Y is overwritten with 2, which marks the command as a painter command when
 			// PerformCommand routes it.
 			OnIndicateAction(this, inCommandType, inShapeType, inShapeSubType, inItemID, inX, 2, inZ, inString, e);	// y is always 2 for Paint

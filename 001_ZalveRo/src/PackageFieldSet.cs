@@ -11,11 +11,11 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class PackageFieldSet : AAABBABB1507
 	{
-		private AAAAABAB4601 Field_GlobalSetting;
-		private AABAAABB5851 Field_ProjectID;
+		private FieldCheckBox Field_GlobalSetting;
+		private FieldComboBox Field_ProjectID;
 		private System.ComponentModel.IContainer components = null;
 
-		private ABAABABA4532 TheTableType = ABAABABA4532.BBAAABBB4407;
+		private ComponentKind TheTableType = ComponentKind.BBAAABBB4407;
 
 		public PackageFieldSet(ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
@@ -40,8 +40,8 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_GlobalSetting = new AAAAABAB4601();
-			this.Field_ProjectID = new AABAAABB5851();
+			this.Field_GlobalSetting = new FieldCheckBox();
+			this.Field_ProjectID = new FieldComboBox();
 			this.SuspendLayout();
 			// 
 			// Field_GlobalSetting
@@ -77,7 +77,7 @@ namespace ZalveRo
 		#endregion
 
 		#region SendTable
-		public void SendTable(BAAABAAB5493 inSendTableInstruction)
+		public void SendTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 			// Stores the incoming table by its kind. Other kinds are ignored after the load time
@@ -85,10 +85,10 @@ namespace ZalveRo
 			switch (inSendTableInstruction.theTable)
 			{
 			case BABBBAAA4166.BAAAAABA4220:
-				BBABAAAA302.thePackageTable = inSendTableInstruction.thePackageTable;
+				currentRecord.thePackageTable = inSendTableInstruction.thePackageTable;
 				break;
 			case BABBBAAA4166.ABBBBABB4227:
-				BBABAAAA302.theLookupTable12 = inSendTableInstruction.theLookupTable12;
+				currentRecord.theLookupTable12 = inSendTableInstruction.theLookupTable12;
 				break;
 			}
 		}
@@ -99,9 +99,9 @@ namespace ZalveRo
 			// Set first so that later calls to LoadRecord skip the fill.
 			FilledAndLoadedOnce = true;
 			OnFillTable(this,TheTableType, BABBBAAA4166.ABBBBABB4227, "", 0, new EventArgs());
-			Field_ProjectID.AAAABBAB5873(BBABAAAA302.theLookupTable12);
-			Field_ProjectID.AAAABBBA5872();
-			Field_ProjectID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ProjectID.FillItems(currentRecord.theLookupTable12);
+			Field_ProjectID.SetHyperLink();
+			Field_ProjectID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 		}
 
 		public bool LoadRecord(int inItemID, bool inAllowEdit)
@@ -119,13 +119,13 @@ namespace ZalveRo
 			OnFillTable(this, TheTableType, BABBBAAA4166.BAAAAABA4220, AAABBAAA1510, AAABBAAB1509, new EventArgs());
 			// load fields from record instantiated into ThePackageTable
 			// The record must be available from the events above, so this is not a problem here as it would be for other single row data
-			Trace.Assert(BBABAAAA302.thePackageTable.Count == 1,"thePackageTable should have a single record at this stage","");
+			Trace.Assert(currentRecord.thePackageTable.Count == 1,"thePackageTable should have a single record at this stage","");
 			// Exactly one row is expected. If more arrive, the last row's values stay in the
 			// fields; if none arrive, the fields keep their previous values.
-			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in BBABAAAA302.thePackageTable)
+			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in currentRecord.thePackageTable)
 			{
-				Field_ProjectID.AAAAABBB1527(ThePackageRow.ABBBAAAB2445, inAllowEdit);
-				Field_GlobalSetting.AAAAABBB1527(ThePackageRow.AABBBAAB2501, inAllowEdit);
+				Field_ProjectID.SetValue(ThePackageRow.ABBBAAAB2445, inAllowEdit);
+				Field_GlobalSetting.SetValue(ThePackageRow.AABBBAAB2501, inAllowEdit);
 			}
 			ResumeLayout(false);
 			return true;

@@ -10,20 +10,20 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-	public class ReferenceSourcer : DragDropUserControl
+	public class ReferenceSourcer : ConsumerUserControl
 	{
 		#region References Edition Variables
-		private ExpanderDataGrid theDataGrid;
+		private AutoSizeDataGrid theDataGrid;
 		private tReferenceSetDataSet thetReferenceSetDataSet;
 		private tReferenceSetDataSet.tReferenceSetRow theReferenceRow;
-		private PaintedGroupBox theGroupBox;
+		private GradientGroupBox theGroupBox;
 		private System.Windows.Forms.Button theClearButton;
 		private System.Windows.Forms.Button theOpenFileButton;
-		private PaintedGroupBox theCreateGroupBox;
+		private GradientGroupBox theCreateGroupBox;
 		private System.Windows.Forms.Button theSaveFileButton;
 		private System.Windows.Forms.Button theNewReferencesButton;
 		private System.Windows.Forms.Button theAutoSizeButton;
-		private DocumentPanelType thePanelType = DocumentPanelType.ReferenceSourcer;
+		private ComponentKind thePanelType = ComponentKind.ReferenceSourcer;
 		private string theClearAllMessage = "Clear all References?";
 		private string theClearAllCaption = "Do you wish to clear all References?";
 		private System.ComponentModel.IContainer components;
@@ -31,8 +31,8 @@ namespace ZalveRo
 
 		public ReferenceSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			this.theResourceManager = inResourceManager;
-			this.theCultureInfo = inCultureInfo;
+			this.resourceManager = inResourceManager;
+			this.cultureInfo = inCultureInfo;
 			//
 			// Required for Windows.Forms Class Composition Designer support
 			//
@@ -40,8 +40,8 @@ namespace ZalveRo
 
 			// The localized strings replace the English defaults; these lookups run after
 			// InitializeComponent, so the resource manager must already be assigned above.
-			theClearAllMessage = theResourceManager.GetString("ClearAllReferencesMessage", theCultureInfo);
-			theClearAllCaption = theResourceManager.GetString("ClearAllReferencesMessageCaption", theCultureInfo);
+			theClearAllMessage = resourceManager.GetString("ClearAllReferencesMessage", cultureInfo);
+			theClearAllCaption = resourceManager.GetString("ClearAllReferencesMessageCaption", cultureInfo);
 
 			SuspendLayout();
 
@@ -62,7 +62,7 @@ namespace ZalveRo
 
 			// Outgoing table instructions are addressed to this panel type, the same type checked
 			// when instructions are received.
-			theSendTableInstruction.TargetPanel = thePanelType;
+			currentRecord.theConsumer = thePanelType;
 		}
 
 		// Clean up any resources being used.
@@ -85,13 +85,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.theDataGrid = new ExpanderDataGrid();
+			this.theDataGrid = new AutoSizeDataGrid();
 			this.thetReferenceSetDataSet = new tReferenceSetDataSet();
-			this.theGroupBox = new PaintedGroupBox();
+			this.theGroupBox = new GradientGroupBox();
 			this.theAutoSizeButton = new System.Windows.Forms.Button();
 			this.theClearButton = new System.Windows.Forms.Button();
 			this.theOpenFileButton = new System.Windows.Forms.Button();
-			this.theCreateGroupBox = new PaintedGroupBox();
+			this.theCreateGroupBox = new GradientGroupBox();
 			this.theSaveFileButton = new System.Windows.Forms.Button();
 			this.theNewReferencesButton = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.theDataGrid)).BeginInit();
@@ -231,7 +231,7 @@ namespace ZalveRo
 					ClearReferences();
 					break;
 				case CommandType.AutoSizeColumns:
-					theDataGrid.AutoSizeColumns();
+					theDataGrid.ForceRender();
 					break;
 				case CommandType.OpenFile:
 					break;
@@ -280,17 +280,17 @@ namespace ZalveRo
 			// The grid stays disabled until the first reference is added, which enables it again.
 			theDataGrid.Enabled = false;
 		}
-		public void ReceiveSendTableInstruction(SendTableInstruction inSendTableInstruction)
+		public void ReceiveSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
 			//
 			// Record the time it took to receive this command.
 			//
-			RecordLoadTicks(inSendTableInstruction.TargetPanel, inSendTableInstruction.Behaviour);
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
 
-			Trace.Assert(inSendTableInstruction.TargetPanel == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.theConsumer == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
 			// Only Refresh instructions copy their content; every other behaviour is ignored after
 			// its load time is recorded.
-			if(inSendTableInstruction.Behaviour != LoadBehaviour.Refresh)
+			if(inSendTableInstruction.theTable != LoadBehaviour.Refresh)
 			{
 				return;
 			}
@@ -414,7 +414,7 @@ namespace ZalveRo
 			{
 				// Clearing runs through the command route rather than calling ClearReferences
 				// directly, so the command reaches this panel through PerformCommand.
-				OnIndicateAction(this, CommandType.ClearReferences, ContentType.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
+				OnIndicateAction(this, CommandType.ClearReferences, ShapeKind.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace ZalveRo
 
 		private void theAutoSizeButton_Click(object sender, System.EventArgs e)
 		{
-			theDataGrid.AutoSizeColumns();
+			theDataGrid.ForceRender();
 		}
 	}
 }

@@ -22,29 +22,29 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for Sender. No real talent required here,automatic code only
 	/// </summary>
-	public sealed partial class SenderControlsForWeb : UserControlEx
+	public sealed partial class SenderControlsForWeb : BBABBABA2596
 	{
 		#region Automatically Generated Code
 		private System.ComponentModel.IContainer components;
 
 		private System.Windows.Forms.Button theExtractToWebButton = new Button();
-		private CheckBoxEx theIncludeHyperlinksWithinDocumentation = new CheckBoxEx();
-		private CheckBoxEx theIncludeToolbar = new CheckBoxEx();
-		private CheckBoxEx theIncludeOnlyItemsWithDocumentationInTables = new CheckBoxEx();
-		private CheckBoxEx theTablesWithColumns = new CheckBoxEx();
-		private CheckBoxEx theIncludeAppearsWithinTables = new CheckBoxEx();
-		private CheckBoxEx theIncludeLinksFromAnToTables = new CheckBoxEx();
-		private CheckBoxEx theMakeSnapShot = new CheckBoxEx();
-		private CheckBoxEx theOpenShapeSnapShot = new CheckBoxEx();
-		private CheckBoxEx theOpenWebSite = new CheckBoxEx();
+		private CheckBoxButton theIncludeHyperlinksWithinDocumentation = new CheckBoxButton();
+		private CheckBoxButton theIncludeToolbar = new CheckBoxButton();
+		private CheckBoxButton theIncludeOnlyItemsWithDocumentationInTables = new CheckBoxButton();
+		private CheckBoxButton theTablesWithColumns = new CheckBoxButton();
+		private CheckBoxButton theIncludeAppearsWithinTables = new CheckBoxButton();
+		private CheckBoxButton theIncludeLinksFromAnToTables = new CheckBoxButton();
+		private CheckBoxButton theMakeSnapShot = new CheckBoxButton();
+		private CheckBoxButton theOpenShapeSnapShot = new CheckBoxButton();
+		private CheckBoxButton theOpenWebSite = new CheckBoxButton();
 		private System.Windows.Forms.FolderBrowserDialog theSendToLaunchPointFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
-		private GroupBoxEx theShapeSnapShotGroupBox = new GroupBoxEx();
-		private GroupBoxEx theWebSettingsGroupBox = new GroupBoxEx();
-		private LabelEx theEmailAddressForCommentsLabel = new LabelEx();
-		private LabelEx theOnEveryPageAtBottomLabel = new LabelEx();
-		private LabelEx theOnEveryPageAtTopLabel = new LabelEx();
-		private LabelEx theShapeSnapShotFileNameLabel = new LabelEx();
-		private LabelEx theShapeSnapShotTitleLabel = new LabelEx();
+		private GradientGroupBox theShapeSnapShotGroupBox = new GradientGroupBox();
+		private GradientGroupBox theWebSettingsGroupBox = new GradientGroupBox();
+		private TextLabel theEmailAddressForCommentsLabel = new TextLabel();
+		private TextLabel theOnEveryPageAtBottomLabel = new TextLabel();
+		private TextLabel theOnEveryPageAtTopLabel = new TextLabel();
+		private TextLabel theShapeSnapShotFileNameLabel = new TextLabel();
+		private TextLabel theShapeSnapShotTitleLabel = new TextLabel();
 		private System.Windows.Forms.LinkLabel theSendToLinkLabel = new System.Windows.Forms.LinkLabel();
 		private System.Windows.Forms.TextBox theSendToLaunchPoint = new System.Windows.Forms.TextBox();
 		private System.Windows.Forms.TextBox theCommentToEmailAccount = new System.Windows.Forms.TextBox();
@@ -496,9 +496,9 @@ namespace ZalveRo
 			theShapeSnapShotGroupBox.TabIndex = 16;
 			theShapeSnapShotGroupBox.TabStop = false;
 			theShapeSnapShotGroupBox.Text = _ResourceManager.GetString("theShapeSnapShotGroupBoxTextHover", _CultureInfo);
-			theShapeSnapShotGroupBox.gradientColorStart = Color.Gainsboro;
-			theShapeSnapShotGroupBox.gradientColorEnd = Color.Ivory;
-			theShapeSnapShotGroupBox.gradientAngle = 90f;
+			theShapeSnapShotGroupBox.GradientStartColor = Color.Gainsboro;
+			theShapeSnapShotGroupBox.GradientEndColor = Color.Ivory;
+			theShapeSnapShotGroupBox.GradientAngle = 90f;
 			theShapeSnapShotGroupBox.GradientAttributesEnabled = true;
 			// The group box starts collapsed to a 16-pixel strip showing the hover caption. Its
 			// hover handler opens it to the full 160 pixels. Nothing shown here collapses it
@@ -537,9 +537,9 @@ namespace ZalveRo
 			theWebSettingsGroupBox.TabIndex = 17;
 			theWebSettingsGroupBox.TabStop = false;
 			theWebSettingsGroupBox.Text = _ResourceManager.GetString("theWebSettingsGroupBoxTextHover", _CultureInfo);
-			theWebSettingsGroupBox.gradientColorStart = Color.Gainsboro;
-			theWebSettingsGroupBox.gradientColorEnd = Color.Ivory;
-			theWebSettingsGroupBox.gradientAngle = 90f;
+			theWebSettingsGroupBox.GradientStartColor = Color.Gainsboro;
+			theWebSettingsGroupBox.GradientEndColor = Color.Ivory;
+			theWebSettingsGroupBox.GradientAngle = 90f;
 			theWebSettingsGroupBox.GradientAttributesEnabled = true;
 			this.theWebSettingsGroupBox.MouseHover += new System.EventHandler(this.theWebSettingsGroupBox_MouseHover);
 			// This is collapsed the same way as the snapshot box. The hover handler restores it to
@@ -843,7 +843,7 @@ namespace ZalveRo
 			// SendToLaunchPointString, trimmed, so it can arrive back through PerformCommand.
 			if(theSendToLaunchPointFolderBrowserDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 			{
-				OnIndicateAction(this, CommandType.SendToLaunchPointString, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0,
+				OnIndicateAction(this, CommandType.SendToLaunchPointString, ShapeKind.Neither, 0, 0, 0, 0, 0,
 					theSendToLaunchPointFolderBrowserDialog.SelectedPath.Trim(), new System.EventArgs());
 			}		
 		}
@@ -854,7 +854,7 @@ namespace ZalveRo
 		private void HandleSendToWeb()
 		{
 			// need the last saved coordinates
-			OnIndicateAction(this, CommandType.Save, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.Save, ShapeKind.Neither, 0, 0, 0, 0, 0, "", new System.EventArgs());
 
 			// disable the extract button
             theExtractToWebButton.Tag = theExtractToWebButton.Text;
@@ -908,7 +908,7 @@ namespace ZalveRo
 				// name Site gives C:\temp\\Site.HTML.
 				string WebSnapShotFile = FilePath + "\\\\" + _SolutionProperytiesCollectionByName.ToString().Trim() + ".HTML";
 
-				OnIndicateAction(this, CommandType.AttemptToWebPage, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0, WebSnapShotFile, new System.EventArgs());
+				OnIndicateAction(this, CommandType.AttemptToWebPage, ShapeKind.Neither, 0, 0, 0, 0, 0, WebSnapShotFile, new System.EventArgs());
 			}
 
 			// open the snapshot, my be refreshed by the site - send commands to open the site
@@ -999,7 +999,7 @@ namespace ZalveRo
 		{
 			// A click does no work itself. It raises ShowWeb, and publishing runs only when that
 			// command comes back to PerformCommand, which calls HandleSendToWeb.
-			OnIndicateAction(this, CommandType.ShowWeb, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ShowWeb, ShapeKind.Neither, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion
 
@@ -1011,42 +1011,42 @@ namespace ZalveRo
 		{
 			// The state goes out as "True" or "False", the same form PerformCommand compares
 			// against.
-			OnIndicateAction(this, CommandType.WebSendtheIncludeHyperlinksWithinDocumentation, 0, 0, 0, 0, 0, 0, this.theIncludeHyperlinksWithinDocumentation.Checked.ToString(), new System.EventArgs()); 
+			OnIndicateAction(this, CommandType.IncludeHyperlinksWithinDocumentationString, 0, 0, 0, 0, 0, 0, this.theIncludeHyperlinksWithinDocumentation.Checked.ToString(), new System.EventArgs()); 
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeToolbar_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeToolbar, 0, 0, 0, 0, 0, 0, this.theIncludeToolbar.Checked.ToString(), new System.EventArgs()); 		
+			OnIndicateAction(this, CommandType.IncludeToolbarString, 0, 0, 0, 0, 0, 0, this.theIncludeToolbar.Checked.ToString(), new System.EventArgs()); 		
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeOnlyItemsWithDocumentationInTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeOnlyItemsWithDocumentationInTables, 0, 0, 0, 0, 0, 0, this.theIncludeOnlyItemsWithDocumentationInTables.Checked.ToString(), new System.EventArgs());		
+			OnIndicateAction(this, CommandType.IncludeOnlyItemsWithDocumentationInTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeOnlyItemsWithDocumentationInTables.Checked.ToString(), new System.EventArgs());		
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theTablesWithColumns_CheckChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheTablesWithColumns, 0, 0, 0, 0, 0, 0, this.theTablesWithColumns.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.TablesWithColumnsString, 0, 0, 0, 0, 0, 0, this.theTablesWithColumns.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeAppearsWithinTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeAppearsWithinTables, 0, 0, 0, 0, 0, 0, this.theIncludeAppearsWithinTables.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.IncludeAppearsWithinTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeAppearsWithinTables.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeLinksFromAnToTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheIncludeLinksFromAnToTables, 0, 0, 0, 0, 0, 0, this.theIncludeLinksFromAnToTables.Checked.ToString(), new System.EventArgs());				
+			OnIndicateAction(this, CommandType.IncludeLinksFromAnToTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeLinksFromAnToTables.Checked.ToString(), new System.EventArgs());				
 		}
 		/// <summary>
 		/// react to checks automatically
@@ -1055,21 +1055,21 @@ namespace ZalveRo
 		{
 			// This also fires while the panel is built, when the stored setting is applied after
 			// the handler is attached.
-			OnIndicateAction(this, CommandType.WebSendtheMakeSnapShot, 0, 0, 0, 0, 0, 0, this.theMakeSnapShot.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.MakeSnapShotString, 0, 0, 0, 0, 0, 0, this.theMakeSnapShot.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theOpenShapeSnapShot_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheOpenShapeSnapShot, 0, 0, 0, 0, 0, 0, this.theOpenShapeSnapShot.Checked.ToString(), new System.EventArgs());				
+			OnIndicateAction(this, CommandType.OpenShapeSnapShotString, 0, 0, 0, 0, 0, 0, this.theOpenShapeSnapShot.Checked.ToString(), new System.EventArgs());				
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theOpenWebSite_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.WebSendtheOpenWebSite, 0, 0, 0, 0, 0, 0, this.theOpenWebSite.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.OpenWebString, 0, 0, 0, 0, 0, 0, this.theOpenWebSite.Checked.ToString(), new System.EventArgs());			
 		}
 		#endregion
 
@@ -1081,7 +1081,7 @@ namespace ZalveRo
 		{
 			// Every keystroke reports the full, untrimmed text. Trimming happens only when the
 			// settings are copied for sending.
-			OnIndicateAction(this, CommandType.SendToLaunchPointString, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.SendToLaunchPointString, ShapeKind.Neither, 0, 0, 0, 0, 0,
 				theSendToLaunchPoint.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1090,7 +1090,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theCommentToEmailAccount_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CommentToEmailAccountString, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.CommentToEmailAccountString, ShapeKind.Neither, 0, 0, 0, 0, 0,
 				theCommentToEmailAccount.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1100,7 +1100,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtTop_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at top
-			OnIndicateAction(this, CommandType.OnEveryPageAtTop2String, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.OnEveryPageAtTop2String, ShapeKind.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtTop.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1110,7 +1110,7 @@ namespace ZalveRo
 		private void theShapeSnapShotFileName_TextChanged(object sender, System.EventArgs e)
 		{
 			// document name
-			OnIndicateAction(this, CommandType.ShapeSnapShotFileNameString, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ShapeSnapShotFileNameString, ShapeKind.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotFileName.Text.ToString(), new System.EventArgs());			
 		}
 
@@ -1119,7 +1119,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theShapeSnapShotTitle_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ShapeSnapShotTitleString, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ShapeSnapShotTitleString, ShapeKind.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotTitle.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1129,7 +1129,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtBottom_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at bottom
-			OnIndicateAction(this, CommandType.OnEveryPageAtTop1String, WhoIsUpdatingType.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.OnEveryPageAtTop1String, ShapeKind.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtBottom.Text.ToString(), new System.EventArgs());		
 		}
 		#endregion

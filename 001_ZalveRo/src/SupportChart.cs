@@ -25,12 +25,12 @@ namespace ZalveRo
             this.components = new System.ComponentModel.Container();
         }
 
-        public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             // Load ticks are recorded for every table kind, including kinds this panel otherwise
             // ignores.
-            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableKind);
-            switch (inSendTableInstruction.TableKind)
+            this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            switch (inSendTableInstruction.theTable)
             {
                 // Only chart data is taken; any other table kind is dropped without error.
                 case TableKind.ChartData:

@@ -15,7 +15,7 @@ namespace ZalveRo {
 	/// the ItemTypeID, so casting ImageIndex to ItemType is how the item type of a node is
 	/// recovered throughout.
 	/// </summary>
-	public class Tree : UniverseControl {
+	public class Tree : ConsumerUserControl {
 		/// <summary>Set while a node is being relocated, so AfterSelect is ignored.</summary>
 		private bool theRelocationInProgress;
 
@@ -257,16 +257,16 @@ namespace ZalveRo {
 		private ToolStripMenuItem theMindMapDiagramToolStripMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theNewOperationToolStripMenuItem = new ToolStripMenuItem();
 
-		public Tree(ZalveRoVersionType inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
+		public Tree(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
 			theZalveRoVersionType = inZalveRoVersionType;
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theTestLogStreamWriter = inTestLogStreamWriter;
 
-			theStereotypeDelimeterCharacterLeft = theResourceManager.GetString("StereotypeDelimeterCharacterLeft", theCultureInfo);
-			theStereotypeDelimeterCharacterRight = theResourceManager.GetString("StereotypeDelimeterCharacterRight", theCultureInfo);
-			theNewDiagramCaption = theResourceManager.GetString("NewDiagram", theCultureInfo);
-			theIncludeNewDiagramCaption = theResourceManager.GetString("IncludeNewDiagram", theCultureInfo);
+			theStereotypeDelimeterCharacterLeft = resourceManager.GetString("StereotypeDelimeterCharacterLeft", cultureInfo);
+			theStereotypeDelimeterCharacterRight = resourceManager.GetString("StereotypeDelimeterCharacterRight", cultureInfo);
+			theNewDiagramCaption = resourceManager.GetString("NewDiagram", cultureInfo);
+			theIncludeNewDiagramCaption = resourceManager.GetString("IncludeNewDiagram", cultureInfo);
 
 			InitializeComponent();
 			SuspendLayout();
@@ -317,7 +317,7 @@ namespace ZalveRo {
 
 			// theDisplayContextMenuToolStripMenuItem
 			theDisplayContextMenuToolStripMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayContextMenu", theCultureInfo);
+			theDisplayContextMenuToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayContextMenu", cultureInfo);
 			theDisplayContextMenuToolStripMenuItem.Visible = false;
 			theDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(theDisplayContextMenuToolStripMenuItem_Click);
 
@@ -325,113 +325,113 @@ namespace ZalveRo {
 
 			// thePlaceOnDiagramToolStripMenuItem
 			thePlaceOnDiagramToolStripMenuItem.ShortcutKeys = Keys.F2;
-			thePlaceOnDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayPlace", theCultureInfo);
+			thePlaceOnDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPlace", cultureInfo);
 			thePlaceOnDiagramToolStripMenuItem.Click += new System.EventHandler(thePlaceOnDiagramToolStripMenuItem_Click);
 
 			// theRenameToolStripMenuItem
-			theRenameToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRename", theCultureInfo);
+			theRenameToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRename", cultureInfo);
 			theRenameToolStripMenuItem.Click += new System.EventHandler(theRenameToolStripMenuItem_Click);
 
 			SetPropertiesOfNewToolStripMenuItems();
 
 			// theRecycleToolStripMenuItem
 			theRecycleToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Delete;
-			theRecycleToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRecycle", theCultureInfo);
+			theRecycleToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRecycle", cultureInfo);
 			theRecycleToolStripMenuItem.Click += new System.EventHandler(theRecycleToolStripMenuItem_Click);
-			theRecycleToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
+			theRecycleToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
 			theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			SetPropertiesOfMoveToToolStripMenuItems();
 
 			// theMarkSpotToolStripMenuItem
 			theMarkSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F11;
-			theMarkSpotToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayMarkSpot", theCultureInfo);
+			theMarkSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMarkSpot", cultureInfo);
 			theMarkSpotToolStripMenuItem.Click += new System.EventHandler(theMarkSpotToolStripMenuItem_Click);
 
 			theGotoSpotToolStripMenuItem.Enabled = false;
 			theGotoSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F12;
-			theGotoSpotToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayGotoSpot", theCultureInfo);
+			theGotoSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayGotoSpot", cultureInfo);
 			theGotoSpotToolStripMenuItem.Click += new System.EventHandler(theGotoSpotToolStripMenuItem_Click);
 
 			SetPropertiesOfLocateWithinToolStripMenuItems();
 
 			// theMakeArrowToolStripMenuItem
 			theMakeArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMakeArrowToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayMakeArrow", theCultureInfo);
+			theMakeArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMakeArrow", cultureInfo);
 			theMakeArrowToolStripMenuItem.Click += new System.EventHandler(theMakeArrowToolStripMenuItem_Click);
 
 			theFireArrowToolStripMenuItem.Enabled = false;
 			theFireArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F;
-			theFireArrowToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayFireArrow", theCultureInfo);
+			theFireArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFireArrow", cultureInfo);
 			theFireArrowToolStripMenuItem.Click += new System.EventHandler(theFireArrowToolStripMenuItem_Click);
 
 			theShowArrowToolStripMenuItem.Enabled = false;
 			theShowArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.W;
-			theShowArrowToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayShowArrow", theCultureInfo);
+			theShowArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowArrow", cultureInfo);
 			theShowArrowToolStripMenuItem.Click += new System.EventHandler(theSelectArrowToolStripMenuItem_Click);
 
 			theSetTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.T;
-			theSetTargetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySetTarget", theCultureInfo);
+			theSetTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySetTarget", cultureInfo);
 			theSetTargetToolStripMenuItem.Click += new System.EventHandler(theSetTargetToolStripMenuItem_Click);
 
 			theRelocateToTargetToolStripMenuItem.Enabled = false;
 			theRelocateToTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.R;
-			theRelocateToTargetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRelocateToTarget", theCultureInfo);
+			theRelocateToTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRelocateToTarget", cultureInfo);
 			theRelocateToTargetToolStripMenuItem.Click += new System.EventHandler(theRelocateToSameToolStripMenuItem_Click);
 
 			theShowTargetToolStripMenuItem.Enabled = false;
 			theShowTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.G;
-			theShowTargetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayShowTarget", theCultureInfo);
+			theShowTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowTarget", cultureInfo);
 			theShowTargetToolStripMenuItem.Click += new System.EventHandler(theSelectTargetToolStripMenuItem_Click);
 
-			theLoadEverythingToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLoadEveryThing", theCultureInfo);
+			theLoadEverythingToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadEveryThing", cultureInfo);
 			theLoadEverythingToolStripMenuItem.Click += new System.EventHandler(theLoadEverythingToolStripMenuItem_Click);
 
-			theLoadAsYouGoToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLoadAsYouGo", theCultureInfo);
+			theLoadAsYouGoToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadAsYouGo", cultureInfo);
 			theLoadAsYouGoToolStripMenuItem.Click += new System.EventHandler(theLoadAsYouGoToolStripMenuItem_Click);
 
 			theRefreshToolStripMenuItem.ShortcutKeys = Keys.F5;
-			theRefreshToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayRefreshTree", theCultureInfo);
+			theRefreshToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRefreshTree", cultureInfo);
 			theRefreshToolStripMenuItem.Click += new System.EventHandler(theRefreshToolStripMenuItem_Click);
 
-			theCollapseToHereToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayCollapseTo", theCultureInfo);
+			theCollapseToHereToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollapseTo", cultureInfo);
 			theCollapseToHereToolStripMenuItem.Click += new System.EventHandler(theCollapseToHereToolStripMenuItem_Click);
 
-			theExpandFromToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayExpandFrom", theCultureInfo);
+			theExpandFromToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayExpandFrom", cultureInfo);
 			theExpandFromToolStripMenuItem.Click += new System.EventHandler(theExpandFromToolStripMenuItem_Click);
 
-			theFillFlipperToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayFillFlipper", theCultureInfo);
+			theFillFlipperToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFillFlipper", cultureInfo);
 			theFillFlipperToolStripMenuItem.Click += new System.EventHandler(theFillFlipperToolStripMenuItem_Click);
 
 			// theAmazonThisToolStripMenuItem
-			theAmazonThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionAmazonThis", theCultureInfo);
+			theAmazonThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionAmazonThis", cultureInfo);
 			theAmazonThisToolStripMenuItem.Click += new System.EventHandler(theAmazonThisToolStripMenuItem_Click);
 			theAmazonThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.A;
 
 			// theEbayThisToolStripMenuItem
-			theEbayThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionEbayThis", theCultureInfo);
+			theEbayThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionEbayThis", cultureInfo);
 			theEbayThisToolStripMenuItem.Click += new System.EventHandler(theEbayThisToolStripMenuItem_Click);
 			theEbayThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.E;
 
 			// theGoogleThisToolStripMenuItem
-			theGoogleThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionGoogleThis", theCultureInfo);
+			theGoogleThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionGoogleThis", cultureInfo);
 			theGoogleThisToolStripMenuItem.Click += new System.EventHandler(theGoogleThisToolStripMenuItem_Click);
 			theGoogleThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.G;
 
-			theMSNThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMSNThis", theCultureInfo);
+			theMSNThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMSNThis", cultureInfo);
 			theMSNThisToolStripMenuItem.Click += new System.EventHandler(theMSNThisToolStripMenuItem_Click);
 			theMSNThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.M;
 
-			theYahooThisToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionYahooThis", theCultureInfo);
+			theYahooThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionYahooThis", cultureInfo);
 			theYahooThisToolStripMenuItem.Click += new System.EventHandler(theYahooThisToolStripMenuItem_Click);
 			theYahooThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.Y;
 
 			theBPMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theBusinessProcessDiagramToolStripMenuItem });
-			theBPMLDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionBPMLDiagrams", theCultureInfo);
+			theBPMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBPMLDiagrams", cultureInfo);
 
 			// BPML diagrams show only in the DocDeployment and LearnDeployment editions; UML
 			// diagrams only in LearnDeployment.
-			if ((theZalveRoVersionType == ZalveRoVersionType.DocDeployment) || (theZalveRoVersionType == ZalveRoVersionType.LearnDeployment)) {
+			if ((theZalveRoVersionType == AAAABAAB3317.DocDeployment) || (theZalveRoVersionType == AAAABAAB3317.LearnDeployment)) {
 				theBPMLDiagramsToolStripMenuItem.Enabled = true;
 				theBPMLDiagramsToolStripMenuItem.Visible = true;
 			} else {
@@ -440,23 +440,23 @@ namespace ZalveRo {
 			}
 
 			// theBusinessProcessDiagramToolStripMenuItem
-			theBusinessProcessDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", theCultureInfo);
+			theBusinessProcessDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", cultureInfo);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
-			theBusinessProcessDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.BusinessProcessDiagram);
+			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
-			theBusinessDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionBusinessDiagrams", theCultureInfo);
+			theBusinessDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessDiagrams", cultureInfo);
 			theBusinessDiagramsToolStripMenuItem.Enabled = false;
 			theBusinessDiagramsToolStripMenuItem.Visible = false;
 
 			// theLearningDiagramsToolStripMenuItem
-			theLearningDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionLearningDiagrams", theCultureInfo);
+			theLearningDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLearningDiagrams", cultureInfo);
 			theLearningDiagramsToolStripMenuItem.Enabled = false;
 			theLearningDiagramsToolStripMenuItem.Visible = false;
 
 			// theUMLDiagramsToolStripMenuItem
-			theUMLDiagramsToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionUMLDiagrams", theCultureInfo);
+			theUMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionUMLDiagrams", cultureInfo);
 			theUMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewActivityDiagramToolStripMenuItem,
 																							theNewClassDiagramToolStripMenuItem,
 																							theNewCollaborationDiagramToolStripMenuItem,
@@ -464,7 +464,7 @@ namespace ZalveRo {
 																							theNewSequenceDiagramToolStripMenuItem,
 																							theNewStatechartDiagramToolStripMenuItem,
 																							theNewUseCaseDiagramToolStripMenuItem});
-			if (theZalveRoVersionType == ZalveRoVersionType.LearnDeployment) {
+			if (theZalveRoVersionType == AAAABAAB3317.LearnDeployment) {
 				theUMLDiagramsToolStripMenuItem.Enabled = true;
 				theUMLDiagramsToolStripMenuItem.Visible = true;
 			} else {
@@ -475,20 +475,20 @@ namespace ZalveRo {
 			// theZalveRoDiagramToolStripMenuItem
 			theZalveRoDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramDefaultToolStripMenuItem,
 																							theMindMapDiagramToolStripMenuItem});
-			theZalveRoDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionZalveRoDiagram", theCultureInfo);
-			theZalveRoDiagramToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+			theZalveRoDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDiagram", cultureInfo);
+			theZalveRoDiagramToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			theZalveRoDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theZalveRoDiagramDefaultToolStripMenuItem
-			theZalveRoDiagramDefaultToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", theCultureInfo);
+			theZalveRoDiagramDefaultToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", cultureInfo);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
-			theZalveRoDiagramDefaultToolStripMenuItem.Image = BuildImageFromItemType(ItemType.ZalveRoDiagram);
+			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ShapeKind.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
-			theMindMapDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMindMapDiagram", theCultureInfo);
+			theMindMapDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMindMapDiagram", cultureInfo);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
-			theMindMapDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.MindMapDiagram);
+			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theTreeView.ContextMenuStrip = theTreeContextMenu;
@@ -497,10 +497,10 @@ namespace ZalveRo {
 			Size = new System.Drawing.Size(304, 360);
 			ResumeLayout(false);
 
-			theRecyclingBinCaption = theResourceManager.GetString("RecyclingBinCaption", theCultureInfo);
-			theTreeContainsCaption = theResourceManager.GetString("TreeContainsCaption", theCultureInfo);
-			_LoadingCaption = theResourceManager.GetString("LoadingCaption", theCultureInfo);
-			theChildNameBuilder = new ChildNodeNameBuilder(theResourceManager, theCultureInfo);
+			theRecyclingBinCaption = resourceManager.GetString("RecyclingBinCaption", cultureInfo);
+			theTreeContainsCaption = resourceManager.GetString("TreeContainsCaption", cultureInfo);
+			_LoadingCaption = resourceManager.GetString("LoadingCaption", cultureInfo);
+			theChildNameBuilder = new ChildNodeNameBuilder(resourceManager, cultureInfo);
 			theTreeView.ImageList = theUniversalTreeNodeImageList;
 		}
 
@@ -545,7 +545,7 @@ namespace ZalveRo {
 
 		private void SetPropertiesOfOpenToolStripMenuItems() {
 			// The Sneaky_Peek edition leaves the Loader item out of the Open menu.
-			if (theZalveRoVersionType == ZalveRoVersionType.Sneaky_Peek) {
+			if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek) {
 				theOpenToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theOpenListerToolStripMenuItem,
 																								theOpenSheetToolStripMenuItem,
 																								theOpenSenderToolStripMenuItem,
@@ -559,41 +559,41 @@ namespace ZalveRo {
 																								theOpenPainterToolStripMenuItem,
 																								theOpenWizardToolStripMenuItem});
 			}
-			theOpenToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayOpen", theCultureInfo);
+			theOpenToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOpen", cultureInfo);
 
 			// theOpenListerToolStripMenuItem
 			theOpenListerToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLister", theCultureInfo);
+			theOpenListerToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLister", cultureInfo);
 			theOpenListerToolStripMenuItem.Click += new System.EventHandler(theOpenListerToolStripMenuItem_Click);
-			theOpenListerToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+			theOpenListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenLoaderToolStripMenuItem
 			theOpenLoaderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-			theOpenLoaderToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayLoader", theCultureInfo);
+			theOpenLoaderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoader", cultureInfo);
 			theOpenLoaderToolStripMenuItem.Click += new System.EventHandler(theOpenLoaderToolStripMenuItem_Click);
-			theOpenLoaderToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+			theOpenLoaderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 			theOpenLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSheetToolStripMenuItem
 			theOpenSheetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenSheetToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySheet", theCultureInfo);
+			theOpenSheetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySheet", cultureInfo);
 			theOpenSheetToolStripMenuItem.Click += new System.EventHandler(theOpenSheetToolStripMenuItem_Click);
-			theOpenSheetToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+			theOpenSheetToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenSheetToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSenderToolStripMenuItem
 			theOpenSenderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySender", theCultureInfo);
+			theOpenSenderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySender", cultureInfo);
 			theOpenSenderToolStripMenuItem.Click += new System.EventHandler(theOpenSenderToolStripMenuItem_Click);
-			theOpenSenderToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
+			theOpenSenderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenPainterToolStripMenuItem
 			theOpenPainterToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayPainter", theCultureInfo);
+			theOpenPainterToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPainter", cultureInfo);
 			theOpenPainterToolStripMenuItem.Click += new System.EventHandler(theOpenPainterToolStripMenuItem_Click);
-			theOpenPainterToolStripMenuItem.Image = BuildImageFromAssemblyResource("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
+			theOpenPainterToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenWizardToolStripMenuItem
@@ -602,7 +602,7 @@ namespace ZalveRo {
 		}
 
 		private void SetPropertiesOfNewToolStripMenuItems() {
-			theNewToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayNew", theCultureInfo);
+			theNewToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayNew", cultureInfo);
 			theNewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewDiagramToolStripMenuItem,
 																							theSeparator05,
 																							theNewAttributeToolStripMenuItem,
@@ -610,7 +610,7 @@ namespace ZalveRo {
 																							theSeparator06,
 																							theNewModelToolStripMenuItem});
 
-			theNewDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayDiagram", theCultureInfo);
+			theNewDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDiagram", cultureInfo);
 			theNewDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramToolStripMenuItem,
 																							theSeparator14,
 																							theBPMLDiagramsToolStripMenuItem,
@@ -618,56 +618,56 @@ namespace ZalveRo {
 																							theLearningDiagramsToolStripMenuItem,
 																							theUMLDiagramsToolStripMenuItem});
 
-			theNewActivityDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", theCultureInfo);
+			theNewActivityDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", cultureInfo);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
-			theNewActivityDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.ActivityDiagram);
+			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewClassDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayClassDiagram", theCultureInfo);
+			theNewClassDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayClassDiagram", cultureInfo);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
-			theNewClassDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.ClassDiagram);
+			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewCollaborationDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", theCultureInfo);
+			theNewCollaborationDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", cultureInfo);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
-			theNewCollaborationDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.CollaborationDiagram);
+			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewDeploymentDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", theCultureInfo);
+			theNewDeploymentDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", cultureInfo);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
-			theNewDeploymentDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.DeploymentDiagram);
+			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewSequenceDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", theCultureInfo);
+			theNewSequenceDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", cultureInfo);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
-			theNewSequenceDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.SequenceDiagram);
+			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewStatechartDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", theCultureInfo);
+			theNewStatechartDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", cultureInfo);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
-			theNewStatechartDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.StatechartDiagram);
+			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewUseCaseDiagramToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", theCultureInfo);
+			theNewUseCaseDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", cultureInfo);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
-			theNewUseCaseDiagramToolStripMenuItem.Image = BuildImageFromItemType(ItemType.UseCaseDiagram);
+			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
-			theNewAttributeToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayAttribute", theCultureInfo);
+			theNewAttributeToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayAttribute", cultureInfo);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
-			theNewAttributeToolStripMenuItem.Image = BuildImageFromItemType(ItemType.Attribute);
+			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ShapeKind.Attribute);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
-			theNewOperationToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayOperation", theCultureInfo);
+			theNewOperationToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOperation", cultureInfo);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
-			theNewOperationToolStripMenuItem.Image = BuildImageFromItemType(ItemType.Operation);
+			theNewOperationToolStripMenuItem.Image = BBBABABB275(ShapeKind.Operation);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewModelToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionDisplayModel", theCultureInfo);
+			theNewModelToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayModel", cultureInfo);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
-			theNewModelToolStripMenuItem.Image = BuildImageFromItemType(ItemType.Model);
+			theNewModelToolStripMenuItem.Image = BBBABABB275(ShapeKind.Model);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
@@ -684,7 +684,7 @@ namespace ZalveRo {
 																							theMoveTo09ToolStripMenuItem,
 																							theMoveTo10ToolStripMenuItem});
 			theMoveToToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMoveToToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMoveTo", theCultureInfo);
+			theMoveToToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMoveTo", cultureInfo);
 
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo01ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D1, theMoveTo01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo02ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D2, theMoveTo02ToolStripMenuItem_Click);
@@ -721,7 +721,7 @@ namespace ZalveRo {
 																							theLocateWithin19ToolStripMenuItem,
 																							theLocateWithin20ToolStripMenuItem});
 			theLocateWithinToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.L;
-			theLocateWithinToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionLocateWithin", theCultureInfo);
+			theLocateWithinToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLocateWithin", cultureInfo);
 
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin01ToolStripMenuItem, Keys.Alt | Keys.D1, theLocateWithin01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin02ToolStripMenuItem, Keys.Alt | Keys.D2, theLocateWithin02ToolStripMenuItem_Click);
@@ -791,35 +791,35 @@ namespace ZalveRo {
 		/// <summary>
 		/// Receives a table sent for the tree.
 		/// </summary>
-		public void ReceiveTable(SendTableInstruction inSendTableInstruction) {
-			RecordLoadTicks(inSendTableInstruction.theSourceTable, inSendTableInstruction.theDestinationTable);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.theSourceTable == SourceTable.TreeContainer,
+		public void ReceiveTable(ControlRecord inSendTableInstruction) {
+			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == SourceTable.TreeContainer,
 				"The tree has received a SendTableInstruction which is for something else.",
 				"");
 
-			switch (inSendTableInstruction.theDestinationTable) {
-				case FillTableType.Stereotype:
+			switch (inSendTableInstruction.theTable) {
+				case BABBBAAA4166.Stereotype:
 					theUniverseTable.theStereotypeTable = inSendTableInstruction.theStereotypeTable;
 					break;
-				case FillTableType.Browser:
+				case BABBBAAA4166.Browser:
 					theUniverseTable.theBrowserTable = inSendTableInstruction.theBrowserTable;
 					theUniverseTable.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
 					break;
-				case FillTableType.BrowserSingleRecord:
+				case BABBBAAA4166.BrowserSingleRecord:
 					theUniverseTable.theBrowserTableWithSingleUpdatedRecord = inSendTableInstruction.theBrowserTableWithSingleUpdatedRecord;
 					break;
-				case FillTableType.ContainerType:
+				case BABBBAAA4166.ContainerType:
 					theUniverseTable.theContainerTypeTable = inSendTableInstruction.theContainerTypeTable;
 					break;
-				case FillTableType.ItemType:
+				case BABBBAAA4166.ItemType:
 					theUniverseTable.theItemTypeTable = inSendTableInstruction.theItemTypeTable;
 					break;
-				case FillTableType.Count:
+				case BABBBAAA4166.Count:
 					theUniverseTable.theCountTable = inSendTableInstruction.theCountTable;
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
-				case FillTableType.None:
-					System.Diagnostics.Trace.Assert(inSendTableInstruction.theDestinationTable != FillTableType.None,
+				case BABBBAAA4166.None:
+					System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.None,
 						"The tree has received an unknown FillTableType",
 						"This should never happen");
 					break;
@@ -839,7 +839,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void SetCountAndLoading() {
 			theLoadedItemCount = 0;
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.Count, "", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
 			if (theUniverseTable.theCountTable == null) {
 				return;
 			}
@@ -869,11 +869,11 @@ namespace ZalveRo {
 
 			SetCountAndLoading();
 
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.ItemType, "", 0, new EventArgs());
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.ContainerType, "", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.ItemType, "", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
 
 			theUniverseTable.theBrowserTable.Clear();
-			OnFillTable(this, SourceTable.TreeContainer, FillTableType.Browser, "SPVBrowserTopNode", 0, new EventArgs());
+			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
 			Application.DoEvents();
 
 			if (theUniverseTable.theBrowserTable.Count != 0) {
@@ -919,7 +919,7 @@ namespace ZalveRo {
 		/// Command 3 changes the stereotype; command 2 below renames and command 1 moves. ChangeTo
 		/// tells listeners afterwards.
 		/// </summary>
-		public void ChangeStereotype(int inItemID, ItemType inItemType, int inStereotypeID, string inName, EventArgs e) {
+		public void ChangeStereotype(int inItemID, ShapeKind inItemType, int inStereotypeID, string inName, EventArgs e) {
 			theRunCommandRow = new ProgramTreeRunCommandTableRow();
 			theRunCommandRow.CommandID = 3;
 			theRunCommandRow.ItemID = inItemID;
@@ -929,7 +929,7 @@ namespace ZalveRo {
 			OnChangeTo(this, inItemID, inItemType, inName, e);
 		}
 
-		public void RenameNode(int inItemID, ItemType inItemType, string inName, EventArgs e) {
+		public void RenameNode(int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
 			theRunCommandRow = new ProgramTreeRunCommandTableRow();
 			theRunCommandRow.CommandID = 2;
 			theRunCommandRow.ItemID = inItemID;
@@ -951,7 +951,7 @@ namespace ZalveRo {
 		/// Looks up the Containable flag of an item type in the container type table. An unknown
 		/// type gives false.
 		/// </summary>
-		private bool FindIfContainedInItemType(ItemType inItemType) {
+		private bool FindIfContainedInItemType(ShapeKind inItemType) {
 			bool isContainerType = false;
 
 			foreach (TreeDataSet.ContainerTypeRow currentItemTypeRow in theUniverseTable.theContainerTypeTable) {
@@ -970,9 +970,9 @@ namespace ZalveRo {
 		/// containable type goes under the selected node; anything else goes under the nearest
 		/// container above the selection. Needs a selected node.
 		/// </summary>
-		public int FindParentItemID(ItemType inItemType) {
+		public int FindParentItemID(ShapeKind inItemType) {
 			int returnValue = -1;
-			if (inItemType == ItemType.Model) {
+			if (inItemType == ShapeKind.Model) {
 				returnValue = 0;
 			} else if (FindIfContainedInItemType(inItemType)) {
 				returnValue = theTreeView.SelectedNode.Tag.GetHashCode();
@@ -990,7 +990,7 @@ namespace ZalveRo {
 		public string FindParentNodeName() {
 			string ParentNodeName = "";
 			if (theTreeView.SelectedNode.Tag.GetHashCode() == 0) {
-				ParentNodeName = theResourceManager.GetString("PleaseEnterCaption", theCultureInfo);
+				ParentNodeName = resourceManager.GetString("PleaseEnterCaption", cultureInfo);
 			} else {
 				ParentNodeName = theTreeView.SelectedNode.Parent.Text.Trim();
 			}
@@ -1009,7 +1009,7 @@ namespace ZalveRo {
 		/// Finds the names of the two end items in the loaded browser rows and lets the name
 		/// builder make the new child's name. An ID that is not loaded gives an empty name.
 		/// </summary>
-		public string FindChildNodeName(ItemType inItemType, int inFromItemID, int inToItemID) {
+		public string FindChildNodeName(ShapeKind inItemType, int inFromItemID, int inToItemID) {
 			string FromItemNameString = "";
 			string ToItemNameString = "";
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
@@ -1028,7 +1028,7 @@ namespace ZalveRo {
 		/// one built from the from and to items. The item type must exist in the item type table,
 		/// and the stereotype table is filled on first use.
 		/// </summary>
-		public void AddNode(int inItemID, ItemType inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddNode(int inItemID, ShapeKind inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			bool classifierFound = false;
 			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = theUniverseTable.theBrowserTable.NewvBrowserRow();
 			targetItemBrowserRecord.Containable = FindIfContainedInItemType(inItemType);
@@ -1047,7 +1047,7 @@ namespace ZalveRo {
 			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in theUniverseTable.theItemTypeTable) {
 				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
-					targetItemBrowserRecord.LoadedCaption = theResourceManager.GetString("ShouldBeLoadedCaption", theCultureInfo);
+					targetItemBrowserRecord.LoadedCaption = resourceManager.GetString("ShouldBeLoadedCaption", cultureInfo);
 					targetItemBrowserRecord.ItemClassID = currentItemTypeRow.ItemClassID;
 					targetItemBrowserRecord.Container = currentItemTypeRow.Container;
 					classifierFound = true;
@@ -1060,7 +1060,7 @@ namespace ZalveRo {
 			targetItemBrowserRecord.InTreeView = 1;
 
 			if (theUniverseTable.theStereotypeTable == null) {
-				OnFillTable(this, SourceTable.TreeContainer, FillTableType.Stereotype, "", 0, new EventArgs());
+				OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Stereotype, "", 0, new EventArgs());
 			}
 
 			targetItemBrowserRecord.StereotypeName = "";
@@ -1078,7 +1078,7 @@ namespace ZalveRo {
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
-			if (inItemType == ItemType.Model) {
+			if (inItemType == ShapeKind.Model) {
 				currentLayerTreeNode = AddNewNodeUsingStereotypeText(theTopTreeNode, targetItemBrowserRecord.StereotypeName.ToString().Trim(), targetItemBrowserRecord.Name.ToString().Trim(), targetItemBrowserRecord.ItemID, targetItemBrowserRecord.ItemTypeID);
 			} else {
 				// Selects the parent so the new node can be added under SelectedNode. If the
@@ -1135,7 +1135,7 @@ namespace ZalveRo {
 					// Still not selected after a full load means the item is not in the table, so
 					// the user is told.
 					if (theTreeView.SelectedNode.Tag.GetHashCode() != inItemID) {
-						System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("ItemWithIDOfCaption", theCultureInfo) + ": " + inItemID.ToString().Trim() + " " + theResourceManager.GetString("DoesNotExistInTreeCaption", theCultureInfo) + ".");
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("ItemWithIDOfCaption", cultureInfo) + ": " + inItemID.ToString().Trim() + " " + resourceManager.GetString("DoesNotExistInTreeCaption", cultureInfo) + ".");
 					}
 				}
 			}
@@ -1171,7 +1171,7 @@ namespace ZalveRo {
 			int returnValue = 0;
 
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
-				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ItemType)currentUniverseItemRecord.ItemTypeID)) {
+				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ShapeKind)currentUniverseItemRecord.ItemTypeID)) {
 					returnValue = currentUniverseItemRecord.ItemID;
 					break;
 				}
@@ -1218,7 +1218,7 @@ namespace ZalveRo {
 
 				OnFillTable(this,
 					SourceTable.TreeContainer,
-					FillTableType.Browser,
+					BABBBAAA4166.Browser,
 					"spvBrowser " + itemID.ToString(),
 					itemID,
 					new EventArgs());
@@ -1242,7 +1242,7 @@ namespace ZalveRo {
 			// Select with ParentItemID and InTreeView = 0 returns only rows of this parent not yet
 			// shown. CurrentRows skips deleted rows.
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
-				if (IsDiagram((ItemType)LocalUniverseTableRow.ItemTypeID)) {
+				if (IsDiagram((ShapeKind)LocalUniverseTableRow.ItemTypeID)) {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
 					// The first diagram placed during this Tree's life is remembered for
@@ -1259,21 +1259,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ItemType.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ItemType.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ItemType.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ItemType.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1382,7 +1382,7 @@ namespace ZalveRo {
 							// The edit is saved through RenameNode before the node text and the
 							// cached browser row are updated; the stereotype prefix is not added
 							// back to the text.
-							RenameNode(e.Node.Tag.GetHashCode(), (ItemType)e.Node.ImageIndex, e.Label.Trim(), e);
+							RenameNode(e.Node.Tag.GetHashCode(), (ShapeKind)e.Node.ImageIndex, e.Label.Trim(), e);
 							e.Node.Text = e.Label.Trim();
 							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 								if (LocalUniverseTableRow.ItemID == e.Node.Tag.GetHashCode()) {
@@ -1391,15 +1391,15 @@ namespace ZalveRo {
 								}
 							}
 						}
-						OfferNewDiagram((ItemType)e.Node.ImageIndex, e.Label.Trim());
+						OfferNewDiagram((ShapeKind)e.Node.ImageIndex, e.Label.Trim());
 					} else {
 						e.CancelEdit = true;
-						System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("InvalidTreeNodeLabelCaption", theCultureInfo) + ".\n" + theResourceManager.GetString("InvalidCharactersAreCaption", theCultureInfo) + ": '@','.', ',', '!'", theResourceManager.GetString("TreeNodeLabelEditCaption", theCultureInfo));
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("InvalidCharactersAreCaption", cultureInfo) + ": '@','.', ',', '!'", resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
 						e.Node.BeginEdit();
 					}
 				} else {
 					e.CancelEdit = true;
-					System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("InvalidTreeNodeLabelCaption", theCultureInfo) + ".\n" + theResourceManager.GetString("TheLabelCannotBeBlankCaption", theCultureInfo), theResourceManager.GetString("TreeNodeLabelEditCaption", theCultureInfo));
+					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("TheLabelCannotBeBlankCaption", cultureInfo), resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
 					e.Node.BeginEdit();
 				}
 			}
@@ -1418,7 +1418,7 @@ namespace ZalveRo {
 
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-			OnIndicateAction(this, CommandType.TreeNodeSelected, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeNodeSelected, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 			OnShowStatusAndProgress(this, true, new EventArgs());
 
 			ExpandTreeNode(e.Node, e);
@@ -1463,8 +1463,8 @@ namespace ZalveRo {
 			if ((inNewParentTreeNode != null) && (inTreeNodeToRelocate.Parent != inNewParentTreeNode)) {
 				TreeNode OriginalParentTreeNode = inTreeNodeToRelocate.Parent;
 				if (inTreeNodeToRelocate.Parent == null) {
-					System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("CannotMovePastLastCaption", theCultureInfo),
-						theResourceManager.GetString("SorryCaption", theCultureInfo));
+					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("CannotMovePastLastCaption", cultureInfo),
+						resourceManager.GetString("SorryCaption", cultureInfo));
 					return;
 				}
 
@@ -1498,7 +1498,7 @@ namespace ZalveRo {
 					RelocateTreeNodeToNewParent(OriginalParentTreeNode, inNewParentTreeNode, inTreeNodeToRelocate);
 				} else {
 					System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.Trim() + "] "
-						+ theResourceManager.GetString("CannotAcceptCaption", theCultureInfo) + " ["
+						+ resourceManager.GetString("CannotAcceptCaption", cultureInfo) + " ["
 						+ inTreeNodeToRelocate.Text.Trim() + "]");
 				}
 			}
@@ -1537,12 +1537,12 @@ namespace ZalveRo {
 		private void RelocateTreeNodeToNewParent(TreeNode OriginalParentTreeNode, TreeNode inNewParentTreeNode, TreeNode inTreeNodeToRelocate) {
 
 			if (inTreeNodeToRelocate == inNewParentTreeNode) {
-				System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("AttemptToLocateWithinSelf", theCultureInfo) + ": " + inTreeNodeToRelocate.Text.Trim(), theResourceManager.GetString("ItemRelocationNotPossible", theCultureInfo));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateWithinSelf", cultureInfo) + ": " + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
 				return;
 			}
 
 			if (FindIfWithinChild(inNewParentTreeNode, inTreeNodeToRelocate)) {
-				System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("AttemptToLocateParentItemWithinChild", theCultureInfo) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), theResourceManager.GetString("ItemRelocationNotPossible", theCultureInfo));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateParentItemWithinChild", cultureInfo) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
 				return;
 			}
 
@@ -1577,7 +1577,7 @@ namespace ZalveRo {
 		private void theTreeView_ItemDrag(object sender, ItemDragEventArgs e) {
 			bool allowEdit = false;
 			theDropNode = (TreeNode)e.Item;
-			if (!IsDiagram((ItemType)theDropNode.ImageIndex)) {
+			if (!IsDiagram((ShapeKind)theDropNode.ImageIndex)) {
 				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 					if (LocalUniverseTableRow.ItemID == theDropNode.Tag.GetHashCode()) {
 						allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
@@ -1647,7 +1647,7 @@ namespace ZalveRo {
 			int SelectedItemID = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 				if (!foundit && (LocalUniverseTableRow.ItemID == SelectedItemID)) {
-					OnFillTable(this, SourceTable.TreeContainer, FillTableType.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
+					OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
 					if (theUniverseTable.theBrowserTableWithSingleUpdatedRecord.Rows.Count == 1) {
 						System.Diagnostics.Trace.Assert(theUniverseTable.theBrowserTableWithSingleUpdatedRecord.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
 						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in theUniverseTable.theBrowserTableWithSingleUpdatedRecord) {
@@ -1662,7 +1662,7 @@ namespace ZalveRo {
 							FixupTreeNode(theTreeView.SelectedNode, LocalUniverseTableOneItemRow.StereotypeName, LocalUniverseTableOneItemRow.Name, SelectedItemID, LocalUniverseTableOneItemRow.ItemTypeID);
 						}
 					} else {
-						System.Windows.Forms.MessageBox.Show(theResourceManager.GetString("UnableToUpdateNodeInTreeCaption", theCultureInfo));
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("UnableToUpdateNodeInTreeCaption", cultureInfo));
 					}
 					foundit = true;
 				}
@@ -1760,7 +1760,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void PrepareContextMenu() {
 			if (theTreeView.SelectedNode != null) {
-				bool isClassLike = IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex);
+				bool isClassLike = IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex);
 				theNewAttributeToolStripMenuItem.Enabled = isClassLike;
 				theNewOperationToolStripMenuItem.Enabled = isClassLike;
 				theRelocateToTargetToolStripMenuItem.Enabled = (theLocationFromID != -1);
@@ -1792,81 +1792,81 @@ namespace ZalveRo {
 		}
 
 		private void theNewAttributeToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
-			if (IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ItemType.Attribute, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
+			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ShapeKind.Attribute, e);
 			}
 		}
 
 		private void theNewOperationToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
-			if (IsClassLike((ItemType)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ItemType.Operation, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
+			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ShapeKind.Operation, e);
 			}
 		}
 
 		private void thePackageToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Package, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Package, e);
 		}
 
 		private void theUseCaseToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.UseCase, e);
+			OnAskForCreateAndPlace(this, ShapeKind.UseCase, e);
 		}
 
 		private void theActorToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Actor, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Actor, e);
 		}
 
 		private void theClassToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Class, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Class, e);
 		}
 
 		private void theNewStateChartDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.StatechartDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.StatechartDiagram, e);
 		}
 
 		private void theNewActivityDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.ActivityDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ActivityDiagram, e);
 		}
 
 		private void theNewDocumentAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Document, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
 		}
 
 		private void theNewURLAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.URL, e);
+			OnAskForCreateAndPlace(this, ShapeKind.URL, e);
 		}
 
 		private void theActionToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Action, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Action, e);
 		}
 
 		private void theActivityToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Activity, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Activity, e);
 		}
 
 		private void theObjectToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Object, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Object, e);
 		}
 
 		private void theStateToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.State, e);
+			OnAskForCreateAndPlace(this, ShapeKind.State, e);
 		}
 
 		private void theSwimlaneToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Swimlane, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Swimlane, e);
 		}
 
 		private void theDocumentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Document, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
 		}
 
 		private void theRequirementToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Requirement, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Requirement, e);
 		}
 
 		private void theURLToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.URL, e);
+			OnAskForCreateAndPlace(this, ShapeKind.URL, e);
 		}
 
 		private void theRenameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1874,21 +1874,21 @@ namespace ZalveRo {
 		}
 
 		private void theNewNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Note, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Note, e);
 		}
 
 		private void theNewTextNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.TextBox, e);
+			OnAskForCreateAndPlace(this, ShapeKind.TextBox, e);
 		}
 		#endregion
 
 		#region Events
-		public delegate void ChangeToHandler(object sender, int inItemID, ItemType inItemType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ItemType inItemType, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inItemType, EventArgs e);
 
 		public event HasElementsHandler HasElements {
 			add { theHasElementsHandler += value; }
@@ -1906,7 +1906,7 @@ namespace ZalveRo {
 			remove { theChangeToHandler -= value; }
 		}
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ItemType inItemType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
 			if (theChangeToHandler != null) {
 				theChangeToHandler(this, inItemID, inItemType, inName, e);
 			}
@@ -1921,7 +1921,7 @@ namespace ZalveRo {
 		/// After the create request, Topic and Package items also lead to an offer of a first
 		/// diagram inside them. Nothing happens when no listener is attached.
 		/// </summary>
-		protected virtual void OnAskForCreateAndPlace(object sender, ItemType inItemType, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inItemType, EventArgs e) {
 			if (theAskForCreateAndPlaceHandler != null) {
 				theAskForCreateAndPlaceHandler(this, inItemType, e);
 				OfferNewDiagram(inItemType, "");
@@ -2086,15 +2086,15 @@ namespace ZalveRo {
 		}
 
 		private void theNewClassDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.ClassDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ClassDiagram, e);
 		}
 
 		private void theNewCollaborationDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.CollaborationDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.CollaborationDiagram, e);
 		}
 
 		private void theNewDeploymentDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.DeploymentDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.DeploymentDiagram, e);
 		}
 
 		/// <summary>
@@ -2102,11 +2102,11 @@ namespace ZalveRo {
 		/// and a missing handler would throw.
 		/// </summary>
 		private void theNewSequenceDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			theAskForCreateAndPlaceHandler(this, ItemType.SequenceDiagram, e);
+			theAskForCreateAndPlaceHandler(this, ShapeKind.SequenceDiagram, e);
 		}
 
 		private void theNewUseCaseDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.UseCaseDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.UseCaseDiagram, e);
 		}
 		#endregion
 
@@ -2150,12 +2150,12 @@ namespace ZalveRo {
 
 		#region Fill Flipper
 		private void theFillFlipperToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.FillFlipper, ItemType.None, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.FillFlipper, ShapeKind.None, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 		#endregion
 
 		private void theModelToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.Model, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Model, e);
 		}
 
 		#region Mark Spot
@@ -2182,9 +2182,9 @@ namespace ZalveRo {
 		/// <summary>
 		/// Only Topic and Package items get a new diagram offered.
 		/// </summary>
-		public void OfferNewDiagram(ItemType inItemType, string inName) {
-			if ((inItemType == ItemType.Topic) || (inItemType == ItemType.Package)) {
-				DoOfferNewDiagram(ItemType.ZalveRoDiagram, true, inName);
+		public void OfferNewDiagram(ShapeKind inItemType, string inName) {
+			if ((inItemType == ShapeKind.Topic) || (inItemType == ShapeKind.Package)) {
+				DoOfferNewDiagram(ShapeKind.ZalveRoDiagram, true, inName);
 			}
 		}
 
@@ -2193,14 +2193,14 @@ namespace ZalveRo {
 		/// that diagram type yet. The question is asked only when the name differs from the last
 		/// one asked about, so repeated edits of the same name do not ask twice.
 		/// </summary>
-		private void DoOfferNewDiagram(ItemType inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
+		private void DoOfferNewDiagram(ShapeKind inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
 			bool ok = false;
 			bool answer = true;
 
 			if (inFirstBornOnly) {
 				int SelectedItemID = theTreeView.SelectedNode.Tag.GetHashCode();
 				// This query refills the browser table through the Query source.
-				OnFillTable(this, SourceTable.Query, FillTableType.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
+				OnFillTable(this, SourceTable.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
 				if (theUniverseTable.LastFillResultFor_theBrowserTable == 0) {
 					ok = true;
 				}
@@ -2662,23 +2662,23 @@ namespace ZalveRo {
 		/// Sends the node's full text, including any stereotype prefix, as the search term.
 		/// </summary>
 		private void theGoogleThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.GoogleThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.GoogleThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theYahooThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.YahooThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.YahooThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theEbayThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.EbayThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.EbayThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theAmazonThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.AmazonThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.AmazonThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theMSNThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.MSNThis, ItemType.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.MSNThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 		#endregion
 
@@ -2689,17 +2689,17 @@ namespace ZalveRo {
 		/// </summary>
 		private void theTreeView_BeforeCollapse(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeExpand(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeExpand, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeExpand, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 		#endregion Before Events
 
@@ -2711,10 +2711,10 @@ namespace ZalveRo {
 			if (theTreeView.SelectedNode != null) {
 				int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ItemType)theTreeView.SelectedNode.ImageIndex);
+				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ShapeKind)theTreeView.SelectedNode.ImageIndex);
 				theRenameToolStripMenuItem.Enabled = !(theTreeView.SelectedNode == theRecycleBinTreeNode);
 
-				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ItemType.None, 0, actualitemID, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 			}
 		}
 
@@ -2726,7 +2726,7 @@ namespace ZalveRo {
 
 		#region BPML Events
 		private void theBusinessProcessDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.BusinessProcessDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.BusinessProcessDiagram, e);
 		}
 
 		#region Business Diagrams
@@ -2796,11 +2796,11 @@ namespace ZalveRo {
 		#endregion Learning Diagrams
 
 		private void theZalveRoDiagramDefaultToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.ZalveRoDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ZalveRoDiagram, e);
 		}
 
 		private void theMindMapDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ItemType.MindMapDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.MindMapDiagram, e);
 		}
 
 		private void theZalveRoDiagramToolStripMenuItem03_Click(object sender, EventArgs e) {

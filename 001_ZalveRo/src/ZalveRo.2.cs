@@ -56,7 +56,7 @@ namespace ZalveRo
 		public void BABAABBA344
 		//-----------------------------------------------------------------------
 		(
-			BAAABAAB5493 inSendTableInstruction
+			ControlRecord inSendTableInstruction
 		)
 		{
 			// The ticks are recorded for every instruction, including kinds that the switch below
@@ -67,7 +67,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.theTable)
 			{
 				case BABBBAAA4166.BAAAAABB4219:
-					BBABAAAA302.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
+					currentRecord.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
 					break;
 			}
 		}
@@ -84,17 +84,17 @@ namespace ZalveRo
 		/// _UpdateRecord handler below. ReturnType and InitialValue also send AAAABAAB245 to
 		/// Common_IndicateAction.
 		/// </summary>
-		private AAAAABAB4601 		Field_Derived;
-		private AAAAABAB4601 		Field_Static;
-		private AABAAABB5851 Field_ReturnTypeClassificationID;
-		private AABAABAA5850 			Field_ReturnType;
-		private AABAAABB5851		Field_ContainmentID;
-		private AABAABAA5850 			Field_InitialValue;
+		private FieldCheckBox 		Field_Derived;
+		private FieldCheckBox 		Field_Static;
+		private FieldComboBox Field_ReturnTypeClassificationID;
+		private FieldTextBox 			Field_ReturnType;
+		private FieldComboBox		Field_ContainmentID;
+		private FieldTextBox 			Field_InitialValue;
 
 		/// <summary>
 		/// This passes with every OnFillTable call to say which field set is asking.
 		/// </summary>
-		private ABAABABA4532 FieldSetType = ABAABABA4532.AAAAAAAB4605;
+		private ComponentKind FieldSetType = ComponentKind.AAAAAAAB4605;
 
 		private System.ComponentModel.IContainer	components;
 
@@ -128,12 +128,12 @@ namespace ZalveRo
 		private void InitializeComponent()
 		//-----------------------------------------------------------------------
 		{
-			Field_Derived = new AAAAABAB4601();
-			Field_Static = new AAAAABAB4601();
-			Field_ReturnTypeClassificationID = new AABAAABB5851();
-			Field_ReturnType = new AABAABAA5850();
-			Field_ContainmentID = new AABAAABB5851();
-			Field_InitialValue = new AABAABAA5850();
+			Field_Derived = new FieldCheckBox();
+			Field_Static = new FieldCheckBox();
+			Field_ReturnTypeClassificationID = new FieldComboBox();
+			Field_ReturnType = new FieldTextBox();
+			Field_ContainmentID = new FieldComboBox();
+			Field_InitialValue = new FieldTextBox();
 			SuspendLayout();
 
 			//
@@ -221,7 +221,7 @@ namespace ZalveRo
 		public void BABAABBA344
 		//-----------------------------------------------------------------------
 		(
-			BAAABAAB5493 inSendTableInstruction
+			ControlRecord inSendTableInstruction
 		)
 		{
 			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
@@ -233,15 +233,15 @@ namespace ZalveRo
 				case BABBBAAA4166.BAABAABA4204:
 					// The record table for the current item is filled by AAAAABBB1527 with a
 					// filter.
-					BBABAAAA302.theAttributeTable = inSendTableInstruction.theAttributeTable;
+					currentRecord.theAttributeTable = inSendTableInstruction.theAttributeTable;
 					break;
 				case BABBBAAA4166.BAABABAA4202:
 					// This is the list behind Field_ReturnTypeClassificationID.
-					BBABAAAA302.theLookupTable7 = inSendTableInstruction.theLookupTable7;
+					currentRecord.theLookupTable7 = inSendTableInstruction.theLookupTable7;
 					break;
 				case BABBBAAA4166.BAABAABB4203:
 					// This is the list behind Field_ContainmentID.
-					BBABAAAA302.theLookupTable8 = inSendTableInstruction.theLookupTable8;
+					currentRecord.theLookupTable8 = inSendTableInstruction.theLookupTable8;
 					break;
 			}
 		}
@@ -260,9 +260,9 @@ namespace ZalveRo
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABB4203, "", 0, new System.EventArgs());
 			// The table is read only after its fill, because BABAABBA344 swaps in the table
 			// carried by the instruction and does not copy into the old one.
-			Field_ContainmentID.AAAABBAB5873(BBABAAAA302.theLookupTable8);
+			Field_ContainmentID.FillItems(currentRecord.theLookupTable8);
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-			Field_ReturnTypeClassificationID.AAAABBAB5873(BBABAAAA302.theLookupTable7);
+			Field_ReturnTypeClassificationID.FillItems(currentRecord.theLookupTable7);
 		}
 
 		//-----------------------------------------------------------------------
@@ -280,7 +280,7 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			// Rows from the previous item are cleared, so the count check and the loop below see
 			// only the rows for this item.
-			BBABAAAA302.theAttributeTable.Clear();
+			currentRecord.theAttributeTable.Clear();
 
 			//
 			// Fill
@@ -290,17 +290,17 @@ namespace ZalveRo
 			//
 			// There should be only 1 record at this stage, so copy it across
 			//
-			Trace.Assert(BBABAAAA302.theAttributeTable.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
+			Trace.Assert(currentRecord.theAttributeTable.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
 			// If the assertion is dismissed and execution goes on, zero rows leave every field as
 			// it was, and several rows leave the last one shown.
-			foreach (tAttributeDataSet.BBABABAB4393 Record in BBABAAAA302.theAttributeTable)
+			foreach (tAttributeDataSet.BBABABAB4393 Record in currentRecord.theAttributeTable)
 			{
-				Field_ReturnTypeClassificationID.AAAAABBB1527(Record.AAAABBBB1775, inAllowEdit);				
-				Field_ContainmentID.AAAAABBB1527(Record.AAAABBBA1776, inAllowEdit);
-				Field_ReturnType.AAAAABBB1527(Record.AAAABBAB1777, inAllowEdit);
-				Field_InitialValue.AAAAABBB1527(Record.AAABAAAB1773, inAllowEdit);
-				Field_Static.AAAAABBB1527(Record.AAAABBAA1778, inAllowEdit);
-				Field_Derived.AAAAABBB1527(Record.AAAABABB1779, inAllowEdit);
+				Field_ReturnTypeClassificationID.SetValue(Record.AAAABBBB1775, inAllowEdit);				
+				Field_ContainmentID.SetValue(Record.AAAABBBA1776, inAllowEdit);
+				Field_ReturnType.FillData(Record.AAAABBAB1777, inAllowEdit);
+				Field_InitialValue.FillData(Record.AAABAAAB1773, inAllowEdit);
+				Field_Static.SetValue(Record.AAAABBAA1778, inAllowEdit);
+				Field_Derived.SetValue(Record.AAAABABB1779, inAllowEdit);
 			}
 			// This always returns true, whatever was found.
 			return true;
