@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
-using ShapeTypeValues = ZalveRo.ShapeKind;
+using ShapeTypeValues = ZalveRo.ABBABBBA3728;
 
 namespace ZalveRo
 {
     // <summary>
     // Context menu.
     // </summary>
-    public partial class AAAAAAAA1790 : Shapes
+    public partial class AAAAAAAA1790 : AAAABBBA496
     {
         // X, Y and Z Click points in this context menu
         protected int BBBBBBAB1793;
@@ -253,7 +253,7 @@ namespace ZalveRo
                 BBBBBBAB1793, 
                 BBBBBBAA1794, 
                 BBBBBABB1795, 
-                sControlTag, e);
+                AAAABBAB497, e);
         }
         // BPMN Sub Process  Clicked
         // End   BPMN Sub Process 
@@ -275,7 +275,7 @@ namespace ZalveRo
                 0, 0, 
                 BBBBBBAB1793, 
                 BBBBBBAA1794, 
-                BBBBBABB1795, sControlTag, e);
+                BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Task  Clicked
         // End   BPMN Task 
@@ -292,7 +292,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_Annotation, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Annotation  Clicked
         // End   BPMN Annotation 
@@ -310,7 +310,7 @@ namespace ZalveRo
                 CommandType.Create, 
                 ShapeTypeValues.BPML_DataObject, 
                 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, 
-                sControlTag, e);
+                AAAABBAB497, e);
         }
         // BPMN Data Object  Clicked
         // End   BPMN Data Object 
@@ -329,7 +329,7 @@ namespace ZalveRo
                 ShapeTypeValues.BPML_Group, 
                 0, 0, BBBBBBAB1793, 
                 BBBBBBAA1794, 
-                BBBBBABB1795, sControlTag, e);
+                BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Group  Clicked
         // End   BPMN Group 
@@ -348,7 +348,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndEvent, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Start  Clicked
         // End   BPMN Event Start 
@@ -365,7 +365,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateEvent, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Intermediate  Clicked
         // End   BPMN Event Intermediate 
@@ -382,7 +382,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndEvent, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event End  Clicked
         // End   BPMN Event End 
@@ -399,7 +399,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateCancel, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Cancel Intermediate  Clicked
         // End   BPMN Event Cancel Intermediate 
@@ -416,7 +416,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndCancel, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Cancel End  Clicked
         // End   BPMN Event Cancel End 
@@ -434,7 +434,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateCompensation, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Compensation Intermediate  Clicked
         // End   BPMN Event Compensation Intermediate 
@@ -451,7 +451,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_CompensationEnd, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Compensation End  Clicked
         // End   BPMN Event Compensation End 
@@ -469,7 +469,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateError, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Error Intermediate  Clicked
         // End   BPMN Event Error Intermediate 
@@ -486,7 +486,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndError, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Error End  Clicked
         // End   BPMN Event Error End 
@@ -503,7 +503,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_LinkStart, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Link Start  Clicked
         // End   BPMN Event Link Start 
@@ -520,7 +520,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateLink, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Link Intermediate  Clicked
         // End   BPMN Event Link Intermediate 
@@ -537,7 +537,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndLink, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Link End  Clicked
         // End   BPMN Event Link End 
@@ -554,7 +554,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_StartMessage, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Message Start  Clicked
         // End   BPMN Event Message Start 
@@ -571,7 +571,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateMessage, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Message Intermediate  Clicked
         // End   BPMN Event Message Intermediate 
@@ -588,7 +588,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndMessage, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Message End  Clicked
         // End   BPMN Event Message End 
@@ -605,7 +605,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_StartMultiple, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Multiple Start  Clicked
         // End   BPMN Event Multiple Start 
@@ -622,7 +622,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateMultiple, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Multiple Intermediate  Clicked
         // End   BPMN Event Multiple Intermediate 
@@ -639,7 +639,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndMultiple, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Multiple End  Clicked
         // End   BPMN Event Multiple End 
@@ -656,7 +656,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_StartRule, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Rule Start  Clicked
         // End   BPMN Event Rule Start 
@@ -673,7 +673,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateRule, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Rule Intermediate  Clicked
         // End   BPMN Event Rule Intermediate 
@@ -690,7 +690,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_StartTimer, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Timer Start  Clicked
         // End   BPMN Event Timer Start 
@@ -707,7 +707,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_IntermediateTimer, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Timer Intermediate  Clicked
         // End   BPMN Event Timer Intermediate 
@@ -724,7 +724,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EndTerminate, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Terminate End  Clicked
         // End   BPMN Event Terminate End 
@@ -741,7 +741,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_Decision, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Gateway Decision  Clicked
         // End   BPMN Gateway Decision 
@@ -758,7 +758,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_ExclusiveXGateway, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Gateway ExclusiveX  Clicked
         // End   BPMN Gateway ExclusiveX 
@@ -775,7 +775,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_ComplexGateway, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Gateway Complex  Clicked
         // End   BPMN Gateway Complex 
@@ -792,7 +792,7 @@ namespace ZalveRo
             OnIndicateAction(this,
                 CommandType.Create, 
                 ShapeTypeValues.BPML_EventBasedGateway, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Gateway EventBased  Clicked
         // End   BPMN Gateway EventBased 
@@ -809,7 +809,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_Inclusive_OR_Gateway, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Gateway InclusiveOR  Clicked
         // End   BPMN Gateway InclusiveOR 
@@ -826,7 +826,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_Parallel_AND_Gateway, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
        // BPMN Gateway ParallelAND  Clicked
         // End   BPMN Gateway ParallelAND 
@@ -843,7 +843,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_LaneSwimlane, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Lane  Clicked
         // End   BPMN Lane 
@@ -860,7 +860,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_PoolSwimlane, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Pool  Clicked
         // End   BPMN Pool 
@@ -877,7 +877,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.Create, 
                 ShapeTypeValues.BPML_OffPageConnector, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Off Page Connector  Clicked
         // End   BPMN Off Page Connector 
@@ -892,7 +892,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAABABAB3817, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Governs
@@ -901,7 +901,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink,
                 ShapeTypeValues.AAABABAA3818, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Handles
@@ -910,7 +910,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAABAABB3819, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Jurisdiction Over
@@ -920,7 +920,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABBBB3823, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Owns
@@ -929,7 +929,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAABAAAA3822, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link ReportsTo
@@ -938,7 +938,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABBAB3825, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Responsible For
@@ -947,7 +947,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink,
                 ShapeTypeValues.AAABAABA3820, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Supervises
@@ -956,7 +956,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABBBA3824, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Transforms
@@ -965,7 +965,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAABAAAB3821, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // ORM New Link Becomes
         private void theNewLinkBecomesMenuItem_Click(object sender, EventArgs e)
@@ -973,7 +973,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABBAA3826, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Follows
@@ -982,7 +982,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAAABAB3833, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Knows
@@ -991,7 +991,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABABA3828, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Knows About
@@ -1000,7 +1000,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABAAB3829, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link LinksTot
@@ -1009,7 +1009,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABAAA3830, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link RelatesTot
@@ -1018,7 +1018,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAAABBB3831, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Thent
@@ -1027,7 +1027,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAAABBA3832, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link TurnsInto
@@ -1036,7 +1036,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAABABB3827, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // ORM New Link AreSiblings
         private void theNewLinkAreSiblingsMenuItem_Click(object sender, EventArgs e)
@@ -1044,7 +1044,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAAAABB3835, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Contains
@@ -1053,7 +1053,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.Contains, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link DependsOn
@@ -1062,7 +1062,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAAAAAA3838, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link IsAParentOf
@@ -1070,7 +1070,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this, 
                 CommandType.CreateLink, ShapeTypeValues.AAAAAABA3836, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link IsAIsAPartOf
@@ -1079,7 +1079,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BBBBBBBB3839, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link IsAIsATypeOf . 
@@ -1088,7 +1088,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink,
                 ShapeTypeValues.AAAAAAAB3837, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // ORM New Link Requires
@@ -1097,7 +1097,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.AAAAABAA3834, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // BPML New Link Association
@@ -1108,7 +1108,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_Association, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // BPML New Link CompensationAssociation 
@@ -1117,7 +1117,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_CompensationAssociation, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // BPML New Link ConditonalFlow
@@ -1126,7 +1126,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_ConditionalFlow, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // BPML New Link DefaultFlow 
@@ -1135,7 +1135,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_DefaultFlow, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // BPML New Link ExceptionFlow
@@ -1144,7 +1144,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_ExceptionFlow, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // BPML New Link NormalFlow
@@ -1153,7 +1153,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_NormalFlow, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
 
         // BPML New Link UncontrolledFlow 
@@ -1162,7 +1162,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_UncontrolledFlow, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPML New Link MessageFlow 
         private void theBPMLLinkMessageFlowMenuItem_Click(object sender, EventArgs e)
@@ -1170,7 +1170,7 @@ namespace ZalveRo
             OnIndicateAction(this, 
                 CommandType.CreateLink, 
                 ShapeTypeValues.BPML_MessageFlow, 
-                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, sControlTag, e);
+                0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // ____________________
         // Select All  Clicked

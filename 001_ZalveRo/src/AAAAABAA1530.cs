@@ -21,8 +21,8 @@ namespace ZalveRo
 		{
 			// These must be set before any GetString call below, because every caption comes from
 			// this manager and culture. A missing key yields null text.
-			this.resourceManager = inResourceManager;
-			this.cultureInfo = inCultureInfo;
+			this.BBABABBB295 = inResourceManager;
+			this.BBABABBA296 = inCultureInfo;
 
 			InitializeComponent();
 
@@ -73,7 +73,7 @@ namespace ZalveRo
 
 			// theContextMenu DisplayContextMenu
 			this.theDisplayContextMenuMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F9;
-			this.theDisplayContextMenuMenuItem.Text = this.resourceManager.GetString("theDisplayContextMenuMenuItemText", this.cultureInfo);
+			this.theDisplayContextMenuMenuItem.Text = this.BBABABBB295.GetString("theDisplayContextMenuMenuItemText", this.BBABABBA296);
 			this.theDisplayContextMenuMenuItem.Visible = false;
 			this.theDisplayContextMenuMenuItem.Click += new System.EventHandler(this.theDisplayContextMenuMenuItem_Click);
             
@@ -81,21 +81,21 @@ namespace ZalveRo
 			// theContextMenu Place menuitem
 			// 
 			this.thePlaceMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F2;
-			this.thePlaceMenuItem.Text = this.resourceManager.GetString("thePlaceMenuItemText", this.cultureInfo);
+			this.thePlaceMenuItem.Text = this.BBABABBB295.GetString("thePlaceMenuItemText", this.BBABABBA296);
 			this.thePlaceMenuItem.Click += new System.EventHandler(this.thePlaceMenuItem_Click);
 
-			this.theCollapseToMenuItem.Text = this.resourceManager.GetString("theCollapseToMenuItemText", this.cultureInfo);
+			this.theCollapseToMenuItem.Text = this.BBABABBB295.GetString("theCollapseToMenuItemText", this.BBABABBA296);
 			this.theCollapseToMenuItem.Click += new System.EventHandler(this.theCollapseToMenuItem_Click);
-			this.theExpandFromMenuItem.Text = this.resourceManager.GetString("theExpandFromMenuItemText", this.cultureInfo);
+			this.theExpandFromMenuItem.Text = this.BBABABBB295.GetString("theExpandFromMenuItemText", this.BBABABBA296);
 			this.theExpandFromMenuItem.Click += new System.EventHandler(this.theExpandFromMenuItem_Click);
-			this.theRemoveThisMenuItem.Text = this.resourceManager.GetString("theRemoveThisMenuItemText", this.cultureInfo);
+			this.theRemoveThisMenuItem.Text = this.BBABABBB295.GetString("theRemoveThisMenuItemText", this.BBABABBA296);
 			this.theRemoveThisMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Delete;
 			this.theRemoveThisMenuItem.Click += new System.EventHandler(this.theRemoveThisMenuItem_Click);
-			this.theClearAllMenuItem.Text = this.resourceManager.GetString("theClearAllMenuItemText", this.cultureInfo);
+			this.theClearAllMenuItem.Text = this.BBABABBB295.GetString("theClearAllMenuItemText", this.BBABABBA296);
 			this.theClearAllMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Delete));
 			this.theClearAllMenuItem.Click += new System.EventHandler(this.theClearAllMenuItem_Click);
 
-			this.theFillFlipperMenuItem.Text = this.resourceManager.GetString("theFillFlipperMenuItemText", this.cultureInfo);
+			this.theFillFlipperMenuItem.Text = this.BBABABBB295.GetString("theFillFlipperMenuItemText", this.BBABABBA296);
 			this.theFillFlipperMenuItem.Click += new System.EventHandler(this.theFillFlipperMenuItem_Click);
 			this.theFillFlipperMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F));
 
@@ -199,42 +199,42 @@ namespace ZalveRo
 			return true;
 		} // public bool BABABBAB337
 
-		public void BBBBABAA1546(System.Windows.Forms.TreeNode theCriteriaTreeNode, int inSourceValue, ListerDataSet.tItemForListerDataTable theTable)
+		public void BBBBABAA1546(System.Windows.Forms.TreeNode theCriteriaTreeNode, int inSourceValue, ListerDataSet.tItemForListerDataTable BAAAABBB5495)
 		{
 			// Adds one search as a new top-level node. Sources 0, 4, 5 and 6 list every table row,
 			// grouped by name tag for 4 to 6. Sources 1, 2 and 3 keep only rows whose id appears
 			// in a snapshot. With theCriteriaTreeNode null, rows hang straight under the new node
 			// and the result group is left out.
-			System.Windows.Forms.TreeNode newItem = new TreeNode (resourceManager.GetString("theSearchNodeText", cultureInfo));
+			System.Windows.Forms.TreeNode newItem = new TreeNode (BBABABBB295.GetString("theSearchNodeText", BBABABBA296));
 			// Grouping nodes get their caption plus the tick count as Tag, while item nodes get
 			// the bare row id.
 			newItem.Tag = newItem.Text + " " + System.DateTime.Now.Ticks.ToString ();
 			newItem.Text = newItem.Text + " [" +  System.DateTime.Now.ToString () + "]";
-			System.Windows.Forms.TreeNode theDiagramNode = new TreeNode (resourceManager.GetString("theDiagramNodeText", cultureInfo));
+			System.Windows.Forms.TreeNode theDiagramNode = new TreeNode (BBABABBB295.GetString("theDiagramNodeText", BBABABBA296));
 			theDiagramNode.Tag = theDiagramNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-			System.Windows.Forms.TreeNode theResultNode = new TreeNode (resourceManager.GetString("theResultNodeText", cultureInfo));
+			System.Windows.Forms.TreeNode theResultNode = new TreeNode (BBABABBB295.GetString("theResultNodeText", BBABABBA296));
 			theResultNode.Tag = theResultNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
 
 			if (inSourceValue == 0 | inSourceValue == 4 | inSourceValue == 5 | inSourceValue == 6)
 			{
 				// Search results 
-				System.Windows.Forms.TreeNode theFromNode = new TreeNode(resourceManager.GetString("theFromNodeText", cultureInfo));
+				System.Windows.Forms.TreeNode theFromNode = new TreeNode(BBABABBB295.GetString("theFromNodeText", BBABABBA296));
 				theFromNode.Tag = theFromNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theToNode = new TreeNode(resourceManager.GetString("theToNodeText", cultureInfo));
+				System.Windows.Forms.TreeNode theToNode = new TreeNode(BBABABBB295.GetString("theToNodeText", BBABABBA296));
 				theToNode.Tag = theToNode + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theUsedByNode = new TreeNode(resourceManager.GetString("theUsedByNodeText", cultureInfo));
+				System.Windows.Forms.TreeNode theUsedByNode = new TreeNode(BBABABBB295.GetString("theUsedByNodeText", BBABABBA296));
 				theUsedByNode.Tag = theUsedByNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theAppearsNode = new TreeNode(resourceManager.GetString("theAppearsNodeText", cultureInfo));
+				System.Windows.Forms.TreeNode theAppearsNode = new TreeNode(BBABABBB295.GetString("theAppearsNodeText", BBABABBA296));
 				theAppearsNode.Tag = theToNode + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theNameNode = new TreeNode(resourceManager.GetString("theNameNodeText", cultureInfo));
+				System.Windows.Forms.TreeNode theNameNode = new TreeNode(BBABABBB295.GetString("theNameNodeText", BBABABBA296));
 				theNameNode.Tag = theNameNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theDocumentationNode = new TreeNode(resourceManager.GetString("theDocumentationNodeText", cultureInfo));
+				System.Windows.Forms.TreeNode theDocumentationNode = new TreeNode(BBABABBB295.GetString("theDocumentationNodeText", BBABABBA296));
 				theDocumentationNode.Tag = theDocumentationNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
 
 				// The count covers every row in the table, whichever group it ends up in.
-				theResultNode.Text = resourceManager.GetString("theResultNodeText", cultureInfo) + " (" + theTable.Count.ToString().Trim() + ")";
+				theResultNode.Text = BBABABBB295.GetString("theResultNodeText", BBABABBA296) + " (" + BAAAABBB5495.Count.ToString().Trim() + ")";
 
-				foreach (ListerDataSet.BAABAAAA3950 itemRow in theTable)
+				foreach (ListerDataSet.BAABAAAA3950 itemRow in BAAAABBB5495)
 				{
 					// Example: Name "From: Foo" with id 42 gives "From: Foo [42]".
 					string prefix = itemRow.Name.Trim () + " [" + itemRow.BBBABAAA22.ToString ().Trim () + "]";
@@ -333,7 +333,7 @@ namespace ZalveRo
 				string nodeText;
 
 					// Set up for a wired in title for the TreeViewPane
-				nodeText = resourceManager.GetString("EmptyCaption", cultureInfo);
+				nodeText = BBABABBB295.GetString("EmptyCaption", BBABABBA296);
 
 				// Cleared first so a snapshot left by an earlier call is never searched; only a
 				// snapshot set during this switch counts.
@@ -348,12 +348,12 @@ namespace ZalveRo
 						// e.g. through BAABBBBB351. If none arrives, the empty caption chosen here
 						// is shown.
 						OnAskForFlipper (this, new System.EventArgs ());
-						nodeText = resourceManager.GetString("FlipperIsEmptyCaption", cultureInfo);
+						nodeText = BBABABBB295.GetString("FlipperIsEmptyCaption", BBABABBA296);
 						break;
 					} // 2
 					case 3: 
 					{
-						nodeText = resourceManager.GetString("NoSearchResultsCaption", cultureInfo);
+						nodeText = BBABABBB295.GetString("NoSearchResultsCaption", BBABABBA296);
 						// Ignore the search result node, and any search nodes
 						// Take cloned copy of the existing tree
 						if (theTreeView.TopNode != null) 
@@ -367,7 +367,7 @@ namespace ZalveRo
 					case 1:
 					{
 						OnAskForTree (this, new System.EventArgs ());
-						nodeText = resourceManager.GetString("TreeIsEmptyCaption", cultureInfo);
+						nodeText = BBABABBB295.GetString("TreeIsEmptyCaption", BBABABBA296);
 						break;
 					} // 1
 				} // switch inSourceValue
@@ -379,7 +379,7 @@ namespace ZalveRo
 				else
 				{
 					int found = 0;
-					foreach (ListerDataSet.BAABAAAA3950 itemRow in theTable)
+					foreach (ListerDataSet.BAABAAAA3950 itemRow in BAAAABBB5495)
 					{
 						string prefix = itemRow.Name.Trim () + " [" + itemRow.BBBABAAA22.ToString ().Trim () + "]";
 						// Each row whose id is found is added, so duplicate ids in the table give
@@ -406,15 +406,15 @@ namespace ZalveRo
 					// 10 rows give "<ResultCaption> (3) <CheckedCaption> (10) <now>".
 					if (theResultNode.Nodes.Count > 0)
 					{
-						theResultNode.Text = resourceManager.GetString("ResultCaption", cultureInfo) + " (" + 
+						theResultNode.Text = BBABABBB295.GetString("ResultCaption", BBABABBA296) + " (" + 
 							found.ToString ().Trim () + ") " +
-							resourceManager.GetString("CheckedCaption", cultureInfo) + " (" + 
-							theTable.Count.ToString ().Trim () + ") " +
+							BBABABBB295.GetString("CheckedCaption", BBABABBA296) + " (" + 
+							BAAAABBB5495.Count.ToString ().Trim () + ") " +
 							System.DateTime.Now.ToString ().Trim ();
 					}
 					else
 					{
-						theResultNode.Text = resourceManager.GetString("ResultNoneFoundCaption", cultureInfo);
+						theResultNode.Text = BBABABBB295.GetString("ResultNoneFoundCaption", BBABABBA296);
 					}
 					theResultNode.ImageIndex = 0;
 					theResultNode.SelectedImageIndex = 0;
@@ -452,13 +452,13 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Depth-first search for LookFor among the node Tags, stopping at the first match. The
-		/// descent stops at any node whose Tag is null or fails the StartsWithDigit test, so that
+		/// descent stops at any node whose Tag is null or fails the AAABAAAB3309 test, so that
 		/// node's children are never visited.
 		/// </summary>
 		private bool IsInTree(System.Windows.Forms.TreeNode treeNode, int LookFor)
 		{
 			bool rtnValue = false;
-			if(treeNode.Tag != null && AABAAABA220.StartsWithDigit(treeNode.Tag.ToString ()))
+			if(treeNode.Tag != null && AABAAABA220.AAABAAAB3309(treeNode.Tag.ToString ()))
 			{
 				// Convert.ToInt32 accepts both the string Tags and the boxed int Tags that
 				// BBBBABAA1546 sets.
@@ -535,7 +535,7 @@ namespace ZalveRo
 		private void theTreeView_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
 			// Tell the browser to select the item from selected in lister
-			if((theTreeView.SelectedNode != null)&&(theTreeView.SelectedNode.Tag != null) && AABAAABA220.StartsWithDigit (theTreeView.SelectedNode.Tag.ToString ()))
+			if((theTreeView.SelectedNode != null)&&(theTreeView.SelectedNode.Tag != null) && AABAAABA220.AAABAAAB3309 (theTreeView.SelectedNode.Tag.ToString ()))
 			{
 				OnSelectInBrowser(this, Convert.ToInt32 (theTreeView.SelectedNode.Tag.ToString ()), "", new System.EventArgs ());
 			} // if not null
@@ -546,23 +546,23 @@ namespace ZalveRo
 		{
 			// Menu items do not act themselves. They report a CommandType through
 			// OnIndicateAction, using the same values that BABABBAB337 switches on.
-			OnIndicateAction(this, CommandType.BAABAAAA4974, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAABAAAA4974, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // thePlaceMenuItem_Click
 		private void theCollapseToMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBBB4975, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBBB4975, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theCollapseToMenuItem_Click
 		private void theExpandFromMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBBA4976, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBBA4976, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theExpandFromMenuItem_Click
 		private void theRemoveThisMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBAB4977, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBAB4977, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theRemoveThisMenuItem_Click
 		private void theClearAllMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBAA4978, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBAA4978, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theClearAllMenuItem_Click
 		
 		// Also called from OUTSIDE
@@ -585,7 +585,7 @@ namespace ZalveRo
 
 		private void theFillFlipperMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABABB4979, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABABB4979, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theFillFlipperMenuItem_Click
 		#endregion /// MenuEvents
 #endregion

@@ -8,7 +8,7 @@ namespace ZalveRo {
 /// <summary>
 /// Panel that edits a single citation style record across tabs for sort order, author names, author
 /// lists, numbering and ambiguous citations. Controls are loaded from one row of
-/// BBABAAAA302.theCitationStyleTable, and each edit is passed on by column name through AAABABAB1513.
+/// BBABAAAA302.AABBAABB5579, and each edit is passed on by column name through AAABABAB1513.
 /// </summary>
 public class AAAABAAB5365 : AAABBABB1507
 	{
@@ -16,72 +16,72 @@ public class AAAABAAB5365 : AAABBABB1507
 		private System.Windows.Forms.TabPage theTemplatesPage;
 		private System.Windows.Forms.TabPage theAuthorListsPage;
 		private System.Windows.Forms.TabPage theAuthorNamePage;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
-		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsSecondRangeGroupBox;
-		private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
-		private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
-		private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
-		private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
 		private System.Windows.Forms.TabPage theSortOrderPage;
 		private System.Windows.Forms.TabPage theAmbiguousCitationsPage;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListFirstAppearanceGroupBox;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListSubsequentAppearanceGroupBox;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentType;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith;
-		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic;
-		private FieldComboBox Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType;
-		private FieldCheckBox Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName;
-		private FieldCheckBox Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique;
-		private FieldComboBox Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType;
-		private FieldCheckBox Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor;
-		private FieldComboBox Field_AmbiguousCitations_AddALetterAfterTheYearType;
-		private FieldCheckBox Field_AmbiguousCitations_AddALetterAfterTheYear;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentType;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith;
+		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic;
+		private AABAAABB5851 Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType;
+		private AAAAABAB4601 Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName;
+		private AAAAABAB4601 Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique;
+		private AABAAABB5851 Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType;
+		private AAAAABAB4601 Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor;
+		private AABAAABB5851 Field_AmbiguousCitations_AddALetterAfterTheYearType;
+		private AAAAABAB4601 Field_AmbiguousCitations_AddALetterAfterTheYear;
 		private System.Windows.Forms.TabPage theNumberingPage;
-		private FieldCheckBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
+		private AAAAABAB4601 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
 		private System.Windows.Forms.GroupBox theAllReferencesGroupBox;
-		private FieldCheckBox Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations;
-		private FieldTextBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
+		private AAAAABAB4601 Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations;
+		private AABAABAA5850 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
 		private System.Windows.Forms.GroupBox theGroupedReferencesGroupBox;
 		private System.Windows.Forms.GroupBox theConsecutiveCitationsSameAuthorGroupBox;
-		private FieldCheckBox Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
-		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
-		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
-		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
-		private FieldTextBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
+		private AAAAABAB4601 Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
+		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
+		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
+		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
+		private AABAABAA5850 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
 		private System.Windows.Forms.GroupBox theCitationSortOrderGroupBox;
-		private FieldComboBox Field_SortOrder_CitationSortOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType;
 		private System.ComponentModel.IContainer components;
 		
 		/// <summary>
 		/// Identifies this panel in every OnFillTable request, so the handler can tell which field
 		/// set is asking for data.
 		/// </summary>
-		private ComponentKind theFieldSetKind = ComponentKind.AAAABAAB5365;
+		private ABAABABA4532 theFieldSetKind = ABAABABA4532.AAAABAAB5365;
 
 
 		/// <summary>
@@ -129,66 +129,66 @@ public class AAAABAAB5365 : AAABBABB1507
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theTemplatesPage = new System.Windows.Forms.TabPage();
 			this.theSortOrderPage = new System.Windows.Forms.TabPage();
-			this.Field_SortOrder_CitationSortOrderType = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderType = new ZalveRo.AABAAABB5851();
 			this.theCitationSortOrderGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorName_NameFormat_InitialsType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorName_NameFormat_CapitalisationType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new ZalveRo.FieldComboBox();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorName_NameFormat_InitialsType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorName_NameFormat_CapitalisationType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new ZalveRo.AABAAABB5851();
 			this.theConsecutiveCitationsSameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new FieldTextBox();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new AABAABAA5850();
 			this.theAuthorListsPage = new System.Windows.Forms.TabPage();
 			this.theAbbreviatedAuthorListSubsequentAppearanceGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ZalveRo.ABBAAABA3228();
 			this.theAbbreviatedAuthorListFirstAppearanceGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ZalveRo.ABBAAABA3228();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theNumberingPage = new System.Windows.Forms.TabPage();
-			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = new ZalveRo.FieldCheckBox();
+			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = new ZalveRo.AAAAABAB4601();
 			this.theAllReferencesGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new FieldTextBox();
-			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ZalveRo.FieldCheckBox();
+			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new AABAABAA5850();
+			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ZalveRo.AAAAABAB4601();
 			this.theGroupedReferencesGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAmbiguousCitationsPage = new System.Windows.Forms.TabPage();
-			this.Field_AmbiguousCitations_AddALetterAfterTheYearType = new ZalveRo.FieldComboBox();
-			this.Field_AmbiguousCitations_AddALetterAfterTheYear = new ZalveRo.FieldCheckBox();
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = new ZalveRo.FieldComboBox();
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = new ZalveRo.FieldCheckBox();
-			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = new ZalveRo.FieldCheckBox();
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = new ZalveRo.FieldComboBox();
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName = new ZalveRo.FieldCheckBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType = new ZalveRo.FieldComboBox();
+			this.Field_AmbiguousCitations_AddALetterAfterTheYearType = new ZalveRo.AABAAABB5851();
+			this.Field_AmbiguousCitations_AddALetterAfterTheYear = new ZalveRo.AAAAABAB4601();
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = new ZalveRo.AABAAABB5851();
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = new ZalveRo.AAAAABAB4601();
+			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = new ZalveRo.AAAAABAB4601();
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = new ZalveRo.AABAAABB5851();
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName = new ZalveRo.AAAAABAB4601();
+			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType = new ZalveRo.AABAAABB5851();
 			this.theTabControl.SuspendLayout();
 			this.theSortOrderPage.SuspendLayout();
 			this.theCitationSortOrderGroupBox.SuspendLayout();
@@ -244,7 +244,7 @@ public class AAAABAAB5365 : AAABBABB1507
 			this.Field_SortOrder_CitationSortOrderType.TabIndex = 24;
 			this.Field_SortOrder_CitationSortOrderType.Tag = "Order";
 			this.Field_SortOrder_CitationSortOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderType_UpdateRecord);
-			this.Field_SortOrder_CitationSortOrderType.ABBAABBA3224 += new Field.ABBAAABB3227(this.Field_SortOrder_CitationSortOrderType_ChangedValue);
+			this.Field_SortOrder_CitationSortOrderType.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_SortOrder_CitationSortOrderType_ChangedValue);
 			// 
 			// theCitationSortOrderGroupBox
 			// 
@@ -964,51 +964,51 @@ public class AAAABAAB5365 : AAABBABB1507
 		/// then the payload is stored in the BBABAAAA302 member for that kind. A kind with no case
 		/// here is recorded but its data is dropped, so each new lookup table needs its own case.
 		/// </summary>
-		public void BABAABBA344(ControlRecord inSendTableInstruction) {
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
 			//
 			// Load Ticks 
 			//
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			//
 			// Send Data 
 			//
-			switch (inSendTableInstruction.theTable) {
+			switch (inSendTableInstruction.BAAAABBB5495) {
 				// The style record itself. AAAAABBB1527 asks for it with an item filter and
 				// expects this table to hold exactly one row afterwards.
 				case BABBBAAA4166.ABBAABBB4247:
-					currentRecord.theCitationStyleTable = inSendTableInstruction.theCitationStyleTable;
+					BBABAAAA302.AABBAABB5579 = inSendTableInstruction.AABBAABB5579;
 					break;
 				case BABBBAAA4166.ABABBAAA4262:
-					currentRecord.theLookupTable32 = inSendTableInstruction.theLookupTable32;
+					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
 				case BABBBAAA4166.ABABABBB4263:
-					currentRecord.theLookupTable33 = inSendTableInstruction.theLookupTable33;
+					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
 				case BABBBAAA4166.ABABABAB4265:
-					currentRecord.theLookupTable35 = inSendTableInstruction.theLookupTable35;
+					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
 				case BABBBAAA4166.ABABABBA4264:
-					currentRecord.theLookupTable34 = inSendTableInstruction.theLookupTable34;
+					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
 				case BABBBAAA4166.ABABABAA4266:
-					currentRecord.theLookupTable36 = inSendTableInstruction.theLookupTable36;
+					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
 				case BABBBAAA4166.ABABAABA4268:
-					currentRecord.theLookupTable38 = inSendTableInstruction.theLookupTable38;
+					BBABAAAA302.AAABBBBA5600 = inSendTableInstruction.AAABBBBA5600;
 					break;
 				case BABBBAAA4166.ABABAAAB4269:
-					currentRecord.theLookupTable39 = inSendTableInstruction.theLookupTable39;
+					BBABAAAA302.AAABBBAB5601 = inSendTableInstruction.AAABBBAB5601;
 					break;
 				case BABBBAAA4166.ABABAAAA4270:
-					currentRecord.theLookupTable40 = inSendTableInstruction.theLookupTable40;
+					BBABAAAA302.AAABBBAA5602 = inSendTableInstruction.AAABBBAA5602;
 					break;
 				// One search field table feeds all five "Sort Order" field pickers in FillAndLoad.
 				case BABBBAAA4166.ABBAAAAB4253:
-					currentRecord.theLookupTable24 = inSendTableInstruction.theLookupTable24;
+					BBABAAAA302.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
 					break;
 				// One alpha order table feeds all five sort direction pickers in FillAndLoad.
 				case BABBBAAA4166.ABAABBBB4271:
-					currentRecord.theLookupTable41 = inSendTableInstruction.theLookupTable41;
+					BBABAAAA302.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
 					break;
 				} // End Select 
 			} //End Sub 
@@ -1033,50 +1033,50 @@ public class AAAABAAB5365 : AAABBABB1507
 			// Each list is bound straight after its OnFillTable call, because binding reads the
 			// BBABAAAA302 member for that kind. Binding before the fill would show whatever the
 			// member held before, possibly nothing.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.FillItems(currentRecord.theLookupTable32);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
 			// The first and subsequent appearance pickers share one table, so both lists always
 			// hold the same choices.
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.FillItems(currentRecord.theLookupTable32);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
 
 			// One name format table serves both the first author and the other authors pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.FillItems(currentRecord.theLookupTable33);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.FillItems(currentRecord.theLookupTable33);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_CapitalisationType.FillItems(currentRecord.theLookupTable34);
+			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
 
 			// The initials table also feeds the ambiguous citation name format picker, so a change
 			// to that table shows up on both tabs.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_InitialsType.FillItems(currentRecord.theLookupTable35);
-			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.FillItems(currentRecord.theLookupTable35);
+			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAABA4268, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.FillItems(currentRecord.theLookupTable38);
+			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAABBAB5873(BBABAAAA302.AAABBBBA5600);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAB4269, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddALetterAfterTheYearType.FillItems(currentRecord.theLookupTable39);
+			Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAABBAB5873(BBABAAAA302.AAABBBAB5601);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAA4270, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderType.FillItems(currentRecord.theLookupTable40);
+			Field_SortOrder_CitationSortOrderType.AAAABBAB5873(BBABAAAA302.AAABBBAA5602);
 
 			// All five "Sort Order n" pickers are bound to the same table, so the same field can
 			// be picked at more than one level.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
+			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
 
 			// The five direction pickers share one table, bound in the same 01 to 05 order as the
 			// field pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.FillItems(currentRecord.theLookupTable41);
+			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
 		} 
 		#endregion FillAndLoad 
 
@@ -1093,12 +1093,12 @@ public class AAAABAAB5365 : AAABBABB1507
 			// Only an int reaches it, so the text is always a number.
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			// The item ID goes as both the filter text and the numeric argument. The reply is
-			// expected to replace theCitationStyleTable with the matching rows only.
+			// expected to replace AABBAABB5579 with the matching rows only.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAABBB4247, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 			// Must be only 1 record at this stage 
-			System.Diagnostics.Trace.Assert(currentRecord.theCitationStyleTable.Count == 1, "CitationStyleTable should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAABB5579.Count == 1, "CitationStyleTable should have a single record at this stage", "");
 			// Get Values For Whole Table 
-			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in currentRecord.theCitationStyleTable) {
+			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in BBABAAAA302.AABBAABB5579) {
 				// Fields are loaded from the row in no required order, except the sort order group
 				// below.
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);

@@ -47,17 +47,17 @@ namespace ZalveRo
 		}
 		#endregion
 		
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// progress table is stored here.
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tProgress
 				case BABBBAAA4166.BAAABABA4212:
-					currentRecord.theDeviceTable = inSendTableInstruction.theDeviceTable;
+					BBABAAAA302.theDeviceTable = inSendTableInstruction.theDeviceTable;
 					break;
 			}
 

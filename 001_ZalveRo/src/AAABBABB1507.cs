@@ -27,8 +27,8 @@ namespace ZalveRo
 		/// </summary>
 		protected void AAABABAA1514(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 		}
 
 		/// <summary>
@@ -56,7 +56,7 @@ namespace ZalveRo
 			FieldUpdateInstruction theUpdateInstruction = new FieldUpdateInstruction();
 			theUpdateInstruction.TableName = tableName;
 			theUpdateInstruction.KeyFieldName = AAABBAAA1510;
-			theUpdateInstruction.FieldName = inFieldName;
+			theUpdateInstruction.ABABBBAA3234 = inFieldName;
 			theUpdateInstruction.FieldValue = inValue;
 			Common_UpdateField(sender, theUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode, e);
 		}

@@ -39,7 +39,7 @@ namespace ZalveRo
 		protected CommandClasses AABAAABA220 = new CommandClasses();
 
 		// Anchors shared by the layouts: top-left-right, bottom-right, bottom-left-right, all sides.
-		protected const AnchorStyles AAABBBAB225 = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+		protected const AnchorStyles theTopLeftRightAnchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 		protected const AnchorStyles AAABBABB227 = AnchorStyles.Bottom | AnchorStyles.Right;
 		protected const AnchorStyles AAABBABA228 = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 		protected const AnchorStyles AAABBAAB229 = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -92,7 +92,7 @@ namespace ZalveRo
 		/// <summary>
 		/// The image of an item type, embedded beside the command images.
 		/// </summary>
-		protected Bitmap BBBABABB275(ShapeKind inItemType)
+		protected Bitmap BBBABABB275(ABBABBBA3728 inItemType)
 		{
 			return BBBABABA276("ZalveRo.Graphics.Images.ItemTypes." + inItemType.ToString() + ".bmp");
 		}
@@ -222,7 +222,7 @@ namespace ZalveRo
 		/// Hands a command up to the host: the command, the item type it concerns, a variation, an
 		/// item ID, a position and a text. False when no host listens.
 		/// </summary>
-		protected virtual bool OnIndicateAction(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		protected virtual bool OnIndicateAction(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			return AAAABAAB245 != null && AAAABAAB245(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
 		}
@@ -230,7 +230,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Passes a command raised by a child control (a field, a menu) up as this control's own.
 		/// </summary>
-		protected bool Common_IndicateAction(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		protected bool Common_IndicateAction(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			return OnIndicateAction(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
 		}
@@ -250,7 +250,7 @@ namespace ZalveRo
 		/// Records how long the last fill took, from AABAABBA216 (stamped when the fill was asked
 		/// for), and with theShowLoadTicks traces it with the consumer and table.
 		/// </summary>
-		protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
+		protected void RecordLoadTicks(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTable)
 		{
 			if (theShowLoadTicks)
 			{
@@ -281,7 +281,7 @@ namespace ZalveRo
 		public delegate bool BBABBBBB287(object sender, EventArgs e);
 		public delegate bool BBABBBBA288(object sender, EventArgs e);
 		public delegate bool BBABBBAB289(object sender, EventArgs e);
-		public delegate bool BBABBBAA290(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
+		public delegate bool BBABBBAA290(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
 		public delegate bool BBABBABB291(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e);
 		public delegate bool BBABBABA292(object sender, string inTitle, string inURL, string inSnippet, EventArgs e);
 	}

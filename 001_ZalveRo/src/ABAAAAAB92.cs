@@ -35,8 +35,8 @@ namespace ZalveRo {
     private Microsoft.Office.Interop.Excel.Worksheet worksheet;
     public BAAABBAB4465(){
     }
-    public void BABAABBA344(ControlRecord inSendTableInstruction){
-      base.RecordLoadTicks(inSendTableInstruction.theConsumer,inSendTableInstruction.theTable);
+    public void BABAABBA344(BAAABAAB5493 inSendTableInstruction){
+      base.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
     }
     public bool BAAABAAA4470(SendInstruction inInstruction){
       base.BAABBBAA354 = inInstruction;
@@ -233,7 +233,7 @@ namespace ZalveRo {
 
         foreach(DriverDataSet.ABAABABA180 aDiagramItemForWordRow in BAABBABA356){
           // Determine whether to add the row or not...
-          if(this.ABAAABBA4024((ShapeKind)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
+          if(this.ABAAABBA4024((ABBABBBA3728)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
             // it does pass test ie. include this row in Word doc...
             currentRowNumber=currentRowNumber+1;
             this.OnSendStatusAndProgress(this,"",currentRowNumber,1,0,numberOfApplicableRows,new EventArgs());
@@ -360,9 +360,9 @@ namespace ZalveRo {
     }
     #endregion
 
-    protected System.Configuration.AppSettingsReader appSettingsReader;
-    protected System.Resources.ResourceManager resourceManager;
-    protected System.Globalization.CultureInfo cultureInfo;
+    protected System.Configuration.AppSettingsReader BBABBAAA294;
+    protected System.Resources.ResourceManager BBABABBB295;
+    protected System.Globalization.CultureInfo BBABABBA296;
     public int BBABBAAB2597;
     protected SendInstruction BBABAAAB301 = new SendInstruction();
 
@@ -397,7 +397,7 @@ namespace ZalveRo {
     }
     protected SendInstruction BAABBBAA354 = new SendInstruction();
     public int BAABBAAB357;
-    protected ShapeKind BAABBAAA358;
+    protected ABBABBBA3728 BAABBAAA358;
     protected int BAABABBB359;
     protected System.Windows.Forms.TreeNode ABAABABA4020;
 
@@ -409,14 +409,14 @@ namespace ZalveRo {
     public string ABAAABBB4023(){
       return BAABBAAB357.ToString().Trim();
     }
-    public void BABAABAB345(int inItemID,ShapeKind BABBBAAB5189,int inItemIDofDiagram){
+    public void BABAABAB345(int inItemID,ABBABBBA3728 BABBBAAB5189,int inItemIDofDiagram){
       // A ushort cast is never negative, so this assertion always passes.
       Trace.Assert(((ushort)BABBBAAB5189>=0),"inItemTypeID was not set","At this stage the value should have been set");
       BAABBAAB357=inItemID;
       BAABBAAA358=BABBBAAB5189;
       BAABABBB359=inItemIDofDiagram;
     }
-    protected bool ABAAABBA4024(ShapeKind BABBBAAB5189){
+    protected bool ABAAABBA4024(ABBABBBA3728 BABBBAAB5189){
       // Should we build this element?
       if(BAABBBAA354.BBBBAAAB5389){
         // When draw-all is set, every item type is included without asking BBBBAABB267.
@@ -435,7 +435,7 @@ namespace ZalveRo {
         // we have to count iteratively...
         int result=0;
         foreach(DriverDataSet.ABAABABA180 theRow in BAABBABA356){
-          if(!this.BBBBAABB267((ShapeKind)(ushort)theRow.BBBAABBA24)){
+          if(!this.BBBBAABB267((ABBABBBA3728)(ushort)theRow.BBBAABBA24)){
             result=result+1;
           }
         }

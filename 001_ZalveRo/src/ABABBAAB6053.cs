@@ -46,7 +46,7 @@ namespace ZalveRo
 
 			dataConsumer.BBAABBAA1330 += new BBABAABA1324.BBAABABA1332( this.Common_SendTableSet );
 
-			BBABAAAB301.theConsumer = ComponentKind.ABABBAAB6053;
+			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.ABABBAAB6053;
 			procedureConsumer = new BABABBBA4688( BABBABAA330 );
 			procedureConsumer.BBAABBAA1330 += new BABABABA2644.BBAABABA1332( this.Common_SendTableSet );
 
@@ -92,21 +92,21 @@ namespace ZalveRo
 		/// Instructions from Database
 		/// </summary>
 		/// <param name="inSendTableInstruction"></param>
-		public void BABAABBA344( ControlRecord inSendTableInstruction )
+		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
 		{
-			RecordLoadTicks( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
+			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 #if TRACE
-			Trace.Assert( inSendTableInstruction.theConsumer == ComponentKind.ABABBAAB6053,
+			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.ABABBAAB6053,
 				"The Controller has received a SendTableInstruction which is for something else.", "" );
 #endif
-			BABBBAAA4166 fillTableType = inSendTableInstruction.theTable;
+			BABBBAAA4166 fillTableType = inSendTableInstruction.BAAAABBB5495;
 			switch ( fillTableType )
 			{
 				default:
 					break;
 
 				case BABBBAAA4166.ABBABBBB4239:
-					currentRecord.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
+					BBABAAAA302.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
 					break;
 			}
 		}
@@ -121,7 +121,7 @@ namespace ZalveRo
 		/// <param name="inFillTableType"></param>
 		/// <param name="inWhereClause"></param>
 		/// <param name="inItemID"></param>
-		public void BBAABABB1331( ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
+		public void BBAABABB1331( ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
 		{
 			dataConsumer.BBAABABB1331( inConsumer, inFillTableType, inWhereClause, inItemID );
 		}
@@ -172,14 +172,14 @@ namespace ZalveRo
 		}
 		#endregion
 
-		private void ReportDiagramItems( string inMessage, ControlRecord inSendTableInstruction )
+		private void ReportDiagramItems( string inMessage, BAAABAAB5493 inSendTableInstruction )
 		{
 			System.Console.WriteLine( "" );
 			System.Console.WriteLine( "" );
 			System.Console.WriteLine( inMessage );
 			System.Console.WriteLine( "" );
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow diagramItem in inSendTableInstruction.theDiagramItemTable )
+			foreach( tDiagramItemDataSet.tDiagramItemRow diagramItem in inSendTableInstruction.AAAABBAA4082 )
 			{
 				System.Console.WriteLine( "DiagramItemID: " + diagramItem.DiagramItemID.ToString() );
 				System.Console.WriteLine( "  Height: " + diagramItem.BAABBBAB1633.ToString() );
@@ -188,7 +188,7 @@ namespace ZalveRo
 			}
 		}
 
-		public void BABAABAA4698( ControlRecord inSendTableInstruction )
+		public void BABAABAA4698( BAAABAAB5493 inSendTableInstruction )
 		{
 			switch ( inSendTableInstruction.theFillMode )
 			{
@@ -210,9 +210,9 @@ namespace ZalveRo
 			{
 				string setClause = "";
 				if ( inFieldUpdateInstruction.TableName.ToUpper().Trim() == "TITEM" )
-					setClause = inFieldUpdateInstruction.FieldName.Trim() + " = " + inFieldUpdateInstruction.FieldValue.Trim() + ", Updated = CONVERT(DATETIME, '" + BBBABBBB271( System.DateTime.Now.Month ) + " " + System.DateTime.Now.Day.ToString().Trim() + " " + System.DateTime.Now.Year.ToString().Trim() + " " + System.DateTime.Now.ToShortTimeString() + "', 101)";
+					setClause = inFieldUpdateInstruction.ABABBBAA3234.Trim() + " = " + inFieldUpdateInstruction.FieldValue.Trim() + ", Updated = CONVERT(DATETIME, '" + BBBABBBB271( System.DateTime.Now.Month ) + " " + System.DateTime.Now.Day.ToString().Trim() + " " + System.DateTime.Now.Year.ToString().Trim() + " " + System.DateTime.Now.ToShortTimeString() + "', 101)";
 				else
-					setClause = inFieldUpdateInstruction.FieldName.Trim() + " = " + inFieldUpdateInstruction.FieldValue.Trim();
+					setClause = inFieldUpdateInstruction.ABABBBAA3234.Trim() + " = " + inFieldUpdateInstruction.FieldValue.Trim();
 
 				updateCommand.CommandText = "UPDATE " + inFieldUpdateInstruction.TableName.Trim() + " SET " + setClause + " WHERE " + inFieldUpdateInstruction.KeyFieldName;
 
@@ -234,7 +234,7 @@ namespace ZalveRo
 				else
 				{
 					this.BAABABAA362.Close();
-					MessageBox.Show( "Problem: " + inFieldUpdateInstruction.FieldName.Trim() + " was not automatically saved." );
+					MessageBox.Show( "Problem: " + inFieldUpdateInstruction.ABABBBAA3234.Trim() + " was not automatically saved." );
 					inReloadCurrentDiagram = false;
 					inReloadCurrentTreeNode = false;
 				}
@@ -255,7 +255,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		private bool Common_SendTableSet( object sender, ControlRecord inSendTableInstruction, EventArgs e )
+		private bool Common_SendTableSet( object sender, BAAABAAB5493 inSendTableInstruction, EventArgs e )
 		{
 			return OnSendTableSet( this, inSendTableInstruction, e );
 		}

@@ -47,17 +47,17 @@ namespace ZalveRo
 		}
 		#endregion
 		
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// requirements table is stored here.
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tRequirements
 				case BABBBAAA4166.BAAABAAB4213:
-					currentRecord.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
+					BBABAAAA302.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
 					break;
 			}
 		}

@@ -16,14 +16,14 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBAAAAB6045 : AAABBABB1507
 	{
-		private FieldTextBox Field_ImageFileLocation;
+		private AABAABAA5850 Field_ImageFileLocation;
 		private System.Windows.Forms.PictureBox thePictureBox;
 		
 		private System.Windows.Forms.Button theButton;
 		private System.Windows.Forms.OpenFileDialog theOpenFileDialog;
 		private System.ComponentModel.IContainer components = null;
 
-		private ZalveRo.ComponentKind theFieldSetType = ZalveRo.ComponentKind.ABBAAAAB6045;
+		private ZalveRo.ABAABABA4532 theFieldSetType = ZalveRo.ABAABABA4532.ABBAAAAB6045;
 
 		private string theGraphicLocation = "";
 		
@@ -64,7 +64,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ImageFileLocation = new FieldTextBox();
+			this.Field_ImageFileLocation = new AABAABAA5850();
 			this.thePictureBox = new PictureBox();
 			this.theButton = new System.Windows.Forms.Button();
 			this.theOpenFileDialog = new System.Windows.Forms.OpenFileDialog();
@@ -124,15 +124,15 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tImage
 				case BABBBAAA4166.ABBBBBAB4225:
-					currentRecord.theImageTable = inSendTableInstruction.theImageTable;
+					BBABAAAA302.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
 					break;
 			}
 		}
@@ -146,11 +146,11 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;	// can only be one image made for each entity
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBBAB4225, AAABBAAA1510, AAABBAAB1509,  new System.EventArgs());
 
-			Trace.Assert(this.currentRecord.theImageTable.Count == 1, 
+			Trace.Assert(this.BBABAAAA302.ABAABBAA5554.Count == 1, 
 				AAABABBA1512() + " should have a single record at this stage: " + 
-				this.currentRecord.theImageTable.Count.ToString(), "");
+				this.BBABAAAA302.ABAABBAA5554.Count.ToString(), "");
 			
-			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.currentRecord.theImageTable)
+			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.BBABAAAA302.ABAABBAA5554)
 			{
 				Field_ImageFileLocation.FillData(aImageRow.AABBBBBA192, inAllowEdit);
 				

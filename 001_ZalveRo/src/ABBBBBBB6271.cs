@@ -13,16 +13,16 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBBBBBB6271 : AAABBABB1507
 	{
-		private FieldComboBox Field_ClassTypeID;
-		private FieldTextBox Field_SpaceSetting;
-		private FieldComboBox Field_MultiplicityID;
-		private FieldComboBox Field_ConcurrencyID;
-		private FieldCheckBox Field_Abstract;
-		private FieldCheckBox Field_ShowInherited;
-		private FieldCheckBox Field_Persistent;
+		private AABAAABB5851 Field_ClassTypeID;
+		private AABAABAA5850 Field_SpaceSetting;
+		private AABAAABB5851 Field_MultiplicityID;
+		private AABAAABB5851 Field_ConcurrencyID;
+		private AAAAABAB4601 Field_Abstract;
+		private AAAAABAB4601 Field_ShowInherited;
+		private AAAAABAB4601 Field_Persistent;
 		private System.ComponentModel.IContainer components = null;
 
-		private ComponentKind theFieldSetType = ComponentKind.ABBBBBBB6271;
+		private ABAABABA4532 theFieldSetType = ABAABABA4532.ABBBBBBB6271;
 		
 		/// <summary>
 		/// The table name is registered after InitializeComponent, once the child fields exist.
@@ -57,13 +57,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ClassTypeID = new FieldComboBox();
-			this.Field_SpaceSetting = new FieldTextBox();
-			this.Field_MultiplicityID = new FieldComboBox();
-			this.Field_ConcurrencyID = new FieldComboBox();
-			this.Field_Abstract = new FieldCheckBox();
-			this.Field_ShowInherited = new FieldCheckBox();
-			this.Field_Persistent = new FieldCheckBox();
+			this.Field_ClassTypeID = new AABAAABB5851();
+			this.Field_SpaceSetting = new AABAABAA5850();
+			this.Field_MultiplicityID = new AABAAABB5851();
+			this.Field_ConcurrencyID = new AABAAABB5851();
+			this.Field_Abstract = new AAAAABAB4601();
+			this.Field_ShowInherited = new AAAAABAB4601();
+			this.Field_Persistent = new AAAAABAB4601();
 			this.SuspendLayout();
 			// 
 			// Field_ClassTypeID
@@ -152,30 +152,30 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Replies that arrive for a table type not listed here are recorded but otherwise
 			// ignored.
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				//	tClass
 				case BABBBAAA4166.BAABBAAB4197:
-					currentRecord.theClassTable = inSendTableInstruction.theClassTable;
+					BBABAAAA302.ABBABAAA5526 = inSendTableInstruction.ABBABAAA5526;
 					break;
 				
 				//	tClassType
 				case BABBBAAA4166.BAABBBAA4194:
-					currentRecord.theLookupTable1 = inSendTableInstruction.theLookupTable1;
+					BBABAAAA302.ABBABABB5523 = inSendTableInstruction.ABBABABB5523;
 					break;
 					//	tMultiplicity
 				case BABBBAAA4166.BAABBABB4195:
-					currentRecord.theLookupTable2 = inSendTableInstruction.theLookupTable2;
+					BBABAAAA302.ABBABABA5524 = inSendTableInstruction.ABBABABA5524;
 					break;
 					//	tConcurrency
 				case BABBBAAA4166.BAABBABA4196:
-					currentRecord.theLookupTable3 = inSendTableInstruction.theLookupTable3;
+					BBABAAAA302.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
 					break;
 			}
 		}
@@ -188,13 +188,13 @@ namespace ZalveRo
 			// Each OnFillTable call has to come before the matching combo load, because
 			// BABAABBA344 stores the table that the next line reads.
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBBAA4194, "", 0, new System.EventArgs());
-			Field_ClassTypeID.FillItems(currentRecord.theLookupTable1);
+			Field_ClassTypeID.AAAABBAB5873(BBABAAAA302.ABBABABB5523);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABB4195, "", 0, new System.EventArgs());
-			Field_MultiplicityID.FillItems(currentRecord.theLookupTable2);
+			Field_MultiplicityID.AAAABBAB5873(BBABAAAA302.ABBABABA5524);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
-			Field_ConcurrencyID.FillItems(currentRecord.theLookupTable3);
+			Field_ConcurrencyID.AAAABBAB5873(BBABAAAA302.ABBABAAB5525);
 		}
 		public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
 		{
@@ -214,11 +214,11 @@ namespace ZalveRo
 			// Opening a class needs exactly one row for the item. A count of zero or more than one
 			// trips the assertion, and the loop below would then fill nothing or overwrite the
 			// fields again with each row.
-			Trace.Assert(this.currentRecord.theClassTable.Count == 1, 
-				"theClassTable should have a single record at this stage", 
+			Trace.Assert(this.BBABAAAA302.ABBABAAA5526.Count == 1, 
+				"ABBABAAA5526 should have a single record at this stage", 
 				"");
 
-			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.currentRecord.theClassTable)
+			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.BBABAAAA302.ABBABAAA5526)
 			{
 				Field_Abstract.SetValue(aClassRow.ABABBBAB161, inAllowEdit);
 				

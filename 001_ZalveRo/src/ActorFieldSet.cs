@@ -10,13 +10,13 @@ namespace ZalveRo
 {
 	public sealed class ActorFieldSet : AAABBABB1507 
 	{
-		private FieldCheckBox   Field_Persistent;
-		private FieldCheckBox   Field_ShowInherited;
-		private FieldCheckBox   Field_Abstract;
-		private FieldComboBox   Field_ConcurrencyID;
-		private FieldComboBox   Field_MultiplicityID;
-		private FieldComboBox   Field_ClassTypeID;
-		private FieldNumericUpDown    Field_SpaceSetting;
+		private AAAAABAB4601   Field_Persistent;
+		private AAAAABAB4601   Field_ShowInherited;
+		private AAAAABAB4601   Field_Abstract;
+		private AABAAABB5851   Field_ConcurrencyID;
+		private AABAAABB5851   Field_MultiplicityID;
+		private AABAAABB5851   Field_ClassTypeID;
+		private ABBAAABA3228    Field_SpaceSetting;
 
 		private System.ComponentModel.IContainer components;
 
@@ -54,13 +54,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent2() 
 		{
-			this.Field_Persistent = new FieldCheckBox();
-			this.Field_ShowInherited = new FieldCheckBox();
-			this.Field_Abstract = new FieldCheckBox();
-			this.Field_ConcurrencyID = new FieldComboBox();
-			this.Field_MultiplicityID = new FieldComboBox();
-			this.Field_SpaceSetting = new FieldNumericUpDown();
-			this.Field_ClassTypeID = new FieldComboBox();
+			this.Field_Persistent = new AAAAABAB4601();
+			this.Field_ShowInherited = new AAAAABAB4601();
+			this.Field_Abstract = new AAAAABAB4601();
+			this.Field_ConcurrencyID = new AABAAABB5851();
+			this.Field_MultiplicityID = new AABAAABB5851();
+			this.Field_SpaceSetting = new ABBAAABA3228();
+			this.Field_ClassTypeID = new AABAAABB5851();
 			this.SuspendLayout();
 			// 
 			// Field_Persistent
@@ -153,11 +153,11 @@ namespace ZalveRo
 		/// matching its FillTableSelection; selections not listed are only recorded by
 		/// RecordLoadTicks and otherwise ignored.
 		/// </summary>
-		public void LoadReconciliationTable ( ControlRecord inSendTableInstruction ) 
+		public void LoadReconciliationTable ( BAAABAAB5493 inSendTableInstruction ) 
 		{
-			RecordLoadTicks ( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
+			RecordLoadTicks ( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 
-			switch ( inSendTableInstruction.theTable ) 
+			switch ( inSendTableInstruction.BAAAABBB5495 ) 
 			{
 				case FillTables.Actors:
 					SharedTables.theActorTable = inSendTableInstruction.theActorTable ; 
@@ -186,13 +186,13 @@ namespace ZalveRo
 			OnFillTable ( this, fillTables, FillTables.Fill_ClassZ_From_ClassTypeTable, "", 0, new EventArgs() ) ;
 			// Each fillComboBox reads the shared table only after the matching OnFillTable call
 			// has replaced it, so each fill must stay directly before its combo box load.
-			Field_ClassTypeID.FillItems ( SharedTables.theClassTypeTable );
+			Field_ClassTypeID.AAAABBAB5873 ( SharedTables.theClassTypeTable );
 
 			OnFillTable ( this, fillTables, FillTables.Fill_MultiplicityZ_From_MultiplicityTable, "", 0, new EventArgs() ) ;
-			Field_MultiplicityID.FillItems ( SharedTables.theMultiplicityTable );
+			Field_MultiplicityID.AAAABBAB5873 ( SharedTables.theMultiplicityTable );
 
 			OnFillTable ( this, fillTables, FillTables.Fill_Concurrencyz_From_ConcurrencyTable, "", 0, new EventArgs() ) ;
-			Field_ConcurrencyID.FillItems ( SharedTables.theConcurrencyTable );
+			Field_ConcurrencyID.AAAABBAB5873 ( SharedTables.theConcurrencyTable );
 		}
 
 		/// <summary>

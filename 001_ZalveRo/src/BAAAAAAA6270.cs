@@ -45,17 +45,17 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// information flow table is stored here.
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tInformationFlow
 				case BABBBAAA4166.BAAAAAAB4221:
-					currentRecord.theProcessTable = inSendTableInstruction.theProcessTable;
+					BBABAAAA302.theProcessTable = inSendTableInstruction.theProcessTable;
 					break;
 			}
 		}

@@ -52,8 +52,8 @@ namespace ZalveRo
 		private ToolStripMenuItem theDisplayScratchPadContextMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theDeselectAllMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theCreateNowMenuItem = new ToolStripMenuItem();
-		protected System.Resources.ResourceManager resourceManager;
-		protected System.Globalization.CultureInfo cultureInfo;
+		protected System.Resources.ResourceManager BBABABBB295;
+		protected System.Globalization.CultureInfo BBABABBA296;
 		private NavigatorDataSet.AABABABB1747 theLineListRow;
 		private DoubleBufferedTabControl theTabControl;
 		private System.Windows.Forms.TabPage theAsLinesTabPage;
@@ -65,8 +65,8 @@ namespace ZalveRo
 		private System.Windows.Forms.ProgressBar theProgressBar;
 		public BAAABAAA3958(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 			InitializeComponent();
 			theTabControl = new DoubleBufferedTabControl();
 			theFullClipboardTabPage = new System.Windows.Forms.TabPage();
@@ -248,7 +248,7 @@ namespace ZalveRo
 					CreateItem();
 					break;
 				case CommandType.SelectedTextToLoaderScratchPad:
-					OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+					OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 					// New text goes above the existing pad content on its own line. The existing
 					// content is trimmed first.
 					theScratchPad.Text = inString + theLineBreak + theScratchPad.Text.Trim();
@@ -295,7 +295,7 @@ namespace ZalveRo
 			this.theAsLinesTabPage.Name = "theAsLinesTabPage";
 			this.theAsLinesTabPage.Size = new System.Drawing.Size(333, 133);
 			this.theAsLinesTabPage.TabIndex = 0;
-			this.theAsLinesTabPage.Text = resourceManager.GetString("theAsLinesTabPageText", cultureInfo);
+			this.theAsLinesTabPage.Text = BBABABBB295.GetString("theAsLinesTabPageText", BBABABBA296);
 		}
 
 		private void InitializeFullClipboardTabPage()
@@ -305,8 +305,8 @@ namespace ZalveRo
 			this.theFullClipboardTabPage.Name = "theFullClipboardTabPage";
 			this.theFullClipboardTabPage.Size = new System.Drawing.Size(333, 133);
 			this.theFullClipboardTabPage.TabIndex = 3;
-			this.theFullClipboardTabPage.Text = resourceManager.GetString("theFullClipboardTabPageText", cultureInfo);
-			this.theFullClipboardTabPage.ToolTipText = resourceManager.GetString("theFullClipboardTabPageToolTip", cultureInfo);
+			this.theFullClipboardTabPage.Text = BBABABBB295.GetString("theFullClipboardTabPageText", BBABABBA296);
+			this.theFullClipboardTabPage.ToolTipText = BBABABBB295.GetString("theFullClipboardTabPageToolTip", BBABABBA296);
 		}
 
 		private void InitializeScratchPad()
@@ -347,73 +347,73 @@ namespace ZalveRo
 			//theCreateNowMenuItem
 			//
 			this.theCreateNowMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D1)));
-			this.theCreateNowMenuItem.Text = resourceManager.GetString("theCreateNowMenuItemText", cultureInfo);
+			this.theCreateNowMenuItem.Text = BBABABBB295.GetString("theCreateNowMenuItemText", BBABABBA296);
 			this.theCreateNowMenuItem.Click += new System.EventHandler(this.theCreateNowToolStripMenuItem_Click);
 			//
 			//theMoveSelectedTextToNameMenuItem
 			//
 			this.theMoveSelectedTextToNameMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D2)));
-			this.theMoveSelectedTextToNameMenuItem.Text = resourceManager.GetString("theMoveSelectedTextToNameMenuItemText", cultureInfo);
+			this.theMoveSelectedTextToNameMenuItem.Text = BBABABBB295.GetString("theMoveSelectedTextToNameMenuItemText", BBABABBA296);
 			this.theMoveSelectedTextToNameMenuItem.Click += new System.EventHandler(this.theMoveSelectedTextToNameToolStripMenuItem_Click);
 			//
 			//theMoveSelectedTextToDocumentationMenuItem
 			//
 			this.theMoveSelectedTextToDocumentationMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D3)));
-			this.theMoveSelectedTextToDocumentationMenuItem.Text = resourceManager.GetString("theMoveSelectedTextToDocumentationMenuItemText", cultureInfo);
+			this.theMoveSelectedTextToDocumentationMenuItem.Text = BBABABBB295.GetString("theMoveSelectedTextToDocumentationMenuItemText", BBABABBA296);
 			this.theMoveSelectedTextToDocumentationMenuItem.Click += new System.EventHandler(this.theMoveSelectedTextToDocumentationToolStripMenuItem_Click);
 			//
 			//theCopySelectedTextToNameMenuItem
 			//
 			this.theCopySelectedTextToNameMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D4)));
-			this.theCopySelectedTextToNameMenuItem.Text = resourceManager.GetString("theCopySelectedTextToNameMenuItemText", cultureInfo);
+			this.theCopySelectedTextToNameMenuItem.Text = BBABABBB295.GetString("theCopySelectedTextToNameMenuItemText", BBABABBA296);
 			this.theCopySelectedTextToNameMenuItem.Click += new System.EventHandler(this.theCopySelectedTextToNameToolStripMenuItem_Click);
 			//
 			//theCopySelectedTextToDocumentationMenuItem
 			//
 			this.theCopySelectedTextToDocumentationMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D5)));
-			this.theCopySelectedTextToDocumentationMenuItem.Text = resourceManager.GetString("theCopySelectedTextToDocumentationMenuItemText", cultureInfo);
+			this.theCopySelectedTextToDocumentationMenuItem.Text = BBABABBB295.GetString("theCopySelectedTextToDocumentationMenuItemText", BBABABBA296);
 			this.theCopySelectedTextToDocumentationMenuItem.Click += new System.EventHandler(this.theCopySelectedTextToDocumentationToolStripMenuItem_Click);
 			//
 			//theCreateUsingMenuItem
 			//
 			this.theCreateUsingMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D6)));
-			this.theCreateUsingMenuItem.Text = resourceManager.GetString("theCreateUsingMenuItemText", cultureInfo);
+			this.theCreateUsingMenuItem.Text = BBABABBB295.GetString("theCreateUsingMenuItemText", BBABABBA296);
 			this.theCreateUsingMenuItem.Click += new System.EventHandler(this.theCreateUsingToolStripMenuItem_Click);
 			//
 			//theMoveSelectedToTopOfScratchPadMenuItem
 			//
 			this.theMoveSelectedToTopOfScratchPadMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D7)));
-			this.theMoveSelectedToTopOfScratchPadMenuItem.Text = resourceManager.GetString("theMoveSelectedToTopOfScratchPadText", cultureInfo);
+			this.theMoveSelectedToTopOfScratchPadMenuItem.Text = BBABABBB295.GetString("theMoveSelectedToTopOfScratchPadText", BBABABBA296);
 			this.theMoveSelectedToTopOfScratchPadMenuItem.Click += new System.EventHandler(this.theMoveSelectedToTopOfScratchPad_Click);
 			//
 			//theMoveSelectedToBottomOfScratchPadMenuItem
 			//
 			this.theMoveSelectedToBottomOfScratchPadMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D8)));
-			this.theMoveSelectedToBottomOfScratchPadMenuItem.Text = resourceManager.GetString("theMoveSelectedToBottomOfScratchPadText", cultureInfo);
+			this.theMoveSelectedToBottomOfScratchPadMenuItem.Text = BBABABBB295.GetString("theMoveSelectedToBottomOfScratchPadText", BBABABBA296);
 			this.theMoveSelectedToBottomOfScratchPadMenuItem.Click += new System.EventHandler(this.theMoveSelectedToBottomOfScratchPad_Click);
 			//
 			//theCutToolMenuItem
 			//
 			this.theCutMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
-			this.theCutMenuItem.Text = resourceManager.GetString("theCutMenuItemText", cultureInfo);
+			this.theCutMenuItem.Text = BBABABBB295.GetString("theCutMenuItemText", BBABABBA296);
 			this.theCutMenuItem.Click += new System.EventHandler(this.theCutToolStripMenuItem_Click);
 			//
 			//theCopyMenuItem
 			//
 			this.theCopyMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
-			this.theCopyMenuItem.Text = resourceManager.GetString("theCopyMenuItemText", cultureInfo);
+			this.theCopyMenuItem.Text = BBABABBB295.GetString("theCopyMenuItemText", BBABABBA296);
 			this.theCopyMenuItem.Click += new System.EventHandler(this.theCopyToolStripMenuItem_Click);
 			//
 			//thePasteMenuItem
 			//
 			this.thePasteMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
-			this.thePasteMenuItem.Text = resourceManager.GetString("thePasteMenuItemText", cultureInfo);
+			this.thePasteMenuItem.Text = BBABABBB295.GetString("thePasteMenuItemText", BBABABBA296);
 			this.thePasteMenuItem.Click += new System.EventHandler(this.thePasteToolStripMenuItem_Click);
 			//
 			//theAllSelectMenuItem
 			//
 			this.theAllSelectMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
-			this.theAllSelectMenuItem.Text = resourceManager.GetString("theAllSelectMenuItemText", cultureInfo);
+			this.theAllSelectMenuItem.Text = BBABABBB295.GetString("theAllSelectMenuItemText", BBABABBA296);
 			this.theAllSelectMenuItem.Click += new System.EventHandler(this.theAllSelectToolStripMenuItem_Click);
 		}
 
@@ -428,59 +428,59 @@ namespace ZalveRo
 			//theDisplayLinesContextMenuItem
 			//
 			this.theDisplayLinesContextMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F9;
-			this.theDisplayLinesContextMenuItem.Text = resourceManager.GetString("theDisplayLinesContextMenuItemText", cultureInfo);
+			this.theDisplayLinesContextMenuItem.Text = BBABABBB295.GetString("theDisplayLinesContextMenuItemText", BBABABBA296);
 			this.theDisplayLinesContextMenuItem.Visible = false;
 			this.theDisplayLinesContextMenuItem.Click += new System.EventHandler(this.theDisplayLinesContextMenuStripItem_Click);
 			//
 			//theMultiSelectMenuItem
 			//
-			this.theMultiSelectMenuItem.Text = resourceManager.GetString("theMultiSelectMenuItemText", cultureInfo);
+			this.theMultiSelectMenuItem.Text = BBABABBB295.GetString("theMultiSelectMenuItemText", BBABABBA296);
 			this.theMultiSelectMenuItem.Click += new System.EventHandler(this.theMultiSelectToolStripMenuItem_Click);
 			//
 			//theSelectAllMenuItem
 			//
 			this.theSelectAllMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
-			this.theSelectAllMenuItem.Text = resourceManager.GetString("theSelectAllMenuItemText", cultureInfo);
+			this.theSelectAllMenuItem.Text = BBABABBB295.GetString("theSelectAllMenuItemText", BBABABBA296);
 			this.theSelectAllMenuItem.Click += new System.EventHandler(this.theSelectAllToolStripMenuItem_Click);
 			//
 			//theSelectFromHereUpMenuItem
 			//
 			this.theSelectFromHereUpMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.U)));
-			this.theSelectFromHereUpMenuItem.Text = resourceManager.GetString("theSelectFromHereUpMenuItemText", cultureInfo);
+			this.theSelectFromHereUpMenuItem.Text = BBABABBB295.GetString("theSelectFromHereUpMenuItemText", BBABABBA296);
             this.theSelectFromHereUpMenuItem.Click += new System.EventHandler(this.theSelectFromHereUpToolStripMenuItem_Click);
 			//
 			//theSelectFromHereDownMenuItem
 			//
 			this.theSelectFromHereDownMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D)));
-			this.theSelectFromHereDownMenuItem.Text = resourceManager.GetString("theSelectFromHereDownMenuItemText", cultureInfo);
+			this.theSelectFromHereDownMenuItem.Text = BBABABBB295.GetString("theSelectFromHereDownMenuItemText", BBABABBA296);
 			this.theSelectFromHereDownMenuItem.Click += new System.EventHandler(this.theSelectFromHereDownToolStripMenuItem_Click);
 			//
 			//theDeselectAllMenuItem
 			//
-			this.theDeselectAllMenuItem.Text = resourceManager.GetString("theDeselectAllMenuItemText", cultureInfo);
+			this.theDeselectAllMenuItem.Text = BBABABBB295.GetString("theDeselectAllMenuItemText", BBABABBA296);
 			this.theDeselectAllMenuItem.Click += new System.EventHandler(this.theDeselectAllToolStripMenuItem_Click);
 			//
 			//theClearAllLinesMenuItem
 			//
 			this.theClearAllLinesMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Delete)));
-			this.theClearAllLinesMenuItem.Text = resourceManager.GetString("theClearAllLinesMenuItemText", cultureInfo);
+			this.theClearAllLinesMenuItem.Text = BBABABBB295.GetString("theClearAllLinesMenuItemText", BBABABBA296);
 			this.theClearAllLinesMenuItem.Click += new System.EventHandler(this.theClearAllLinesToolStripMenuItem_Click);
 			//
 			//theClearSelectionMenuItem
 			//
-			this.theClearSelectionMenuItem.Text = resourceManager.GetString("theClearSelectionMenuItemText", cultureInfo);
+			this.theClearSelectionMenuItem.Text = BBABABBB295.GetString("theClearSelectionMenuItemText", BBABABBA296);
 			this.theClearSelectionMenuItem.Click += new System.EventHandler(this.theClearSelectionToolStripMenuItem_Click);
 			//
 			//theClearMenuItem
 			//
 			this.theClearMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete)));
-			this.theClearMenuItem.Text = resourceManager.GetString("theClearMenuItemText", cultureInfo);
+			this.theClearMenuItem.Text = BBABABBB295.GetString("theClearMenuItemText", BBABABBA296);
 			this.theClearMenuItem.Click += new System.EventHandler(this.theClearToolStripMenuItem_Click);
 			//
 			//theCreateMenuItem
 			//
 			this.theCreateMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Insert)));
-			this.theCreateMenuItem.Text = resourceManager.GetString("theCreateMenuItemText", cultureInfo);
+			this.theCreateMenuItem.Text = BBABABBB295.GetString("theCreateMenuItemText", BBABABBA296);
 			this.theCreateMenuItem.Click += new System.EventHandler(this.theCreateToolStripMenuItem_Click);
 		}
 
@@ -515,7 +515,7 @@ namespace ZalveRo
 
 		private void InitializeLineColumnHeader()
 		{
-			this.theLineColumnHeader.Text = resourceManager.GetString("ClipboardLineColumnHeaderText", cultureInfo);
+			this.theLineColumnHeader.Text = BBABABBB295.GetString("ClipboardLineColumnHeaderText", BBABABBA296);
 			this.theLineColumnHeader.Width = 300;
 		}
 
@@ -530,7 +530,7 @@ namespace ZalveRo
 			theFillFromClipboardButton.Name = "theFillFromClipboardButton";
 			theFillFromClipboardButton.Size = new System.Drawing.Size(161, 24);
 			theFillFromClipboardButton.TabIndex = 3;
-			theFillFromClipboardButton.Text = resourceManager.GetString("theFillFromClipboardButtonText", cultureInfo);
+			theFillFromClipboardButton.Text = BBABABBB295.GetString("theFillFromClipboardButtonText", BBABABBA296);
 			theFillFromClipboardButton.Click += new System.EventHandler(this.theFillFromClipboardButton_Click);
 		}
 
@@ -634,7 +634,7 @@ namespace ZalveRo
 
 		private void UpdateLineColumnHeaderText()
 		{
-			theLineColumnHeader.Text = resourceManager.GetString("ClipboardLineColumnHeaderText", cultureInfo) + " [" + theLineListView.Items.Count.ToString().Trim() + "]";
+			theLineColumnHeader.Text = BBABABBB295.GetString("ClipboardLineColumnHeaderText", BBABABBA296) + " [" + theLineListView.Items.Count.ToString().Trim() + "]";
 		}
 
 		private bool ProcessPhraseText(string inString)
@@ -681,18 +681,18 @@ namespace ZalveRo
 			}
 			else
 			{
-				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("ClipboardIsEmptyString", cultureInfo));
+				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("ClipboardIsEmptyString", BBABABBA296));
 			}
 		}
 
 		private void theMultiSelectToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBAAA4902, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBAAA4902, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSelectAllToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABBB4903, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABBB4903, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void UncheckAll(System.Windows.Forms.ListView inListView)
@@ -721,7 +721,7 @@ namespace ZalveRo
 
 		private void theCreateToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABAAAA4910, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABAAAA4910, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -788,9 +788,9 @@ namespace ZalveRo
 
 		private void theClearSelectionToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (System.Windows.Forms.MessageBox.Show(resourceManager.GetString("theClearSelectionMenuItemMessage", cultureInfo), resourceManager.GetString("theClearSelectionMenuItemMessageCaption", cultureInfo), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+			if (System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("theClearSelectionMenuItemMessage", BBABABBA296), BBABABBB295.GetString("theClearSelectionMenuItemMessageCaption", BBABABBA296), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
-				OnIndicateAction(this, CommandType.BBABAABA4908, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAABA4908, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}
 			UpdateLineColumnHeaderText();
 		}
@@ -831,7 +831,7 @@ namespace ZalveRo
 
 		private void theCreateNowToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBAAAAB4893, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBBAAAAB4893, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			// The selection is read and trimmed before Cut, because Cut empties the selection. Cut
 			// also puts the text on the clipboard.
 			string theString = theScratchPad.SelectedText.Trim();
@@ -870,33 +870,33 @@ namespace ZalveRo
 
 		private void theMoveSelectedTextToNameToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBBA4896, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBBA4896, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theMoveSelectedTextToDocumentationToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBAB4897, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBAB4897, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theMoveSelectedTextToNameButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBBA4896, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBBA4896, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theMoveSelectedTextToDocumentationButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBAB4897, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBAB4897, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			MoveSelectedTextToDocumentation();
 		}
 
 		private void theCopySelectedTextToNameToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBAA4898, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBAA4898, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCopySelectedTextToDocumentationToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBABB4899, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBABB4899, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void EnableSelectedTextMenuItems(bool inValue)
@@ -914,7 +914,7 @@ namespace ZalveRo
 
 		private void theCreateUsingToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBBB4895, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBBB4895, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCutToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -946,7 +946,7 @@ namespace ZalveRo
 			theScratchPad.SelectAll();
 			// This also raises the select-all command for the line list, so the lines get checked
 			// too.
-			OnIndicateAction(this, CommandType.BBABABBB4903, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABBB4903, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -978,7 +978,7 @@ namespace ZalveRo
 
 		private void theMoveSelectedToBottomOfScratchPad_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBAAB4901, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBAAB4901, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void PerformLoaderMoveSelectedTextToBottomOfScratchPad()
@@ -997,7 +997,7 @@ namespace ZalveRo
 
 		private void theMoveSelectedToTopOfScratchPad_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBABA4900, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBABA4900, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void PerformLoaderMoveSelectedTextToTopOfScratchPad()
@@ -1015,24 +1015,24 @@ namespace ZalveRo
 
 		private void theFillFromClipboardButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBAAAAA4894, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBBAAAAA4894, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSelectFromHereUpToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABBA4904, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABBA4904, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSelectFromHereDownToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABAB4905, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABAB4905, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theClearAllLinesToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (System.Windows.Forms.MessageBox.Show(resourceManager.GetString("theClearAllLinesMenuItemMessage", cultureInfo), resourceManager.GetString("theClearAllLinesMenuItemMessageCaption", cultureInfo), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+			if (System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("theClearAllLinesMenuItemMessage", BBABABBA296), BBABABBB295.GetString("theClearAllLinesMenuItemMessageCaption", BBABABBA296), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
-				OnIndicateAction(this, CommandType.BBABAABB4907, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAABB4907, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
@@ -1040,13 +1040,13 @@ namespace ZalveRo
 		{
 			if (!(theLineListView.FocusedItem == null))
 			{
-				OnIndicateAction(this, CommandType.BBABAAAB4909, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAAAB4909, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
 		private void theLinesContextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			OnIndicateAction(this, CommandType.DisplayLoaderBottomLinesContextMenu, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.DisplayLoaderBottomLinesContextMenu, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			UpdateMenuItemStates();
 		}
 
@@ -1061,7 +1061,7 @@ namespace ZalveRo
 
 		private void theScratchPadContextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			OnIndicateAction(this, CommandType.DisplayLoaderBottomScratchPadContextMenu, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.DisplayLoaderBottomScratchPadContextMenu, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			UpdateMenuItemStates();
 		}
 
@@ -1074,7 +1074,7 @@ namespace ZalveRo
 
 		private void theDeselectAllToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABAA4906, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABAA4906, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>

@@ -111,7 +111,7 @@ namespace ZalveRo
 
         private string theCommentWith = "";
 
-        private ComponentKind theConsumerType = ComponentKind.BAAABABB371;
+        private ABAABABA4532 theConsumerType = ABAABABA4532.BAAABABB371;
 
         #region Custom Display Captions
 
@@ -180,7 +180,7 @@ namespace ZalveRo
         private SendInstruction theTangoInstruction = new SendInstruction();
         private CommandClasses theValidationHelper = new CommandClasses();
         
-        private ControlRecord theSendTableInstruction = new ControlRecord();
+        private BAAABAAB5493 theSendTableInstruction = new BAAABAAB5493();
 
 
         #region Help routines
@@ -362,13 +362,13 @@ namespace ZalveRo
         /// </summary>
         public void FillContentTable(tContentDataSet.tContentDataTable inContentTable)
         {
-            theSendTableInstruction.theContentTable = inContentTable;
-            theContentSelectionTableRows = theSendTableInstruction.theContentTable.Select(null, "Thing", DataViewRowState.CurrentRows);
+            theSendTableInstruction.AABBBBAA5570 = inContentTable;
+            theContentSelectionTableRows = theSendTableInstruction.AABBBBAA5570.Select(null, "Thing", DataViewRowState.CurrentRows);
         }
 
         public tContentDataSet.tContentDataTable GetContentTable()
         {
-            return (theSendTableInstruction.theContentTable);
+            return (theSendTableInstruction.AABBBBAA5570);
         }
   
         
@@ -377,51 +377,51 @@ namespace ZalveRo
         /// Tables of other types keep whatever an earlier fill left there. Timing is recorded
         /// before the copy.
         /// </summary>
-        public void FillSendTableInstructions(ControlRecord inSendTableInstruction)
+        public void FillSendTableInstructions(BAAABAAB5493 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             // The diagram-item table is handled first, and it returns early.
-            if(inSendTableInstruction.theTable == BABBBAAA4166.BABBAAAB4173)
+            if(inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABBAAAB4173)
             {
-                theSendTableInstruction.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
+                theSendTableInstruction.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
                 return;
             }
-            switch(inSendTableInstruction.theTable)
+            switch(inSendTableInstruction.BAAAABBB5495)
             {
                 case BABBBAAA4166.BABBAABA4172:
                     {
-                        theSendTableInstruction.theDiagramTable = inSendTableInstruction.theDiagramTable;
+                        theSendTableInstruction.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
                         break;
                     }
                 case BABBBAAA4166.BABAABBB4183:
                     {
-                        theSendTableInstruction.theDiagramListTable = inSendTableInstruction.theDiagramListTable;
+                        theSendTableInstruction.ABBBBAAB5509 = inSendTableInstruction.ABBBBAAB5509;
                         break;
                     }
                 case BABBBAAA4166.BABAABAB4185:
                     {
-                        theSendTableInstruction.theItemListTable = inSendTableInstruction.theItemListTable;
+                        theSendTableInstruction.ABBBABBB5511 = inSendTableInstruction.ABBBABBB5511;
                         break;
                     }
                 case BABBBAAA4166.BABAABBA4184:
                     {
-                        theSendTableInstruction.theItemTableForDriverForWeb = inSendTableInstruction.theItemTableForDriverForWeb;
+                        theSendTableInstruction.ABBBBAAA5510 = inSendTableInstruction.ABBBBAAA5510;
                         break;
                     }
                 case BABBBAAA4166.ABBBAAAA4238:
                     {
-                        theSendTableInstruction.theParentTable = inSendTableInstruction.theParentTable;
+                        theSendTableInstruction.AABBBBAB5569 = inSendTableInstruction.AABBBBAB5569;
                         break;
                     }
 
                 case BABBBAAA4166.BABABAAB4181:
                     {
-                        theSendTableInstruction.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;
+                        theSendTableInstruction.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
                         break;
                     }
                 case BABBBAAA4166.BABBABAA4170:
                     {
-                        theSendTableInstruction.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
+                        theSendTableInstruction.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
                         break;
                     }
                 case BABBBAAA4166.BABAAABA4188:
@@ -431,17 +431,17 @@ namespace ZalveRo
                     }
                 case BABBBAAA4166.BABAAAAB4189:
                     {
-                        theSendTableInstruction.theLinkViewTable = inSendTableInstruction.theLinkViewTable;
+                        theSendTableInstruction.ABBABBBA5520 = inSendTableInstruction.ABBABBBA5520;
                         break;
                     }
                 case BABBBAAA4166.BABAAAAA4190:
                     {
-                        theSendTableInstruction.theImageExtendedTable = inSendTableInstruction.theImageExtendedTable;
+                        theSendTableInstruction.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
                         break;
                     }
                 case BABBBAAA4166.BABAAABB4187:
                     {
-                        theSendTableInstruction.theSecondStereotypeViewTable = inSendTableInstruction.theSecondStereotypeViewTable;
+                        theSendTableInstruction.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
                         break;
                     }
                 // Unknown table types are ignored, and the stored tables stay as they were.
@@ -460,10 +460,10 @@ namespace ZalveRo
         protected vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRow(int inItemID)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow theReturnRow = null;
-            Trace.Assert(theSendTableInstruction.theDiagramItemHelperTable.Rows.Count  > 0, "theDiagramItemHelperTable is empty", "This should not happen!");
+            Trace.Assert(theSendTableInstruction.AAAABABB4083.Rows.Count  > 0, "AAAABABB4083 is empty", "This should not happen!");
 
             foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow in
-                theSendTableInstruction.theDiagramItemHelperTable)
+                theSendTableInstruction.AAAABABB4083)
             {
                 if(inItemID == theHelperRow.BBBABAAA22)
                 {
@@ -491,10 +491,10 @@ namespace ZalveRo
             if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
             {
                 //Web Publish
-                Trace.Assert(theSendTableInstruction.theContentTable != null, "Content Table has not been set", "This should not happen");
+                Trace.Assert(theSendTableInstruction.AABBBBAA5570 != null, "Content Table has not been set", "This should not happen");
             }
 
-            ShapeKind thePrimaryConsumerType = ShapeKind.BAAAABBA2424;
+            ABBABBBA3728 thePrimaryConsumerType = ABBABBBA3728.BAAAABBA2424;
 
             string hrefString = "";
             string theSubTempDestination = "";
@@ -505,8 +505,8 @@ namespace ZalveRo
 
             theCommentWith = inTangoInstruction.BBAABBAA5938.Trim().Trim();
 
-            this.theComplexContent = theValidationHelper.ToHtmlText(theTangoInstruction.BBAABBAB5937);
-            this.theSimpleContent = theValidationHelper.ToHtmlText(theTangoInstruction.BBAABBBA5936);
+            this.theComplexContent = theValidationHelper.AAAABBBA3312(theTangoInstruction.BBAABBAB5937);
+            this.theSimpleContent = theValidationHelper.AAAABBBA3312(theTangoInstruction.BBAABBBA5936);
 
             theImageLocation = theTangoInstruction.BBABAAAA5934;
             
@@ -516,11 +516,11 @@ namespace ZalveRo
                 0, new System.EventArgs());
                 
             // When several rows come back, the name and parent of the last row are used.
-            foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.theItemTableForDriverForWeb)
+            foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
             {
-                theItemName = theValidationHelper.ToHtmlText(theRow.Name);
-                string theDescription = theValidationHelper.ToHtmlText(theRow.BBBAABAB25);
-                string theClass = theValidationHelper.ToHtmlText(theRow.BBBAAABB27);
+                theItemName = theValidationHelper.AAAABBBA3312(theRow.Name);
+                string theDescription = theValidationHelper.AAAABBBA3312(theRow.BBBAABAB25);
+                string theClass = theValidationHelper.AAAABBBA3312(theRow.BBBAAABB27);
                 thetParentItemID = theRow.BBBAABBB23.ToString().Trim();
             }
 
@@ -567,15 +567,15 @@ namespace ZalveRo
 
                     // The walk stops as soon as a parent lookup does not return exactly one row,
                     // which prevents looping on missing data.
-                    if(theSendTableInstruction.theParentTable.Count == 1)
+                    if(theSendTableInstruction.AABBBBAB5569.Count == 1)
                     {
                         theCount ++;
-                        foreach (tParentDataSet.BBABBBBA3360 theListRow in theSendTableInstruction.theParentTable)
+                        foreach (tParentDataSet.BBABBBBA3360 theListRow in theSendTableInstruction.AABBBBAB5569)
                         {
                             if(theCount == 1)
                             {
 
-                                string theOverallRender = theValidationHelper.ToHtmlText(theListRow.BBABBBAA3362.Trim());
+                                string theOverallRender = theValidationHelper.AAAABBBA3312(theListRow.BBABBBAA3362.Trim());
                             }
                             // Each published level sits one folder higher, so the relative prefix
                             // grows by "../" per step. After two steps it is "../../".
@@ -583,12 +583,12 @@ namespace ZalveRo
                             {
                                 theUpLevel += "../";
                                 theUpLinks = Thetd + "<A HREF=\"" + theUpLevel + theListRow.BBBAABBB23.ToString().Trim() + ".HTML\">" +
-                                          theValidationHelper.ToHtmlText(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
+                                          theValidationHelper.AAAABBBA3312(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
                             }
                             else
                             {
                                theUpLinks = Thetd + "<A HREF=\"Search.aspx?ItemID=" + theListRow.BBBAABBB23.ToString().Trim() + "\">" +
-                                              theValidationHelper.ToHtmlText(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
+                                              theValidationHelper.AAAABBBA3312(theListRow.BBABBBAA3362.Trim()) + "<small> > </small></A></td>" + theUpLinks;
                             }
                             // Stops at the requested top parent, or at 0, which ends the chain.
                             if(theListRow.BBBAABBB23 == inTopParentItemID | theListRow.BBBAABBB23 == 0)
@@ -614,19 +614,19 @@ namespace ZalveRo
 
  
             URLsb.Append(TheCRLFString);
-            if(theValidationHelper.StartsWithDigit(inStringItemID))
+            if(theValidationHelper.AAABAAAB3309(inStringItemID))
             {
                 OnFillTable(this,
                     theConsumerType, BABBBAAA4166.BABAABBA4184,
                     "ItemID = " + inStringItemID,
                     0, new System.EventArgs());
 
-                if(theSendTableInstruction.theItemTableForDriverForWeb.Rows.Count == 1){
+                if(theSendTableInstruction.ABBBBAAA5510.Rows.Count == 1){
                     bool theImageFound = false;
                     string theImageURL = "";
-                    foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.theItemTableForDriverForWeb)
+                    foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
                     {
-                        thePrimaryConsumerType = (ShapeKind)theRow.BBBAABBA24;
+                        thePrimaryConsumerType = (ABBABBBA3728)theRow.BBBAABBA24;
                         theIsDiagram = theValidationHelper.IsMainShapeType(thePrimaryConsumerType);
 
                         // An image ID of 0 means the item has no image.
@@ -635,9 +635,9 @@ namespace ZalveRo
                             bool copied = false;
                             // The image detail row is fetched only if it is not already held,
                             // which avoids a second fill for the same image.
-                            if(null != theSendTableInstruction.theImageExtendedTable)
+                            if(null != theSendTableInstruction.ABBABBAB5521)
                             {
-                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.theImageExtendedTable)
+                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.ABBABBAB5521)
                                 {
                                     if(theExtendedRow.BABBAABA1612 == theRow.BABBAABA1612)
                                     {
@@ -660,7 +660,7 @@ namespace ZalveRo
                             // copy. A missing source file leaves the image out.
                             if(!File.Exists(theImageURL))
                             {
-                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.theImageExtendedTable)
+                                foreach(vImageExtendedDataSet.ABAAAAAB5053 theExtendedRow in theSendTableInstruction.ABBABBAB5521)
                                 {
                                     if(theExtendedRow.BABBAABA1612 == theRow.BABBAABA1612)
                                     {
@@ -691,7 +691,7 @@ namespace ZalveRo
                                     + theRow.BABBAABA1612.ToString().Trim() + ".jpg\"></p>&nbsp;<BR><BR>");
                             }
                         }
-                        URLsb.Append("<H1>" + theValidationHelper.ToHtmlText(theItemName) + "</H1>");  
+                        URLsb.Append("<H1>" + theValidationHelper.AAAABBBA3312(theItemName) + "</H1>");  
 
                         // The description goes through auto-linking only when that option is set.
                         // Backslashes become forward slashes, and a blank line starts a new
@@ -708,7 +708,7 @@ namespace ZalveRo
                                 theSubTempDestination = theRow.ABABAABB171;
                             }
                             theSubTempDestination = theSubTempDestination.Replace(TheBackSlashString, TheForwardSlashString).Replace("\n\n", ThepString);
-                            theSubTempDestination = ThepString + theValidationHelper.ToHtmlText(theSubTempDestination);
+                            theSubTempDestination = ThepString + theValidationHelper.AAAABBBA3312(theSubTempDestination);
                             URLsb.Append(theSubTempDestination);
                         }
 
@@ -717,7 +717,7 @@ namespace ZalveRo
                         // and stereotype name, so later pages can use them.
                         if(inWebPublishType == BAABAAAB5229.AAAABBAA1778)
                         {
-                            foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.theContentTable)
+                            foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.AABBBBAA5570)
                             {
                                 if(theContentRow.BBBABAAA22 == theRow.BBBABAAA22.ToString().Trim())
                                 {                                    
@@ -726,7 +726,7 @@ namespace ZalveRo
                                     theContentRow.BABBAABA1612 = theRow.BABBAABA1612.ToString().Trim();
                                     // The stereotype table is loaded once, on first need, with no
                                     // filter.
-                                    if(null == theSendTableInstruction.theSecondStereotypeViewTable)
+                                    if(null == theSendTableInstruction.ABBBABBA5512)
                                     {
                                         OnFillTable(this, 
                                             theConsumerType, 
@@ -735,7 +735,7 @@ namespace ZalveRo
                                             0, new System.EventArgs());
                                     }
                                     foreach(vStereotypeDataSet.BABBABBB5959 theStereotypeRow in
-                                        theSendTableInstruction.theSecondStereotypeViewTable)
+                                        theSendTableInstruction.ABBBABBA5512)
                                     {
                                         if(theStereotypeRow.BBBAABAA26 == theRow.BBBAABAA26)
                                         {
@@ -752,7 +752,7 @@ namespace ZalveRo
                 }
                 else
                 {
-                    Trace.Assert(theSendTableInstruction.theItemTableForDriverForWeb.Rows.Count == 1, "Item Record Not Found for ItemID = " + inStringItemID, "");
+                    Trace.Assert(theSendTableInstruction.ABBBBAAA5510.Rows.Count == 1, "Item Record Not Found for ItemID = " + inStringItemID, "");
                 }
 
                 //Now lets find out what it has
@@ -774,7 +774,7 @@ namespace ZalveRo
                         "ItemIDofDiagram = " + inStringItemID.ToString().Trim(),
                         0, new System.EventArgs());
 
-                    foreach (tDiagramDataSet.BBAAABBA3896 theDiagramRow in theSendTableInstruction.theDiagramTable)
+                    foreach (tDiagramDataSet.BBAAABBA3896 theDiagramRow in theSendTableInstruction.ABABAABB4523)
                     {
                         // The font size comes from the last diagram row, and it scales the hotspot
                         // shapes below.
@@ -807,7 +807,7 @@ namespace ZalveRo
                     bool retValue = true;
                     // One polygon area is written per visible item that has a shape and a
                     // resolvable link. Unpublished targets get no hotspot.
-                    foreach (tDiagramItemDataSet.tDiagramItemRow theDiagramItemRow in theSendTableInstruction.theDiagramItemTable)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow theDiagramItemRow in theSendTableInstruction.AAAABBAA4082)
                     {
                         if(!theDiagramItemRow.ABAAABBB183)
                         {
@@ -852,7 +852,7 @@ namespace ZalveRo
                     // A non-diagram item lists its children and the diagrams it appears on. Link
                     // items show their two ends; other items show their incoming and outgoing
                     // links.
-                    if(theSendTableInstruction.theItemListTable.Count > 0)
+                    if(theSendTableInstruction.ABBBABBB5511.Count > 0)
                     {
                        URLsb.Append(RenderItemListTable(inExtra, inWebPublishType));
                     }
@@ -880,8 +880,8 @@ namespace ZalveRo
                             0, new System.EventArgs());
 
                         // A link item must match zero or one link record.
-                        Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count == 0 | theSendTableInstruction.theLinkViewTable.Rows.Count == 1, "writeToFile", "Link should have a single record");
-                        if(theSendTableInstruction.theLinkViewTable.Rows.Count == 1)
+                        Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count == 0 | theSendTableInstruction.ABBABBBA5520.Rows.Count == 1, "writeToFile", "Link should have a single record");
+                        if(theSendTableInstruction.ABBABBBA5520.Rows.Count == 1)
                         {
                             URLsb.Append(RenderFromToLinkTable(theItemName, inExtra, inWebPublishType));
                         }
@@ -896,7 +896,7 @@ namespace ZalveRo
                                 "ToItemID=" + inStringItemID,
                                 0, new System.EventArgs());
 
-                            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
+                            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
                             {
                                 URLsb.Append(RenderFromLinkTable(theItemName + TheCRLFString + theLinkedToByString, inExtra, inWebPublishType));
                             }
@@ -907,7 +907,7 @@ namespace ZalveRo
                                 "FromItemID=" + inStringItemID,
                                 0, new System.EventArgs());
 
-                            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
+                            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
                             {
                                 URLsb.Append(RenderToLinkTable(theItemName + " " + theLinksToString, inExtra, inWebPublishType));
                             }
@@ -985,7 +985,7 @@ namespace ZalveRo
             headerSb.Append(TheHTMLOnString);
             headerSb.Append(TheHEADString);
             headerSb.Append(@"<link rel=stylesheet href=stylesheets.css>");
-            headerSb.Append("<TITLE>" + theValidationHelper.ToHtmlText(theItemName).Replace(TheCRLFString," ") + "</TITLE>");
+            headerSb.Append("<TITLE>" + theValidationHelper.AAAABBBA3312(theItemName).Replace(TheCRLFString," ") + "</TITLE>");
             // The toggle script is emitted only when some table asked to be collapsed. init() runs
             // on load and toggles each gathered table once, hiding it.
             if(theRenderDescription != "")
@@ -1048,7 +1048,7 @@ namespace ZalveRo
             string theTempString = "";
             string theOneLine = "";
 
-            foreach(tContentDataSet.AAABAABA5100 theLookupRow in theSendTableInstruction.theContentTable)
+            foreach(tContentDataSet.AAABAABA5100 theLookupRow in theSendTableInstruction.AABBBBAA5570)
             {
                 if(theLookupRow.BBBABAAA22.ToString().Trim() == inID)
                 {
@@ -1084,12 +1084,12 @@ namespace ZalveRo
         private string GetBackFrontString(string inItemID, string inExtra, string inDisplayString)
         {
             string theResult = "";
-            foreach (tContentDataSet.AAABAABA5100 theUTALookupRow in theSendTableInstruction.theContentTable)
+            foreach (tContentDataSet.AAABAABA5100 theUTALookupRow in theSendTableInstruction.AABBBBAA5570)
             {
                 if(theUTALookupRow.BBBABAAA22.ToString().Trim() == inItemID)
                 {
                     theResult = inExtra + theUTALookupRow.AABAAABA3804 + theUTALookupRow.BABABABB83;
-                    theResult = theValidationHelper.ToHtmlText(theResult.Replace(@"\", "/").Replace(" ", "%20")) + "'>" + inDisplayString + " </a>";
+                    theResult = theValidationHelper.AAAABBBA3312(theResult.Replace(@"\", "/").Replace(" ", "%20")) + "'>" + inDisplayString + " </a>";
                     break;
                 }
             }
@@ -1126,7 +1126,7 @@ namespace ZalveRo
 
                         if(theUsedBy != "")
                         { 
-                            theUsedByLink = "<A HREF=\"" + theUsedBy + "\">" + theValidationHelper.ToHtmlText(theRow.Name) + ThehrefOffString;
+                            theUsedByLink = "<A HREF=\"" + theUsedBy + "\">" + theValidationHelper.AAAABBBA3312(theRow.Name) + ThehrefOffString;
 
                             if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
                             {
@@ -1143,7 +1143,7 @@ namespace ZalveRo
                         }
                         else
                         {
-                            theUsedByLink = theValidationHelper.ToHtmlText(theRow.Name) + " [" + theRow.BBBABAAB21.ToString().Trim() + "]";
+                            theUsedByLink = theValidationHelper.AAAABBBA3312(theRow.Name) + " [" + theRow.BBBABAAB21.ToString().Trim() + "]";
                             theThumbLink = "[" + theNotPublishedCaption  + "]";
                         }
                         theResult= theResult + "<tr><td>" + theUsedByLink + "</td><td>" + theThumbLink + "</td><td>" +
@@ -1192,9 +1192,9 @@ namespace ZalveRo
 
             int theCount = 0;
 
-            if(theSendTableInstruction.theItemListTable.Rows.Count > 0)
+            if(theSendTableInstruction.ABBBABBB5511.Rows.Count > 0)
             {
-                DataRow[] theFilteredRows = theSendTableInstruction.theItemListTable.Select(null, "ThingType,Name", DataViewRowState.CurrentRows);
+                DataRow[] theFilteredRows = theSendTableInstruction.ABBBABBB5511.Select(null, "ThingType,Name", DataViewRowState.CurrentRows);
 
                 foreach (tItemListDataSet.AABABAAA2518 theRow in theFilteredRows)
                 {
@@ -1212,11 +1212,11 @@ namespace ZalveRo
                                     true, inWebPublishType);
                                 if (theLink == "")
                                 {
-                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.ToHtmlText(theRow.Name);
+                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.AAAABBBA3312(theRow.Name);
                                 }
                                 else
                                 {
-                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.ToHtmlText(theRow.Name) + ThehrefOffString;
+                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.AAAABBBA3312(theRow.Name) + ThehrefOffString;
                                 }
 
                                 string theImageText = "";
@@ -1279,11 +1279,11 @@ namespace ZalveRo
                                     true, inWebPublishType);
                                 if (theLink == "")
                                 {
-                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.ToHtmlText(theRow.Name);
+                                    theLinkText = theCount.ToString() + ": " + theValidationHelper.AAAABBBA3312(theRow.Name);
                                 }
                                 else
                                 {
-                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.ToHtmlText(theRow.Name) + ThehrefOffString;
+                                    theLinkText = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + @"</A>: <A HREF=""" + theLink + @""">" + theValidationHelper.AAAABBBA3312(theRow.Name) + ThehrefOffString;
                                 }
 
                                 if (!theTangoInstruction.BBBABBBA3600)
@@ -1321,7 +1321,7 @@ namespace ZalveRo
                 }
             }
 
-            return theValidationHelper.ToHtmlText(theResult);
+            return theValidationHelper.AAAABBBA3312(theResult);
         }
 
         /// <summary>
@@ -1333,9 +1333,9 @@ namespace ZalveRo
 
             int theDiagramCount = 0;
 
-            if(theSendTableInstruction.theDiagramListTable.Rows.Count > 0)
+            if(theSendTableInstruction.ABBBBAAB5509.Rows.Count > 0)
             {
-                DataRow[] theFilteredRows = theSendTableInstruction.theDiagramListTable.Select(null, "DiagramItemName", DataViewRowState.CurrentRows);
+                DataRow[] theFilteredRows = theSendTableInstruction.ABBBBAAB5509.Select(null, "DiagramItemName", DataViewRowState.CurrentRows);
                 
                 foreach (tDiagramListDataSet.BAAAAABA5756 theRow in theFilteredRows)
                 {
@@ -1531,9 +1531,9 @@ namespace ZalveRo
                     }
                     theAlreadyLinkedString = theAlreadyLinkedString + TheLFString;
 
-                    if (theSendTableInstruction.theHyperlinkTable == null)
+                    if (theSendTableInstruction.AABBBABB5571 == null)
                     {
-                        theSendTableInstruction.theHyperlinkTable = new tHyperlinkDataSet.tHyperlinkDataTable();
+                        theSendTableInstruction.AABBBABB5571 = new tHyperlinkDataSet.tHyperlinkDataTable();
                     }
                     			
                     // Longer phrases sort first, so a multi-word term is linked before any shorter
@@ -1550,11 +1550,11 @@ namespace ZalveRo
                             // items share its ID.
                             if(colCheckWordsRow.BBBBBBAB3841.ToLower() == thePhrase.Word.ToLower())
                             {
-                                foreach (tContentDataSet.AAABAABA5100 theRow1 in theSendTableInstruction.theContentTable)
+                                foreach (tContentDataSet.AAABAABA5100 theRow1 in theSendTableInstruction.AABBBBAA5570)
                                 {
                                     if(colCheckWordsRow.BBBABAAA22 == theRow1.BBBABAAA22)
                                     {                                    
-                                        theHyperlinkRow = theSendTableInstruction.theHyperlinkTable.NewtHyperlinkRow();
+                                        theHyperlinkRow = theSendTableInstruction.AABBBABB5571.NewtHyperlinkRow();
 
                                         theHyperlinkRow.AABABAAB1749 = theRow1.AABABAAB1749;
                                         theHyperlinkRow.Phrase = thePhrase.Word;
@@ -1564,22 +1564,22 @@ namespace ZalveRo
                                         theHyperlinkRow.AABAABBA4568 = theRow1.AABAABBA4568;
                                         theHyperlinkRow.AABAAABA3804 = theRow1.AABAAABA3804;
                                         theHyperlinkRow.BBBABAAA22 = Convert.ToInt32(theRow1.BBBABAAA22);
-                                        theSendTableInstruction.theHyperlinkTable.AddtHyperlinkRow(theHyperlinkRow);
+                                        theSendTableInstruction.AABBBABB5571.AddtHyperlinkRow(theHyperlinkRow);
                                     }
                                 }
                             }
                         }
                     }
 
-                    foreach (tHyperlinkDataSet.AABABABA4564 theHyperRow in theSendTableInstruction.theHyperlinkTable)
+                    foreach (tHyperlinkDataSet.AABABABA4564 theHyperRow in theSendTableInstruction.AABBBABB5571)
                     {            
-                        foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.theContentTable)
+                        foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.AABBBBAA5570)
                         {
                             if(theContentRow.BBBABAAA22 == theHyperRow.BBBABAAA22.ToString().Trim())
                             {
                                 // This loop repeats the whole scan once for every hyperlink row.
                                 // LookForWord skips text that is already linked.
-                                for (int countHyper = 1;countHyper <= theSendTableInstruction.theHyperlinkTable.Rows.Count;countHyper ++)
+                                for (int countHyper = 1;countHyper <= theSendTableInstruction.AABBBABB5571.Rows.Count;countHyper ++)
                                 {
                                     matchPoint = 1;
                                     searchFrom = 0;
@@ -1659,7 +1659,7 @@ namespace ZalveRo
                     }
 
                     thePhraseDataTable.Clear();
-                    theSendTableInstruction.theHyperlinkTable.Clear();
+                    theSendTableInstruction.AABBBABB5571.Clear();
                 }
 
                 // Single line breaks become doubled line breaks.
@@ -1667,7 +1667,7 @@ namespace ZalveRo
 
             }
 
-            return (theValidationHelper.ToHtmlText(theResult));
+            return (theValidationHelper.AAAABBBA3312(theResult));
         }
 
         /// <summary>
@@ -1735,11 +1735,11 @@ namespace ZalveRo
         {
             string theResult = "";
 
-            Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count  > 0, "PlaceFromLinkTable", "");
+            Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count  > 0, "PlaceFromLinkTable", "");
 
-            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
+            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
             {
-                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.theLinkViewTable)
+                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.ABBABBBA5520)
                 {
 
                     string theToLink = GetLinkedURL(theRow.BBBBABBB4359.ToString().Trim(), inExtra, 
@@ -1775,11 +1775,11 @@ namespace ZalveRo
         {
             string theResult = "";
 
-            Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count  > 0, "PlaceFromLinkTable", "");
+            Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count  > 0, "PlaceFromLinkTable", "");
 
-            if(theSendTableInstruction.theLinkViewTable.Rows.Count > 0)
+            if(theSendTableInstruction.ABBABBBA5520.Rows.Count > 0)
             {
-                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.theLinkViewTable)
+                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.ABBABBBA5520)
                 {
 
                     string theFromLink = GetLinkedURL(theRow.BBBBBAAA4358.ToString().Trim(), inExtra, 
@@ -1816,11 +1816,11 @@ namespace ZalveRo
         {
             string theResult = "";
 
-            Trace.Assert(theSendTableInstruction.theLinkViewTable.Rows.Count  == 1, "PlaceFromToLinkTable", "Should be a single record for the link");
+            Trace.Assert(theSendTableInstruction.ABBABBBA5520.Rows.Count  == 1, "PlaceFromToLinkTable", "Should be a single record for the link");
 
-            if(theSendTableInstruction.theLinkViewTable.Rows.Count == 1)
+            if(theSendTableInstruction.ABBABBBA5520.Rows.Count == 1)
             {
-                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.theLinkViewTable)
+                foreach (vLinkDataSet.BABBAABB5963 theRow in theSendTableInstruction.ABBABBBA5520)
                 {
                     string theFromLink = GetLinkedURL(theRow.BBBBBAAA4358.ToString().Trim(), inExtra, 
                         true, inWebPublishType);
@@ -1884,7 +1884,7 @@ namespace ZalveRo
 
             if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
             {
-                foreach(tContentDataSet.AAABAABA5100 theAccessRow in theSendTableInstruction.theContentTable)
+                foreach(tContentDataSet.AAABAABA5100 theAccessRow in theSendTableInstruction.AABBBBAA5570)
                 {
                     if(theAccessRow.BBBABAAA22 == inItemIDString)
                     {
@@ -1932,7 +1932,7 @@ namespace ZalveRo
         /// and the idle time since the last load, which RecordLoadTicks uses.
         /// </summary>
         protected virtual void OnFillTable(object sender, 
-            ComponentKind inConsumer,
+            ABAABABA4532 inConsumer,
             BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
         {
             if(FillTable != null)
@@ -1982,32 +1982,32 @@ namespace ZalveRo
         /// Writes the elapsed ticks and the enum names of the consumer and table to the trace, only
         /// when tick display is on.
         /// </summary>
-        protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
+        protected void RecordLoadTicks(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTable)
         {
             if(theShowLoadTicks)
             {
-                string theConsumer = "";
-                string theTable = "";
+                string BAAABAAA5494 = "";
+                string BAAAABBB5495 = "";
                 theProcessTicks = System.DateTime.Now.Ticks - theStartTicksTotal;
                 theProcessTicksEnd = DateTime.Now.Ticks;
 
-                foreach (string ename in Enum.GetNames(typeof(ComponentKind)))
+                foreach (string ename in Enum.GetNames(typeof(ABAABABA4532)))
                 {
-                    if(theConsumer == "" && inConsumer == (ComponentKind)Enum.Parse(typeof(ComponentKind), ename))
+                    if(BAAABAAA5494 == "" && inConsumer == (ABAABABA4532)Enum.Parse(typeof(ABAABABA4532), ename))
                     {
-                        theConsumer = ename;
+                        BAAABAAA5494 = ename;
                     }
                 }
                 foreach (string ename in Enum.GetNames(typeof(BABBBAAA4166)))
                 {
-                    if(theTable == "" && inFillTable == (BABBBAAA4166)Enum.Parse(typeof(BABBBAAA4166), ename))
+                    if(BAAAABBB5495 == "" && inFillTable == (BABBBAAA4166)Enum.Parse(typeof(BABBBAAA4166), ename))
                     {
-                        theTable = ename;
+                        BAAAABBB5495 = ename;
                     }
                 }
 
                 Trace.WriteLine(
-                    (theProcessTicks).ToString().PadRight(15) + " | " + theConsumer + " | " + theTable);
+                    (theProcessTicks).ToString().PadRight(15) + " | " + BAAABAAA5494 + " | " + BAAAABBB5495);
             }
         }
 
@@ -2044,7 +2044,7 @@ namespace ZalveRo
             string inFileName, bool inWithBorder, EventArgs e);
         //Defines the method used to post back to whomever implements this delegate
         public delegate void FillTableHandler(object sender,
-            ComponentKind inConsumer, 
+            ABAABABA4532 inConsumer, 
             BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e);
 
         public delegate bool SelectInBrowserHandler(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);

@@ -29,9 +29,9 @@ namespace ZalveRo
 	    private bool showVersion = true;
 
 	    private string yourName = "ZalveRo Evaluation"; // ApplicationConfiguration YourName.
-        private ComponentKind consumer = ComponentKind.BAABABAB5225;
-        protected ControlRecord currentRecord = new ControlRecord();
-        private ResourceManager resourceManager = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
+        private ABAABABA4532 consumer = ABAABABA4532.BAABABAB5225;
+        protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
+        private ResourceManager BBABABBB295 = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
         private CultureInfo culture = new CultureInfo("en-AU");
         private AppSettingsReader appSettings = new AppSettingsReader();
 	    private string graphicLocation = "";
@@ -58,8 +58,8 @@ namespace ZalveRo
             try { yourName = (string)appSettings.GetValue("YourName", typeof(string)); }
             catch (Exception e) { yourName = "ZalveRo Evaluation"; System.Console.WriteLine("YourName not found within ApplicationConfigurationFile " + e.Message); }
 
-            versionCaption = resourceManager.GetString("VersionCaption", culture);
-            lastSaveCaption = resourceManager.GetString("LastSaveCaption", culture);
+            versionCaption = BBABABBB295.GetString("VersionCaption", culture);
+            lastSaveCaption = BBABABBB295.GetString("LastSaveCaption", culture);
 
             // Create database which has the ability to synchronise from Data Aware UserControls and Common.
             theDatabase = new BBABAABA1324(connectionString, "", "");
@@ -68,13 +68,13 @@ namespace ZalveRo
             theDatabase.BBAABBAA1330 += new ZalveRo.BBABAABA1324.BBAABABA1332(Common_SendTableSet);
 
             // Load Common usercontrol module
-            theCommon = new BAAABABB371(appSettings, resourceManager, culture, graphicLocation, styleSheetLocation);
+            theCommon = new BAAABABB371(appSettings, BBABABBB295, culture, graphicLocation, styleSheetLocation);
             // Fill requests from Common are forwarded to the database, whose result returns
             // through the SendTableSet event.
             theCommon.FillTable += new BAAABABB371.BBAAAAAB317(Common_FillTable);
             theCommon.RenderTo += new BAAABABB371.BABBBABB323(theCommon_RenderTo);
 	    
-            theRenderer = new AAABBBAA4066(resourceManager, culture, graphicLocation);
+            theRenderer = new AAABBBAA4066(BBABABBB295, culture, graphicLocation);
         }
 
         /// <summary>
@@ -94,11 +94,11 @@ namespace ZalveRo
             sendSettings.BBAABBBB5935 = BBBBAAAB269(appSettings, "WebSendtheIncludeToolbar");
             sendSettings.BBBABBBB3599 = BBBBAAAB269(appSettings, "WebSendtheIncludeOnlyItemsWithDocumentationInTables");
             sendSettings.BBBABBBA3600 = BBBBAAAB269(appSettings, "WebSendtheTablesWithColumns");
-            sendSettings.BBAABBAB5937 = resourceManager.GetString("theOnEveryPageAtTopText", culture);
-            sendSettings.BBAABBBA5936 = resourceManager.GetString("theOnEveryPageAtBottomText", culture);
+            sendSettings.BBAABBAB5937 = BBABABBB295.GetString("theOnEveryPageAtTopText", culture);
+            sendSettings.BBAABBBA5936 = BBABABBB295.GetString("theOnEveryPageAtBottomText", culture);
             sendSettings.AABAABBB471 = BBBBAAAB269(appSettings, "WebSendtheIncludeLinksFromAnToTables");
             sendSettings.AABABAAA470 = BBBBAAAB269(appSettings, "WebSendtheIncludeAppearsWithinTables");
-            sendSettings.BBAABBAA5938 = resourceManager.GetString("theCommentToEmailAccountText", culture);
+            sendSettings.BBAABBAA5938 = BBABABBB295.GetString("theCommentToEmailAccountText", culture);
             startLevel = 0;
 
             sendSettings.BBABAAAA5934 = "C:\\Inetpub\\wwwroot\\ZalveRoWeb\\DiagramImages";
@@ -112,23 +112,23 @@ namespace ZalveRo
         /// Copies only the table that matches the instruction's table kind into BBABAAAA302; other
         /// kinds are ignored.
         /// </summary>
-        public void BABAABBA344(ControlRecord inSendTableInstruction)
+        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
-            switch (inSendTableInstruction.theTable)
+            switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case BABBBAAA4166.BABBAABA4172:
-                    currentRecord.theDiagramTable = inSendTableInstruction.theDiagramTable;
+                    BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
                     break;
                 case BABBBAAA4166.BABBAAAB4173:
-                    currentRecord.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
+                    BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
                     break;
                 case BABBBAAA4166.BABABAAB4181:
-                    currentRecord.theDiagramItemHelperTable = inSendTableInstruction.theDiagramItemHelperTable;
+                    BBABAAAA302.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
                     break;
                 case BABBBAAA4166.BABAAAAA4190:
-                    currentRecord.theImageExtendedTable = inSendTableInstruction.theImageExtendedTable;
+                    BBABAAAA302.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
                     break;
             }
 
@@ -138,17 +138,17 @@ namespace ZalveRo
         //-------------------------------------------------------------------
 	    // Event Listeners
         //********************************************************
-        private bool Common_SendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
+        private bool Common_SendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
         //********************************************************
         {
             // Instructions are sent to Common or to this class by consumer; any other consumer is
             // dropped but still reported as handled.
-            switch (inSendTableInstruction.theConsumer)
+            switch (inSendTableInstruction.BAAABAAA5494)
             {
-                case ComponentKind.BAAABABB371:
+                case ABAABABA4532.BAAABABB371:
                     theCommon.BABAABBA344(inSendTableInstruction);
                     break;
-                case ComponentKind.BAABABAB5225:
+                case ABAABABA4532.BAABABAB5225:
                     BABAABBA344(inSendTableInstruction);
                     break;
             }
@@ -159,7 +159,7 @@ namespace ZalveRo
 
 
         //******************************
-        private void Common_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+        private void Common_FillTable(object sender, ABAABABA4532 inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
         //******************************   
         {
             theDatabase.BBAABABB1331(inConsumer, inTable, inWhereClause, inItemID);
@@ -215,46 +215,46 @@ namespace ZalveRo
 
             // Each table is created on first use and cleared on later renders, so rows from a
             // previous diagram never mix into this one before the fill adds new rows.
-            if (currentRecord.theDiagramTable == null)
+            if (BBABAAAA302.ABABAABB4523 == null)
             {
-                currentRecord.theDiagramTable = new tDiagramDataSet.tDiagramDataTable();
+                BBABAAAA302.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
             }
             else
             {
-                currentRecord.theDiagramTable.Clear();
+                BBABAAAA302.ABABAABB4523.Clear();
             }
             // The fill does not return rows; they arrive through the SendTableSet event, which
             // stores the table into BBABAAAA302 before this method reads it.
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
             // Only one diagram row is expected; if several match, the last one's zoom and version
             // settings win, and if none match the earlier values stay.
-            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in currentRecord.theDiagramTable)
+            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in BBABAAAA302.ABABAABB4523)
             {
                 zoom = (float)ADOtDiagram.ABABBABA2212;
                 showVersion = ADOtDiagram.BABBABAA3914;
                 SetVersionText(ADOtDiagram.BABBBBAB3905.ToString().Trim(), ADOtDiagram.BABBBBAA3906.ToString().Trim(), ADOtDiagram.BABBABBA3912.ToString().Trim());
             }
 
-            if (currentRecord.theDiagramItemTable == null)
+            if (BBABAAAA302.AAAABBAA4082 == null)
             {
-                currentRecord.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
+                BBABAAAA302.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
             }
             else
             {
-                currentRecord.theDiagramItemTable.Clear();
+                BBABAAAA302.AAAABBAA4082.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
-            if (currentRecord.theDiagramItemHelperTable == null)
+            if (BBABAAAA302.AAAABABB4083 == null)
             {
-                currentRecord.theDiagramItemHelperTable = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                BBABAAAA302.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
             }
             else
             {
-                currentRecord.theDiagramItemHelperTable.Clear();
+                BBABAAAA302.AAAABABB4083.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in currentRecord.theDiagramItemTable)
+            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.AAAABBAA4082)
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
                 if (!ADOtDiagramItem.ABAAABBB183 &
@@ -304,8 +304,8 @@ namespace ZalveRo
 
             // The output path uses the raw itemIDString, which passed the folder check above.
             theRenderer.BBBABAAB4117(null,
-                                    currentRecord.theDiagramItemTable,
-                                    currentRecord.theDiagramItemHelperTable,
+                                    BBABAAAA302.AAAABBAA4082,
+                                    BBABAAAA302.AAAABABB4083,
                                     RenderWithSource,
                                     RenderSourceLinks,
                                     RenderAttributeTypeLayers,
@@ -328,8 +328,8 @@ namespace ZalveRo
                                     zoom,
                                     BABABBAA1362.BABABABB1363, false,
                                     0, 0, 0, 0, 0, 0,
-                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0,
-                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
+                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0,
+                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
                                     showVersion, versionText,
                                     0, 0, 0, 0
                                     );
@@ -382,7 +382,7 @@ namespace ZalveRo
             return returnValue;
         }
 	    //********************************************************
-	    protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
+	    protected void RecordLoadTicks(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTable)
 	    //********************************************************
 	    {
 		    // Elapsed ticks are measured from AABAABBA216, which this method never sets, so the
@@ -396,13 +396,13 @@ namespace ZalveRo
 			    AABAAABB219 = DateTime.Now.Ticks;
 
 			    // What is my number ?
-			    foreach(String aNum in Enum.GetNames (typeof(ComponentKind)))
+			    foreach(String aNum in Enum.GetNames (typeof(ABAABABA4532)))
 			    {
 				    // The first enum name whose value matches is kept; where values are aliased,
 				    // later names are skipped.
 				    if(FillName == "")
 				    {
-					    if (inConsumer == (ComponentKind) Enum.Parse(typeof(ComponentKind), aNum) ) {FillName = aNum;}
+					    if (inConsumer == (ABAABABA4532) Enum.Parse(typeof(ABAABABA4532), aNum) ) {FillName = aNum;}
 				    }
 			    }		
 				

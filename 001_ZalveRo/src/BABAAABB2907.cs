@@ -42,15 +42,15 @@ namespace ZalveRo
         }
 
 
-        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
         {
-            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
-            switch ( inSendTableInstruction.theTable )
+            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
+            switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAABABB4211: 
                 {
-                    currentRecord.theComponentTable = inSendTableInstruction.theComponentTable ;
+                    BBABAAAA302.theComponentTable = inSendTableInstruction.theComponentTable ;
                     break;
                 }
             }

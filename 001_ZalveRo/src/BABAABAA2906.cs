@@ -10,13 +10,13 @@ namespace ZalveRo
     public sealed class BABAABAA2906 : ZalveRo.AAABBABB1507
     {
         // START_DIM_FIELDS
-        private ZalveRo.FieldComboBox  Field_FooterItemID;
-        private ZalveRo.FieldComboBox  Field_HeaderItemID;
-        private ZalveRo.FieldCheckBox  Field_AlphaOrderDisplay;
-        private ZalveRo.FieldNumericUpDown  Field_VerticalScrollBar;
-        private ZalveRo.FieldNumericUpDown  Field_HorizontalScrollBar;
-        private ZalveRo.FieldNumericUpDown  Field_ScaleFactor;
-        private ZalveRo.FieldComboBox  Field_DiagramType;
+        private ZalveRo.AABAAABB5851  Field_FooterItemID;
+        private ZalveRo.AABAAABB5851  Field_HeaderItemID;
+        private ZalveRo.AAAAABAB4601  Field_AlphaOrderDisplay;
+        private ZalveRo.ABBAAABA3228  Field_VerticalScrollBar;
+        private ZalveRo.ABBAAABA3228  Field_HorizontalScrollBar;
+        private ZalveRo.ABBAAABA3228  Field_ScaleFactor;
+        private ZalveRo.AABAAABB5851  Field_DiagramType;
         // END_DIM_FIELDS
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace ZalveRo
         /// This table type is sent with every fill request so the handler can tell which panel is
         /// asking.
         /// </summary>
-        private ZalveRo.ComponentKind tableType = ComponentKind.BABAABAA2906;
+        private ZalveRo.ABAABABA4532 tableType = ABAABABA4532.BABAABAA2906;
 
 
         public BABAABAA2906(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
@@ -60,13 +60,13 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             // START_NEW_FIELDS
-            this.Field_FooterItemID = new ZalveRo.FieldComboBox();
-            this.Field_HeaderItemID = new ZalveRo.FieldComboBox();
-            this.Field_VerticalScrollBar = new ZalveRo.FieldNumericUpDown();
-            this.Field_HorizontalScrollBar = new ZalveRo.FieldNumericUpDown();
-            this.Field_ScaleFactor = new ZalveRo.FieldNumericUpDown();
-            this.Field_AlphaOrderDisplay = new ZalveRo.FieldCheckBox();
-            this.Field_DiagramType = new ZalveRo.FieldComboBox();
+            this.Field_FooterItemID = new ZalveRo.AABAAABB5851();
+            this.Field_HeaderItemID = new ZalveRo.AABAAABB5851();
+            this.Field_VerticalScrollBar = new ZalveRo.ABBAAABA3228();
+            this.Field_HorizontalScrollBar = new ZalveRo.ABBAAABA3228();
+            this.Field_ScaleFactor = new ZalveRo.ABBAAABA3228();
+            this.Field_AlphaOrderDisplay = new ZalveRo.AAAAABAB4601();
+            this.Field_DiagramType = new ZalveRo.AABAAABB5851();
             this.SuspendLayout();
             // 
             // Field_FooterItemID
@@ -162,34 +162,34 @@ namespace ZalveRo
         // END_NEW_FIELDS
 
 
-        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
-            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
+            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
             // Each command type fills one table: the diagram record, the header list, the footer
             // list or the diagram type list. Anything else is ignored.
-            switch ( inSendTableInstruction.theTable )
+            switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BABBAABA4172:
                 {
-                    currentRecord.theDiagramTable = inSendTableInstruction.theDiagramTable ;
+                    BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523 ;
                     break;
                 }
                 case ZalveRo.BABBBAAA4166.BAABAAAB4205:
                 {
-                    currentRecord.theLookupTable9 = inSendTableInstruction.theLookupTable9 ;
+                    BBABAAAA302.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535 ;
                     break;
                 }
                 case ZalveRo.BABBBAAA4166.BAABAAAA4206:
                 {
-                    currentRecord.theLookupTable10 = inSendTableInstruction.theLookupTable10 ;
+                    BBABAAAA302.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536 ;
                     break;
                 }
                 case ZalveRo.BABBBAAA4166.AABBBBAB4289:
                 {
-                    currentRecord.theLookupTable59 = inSendTableInstruction.theLookupTable59 ;
+                    BBABAAAA302.AAAABAAB5621 = inSendTableInstruction.AAAABAAB5621 ;
                     break;
                 }
             }
@@ -206,20 +206,20 @@ namespace ZalveRo
             // The fill request is expected to come back through BABAABBA344 before the next line
             // reads the header table.
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAB4205,"",0,new EventArgs());
-            this.Field_HeaderItemID.FillItems(currentRecord.theLookupTable9) ;
-            this.Field_HeaderItemID.SetHyperLink();
+            this.Field_HeaderItemID.AAAABBAB5873(BBABAAAA302.ABABBBBB5535) ;
+            this.Field_HeaderItemID.AAAABBBA5872();
             // The handler is added only here, and this method runs once, so it is never added
             // twice.
-            this.Field_HeaderItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            this.Field_HeaderItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
             
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAA4206,"",0,new EventArgs());
-            this.Field_FooterItemID.FillItems(currentRecord.theLookupTable10) ;
-            this.Field_FooterItemID.SetHyperLink();
-            this.Field_FooterItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            this.Field_FooterItemID.AAAABBAB5873(BBABAAAA302.ABABBBBA5536) ;
+            this.Field_FooterItemID.AAAABBBA5872();
+            this.Field_FooterItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
             // The diagram type list is filled but, unlike header and footer, gets no browser
             // handler, which fits this field being disabled.
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.AABBBBAB4289,"",0,new EventArgs());
-            this.Field_DiagramType.FillItems(currentRecord.theLookupTable59) ;
+            this.Field_DiagramType.AAAABBAB5873(BBABAAAA302.AAAABAAB5621) ;
 
         }
 
@@ -243,8 +243,8 @@ namespace ZalveRo
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BABBAABA4172,AAABBAAA1510,AAABBAAB1509,new EventArgs());
             // Exactly one row is expected for the ID. If the count is zero the loop below sets
             // nothing and the fields keep their previous values.
-            System.Diagnostics.Trace.Assert(currentRecord.theDiagramTable.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
-            foreach ( ZalveRo.tDiagramDataSet.BBAAABBA3896 drx in currentRecord.theDiagramTable )
+            System.Diagnostics.Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
+            foreach ( ZalveRo.tDiagramDataSet.BBAAABBA3896 drx in BBABAAAA302.ABABAABB4523 )
             {
                 this.Field_AlphaOrderDisplay.SetValue(drx.BBAAAAAA3902,inAllowEdit);
                 this.Field_FooterItemID.SetValue(drx.BBAAAABA3900,inAllowEdit);

@@ -64,7 +64,7 @@ namespace ZalveRo
 		int theDaysSinceBuild = 0;
 		int PageNumber=0;
 		string theRegisteredName="ZalveRo Evaluation";
-		ComponentKind  theConsumer=ComponentKind.ABAABAAA4534;
+		ABAABABA4532  BAAABAAA5494=ABAABABA4532.ABAABAAA4534;
 		string theGlossaryPosition="Bottom";
 		string theGlossaryCaption="Term List";
 		string theSharedImagesPath="";
@@ -81,25 +81,25 @@ namespace ZalveRo
 			string inGraphicLocation,
 			string inStyleSheetLocation)
 		{
-			appSettingsReader=inConfigurationAppSettings;
-			resourceManager=inResourceManager;
-			cultureInfo=inCultureInfo;
+			BBABBAAA294=inConfigurationAppSettings;
+			BBABABBB295=inResourceManager;
+			BBABABBA296=inCultureInfo;
 			theStyleSheetLocation=inStyleSheetLocation;
 			theHTMLPageGenerator=new BAAABABB371(inConfigurationAppSettings,
 				inResourceManager,inCultureInfo,inGraphicLocation,inStyleSheetLocation);
 			theHTMLPageGenerator.RenderTo +=new ZalveRo.BAAABABB371.BABBBABB323(theHTMLPageGenerator_RenderTo);
 			theHTMLPageGenerator.AAABAAAB237 +=new ZalveRo.BAAABABB371.BBBAABAA282(theHTMLPageGenerator_SelectInBrowser);
 			theHTMLPageGenerator.FillTable +=new ZalveRo.BAAABABB371.BBAAAAAB317(theHTMLPageGenerator_FillTable);
-			if(resourceManager.GetString("GlossaryCaption",cultureInfo)!=null)
+			if(BBABABBB295.GetString("GlossaryCaption",BBABABBA296)!=null)
 			{
-			 theGlossaryCaption=resourceManager.GetString("GlossaryCaption",cultureInfo);
+			 theGlossaryCaption=BBABABBB295.GetString("GlossaryCaption",BBABABBA296);
 			}
 			// The age is measured against the executable's last-write time and rounded to whole
 			// days.
 			theDaysSinceBuild=System.Convert.ToInt32(System.DateTime.Now.Subtract(System.IO.File.GetLastWriteTime(System.Reflection.Assembly.GetExecutingAssembly().Location)).TotalDays);
 			// If the "YourName" setting is missing or cannot be read, the evaluation name is used.
 			try{
-	 			theRegisteredName= (string) appSettingsReader.GetValue("YourName",typeof(System.String)); 
+	 			theRegisteredName= (string) BBABBAAA294.GetValue("YourName",typeof(System.String)); 
 	 		}
 	 		catch(System.Exception inException)
 	 		{
@@ -129,30 +129,30 @@ namespace ZalveRo
 		/// Instructions for the page generator are passed through. Any other instruction stores its
 		/// table in the shared data, chosen by table kind.
 		/// </summary>
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
 		{
-			if(inSendTableInstruction.theConsumer==ComponentKind.BAAABABB371)
+			if(inSendTableInstruction.BAAABAAA5494==ABAABABA4532.BAAABABB371)
 			{
 				theHTMLPageGenerator.BABAABBA344(inSendTableInstruction);
 			}
 			else
 			{
-				RecordLoadTicks(inSendTableInstruction.theConsumer,inSendTableInstruction.theTable);
-				switch(inSendTableInstruction.theTable)
+				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
+				switch(inSendTableInstruction.BAAAABBB5495)
 				{
 					case	BABBBAAA4166.BABBABAA4170		:	
 					{
-						currentRecord.theItemTypeViewTable=inSendTableInstruction.theItemTypeViewTable;
+						BBABAAAA302.BAAAABAB5497=inSendTableInstruction.BAAAABAB5497;
 						break;
 					}
 					case	BABBBAAA4166.BABAAABB4187		:	
 					{
-						currentRecord.theSecondStereotypeViewTable=inSendTableInstruction.theSecondStereotypeViewTable;
+						BBABAAAA302.ABBBABBA5512=inSendTableInstruction.ABBBABBA5512;
 						break;
 					}
 					case	BABBBAAA4166.BABAAAAA4190		:	
 					{
-						currentRecord.theImageExtendedTable=inSendTableInstruction.theImageExtendedTable;
+						BBABAAAA302.ABBABBAB5521=inSendTableInstruction.ABBABBAB5521;
 						break;
 					}
 					
@@ -166,7 +166,7 @@ namespace ZalveRo
 		
 		public void BAABBBBA4448()
 		{
-			System.Diagnostics.Process.Start(settingValue);
+			System.Diagnostics.Process.Start(BBABABAA298);
 		}
 
 
@@ -210,14 +210,14 @@ namespace ZalveRo
 
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeSiteIndex";
-			settingValue=theFileName+ ".SI";
+			BBABABAA298=theFileName+ ".SI";
 
-			if(System.IO.File.Exists(settingValue) == true)
+			if(System.IO.File.Exists(BBABABAA298) == true)
 			{
-				System.IO.File.Delete(settingValue);
+				System.IO.File.Delete(BBABABAA298);
 			}
 
-			theStreamWriter= 	System.IO.File.CreateText(settingValue);
+			theStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
 
 			theStreamWriter.WriteLine( "<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
 			theStreamWriter.WriteLine("     <sitemapindex xmlns=\"http://www.google.com/schemas/sitemap/0.84\">");
@@ -226,7 +226,7 @@ namespace ZalveRo
 			
 			// Rows are sorted by ItemType so that rows with the same type are adjacent. The change
 			// detection below depends on that ordering.
-			System.Data.DataRow[] theDataRowCollection=currentRecord.theContentTable.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 	
 			tContentDataSet.AAABAABA5100 theRow;
 			System.Collections.IEnumerator myEnumerator=theDataRowCollection.GetEnumerator();
@@ -239,7 +239,7 @@ namespace ZalveRo
 					theCurrentStereotype=theRow.ABAABABB3763.Trim();
 
 					theStreamWriter.WriteLine("          <sitemap>");
-					theStreamWriter.WriteLine("               <loc>"+inURLofSite +"/gsm_"+md_TangoMiscLibrary.ToHtmlText(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml</loc>");
+					theStreamWriter.WriteLine("               <loc>"+inURLofSite +"/gsm_"+md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml</loc>");
 					// lastmod uses local time but carries a "+00:00" suffix. Each field is padded
 					// to two digits, for example 2-5 becomes "02-05".
 					theStreamWriter.WriteLine("               <lastmod>"+System.DateTime.Now.Year.ToString() + "-" +System.DateTime.Now.Month.ToString().Trim().PadLeft(2,'0') + "-" +System.DateTime.Now.Day.ToString().Trim().PadLeft(2,'0') + "T" +System.DateTime.Now.Hour.ToString().Trim().PadLeft(2,'0')+":"+System.DateTime.Now.Minute.ToString().Trim().PadLeft(2,'0')+":"+System.DateTime.Now.Second.ToString().Trim().PadLeft(2,'0')+"+00:00</lastmod>");
@@ -270,13 +270,13 @@ namespace ZalveRo
 					}
 					theCurrentStereotype=theContentRow.ABAABABB3763.Trim();
 
-					settingValue=inLaunchPath+"\\gsm_"+md_TangoMiscLibrary.ToHtmlText(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml";
+					BBABABAA298=inLaunchPath+"\\gsm_"+md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml";
 
-					if(System.IO.File.Exists(settingValue) == true)
+					if(System.IO.File.Exists(BBABABAA298) == true)
 					{
-						System.IO.File.Delete(settingValue);
+						System.IO.File.Delete(BBABABAA298);
 					}
-					theContentSitemapStreamWriter= 	System.IO.File.CreateText(settingValue);
+					theContentSitemapStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
 					theContentSitemapStreamWriter.WriteLine( "<?xml version=\"1.0\" encoding=\"UTF-8\"?>") ;
 					theContentSitemapStreamWriter.WriteLine("     <urlset xmlns=\"http://www.google.com/schemas/sitemap/0.84\">");
 				}
@@ -298,15 +298,15 @@ namespace ZalveRo
 
 		public void BAABBABB4451(ZalveRo .SendInstruction inTangoInstruction)
 		{
-			currentRecord.theHyperlinkTable= new tHyperlinkDataSet.tHyperlinkDataTable();
+			BBABAAAA302.AABBBABB5571= new tHyperlinkDataSet.tHyperlinkDataTable();
 			// This method only handles instructions of kind 7.
 			System.Diagnostics.Trace.Assert(inTangoInstruction.BBBBABBA5896==7,"You are handling a publish for non HTML instruction","This should never happen");		
-			currentRecord.theContentTable=new ZalveRo.tContentDataSet.tContentDataTable();
-			OnFillTable(this,theConsumer,BABBBAAA4166.BABAAAAA4190,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(currentRecord.theImageExtendedTable.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
-			OnFillTable(this,theConsumer,BABBBAAA4166.BABAAABB4187,"",0,System.EventArgs.Empty);
-			OnFillTable(this,theConsumer,BABBBAAA4166.BABBABAA4170,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(currentRecord.theItemTypeViewTable.Rows.Count>0,"theItemTypeViewTable is empty","It should be full here");
+			BBABAAAA302.AABBBBAA5570=new ZalveRo.tContentDataSet.tContentDataTable();
+			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAAAA4190,"",0,System.EventArgs.Empty);
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBABBAB5521.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
+			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAABB4187,"",0,System.EventArgs.Empty);
+			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABBABAA4170,"",0,System.EventArgs.Empty);
+			System.Diagnostics.Trace.Assert(BBABAAAA302.BAAAABAB5497.Rows.Count>0,"BAAAABAB5497 is empty","It should be full here");
 			BAABBBAA354=inTangoInstruction;
 			PageNumber=0;
 			string theLaunchPath=BAABBBAA354.BBAABAAA5942;
@@ -353,7 +353,7 @@ namespace ZalveRo
 
 				OnNeedTreeLocked(this,true,System.EventArgs.Empty);
 				FillContentTable(ABAABABA4020,"","");
-				theHTMLPageGenerator.AABAAAAA478(currentRecord.theContentTable);
+				theHTMLPageGenerator.AABAAAAA478(BBABAAAA302.AABBBBAA5570);
 				inTangoInstruction.BBABAAAA5934=theSharedImagesPath;
 				// Two passes over the tree are required: the first creates every folder, the
 				// second writes pages, so every folder exists before any page is written into it.
@@ -362,15 +362,15 @@ namespace ZalveRo
 				OnNeedTreeLocked(this,false,System.EventArgs.Empty);
 				// The content table is replaced with the generator's copy, so rows changed during
 				// page generation are the ones used by the glossary and help files.
-				currentRecord.theContentTable=theHTMLPageGenerator.AAABBBBB479();
+				BBABAAAA302.AABBBBAA5570=theHTMLPageGenerator.AAABBBBB479();
 				string theTempHeading="";
 				// Works out the letter each row is grouped under for the glossary. A title like
 				// "[x] Name" is grouped under the first character after "] ".
-				foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.theContentTable)
+				foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
 				{
-					theTempHeading=md_TangoMiscLibrary.ToHtmlText(theRow.BBBBBBAB3841.Trim());
+					theTempHeading=md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Trim());
 					// Substring(0,1) throws on an empty heading, so every item title must be
-					// non-empty after ToHtmlText.
+					// non-empty after AAAABBBA3312.
 					if(theTempHeading.Substring(0,1)=="[")
 					{
 						// If the title starts with "[" but has no "] ", it falls back to the "["
@@ -426,7 +426,7 @@ namespace ZalveRo
 			// a root.
 			if(theLastContentRow==null)
 			{
-				theLastContentRow= currentRecord.theContentTable.NewtContentRow();
+				theLastContentRow= BBABAAAA302.AABBBBAA5570.NewtContentRow();
 				theLastContentRow.AAAABBBA5104=s;
 				theLastContentRow.AAAABBAA5106="0";
 				theIsRoot=true;
@@ -438,7 +438,7 @@ namespace ZalveRo
 			}
 			// PageNumber gives each row its position in depth-first order. It is reset to 0 before
 			// each publish.
-			theContentRow=currentRecord.theContentTable.NewtContentRow();
+			theContentRow=BBABAAAA302.AABBBBAA5570.NewtContentRow();
 			
 			
 			PageNumber=PageNumber+1;
@@ -483,7 +483,7 @@ namespace ZalveRo
 			theContentRow.ABBABAAA150=0;
 			int theImageIndex=theStartingTreeNode.ImageIndex;
 			theContentRow.ABAABABB3763="";
-			if(currentRecord.theItemTypeViewTable==null)
+			if(BBABAAAA302.BAAAABAB5497==null)
 			{
 				theContentRow.ABAABABB3763="";
 			}
@@ -491,7 +491,7 @@ namespace ZalveRo
 			{
 				// The item type is found by matching the node's ImageIndex. If nothing matches,
 				// ABAABABB3763 stays "".
-				foreach(vItemTypeDataSet.AABAAABA2780 theItemTypeRow in currentRecord.theItemTypeViewTable)
+				foreach(vItemTypeDataSet.AABAAABA2780 theItemTypeRow in BBABAAAA302.BAAAABAB5497)
 				{
 					if(theItemTypeRow.BBBAABBA24==theImageIndex)
 					{
@@ -501,8 +501,8 @@ namespace ZalveRo
 				}
 			}
 			theContentRow.BABABABA84="";
-			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ShapeKind)theImageIndex);
-			currentRecord.theContentTable.AddtContentRow(theContentRow);
+			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ABBABBBA3728)theImageIndex);
+			BBABAAAA302.AABBBBAA5570.AddtContentRow(theContentRow);
 			theLastContentRow=theContentRow;
 			if(theStartingTreeNode.Nodes.Count>0)
 			{
@@ -537,14 +537,14 @@ namespace ZalveRo
 			string line="";
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeHelp";
-			settingValue=theFileName+ ".HHC";
+			BBABABAA298=theFileName+ ".HHC";
 
-			if(System.IO.File.Exists(settingValue) == true)
+			if(System.IO.File.Exists(BBABABAA298) == true)
 			{
-				System.IO.File.Delete(settingValue);
+				System.IO.File.Delete(BBABABAA298);
 			}
 
-			theStreamWriter= 	System.IO.File.CreateText(settingValue);
+			theStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
 			
 			line="<!DOCTYPE HTML PUBLIC \"-//IETF//DTD HTML//EN\">\r\n"+
 				"<HTML>\r\n"+
@@ -570,7 +570,7 @@ namespace ZalveRo
 			theStreamWriter.WriteLine(GetContentsEntry(theStartingTreeNode,""));
 			string theCurrentStereotype="";
 			
-			System.Data.DataRow[] theDataRowCollection=currentRecord.theContentTable.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 			
 			tContentDataSet.AAABAABA5100 theRow;
 
@@ -583,7 +583,7 @@ namespace ZalveRo
 					theCurrentStereotype = theRow.ABAABABB3763.Trim();
 					
 					line="<LI> <OBJECT type=\"text/sitemap\">\r\n"+
-						"<param name=\"Name\" value=\""	+ theGlossaryCaption +": " + md_TangoMiscLibrary.ToHtmlText(theCurrentStereotype) + "\">\r\n"+
+						"<param name=\"Name\" value=\""	+ theGlossaryCaption +": " + md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype) + "\">\r\n"+
 						"<param name=\"Local\" value=\"" + theCurrentStereotype  + ".HTML\">\r\n"+
 						"<param name=\"ImageNumber\" value=\"11\">\r\n"+
 						"</OBJECT>\r\n";
@@ -595,7 +595,7 @@ namespace ZalveRo
 			
 			// The rows sorted by letter are also the rows written to Content.xml below, so that
 			// file follows StartsWithLetter order.
-			theDataRowCollection=currentRecord.theContentTable.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -607,7 +607,7 @@ namespace ZalveRo
 						if(BBBABBBA272(theTempFirstCharcter))
 						{
 							line="<LI> <OBJECT type=\"text/sitemap\">\r\n"+
-								"<param name=\"Name\" value=\"" + theGlossaryCaption +" ["+ md_TangoMiscLibrary.ToHtmlText(theTempFirstCharcter) +"]\">\r\n"+
+								"<param name=\"Name\" value=\"" + theGlossaryCaption +" ["+ md_TangoMiscLibrary.AAAABBBA3312(theTempFirstCharcter) +"]\">\r\n"+
 								"<param name=\"Local\" value=\"" +theGlossaryCaption  + "_" +theTempFirstCharcter + ".HTML\">\r\n"+
 								"<param name=\"ImageNumber\" value=\"11\">\r\n"+
 								"</OBJECT>\r\n";
@@ -627,15 +627,15 @@ namespace ZalveRo
 
 
 			//Create ContentSchema File
-			settingValue=theFileName+ "ContentSchema.XML";
+			BBABABAA298=theFileName+ "ContentSchema.XML";
 
-			if(System.IO.File.Exists(settingValue) == true)
+			if(System.IO.File.Exists(BBABABAA298) == true)
 			{
-				System.IO.File.Delete(settingValue);
+				System.IO.File.Delete(BBABABAA298);
 			}
 
 
-			System.IO.FileStream fs=new System.IO.FileStream(settingValue,System.IO.FileMode.Create);
+			System.IO.FileStream fs=new System.IO.FileStream(BBABABAA298,System.IO.FileMode.Create);
 				
 			System.Xml.XmlTextWriter w= new System.Xml.XmlTextWriter(fs,System.Text.Encoding.Unicode);
 
@@ -647,7 +647,7 @@ namespace ZalveRo
 		
 
 			//Create Content Data File
-			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",currentRecord.theContentTable.Columns.Count,theDataRowCollection,currentRecord.theContentTable.Columns);
+			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",BBABAAAA302.AABBBBAA5570.Columns.Count,theDataRowCollection,BBABAAAA302.AABBBBAA5570.Columns);
 		}//end void
 		
 		private string GetGlossaryContentsEntry()
@@ -820,14 +820,14 @@ namespace ZalveRo
 			char zeroCharacter='0';
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeHelp";
-			settingValue=theFileName+ ".HHK";
+			BBABABAA298=theFileName+ ".HHK";
 
-			if(System.IO.File.Exists(settingValue) == true)
+			if(System.IO.File.Exists(BBABABAA298) == true)
 			{
-				System.IO.File.Delete(settingValue);
+				System.IO.File.Delete(BBABABAA298);
 			}
 
-			theStreamWriter= 	System.IO.File.CreateText(settingValue);
+			theStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
 			line="<!DOCTYPE HTML PUBLIC \"-//IETF//DTD HTML//EN\">\r\n"+
 				"<HTML>\r\n"+
 				"<HEAD>\r\n"+
@@ -840,11 +840,11 @@ namespace ZalveRo
 			line="<UL>";				
 			theStreamWriter.WriteLine(line);//heading
 
-			foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.theContentTable)
+			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
 			{
 				theParameterLocal="<param name=\"Local\" value=\"" + theRow.BABABABB83 + "\">";
 				theParameter="<param name=\"URL\" value=\""+ theRow.BABABABB83 + "\">";
-				theParameterName= "<param name=\"Name\" value=\"" + md_TangoMiscLibrary.ToHtmlText(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +"\">";
+				theParameterName= "<param name=\"Name\" value=\"" + md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +"\">";
 
 				theStreamWriter.WriteLine(theParameterStart);//heading
 							
@@ -878,7 +878,7 @@ namespace ZalveRo
 				{
 					theTime=theTime.Substring(0,11);
 				}
-				theParameterName= "<param name=\"Name\" value=\"" + theRow.BBBABAAA22.ToString().Trim() + " ||| " +theRow.Created.Year.ToString().Trim()+ " " +theRow.Created.Month.ToString().Trim().PadLeft(2,zeroCharacter) + " " +theRow.Created.Day.ToString().Trim().PadLeft(2,zeroCharacter) + " || " + theTime  + "  | " +theRow.ABAABABB3763.Trim()+ " - " +md_TangoMiscLibrary.ToHtmlText(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +" \">";
+				theParameterName= "<param name=\"Name\" value=\"" + theRow.BBBABAAA22.ToString().Trim() + " ||| " +theRow.Created.Year.ToString().Trim()+ " " +theRow.Created.Month.ToString().Trim().PadLeft(2,zeroCharacter) + " " +theRow.Created.Day.ToString().Trim().PadLeft(2,zeroCharacter) + " || " + theTime  + "  | " +theRow.ABAABABB3763.Trim()+ " - " +md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Replace("«-» ","").Trim()) +" \">";
 
 				theStreamWriter.WriteLine(theParameterStart);//heading
 							
@@ -953,14 +953,14 @@ namespace ZalveRo
 		{
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeHelp";
-			settingValue=theFileName+ ".HHP";
+			BBABABAA298=theFileName+ ".HHP";
 
-			if(System.IO.File.Exists(settingValue) == true)
+			if(System.IO.File.Exists(BBABABAA298) == true)
 			{
-				System.IO.File.Delete(settingValue);
+				System.IO.File.Delete(BBABABAA298);
 			}
 
-			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(settingValue);
+			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(BBABABAA298);
 
 			theCompiledFileName = BAABBBAA354.BBAABABB5939;
 			theHelpTitle = BAABBBAA354.BBAABABA5940;
@@ -994,7 +994,7 @@ namespace ZalveRo
 				);
 
 			r.Append("[FILES]\r\n");
-			foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.theContentTable)
+			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
 			{
 				// Every row is listed, including rows whose page may not have been created.
 				r.Append(theRow.BABABABB83 + NewLine);
@@ -1023,7 +1023,7 @@ namespace ZalveRo
 			string theTempStereotypeLinks="";
 			string theTempStartLetterLinks="";
 			
-			System.Data.DataRow[] theDataRowCollection=currentRecord.theContentTable.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			
 			
 			//get unique stereotypes
@@ -1040,7 +1040,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=currentRecord.theContentTable.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
 				theRow=(tContentDataSet.AAABAABA5100)theDataRow;
@@ -1064,7 +1064,7 @@ namespace ZalveRo
 			//create main table
 			CreateListPage(inLaunchPath,theGlossaryCaption,"glossary","",BAABAAAB5229.AAAABBAA1778,theTempTables);
 
-			theDataRowCollection=currentRecord.theContentTable.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			tContentDataSet.AAABAABA5100  theContentRow;
 			theCurrentStereotype="";
 			//loop through all stereotypes
@@ -1082,7 +1082,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=currentRecord.theContentTable.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			theTempFirstCharcter="";
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -1147,11 +1147,11 @@ namespace ZalveRo
 			System.Data.DataRow[] theDataRowCollection=null;
 			if(inFilter=="")
 			{
-				theDataRowCollection=currentRecord.theContentTable.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
 			}
 			else
 			{
-				theDataRowCollection=currentRecord.theContentTable.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
 
 			}
 			tContentDataSet.AAABAABA5100 theContentRow;
@@ -1166,7 +1166,7 @@ namespace ZalveRo
 				if(	System.IO.File.Exists(theTemp))
 				{
 					theWorkStringTwo=GetItemLink(theContentRow.BBBABAAA22,"",true);
-					theTableHeading="<A HREF=\"" + theWorkStringTwo  + "\">" + md_TangoMiscLibrary.ToHtmlText(theContentRow.BBBBBBAB3841  )+  AnchorEnd;
+					theTableHeading="<A HREF=\"" + theWorkStringTwo  + "\">" + md_TangoMiscLibrary.AAAABBBA3312(theContentRow.BBBBBBAB3841  )+  AnchorEnd;
 					counter++;//new column added
 					//new column added  and switch to create the output images map
 					if(theContentRow.BBBBBABB3843 ==true)
@@ -1214,13 +1214,13 @@ namespace ZalveRo
 			theTableString.Append(BodyEnd);
 			theTableString.Append(HtmlEnd);
 
-			settingValue=theFileName+".HTML";
-			if(System.IO.File.Exists(settingValue))
+			BBABABAA298=theFileName+".HTML";
+			if(System.IO.File.Exists(BBABABAA298))
 			{
-				System.IO.File.Delete(settingValue);
+				System.IO.File.Delete(BBABABAA298);
 			}
 
-			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(settingValue);
+			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(BBABABAA298);
 			theStreamWriter.WriteLine(theTableString);
 			theStreamWriter.Close();
 
@@ -1233,12 +1233,12 @@ namespace ZalveRo
 		private void CheckContents(string inLaunchPath)
 		{
 			string FQFileName="";
-			foreach(tContentDataSet.AAABAABA5100 theContentRow in currentRecord.theContentTable)
+			foreach(tContentDataSet.AAABAABA5100 theContentRow in BBABAAAA302.AABBBBAA5570)
 			{
 				FQFileName=inLaunchPath+"\\"+theContentRow.BABABABB83;
 				if(!System.IO.File.Exists(FQFileName))
 				{
-					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ShapeKind.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
+					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ABBABBBA3728.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
 				}
 			}
 		}
@@ -1250,19 +1250,19 @@ namespace ZalveRo
 		private string CreateItemPage(SendInstruction inTangoInstruction,System.Windows.Forms.TreeNode inTreeNode,string theParentDirectory,string inStringItemID,string inExtra,string inParentHierarchy,bool inIncludeLevelUp)
 		{
 			theParentDirectory=theParentDirectory +"\\"+ inStringItemID.Trim();
-			settingValue=theParentDirectory+".HTML";
+			BBABABAA298=theParentDirectory+".HTML";
 
-			if(System.IO.File.Exists(settingValue) == true)
+			if(System.IO.File.Exists(BBABABAA298) == true)
 			{
-				System.IO.File.Delete(settingValue);
+				System.IO.File.Delete(BBABABAA298);
 			}
-			System.IO.StreamWriter theFileOut =System.IO.File.CreateText(settingValue);
+			System.IO.StreamWriter theFileOut =System.IO.File.CreateText(BBABABAA298);
 			theFileOut.WriteLine(theHTMLPageGenerator.AAABBBBA480(inTangoInstruction,inStringItemID,inExtra,theParentDirectory,theRootItemId,BAABAAAB5229.AAAABBAA1778,inIncludeLevelUp));
 
 			theFileOut.Close();
 			theResultRow=theResultDataSetTable.NewtResultSetRow();
 			theResultRow.BABABBAA82=inTreeNode.Text.Trim();
-			theResultRow.BABABABB83=settingValue;
+			theResultRow.BABABABB83=BBABABAA298;
 			theResultRow.BABABABA84="";
 			theResultRow.BABABAAB85="";
 			theResultRow.BABABAAA86=0;
@@ -1281,7 +1281,7 @@ namespace ZalveRo
 			string theConvertedItemIDString =theStartingTreeNode.Tag.ToString();
 			string theWorkString="";
 			tContentDataSet.AAABAABA5100  theContentRow;
-			System.Collections.IEnumerator myEnumerator=currentRecord.theContentTable.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
 			while ( myEnumerator.MoveNext())
 			{
 				theContentRow=(tContentDataSet.AAABAABA5100)myEnumerator.Current;
@@ -1291,7 +1291,7 @@ namespace ZalveRo
 					{
 						theWorkString=
 							"<LI> <OBJECT type=\"text/sitemap\">" +
-							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.ToHtmlText(theContentRow.BBBBBBAB3841  )+ "\">" +
+							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.AAAABBBA3312(theContentRow.BBBBBBAB3841  )+ "\">" +
 							"\r\n<param name=\"Local\" value=\"" +theContentRow.BABABABB83+ "\">" +
 							"\r\n<param name=\"ImageNumber\" value=\"1\">"   +
 							"\r\n</OBJECT>\r\n";
@@ -1310,7 +1310,7 @@ namespace ZalveRo
 					{
 						theWorkString=
 							"<LI> <OBJECT type=\"text/sitemap\">" +
-							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.ToHtmlText(theContentRow.BBBBBBAB3841  )+ "\">" +
+							"\r\n<param name=\"Name\" value=\"" + md_TangoMiscLibrary.AAAABBBA3312(theContentRow.BBBBBBAB3841  )+ "\">" +
 							"\r\n<param name=\"Local\" value=\"" + theContentRow.BABABABB83+ "\">" +
 							"\r\n<param name=\"ImageNumber\" value=\"11\">"   +
 							"\r\n</OBJECT>\r\n";
@@ -1373,7 +1373,7 @@ namespace ZalveRo
 		private string GetItemLink(string inItemIDString,string inExtra,bool inUseinExtra)
 		{
 			string theResultString="";
-			System.Collections.IEnumerator myEnumerator=currentRecord.theContentTable.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
 			while ( myEnumerator.MoveNext()){
 				tContentDataSet.AAABAABA5100 theContentRow =(tContentDataSet.AAABAABA5100)myEnumerator.Current;
 				if(theContentRow.BBBABAAA22 ==inItemIDString)
@@ -1427,7 +1427,7 @@ namespace ZalveRo
 		// Event handling methods
 			private void theHTMLPageGenerator_FillTable(
 				object sender ,
-				ComponentKind inConsumer ,
+				ABAABABA4532 inConsumer ,
 				BABBBAAA4166 inTable ,
 				string inWhereClause ,
 				int inItemID,

@@ -46,20 +46,20 @@ namespace ZalveRo
         }
 
 
-        public void BABAABBA344( ZalveRo.ControlRecord inSendTableInstruction )
+        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
-            RecordLoadTicks( inSendTableInstruction.theConsumer , inSendTableInstruction.theTable );
+            RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
             // Only one command type is kept; any other instruction is dropped without error and
             // leaves the held table unchanged.
-            switch ( inSendTableInstruction.theTable )
+            switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAAABAB4217: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    currentRecord.theGroupTable = inSendTableInstruction.theGroupTable ;
+                    BBABAAAA302.theGroupTable = inSendTableInstruction.theGroupTable ;
                     break;
                 }
             }

@@ -14,7 +14,7 @@ using Word = Microsoft.Office.Interop.Word;
 
 
 namespace ZalveRo {
-    public class BABAABBA600 : Shapes {
+    public class BABAABBA600 : AAAABBBA496 {
 		#region   
         public delegate void AABBBBAA706(object	sender,
                                  uint inNumberSelected,
@@ -181,8 +181,8 @@ namespace ZalveRo {
             AABAABBB215 = inZalveRoVersionType;
 
             // localization
-            resourceManager = inResourceManager;
-            cultureInfo = inCultureInfo;
+            BBABABBB295 = inResourceManager;
+            BBABABBA296 = inCultureInfo;
 
             // designer
             m_GraphicLocation = inGraphicLocation;
@@ -194,17 +194,17 @@ namespace ZalveRo {
             // other
             AABABAAB213 = inWebBrowserStartCommand;
 
-            appSettingsReader = new AppSettingsReader();
+            BBABBAAA294 = new AppSettingsReader();
 
             // These strings are used to strip the stereotype placeholder from diagram names, so
             // they must be loaded before any diagram is opened.
-            m_StereotypeDelimiterLeft = resourceManager.GetString("StereotypeDelimeterCharacterLeft", cultureInfo);
-            m_StereotypeDelimiterRight = resourceManager.GetString("StereotypeDelimeterCharacterRight", cultureInfo);
+            m_StereotypeDelimiterLeft = BBABABBB295.GetString("StereotypeDelimeterCharacterLeft", BBABABBA296);
+            m_StereotypeDelimiterRight = BBABABBB295.GetString("StereotypeDelimeterCharacterRight", BBABABBA296);
 
             // Missing settings fall back to the given defaults: tabs at the bottom, and the tutor
             // loaded from the web.
-            m_DiagramTabsAtTop = BBBBAAAB269(appSettingsReader, "DiagramTabsAtTop", false);
-            m_TutorViaInternet = BBBBAAAB269(appSettingsReader, "TutorViaInternet", true);
+            m_DiagramTabsAtTop = BBBBAAAB269(BBABBAAA294, "DiagramTabsAtTop", false);
+            m_TutorViaInternet = BBBBAAAB269(BBABBAAA294, "TutorViaInternet", true);
 
             // The tab strings have to be loaded before InitializeLayout, because the tab pages
             // copy their text and tool tips while they are built.
@@ -230,16 +230,16 @@ namespace ZalveRo {
 		/// Loads the localized texts and tool tips of the tab pages.
 		/// </summary>
 		private void InitializeStrings() {
-m_HelperTabPageText = resourceManager.GetString("DesignerCompoundHelperTabPageText", cultureInfo);
-m_HelperTabPageToolTip = resourceManager.GetString("DesignerCompoundHelperTabPageToolTip", cultureInfo);
-m_DiagramTabPageText = resourceManager.GetString("DesignerCompoundDiagramTabPageText", cultureInfo);
-m_DiagramTabPageToolTip = resourceManager.GetString("DesignerCompoundDiagramTabPageToolTip", cultureInfo);
-m_ImageSourcerTabPageText = resourceManager.GetString("DesignerCompoundImageSourcerTabPageText", cultureInfo);
-m_ImageSourcerTabPageToolTip = resourceManager.GetString("DesignerCompoundImageSourcerTabPageToolTip", cultureInfo);
-m_ReferencerTabPageText = resourceManager.GetString("DesignerCompoundReferencerTabPageText", cultureInfo);
-m_ReferencerTabPageToolTip = resourceManager.GetString("DesignerCompoundReferencerTabPageToolTip", cultureInfo);
-m_WebBrowserTabPageText = resourceManager.GetString("DesignerCompoundWebBrowserTabPageText", cultureInfo);
-m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrowserTabPageToolTip", cultureInfo);
+m_HelperTabPageText = BBABABBB295.GetString("DesignerCompoundHelperTabPageText", BBABABBA296);
+m_HelperTabPageToolTip = BBABABBB295.GetString("DesignerCompoundHelperTabPageToolTip", BBABABBA296);
+m_DiagramTabPageText = BBABABBB295.GetString("DesignerCompoundDiagramTabPageText", BBABABBA296);
+m_DiagramTabPageToolTip = BBABABBB295.GetString("DesignerCompoundDiagramTabPageToolTip", BBABABBA296);
+m_ImageSourcerTabPageText = BBABABBB295.GetString("DesignerCompoundImageSourcerTabPageText", BBABABBA296);
+m_ImageSourcerTabPageToolTip = BBABABBB295.GetString("DesignerCompoundImageSourcerTabPageToolTip", BBABABBA296);
+m_ReferencerTabPageText = BBABABBB295.GetString("DesignerCompoundReferencerTabPageText", BBABABBA296);
+m_ReferencerTabPageToolTip = BBABABBB295.GetString("DesignerCompoundReferencerTabPageToolTip", BBABABBA296);
+m_WebBrowserTabPageText = BBABABBB295.GetString("DesignerCompoundWebBrowserTabPageText", BBABABBA296);
+m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTabPageToolTip", BBABABBA296);
         }
 
 		#endregion
@@ -263,7 +263,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             // theDisplayContextMenuItem
             // 
             theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
-            theDisplayContextMenuItem.Text = resourceManager.GetString("DCM_theDisplayContextMenuItemText", cultureInfo);
+            theDisplayContextMenuItem.Text = BBABABBB295.GetString("DCM_theDisplayContextMenuItemText", BBABABBA296);
             theDisplayContextMenuItem.Visible = false;
             theDisplayContextMenuItem.Click += new EventHandler(theDisplayContextMenuItem_Click);
             // 
@@ -440,7 +440,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ShapeKind.BAAAABBA2424,
+                         ABBABBBA3728.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -561,7 +561,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ShapeKind.BAAAABBA2424,
+                         ABBABBBA3728.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -575,9 +575,9 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             // The tutor is loaded from the web or from the local compiled help file, as set by the
             // TutorViaInternet setting.
             if (m_TutorViaInternet) {
-                theHelper = new Helper(resourceManager, cultureInfo, "http://www.diagram-tutor.example/Tutor/24723/4448/4450.HTML");
+                theHelper = new Helper(BBABABBB295, BBABABBA296, "http://www.diagram-tutor.example/Tutor/24723/4448/4450.HTML");
             } else {
-                theHelper = new Helper(resourceManager, cultureInfo, "mk:@MSITStore:ShapeHelp.chm::/4448/44620.HTML");
+                theHelper = new Helper(BBABABBB295, BBABABBA296, "mk:@MSITStore:ShapeHelp.chm::/4448/44620.HTML");
             }
             theHelper.AutoScroll = true;
             theHelper.Name = "theHelper";
@@ -633,7 +633,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             // 
             // theDesignerToolBar
             // 
-            theDesignerToolBar = new DesignerTool(appSettingsReader, resourceManager, cultureInfo);
+            theDesignerToolBar = new DesignerTool(BBABBAAA294, BBABABBB295, BBABABBA296);
             theDesignerToolBar.AABABBAA210 = System.Drawing.SystemColors.ControlDark;
             theDesignerToolBar.AABABABA212 = 90F;
             theDesignerToolBar.AABABABB211 = SystemColors.ControlLightLight;
@@ -817,10 +817,10 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             theDiagrammer = new Designer(
                      AABAABBB215,
                     // configuration setting
-                    appSettingsReader,
+                    BBABBAAA294,
                     // localized strings
-                    resourceManager,
-                    cultureInfo,
+                    BBABABBB295,
+                    BBABABBA296,
                     // the path for graphics
                     m_GraphicLocation,
                     // the start of the full URL target within the help
@@ -844,29 +844,29 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             theDiagrammer.BorderStyle = BorderStyle.Fixed3D; // BorderStyle.Fixed3D	Specifies that the control has a three-dimensional border. 	3	
             theDiagrammer.AdjustPathOfImage += new ConsumerUserControl.AdjustPathOfImageEventHandler(
              theDiagrammer_AdjustPathOfImage);
-            theDiagrammer.AskForCreateAndPlace += new Shapes.AskForCreateAndPlaceEventHandler(
+            theDiagrammer.AskForCreateAndPlace += new AAAABBBA496.AskForCreateAndPlaceEventHandler(
              theDiagrammer_AskForCreateAndPlace);
-            theDiagrammer.AskForCreateAndPlaceImage += new Shapes.AskForCreateAndPlaceImageEventHandler(
+            theDiagrammer.AskForCreateAndPlaceImage += new AAAABBBA496.AskForCreateAndPlaceImageEventHandler(
              theDiagrammer_AskForCreateAndPlaceImage);
             theDiagrammer.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(
              theDiagrammer_BubbleMessage);
-            theDiagrammer.ChangeItemName += new Shapes.ChangeItemNameEventHandler(
+            theDiagrammer.ChangeItemName += new AAAABBBA496.ChangeItemNameEventHandler(
              theDiagrammer_ChangeItemName);
-            theDiagrammer.ChangeItemStereotype += new Shapes.ChangeItemStereotypeEventHandler(
+            theDiagrammer.ChangeItemStereotype += new AAAABBBA496.ChangeItemStereotypeEventHandler(
              theDiagrammer_ChangeItemStereotype);
-            theDiagrammer.ChangeParent += new Shapes.ChangeParentEventHandler(
+            theDiagrammer.ChangeParent += new AAAABBBA496.ChangeParentEventHandler(
              theDiagrammer_ChangeParent);
-            theDiagrammer.CreateNewLink += new Shapes.CreateNewLinkWithSourceEventHandler(
+            theDiagrammer.CreateNewLink += new AAAABBBA496.CreateNewLinkWithSourceEventHandler(
              theDiagrammer_CreateNewLink);
-            theDiagrammer.DiagramHasItems += new Shapes.DiagramHasItemsEventHandler(
+            theDiagrammer.DiagramHasItems += new AAAABBBA496.DiagramHasItemsEventHandler(
              theDiagrammer_DiagramHasItems);
-            theDiagrammer.ExtractTo += new Shapes.ExtractToEventHandler(
+            theDiagrammer.ExtractTo += new AAAABBBA496.ExtractToEventHandler(
              theDiagrammer_ExtractTo);
             theDiagrammer.FillTable += new ConsumerUserControl.FillTableEventHandler(theDiagrammer_FillTable);
-            theDiagrammer.FormWindowState += new Shapes.FormWindowStateEventHandler(theDiagrammer_FormWindowState);
-            theDiagrammer.JumpToChildDiagramOf += new Shapes.JumpToChildDiagramOfEventHandler(theDiagrammer_JumpToChildDiagramOf);
+            theDiagrammer.FormWindowState += new AAAABBBA496.FormWindowStateEventHandler(theDiagrammer_FormWindowState);
+            theDiagrammer.JumpToChildDiagramOf += new AAAABBBA496.JumpToChildDiagramOfEventHandler(theDiagrammer_JumpToChildDiagramOf);
             theDiagrammer.AAABABAA234 += new AABABBAB209.BBBAABBB279(theDiagrammer_OpenPage);
-            theDiagrammer.PreviousDiagramPossible += new Shapes.PreviousDiagramPossibleEventHandler(theDiagrammer_PreviousDiagramPossible);
+            theDiagrammer.PreviousDiagramPossible += new AAAABBBA496.PreviousDiagramPossibleEventHandler(theDiagrammer_PreviousDiagramPossible);
             theDiagrammer.AAABAAAB237 += new AABABBAB209.BBBAABAA282(theDiagrammer_SelectInBrowser);
             theDiagrammer.ABABBAAA678 += new ZalveRo.Designer.AABBBBAA706(theDiagrammer_SomeSelected);
             theDiagrammer.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(
@@ -914,7 +914,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_ChangeItemStereotype(Object sender,
-                                                       ShapeKind inElementOrRelationshipType,
+                                                       ABBABBBA3728 inElementOrRelationshipType,
                                                        int inItemID,
                                                        int inStereotypeID,
                                                        String inName,
@@ -928,7 +928,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_ChangeItemName(Object sender,
-                                                 ShapeKind inElementOrRelationshipType,
+                                                 ABBABBBA3728 inElementOrRelationshipType,
                                                  int inItemID,
                                                  String inName,
                                                  System.EventArgs e) {
@@ -940,7 +940,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_AskForCreateAndPlace(Object sender,
-                                                       ShapeKind inElementOrRelationshipType,
+                                                       ABBABBBA3728 inElementOrRelationshipType,
                                                        int x,
                                                        int y,
                                                        int z,
@@ -1016,7 +1016,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_CreateNewLink(Object sender,
-                                                ShapeKind inElementOrRelationshipType,
+                                                ABBABBBA3728 inElementOrRelationshipType,
                                                  int SourceItemID,
                                                  int TargetItemID,
                                                  int SourceDiagramItemID,
@@ -1032,7 +1032,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                             e);
         }
 
-        new public void BABAABBA344(ControlRecord inSendTableInstruction)
+        new public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
         {
             theDiagrammer.BABAABBA344(inSendTableInstruction);
         }
@@ -1082,7 +1082,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         public bool ABAABABA692(int inItemID,
-                          ShapeKind inElementOrRelationshipType,
+                          ABBABBBA3728 inElementOrRelationshipType,
                           string inName)
         {
             bool found = false;
@@ -1185,7 +1185,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             // flip to the drawing
             OnIndicateAction(this,
                  CommandType.GotoDesigner,
-                 ShapeKind.BAAAABBA2424,
+                 ABBABBBA3728.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1523,7 +1523,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                               inAllowEdit);
         }
 
-        new public void ABAAABBA696(ShapeKind inElementOrRelationshipType,
+        new public void ABAAABBA696(ABBABBBA3728 inElementOrRelationshipType,
                               int inItemID,
                               int inStereotypeID,
                               int inParentItemID,
@@ -1540,7 +1540,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                               int Y,
                               int Z,
                               int inItemID,
-                              ShapeKind inElementOrRelationshipType,
+                              ABBABBBA3728 inElementOrRelationshipType,
                               int inStereotypeID,
                               int inParentItemID,
                               int inParentDiagramItemID,
@@ -1578,7 +1578,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         new public bool BABABBAB337(CommandType inCommand,
-                        ShapeKind inElementOrRelationshipType,
+                        ABBABBBA3728 inElementOrRelationshipType,
                         int inItemID,
                         int inX,
                         int inY,
@@ -1659,7 +1659,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                                         {
                                             OnIndicateAction(this,
                                                    CommandType.Save,
-                                                   ShapeKind.BAAAABBA2424,
+                                                   ABBABBBA3728.BAAAABBA2424,
                                                    0,
                                                    0,
                                                    0,
@@ -1734,7 +1734,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_FillTable(Object sender,
-                        ComponentKind inConsumer,
+                        ABAABABA4532 inConsumer,
                         BABBBAAA4166 inTable,
                         String inWhereClause,
                         int inItemID,
@@ -1749,7 +1749,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_UpdateTable(Object sender,
-                        ControlRecord inSendTableInstruction,
+                        BAAABAAB5493 inSendTableInstruction,
                         System.EventArgs e)
         {
             OnUpdateTable(this,
@@ -1781,7 +1781,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDesignerItemTool_AskForCreateAndPlace(Object sender,
-                                                    ShapeKind inElementOrRelationshipType,
+                                                    ABBABBBA3728 inElementOrRelationshipType,
                                                     int x,
                                                     int y,
                                                     int z,
@@ -1858,7 +1858,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         {
             OnIndicateAction(this,
                  CommandType.DiagramTabControlSelectionChanged,
-                 ShapeKind.BAAAABBA2424,
+                 ABBABBBA3728.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1884,7 +1884,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                 {
                     OnIndicateAction(this,
                          CommandType.DesignerCompoundDrawingTabPage,
-                         ShapeKind.BAAAABBA2424,
+                         ABBABBBA3728.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -1899,7 +1899,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                     {
                         OnIndicateAction(this,
                              CommandType.DesignerCompoundImageSourcerTabPage,
-                             ShapeKind.BAAAABBA2424,
+                             ABBABBBA3728.BAAAABBA2424,
                              0,
                              0,
                              0,
@@ -1914,7 +1914,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                         {
                             OnIndicateAction(this,
                                  CommandType.DesignerCompoundReferencerTabPage,
-                                 ShapeKind.BAAAABBA2424,
+                                 ABBABBBA3728.BAAAABBA2424,
                                  0,
                                  0,
                                  0,
@@ -1929,7 +1929,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                             {
                                 OnIndicateAction(this,
                                      CommandType.DesignerCompoundHelperTabPage,
-                                     ShapeKind.BAAAABBA2424,
+                                     ABBABBBA3728.BAAAABBA2424,
                                      0,
                                      0,
                                      0,
@@ -1944,7 +1944,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                                 {
                                     OnIndicateAction(this,
                                          CommandType.DesignerCompoundWebBrowserTabPage,
-                                         ShapeKind.BAAAABBA2424,
+                                         ABBABBBA3728.BAAAABBA2424,
                                          0,
                                          0,
                                          0,
@@ -1988,8 +1988,8 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         private void CreateInternetBrowser() {
             theInternetBrowser = new InternetBrowser(AABAABBB215,
                 // browser shortcuts
-                resourceManager,
-                cultureInfo,
+                BBABABBB295,
+                BBABABBA296,
                 "http://www.diagram-tutor.example",
                 m_GraphicLocation);
             theInternetBrowser.Anchor = AAABBAAB229;
@@ -2006,8 +2006,8 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void CreateImageSourcer() {
-            theImageSourcer = new ImageSourcer(resourceManager,
-                                         cultureInfo,
+            theImageSourcer = new ImageSourcer(BBABABBB295,
+                                         BBABABBA296,
                                          m_GraphicLocation);
             theImageSourcer.Anchor = AAABBAAB229;
             theImageSourcer.AutoScroll = true;
@@ -2025,8 +2025,8 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void CreateReferenceSourcer() {
-            theReferenceSourcer = new AAABABAA4586(resourceManager,
-                                            cultureInfo);
+            theReferenceSourcer = new AAABABAA4586(BBABABBB295,
+                                            BBABABBA296);
             theReferenceSourcer.AutoScroll = true;
             theReferenceSourcer.Location = new System.Drawing.Point(0, 0);
             theReferenceSourcer.Name = "theReferenceSourcer";

@@ -30,7 +30,7 @@ namespace ZalveRo
 
 		public event BBAABABA1332 BBAABBAA1330;
 
-		protected virtual bool OnSendTableSet(object sender, ControlRecord inSendTableInstruction, EventArgs e)
+		protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, EventArgs e)
 		{
 			if (BBAABBAA1330 != null)
 			{
@@ -39,6 +39,6 @@ namespace ZalveRo
 			return true;
 		}
 
-		public delegate bool BBAABABA1332(object sender, ControlRecord inSendTableInstruction, EventArgs e);
+		public delegate bool BBAABABA1332(object sender, BAAABAAB5493 inSendTableInstruction, EventArgs e);
 	}
 }

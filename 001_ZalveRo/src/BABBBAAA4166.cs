@@ -130,7 +130,7 @@ namespace ZalveRo
 		ConnectionText = 202,
 		ContainerType = 203,
 		Count = 204,
-		FieldComboBox = 205,
+		AABAAABB5851 = 205,
 		Host = 206,
 		Image = 207,
 		ImageUsedByView = 208,

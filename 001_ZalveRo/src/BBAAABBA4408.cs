@@ -26,7 +26,7 @@ namespace ZalveRo
 		private TextBox theSearchTermTextBox;
 		private BABAAABB4699 theSearchTermLabel;
 		private string theRecordContent = "";
-		private ComponentKind theListerType = ComponentKind.BBAAABBA4408;
+		private ABAABABA4532 theListerType = ABAABABA4532.BBAAABBA4408;
 		private BABAAABB4699 theCompletenessLabel;
 		private BABAAABB4699 theTruncationLabel;
 		private BABAAABB4699 theStructureLabel;
@@ -40,13 +40,13 @@ namespace ZalveRo
 		private ComboBox theTruncationComboBox;
 		private ComboBox theStructureComboBox;
 		private StatusBar theStatusBar;
-		private FieldComboBox Field_HostSelector;
-		private FieldTextBox Field_ConnectionPortIdentifier;
-		private FieldComboBox Field_ConnectionRecordSyntax;
-		private FieldTextBox Field_ConnectionServerAddress;
-		private FieldTextBox Field_ConnectionPasswordString;
-		private FieldTextBox Field_ConnectionUserIdentifierString;
-		private FieldTextBox Field_ConnectionDatabaseName;
+		private AABAAABB5851 Field_HostSelector;
+		private AABAABAA5850 Field_ConnectionPortIdentifier;
+		private AABAAABB5851 Field_ConnectionRecordSyntax;
+		private AABAABAA5850 Field_ConnectionServerAddress;
+		private AABAABAA5850 Field_ConnectionPasswordString;
+		private AABAABAA5850 Field_ConnectionUserIdentifierString;
+		private AABAABAA5850 Field_ConnectionDatabaseName;
 		private Button theStopButton;
 		private System.ComponentModel.IContainer components;
 		private System.Resources.ResourceManager theResourceManager = new System.Resources.ResourceManager (typeof (BBAAABBA4408));
@@ -56,9 +56,9 @@ namespace ZalveRo
 		#region Constructors and Destructors
 		public BBAAABBA4408 (System.Configuration.AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			appSettingsReader = inConfigurationAppSettings;
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABBAAA294 = inConfigurationAppSettings;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 			InitializeComponent ();
 			// The lists are bound after InitializeComponent, which creates them. Items appear in
 			// enum value order, and each list's Text is the member name, which is what the
@@ -78,16 +78,16 @@ namespace ZalveRo
 			this.Size = new System.Drawing.Size (376, 408);
 			theRecordParser = new ABABBAAA2726 ();
 			theRecordParser.AAAABAAA246 += new ABABBAAA2726.BBABBABB291 (CommonSendReferenceRecord);
-			this.theSearchButton.Text = this.resourceManager.GetString ("SearchButtonText", this.cultureInfo);
-			this.theStopButton.Text = this.resourceManager.GetString ("StopButtonText", this.cultureInfo);
+			this.theSearchButton.Text = this.BBABABBB295.GetString ("SearchButtonText", this.BBABABBA296);
+			this.theStopButton.Text = this.BBABABBB295.GetString ("StopButtonText", this.BBABABBA296);
 			// These lookups overwrite the English defaults from the field initializers. The
 			// resource set passed in must carry every key, because GetString yields null for a
 			// missing one.
-			this.theCreatingConnectionText = this.resourceManager.GetString ("_CreatingConnection", this.cultureInfo);
-			this.thePreparingQueryText = this.resourceManager.GetString ("_PrepareTheQuery", this.cultureInfo);
-			this.theSearchingText = this.resourceManager.GetString ("_Searching", this.cultureInfo);
-			this.theFoundRecordsText = this.resourceManager.GetString ("_FoundRecords", this.cultureInfo);
-			this.theFetchingRecordText = this.resourceManager.GetString ("_FetchingRecord", this.cultureInfo);
+			this.theCreatingConnectionText = this.BBABABBB295.GetString ("_CreatingConnection", this.BBABABBA296);
+			this.thePreparingQueryText = this.BBABABBB295.GetString ("_PrepareTheQuery", this.BBABABBA296);
+			this.theSearchingText = this.BBABABBB295.GetString ("_Searching", this.BBABABBA296);
+			this.theFoundRecordsText = this.BBABABBB295.GetString ("_FoundRecords", this.BBABABBA296);
+			this.theFetchingRecordText = this.BBABABBB295.GetString ("_FetchingRecord", this.BBABABBA296);
 		}		
 		
 		protected override void Dispose (bool disposing)
@@ -124,13 +124,13 @@ namespace ZalveRo
 			this.theRelationLabel = new BABAAABB4699 ();
 			this.theUseLabel = new BABAAABB4699 ();
 			this.theStatusBar = new StatusBar ();
-			this.Field_HostSelector = new FieldComboBox ();
-			this.Field_ConnectionPortIdentifier = new FieldTextBox ();
-			this.Field_ConnectionRecordSyntax = new FieldComboBox ();
-			this.Field_ConnectionDatabaseName = new FieldTextBox ();
-			this.Field_ConnectionServerAddress = new FieldTextBox ();
-			this.Field_ConnectionPasswordString = new FieldTextBox ();
-			this.Field_ConnectionUserIdentifierString = new FieldTextBox ();
+			this.Field_HostSelector = new AABAAABB5851 ();
+			this.Field_ConnectionPortIdentifier = new AABAABAA5850 ();
+			this.Field_ConnectionRecordSyntax = new AABAAABB5851 ();
+			this.Field_ConnectionDatabaseName = new AABAABAA5850 ();
+			this.Field_ConnectionServerAddress = new AABAABAA5850 ();
+			this.Field_ConnectionPasswordString = new AABAABAA5850 ();
+			this.Field_ConnectionUserIdentifierString = new AABAABAA5850 ();
 			this.SuspendLayout ();
 			// 
 			// theUseComboBox
@@ -295,7 +295,7 @@ namespace ZalveRo
 			this.Field_HostSelector.TabIndex = 0;
 			this.Field_HostSelector.Tag = "Connect to Host";
 			this.Field_HostSelector.ABBAABBB3223 += new Field.ABBAABAA3226 (this.Field_HostSelector_UpdateRecord);
-			this.Field_HostSelector.ABBAABBA3224 += new Field.ABBAAABB3227 (this.Field_HostSelector_ChangedValue);
+			this.Field_HostSelector.ABBAABBA3224 += new Field.FieldChangedValueDelegate (this.Field_HostSelector_ChangedValue);
 			// 
 			// Field_ConnectionPortIdentifier
 			// 
@@ -499,18 +499,18 @@ namespace ZalveRo
 		/// table kind. FillAndLoad and SetHost read BBABAAAA302 as soon as OnFillTable returns, so
 		/// the table must have arrived here before that call returns.
 		/// </summary>
-		public void BABAABBA344 (ControlRecord inSendTableInstruction)
+		public void BABAABBA344 (BAAABAAB5493 inSendTableInstruction)
 		{
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.ABBABBAB4241:
-					this.currentRecord.theHostTable = inSendTableInstruction.theHostTable;
+					this.BBABAAAA302.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
 				case BABBBAAA4166.AABBBBBA4288:
-					this.currentRecord.theLookupTable58 = inSendTableInstruction.theLookupTable58;
+					this.BBABAAAA302.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
 					break;
 				case BABBBAAA4166.ABABBABA4260:
-					this.currentRecord.theLookupTable30 = inSendTableInstruction.theLookupTable30;
+					this.BBABAAAA302.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
 			}
 		}
@@ -520,26 +520,26 @@ namespace ZalveRo
 			// Each table is requested just before the field that shows it is loaded: the record
 			// syntax list first, then the hosts.
 			OnFillTable (this, theListerType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs ());
-			this.Field_ConnectionRecordSyntax.FillItems (this.currentRecord.theLookupTable30);
+			this.Field_ConnectionRecordSyntax.AAAABBAB5873 (this.BBABAAAA302.AABAABBA5592);
 			OnFillTable (this, theListerType, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs ());
-			this.Field_HostSelector.FillItems (this.currentRecord.theLookupTable58);
+			this.Field_HostSelector.AAAABBAB5873 (this.BBABAAAA302.AAAABABA5620);
 			this.Field_HostSelector.Visible = true;
 			this.Field_HostSelector.Enabled = true;
 			// Only the first host row is preselected; the loop breaks after one pass. If the host
 			// table is empty, nothing is preselected.
-			foreach (LookupDataSet.BABBABAA2890 row in this.currentRecord.theLookupTable58)
+			foreach (LookupDataSet.BABBABAA2890 row in this.BBABAAAA302.AAAABABA5620)
 			{
 				this.Field_HostSelector.SetValue (row.BABBAABA2892, true);
 				break;
 			}
-			this.Field_HostSelector.SetHyperLink ();
-			this.Field_HostSelector.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler (this.OnlineDatabaseLister_SelectInBrowser);
+			this.Field_HostSelector.AAAABBBA5872 ();
+			this.Field_HostSelector.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876 (this.OnlineDatabaseLister_SelectInBrowser);
 		}
 
 		public bool OnlineDatabaseLister_SelectInBrowser (object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
 		{
 			OnSelectInBrowser (this, inItemID, inLastSelectedItemName, new System.EventArgs ());
-			OnIndicateAction (this, CommandType.AAABBBBB4831, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.AAABBBBB4831, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			return true;
 		}
 
@@ -553,7 +553,7 @@ namespace ZalveRo
 
 		private void StartSearch ()
 		{
-			OnIndicateAction (this, CommandType.BAAAABBA4728, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
+			OnIndicateAction (this, CommandType.BAAAABBA4728, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
 			RunSearch ();
 		}
 
@@ -561,7 +561,7 @@ namespace ZalveRo
 		{
 			// Clicking Search does not search directly. It raises the search command, and
 			// StartSearch runs when that command reaches BABABBAB337.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void CancelSearch ()
@@ -574,7 +574,7 @@ namespace ZalveRo
 
 		private void theStopButton_Click (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void RunSearch ()
@@ -707,7 +707,7 @@ namespace ZalveRo
 		{
 			// The selector's new value goes out as the SetHost command and becomes the HostID
 			// filter in SetHost.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
 		}
 
 		private void SetHost (string inMessage)
@@ -716,8 +716,8 @@ namespace ZalveRo
 			this.OnFillTable (this, theListerType, BABBBAAA4166.ABBABBAB4241, "HostID = " + inMessage, 0, new System.EventArgs ());
 			// Exactly one row is expected. If none comes back, theHostRow and the connection
 			// fields keep the previous host's values. If several come back, the last one wins.
-			System.Diagnostics.Trace.Assert (this.currentRecord.theHostTable.Count == 1, "There is not a host record", "This should not happen");
-			foreach (tHostDataSet.BABBABAA6218 row in this.currentRecord.theHostTable)
+			System.Diagnostics.Trace.Assert (this.BBABAAAA302.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");
+			foreach (tHostDataSet.BABBABAA6218 row in this.BBABAAAA302.AABBBAAB5573)
 			{
 				this.theHostRow = row;
 				this.Field_ConnectionServerAddress.FillData (row.BABBAAAA6222, false);
@@ -731,37 +731,37 @@ namespace ZalveRo
 
 		private void theSearchTermTextBox_TextChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
 		}
 
 		private void theUseComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
 		}
 
 		private void theRelationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
 		}
 
 		private void thePositionComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
 		}
 
 		private void theStructureComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
 		}
 
 		private void theTruncationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
 		}
 
 		private void theCompletenessComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
 		}
 	}
 }

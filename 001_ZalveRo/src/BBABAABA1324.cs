@@ -17,7 +17,7 @@ namespace ZalveRo
 		private BBAABABA1332 sendTableSetHandlers;
 		private TestResultWriter testReporter = new TestResultWriter ();
 		private string connectionString = "NOTSET";
-		private ControlRecord tableSet = new ControlRecord ();
+		private BAAABAAB5493 tableSet = new BAAABAAB5493 ();
 		private string configFileName = "";
 		private string configArguments = "";
 		
@@ -31,7 +31,7 @@ namespace ZalveRo
 			dataAdapter = new SqlDataAdapter () ;
 		}
 		
-		public void BBAABABB1331(ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
+		public void BBAABABB1331(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
 		{
 			bool firstOpenSucceeded = true;
 			
@@ -95,34 +95,34 @@ namespace ZalveRo
 				switch (inFillTableType)
 				{
 					case BABBBAAA4166.ABBABABB4243	:
-						tableSet.theEditingForFieldTable = new tEditingForFieldDataSet.tEditingForFieldDataTable () ;
+						tableSet.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tEditingForField WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theEditingForFieldTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBABBB5575) ;
 					break ;
 					case BABBBAAA4166.ABBABABA4244	:
-						tableSet.theBibliographyStyleTable = new tBibliographyStyleDataSet.tBibliographyStyleDataTable () ;
+						tableSet.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tBibliographyStyle WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theBibliographyStyleTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBABBA5576) ;
 					break ;
 					case BABBBAAA4166.ABBABAAB4245	:
-						tableSet.theFigureAndTableStyleTable = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable () ;
+						tableSet.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFigureAndTableStyle WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theFigureAndTableStyleTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBABAB5577) ;
 					break ;
 					case BABBBAAA4166.ABBABAAA4246	:
-						tableSet.theFootnoteStyleTable = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+						tableSet.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFootnoteStyle WHERE " + inWhereClause;
-						fillResult = dataAdapter.Fill (tableSet.theFootnoteStyleTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBABAA5578) ;
 					break ;
 					case BABBBAAA4166.ABBAABBB4247	:
-						tableSet.theCitationStyleTable = new tCitationStyleDataSet.tCitationStyleDataTable () ;
+						tableSet.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tCitationStyle WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theCitationStyleTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBAABB5579) ;
 					break ;
 					case BABBBAAA4166.ABBAABBA4248	:
-						tableSet.theOutputStyleSetTable = new tOutputStyleSetDataSet.tOutputStyleSetDataTable () ;
+						tableSet.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOutputStyleSet WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theOutputStyleSetTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBAABA5580) ;
 					break ;
 					case BABBBAAA4166.ABBAABAB4249	:
 						itemCount = 0 ;
@@ -185,14 +185,14 @@ namespace ZalveRo
 						fillResult = itemCount ;
 					break ;
 					case BABBBAAA4166.ABBAAAAB4253	:
-						tableSet.theLookupTable24 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.AABABBAA5586 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup WHERE " + inWhereClause ;
 						
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable24) ;
+						fillResult = dataAdapter.Fill (tableSet.AABABBAA5586) ;
 					break ;
 					case BABBBAAA4166.ABBAAAAA4254	:
 						tableSet.theLookupTable25 = new LookupDataSet.tForFieldComboBoxDataTable () ;
@@ -263,15 +263,15 @@ namespace ZalveRo
 					break ;
 					case BABBBAAA4166.ABABBABA4260	:
 						itemCount = 0 ;
-						tableSet.theLookupTable30 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AABAABBA5592 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAABAAB1333)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable30.NewtForFieldComboBoxRow () ;
+							row = tableSet.AABAABBA5592.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABAAB1333), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable30.AddtForFieldComboBoxRow (row) ;
+							tableSet.AABAABBA5592.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
@@ -312,151 +312,151 @@ namespace ZalveRo
 					break ;
 					case BABBBAAA4166.ABABBAAA4262	:
 						itemCount = 0 ;
-						tableSet.theLookupTable32 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AABAABAA5594 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBBBBBAB1)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable32.NewtForFieldComboBoxRow () ;
+							row = tableSet.AABAABAA5594.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBBBBAB1), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable32.AddtForFieldComboBoxRow (row) ;
+							tableSet.AABAABAA5594.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABABBB4263	:
 						itemCount = 0 ;
-						tableSet.theLookupTable33 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AABAAABB5595 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 						foreach (string name in System.Enum.GetNames (typeof (BABBAAAA1358)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable33.NewtForFieldComboBoxRow () ;
+							row = tableSet.AABAAABB5595.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABBAAAA1358), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable33.AddtForFieldComboBoxRow (row) ;
+							tableSet.AABAAABB5595.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount ;
 					break ;
 					case BABBBAAA4166.ABABABBA4264	:
 						itemCount = 0 ;
-						tableSet.theLookupTable34 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AABAAABA5596 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAABBBA4656)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable34.NewtForFieldComboBoxRow () ;
+							row = tableSet.AABAAABA5596.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBBA4656), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable34.AddtForFieldComboBoxRow (row) ;
+							tableSet.AABAAABA5596.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABABAB4265	:
 						itemCount = 0 ;
-						tableSet.theLookupTable35 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AABAAAAB5597 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BAABBBAA4706)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable35.NewtForFieldComboBoxRow () ;
+							row = tableSet.AABAAAAB5597.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAA4706), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable35.AddtForFieldComboBoxRow (row) ;
+							tableSet.AABAAAAB5597.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABABAA4266	:
 						itemCount = 0 ;
-						tableSet.theLookupTable36 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AABAAAAA5598 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (AABABBAB2769)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable36.NewtForFieldComboBoxRow () ;
+							row = tableSet.AABAAAAA5598.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABABBAB2769), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable36.AddtForFieldComboBoxRow (row) ;
+							tableSet.AABAAAAA5598.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAABB4267	:
 						itemCount = 0 ;
-						tableSet.theLookupTable37 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABBBBB5599 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BAABBBAB4705)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable37.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABBBBB5599.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAB4705), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable37.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABBBBB5599.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAABA4268	:
 						itemCount = 0 ;
-						tableSet.theLookupTable38 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABBBBA5600 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAAABAB5945)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable38.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABBBBA5600.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAB5945), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable38.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABBBBA5600.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAAAB4269	:
 						itemCount = 0 ;
-						tableSet.theLookupTable39 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABBBAB5601 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BABAAAAB2397)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable39.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABBBAB5601.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAB2397), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable39.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABBBAB5601.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABABAAAA4270	:
 						itemCount = 0 ;
-						tableSet.theLookupTable40 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABBBAA5602 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (ABBBAABB3723)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable40.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABBBAA5602.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABBBAABB3723), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable40.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABBBAA5602.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABBBB4271	:
-						if (null == tableSet.theLookupTable41) //only want a fill if this is our first time
+						if (null == tableSet.AAABBABB5603) //only want a fill if this is our first time
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable41 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAABBABB5603 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 							foreach (string name in System.Enum.GetNames (typeof (BBAABBAB4657)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable41.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAABBABB5603.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBAB4657), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable41.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAABBABB5603.AddtForFieldComboBoxRow (row) ;
 							}
 							
 							fillResult = itemCount;
@@ -464,274 +464,274 @@ namespace ZalveRo
 					break;
 					case BABBBAAA4166.ABAABBBA4272	:
 						itemCount = 0 ;
-						tableSet.theLookupTable43 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABBAAB5605 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
 						foreach (string name in System.Enum.GetNames (typeof (BAABBABB4707)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable43.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABBAAB5605.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBABB4707), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable43.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABBAAB5605.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABBAB4273	:
 						itemCount = 0 ;
-						tableSet.theLookupTable42 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABBABA5604 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (ABABABBA4520)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable42.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABBABA5604.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBA4520), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable42.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABBABA5604.AddtForFieldComboBoxRow (row) ;
 						}
 						
 						fillResult = itemCount;
 					break;
 
 					case BABBBAAA4166.ABAABBAA4274	:
-						if (null == tableSet.theLookupTable44)
+						if (null == tableSet.AAABBAAA5606)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable44 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAABBAAA5606 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BABAAAAA2398)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable44.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAABBAAA5606.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAA2398), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable44.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAABBAAA5606.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAABABB4275	:
 						itemCount = 0 ;
-						tableSet.theLookupTable45 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABABBB5607 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BBAAABAA5946)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable45.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABABBB5607.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAA5946), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable45.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABABBB5607.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABABA4276	:
 						itemCount = 0 ;
-						tableSet.theLookupTable46 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABABBA5608 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (AAAABBAB3313)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable46.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABABBA5608.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AAAABBAB3313), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable46.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABABBA5608.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAABAAB4277	:
 						itemCount = 0 ;
-						tableSet.theLookupTable47 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABABAB5609 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						foreach (string name in System.Enum.GetNames (typeof (BAABAABA5228)))
 						{
 							itemCount++ ;
-							row = tableSet.theLookupTable47.NewtForFieldComboBoxRow () ;
+							row = tableSet.AAABABAB5609.NewtForFieldComboBoxRow () ;
 							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABAABA5228), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
-							tableSet.theLookupTable47.AddtForFieldComboBoxRow (row) ;
+							tableSet.AAABABAB5609.AddtForFieldComboBoxRow (row) ;
 						}
 						fillResult = itemCount;
 					break;
 					case BABBBAAA4166.ABAAABBB4279	:
-						tableSet.theLookupTable48 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.AAABABAA5610 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vBibliographyStyleLookup ORDER BY theName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vBibliographyStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable48);
+						fillResult = dataAdapter.Fill (tableSet.AAABABAA5610);
 
 					break;
 					case BABBBAAA4166.ABAABAAA4278	:
-						tableSet.theLookupTable49 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABAABB5611 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vCitationStyleLookup ORDER BY theName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vCitationStyleLookup WHERE " + inWhereClause + " ORDER BY theName" ;
 						
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable49) ;
+						fillResult = dataAdapter.Fill (tableSet.AAABAABB5611) ;
 					break ;
 					case BABBBAAA4166.ABAAABBA4280	:
-						tableSet.theLookupTable50 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABAABA5612 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFootnoteStyleLookup ORDER BY theName";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFootnoteStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable50);
+						fillResult = dataAdapter.Fill (tableSet.AAABAABA5612);
 					break ;
 					case BABBBAAA4166.ABAAABAB4281	:
-						tableSet.theLookupTable51 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.AAABAAAB5613 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFigureAndTableStyleLookup ORDER BY theName";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFigureAndTableStyleLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable51) ;
+						fillResult = dataAdapter.Fill (tableSet.AAABAAAB5613) ;
 
 					break ;
 					case BABBBAAA4166.ABAAABAA4282	:
-						if (null == tableSet.theLookupTable52)
+						if (null == tableSet.AAABAAAA5614)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable52 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAABAAAA5614 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (AABBBBBB6079)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable52.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAABAAAA5614.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABBBBBB6079), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable52.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAABAAAA5614.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAAAABB4283	:
-						if (null == tableSet.theLookupTable53)
+						if (null == tableSet.AAAABBBB5615)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable53 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAAABBBB5615 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BABAAABB3163)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable53.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAAABBBB5615.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAABB3163), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable53.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAAABBBB5615.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAAAABA4284	:
-						if (null == tableSet.theLookupTable54)
+						if (null == tableSet.AAAABBBA5616)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable54 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAAABBBA5616 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (ABABABBB4519)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable54.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAAABBBA5616.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBB4519), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable54.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAAABBBA5616.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.ABAAAAAB4285	:
-						if (null == tableSet.theLookupTable55)
+						if (null == tableSet.AAAABBAB5617)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable55 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAAABBAB5617 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BAAAABAB3705)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable55.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAAABBAB5617.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAAAABAB3705), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable55.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAAABBAB5617.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount;
 						}
 					break;
 					case BABBBAAA4166.ABAAAAAA4286	:
-						if (null == tableSet.theLookupTable56)
+						if (null == tableSet.AAAABBAA5618)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable56 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAAABBAA5618 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BBABABBB4647)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable56.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAAABBAA5618.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBABABBB4647), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable56.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAAABBAA5618.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount ;
 						}
 					break ;
 					case BABBBAAA4166.AABBBBBB4287	:
-						if (null == tableSet.theLookupTable57)
+						if (null == tableSet.AAAABABB5619)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable57 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAAABABB5619 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 							foreach (string name in System.Enum.GetNames (typeof (BBAAAABA4156)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable57.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAAABABB5619.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAAABA4156), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable57.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAAABABB5619.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount;
 						}
 					break;
 					case BABBBAAA4166.AABBBBBA4288	:
-						tableSet.theLookupTable58 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.AAAABABA5620 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vHostLookup ORDER BY theName";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vHostLookup WHERE " + inWhereClause + " ORDER BY theName";
 						
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable58) ;
+						fillResult = dataAdapter.Fill (tableSet.AAAABABA5620) ;
 					break ;
 					case BABBBAAA4166.AABBBBAB4289	:
-						if (null == tableSet.theLookupTable59)
+						if (null == tableSet.AAAABAAB5621)
 						{
 							itemCount = 0 ;
-							tableSet.theLookupTable59 = new LookupDataSet.tForFieldComboBoxDataTable ();
+							tableSet.AAAABAAB5621 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
 							foreach (string name in System.Enum.GetNames (typeof (BBBABAAB1557)))
 							{
 								itemCount++ ;
-								row = tableSet.theLookupTable59.NewtForFieldComboBoxRow () ;
+								row = tableSet.AAAABAAB5621.NewtForFieldComboBoxRow () ;
 								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBABAAB1557), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
-								tableSet.theLookupTable59.AddtForFieldComboBoxRow (row) ;
+								tableSet.AAAABAAB5621.AddtForFieldComboBoxRow (row) ;
 							}
 							fillResult = itemCount;
 						}
 					break;
 					case BABBBAAA4166.AABBBBAA4290	:
-						tableSet.theStereotypeDefaultsTable = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
+						tableSet.ABBBABAB5513 = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults WHERE " + inWhereClause;
 						
-						fillResult = dataAdapter.Fill (tableSet.theStereotypeDefaultsTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBABAB5513) ;
 					break;
 					
 					case BABBBAAA4166.BABBABBB4167	:
@@ -768,13 +768,13 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theForceAcceptanceTable) ;
 					break ;
 					case BABBBAAA4166.BABBABAA4170	:
-						if (tableSet.theItemTypeViewTable == null)
+						if (tableSet.BAAAABAB5497 == null)
 						{
-							tableSet.theItemTypeViewTable = new vItemTypeDataSet.vItemTypeDataTable();
+							tableSet.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
 						}
-						else if (tableSet.theItemTypeViewTable.Rows.Count != 0)
+						else if (tableSet.BAAAABAB5497.Rows.Count != 0)
 						{
-							tableSet.theItemTypeViewTable.Clear();
+							tableSet.BAAAABAB5497.Clear();
 						}
 						
 						if (inWhereClause == "")
@@ -826,74 +826,74 @@ namespace ZalveRo
 																		" WHERE " + inWhereClause + " ORDER BY ItemTypeName";
 						}
 
-						fillResult = dataAdapter.Fill (tableSet.theItemTypeViewTable) ;
+						fillResult = dataAdapter.Fill (tableSet.BAAAABAB5497) ;
 					break ;
 					case BABBBAAA4166.BABBABAB4169	:
-						if (null == tableSet.theNumberOfItemsTable)
+						if (null == tableSet.BAAAAABA5500)
 						{
-							tableSet.theNumberOfItemsTable = new TreeDataSet.tNumberOfItemsDataTable () ;
+							tableSet.BAAAAABA5500 = new TreeDataSet.tNumberOfItemsDataTable () ;
 						}
 						else
 						{
-							tableSet.theNumberOfItemsTable.Clear () ;
+							tableSet.BAAAAABA5500.Clear () ;
 						}
 
 						dataAdapter.SelectCommand.CommandText = "[CountOfItems]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theNumberOfItemsTable) ;
+						fillResult = dataAdapter.Fill (tableSet.BAAAAABA5500) ;
 					break ;
 					case BABBBAAA4166.BABBAABA4172	:
-						if (null == tableSet.theDiagramTable)
+						if (null == tableSet.ABABAABB4523)
 						{
-							tableSet.theDiagramTable = new tDiagramDataSet.tDiagramDataTable () ;
+							tableSet.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable () ;
 						}
 						else
 						{
-							tableSet.theDiagramTable.Clear () ;
+							tableSet.ABABAABB4523.Clear () ;
 						}
 
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tDiagram WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theDiagramTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABABAABB4523) ;
 					break ;
 					case BABBBAAA4166.BABAABBA4184	:
-						if (null == tableSet.theItemTableForDriverForWeb)
+						if (null == tableSet.ABBBBAAA5510)
 						{
-							tableSet.theItemTableForDriverForWeb = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable () ;
+							tableSet.ABBBBAAA5510 = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable () ;
 						}
 						else
 						{
-							tableSet.theItemTableForDriverForWeb.Clear () ;
+							tableSet.ABBBBAAA5510.Clear () ;
 						}
 
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemTableForDriverForWeb WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theItemTableForDriverForWeb) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBAAA5510) ;
 					break ;
 					case BABBBAAA4166.BABAABBB4183	:
-						tableSet.theDiagramListTable = new tDiagramListDataSet.vDiagramListDataTable () ;
+						tableSet.ABBBBAAB5509 = new tDiagramListDataSet.vDiagramListDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramList WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theDiagramListTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBAAB5509) ;
 					break ;
 					case BABBBAAA4166.BABAABAB4185	:
-						tableSet.theItemListTable = new tItemListDataSet.vItemListDataTable () ;
+						tableSet.ABBBABBB5511 = new tItemListDataSet.vItemListDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemList WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theItemListTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBABBB5511) ;
 					break ;
 					case BABBBAAA4166.BABBAAAB4173	:
-						tableSet.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable () ;
+						tableSet.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem " +
 																 " WHERE " + inWhereClause + " ORDER BY tDiagramItem.Z";
 
-						fillResult = dataAdapter.Fill (tableSet.theDiagramItemTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AAAABBAA4082) ;
 					break ;
 					case BABBBAAA4166.BABBAAAA4174	:
-						tableSet.theSecondDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable () ;
+						tableSet.ABBBBBBA5504 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theSecondDiagramItemTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBBBA5504) ;
 					break ;
 					case BABBBAAA4166.BABABBBB4175	:
-						tableSet.theItemTable = new tItemDataSet.tItemDataTable () ;
+						tableSet.ABBBBBBB5503 = new tItemDataSet.tItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.* FROM tItem WHERE (ParentItemID = 0)" ;
-						fillResult = dataAdapter.Fill (tableSet.theItemTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBBBBB5503) ;
 					break ;
 					case BABBBAAA4166.BABABBBA4176	:
 						tableSet.theNamesForItemAndStereotypeTable = new DesignerDataSet.tNamesForItemAndStereotypeDataTable () ;
@@ -909,9 +909,9 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theWhereDoIAppearTable) ;
 					break ;
 					case BABBBAAA4166.BABABBAA4178	:
-						tableSet.theProfileTable = new tProfileDataSet.tProfileDataTable () ;
+						tableSet.BAAAAAAA5502 = new tProfileDataSet.tProfileDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tProfile WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theProfileTable) ;
+						fillResult = dataAdapter.Fill (tableSet.BAAAAAAA5502) ;
 					break ;
 					case BABBBAAA4166.BABABABB4179	:
 						tableSet.theStereotypeViewTable = new vStereotypeDataSet.vStereotypeDataTable () ;
@@ -919,14 +919,14 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theStereotypeViewTable);
 					break ;
 					case BABBBAAA4166.BABAAABB4187	:
-						tableSet.theSecondStereotypeViewTable = new vStereotypeDataSet.vStereotypeDataTable () ;
+						tableSet.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype ORDER BY StereotypeName" ;
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype WHERE " + inWhereClause + " ORDER BY StereotypeName";
 						
-						fillResult = dataAdapter.Fill (tableSet.theSecondStereotypeViewTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBBABBA5512) ;
 					break ;
 					case BABBBAAA4166.BABABABA4180	:
 						tableSet.theDiagramsOfItemTable = new DesignerDataSet.tDiagramsOfItemDataTable () ;
@@ -937,19 +937,19 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theDiagramsOfItemTable) ;
 					break ;
 					case BABBBAAA4166.BABABAAB4181	:
-						tableSet.theDiagramItemHelperTable = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable () ;
+						tableSet.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramItemHelper WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theDiagramItemHelperTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AAAABABB4083) ;
 					break ;
 
 					case BABBBAAA4166.BABAABAA4186	:
-						if (null == tableSet.theSecondItemTable)
+						if (null == tableSet.ABBBAAAA5518)
 						{
-							tableSet.theSecondItemTable = new tItemDataSet.tItemDataTable();
+							tableSet.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
 						}
 						else
 						{
-							tableSet.theSecondItemTable.Clear();
+							tableSet.ABBBAAAA5518.Clear();
 						}
 
 
@@ -962,7 +962,7 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItem WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.theSecondItemTable);
+						fillResult = dataAdapter.Fill (tableSet.ABBBAAAA5518);
 					break ;
 
 					case BABBBAAA4166.BABAAABA4188	:
@@ -979,7 +979,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theAppearsTable);
 					break ;
 					case BABBBAAA4166.BABAAAAB4189	:
-						tableSet.theLinkViewTable = new vLinkDataSet.vLinkDataTable ();
+						tableSet.ABBABBBA5520 = new vLinkDataSet.vLinkDataTable ();
 						
 						if ("" == inWhereClause.Trim ())
 						{
@@ -990,11 +990,11 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vLink WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.theLinkViewTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABBBA5520) ;
 
 					break ;
 					case BABBBAAA4166.BABABAAA4182	:
-						tableSet.theListerTable1 = new ListerDataSet.tItemForListerDataTable () ;
+						tableSet.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable () ;
 						
 						if ("" == inWhereClause.Trim ())
 						{
@@ -1005,7 +1005,7 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT tItem.ItemID, tItem.ItemTypeID, tItem.Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID WHERE " + inWhereClause + " ORDER BY tItem.Name";
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.theListerTable1);
+						fillResult = dataAdapter.Fill (tableSet.ABBBABAA5514);
 					break ;
 					case BABBBAAA4166.BAABBBBB4191	:
 						tableSet.theListerTable2 = new ListerDataSet.tItemForListerDataTable();
@@ -1056,7 +1056,7 @@ namespace ZalveRo
 
 					break ;
 					case BABBBAAA4166.BABAAAAA4190	:
-						tableSet.theImageExtendedTable = new vImageExtendedDataSet.vImageExtendedDataTable ();
+						tableSet.ABBABBAB5521 = new vImageExtendedDataSet.vImageExtendedDataTable ();
 						
 						if ("" == inWhereClause.Trim ())
 						{
@@ -1067,7 +1067,7 @@ namespace ZalveRo
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vImageExtended WHERE " + inWhereClause;
 						}
 						
-						fillResult = dataAdapter.Fill (tableSet.theImageExtendedTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABBAB5521) ;
 
 					break ;
 					case BABBBAAA4166.BAABBAAA4198	:
@@ -1076,27 +1076,27 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theActorTable) ;
 					break ;
 					case BABBBAAA4166.BAABBAAB4197	:
-						tableSet.theClassTable = new tClassDataSet.tClassDataTable (); 
+						tableSet.ABBABAAA5526 = new tClassDataSet.tClassDataTable (); 
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tClass WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theClassTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABAAA5526) ;
 					break ;
 					case BABBBAAA4166.BAABBBAA4194	:
-						tableSet.theLookupTable1 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.ABBABABB5523 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfClassTypes]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable1) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABABB5523) ;
 					break ;				
 					case BABBBAAA4166.BAABBABA4196	:
-						tableSet.theLookupTable3 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.ABBABAAB5525 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfConcurrency]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable3) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABAAB5525) ;
 					break ;				
 					case BABBBAAA4166.BAABBABB4195	:
-						tableSet.theLookupTable2 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.ABBABABA5524 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfMultiplicity]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable2) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBABABA5524) ;
 					break ;
 					case BABBBAAA4166.BAABABBB4199	:
 						tableSet.theLookupTable5 = new LookupDataSet.tForFieldComboBoxDataTable ();
@@ -1119,72 +1119,72 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable4) ;
 					break ;
 					case BABBBAAA4166.BAABAABA4204	:
-						tableSet.theAttributeTable = new tAttributeDataSet.tAttributeDataTable () ;
+						tableSet.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tAttribute WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theAttributeTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAAAB5533) ;
 					break ;
 					case BABBBAAA4166.BAABABAA4202	:
-						tableSet.theLookupTable7 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.ABBAAABB5531 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ReturnTypeClassificationID AS theID FROM tReturnTypeClassification ORDER BY Name" ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable7) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAABB5531) ;
 					break ;
 					case BABBBAAA4166.BAABAABB4203	:
-						tableSet.theLookupTable8 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.ABBAAABA5532 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ContainmentID AS theID FROM tContainment ORDER BY Name" ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable8) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAABA5532) ;
 					break ;
 					case BABBBAAA4166.BAABAAAB4205	:
-						tableSet.theLookupTable9 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.ABABBBBB5535 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfHeaders]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable9) ;
+						fillResult = dataAdapter.Fill (tableSet.ABABBBBB5535) ;
 					break ;
 					case BABBBAAA4166.BAABAAAA4206	:
-						tableSet.theLookupTable10 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.ABABBBBA5536 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfFooters]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable10) ;
+						fillResult = dataAdapter.Fill (tableSet.ABABBBBA5536) ;
 					break ;
 					case BABBBAAA4166.BAAABBBA4208	:
-						tableSet.theModelTable = new tModelDataSet.tModelDataTable () ;
+						tableSet.ABABBBAB5537 = new tModelDataSet.tModelDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tModel WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theModelTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABABBBAB5537) ;
 					break ;
 					case BABBBAAA4166.BAAABBBB4207	:
-						tableSet.theOperationTable = new tOperationDataSet.tOperationDataTable () ;
+						tableSet.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOperation WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theOperationTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABBAAAAA5534) ;
 					break ;
 					case BABBBAAA4166.ABBBBBAB4225	:
-						tableSet.theImageTable = new tImageDataSet.tImageDataTable();
+						tableSet.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImage WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theImageTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABAABBAA5554) ;
 					break ;
 					case BABBBAAA4166.ABBBBBAA4226	:
-						tableSet.theLookupTable11 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.ABAABABB5555 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ItemTypeClassificationID AS theID FROM tItemTypeClassification ORDER BY Name" ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable11) ;
+						fillResult = dataAdapter.Fill (tableSet.ABAABABB5555) ;
 					break ;
 					case BABBBAAA4166.BAAABBAA4210	:
-						tableSet.theItemTypeTable = new tItemTypeDataSet.tItemTypeDataTable () ;
+						tableSet.ABABABAB5545 = new tItemTypeDataSet.tItemTypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItemType WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theItemTypeTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABABABAB5545) ;
 					break ;
 					case BABBBAAA4166.BAAAAABA4220	:
-						tableSet.thePackageTable = new tPackageDataSet.tPackageDataTable () ;
+						tableSet.ABABAABA5548 = new tPackageDataSet.tPackageDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tPackage WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.thePackageTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABABAABA5548) ;
 					break ;
 					case BABBBAAA4166.ABBBBABB4227	:
-						tableSet.theLookupTable12 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.ABAABABA5556 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfProjects]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable12) ;
+						fillResult = dataAdapter.Fill (tableSet.ABAABABA5556) ;
 					break ;
 					case BABBBAAA4166.ABBBAAAB4237	:
-						tableSet.theUseCaseTable = new tUseCaseDataSet.tUseCaseDataTable () ;
+						tableSet.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tUseCase WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theUseCaseTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAAAAA5566) ;
 					break ;
 					case BABBBAAA4166.ABBBAABA4236	:
 						tableSet.theLookupTable19 = new LookupDataSet.tForFieldComboBoxDataTable () ;
@@ -1194,34 +1194,34 @@ namespace ZalveRo
 					break ;
 					
 					case BABBBAAA4166.ABBBBAAB4229	:
-						tableSet.theLookupTable13 = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						tableSet.ABAAABBB5559 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfRequirementTypes]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable13) ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAABBB5559) ;
 					break ;
 					case BABBBAAA4166.ABBBBAAA4230	:
-						tableSet.theLookupTable14 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.ABAAABBA5560 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfGoConditions]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable14);
+						fillResult = dataAdapter.Fill (tableSet.ABAAABBA5560);
 					break ;
 					case BABBBAAA4166.ABBBABBB4231	:
-						tableSet.theLookupTable17 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.ABAAAABB5563 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfExpectedTimes]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable17) ;
+						fillResult = dataAdapter.Fill (tableSet.ABAAAABB5563) ;
 					break ;
 					case BABBBAAA4166.ABBBABBA4232	:
-						tableSet.theLookupTable16 = new LookupDataSet.tForFieldComboBoxDataTable() ;
+						tableSet.ABAAABAA5562 = new LookupDataSet.tForFieldComboBoxDataTable() ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfReleases]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable16);
+						fillResult = dataAdapter.Fill (tableSet.ABAAABAA5562);
 					break ;
 					case BABBBAAA4166.ABBBABAB4233	:
-						tableSet.theLookupTable15 = new LookupDataSet.tForFieldComboBoxDataTable();
+						tableSet.ABAAABAB5561 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfBookmarks]";
 						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable15);
+						fillResult = dataAdapter.Fill (tableSet.ABAAABAB5561);
 					break ;
 					case BABBBAAA4166.ABBBAABB4235	:
 						tableSet.theLookupTable18 = new LookupDataSet.tForFieldComboBoxDataTable();
@@ -1230,27 +1230,27 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable18) ;
 					break ;
 					case BABBBAAA4166.ABBBABAA4234	:
-						tableSet.theRequirementTable = new tRequirementDataSet.tRequirementDataTable();
+						tableSet.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tRequirement WHERE " + inWhereClause;
-						fillResult = dataAdapter.Fill (tableSet.theRequirementTable) ;
+						fillResult = dataAdapter.Fill (tableSet.ABAABAAA5558) ;
 					break ;
 					
 					case BABBBAAA4166.ABBBBABA4228	:
-						tableSet.theAttributesForAReferenceTable = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable () ;
+						tableSet.ABAABAAB5557 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.ParentItemID AS AlsoLimitToItemID, vOrderedReferenceAttributes.LimitToItemID, tItem.ItemID, vOrderedReferenceAttributes.ReferenceAttributeName, tItem.Name FROM tItem LEFT OUTER JOIN vOrderedReferenceAttributes ON tItem.StereotypeID = vOrderedReferenceAttributes.StereotypeID " + 
 																				" WHERE (tItem.ParentItemID = " + inItemID.ToString() + ") AND (vOrderedReferenceAttributes.LimitToItemID = " + inItemID.ToString() + ")";
-						fillResult = dataAdapter.Fill (tableSet.theAttributesForAReferenceTable);
+						fillResult = dataAdapter.Fill (tableSet.ABAABAAB5557);
 					break;
 					
 					case BABBBAAA4166.ABBBAAAA4238	:
-						tableSet.theParentTable = new tParentDataSet.tParentDataTable () ;
+						tableSet.AABBBBAB5569 = new tParentDataSet.tParentDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT        tItem.ItemID, tItem.ParentItemID, tItem_1.Name AS ParentItemName, tItemType.Name AS ItemTypeName, vStereotype.StereotypeName" +
 						"	FROM            tItem INNER JOIN " +
 						"	tItem AS tItem_1 ON tItem.ParentItemID = tItem_1.ItemID INNER JOIN " +
 						"	tItemType ON tItem_1.ItemTypeID = tItemType.ItemTypeID LEFT OUTER JOIN " +
 						"	vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID" +
 						"	WHERE        (" + inWhereClause + ")";
-						fillResult = dataAdapter.Fill (tableSet.theParentTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBBBAB5569) ;
 					break ;
 					
 					case BABBBAAA4166.ABBBBBBA4224	:
@@ -1259,34 +1259,34 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theStereotypeTable) ;
 					break ;
 					case BABBBAAA4166.ABBABBBA4240	:
-						tableSet.theSearchAttributeTable = new tSearchAttributeDataSet.tSearchAttributeDataTable () ;
+						tableSet.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tSearchAttribute WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theSearchAttributeTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBBABA5572) ;
 					break ;
 					case BABBBAAA4166.ABBABBAB4241	:
-						tableSet.theHostTable = new tHostDataSet.tHostDataTable () ;
+						tableSet.AABBBAAB5573 = new tHostDataSet.tHostDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tHost WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theHostTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBBAAB5573) ;
 					break ;
 					case BABBBAAA4166.ABBABBAA4242	:
-						tableSet.theImportFilterTable = new tImportFilterDataSet.tImportFilterDataTable () ;
+						tableSet.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImportFilter WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.theImportFilterTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBBAAA5574) ;
 					break ;
 					case BABBBAAA4166.ABBABBBB4239	:
-						tableSet.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable () ;
+						tableSet.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields WHERE " + inWhereClause;
 						
-						fillResult = dataAdapter.Fill (tableSet.theTableFieldsTable) ;
+						fillResult = dataAdapter.Fill (tableSet.AABBAAAB5581) ;
 					break ;
 				}
 
-				tableSet.theConsumer = inConsumer;
-				tableSet.theTable = inFillTableType;
+				tableSet.BAAABAAA5494 = inConsumer;
+				tableSet.BAAAABBB5495 = inFillTableType;
 
 				
 				if (connection.State == ConnectionState.Open)
@@ -1312,7 +1312,7 @@ namespace ZalveRo
 			}
 		}
 		
-		protected virtual bool OnSendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
+		protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
 		{
 			if (sendTableSetHandlers != null) 
 			{
@@ -1327,6 +1327,6 @@ namespace ZalveRo
 			testReporter.WriteTestResult (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
 			return (result);
 		}
-		public delegate bool BBAABABA1332(object sender, ControlRecord inSendTableInstruction, System.EventArgs e);
+		public delegate bool BBAABABA1332(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
 	}
 }

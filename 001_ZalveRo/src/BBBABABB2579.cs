@@ -19,31 +19,31 @@ namespace ZalveRo {
         
         private System.Windows.Forms.TabPage theTitleCapitalisationPage;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
         
-        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
         
-        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
         
-        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
         
-        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
         
-        private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+        private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
         
@@ -53,102 +53,102 @@ namespace ZalveRo {
         
         private System.Windows.Forms.GroupBox theForSequentWorksBySameAuthorGroupBox;
         
-        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
+        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
         
-        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
+        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
         
-        private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
         
-        private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
         
-        private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
         
-        private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
         
-        private FieldComboBox Field_EditorName_NameFormat_FirstEditorNameFormatType;
+        private AABAAABB5851 Field_EditorName_NameFormat_FirstEditorNameFormatType;
         
-        private FieldComboBox Field_EditorName_NameFormat_InitialsType;
+        private AABAAABB5851 Field_EditorName_NameFormat_InitialsType;
         
-        private FieldComboBox Field_EditorName_NameFormat_CapitalisationType;
+        private AABAAABB5851 Field_EditorName_NameFormat_CapitalisationType;
         
-        private FieldComboBox Field_EditorName_NameFormat_OtherEditorsNameFormatType;
+        private AABAAABB5851 Field_EditorName_NameFormat_OtherEditorsNameFormatType;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsFirstRangeGroupBox;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsSecondRangeGroupBox;
         
-        private FieldComboBox Field_EditorLists_AbbreviatedEditorList_AppearanceType;
+        private AABAAABB5851 Field_EditorLists_AbbreviatedEditorList_AppearanceType;
         
-        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
+        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
         
-        private FieldTextBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
+        private AABAABAA5850 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
         
-        private FieldCheckBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
+        private AAAAABAB4601 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAbbreviatedEditorListGroupBox;
         
-        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
+        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
         
-        private FieldComboBox Field_TitleCapitalisationType;
+        private AABAAABB5851 Field_TitleCapitalisationType;
         
         private System.Windows.Forms.TabPage theLayoutPage;
         
         private System.Windows.Forms.TabPage theSortOrderPage;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
         
-        private FieldCheckBox Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
+        private AAAAABAB4601 Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
         
-        private FieldComboBox Field_Layout_HangingIndentType;
+        private AABAAABB5851 Field_Layout_HangingIndentType;
         
-        private FieldTextBox Field_Layout_StartEachReferenceWith;
+        private AABAABAA5850 Field_Layout_StartEachReferenceWith;
         
-        private FieldTextBox Field_Layout_EndEachReferenceWith;
+        private AABAABAA5850 Field_Layout_EndEachReferenceWith;
 
         private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// Passed with every fill request, so the callback side can tell which field set asked.
         /// </summary>
-        private ComponentKind theFieldSetType = ComponentKind.BBBABABB2579;
+        private ABAABABA4532 theFieldSetType = ABAABABA4532.BBBABABB2579;
 
         /// <summary>
         /// Resources and culture are set before InitializeComponent, so they are available while
@@ -186,72 +186,72 @@ namespace ZalveRo {
             this.theTabControl = new System.Windows.Forms.TabControl();
             this.theTemplatesPage = new System.Windows.Forms.TabPage();
             this.theSortOrderPage = new System.Windows.Forms.TabPage();
-            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new FieldCheckBox();
-            this.Field_SortOrder_BibliographySortOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new AAAAABAB4601();
+            this.Field_SortOrder_BibliographySortOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new AABAAABB5851();
             this.theLayoutPage = new System.Windows.Forms.TabPage();
-            this.Field_Layout_EndEachReferenceWith = new FieldTextBox();
-            this.Field_Layout_HangingIndentType = new FieldComboBox();
-            this.Field_Layout_StartEachReferenceWith = new FieldTextBox();
+            this.Field_Layout_EndEachReferenceWith = new AABAABAA5850();
+            this.Field_Layout_HangingIndentType = new AABAAABB5851();
+            this.Field_Layout_StartEachReferenceWith = new AABAABAA5850();
             this.theEditorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new FieldComboBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new FieldNumericUpDown();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new FieldTextBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new AABAAABB5851();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new ABBAAABA3228();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new AABAABAA5850();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
             this.theAbbreviatedEditorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new FieldNumericUpDown();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new FieldNumericUpDown();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new FieldNumericUpDown();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new ABBAAABA3228();
             this.theEditorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new FieldNumericUpDown();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new ABBAAABA3228();
             this.theEditorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new FieldTextBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new FieldComboBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new AABAABAA5850();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new AABAAABB5851();
             this.theForSequentWorksBySameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new FieldComboBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new FieldNumericUpDown();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new FieldNumericUpDown();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new FieldNumericUpDown();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new FieldNumericUpDown();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new AABAAABB5851();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ABBAAABA3228();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ABBAAABA3228();
             this.theAbbreviatedAuthorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new FieldNumericUpDown();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ABBAAABA3228();
             this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new FieldComboBox();
-            this.Field_AuthorName_NameFormat_InitialsType = new FieldComboBox();
-            this.Field_AuthorName_NameFormat_CapitalisationType = new FieldComboBox();
-            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_InitialsType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_CapitalisationType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new AABAAABB5851();
             this.theEditorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new FieldComboBox();
-            this.Field_EditorName_NameFormat_InitialsType = new FieldComboBox();
-            this.Field_EditorName_NameFormat_CapitalisationType = new FieldComboBox();
-            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_InitialsType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_CapitalisationType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new AABAAABB5851();
             this.theTitleCapitalisationPage = new System.Windows.Forms.TabPage();
-            this.Field_TitleCapitalisationType = new FieldComboBox();
+            this.Field_TitleCapitalisationType = new AABAAABB5851();
             this.theTabControl.SuspendLayout();
             this.theSortOrderPage.SuspendLayout();
             this.theLayoutPage.SuspendLayout();
@@ -356,7 +356,7 @@ namespace ZalveRo {
             this.Field_SortOrder_BibliographySortOrderType.TabIndex = 0;
             this.Field_SortOrder_BibliographySortOrderType.Tag = "Order";
             this.Field_SortOrder_BibliographySortOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderType_UpdateRecord);
-            this.Field_SortOrder_BibliographySortOrderType.ABBAABBA3224 += new Field.ABBAAABB3227(this.Field_SortOrder_BibliographySortOrderType_ChangedValue);
+            this.Field_SortOrder_BibliographySortOrderType.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_SortOrder_BibliographySortOrderType_ChangedValue);
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Location = new System.Drawing.Point(240, 152);
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Name = "Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType";
@@ -841,49 +841,49 @@ namespace ZalveRo {
         /// in the BBABAAAA302 slot that matches the instruction kind. A kind not listed here is
         /// timed but not stored, so any field reading that slot keeps its previous table.
         /// </summary>
-        public void BABAABBA344(ControlRecord inSendTableInstruction) {
+        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
             // Timing is recorded before the switch, so every instruction is timed, including ones
             // the switch ignores.
-            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
-            switch (inSendTableInstruction.theTable) {
+            switch (inSendTableInstruction.BAAAABBB5495) {
                 case BABBBAAA4166.ABBABABA4244:
                     // The style record table itself, as opposed to a lookup list. AAAAABBB1527
                     // reads it right after its OnFillTable call.
-                    currentRecord.theBibliographyStyleTable = inSendTableInstruction.theBibliographyStyleTable;
+                    BBABAAAA302.AABBABBA5576 = inSendTableInstruction.AABBABBA5576;
                     break;
                 case BABBBAAA4166.ABABBAAA4262:
-                    currentRecord.theLookupTable32 = inSendTableInstruction.theLookupTable32;
+                    BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
                     break;
                 case BABBBAAA4166.ABABABBB4263:
-                    currentRecord.theLookupTable33 = inSendTableInstruction.theLookupTable33;
+                    BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
                     break;
                 case BABBBAAA4166.ABABABAB4265:
-                    currentRecord.theLookupTable35 = inSendTableInstruction.theLookupTable35;
+                    BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
                     break;
                 case BABBBAAA4166.ABABABBA4264:
-                    currentRecord.theLookupTable34 = inSendTableInstruction.theLookupTable34;
+                    BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
                     break;
                 case BABBBAAA4166.ABABABAA4266:
-                    currentRecord.theLookupTable36 = inSendTableInstruction.theLookupTable36;
+                    BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
                     break;
                 case BABBBAAA4166.ABABAABB4267:
-                    currentRecord.theLookupTable37 = inSendTableInstruction.theLookupTable37;
+                    BBABAAAA302.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
                     break;
                 case BABBBAAA4166.ABBAAAAB4253:
-                    currentRecord.theLookupTable24 = inSendTableInstruction.theLookupTable24;
+                    BBABAAAA302.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
                     break;
                 case BABBBAAA4166.ABAABBBB4271:
-                    currentRecord.theLookupTable41 = inSendTableInstruction.theLookupTable41;
+                    BBABAAAA302.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
                     break;
                 case BABBBAAA4166.ABAABBBA4272:
-                    currentRecord.theLookupTable43 = inSendTableInstruction.theLookupTable43;
+                    BBABAAAA302.AAABBAAB5605 = inSendTableInstruction.AAABBAAB5605;
                     break;
                 case BABBBAAA4166.ABAABBAB4273:
-                    currentRecord.theLookupTable42 = inSendTableInstruction.theLookupTable42;
+                    BBABAAAA302.AAABBABA5604 = inSendTableInstruction.AAABBABA5604;
                     break;
                 case BABBBAAA4166.ABAABBAA4274:
-                    currentRecord.theLookupTable44 = inSendTableInstruction.theLookupTable44;
+                    BBABAAAA302.AAABBAAA5606 = inSendTableInstruction.AAABBAAA5606;
                     break;
             }
         }
@@ -904,58 +904,58 @@ namespace ZalveRo {
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
             // The author list and the editor list read the same appearance table, so one fill
             // serves both.
-            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.FillItems(currentRecord.theLookupTable32);
-            Field_EditorLists_AbbreviatedEditorList_AppearanceType.FillItems(currentRecord.theLookupTable32);
+            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+            Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
             // All four name format fields, for the first and other authors and editors, share one
             // table.
-            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.FillItems(currentRecord.theLookupTable33);
-            Field_EditorName_NameFormat_FirstEditorNameFormatType.FillItems(currentRecord.theLookupTable33);
-            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.FillItems(currentRecord.theLookupTable33);
-            Field_EditorName_NameFormat_OtherEditorsNameFormatType.FillItems(currentRecord.theLookupTable33);
+            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+            Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+            Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_CapitalisationType.FillItems(currentRecord.theLookupTable34);
-            Field_EditorName_NameFormat_CapitalisationType.FillItems(currentRecord.theLookupTable34);
+            Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
+            Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_InitialsType.FillItems(currentRecord.theLookupTable35);
-            Field_EditorName_NameFormat_InitialsType.FillItems(currentRecord.theLookupTable35);
+            Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+            Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new System.EventArgs());
-            Field_TitleCapitalisationType.FillItems(currentRecord.theLookupTable36);
+            Field_TitleCapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAAAA5598);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new System.EventArgs());
-            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.FillItems(currentRecord.theLookupTable37);
+            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(BBABAAAA302.AAABBBBB5599);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
             // The five search field selectors share one table, so they always offer the same
             // choices.
-            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
-            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.FillItems(currentRecord.theLookupTable24);
+            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
             // The five alpha order selectors share one table, filled once for all of them.
-            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.FillItems(currentRecord.theLookupTable41);
-            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.FillItems(currentRecord.theLookupTable41);
+            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBA4272, "", 0, new System.EventArgs());
-            Field_Layout_HangingIndentType.FillItems(currentRecord.theLookupTable43);
+            Field_Layout_HangingIndentType.AAAABBAB5873(BBABAAAA302.AAABBAAB5605);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAB4273, "", 0, new System.EventArgs());
             // The sort order type field gets its list here, before any record loads. The "5" test
             // in SetSortOrderFieldsEnabled compares against the values this list provides.
-            Field_SortOrder_BibliographySortOrderType.FillItems(currentRecord.theLookupTable42);
+            Field_SortOrder_BibliographySortOrderType.AAAABBAB5873(BBABAAAA302.AAABBABA5604);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAA4274, "", 0, new System.EventArgs());
-            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.FillItems(currentRecord.theLookupTable44);
+            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.AAAABBAB5873(BBABAAAA302.AAABBAAA5606);
         }
 
         /// <summary>
@@ -977,17 +977,17 @@ namespace ZalveRo {
             AAABBAAA1510 = ("ItemID = " 
                         + (AAABBAAB1509.ToString() + ""));
             // Asks for the style table filtered to this id. The answer arrives through
-            // BABAABBA344, which stores it in BBABAAAA302.theBibliographyStyleTable before the loop below reads
+            // BABAABBA344, which stores it in BBABAAAA302.AABBABBA5576 before the loop below reads
             // it.
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBABABA4244, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 
             // Exactly one row is expected for the id. Trace.Assert reports zero or several rows
             // but does not stop execution. With zero rows the loop below does nothing and the
             // fields keep their previous values.
-            System.Diagnostics.Trace.Assert((currentRecord.theBibliographyStyleTable.Count == 1), "BibliographyStyleTable should have a single record at this stage", "");
+            System.Diagnostics.Trace.Assert((BBABAAAA302.AABBABBA5576.Count == 1), "BibliographyStyleTable should have a single record at this stage", "");
             // Every iteration writes the same set of fields, so the fields end up showing the
             // values of the row processed last.
-            foreach (tBibliographyStyleDataSet.tBibliographyStyleRow theRecord in currentRecord.theBibliographyStyleTable) {
+            foreach (tBibliographyStyleDataSet.tBibliographyStyleRow theRecord in BBABAAAA302.AABBABBA5576) {
                 // The From, To, IfXorMore and ListFirstX columns are converted to decimal because
                 // the numeric field type takes a decimal value. The text, choice and check fields
                 // take the column value directly.

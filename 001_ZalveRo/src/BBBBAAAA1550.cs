@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Draws an owner drawn CheckBox
 	/// </summary>
-	public class BBBBAAAA1550
+	public class DrawingTools
 	{
 		/// <summary>
 		/// Paints in three layers: background, hover frame, then mark. Later layers paint over
@@ -112,5 +112,5 @@ namespace ZalveRo
 			decimal decimalValue = new decimal(value);
 			return decimal.ToInt32(decimal.Floor(decimalValue));
 		} // BBBABABB1555
-	} // BBBBAAAA1550
+	} // DrawingTools
 } // ZalveRo

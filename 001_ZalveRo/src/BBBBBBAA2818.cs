@@ -26,66 +26,66 @@ namespace ZalveRo
 		private System.Windows.Forms.TabPage theEditorNamePage;
 		private System.Windows.Forms.TabPage theRepeatedCitationsPage;
 		private System.Windows.Forms.TabPage theTitleCapitalisationPage;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
-		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsSecondRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListGroupBox;
 		private System.Windows.Forms.GroupBox theForSequentWorksBySameAuthorGroupBox;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
-		private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
-		private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
-		private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
-		private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
-		private FieldComboBox Field_EditorName_NameFormat_FirstEditorNameFormatType;
-		private FieldComboBox Field_EditorName_NameFormat_InitialsType;
-		private FieldComboBox Field_EditorName_NameFormat_CapitalisationType;
-		private FieldComboBox Field_EditorName_NameFormat_OtherEditorsNameFormatType;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
+		private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+		private AABAAABB5851 Field_EditorName_NameFormat_FirstEditorNameFormatType;
+		private AABAAABB5851 Field_EditorName_NameFormat_InitialsType;
+		private AABAAABB5851 Field_EditorName_NameFormat_CapitalisationType;
+		private AABAAABB5851 Field_EditorName_NameFormat_OtherEditorsNameFormatType;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
 		private System.Windows.Forms.GroupBox theEditorSeparatorsFirstRangeGroupBox;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
 		private System.Windows.Forms.GroupBox theEditorSeparatorsSecondRangeGroupBox;
-		private FieldComboBox Field_EditorLists_AbbreviatedEditorList_AppearanceType;
-		private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
-		private FieldTextBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
-		private FieldCheckBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
+		private AABAAABB5851 Field_EditorLists_AbbreviatedEditorList_AppearanceType;
+		private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
+		private AABAABAA5850 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
+		private AAAAABAB4601 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAbbreviatedEditorListGroupBox;
-		private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
-		private FieldComboBox Field_TitleCapitalisationType;
-		private FieldCheckBox Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
-		private FieldCheckBox Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle;
+		private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
+		private AABAAABB5851 Field_TitleCapitalisationType;
+		private AAAAABAB4601 Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
+		private AAAAABAB4601 Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle;
 		private System.Windows.Forms.GroupBox theIfAReferenceRepeatsGroupBox;
 		private System.Windows.Forms.GroupBox theIfSameReferenceRepeatsGroupBox;
 		private System.Windows.Forms.GroupBox theIfTheSameSourceRepeatsGroupBox;
-		private FieldTextBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
-		private FieldTextBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
-		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData;
-		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
-		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
-		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle;
-		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
-		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
+		private AABAABAA5850 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
+		private AABAABAA5850 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
 		private System.ComponentModel.IContainer components;
 
-		private ComponentKind theFieldSetType = ComponentKind.BBBBBBAA2818;
+		private ABAABABA4532 theFieldSetType = ABAABABA4532.BBBBBBAA2818;
 
 		/// <summary>
 		/// The base setup runs before InitializeComponent because the designer code calls
@@ -128,68 +128,68 @@ namespace ZalveRo
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theTemplatesPage = new System.Windows.Forms.TabPage();
 			this.theRepeatedCitationsPage = new System.Windows.Forms.TabPage();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new FieldTextBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new FieldTextBox();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new AABAABAA5850();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new AABAABAA5850();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new AAAAABAB4601();
 			this.theIfAReferenceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theIfSameReferenceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theIfTheSameSourceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theEditorListsPage = new System.Windows.Forms.TabPage();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new FieldComboBox();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new FieldNumericUpDown();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new FieldTextBox();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new AABAAABB5851();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new ABBAAABA3228();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new AABAABAA5850();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
 			this.theAbbreviatedEditorListGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new FieldNumericUpDown();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new FieldNumericUpDown();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new FieldNumericUpDown();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new ABBAAABA3228();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new ABBAAABA3228();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new ABBAAABA3228();
 			this.theEditorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new FieldNumericUpDown();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new FieldNumericUpDown();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new ABBAAABA3228();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new ABBAAABA3228();
 			this.theEditorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorListsPage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new FieldComboBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new AABAAABB5851();
 			this.theForSequentWorksBySameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new FieldComboBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new AABAAABB5851();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ABBAAABA3228();
 			this.theAbbreviatedAuthorListGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ABBAAABA3228();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new FieldComboBox();
-			this.Field_AuthorName_NameFormat_InitialsType = new FieldComboBox();
-			this.Field_AuthorName_NameFormat_CapitalisationType = new FieldComboBox();
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new FieldComboBox();
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new AABAAABB5851();
+			this.Field_AuthorName_NameFormat_InitialsType = new AABAAABB5851();
+			this.Field_AuthorName_NameFormat_CapitalisationType = new AABAAABB5851();
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new AABAAABB5851();
 			this.theEditorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new FieldComboBox();
-			this.Field_EditorName_NameFormat_InitialsType = new FieldComboBox();
-			this.Field_EditorName_NameFormat_CapitalisationType = new FieldComboBox();
-			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new FieldComboBox();
+			this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new AABAAABB5851();
+			this.Field_EditorName_NameFormat_InitialsType = new AABAAABB5851();
+			this.Field_EditorName_NameFormat_CapitalisationType = new AABAAABB5851();
+			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new AABAAABB5851();
 			this.theTitleCapitalisationPage = new System.Windows.Forms.TabPage();
-			this.Field_TitleCapitalisationType = new FieldComboBox();
+			this.Field_TitleCapitalisationType = new AABAAABB5851();
 			this.theTabControl.SuspendLayout();
 			this.theRepeatedCitationsPage.SuspendLayout();
 			this.theEditorListsPage.SuspendLayout();
@@ -272,7 +272,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.TabIndex = 9;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.Tag = "Replace Repeated With";
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord);
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBA3224 += new Field.ABBAAABB3227(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling
 			// 
@@ -301,7 +301,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.Tag = "Replace Repeated With";
 			this.AABAAAAA222.SetToolTip( this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith, "Replace repeated data with" );
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord);
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
 			// 
 			// Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle
 			// 
@@ -344,7 +344,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.TabIndex = 1;
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.Tag = "Use the Short Form of the Reference";
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord);
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.ABBAABBA3224 += new Field.ABBAAABB3227(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_ChangedValue);
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_ChangedValue);
 			// 
 			// theIfAReferenceRepeatsGroupBox
 			// 
@@ -943,49 +943,49 @@ namespace ZalveRo
 		
 		/// <summary>
 		/// Takes one reply from a fill request and stores its table in BBABAAAA302, choosing the
-		/// slot by the table kind in theTable. Load ticks are recorded for every reply, even
+		/// slot by the table kind in BAAAABBB5495. Load ticks are recorded for every reply, even
 		/// one whose kind matches no case. Such a reply changes nothing in BBABAAAA302.
 		/// </summary>
-		public void BABAABBA344( ControlRecord inSendTableInstruction )
+		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
 		{
-			RecordLoadTicks( inSendTableInstruction.theConsumer, inSendTableInstruction.theTable );
-			switch ( inSendTableInstruction.theTable )
+			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
+			switch ( inSendTableInstruction.BAAAABBB5495 )
 			{
 				// This is the style record itself, which AAAAABBB1527 asks for. The other cases
 				// hold the option lists that FillAndLoad asks for.
 				case BABBBAAA4166.ABBABAAA4246:
 				{
-					currentRecord.theFootnoteStyleTable = inSendTableInstruction.theFootnoteStyleTable;
+					BBABAAAA302.AABBABAA5578 = inSendTableInstruction.AABBABAA5578;
 					break;
 				}	
 				case BABBBAAA4166.ABABBAAA4262:
 				{
-					currentRecord.theLookupTable32 = inSendTableInstruction.theLookupTable32;
+					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
 				}	
 				case BABBBAAA4166.ABABABBB4263:
 				{
-					currentRecord.theLookupTable33 = inSendTableInstruction.theLookupTable33;
+					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
 				}	
 				case BABBBAAA4166.ABABABAB4265:
 				{
-					currentRecord.theLookupTable35 = inSendTableInstruction.theLookupTable35;
+					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
 				}	
 				case BABBBAAA4166.ABABABBA4264:
 				{
-					currentRecord.theLookupTable34 = inSendTableInstruction.theLookupTable34;
+					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
 				}	
 				case BABBBAAA4166.ABABABAA4266:
 				{
-					currentRecord.theLookupTable36 = inSendTableInstruction.theLookupTable36;
+					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
 				}	
 				case BABBBAAA4166.ABABAABB4267:
 				{
-					currentRecord.theLookupTable37 = inSendTableInstruction.theLookupTable37;
+					BBABAAAA302.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
 					break;
 				}	
 			}
@@ -1006,32 +1006,32 @@ namespace ZalveRo
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new EventArgs() );
 			// Author and editor controls share one fetched table. Both must be loaded before the
 			// next OnFillTable replaces the slot's contents.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.FillItems(currentRecord.theLookupTable32);
-			Field_EditorLists_AbbreviatedEditorList_AppearanceType.FillItems(currentRecord.theLookupTable32);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+			Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new EventArgs() );
 			// One name-format table feeds all four name-format controls, for first and other
 			// authors and first and other editors.
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.FillItems(currentRecord.theLookupTable33);
-			Field_EditorName_NameFormat_FirstEditorNameFormatType.FillItems(currentRecord.theLookupTable33);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.FillItems(currentRecord.theLookupTable33);
-			Field_EditorName_NameFormat_OtherEditorsNameFormatType.FillItems(currentRecord.theLookupTable33);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_CapitalisationType.FillItems(currentRecord.theLookupTable34);
-			Field_EditorName_NameFormat_CapitalisationType.FillItems(currentRecord.theLookupTable34);
+			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
+			Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_InitialsType.FillItems(currentRecord.theLookupTable35);
-			Field_EditorName_NameFormat_InitialsType.FillItems(currentRecord.theLookupTable35);
+			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+			Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new EventArgs() );
-			Field_TitleCapitalisationType.FillItems(currentRecord.theLookupTable36);
+			Field_TitleCapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAAAA5598);
 
 			// Only the author list has a subsequent-handling control, so this table has a single
 			// consumer.
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new EventArgs() );
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.FillItems(currentRecord.theLookupTable37);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(BBABAAAA302.AAABBBBB5599);
 		}
 	
 		/// <summary>
@@ -1053,8 +1053,8 @@ namespace ZalveRo
 			// the mirrored bools then keep the values of the previously loaded style, and
 			// UpdateRepeatedCitationsControls below acts on those stale bools. With several rows,
 			// the last row's values win.
-			System.Diagnostics.Trace.Assert(currentRecord.theFootnoteStyleTable.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
-			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in currentRecord.theFootnoteStyleTable)
+			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBABAA5578.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
+			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in BBABAAAA302.AABBABAA5578)
 			{
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);

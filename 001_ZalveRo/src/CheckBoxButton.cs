@@ -11,7 +11,7 @@ namespace ZalveRo
     /// over the base drawing.
     /// </summary>
     [ToolboxBitmap(typeof(System.Windows.Forms.CheckBox))]
-    public class CheckBoxButton : System.Windows.Forms.CheckBox
+    public class SettingCheckBox : System.Windows.Forms.CheckBox
     {
         /// <summary>
         /// emulates the button's FlatStyle property
@@ -57,7 +57,7 @@ namespace ZalveRo
 
         private FlatStyle theFlatStyle = FlatStyle.System;
 
-        public CheckBoxButton()
+        public SettingCheckBox()
             : base()
         {
             // InitClass must run first. Windows Forms rejects a transparent BackColor unless
@@ -89,7 +89,7 @@ namespace ZalveRo
             base.OnPaint(e);
 
             if (theFlatStyle.Equals(FlatStyle.System))
-                BBBBAAAA1550.BBBABBBB1551(e.Graphics, GetCheckBoxRectangle(), false, base.CheckState);
+                DrawingTools.BBBABBBB1551(e.Graphics, GetCheckBoxRectangle(), false, base.CheckState);
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -101,7 +101,7 @@ namespace ZalveRo
                 // This draws outside OnPaint. The next OnPaint redraws the box without the hover
                 // ring, because it always passes false.
                 Graphics g = base.CreateGraphics();
-                BBBBAAAA1550.BBBABBBB1551(g, GetCheckBoxRectangle(), false, base.CheckState);
+                DrawingTools.BBBABBBB1551(g, GetCheckBoxRectangle(), false, base.CheckState);
                 g.Dispose();
             }
         }
@@ -113,7 +113,7 @@ namespace ZalveRo
             if (theFlatStyle.Equals(FlatStyle.System))
             {
                 Graphics g = base.CreateGraphics();
-                BBBBAAAA1550.BBBABBBB1551(g, GetCheckBoxRectangle(), true, base.CheckState);
+                DrawingTools.BBBABBBB1551(g, GetCheckBoxRectangle(), true, base.CheckState);
                 g.Dispose();
             }
         }
@@ -125,7 +125,7 @@ namespace ZalveRo
             {
                 Graphics g = base.CreateGraphics();
                 // The box is drawn hot again after the click, with the state as of this point.
-                BBBBAAAA1550.BBBABBBB1551(g, GetCheckBoxRectangle(), true, base.CheckState);
+                DrawingTools.BBBABBBB1551(g, GetCheckBoxRectangle(), true, base.CheckState);
                 g.Dispose();
             }
         }
@@ -140,7 +140,7 @@ namespace ZalveRo
 
             if (base.CheckAlign.Equals(ContentAlignment.BottomCenter))
             {// at bottom center
-                x = BBBBAAAA1550.BBBABABB1555((base.Width - size) / 2) - 1;
+                x = DrawingTools.BBBABABB1555((base.Width - size) / 2) - 1;
                 y = base.Height - size - 2;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.BottomLeft))
@@ -154,21 +154,21 @@ namespace ZalveRo
             }
             else if (base.CheckAlign.Equals(ContentAlignment.MiddleCenter))
             {// at middle center
-                x = BBBBAAAA1550.BBBABABB1555((base.Width - size) / 2) - 1;
-                y = BBBBAAAA1550.BBBABABB1555((base.Height - size) / 2) - 1;
+                x = DrawingTools.BBBABABB1555((base.Width - size) / 2) - 1;
+                y = DrawingTools.BBBABABB1555((base.Height - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.MiddleLeft))
             {// at middle left
-                y = BBBBAAAA1550.BBBABABB1555((base.Height - size) / 2) - 1;
+                y = DrawingTools.BBBABABB1555((base.Height - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.MiddleRight))
             { // at middle right
                 x = base.Width - size - 2;
-                y = BBBBAAAA1550.BBBABABB1555((base.Height - size) / 2) - 1;
+                y = DrawingTools.BBBABABB1555((base.Height - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.TopCenter))
             {// at top center
-                x = BBBBAAAA1550.BBBABABB1555((base.Width - size) / 2) - 1;
+                x = DrawingTools.BBBABABB1555((base.Width - size) / 2) - 1;
             }
             else if (base.CheckAlign.Equals(ContentAlignment.TopLeft))
             {// at top left

@@ -5,8 +5,8 @@ namespace ZalveRo
 	/// </summary>
 	public enum ColourFillType
 	{
-		BBBABBAB5649 = 0,
-		BBBABBBA5648 = 1,
+		BBAAABBB5649 = 0,
+		BAAAAAAA5648 = 1,
 		Dual_Colour_Gradient = 2,
 		Single_Colour = 3,
 		Textured_By_Image = 4,

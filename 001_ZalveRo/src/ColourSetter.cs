@@ -42,19 +42,19 @@ namespace ZalveRo
 
 		public ColourSetter(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
 		{
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			InitializeComponent();
 			this.theWrapTypeComboBox.DataSource = Enum.GetValues(typeof(TextureWrapType));
 			// This runs after InitializeComponent so the designer's Checked state decides the
 			// first layout: single colour is shown and the dual and texture controls stay hidden.
 			UpdateVisibleControls();
-			this.theZalveRoImageAsTextureRadioButton.Text = resourceManager.GetString("ColourSetterUseImageAsTexture", cultureInfo);
-			this.theDualColoursRadioButton.Text = resourceManager.GetString("ColourSetterUseDualColours", cultureInfo);
-			this.theSingleColourRadioButton.Text = resourceManager.GetString("ColourSetterUseSingleColour", cultureInfo);
-			this.theAngleLabel.Text = resourceManager.GetString("ColourSetterAngle", cultureInfo);
-			this.theTextureZoomLabel.Text = resourceManager.GetString("ColourSetterTextureZoomPercentage", cultureInfo);
+			this.theZalveRoImageAsTextureRadioButton.Text = BBABABBB295.GetString("ColourSetterUseImageAsTexture", BBABABBA296);
+			this.theDualColoursRadioButton.Text = BBABABBB295.GetString("ColourSetterUseDualColours", BBABABBA296);
+			this.theSingleColourRadioButton.Text = BBABABBB295.GetString("ColourSetterUseSingleColour", BBABABBA296);
+			this.theAngleLabel.Text = BBABABBB295.GetString("ColourSetterAngle", BBABABBA296);
+			this.theTextureZoomLabel.Text = BBABABBB295.GetString("ColourSetterTextureZoomPercentage", BBABABBA296);
 			theSingleColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theFromColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theToColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
@@ -357,19 +357,19 @@ namespace ZalveRo
 
 		#region TableMethods
 
-		public void ReceiveTable(ControlRecord inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			#region Property Setting
 			//here the main form will populate the property this with the specified data
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 				//if using a case I believe it is more tidy to have the largest resultant block under the first case statement
 			{
-				case BABBBAAA4166.FieldComboBox:
+				case BABBBAAA4166.AABAAABB5851:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
 					theDataStore.theFieldComboBoxTable = inSendTableInstruction.theFieldComboBoxTable;
-					// The list is cleared first so that a repeated FieldComboBox delivery does not
+					// The list is cleared first so that a repeated AABAAABB5851 delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
 					foreach (LookupDataSet.BABBABAA2890 lDSR in theDataStore.theFieldComboBoxTable)
@@ -391,7 +391,7 @@ namespace ZalveRo
 					{
 						// This assignment is taken only when FillImageTable asked for it. Image
 						// tables that arrive at any other time are discarded.
-						theDataStore.theImageTable = inSendTableInstruction.theImageTable;
+						theDataStore.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
 						theFillingImageTable = false;
 					}
 					break;
@@ -408,7 +408,7 @@ namespace ZalveRo
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
 			theDataStore.theFieldComboBoxTable = new LookupDataSet.tForFieldComboBoxDataTable();
-			this.OnFillTable(this, theCaller, BABBBAAA4166.FieldComboBox, "", 0, new EventArgs());
+			this.OnFillTable(this, theCaller, BABBBAAA4166.AABAAABB5851, "", 0, new EventArgs());
 			#endregion
 			return true;
 		}
@@ -422,11 +422,11 @@ namespace ZalveRo
 			// The flag must be set before OnFillTable, because ReceiveTable stores an Image table
 			// only while it is true and then clears it.
 			theFillingImageTable = true;
-			// The count check below reads theImageTable straight after this call. It therefore
+			// The count check below reads ABAABBAA5554 straight after this call. It therefore
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
 			OnFillTable(this, theCaller, BABBBAAA4166.Image, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
-			if (theDataStore.theImageTable.Count == 0)
+			if (theDataStore.ABAABBAA5554.Count == 0)
 			{
 				theImageFileName = "";
 			}
@@ -434,8 +434,8 @@ namespace ZalveRo
 			{
 				// Exactly one image row is expected per ItemID. If there are more, the loop below
 				// keeps the FileName of the last row.
-				System.Diagnostics.Trace.Assert((theDataStore.theImageTable.Count == 1), "ImageTable should have a single record at this stage", "");
-				foreach (tImageDataSet.BABBABAA1610 lDICR in theDataStore.theImageTable)
+				System.Diagnostics.Trace.Assert((theDataStore.ABAABBAA5554.Count == 1), "ImageTable should have a single record at this stage", "");
+				foreach (tImageDataSet.BABBABAA1610 lDICR in theDataStore.ABAABBAA5554)
 				{
 					// result should be just a single image in the rule - loop as no other way of getting single row
 					theImageFileName = lDICR.FileName;
@@ -646,32 +646,32 @@ namespace ZalveRo
 		#region Events
 		private void theSingleColourRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
 			//ugly - used to set the colour the same for single and dual - as it is not visible to the user simple to just recolour it
 			//the user sees it as only setting the SingleColour when no dual colour is set.
 			if (this.theSingleColourRadioButton.Checked == true)
 			{
 				// This reports the single combo's BackColor, not its selected colour name.
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theDualColoursRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterDualColours, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterDualColours, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
 			if (this.theDualColoursRadioButton.Checked == true)
 			{
 				// Turning on dual mode re-sends the from colour, the to colour and the angle
 				// together, so the host has a complete gradient even if none of them changed.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theZalveRoImageAsTextureRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
 			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (theDataStore.theFieldComboBoxTable == null))
@@ -682,12 +682,12 @@ namespace ZalveRo
 
 		private void theAngleNumericUpDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theTextureNumericUpAndDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theImageSelectorComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -695,14 +695,14 @@ namespace ZalveRo
 			FindSelectedImageID();
 			// theImageID can still hold the previous selection if FindSelectedImageID found no
 			// matching description.
-			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ShapeKind.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ABBABBBA3728.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
 		}
 
 		private void theWrapTypeComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// The index is sent, not the name. PerformCommand turns it back into a TextureWrapType
 			// through Enum.Parse.
-			OnIndicateAction(this, CommandType.ColourSetterWrapType, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterWrapType, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
 		}
 		#endregion
 
@@ -735,7 +735,7 @@ namespace ZalveRo
 			// An empty colour name is not reported, so the host keeps the colour it had.
 			if (theSingleColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
@@ -745,9 +745,9 @@ namespace ZalveRo
 			{
 				// A change to either end re-sends all three gradient values, in the same order as
 				// the dual radio handler.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
@@ -755,9 +755,9 @@ namespace ZalveRo
 		{
 			if (theToColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 		#endregion

@@ -10,7 +10,7 @@ namespace ZalveRo
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
 
-        private ComponentKind ConsumerDesignation;
+        private ABAABABA4532 ConsumerDesignation;
 
         private BrowserStateInfo BrowserState = new BrowserStateInfo();
 
@@ -23,7 +23,7 @@ namespace ZalveRo
         public theItemTypeComboBox theStereotypeCombo;
 
 
-        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ComponentKind inConsumer)
+        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ABAABABA4532 inConsumer)
         {
             this.ConsumerDesignation = inConsumer;
             this.localizationManager = inResourceManager;
@@ -111,7 +111,7 @@ namespace ZalveRo
             {
                 FillTableStereotype(inMessage);
             }
-            OnIndicateAction(this, CommandType.ItemTypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.ItemTypeChanged, ABBABBBA3728.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         // theStereotypeCombo
@@ -139,14 +139,14 @@ namespace ZalveRo
             int inItemID, string inLastSelectedItemName, System.EventArgs e)
         {
             OnSelectInBrowser(this, inItemID, inLastSelectedItemName, new System.EventArgs());
-            OnIndicateAction(this, CommandType.SelectInBrowser, ShapeKind.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectInBrowser, ABBABBBA3728.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
             return true;
         }
 
         private void theStereotypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
             LastSelectedStereotypeID = Convert.ToInt32(inMessage);
-            OnIndicateAction(this, CommandType.StereotypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.StereotypeChanged, ABBABBBA3728.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         public void CommonSelector_ItemTypeFocus()
@@ -161,20 +161,20 @@ namespace ZalveRo
             this.theStereotypeCombo.OpenDropDown();
         }
 
-        public void ReceiveTable(ControlRecord inSendTableInstruction)
+        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
-            switch (inSendTableInstruction.theTable)
+            switch (inSendTableInstruction.BAAAABBB5495)
             {
                 //theItemTypeLookup
                 case BABBBAAA4166.theItemTypeLookup:
                     DataModel.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
-                    if (ConsumerDesignation == ComponentKind.theLoaderTop)
+                    if (ConsumerDesignation == ABAABABA4532.theLoaderTop)
                     {
                         foreach (LookupDataSet.theItemTypeLookupRow theRow in DataModel.theItemTypeLookup)
                         {
-                            if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.ObjectTypeID) ||
+                            if (BrowserState.IsHiddenObjectType((ABBABBBA3728)(ushort)theRow.ObjectTypeID) ||
                                 (ushort)theRow.ObjectTypeID == 17 ||
                                 (ushort)theRow.ObjectTypeID == 15 ||
                                 (ushort)theRow.ObjectTypeID == 61 ||
@@ -199,7 +199,7 @@ namespace ZalveRo
                         "This should never happen");
                     break;
                 case BABBBAAA4166.None:
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.None,
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.None,
                         this.Name.ToString() + " received an unknown FillTableType", "This should never happen");
                     break;
             }

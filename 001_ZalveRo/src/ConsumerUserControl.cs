@@ -22,19 +22,19 @@ namespace ZalveRo
 	{
 		// Reading parameters from the App.Config file
 
-		protected System.Configuration.AppSettingsReader appSettingsReader;
+		protected System.Configuration.AppSettingsReader BBABBAAA294;
 
 		/// <summary>
 		/// Starts as an empty string rather than null, so string calls on it before the first read
 		/// do not throw.
 		/// </summary>
-		protected string settingValue = "";
+		protected string BBABABAA298 = "";
 
 		// Trace information
 
-		protected System.Resources.ResourceManager resourceManager;
+		protected System.Resources.ResourceManager BBABABBB295;
 
-		protected System.Globalization.CultureInfo cultureInfo;
+		protected System.Globalization.CultureInfo BBABABBA296;
 		protected System.IO.StreamWriter traceWriter;
 
 		// Variable to hold the maximum Item ID.
@@ -46,10 +46,10 @@ namespace ZalveRo
 		// The instruction this control sends with its requests; its consumer names this control.
 		protected SendInstruction BBABAAAB301 = new SendInstruction();
 
-		// Create a ControlRecord class that holds current record.
+		// Create a BAAABAAB5493 class that holds current record.
 
-		protected ControlRecord currentRecord = new ControlRecord();
-		protected ControlRecord secondaryRecord = new ControlRecord();
+		protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
+		protected BAAABAAB5493 secondaryRecord = new BAAABAAB5493();
 
 		// Required designer variable.
 		private System.ComponentModel.IContainer components;
@@ -126,7 +126,7 @@ namespace ZalveRo
 		}
 
 
-		protected virtual void OnFillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected virtual void OnFillTable(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 			// The timing fields only change when a handler is attached, so a fill with no listener
 			// leaves them untouched.
@@ -148,7 +148,7 @@ namespace ZalveRo
 			}
 		}
 
-		protected void Common_FillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected void Common_FillTable(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 
 			// Any sender given here is replaced by this control before the event is raised.
@@ -205,7 +205,7 @@ namespace ZalveRo
 
 		}
 
-		protected virtual void OnUpdateTable(object sender, ZalveRo.ControlRecord inSendTableInstruction, System.EventArgs e)
+		protected virtual void OnUpdateTable(object sender, ZalveRo.BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
 		{
 			if (updateTableHandler != null)
 			{
@@ -524,10 +524,10 @@ namespace ZalveRo
 
 		public delegate void UpdateFieldEventHandler(object sender, ZalveRo.FieldUpdateInstruction inFieldUpdateInstruction, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e);
 
-		public delegate void UpdateTableEventHandler(object sender, ZalveRo.ControlRecord inSendTableInstruction, System.EventArgs e);
+		public delegate void UpdateTableEventHandler(object sender, ZalveRo.BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
 
 		public delegate void RunCommandEventHandler(object sender, ZalveRo.RunCommandInstruction inRunCommandInstruction, System.EventArgs e);
 
-		public delegate void FillTableEventHandler(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
+		public delegate void FillTableEventHandler(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
 	}
 }

@@ -2,7 +2,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace ZalveRo {
-public partial class ContextMenuBase : Shapes
+public partial class ContextMenuBase : AAAABBBA496
 {
     /// <summary>
     /// Starts as an empty string rather than null, so code that reads it before any menu sets it

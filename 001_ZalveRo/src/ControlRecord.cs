@@ -6,9 +6,9 @@ using ZalveRo;
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for ControlRecord.
+	/// Summary description for BAAABAAB5493.
 	/// </summary>
-	public sealed class ControlRecord
+	public sealed class BAAABAAB5493
 	{
 		/// <summary>
 		/// These two are created at construction, so FillTable can load them directly without
@@ -19,8 +19,8 @@ namespace ZalveRo
 
 		// Adapter for the list of packages, classes, use cases to show to the user to relate them to a newly added item
 
-		public ZalveRo.ComponentKind theConsumer;
-		public ZalveRo.BABBBAAA4166 theTable;
+		public ZalveRo.ABAABABA4532 BAAABAAA5494;
+		public ZalveRo.BABBBAAA4166 BAAAABBB5495;
 		public ushort theFillMode;
 		/// <summary>
 		/// The result of the most recent fill of theBrowserTable is kept here. It is zero until a
@@ -28,58 +28,58 @@ namespace ZalveRo
 		/// </summary>
 		public int LastFillResultFor_theBrowserTable;
 
-		public vItemTypeDataSet.vItemTypeDataTable theItemTypeViewTable;
+		public vItemTypeDataSet.vItemTypeDataTable BAAAABAB5497;
 
-		public TreeDataSet.tNumberOfItemsDataTable theNumberOfItemsTable;
+		public TreeDataSet.tNumberOfItemsDataTable BAAAAABA5500;
 
 		public TreeDataSet.vForceAcceptanceDataTable theForceAcceptanceTable;
 
 		public tMoveDataSet.tMoveDataTable theMoveTable;
 
-		public tDiagramDataSet.tDiagramDataTable theDiagramTable;
+		public tDiagramDataSet.tDiagramDataTable ABABAABB4523;
 
-		public tDiagramItemDataSet.tDiagramItemDataTable theDiagramItemTable;
+		public tDiagramItemDataSet.tDiagramItemDataTable AAAABBAA4082;
 
-		public tProfileDataSet.tProfileDataTable theProfileTable;
+		public tProfileDataSet.tProfileDataTable BAAAAAAA5502;
 
 		// Unused tables
 
-		public tItemDataSet.tItemDataTable theItemTable;
-		public tDiagramItemDataSet.tDiagramItemDataTable theSecondDiagramItemTable;
+		public tItemDataSet.tItemDataTable ABBBBBBB5503;
+		public tDiagramItemDataSet.tDiagramItemDataTable ABBBBBBA5504;
 		public DesignerDataSet.tDiagramsOfItemDataTable theDiagramsOfItemTable;
 		public vStereotypeDataSet.vStereotypeDataTable theStereotypeViewTable;
 		public DesignerDataSet.tNamesForItemAndStereotypeDataTable theNamesForItemAndStereotypeTable;
 		public DesignerDataSet.spWhereDoIAppearDataTable theWhereDoIAppearTable;
-		public tDiagramListDataSet.vDiagramListDataTable theDiagramListTable;
-		public vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable theItemTableForDriverForWeb;
-		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable theDiagramItemHelperTable;
-		public tItemListDataSet.vItemListDataTable theItemListTable;
-		public vStereotypeDataSet.vStereotypeDataTable theSecondStereotypeViewTable;
-		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable theStereotypeDefaultsTable;
-		public ListerDataSet.tItemForListerDataTable theListerTable1;
+		public tDiagramListDataSet.vDiagramListDataTable ABBBBAAB5509;
+		public vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable ABBBBAAA5510;
+		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable AAAABABB4083;
+		public tItemListDataSet.vItemListDataTable ABBBABBB5511;
+		public vStereotypeDataSet.vStereotypeDataTable ABBBABBA5512;
+		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable ABBBABAB5513;
+		public ListerDataSet.tItemForListerDataTable ABBBABAA5514;
 		public ListerDataSet.tItemForListerDataTable theListerTable2;
 		public ListerDataSet.tItemForListerDataTable theListerTable3;
 		public ListerDataSet.tItemForListerDataTable theListerTable4;
-		public tItemDataSet.tItemDataTable theSecondItemTable;
+		public tItemDataSet.tItemDataTable ABBBAAAA5518;
 		public vAppearsDataSet.vAppearsDataTable theAppearsTable;
-		public vLinkDataSet.vLinkDataTable theLinkViewTable;
-		public vImageExtendedDataSet.vImageExtendedDataTable theImageExtendedTable;
+		public vLinkDataSet.vLinkDataTable ABBABBBA5520;
+		public vImageExtendedDataSet.vImageExtendedDataTable ABBABBAB5521;
 		public vReferenceAttributesDataSet.vReferenceAttributesDataTable theReferenceAttributesTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable1;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable2;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable3;
-		public tClassDataSet.tClassDataTable theClassTable;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBABABB5523;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBABABA5524;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBABAAB5525;
+		public tClassDataSet.tClassDataTable ABBABAAA5526;
 		public tActorDataSet.tActorDataTable theActorTable;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable4;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable5;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable6;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable7;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable8;
-		public tAttributeDataSet.tAttributeDataTable theAttributeTable;
-		public tOperationDataSet.tOperationDataTable theOperationTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable9;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable10;
-		public tModelDataSet.tModelDataTable theModelTable;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABB5531;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABA5532;
+		public tAttributeDataSet.tAttributeDataTable ABBAAAAB5533;
+		public tOperationDataSet.tOperationDataTable ABBAAAAA5534;
+		public LookupDataSet.tForFieldComboBoxDataTable ABABBBBB5535;
+		public LookupDataSet.tForFieldComboBoxDataTable ABABBBBA5536;
+		public tModelDataSet.tModelDataTable ABABBBAB5537;
 		public tComponentDataSet.tComponentDataTable theComponentTable;
 		public tDeviceDataSet.tDeviceDataTable theDeviceTable;
 		public tDiscussionDataSet.tDiscussionDataTable theDiscussionTable;
@@ -87,44 +87,44 @@ namespace ZalveRo
 		public tDocumentHistoryDataSet.tDocumentHistoryDataTable theDocumentHistoryTable;
 		public tDocumentTypeDataSet.tDocumentTypeDataTable theDocumentTypeTable;
 		public tGroupDataSet.tGroupDataTable theGroupTable;
-		public tItemTypeDataSet.tItemTypeDataTable theItemTypeTable;
-		public tLinkDataSet.tLinkDataTable theLinkTable;
+		public tItemTypeDataSet.tItemTypeDataTable ABABABAB5545;
+		public tLinkDataSet.tLinkDataTable ABABABAA5546;
 		public tObjectDataSet.tObjectDataTable theObjectTable;
-		public tPackageDataSet.tPackageDataTable thePackageTable;
+		public tPackageDataSet.tPackageDataTable ABABAABA5548;
 		public tProcessDataSet.tProcessDataTable theProcessTable;
 		public tProjectDataSet.tProjectDataTable theProjectTable;
 		public tObjectFlowDataSet.tObjectFlowDataTable theObjectFlowTable;
 		public tRoleDataSet.tRoleDataTable theRoleTable;
 		public tStereotypeDataSet.tStereotypeDataTable theStereotypeTable;
-		public tImageDataSet.tImageDataTable theImageTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable11;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable12;
-		public AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable theAttributesForAReferenceTable;
-		public tRequirementDataSet.tRequirementDataTable theRequirementTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable13;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable14;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable15;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable16;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable17;
+		public tImageDataSet.tImageDataTable ABAABBAA5554;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAABABB5555;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAABABA5556;
+		public AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable ABAABAAB5557;
+		public tRequirementDataSet.tRequirementDataTable ABAABAAA5558;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABBB5559;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABBA5560;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABAB5561;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABAA5562;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAAABB5563;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable18;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable19;
-		public tUseCaseDataSet.tUseCaseDataTable theUseCaseTable;
-		public tURLDataSet.tURLDataTable theURLTable;
+		public tUseCaseDataSet.tUseCaseDataTable ABAAAAAA5566;
+		public tURLDataSet.tURLDataTable AABBBBBB5567;
 		public tSendDataSet.tSendDataTable theSendTable;
-		public tBenefitDataSet.tBenefitDataTable theBenefitTable;
-		public tParentDataSet.tParentDataTable theParentTable;
-		public tContentDataSet.tContentDataTable theContentTable;
-		public tHyperlinkDataSet.tHyperlinkDataTable theHyperlinkTable;
-		public tSearchAttributeDataSet.tSearchAttributeDataTable theSearchAttributeTable;
-		public tHostDataSet.tHostDataTable theHostTable;
-		public tImportFilterDataSet.tImportFilterDataTable theImportFilterTable;
-		public tEditingForFieldDataSet.tEditingForFieldDataTable theEditingForFieldTable;
-		public tBibliographyStyleDataSet.tBibliographyStyleDataTable theBibliographyStyleTable;
-		public tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable theFigureAndTableStyleTable;
-		public tFootnoteStyleDataSet.tFootnoteStyleDataTable theFootnoteStyleTable;
-		public tCitationStyleDataSet.tCitationStyleDataTable theCitationStyleTable;
-		public tOutputStyleSetDataSet.tOutputStyleSetDataTable theOutputStyleSetTable;
-		public vTableFieldsDataSet.vTableFieldsDataTable theTableFieldsTable;
+		public tBenefitDataSet.tBenefitDataTable AABBBBBA5568;
+		public tParentDataSet.tParentDataTable AABBBBAB5569;
+		public tContentDataSet.tContentDataTable AABBBBAA5570;
+		public tHyperlinkDataSet.tHyperlinkDataTable AABBBABB5571;
+		public tSearchAttributeDataSet.tSearchAttributeDataTable AABBBABA5572;
+		public tHostDataSet.tHostDataTable AABBBAAB5573;
+		public tImportFilterDataSet.tImportFilterDataTable AABBBAAA5574;
+		public tEditingForFieldDataSet.tEditingForFieldDataTable AABBABBB5575;
+		public tBibliographyStyleDataSet.tBibliographyStyleDataTable AABBABBA5576;
+		public tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable AABBABAB5577;
+		public tFootnoteStyleDataSet.tFootnoteStyleDataTable AABBABAA5578;
+		public tCitationStyleDataSet.tCitationStyleDataTable AABBAABB5579;
+		public tOutputStyleSetDataSet.tOutputStyleSetDataTable AABBAABA5580;
+		public vTableFieldsDataSet.vTableFieldsDataTable AABBAAAB5581;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable20;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable21;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable22;
@@ -157,44 +157,44 @@ namespace ZalveRo
 		public tOutputStyleSetDataSet.AABBABBA2504 theOutputStyleSetRow;
 		public tCitationStyleDataSet.ABBABBBA144 theCitationStyleRow;
 
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable24;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABBAA5586;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable25;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable26;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable27;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable28;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable29;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable30;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAABBA5592;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable31;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable32;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable33;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable34;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable35;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable36;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable37;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable38;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable39;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable40;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable41;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable42;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable43;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable44;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable45;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable46;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable47;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable48;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable49;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable50;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable51;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable52;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable53;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable54;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable55;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable56;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable57;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable58;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable59;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAABAA5594;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAABB5595;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAABA5596;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAAAB5597;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAAAA5598;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBBB5599;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBBA5600;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBAB5601;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBAA5602;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBABB5603;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBABA5604;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBAAB5605;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBAAA5606;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABBB5607;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABBA5608;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABAB5609;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABAA5610;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAABB5611;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAABA5612;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAAAB5613;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAAAA5614;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBBB5615;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBBA5616;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBAB5617;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBAA5618;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABABB5619;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABABA5620;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABAAB5621;
 
-		public ControlRecord()
+		public BAAABAAB5493()
 		{
 		}
 

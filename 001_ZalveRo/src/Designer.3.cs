@@ -11,7 +11,7 @@ namespace ZalveRo
       /// command. The method always returns true, even for unhandled or ignored commands, so
       /// callers cannot use the result to tell whether anything happened.
       /// </summary>
-      public bool BABABBAB337(CommandType inCommandType, ShapeKind inItemType, int inItemID, int inX, int inY, int inZ, string inString)
+      public bool BABABBAB337(CommandType inCommandType, ABBABBBA3728 inItemType, int inItemID, int inX, int inY, int inZ, string inString)
       {
          // Used only by the font-name case.
          FontFamily fontFamily;
@@ -290,8 +290,8 @@ namespace ZalveRo
                BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 230, 0, true, true);
                // This preset uses a different first argument for its second target, taking its
                // values from the named LimeGreen and YellowGreen colours.
-               BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.LimeGreen.R, System.Drawing.Color.LimeGreen.G, System.Drawing.Color.LimeGreen.B, true, false);
-               BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.YellowGreen.R, System.Drawing.Color.YellowGreen.G, System.Drawing.Color.YellowGreen.B, true, true);
+               BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.LimeGreen.R, System.Drawing.Color.LimeGreen.G, System.Drawing.Color.LimeGreen.B, true, false);
+               BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.YellowGreen.R, System.Drawing.Color.YellowGreen.G, System.Drawing.Color.YellowGreen.B, true, true);
                break;
             case CommandType.AAABABBB4839:
                BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 0, 160, true, false);
@@ -359,7 +359,7 @@ namespace ZalveRo
                webItemID = ABBBBABB2179;
                OnSelectInBrowser(this, webItemID, BBBBBAAB1797, new System.EventArgs());
                // Listeners are told about the web send before the extraction starts.
-               OnIndicateAction(this, CommandType.AAAAABAA4858, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, CommandType.DiagramSendToWeb.ToString(), new System.EventArgs());
+               OnIndicateAction(this, CommandType.AAAAABAA4858, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, CommandType.DiagramSendToWeb.ToString(), new System.EventArgs());
                OnExtractTo(this, webItemID, AABABABB2771.AABABAAA2774, new System.EventArgs());
                break;
             case CommandType.ABBABABA1684:
@@ -377,7 +377,7 @@ namespace ZalveRo
             case CommandType.AAAABABA4852:
                // Every row in the table is handled first, and the update below then runs once
                // rather than once per row.
-               foreach (tDiagramItemDataSet.tDiagramItemRow r in currentRecord.theDiagramItemTable)
+               foreach (tDiagramItemDataSet.tDiagramItemRow r in BBABAAAA302.AAAABBAA4082)
                BBAAAABA2364(r);
                ABAAAABB699();
                break;
@@ -431,67 +431,67 @@ namespace ZalveRo
                // inString holds a packed ARGB integer in decimal. Color.FromArgb splits it into
                // bytes, so "-16777216" (0xFF000000) gives A=255, R=0, G=0, B=0. A non-numeric
                // string throws FormatException.
-               BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAA5234, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAA5234, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABBBBBBB4991:
-               BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBBA5232, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBBA5232, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABBBBBBA4992:
-               BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAB5233, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAB5233, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABABAABB5035:
                // inX chooses which of three targets receives the colour (1, 2 or 3). Any other
                // value does nothing.
                if (inX == 1)
                {
-                  BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                  BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(ColourFillType.BBBABBBA5648, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                }
                break;
             case CommandType.ABABAABA5036:
                if (inX == 1)
                {
-                  BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                  BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                }
                break;
             case CommandType.ABABAAAB5037:
                if (inX == 1)
                {
-                  BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                  BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(ColourFillType.BBBABBAB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                   }
                }
                break;

@@ -46,7 +46,7 @@ namespace ZalveRo
 			, int Y
 			, int inTheta
 			, int inItemID
-			, ShapeKind inDiagramItemTypeID
+			, ABBABBBA3728 inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -58,20 +58,20 @@ namespace ZalveRo
 			, bool PleaseRender
 			, bool ForceEdit)
 		{
-			if ((inDiagramItemTypeID == ShapeKind.ABBAABBA3736) || (inDiagramItemTypeID == ShapeKind.ABAAAABA3772))
+			if ((inDiagramItemTypeID == ABBABBBA3728.ABBAABBA3736) || (inDiagramItemTypeID == ABBABBBA3728.ABAAAABA3772))
 			{
 				// Attributes and operations belong to a parent item that may be shown on several
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
-				if (currentRecord.theSecondDiagramItemTable.Count > 0)
+				if (BBABAAAA302.ABBBBBBA5504.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
 					DesignerDataSet.DiagramItemsForDataTable TheParentItems = new DesignerDataSet.DiagramItemsForDataTable();
 					DesignerDataSet.ABBAAABB5787 TheNewRowxx;
 					// The copy holds only two values per row: the diagram item that becomes the
 					// parent and the diagram that item sits on.
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in currentRecord.theSecondDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
 						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.ABAAABBA184;
@@ -142,7 +142,7 @@ namespace ZalveRo
 			, int inTheta
 			, int inItemIDofDiagram
 			, int inItemID
-			, ShapeKind inDiagramItemTypeID
+			, ABBABBBA3728 inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -161,19 +161,19 @@ namespace ZalveRo
 			{
 				BBBAAABB2331(false);
 			}
-			OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 			Init_ResetSchmetics();
 			// The bracketed message tells which parent a copy is being added for; it is empty for
 			// a plain add.
 			AAABAABA2284.Text = "[" + inMessage.Trim() + "] Adding Diagram Element... (" + inItemID.ToString().Trim() + ")";
 
 			// The table may not exist yet on a diagram that has never had items.
-			if (BBABAAAB301.theDiagramItemTable == null)
+			if (BBABAAAB301.AAAABBAA4082 == null)
 			{
-				BBABAAAB301.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
+				BBABAAAB301.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
 			}
 
-			tDiagramItemDataSet.tDiagramItemRow TheRow = BBABAAAB301.theDiagramItemTable.NewtDiagramItemRow();
+			tDiagramItemDataSet.tDiagramItemRow TheRow = BBABAAAB301.AAAABBAA4082.NewtDiagramItemRow();
 
 			// Every add depends on SetCurrents having been called first.
 			Trace.Assert(CurrentBrowserRow != null, "CurrentBrowserRow is null"
@@ -181,12 +181,12 @@ namespace ZalveRo
 
 			switch (inDiagramItemTypeID)
 			{
-				case ShapeKind.ABBAABBA3736:
+				case ABBABBBA3728.ABBAABBA3736:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the attrbute will not correctly display for a class like element");
 					break;
 
-				case ShapeKind.ABAAAABA3772:
+				case ABBABBBA3728.ABAAAABA3772:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the operation will not correctly display for a class like element");
 					break;
@@ -425,19 +425,19 @@ namespace ZalveRo
 			// is stored.
 			TheRow.BBBABAAB21 = inItemIDofDiagram;
 
-			if (inDiagramItemTypeID == ShapeKind.ABBAABBA3736)
+			if (inDiagramItemTypeID == ABBABBBA3728.ABBAABBA3736)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an attribute", "This should not happen");
 			}
 
-			if (inDiagramItemTypeID == ShapeKind.ABAAAABA3772)
+			if (inDiagramItemTypeID == ABBABBBA3728.ABAAAABA3772)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an operation", "This should not happen");
 			}
 
 			// The row is stored once so it gets its DiagramItemID. Placement below needs that ID
 			// to skip the row itself while it scans the diagram.
-			BBABAAAB301.theDiagramItemTable.AddtDiagramItemRow(TheRow);
+			BBABAAAB301.AAAABBAA4082.AddtDiagramItemRow(TheRow);
 			BBABAAAB301.theFillMode = 2001;
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 			BBBAABAB2329();
@@ -451,7 +451,7 @@ namespace ZalveRo
 			{
 				int NumberOfItemsOnCurrentDiagram = 0;
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in currentRecord.theDiagramItemTable)
+				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.AAAABBAA4082)
 				{
 					if (!TheItemRow.ABAAABBB183 && (TheItemRow.ABAAABBA184 != TheRow.ABAAABBA184))
 					{
@@ -513,7 +513,7 @@ namespace ZalveRo
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
 			// The working table and the saved table become the same object from here on.
-			currentRecord.theDiagramItemTable = BBABAAAB301.theDiagramItemTable;
+			BBABAAAA302.AAAABBAA4082 = BBABAAAB301.AAAABBAA4082;
 
 			ABABBAAA2214++;
 			BBBBABAB1801++;
@@ -526,7 +526,7 @@ namespace ZalveRo
 
 			TheRow.ABBAABAA1690 = false;
 
-			OnDiagramHasItems(this, currentRecord.theDiagramItemTable.Count, false, new EventArgs());
+			OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Count, false, new EventArgs());
 
 			//
 			// Take all the attributes and operations of the element and draw them on the diagram...
@@ -543,25 +543,25 @@ namespace ZalveRo
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
-				if (currentRecord.theItemTable.Count > 0)
+				if (BBABAAAA302.ABBBBBBB5503.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
 					short ChildOperationCounter = 0;
-					foreach (tItemDataSet.tItemRow TheItemRow in currentRecord.theItemTable)
+					foreach (tItemDataSet.tItemRow TheItemRow in BBABAAAA302.ABBBBBBB5503)
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
-						if (((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) || ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772))
+						if (((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABBAABBA3736) || ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABAAAABA3772))
 						{
-							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
-							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
+							if ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
+							if ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
 
 							// Each child is added with no position, so it is stacked below what is
 							// already on the diagram. Its own reload and render stay off.
 							AddDiagramElement1(0, 0, 0
 								, inItemIDofDiagram
 								, TheItemRow.BBBABAAA22
-								, (ShapeKind)TheItemRow.BBBAABBA24
+								, (ABBABBBA3728)TheItemRow.BBBAABBA24
 								, TheItemRow.BBBAABAA26
 								, inItemID
 								, mNewParentDiagramItemID
@@ -580,7 +580,7 @@ namespace ZalveRo
 					// element.
 					TheRow.ABBABBBB1679 = ChildAttributeCounter;                    //
 					TheRow.ABBABBBA1680 = ChildOperationCounter;					//
-				} // end of if (BBABAAAA302.theItemTable.Count > 0)
+				} // end of if (BBABAAAA302.ABBBBBBB5503.Count > 0)
 			} // end of if (BBBBABAA266(inDiagramItemTypeID))
 
 			// The diagram is marked as changed before the optional save below.
@@ -605,7 +605,7 @@ namespace ZalveRo
 		///<summary>
 		/// Starts acquiring a new link of the given type.  When two items are already selected the link is created at once.
 		///</summary>
-		void AcquireLink_Start(ShapeKind AcquireLinkStartItemTypeID)
+		void AcquireLink_Start(ABBABBBA3728 AcquireLinkStartItemTypeID)
 		{
 			ABBAABBB2199 = BABABBAA1362.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
@@ -646,7 +646,7 @@ namespace ZalveRo
 			ABAABBAB2225 = 0;
 			ABAABBAA2226 = 0;
 			ABAABABB2227 = 0;
-			ABAAABAB2233 = ShapeKind.BAAAABBA2424;
+			ABAAABAB2233 = ABBABBBA3728.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -658,7 +658,7 @@ namespace ZalveRo
 			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABAABABA2228 = 0;
 			ABAABAAB2229 = 0;
-			ABAABAAA2230 = ShapeKind.BAAAABBA2424;
+			ABAABAAA2230 = ABBABBBA3728.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -683,7 +683,7 @@ namespace ZalveRo
 		{
 			// The line counter must already be zero here, or the assert fires before it is
 			// cleared.
-			currentRecord.theDiagramItemTable.Clear();
+			BBABAAAA302.AAAABBAA4082.Clear();
 			BABBBBAB2369();
 			Trace.Assert(BBBBABBA1800 == 0, "Number of lines is not zero.", "");
 			// The placement start goes back to 100, 100, and every counter returns to zero.
@@ -705,9 +705,9 @@ namespace ZalveRo
 			bool thePleaseSaveIndicator = ABBBAABB2187 || ABBBAABA2188;
 			if (!thePleaseSaveIndicator)
 			{
-				if (currentRecord.theDiagramItemTable != null)
+				if (BBABAAAA302.AAAABBAA4082 != null)
 				{
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in currentRecord.theDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.AAAABBAA4082)
 					{
 						if (!thePleaseSaveIndicator && TheRow.ABBAABAA1690)
 						{
@@ -730,7 +730,7 @@ namespace ZalveRo
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
 				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
-				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in currentRecord.theProfileTable)
+				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.BAAAAAAA5502)
 				{
 					theProfileRow = TheProfileRow;
 				}
@@ -744,81 +744,81 @@ namespace ZalveRo
 		{
 			// The value is cast through ushort, so a value outside 0 to 65535 wraps before the
 			// enum cast.
-			ShapeKind TheCurrentBrowserRowItemTypeID =
-				(ShapeKind)(ushort)CurrentBrowserRow.ItemTypeID;
+			ABBABBBA3728 TheCurrentBrowserRowItemTypeID =
+				(ABBABBBA3728)(ushort)CurrentBrowserRow.ItemTypeID;
 
 			// A browser item that fails BBBBBABA264 leaves the diagram type as it was.
 			if (BBBBABBA264(TheCurrentBrowserRowItemTypeID))
 			{
 				switch (TheCurrentBrowserRowItemTypeID)
 				{
-					case ShapeKind.AABAABBB3799:
+					case ABBABBBA3728.AABAABBB3799:
 
 						ABBAABBA2200 = ea_DiagramType.AABAABBB3799;
 
 						break;
 
-					case ShapeKind.ABBAAAAA3742:
+					case ABBABBBA3728.ABBAAAAA3742:
 
 						ABBAABBA2200 = ea_DiagramType.ABBAAAAA3742;
 
 						break;
 
-					case ShapeKind.AABBAABB3787:
+					case ABBABBBA3728.AABBAABB3787:
 
 						ABBAABBA2200 = ea_DiagramType.AABBAABB3787;
 
 						break;
 
-					case ShapeKind.AABBAAAB3789:
+					case ABBABBBA3728.AABBAAAB3789:
 
 						ABBAABBA2200 = ea_DiagramType.AABBAAAB3789;
 
 						break;
 
-					case ShapeKind.ABBABBAB3729:
+					case ABBABBBA3728.ABBABBAB3729:
 
 						ABBAABBA2200 = ea_DiagramType.ABBABBAB3729;
 
 						break;
 
-					case ShapeKind.ABABBBBA3744:
+					case ABBABBBA3728.ABABBBBA3744:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBBBA3744;
 
 						break;
 
-					case ShapeKind.ABABBBAA3746:
+					case ABBABBBA3728.ABABBBAA3746:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBBAA3746;
 
 						break;
 
-					case ShapeKind.ABABBAAA3750:
+					case ABBABBBA3728.ABABBAAA3750:
 
 						ABBAABBA2200 = ea_DiagramType.ABABBAAA3750;
 
 						break;
 
-					case ShapeKind.ABAAABAA3770:
+					case ABBABBBA3728.ABAAABAA3770:
 
 						ABBAABBA2200 = ea_DiagramType.ABAAABAA3770;
 
 						break;
 
-					case ShapeKind.BBBBBABB3843:
+					case ABBABBBA3728.BBBBBABB3843:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBABB3843;
 
 						break;
 
-					case ShapeKind.BBBBBBBA3840:
+					case ABBABBBA3728.BBBBBBBA3840:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBBBA3840;
 
 						break;
 
-					case ShapeKind.BBBBBABA3844:
+					case ABBABBBA3728.BBBBBABA3844:
 
 						ABBAABBA2200 = ea_DiagramType.BBBBBABA3844;
 
@@ -840,7 +840,7 @@ namespace ZalveRo
 		void SaveDiagramIfNeeded()
 		{
 			// A save needs all three: items on the diagram, a change, and a current diagram.
-			if ((currentRecord.theDiagramItemTable.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
+			if ((BBABAAAA302.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
 			{
 				BBBAAABB2331(false);
 			}
@@ -897,9 +897,9 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
-			Trace.Assert(currentRecord.theDiagramTable.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
+			Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
-			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in currentRecord.theDiagramTable)
+			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in BBABAAAA302.ABABAABB4523)
 			{
 				ABABBABA2212 = (float)TheDiagramRow.ABABBABA2212;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;
@@ -917,8 +917,8 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
-			Trace.Assert(currentRecord.theDiagramItemTable.Rows.Count == currentRecord.theDiagramItemHelperTable.Rows.Count
-				, currentRecord.theDiagramItemTable.Rows.Count.ToString() + " != " + currentRecord.theDiagramItemHelperTable.Rows.Count.ToString()
+			Trace.Assert(BBABAAAA302.AAAABBAA4082.Rows.Count == BBABAAAA302.AAAABABB4083.Rows.Count
+				, BBABAAAA302.AAAABBAA4082.Rows.Count.ToString() + " != " + BBABAAAA302.AAAABABB4083.Rows.Count.ToString()
 				, "This should not happen");
 			BABBBBAA2370();
 			if (BBBBABAB1801 > 0)

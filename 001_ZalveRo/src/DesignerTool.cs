@@ -123,7 +123,7 @@ namespace ZalveRo
 			)
 		{
 			// Set up the private / protected module links that we have received
-			resourceManager 		= inResourceManager;
+			BBABABBB295 		= inResourceManager;
 			// Both the resource manager and the culture must be assigned before the next two
 			// calls, because DesignerTool_InitializeComponent reads them to set the preset colour
 			// menu texts.
@@ -138,71 +138,71 @@ namespace ZalveRo
 			DesignerTool_InitializeComponent				();
 			
 			// Configure the context menu
-			ConfigureContextMenus (theContextMenu, theConfigAppSettings, resourceManager, theCulture);
+			ConfigureContextMenus (theContextMenu, theConfigAppSettings, BBABABBB295, theCulture);
 
 			// The button texts come from the resource manager for the given culture.
 			// ResourceManager.GetString returns null for a missing key, which leaves the button
 			// with no text.
-			theNewItemToolBarButton.Text = resourceManager.GetString("DT_theNewItemToolBarButtonText", theCulture);
-			theNewItemToolBarButton.ToolTipText = resourceManager.GetString("DT_theNewItemToolBarButtonToolTipText", theCulture);
-			this.theNewLinkToolBarButton.Text = resourceManager.GetString("DT_theNewLinkToolBarButtonText", theCulture);
-			this.theLastDiagramToolBarButton.Text = resourceManager.GetString("DT_thePreviousDiagramToolBarButtonText", theCulture);
-			this.theLastDiagramToolBarButton.ToolTipText = resourceManager.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", theCulture);
-			this.theSaveToolBarButton.ToolTipText = resourceManager.GetString("DT_theSaveToolBarButtonToolTipText", theCulture);
-			this.thePrintToolBarButton.ToolTipText = resourceManager.GetString("DT_thePrintToolBarButtonToolTipText", theCulture);
-			this.theCutToolBarButton.ToolTipText = resourceManager.GetString("DT_theCutToolBarButtonToolTipText", theCulture);
-			this.theCopyToolBarButton.ToolTipText = resourceManager.GetString("DT_theCopyToolBarButtonToolTipText", theCulture);
-			this.thePasteToolBarButton.ToolTipText = resourceManager.GetString("DT_thePasteToolBarButtonToolTipText", theCulture);
-			this.theSelectAlltoolBarButton.ToolTipText = resourceManager.GetString("DT_theSelectAlltoolBarButtonToolTipText", theCulture);
-			this.theFindToolBarButton.ToolTipText = resourceManager.GetString("DT_theFindToolBarButtonToolTipText", theCulture);
-			this.theLocateHereToolBarButton.ToolTipText = resourceManager.GetString("DT_theLocateHereToolBarButtonToolTipText", theCulture);
-			this.theZoomToSelectionToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", theCulture);
-			this.theZoomToToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomToToolBarButtonToolTipText", theCulture);
-			this.theZoomToLastSaveMenuItem.Text = resourceManager.GetString("DT_theZoomToLastSaveMenuItemText", theCulture);
-			this.theZoomToTinyMenuItem.Text = resourceManager.GetString("DT_theZoomToTinyMenuItemText", theCulture);
-			this.theZoom10MenuItem.Text = resourceManager.GetString("DT_theZoom10MenuItemText", theCulture);
-			this.theZoom20MenuItem.Text = resourceManager.GetString("DT_theZoom20MenuItemText", theCulture);
-			this.theZoom30MenuItem.Text = resourceManager.GetString("DT_theZoom30MenuItemText", theCulture);
-			this.theZoom40MenuItem.Text = resourceManager.GetString("DT_theZoom40MenuItemText", theCulture);
-			this.theSmallMenuItem.Text = resourceManager.GetString("DT_theSmallMenuItemText", theCulture);
-			this.theZoom50MenuItem.Text = resourceManager.GetString("DT_theZoom50MenuItemText", theCulture);
-			this.theZoom60MenuItem.Text = resourceManager.GetString("DT_theZoom60MenuItemText", theCulture);
-			this.theZoom70MenuItem.Text = resourceManager.GetString("DT_theZoom70MenuItemText", theCulture);
-			this.theZoom80MenuItem.Text = resourceManager.GetString("DT_theZoom80MenuItemText", theCulture);
-			this.theZoom90MenuItem.Text = resourceManager.GetString("DT_theZoom90MenuItemText", theCulture);
-			this.theZoomToOneMenuItem.Text = resourceManager.GetString("DT_theZoomToOneMenuItemText", theCulture);
-			this.theZoomToLargeMenuItem.Text = resourceManager.GetString("DT_theZoomToLargeMenuItemText", theCulture);
-			this.theZoom200MenuItem.Text = resourceManager.GetString("DT_theZoom200MenuItemText", theCulture);
-			this.theZoom300MenuItem.Text = resourceManager.GetString("DT_theZoom300MenuItemText", theCulture);
-			this.theZoom400MenuItem.Text = resourceManager.GetString("DT_theZoom400MenuItemText", theCulture);
-			this.theZoom500MenuItem.Text = resourceManager.GetString("DT_theZoom500MenuItemText", theCulture);
-			this.theZoomInToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomInToolBarButtonToolTipText", theCulture);
-			this.theZoomOutToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomOutToolBarButtonToolTipText", theCulture);
-			this.theFitInWindowToolBarButton.Text = resourceManager.GetString("DT_theFitInWindowToolBarButtonText", theCulture);
-			this.theFitInWindowToolBarButton.ToolTipText = resourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", theCulture);
-			this.theUndoFitInWindowToolBarButton.ToolTipText = resourceManager.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", theCulture);
-			this.theFontToolBarButton.Text = resourceManager.GetString("DT_theFontToolBarButtonText", theCulture);
-			this.theFontToolBarButton.ToolTipText = resourceManager.GetString("DT_theFontToolBarButtonToolTipText", theCulture);
-			this.theTextToolBarButton.Text = resourceManager.GetString("DT_theTextToolBarButtonText", theCulture);
-			this.theTextToolBarButton.ToolTipText = resourceManager.GetString("DT_theTextToolBarButtonToolTipText", theCulture);
-			this.theLineToolBarButton.Text = resourceManager.GetString("DT_theLineToolBarButtonText", theCulture);
-			this.theLineToolBarButton.ToolTipText = resourceManager.GetString("DT_theLineToolBarButtonToolTipText", theCulture);
-			this.theLineAsFillToolBarButton.ToolTipText = resourceManager.GetString("DT_theLineAsFillToolBarButtonToolTipText", theCulture);
-			this.theFillToolBarButton.Text = resourceManager.GetString("DT_theFillToolBarButtonText", theCulture);
-			this.theFillToolBarButton.ToolTipText = resourceManager.GetString("DT_theFillToolBarButtonToolTipText", theCulture);
-			this.theFillAsLineToolBarButton.ToolTipText = resourceManager.GetString("DT_theFillAsLineToolBarButtonToolTipText", theCulture);
-			this.theSuppressAttributesToolBarButton.ToolTipText = resourceManager.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", theCulture);
-			this.theSuppressOperationsToolBarButton.ToolTipText = resourceManager.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", theCulture);
-			this.theShowAttributesToolBarButton.ToolTipText = resourceManager.GetString("DT_theShowAttributesToolBarButtonToolTipText", theCulture);
-			this.theShowOperationsToolBarButton.ToolTipText = resourceManager.GetString("DT_theShowOperationsToolBarButtonToolTipText", theCulture);
-			this.theAlignTopToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignTopToolBarButtonToolTipText", theCulture);
-			this.theAlignBottomToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignBottomToolBarButtonToolTipText", theCulture);
-			this.theAlignLeftToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignLeftToolBarButtonToolTipText", theCulture);
-			this.theAlignRightToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignRightToolBarButtonToolTipText", theCulture);
-			this.theAlignHorizontalCentresToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", theCulture);
-			this.theAlignVerticalCentresToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", theCulture);
-			this.theSameWidthToolBarButton.ToolTipText = resourceManager.GetString("DT_theSameWidthToolBarButtonToolTipText", theCulture);
-			this.theSameHeightToolBarButton.ToolTipText = resourceManager.GetString("DT_theSameHeightToolBarButtonToolTipText", theCulture);
+			theNewItemToolBarButton.Text = BBABABBB295.GetString("DT_theNewItemToolBarButtonText", theCulture);
+			theNewItemToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theNewItemToolBarButtonToolTipText", theCulture);
+			this.theNewLinkToolBarButton.Text = BBABABBB295.GetString("DT_theNewLinkToolBarButtonText", theCulture);
+			this.theLastDiagramToolBarButton.Text = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonText", theCulture);
+			this.theLastDiagramToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", theCulture);
+			this.theSaveToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSaveToolBarButtonToolTipText", theCulture);
+			this.thePrintToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePrintToolBarButtonToolTipText", theCulture);
+			this.theCutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCutToolBarButtonToolTipText", theCulture);
+			this.theCopyToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCopyToolBarButtonToolTipText", theCulture);
+			this.thePasteToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePasteToolBarButtonToolTipText", theCulture);
+			this.theSelectAlltoolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSelectAlltoolBarButtonToolTipText", theCulture);
+			this.theFindToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFindToolBarButtonToolTipText", theCulture);
+			this.theLocateHereToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLocateHereToolBarButtonToolTipText", theCulture);
+			this.theZoomToSelectionToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", theCulture);
+			this.theZoomToToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToToolBarButtonToolTipText", theCulture);
+			this.theZoomToLastSaveMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLastSaveMenuItemText", theCulture);
+			this.theZoomToTinyMenuItem.Text = BBABABBB295.GetString("DT_theZoomToTinyMenuItemText", theCulture);
+			this.theZoom10MenuItem.Text = BBABABBB295.GetString("DT_theZoom10MenuItemText", theCulture);
+			this.theZoom20MenuItem.Text = BBABABBB295.GetString("DT_theZoom20MenuItemText", theCulture);
+			this.theZoom30MenuItem.Text = BBABABBB295.GetString("DT_theZoom30MenuItemText", theCulture);
+			this.theZoom40MenuItem.Text = BBABABBB295.GetString("DT_theZoom40MenuItemText", theCulture);
+			this.theSmallMenuItem.Text = BBABABBB295.GetString("DT_theSmallMenuItemText", theCulture);
+			this.theZoom50MenuItem.Text = BBABABBB295.GetString("DT_theZoom50MenuItemText", theCulture);
+			this.theZoom60MenuItem.Text = BBABABBB295.GetString("DT_theZoom60MenuItemText", theCulture);
+			this.theZoom70MenuItem.Text = BBABABBB295.GetString("DT_theZoom70MenuItemText", theCulture);
+			this.theZoom80MenuItem.Text = BBABABBB295.GetString("DT_theZoom80MenuItemText", theCulture);
+			this.theZoom90MenuItem.Text = BBABABBB295.GetString("DT_theZoom90MenuItemText", theCulture);
+			this.theZoomToOneMenuItem.Text = BBABABBB295.GetString("DT_theZoomToOneMenuItemText", theCulture);
+			this.theZoomToLargeMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLargeMenuItemText", theCulture);
+			this.theZoom200MenuItem.Text = BBABABBB295.GetString("DT_theZoom200MenuItemText", theCulture);
+			this.theZoom300MenuItem.Text = BBABABBB295.GetString("DT_theZoom300MenuItemText", theCulture);
+			this.theZoom400MenuItem.Text = BBABABBB295.GetString("DT_theZoom400MenuItemText", theCulture);
+			this.theZoom500MenuItem.Text = BBABABBB295.GetString("DT_theZoom500MenuItemText", theCulture);
+			this.theZoomInToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomInToolBarButtonToolTipText", theCulture);
+			this.theZoomOutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomOutToolBarButtonToolTipText", theCulture);
+			this.theFitInWindowToolBarButton.Text = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonText", theCulture);
+			this.theFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonToolTipText", theCulture);
+			this.theUndoFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", theCulture);
+			this.theFontToolBarButton.Text = BBABABBB295.GetString("DT_theFontToolBarButtonText", theCulture);
+			this.theFontToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFontToolBarButtonToolTipText", theCulture);
+			this.theTextToolBarButton.Text = BBABABBB295.GetString("DT_theTextToolBarButtonText", theCulture);
+			this.theTextToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theTextToolBarButtonToolTipText", theCulture);
+			this.theLineToolBarButton.Text = BBABABBB295.GetString("DT_theLineToolBarButtonText", theCulture);
+			this.theLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineToolBarButtonToolTipText", theCulture);
+			this.theLineAsFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineAsFillToolBarButtonToolTipText", theCulture);
+			this.theFillToolBarButton.Text = BBABABBB295.GetString("DT_theFillToolBarButtonText", theCulture);
+			this.theFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillToolBarButtonToolTipText", theCulture);
+			this.theFillAsLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillAsLineToolBarButtonToolTipText", theCulture);
+			this.theSuppressAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", theCulture);
+			this.theSuppressOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", theCulture);
+			this.theShowAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowAttributesToolBarButtonToolTipText", theCulture);
+			this.theShowOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowOperationsToolBarButtonToolTipText", theCulture);
+			this.theAlignTopToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignTopToolBarButtonToolTipText", theCulture);
+			this.theAlignBottomToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignBottomToolBarButtonToolTipText", theCulture);
+			this.theAlignLeftToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignLeftToolBarButtonToolTipText", theCulture);
+			this.theAlignRightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignRightToolBarButtonToolTipText", theCulture);
+			this.theAlignHorizontalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", theCulture);
+			this.theAlignVerticalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", theCulture);
+			this.theSameWidthToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameWidthToolBarButtonToolTipText", theCulture);
+			this.theSameHeightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameHeightToolBarButtonToolTipText", theCulture);
 
 			// Setup button images
 			
@@ -304,12 +304,12 @@ namespace ZalveRo
 			this.theLastDiagramToolBarButton.Enabled = false;
 			
 			// Useful Current values
-			DT_SameItemTypeAsLastText		= resourceManager.GetString("DT_SameItemTypeAsLastText"		,theCulture);
+			DT_SameItemTypeAsLastText		= BBABABBB295.GetString("DT_SameItemTypeAsLastText"		,theCulture);
 			// These strings are the prompt text and caption shown when a last item or link type
 			// has been recorded.
-			DT_SameItemTypeAsLastCaption	= resourceManager.GetString("DT_SameItemTypeAsLastCaption"	,theCulture);
-			DT_SameLinkTypeAsLastText		= resourceManager.GetString("DT_SameLinkTypeAsLastText"		,theCulture);
-			DT_SameLinkTypeAsLastCaption	= resourceManager.GetString("DT_SameLinkTypeAsLastCaption"	,theCulture);
+			DT_SameItemTypeAsLastCaption	= BBABABBB295.GetString("DT_SameItemTypeAsLastCaption"	,theCulture);
+			DT_SameLinkTypeAsLastText		= BBABABBB295.GetString("DT_SameLinkTypeAsLastText"		,theCulture);
+			DT_SameLinkTypeAsLastCaption	= BBABABBB295.GetString("DT_SameLinkTypeAsLastCaption"	,theCulture);
 
 			// Set the text colour of the labelled buttons
 			
@@ -498,37 +498,37 @@ namespace ZalveRo
 			this.thePreSetsToolBarButton.Image			= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
 			this.thePreSetsToolBarButton.ImageTransparentColor = Color.White;
 			// 
-			this.theYellowMenuItem.Text	= resourceManager.GetString("DCM_theYellowMenuItemText" , theCulture);
+			this.theYellowMenuItem.Text	= BBABABBB295.GetString("DCM_theYellowMenuItemText" , theCulture);
 			this.theYellowMenuItem.Click +=				new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.MouseHover +=			new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
 			this.theYellowMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theBlueMenuItem.Text	= resourceManager.GetString("DCM_theBlueMenuItemText" , theCulture);
+			this.theBlueMenuItem.Text	= BBABABBB295.GetString("DCM_theBlueMenuItemText" , theCulture);
 			this.theBlueMenuItem.Click +=				new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.MouseHover +=			new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
 			this.theBlueMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreenMenuItem.Text	= resourceManager.GetString("DCM_theGreenMenuItemText" , theCulture);
+			this.theGreenMenuItem.Text	= BBABABBB295.GetString("DCM_theGreenMenuItemText" , theCulture);
 			this.theGreenMenuItem.Click +=				new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.MouseHover +=			new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
 			this.theGreenMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreyMenuItem.Text	= resourceManager.GetString("DCM_theGreyMenuItemText" , theCulture);
+			this.theGreyMenuItem.Text	= BBABABBB295.GetString("DCM_theGreyMenuItemText" , theCulture);
 			this.theGreyMenuItem.Click +=				new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.MouseHover +=			new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
 			this.theGreyMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.thePurpleMenuItem.Text	= resourceManager.GetString("DCM_thePurpleMenuItemText" , theCulture);
+			this.thePurpleMenuItem.Text	= BBABABBB295.GetString("DCM_thePurpleMenuItemText" , theCulture);
 			this.thePurpleMenuItem.Click +=				new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.MouseHover +=			new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
 			this.thePurpleMenuItem.ImageTransparentColor	= Color.White;
 			// 
-			this.theOrangeMenuItem.Text	= resourceManager.GetString("DCM_theOrangeMenuItemText" , theCulture);
+			this.theOrangeMenuItem.Text	= BBABABBB295.GetString("DCM_theOrangeMenuItemText" , theCulture);
 			this.theOrangeMenuItem.Click +=				new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.MouseHover +=			new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
@@ -617,7 +617,7 @@ namespace ZalveRo
 					// A value of -1 means no earlier item type has been recorded. In that case the
 					// plain NewItem command is sent, with zero for every numeric argument and an
 					// empty string.
-					OnIndicateAction(this, CommandType.NewItem, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
+					OnIndicateAction(this, CommandType.NewItem, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
 				}
 				else
 				{
@@ -636,7 +636,7 @@ namespace ZalveRo
 				// NewLink command is sent.
 				if (LastNewLink == -1)
 				{
-					OnIndicateAction(this, CommandType.NewLink, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
+					OnIndicateAction(this, CommandType.NewLink, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
 				}
 				else
 				{
@@ -652,49 +652,49 @@ namespace ZalveRo
 			else if ( e.ClickedItem == theLastDiagramToolBarButton )
 			{
 				// Last Diagram
-				OnIndicateAction(this, CommandType.LastDiagram, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LastDiagram, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theSaveToolBarButton )
 			{
 				// Save
-				OnIndicateAction(this, CommandType.Save, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Save, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.thePrintToolBarButton )
 			{
 				// Print
-				OnIndicateAction(this, CommandType.Print, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Print, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theCutToolBarButton )
 			{
-                OnIndicateAction(this, CommandType.Cut, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Cut, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theCopyToolBarButton )
 			{
 				// Copy
-				OnIndicateAction(this, CommandType.Copy, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Copy, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.thePasteToolBarButton )
 			{
 				// Paste
-				OnIndicateAction(this, CommandType.Paste, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Paste, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theSelectAlltoolBarButton )
 			{
 				// Select All
-				OnIndicateAction(this, CommandType.SelectAll, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SelectAll, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == theFindToolBarButton )
 			{
 				// Find
-				OnIndicateAction(this, CommandType.ClearFind, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ClearFind, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 				// ClearFind is sent before Find, so the host clears any earlier search state
 				// before the new search starts. Keep the two commands in this order.
-				OnIndicateAction(this, CommandType.Find, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Find, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theLocateHereToolBarButton )
 			{
 				// Locate Here
-				OnIndicateAction(this, CommandType.LocateHere, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LocateHere, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theZoomToSelectionToolBarButton )
 			{
@@ -704,117 +704,117 @@ namespace ZalveRo
 		if (e.ClickedItem == this.theZoomToOneMenuItem)
 			{
 				// Zoom to One
-				OnIndicateAction(this, CommandType.ZoomToOne, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ZoomToOne, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomInToolBarButton)
 			{
 				// Zoom In
-				OnIndicateAction(this, CommandType.ZoomIn, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ZoomIn, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomOutToolBarButton)
 			{
 				// Zoom Out
-                OnIndicateAction(this, CommandType.ZoomOut, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.ZoomOut, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFitInWindowToolBarButton)
 			{
 				// Zoom to fit in window
-				OnIndicateAction(this, CommandType.FitInWindow, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.FitInWindow, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theUndoFitInWindowToolBarButton)
 			{
 				// Undo fit in window
-				OnIndicateAction(this, CommandType.UndoFitInWindow, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.UndoFitInWindow, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFontToolBarButton)
 			{
 				// Font button
-                OnIndicateAction(this, CommandType.Font, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Font, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theTextToolBarButton)
 			{
 				// Text edit button
-				OnIndicateAction(this, CommandType.EditText, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.EditText, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theLineToolBarButton)
 			{
 				// Line button
-				OnIndicateAction(this, CommandType.LineColour, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LineColour, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theLineAsFillToolBarButton)
 			{
 				// Line as fill indicator button
-				OnIndicateAction(this, CommandType.LineAsFill, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LineAsFill, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFillToolBarButton)
 			{
 				// Fill button
-                OnIndicateAction(this, CommandType.Fill, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Fill, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFillAsLineToolBarButton)
 			{
 				// Fill as line indicator button
-				OnIndicateAction(this, CommandType.FillAsLine, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.FillAsLine, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSuppressAttributesToolBarButton)
 			{
 				// Suppress attributes
-				OnIndicateAction(this, CommandType.SuppressAttributes, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SuppressAttributes, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSuppressOperationsToolBarButton)
 			{
 				// Suppress operations
-				OnIndicateAction(this, CommandType.SuppressOperations, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SuppressOperations, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theShowAttributesToolBarButton)
 			{
 				// Show attributes
-				OnIndicateAction(this, CommandType.ShowAttributes, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ShowAttributes, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theShowOperationsToolBarButton)
 			{
 				// Show operations
-                OnIndicateAction(this, CommandType.ShowOperations, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.ShowOperations, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignTopToolBarButton)
 			{
 				// Align Tops
-				OnIndicateAction(this, CommandType.AlignTop, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignTop, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignBottomToolBarButton)
 			{
 				// Align Bottoms
-				OnIndicateAction(this, CommandType.AlignBottom, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignBottom, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignLeftToolBarButton)
 			{
 				// Align Left
-				OnIndicateAction(this, CommandType.AlignLeft, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignLeft, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignRightToolBarButton)
 			{
 				// Align Right
-				OnIndicateAction(this, CommandType.AlignRight, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignRight, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignHorizontalCentresToolBarButton)
 			{
 				// Align Horizontal Centres
-				OnIndicateAction(this, CommandType.AlignHorizontalCentres, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignHorizontalCentres, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignVerticalCentresToolBarButton)
 			{
 				// Align Verticle Centres
-				OnIndicateAction(this, CommandType.AlignVerticalCentres, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AlignVerticalCentres, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameWidthToolBarButton)
 			{
 				// Same width
-				OnIndicateAction(this, CommandType.SameWidth, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SameWidth, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameHeightToolBarButton)
 			{
 				// Same height
-				OnIndicateAction(this, CommandType.SameHeight, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SameHeight, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
@@ -824,67 +824,67 @@ namespace ZalveRo
 		{
 			// Each preset zoom menu item sends exactly one zoom command, with no parameters, to
 			// the host.
-			OnIndicateAction(this, CommandType.Zoom500, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom500, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}		
 
 		private void theZoom400MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom400, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom400, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom300MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom300, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom300, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom200MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom200, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom200, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom90MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom90, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom90, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom80MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom80, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom80, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom70MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom70, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom70, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom60MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom60, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom60, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 			
 		private void theZoom50MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom50, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom50, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom40MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom40, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom40, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom30MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom30, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom30, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom20MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom20, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom20, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom10MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom10, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Zoom10, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -893,7 +893,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToLastSaveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZoomToLastSave, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ZoomToLastSave, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -902,7 +902,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToOneMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZoomToOne, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ZoomToOne, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -911,32 +911,32 @@ namespace ZalveRo
 		/// </summary>
 		private void theYellowMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetYellow, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetYellow, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theBlueMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetBlue, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetBlue, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theGreenMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetGreen, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetGreen, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theGreyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetGrey, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetGrey, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void thePurpleMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetPurple, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetPurple, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theOrangeMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetOrange, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.PresetOrange, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion		// End of Component Designer generated code.
 
@@ -962,7 +962,7 @@ namespace ZalveRo
 		private bool	IndicateActionAtPosition	(
 			object					sender,
 			CommandType				inCommand,
-			ShapeKind		inModuleActionType,
+			ABBABBBA3728		inModuleActionType,
 			int						inParameter,
 			int						inItemID,
 			int						inX,

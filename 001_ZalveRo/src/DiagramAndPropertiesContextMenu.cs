@@ -159,31 +159,31 @@ namespace ZalveRo
 		/// Sends the click coordinates with DisplayContext, unlike the other non-create commands
 		/// below, which send 0 for the position.
 		/// </summary>
-		private void theDisplayContextMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DisplayContext, ShapeKind.None, 0, 0, theClickX, theClickY,0,"" , e  );}
+		private void theDisplayContextMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DisplayContext, ABBABBBA3728.None, 0, 0, theClickX, theClickY,0,"" , e  );}
 		
-		private void thePreviousDiagramMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PreviousDiagram, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePreviousDiagramMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PreviousDiagram, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenTreeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenTree, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenTreeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenTree, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenListerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLister, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenListerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLister, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenLoaderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLoader, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenLoaderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLoader, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenItemSheetMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenItemSheet, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenItemSheetMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenItemSheet, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenSenderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenSender, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenSenderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenSender, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenPainterMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenPainter, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenPainterMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenPainter, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenWizardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenWizard, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenWizardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenWizard, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Rename, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Rename, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theChangeStereotypeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ChangeStereotype, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theChangeStereotypeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ChangeStereotype, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRelocateToHereMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RelocateToHere, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRelocateToHereMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RelocateToHere, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theMoveToLastMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.MoveToLast, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theMoveToLastMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.MoveToLast, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// Every create command passes the click position together with theContainerID and
@@ -191,187 +191,187 @@ namespace ZalveRo
 		/// container. The handlers from here down to the Tour item follow this same pattern, each
 		/// with its own ElementType.
 		/// </summary>
-		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Action, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Action, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Activity, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Activity, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Actor, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Actor, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AssociationClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AssociationClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Class, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Class, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Document, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Document, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theFolderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Folder, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theFolderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Folder, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Thing, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Thing, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.InstantiatedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.InstantiatedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Interface, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Interface, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Note, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Note, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Object, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Object, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Package, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Package, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ParameterisedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ParameterisedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Requirement, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Requirement, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Benefit, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Benefit, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theRoleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Role, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theRoleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Role, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.State, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.State, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Swimlane, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Swimlane, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.TextBox, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.TextBox, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.URL, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.URL, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.UseCase, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.UseCase, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Owner, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Owner, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void thePersonMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Person, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void thePersonMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Person, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
-		private void theTourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Tour, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theTourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Tour, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
 		
 		/// <summary>
 		/// The link-creation commands use CommandType.CreateLink with the link kind given as the
 		/// ElementType. They pass the same click position and container as the shape creates.
 		/// </summary>
-		private void theNewLinkAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Aggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Aggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkAnchorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Anchor, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkAnchorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Anchor, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Association, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Association, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkCallMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Call, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkCallMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Call, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkDependencyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Dependency, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkDependencyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Dependency, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkGeneralisationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Generalisation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkGeneralisationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Generalisation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkRealiseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Realise, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkRealiseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Realise, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkTransitionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Transition, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkTransitionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Transition, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkUnidirectionalAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.UnidirectionalAggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkUnidirectionalAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
-		private void theNewLinkUnidirectionalAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.UnidirectionalAssociation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkUnidirectionalAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAssociation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
 		
 		/// <summary>
 		/// Colour, font, alignment, pen width and the other formatting and export commands carry no
 		/// position or container. They pass 0 and an empty name, so the receiver must take its
 		/// targets from the current selection.
 		/// </summary>
-		private void theYellowMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Yellow, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theYellowMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Yellow, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theBlueMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Blue, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theBlueMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Blue, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theGreenMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Green, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theGreenMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Green, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theGreyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Grey, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theGreyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Grey, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePurpleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Purple, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePurpleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Purple, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOrangeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Orange, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOrangeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Orange, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.FillColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.FillColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LineColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LineColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTextColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TextColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTextColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TextColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theFontMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Font, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theFontMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Font, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTransparencyOnMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOn, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTransparencyOnMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOn, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTransparencyOffMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOff, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTransparencyOffMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOff, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameAsFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsFillColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameAsFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsFillColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameAsLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsLineColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameAsLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsLineColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameHeightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameHeights, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameHeightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameHeights, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameWidthsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameWidths, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameWidthsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameWidths, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignTopsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignTops, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignTopsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignTops, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignBottomsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignBottoms, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignBottomsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignBottoms, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignLeftsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignLefts, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignLeftsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignLefts, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignRightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignRights, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignRightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignRights, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theHorizontalCentreMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.HorizontalCentre, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theHorizontalCentreMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.HorizontalCentre, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theVerticalCentresMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.VerticalCentres, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theVerticalCentresMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.VerticalCentres, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// Each of the five pen widths has its own CommandType value rather than a numeric
 		/// argument. Adding a width means adding both a menu item and a command.
 		/// </summary>
-		private void thePenWidth1MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth1, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth1MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth1, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth2MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth2, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth2MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth2, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth3MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth3, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth3MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth3, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth4MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth4, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth4MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth4, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth5MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth5, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth5MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth5, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theLinkSelectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LinkSelect, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theLinkSelectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LinkSelect, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSwapLinkEndsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SwapLinkEnds, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSwapLinkEndsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SwapLinkEnds, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRegenerateLinkNameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RegenerateLinkName, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRegenerateLinkNameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RegenerateLinkName, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theExtractToMicrosoftWordMenuOption_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftWord, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theExtractToMicrosoftWordMenuOption_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftWord, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theExtractToMicrosoftExcelMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftExcel, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theExtractToMicrosoftExcelMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftExcel, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSendToWebMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToWeb, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSendToWebMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToWeb, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToFileMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFile, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToFileMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFile, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToFileThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFileThumbnail, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToFileThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFileThumbnail, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToClipboardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboard, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToClipboardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboard, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToClipboardThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboardThumbnail, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToClipboardThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboardThumbnail, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theDeleteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Delete, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theDeleteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Delete, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRestoreDeletesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RestoreDeletes, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRestoreDeletesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RestoreDeletes, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theReloadMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ReloadDiagram, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theReloadMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ReloadDiagram, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRedimensionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Redimension, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRedimensionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Redimension, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// This is the only handler here that fills the fourth numeric argument, passing
 		/// theDiagramID there. Every other handler passes 0 in that slot.
 		/// </summary>
-		private void theCreateDiagramImageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateDiagramImage, ShapeKind.None, 0,	theDiagramID, 0, 0,0,"" , e  );}
+		private void theCreateDiagramImageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateDiagramImage, ABBABBBA3728.None, 0,	theDiagramID, 0, 0,0,"" , e  );}
 		
-		private void theShowImagesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowImages, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theShowImagesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowImages, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theShowNamesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowNames, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theShowNamesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowNames, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theShowShadingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowShading, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theShowShadingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowShading, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 	}
 }

@@ -116,7 +116,7 @@ namespace ZalveRo
 
 		#region ExtractorFor visible groups of services and events
 
-		public new void	SendTable					(ControlRecord inSendTableInstruction)
+		public new void	SendTable					(BAAABAAB5493 inSendTableInstruction)
 		{
 			theDriver.SendTable(inSendTableInstruction);
 		}

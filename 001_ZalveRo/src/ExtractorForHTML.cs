@@ -175,7 +175,7 @@ namespace ZalveRo
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			theSenderControls.Select_Menu_Item(theTreeNode.Tag.GetHashCode());
 		}
-		public new void	SendTable					(ControlRecord inSendTableInstruction)
+		public new void	SendTable					(BAAABAAB5493 inSendTableInstruction)
 		{
 			theDriver.SendTable(inSendTableInstruction);
 		}

@@ -237,7 +237,7 @@ namespace ZalveRo
 		/// Hides the base SendTable, so a call made through an ExtractorFor reference does not
 		/// reach this driver.
 		/// </summary>
-		public new void	SendTable					(ControlRecord inSendTableInstruction)
+		public new void	SendTable					(BAAABAAB5493 inSendTableInstruction)
 		{
 			theDriver.SendTable(inSendTableInstruction);
 		}

@@ -5,13 +5,13 @@ using System.Drawing;
 
 namespace ZalveRo
 {
-    public class FieldCheckBox : Field
+    public class AAAAABAB4601 : Field
     {
         private bool theOriginalValue = false;
-        private CheckBoxButton theControl;
+        private SettingCheckBox theControl;
         private System.ComponentModel.IContainer components = null;
 
-        public FieldCheckBox()
+        public AAAAABAB4601()
             : base()
         {
             InitializeComponent();
@@ -36,7 +36,7 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.theControl = new ZalveRo.CheckBoxButton();
+            this.theControl = new ZalveRo.SettingCheckBox();
             this.SuspendLayout();
             // 
             // theLinkLabel
@@ -64,10 +64,10 @@ namespace ZalveRo
             this.theControl.Validated += new System.EventHandler(this.theControl_Validated);
             this.theControl.CheckedChanged += new System.EventHandler(this.theControl_CheckedChanged);
             // 
-            // FieldCheckBox
+            // AAAAABAB4601
             // 
             this.Controls.Add(this.theControl);
-            this.Name = "FieldCheckBox";
+            this.Name = "AAAAABAB4601";
             this.Size = new System.Drawing.Size(120, 16);
             this.AABAAAAA222.SetToolTip(this, "");
             this.Load += new System.EventHandler(this.FieldCheckBox_Load);

@@ -8,9 +8,9 @@ using System.Diagnostics;
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for FieldComboBox.
+	/// Summary description for AABAAABB5851.
 	/// </summary>
-	public class FieldComboBox : Field
+	public class AABAAABB5851 : Field
 	{
 		private bool isSettingValue = false;
 		private bool isHyperLink = false;
@@ -35,7 +35,7 @@ namespace ZalveRo
 		private int theSameAsLastCount;
 		private ContextMenu theContextMenu = new ContextMenu();
 
-		public FieldComboBox()
+		public AABAAABB5851()
 		{
 			InitializeComponent();
 
@@ -65,10 +65,10 @@ namespace ZalveRo
 			this.theControl.TabIndex = 1;
 			this.theControl.SelectedIndexChanged += new System.EventHandler(this.theControl_SelectedIndexChanged);
 			// 
-			// FieldComboBox
+			// AABAAABB5851
 			// 
 			this.Controls.AddRange(new Control[] {this.theLinkLabel, this.theControl});
-			this.Name = "FieldComboBox";
+			this.Name = "AABAAABB5851";
 			this.Size = new System.Drawing.Size(280, 24);
 			// Leaving the field runs the same handler as a selection change. The lastSelectedIndex
 			// check stops a repeat record update, but the changed-value report is still raised
@@ -110,9 +110,9 @@ namespace ZalveRo
 			this.theLinkLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			this.theLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(theLinkLabel_LinkClicked);
 			// 
-			// FieldComboBox
+			// AABAAABB5851
 			// 
-			this.Name = "FieldComboBox";
+			this.Name = "AABAAABB5851";
 
 			this.AABAAAAA222.SetToolTip(this, "");
 		}
@@ -126,7 +126,7 @@ namespace ZalveRo
 		{
 			return this.theControl.Text;
 		}
-		public void SetHyperLink()
+		public void AAAABBBA5872()
 		{
 			isHyperLink = true;
 			
@@ -136,7 +136,7 @@ namespace ZalveRo
 
 			this.AABAAAAA222.SetToolTip(this.theLinkLabel, "-->");
 		}
-		public bool FillItems(LookupDataSet.tForFieldComboBoxDataTable inTable)
+		public bool AAAABBAB5873(LookupDataSet.tForFieldComboBoxDataTable inTable)
 		{
 			Trace.Assert(!(inTable == null), "Table passed in was null", "Should not happen");
 
@@ -504,13 +504,13 @@ namespace ZalveRo
 		{
 		}
 		
-		public event HyperLinkToEventHandler HyperLinkTo;
+		public event AAAABABA5876 AAABAAAB5869;
 		private void theControl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Changes made while SetValue runs are ignored.
 			if (isSettingValue == false)
 			{
-				// Nothing is reported while itemCount is zero. Only FillItems sets itemCount, so
+				// Nothing is reported while itemCount is zero. Only AAAABBAB5873 sets itemCount, so
 				// free-text mode reports nothing unless rows were loaded earlier.
 				if (itemCount > 0)
 				{
@@ -558,14 +558,14 @@ namespace ZalveRo
 		}
 		protected virtual bool OnHyperLinkTo(object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)		
 		{
-			if(HyperLinkTo != null)
+			if(AAABAAAB5869 != null)
 			{
-				HyperLinkTo(this, inItemID, inLastSelectedItemName, e);
+				AAABAAAB5869(this, inItemID, inLastSelectedItemName, e);
 			}
 
 			return true;
 		}
-		public delegate bool HyperLinkToEventHandler(Object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e);
+		public delegate bool AAAABABA5876(Object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e);
 
 		private void theLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{

@@ -5,12 +5,12 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-    public class FieldNumericUpDown : Field
+    public class ABBAAABA3228 : Field
     {
         public decimal theOriginalValue = 0;
         private System.Windows.Forms.NumericUpDown theControl;
         private System.ComponentModel.IContainer components = null;
-        public FieldNumericUpDown()
+        public ABBAAABA3228()
             : base()
         {
             InitializeComponent();
@@ -55,12 +55,12 @@ namespace ZalveRo
             this.theControl.Validated += new System.EventHandler(this.theControl_Validated);
             this.theControl.Leave += new System.EventHandler(this.theControl_Validated);
             // 
-            // FieldNumericUpDown
+            // ABBAAABA3228
             // 
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.theLinkLabel,
             this.theControl});
-            this.Name = "FieldNumericUpDown";
+            this.Name = "ABBAAABA3228";
             ((System.ComponentModel.ISupportInitialize)(this.theControl)).EndInit();
             this.ResumeLayout(false);
 

@@ -12,7 +12,7 @@ namespace ZalveRo
 
 		public string TableName = "";
 		public string KeyFieldName = "";
-		public string FieldName = "";
+		public string ABABBBAA3234 = "";
 		public string FieldValue = "";
 
 		

@@ -18,31 +18,31 @@ namespace ZalveRo
 
         #region Figures and Tables controls
 
-        private FieldComboBox Field_FigureCaptionPlaceType;
-        private FieldComboBox Field_FigurePlacementType;
-        private FieldComboBox Field_TableCaptionPlaceType;
-        private FieldComboBox Field_TablePlacementType;
-        private FieldCheckBox Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private AABAAABB5851 Field_FigureCaptionPlaceType;
+        private AABAAABB5851 Field_FigurePlacementType;
+        private AABAAABB5851 Field_TableCaptionPlaceType;
+        private AABAAABB5851 Field_TablePlacementType;
+        private AAAAABAB4601 Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
         #endregion
 
         #region Separation and Punctuation controls
 
-        private FieldCheckBox Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
-        private FieldComboBox Field_Separation_Image_AboveAndBelowType;
-        private FieldComboBox Field_Separation_WhenAtEnd_AboveAndBelowType;
-        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
-        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
+        private AAAAABAB4601 Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
+        private AABAAABB5851 Field_Separation_Image_AboveAndBelowType;
+        private AABAAABB5851 Field_Separation_WhenAtEnd_AboveAndBelowType;
+        private AAAAABAB4601 Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
+        private AAAAABAB4601 Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
         private GroupBox theCaptionPunctuationGroupBox;
         private GroupBox theInTextGroupBox;
         private GroupBox theImageSeparationWhenEndOfDocument;
-        private FieldCheckBox Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private AAAAABAB4601 Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
         private GroupBox theForFiguresGroupBox;
         private GroupBox theForTablesGroupBox;
         #endregion
 
         // Required designer variable.
         private System.ComponentModel.IContainer components;
-        private ComponentKind theTablesPrefix = ComponentKind.FigureAndTableStyleFieldSet;
+        private ABAABABA4532 theTablesPrefix = ABAABABA4532.FigureAndTableStyleFieldSet;
 
         #endregion //end of Private data fields
 
@@ -85,20 +85,20 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             this.theFiguresAndTablesTabPage = new System.Windows.Forms.TabPage();
-            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
-            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
-            this.Field_TableCaptionPlaceType = new FieldComboBox();
-            this.Field_TablePlacementType = new FieldComboBox();
-            this.Field_FigureCaptionPlaceType = new FieldComboBox();
-            this.Field_FigurePlacementType = new FieldComboBox();
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new AAAAABAB4601();
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new AAAAABAB4601();
+            this.Field_TableCaptionPlaceType = new AABAAABB5851();
+            this.Field_TablePlacementType = new AABAAABB5851();
+            this.Field_FigureCaptionPlaceType = new AABAAABB5851();
+            this.Field_FigurePlacementType = new AABAAABB5851();
             this.theForFiguresGroupBox = new System.Windows.Forms.GroupBox();
             this.theForTablesGroupBox = new System.Windows.Forms.GroupBox();
             this.theSeparationAndPunctuationTabPage = new System.Windows.Forms.TabPage();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new FieldCheckBox();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new FieldCheckBox();
-            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new FieldComboBox();
-            this.Field_Separation_Image_AboveAndBelowType = new FieldComboBox();
-            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new FieldCheckBox();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new AAAAABAB4601();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new AAAAABAB4601();
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new AABAAABB5851();
+            this.Field_Separation_Image_AboveAndBelowType = new AABAAABB5851();
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new AAAAABAB4601();
             this.theCaptionPunctuationGroupBox = new System.Windows.Forms.GroupBox();
             this.theInTextGroupBox = new System.Windows.Forms.GroupBox();
             this.theImageSeparationWhenEndOfDocument = new System.Windows.Forms.GroupBox();
@@ -331,11 +331,11 @@ namespace ZalveRo
         /// Stores a table delivered for this panel in theDataTables under its own slot. Table types
         /// not listed are ignored, and the load time is recorded for every type, listed or not.
         /// </summary>
-        public void ReceiveTableResult(ControlRecord inSendTableInstruction)
+        public void ReceiveTableResult(BAAABAAB5493 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
-            switch (inSendTableInstruction.theTable)
+            switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case BABBBAAA4166.tFigureAndTableStyle:
                     theDataTables.FigureAndTableStyleTable = inSendTableInstruction.FigureAndTableStyleTable;
@@ -372,16 +372,16 @@ namespace ZalveRo
             // The next lines read theDataTables straight after this call, so the requested table
             // has to arrive through ReceiveTableResult before OnFillTable returns.
             OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_Placement_ForPicture, "", 0, new EventArgs());
-            Field_FigurePlacementType.FillItems(theDataTables.PossibleValues_Placement_ForPictureTable);
-            Field_TablePlacementType.FillItems(theDataTables.PossibleValues_Placement_ForPictureTable);
+            Field_FigurePlacementType.AAAABBAB5873(theDataTables.PossibleValues_Placement_ForPictureTable);
+            Field_TablePlacementType.AAAABBAB5873(theDataTables.PossibleValues_Placement_ForPictureTable);
 
             OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_Position_OfCaption, "", 0, new EventArgs());
-            Field_FigureCaptionPlaceType.FillItems(theDataTables.PossibleValues_Position_OfCaptionTable);
-            Field_TableCaptionPlaceType.FillItems(theDataTables.PossibleValues_Position_OfCaptionTable);
+            Field_FigureCaptionPlaceType.AAAABBAB5873(theDataTables.PossibleValues_Position_OfCaptionTable);
+            Field_TableCaptionPlaceType.AAAABBAB5873(theDataTables.PossibleValues_Position_OfCaptionTable);
 
             OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_SeparationType_ForPictures_WhenFileExported, "", 0, new EventArgs());
-            Field_Separation_WhenAtEnd_AboveAndBelowType.FillItems(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
-            Field_Separation_Image_AboveAndBelowType.FillItems(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
+            Field_Separation_WhenAtEnd_AboveAndBelowType.AAAABBAB5873(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
+            Field_Separation_Image_AboveAndBelowType.AAAABBAB5873(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
         } //end of void FillAndLoad()
 
         /// <summary>

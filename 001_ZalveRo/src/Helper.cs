@@ -23,14 +23,14 @@ namespace ZalveRo
         private System.Windows.Forms.ToolStripButton theRefreshToolStripButton;
         private System.Windows.Forms.ToolStripButton theHomeToolStripButton;
 		private System.Windows.Forms.WebBrowser theWebBrowser;
-		private ComponentKind theHelperSource= ComponentKind.Helper;
+		private ABAABABA4532 theHelperSource= ABAABABA4532.Helper;
 		private Uri homePage= new Uri("http://www.helper-home.example");
 		public Helper(System.Resources.ResourceManager inResourceManager ,
 			System.Globalization.CultureInfo inCultureInfo ,
 			string inuriString)
 		{
-			resourceManager = inResourceManager;
-			cultureInfo= inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296= inCultureInfo;
 			InitializeComponent();
 
             theHomeToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
@@ -52,7 +52,7 @@ namespace ZalveRo
 
             // Marks this panel's table instructions with the Helper source, which SendSchemaRow
             // asserts on when an instruction comes back.
-            currentRecord.theConsumer = theHelperSource;
+            BBABAAAA302.BAAABAAA5494 = theHelperSource;
 			// Replaces the field's default home page with the caller's address; new Uri throws
 			// UriFormatException on a relative or malformed string and ArgumentNullException on
 			// null, so construction fails.
@@ -260,11 +260,11 @@ namespace ZalveRo
         /// Records the load time before the assert, so the ticks are kept even when the instruction
         /// has a source other than the Helper.
         /// </summary>
-        public void SendSchemaRow(ControlRecord inSendTableInstruction)
+        public void SendSchemaRow(BAAABAAB5493 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+            RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             System.Diagnostics.Trace.Assert(
-                (inSendTableInstruction.theConsumer == theHelperSource),
+                (inSendTableInstruction.BAAABAAA5494 == theHelperSource),
                 "The URL sourcer has received a SendTableInstruction which is for something else.",
                 "");
         }

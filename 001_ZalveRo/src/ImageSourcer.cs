@@ -42,8 +42,8 @@ namespace ZalveRo
 		private Button theClearButton = new Button(); 
 		private Button theSourceFromButton = new Button(); 
 		private Button theSaveSelectedPortionAsJPEGButton = new Button(); 
-		private CheckBoxButton theHideZalveRoCheckBox; 
-		private CheckBoxButton theGenerateNameCheckBox; 
+		private SettingCheckBox theHideZalveRoCheckBox; 
+		private SettingCheckBox theGenerateNameCheckBox; 
 		private GradientGroupBox theCreateGroupBox;
 		private TabControl theTabControl; 
 		private TabPage theSourceImagePage;
@@ -71,25 +71,25 @@ namespace ZalveRo
 		/// </summary>
 		public ImageSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
 		{
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 			icSourceImagePath = inGraphicLocation;
-			icXMLFileWriter = new XMLFileWriter(resourceManager, cultureInfo, icSourceImagePath);
+			icXMLFileWriter = new XMLFileWriter(BBABABBB295, BBABABBA296, icSourceImagePath);
 			// These four texts are both the combo box items and the values
 			// theSourceFromButton_Click compares against. They must stay the same strings or no
 			// source will match.
-			HideZalveRoString = resourceManager.GetString("FromClipboardString", cultureInfo);
-			GenerateNameString = resourceManager.GetString("FromDesktopString", cultureInfo);
-			FullScreenString = resourceManager.GetString("FromImageFileString", cultureInfo);
-			LastSelectionString = resourceManager.GetString("FromLastSelectionString", cultureInfo);
+			HideZalveRoString = BBABABBB295.GetString("FromClipboardString", BBABABBA296);
+			GenerateNameString = BBABABBB295.GetString("FromDesktopString", BBABABBA296);
+			FullScreenString = BBABABBB295.GetString("FromImageFileString", BBABABBA296);
+			LastSelectionString = BBABABBB295.GetString("FromLastSelectionString", BBABABBA296);
 			System.Diagnostics.Trace.Assert(HideZalveRoString != null, "FromClipboardString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(GenerateNameString != null, "FromDesktopString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(FullScreenString != null, "FromImageFileString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(LastSelectionString != null, "FromLastSelectionString is null", "This should not happen");
-			SelectedPortionString = resourceManager.GetString("SelectedPortionSavedAsString", cultureInfo);
-			PathOfGraphicsFile = resourceManager.GetString("GraphicsFileLocationWarningString", cultureInfo);
-			CreateImageString = resourceManager.GetString("UnableToCreateImageString", cultureInfo);
-			ClipboardDoesNotContainGraphicString = resourceManager.GetString("ClipboardWithoutGraphicString", cultureInfo);
+			SelectedPortionString = BBABABBB295.GetString("SelectedPortionSavedAsString", BBABABBA296);
+			PathOfGraphicsFile = BBABABBB295.GetString("GraphicsFileLocationWarningString", BBABABBA296);
+			CreateImageString = BBABABBB295.GetString("UnableToCreateImageString", BBABABBA296);
+			ClipboardDoesNotContainGraphicString = BBABABBB295.GetString("ClipboardWithoutGraphicString", BBABABBA296);
 			System.Diagnostics.Trace.Assert(SelectedPortionString != null, "SelectedPortionSavedAsString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(PathOfGraphicsFile != null, "GraphicsFileLocationWarningString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(CreateImageString != null, "UnableToCreateImageString is null", "This should not happen");
@@ -97,8 +97,8 @@ namespace ZalveRo
 			// InitializeComponent is empty, so every child control is created here, before the
 			// Initialize methods below set them up.
 			InitializeComponent();
-			theHideZalveRoCheckBox = new CheckBoxButton();
-			theGenerateNameCheckBox = new CheckBoxButton();
+			theHideZalveRoCheckBox = new SettingCheckBox();
+			theGenerateNameCheckBox = new SettingCheckBox();
 			theSourceGroupBox = new GradientGroupBox();
 			theSourceFromComboBox = new ComboBox();
 			thePortionGroupBox = new GradientGroupBox();
@@ -242,13 +242,13 @@ namespace ZalveRo
 			// shares this menu.
 			theContextMenu.Items.AddRange(new ToolStripItem[] { this.theSourceFromClipboardMenuItem,this.theSourceFromDesktopMenuItem,this.toolStripMenuItem2,this.theCreateImageMenuItem});
 			theSourceFromClipboardMenuItem.ShortcutKeys = Keys.Control | Keys.V;
-			theSourceFromClipboardMenuItem.Text = resourceManager.GetString("theSourceFromClipboardMenuItemText", cultureInfo);
+			theSourceFromClipboardMenuItem.Text = BBABABBB295.GetString("theSourceFromClipboardMenuItemText", BBABABBA296);
 			theSourceFromClipboardMenuItem.Click += new System.EventHandler(theSourceFromClipboardMenuItem_Click);
 			theSourceFromDesktopMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.D;
-			theSourceFromDesktopMenuItem.Text = resourceManager.GetString("theSourceFromDesktopMenuItemText", cultureInfo);
+			theSourceFromDesktopMenuItem.Text = BBABABBB295.GetString("theSourceFromDesktopMenuItemText", BBABABBA296);
 			theSourceFromDesktopMenuItem.Click += new System.EventHandler(theSourceFromDesktopMenuItem_Click);
 			theCreateImageMenuItem.ShortcutKeys = Keys.Insert;
-			theCreateImageMenuItem.Text = resourceManager.GetString("theCreateImageMenuItemText", cultureInfo);
+			theCreateImageMenuItem.Text = BBABABBB295.GetString("theCreateImageMenuItemText", BBABABBA296);
 			// The create item starts disabled until CommandType.EnableCreate arrives.
 			theCreateImageMenuItem.Enabled = icCreateable;
 			theCreateImageMenuItem.Click += new System.EventHandler(theCreateImageMenuItem_Click);
@@ -263,8 +263,8 @@ namespace ZalveRo
 			theCreateButton.Size = new System.Drawing.Size(300, 24);
 			theCreateButton.TabIndex = 5;
 			theCreateButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			theCreateButton.Text = resourceManager.GetString("theCreateButtonText", cultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theCreateButton, resourceManager.GetString("theCreateButtonTooltip", cultureInfo));
+			theCreateButton.Text = BBABABBB295.GetString("theCreateButtonText", BBABABBA296);
+			this.theToolTipMaker.SetToolTip(this.theCreateButton, BBABABBB295.GetString("theCreateButtonTooltip", BBABABBA296));
 			theCreateButton.Click += new System.EventHandler(theCreateButton_Click);
 		}
 		private void InitializeClearButton()
@@ -279,8 +279,8 @@ namespace ZalveRo
 			theClearButton.Size = new System.Drawing.Size(88, 24);
 			theClearButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			theClearButton.TabIndex = 6;
-			theClearButton.Text = resourceManager.GetString("theClearButtonText", cultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theClearButton, resourceManager.GetString("theClearButtonTooltip", cultureInfo));
+			theClearButton.Text = BBABABBB295.GetString("theClearButtonText", BBABABBA296);
+			this.theToolTipMaker.SetToolTip(this.theClearButton, BBABABBB295.GetString("theClearButtonTooltip", BBABABBA296));
 			theClearButton.Click += new System.EventHandler(theClearButton_Click);
 		}
 		private void InitializeHideZalveRoCheckBox()
@@ -294,13 +294,13 @@ namespace ZalveRo
 			theHideZalveRoCheckBox.Name = "theHideZalveRoCheckBox";
 			theHideZalveRoCheckBox.Size = new System.Drawing.Size(100, 29);
 			theHideZalveRoCheckBox.TabIndex = 2;
-			theHideZalveRoCheckBox.Text = resourceManager.GetString("theHideZalveRoCheckBoxText", cultureInfo);
+			theHideZalveRoCheckBox.Text = BBABABBB295.GetString("theHideZalveRoCheckBoxText", BBABABBA296);
 			theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-			this.theToolTipMaker.SetToolTip(this.theHideZalveRoCheckBox, this.resourceManager.GetString("theHideZalveRoCheckBoxToolTip", this.cultureInfo));
+			this.theToolTipMaker.SetToolTip(this.theHideZalveRoCheckBox, this.BBABABBB295.GetString("theHideZalveRoCheckBoxToolTip", this.BBABABBA296));
 		}
 		private void theHideZalveRoCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.HideZalveRoChecked,ShapeKind.Local, 0, 0, 0, 0, 0, theHideZalveRoCheckBox.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.HideZalveRoChecked,ABBABBBA3728.Local, 0, 0, 0, 0, 0, theHideZalveRoCheckBox.Checked.ToString(), new System.EventArgs());
 		}
 		private void InitializeSourceGroup()
 		{
@@ -315,7 +315,7 @@ namespace ZalveRo
 			this.theSourceGroupBox.Size = new System.Drawing.Size(520, 48);
 			this.theSourceGroupBox.TabIndex = 0;
 			this.theSourceGroupBox.TabStop = false;
-			this.theSourceGroupBox.Text = resourceManager.GetString("theSourceGroupBoxText", cultureInfo);
+			this.theSourceGroupBox.Text = BBABABBB295.GetString("theSourceGroupBoxText", BBABABBA296);
 			this.theSourceGroupBox.ForeColor = Color.White;
 			this.theSourceGroupBox.Controls.Add(this.theSourceFromButton);
 			this.theSourceGroupBox.Controls.Add(this.theSourceFromComboBox);
@@ -330,7 +330,7 @@ namespace ZalveRo
 			theSourceFromButton.Size = new System.Drawing.Size(100, 24);
 			theSourceFromButton.TabIndex = 5;
 			theSourceFromButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			theSourceFromButton.Text = resourceManager.GetString("theSourceFromButtonText", cultureInfo);
+			theSourceFromButton.Text = BBABABBB295.GetString("theSourceFromButtonText", BBABABBA296);
 			theSourceFromButton.AutoSize = true;
 			theSourceFromButton.Click += new System.EventHandler(theSourceFromButton_Click);
 		}
@@ -365,7 +365,7 @@ namespace ZalveRo
 			this.theCreateGroupBox.Size = new System.Drawing.Size(520, 48);
 			this.theCreateGroupBox.TabIndex = 3;
 			this.theCreateGroupBox.TabStop = false;
-			this.theCreateGroupBox.Text = this.resourceManager.GetString("theCreateGroupBoxText", this.cultureInfo);
+			this.theCreateGroupBox.Text = this.BBABABBB295.GetString("theCreateGroupBoxText", this.BBABABBA296);
 			this.theCreateGroupBox.ForeColor = Color.White;
 			// The create group and the tab control stay hidden until LoadImage has shown an image.
 			this.theCreateGroupBox.Visible = false;
@@ -382,8 +382,8 @@ namespace ZalveRo
 			this.theSaveSelectedPortionAsJPEGButton.Size = new System.Drawing.Size(112, 24);
 			this.theSaveSelectedPortionAsJPEGButton.TabIndex = 7;
 			this.theSaveSelectedPortionAsJPEGButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.theSaveSelectedPortionAsJPEGButton.Text = this.resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonText", this.cultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", cultureInfo));
+			this.theSaveSelectedPortionAsJPEGButton.Text = this.BBABABBB295.GetString("theSaveSelectedPortionAsJPEGButtonText", this.BBABABBA296);
+			this.theToolTipMaker.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, BBABABBB295.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", BBABABBA296));
 			this.theSaveSelectedPortionAsJPEGButton.Click += new System.EventHandler(this.theSaveSelectedPortionAsJPEGButton_Click);
 		}
 		private void InitializeGenerateNameCheckBox()
@@ -395,13 +395,13 @@ namespace ZalveRo
 			this.theGenerateNameCheckBox.Size = new System.Drawing.Size(80, 16);
 			this.theGenerateNameCheckBox.TabIndex = 0;
 			this.theGenerateNameCheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.theGenerateNameCheckBox.Text = resourceManager.GetString("theGenerateNameCheckBoxText", cultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theGenerateNameCheckBox, resourceManager.GetString("theGenerateNameCheckBoxTooltip", cultureInfo));
+			this.theGenerateNameCheckBox.Text = BBABABBB295.GetString("theGenerateNameCheckBoxText", BBABABBA296);
+			this.theToolTipMaker.SetToolTip(this.theGenerateNameCheckBox, BBABABBB295.GetString("theGenerateNameCheckBoxTooltip", BBABABBA296));
 			this.theGenerateNameCheckBox.CheckStateChanged += new System.EventHandler(this.theGenerateNameCheckBox_CheckStateChanged);
 		}
 		private void theGenerateNameCheckBox_CheckStateChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.GenerateNameChecked,ShapeKind.Local, 0, 0, 0, 0, 0, theGenerateNameCheckBox.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.GenerateNameChecked,ABBABBBA3728.Local, 0, 0, 0, 0, 0, theGenerateNameCheckBox.Checked.ToString(), new System.EventArgs());
 		}
 		private void InitializeCreatePictureBox()
 		{
@@ -409,7 +409,7 @@ namespace ZalveRo
 			// theTabControl
 			//
 			this.theTabControl.Alignment = System.Windows.Forms.TabAlignment.Top;
-			this.theTabControl.Anchor = AAABBBAB225;
+			this.theTabControl.Anchor = theTopLeftRightAnchor;
 			this.theTabControl.ContextMenuStrip = theContextMenu;
 			this.theTabControl.HotTrack = true;
 			this.theTabControl.Location = new System.Drawing.Point(8, 56);
@@ -433,8 +433,8 @@ namespace ZalveRo
 			this.theSourceImagePage.Name = "theSourceImagePage";
 			this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theSourceImagePage.TabIndex = 0;
-			this.theSourceImagePage.Text = resourceManager.GetString("theSourceImagePageText", cultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theSourceImagePage, this.resourceManager.GetString("theSourceImagePageTextTooltip", this.cultureInfo));
+			this.theSourceImagePage.Text = BBABABBB295.GetString("theSourceImagePageText", BBABABBA296);
+			this.theToolTipMaker.SetToolTip(this.theSourceImagePage, this.BBABABBB295.GetString("theSourceImagePageTextTooltip", this.BBABABBA296));
 			this.theSourceImagePage.Controls.Add(this.theVerticalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theHorizontalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theImageSelector);
@@ -470,7 +470,7 @@ namespace ZalveRo
 			//
 			// theImageSelector
 			//
-			this.theImageSelector.Anchor = AAABBBAB225;
+			this.theImageSelector.Anchor = theTopLeftRightAnchor;
 			this.theImageSelector.AutoScroll = true;
 			this.theImageSelector.wCornerColor = System.Drawing.Color.LightYellow;
 			this.theImageSelector.wRectangleColor = System.Drawing.Color.DarkGoldenrod;
@@ -486,7 +486,7 @@ namespace ZalveRo
 			this.theImageSelector.Name = "theImageSelector";
 			this.theImageSelector.Size = new System.Drawing.Size(478, 268);
 			this.theImageSelector.TabIndex = 0;
-			this.theToolTipMaker.SetToolTip(this.theImageSelector, this.resourceManager.GetString("theImageSelectorTooltip", this.cultureInfo));
+			this.theToolTipMaker.SetToolTip(this.theImageSelector, this.BBABABBB295.GetString("theImageSelectorTooltip", this.BBABABBA296));
 			this.theImageSelector.SelectedBitmap += new PictureBoxWithSelector.SelectedBitmapDelegate(this.theImageSelector_SelectedBitmap);
 		}
 		private void InitializeCreationImagePage()
@@ -498,8 +498,8 @@ namespace ZalveRo
 			this.theCreationImagePage.Name = "theCreationImagePage";
 			this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theCreationImagePage.TabIndex = 1;
-			this.theCreationImagePage.Text = resourceManager.GetString("theCreationImagePageText", cultureInfo);
-			this.theToolTipMaker.SetToolTip(this.theCreationImagePage, this.resourceManager.GetString("theCreationImagePageTextTooltip", this.cultureInfo));
+			this.theCreationImagePage.Text = BBABABBB295.GetString("theCreationImagePageText", BBABABBA296);
+			this.theToolTipMaker.SetToolTip(this.theCreationImagePage, this.BBABABBB295.GetString("theCreationImagePageTextTooltip", this.BBABABBA296));
 			this.theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
 		}
 		private void InitializeImagePictureBox()
@@ -514,7 +514,7 @@ namespace ZalveRo
 			this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
 			this.theImagePictureBox.TabIndex = 21;
 			this.theImagePictureBox.TabStop = false;
-			this.theToolTipMaker.SetToolTip(this.theImagePictureBox, this.resourceManager.GetString("theImagePictureBoxTooltip", this.cultureInfo));
+			this.theToolTipMaker.SetToolTip(this.theImagePictureBox, this.BBABABBB295.GetString("theImagePictureBoxTooltip", this.BBABABBA296));
 			this.theImagePictureBox.Visible = false;
 			this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
 		}
@@ -532,17 +532,17 @@ namespace ZalveRo
 			this.thePortionGroupBox.Size = new System.Drawing.Size(520, 424);
 			this.thePortionGroupBox.TabIndex = 1;
 			this.thePortionGroupBox.TabStop = false;
-			this.thePortionGroupBox.Text = this.resourceManager.GetString("thePortionGroupBoxText", this.cultureInfo);
+			this.thePortionGroupBox.Text = this.BBABABBB295.GetString("thePortionGroupBoxText", this.BBABABBA296);
 			this.thePortionGroupBox.ForeColor = Color.White;
-			this.theToolTipMaker.SetToolTip(this.thePortionGroupBox, this.resourceManager.GetString("thePortionGroupBoxTooltip", this.cultureInfo));
+			this.theToolTipMaker.SetToolTip(this.thePortionGroupBox, this.BBABABBB295.GetString("thePortionGroupBoxTooltip", this.BBABABBA296));
 		}
-		public void wSendTableInstruction(ControlRecord inSendTableInstruction)
+		public void wSendTableInstruction(BAAABAAB5493 inSendTableInstruction)
 		{
-			this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// The load ticks are recorded before this check, so a misrouted instruction is still
 			// counted.
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == this.wTopTable, "The image sourcer has received a SendTableInstruction which is for something else.", "");
-			switch(inSendTableInstruction.theTable)
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == this.wTopTable, "The image sourcer has received a SendTableInstruction which is for something else.", "");
+			switch(inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.UsageTable:
 					this.theTables.wUsageTable = inSendTableInstruction.wUsageTable;
@@ -573,7 +573,7 @@ namespace ZalveRo
 		}
 		private void SourceFromDesktop()
 		{
-			OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromDesktop,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		/// <summary>
 		/// Puts the selector back at the origin and sizes the scroll ranges to the image.
@@ -660,7 +660,7 @@ namespace ZalveRo
 			theImagePictureBox.Visible = true;
 			theImagePictureBox.Enabled = true;
 			theTabControl.SelectedTab = theCreationImagePage;
-			OnIndicateAction(this, CommandType.PortionSelected, ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.PortionSelected, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		protected string GetSourceState()
 		{
@@ -669,7 +669,7 @@ namespace ZalveRo
 		private void CreateImageFromSelection()
 		{
 			// An empty result means nothing was saved, and nothing is announced.
-			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.BBABABBB295, this.BBABABBA296, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
 				// The comparison ignores case. The cuts below assume the graphics folder is the
@@ -737,7 +737,7 @@ namespace ZalveRo
 		}
 		private void SourceFromImageFile()
 		{
-			OnIndicateAction(this, CommandType.SourceFromImageFile,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromImageFile,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		/// <summary>
 		/// Loads a bitmap from the clipboard, or tells the user the clipboard holds none.
@@ -760,11 +760,11 @@ namespace ZalveRo
 		}
 		private void SourceFromClipboard()
 		{
-			OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromClipboard,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		void theSourceFromClipboardMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromClipboard,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		private void CreateLastSelection()
 		{
@@ -783,7 +783,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(ibLastSelection != null, "SourceFromSelection called without Last Selection made", "This should not happen");
 			if(ibLastSelection != null)
 			{
-				OnIndicateAction(this, CommandType.SourceFromLastSelection,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromLastSelection,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 		}
 		public void wRequestImageSelectorFocus()
@@ -796,7 +796,7 @@ namespace ZalveRo
 			// checked again here.
 			if(icCreateable)
 			{
-				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.CreateImageFromSelection, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 		private void theCreateImageMenuItem_Click(object sender, System.EventArgs e)
@@ -820,7 +820,7 @@ namespace ZalveRo
 		}
 		private void theSourceFromDesktopMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromDesktop,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		private void theVerticalScrollBar_ValueChanged(object sender, System.EventArgs e)
 		{
@@ -867,20 +867,20 @@ namespace ZalveRo
 		private void SaveSelectedPortion()
 		{
 			// Saves only. The returned name is not used, so no image item is announced.
-			icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			icXMLFileWriter.wSaveAsJPEGFile(this.BBABABBB295, this.BBABABBA296, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 		}
 		private void theSaveSelectedPortionAsJPEGButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SaveSelectedPortionAsJPEG, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.SaveSelectedPortionAsJPEG, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theSaveasPathToButton_Click(object sender, System.EventArgs e)
 		{
 			// The same save, followed by the same path checks as CreateImageFromSelection. Here
 			// the relative name goes to OnAdjustPathOfImage instead of OnCreateImage.
-			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.BBABABBB295, this.BBABABBA296, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
-				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.CreateImageFromSelection, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", e);
 				if(theSavedFileName.ToUpper().Contains(icSourceImagePath.ToUpper()))
 				{
 					string sName = theSavedFileName.Substring(theSavedFileName.LastIndexOf("\\") + 1, theSavedFileName.Length - theSavedFileName.LastIndexOf("\\") - 5) + " Image";
@@ -898,15 +898,15 @@ namespace ZalveRo
 			// matches none of the four starts nothing.
 			if(this.theSourceFromComboBox.Text == HideZalveRoString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromClipboard,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			if(this.theSourceFromComboBox.Text == GenerateNameString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromDesktop,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			if(this.theSourceFromComboBox.Text == FullScreenString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromImageFile,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromImageFile,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			// The last selection goes through SourceFromSelection, which skips the command when no
 			// selection exists.
@@ -918,7 +918,7 @@ namespace ZalveRo
 		}
 		private void theClearButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ClearImageSource,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.ClearImageSource,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 
 		public bool SavePropertyVectors(StreamWriter inStreamWriter)

@@ -24,62 +24,62 @@ namespace ZalveRo
 		private System.Windows.Forms.TabPage theMARCRecordsPage;
 		private System.Windows.Forms.TabPage theFieldEditingPage;
 		private System.Windows.Forms.TabPage theSourceParsingPage;
-		private FieldTextBox Field_BasedUpon;
-		private FieldTextBox Field_Comments;
-		private FieldTextBox Field_Category;
-		private FieldTextBox Field_Limitations;
-		private FieldComboBox Field_ParsingOfAuthor_NameOrder;
-		private FieldCheckBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
-		private FieldComboBox Field_ParsingOfAuthor_InterpretFirstNamesAs;
-		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsBetween;
-		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
-		private FieldComboBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
-		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue;
-		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue;
-		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue;
-		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsBetween;
-		private FieldComboBox Field_ParsingOfEditor_InterpretFirstNamesAs;
-		private FieldComboBox Field_ParsingOfEditor_NameOrder;
-		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
+		private AABAABAA5850 Field_BasedUpon;
+		private AABAABAA5850 Field_Comments;
+		private AABAABAA5850 Field_Category;
+		private AABAABAA5850 Field_Limitations;
+		private AABAAABB5851 Field_ParsingOfAuthor_NameOrder;
+		private AAAAABAB4601 Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
+		private AABAAABB5851 Field_ParsingOfAuthor_InterpretFirstNamesAs;
+		private AABAAABB5851 Field_ParsingOfAuthor_NameSeparatorsBetween;
+		private AABAAABB5851 Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
+		private AABAAABB5851 Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
+		private AABAABAA5850 Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue;
+		private AABAABAA5850 Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue;
+		private AABAABAA5850 Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue;
+		private AABAAABB5851 Field_ParsingOfEditor_NameSeparatorsBetween;
+		private AABAAABB5851 Field_ParsingOfEditor_InterpretFirstNamesAs;
+		private AABAAABB5851 Field_ParsingOfEditor_NameOrder;
+		private AABAAABB5851 Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
 		private System.Windows.Forms.GroupBox theEditorGroupBox;
-		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue;
+		private AABAABAA5850 Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue;
 		private System.Windows.Forms.GroupBox theAuthorEditorGroupBox;
-		private FieldComboBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
-		private FieldCheckBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
-		private FieldTextBox Field_MARCRecord_MARCSubfieldDelimeter;
-		private FieldCheckBox Field_MARCRecord_ProcessDataFileAsMARCRecord;
+		private AABAAABB5851 Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
+		private AAAAABAB4601 Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
+		private AABAABAA5850 Field_MARCRecord_MARCSubfieldDelimeter;
+		private AAAAABAB4601 Field_MARCRecord_ProcessDataFileAsMARCRecord;
 		private System.Windows.Forms.GroupBox theMARCGroupBox;
-		private FieldNumericUpDown Field_MARCRecord_DataStartsInColumn;
-		private FieldCheckBox Field_MARCRecord_Import001TagsAsAccessionNumbers;
-		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisData;
+		private ABBAAABA3228 Field_MARCRecord_DataStartsInColumn;
+		private AAAAABAB4601 Field_MARCRecord_Import001TagsAsAccessionNumbers;
+		private AAAAABAB4601 Field_MARCRecord_FirstField_FirstCharacterisData;
 		private System.Windows.Forms.GroupBox theSourceParsingGroupBox;
-		private FieldComboBox Field_ParsingOfSource_JournalArticleSourceTag;
-		private FieldComboBox Field_ParsingOfSource_ImportSourceIntoItemID;
-		private FieldCheckBox Field_ParsingOfSource_UseSmartParsing;
-		private FieldCheckBox Field_ContinuationLines_IgnoreIndents;
-		private FieldCheckBox Field_ContinuationLines_ContinuationMustBeIndented;
-		private FieldCheckBox Field_ContinuationLines_SmartIndentIdentification;
-		private FieldNumericUpDown Field_ContinuationLines_IndentedSpaceCount;
-		private FieldCheckBox Field_RecordLayout_SmartRecordIdentification;
-		private FieldCheckBox Field_RecordLayout_BlankLineSeparatesRecords;
-		private FieldCheckBox Field_RecordLayout_UsesTags;
-		private FieldCheckBox Field_RecordLayout_EachRecordEndsWith;
-		private FieldCheckBox Field_RecordLayout_EachRecordStartsWith;
-		private FieldTextBox Field_RecordLayout_FirstTagString;
-		private FieldTextBox Field_RecordLayout_LastTagString;
-		private FieldTextBox Field_RecordLayout_EachRecordEndsWithString;
-		private FieldTextBox Field_RecordLayout_EachRecordStartsWithString;
-		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
-		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationTag;
-		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationText;
-		private FieldComboBox Field_DefaultReferenceTypeItemID;
-		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationTag;
-		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationText;
+		private AABAAABB5851 Field_ParsingOfSource_JournalArticleSourceTag;
+		private AABAAABB5851 Field_ParsingOfSource_ImportSourceIntoItemID;
+		private AAAAABAB4601 Field_ParsingOfSource_UseSmartParsing;
+		private AAAAABAB4601 Field_ContinuationLines_IgnoreIndents;
+		private AAAAABAB4601 Field_ContinuationLines_ContinuationMustBeIndented;
+		private AAAAABAB4601 Field_ContinuationLines_SmartIndentIdentification;
+		private ABBAAABA3228 Field_ContinuationLines_IndentedSpaceCount;
+		private AAAAABAB4601 Field_RecordLayout_SmartRecordIdentification;
+		private AAAAABAB4601 Field_RecordLayout_BlankLineSeparatesRecords;
+		private AAAAABAB4601 Field_RecordLayout_UsesTags;
+		private AAAAABAB4601 Field_RecordLayout_EachRecordEndsWith;
+		private AAAAABAB4601 Field_RecordLayout_EachRecordStartsWith;
+		private AABAABAA5850 Field_RecordLayout_FirstTagString;
+		private AABAABAA5850 Field_RecordLayout_LastTagString;
+		private AABAABAA5850 Field_RecordLayout_EachRecordEndsWithString;
+		private AABAABAA5850 Field_RecordLayout_EachRecordStartsWithString;
+		private AAAAABAB4601 Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
+		private AABAABAA5850 Field_DefaultReferenceType_VendorIdentificationTag;
+		private AABAABAA5850 Field_DefaultReferenceType_VendorIdentificationText;
+		private AABAAABB5851 Field_DefaultReferenceTypeItemID;
+		private AABAABAA5850 Field_DefaultReferenceType_DatabaseIdentificationTag;
+		private AABAABAA5850 Field_DefaultReferenceType_DatabaseIdentificationText;
 		private GroupBox theVendorIdentificationGroupBox;
 		private GroupBox theDatabaseIdentificationGroupBox;
 		private System.Windows.Forms.TabPage theSourceParsingPage2;
 		private System.ComponentModel.IContainer components;
-		private ComponentKind ActiveTableActionFor = ComponentKind.ImportFilterFieldSet;
+		private ABAABABA4532 ActiveTableActionFor = ABAABABA4532.ImportFilterFieldSet;
 	
 		/// <summary>
 		/// The resource manager must be set before InitializeComponent, and the designer controls
@@ -120,66 +120,66 @@ namespace ZalveRo
 		{
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theAboutPage = new System.Windows.Forms.TabPage();
-			this.Field_Limitations = new ZalveRo.FieldTextBox();
-			this.Field_Comments = new ZalveRo.FieldTextBox();
-			this.Field_Category = new ZalveRo.FieldTextBox();
-			this.Field_BasedUpon = new ZalveRo.FieldTextBox();
+			this.Field_Limitations = new ZalveRo.AABAABAA5850();
+			this.Field_Comments = new ZalveRo.AABAABAA5850();
+			this.Field_Category = new ZalveRo.AABAABAA5850();
+			this.Field_BasedUpon = new ZalveRo.AABAABAA5850();
 			this.theContinuationLinesPage = new System.Windows.Forms.TabPage();
-			this.Field_ContinuationLines_IndentedSpaceCount = new FieldNumericUpDown();
-			this.Field_ContinuationLines_SmartIndentIdentification = new FieldCheckBox();
-			this.Field_ContinuationLines_ContinuationMustBeIndented = new FieldCheckBox();
-			this.Field_ContinuationLines_IgnoreIndents = new FieldCheckBox();
+			this.Field_ContinuationLines_IndentedSpaceCount = new ABBAAABA3228();
+			this.Field_ContinuationLines_SmartIndentIdentification = new AAAAABAB4601();
+			this.Field_ContinuationLines_ContinuationMustBeIndented = new AAAAABAB4601();
+			this.Field_ContinuationLines_IgnoreIndents = new AAAAABAB4601();
 			this.theDefaultReferenceTypePage = new System.Windows.Forms.TabPage();
-			this.Field_DefaultReferenceTypeItemID = new FieldComboBox();
-			this.Field_DefaultReferenceType_DatabaseIdentificationTag = new ZalveRo.FieldTextBox();
-			this.Field_DefaultReferenceType_DatabaseIdentificationText = new ZalveRo.FieldTextBox();
-			this.Field_DefaultReferenceType_VendorIdentificationTag = new ZalveRo.FieldTextBox();
-			this.Field_DefaultReferenceType_VendorIdentificationText = new ZalveRo.FieldTextBox();
+			this.Field_DefaultReferenceTypeItemID = new AABAAABB5851();
+			this.Field_DefaultReferenceType_DatabaseIdentificationTag = new ZalveRo.AABAABAA5850();
+			this.Field_DefaultReferenceType_DatabaseIdentificationText = new ZalveRo.AABAABAA5850();
+			this.Field_DefaultReferenceType_VendorIdentificationTag = new ZalveRo.AABAABAA5850();
+			this.Field_DefaultReferenceType_VendorIdentificationText = new ZalveRo.AABAABAA5850();
 			this.theVendorIdentificationGroupBox = new System.Windows.Forms.GroupBox();
 			this.theDatabaseIdentificationGroupBox = new System.Windows.Forms.GroupBox();
 			this.theSourceParsingPage2 = new System.Windows.Forms.TabPage();
-			this.Field_RecordLayout_EachRecordStartsWithString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_EachRecordEndsWithString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_LastTagString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_FirstTagString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_EachRecordStartsWith = new FieldCheckBox();
-			this.Field_RecordLayout_EachRecordEndsWith = new FieldCheckBox();
-			this.Field_RecordLayout_UsesTags = new FieldCheckBox();
-			this.Field_RecordLayout_BlankLineSeparatesRecords = new FieldCheckBox();
-			this.Field_RecordLayout_SmartRecordIdentification = new FieldCheckBox();
+			this.Field_RecordLayout_EachRecordStartsWithString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_EachRecordEndsWithString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_LastTagString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_FirstTagString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_EachRecordStartsWith = new AAAAABAB4601();
+			this.Field_RecordLayout_EachRecordEndsWith = new AAAAABAB4601();
+			this.Field_RecordLayout_UsesTags = new AAAAABAB4601();
+			this.Field_RecordLayout_BlankLineSeparatesRecords = new AAAAABAB4601();
+			this.Field_RecordLayout_SmartRecordIdentification = new AAAAABAB4601();
 			this.theEditorParsingPage = new System.Windows.Forms.TabPage();
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new FieldComboBox();
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
-			this.Field_ParsingOfEditor_NameSeparatorsBetween = new FieldComboBox();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new FieldCheckBox();
-			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new FieldComboBox();
-			this.Field_ParsingOfEditor_NameOrder = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new AABAAABB5851();
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new AABAAABB5851();
+			this.Field_ParsingOfEditor_NameSeparatorsBetween = new AABAAABB5851();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new AAAAABAB4601();
+			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new AABAAABB5851();
+			this.Field_ParsingOfEditor_NameOrder = new AABAAABB5851();
 			this.theEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorParsingPage = new System.Windows.Forms.TabPage();
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new FieldComboBox();
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new FieldComboBox();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new FieldCheckBox();
-			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new FieldComboBox();
-			this.Field_ParsingOfAuthor_NameOrder = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new AAAAABAB4601();
+			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_NameOrder = new AABAAABB5851();
 			this.theAuthorEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theSourceParsingPage = new System.Windows.Forms.TabPage();
 			this.theSourceParsingGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_ParsingOfSource_UseSmartParsing = new FieldCheckBox();
-			this.Field_ParsingOfSource_ImportSourceIntoItemID = new FieldComboBox();
-			this.Field_ParsingOfSource_JournalArticleSourceTag = new FieldComboBox();
+			this.Field_ParsingOfSource_UseSmartParsing = new AAAAABAB4601();
+			this.Field_ParsingOfSource_ImportSourceIntoItemID = new AABAAABB5851();
+			this.Field_ParsingOfSource_JournalArticleSourceTag = new AABAAABB5851();
 			this.theMARCRecordsPage = new System.Windows.Forms.TabPage();
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new FieldCheckBox();
-			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new FieldCheckBox();
-			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new FieldCheckBox();
-			this.Field_MARCRecord_DataStartsInColumn = new FieldNumericUpDown();
-			this.Field_MARCRecord_MARCSubfieldDelimeter = new ZalveRo.FieldTextBox();
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new AAAAABAB4601();
+			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new AAAAABAB4601();
+			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new AAAAABAB4601();
+			this.Field_MARCRecord_DataStartsInColumn = new ABBAAABA3228();
+			this.Field_MARCRecord_MARCSubfieldDelimeter = new ZalveRo.AABAABAA5850();
 			this.theMARCGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_MARCRecord_FirstField_FirstCharacterisData = new FieldCheckBox();
+			this.Field_MARCRecord_FirstField_FirstCharacterisData = new AAAAABAB4601();
 			this.theFieldEditingPage = new System.Windows.Forms.TabPage();
 
 			this.theTabControl.SuspendLayout();
@@ -306,7 +306,7 @@ namespace ZalveRo
 			this.Field_ContinuationLines_SmartIndentIdentification.TabIndex = 3;
 			this.Field_ContinuationLines_SmartIndentIdentification.Tag = "Smart Indent Identification";
 			this.Field_ContinuationLines_SmartIndentIdentification.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_SmartIndentIdentification_UpdateRecord);
-			this.Field_ContinuationLines_SmartIndentIdentification.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ContinuationLines_SmartIndentIdentification_ChangedValue);
+			this.Field_ContinuationLines_SmartIndentIdentification.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ContinuationLines_SmartIndentIdentification_ChangedValue);
 			// 
 			// Field_ContinuationLines_ContinuationMustBeIndented
 			// 
@@ -317,7 +317,7 @@ namespace ZalveRo
 			this.Field_ContinuationLines_ContinuationMustBeIndented.TabIndex = 2;
 			this.Field_ContinuationLines_ContinuationMustBeIndented.Tag = "Continuation Lines must be indented";
 			this.Field_ContinuationLines_ContinuationMustBeIndented.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord);
-			this.Field_ContinuationLines_ContinuationMustBeIndented.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ContinuationLines_ContinuationMustBeIndented_ChangedValue);
+			this.Field_ContinuationLines_ContinuationMustBeIndented.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ContinuationLines_ContinuationMustBeIndented_ChangedValue);
 			// 
 			// Field_ContinuationLines_IgnoreIndents
 			// 
@@ -329,7 +329,7 @@ namespace ZalveRo
 			this.Field_ContinuationLines_IgnoreIndents.Tag = "Ignore Indents";
 			this.AABAAAAA222.SetToolTip(this.Field_ContinuationLines_IgnoreIndents, "Untagged lines are always a continuation of preceding");
 			this.Field_ContinuationLines_IgnoreIndents.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_IgnoreIndents_UpdateRecord);
-			this.Field_ContinuationLines_IgnoreIndents.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ContinuationLines_IgnoreIndents_ChangedValue);
+			this.Field_ContinuationLines_IgnoreIndents.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ContinuationLines_IgnoreIndents_ChangedValue);
 			// 
 			// theDefaultReferenceTypePage
 			// 
@@ -493,7 +493,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordStartsWith.TabIndex = 5;
 			this.Field_RecordLayout_EachRecordStartsWith.Tag = "Each Record Starts with";
 			this.Field_RecordLayout_EachRecordStartsWith.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_EachRecordStartsWith_UpdateRecord);
-			this.Field_RecordLayout_EachRecordStartsWith.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_EachRecordStartsWith_ChangedValue);
+			this.Field_RecordLayout_EachRecordStartsWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordStartsWith_ChangedValue);
 			// 
 			// Field_RecordLayout_EachRecordEndsWith
 			// 
@@ -503,7 +503,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordEndsWith.TabIndex = 7;
 			this.Field_RecordLayout_EachRecordEndsWith.Tag = "Each Record ends with";
 			this.Field_RecordLayout_EachRecordEndsWith.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_EachRecordEndsWith_UpdateRecord);
-			this.Field_RecordLayout_EachRecordEndsWith.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_EachRecordEndsWith_ChangedValue);
+			this.Field_RecordLayout_EachRecordEndsWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordEndsWith_ChangedValue);
 			// 
 			// Field_RecordLayout_UsesTags
 			// 
@@ -513,7 +513,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_UsesTags.TabIndex = 2;
 			this.Field_RecordLayout_UsesTags.Tag = "First Tag";
 			this.Field_RecordLayout_UsesTags.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_UsesTags_UpdateRecord);
-			this.Field_RecordLayout_UsesTags.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_UsesTags_ChangedValue);
+			this.Field_RecordLayout_UsesTags.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_UsesTags_ChangedValue);
 			// 
 			// Field_RecordLayout_BlankLineSeparatesRecords
 			// 
@@ -533,7 +533,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_SmartRecordIdentification.TabIndex = 0;
 			this.Field_RecordLayout_SmartRecordIdentification.Tag = "Smart Record Identification";
 			this.Field_RecordLayout_SmartRecordIdentification.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_SmartRecordIdentification_UpdateRecord);
-			this.Field_RecordLayout_SmartRecordIdentification.ABBAABBA3224 += new Field.ABBAAABB3227(Field_RecordLayout_SmartRecordIdentification_ChangedValue);
+			this.Field_RecordLayout_SmartRecordIdentification.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_SmartRecordIdentification_ChangedValue);
 			// 
 			// theEditorParsingPage
 			// 
@@ -597,7 +597,7 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.Tag = "Separators Between Last & First Names";
 			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord);
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_ChangedValue);
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_NameSeparatorsBetween
 			// 
@@ -609,7 +609,7 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.Tag = "Separators Between Editors";
 			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetween, "How are the Editors separated?");
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord);
-			this.Field_ParsingOfEditor_NameSeparatorsBetween.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue);
+			this.Field_ParsingOfEditor_NameSeparatorsBetween.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard
 			// 
@@ -620,7 +620,7 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.Tag = "Discard";
 			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard, "Discard Parenthetical Data in Editor Field?");
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord);
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_ChangedValue);
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_InterpretFirstNamesAs
 			// 
@@ -716,7 +716,7 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.Tag = "Separators Between Last & First Names";
 			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord);
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_ChangedValue);
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_NameSeparatorsBetween
 			// 
@@ -728,7 +728,7 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.Tag = "Separators Between Authors";
 			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetween, "How are the Authors separated?");
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord);
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfAuthor_NameSeparatorsBetween_ChangedValue);
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsBetween_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard
 			// 
@@ -739,7 +739,7 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.Tag = "Discard";
 			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard, "Discard Parenthetical Data in Author Field?");
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord);
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_ChangedValue);
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_InterpretFirstNamesAs
 			// 
@@ -805,7 +805,7 @@ namespace ZalveRo
 			this.Field_ParsingOfSource_UseSmartParsing.TabIndex = 18;
 			this.Field_ParsingOfSource_UseSmartParsing.Tag = "Use Smart Parsing";
 			this.Field_ParsingOfSource_UseSmartParsing.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfSource_UseSmartParsing_UpdateRecord);
-			this.Field_ParsingOfSource_UseSmartParsing.ABBAABBA3224 += new Field.ABBAAABB3227(Field_ParsingOfSource_UseSmartParsing_ChangedValue);
+			this.Field_ParsingOfSource_UseSmartParsing.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfSource_UseSmartParsing_ChangedValue);
 			// 
 			// Field_ParsingOfSource_ImportSourceIntoItemID
 			// 
@@ -850,7 +850,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.TabIndex = 21;
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.Tag = "Process data file as a MARC Record";
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ABBAABBB3223 += new Field.ABBAABAA3226(Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord);
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ABBAABBA3224 += new Field.ABBAAABB3227(Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue);
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue);
 			// 
 			// Field_MARCRecord_Import001TagsAsAccessionNumbers
 			// 
@@ -947,16 +947,16 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void UnloadFieldsFromTableInstruction(ControlRecord inSendTableInstruction)
+		public void UnloadFieldsFromTableInstruction(BAAABAAB5493 inSendTableInstruction)
 		{
 			// The load timestamp is recorded before the payload is stored, for whichever table the
 			// instruction targets.
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Each case stores only the DataTable that matches the instruction's target, so other
 			// tables already held in TheFieldTable stay as they were. An action with no case here
 			// is ignored after its timestamp has been recorded.
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.MyColumnInformation:
 					this.TheFieldTable.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
@@ -999,42 +999,42 @@ namespace ZalveRo
 			
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.NameOrder, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameOrder.FillItems(TheFieldTable.NameOrderDataTable);
-			Field_ParsingOfEditor_NameOrder.FillItems(TheFieldTable.NameOrderDataTable);
+			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(TheFieldTable.NameOrderDataTable);
+			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(TheFieldTable.NameOrderDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DataTypes, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_InterpretFirstNamesAs.FillItems(TheFieldTable.DataTypeParametersDataTable);
-			Field_ParsingOfEditor_InterpretFirstNamesAs.FillItems(TheFieldTable.DataTypeParametersDataTable);
+			Field_ParsingOfAuthor_InterpretFirstNamesAs.AAAABBAB5873(TheFieldTable.DataTypeParametersDataTable);
+			Field_ParsingOfEditor_InterpretFirstNamesAs.AAAABBAB5873(TheFieldTable.DataTypeParametersDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.UserPreferences, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameSeparatorsBetween.FillItems(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.FillItems(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsBetween.FillItems(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.FillItems(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsBetween.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsBetween.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.MyColumnInformation, "", 0, new EventArgs());
 
-			Field_ParsingOfSource_ImportSourceIntoItemID.FillItems(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.AAAABBAB5873(this.TheFieldTable.MyColumnInformationDataTable);
 			// The "import into" combos require a selection and open the shared browser picker. The
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfSource_ImportSourceIntoItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.FillItems(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAAABBAB5873(this.TheFieldTable.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.FillItems(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAAABBAB5873(this.TheFieldTable.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ReferenceTypes, "", 0, new EventArgs());
 
-			Field_DefaultReferenceTypeItemID.FillItems(this.TheFieldTable.ReferenceTypesDataTable);
+			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.TheFieldTable.ReferenceTypesDataTable);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
-			Field_DefaultReferenceTypeItemID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_DefaultReferenceTypeItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 
 			// The DeleteRow table is requested last. Nothing in this method reads it afterwards.
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DeleteRow, "", 0, new EventArgs());
@@ -1157,7 +1157,7 @@ namespace ZalveRo
 		}
 
 
-		private void MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(FieldTextBox inFieldTextBox, string inMessage)
+		private void MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(AABAABAA5850 inFieldTextBox, string inMessage)
 		{
 			// The stored separator text is parsed by name into SeparatorOptions, and only the
 			// member whose numeric value is 4 enables the matching "other value" box. Enum.Parse

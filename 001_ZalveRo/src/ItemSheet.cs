@@ -57,7 +57,7 @@ namespace ZalveRo
 		ListerTree theImageUsedListerTree;
 		public tItemDataSet.tItemRow CurrentItemRow;
 
-		ShapeKind theToolType;
+		ABBABBBA3728 theToolType;
 		#endregion
 		#region interface
 		public ItemSheetTabControl theTabControl;
@@ -172,14 +172,14 @@ namespace ZalveRo
 					case CommandType.AddField: // Add
 						// ItemChanged is raised before the field set acts, so listeners learn of
 						// the edit first.
-						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
 						break;
 
 					case CommandType.DeleteField: // Del
-						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
@@ -202,21 +202,21 @@ namespace ZalveRo
 			theItemFieldSet.SaveChanges();
 		} // SaveChanges
 
-		public void SendTable(ControlRecord inSendTableInstruction)
+		public void SendTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Only instructions addressed to ItemSheet are unpacked here. All others go straight
 			// to the field set at the end.
-			if (inSendTableInstruction.theConsumer == ComponentKind.ItemSheet)
+			if (inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.ItemSheet)
 			{
-				RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
-				switch (inSendTableInstruction.theTable)
+				switch (inSendTableInstruction.BAAAABBB5495)
 				{
 					case BABBBAAA4166.Item:
 						DataPackage.TheItemTableOfThisItemType = inSendTableInstruction.TheItemTableOfThisItemType;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
-						inSendTableInstruction.theConsumer = ComponentKind.ItemFieldSet;
+						inSendTableInstruction.BAAABAAA5494 = ABAABABA4532.ItemFieldSet;
 						theItemFieldSet.SendTable(inSendTableInstruction);
 						break;
 
@@ -249,7 +249,7 @@ namespace ZalveRo
 					case BABBBAAA4166.Unknown:
 						// Within this case the condition is always false, so reaching it always
 						// reports the assertion.
-						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.theTable == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
+						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
 						break;
 				} // switch
 
@@ -347,8 +347,8 @@ namespace ZalveRo
 			theVersionType = inVersionType;
 			GraphicLocation = inGraphicLocation;
 
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 
 			ConnectionString = inConnectionString;
 
@@ -381,7 +381,7 @@ namespace ZalveRo
 			this.theItemPanel = new System.Windows.Forms.StatusBarPanel();
 			this.theCreateAndChangeDates = new System.Windows.Forms.StatusBarPanel();
 			this.theIDPanel = new System.Windows.Forms.StatusBarPanel();
-			this.thePainter = new ColourSetter(resourceManager, cultureInfo, GraphicLocation);
+			this.thePainter = new ColourSetter(BBABABBB295, BBABABBA296, GraphicLocation);
 			this.theTabControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theItemPanel)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.theCreateAndChangeDates)).BeginInit();
@@ -416,13 +416,13 @@ namespace ZalveRo
 			// theNextInTreeMenuItem
 			//
 			this.theNextInTreeMenuItem.Index = 0;
-			this.theNextInTreeMenuItem.Text = resourceManager.GetString("theNextInTreeMenuItemText", cultureInfo);
+			this.theNextInTreeMenuItem.Text = BBABABBB295.GetString("theNextInTreeMenuItemText", BBABABBA296);
 			this.theNextInTreeMenuItem.Click += new System.EventHandler(this.theNextInTreeMenuItem_Click);
 			//
 			// thePriorInTreeMenuItem
 			//
 			this.thePriorInTreeMenuItem.Index = 1;
-			this.thePriorInTreeMenuItem.Text = resourceManager.GetString("thePriorInTreeMenuItemText", cultureInfo);
+			this.thePriorInTreeMenuItem.Text = BBABABBB295.GetString("thePriorInTreeMenuItemText", BBABABBA296);
 			this.thePriorInTreeMenuItem.Click += new System.EventHandler(this.thePriorInTreeMenuItem_Click);
 			//
 			// PageGeneral
@@ -435,8 +435,8 @@ namespace ZalveRo
 			this.PageGeneral.Name = "PageGeneral";
 			this.PageGeneral.Size = new System.Drawing.Size(524, 0);
 			this.PageGeneral.TabIndex = 0;
-			this.PageGeneral.Text = resourceManager.GetString("PageGeneralText", cultureInfo);
-			this.PageGeneral.ToolTipText = resourceManager.GetString("PageGeneralToolTipText", cultureInfo);
+			this.PageGeneral.Text = BBABABBB295.GetString("PageGeneralText", BBABABBA296);
+			this.PageGeneral.ToolTipText = BBABABBB295.GetString("PageGeneralToolTipText", BBABABBA296);
 			//
 			// theTabControlImageList
 			//
@@ -453,7 +453,7 @@ namespace ZalveRo
 			this.PageComponents.Name = "PageComponents";
 			this.PageComponents.Size = new System.Drawing.Size(524, 21);
 			this.PageComponents.TabIndex = 8;
-			this.PageComponents.Text = resourceManager.GetString("PageComponentsText", cultureInfo);
+			this.PageComponents.Text = BBABABBB295.GetString("PageComponentsText", BBABABBA296);
 			//
 			// PageNested
 			//
@@ -464,7 +464,7 @@ namespace ZalveRo
 			this.PageNested.Name = "PageNested";
 			this.PageNested.Size = new System.Drawing.Size(524, 21);
 			this.PageNested.TabIndex = 7;
-			this.PageNested.Text = resourceManager.GetString("PageNestedText", cultureInfo);
+			this.PageNested.Text = BBABABBB295.GetString("PageNestedText", BBABABBA296);
 			//
 			// PageAttributes
 			//
@@ -475,8 +475,8 @@ namespace ZalveRo
 			this.PageAttributes.Name = "PageAttributes";
 			this.PageAttributes.Size = new System.Drawing.Size(524, 21);
 			this.PageAttributes.TabIndex = 6;
-			this.PageAttributes.Text = resourceManager.GetString("PageAttributesText", cultureInfo);
-			this.PageAttributes.ToolTipText = resourceManager.GetString("PageAttributesToolTipText", cultureInfo);
+			this.PageAttributes.Text = BBABABBB295.GetString("PageAttributesText", BBABABBA296);
+			this.PageAttributes.ToolTipText = BBABABBB295.GetString("PageAttributesToolTipText", BBABABBA296);
 			//
 			// PageLinkedTo
 			//
@@ -487,8 +487,8 @@ namespace ZalveRo
 			this.PageLinkedTo.Name = "PageLinkedTo";
 			this.PageLinkedTo.Size = new System.Drawing.Size(524, 21);
 			this.PageLinkedTo.TabIndex = 10;
-			this.PageLinkedTo.Text = resourceManager.GetString("PageLinkedToText", cultureInfo);
-			this.PageLinkedTo.ToolTipText = resourceManager.GetString("PageLinkedToToolTipText", cultureInfo);
+			this.PageLinkedTo.Text = BBABABBB295.GetString("PageLinkedToText", BBABABBA296);
+			this.PageLinkedTo.ToolTipText = BBABABBB295.GetString("PageLinkedToToolTipText", BBABABBA296);
 			//
 			// PageFormalArguments
 			//
@@ -500,8 +500,8 @@ namespace ZalveRo
 			this.PageFormalArguments.Name = "PageFormalArguments";
 			this.PageFormalArguments.Size = new System.Drawing.Size(524, 21);
 			this.PageFormalArguments.TabIndex = 4;
-			this.PageFormalArguments.Text = resourceManager.GetString("PageFormalArgumentsText", cultureInfo);
-			this.PageFormalArguments.ToolTipText = resourceManager.GetString("PageFormalArgumentsToolTipText", cultureInfo);
+			this.PageFormalArguments.Text = BBABABBB295.GetString("PageFormalArgumentsText", BBABABBA296);
+			this.PageFormalArguments.ToolTipText = BBABABBB295.GetString("PageFormalArgumentsToolTipText", BBABABBA296);
 			//
 			// PageOperations
 			//
@@ -512,8 +512,8 @@ namespace ZalveRo
 			this.PageOperations.Name = "PageOperations";
 			this.PageOperations.Size = new System.Drawing.Size(524, 21);
 			this.PageOperations.TabIndex = 5;
-			this.PageOperations.Text = resourceManager.GetString("PageOperationsText", cultureInfo);
-			this.PageOperations.ToolTipText = resourceManager.GetString("PageOperationsToolTipText", cultureInfo);
+			this.PageOperations.Text = BBABABBB295.GetString("PageOperationsText", BBABABBA296);
+			this.PageOperations.ToolTipText = BBABABBB295.GetString("PageOperationsToolTipText", BBABABBA296);
 			//
 			// PageAppears
 			//
@@ -524,8 +524,8 @@ namespace ZalveRo
 			this.PageAppears.Name = "PageAppears";
 			this.PageAppears.Size = new System.Drawing.Size(524, 21);
 			this.PageAppears.TabIndex = 9;
-			this.PageAppears.Text = resourceManager.GetString("PageAppearsText", cultureInfo);
-			this.PageAppears.ToolTipText = resourceManager.GetString("PageAppearsToolTipText", cultureInfo);
+			this.PageAppears.Text = BBABABBB295.GetString("PageAppearsText", BBABABBA296);
+			this.PageAppears.ToolTipText = BBABABBB295.GetString("PageAppearsToolTipText", BBABABBA296);
 			//
 			// PageImageUsed
 			//
@@ -536,8 +536,8 @@ namespace ZalveRo
 			this.PageImageUsed.Name = "PageImageUsed";
 			this.PageImageUsed.Size = new System.Drawing.Size(524, 21);
 			this.PageImageUsed.TabIndex = 10;
-			this.PageImageUsed.Text = resourceManager.GetString("PageImageUsed", cultureInfo);
-			this.PageImageUsed.ToolTipText = resourceManager.GetString("PageImageUsedToolTipText", cultureInfo);
+			this.PageImageUsed.Text = BBABABBB295.GetString("PageImageUsed", BBABABBA296);
+			this.PageImageUsed.ToolTipText = BBABABBB295.GetString("PageImageUsedToolTipText", BBABABBA296);
 			//
 			// PageColours
 			//
@@ -548,8 +548,8 @@ namespace ZalveRo
 			this.PageColours.Name = "PageColours";
 			this.PageColours.Size = new System.Drawing.Size(524, 21);
 			this.PageColours.TabIndex = 11;
-			this.PageColours.Text = resourceManager.GetString("PageColours", cultureInfo);
-			this.PageColours.ToolTipText = resourceManager.GetString("PageColoursToolTipText", cultureInfo);
+			this.PageColours.Text = BBABABBB295.GetString("PageColours", BBABABBA296);
+			this.PageColours.ToolTipText = BBABABBB295.GetString("PageColoursToolTipText", BBABABBA296);
 			//
 			// theAttributeVisibilityImageList
 			//
@@ -571,7 +571,7 @@ namespace ZalveRo
 			//
 			// theStatusBar
 			//
-			this.theStatusBar.Anchor = AAABBBAB225;
+			this.theStatusBar.Anchor = theTopLeftRightAnchor;
 			this.theStatusBar.ContextMenu = this.theItemContextMenu;
 			this.theStatusBar.Dock = System.Windows.Forms.DockStyle.Top;
 			this.theStatusBar.Location = new System.Drawing.Point(8, 2);
@@ -589,7 +589,7 @@ namespace ZalveRo
 			//
 			this.theItemPanel.Alignment = System.Windows.Forms.HorizontalAlignment.Center;
 			this.theItemPanel.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
-			this.theItemPanel.Text = resourceManager.GetString("theItemPanelText", cultureInfo);
+			this.theItemPanel.Text = BBABABBB295.GetString("theItemPanelText", BBABABBA296);
 			this.theItemPanel.Width = 416;
 			//
 			// theCreateAndChangeDates
@@ -637,11 +637,11 @@ namespace ZalveRo
 
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
-			TheSendTableInstruction.Consumer = ComponentKind.ItemSheet;
+			TheSendTableInstruction.Consumer = ABAABABA4532.ItemSheet;
 			SetTableName("tItem");
 
 			// theItemFieldSet
-			theItemFieldSet = new ItemFieldSet(theVersionType, resourceManager, cultureInfo, GraphicLocation);
+			theItemFieldSet = new ItemFieldSet(theVersionType, BBABABBB295, BBABABBA296, GraphicLocation);
 			theItemFieldSet.Dock = System.Windows.Forms.DockStyle.Fill;
 			theItemFieldSet.Location = new System.Drawing.Point(8, 31);
 			theItemFieldSet.Size = new System.Drawing.Size(520, 393);
@@ -677,7 +677,7 @@ namespace ZalveRo
 			KFixedSizeOfTabbedItemsSheet = theItemFieldSet.Height;
 
 			// theAppearsListerTree
-			theAppearsListerTree = new ListerTree(resourceManager, cultureInfo);
+			theAppearsListerTree = new ListerTree(BBABABBB295, BBABABBA296);
 			theAppearsListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The tree stays disabled while it is wired and parented, then is enabled below.
 			theAppearsListerTree.Enabled = false;
@@ -700,7 +700,7 @@ namespace ZalveRo
 			theAppearsListerTree.Visible = true;
 
 			// theLinkToListerTree
-			theLinkToListerTree = new ListerTree(resourceManager, cultureInfo);
+			theLinkToListerTree = new ListerTree(BBABABBB295, BBABABBA296);
 			theLinkToListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theLinkToListerTree.Enabled = false;
 			theLinkToListerTree.Location = new System.Drawing.Point(3, 16);
@@ -721,7 +721,7 @@ namespace ZalveRo
 			theLinkToListerTree.Visible = true;
 
 			// theImageUsedListerTree
-			theImageUsedListerTree = new ListerTree(resourceManager, cultureInfo);
+			theImageUsedListerTree = new ListerTree(BBABABBB295, BBABABBA296);
 			theImageUsedListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theImageUsedListerTree.Enabled = false;
 			theImageUsedListerTree.Location = new System.Drawing.Point(3, 16);
@@ -742,7 +742,7 @@ namespace ZalveRo
 			theImageUsedListerTree.Visible = true;
 
 			// The localized caption for the root node of the links list.
-			LinksText = resourceManager.GetString("LinksText", cultureInfo);
+			LinksText = BBABABBB295.GetString("LinksText", BBABABBA296);
 
 			// thePainter
 			thePainter.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -765,9 +765,9 @@ namespace ZalveRo
 		/// Requests from the painter are re-sent as ItemSheet requests. The results come back
 		/// through SendTable, which hands the painter tables on to thePainter.
 		/// </summary>
-		private void Painter_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
+		private void Painter_FillTable(object sender, ABAABABA4532 inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
-			OnFillTable(this, ComponentKind.ItemSheet, inTable, inWhereClause, inItemID, e);
+			OnFillTable(this, ABAABABA4532.ItemSheet, inTable, inWhereClause, inItemID, e);
 		}
 
 		private void InitializeComponent()
@@ -810,7 +810,7 @@ namespace ZalveRo
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
 			// loaded, this line dereferences null.
-			theItemFieldSet.ToThis(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ShapeKind)CurrentItemRow.ItemTypeKey, inAllowEdit);
+			theItemFieldSet.ToThis(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ABBABBBA3728)CurrentItemRow.ItemTypeKey, inAllowEdit);
 	
 		} // DoShenanigens
 
@@ -833,7 +833,7 @@ namespace ZalveRo
 			// The where clause carries the ID and the trimmed name separated by "[|]", e.g. item
 			// 42 named "Pump" gives "42[|]Pump". The view is read straight after OnFillTable, so
 			// it must already have arrived through SendTable when that call returns.
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemAppearsView, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ItemAppearsView, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theAppearsTreeNode = new System.Windows.Forms.TreeNode("Appears on...");
 
@@ -854,7 +854,7 @@ namespace ZalveRo
 		{
 			System.Diagnostics.Trace.Assert(!LinkToLoaded, "Handle Linked To has been called for this item", "Non Optimal");
 					
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemLinksToView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ItemLinksToView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theLinkToTreeNode = new System.Windows.Forms.TreeNode(LinksText);
 
@@ -873,7 +873,7 @@ namespace ZalveRo
 		{
 			// The where clause is the bare item ID. As with the other lists, the view is read
 			// right after the request, so it must have been delivered by then.
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ImageUsedByView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ImageUsedByView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theImageUsedTreeNode = new System.Windows.Forms.TreeNode("Image Used By");
 
@@ -954,7 +954,7 @@ namespace ZalveRo
 		/// page visibility, then the fields are shown, and finally the tab set is rebuilt and the
 		/// earlier selection restored.
 		/// </summary>
-		public void HandleFields(int inItemID, ShapeKind inToolType, bool inAllowEdit)
+		public void HandleFields(int inItemID, ABBABBBA3728 inToolType, bool inAllowEdit)
 		{
 			// Under the flag, TextChanged adds the ID to the list and SelectedValueChanged does
 			// not raise Newbie, which would ask for this same item again.
@@ -964,7 +964,7 @@ namespace ZalveRo
 			// The same ID filter is kept in FilterClause for later requests from this control.
 			this.FilterClause = "ItemID = " + inItemID.ToString().Trim();
 			
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.Item, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.Item, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
 
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
@@ -995,13 +995,13 @@ namespace ZalveRo
 			// The item type view is fetched once, then kept in DataPackage for later items.
 			if (DataPackage.TheItemTypeViewTable == null)
 			{
-				OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ItemTypeView, "", inItemID, new System.EventArgs() );
+				OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ItemTypeView, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
 
-			System.Diagnostics.Trace.Assert( !(DataPackage.TheItemTypeViewTable == null), "theItemTypeViewTable is null", "This should not happen");
-			System.Diagnostics.Trace.Assert(!(DataPackage.TheItemTypeViewTable.Rows.Count <= 0), "theItemTypeViewTable is empty","This should not happen");
+			System.Diagnostics.Trace.Assert( !(DataPackage.TheItemTypeViewTable == null), "BAAAABAB5497 is null", "This should not happen");
+			System.Diagnostics.Trace.Assert(!(DataPackage.TheItemTypeViewTable.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
 
 			foreach (vItemTypeDataSet.AABAAABA2780 IdThisTablesCurrenTtItemRow in DataPackage.TheItemTypeViewTable )
 			{
@@ -1045,7 +1045,7 @@ namespace ZalveRo
 			} // foreach
 
 			// The image usage tab depends only on the tool type, not on the type view.
-			PageImageUsed.Visible = ( ShapeKind.Image == inToolType );
+			PageImageUsed.Visible = ( ABBABBBA3728.Image == inToolType );
 
 			{
 				// Removing pages can move the selection, so the tab shown before the refresh is
@@ -1297,52 +1297,52 @@ namespace ZalveRo
 		{
 			if (this.theTabControl.SelectedTab == PageGeneral)
 			{
-				OnIndicateAction(this, CommandType.JumpToGeneral, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToGeneral, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAttributes)
 			{
-				OnIndicateAction(this, CommandType.JumpToAttributes, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAttributes, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageOperations)
 			{
-				OnIndicateAction(this, CommandType.JumpToOperations, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToOperations, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageFormalArguments)
 			{
-				OnIndicateAction(this, CommandType.JumpToFormalArguments, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToFormalArguments, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageNested)
 			{
-				OnIndicateAction(this, CommandType.JumpToNested, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToNested, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageComponents)
 			{
-				OnIndicateAction(this, CommandType.JumpToComponents, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToComponents, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAppears)
 			{
-				OnIndicateAction(this, CommandType.JumpToAppears, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAppears, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageLinkedTo)
 			{
-				OnIndicateAction(this, CommandType.JumpToLinkedTo, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToLinkedTo, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageImageUsed)
 			{
-				OnIndicateAction(this, CommandType.JumpToImageUsed, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToImageUsed, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageColours)
 			{
-				OnIndicateAction(this, CommandType.JumpToColours, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToColours, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			SetTabControlHeight();
@@ -1559,7 +1559,7 @@ namespace ZalveRo
 			} // switch
 		} // SetTextureImageID
 		
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ABBABBBA3728 inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			// Set while HandleColorsAndEffects pushes stored values into the painter. The painter
 			// reports those changes back through this handler, and skipping them here stops a

@@ -11,27 +11,27 @@ namespace ZalveRo
 	public sealed class ItemTypeFieldSet : AAABBABB1507
 	{
         #region Fields
-        FieldComboBox Field_ItemTypeClassificationID;
-        FieldComboBox Field_DefaultHeaderItemID;
-        FieldComboBox Field_DefaultFooterItemID;
-        FieldCheckBox Field_Container;
-        FieldTextBox Field_Name;
-        FieldTextBox Field_CreateString;
-        FieldTextBox Field_CreateDocumentation;
-        FieldCheckBox Field_ShowGeneralTabPage;
-        FieldCheckBox Field_ShowAttributesTabPage;
-        FieldCheckBox Field_ShowOperationsTabPage;
-        FieldCheckBox Field_ShowFormalArgumentsTabPage;
-        FieldCheckBox Field_ShowDiagramsTabPage;
-        FieldCheckBox Field_ShowFilesTabPage;
-        FieldCheckBox Field_ShowNestedTabPage;
-        FieldCheckBox Field_ShowComponentsTabPage;
-        FieldCheckBox Field_ShowAppearsTabPage;
-        FieldCheckBox Field_ShowLinkedToTabPage;
-        FieldCheckBox Field_ShowColoursTabPage;
+        AABAAABB5851 Field_ItemTypeClassificationID;
+        AABAAABB5851 Field_DefaultHeaderItemID;
+        AABAAABB5851 Field_DefaultFooterItemID;
+        AAAAABAB4601 Field_Container;
+        AABAABAA5850 Field_Name;
+        AABAABAA5850 Field_CreateString;
+        AABAABAA5850 Field_CreateDocumentation;
+        AAAAABAB4601 Field_ShowGeneralTabPage;
+        AAAAABAB4601 Field_ShowAttributesTabPage;
+        AAAAABAB4601 Field_ShowOperationsTabPage;
+        AAAAABAB4601 Field_ShowFormalArgumentsTabPage;
+        AAAAABAB4601 Field_ShowDiagramsTabPage;
+        AAAAABAB4601 Field_ShowFilesTabPage;
+        AAAAABAB4601 Field_ShowNestedTabPage;
+        AAAAABAB4601 Field_ShowComponentsTabPage;
+        AAAAABAB4601 Field_ShowAppearsTabPage;
+        AAAAABAB4601 Field_ShowLinkedToTabPage;
+        AAAAABAB4601 Field_ShowColoursTabPage;
         private System.Windows.Forms.GroupBox theSheetGroupBox;
         private System.ComponentModel.IContainer components;
-        private ComponentKind theFieldSetKind = ComponentKind.BBBBBBBA2816;
+        private ABAABABA4532 theFieldSetKind = ABAABABA4532.BBBBBBBA2816;
         #endregion
 
 		public ItemTypeFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
@@ -62,25 +62,25 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.Field_ItemTypeClassificationID = new ZalveRo.FieldComboBox();
-            this.Field_DefaultHeaderItemID = new ZalveRo.FieldComboBox();
-            this.Field_DefaultFooterItemID = new ZalveRo.FieldComboBox();
-            this.Field_Container = new ZalveRo.FieldCheckBox();
-            this.Field_Name = new FieldTextBox();
-            this.Field_CreateString = new FieldTextBox();
-            this.Field_CreateDocumentation = new FieldTextBox();
-            this.Field_ShowGeneralTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowAttributesTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowOperationsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowDiagramsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowFilesTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowNestedTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowComponentsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowAppearsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowLinkedToTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ItemTypeClassificationID = new ZalveRo.AABAAABB5851();
+            this.Field_DefaultHeaderItemID = new ZalveRo.AABAAABB5851();
+            this.Field_DefaultFooterItemID = new ZalveRo.AABAAABB5851();
+            this.Field_Container = new ZalveRo.AAAAABAB4601();
+            this.Field_Name = new AABAABAA5850();
+            this.Field_CreateString = new AABAABAA5850();
+            this.Field_CreateDocumentation = new AABAABAA5850();
+            this.Field_ShowGeneralTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowAttributesTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowOperationsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowDiagramsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowFilesTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowNestedTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowComponentsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowAppearsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowLinkedToTabPage = new ZalveRo.AAAAABAB4601();
             this.theSheetGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_ShowColoursTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowColoursTabPage = new ZalveRo.AAAAABAB4601();
             this.theSheetGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -313,22 +313,22 @@ namespace ZalveRo
         }
         #endregion
 
-        public void BABAABBA344(ZalveRo.ControlRecord inSendTableInstruction)
+        public void BABAABBA344(ZalveRo.BAAABAAB5493 inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
-            switch (inSendTableInstruction.theTable)
+            this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+            switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case ZalveRo.BABBBAAA4166.BAAABBAA4210:
-                    this.currentRecord.theItemTypeTable = inSendTableInstruction.theItemTypeTable;
+                    this.BBABAAAA302.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
                     break;
                 case ZalveRo.BABBBAAA4166.ABBBBBAA4226:
-                    this.currentRecord.theLookupTable11 = inSendTableInstruction.theLookupTable11;
+                    this.BBABAAAA302.ABAABABB5555 = inSendTableInstruction.ABAABABB5555;
                     break;
                 case ZalveRo.BABBBAAA4166.BAABAAAB4205:
-                    this.currentRecord.theLookupTable9 = inSendTableInstruction.theLookupTable9;
+                    this.BBABAAAA302.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535;
                     break;
                 case ZalveRo.BABBBAAA4166.BAABAAAA4206:
-                    this.currentRecord.theLookupTable10 = inSendTableInstruction.theLookupTable10;
+                    this.BBABAAAA302.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536;
                     break;
             }
         }
@@ -336,40 +336,40 @@ namespace ZalveRo
         public void FillAndLoad()
         {
             this.FilledAndLoadedOnce = true;
-            if (this.currentRecord.theLookupTable9 == null)
+            if (this.BBABAAAA302.ABABBBBB5535 == null)
             {
-                this.currentRecord.theLookupTable9 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.BBABAAAA302.ABABBBBB5535 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.currentRecord.theLookupTable9.Clear();
+                this.BBABAAAA302.ABABBBBB5535.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAB4205, "", 0, new System.EventArgs());
-            this.Field_DefaultHeaderItemID.FillItems(this.currentRecord.theLookupTable9);
-            this.Field_DefaultHeaderItemID.SetHyperLink();
-            this.Field_DefaultHeaderItemID.HyperLinkTo += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
-            if (this.currentRecord.theLookupTable10 == null)
+            this.Field_DefaultHeaderItemID.AAAABBAB5873(this.BBABAAAA302.ABABBBBB5535);
+            this.Field_DefaultHeaderItemID.AAAABBBA5872();
+            this.Field_DefaultHeaderItemID.AAABAAAB5869 += new ZalveRo.AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+            if (this.BBABAAAA302.ABABBBBA5536 == null)
             {
-                this.currentRecord.theLookupTable10 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.BBABAAAA302.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.currentRecord.theLookupTable10.Clear();
+                this.BBABAAAA302.ABABBBBA5536.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAA4206, "", 0, new System.EventArgs());
-            this.Field_DefaultFooterItemID.FillItems(this.currentRecord.theLookupTable10);
-            this.Field_DefaultFooterItemID.SetHyperLink();
-            this.Field_DefaultFooterItemID.HyperLinkTo += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
-            if (this.currentRecord.theLookupTable11 == null)
+            this.Field_DefaultFooterItemID.AAAABBAB5873(this.BBABAAAA302.ABABBBBA5536);
+            this.Field_DefaultFooterItemID.AAAABBBA5872();
+            this.Field_DefaultFooterItemID.AAABAAAB5869 += new ZalveRo.AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+            if (this.BBABAAAA302.ABAABABB5555 == null)
             {
-                this.currentRecord.theLookupTable11 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.BBABAAAA302.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.currentRecord.theLookupTable11.Clear();
+                this.BBABAAAA302.ABAABABB5555.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.ABBBBBAA4226, "", 0, new System.EventArgs());
-            this.Field_ItemTypeClassificationID.FillItems(this.currentRecord.theLookupTable11);
+            this.Field_ItemTypeClassificationID.AAAABBAB5873(this.BBABAAAA302.ABAABABB5555);
         }
         
         public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
@@ -380,17 +380,17 @@ namespace ZalveRo
             }
             this.AAABBAAB1509 = inItemID;
             this.AAABBAAA1510 = ("ItemID = " + this.AAABBAAB1509);
-            if (this.currentRecord.theItemTypeTable == null)
+            if (this.BBABAAAA302.ABABABAB5545 == null)
             {
-                this.currentRecord.theItemTypeTable = new ZalveRo.tItemTypeDataSet.tItemTypeDataTable();
+                this.BBABAAAA302.ABABABAB5545 = new ZalveRo.tItemTypeDataSet.tItemTypeDataTable();
             }
             else
             {
-                this.currentRecord.theItemTypeTable.Clear();
+                this.BBABAAAA302.ABABABAB5545.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAAABBAA4210, this.AAABBAAA1510, this.AAABBAAB1509, new System.EventArgs());
-            System.Diagnostics.Trace.Assert((this.currentRecord.theItemTypeTable.Count == 1), "theItemTypeTable should have a single record at this stage", "");
-            foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.currentRecord.theItemTypeTable)
+            System.Diagnostics.Trace.Assert((this.BBABAAAA302.ABABABAB5545.Count == 1), "ABABABAB5545 should have a single record at this stage", "");
+            foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.BBABAAAA302.ABABABAB5545)
             {
                 this.Field_Container.SetValue(theItemTypeRow.Container, inAllowEdit);
                 this.Field_CreateDocumentation.FillData(theItemTypeRow.CreateDocumentation, inAllowEdit);

@@ -17,7 +17,7 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Privates
 		///////////////////////////////////////////////////////////////////
-		private ShapeKind   Loader_ItemTypeID = null;
+		private ABBABBBA3728   Loader_ItemTypeID = null;
 		private int        Loader_StereotypeID;
 	
 		private LoaderBottom     theLoaderBottom;
@@ -37,8 +37,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Keep the inputs for eventual use
 			/////////////////////////////////////////////////////////////
-			this.resourceManager      = inResourceManager;
-			this.cultureInfo          = inCultureInfo;
+			this.BBABABBB295      = inResourceManager;
+			this.BBABABBA296          = inCultureInfo;
 			/////////////////////////////////////////////////////////////
 			// This call is required by the Win Form Designer
 			/////////////////////////////////////////////////////////////
@@ -47,8 +47,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Initializationbefore the event handlers are connected
 			/////////////////////////////////////////////////////////////
-			theLoaderBottom = new LoaderBottom(resourceManager, cultureInfo);
-			theLoaderTop    = new LoaderTop(resourceManager, cultureInfo);
+			theLoaderBottom = new LoaderBottom(BBABABBB295, BBABABBA296);
+			theLoaderTop    = new LoaderTop(BBABABBB295, BBABABBA296);
 			///////////////////////////////////////////////////////////
 			// Start collecting Suspended
 			///////////////////////////////////////////////////////////
@@ -247,7 +247,7 @@ namespace ZalveRo
 			theSplitter.TabStop = false;
 			// The tooltip text is looked up with the culture passed to the constructor, so it
 			// follows the same language as the two areas.
-			AABAAAAA222.SetToolTip(this.theSplitter, resourceManager.GetString("LoaderSplitterTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(this.theSplitter, BBABABBB295.GetString("LoaderSplitterTooltip", BBABABBA296));
 		}
 		/// //////////////////////////////////////////////////////////
 		// End: HandleSplitter
@@ -266,26 +266,26 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Events
 		///////////////////////////////////////////////////////////////////
-		public void ControlRecord(ControlRecord inSendTableInstruction)
+		public void BAAABAAB5493(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Timings
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Every instruction is timed, but only those from the top area are forwarded.
 			// Instructions from other controls stop here after being recorded.
-			if (inSendTableInstruction.theConsumer == ControlWhere.theLoaderTop) 
+			if (inSendTableInstruction.BAAABAAA5494 == ControlWhere.theLoaderTop) 
 			{
-				theLoaderTop.ControlRecord(inSendTableInstruction);
+				theLoaderTop.BAAABAAB5493(inSendTableInstruction);
 			}
 		}
-		private void theLoaderTop_SetValues(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_SetValues(object sender, ABBABBBA3728 inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// These ids are kept because CreateNewItem carries only a name, documentation and a
 			// placement flag. The item type and stereotype added to the event come from here.
 			this.Loader_ItemTypeID   = inItemTypeID;
 			this.Loader_StereotypeID = inStereoTypeID;
 		}
-		private void theLoaderTop_LoadPages(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_LoadPages(object sender, ABBABBBA3728 inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// Taken over from theLoaderTop_SetValues
 			this.Loader_ItemTypeID   = inItemTypeID;
@@ -301,12 +301,12 @@ namespace ZalveRo
 			// neither has fired yet, the item type is still null and the stereotype is 0.
 			OnCreateNewItem(sender, inName, inDocumentation, Loader_ItemTypeID, Loader_StereotypeID, inPlace, e);
 		}
-		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
+		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
 		public event CreateNewItemEventHandler CreateNewItem;    
 		///////////////////////////////////////////////////////////////////
 		// AREA: On..<an event>
 		///////////////////////////////////////////////////////////////////
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
 		{
 			if (this.CreateNewItem != null) 
 			{

@@ -12,7 +12,7 @@ namespace ZalveRo
 	{
 		#region Private member variables
 
-		ShapeKind						theItemType;
+		ABBABBBA3728						theItemType;
 		int								theItemTypeVariation;
 		
 		CommonSelector					theCommonSelector;
@@ -26,8 +26,8 @@ namespace ZalveRo
 			
 		public LoaderTop(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 
 			InitializeComponent();
 
@@ -52,7 +52,7 @@ namespace ZalveRo
 
 			// Marks the table instruction as belonging to this panel; PassItemForFillingTables
 			// asserts this same consumer value.
-			currentRecord.theConsumer = ComponentKind.theLoaderTop;
+			BBABAAAA302.BAAABAAA5494 = ABAABABA4532.theLoaderTop;
 		}
 
 		#region Dispose
@@ -119,7 +119,7 @@ namespace ZalveRo
 					{
 						// The loader tab page is selected before the text changes, so the update
 						// lands on the page that is shown.
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
 						theNameTextBox.Text = inString;
 					}
 					break;
@@ -129,7 +129,7 @@ namespace ZalveRo
 				{
 					if (theDocumentationTextBox.Text != inString)
 					{
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
 						theDocumentationTextBox.Text = inString;
 					}
 					break;
@@ -170,7 +170,7 @@ namespace ZalveRo
 			thePlaceCheckBox.Name			= "thePlaceCheckBox";
 			thePlaceCheckBox.Size			= new System.Drawing.Size(96, 24);
 			thePlaceCheckBox.TabIndex		= 0;
-			thePlaceCheckBox.Text			= resourceManager.GetString("Place", cultureInfo);
+			thePlaceCheckBox.Text			= BBABABBB295.GetString("Place", BBABABBA296);
 			thePlaceCheckBox.TextAlign		= ContentAlignment.MiddleRight;
 			// Starts checked, so new items are placed unless the user unchecks the box.
 			thePlaceCheckBox.Checked		= true;
@@ -183,7 +183,7 @@ namespace ZalveRo
 		{
 			theNameTextBox					= new System.Windows.Forms.TextBox();
 			theNameTextBox.AllowDrop		= true;
-			theNameTextBox.Anchor			= AAABBBAB225;
+			theNameTextBox.Anchor			= theTopLeftRightAnchor;
 			theNameTextBox.Location			= new System.Drawing.Point(8, 24);
 			theNameTextBox.Name				= "theNameTextBox";
 			theNameTextBox.Size				= new System.Drawing.Size(248, 20);
@@ -228,7 +228,7 @@ namespace ZalveRo
 			theCreateItemButton.Name			= "theCreateItemButton";
 			theCreateItemButton.Size			= new System.Drawing.Size(248, 32);
 			theCreateItemButton.TabIndex		= 2;
-			theCreateItemButton.Text			= resourceManager.GetString("CreateItemButtonText", cultureInfo);
+			theCreateItemButton.Text			= BBABABBB295.GetString("CreateItemButtonText", BBABABBA296);
 
 			theCreateItemButton.Click += new System.EventHandler(this.theCreateItemButton_Click);
 		}
@@ -243,7 +243,7 @@ namespace ZalveRo
 			theHandEnterGroupBox.Size		= new System.Drawing.Size(264, 208);
 			theHandEnterGroupBox.TabIndex	= 4;
 			theHandEnterGroupBox.TabStop	= false;
-			theHandEnterGroupBox.Text		= resourceManager.GetString("HandEnterGroupBoxText", cultureInfo);
+			theHandEnterGroupBox.Text		= BBABABBB295.GetString("HandEnterGroupBoxText", BBABABBA296);
 
 			theHandEnterGroupBox.Controls.Add(theDocumentationTextBox);
 			theHandEnterGroupBox.Controls.Add(theNameTextBox);
@@ -253,10 +253,10 @@ namespace ZalveRo
 		
 		void AddTheCommonSelector()
 		{
-			// The selector is given the same consumer value as currentRecord, so table
+			// The selector is given the same consumer value as BBABAAAA302, so table
 			// fills it requests are routed back to this panel.
-			theCommonSelector					= new CommonSelector(resourceManager, cultureInfo, ComponentKind.theLoaderTop);
-			theCommonSelector.Anchor			= AAABBBAB225;
+			theCommonSelector					= new CommonSelector(BBABABBB295, BBABABBA296, ABAABABA4532.theLoaderTop);
+			theCommonSelector.Anchor			= theTopLeftRightAnchor;
 			theCommonSelector.Location			= new System.Drawing.Point(8, 8);
 			theCommonSelector.Name				= "theCommonSelector";
 			theCommonSelector.Size				= new System.Drawing.Size(264, 56);
@@ -270,11 +270,11 @@ namespace ZalveRo
 				new ModelerEvents.SelectInBrowserEventHandler(this.Common_SelectInBrowser);
 		}
 
-		public void PassItemForFillingTables(ControlRecord inSendTableInstruction)
+		public void PassItemForFillingTables(BAAABAAB5493 inSendTableInstruction)
 		{
 			// The instruction must target this panel; Trace.Assert reports a mismatch and then the
 			// call still goes on.
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == ComponentKind.theLoaderTop, "The LoaderTop has received a SendTableInstruction which is for something else.", "");
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.theLoaderTop, "The LoaderTop has received a SendTableInstruction which is for something else.", "");
 			theCommonSelector.PassItemForFillingTables(inSendTableInstruction);
 			// Creation is announced as possible once the selector has received its table data.
 			OnCreationPossible(this, new EventArgs());
@@ -286,7 +286,7 @@ namespace ZalveRo
 
 		void GetValues()
 		{
-			theItemType				= (ShapeKind)theCommonSelector.SelectedItemType();
+			theItemType				= (ABBABBBA3728)theCommonSelector.SelectedItemType();
 			theItemTypeVariation	= theCommonSelector.SelectedItemTypeVariation();
 		}
 
@@ -294,7 +294,7 @@ namespace ZalveRo
 
 		public event LoadPagesEventHandler			LoadPages;
 
-		protected virtual void OnLoadPages(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e)
+		protected virtual void OnLoadPages(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e)
 		{
 			if (LoadPages != null)
 			{
@@ -304,7 +304,7 @@ namespace ZalveRo
 
 		public event SetValuesEventHandler			SetValues;
 
-		protected virtual void OnSetValues(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e)
+		protected virtual void OnSetValues(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e)
 		{
 			if (SetValues != null)
 			{
@@ -348,7 +348,7 @@ namespace ZalveRo
 		{
 			// The click does not create directly; it reports CreateLoader upward, and creation
 			// happens when that command comes back through PerformCommand.
-			OnIndicateAction(this, CommandType.CreateLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.CreateLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", e);
 		}
 
 		#region Looking for the name/docu, when creating a new item
@@ -392,7 +392,7 @@ namespace ZalveRo
 			}
 		}
 
-		void theCommonSelector_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
+		void theCommonSelector_FillTable(object sender, ABAABABA4532 inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
 			OnFillTable(this, inConsumer, inTable, inWhereClause, inItemID, e);
 		}
@@ -412,14 +412,14 @@ namespace ZalveRo
 		{
 			EnableDisableCreateItemButton();
 
-			OnIndicateAction(this, CommandType.SetNameInLoaderTopEnterField, ShapeKind.Loader, 0, 0, 0, 0, 0, theNameTextBox.Text, new EventArgs());
+			OnIndicateAction(this, CommandType.SetNameInLoaderTopEnterField, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, theNameTextBox.Text, new EventArgs());
 		}
 
 		/// <summary>
 		/// Maps the selector's own highlight and select commands to the panel-level ones, so
 		/// listeners see them as coming from this panel; other commands pass through unchanged.
 		/// </summary>
-		bool Common_IndicateAction(object sender, CommandType inCommand, ShapeKind inActiveWindowIndicator, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		bool Common_IndicateAction(object sender, CommandType inCommand, ABBABBBA3728 inActiveWindowIndicator, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			if (inCommand == CommandType.HighlightCommonInBrowser)
 			{
@@ -456,7 +456,7 @@ namespace ZalveRo
 
 		void theDocumentationTextBox_TextChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SetDocumentationInLoaderTopEnterField, ShapeKind.Loader, 0, 0, 0, 0, 0, theDocumentationTextBox.Text, new EventArgs());
+			OnIndicateAction(this, CommandType.SetDocumentationInLoaderTopEnterField, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, theDocumentationTextBox.Text, new EventArgs());
 		}
 
 		private void thePlaceCheckBox_CheckedChanged(object sender, System.EventArgs e)
@@ -469,8 +469,8 @@ namespace ZalveRo
 
 		public delegate void CreationPossibleEventHandler(object sender, EventArgs e);
 
-		public delegate void SetValuesEventHandler(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e);
+		public delegate void SetValuesEventHandler(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e);
 
-		public delegate void LoadPagesEventHandler(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e);
+		public delegate void LoadPagesEventHandler(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e);
 	}
 }

@@ -21,7 +21,7 @@ namespace ZalveRo {
 		private bool thePlayMode;
 		private bool theFlipperAtTop;
 		private int theNewbieItemID;
-		private ShapeKind theNewbieShapeType;
+		private ABBABBBA3728 theNewbieShapeType;
 		public int MinimumWidth = 200;
 		private bool theNewbieAllowEdit;
 		public int PreferredWidth;
@@ -75,8 +75,8 @@ namespace ZalveRo {
 		public Navigator(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
 			theZalveRoVersionType = inZalveRoVersionType;
 			theMoveInstruction.MoveTable = new tMoveDataSet.tMoveDataTable();
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			theStyleSheetLocation = inStyleSheetLocation;
 			theConnectionString = inConnectionString;
@@ -103,13 +103,13 @@ namespace ZalveRo {
 			this.ContextMenuStrip = theContextMenuStrip;
 
 			theOpenTreeMenuItem.ShortcutKeys = Keys.Control | Keys.D1;
-			theOpenTreeMenuItem.Text = resourceManager.GetString("DCM_theOpenTreeMenuItemText", cultureInfo);
+			theOpenTreeMenuItem.Text = BBABABBB295.GetString("DCM_theOpenTreeMenuItemText", BBABABBA296);
 			theOpenTreeMenuItem.Click += new EventHandler(theOpenTreeMenuItem_Click);
 			theOpenTreeMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theOpenTreeMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenListerMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerMenuItem.Text = resourceManager.GetString("DCM_theOpenListerMenuItemText", cultureInfo);
+			theOpenListerMenuItem.Text = BBABABBB295.GetString("DCM_theOpenListerMenuItemText", BBABABBA296);
 			theOpenListerMenuItem.Click += new EventHandler(theOpenListerMenuItem_Click);
 			theOpenListerMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerMenuItem.ImageTransparentColor = Color.White;
@@ -122,32 +122,32 @@ namespace ZalveRo {
 				theOpenLoaderMenuItem.Visible = false;
 			} else {
 				theOpenLoaderMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-				theOpenLoaderMenuItem.Text = resourceManager.GetString("DCM_theOpenLoaderMenuItemText", cultureInfo);
+				theOpenLoaderMenuItem.Text = BBABABBB295.GetString("DCM_theOpenLoaderMenuItemText", BBABABBA296);
 				theOpenLoaderMenuItem.Click += new EventHandler(theOpenLoaderMenuItem_Click);
 				theOpenLoaderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 				theOpenLoaderMenuItem.ImageTransparentColor = Color.White;
 			}
 
 			theOpenItemSheetMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenItemSheetMenuItem.Text = resourceManager.GetString("DCM_theOpenItemSheetMenuItemText", cultureInfo);
+			theOpenItemSheetMenuItem.Text = BBABABBB295.GetString("DCM_theOpenItemSheetMenuItemText", BBABABBA296);
 			theOpenItemSheetMenuItem.Click += new EventHandler(theOpenItemSheetMenuItem_Click);
 			theOpenItemSheetMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenItemSheetMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenSenderMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderMenuItem.Text = resourceManager.GetString("DCM_theOpenSenderMenuItemText", cultureInfo);
+			theOpenSenderMenuItem.Text = BBABABBB295.GetString("DCM_theOpenSenderMenuItemText", BBABABBA296);
 			theOpenSenderMenuItem.Click += new EventHandler(theOpenSenderMenuItem_Click);
 			theOpenSenderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenPainterMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterMenuItem.Text = resourceManager.GetString("DCM_theOpenPainterMenuItemText", cultureInfo);
+			theOpenPainterMenuItem.Text = BBABABBB295.GetString("DCM_theOpenPainterMenuItemText", BBABABBA296);
 			theOpenPainterMenuItem.Click += new EventHandler(theOpenPainterMenuItem_Click);
 			theOpenPainterMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterMenuItem.ImageTransparentColor = Color.White;
 
 			theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuItem.Text = resourceManager.GetString("DCM_theDisplayContextMenuItemText", cultureInfo);
+			theDisplayContextMenuItem.Text = BBABABBB295.GetString("DCM_theDisplayContextMenuItemText", BBABABBA296);
 			theDisplayContextMenuItem.Visible = false;
 			theDisplayContextMenuItem.Click += new EventHandler(theDisplayContextMenuItem_Click);
 
@@ -184,10 +184,10 @@ namespace ZalveRo {
 			theLoadPartThenAllButton.Name = "theLoadPartThenAllButton";
 			theLoadPartThenAllButton.Size = new Size(408, 110);
 			theLoadPartThenAllButton.TabIndex = 1;
-			theLoadPartThenAllButton.Text = resourceManager.GetString("LoadPartThenAllButtonText", cultureInfo);
+			theLoadPartThenAllButton.Text = BBABABBB295.GetString("LoadPartThenAllButtonText", BBABABBA296);
 			theLoadPartThenAllButton.FlatStyle = FlatStyle.System;
 			theLoadPartThenAllButton.Click += new EventHandler(theLoadPartThenAll_Click);
-			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, resourceManager.GetString("LoadPartThenAllButtonToolTip", cultureInfo));
+			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, BBABABBB295.GetString("LoadPartThenAllButtonToolTip", BBABABBA296));
 			theLoadPartThenAllButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartThenAllButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartThenAllButton.UseVisualStyleBackColor = true;
@@ -197,10 +197,10 @@ namespace ZalveRo {
 			theLoadPartModelButton.Name = "theLoadPartModelButton";
 			theLoadPartModelButton.Size = new Size(408, 55);
 			theLoadPartModelButton.TabIndex = 2;
-			theLoadPartModelButton.Text = resourceManager.GetString("LoadPartModelButtonText", cultureInfo);
+			theLoadPartModelButton.Text = BBABABBB295.GetString("LoadPartModelButtonText", BBABABBA296);
 			theLoadPartModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadPartModelButton.Click += new EventHandler(theLoadPartModelButton_Click);
-			AABAAAAA222.SetToolTip(theLoadPartModelButton, resourceManager.GetString("LoadPartModelButtonToolTip", cultureInfo));
+			AABAAAAA222.SetToolTip(theLoadPartModelButton, BBABABBB295.GetString("LoadPartModelButtonToolTip", BBABABBA296));
 			theLoadPartModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartModelButton.UseVisualStyleBackColor = true;
@@ -210,10 +210,10 @@ namespace ZalveRo {
 			theLoadEntireModelButton.Name = "theLoadEntireModelButton";
 			theLoadEntireModelButton.Size = new Size(408, 55);
 			theLoadEntireModelButton.TabIndex = 3;
-			theLoadEntireModelButton.Text = resourceManager.GetString("LoadEntireModelButtonText", cultureInfo);
+			theLoadEntireModelButton.Text = BBABABBB295.GetString("LoadEntireModelButtonText", BBABABBA296);
 			theLoadEntireModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadEntireModelButton.Click += new EventHandler(theLoadModelButton_Click);
-			AABAAAAA222.SetToolTip(theLoadEntireModelButton, resourceManager.GetString("LoadEntireModelButtonToolTip", cultureInfo));
+			AABAAAAA222.SetToolTip(theLoadEntireModelButton, BBABABBB295.GetString("LoadEntireModelButtonToolTip", BBABABBA296));
 			theLoadEntireModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadEntireModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadEntireModelButton.UseVisualStyleBackColor = true;
@@ -357,7 +357,7 @@ namespace ZalveRo {
 			SetupFlipper();
 
 			base.Controls.Add(theFlipper);
-			AABAAAAA222.SetToolTip(this, resourceManager.GetString("NavigatorTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(this, BBABABBB295.GetString("NavigatorTooltip", BBABABBA296));
 
 			theTabControl.Alignment = TabAlignment.Top;
 
@@ -388,28 +388,28 @@ namespace ZalveRo {
 		}
 
 		private void theOpenTreeMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenTree, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenListerMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLister, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenLoaderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLoader, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenItemSheetMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenItemSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenItemSheet, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenSenderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenSender, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenPainterMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenPainter, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenWizardMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenWizard, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theDisplayContextMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.DisplayContextMenu, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.DisplayContextMenu, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		/// <summary>
 		/// Routes a command to the first view whose classifier claims it, checked in order: paint,
@@ -550,7 +550,7 @@ namespace ZalveRo {
 
 		private void SetupSender() {
 			Trace.Assert(theWebBrowserStartCommand != "", "_WebBrowserStartCommand is empty", "This should not happen");
-			theSender = new Sender(theAppSettingsReader, resourceManager, cultureInfo, theGraphicLocation, theStyleSheetLocation, theConnectionString, theWebBrowserStartCommand, theDisplayCompleteMessage);
+			theSender = new Sender(theAppSettingsReader, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, theConnectionString, theWebBrowserStartCommand, theDisplayCompleteMessage);
 			theSenderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] {theSender});
 			theSender.BackColor = SystemColors.Control;
 			theSender.Dock = DockStyle.Fill;
@@ -570,12 +570,12 @@ namespace ZalveRo {
 			theSender.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 			theSender.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 
-			theSenderTabPage.Text = resourceManager.GetString("NavigatorPageSenderText", cultureInfo);
-			theSenderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageSenderTooltip", cultureInfo);
+			theSenderTabPage.Text = BBABABBB295.GetString("NavigatorPageSenderText", BBABABBA296);
+			theSenderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSenderTooltip", BBABABBA296);
 		}
 
 		private void SetupTree() {
-			theTree = new Tree(theZalveRoVersionType, resourceManager, cultureInfo, theTestLogStreamWriter);
+			theTree = new Tree(theZalveRoVersionType, BBABABBB295, BBABABBA296, theTestLogStreamWriter);
 			theTreePage.Controls.AddRange(new System.Windows.Forms.Control[] { theTree });
 			theTreePage.Controls.Add(theSplitter);
 			theSplitter.Visible = false;
@@ -598,14 +598,14 @@ namespace ZalveRo {
 			theTree.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
 			theTree.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
 
-			theTreePage.Text = resourceManager.GetString("NavigatorPageTreeText", cultureInfo);
-			theTreePage.ToolTipText = resourceManager.GetString("NavigatorPageTreeTooltip", cultureInfo);
+			theTreePage.Text = BBABABBB295.GetString("NavigatorPageTreeText", BBABABBA296);
+			theTreePage.ToolTipText = BBABABBB295.GetString("NavigatorPageTreeTooltip", BBABABBA296);
 
 			theTree.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 		}
 
 		private void SetupLoader() {
-			theLoader = new Loader(resourceManager, cultureInfo);
+			theLoader = new Loader(BBABABBB295, BBABABBA296);
 			theLoaderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLoader });
 			theLoader.Dock = DockStyle.Fill;
 			theLoader.Name = "theLoader";
@@ -622,12 +622,12 @@ namespace ZalveRo {
 			theLoader.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 			theLoader.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
 			
-			theLoaderTabPage.Text = resourceManager.GetString("NavigatorPageLoaderText", cultureInfo);
-			theLoaderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageLoaderTooltip", cultureInfo);
+			theLoaderTabPage.Text = BBABABBB295.GetString("NavigatorPageLoaderText", BBABABBA296);
+			theLoaderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageLoaderTooltip", BBABABBA296);
 		}
 
 		private void SetupLister() {
-			theLister = new Lister(theZalveRoVersionType, theAppSettingsReader, resourceManager, cultureInfo);
+			theLister = new Lister(theZalveRoVersionType, theAppSettingsReader, BBABABBB295, BBABABBA296);
 			theListTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLister });
 			theLister.Name = "theLister";
 			theLister.Size = new System.Drawing.Size(432, 491);
@@ -647,13 +647,13 @@ namespace ZalveRo {
 			theLister.SendReferenceRecord += new CommonControl.SendReferenceRecordHandler(CommonSendReferenceRecord);
 			theLister.SendURLRecord += new CommonControl.SendURLRecordHandler(CommonSendURLRecord);
 
-			theListTabPage.Text = resourceManager.GetString("NavigatorPageListerText", cultureInfo);
-			theListTabPage.ToolTipText = resourceManager.GetString("NavigatorPageListerTooltip", cultureInfo);
+			theListTabPage.Text = BBABABBB295.GetString("NavigatorPageListerText", BBABABBA296);
+			theListTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageListerTooltip", BBABABBA296);
 		}
 
 		private void SetupItemSheet() {
 			Trace.Assert(theZalveRoVersionType != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
-			theItemSheet = new ItemSheet(theZalveRoVersionType, resourceManager, cultureInfo, theConnectionString, theGraphicLocation);
+			theItemSheet = new ItemSheet(theZalveRoVersionType, BBABABBB295, BBABABBA296, theConnectionString, theGraphicLocation);
 			theSheetPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSheet });
 			theItemSheet.Dock = DockStyle.Fill;
 			theItemSheet.DockPadding.All = 2;
@@ -678,12 +678,12 @@ namespace ZalveRo {
 			theItemSheet.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
 			theItemSheet.UpdateField += new ConsumerUserControl.UpdateFieldHandler(Common_UpdateField);
 
-			theSheetPage.Text = resourceManager.GetString("NavigatorPageSheetText", cultureInfo);
-			theSheetPage.ToolTipText = resourceManager.GetString("NavigatorPageSheetTooltip", cultureInfo);
+			theSheetPage.Text = BBABABBB295.GetString("NavigatorPageSheetText", BBABABBA296);
+			theSheetPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSheetTooltip", BBABABBA296);
 		}
 
 		private void SetupFlipper() {
-			theFlipper = new Flipper(theZalveRoVersionType, resourceManager, cultureInfo);
+			theFlipper = new Flipper(theZalveRoVersionType, BBABABBB295, BBABABBA296);
 			if (theFlipperAtTop) {
 				theFlipper.Anchor = TopAnchor;	// 07/06/05
 				theFlipper.Location = new System.Drawing.Point(2, 2);
@@ -712,7 +712,7 @@ namespace ZalveRo {
 		}
 
 		private void SetupPainter() {
-			thePainter = new Painter(resourceManager, cultureInfo, theGraphicLocation);
+			thePainter = new Painter(BBABABBB295, BBABABBA296, theGraphicLocation);
 			thePainterTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { thePainter });
 			thePainter.Dock = DockStyle.Fill;
 			thePainter.Name = "thePainter";
@@ -724,8 +724,8 @@ namespace ZalveRo {
 			thePainter.IndicateAction += new CommonControl.IndicateActionHandler(thePainter_IndicateAction);
 			thePainter.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
 		
-			thePainterTabPage.Text = resourceManager.GetString("NavigatorPagePainterText", cultureInfo);
-			thePainterTabPage.ToolTipText = resourceManager.GetString("NavigatorPagePainterTooltip", cultureInfo);
+			thePainterTabPage.Text = BBABABBB295.GetString("NavigatorPagePainterText", BBABABBA296);
+			thePainterTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPagePainterTooltip", BBABABBA296);
 		}
 
 		private void SetupWizard() {
@@ -786,7 +786,7 @@ namespace ZalveRo {
 		/// When inIsFieldSet is true, the table always goes to the item sheet whatever its Target.
 		/// Otherwise the table goes by Target, and targets listed without a receiver are dropped.
 		/// </summary>
-		public void ReceiveTable(ControlRecord inSendTableInstruction, bool inIsFieldSet) {
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction, bool inIsFieldSet) {
 			#region Observation
 			// Summary:       handle send to other internal windows
 			#endregion
@@ -898,7 +898,7 @@ namespace ZalveRo {
 			return theTree.SelectItem(inItemID);
 		}
 
-		public int GetItemCount(ShapeKind inShapeType) {
+		public int GetItemCount(ABBABBBA3728 inShapeType) {
 			return theTree.GetItemCount(inShapeType);
 		}
 
@@ -910,7 +910,7 @@ namespace ZalveRo {
 			return theTree.GetSelectedItemPath();
 		}
 
-		public void AddTreeNode(int inItemID, ShapeKind inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddTreeNode(int inItemID, ABBABBBA3728 inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			theTree.AddNode(inItemID, inShapeType, inShapeSubType, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
 		}
 
@@ -922,18 +922,18 @@ namespace ZalveRo {
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public void RenameNode(object sender, ShapeKind inShapeType, int inItemID, string inName, EventArgs e) {
+		public void RenameNode(object sender, ABBABBBA3728 inShapeType, int inItemID, string inName, EventArgs e) {
 			theTree.RenameNode(inItemID, inShapeType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 			theTree.SetLastName(inShapeType, inName);
 		}
 
-		public void ChangeNodeShape(object sender, ShapeKind inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
+		public void ChangeNodeShape(object sender, ABBABBBA3728 inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
 			theTree.ChangeNodeShape(inItemID, inShapeType, inShapeSubType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public string GetConnectionName(ShapeKind inShapeType, int inFromItemID, int inToItemID) {
+		public string GetConnectionName(ABBABBBA3728 inShapeType, int inFromItemID, int inToItemID) {
 			return theTree.GetConnectionName(inShapeType, inFromItemID, inToItemID);
 		}
 
@@ -1092,7 +1092,7 @@ namespace ZalveRo {
 				theNewbieItemID = inBrowserRow.ItemID;
 				// Shape is narrowed to ushort before the cast to ShapeType. Any bits above 16 are
 				// dropped.
-				theNewbieShapeType = (ShapeKind)(ushort)inBrowserRow.Shape;
+				theNewbieShapeType = (ABBABBBA3728)(ushort)inBrowserRow.Shape;
 				theNewbieAllowEdit = inAllowEdit;
 				theSender.SetCurrentItem(theNewbieItemID, theNewbieShapeType,  ((object) inBrowserRow.Name).ToString().Trim());
 				NewbieNode(this, inTreeNode, inBrowserRow, inAllowEdit, e);
@@ -1131,13 +1131,13 @@ namespace ZalveRo {
 
 		private void theTreeControl_NewbieNode(object inSender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, EventArgs e) {
 			// Only block shapes are queued for naming by the sender.
-			if (theCommandClassifier.IsBlockShape((ShapeKind)(ushort)invBrowserRow.Shape)) {
+			if (theCommandClassifier.IsBlockShape((ABBABBBA3728)(ushort)invBrowserRow.Shape)) {
 				theSender.QueueNewbie(invBrowserRow.ItemID);	// handle "newbie" naming
 			}
 			OnNewbieNode(inSender, inTreeNode, invBrowserRow, inAllowEdit, e);
 		}
 
-		private void theTreeControl_AskForCreateAndPlace(object sender, ShapeKind inShapeType, EventArgs e) {
+		private void theTreeControl_AskForCreateAndPlace(object sender, ABBABBBA3728 inShapeType, EventArgs e) {
 			OnAskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 		}
 
@@ -1167,13 +1167,13 @@ namespace ZalveRo {
 
 		public event AskForCreateAndPlaceHandler					AskForCreateAndPlace;	// ADdress "create shape and place it at mouse location "
 
-		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ABBABBBA3728 inShapeType, int x, int y, int z, EventArgs e) {
 			if (AskForCreateAndPlace != null) {
 				AskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 				// vwDesigner.DLL reports as being a NewShape not because we pasted it, but because we created it this event handler gets fired (vwDesigner)                 
 				// too, after both the blocks and the lines have been pasted (otherwise it would not be possible to transfer all the data to generate the code appropriately.)
 				// BUT: the reason for creating lines is not supposed to cause these actions to occur, they are supposed to only occur when a block has been created (e.g. for undo)
-				if ((IsBlockShape(inShapeType)) & (inShapeType != ShapeKind.Note)) {
+				if ((IsBlockShape(inShapeType)) & (inShapeType != ABBABBBA3728.Note)) {
 					theTree.RefreshAfterCreate();
 				}
 			}
@@ -1194,7 +1194,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theTreeControl_ChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
+		private void theTreeControl_ChangeTo(object sender, int inItemID, ABBABBBA3728 inShapeType, string inName, EventArgs e) {
 			OnChangeTo(this, inItemID, inShapeType, inName, e);
 		}
 
@@ -1248,7 +1248,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			OnCreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
 			// After an item is created, the lister is told to reload its item table.
 			theLister.SetReloadItemTable(true);
@@ -1256,7 +1256,7 @@ namespace ZalveRo {
 
 		public event CreateNewItemHandler					CreateNewItem;
 
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			// CHANGES:		  02/14/05   /   03/10/05   /   08/07/05    /  11/04/05 - (namer duplicate and add instructions)
 			if (CreateNewItem != null) {
 				CreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
@@ -1310,7 +1310,7 @@ namespace ZalveRo {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialItemType value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialItemType = "Thing";
 			}
-			OnIndicateAction(this, CommandType.SetLoaderItemType, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
+			OnIndicateAction(this, CommandType.SetLoaderItemType, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
 			
 			// 07/07/06
 			string theLoaderInitialStereotype = "";
@@ -1321,20 +1321,20 @@ namespace ZalveRo {
 				theLoaderInitialStereotype = "";
 			}
 			if (theLoaderInitialStereotype != "") {
-				OnIndicateAction(this, CommandType.SetLoaderStereotype, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
+				OnIndicateAction(this, CommandType.SetLoaderStereotype, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
 			}
 		}
 
 		private void theLoadPartThenAll_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartThenAll, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartThenAll, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadPartModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartModel, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadEntireModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadEntireModel, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		public void LoadEntireModel() {
@@ -1442,14 +1442,14 @@ namespace ZalveRo {
 							theFirstListerLoad = true;
 							theLister.FillDataSet();	// so we call fillDataSet in case of the lister being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "TreePage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "SheetPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "LoaderTabPage" :
@@ -1458,16 +1458,16 @@ namespace ZalveRo {
 							theFirstLoad = true;
 							theLoader.FillDataSet();	// so we call fillDataSet in case of the loader being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "SenderTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "PainterTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "WizardTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 				}
 			}
@@ -1493,8 +1493,8 @@ namespace ZalveRo {
 			// When the flipper holds no node, the sender falls back to the whole tree and tells
 			// the user with a message box.
 			if (theFlipper.CurrentTreeNode == null) {
-				theFlipperEmptyMessage = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeMessage", cultureInfo);
-				theFlipperEmptyCaption = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeCaption", cultureInfo);
+				theFlipperEmptyMessage = BBABABBB295.GetString("FlipperIsEmptyUsingEntireTreeMessage", BBABABBA296);
+				theFlipperEmptyCaption = BBABABBB295.GetString("FlipperIsEmptyUsingEntireTreeCaption", BBABABBA296);
 				MessageBox.Show(theFlipperEmptyMessage, theFlipperEmptyCaption);
 				theSender.FillFrom(theTree.GetRootNode());
 			} else {
@@ -1559,18 +1559,18 @@ namespace ZalveRo {
 		public delegate void TangoBubbleInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
 		public delegate void SaveSendInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
 		public delegate void InvalidateDesignerHandler(object sender, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ABBABBBA3728 inShapeType, int x, int y, int z, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void PlaceShapeHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
-		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
+		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ABBABBBA3728 inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
 		public delegate void ReloadCurrentDiagramHandler(object sender, EventArgs e);
 		public delegate void AutoSendToWordHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void AutoSendToExcelHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void ShowDesignerHandler(object sender, EventArgs e);
-		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ABBABBBA3728 inShapeType, string inName, EventArgs e);
 
 		// Uses
 		public event TangoBubbleInstructionHandler					SendInstruction;	// to indicate tango bubble to tango
@@ -1601,7 +1601,7 @@ namespace ZalveRo {
 		// Common
 		public event ChangeToHandler					ChangeTo;
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ABBABBBA3728 inShapeType, string inName, EventArgs e) {
 			if (ChangeTo != null) {
 				ChangeTo(this, inItemID, inShapeType, inName, e);
 			}
@@ -1631,7 +1631,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ABBABBBA3728 inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
 			// Y is overwritten with 2, which marks the command as a painter command when
 			// PerformCommand routes it.
 			OnIndicateAction(this, inCommandType, inShapeType, inShapeSubType, inItemID, inX, 2, inZ, inString, e);	// y is always 2 for Paint

@@ -14,29 +14,29 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     private System.Windows.Forms.TabPage theAboutPage;
     private System.Windows.Forms.TabPage theStylesPage;
     private System.Windows.Forms.TabPage theExtrasPage;
-    private FieldTextBox Field_Limitations;
-    private FieldTextBox Field_Comments;
-    private FieldTextBox Field_Category;
-    private FieldTextBox Field_BasedUpon;
+    private AABAABAA5850 Field_Limitations;
+    private AABAABAA5850 Field_Comments;
+    private AABAABAA5850 Field_Category;
+    private AABAABAA5850 Field_BasedUpon;
     private System.Windows.Forms.GroupBox theJournalNamesGroupBox;
-    private FieldCheckBox Field_JournalName_AbbreviateJournalArticlesOnly;
-    private FieldCheckBox Field_JournalName_RemovePeriods;
+    private AAAAABAB4601 Field_JournalName_AbbreviateJournalArticlesOnly;
+    private AAAAABAB4601 Field_JournalName_RemovePeriods;
     private System.Windows.Forms.GroupBox thePageNumbersGroupBox;
-    private FieldComboBox Field_JournalNameFormatType;
-    private FieldComboBox Field_PageNumberFormatType;
-    private FieldComboBox Field_CitationStyleID;
-    private FieldComboBox Field_FigureAndTableStyleID;
-    private FieldComboBox Field_FootnoteStyleID;
-    private FieldComboBox Field_BibliographyStyleID;
+    private AABAAABB5851 Field_JournalNameFormatType;
+    private AABAAABB5851 Field_PageNumberFormatType;
+    private AABAAABB5851 Field_CitationStyleID;
+    private AABAAABB5851 Field_FigureAndTableStyleID;
+    private AABAAABB5851 Field_FootnoteStyleID;
+    private AABAAABB5851 Field_BibliographyStyleID;
     private System.Windows.Forms.GroupBox theAnonymousWorksHandlingGroupBox;
-    private FieldComboBox Field_AnonymousWorkType;
-    private FieldTextBox Field_AnonymousWorkInsertText;
+    private AABAAABB5851 Field_AnonymousWorkType;
+    private AABAABAA5850 Field_AnonymousWorkInsertText;
     private System.ComponentModel.IContainer components;
     /// <summary>
     /// This value is passed with every fill request so that replies can be sent back to this kind
     /// of panel.
     /// </summary>
-    private ComponentKind theFieldSetType = ComponentKind.BABABBAB2897;
+    private ABAABABA4532 theFieldSetType = ABAABABA4532.BABABBAB2897;
     /// <summary>
     /// The resource setup runs before InitializeComponent, and the table name is set only after the
     /// controls exist.
@@ -57,22 +57,22 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     private void InitializeComponent(){
     this.theTabControl = new System.Windows.Forms.TabControl();
     this.theAboutPage = new System.Windows.Forms.TabPage();
-    this.Field_Limitations = new FieldTextBox();
-    this.Field_Comments = new FieldTextBox();
-    this.Field_Category = new FieldTextBox();
-    this.Field_BasedUpon = new FieldTextBox();
+    this.Field_Limitations = new AABAABAA5850();
+    this.Field_Comments = new AABAABAA5850();
+    this.Field_Category = new AABAABAA5850();
+    this.Field_BasedUpon = new AABAABAA5850();
     this.theStylesPage = new System.Windows.Forms.TabPage();
-    this.Field_BibliographyStyleID = new FieldComboBox();
-    this.Field_FootnoteStyleID = new FieldComboBox();
-    this.Field_FigureAndTableStyleID = new FieldComboBox();
-    this.Field_CitationStyleID = new FieldComboBox();
+    this.Field_BibliographyStyleID = new AABAAABB5851();
+    this.Field_FootnoteStyleID = new AABAAABB5851();
+    this.Field_FigureAndTableStyleID = new AABAAABB5851();
+    this.Field_CitationStyleID = new AABAAABB5851();
     this.theExtrasPage = new System.Windows.Forms.TabPage();
-    this.Field_AnonymousWorkInsertText = new FieldTextBox();
-    this.Field_AnonymousWorkType = new FieldComboBox();
-    this.Field_JournalName_RemovePeriods = new FieldCheckBox();
-    this.Field_JournalName_AbbreviateJournalArticlesOnly = new FieldCheckBox();
-    this.Field_PageNumberFormatType = new FieldComboBox();
-    this.Field_JournalNameFormatType = new FieldComboBox();
+    this.Field_AnonymousWorkInsertText = new AABAABAA5850();
+    this.Field_AnonymousWorkType = new AABAAABB5851();
+    this.Field_JournalName_RemovePeriods = new AAAAABAB4601();
+    this.Field_JournalName_AbbreviateJournalArticlesOnly = new AAAAABAB4601();
+    this.Field_PageNumberFormatType = new AABAAABB5851();
+    this.Field_JournalNameFormatType = new AABAAABB5851();
     this.theAnonymousWorksHandlingGroupBox = new System.Windows.Forms.GroupBox();
     this.thePageNumbersGroupBox = new System.Windows.Forms.GroupBox();
     this.theJournalNamesGroupBox = new System.Windows.Forms.GroupBox();
@@ -243,7 +243,7 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     this.Field_AnonymousWorkType.TabIndex = 7;
     this.Field_AnonymousWorkType.Tag = "Anon. Handling";
     this.Field_AnonymousWorkType.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_AnonymousWorkType_UpdateRecord);
-    this.Field_AnonymousWorkType.ABBAABBA3224 += new ZalveRo.Field.ABBAAABB3227(this.Field_AnonymousWorkType_ChangedValue);
+    this.Field_AnonymousWorkType.ABBAABBA3224 += new ZalveRo.Field.FieldChangedValueDelegate(this.Field_AnonymousWorkType_ChangedValue);
     // 
     // Field_JournalName_RemovePeriods
     // 
@@ -326,35 +326,35 @@ public class OutputStyleSetFieldSet : AAABBABB1507 {
     this.theExtrasPage.ResumeLayout(false);
     this.ResumeLayout(false);
 }
-public void ReceiveTable(ControlRecord inSendTableInstruction){
+public void ReceiveTable(BAAABAAB5493 inSendTableInstruction){
 // The load time is recorded before the switch, so it is recorded even for a table kind this panel
 // does not handle.
-RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 // A table kind not listed here is ignored and nothing is stored.
-switch (inSendTableInstruction.theTable) {
+switch (inSendTableInstruction.BAAAABBB5495) {
 case BABBBAAA4166.ABBAABBA4248:
-currentRecord.theOutputStyleSetTable = inSendTableInstruction.theOutputStyleSetTable;
+BBABAAAA302.AABBAABA5580 = inSendTableInstruction.AABBAABA5580;
 break;
 case BABBBAAA4166.ABAABABB4275:
-currentRecord.theLookupTable45 = inSendTableInstruction.theLookupTable45;
+BBABAAAA302.AAABABBB5607 = inSendTableInstruction.AAABABBB5607;
 break;
 case BABBBAAA4166.ABAABABA4276:
-currentRecord.theLookupTable46 = inSendTableInstruction.theLookupTable46;
+BBABAAAA302.AAABABBA5608 = inSendTableInstruction.AAABABBA5608;
 break;
 case BABBBAAA4166.ABAABAAB4277:
-currentRecord.theLookupTable47 = inSendTableInstruction.theLookupTable47;
+BBABAAAA302.AAABABAB5609 = inSendTableInstruction.AAABABAB5609;
 break;
 case BABBBAAA4166.ABAAABBB4279:
-currentRecord.theLookupTable48 = inSendTableInstruction.theLookupTable48;
+BBABAAAA302.AAABABAA5610 = inSendTableInstruction.AAABABAA5610;
 break;
 case BABBBAAA4166.ABAABAAA4278:
-currentRecord.theLookupTable49 = inSendTableInstruction.theLookupTable49;
+BBABAAAA302.AAABAABB5611 = inSendTableInstruction.AAABAABB5611;
 break;
 case BABBBAAA4166.ABAAABBA4280:
-currentRecord.theLookupTable50 = inSendTableInstruction.theLookupTable50;
+BBABAAAA302.AAABAABA5612 = inSendTableInstruction.AAABAABA5612;
 break;
 case BABBBAAA4166.ABAAABAB4281:
-currentRecord.theLookupTable51 = inSendTableInstruction.theLookupTable51;
+BBABAAAA302.AAABAAAB5613 = inSendTableInstruction.AAABAAAB5613;
 break;
 }
 }
@@ -366,19 +366,19 @@ this.FilledAndLoadedOnce = true;
 // Each fill is expected to arrive back through ReceiveTable before the next line runs, since the
 // next line reads the table that ReceiveTable stores.
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABB4275, "", 0, new EventArgs());
-this.Field_JournalNameFormatType.FillItems(this.currentRecord.theLookupTable45);
+this.Field_JournalNameFormatType.AAAABBAB5873(this.BBABAAAA302.AAABABBB5607);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABA4276, "", 0, new EventArgs());
-this.Field_PageNumberFormatType.FillItems(this.currentRecord.theLookupTable46);
+this.Field_PageNumberFormatType.AAAABBAB5873(this.BBABAAAA302.AAABABBA5608);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAB4277, "", 0, new EventArgs());
-this.Field_AnonymousWorkType.FillItems(this.currentRecord.theLookupTable47);
+this.Field_AnonymousWorkType.AAAABBAB5873(this.BBABAAAA302.AAABABAB5609);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBB4279, "", 0, new EventArgs());
-this.Field_BibliographyStyleID.FillItems(this.currentRecord.theLookupTable48);
+this.Field_BibliographyStyleID.AAAABBAB5873(this.BBABAAAA302.AAABABAA5610);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAA4278, "", 0, new EventArgs());
-this.Field_CitationStyleID.FillItems(this.currentRecord.theLookupTable49);
+this.Field_CitationStyleID.AAAABBAB5873(this.BBABAAAA302.AAABAABB5611);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBA4280, "", 0, new EventArgs());
-this.Field_FootnoteStyleID.FillItems(this.currentRecord.theLookupTable50);
+this.Field_FootnoteStyleID.AAAABBAB5873(this.BBABAAAA302.AAABAABA5612);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABAB4281, "", 0, new EventArgs());
-this.Field_FigureAndTableStyleID.FillItems(this.currentRecord.theLookupTable51);
+this.Field_FigureAndTableStyleID.AAAABBAB5873(this.BBABAAAA302.AAABAAAB5613);
 }
 /// <summary>
 /// Fills in the data into the tables and then loads it into the controls.
@@ -397,8 +397,8 @@ this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAABBA4248, this.AAABBAAA
 // The fill for this table is filtered on one ItemID, so exactly one row is expected. With zero
 // rows the loop below sets no field and the panel keeps the previous record's values. With more
 // than one row, the last row's values end up shown.
-System.Diagnostics.Trace.Assert(this.currentRecord.theOutputStyleSetTable.Count == 1, "OutputStyleSetTable should have a single record at this stage", "");
-foreach (tOutputStyleSetDataSet.AABBABBA2504 theRow in this.currentRecord.theOutputStyleSetTable) {
+System.Diagnostics.Trace.Assert(this.BBABAAAA302.AABBAABA5580.Count == 1, "OutputStyleSetTable should have a single record at this stage", "");
+foreach (tOutputStyleSetDataSet.AABBABBA2504 theRow in this.BBABAAAA302.AABBAABA5580) {
 // Fill Strings
 this.Field_BasedUpon.FillData(theRow.AABBAAAA2510, inAllowEdit);
 this.Field_Category.FillData(theRow.AABABBBB2511, inAllowEdit);

@@ -11,11 +11,11 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class PackageFieldSet : AAABBABB1507
 	{
-		private FieldCheckBox Field_GlobalSetting;
-		private FieldComboBox Field_ProjectID;
+		private AAAAABAB4601 Field_GlobalSetting;
+		private AABAAABB5851 Field_ProjectID;
 		private System.ComponentModel.IContainer components = null;
 
-		private ComponentKind TheTableType = ComponentKind.BBAAABBB4407;
+		private ABAABABA4532 TheTableType = ABAABABA4532.BBAAABBB4407;
 
 		public PackageFieldSet(ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
@@ -40,8 +40,8 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_GlobalSetting = new FieldCheckBox();
-			this.Field_ProjectID = new FieldComboBox();
+			this.Field_GlobalSetting = new AAAAABAB4601();
+			this.Field_ProjectID = new AABAAABB5851();
 			this.SuspendLayout();
 			// 
 			// Field_GlobalSetting
@@ -77,18 +77,18 @@ namespace ZalveRo
 		#endregion
 
 		#region SendTable
-		public void SendTable(ControlRecord inSendTableInstruction)
+		public void SendTable(BAAABAAB5493 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// Stores the incoming table by its kind. Other kinds are ignored after the load time
 			// is recorded.
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 			case BABBBAAA4166.BAAAAABA4220:
-				currentRecord.thePackageTable = inSendTableInstruction.thePackageTable;
+				BBABAAAA302.ABABAABA5548 = inSendTableInstruction.ABABAABA5548;
 				break;
 			case BABBBAAA4166.ABBBBABB4227:
-				currentRecord.theLookupTable12 = inSendTableInstruction.theLookupTable12;
+				BBABAAAA302.ABAABABA5556 = inSendTableInstruction.ABAABABA5556;
 				break;
 			}
 		}
@@ -99,9 +99,9 @@ namespace ZalveRo
 			// Set first so that later calls to LoadRecord skip the fill.
 			FilledAndLoadedOnce = true;
 			OnFillTable(this,TheTableType, BABBBAAA4166.ABBBBABB4227, "", 0, new EventArgs());
-			Field_ProjectID.FillItems(currentRecord.theLookupTable12);
-			Field_ProjectID.SetHyperLink();
-			Field_ProjectID.HyperLinkTo += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ProjectID.AAAABBAB5873(BBABAAAA302.ABAABABA5556);
+			Field_ProjectID.AAAABBBA5872();
+			Field_ProjectID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 		}
 
 		public bool LoadRecord(int inItemID, bool inAllowEdit)
@@ -119,10 +119,10 @@ namespace ZalveRo
 			OnFillTable(this, TheTableType, BABBBAAA4166.BAAAAABA4220, AAABBAAA1510, AAABBAAB1509, new EventArgs());
 			// load fields from record instantiated into ThePackageTable
 			// The record must be available from the events above, so this is not a problem here as it would be for other single row data
-			Trace.Assert(currentRecord.thePackageTable.Count == 1,"thePackageTable should have a single record at this stage","");
+			Trace.Assert(BBABAAAA302.ABABAABA5548.Count == 1,"ABABAABA5548 should have a single record at this stage","");
 			// Exactly one row is expected. If more arrive, the last row's values stay in the
 			// fields; if none arrive, the fields keep their previous values.
-			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in currentRecord.thePackageTable)
+			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in BBABAAAA302.ABABAABA5548)
 			{
 				Field_ProjectID.SetValue(ThePackageRow.ABBBAAAB2445, inAllowEdit);
 				Field_GlobalSetting.SetValue(ThePackageRow.AABBBAAB2501, inAllowEdit);

@@ -23,7 +23,7 @@ namespace ZalveRo
 		private System.Windows.Forms.Button theSaveFileButton;
 		private System.Windows.Forms.Button theNewReferencesButton;
 		private System.Windows.Forms.Button theAutoSizeButton;
-		private ComponentKind thePanelType = ComponentKind.ReferenceSourcer;
+		private ABAABABA4532 thePanelType = ABAABABA4532.ReferenceSourcer;
 		private string theClearAllMessage = "Clear all References?";
 		private string theClearAllCaption = "Do you wish to clear all References?";
 		private System.ComponentModel.IContainer components;
@@ -31,8 +31,8 @@ namespace ZalveRo
 
 		public ReferenceSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			this.resourceManager = inResourceManager;
-			this.cultureInfo = inCultureInfo;
+			this.BBABABBB295 = inResourceManager;
+			this.BBABABBA296 = inCultureInfo;
 			//
 			// Required for Windows.Forms Class Composition Designer support
 			//
@@ -40,8 +40,8 @@ namespace ZalveRo
 
 			// The localized strings replace the English defaults; these lookups run after
 			// InitializeComponent, so the resource manager must already be assigned above.
-			theClearAllMessage = resourceManager.GetString("ClearAllReferencesMessage", cultureInfo);
-			theClearAllCaption = resourceManager.GetString("ClearAllReferencesMessageCaption", cultureInfo);
+			theClearAllMessage = BBABABBB295.GetString("ClearAllReferencesMessage", BBABABBA296);
+			theClearAllCaption = BBABABBB295.GetString("ClearAllReferencesMessageCaption", BBABABBA296);
 
 			SuspendLayout();
 
@@ -62,7 +62,7 @@ namespace ZalveRo
 
 			// Outgoing table instructions are addressed to this panel type, the same type checked
 			// when instructions are received.
-			currentRecord.theConsumer = thePanelType;
+			BBABAAAA302.BAAABAAA5494 = thePanelType;
 		}
 
 		// Clean up any resources being used.
@@ -280,17 +280,17 @@ namespace ZalveRo
 			// The grid stays disabled until the first reference is added, which enables it again.
 			theDataGrid.Enabled = false;
 		}
-		public void ReceiveSendTableInstruction(ControlRecord inSendTableInstruction)
+		public void ReceiveSendTableInstruction(BAAABAAB5493 inSendTableInstruction)
 		{
 			//
 			// Record the time it took to receive this command.
 			//
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
-			Trace.Assert(inSendTableInstruction.theConsumer == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
 			// Only Refresh instructions copy their content; every other behaviour is ignored after
 			// its load time is recorded.
-			if(inSendTableInstruction.theTable != LoadBehaviour.Refresh)
+			if(inSendTableInstruction.BAAAABBB5495 != LoadBehaviour.Refresh)
 			{
 				return;
 			}
@@ -414,7 +414,7 @@ namespace ZalveRo
 			{
 				// Clearing runs through the command route rather than calling ClearReferences
 				// directly, so the command reaches this panel through PerformCommand.
-				OnIndicateAction(this, CommandType.ClearReferences, ShapeKind.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
+				OnIndicateAction(this, CommandType.ClearReferences, ABBABBBA3728.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
 			}
 		}
 

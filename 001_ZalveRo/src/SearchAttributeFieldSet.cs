@@ -30,13 +30,13 @@ namespace ZalveRo
 
 		#region ZensaRex message handlers
 
-		public void ReceiveTable(ControlRecord inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Load ticks are recorded for every action, including those the switch below ignores.
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
  
 			// Any other table action is ignored, and DataCache keeps its current tables.
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.BrowseTableFillByItemID: // dataset name: BrowseTable action name: FillByItemID
 					DataCache.SearchAttributeTable = inSendTableInstruction.SearchAttributeTable;

@@ -29,9 +29,9 @@ namespace ZalveRo
         public Sender(System.Configuration.AppSettingsReader inConfigurationAppSettings, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, string inWebBrowserStartCommand, bool inDisplayCompleteMessage)
         {
             SuspendLayout();
-            appSettingsReader = inConfigurationAppSettings;
-            resourceManager = inResourceManager;
-            cultureInfo = inCultureInfo;
+            BBABBAAA294 = inConfigurationAppSettings;
+            BBABABBB295 = inResourceManager;
+            BBABABBA296 = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
             theStyleSheetLocation = inStyleSheetLocation;
             theConnectionString = inConnectionString;
@@ -116,15 +116,15 @@ namespace ZalveRo
                     // notification with the tab's own command type on top of the one sent here.
                     case CommandType.BAAABBAA4722:
                         if (theTabControl.SelectedTab != theToWordTabPage) theTabControl.SelectedTab = theToWordTabPage;
-                        OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                        OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
                         break;
                     case CommandType.BAAABABB4723:
                         if (theTabControl.SelectedTab != theToExcelTabPage) theTabControl.SelectedTab = theToExcelTabPage;
-                        OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                        OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
                         break;
                     case CommandType.BAAABABA4724:
                         if (theTabControl.SelectedTab != theToWebTabPage) theTabControl.SelectedTab = theToWebTabPage;
-                        OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                        OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
                         break;
                     default:
                         // Any command no family or case claims is reported to the user, yet the
@@ -166,7 +166,7 @@ namespace ZalveRo
             this.theTabControl.TabIndex = 0;
             // The tooltip text is looked up through the resource manager passed to the
             // constructor, in the culture passed with it.
-            this.AABAAAAA222.SetToolTip(this.theTabControl, resourceManager.GetString("SenderTabControlTooltip", cultureInfo));
+            this.AABAAAAA222.SetToolTip(this.theTabControl, BBABABBB295.GetString("SenderTabControlTooltip", BBABABBA296));
             this.theTabControl.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
         }// Sender.PrepareTheTab()
 
@@ -185,8 +185,8 @@ namespace ZalveRo
             this.theToWordTabPage.Name = "theToWordTabPage";
             this.theToWordTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToWordTabPage.TabIndex = 0;
-            this.theToWordTabPage.Text = resourceManager.GetString("theToWordTabPageText", cultureInfo);
-            this.theToWordTabPage.ToolTipText = resourceManager.GetString("theToWordTabPageTooltip", cultureInfo);
+            this.theToWordTabPage.Text = BBABABBB295.GetString("theToWordTabPageText", BBABABBA296);
+            this.theToWordTabPage.ToolTipText = BBABABBB295.GetString("theToWordTabPageTooltip", BBABABBA296);
         }
         private void PrepareTheToExcelTabPage()
         {
@@ -201,8 +201,8 @@ namespace ZalveRo
             this.theToExcelTabPage.Name = "theToExcelTabPage";
             this.theToExcelTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToExcelTabPage.TabIndex = 1;
-            this.theToExcelTabPage.Text = resourceManager.GetString("theToExcelTabPageText", cultureInfo);
-            this.theToExcelTabPage.ToolTipText = resourceManager.GetString("theToExcelTabPageTooltip", cultureInfo);
+            this.theToExcelTabPage.Text = BBABABBB295.GetString("theToExcelTabPageText", BBABABBA296);
+            this.theToExcelTabPage.ToolTipText = BBABABBB295.GetString("theToExcelTabPageTooltip", BBABABBA296);
         }
         private void PrepareTheToWebTabPage()
         {
@@ -216,8 +216,8 @@ namespace ZalveRo
             this.theToWebTabPage.Name = "theToWebTabPage";
             this.theToWebTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToWebTabPage.TabIndex = 5;
-            this.theToWebTabPage.Text = resourceManager.GetString("theToWebTabPageText", cultureInfo);
-            this.theToWebTabPage.ToolTipText = resourceManager.GetString("theToWebTabPageTooltip", cultureInfo);
+            this.theToWebTabPage.Text = BBABABBB295.GetString("theToWebTabPageText", BBABABBA296);
+            this.theToWebTabPage.ToolTipText = BBABABBB295.GetString("theToWebTabPageTooltip", BBABABBA296);
         }
         private void PrepareTheToImageList()
         {
@@ -233,7 +233,7 @@ namespace ZalveRo
             // The word sender gets the application settings and connection string; the excel
             // sender below gets the connection string but no settings, and the web sender gets the
             // settings but no connection string.
-            theSenderForMicrosoftWord = new ZalveRo.BABBBBBB5183(appSettingsReader, resourceManager, cultureInfo, theConnectionString);
+            theSenderForMicrosoftWord = new ZalveRo.BABBBBBB5183(BBABBAAA294, BBABABBB295, BBABABBA296, theConnectionString);
             theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             theSenderForMicrosoftWord.TabIndex = 0;
             theSenderForMicrosoftWord.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
@@ -257,7 +257,7 @@ namespace ZalveRo
 
         private void HandleSenderForMicrosoftExcel()
         {
-            theSenderForMicrosoftExcel = new ZalveRo.BAAABBAB369(resourceManager, cultureInfo, theConnectionString);
+            theSenderForMicrosoftExcel = new ZalveRo.BAAABBAB369(BBABABBB295, BBABABBA296, theConnectionString);
             theSenderForMicrosoftExcel.Name = "theSenderForMicrosoftExcel";
             theSenderForMicrosoftExcel.TabIndex = 0;
             theSenderForMicrosoftExcel.AutoScroll = true;
@@ -278,7 +278,7 @@ namespace ZalveRo
         {
             // The web sender receives the browser start command and the completion-message flag
             // stored on the base class in the constructor.
-            theSenderForWeb = new ZalveRo.BBBBABBA2824(appSettingsReader, resourceManager, cultureInfo, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
+            theSenderForWeb = new ZalveRo.BBBBABBA2824(BBABBAAA294, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
             theSenderForWeb.Name = "theSenderForWeb";
             theSenderForWeb.TabIndex = 0;
             theSenderForWeb.AutoScroll = true;
@@ -300,28 +300,28 @@ namespace ZalveRo
         /// consumer types also go to the web sender, while word, project and powerpoint types are
         /// accepted and ignored.
         /// </summary>
-        public void AcceptSetTableSet(ControlRecord inSendTableInstruction)
+        public void AcceptSetTableSet(BAAABAAB5493 inSendTableInstruction)
         {
             // Fill the Table that has to be sent off to the consumer //
-            switch (inSendTableInstruction.theConsumer)
+            switch (inSendTableInstruction.BAAABAAA5494)
             {
-                case ComponentKind.theSenderForMicrosoftExcel: theSenderForMicrosoftExcel.BABAABBA344(inSendTableInstruction); break;
-                case ComponentKind.theSenderForWeb: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
-                case ComponentKind.ABAABAAA4534: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
-                case ComponentKind.BAAABABB371: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
-                case ComponentKind.theSenderForMicrosoftWord: break;
-                case ComponentKind.theSenderForMicrosoftProject: break;
-                case ComponentKind.theSenderForMicrosoftPowerPoint: break;
+                case ABAABABA4532.theSenderForMicrosoftExcel: theSenderForMicrosoftExcel.BABAABBA344(inSendTableInstruction); break;
+                case ABAABABA4532.theSenderForWeb: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
+                case ABAABABA4532.ABAABAAA4534: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
+                case ABAABABA4532.BAAABABB371: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
+                case ABAABABA4532.theSenderForMicrosoftWord: break;
+                case ABAABABA4532.theSenderForMicrosoftProject: break;
+                case ABAABABA4532.theSenderForMicrosoftPowerPoint: break;
                 // An unknown consumer type is shown to the user rather than thrown, so the call
                 // returns normally with no table filled.
-                default: MessageBox.Show(inSendTableInstruction.theConsumer + ": Unhandled ConsumerType within Sender.AcceptSetTableSet"); break;
+                default: MessageBox.Show(inSendTableInstruction.BAAABAAA5494 + ": Unhandled ConsumerType within Sender.AcceptSetTableSet"); break;
             }
         }// Sender.AcceptSetTableSet()
 
         /// <summary>
         /// Only the word and excel senders track the selected item; the web sender is not told.
         /// </summary>
-        public void UpdateSelectedItem(int inItemID, ShapeKind inItemType, string inItemName)
+        public void UpdateSelectedItem(int inItemID, ABBABBBA3728 inItemType, string inItemName)
         {
             theSenderForMicrosoftWord.BABAABAB345(inItemID, inItemType, inItemName);
             theSenderForMicrosoftExcel.BABAABAB345(inItemID, inItemType, inItemName);
@@ -349,9 +349,9 @@ namespace ZalveRo
                 // Each tab reports the same command type that PerformCommand uses to select it, so
                 // the owner learns which target is showing whether the user clicked the tab or a
                 // command selected it.
-                case "theToWordTabPage": OnIndicateAction(this, CommandType.BAAABBAA4722, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
-                case "theToExcelTabPage": OnIndicateAction(this, CommandType.BAAABABB4723, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
-                case "theToWebTabPage": OnIndicateAction(this, CommandType.BAAABABA4724, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
+                case "theToWordTabPage": OnIndicateAction(this, CommandType.BAAABBAA4722, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
+                case "theToExcelTabPage": OnIndicateAction(this, CommandType.BAAABABB4723, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
+                case "theToWebTabPage": OnIndicateAction(this, CommandType.BAAABABA4724, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
             }
         }// Sender.TabSelectionChanged()
 

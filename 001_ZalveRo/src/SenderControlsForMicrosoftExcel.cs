@@ -22,10 +22,10 @@ namespace ZalveRo
 		private System.Windows.Forms.Button theSendDiagramToMicrosoftExcelButton = new System.Windows.Forms.Button ();
 		private GradientGroupBox theMatrixSpreadsheetGroupBox = new GradientGroupBox ();
 		private System.Windows.Forms.Button theCreateMatrixButton = new System.Windows.Forms.Button ();
-		private CheckBoxButton theHyperlinkinMSExcel = new CheckBoxButton ();
+		private SettingCheckBox theHyperlinkinMSExcel = new SettingCheckBox ();
 		private System.Windows.Forms.ComboBox RotateComboBox = new System.Windows.Forms.ComboBox ();
-		private CheckBoxButton theIncludeDocumentationForColumn = new CheckBoxButton ();
-		private CheckBoxButton theIncludeDocumentationForRows = new CheckBoxButton ();
+		private SettingCheckBox theIncludeDocumentationForColumn = new SettingCheckBox ();
+		private SettingCheckBox theIncludeDocumentationForRows = new SettingCheckBox ();
 
 		private System.ComponentModel.Container components = null;
 
@@ -36,8 +36,8 @@ namespace ZalveRo
 			//
 			// Required for Windows Form Designer support
 			//
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 
 			InitializeComponent ();
 
@@ -200,8 +200,8 @@ namespace ZalveRo
 			theSendFlipperToMicrosoftExcelButton.Size = new System.Drawing.Size (230, 48);
 			theSendFlipperToMicrosoftExcelButton.TabIndex = 4;
 			theSendFlipperToMicrosoftExcelButton.Visible = true;
-			theSendFlipperToMicrosoftExcelButton.Text = resourceManager.GetString ("SendFlipperToMicrosoftExcelButtonText", cultureInfo);
-			AABAAAAA222.SetToolTip (theSendFlipperToMicrosoftExcelButton, resourceManager.GetString ("SendFlipperToMicrosoftExcelButtonTooltip", cultureInfo));
+			theSendFlipperToMicrosoftExcelButton.Text = BBABABBB295.GetString ("SendFlipperToMicrosoftExcelButtonText", BBABABBA296);
+			AABAAAAA222.SetToolTip (theSendFlipperToMicrosoftExcelButton, BBABABBB295.GetString ("SendFlipperToMicrosoftExcelButtonTooltip", BBABABBA296));
 			theSendFlipperToMicrosoftExcelButton.Click += new System.EventHandler (this.theSendFlipperToMicrosoftExcelButton_Click);
 		}
 
@@ -215,8 +215,8 @@ namespace ZalveRo
 			theSendDiagramToMicrosoftExcelButton.Name = "theSendDiagramToMicrosoftExcelButton";
 			theSendDiagramToMicrosoftExcelButton.Size = new System.Drawing.Size (230, 48);
 			theSendDiagramToMicrosoftExcelButton.TabIndex = 0;
-			theSendDiagramToMicrosoftExcelButton.Text = resourceManager.GetString ("SendDiagramToMicrosoftExcelButtonText", cultureInfo);
-			AABAAAAA222.SetToolTip (theSendDiagramToMicrosoftExcelButton, resourceManager.GetString ("SendDiagramToMicrosoftExcelButtonTooltip", cultureInfo));
+			theSendDiagramToMicrosoftExcelButton.Text = BBABABBB295.GetString ("SendDiagramToMicrosoftExcelButtonText", BBABABBA296);
+			AABAAAAA222.SetToolTip (theSendDiagramToMicrosoftExcelButton, BBABABBB295.GetString ("SendDiagramToMicrosoftExcelButtonTooltip", BBABABBA296));
 			theSendDiagramToMicrosoftExcelButton.Click += new System.EventHandler (this.theSendDiagramToMicrosoftExcelButton_Click);
 		}
 
@@ -236,7 +236,7 @@ namespace ZalveRo
 			this.theMatrixSpreadsheetGroupBox.Size = new System.Drawing.Size (242, 128);
 			this.theMatrixSpreadsheetGroupBox.TabIndex = 3;
 			this.theMatrixSpreadsheetGroupBox.TabStop = false;
-			this.theMatrixSpreadsheetGroupBox.Text = resourceManager.GetString ("MatrixSpreadsheetGroupBoxTextHover", cultureInfo);
+			this.theMatrixSpreadsheetGroupBox.Text = BBABABBB295.GetString ("MatrixSpreadsheetGroupBoxTextHover", BBABABBA296);
 			this.theMatrixSpreadsheetGroupBox.GradientStartColor = System.Drawing.Color.Gainsboro;
 			this.theMatrixSpreadsheetGroupBox.GradientEndColor = System.Drawing.Color.Ivory;
 			this.theMatrixSpreadsheetGroupBox.GradientAngle = 90f;
@@ -259,7 +259,7 @@ namespace ZalveRo
 			// This restores the full height and uses the full caption resource instead of the
 			// hover caption used while collapsed.
 			this.theMatrixSpreadsheetGroupBox.Height = 128;
-			this.theMatrixSpreadsheetGroupBox.Text = resourceManager.GetString ("MatrixSpreadsheetGroupBoxText", cultureInfo);
+			this.theMatrixSpreadsheetGroupBox.Text = BBABABBB295.GetString ("MatrixSpreadsheetGroupBoxText", BBABABBA296);
 		}
 
 		// -----------------------------------------------------------------------
@@ -272,7 +272,7 @@ namespace ZalveRo
 			this.theIncludeDocumentationForColumn.Name = "theIncludeDocumentationForColumn";
 			this.theIncludeDocumentationForColumn.Size = new System.Drawing.Size (208, 16);
 			this.theIncludeDocumentationForColumn.TabIndex = 3;
-			this.theIncludeDocumentationForColumn.Text = resourceManager.GetString ("theIncludeDocumentationForColumnText", cultureInfo);
+			this.theIncludeDocumentationForColumn.Text = BBABABBB295.GetString ("theIncludeDocumentationForColumnText", BBABABBA296);
 			// The handler is attached before Enabled is set, and setting Enabled does not change
 			// Checked, so no command is raised during setup.
 			this.theIncludeDocumentationForColumn.CheckedChanged += new System.EventHandler (this.theIncludeDocumentationForColumn_CheckedChanged);
@@ -289,7 +289,7 @@ namespace ZalveRo
 			this.theIncludeDocumentationForRows.Name = "theIncludeDocumentationForRows";
 			this.theIncludeDocumentationForRows.Size = new System.Drawing.Size (208, 16);
 			this.theIncludeDocumentationForRows.TabIndex = 2;
-			this.theIncludeDocumentationForRows.Text = resourceManager.GetString ("theIncludeDocumentationForRowsText", cultureInfo);
+			this.theIncludeDocumentationForRows.Text = BBABABBB295.GetString ("theIncludeDocumentationForRowsText", BBABABBA296);
 			// The handler is attached before Enabled is set, and setting Enabled does not change
 			// Checked, so no command is raised during setup.
 			this.theIncludeDocumentationForRows.CheckedChanged += new System.EventHandler (this.theIncludeDocumentationForRows_CheckedChanged);
@@ -322,7 +322,7 @@ namespace ZalveRo
 			this.theCreateMatrixButton.Name = "theCreateMatrixButton";
 			this.theCreateMatrixButton.Size = new System.Drawing.Size (138, 56);
 			this.theCreateMatrixButton.TabIndex = 0;
-			this.theCreateMatrixButton.Text = resourceManager.GetString ("CreateMatrixButtonText", cultureInfo);
+			this.theCreateMatrixButton.Text = BBABABBB295.GetString ("CreateMatrixButtonText", BBABABBA296);
 			this.theCreateMatrixButton.Click += new System.EventHandler (this.theCreateMatrixButton_Click);
 			this.theCreateMatrixButton.Enabled = false;
 		}
@@ -339,7 +339,7 @@ namespace ZalveRo
 			// The hyperlink option is added to the panel itself, not the matrix box, but it starts
 			// hidden.
 			this.theHyperlinkinMSExcel.Visible = false;
-			this.theHyperlinkinMSExcel.Text = resourceManager.GetString ("theHyperlinkinMSExcelText", cultureInfo);
+			this.theHyperlinkinMSExcel.Text = BBABABBB295.GetString ("theHyperlinkinMSExcelText", BBABABBA296);
 			this.theHyperlinkinMSExcel.CheckedChanged += new System.EventHandler (this.theHyperlinkinMSExcel_CheckedChanged);
 		}
 
@@ -352,7 +352,7 @@ namespace ZalveRo
 			// The click only reports the command with idle action and zero numbers. The
 			// instruction event is raised when CreateMatrixOrSpreadsheetInMicrosoftExcel comes
 			// back through PerformCommand.
-			OnIndicateAction (this, CommandType.CreateMatrixOrSpreadsheetInMicrosoftExcel, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.CreateMatrixOrSpreadsheetInMicrosoftExcel, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -362,7 +362,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendFlipperToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.SendFlipperToOffice, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.SendFlipperToOffice, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -372,7 +372,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendDiagramToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.SendDiagramToOffice, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.SendDiagramToOffice, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -403,24 +403,24 @@ namespace ZalveRo
 		{
 			// The current text is sent as the command string, which PerformCommand compares
 			// against the box text before assigning it.
-			OnIndicateAction (this, CommandType.SetRotationInMicrosoftExcel, ShapeKind.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SetRotationInMicrosoftExcel, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
 		}
 
 		private void theHyperlinkinMSExcel_CheckedChanged (object sender, System.EventArgs e)
 		{
 			// The new state is sent as "True" or "False", the form PerformCommand compares
 			// against.
-			OnIndicateAction (this, CommandType.SetHyperlinkInMicrosoftExcel, ShapeKind.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SetHyperlinkInMicrosoftExcel, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
 		}
 
 		private void theIncludeDocumentationForColumn_CheckedChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForColumn, ShapeKind.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForColumn.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForColumn, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForColumn.Checked.ToString (), new System.EventArgs ());
 		}
 
 		private void theIncludeDocumentationForRows_CheckedChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForRows, ShapeKind.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForRows, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
 		}
 	}
 }

@@ -28,15 +28,15 @@ namespace ZalveRo
 		private System.ComponentModel.IContainer components;
 
 		private System.Windows.Forms.Button theExtractToWebButton = new Button();
-		private CheckBoxButton theIncludeHyperlinksWithinDocumentation = new CheckBoxButton();
-		private CheckBoxButton theIncludeToolbar = new CheckBoxButton();
-		private CheckBoxButton theIncludeOnlyItemsWithDocumentationInTables = new CheckBoxButton();
-		private CheckBoxButton theTablesWithColumns = new CheckBoxButton();
-		private CheckBoxButton theIncludeAppearsWithinTables = new CheckBoxButton();
-		private CheckBoxButton theIncludeLinksFromAnToTables = new CheckBoxButton();
-		private CheckBoxButton theMakeSnapShot = new CheckBoxButton();
-		private CheckBoxButton theOpenShapeSnapShot = new CheckBoxButton();
-		private CheckBoxButton theOpenWebSite = new CheckBoxButton();
+		private SettingCheckBox theIncludeHyperlinksWithinDocumentation = new SettingCheckBox();
+		private SettingCheckBox theIncludeToolbar = new SettingCheckBox();
+		private SettingCheckBox theIncludeOnlyItemsWithDocumentationInTables = new SettingCheckBox();
+		private SettingCheckBox theTablesWithColumns = new SettingCheckBox();
+		private SettingCheckBox theIncludeAppearsWithinTables = new SettingCheckBox();
+		private SettingCheckBox theIncludeLinksFromAnToTables = new SettingCheckBox();
+		private SettingCheckBox theMakeSnapShot = new SettingCheckBox();
+		private SettingCheckBox theOpenShapeSnapShot = new SettingCheckBox();
+		private SettingCheckBox theOpenWebSite = new SettingCheckBox();
 		private System.Windows.Forms.FolderBrowserDialog theSendToLaunchPointFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
 		private GradientGroupBox theShapeSnapShotGroupBox = new GradientGroupBox();
 		private GradientGroupBox theWebSettingsGroupBox = new GradientGroupBox();
@@ -843,7 +843,7 @@ namespace ZalveRo
 			// SendToLaunchPointString, trimmed, so it can arrive back through PerformCommand.
 			if(theSendToLaunchPointFolderBrowserDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 			{
-				OnIndicateAction(this, CommandType.SendToLaunchPointString, ShapeKind.Neither, 0, 0, 0, 0, 0,
+				OnIndicateAction(this, CommandType.SendToLaunchPointString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 					theSendToLaunchPointFolderBrowserDialog.SelectedPath.Trim(), new System.EventArgs());
 			}		
 		}
@@ -854,7 +854,7 @@ namespace ZalveRo
 		private void HandleSendToWeb()
 		{
 			// need the last saved coordinates
-			OnIndicateAction(this, CommandType.Save, ShapeKind.Neither, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.Save, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, "", new System.EventArgs());
 
 			// disable the extract button
             theExtractToWebButton.Tag = theExtractToWebButton.Text;
@@ -908,7 +908,7 @@ namespace ZalveRo
 				// name Site gives C:\temp\\Site.HTML.
 				string WebSnapShotFile = FilePath + "\\\\" + _SolutionProperytiesCollectionByName.ToString().Trim() + ".HTML";
 
-				OnIndicateAction(this, CommandType.AttemptToWebPage, ShapeKind.Neither, 0, 0, 0, 0, 0, WebSnapShotFile, new System.EventArgs());
+				OnIndicateAction(this, CommandType.AttemptToWebPage, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, WebSnapShotFile, new System.EventArgs());
 			}
 
 			// open the snapshot, my be refreshed by the site - send commands to open the site
@@ -999,7 +999,7 @@ namespace ZalveRo
 		{
 			// A click does no work itself. It raises ShowWeb, and publishing runs only when that
 			// command comes back to PerformCommand, which calls HandleSendToWeb.
-			OnIndicateAction(this, CommandType.ShowWeb, ShapeKind.Neither, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ShowWeb, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion
 
@@ -1081,7 +1081,7 @@ namespace ZalveRo
 		{
 			// Every keystroke reports the full, untrimmed text. Trimming happens only when the
 			// settings are copied for sending.
-			OnIndicateAction(this, CommandType.SendToLaunchPointString, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.SendToLaunchPointString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theSendToLaunchPoint.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1090,7 +1090,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theCommentToEmailAccount_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CommentToEmailAccountString, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.CommentToEmailAccountString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theCommentToEmailAccount.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1100,7 +1100,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtTop_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at top
-			OnIndicateAction(this, CommandType.OnEveryPageAtTop2String, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.OnEveryPageAtTop2String, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtTop.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1110,7 +1110,7 @@ namespace ZalveRo
 		private void theShapeSnapShotFileName_TextChanged(object sender, System.EventArgs e)
 		{
 			// document name
-			OnIndicateAction(this, CommandType.ShapeSnapShotFileNameString, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ShapeSnapShotFileNameString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotFileName.Text.ToString(), new System.EventArgs());			
 		}
 
@@ -1119,7 +1119,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theShapeSnapShotTitle_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ShapeSnapShotTitleString, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ShapeSnapShotTitleString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotTitle.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1129,7 +1129,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtBottom_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at bottom
-			OnIndicateAction(this, CommandType.OnEveryPageAtTop1String, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.OnEveryPageAtTop1String, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtBottom.Text.ToString(), new System.EventArgs());		
 		}
 		#endregion

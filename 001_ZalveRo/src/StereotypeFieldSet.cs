@@ -38,10 +38,10 @@ namespace ZalveRo
 		}
 		private void InitializeComponent()
 		{
-            this.Field_ConfigurationElement = new FieldCheckBox();
-            this.Field_PureUML = new FieldCheckBox();
-            this.Field_DefaultStereotype = new FieldCheckBox();
-            this.Field_ItemTypeID = new FieldComboBox();
+            this.Field_ConfigurationElement = new AAAAABAB4601();
+            this.Field_PureUML = new AAAAABAB4601();
+            this.Field_DefaultStereotype = new AAAAABAB4601();
+            this.Field_ItemTypeID = new AABAAABB5851();
             this.SuspendLayout();
             // 
             // Field_ConfigurationElement
@@ -98,25 +98,25 @@ namespace ZalveRo
 		}
         
         // data members:
-        FieldCheckBox Field_ConfigurationElement;
-        FieldCheckBox Field_PureUML;
-        FieldCheckBox Field_DefaultStereotype;
-        FieldComboBox Field_ItemTypeID;
+        AAAAABAB4601 Field_ConfigurationElement;
+        AAAAABAB4601 Field_PureUML;
+        AAAAABAB4601 Field_DefaultStereotype;
+        AABAAABB5851 Field_ItemTypeID;
 
         private IContainer components;
-        private ComponentKind ThisFieldSetType = ComponentKind.StereotypeFieldSet;
+        private ABAABABA4532 ThisFieldSetType = ABAABABA4532.StereotypeFieldSet;
 
         /// <summary>
         /// Fill and Load
         /// </summary>
-        public void ReceiveTable(ControlRecord
+        public void ReceiveTable(BAAABAAB5493
             inSendTableInstruction)
         {
             RecordLoadTicks(
-                inSendTableInstruction.theConsumer
-                , inSendTableInstruction.theTable
+                inSendTableInstruction.BAAABAAA5494
+                , inSendTableInstruction.BAAAABBB5495
                 );
-            switch (inSendTableInstruction.theTable)
+            switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case FillTableMode.FillAndLoad:
                     {
@@ -146,7 +146,7 @@ namespace ZalveRo
                 , 0
                 , new EventArgs()
                 );
-            this.Field_ItemTypeID.FillItems(
+            this.Field_ItemTypeID.AAAABBAB5873(
                 this.TheDataSet.tItemType
                 );
             return;

@@ -25,12 +25,12 @@ namespace ZalveRo
             this.components = new System.ComponentModel.Container();
         }
 
-        public void ReceiveTable(ControlRecord inSendTableInstruction)
+        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
         {
             // Load ticks are recorded for every table kind, including kinds this panel otherwise
             // ignores.
-            this.RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
-            switch (inSendTableInstruction.theTable)
+            this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+            switch (inSendTableInstruction.BAAAABBB5495)
             {
                 // Only chart data is taken; any other table kind is dropped without error.
                 case TableKind.ChartData:

@@ -259,14 +259,14 @@ namespace ZalveRo {
 
 		public Tree(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
 			theZalveRoVersionType = inZalveRoVersionType;
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 			theTestLogStreamWriter = inTestLogStreamWriter;
 
-			theStereotypeDelimeterCharacterLeft = resourceManager.GetString("StereotypeDelimeterCharacterLeft", cultureInfo);
-			theStereotypeDelimeterCharacterRight = resourceManager.GetString("StereotypeDelimeterCharacterRight", cultureInfo);
-			theNewDiagramCaption = resourceManager.GetString("NewDiagram", cultureInfo);
-			theIncludeNewDiagramCaption = resourceManager.GetString("IncludeNewDiagram", cultureInfo);
+			theStereotypeDelimeterCharacterLeft = BBABABBB295.GetString("StereotypeDelimeterCharacterLeft", BBABABBA296);
+			theStereotypeDelimeterCharacterRight = BBABABBB295.GetString("StereotypeDelimeterCharacterRight", BBABABBA296);
+			theNewDiagramCaption = BBABABBB295.GetString("NewDiagram", BBABABBA296);
+			theIncludeNewDiagramCaption = BBABABBB295.GetString("IncludeNewDiagram", BBABABBA296);
 
 			InitializeComponent();
 			SuspendLayout();
@@ -317,7 +317,7 @@ namespace ZalveRo {
 
 			// theDisplayContextMenuToolStripMenuItem
 			theDisplayContextMenuToolStripMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayContextMenu", cultureInfo);
+			theDisplayContextMenuToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayContextMenu", BBABABBA296);
 			theDisplayContextMenuToolStripMenuItem.Visible = false;
 			theDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(theDisplayContextMenuToolStripMenuItem_Click);
 
@@ -325,18 +325,18 @@ namespace ZalveRo {
 
 			// thePlaceOnDiagramToolStripMenuItem
 			thePlaceOnDiagramToolStripMenuItem.ShortcutKeys = Keys.F2;
-			thePlaceOnDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPlace", cultureInfo);
+			thePlaceOnDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayPlace", BBABABBA296);
 			thePlaceOnDiagramToolStripMenuItem.Click += new System.EventHandler(thePlaceOnDiagramToolStripMenuItem_Click);
 
 			// theRenameToolStripMenuItem
-			theRenameToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRename", cultureInfo);
+			theRenameToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRename", BBABABBA296);
 			theRenameToolStripMenuItem.Click += new System.EventHandler(theRenameToolStripMenuItem_Click);
 
 			SetPropertiesOfNewToolStripMenuItems();
 
 			// theRecycleToolStripMenuItem
 			theRecycleToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Delete;
-			theRecycleToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRecycle", cultureInfo);
+			theRecycleToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRecycle", BBABABBA296);
 			theRecycleToolStripMenuItem.Click += new System.EventHandler(theRecycleToolStripMenuItem_Click);
 			theRecycleToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
 			theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -345,89 +345,89 @@ namespace ZalveRo {
 
 			// theMarkSpotToolStripMenuItem
 			theMarkSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F11;
-			theMarkSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMarkSpot", cultureInfo);
+			theMarkSpotToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayMarkSpot", BBABABBA296);
 			theMarkSpotToolStripMenuItem.Click += new System.EventHandler(theMarkSpotToolStripMenuItem_Click);
 
 			theGotoSpotToolStripMenuItem.Enabled = false;
 			theGotoSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F12;
-			theGotoSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayGotoSpot", cultureInfo);
+			theGotoSpotToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayGotoSpot", BBABABBA296);
 			theGotoSpotToolStripMenuItem.Click += new System.EventHandler(theGotoSpotToolStripMenuItem_Click);
 
 			SetPropertiesOfLocateWithinToolStripMenuItems();
 
 			// theMakeArrowToolStripMenuItem
 			theMakeArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMakeArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMakeArrow", cultureInfo);
+			theMakeArrowToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayMakeArrow", BBABABBA296);
 			theMakeArrowToolStripMenuItem.Click += new System.EventHandler(theMakeArrowToolStripMenuItem_Click);
 
 			theFireArrowToolStripMenuItem.Enabled = false;
 			theFireArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F;
-			theFireArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFireArrow", cultureInfo);
+			theFireArrowToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFireArrow", BBABABBA296);
 			theFireArrowToolStripMenuItem.Click += new System.EventHandler(theFireArrowToolStripMenuItem_Click);
 
 			theShowArrowToolStripMenuItem.Enabled = false;
 			theShowArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.W;
-			theShowArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowArrow", cultureInfo);
+			theShowArrowToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayShowArrow", BBABABBA296);
 			theShowArrowToolStripMenuItem.Click += new System.EventHandler(theSelectArrowToolStripMenuItem_Click);
 
 			theSetTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.T;
-			theSetTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySetTarget", cultureInfo);
+			theSetTargetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySetTarget", BBABABBA296);
 			theSetTargetToolStripMenuItem.Click += new System.EventHandler(theSetTargetToolStripMenuItem_Click);
 
 			theRelocateToTargetToolStripMenuItem.Enabled = false;
 			theRelocateToTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.R;
-			theRelocateToTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRelocateToTarget", cultureInfo);
+			theRelocateToTargetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRelocateToTarget", BBABABBA296);
 			theRelocateToTargetToolStripMenuItem.Click += new System.EventHandler(theRelocateToSameToolStripMenuItem_Click);
 
 			theShowTargetToolStripMenuItem.Enabled = false;
 			theShowTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.G;
-			theShowTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowTarget", cultureInfo);
+			theShowTargetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayShowTarget", BBABABBA296);
 			theShowTargetToolStripMenuItem.Click += new System.EventHandler(theSelectTargetToolStripMenuItem_Click);
 
-			theLoadEverythingToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadEveryThing", cultureInfo);
+			theLoadEverythingToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLoadEveryThing", BBABABBA296);
 			theLoadEverythingToolStripMenuItem.Click += new System.EventHandler(theLoadEverythingToolStripMenuItem_Click);
 
-			theLoadAsYouGoToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadAsYouGo", cultureInfo);
+			theLoadAsYouGoToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLoadAsYouGo", BBABABBA296);
 			theLoadAsYouGoToolStripMenuItem.Click += new System.EventHandler(theLoadAsYouGoToolStripMenuItem_Click);
 
 			theRefreshToolStripMenuItem.ShortcutKeys = Keys.F5;
-			theRefreshToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRefreshTree", cultureInfo);
+			theRefreshToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRefreshTree", BBABABBA296);
 			theRefreshToolStripMenuItem.Click += new System.EventHandler(theRefreshToolStripMenuItem_Click);
 
-			theCollapseToHereToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollapseTo", cultureInfo);
+			theCollapseToHereToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayCollapseTo", BBABABBA296);
 			theCollapseToHereToolStripMenuItem.Click += new System.EventHandler(theCollapseToHereToolStripMenuItem_Click);
 
-			theExpandFromToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayExpandFrom", cultureInfo);
+			theExpandFromToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayExpandFrom", BBABABBA296);
 			theExpandFromToolStripMenuItem.Click += new System.EventHandler(theExpandFromToolStripMenuItem_Click);
 
-			theFillFlipperToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFillFlipper", cultureInfo);
+			theFillFlipperToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFillFlipper", BBABABBA296);
 			theFillFlipperToolStripMenuItem.Click += new System.EventHandler(theFillFlipperToolStripMenuItem_Click);
 
 			// theAmazonThisToolStripMenuItem
-			theAmazonThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionAmazonThis", cultureInfo);
+			theAmazonThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionAmazonThis", BBABABBA296);
 			theAmazonThisToolStripMenuItem.Click += new System.EventHandler(theAmazonThisToolStripMenuItem_Click);
 			theAmazonThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.A;
 
 			// theEbayThisToolStripMenuItem
-			theEbayThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionEbayThis", cultureInfo);
+			theEbayThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionEbayThis", BBABABBA296);
 			theEbayThisToolStripMenuItem.Click += new System.EventHandler(theEbayThisToolStripMenuItem_Click);
 			theEbayThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.E;
 
 			// theGoogleThisToolStripMenuItem
-			theGoogleThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionGoogleThis", cultureInfo);
+			theGoogleThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionGoogleThis", BBABABBA296);
 			theGoogleThisToolStripMenuItem.Click += new System.EventHandler(theGoogleThisToolStripMenuItem_Click);
 			theGoogleThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.G;
 
-			theMSNThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMSNThis", cultureInfo);
+			theMSNThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMSNThis", BBABABBA296);
 			theMSNThisToolStripMenuItem.Click += new System.EventHandler(theMSNThisToolStripMenuItem_Click);
 			theMSNThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.M;
 
-			theYahooThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionYahooThis", cultureInfo);
+			theYahooThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionYahooThis", BBABABBA296);
 			theYahooThisToolStripMenuItem.Click += new System.EventHandler(theYahooThisToolStripMenuItem_Click);
 			theYahooThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.Y;
 
 			theBPMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theBusinessProcessDiagramToolStripMenuItem });
-			theBPMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBPMLDiagrams", cultureInfo);
+			theBPMLDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionBPMLDiagrams", BBABABBA296);
 
 			// BPML diagrams show only in the DocDeployment and LearnDeployment editions; UML
 			// diagrams only in LearnDeployment.
@@ -440,23 +440,23 @@ namespace ZalveRo {
 			}
 
 			// theBusinessProcessDiagramToolStripMenuItem
-			theBusinessProcessDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", cultureInfo);
+			theBusinessProcessDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionBusinessProcessDiagram", BBABABBA296);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
-			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.BusinessProcessDiagram);
+			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
-			theBusinessDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessDiagrams", cultureInfo);
+			theBusinessDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionBusinessDiagrams", BBABABBA296);
 			theBusinessDiagramsToolStripMenuItem.Enabled = false;
 			theBusinessDiagramsToolStripMenuItem.Visible = false;
 
 			// theLearningDiagramsToolStripMenuItem
-			theLearningDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLearningDiagrams", cultureInfo);
+			theLearningDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionLearningDiagrams", BBABABBA296);
 			theLearningDiagramsToolStripMenuItem.Enabled = false;
 			theLearningDiagramsToolStripMenuItem.Visible = false;
 
 			// theUMLDiagramsToolStripMenuItem
-			theUMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionUMLDiagrams", cultureInfo);
+			theUMLDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionUMLDiagrams", BBABABBA296);
 			theUMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewActivityDiagramToolStripMenuItem,
 																							theNewClassDiagramToolStripMenuItem,
 																							theNewCollaborationDiagramToolStripMenuItem,
@@ -475,20 +475,20 @@ namespace ZalveRo {
 			// theZalveRoDiagramToolStripMenuItem
 			theZalveRoDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramDefaultToolStripMenuItem,
 																							theMindMapDiagramToolStripMenuItem});
-			theZalveRoDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDiagram", cultureInfo);
+			theZalveRoDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionZalveRoDiagram", BBABABBA296);
 			theZalveRoDiagramToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			theZalveRoDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theZalveRoDiagramDefaultToolStripMenuItem
-			theZalveRoDiagramDefaultToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", cultureInfo);
+			theZalveRoDiagramDefaultToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionZalveRoDefaultDiagram", BBABABBA296);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
-			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ShapeKind.ZalveRoDiagram);
+			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
-			theMindMapDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMindMapDiagram", cultureInfo);
+			theMindMapDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMindMapDiagram", BBABABBA296);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
-			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.MindMapDiagram);
+			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theTreeView.ContextMenuStrip = theTreeContextMenu;
@@ -497,10 +497,10 @@ namespace ZalveRo {
 			Size = new System.Drawing.Size(304, 360);
 			ResumeLayout(false);
 
-			theRecyclingBinCaption = resourceManager.GetString("RecyclingBinCaption", cultureInfo);
-			theTreeContainsCaption = resourceManager.GetString("TreeContainsCaption", cultureInfo);
-			_LoadingCaption = resourceManager.GetString("LoadingCaption", cultureInfo);
-			theChildNameBuilder = new ChildNodeNameBuilder(resourceManager, cultureInfo);
+			theRecyclingBinCaption = BBABABBB295.GetString("RecyclingBinCaption", BBABABBA296);
+			theTreeContainsCaption = BBABABBB295.GetString("TreeContainsCaption", BBABABBA296);
+			_LoadingCaption = BBABABBB295.GetString("LoadingCaption", BBABABBA296);
+			theChildNameBuilder = new ChildNodeNameBuilder(BBABABBB295, BBABABBA296);
 			theTreeView.ImageList = theUniversalTreeNodeImageList;
 		}
 
@@ -512,7 +512,7 @@ namespace ZalveRo {
 
 		#region Designer generated code
 		private void InitializeComponent() {
-			System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager(typeof(Tree));
+			System.Resources.ResourceManager BBABABBB295 = new System.Resources.ResourceManager(typeof(Tree));
 			this.Name = "Tree";
 		}
 
@@ -559,39 +559,39 @@ namespace ZalveRo {
 																								theOpenPainterToolStripMenuItem,
 																								theOpenWizardToolStripMenuItem});
 			}
-			theOpenToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOpen", cultureInfo);
+			theOpenToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayOpen", BBABABBA296);
 
 			// theOpenListerToolStripMenuItem
 			theOpenListerToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLister", cultureInfo);
+			theOpenListerToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLister", BBABABBA296);
 			theOpenListerToolStripMenuItem.Click += new System.EventHandler(theOpenListerToolStripMenuItem_Click);
 			theOpenListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenLoaderToolStripMenuItem
 			theOpenLoaderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-			theOpenLoaderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoader", cultureInfo);
+			theOpenLoaderToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLoader", BBABABBA296);
 			theOpenLoaderToolStripMenuItem.Click += new System.EventHandler(theOpenLoaderToolStripMenuItem_Click);
 			theOpenLoaderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 			theOpenLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSheetToolStripMenuItem
 			theOpenSheetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenSheetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySheet", cultureInfo);
+			theOpenSheetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySheet", BBABABBA296);
 			theOpenSheetToolStripMenuItem.Click += new System.EventHandler(theOpenSheetToolStripMenuItem_Click);
 			theOpenSheetToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenSheetToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSenderToolStripMenuItem
 			theOpenSenderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySender", cultureInfo);
+			theOpenSenderToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySender", BBABABBA296);
 			theOpenSenderToolStripMenuItem.Click += new System.EventHandler(theOpenSenderToolStripMenuItem_Click);
 			theOpenSenderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenPainterToolStripMenuItem
 			theOpenPainterToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPainter", cultureInfo);
+			theOpenPainterToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayPainter", BBABABBA296);
 			theOpenPainterToolStripMenuItem.Click += new System.EventHandler(theOpenPainterToolStripMenuItem_Click);
 			theOpenPainterToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -602,7 +602,7 @@ namespace ZalveRo {
 		}
 
 		private void SetPropertiesOfNewToolStripMenuItems() {
-			theNewToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayNew", cultureInfo);
+			theNewToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNew", BBABABBA296);
 			theNewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewDiagramToolStripMenuItem,
 																							theSeparator05,
 																							theNewAttributeToolStripMenuItem,
@@ -610,7 +610,7 @@ namespace ZalveRo {
 																							theSeparator06,
 																							theNewModelToolStripMenuItem});
 
-			theNewDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDiagram", cultureInfo);
+			theNewDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayDiagram", BBABABBA296);
 			theNewDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramToolStripMenuItem,
 																							theSeparator14,
 																							theBPMLDiagramsToolStripMenuItem,
@@ -618,56 +618,56 @@ namespace ZalveRo {
 																							theLearningDiagramsToolStripMenuItem,
 																							theUMLDiagramsToolStripMenuItem});
 
-			theNewActivityDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", cultureInfo);
+			theNewActivityDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayActivityDiagram", BBABABBA296);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
-			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ActivityDiagram);
+			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewClassDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayClassDiagram", cultureInfo);
+			theNewClassDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayClassDiagram", BBABABBA296);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
-			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ClassDiagram);
+			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewCollaborationDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", cultureInfo);
+			theNewCollaborationDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayCollaborationDiagram", BBABABBA296);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
-			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.CollaborationDiagram);
+			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewDeploymentDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", cultureInfo);
+			theNewDeploymentDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayDeploymentDiagram", BBABABBA296);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
-			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.DeploymentDiagram);
+			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewSequenceDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", cultureInfo);
+			theNewSequenceDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySequenceDiagram", BBABABBA296);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
-			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.SequenceDiagram);
+			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewStatechartDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", cultureInfo);
+			theNewStatechartDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayStatechartDiagram", BBABABBA296);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
-			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.StatechartDiagram);
+			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewUseCaseDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", cultureInfo);
+			theNewUseCaseDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayUseCaseDiagram", BBABABBA296);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
-			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.UseCaseDiagram);
+			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
-			theNewAttributeToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayAttribute", cultureInfo);
+			theNewAttributeToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayAttribute", BBABABBA296);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
-			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ShapeKind.Attribute);
+			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Attribute);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
-			theNewOperationToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOperation", cultureInfo);
+			theNewOperationToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayOperation", BBABABBA296);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
-			theNewOperationToolStripMenuItem.Image = BBBABABB275(ShapeKind.Operation);
+			theNewOperationToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Operation);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewModelToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayModel", cultureInfo);
+			theNewModelToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayModel", BBABABBA296);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
-			theNewModelToolStripMenuItem.Image = BBBABABB275(ShapeKind.Model);
+			theNewModelToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Model);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
@@ -684,7 +684,7 @@ namespace ZalveRo {
 																							theMoveTo09ToolStripMenuItem,
 																							theMoveTo10ToolStripMenuItem});
 			theMoveToToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMoveToToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMoveTo", cultureInfo);
+			theMoveToToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMoveTo", BBABABBA296);
 
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo01ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D1, theMoveTo01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo02ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D2, theMoveTo02ToolStripMenuItem_Click);
@@ -721,7 +721,7 @@ namespace ZalveRo {
 																							theLocateWithin19ToolStripMenuItem,
 																							theLocateWithin20ToolStripMenuItem});
 			theLocateWithinToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.L;
-			theLocateWithinToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLocateWithin", cultureInfo);
+			theLocateWithinToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionLocateWithin", BBABABBA296);
 
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin01ToolStripMenuItem, Keys.Alt | Keys.D1, theLocateWithin01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin02ToolStripMenuItem, Keys.Alt | Keys.D2, theLocateWithin02ToolStripMenuItem_Click);
@@ -791,13 +791,13 @@ namespace ZalveRo {
 		/// <summary>
 		/// Receives a table sent for the tree.
 		/// </summary>
-		public void ReceiveTable(ControlRecord inSendTableInstruction) {
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.theConsumer == SourceTable.TreeContainer,
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == SourceTable.TreeContainer,
 				"The tree has received a SendTableInstruction which is for something else.",
 				"");
 
-			switch (inSendTableInstruction.theTable) {
+			switch (inSendTableInstruction.BAAAABBB5495) {
 				case BABBBAAA4166.Stereotype:
 					theUniverseTable.theStereotypeTable = inSendTableInstruction.theStereotypeTable;
 					break;
@@ -812,14 +812,14 @@ namespace ZalveRo {
 					theUniverseTable.theContainerTypeTable = inSendTableInstruction.theContainerTypeTable;
 					break;
 				case BABBBAAA4166.ItemType:
-					theUniverseTable.theItemTypeTable = inSendTableInstruction.theItemTypeTable;
+					theUniverseTable.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
 					break;
 				case BABBBAAA4166.Count:
 					theUniverseTable.theCountTable = inSendTableInstruction.theCountTable;
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
 				case BABBBAAA4166.None:
-					System.Diagnostics.Trace.Assert(inSendTableInstruction.theTable != BABBBAAA4166.None,
+					System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.None,
 						"The tree has received an unknown FillTableType",
 						"This should never happen");
 					break;
@@ -919,7 +919,7 @@ namespace ZalveRo {
 		/// Command 3 changes the stereotype; command 2 below renames and command 1 moves. ChangeTo
 		/// tells listeners afterwards.
 		/// </summary>
-		public void ChangeStereotype(int inItemID, ShapeKind inItemType, int inStereotypeID, string inName, EventArgs e) {
+		public void ChangeStereotype(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, string inName, EventArgs e) {
 			theRunCommandRow = new ProgramTreeRunCommandTableRow();
 			theRunCommandRow.CommandID = 3;
 			theRunCommandRow.ItemID = inItemID;
@@ -929,7 +929,7 @@ namespace ZalveRo {
 			OnChangeTo(this, inItemID, inItemType, inName, e);
 		}
 
-		public void RenameNode(int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
+		public void RenameNode(int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e) {
 			theRunCommandRow = new ProgramTreeRunCommandTableRow();
 			theRunCommandRow.CommandID = 2;
 			theRunCommandRow.ItemID = inItemID;
@@ -951,7 +951,7 @@ namespace ZalveRo {
 		/// Looks up the Containable flag of an item type in the container type table. An unknown
 		/// type gives false.
 		/// </summary>
-		private bool FindIfContainedInItemType(ShapeKind inItemType) {
+		private bool FindIfContainedInItemType(ABBABBBA3728 inItemType) {
 			bool isContainerType = false;
 
 			foreach (TreeDataSet.ContainerTypeRow currentItemTypeRow in theUniverseTable.theContainerTypeTable) {
@@ -970,9 +970,9 @@ namespace ZalveRo {
 		/// containable type goes under the selected node; anything else goes under the nearest
 		/// container above the selection. Needs a selected node.
 		/// </summary>
-		public int FindParentItemID(ShapeKind inItemType) {
+		public int FindParentItemID(ABBABBBA3728 inItemType) {
 			int returnValue = -1;
-			if (inItemType == ShapeKind.Model) {
+			if (inItemType == ABBABBBA3728.Model) {
 				returnValue = 0;
 			} else if (FindIfContainedInItemType(inItemType)) {
 				returnValue = theTreeView.SelectedNode.Tag.GetHashCode();
@@ -990,7 +990,7 @@ namespace ZalveRo {
 		public string FindParentNodeName() {
 			string ParentNodeName = "";
 			if (theTreeView.SelectedNode.Tag.GetHashCode() == 0) {
-				ParentNodeName = resourceManager.GetString("PleaseEnterCaption", cultureInfo);
+				ParentNodeName = BBABABBB295.GetString("PleaseEnterCaption", BBABABBA296);
 			} else {
 				ParentNodeName = theTreeView.SelectedNode.Parent.Text.Trim();
 			}
@@ -1009,7 +1009,7 @@ namespace ZalveRo {
 		/// Finds the names of the two end items in the loaded browser rows and lets the name
 		/// builder make the new child's name. An ID that is not loaded gives an empty name.
 		/// </summary>
-		public string FindChildNodeName(ShapeKind inItemType, int inFromItemID, int inToItemID) {
+		public string FindChildNodeName(ABBABBBA3728 inItemType, int inFromItemID, int inToItemID) {
 			string FromItemNameString = "";
 			string ToItemNameString = "";
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
@@ -1020,7 +1020,7 @@ namespace ZalveRo {
 					ToItemNameString = currentUniverseItemRecord.Name.ToString().Trim();
 				}
 			}
-			return theChildNameBuilder.FindChildNodeName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, theUniverseTable.theItemTypeTable);
+			return theChildNameBuilder.FindChildNodeName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, theUniverseTable.ABABABAB5545);
 		}
 
 		/// <summary>
@@ -1028,7 +1028,7 @@ namespace ZalveRo {
 		/// one built from the from and to items. The item type must exist in the item type table,
 		/// and the stereotype table is filled on first use.
 		/// </summary>
-		public void AddNode(int inItemID, ShapeKind inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddNode(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			bool classifierFound = false;
 			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = theUniverseTable.theBrowserTable.NewvBrowserRow();
 			targetItemBrowserRecord.Containable = FindIfContainedInItemType(inItemType);
@@ -1044,10 +1044,10 @@ namespace ZalveRo {
 				targetItemBrowserRecord.Name = FindChildNodeName(inItemType, inFromItemID, inToItemID);
 			}
 
-			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in theUniverseTable.theItemTypeTable) {
+			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in theUniverseTable.ABABABAB5545) {
 				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
-					targetItemBrowserRecord.LoadedCaption = resourceManager.GetString("ShouldBeLoadedCaption", cultureInfo);
+					targetItemBrowserRecord.LoadedCaption = BBABABBB295.GetString("ShouldBeLoadedCaption", BBABABBA296);
 					targetItemBrowserRecord.ItemClassID = currentItemTypeRow.ItemClassID;
 					targetItemBrowserRecord.Container = currentItemTypeRow.Container;
 					classifierFound = true;
@@ -1078,7 +1078,7 @@ namespace ZalveRo {
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
-			if (inItemType == ShapeKind.Model) {
+			if (inItemType == ABBABBBA3728.Model) {
 				currentLayerTreeNode = AddNewNodeUsingStereotypeText(theTopTreeNode, targetItemBrowserRecord.StereotypeName.ToString().Trim(), targetItemBrowserRecord.Name.ToString().Trim(), targetItemBrowserRecord.ItemID, targetItemBrowserRecord.ItemTypeID);
 			} else {
 				// Selects the parent so the new node can be added under SelectedNode. If the
@@ -1135,7 +1135,7 @@ namespace ZalveRo {
 					// Still not selected after a full load means the item is not in the table, so
 					// the user is told.
 					if (theTreeView.SelectedNode.Tag.GetHashCode() != inItemID) {
-						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("ItemWithIDOfCaption", cultureInfo) + ": " + inItemID.ToString().Trim() + " " + resourceManager.GetString("DoesNotExistInTreeCaption", cultureInfo) + ".");
+						System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("ItemWithIDOfCaption", BBABABBA296) + ": " + inItemID.ToString().Trim() + " " + BBABABBB295.GetString("DoesNotExistInTreeCaption", BBABABBA296) + ".");
 					}
 				}
 			}
@@ -1171,7 +1171,7 @@ namespace ZalveRo {
 			int returnValue = 0;
 
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
-				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ShapeKind)currentUniverseItemRecord.ItemTypeID)) {
+				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ABBABBBA3728)currentUniverseItemRecord.ItemTypeID)) {
 					returnValue = currentUniverseItemRecord.ItemID;
 					break;
 				}
@@ -1242,7 +1242,7 @@ namespace ZalveRo {
 			// Select with ParentItemID and InTreeView = 0 returns only rows of this parent not yet
 			// shown. CurrentRows skips deleted rows.
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
-				if (IsDiagram((ShapeKind)LocalUniverseTableRow.ItemTypeID)) {
+				if (IsDiagram((ABBABBBA3728)LocalUniverseTableRow.ItemTypeID)) {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
 					// The first diagram placed during this Tree's life is remembered for
@@ -1259,21 +1259,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1382,7 +1382,7 @@ namespace ZalveRo {
 							// The edit is saved through RenameNode before the node text and the
 							// cached browser row are updated; the stereotype prefix is not added
 							// back to the text.
-							RenameNode(e.Node.Tag.GetHashCode(), (ShapeKind)e.Node.ImageIndex, e.Label.Trim(), e);
+							RenameNode(e.Node.Tag.GetHashCode(), (ABBABBBA3728)e.Node.ImageIndex, e.Label.Trim(), e);
 							e.Node.Text = e.Label.Trim();
 							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 								if (LocalUniverseTableRow.ItemID == e.Node.Tag.GetHashCode()) {
@@ -1391,15 +1391,15 @@ namespace ZalveRo {
 								}
 							}
 						}
-						OfferNewDiagram((ShapeKind)e.Node.ImageIndex, e.Label.Trim());
+						OfferNewDiagram((ABBABBBA3728)e.Node.ImageIndex, e.Label.Trim());
 					} else {
 						e.CancelEdit = true;
-						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("InvalidCharactersAreCaption", cultureInfo) + ": '@','.', ',', '!'", resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
+						System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("InvalidTreeNodeLabelCaption", BBABABBA296) + ".\n" + BBABABBB295.GetString("InvalidCharactersAreCaption", BBABABBA296) + ": '@','.', ',', '!'", BBABABBB295.GetString("TreeNodeLabelEditCaption", BBABABBA296));
 						e.Node.BeginEdit();
 					}
 				} else {
 					e.CancelEdit = true;
-					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("TheLabelCannotBeBlankCaption", cultureInfo), resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
+					System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("InvalidTreeNodeLabelCaption", BBABABBA296) + ".\n" + BBABABBB295.GetString("TheLabelCannotBeBlankCaption", BBABABBA296), BBABABBB295.GetString("TreeNodeLabelEditCaption", BBABABBA296));
 					e.Node.BeginEdit();
 				}
 			}
@@ -1418,7 +1418,7 @@ namespace ZalveRo {
 
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-			OnIndicateAction(this, CommandType.TreeNodeSelected, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeNodeSelected, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 			OnShowStatusAndProgress(this, true, new EventArgs());
 
 			ExpandTreeNode(e.Node, e);
@@ -1463,8 +1463,8 @@ namespace ZalveRo {
 			if ((inNewParentTreeNode != null) && (inTreeNodeToRelocate.Parent != inNewParentTreeNode)) {
 				TreeNode OriginalParentTreeNode = inTreeNodeToRelocate.Parent;
 				if (inTreeNodeToRelocate.Parent == null) {
-					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("CannotMovePastLastCaption", cultureInfo),
-						resourceManager.GetString("SorryCaption", cultureInfo));
+					System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("CannotMovePastLastCaption", BBABABBA296),
+						BBABABBB295.GetString("SorryCaption", BBABABBA296));
 					return;
 				}
 
@@ -1498,7 +1498,7 @@ namespace ZalveRo {
 					RelocateTreeNodeToNewParent(OriginalParentTreeNode, inNewParentTreeNode, inTreeNodeToRelocate);
 				} else {
 					System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.Trim() + "] "
-						+ resourceManager.GetString("CannotAcceptCaption", cultureInfo) + " ["
+						+ BBABABBB295.GetString("CannotAcceptCaption", BBABABBA296) + " ["
 						+ inTreeNodeToRelocate.Text.Trim() + "]");
 				}
 			}
@@ -1537,12 +1537,12 @@ namespace ZalveRo {
 		private void RelocateTreeNodeToNewParent(TreeNode OriginalParentTreeNode, TreeNode inNewParentTreeNode, TreeNode inTreeNodeToRelocate) {
 
 			if (inTreeNodeToRelocate == inNewParentTreeNode) {
-				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateWithinSelf", cultureInfo) + ": " + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
+				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("AttemptToLocateWithinSelf", BBABABBA296) + ": " + inTreeNodeToRelocate.Text.Trim(), BBABABBB295.GetString("ItemRelocationNotPossible", BBABABBA296));
 				return;
 			}
 
 			if (FindIfWithinChild(inNewParentTreeNode, inTreeNodeToRelocate)) {
-				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateParentItemWithinChild", cultureInfo) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
+				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("AttemptToLocateParentItemWithinChild", BBABABBA296) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), BBABABBB295.GetString("ItemRelocationNotPossible", BBABABBA296));
 				return;
 			}
 
@@ -1577,7 +1577,7 @@ namespace ZalveRo {
 		private void theTreeView_ItemDrag(object sender, ItemDragEventArgs e) {
 			bool allowEdit = false;
 			theDropNode = (TreeNode)e.Item;
-			if (!IsDiagram((ShapeKind)theDropNode.ImageIndex)) {
+			if (!IsDiagram((ABBABBBA3728)theDropNode.ImageIndex)) {
 				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
 					if (LocalUniverseTableRow.ItemID == theDropNode.Tag.GetHashCode()) {
 						allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
@@ -1662,7 +1662,7 @@ namespace ZalveRo {
 							FixupTreeNode(theTreeView.SelectedNode, LocalUniverseTableOneItemRow.StereotypeName, LocalUniverseTableOneItemRow.Name, SelectedItemID, LocalUniverseTableOneItemRow.ItemTypeID);
 						}
 					} else {
-						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("UnableToUpdateNodeInTreeCaption", cultureInfo));
+						System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("UnableToUpdateNodeInTreeCaption", BBABABBA296));
 					}
 					foundit = true;
 				}
@@ -1760,7 +1760,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void PrepareContextMenu() {
 			if (theTreeView.SelectedNode != null) {
-				bool isClassLike = IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex);
+				bool isClassLike = IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex);
 				theNewAttributeToolStripMenuItem.Enabled = isClassLike;
 				theNewOperationToolStripMenuItem.Enabled = isClassLike;
 				theRelocateToTargetToolStripMenuItem.Enabled = (theLocationFromID != -1);
@@ -1792,81 +1792,81 @@ namespace ZalveRo {
 		}
 
 		private void theNewAttributeToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
-			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ShapeKind.Attribute, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
+			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ABBABBBA3728.Attribute, e);
 			}
 		}
 
 		private void theNewOperationToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
-			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ShapeKind.Operation, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
+			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ABBABBBA3728.Operation, e);
 			}
 		}
 
 		private void thePackageToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Package, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Package, e);
 		}
 
 		private void theUseCaseToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.UseCase, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.UseCase, e);
 		}
 
 		private void theActorToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Actor, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Actor, e);
 		}
 
 		private void theClassToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Class, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Class, e);
 		}
 
 		private void theNewStateChartDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.StatechartDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.StatechartDiagram, e);
 		}
 
 		private void theNewActivityDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ActivityDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ActivityDiagram, e);
 		}
 
 		private void theNewDocumentAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Document, e);
 		}
 
 		private void theNewURLAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.URL, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.URL, e);
 		}
 
 		private void theActionToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Action, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Action, e);
 		}
 
 		private void theActivityToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Activity, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Activity, e);
 		}
 
 		private void theObjectToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Object, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Object, e);
 		}
 
 		private void theStateToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.State, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.State, e);
 		}
 
 		private void theSwimlaneToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Swimlane, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Swimlane, e);
 		}
 
 		private void theDocumentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Document, e);
 		}
 
 		private void theRequirementToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Requirement, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Requirement, e);
 		}
 
 		private void theURLToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.URL, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.URL, e);
 		}
 
 		private void theRenameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1874,21 +1874,21 @@ namespace ZalveRo {
 		}
 
 		private void theNewNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Note, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Note, e);
 		}
 
 		private void theNewTextNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.TextBox, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.TextBox, e);
 		}
 		#endregion
 
 		#region Events
-		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inItemType, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ABBABBBA3728 inItemType, EventArgs e);
 
 		public event HasElementsHandler HasElements {
 			add { theHasElementsHandler += value; }
@@ -1906,7 +1906,7 @@ namespace ZalveRo {
 			remove { theChangeToHandler -= value; }
 		}
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e) {
 			if (theChangeToHandler != null) {
 				theChangeToHandler(this, inItemID, inItemType, inName, e);
 			}
@@ -1921,7 +1921,7 @@ namespace ZalveRo {
 		/// After the create request, Topic and Package items also lead to an offer of a first
 		/// diagram inside them. Nothing happens when no listener is attached.
 		/// </summary>
-		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inItemType, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ABBABBBA3728 inItemType, EventArgs e) {
 			if (theAskForCreateAndPlaceHandler != null) {
 				theAskForCreateAndPlaceHandler(this, inItemType, e);
 				OfferNewDiagram(inItemType, "");
@@ -2086,15 +2086,15 @@ namespace ZalveRo {
 		}
 
 		private void theNewClassDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ClassDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ClassDiagram, e);
 		}
 
 		private void theNewCollaborationDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.CollaborationDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.CollaborationDiagram, e);
 		}
 
 		private void theNewDeploymentDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.DeploymentDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.DeploymentDiagram, e);
 		}
 
 		/// <summary>
@@ -2102,11 +2102,11 @@ namespace ZalveRo {
 		/// and a missing handler would throw.
 		/// </summary>
 		private void theNewSequenceDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			theAskForCreateAndPlaceHandler(this, ShapeKind.SequenceDiagram, e);
+			theAskForCreateAndPlaceHandler(this, ABBABBBA3728.SequenceDiagram, e);
 		}
 
 		private void theNewUseCaseDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.UseCaseDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.UseCaseDiagram, e);
 		}
 		#endregion
 
@@ -2150,12 +2150,12 @@ namespace ZalveRo {
 
 		#region Fill Flipper
 		private void theFillFlipperToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.FillFlipper, ShapeKind.None, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.FillFlipper, ABBABBBA3728.None, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 		#endregion
 
 		private void theModelToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Model, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Model, e);
 		}
 
 		#region Mark Spot
@@ -2182,9 +2182,9 @@ namespace ZalveRo {
 		/// <summary>
 		/// Only Topic and Package items get a new diagram offered.
 		/// </summary>
-		public void OfferNewDiagram(ShapeKind inItemType, string inName) {
-			if ((inItemType == ShapeKind.Topic) || (inItemType == ShapeKind.Package)) {
-				DoOfferNewDiagram(ShapeKind.ZalveRoDiagram, true, inName);
+		public void OfferNewDiagram(ABBABBBA3728 inItemType, string inName) {
+			if ((inItemType == ABBABBBA3728.Topic) || (inItemType == ABBABBBA3728.Package)) {
+				DoOfferNewDiagram(ABBABBBA3728.ZalveRoDiagram, true, inName);
 			}
 		}
 
@@ -2193,7 +2193,7 @@ namespace ZalveRo {
 		/// that diagram type yet. The question is asked only when the name differs from the last
 		/// one asked about, so repeated edits of the same name do not ask twice.
 		/// </summary>
-		private void DoOfferNewDiagram(ShapeKind inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
+		private void DoOfferNewDiagram(ABBABBBA3728 inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
 			bool ok = false;
 			bool answer = true;
 
@@ -2662,23 +2662,23 @@ namespace ZalveRo {
 		/// Sends the node's full text, including any stereotype prefix, as the search term.
 		/// </summary>
 		private void theGoogleThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.GoogleThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.GoogleThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theYahooThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.YahooThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.YahooThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theEbayThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.EbayThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.EbayThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theAmazonThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.AmazonThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.AmazonThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theMSNThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.MSNThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.MSNThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 		#endregion
 
@@ -2689,17 +2689,17 @@ namespace ZalveRo {
 		/// </summary>
 		private void theTreeView_BeforeCollapse(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeExpand(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeExpand, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeExpand, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 		#endregion Before Events
 
@@ -2711,10 +2711,10 @@ namespace ZalveRo {
 			if (theTreeView.SelectedNode != null) {
 				int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ShapeKind)theTreeView.SelectedNode.ImageIndex);
+				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex);
 				theRenameToolStripMenuItem.Enabled = !(theTreeView.SelectedNode == theRecycleBinTreeNode);
 
-				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 			}
 		}
 
@@ -2726,7 +2726,7 @@ namespace ZalveRo {
 
 		#region BPML Events
 		private void theBusinessProcessDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.BusinessProcessDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.BusinessProcessDiagram, e);
 		}
 
 		#region Business Diagrams
@@ -2796,11 +2796,11 @@ namespace ZalveRo {
 		#endregion Learning Diagrams
 
 		private void theZalveRoDiagramDefaultToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ZalveRoDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ZalveRoDiagram, e);
 		}
 
 		private void theMindMapDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.MindMapDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.MindMapDiagram, e);
 		}
 
 		private void theZalveRoDiagramToolStripMenuItem03_Click(object sender, EventArgs e) {

@@ -56,18 +56,18 @@ namespace ZalveRo
 		public void BABAABBA344
 		//-----------------------------------------------------------------------
 		(
-			ControlRecord inSendTableInstruction
+			BAAABAAB5493 inSendTableInstruction
 		)
 		{
 			// The ticks are recorded for every instruction, including kinds that the switch below
 			// ignores.
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Only this one table kind is stored; any other instruction is just timed.
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.BAAAAABB4219:
-					currentRecord.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
+					BBABAAAA302.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
 					break;
 			}
 		}
@@ -84,17 +84,17 @@ namespace ZalveRo
 		/// _UpdateRecord handler below. ReturnType and InitialValue also send AAAABAAB245 to
 		/// Common_IndicateAction.
 		/// </summary>
-		private FieldCheckBox 		Field_Derived;
-		private FieldCheckBox 		Field_Static;
-		private FieldComboBox Field_ReturnTypeClassificationID;
-		private FieldTextBox 			Field_ReturnType;
-		private FieldComboBox		Field_ContainmentID;
-		private FieldTextBox 			Field_InitialValue;
+		private AAAAABAB4601 		Field_Derived;
+		private AAAAABAB4601 		Field_Static;
+		private AABAAABB5851 Field_ReturnTypeClassificationID;
+		private AABAABAA5850 			Field_ReturnType;
+		private AABAAABB5851		Field_ContainmentID;
+		private AABAABAA5850 			Field_InitialValue;
 
 		/// <summary>
 		/// This passes with every OnFillTable call to say which field set is asking.
 		/// </summary>
-		private ComponentKind FieldSetType = ComponentKind.AAAAAAAB4605;
+		private ABAABABA4532 FieldSetType = ABAABABA4532.AAAAAAAB4605;
 
 		private System.ComponentModel.IContainer	components;
 
@@ -128,12 +128,12 @@ namespace ZalveRo
 		private void InitializeComponent()
 		//-----------------------------------------------------------------------
 		{
-			Field_Derived = new FieldCheckBox();
-			Field_Static = new FieldCheckBox();
-			Field_ReturnTypeClassificationID = new FieldComboBox();
-			Field_ReturnType = new FieldTextBox();
-			Field_ContainmentID = new FieldComboBox();
-			Field_InitialValue = new FieldTextBox();
+			Field_Derived = new AAAAABAB4601();
+			Field_Static = new AAAAABAB4601();
+			Field_ReturnTypeClassificationID = new AABAAABB5851();
+			Field_ReturnType = new AABAABAA5850();
+			Field_ContainmentID = new AABAAABB5851();
+			Field_InitialValue = new AABAABAA5850();
 			SuspendLayout();
 
 			//
@@ -221,27 +221,27 @@ namespace ZalveRo
 		public void BABAABBA344
 		//-----------------------------------------------------------------------
 		(
-			ControlRecord inSendTableInstruction
+			BAAABAAB5493 inSendTableInstruction
 		)
 		{
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Only the three table kinds this field set asks for are stored; the load ticks are
 			// recorded for every instruction first.
-			switch (inSendTableInstruction.theTable)
+			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.BAABAABA4204:
 					// The record table for the current item is filled by AAAAABBB1527 with a
 					// filter.
-					currentRecord.theAttributeTable = inSendTableInstruction.theAttributeTable;
+					BBABAAAA302.ABBAAAAB5533 = inSendTableInstruction.ABBAAAAB5533;
 					break;
 				case BABBBAAA4166.BAABABAA4202:
 					// This is the list behind Field_ReturnTypeClassificationID.
-					currentRecord.theLookupTable7 = inSendTableInstruction.theLookupTable7;
+					BBABAAAA302.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
 					break;
 				case BABBBAAA4166.BAABAABB4203:
 					// This is the list behind Field_ContainmentID.
-					currentRecord.theLookupTable8 = inSendTableInstruction.theLookupTable8;
+					BBABAAAA302.ABBAAABA5532 = inSendTableInstruction.ABBAAABA5532;
 					break;
 			}
 		}
@@ -260,9 +260,9 @@ namespace ZalveRo
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABB4203, "", 0, new System.EventArgs());
 			// The table is read only after its fill, because BABAABBA344 swaps in the table
 			// carried by the instruction and does not copy into the old one.
-			Field_ContainmentID.FillItems(currentRecord.theLookupTable8);
+			Field_ContainmentID.AAAABBAB5873(BBABAAAA302.ABBAAABA5532);
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-			Field_ReturnTypeClassificationID.FillItems(currentRecord.theLookupTable7);
+			Field_ReturnTypeClassificationID.AAAABBAB5873(BBABAAAA302.ABBAAABB5531);
 		}
 
 		//-----------------------------------------------------------------------
@@ -280,7 +280,7 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			// Rows from the previous item are cleared, so the count check and the loop below see
 			// only the rows for this item.
-			currentRecord.theAttributeTable.Clear();
+			BBABAAAA302.ABBAAAAB5533.Clear();
 
 			//
 			// Fill
@@ -290,10 +290,10 @@ namespace ZalveRo
 			//
 			// There should be only 1 record at this stage, so copy it across
 			//
-			Trace.Assert(currentRecord.theAttributeTable.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
+			Trace.Assert(BBABAAAA302.ABBAAAAB5533.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
 			// If the assertion is dismissed and execution goes on, zero rows leave every field as
 			// it was, and several rows leave the last one shown.
-			foreach (tAttributeDataSet.BBABABAB4393 Record in currentRecord.theAttributeTable)
+			foreach (tAttributeDataSet.BBABABAB4393 Record in BBABAAAA302.ABBAAAAB5533)
 			{
 				Field_ReturnTypeClassificationID.SetValue(Record.AAAABBBB1775, inAllowEdit);				
 				Field_ContainmentID.SetValue(Record.AAAABBBA1776, inAllowEdit);

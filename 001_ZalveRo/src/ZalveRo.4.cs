@@ -1,7 +1,7 @@
 namespace ZalveRo {
 	// Enumerations.
 
-	public enum ComponentKind : byte {
+	public enum ABAABABA4532 : byte {
 		None = 0,
 		Component1 = 1,
 		Component2 = 2,

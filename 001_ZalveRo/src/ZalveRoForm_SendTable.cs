@@ -30,12 +30,12 @@ namespace ZalveRo
 			components = new System.ComponentModel.Container();
 		}
 		#endregion
-		public void ReceiveTableFromControl(ControlRecord inSendTableInstruction)
+		public void ReceiveTableFromControl(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Ticks are recorded before the switch, so every document type gets timed, even those
 			// no case below handles.
-			RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
-			switch(inSendTableInstruction.theTable)
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			switch(inSendTableInstruction.BAAAABBB5495)
 			{
 				// Only Navigator documents store a table; any other type leaves the data set
 				// untouched.

@@ -105,21 +105,21 @@ namespace ZalveRo
 		public ZalveRoLister(AAAABAAB3317 inVersionType, ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			AABAABBB215 = inVersionType;
-			resourceManager = inResourceManager;
-			cultureInfo = inCultureInfo;
+			BBABABBB295 = inResourceManager;
+			BBABABBA296 = inCultureInfo;
 			InitializeComponent();
-			theInsideOfEndsWithText = resourceManager.GetString("InsideOfEndsWithText", cultureInfo);
-			theInsideOfSoundsLikeText = resourceManager.GetString("InsideOfSoundsLikeText", cultureInfo);
-			theInsideOfWithinText = resourceManager.GetString("InsideOfWithinText", cultureInfo);
-			theInsideOfOnlyText = resourceManager.GetString("InsideOfOnlyText", cultureInfo);
-			theInsideOfStartsWithText = resourceManager.GetString("InsideOfStartsWithText", cultureInfo);
-			theNameOnlyText = resourceManager.GetString("theNameOnlyText", cultureInfo);
-			theDocumentationOnlyText = resourceManager.GetString("theDocumentationOnlyText", cultureInfo);
-			theNameAndDocumentationText = resourceManager.GetString("theNameAndDocumentationText", cultureInfo);
-			theSourceKnowledgeBaseText = resourceManager.GetString("theSourceKnowledgeBaseText", cultureInfo);
-			theSourceTreeText = resourceManager.GetString("theSourceTreeText", cultureInfo);
-			theSourceFlipperText = resourceManager.GetString("theSourceFlipperText", cultureInfo);
-			theSourceSearchResultsText = resourceManager.GetString("theSourceSearchResultsText", cultureInfo);
+			theInsideOfEndsWithText = BBABABBB295.GetString("InsideOfEndsWithText", BBABABBA296);
+			theInsideOfSoundsLikeText = BBABABBB295.GetString("InsideOfSoundsLikeText", BBABABBA296);
+			theInsideOfWithinText = BBABABBB295.GetString("InsideOfWithinText", BBABABBA296);
+			theInsideOfOnlyText = BBABABBB295.GetString("InsideOfOnlyText", BBABABBA296);
+			theInsideOfStartsWithText = BBABABBB295.GetString("InsideOfStartsWithText", BBABABBA296);
+			theNameOnlyText = BBABABBB295.GetString("theNameOnlyText", BBABABBA296);
+			theDocumentationOnlyText = BBABABBB295.GetString("theDocumentationOnlyText", BBABABBA296);
+			theNameAndDocumentationText = BBABABBB295.GetString("theNameAndDocumentationText", BBABABBA296);
+			theSourceKnowledgeBaseText = BBABABBB295.GetString("theSourceKnowledgeBaseText", BBABABBA296);
+			theSourceTreeText = BBABABBB295.GetString("theSourceTreeText", BBABABBA296);
+			theSourceFlipperText = BBABABBB295.GetString("theSourceFlipperText", BBABABBA296);
+			theSourceSearchResultsText = BBABABBB295.GetString("theSourceSearchResultsText", BBABABBA296);
 			// Layout is suspended while the child controls are built and added, and resumed once
 			// at the end.
 			SuspendLayout();
@@ -159,7 +159,7 @@ namespace ZalveRo
 			ResumeLayout(false);
 			// Marks the table kind this panel works with. SendTable asserts that incoming
 			// instructions carry the same value.
-			BBABAAAB301.theConsumer = ComponentKind.BBAAABAA5434;
+			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.BBAAABAA5434;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -221,7 +221,7 @@ namespace ZalveRo
 					// differs.
 					if (theLookForComboBox.Text != inString)
 					{
-						OnIndicateAction(this, CommandType.BAABAAAB4717, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.BAABAAAB4717, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 						theLookForComboBox.Text = inString;
 					}
 					break;
@@ -307,23 +307,23 @@ namespace ZalveRo
 			{
 				theFocusOnToolStripMenuItem
 			});
-			theSetFocusToSourceToolStripMenuItem.Text = resourceManager.GetString("SetFocusToSourceMenuItemText", cultureInfo);
+			theSetFocusToSourceToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToSourceMenuItemText", BBABABBA296);
 			theSetFocusToSourceToolStripMenuItem.Click += theSetFocusToSourceToolStripMenuItem_Click;
-			theSetFocusToItemTypeToolStripMenuItem.Text = resourceManager.GetString("SetFocusToItemTypeMenuItemText", cultureInfo);
+			theSetFocusToItemTypeToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToItemTypeMenuItemText", BBABABBA296);
 			theSetFocusToItemTypeToolStripMenuItem.Click += theSetFocusToItemTypeToolStripMenuItem_Click;
-			theSetFocusToStereotypeToolStripMenuItem.Text = resourceManager.GetString("SetFocusToStereotypeMenuItemText", cultureInfo);
+			theSetFocusToStereotypeToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToStereotypeMenuItemText", BBABABBA296);
 			theSetFocusToStereotypeToolStripMenuItem.Click += theSetFocusToStereotypeToolStripMenuItem_Click;
-			theSetFocusToLookForToolStripMenuItem.Text = resourceManager.GetString("SetFocusToLookForMenuItemText", cultureInfo);
+			theSetFocusToLookForToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToLookForMenuItemText", BBABABBA296);
 			theSetFocusToLookForToolStripMenuItem.Click += theSetFocusToLookForToolStripMenuItem_Click;
-			theSetFocusToWhereToolStripMenuItem.Text = resourceManager.GetString("SetFocusToWhereMenuItemText", cultureInfo);
+			theSetFocusToWhereToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToWhereMenuItemText", BBABABBA296);
 			theSetFocusToWhereToolStripMenuItem.Click += theSetFocusToWhereToolStripMenuItem_Click;
-			theSetFocusToInToolStripMenuItem.Text = resourceManager.GetString("SetFocusToInMenuItemText", cultureInfo);
+			theSetFocusToInToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToInMenuItemText", BBABABBA296);
 			theSetFocusToInToolStripMenuItem.Click += theSetFocusToInToolStripMenuItem_Click;
-			theSetFocusToPerformSearchToolStripMenuItem.Text = resourceManager.GetString("SetFocusToPerformSearchMenuItemText", cultureInfo);
+			theSetFocusToPerformSearchToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToPerformSearchMenuItemText", BBABABBA296);
 			theSetFocusToPerformSearchToolStripMenuItem.Click += theSetFocusToPerformSearchToolStripMenuItem_Click;
-			theSetFocusToSearchResultToolStripMenuItem.Text = resourceManager.GetString("SetFocusToSearchResultMenuItemText", cultureInfo);
+			theSetFocusToSearchResultToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToSearchResultMenuItemText", BBABABBA296);
 			theSetFocusToSearchResultToolStripMenuItem.Click += theSetFocusToSearchResultToolStripMenuItem_Click;
-			theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = resourceManager.GetString("SetFocusToClearPerformedSearchesMenuItemText", cultureInfo);
+			theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToClearPerformedSearchesMenuItemText", BBABABBA296);
 			theSetFocusToClearPerformedSearchesToolStripMenuItem.Click += theSetFocusToClearPerformedSearchesToolStripMenuItem_Click;
 			// ShortcutKeys is assigned twice. The later assignment below, Alt+Backspace, is the
 			// one in effect.
@@ -341,7 +341,7 @@ namespace ZalveRo
 				theSetFocusToClearPerformedSearchesToolStripMenuItem
 			});
 			theFocusOnToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Back;
-			theFocusOnToolStripMenuItem.Text = resourceManager.GetString("FocusOnMenuItemText", cultureInfo);
+			theFocusOnToolStripMenuItem.Text = BBABABBB295.GetString("FocusOnMenuItemText", BBABABBA296);
 		}
 
 		private void InitializeClearButton()
@@ -356,9 +356,9 @@ namespace ZalveRo
 			theClearButton.Name = "theClearButton";
 			theClearButton.Size = new Size(370, 23);
 			theClearButton.TabIndex = 20;
-			theClearButton.Text = resourceManager.GetString("ClearPerformedSearchesText", cultureInfo);
+			theClearButton.Text = BBABABBB295.GetString("ClearPerformedSearchesText", BBABABBA296);
 			theClearButton.FlatStyle = FlatStyle.System;
-			AABAAAAA222.SetToolTip(theClearButton, resourceManager.GetString("ClearPerformedSearchesTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(theClearButton, BBABABBB295.GetString("ClearPerformedSearchesTooltip", BBABABBA296));
 			theClearButton.Click += theClearButton_Click;
 		}
 
@@ -366,7 +366,7 @@ namespace ZalveRo
 		{
 			// The results tree raises requests and messages, and each one is forwarded below under
 			// this panel as sender.
-			theFinderResultListerTree = new AAAAABAA1530(resourceManager, cultureInfo);
+			theFinderResultListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
 			theFinderResultListerTree.Dock = DockStyle.Fill;
 			theFinderResultListerTree.Enabled = false;
 			theFinderResultListerTree.Location = new Point(3, 16);
@@ -391,7 +391,7 @@ namespace ZalveRo
 			theLookForLabel.Name = "theLookForLabel";
 			theLookForLabel.Size = new Size(72, 16);
 			theLookForLabel.TabIndex = 0;
-			theLookForLabel.Text = resourceManager.GetString("LookForText", cultureInfo);
+			theLookForLabel.Text = BBABABBB295.GetString("LookForText", BBABABBA296);
 			theLookForLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
@@ -402,7 +402,7 @@ namespace ZalveRo
 			theLookHowLabel.Name = "theLookHowLabel";
 			theLookHowLabel.Size = new Size(64, 16);
 			theLookHowLabel.TabIndex = 3;
-			theLookHowLabel.Text = resourceManager.GetString("LookHowText", cultureInfo);
+			theLookHowLabel.Text = BBABABBB295.GetString("LookHowText", BBABABBA296);
 			theLookHowLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
@@ -413,7 +413,7 @@ namespace ZalveRo
 			theLookinLabel.Name = "theLookinLabel";
 			theLookinLabel.Size = new Size(72, 16);
 			theLookinLabel.TabIndex = 5;
-			theLookinLabel.Text = resourceManager.GetString("LookInText", cultureInfo);
+			theLookinLabel.Text = BBABABBB295.GetString("LookInText", BBABABBA296);
 			theLookinLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
@@ -424,14 +424,14 @@ namespace ZalveRo
 			theSourceLabel.Name = "theSourceLabel";
 			theSourceLabel.Size = new Size(72, 16);
 			theSourceLabel.TabIndex = 23;
-			theSourceLabel.Text = resourceManager.GetString("SourceText", cultureInfo);
+			theSourceLabel.Text = BBABABBB295.GetString("SourceText", BBABABBA296);
 			theSourceLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
 		private void InitializeInsideOfComboBox()
 		{
 			theInsideOfComboBox = new ComboBox();
-			theInsideOfComboBox.Anchor = AAABBBAB225;
+			theInsideOfComboBox.Anchor = theTopLeftRightAnchor;
 			theInsideOfComboBox.ContextMenuStrip = theContextMenuStrip;
 			theInsideOfComboBox.Enabled = false;
 			theInsideOfComboBox.Items.AddRange(new object[5]
@@ -454,13 +454,13 @@ namespace ZalveRo
 			// what is shown.
 			theInsideOfComboBox.Text = theInsideOfOnlyText;
 			theInsideOfComboBox.SelectedIndexChanged += theInsideOfComboBox_SelectedIndexChanged;
-			AABAAAAA222.SetToolTip(theInsideOfComboBox, resourceManager.GetString("InsideOfTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(theInsideOfComboBox, BBABABBB295.GetString("InsideOfTooltip", BBABABBA296));
 		}
 
 		private void InitializeLookForComboBox()
 		{
 			theLookForComboBox = new ComboBox();
-			theLookForComboBox.Anchor = AAABBBAB225;
+			theLookForComboBox.Anchor = theTopLeftRightAnchor;
 			theLookForComboBox.ContextMenuStrip = theContextMenuStrip;
 			theLookForComboBox.Location = new Point(96, 80);
 			theLookForComboBox.MaxDropDownItems = 20;
@@ -468,7 +468,7 @@ namespace ZalveRo
 			theLookForComboBox.Size = new Size(280, 21);
 			theLookForComboBox.Sorted = true;
 			theLookForComboBox.TabIndex = 1;
-			AABAAAAA222.SetToolTip(theLookForComboBox, resourceManager.GetString("LookForComboBoxTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(theLookForComboBox, BBABABBB295.GetString("LookForComboBoxTooltip", BBABABBA296));
 			theLookForComboBox.KeyPress += theLookForComboBox_KeyPress;
 			theLookForComboBox.SelectedIndexChanged += theLookForComboBox_SelectedIndexChanged;
 		}
@@ -477,7 +477,7 @@ namespace ZalveRo
 		{
 			theInComboBox = new ComboBox();
 			theInComboBox.AllowDrop = true;
-			theInComboBox.Anchor = AAABBBAB225;
+			theInComboBox.Anchor = theTopLeftRightAnchor;
 			theInComboBox.ContextMenuStrip = theContextMenuStrip;
 			// Disabled like the match-mode box. The default below is "Name only".
 			theInComboBox.Enabled = false;
@@ -496,22 +496,22 @@ namespace ZalveRo
 			// The default must equal one of the three texts that FillResults checks, or no text
 			// clause is built.
 			theInComboBox.Text = theNameOnlyText;
-			AABAAAAA222.SetToolTip(theInComboBox, resourceManager.GetString("InComboBoxTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(theInComboBox, BBABABBB295.GetString("InComboBoxTooltip", BBABABBA296));
 			theInComboBox.SelectedIndexChanged += theInComboBox_SelectedIndexChanged;
 		}
 
 		private void InitializeSearchButton()
 		{
 			theSearchButton = new Button();
-			theSearchButton.Anchor = AAABBBAB225;
+			theSearchButton.Anchor = theTopLeftRightAnchor;
 			theSearchButton.ContextMenuStrip = theContextMenuStrip;
 			theSearchButton.Location = new Point(8, 154);
 			theSearchButton.Name = "theSearchButton";
 			theSearchButton.Size = new Size(368, 24);
 			theSearchButton.TabIndex = 2;
-			theSearchButton.Text = resourceManager.GetString("SearchButtonText", cultureInfo);
+			theSearchButton.Text = BBABABBB295.GetString("SearchButtonText", BBABABBA296);
 			theSearchButton.FlatStyle = FlatStyle.System;
-			AABAAAAA222.SetToolTip(theSearchButton, resourceManager.GetString("SearchButtonTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(theSearchButton, BBABABBB295.GetString("SearchButtonTooltip", BBABABBA296));
 			theSearchButton.Click += theSearchButton_Click;
 		}
 
@@ -529,14 +529,14 @@ namespace ZalveRo
 			theResultsGroupBox.Size = new Size(376, 272);
 			theResultsGroupBox.TabIndex = 21;
 			theResultsGroupBox.TabStop = false;
-			theResultsGroupBox.Text = resourceManager.GetString("ResultsGroupBoxText", cultureInfo);
-			AABAAAAA222.SetToolTip(theResultsGroupBox, resourceManager.GetString("ResultsGroupBoxTooltip", cultureInfo));
+			theResultsGroupBox.Text = BBABABBB295.GetString("ResultsGroupBoxText", BBABABBA296);
+			AABAAAAA222.SetToolTip(theResultsGroupBox, BBABABBB295.GetString("ResultsGroupBoxTooltip", BBABABBA296));
 		}
 
 		private void InitializeSourceComboBox()
 		{
 			theSourceComboBox = new ComboBox();
-			theSourceComboBox.Anchor = AAABBBAB225;
+			theSourceComboBox.Anchor = theTopLeftRightAnchor;
 			theSourceComboBox.ContextMenuStrip = theContextMenuStrip;
 			theSourceComboBox.Items.AddRange(new object[4]
 			{
@@ -552,18 +552,18 @@ namespace ZalveRo
 			// The default source is the currently loaded tree.
 			theSourceComboBox.Text = theSourceTreeText;
 			theSourceComboBox.SelectedIndexChanged += theSourceComboBox_SelectedIndexChanged;
-			AABAAAAA222.SetToolTip(theSourceComboBox, resourceManager.GetString("SourceComboBoxTooltip", cultureInfo));
+			AABAAAAA222.SetToolTip(theSourceComboBox, BBABABBB295.GetString("SourceComboBoxTooltip", BBABABBA296));
 		}
 
 		private void theSourceComboBox_Validated(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBBB4879, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
 		}
 
 		private void InitializeCommonSelector()
 		{
-			theCommonSelector = new AABBBAAB709(resourceManager, cultureInfo, ComponentKind.BBAAABAA5434);
-			theCommonSelector.Anchor = AAABBBAB225;
+			theCommonSelector = new AABBBAAB709(BBABABBB295, BBABABBA296, ABAABABA4532.BBAAABAA5434);
+			theCommonSelector.Anchor = theTopLeftRightAnchor;
 			theCommonSelector.ContextMenuStrip = theContextMenuStrip;
 			theCommonSelector.Location = new Point(16, 32);
 			theCommonSelector.Name = "theCommonSelector";
@@ -583,17 +583,17 @@ namespace ZalveRo
 		/// Receives a table instruction, either keeping the loaded item table or passing the
 		/// instruction to the common selector.
 		/// </summary>
-		public void SendTable(ControlRecord inSendTableInstruction)
+		public void SendTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Instructions meant for another table kind are reported as an assertion failure, not
 			// silently ignored.
-			Trace.Assert(inSendTableInstruction.theConsumer == ComponentKind.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
 			// One table kind is recorded and stored as the panel's item table. All others are
 			// passed to the common selector.
-			if (inSendTableInstruction.theTable == BABBBAAA4166.BABABAAA4182)
+			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
 			{
-				RecordLoadTicks(inSendTableInstruction.theConsumer, inSendTableInstruction.theTable);
-				currentRecord.theListerTable1 = inSendTableInstruction.theListerTable1;
+				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+				BBABAAAA302.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
 			}
 			else
 			{
@@ -624,16 +624,16 @@ namespace ZalveRo
 			// it again reuses the loaded table.
 			if (ReloadItemTable)
 			{
-				OnSendStatusAndProgress(this, resourceManager.GetString("ReloadTheItemTableText", cultureInfo), 0, 0, 0, 0, new EventArgs());
+				OnSendStatusAndProgress(this, BBABABBB295.GetString("ReloadTheItemTableText", BBABABBA296), 0, 0, 0, 0, new EventArgs());
 				// The table is created on first use and cleared afterwards. This keeps the same
 				// instance that SendTable may already have stored.
-				if (currentRecord.theListerTable1 == null)
+				if (BBABAAAA302.ABBBABAA5514 == null)
 				{
-					currentRecord.theListerTable1 = new ListerDataSet.tItemForListerDataTable();
+					BBABAAAA302.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable();
 				}
 				else
 				{
-					currentRecord.theListerTable1.Clear();
+					BBABAAAA302.ABBBABAA5514.Clear();
 				}
 				theWhereClauseToSend = "";
 				if (theLookForComboBox.Text.Trim() != "")
@@ -692,36 +692,36 @@ namespace ZalveRo
 				}
 				// Ask for the table with the built where clause. An empty clause is still sent
 				// when no text, type or stereotype was given.
-				OnFillTable(this, ComponentKind.BBAAABAA5434, BABBBAAA4166.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
+				OnFillTable(this, ABAABABA4532.BBAAABAA5434, BABBBAAA4166.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
 				ReloadItemTable = false;
 			}
 			TreeNode theCriteriaNode = new TreeNode();
-			theCriteriaNode.Text = resourceManager.GetString("CriteriaCaption", cultureInfo);
+			theCriteriaNode.Text = BBABABBB295.GetString("CriteriaCaption", BBABABBA296);
 			// Tick counts are appended to each node's Tag so the criteria nodes of separate
 			// searches carry distinct tags even when their captions are equal.
 			theCriteriaNode.Tag = theCriteriaNode.Text + " " + DateTime.Now.Ticks;
 			if (theSourceComboBox.Text.Trim() != "")
 			{
-				TreeNode theSourceNode = new TreeNode(resourceManager.GetString("SourceCaption", cultureInfo) + ": " + theSourceComboBox.Text.Trim());
-				theSourceNode.Tag = resourceManager.GetString("SourceCaption", cultureInfo) + " " + DateTime.Now.Ticks;
+				TreeNode theSourceNode = new TreeNode(BBABABBB295.GetString("SourceCaption", BBABABBA296) + ": " + theSourceComboBox.Text.Trim());
+				theSourceNode.Tag = BBABABBB295.GetString("SourceCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theSourceNode);
 			}
 			if (theLookForComboBox.Text.Trim() != "")
 			{
-				TreeNode theLookForNode = new TreeNode(resourceManager.GetString("LookForCaption", cultureInfo) + ": " + theLookForComboBox.Text.Trim());
-				theLookForNode.Tag = resourceManager.GetString("LookForCaption", cultureInfo) + " " + DateTime.Now.Ticks;
+				TreeNode theLookForNode = new TreeNode(BBABABBB295.GetString("LookForCaption", BBABABBA296) + ": " + theLookForComboBox.Text.Trim());
+				theLookForNode.Tag = BBABABBB295.GetString("LookForCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theLookForNode);
 			}
 			if (itemTypeNameOf.Trim() != "")
 			{
-				TreeNode theItemTypeNode = new TreeNode(resourceManager.GetString("ItemTypeOfCaption", cultureInfo) + ": " + itemTypeNameOf);
-				theItemTypeNode.Tag = resourceManager.GetString("ItemTypeCaption", cultureInfo) + " " + DateTime.Now.Ticks;
+				TreeNode theItemTypeNode = new TreeNode(BBABABBB295.GetString("ItemTypeOfCaption", BBABABBA296) + ": " + itemTypeNameOf);
+				theItemTypeNode.Tag = BBABABBB295.GetString("ItemTypeCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theItemTypeNode);
 			}
 			if (stereotypeNameOf.Trim() != "")
 			{
-				TreeNode theStereotypeNode = new TreeNode(resourceManager.GetString("StereotypeOfCaption", cultureInfo) + ": " + stereotypeNameOf);
-				theStereotypeNode.Tag = resourceManager.GetString("StereotypeCaption", cultureInfo) + " " + DateTime.Now.Ticks;
+				TreeNode theStereotypeNode = new TreeNode(BBABABBB295.GetString("StereotypeOfCaption", BBABABBA296) + ": " + stereotypeNameOf);
+				theStereotypeNode.Tag = BBABABBB295.GetString("StereotypeCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theStereotypeNode);
 			}
 			// The Where and In nodes are added only when there is text to look for, because
@@ -730,14 +730,14 @@ namespace ZalveRo
 			{
 				if (theInsideOfComboBox.Text.Trim() != "")
 				{
-					TreeNode theWhereNode = new TreeNode(resourceManager.GetString("WhereCaption", cultureInfo) + ": " + theInsideOfComboBox.Text.Trim());
-					theWhereNode.Tag = resourceManager.GetString("WhereCaption", cultureInfo) + " " + DateTime.Now.Ticks;
+					TreeNode theWhereNode = new TreeNode(BBABABBB295.GetString("WhereCaption", BBABABBA296) + ": " + theInsideOfComboBox.Text.Trim());
+					theWhereNode.Tag = BBABABBB295.GetString("WhereCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
 					theCriteriaNode.Nodes.Add(theWhereNode);
 				}
 				if (theInComboBox.Text.Trim() != "")
 				{
-					TreeNode theInNode = new TreeNode(resourceManager.GetString("InCaption", cultureInfo) + ": " + theInComboBox.Text.Trim());
-					theInNode.Tag = resourceManager.GetString("InCaption", cultureInfo) + " " + DateTime.Now.Ticks;
+					TreeNode theInNode = new TreeNode(BBABABBB295.GetString("InCaption", BBABABBA296) + ": " + theInComboBox.Text.Trim());
+					theInNode.Tag = BBABABBB295.GetString("InCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
 					theCriteriaNode.Nodes.Add(theInNode);
 				}
 			}
@@ -763,7 +763,7 @@ namespace ZalveRo
 			}
 			// The criteria tree, source number and loaded table are handed over together. The
 			// table is the shared one filled above, or the one from an earlier fill.
-			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, currentRecord.theListerTable1);
+			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, BBABAAAA302.ABBBABAA5514);
 			// The results tree and Clear button start disabled and are first enabled here, once a
 			// search has produced results.
 			theFinderResultListerTree.Enabled = true;
@@ -782,7 +782,7 @@ namespace ZalveRo
 		{
 			// The button does not search directly. It raises the search command, and the search
 			// runs only when that command is passed back into PerformCommand.
-			OnIndicateAction(this, CommandType.BBBBAAAB4877, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BBBBAAAB4877, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 
 		/// <summary>
@@ -849,12 +849,12 @@ namespace ZalveRo
 
 		private void theClearButton_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBBAAAA4878, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBBBAAAA4878, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theDisplayContextMenuToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABAAB4885, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BBBABAAB4885, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 
 		private bool theFinderResultListerTree_AskForFlipperFillFromResult(object sender, TreeNode inResultTreeNode, EventArgs e)
@@ -879,49 +879,49 @@ namespace ZalveRo
 
 		private void theSetFocusToSourceToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABABA4980, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABABA4980, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToItemTypeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABAAB4981, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABAAB4981, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToStereotypeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABAAA4982, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABAAA4982, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToLookForToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABBB4983, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABBB4983, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToWhereToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABBA4984, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABBA4984, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToInToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABAB4985, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABAB4985, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			// Focus is moved here directly as well as by raising the focus command.
 			theInComboBox.Focus();
 		}
 
 		private void theSetFocusToPerformSearchToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABAA4986, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABAA4986, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToSearchResultToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAAABB4987, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAAABB4987, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToClearPerformedSearchesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAAABA4988, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAAABA4988, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theItemTypeListView_DragEnter(object sender, DragEventArgs e)
@@ -969,22 +969,22 @@ namespace ZalveRo
 		/// </summary>
 		private void theInsideOfComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABABB4883, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theInsideOfComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABABB4883, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInsideOfComboBox.Text, e);
 		}
 
 		private void theLookForComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBAA4882, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theLookForComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBAA4882, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theLookForComboBox.Text, e);
 		}
 
 		private void theInComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABABA4884, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theInComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABABA4884, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInComboBox.Text, e);
 		}
 
 		private void theSourceComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBBB4879, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
 		}
 	}
 }
