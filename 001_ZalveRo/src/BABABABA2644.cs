@@ -14,6 +14,9 @@ namespace ZalveRo
 		// Runs commands against the connection.
 		protected BaseDB BABABAAB2645 = new BaseDB();
 
+		// The instruction this control sends with its requests; its consumer names this control.
+		protected SendInstruction BBABAAAB301 = new SendInstruction();
+
 		protected string BABBABAA330 = "";
 		protected SqlConnection BAABABAA362 = new SqlConnection();
 

@@ -43,9 +43,6 @@ namespace ZalveRo
 
 		protected RunCommandInstruction runCommandInstruction;
 
-		// The instruction this control sends with its requests; its consumer names this control.
-		protected SendInstruction BBABAAAB301 = new SendInstruction();
-
 		// Create a BAAABAAB5493 class that holds current record.
 
 		protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
