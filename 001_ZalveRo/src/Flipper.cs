@@ -50,8 +50,8 @@ namespace ZalveRo
 		public Timer theTimer;
 		private TrackBar theTrackBar;
 		private ImageList theImageList;
-		private ZalveRo.CheckBox theWordToggle;
-		private ZalveRo.CheckBox theExcelToggle;
+		private ZalveRo.SettingCheckBox theWordToggle;
+		private ZalveRo.SettingCheckBox theExcelToggle;
 		private System.ComponentModel.IContainer components;
 		private int WidthTwo = 285;
 		private int WidthThree = 200;
@@ -170,8 +170,8 @@ namespace ZalveRo
 			this.theContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
 			this.theTrackBar = new ZalveRo.TrackBar();
 			this.theImageList = new System.Windows.Forms.ImageList(this.components);
-			this.theWordToggle = new ZalveRo.CheckBox();
-			this.theExcelToggle = new ZalveRo.CheckBox();
+			this.theWordToggle = new ZalveRo.SettingCheckBox();
+			this.theExcelToggle = new ZalveRo.SettingCheckBox();
 			((System.ComponentModel.ISupportInitialize)(this.theTrackBar)).BeginInit();
 			this.SuspendLayout();
 			// 
