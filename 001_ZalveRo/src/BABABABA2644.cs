@@ -15,7 +15,7 @@ namespace ZalveRo
 		protected BaseDB BABABAAB2645 = new BaseDB();
 
 		// The instruction this control sends with its requests; its consumer names this control.
-		protected SendInstruction BBABAAAB301 = new SendInstruction();
+		protected BAAABAAB5493 BBABAAAB301 = new BAAABAAB5493();
 
 		protected string BABBABAA330 = "";
 		protected SqlConnection BAABABAA362 = new SqlConnection();

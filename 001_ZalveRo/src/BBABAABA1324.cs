@@ -90,7 +90,7 @@ namespace ZalveRo
 				LookupDataSet.BABBABAA2890 row ;
 				dataAdapter.SelectCommand = new SqlCommand () ;
 				dataAdapter.SelectCommand.Connection = connection ;
-				dataAdapter.SelectCommand.CommandType = CommandType.Text ;
+				dataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text ;
 				
 				switch (inFillTableType)
 				{
@@ -839,7 +839,7 @@ namespace ZalveRo
 						}
 
 						dataAdapter.SelectCommand.CommandText = "[CountOfItems]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.BAAAAABA5500) ;
 					break ;
 					case BABBBAAA4166.BABBAABA4172	:
@@ -1034,7 +1034,7 @@ namespace ZalveRo
 							query = query.Replace ("XXXX", firstPart);
 							dataAdapter.SelectCommand.Parameters.AddWithValue ("@searchString", secondPart);
 							dataAdapter.SelectCommand.CommandText = query;		
-							dataAdapter.SelectCommand.CommandType = CommandType.Text;
+							dataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
 							fillResult = dataAdapter.Fill (tableSet.theListerTable2);
 						}
 						
@@ -1083,31 +1083,31 @@ namespace ZalveRo
 					case BABBBAAA4166.BAABBBAA4194	:
 						tableSet.ABBABABB5523 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfClassTypes]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABBABABB5523) ;
 					break ;				
 					case BABBBAAA4166.BAABBABA4196	:
 						tableSet.ABBABAAB5525 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfConcurrency]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABBABAAB5525) ;
 					break ;				
 					case BABBBAAA4166.BAABBABB4195	:
 						tableSet.ABBABABA5524 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfMultiplicity]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABBABABA5524) ;
 					break ;
 					case BABBBAAA4166.BAABABBB4199	:
 						tableSet.theLookupTable5 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfVisibility]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable5) ;
 					break ;
 					case BABBBAAA4166.BAABABBA4200	:
 						tableSet.theLookupTable6 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfImages]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable6) ;
 					break ;
 					case BABBBAAA4166.BAABABAB4201	:
@@ -1136,13 +1136,13 @@ namespace ZalveRo
 					case BABBBAAA4166.BAABAAAB4205	:
 						tableSet.ABABBBBB5535 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfHeaders]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABABBBBB5535) ;
 					break ;
 					case BABBBAAA4166.BAABAAAA4206	:
 						tableSet.ABABBBBA5536 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfFooters]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABABBBBA5536) ;
 					break ;
 					case BABBBAAA4166.BAAABBBA4208	:
@@ -1178,7 +1178,7 @@ namespace ZalveRo
 					case BABBBAAA4166.ABBBBABB4227	:
 						tableSet.ABAABABA5556 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfProjects]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAABABA5556) ;
 					break ;
 					case BABBBAAA4166.ABBBAAAB4237	:
@@ -1189,44 +1189,44 @@ namespace ZalveRo
 					case BABBBAAA4166.ABBBAABA4236	:
 						tableSet.theLookupTable19 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfActors]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;						
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;						
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable19);
 					break ;
 					
 					case BABBBAAA4166.ABBBBAAB4229	:
 						tableSet.ABAAABBB5559 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfRequirementTypes]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABBB5559) ;
 					break ;
 					case BABBBAAA4166.ABBBBAAA4230	:
 						tableSet.ABAAABBA5560 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfGoConditions]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABBA5560);
 					break ;
 					case BABBBAAA4166.ABBBABBB4231	:
 						tableSet.ABAAAABB5563 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfExpectedTimes]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAAABB5563) ;
 					break ;
 					case BABBBAAA4166.ABBBABBA4232	:
 						tableSet.ABAAABAA5562 = new LookupDataSet.tForFieldComboBoxDataTable() ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfReleases]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABAA5562);
 					break ;
 					case BABBBAAA4166.ABBBABAB4233	:
 						tableSet.ABAAABAB5561 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfBookmarks]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABAB5561);
 					break ;
 					case BABBBAAA4166.ABBBAABB4235	:
 						tableSet.theLookupTable18 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfItemTypes]";
-						dataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure ;
+						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable18) ;
 					break ;
 					case BABBBAAA4166.ABBBABAA4234	:

@@ -39,6 +39,7 @@ namespace ZalveRo
 		public tDiagramDataSet.tDiagramDataTable ABABAABB4523;
 
 		public tDiagramItemDataSet.tDiagramItemDataTable AAAABBAA4082;
+		public tDiagramDataSet.tDiagramCommitLogDataTable tDiagramCommitLogDataTable;
 
 		public tProfileDataSet.tProfileDataTable BAAAAAAA5502;
 
