@@ -5,6 +5,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using Zoom.Net.YazSharp;
 
 namespace ZalveRo
 {

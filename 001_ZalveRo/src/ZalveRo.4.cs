@@ -139,12 +139,12 @@ namespace ZalveRo {
 		ReferenceSourcer = 127,
 	}
 
-	public enum CaptionPlacement : byte {
+	public enum AABABBAA2770 : byte {
 		Place_Caption_Above = 0,
 		Place_Caption_Below = 1,
 	}
 
-	public enum TitleCapitalisation : byte {
+	public enum AABABBAB2769 : byte {
 		Leave_Titles_As_Entered = 0,
 		Headline_Style_Capitalisation = 1,
 		Sentence_Style_Capitalisation = 2,
@@ -160,7 +160,7 @@ namespace ZalveRo {
 	/// <summary>
 	/// Zero leaves page numbers as they are and is the default for a new field of this type.
 	/// </summary>
-	public enum PageNumberFormat : byte {
+	public enum AAAABBAB3313 : byte {
 		Do_Not_Change_Page_Numbers = 0,
 		Show_Only_The_First_Page_Number = 1,
 		Abbreviate_The_Last_Page_Number = 2,
@@ -169,7 +169,7 @@ namespace ZalveRo {
 		Show_Only_The_First_Page_For_Journals_Full_Range_For_Others = 5,
 	}
 
-	public enum ReferenceOrder : byte {
+	public enum ABABABBA4520 : byte {
 		Order_Of_Appearance = 0,
 		Author_Title = 1,
 		Author_Year_Title = 2,
@@ -179,10 +179,10 @@ namespace ZalveRo {
 	}
 
 	/// <summary>
-	/// The None_ member is 0, which is also the default value of any uninitialised MatchPosition
+	/// The None_ member is 0, which is also the default value of any uninitialised ABABABBB4519
 	/// field.
 	/// </summary>
-	public enum MatchPosition : int {
+	public enum ABABABBB4519 : int {
 		None_ = 0,
 		First_In_Field = 1,
 		First_In_SubField = 2,

@@ -464,7 +464,7 @@ namespace ZalveRo
     /// Same_As_Bibligraphy is spelled as declared here. Persisted or parsed names must use this
     /// spelling, because Enum.Parse matches names exactly.
     /// </summary>
-    public enum CitationSortOrder : byte
+    public enum ABBBAABB3723 : byte
     {
         Same_As_Bibligraphy = 0,
         Author_And_Title = 1,
@@ -552,7 +552,7 @@ namespace ZalveRo
         Dynamic = 2,
     }
 
-    public enum AnonymousAuthorHandling : byte
+    public enum BAABAABA5228 : byte
     {
         Leave_Author_Blank = 0,
         Use_Full_Title_in_Place_of_Author = 1,
@@ -593,13 +593,13 @@ namespace ZalveRo
         Navigator = 2,
     }
 
-    public enum NotePlacement : byte
+    public enum BAABBABA4708 : byte
     {
         In_Text_Near_Reference = 0,
         As_List_at_End_of_Document = 1,
     }
 
-    public enum IndentedParagraphs : byte
+    public enum BAABBABB4707 : byte
     {
         None_ = 0,
         All_Paragraphs = 1,
@@ -608,7 +608,7 @@ namespace ZalveRo
         All_Paragraphs_But_First = 4,
     }
 
-    public enum InitialsFormat : byte
+    public enum BAABBBAA4706 : byte
     {
         First_Dot_Second = 0,
         First_Dot_Second_Dot = 1,
@@ -618,7 +618,7 @@ namespace ZalveRo
         Last_Name_Only = 5,
     }
 
-    public enum RepeatedAuthorHandling : byte
+    public enum BAABBBAB4705 : byte
     {
         Print_List_As_Defined_Above = 0,
         Omit_the_List = 1,
@@ -665,7 +665,7 @@ namespace ZalveRo
         Preset19 = 19,
     }
 
-    public enum YearLetterFormat : byte
+    public enum BABAAAAB2397 : byte
     {
         Year_Letter_Comma_Letter = 0,
         Year_Letter_Comma_Year_Letter = 1,
@@ -690,7 +690,7 @@ namespace ZalveRo
     /// Values rise with the bound in order: 1 is less than, 3 is equal and 5 is greater than. None_
     /// at 0 is what an unset field of this type reads as.
     /// </summary>
-    public enum ComparisonOperator : int
+    public enum BABAAABB3163 : int
     {
         None_ = 0,
         Less_Than = 1,
@@ -729,7 +729,7 @@ namespace ZalveRo
         InternetBrowser = 5,
     }
 
-    public enum AuthorNameOrder : byte
+    public enum BABBAAAA1358 : byte
     {
         First_Name_Then_Surname = 0,
         Surname_Comma_First_Name = 1,
@@ -906,7 +906,7 @@ namespace ZalveRo
         Unknown = 0,
     }
 
-    public enum RuleListing : byte
+    public enum BABAAAAA2398 : byte
     {
         List_All = 0,
         Provide_Rule_Values = 1,
@@ -922,7 +922,7 @@ namespace ZalveRo
         Change5 = 5,
     }
 
-    public enum SubfieldCompletion : int
+    public enum BBAAAABA4156 : int
     {
         None_ = 0,
         Incomplete_Subfield = 1,
@@ -930,7 +930,7 @@ namespace ZalveRo
         Complete_Field = 3,
     }
 
-    public enum FootnoteFormat : byte
+    public enum AAAAAABA5628 : byte
     {
         Same_As_Bibliography = 0,
         Same_As_Citations = 1,
@@ -956,7 +956,7 @@ namespace ZalveRo
         Second = 2,
     }
 
-    public enum JournalNameFormat : byte
+    public enum BBAAABAA5946 : byte
     {
         Use_Full_Journal_Name = 0,
         Abbreviation_1 = 1,
@@ -965,7 +965,7 @@ namespace ZalveRo
         Do_Not_Replace = 4,
     }
 
-    public enum JournalTitleFormat : byte
+    public enum BBAAABAB5945 : byte
     {
         Full_Name = 0,
         Short_Title = 1,
@@ -1034,14 +1034,14 @@ namespace ZalveRo
     /// The value 2 is skipped and None is 3. Casting the integer 2 to this type gives an undefined
     /// value rather than None.
     /// </summary>
-    public enum SortDirection : byte
+    public enum BBAABBAB4657 : byte
     {
         A_to_Z = 0,
         Z_to_A = 1,
         None = 3,
     }
 
-    public enum CaseFormat : byte
+    public enum BBAABBBA4656 : byte
     {
         As_Is = 0,
         Normal_ = 1,
@@ -1054,7 +1054,7 @@ namespace ZalveRo
     /// positions in this list and are not code page identifiers. A value outside 0 to 39 has no
     /// name.
     /// </summary>
-    public enum CharacterEncoding : byte
+    public enum BBAABBBB4655 : byte
     {
         ANSEL_ = 0,
         Arabic__ISO_8859_6 = 1,
@@ -1145,7 +1145,7 @@ namespace ZalveRo
     /// Each member's value equals the line count in its name, from 0 to 9, so the value can be cast
     /// to an int count directly.
     /// </summary>
-    public enum LineCount : byte
+    public enum BBBAABBB2839 : byte
     {
         Lines_0 = 0,
         Lines_1 = 1,
@@ -1159,7 +1159,7 @@ namespace ZalveRo
         Lines_9 = 9,
     }
 
-    public enum DiagramLayout : byte
+    public enum BBBABAAB1557 : byte
     {
         Graphical_Diagram = 0,
         Dot_Point_Diagram = 1,
@@ -1170,7 +1170,7 @@ namespace ZalveRo
     /// Numbering starts at 1, so 0, the value an unset field of this type takes, does not name any
     /// connector style.
     /// </summary>
-    public enum ConnectorLineStyle : byte
+    public enum BBABBBAA6178 : byte
     {
         Straight_Line = 1,
         Curved_Line = 2,
@@ -1190,7 +1190,7 @@ namespace ZalveRo
         Icon = 4,
     }
 
-    public enum FillStyle : byte
+    public enum BABAAABA4700 : byte
     {
         Unknown = 0,
         Single_Colour = 1,
@@ -1238,7 +1238,7 @@ namespace ZalveRo
         Column11 = 11,
     }
 
-    public enum AuthorListing : byte
+    public enum BBBBBBAB1 : byte
     {
         List_All_Author_Names = 0,
         /// <summary>
@@ -1248,7 +1248,7 @@ namespace ZalveRo
         If_X_or_More_List_the_First_Y = 1,
     }
 
-    public enum NameOrderConsistency : byte
+    public enum BBBBBBBA0 : byte
     {
         /// <summary>
         /// Preceeds is spelled as declared, and Enum.Parse with a name string must match this
