@@ -1,0 +1,75 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using Xunit;
+using ZalveRo;
+
+// 001_ZalveRo's data classes on the SQL Server stand-in, with the schema and seed rows of 001_ZalveRo/sql.
+public class DataClassesTests : IClassFixture<SqlServerFixture>
+{
+	readonly SqlServerFixture sql;
+	static bool loaded;
+
+	public DataClassesTests(SqlServerFixture sql)
+	{
+		this.sql = sql;
+		if (loaded) return;
+		sql.Execute("CREATE DATABASE ZalveRo");
+		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
+		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
+			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		loaded = true;
+	}
+
+	static string Root()
+	{
+		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
+		return dir.FullName;
+	}
+
+	ABABBAAB6053 Controller() => new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+
+	object Scalar(string query)
+	{
+		using (var connection = new SqlConnection(sql.ConnectionString("ZalveRo")))
+		using (var command = new SqlCommand(query, connection))
+		{
+			connection.Open();
+			return command.ExecuteScalar();
+		}
+	}
+
+	[Fact]
+	public void ControllerHandsOnTheObtainersBrowserRowsForAWhereClause()
+	{
+		BAAABAAB5493 sent = null;
+		var controller = Controller();
+		controller.BBAABBAA1330 += (s, t, e) => { sent = t; return true; };
+
+		controller.BBAABABB1331(ABAABABA4532.ABABBAAB6053, BABBBAAA4166.BABBABBA4168, "ParentItemID = 0 AND ItemID > 0", 0);
+
+		Assert.Equal(BABBBAAA4166.BABBABBA4168, sent.BAAAABBB5495);
+		var names = sent.theSecondBrowserTable.Rows.Cast<DataRow>().Select(r => (string)r["Name"]).ToList();
+		Assert.Contains("Recycling Bin", names);
+		Assert.DoesNotContain("Universe", names);
+	}
+
+	[Fact]
+	public void ControllerRenamesMovesAndUpdatesAFieldWithTheUpdatedStamp()
+	{
+		var controller = Controller();
+		Scalar("UPDATE tItem SET Updated = NULL WHERE ItemID = 12");
+
+		controller.ABABABBA6056(new RunCommandInstruction { CommandType = 2, StoredProcedureName = "Bin's thumbnails", ItemID = 12 });
+		controller.ABABABBA6056(new RunCommandInstruction { CommandType = 1, Parameter1 = 2, ItemID = 12 });
+		controller.ABABABAB6057(new FieldUpdateInstruction { TableName = "tItem", ABABBBAA3234 = "FontSize", FieldValue = "12", KeyFieldName = "ItemID = 12" }, false, false);
+
+		Assert.Equal("Bin's thumbnails", Scalar("SELECT Name FROM tItem WHERE ItemID = 12"));
+		Assert.Equal(2, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = 12")));
+		Assert.Equal(12, Convert.ToInt32(Scalar("SELECT FontSize FROM tItem WHERE ItemID = 12")));
+		Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(Scalar("SELECT Updated FROM tItem WHERE ItemID = 12")).Date);
+	}
+}
