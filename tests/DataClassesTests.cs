@@ -72,4 +72,24 @@ public class DataClassesTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(12, Convert.ToInt32(Scalar("SELECT FontSize FROM tItem WHERE ItemID = 12")));
 		Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(Scalar("SELECT Updated FROM tItem WHERE ItemID = 12")).Date);
 	}
+
+	[Fact]
+	public void ControllerSavesADiagramsItemsAndItsCommitLog()
+	{
+		var items = new tDiagramItemDataSet.tDiagramItemDataTable();
+		DataRow item = items.NewRow();
+		item["ItemIDofDiagram"] = 2; item["ItemID"] = 11; item["X"] = 40; item["Y"] = 30; item["Width"] = 80; item["Height"] = 60;
+		items.Rows.Add(item);
+		var log = new tDiagramDataSet.tDiagramCommitLogDataTable();
+		DataRow entry = log.NewRow();
+		entry["ItemIDofDiagram"] = 2; entry["DiagramVersion"] = 3; entry["SaveTime"] = DateTime.Now; entry["ScaleFactor"] = 1.0;
+		log.Rows.Add(entry);
+		var controller = Controller();
+
+		controller.BABAABAA4698(new BAAABAAB5493 { theFillMode = 200, tDiagramCommitLogDataTable = log });
+		controller.BABAABAA4698(new BAAABAAB5493 { theFillMode = 2001, AAAABBAA4082 = items });
+
+		Assert.Equal(60, Convert.ToInt32(Scalar("SELECT Height FROM tDiagramItem WHERE ItemIDofDiagram = 2 AND ItemID = 11")));
+		Assert.Equal(3, Convert.ToInt32(Scalar("SELECT DiagramVersion FROM tDiagramCommitLog WHERE ItemIDofDiagram = 2")));
+	}
 }

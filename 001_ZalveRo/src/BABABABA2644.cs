@@ -21,13 +21,42 @@ namespace ZalveRo
 		protected SqlConnection BAABABAA362 = new SqlConnection();
 
 		/// <summary>
-		/// An adapter over one table of the connection; its insert, update and delete commands are
-		/// built from the table's select.
+		/// An adapter over one table, its commands generated from the table's vTableFields rows in
+		/// BBABAAAA302.AABBAAAB5581 (the creator fills them; rows still missing are read here): the
+		/// first column is the identity key, the insert reads the new row back through @@IDENTITY.
 		/// </summary>
 		protected SqlDataAdapter BABAABBB2647(string inTableName)
 		{
-			SqlDataAdapter adapter = new SqlDataAdapter("SELECT * FROM [" + inTableName + "]", BAABABAA362);
-			new SqlCommandBuilder(adapter);
+			string filter = "TABLE_NAME = '" + inTableName.Replace("'", "''") + "'";
+			if (BBABAAAA302.AABBAAAB5581 == null)
+				BBABAAAA302.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable();
+			if (BBABAAAA302.AABBAAAB5581.Select(filter).Length == 0)
+			{
+				SqlDataAdapter fields = new SqlDataAdapter("SELECT * FROM vTableFields WHERE TABLE_NAME = @TableName", BAABABAA362);
+				fields.SelectCommand.Parameters.AddWithValue("@TableName", inTableName);
+				fields.Fill(BBABAAAA302.AABBAAAB5581);
+			}
+			string table = "[" + inTableName + "]", key = null, columns = "", values = "", sets = "";
+			SqlDataAdapter adapter = new SqlDataAdapter("SELECT * FROM " + table, BAABABAA362);
+			adapter.InsertCommand = new SqlCommand("", BAABABAA362);
+			adapter.UpdateCommand = new SqlCommand("", BAABABAA362);
+			foreach (vTableFieldsDataSet.vTableFieldsRow field in BBABAAAA302.AABBAAAB5581.Select(filter, "ORDINAL_POSITION"))
+			{
+				string column = field.COLUMN_NAME.Trim();
+				if (key == null)
+				{
+					key = column;
+					continue;
+				}
+				columns += (columns == "" ? "[" : ", [") + column + "]";
+				values += (values == "" ? "@" : ", @") + column;
+				sets += (sets == "" ? "[" : ", [") + column + "] = @" + column;
+				adapter.InsertCommand.Parameters.Add(new SqlParameter { ParameterName = "@" + column, SourceColumn = column });
+				adapter.UpdateCommand.Parameters.Add(new SqlParameter { ParameterName = "@" + column, SourceColumn = column });
+			}
+			adapter.UpdateCommand.Parameters.Add(new SqlParameter { ParameterName = "@" + key, SourceColumn = key });
+			adapter.InsertCommand.CommandText = "INSERT INTO " + table + " (" + columns + ") VALUES (" + values + "); SELECT * FROM " + table + " WHERE [" + key + "] = @@IDENTITY";
+			adapter.UpdateCommand.CommandText = "UPDATE " + table + " SET " + sets + " WHERE [" + key + "] = @" + key;
 			return adapter;
 		}
 
