@@ -4,6 +4,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using CyteLor;
 
+// Mono's WinForms serves one thread at a time: test classes that create controls run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 // Drives CyteLor's MainForm in tests. Its controls and handlers are private, so they are reached
 // by reflection. The form reports through modal message boxes: Answer closes each one that opens
 // while an action runs, from a timer that the dialog's own message loop runs, with the answer
