@@ -263,12 +263,6 @@ namespace Microsoft.Office.Interop.Word
 		public ParagraphFormat ParagraphFormat { get { return new ParagraphFormat(this); } }
 		public Sections Sections { get { return new Sections(document); } }
 
-		public object Style
-		{
-			get { return Current.Style; }
-			set { Current.Style = value.ToString(); document.Changed(); }
-		}
-
 		internal void Indent()
 		{
 			Current.Indented = true;
