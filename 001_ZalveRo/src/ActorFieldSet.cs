@@ -23,7 +23,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Identifies this panel to OnFillTable so that the replies come back to this field set.
 		/// </summary>
-		private FieldSets fillTables = FieldSets.ActorFieldSet;
+		private ABAABABA4532 fillTables = ABAABABA4532.ActorFieldSet;
 
 		public ActorFieldSet ( ResourceManager inResourceManager, CultureInfo inCultureInfo ) 
 		{

@@ -14,7 +14,7 @@ namespace ZalveRo
 		/// <summary>
 		/// This is passed with every fill request so the reply can be matched to this field set.
 		/// </summary>
-		private FieldSetID fieldSetID = FieldSetID.SearchAttributeFieldSet;
+		private ABAABABA4532 fieldSetID = ABAABABA4532.SearchAttributeFieldSet;
 
 		/// <summary>
 		/// Component constructor

@@ -396,7 +396,7 @@ namespace ZalveRo {
 		/// <summary>
 		/// Tells OnFillTable which dataset this field set asks for.
 		/// </summary>
-		private DataSetCode thisDataset = DataSetCode.UseCaseFieldSet;
+		private ABAABABA4532 thisDataset = ABAABABA4532.UseCaseFieldSet;
 
 
 		protected override void Dispose(bool disposing) {

@@ -137,6 +137,9 @@ namespace ZalveRo {
 		StereotypeFieldSet = 126,
 		// Components named by further callers; one value each.
 		ReferenceSourcer = 127,
+		ActorFieldSet = 128,
+		SearchAttributeFieldSet = 129,
+		UseCaseFieldSet = 130,
 	}
 
 	public enum AABABBAA2770 : byte {

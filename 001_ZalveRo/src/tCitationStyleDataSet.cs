@@ -48,14 +48,14 @@ namespace ZalveRo
 				Columns.Add("AuthorName_NameFormat_OtherAuthorsNameFormatType", typeof(byte));
 				Columns.Add("AuthorName_NameFormat_CapitalisationType", typeof(byte));
 				Columns.Add("AuthorName_NameFormat_InitialsType", typeof(byte));
-				Columns.Add("AmbiguousCitations_IncludeAuthorInitialsOrFullName", typeof(string));
+				Columns.Add("AmbiguousCitations_IncludeAuthorInitialsOrFullName", typeof(bool));
 				Columns.Add("AmbiguousCitations_IncludeAuthorInitialsOrFullNameType", typeof(byte));
 				Columns.Add("AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique", typeof(bool));
 				Columns.Add("AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor", typeof(bool));
 				Columns.Add("AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType", typeof(byte));
 				Columns.Add("AmbiguousCitations_AddALetterAfterTheYear", typeof(bool));
 				Columns.Add("AmbiguousCitations_AddALetterAfterTheYearType", typeof(byte));
-				Columns.Add("AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", typeof(string));
+				Columns.Add("AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", typeof(bool));
 				Columns.Add("AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", typeof(bool));
 				Columns.Add("AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", typeof(bool));
 				Columns.Add("AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", typeof(string));
@@ -263,9 +263,9 @@ namespace ZalveRo
 				set { this["AuthorName_NameFormat_InitialsType"] = value; }
 			}
 
-			public string AmbiguousCitations_IncludeAuthorInitialsOrFullName
+			public bool AmbiguousCitations_IncludeAuthorInitialsOrFullName
 			{
-				get { return (string)this["AmbiguousCitations_IncludeAuthorInitialsOrFullName"]; }
+				get { return (bool)this["AmbiguousCitations_IncludeAuthorInitialsOrFullName"]; }
 				set { this["AmbiguousCitations_IncludeAuthorInitialsOrFullName"] = value; }
 			}
 
@@ -305,9 +305,9 @@ namespace ZalveRo
 				set { this["AmbiguousCitations_AddALetterAfterTheYearType"] = value; }
 			}
 
-			public string AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName
+			public bool AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName
 			{
-				get { return (string)this["AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName"]; }
+				get { return (bool)this["AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName"]; }
 				set { this["AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName"] = value; }
 			}
 

@@ -28,7 +28,7 @@ namespace ZalveRo
 				Columns.Add("ClassTypeID", typeof(int));
 				Columns.Add("MultiplicityID", typeof(int));
 				Columns.Add("ConcurrencyID", typeof(int));
-				Columns.Add("SpaceSetting", typeof(int));
+				Columns.Add("SpaceSetting", typeof(string));
 				Columns.Add("Abstract", typeof(bool));
 				Columns.Add("ShowInherited", typeof(bool));
 				Columns.Add("Persistent", typeof(bool));
@@ -38,6 +38,11 @@ namespace ZalveRo
 				Columns["ClassID"].AutoIncrementSeed = -1;
 				Columns["ClassID"].AutoIncrementStep = -1;
 				PrimaryKey = new DataColumn[] { Columns["ClassID"] };
+			}
+
+			public int Count
+			{
+				get { return Rows.Count; }
 			}
 
 			public AABBABAA1482 NewtClassRow()
@@ -101,9 +106,9 @@ namespace ZalveRo
 				set { this["ConcurrencyID"] = value; }
 			}
 
-			public int ABABBBBA160
+			public string ABABBBBA160
 			{
-				get { return (int)this["SpaceSetting"]; }
+				get { return (string)this["SpaceSetting"]; }
 				set { this["SpaceSetting"] = value; }
 			}
 

@@ -37,7 +37,7 @@ namespace ZalveRo
 				Columns.Add("HorizontalScrollBar", typeof(int));
 				Columns.Add("VerticalScrollBar", typeof(int));
 				Columns.Add("AlphaOrderDisplay", typeof(bool));
-				Columns.Add("Zoom", typeof(double));
+				Columns.Add("Zoom", typeof(decimal));
 				Columns.Add("ShowVersion", typeof(bool));
 				Columns.Add("VersionMajor", typeof(int));
 				Columns.Add("VersionMinor", typeof(int));
@@ -137,9 +137,9 @@ namespace ZalveRo
 				set { this["AlphaOrderDisplay"] = value; }
 			}
 
-			public double ABABBABA2212
+			public decimal ABABBABA2212
 			{
-				get { return (double)this["Zoom"]; }
+				get { return (decimal)this["Zoom"]; }
 				set { this["Zoom"] = value; }
 			}
 

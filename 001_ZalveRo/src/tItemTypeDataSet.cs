@@ -56,6 +56,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["ItemTypeID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();

@@ -47,6 +47,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["OutputStyleSetID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public AABBABBA2504 NewtOutputStyleSetRow()
 			{
 				return (AABBABBA2504)NewRow();
