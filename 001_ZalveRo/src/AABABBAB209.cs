@@ -16,9 +16,9 @@ namespace ZalveRo
 	public class AABABBAB209 : UserControl
 	{
 		// Background gradient: from colour, to colour, angle.
-		public Color AABABBAA210 = SystemColors.Control;
-		public Color AABABABB211 = Color.Gainsboro;
-		public float AABABABA212 = 90.0f;
+		public Color GradientColor1 = SystemColors.Control;
+		public Color GradientColor2 = Color.Gainsboro;
+		public float GradientAngle = 90.0f;
 
 		// Web browser start command and whether a completion message is shown.
 		protected string AABABAAB213 = "";
@@ -73,7 +73,7 @@ namespace ZalveRo
 			if ((Width > 0) && (Height > 0))
 			{
 				Rectangle area = new Rectangle(0, 0, Width, Height);
-				using (LinearGradientBrush brush = new LinearGradientBrush(area, AABABBAA210, AABABABB211, AABABABA212))
+				using (LinearGradientBrush brush = new LinearGradientBrush(area, GradientColor1, GradientColor2, GradientAngle))
 				{
 					inPaintEventArguments.Graphics.FillRectangle(brush, area);
 				}

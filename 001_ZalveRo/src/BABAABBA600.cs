@@ -634,9 +634,9 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             // theDesignerToolBar
             // 
             theDesignerToolBar = new DesignerTool(BBABBAAA294, BBABABBB295, BBABABBA296);
-            theDesignerToolBar.AABABBAA210 = System.Drawing.SystemColors.ControlDark;
-            theDesignerToolBar.AABABABA212 = 90F;
-            theDesignerToolBar.AABABABB211 = SystemColors.ControlLightLight;
+            theDesignerToolBar.GradientColor1 = System.Drawing.SystemColors.ControlDark;
+            theDesignerToolBar.GradientAngle = 90F;
+            theDesignerToolBar.GradientColor2 = SystemColors.ControlLightLight;
             theDesignerToolBar.Cursor = Cursors.Hand;
             theDesignerToolBar.Name = "theDesignerToolBar";
             theDesignerToolBar.ContextMenuStrip = theDisplayContextMenu;

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Drawing.Drawing2D;
 using ZalveRo;
 using ZalveRo.Data;
-using ZalveRo.Graphics;
 using ZalveRo.Automation;
 using ZalveRo.Interface;
 using ZalveRo.Interface.Menus;
@@ -17,7 +16,7 @@ namespace ZalveRo
     /// <summary>
     /// Provides the main menu for ZalveRo and integrated products.
     /// </summary>
-    public sealed class ShapeMenu : ShapeMenuStrip
+    public sealed class ShapeMenu : AABABBAB209
     {
         private ResourceManager theResourceManager;
         private CultureInfo theCultureInfo;
@@ -96,21 +95,21 @@ namespace ZalveRo
             // These are manifest resource names, so each must match the default namespace, the
             // folder path and the file name of the embedded bitmap. Splitter As Last, Using Help
             // and ZalveRo on the Web get no image.
-            thePrintMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
-            thePageSetupMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_PageSetup.bmp");
-            theCloseMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
-            theCutMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
-            theCopyMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
-            thePasteMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
-            theBackMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Back.bmp");
-            theForwardMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Forward.bmp");
-            theToTheMiddleMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Middle.bmp");
-            theFarRightMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarRight.bmp");
-            theFarLeftMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarLeft.bmp");
-            theContentsandIndexMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_Index.bmp");
-            theSearchforHelpOnMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_SearchForHelp.bmp");
-            theExtendedHelpMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_TechnicalSupport.bmp");
-            theAboutZalveRoMenuItem.Image = LoadBitmapFromEmbeddedResource(@"ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+            thePrintMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
+            thePageSetupMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_PageSetup.bmp");
+            theCloseMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
+            theCutMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
+            theCopyMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
+            thePasteMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
+            theBackMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Back.bmp");
+            theForwardMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Forward.bmp");
+            theToTheMiddleMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Middle.bmp");
+            theFarRightMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarRight.bmp");
+            theFarLeftMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarLeft.bmp");
+            theContentsandIndexMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Index.bmp");
+            theSearchforHelpOnMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_SearchForHelp.bmp");
+            theExtendedHelpMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_TechnicalSupport.bmp");
+            theAboutZalveRoMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 
             // White pixels in each bitmap are drawn as transparent, so the bitmaps need a pure
             // white background. Using Help and ZalveRo on the Web get this setting too, although
@@ -544,7 +543,7 @@ namespace ZalveRo
         {
             bool theReturnValue = true;
             // This menu writes no xml of its own; everything saved comes from the base strip.
-            base.Save(inStreamWriter);
+            base.AABABBBB207(inStreamWriter);
             return theReturnValue;
         }
 
