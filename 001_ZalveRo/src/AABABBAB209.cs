@@ -39,7 +39,10 @@ namespace ZalveRo
 		protected CommandClasses AABAAABA220 = new CommandClasses();
 
 		// Anchors shared by the layouts: top-left-right, bottom-right, bottom-left-right, all sides.
-		protected const AnchorStyles theTopLeftRightAnchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+		protected AnchorStyles theTopLeftRightAnchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+		protected AnchorStyles AnchorTopRight = AnchorStyles.Top | AnchorStyles.Right;
+		protected AnchorStyles AnchorTopLeft = AnchorStyles.Top | AnchorStyles.Left;
+		protected AnchorStyles theBottomLeftAnchor = AnchorStyles.Bottom | AnchorStyles.Left;
 		protected const AnchorStyles AAABBABB227 = AnchorStyles.Bottom | AnchorStyles.Right;
 		protected const AnchorStyles AAABBABA228 = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 		protected const AnchorStyles AAABBAAB229 = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -265,6 +268,14 @@ namespace ZalveRo
 			return AAAABAAA246 != null && AAAABAAA246(this, inAttachment, inAuthor, inYear, inTitle, inURL, e);
 		}
 
+		/// <summary>
+		/// A child (the record parser, a lister) hands a found reference up as this control's own.
+		/// </summary>
+		protected bool CommonSendReferenceRecord(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e)
+		{
+			return OnSendReferenceRecord(this, inAttachment, inAuthor, inYear, inTitle, inURL, e);
+		}
+
 		protected virtual bool OnSendURLRecord(object sender, string inTitle, string inURL, string inSnippet, EventArgs e)
 		{
 			return AAAAABBB247 != null && AAAAABBB247(this, inTitle, inURL, inSnippet, e);
@@ -283,6 +294,7 @@ namespace ZalveRo
 		public delegate bool BBABBBAB289(object sender, EventArgs e);
 		public delegate bool BBABBBAA290(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
 		public delegate bool BBABBABB291(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e);
+		public delegate bool FillFlipperHandler(object sender, EventArgs e);
 		public delegate bool BBABBABA292(object sender, string inTitle, string inURL, string inSnippet, EventArgs e);
 	}
 }

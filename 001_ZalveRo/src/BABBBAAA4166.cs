@@ -171,5 +171,6 @@ namespace ZalveRo
 		tPossibleValues_Placement_ForPicture = 242,
 		tPossibleValues_Position_OfCaption = 243,
 		tPossibleValues_SeparationType_ForPictures_WhenFileExported = 244,
+		Refresh = 245,
 	}
 }

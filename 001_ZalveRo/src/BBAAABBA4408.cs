@@ -77,7 +77,7 @@ namespace ZalveRo
 			// there, are the ones in effect.
 			this.Size = new System.Drawing.Size (376, 408);
 			theRecordParser = new ABABBAAA2726 ();
-			theRecordParser.AAAABAAA246 += new ABABBAAA2726.BBABBABB291 (CommonSendReferenceRecord);
+			theRecordParser.SendReferenceRecord += new ABABBAAA2726.SendReferenceRecordHandler (CommonSendReferenceRecord);
 			this.theSearchButton.Text = this.BBABABBB295.GetString ("SearchButtonText", this.BBABABBA296);
 			this.theStopButton.Text = this.BBABABBB295.GetString ("StopButtonText", this.BBABABBA296);
 			// These lookups overwrite the English defaults from the field initializers. The
@@ -626,7 +626,7 @@ namespace ZalveRo
 					theRecordContent = System.Text.Encoding.UTF8.GetString (theResult[index].Content);
 					// Parsed output leaves through the parser's AAAABAAA246 event, which the
 					// constructor wires to CommonSendReferenceRecord.
-					theRecordParser.AABBAABB2763 (theRecordContent);
+					theRecordParser.ReadRecord (theRecordContent);
 					// The search runs on the UI thread, so this call is what lets a Stop click be
 					// handled while records are being fetched. Without it, theCancelRequested
 					// could not change until the loop had already finished.
@@ -677,7 +677,7 @@ namespace ZalveRo
 				theStringBuilder.Append ("@attr 2=" + (int) theType2 + " ");
 			}
 			ABABABBB4519 theType3 = (ABABABBB4519) thePositionComboBox.SelectedItem;
-			if (theType3 != ABABABBB4519.BAAAABBA4366)
+			if (theType3 != ABABABBB4519.None_)
 			{
 				theStringBuilder.Append ("@attr 3=" + (int) theType3 + " ");
 			}
@@ -692,7 +692,7 @@ namespace ZalveRo
 				theStringBuilder.Append ("@attr 5=" + (int) theType5 + " ");
 			}
 			BBAAAABA4156 theType6 = (BBAAAABA4156) theCompletenessComboBox.SelectedItem;
-			if (theType6 != BBAAAABA4156.BAAAABBA2146)
+			if (theType6 != BBAAAABA4156.None_)
 			{
 				theStringBuilder.Append ("@attr 6=" + (int) theType6 + " ");
 			}

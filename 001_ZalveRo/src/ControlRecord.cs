@@ -194,6 +194,8 @@ namespace ZalveRo
 		public LookupDataSet.tForFieldComboBoxDataTable AAAABABB5619;
 		public LookupDataSet.tForFieldComboBoxDataTable AAAABABA5620;
 		public LookupDataSet.tForFieldComboBoxDataTable AAAABAAB5621;
+		// The reference list a reference sourcer receives.
+		public tReferenceSetDataSet.tReferenceSetDataTable Content;
 
 		public BAAABAAB5493()
 		{

@@ -116,6 +116,21 @@ namespace ZalveRo
 				AutoSendToExcel(this, inSetting, e);
 		}
 
+		/// <summary>
+		/// Asks the host to fill the Flipper (from the tree's selected node).
+		/// </summary>
+		public event FillFlipperHandler FillFlipper;
+
+		protected virtual bool OnFillFlipper(object sender, System.EventArgs e)
+		{
+			return FillFlipper != null && FillFlipper(this, e);
+		}
+
+		/// <summary>
+		/// Tells which played nodes stand for a stored item.
+		/// </summary>
+		private MovingPictureDocument theDocument = new MovingPictureDocument();
+
 		protected virtual void OnAlertPlayMode(object sender, bool inPlayMode, System.EventArgs e)
 		{
 			if (AlertPlayMode != null)
@@ -131,7 +146,7 @@ namespace ZalveRo
 		{
 			// These must be set before InitializeComponent, because it reads every caption from
 			// theResourceManager with theCultureInfo.
-			VersionType = inVersionType;
+			AABAABBB215 = inVersionType;
 			theResourceManager = inResourceManager;
 			theCultureInfo = inCultureInfo;
 
@@ -168,7 +183,7 @@ namespace ZalveRo
 			this.theFillFlipperButton = new System.Windows.Forms.Button();
 			this.theTimer = new System.Windows.Forms.Timer(this.components);
 			this.theContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
-			this.theTrackBar = new ZalveRo.TrackBar();
+			this.theTrackBar = new TrackBar();
 			this.theImageList = new System.Windows.Forms.ImageList(this.components);
 			this.theWordToggle = new ZalveRo.SettingCheckBox();
 			this.theExcelToggle = new ZalveRo.SettingCheckBox();
@@ -403,7 +418,7 @@ namespace ZalveRo
 			this.ContextMenuStrip = this.theContextMenuStrip;
 			this.Controls.Add(this.theFillFlipperButton);
 			this.Controls.Add(this.theFlipperPointButton);
-			if (VersionType != AAAABAAB3317.Sneaky_Peek)
+			if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
 			{
 				this.Controls.Add(this.theExcelToggle);
 				this.Controls.Add(this.theWordToggle);
@@ -623,7 +638,7 @@ namespace ZalveRo
 		/// This is the Accept functionality for the Flipper ShapeBox.
 		/// </summary>
 		/// <param name="theTreeNode"></param>
-        public bool AcceptTreeNode(TreeNode theTreeNode)
+        public bool FillFrom(TreeNode theTreeNode)
 		{
 			// TreeNodeCount adds to this field, so it is reset before each new tree is counted.
 			intTrackBarMaximum = 0;
@@ -1002,7 +1017,7 @@ namespace ZalveRo
 			bool blReturn = true;
 			// The return value of the base Output is not used, and this method always returns
 			// true.
-			base.Output(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 			return blReturn;
 		}
 

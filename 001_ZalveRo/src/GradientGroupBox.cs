@@ -29,6 +29,14 @@ namespace ZalveRo
 		public System.Drawing.Color GradientStartColor = SystemColors.Control;
 		public System.Drawing.Color GradientEndColor = Color.Gainsboro;
 		public float GradientAngleValue = 30;
+		/// <summary>
+		/// False paints the plain background instead of the gradient.
+		/// </summary>
+		public bool UseGradient = true;
+		/// <summary>
+		/// True draws a border in the end colour round the outer edge.
+		/// </summary>
+		public bool wOuterBorder = false;
 
 
 		// =============================================================
@@ -91,7 +99,7 @@ namespace ZalveRo
 		// ---------------------------------------------------------
 		// Property: Color
 		// ---------------------------------------------------------
-		public System.Drawing.Color GradientColor
+		public System.Drawing.Color wCornerColor
 		{
 			get { return(GradientStartColor);}
 			set 
@@ -148,6 +156,11 @@ namespace ZalveRo
 		// =============================================================
 		protected override void OnPaintBackground(PaintEventArgs pevent)
 		{
+			if(!UseGradient)
+			{
+				base.OnPaintBackground(pevent);
+				return;
+			}
 			// LinearGradientBrush throws for a zero-sized rectangle, so a collapsed control paints
 			// nothing.
 			if(this.Width>0)
@@ -188,6 +201,13 @@ namespace ZalveRo
 			
 						graphics.FillRectangle(fullBrush, fullRect);
 						fullBrush.Dispose();
+					}
+					if(wOuterBorder)
+					{
+						using(Pen borderPen = new Pen(GradientEndColor))
+						{
+							graphics.DrawRectangle(borderPen, 0, 0, this.Width - 1, this.Height - 1);
+						}
 					}
 				}
 			}

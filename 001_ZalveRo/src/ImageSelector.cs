@@ -13,7 +13,7 @@ namespace ZalveRo
 	/// in control coordinates. On mouse-up or Enter it clones that area of the image and raises
 	/// SelectedBitmapEvent.
 	/// </summary>
-	public class ImageSelector : ExportController
+	public class PictureBoxWithSelector : AABABBAB209
 	{
 		private System.ComponentModel.IContainer components;
 		/// <summary>
@@ -58,7 +58,7 @@ namespace ZalveRo
 		public delegate void SelectedBitmap(System.Object sender, System.Drawing.Bitmap inBitmap, int inX, int inY, System.EventArgs e);
 		public event SelectedBitmap SelectedBitmapEvent;
 
-		public ImageSelector()
+		public PictureBoxWithSelector()
 		{
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
@@ -84,9 +84,9 @@ namespace ZalveRo
 		{
 			this.theImageSelectorController = new System.Windows.Forms.TextBox();
 			this.SuspendLayout();
-			this.theToolTip.AutoPopDelay = 5000;
-			this.theToolTip.InitialDelay = 500;
-			this.theToolTip.ReshowDelay = 100;
+			this.AABAAAAA222.AutoPopDelay = 5000;
+			this.AABAAAAA222.InitialDelay = 500;
+			this.AABAAAAA222.ReshowDelay = 100;
 			this.theImageSelectorController.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.theImageSelectorController.Location = new System.Drawing.Point(8, 8);
 			this.theImageSelectorController.Name = "theImageSelectorController";
@@ -101,7 +101,7 @@ namespace ZalveRo
 			this.DoubleBuffered = true;
 			this.Name = "ImageSelector";
 			this.Size = new System.Drawing.Size(240, 120);
-			this.theToolTip.SetToolTip(this, "Select here");
+			this.AABAAAAA222.SetToolTip(this, "Select here");
 			this.Paint += new System.Windows.Forms.PaintEventHandler(this.ImageSelector_Paint);
 			this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseUp);
 			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseMove);
@@ -444,7 +444,7 @@ namespace ZalveRo
 		/// The setter repaints at once and keeps the offsets and selection. A null value makes that
 		/// repaint throw. The previous bitmap is not disposed.
 		/// </summary>
-		public Bitmap theEntireImage 
+		public Bitmap CurrentBitmap 
 		{
 			get {
 				return this.theSelectedImage;
@@ -628,7 +628,7 @@ namespace ZalveRo
 		{
 		    bool result = true;
 			
-			base.OnLoad(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 
 			return result;
 		}

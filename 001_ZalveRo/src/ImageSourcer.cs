@@ -24,7 +24,8 @@ namespace ZalveRo
 		private Bitmap ibLastSelection;
 		private XMLFileWriter icXMLFileWriter;
 		private string icSourceImagePath = "";
-		private TopTable wTopTable = TopTable.ImageSourcer;
+		private string theSavedFileName = "";
+		private ABAABABA4532 wTopTable = ABAABABA4532.ImageSourcer;
 		private string HideZalveRoString = "_FromClipboardString";
 		private string GenerateNameString = "_FromDesktopString";
 		private string FullScreenString = "_FromImageFileString";
@@ -159,7 +160,7 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 			// Marks which table instructions belong to this panel. wSendTableInstruction asserts
 			// against the same value.
-			theTableInstruction.wTopTable = wTopTable;
+			BBABAAAA302.BAAABAAA5494 = wTopTable;
 		}
 		protected override void Dispose( bool disposing )
 		{
@@ -264,7 +265,7 @@ namespace ZalveRo
 			theCreateButton.TabIndex = 5;
 			theCreateButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			theCreateButton.Text = BBABABBB295.GetString("theCreateButtonText", BBABABBA296);
-			this.theToolTipMaker.SetToolTip(this.theCreateButton, BBABABBB295.GetString("theCreateButtonTooltip", BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theCreateButton, BBABABBB295.GetString("theCreateButtonTooltip", BBABABBA296));
 			theCreateButton.Click += new System.EventHandler(theCreateButton_Click);
 		}
 		private void InitializeClearButton()
@@ -273,19 +274,19 @@ namespace ZalveRo
 			// theClearButton
 			//
 			theClearButton.AutoSize = true;
-			theClearButton.Anchor = theTopRightAnchor;
+			theClearButton.Anchor = AnchorTopRight;
 			theClearButton.Location = new System.Drawing.Point(424, 16);
 			theClearButton.Name = "theClearButton";
 			theClearButton.Size = new System.Drawing.Size(88, 24);
 			theClearButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			theClearButton.TabIndex = 6;
 			theClearButton.Text = BBABABBB295.GetString("theClearButtonText", BBABABBA296);
-			this.theToolTipMaker.SetToolTip(this.theClearButton, BBABABBB295.GetString("theClearButtonTooltip", BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theClearButton, BBABABBB295.GetString("theClearButtonTooltip", BBABABBA296));
 			theClearButton.Click += new System.EventHandler(theClearButton_Click);
 		}
 		private void InitializeHideZalveRoCheckBox()
 		{
-			theHideZalveRoCheckBox.Anchor = theTopRightAnchor;
+			theHideZalveRoCheckBox.Anchor = AnchorTopRight;
 			theHideZalveRoCheckBox.AutoSize = true;
 			theHideZalveRoCheckBox.Checked = true;
 			theHideZalveRoCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
@@ -296,7 +297,7 @@ namespace ZalveRo
 			theHideZalveRoCheckBox.TabIndex = 2;
 			theHideZalveRoCheckBox.Text = BBABABBB295.GetString("theHideZalveRoCheckBoxText", BBABABBA296);
 			theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-			this.theToolTipMaker.SetToolTip(this.theHideZalveRoCheckBox, this.BBABABBB295.GetString("theHideZalveRoCheckBoxToolTip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theHideZalveRoCheckBox, this.BBABABBB295.GetString("theHideZalveRoCheckBoxToolTip", this.BBABABBA296));
 		}
 		private void theHideZalveRoCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
@@ -305,8 +306,8 @@ namespace ZalveRo
 		private void InitializeSourceGroup()
 		{
 			this.theSourceGroupBox.wCornerColor = System.Drawing.Color.DarkRed;
-			this.theSourceGroupBox.wRectangleColor = System.Drawing.Color.LightPink;
-			this.theSourceGroupBox.wRectangleAngle = 90;
+			this.theSourceGroupBox.GradientColor2 = System.Drawing.Color.LightPink;
+			this.theSourceGroupBox.GradientAngle = 90;
 			this.theSourceGroupBox.wOuterBorder = true;
 			this.theSourceGroupBox.ContextMenuStrip = theContextMenu;
 			this.theSourceGroupBox.Dock = System.Windows.Forms.DockStyle.Top;
@@ -355,8 +356,8 @@ namespace ZalveRo
 			// theCreateGroupBox
 			//
 			this.theCreateGroupBox.wCornerColor = System.Drawing.Color.DarkGreen;
-			this.theCreateGroupBox.wRectangleColor = System.Drawing.Color.LightGreen;
-			this.theCreateGroupBox.wRectangleAngle = 90;
+			this.theCreateGroupBox.GradientColor2 = System.Drawing.Color.LightGreen;
+			this.theCreateGroupBox.GradientAngle = 90;
 			this.theCreateGroupBox.wOuterBorder = true;
 			this.theCreateGroupBox.ContextMenuStrip = theContextMenu;
 			this.theCreateGroupBox.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -376,14 +377,14 @@ namespace ZalveRo
 		private void InitializeSaveSelectedPortionAsJPEGButton()
 		{
 			this.theSaveSelectedPortionAsJPEGButton.AutoSize = true;
-			this.theSaveSelectedPortionAsJPEGButton.Anchor = theTopRightAnchor;
+			this.theSaveSelectedPortionAsJPEGButton.Anchor = AnchorTopRight;
 			this.theSaveSelectedPortionAsJPEGButton.Location = new System.Drawing.Point(400, 16);
 			this.theSaveSelectedPortionAsJPEGButton.Name = "theSaveSelectedPortionAsJPEGButton";
 			this.theSaveSelectedPortionAsJPEGButton.Size = new System.Drawing.Size(112, 24);
 			this.theSaveSelectedPortionAsJPEGButton.TabIndex = 7;
 			this.theSaveSelectedPortionAsJPEGButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.theSaveSelectedPortionAsJPEGButton.Text = this.BBABABBB295.GetString("theSaveSelectedPortionAsJPEGButtonText", this.BBABABBA296);
-			this.theToolTipMaker.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, BBABABBB295.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, BBABABBB295.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", BBABABBA296));
 			this.theSaveSelectedPortionAsJPEGButton.Click += new System.EventHandler(this.theSaveSelectedPortionAsJPEGButton_Click);
 		}
 		private void InitializeGenerateNameCheckBox()
@@ -396,7 +397,7 @@ namespace ZalveRo
 			this.theGenerateNameCheckBox.TabIndex = 0;
 			this.theGenerateNameCheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.theGenerateNameCheckBox.Text = BBABABBB295.GetString("theGenerateNameCheckBoxText", BBABABBA296);
-			this.theToolTipMaker.SetToolTip(this.theGenerateNameCheckBox, BBABABBB295.GetString("theGenerateNameCheckBoxTooltip", BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theGenerateNameCheckBox, BBABABBB295.GetString("theGenerateNameCheckBoxTooltip", BBABABBA296));
 			this.theGenerateNameCheckBox.CheckStateChanged += new System.EventHandler(this.theGenerateNameCheckBox_CheckStateChanged);
 		}
 		private void theGenerateNameCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -434,7 +435,7 @@ namespace ZalveRo
 			this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theSourceImagePage.TabIndex = 0;
 			this.theSourceImagePage.Text = BBABABBB295.GetString("theSourceImagePageText", BBABABBA296);
-			this.theToolTipMaker.SetToolTip(this.theSourceImagePage, this.BBABABBB295.GetString("theSourceImagePageTextTooltip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theSourceImagePage, this.BBABABBB295.GetString("theSourceImagePageTextTooltip", this.BBABABBA296));
 			this.theSourceImagePage.Controls.Add(this.theVerticalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theHorizontalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theImageSelector);
@@ -472,9 +473,9 @@ namespace ZalveRo
 			//
 			this.theImageSelector.Anchor = theTopLeftRightAnchor;
 			this.theImageSelector.AutoScroll = true;
-			this.theImageSelector.wCornerColor = System.Drawing.Color.LightYellow;
-			this.theImageSelector.wRectangleColor = System.Drawing.Color.DarkGoldenrod;
-			this.theImageSelector.wRectangleAngle = 90;
+			this.theImageSelector.GradientColor1 = System.Drawing.Color.LightYellow;
+			this.theImageSelector.GradientColor2 = System.Drawing.Color.DarkGoldenrod;
+			this.theImageSelector.GradientAngle = 90;
 			this.theImageSelector.ContextMenuStrip = theContextMenu;
 			this.theImageSelector.CurrentBitmap = ((System.Drawing.Bitmap)(theResources.GetObject("theImageSelector.CurrentBitmap")));
 			this.theImageSelector.Cursor = System.Windows.Forms.Cursors.Cross;
@@ -486,8 +487,8 @@ namespace ZalveRo
 			this.theImageSelector.Name = "theImageSelector";
 			this.theImageSelector.Size = new System.Drawing.Size(478, 268);
 			this.theImageSelector.TabIndex = 0;
-			this.theToolTipMaker.SetToolTip(this.theImageSelector, this.BBABABBB295.GetString("theImageSelectorTooltip", this.BBABABBA296));
-			this.theImageSelector.SelectedBitmap += new PictureBoxWithSelector.SelectedBitmapDelegate(this.theImageSelector_SelectedBitmap);
+			this.AABAAAAA222.SetToolTip(this.theImageSelector, this.BBABABBB295.GetString("theImageSelectorTooltip", this.BBABABBA296));
+			this.theImageSelector.SelectedBitmapEvent += new PictureBoxWithSelector.SelectedBitmap(this.theImageSelector_SelectedBitmap);
 		}
 		private void InitializeCreationImagePage()
 		{
@@ -499,7 +500,7 @@ namespace ZalveRo
 			this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theCreationImagePage.TabIndex = 1;
 			this.theCreationImagePage.Text = BBABABBB295.GetString("theCreationImagePageText", BBABABBA296);
-			this.theToolTipMaker.SetToolTip(this.theCreationImagePage, this.BBABABBB295.GetString("theCreationImagePageTextTooltip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theCreationImagePage, this.BBABABBB295.GetString("theCreationImagePageTextTooltip", this.BBABABBA296));
 			this.theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
 		}
 		private void InitializeImagePictureBox()
@@ -514,7 +515,7 @@ namespace ZalveRo
 			this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
 			this.theImagePictureBox.TabIndex = 21;
 			this.theImagePictureBox.TabStop = false;
-			this.theToolTipMaker.SetToolTip(this.theImagePictureBox, this.BBABABBB295.GetString("theImagePictureBoxTooltip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theImagePictureBox, this.BBABABBB295.GetString("theImagePictureBoxTooltip", this.BBABABBA296));
 			this.theImagePictureBox.Visible = false;
 			this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
 		}
@@ -524,8 +525,8 @@ namespace ZalveRo
 			// thePortionGroupBox
 			//
 			this.thePortionGroupBox.wCornerColor = System.Drawing.Color.Goldenrod;
-			this.thePortionGroupBox.wRectangleColor = System.Drawing.Color.LightYellow;
-			this.thePortionGroupBox.wRectangleAngle = 90;
+			this.thePortionGroupBox.GradientColor2 = System.Drawing.Color.LightYellow;
+			this.thePortionGroupBox.GradientAngle = 90;
 			this.thePortionGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.thePortionGroupBox.Location = new System.Drawing.Point(0, 0);
 			this.thePortionGroupBox.Name = "thePortionGroupBox";
@@ -534,7 +535,7 @@ namespace ZalveRo
 			this.thePortionGroupBox.TabStop = false;
 			this.thePortionGroupBox.Text = this.BBABABBB295.GetString("thePortionGroupBoxText", this.BBABABBA296);
 			this.thePortionGroupBox.ForeColor = Color.White;
-			this.theToolTipMaker.SetToolTip(this.thePortionGroupBox, this.BBABABBB295.GetString("thePortionGroupBoxTooltip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.thePortionGroupBox, this.BBABABBB295.GetString("thePortionGroupBoxTooltip", this.BBABABBA296));
 		}
 		public void wSendTableInstruction(BAAABAAB5493 inSendTableInstruction)
 		{
@@ -545,7 +546,7 @@ namespace ZalveRo
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.UsageTable:
-					this.theTables.wUsageTable = inSendTableInstruction.wUsageTable;
+					this.BBABAAAA302.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;
 					break;
 			}
 		}
@@ -563,7 +564,7 @@ namespace ZalveRo
 				// This blocks the UI thread for the whole delay.
 				System.Threading.Thread.Sleep(colorMessageTicks);
 			}
-			Bitmap sCreatedBitmap = FunctionLibrary.CaptureScreen(this);
+			Bitmap sCreatedBitmap = ScreenCapture.CaptureWorkingArea(this);
 			if(this.theHideZalveRoCheckBox.Checked)
 			{
 				OnFormWindowState(this, 2, new System.EventArgs());
@@ -635,9 +636,9 @@ namespace ZalveRo
 					// The whole bitmap, placed at (0, 0), is treated as the selection.
 					theImageSelector_SelectedBitmap(this, inBitmap, 0, 0, new System.EventArgs());
 				}
-				wCornerColor = System.Drawing.Color.DarkGoldenrod;
-				wRectangleColor = System.Drawing.Color.LightYellow;
-				wRectangleAngle = 0;
+				GradientColor1 = System.Drawing.Color.DarkGoldenrod;
+				GradientColor2 = System.Drawing.Color.LightYellow;
+				GradientAngle = 0;
 			}
 			theTabControl.SelectedTab = theSourceImagePage;
 			theCreateButton.Enabled = icCreateable;
@@ -661,6 +662,14 @@ namespace ZalveRo
 			theImagePictureBox.Enabled = true;
 			theTabControl.SelectedTab = theCreationImagePage;
 			OnIndicateAction(this, CommandType.PortionSelected, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+		}
+		/// <summary>
+		/// Repaints the selector and the selected portion after a new image was loaded.
+		/// </summary>
+		private void UpdatePictures()
+		{
+			theImageSelector.Refresh();
+			theImagePictureBox.Refresh();
 		}
 		protected string GetSourceState()
 		{
@@ -770,8 +779,8 @@ namespace ZalveRo
 		{
 			// These colours are set before LoadImage, which overrides them when the last selection
 			// is not null.
-			wCornerColor = Color.Gold;
-			wRectangleColor = Color.Gainsboro;
+			GradientColor1 = Color.Gold;
+			GradientColor2 = Color.Gainsboro;
 			// When there is no last selection, LoadImage only shows the panels.
 			LoadImage(ibLastSelection, true);
 			UpdatePictures();
@@ -827,14 +836,14 @@ namespace ZalveRo
 			// Only values of zero or more are passed to the selector.
 			if(theVerticalScrollBar.Value >= 0) 
 			{
-				theImageSelector.wVerticalScrollBarMoved(theVerticalScrollBar.Value);
+				theImageSelector.SetSelectedImageTop(theVerticalScrollBar.Value);
 			}
 		}
 		private void theHorizontalScrollBar_ValueChanged(object sender, System.EventArgs e)
 		{
 			if(theHorizontalScrollBar.Value >= 0) 
 			{
-				theImageSelector.wHorizontalScrollBarMoved(theHorizontalScrollBar.Value);
+				theImageSelector.SetSelectedImageLeft(theHorizontalScrollBar.Value);
 			}
 		}
 		/// <summary>
@@ -925,7 +934,7 @@ namespace ZalveRo
 		{
 			bool returnValue = true;
 			// The base result is not used. This method always returns true.
-			base.SavePropertyVectors(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 			return returnValue;
 
 		}

@@ -69,7 +69,7 @@ namespace ZalveRo
         private System.Windows.Forms.ToolStripButton theWhiteboardToolStripButton;
         private System.Windows.Forms.WebBrowser theWebBrowser;
 
-        private WebLoaderStatus theWLSattus = WebLoaderStatus.InternetBrowser;
+        private ABAABABA4532 theWLSattus = ABAABABA4532.InternetBrowser;
 
         private string theThumbnailFolder = "";
         private string theGraphicLocation = "";

@@ -5,7 +5,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Reads a bibliographic exchange record and raises the found reference data.
 	/// </summary>
-	public class RecordReader
+	public class ABABBAAA2726
 	{
 		/// <summary>
 		/// The leader occupies the first 24 characters; directory entries begin right after it,
@@ -49,7 +49,7 @@ namespace ZalveRo
 		private bool attachment;
 		private int subfieldDelimiter=31;
 
-		public RecordReader()
+		public ABABBAAA2726()
 		{
 		}
 

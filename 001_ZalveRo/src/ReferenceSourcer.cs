@@ -124,9 +124,9 @@ namespace ZalveRo
 			// theGroupBox
 			// 
 			this.theGroupBox.BackColor = Color.Transparent;
-			this.theGroupBox.GroupBoxPainterBackGroundColor = SystemColors.Control;
-			this.theGroupBox.GroupBoxPainterBorderColor = Color.Gainsboro;
-			this.theGroupBox.GroupBoxPainterCornerRadius = 30;
+			this.theGroupBox.wCornerColor = SystemColors.Control;
+			this.theGroupBox.GradientColor2 = Color.Gainsboro;
+			this.theGroupBox.GradientAngle = 30;
 			this.theGroupBox.Controls.Add(this.theAutoSizeButton);
 			this.theGroupBox.Controls.Add(this.theClearButton);
 			this.theGroupBox.Controls.Add(this.theOpenFileButton);
@@ -171,9 +171,9 @@ namespace ZalveRo
 			// theCreateGroupBox
 			// 
 			this.theCreateGroupBox.BackColor = SystemColors.ControlDark;
-			this.theCreateGroupBox.GroupBoxPainterBackGroundColor = SystemColors.Control;
-			this.theCreateGroupBox.GroupBoxPainterBorderColor = Color.Gainsboro;
-			this.theCreateGroupBox.GroupBoxPainterCornerRadius = 30;
+			this.theCreateGroupBox.wCornerColor = SystemColors.Control;
+			this.theCreateGroupBox.GradientColor2 = Color.Gainsboro;
+			this.theCreateGroupBox.GradientAngle = 30;
 			this.theCreateGroupBox.Controls.Add(this.theSaveFileButton);
 			this.theCreateGroupBox.Controls.Add(this.theNewReferencesButton);
 			this.theCreateGroupBox.Dock = DockStyle.Bottom;
@@ -290,14 +290,14 @@ namespace ZalveRo
 			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
 			// Only Refresh instructions copy their content; every other behaviour is ignored after
 			// its load time is recorded.
-			if(inSendTableInstruction.BAAAABBB5495 != LoadBehaviour.Refresh)
+			if(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.Refresh)
 			{
 				return;
 			}
 			//
 			// This is the only behaviour we are currently interested in, receiving this.
 			//
-			theReceivedTableInstruction.Content = inSendTableInstruction.Content;
+			BBABAAAA302.Content = inSendTableInstruction.Content;
 		}
 
 		public void SetDefaultFocus()
@@ -312,7 +312,7 @@ namespace ZalveRo
 		{
 			bool lReturnValue = true;
 
-			base.SaveToStream(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 			
 			return lReturnValue;
 		}

@@ -140,6 +140,7 @@ namespace ZalveRo {
 		ActorFieldSet = 128,
 		SearchAttributeFieldSet = 129,
 		UseCaseFieldSet = 130,
+		ImageSourcer = 131,
 	}
 
 	public enum AABABBAA2770 : byte {

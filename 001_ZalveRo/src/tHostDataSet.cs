@@ -61,6 +61,11 @@ namespace ZalveRo
 				Rows.Add(row);
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();
