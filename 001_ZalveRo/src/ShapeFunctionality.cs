@@ -106,7 +106,7 @@ namespace ZalveRo
         protected BABAABBA600 theDesigner;
 
         //The Shape Menu user interface
-        protected BBAABABA2612 theShapeMenu;
+        protected ShapeMenu theShapeMenu;
 
         //Some variables to cache items required for the UI
 		private int theOriginalSplitterDistance;
@@ -385,10 +385,10 @@ namespace ZalveRo
 			theDesigner.Dock = DockStyle.Fill;
 
 			CreateShapeMenu();
-			this.Controls.Add( theShapeMenu.BBAABAAA2614 );
+			this.Controls.Add( theShapeMenu.theMainMenu );
 			// The shape menu's strip becomes the form's main menu only after it has been added as
 			// a control.
-			this.MainMenuStrip = theShapeMenu.BBAABAAA2614;
+			this.MainMenuStrip = theShapeMenu.theMainMenu;
 
 			// Tag keeps the plain application title, since later diagram changes rewrite Text.
 			this.Tag = this.Text;
@@ -704,9 +704,9 @@ namespace ZalveRo
 
             OriginalSequenceNumber = theCommandSequenceNumber;
 
-			theAboutForm.ABAAABBA6072(100);
+			theAboutForm.TimeOut(100);
 			TriggerInternalUseEvent(CommandType.ABAAAAAB4797);
-			theAboutForm.ABAAABBA6072(0);
+			theAboutForm.TimeOut(0);
 
 			TriggerInternalUseEvent(CommandType.BAABAABB4715, "Test_AboutForm: Finish [" + OriginalSequenceNumber.ToString() + "]");
 		}
@@ -1940,7 +1940,7 @@ namespace ZalveRo
 		/// </summary>
 		private void CreateShapeMenu()
 		{
-			theShapeMenu = new BBAABABA2612(theResourceManager, theCultureInfo);
+			theShapeMenu = new ShapeMenu(theResourceManager, theCultureInfo);
 			theShapeMenu.Name = "theShapeMenu";
 			theShapeMenu.TabIndex = 8;
 			theShapeMenu.Visible = false;
@@ -1972,7 +1972,7 @@ namespace ZalveRo
 			this.theCreator.Visible = false;
 			this.theCreator.ABBABBAB2705 += new BABAAAAB2653.ABBAABBA2712(this.theCreator_InsertNode);
 			this.theCreator.ABABABAB681 += new BABAAAAB2653.ABBABAAB2709(this.theCreator_ForceImageRefresh);
-			this.theCreator.FillTable += new BABABABA2644.BBAAAAAB317(this.Common_FillTable);
+			this.theCreator.FillTable += new BABABABA2644.FillTableEventHandler(this.Common_FillTable);
 		}
 		/// <summary>
 		/// Create the controller
@@ -1989,7 +1989,7 @@ namespace ZalveRo
 			this.theController.TabIndex = 7;
 			this.theController.Visible = false;
 			this.theController.BBAABBAA1330 += new BABABABA2644.BBAABABA1332(this.theController_SendTableSet);
-			this.theController.FillTable += new BABABABA2644.BBAAAAAB317(this.Common_FillTable);
+			this.theController.FillTable += new BABABABA2644.FillTableEventHandler(this.Common_FillTable);
 			this.theController.ReloadCurrentDiagram += new ABABBAAB6053.ABAABBBB2991(this.Common_ReloadCurrentDiagram);
 			this.theController.ReloadCurrentTreeNode += new ABABBAAB6053.AABAABBA5848(this.Common_ReloadCurrentTreeNode);
 		}
@@ -2895,7 +2895,7 @@ namespace ZalveRo
 			}
 			if (theNavigator.AAAAAAAA254(inCommandType))
 			{
-				theShapeMenu.BABABBAB337(inCommandType);
+				theShapeMenu.PerformCommand(inCommandType);
 				return;
 			}
 

@@ -254,7 +254,7 @@ public class TdsSession
     {
         int requested = BitConverter.ToInt32(data, 8);
         string user = LoginString(data, 40), database = LoginString(data, 68);
-        if ((data[25] & 0x80) != 0 || user.Length == 0)
+        if ((data[25] & 0x80) != 0)
         {
             tokens.Message(true, 18456, 14, "Login failed. Integrated security is not supported; use a SQL login.");
             tokens.Done(0xFD, TokenWriter.Error, 0, 0);
