@@ -90,6 +90,15 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// True for the item types drawn and handled as classes (class, association class, class
+		/// utility, interface and their instantiated and parameterised forms).
+		/// </summary>
+		protected bool IsClassLike(ABBABBBA3728 inItemType)
+		{
+			return inItemType == ABBABBBA3728.Class || inItemType == ABBABBBA3728.AssociationClass || inItemType == ABBABBBA3728.ClassUtility || inItemType == ABBABBBA3728.InstantiatedClass || inItemType == ABBABBBA3728.InstantiatedClassUtility || inItemType == ABBABBBA3728.Interface || inItemType == ABBABBBA3728.ParameterisedClass || inItemType == ABBABBBA3728.ParameterisedClassUtility;
+		}
+
+		/// <summary>
 		/// The image of an item type, embedded beside the command images.
 		/// </summary>
 		protected Bitmap BBBABABB275(ABBABBBA3728 inItemType)

@@ -2,7 +2,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace ZalveRo {
-public partial class ContextMenuBase : AAAABBBA496
+public partial class AAAAAAAA1790 : AAAABBBA496
 {
     /// <summary>
     /// Starts as an empty string rather than null, so code that reads it before any menu sets it
@@ -15,21 +15,21 @@ public partial class ContextMenuBase : AAAABBBA496
     /// C# runs these field initializers before the constructor of AAAABBBA496. Every strip and item
     /// below already exists if that constructor calls an overridable member.
     /// </summary>
-    protected ContextMenuStrip theContextMenu1 = new ContextMenuStrip();
-    protected ContextMenuStrip theContextMenu2 = new ContextMenuStrip();
-    protected ContextMenuStrip theContextMenu3 = new ContextMenuStrip();
+    protected ContextMenuStrip AAAAAAAA1534 = new ContextMenuStrip();
+    protected ContextMenuStrip BBBBAAAB1805 = new ContextMenuStrip();
+    protected ContextMenuStrip BBBBAAAA1806 = new ContextMenuStrip();
 
         
     /// <summary>
     /// Declaring a field does not place an item in a menu. An entry becomes visible only when it is
     /// added to a strip's Items, or to another item's DropDownItems as a submenu.
     /// </summary>
-    protected ToolStripMenuItem theMenuItem1 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBAAAB589 = new ToolStripMenuItem();
 
-    protected ToolStripMenuItem theMenuItem2 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem3 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem4 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem5 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBAAAA590 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBBB591 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBBA592 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBAB593 = new ToolStripMenuItem();
 
 #region REST
     /// <summary>
@@ -37,177 +37,177 @@ public partial class ContextMenuBase : AAAABBBA496
     /// has no effect on menu order, which follows the order items are added to a collection.
     /// </summary>
     protected ToolStripMenuItem theOpenLoaderMenuItem = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem6 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBAA594 = new ToolStripMenuItem();
     protected ToolStripMenuItem theOpenSenderMenuItem = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem7 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem8 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem9 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem10 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem11 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem12 = new ToolStripMenuItem();
+    protected ToolStripMenuItem ABABBBAA674 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABBBB1807 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABBBA1808 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABBAB1809 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABBAA1810 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABABB1811 = new ToolStripMenuItem();
     /// <summary>
     /// A ToolStripItem, separators included, belongs to only one item collection at a time. Adding
     /// it to a second collection removes it from the first. Every place a divider is needed
     /// therefore takes its own separator field.
     /// </summary>
-    protected ToolStripSeparator theSeparator1 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator2 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem13 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem14 = new ToolStripMenuItem();
+    protected ToolStripSeparator BBBBBBBA1536 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBBBBAB1537 = new ToolStripSeparator();
+    protected ToolStripMenuItem BBBABABA1812 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABAAB1813 = new ToolStripMenuItem();
 
-    protected ToolStripMenuItem theMenuItem15 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem16 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem17 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem18 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem19 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem20 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABAAA1814 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBAABBB1815 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBAABBA1816 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBAABAB1817 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBAAABA1820 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBAAAAB1821 = new ToolStripMenuItem();
 
-    protected ToolStripMenuItem theMenuItem21 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBAAAAA1822 = new ToolStripMenuItem();
 
-    protected ToolStripMenuItem theMenuItem22 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem23 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem24 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator3 = new ToolStripSeparator();
+    protected ToolStripMenuItem BBABBBBB1823 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBBBA1824 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBBAB1825 = new ToolStripMenuItem();
+    protected ToolStripSeparator BBBAABAA1818 = new ToolStripSeparator();
     /// <summary>
     /// The same item instance cannot appear in two menus at once. A strip that needs a font entry
     /// of its own must use another field.
     /// </summary>
     protected ToolStripMenuItem theFontMenuItem = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator4 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem25 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem26 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem27 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem28 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem29 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem30 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator5 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem31 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem32 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem33 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem34 = new ToolStripMenuItem();
+    protected ToolStripSeparator BBBAAABB1819 = new ToolStripSeparator();
+    protected ToolStripMenuItem BBABBABA1828 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBAAB1829 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBAAA1830 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABABBB1831 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABABBA1832 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABABAB1833 = new ToolStripMenuItem();
+    protected ToolStripSeparator BBABBBAA1826 = new ToolStripSeparator();
+    protected ToolStripMenuItem BBABAABB1835 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABAABA1836 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABAAAB1837 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABAAAA1838 = new ToolStripMenuItem();
 
-    protected ToolStripMenuItem theMenuItem35 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem36 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem37 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator6 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem38 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem39 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem40 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem41 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem42 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem43 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem44 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem45 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABBBB1839 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABBBA1840 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABBAB1841 = new ToolStripMenuItem();
+    protected ToolStripSeparator BBABBABB1827 = new ToolStripSeparator();
+    protected ToolStripMenuItem BBAABABB1843 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABABA1844 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABAAB1845 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABAAA1846 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABBB1847 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABBA1848 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABAB1849 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABAA1850 = new ToolStripMenuItem();
 
   # endregion
     /// <summary>
     /// This separator lies between the two region blocks. Moving it across a region marker changes
     /// nothing at run time, because regions are for the editor only.
     /// </summary>
-    protected ToolStripSeparator theSeparator7 = new ToolStripSeparator();
+    protected ToolStripSeparator BBABABAA1834 = new ToolStripSeparator();
 #region REST REST
-    protected ToolStripMenuItem theMenuItem46 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem47 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem48 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator8 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem49 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem50 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem51 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAAABB1851 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAAABA1852 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAAAAB1853 = new ToolStripMenuItem();
+    protected ToolStripSeparator BBAABBAA1842 = new ToolStripSeparator();
+    protected ToolStripMenuItem BABBBBBB1855 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBBBA1856 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBBAB1857 = new ToolStripMenuItem();
     /// <summary>
     /// Like every item here, this one does nothing on a click until a handler is attached to its
     /// Click event.
     /// </summary>
     protected ToolStripMenuItem theSendToWebMenuItem = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem52 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem53 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem54 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem55 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem56 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem57 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem58 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator9 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem59 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem60 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator10 = new ToolStripSeparator();
+    protected ToolStripMenuItem BABBBBAA1858 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBABB1859 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBABA1860 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBAAB1861 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBAAA1862 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBABBB1863 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBABBA1864 = new ToolStripMenuItem();
+    protected ToolStripSeparator BBAAAAAA1854 = new ToolStripSeparator();
+    protected ToolStripMenuItem BABBABAA1866 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBAABB1867 = new ToolStripMenuItem();
+    protected ToolStripSeparator BABBABAB1865 = new ToolStripSeparator();
         /// <summary>
         /// A single reload item can show in only one menu at a time. Adding it to a second strip
         /// takes it out of the first.
         /// </summary>
         protected ToolStripMenuItem theReloadMenuItem = new ToolStripMenuItem();
 
-    protected ToolStripSeparator theSeparator11 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem61 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem62 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem63 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem64 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem65 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem66 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator12 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem67 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem68 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem69 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem70 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem71 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem72 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem73 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem74 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem75 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem76 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem77 = new ToolStripMenuItem();
+    protected ToolStripSeparator BABBAABA1868 = new ToolStripSeparator();
+    protected ToolStripMenuItem BABBAAAB1869 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBAAAA1870 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBBB1871 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBBA1872 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBAB1873 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABBAA1874 = new ToolStripMenuItem();
+    protected ToolStripSeparator BABABABB1875 = new ToolStripSeparator();
+    protected ToolStripMenuItem BABABABA1876 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABAAB1877 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABABAAA1878 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAABBB1879 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAABBA1880 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAABAB1881 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAABAA1882 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAAABB1883 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAAABA1884 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAAAAB1885 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABAAAAA1886 = new ToolStripMenuItem();
 
-    protected ToolStripMenuItem theMenuItem78 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem79 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem80 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem81 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem82 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem83 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem84 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem85 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem86 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem87 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem88 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem89 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem90 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem91 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem92 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem93 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem94 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem95 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem96 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem97 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem98 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem99 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem100 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem101 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem102 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem103 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem104 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem105 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem106 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem107 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem108 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem109 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem110 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem111 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem112 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem113 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem114 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem115 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem116 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem117 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem118 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem119 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem120 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem121 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem122 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem123 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem124 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem125 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem126 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem127 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem128 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem129 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem130 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BAABBBBB1887 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BAABBBBA1888 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BAABBBAB1889 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BAABBBAA1890 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BAABAABB1899 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BAAAAAAB1917 = new ToolStripMenuItem();
+    protected ToolStripMenuItem ABABBBAB1953 = new ToolStripMenuItem();
+    protected ToolStripMenuItem ABABAAAA1966 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABABAAB2005 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABABAAA2006 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAABBB2007 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAABBA2008 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAABAB2009 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAABAA2010 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAAABB2011 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAAABA2012 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAAAAB2013 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AABAAAAA2014 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBBBB2015 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBBBA2016 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBBAB2017 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBBAA2018 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBABB2019 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBABA2020 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBAAB2021 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABBAAA2022 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABABBB2023 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABABBA2024 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABABAB2025 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABABAA2026 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABAABB2027 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABAABA2028 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABAAAB2029 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAABAAAA2030 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABBBB2031 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABBBA2032 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABBAB2033 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABBAA2034 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABABB2035 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABABA2036 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABAAB2037 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAABAAA2038 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAABBB2039 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAABBA2040 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAABAB2041 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAABAA2042 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAAABB2043 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAAABA2044 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAAAAB2045 = new ToolStripMenuItem();
+    protected ToolStripMenuItem AAAAAAAA2046 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBBBB2047 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBBBA2048 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBBAB2049 = new ToolStripMenuItem();
 
 #region BPMN Event pattern item definition
 
@@ -267,92 +267,92 @@ public partial class ContextMenuBase : AAAABBBA496
     /// Field initializers run in the order they are written, so these items are created after the
     /// event items above. Creation order has no bearing on where they appear in a menu.
     /// </summary>
-    protected ToolStripMenuItem theMenuItem131 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem132 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem133 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem134 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem135 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem136 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem137 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem138 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem139 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem140 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem141 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem142 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBBAA2050 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBABB2051 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBABA2052 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBAAB2053 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBBAAA2054 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBABBB2055 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBABBA2056 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBABAB2057 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBABAA2058 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBAABB2059 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBAABA2060 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBBAAAB2061 = new ToolStripMenuItem();
     /// <summary>
     /// Twelve separators are declared together. Each one can divide only a single spot in a single
     /// collection.
     /// </summary>
-    protected ToolStripSeparator theSeparator13 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator14 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator15 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator16 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator17 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator18 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator19 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator20 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator21 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator22 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator23 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator24 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBABBAA2066 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBABABB2067 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBABABA2068 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBABAAB2069 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBABAAA2070 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBAABBB2071 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBAABBA2072 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBAABAB2073 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBAABAA2074 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBAAABB2075 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBAAABA2076 = new ToolStripSeparator();
+    protected ToolStripSeparator BBBAAAAB2077 = new ToolStripSeparator();
 
-    protected ToolStripMenuItem theMenuItem143 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem144 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator25 = new ToolStripSeparator();
+    protected ToolStripMenuItem BBBBAAAA2062 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABBBB2063 = new ToolStripMenuItem();
+    protected ToolStripSeparator BABBABBB2119 = new ToolStripSeparator();
 
-    protected ToolStripMenuItem theMenuItem145 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem146 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem147 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem148 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem149 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem150 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem151 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem152 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem153 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem154 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem155 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem156 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem157 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem158 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem159 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem160 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABBBA2064 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBABBAB2065 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBBAAAAA2078 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBBBB2079 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBBBA2080 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBBAB2081 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBBAA2082 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBABB2083 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBABA2084 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBAAB2085 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABBAAA2086 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABABBB2087 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABABBA2088 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABABAB2089 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABABAA2090 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABAABB2091 = new ToolStripMenuItem();
 
-    protected ToolStripMenuItem theMenuItem161 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem162 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem163 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem164 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem165 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem166 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem167 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem168 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem169 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem170 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem171 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem172 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem173 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem174 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem175 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem176 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem177 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem178 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem179 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem180 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem181 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem182 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABAABA2092 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBABAAAB2093 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABBBB2095 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABBBA2096 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABBAB2097 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABBAA2098 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABABB2099 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABABA2100 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABAAB2101 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAABAAA2102 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABBB2103 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABBA2104 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABAB2105 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAABAA2106 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAAABB2107 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAAABA2108 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAAAAB2109 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BBAAAAAA2110 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBBBB2111 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBBBA2112 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBBAB2113 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBBAA2114 = new ToolStripMenuItem();
     protected ToolStripSeparator theSeparator26 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem183 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem184 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem185 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem186 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem187 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem188 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem189 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem190 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem191 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem192 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem193 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem194 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem195 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBABB2115 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBABA2116 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBAAB2117 = new ToolStripMenuItem();
+    protected ToolStripMenuItem BABBBAAA2118 = new ToolStripMenuItem();
+    protected ToolStripMenuItem theGreySelectedLinkMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLinkColourBlueMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLinkColourGreenMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLinkColourGreyMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLinkColourOrangeMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLinkColourPurpleMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLinkColourYellowMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theThicknessMenu = new ToolStripMenuItem();
+    protected ToolStripMenuItem theUsedByToolbarMenuItem = new ToolStripMenuItem();
     protected ToolStripMenuItem theMenuItem196 = new ToolStripMenuItem();
     protected ToolStripMenuItem theMenuItem197 = new ToolStripMenuItem();
     protected ToolStripMenuItem theMenuItem198 = new ToolStripMenuItem();

@@ -7,7 +7,7 @@ using System.Data;
 
 namespace ZalveRo
 {
-	public partial class Designer : DesignerBase
+	public partial class Designer : AAAAAAAA1790
 	{
 		private void HandleShowOrHide(CommandType inCommandType)
 		{

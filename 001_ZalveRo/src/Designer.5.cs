@@ -3,12 +3,6 @@ namespace ZalveRo
 	using System;
 	using System.Diagnostics;
 	using System.Windows.Forms;
-	using tDiagramDataSet = DataSetTemplates.tDiagramDataSet;
-	using tDiagramItemDataSet = DataSetTemplates.tDiagramItemDataSet;
-	using tItemDataSet = DataSetTemplates.tItemDataSet;
-	using tProfileDataSet = DataSetTemplates.tProfileDataSet;
-	using vBrowserDataSet = DataSetTemplates.vBrowserDataSet;
-	using vDiagramItemHelperDataSet = DataSetTemplates.vDiagramItemHelperDataSet;
 
 	/// <summary>
 	/// Worker methods for Designer

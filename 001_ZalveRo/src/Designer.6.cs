@@ -11,7 +11,7 @@ namespace ZalveRo
     /// Designer is a user control class that is in charge of generating and modifying the canvas, as
     /// well as submitting user inputs into the database, as well as initiating windows messages.
     /// </summary>
-    public partial class Designer : ZalveRo.Designer_h
+    public partial class Designer : AAAAAAAA1790
     {
         #region PublicMethods - Database Interface - Designer_DatabaseInterface
 

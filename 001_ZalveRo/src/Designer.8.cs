@@ -14,7 +14,7 @@ using System.Data;
 
 namespace ZalveRo
 {
-    public partial class Designer : Renderer
+    public partial class Designer : AAAAAAAA1790
     {
 
         private void VerticalScrollBar_ValueChanged(object sender, System.EventArgs e)
@@ -1001,10 +1001,10 @@ namespace ZalveRo
 
 
         #region Events
-        public delegate void NumberSelectedEventHandler(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e);
-        public delegate bool PositionEventHandler(object sender, int inX, int inY, int inZ, System.EventArgs e);
+        public delegate void AABBBBAA706(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e);
+        public delegate bool BABAABAB2393(object sender, int inX, int inY, int inZ, System.EventArgs e);
 
-        public event NumberSelectedEventHandler NumberSelected
+        public event AABBBBAA706 ABABBAAA678
         {
             add { fg += value; }
             remove { fg -= value; }
@@ -1048,7 +1048,7 @@ namespace ZalveRo
 
         }
 
-        public event PositionEventHandler ItemPositioned
+        public event BABAABAB2393 AAAABABB2291
         {
             add { fh += value; }
             remove { fh -= value; }

@@ -228,8 +228,8 @@ namespace ZalveRo {
 		private int comboBoxIndex;
 		private int comboBoxItemId;
 
-		private Designer.AABBBBAA706 firstHandler;
-		private Designer.BABAABAB2393 secondHandler;
+		private Designer.AABBBBAA706 fg;
+		private Designer.BABAABAB2393 fh;
 		#endregion
 			
 

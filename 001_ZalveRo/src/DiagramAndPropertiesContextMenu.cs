@@ -7,47 +7,47 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-	public partial class DiagramAndPropertiesContextMenu : ContextMenuBase
+	public partial class AAAAAAAA1790 : AAAABBBA496
 	{
 		/// <summary>
 		/// Raises HandledContextMenu with the current selection counts first, so a handler can see
 		/// the menu before the item states are set below. Every Enabled value is then worked out
 		/// again from the fields alone, and nothing a handler does to the menu items carries over.
 		/// </summary>
-		protected void UpdateMenuItemStates() 
+		protected void BABBAAAA2126() 
 		{
 			OnHandledContextMenu (this, 
-				theNumberSelected, 
-				theNumberOfLines, 
-				theNumberOfItems, 
-				theNumberDeleted,
-				theNumberLinesSelected, 
-				theLastItemID, 
-				theLastSelectedItemID,
-				theDisplayedLinkLabelIsSelected, theAllowEdit,
+				BBBBABBB1799, 
+				BBBBABBA1800, 
+				BBBBABAB1801, 
+				BBBBABAA1802,
+				BBBBAABB1803, 
+				BBBBAABA1804, 
+				BBBBBAAA1798,
+				theDisplayedLinkLabelIsSelected, BBBBBABA1796,
 				new System.EventArgs()
 			);
 			
 			// This makes the enabledness identical to visibleness rather than enabledness
-			bool enabled = (0 < theNumberSelected);
+			bool enabled = (0 < BBBBABBB1799);
 			// Each flag below is a plain threshold on one count. "0 <" means at least one, "1 =="
 			// means exactly one, and "1 <" means two or more. With three items selected, for
 			// example, enabled and enableSomething are true and enableEditOne is false.
-			bool enableEdit = (0 < theNumberOfLines);
-			bool enableToggle = (0 < theNumberOfItems);
-			bool enableToggleAndOpenForEdit = (0 < theNumberDeleted);
-			bool enableEditOne = (1 == theNumberSelected);
-			bool enableSelectionOptions = (1 == theNumberLinesSelected);
-			bool enableSomething = (1 < theNumberSelected);
+			bool enableEdit = (0 < BBBBABBA1800);
+			bool enableToggle = (0 < BBBBABAB1801);
+			bool enableToggleAndOpenForEdit = (0 < BBBBABAA1802);
+			bool enableEditOne = (1 == BBBBABBB1799);
+			bool enableSelectionOptions = (1 == BBBBAABB1803);
+			bool enableSomething = (1 < BBBBABBB1799);
 			// True for any nonzero id, negative ones included. Only the value 0 turns this off.
-			bool enableLink = (! (0 == theLastSelectedItemID));
-			theDeleteMenuItem.Enabled = enabled;
-			theRestoreDeletesMenuItem.Enabled = enableEdit;
+			bool enableLink = (! (0 == BBBBBAAA1798));
+			BABBABAA1866.Enabled = enabled;
+			BABBAABB1867.Enabled = enableEdit;
 			// Rename needs both a selection and a nonzero theLastItemID. A selection whose last
 			// item id is 0 leaves Rename disabled.
-			theRenameMenuItem.Enabled = enabled && (! (0 == theLastItemID));
-			theChangeStereotypeMenuItem.Enabled = enableLink;
-			theDisplayContextMenuItem.Enabled = enabled;
+			BBBABAAA1814.Enabled = enabled && (! (0 == BBBBAABA1804));
+			BBBAABBB1815.Enabled = enableLink;
+			ABABBBAA674.Enabled = enabled;
 			theFontMenuItem.Enabled = enabled;
 			theLinkColourGreyMenuItem.Enabled = enabled;
 			theLinkColourBlueMenuItem.Enabled = enabled;
@@ -57,30 +57,30 @@ namespace ZalveRo
 			// The thickness menu opens only when two or more items are selected. With exactly one
 			// item selected it stays disabled.
 			theThicknessMenu.Enabled = enableSomething;
-			theSameWidthsMenuItem.Enabled = enabled;
-			theSameHeightsMenuItem.Enabled = enabled;
-			theAlignLeftsMenuItem.Enabled = enabled;
-			theAlignRightsMenuItem.Enabled = enableSomething;
-			theAlignTopsMenuItem.Enabled = enableSomething;
+			BBABAABA1836.Enabled = enabled;
+			BBABAABB1835.Enabled = enabled;
+			BBAABBBA1840.Enabled = enabled;
+			BBAABBAB1841.Enabled = enableSomething;
+			BBABAAAA1838.Enabled = enableSomething;
 			// These items follow theNumberOfItems and theNumberDeleted, not the selection count.
 			// So they can be enabled while nothing is selected, as long as those counts are
 			// nonzero.
-			theAlignBottomsMenuItem.Enabled = enableToggle;
-			theVerticalCentresMenuItem.Enabled = enableToggleAndOpenForEdit;
+			BBAABBBB1839.Enabled = enableToggle;
+			BBAABABA1844.Enabled = enableToggleAndOpenForEdit;
 			// Both items need exactly one selection and theAllowEdit. Selecting a second item
 			// disables them, even when editing is allowed.
-			theHorizontalCentreMenuItem.Enabled = enableEditOne && theAllowEdit;
-			theLinkSelectMenuItem.Enabled = enableEditOne && theAllowEdit;
-			theRenderDiagramToFileMenuItem.Enabled = enabled;
+			BBAABABB1843.Enabled = enableEditOne && BBBBBABA1796;
+			BBAAAABB1851.Enabled = enableEditOne && BBBBBABA1796;
+			BABBBABA1860.Enabled = enabled;
 			// These two are enabled only when exactly one line is selected. Two selected lines
 			// disable them, just as zero does.
-			theRenderDiagramToFileThumbnailMenuItem.Enabled = enableSelectionOptions;
-			theRenderDiagramToClipboardMenuItem.Enabled = enableSelectionOptions;
-			theRenderDiagramToClipboardThumbnailMenuItem.Enabled = enabled;
+			BABBBAAB1861.Enabled = enableSelectionOptions;
+			BABBABBB1863.Enabled = enableSelectionOptions;
+			BABBABBA1864.Enabled = enabled;
 			theSendToWebMenuItem.Enabled = enabled;
-			theRelocateToHereMenuItem.Enabled = enabled;
-			theExtractToMicrosoftWordMenuOption.Enabled = enabled;
-			theExtractToMicrosoftExcelMenuItem.Enabled = enabled;
+			BBBAABBA1816.Enabled = enabled;
+			BABBBBBA1856.Enabled = enabled;
+			BABBBBAB1857.Enabled = enabled;
 			theLinkColourYellowMenuItem.Enabled = enabled;
 			theLinkColourOrangeMenuItem.Enabled = enabled;
 			theGreySelectedLinkMenuItem.Enabled = enabled;
@@ -107,9 +107,8 @@ namespace ZalveRo
 		/// negative. OnHandledContextMenu expects inNumberSelected to be no less than
 		/// inNumberLinesSelected.
 		/// </summary>
-		public delegate void HandledContextMenuEventHandler (object sender, uint inNumberSelected, uint inNumberOfLines, uint inNumberOfItems, uint inNumberDeleted, uint inNumberLinesSelected, int inLastItemID, int inLastSelectedItemID, bool inDisplayedLinkLabelIsSelected, bool inAllowEdit, System.EventArgs e);
 		
-		public event HandledContextMenuEventHandler HandledContextMenu;
+		public event BABABBAB2129 HandledContextMenu;
 		
 		/// <summary>
 		/// Raises HandledContextMenu with the arguments unchanged, except that the sender is always
@@ -159,7 +158,7 @@ namespace ZalveRo
 		/// Sends the click coordinates with DisplayContext, unlike the other non-create commands
 		/// below, which send 0 for the position.
 		/// </summary>
-		private void theDisplayContextMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DisplayContext, ABBABBBA3728.None, 0, 0, theClickX, theClickY,0,"" , e  );}
+		private void theDisplayContextMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DisplayContext, ABBABBBA3728.None, 0, 0, BBBBBBAB1793, BBBBBBAA1794,0,"" , e  );}
 		
 		private void thePreviousDiagramMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PreviousDiagram, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
@@ -191,85 +190,85 @@ namespace ZalveRo
 		/// container. The handlers from here down to the Tour item follow this same pattern, each
 		/// with its own ElementType.
 		/// </summary>
-		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Action, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Action, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Activity, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Activity, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Actor, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Actor, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AssociationClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AssociationClass, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Class, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Class, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ClassUtility, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Document, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Document, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theFolderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Folder, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theFolderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Folder, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Thing, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Thing, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClass, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClassUtility, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Interface, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Interface, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Note, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Note, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Object, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Object, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Package, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Package, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClass, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClass, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClassUtility, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClassUtility, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Requirement, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Requirement, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Benefit, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Benefit, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theRoleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Role, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theRoleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Role, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.State, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.State, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Swimlane, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Swimlane, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.TextBox, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.TextBox, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.URL, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.URL, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.UseCase, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.UseCase, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Owner, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Owner, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void thePersonMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Person, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void thePersonMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Person, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theTourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Tour, 0, 0, theClickX, theClickY,theContainerID, theContainerName, e  );}
+		private void theTourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Tour, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		/// <summary>
 		/// The link-creation commands use CommandType.CreateLink with the link kind given as the
 		/// ElementType. They pass the same click position and container as the shape creates.
 		/// </summary>
-		private void theNewLinkAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Aggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Aggregation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkAnchorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Anchor, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkAnchorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Anchor, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Association, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Association, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkCallMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Call, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkCallMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Call, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkDependencyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Dependency, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkDependencyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Dependency, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkGeneralisationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Generalisation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkGeneralisationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Generalisation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkRealiseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Realise, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkRealiseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Realise, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkTransitionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Transition, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkTransitionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Transition, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkUnidirectionalAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAggregation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkUnidirectionalAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAggregation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkUnidirectionalAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAssociation, 0, 0, theClickX, theClickY, theContainerID, theContainerName, e  );}
+		private void theNewLinkUnidirectionalAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAssociation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
 		/// <summary>
 		/// Colour, font, alignment, pen width and the other formatting and export commands carry no
@@ -366,7 +365,7 @@ namespace ZalveRo
 		/// This is the only handler here that fills the fourth numeric argument, passing
 		/// theDiagramID there. Every other handler passes 0 in that slot.
 		/// </summary>
-		private void theCreateDiagramImageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateDiagramImage, ABBABBBA3728.None, 0,	theDiagramID, 0, 0,0,"" , e  );}
+		private void theCreateDiagramImageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateDiagramImage, ABBABBBA3728.None, 0,	BAABBAAB357, 0, 0,0,"" , e  );}
 		
 		private void theShowImagesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowImages, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		

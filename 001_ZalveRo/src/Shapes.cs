@@ -482,7 +482,7 @@ namespace ZalveRo {
             {
                 // When the eShape table is null the event is not raised at all, even with
                 // subscribers attached, so listeners get no update for this call.
-                if ((myDiagramData.eShape != null))
+                if ((BBABAAAA302.AAAABBAA4082 != null))
                 {
                     // Go through each item in the shape family
                     vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow;
@@ -490,13 +490,13 @@ namespace ZalveRo {
                     // With an empty eShape table the incoming value passes through unchanged. For
                     // example, false with three shapes whose second is class-like makes three
                     // lookups, two IsClassLike calls, and raises true.
-                    foreach ( tDiagramItemDataSet.eShapeRow a in myDiagramData.eShape )
+                    foreach ( tDiagramItemDataSet.tDiagramItemRow a in BBABAAAA302.AAAABBAA4082 )
                     {
                         // The lookup runs before the break test. One extra helper row is looked up
                         // after a class-like item is found, and the first row is looked up even
                         // when SomeClassLike arrived true. A missing helper row still trips the
                         // assert in FindHelperRow.
-                        aHelperRow = FindHelperRow(a.item_id);
+                        aHelperRow = FindHelperRow(a.BBBABAAA22);
                         if (SomeClassLike)
                         {
                             break;
@@ -504,7 +504,7 @@ namespace ZalveRo {
                         // The cast accepts any integer, including values not defined in
                         // eShapeTypes; whatever IsClassLike makes of such a value decides the
                         // flag.
-                        SomeClassLike = IsClassLike((ABBABBBA3728)aHelperRow.item_stereotype_id);
+                        SomeClassLike = IsClassLike((ABBABBBA3728)aHelperRow.BBBAABBA24);
                     }
 
                     // inNumberOfElements passes through as given; it is not recounted from eShape.
@@ -521,9 +521,9 @@ namespace ZalveRo {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TheReturnRow = null;
             // Linear scan where the first match wins when item_id repeats. OnDiagramHasItems calls
             // this once per shape, so the cost there grows with shapes times helper rows.
-            foreach ( vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow in myDiagramData.vDiagramItemHelper )
+            foreach ( vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow in BBABAAAA302.AAAABABB4083 )
             {
-                if (inItemID == aHelperRow.item_id)
+                if (inItemID == aHelperRow.BBBABAAA22)
                 {
                     TheReturnRow = aHelperRow;
 
