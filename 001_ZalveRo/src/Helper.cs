@@ -33,11 +33,11 @@ namespace ZalveRo
 			BBABABBA296= inCultureInfo;
 			InitializeComponent();
 
-            theHomeToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
-            theForwardToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
-            theBackToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
-            theRefreshToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
-            theStopToolStripButton.Image = ImageFromTypeAndName("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
+            theHomeToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
+            theForwardToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
+            theBackToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
+            theRefreshToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
+            theStopToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
 
             theHomeToolStripButton.ImageTransparentColor = System.Drawing.Color.White;
             theForwardToolStripButton.ImageTransparentColor = System.Drawing.Color.White;
@@ -64,6 +64,26 @@ namespace ZalveRo
 			theWebBrowser.Visible=true;
 
 		}
+		/// <summary>
+		/// The new-item menu; its drop-down is shared with the browser's New Item entry.
+		/// </summary>
+		protected System.Windows.Forms.ToolStripMenuItem theNewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+
+		/// <summary>
+		/// For a browser derived from the help panel: it builds its own tool strip and browser.
+		/// </summary>
+		protected Helper()
+		{
+		}
+
+		/// <summary>
+		/// Takes the settings the panel shows from the resources (the new-item menu's caption).
+		/// </summary>
+		protected void InitializeHelperSettings()
+		{
+			theNewToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNew", BBABABBA296);
+		}
+
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing )
@@ -107,7 +127,7 @@ namespace ZalveRo
             this.theToolStrip.Name = "theToolStrip";
             this.theToolStrip.Size = new System.Drawing.Size(672, 19);
             this.theToolStrip.TabIndex = 3;
-            this.toolTip.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
+            this.AABAAAAA222.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
             // 
             // theBackToolStripButton
             // 
@@ -154,7 +174,7 @@ namespace ZalveRo
             // 
             // Helper
             // 
-            this.TheBackColour = System.Drawing.Color.White;
+            this.GradientColor1 = System.Drawing.Color.White;
             this.Controls.Add(this.theWebBrowser);
             this.Controls.Add(this.theToolStrip);
             this.Name = "Helper";
@@ -280,7 +300,7 @@ namespace ZalveRo
 		{
 
 			bool returnValue=true;
-			base.Save(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 			return(returnValue);
 		}
         #region methods which fire events
@@ -290,7 +310,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this ,
                 CommandType.CT_SynchroniseHelpWithApplication,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -304,7 +324,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this ,
                 CommandType.CT_SynchroniseApplicationWithHelp,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -331,7 +351,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_AddressChanged,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -351,7 +371,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_GoBack,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -366,7 +386,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_GoForward,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -381,7 +401,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Stop,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -396,7 +416,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Refresh,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -411,7 +431,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Home,
-                CommandSource.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,

@@ -71,6 +71,7 @@ namespace ZalveRo
 
         private ABAABABA4532 theWLSattus = ABAABABA4532.InternetBrowser;
 
+        private string theHighlightedText = "";
         private string theThumbnailFolder = "";
         private string theGraphicLocation = "";
         private string theUserName = "ZalveRo Evaluation";
@@ -101,26 +102,26 @@ namespace ZalveRo
         /// </summary>
         public InternetBrowser(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inuriString, string inGraphicLocation)
         {
-            theResourceManager = inResourceManager;
-            theCultureInfo = inCultureInfo;
-            theZalveRoVersionType = inZalveRoVersionType;
+            BBABABBB295 = inResourceManager;
+            BBABABBA296 = inCultureInfo;
+            AABAABBB215 = inZalveRoVersionType;
 			theGraphicLocation = inGraphicLocation;
 			theThumbnailFolder = theGraphicLocation + "\\DiagramThumbnails";
              
             // If the "YourName" setting is missing or unreadable, the evaluation name is kept.
             // That name also decides the start page further down.
-            theAppSettingsReader = new AppSettingsReader();
+            BBABBAAA294 = new AppSettingsReader();
             try
             {
-                theUserName = (string)theAppSettingsReader.GetValue("YourName", typeof(string));
+                theUserName = (string)BBABBAAA294.GetValue("YourName", typeof(string));
             }
             catch (Exception e)
             {
                 System.Console.WriteLine(e.Message);
                 theUserName = "ZalveRo Evaluation";
             }
-            theIncludeWebAddressQuestionMessageString = theResourceManager.GetString("IncludeURLQuestionMessage", theCultureInfo);
-            theIncludeWebAddressQuestionCaptionString = theResourceManager.GetString("IncludeURLQuestionCaption", theCultureInfo);
+            theIncludeWebAddressQuestionMessageString = BBABABBB295.GetString("IncludeURLQuestionMessage", BBABABBA296);
+            theIncludeWebAddressQuestionCaptionString = BBABABBB295.GetString("IncludeURLQuestionCaption", BBABABBA296);
             
             InitializeHelperSettings();
 
@@ -141,21 +142,21 @@ namespace ZalveRo
             // DisplayContextMenu.
             theDisplayIBContextMenuItem.ShortcutKeys = Keys.F9;
             theDisplayIBContextMenuItem.ShowShortcutKeys = true;
-            theDisplayIBContextMenuItem.Text = theResourceManager.GetString("DCM_theDisplayContextMenuItemText", theCultureInfo);
+            theDisplayIBContextMenuItem.Text = BBABABBB295.GetString("DCM_theDisplayContextMenuItemText", BBABABBA296);
             theDisplayIBContextMenuItem.Visible = false;
             theDisplayIBContextMenuItem.Click += new EventHandler(theDisplayIBContextMenuItem_Click);
 
-            theAmazoncomToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionAmazonThis", theCultureInfo);
-            theebayToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionEbayThis", theCultureInfo);
-            theGoogleToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionGoogleThis", theCultureInfo);
-            theMSNToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionMSNThis", theCultureInfo);
-            theYahooToolStripMenuItem.Text = theResourceManager.GetString("MenuItemCaptionYahooThis", theCultureInfo);
+            theAmazoncomToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionAmazonThis", BBABABBA296);
+            theebayToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionEbayThis", BBABABBA296);
+            theGoogleToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionGoogleThis", BBABABBA296);
+            theMSNToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMSNThis", BBABABBA296);
+            theYahooToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionYahooThis", BBABABBA296);
             
-            theSelectedTextToListerToolStripMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+            theSelectedTextToListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
             theSelectedTextToListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
-            theSelectedTextToLoaderToolStripMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+            theSelectedTextToLoaderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
             theSelectedTextToLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
-            theSelectedTextToSheetStripMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+            theSelectedTextToSheetStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
             theSelectedTextToSheetStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 
@@ -173,53 +174,53 @@ namespace ZalveRo
 
             // Each search string keeps its "" default when the resource is absent, so a missing
             // entry simply leaves that part out of the built URL.
-            if (theResourceManager.GetString("GooglePreString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("GooglePreString", BBABABBA296) != null)
             { 
-                theGooglePreString = theResourceManager.GetString("GooglePreString", theCultureInfo);
+                theGooglePreString = BBABABBB295.GetString("GooglePreString", BBABABBA296);
             }
-            if (theResourceManager.GetString("GooglePostString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("GooglePostString", BBABABBA296) != null)
             {
-                theGooglePostString = theResourceManager.GetString("GooglePostString", theCultureInfo);
+                theGooglePostString = BBABABBB295.GetString("GooglePostString", BBABABBA296);
             }
-            if (theResourceManager.GetString("ebayPreString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("ebayPreString", BBABABBA296) != null)
             {
-                theebayPreString = theResourceManager.GetString("ebayPreString", theCultureInfo);
+                theebayPreString = BBABABBB295.GetString("ebayPreString", BBABABBA296);
             }
-            if (theResourceManager.GetString("ebayPostString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("ebayPostString", BBABABBA296) != null)
             {
-                theebayPostString = theResourceManager.GetString("ebayPostString", theCultureInfo);
+                theebayPostString = BBABABBB295.GetString("ebayPostString", BBABABBA296);
             }
-            if (theResourceManager.GetString("AmazonPreString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("AmazonPreString", BBABABBA296) != null)
             {
-                theAmazonPreString = theResourceManager.GetString("AmazonPreString", theCultureInfo);
+                theAmazonPreString = BBABABBB295.GetString("AmazonPreString", BBABABBA296);
             }
-            if (theResourceManager.GetString("AmazonPostString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("AmazonPostString", BBABABBA296) != null)
             {
-                theAmazonPostString = theResourceManager.GetString("AmazonPostString", theCultureInfo);
+                theAmazonPostString = BBABABBB295.GetString("AmazonPostString", BBABABBA296);
             }
-            if (theResourceManager.GetString("YahooPreString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("YahooPreString", BBABABBA296) != null)
             {
-                theYahooPreString = theResourceManager.GetString("YahooPreString", theCultureInfo);
+                theYahooPreString = BBABABBB295.GetString("YahooPreString", BBABABBA296);
             }
-            if (theResourceManager.GetString("YahooPostString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("YahooPostString", BBABABBA296) != null)
             {
-                theYahooPostString = theResourceManager.GetString("YahooPostString", theCultureInfo);
+                theYahooPostString = BBABABBB295.GetString("YahooPostString", BBABABBA296);
             }
-            if (theResourceManager.GetString("MSNPreString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("MSNPreString", BBABABBA296) != null)
             {
-                theMSNPreString = theResourceManager.GetString("MSNPreString", theCultureInfo);
+                theMSNPreString = BBABABBB295.GetString("MSNPreString", BBABABBA296);
             }
-            if (theResourceManager.GetString("MSNPostString", theCultureInfo) != null)
+            if (BBABABBB295.GetString("MSNPostString", BBABABBA296) != null)
             {
-                theMSNPostString = theResourceManager.GetString("MSNPostString", theCultureInfo);
+                theMSNPostString = BBABABBB295.GetString("MSNPostString", BBABABBA296);
             }
 
 
-            theHomeToolStripButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
-            theForwardToolStripButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
-            theBackToolStripButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
-            theRefreshToolStripButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
-            theStopToolStripButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
+            theHomeToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
+            theForwardToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
+            theBackToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
+            theRefreshToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
+            theStopToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
 
             theHomeToolStripButton.ImageTransparentColor = System.Drawing.Color.White;
             theForwardToolStripButton.ImageTransparentColor = System.Drawing.Color.White;
@@ -235,8 +236,8 @@ namespace ZalveRo
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(224,224,224);
 
-            theBackColor = System.Drawing.Color.White; 
-            theForeColor = System.Drawing.Color.White;
+            GradientColor1 = System.Drawing.Color.White; 
+            GradientColor2 = System.Drawing.Color.White;
 
             this.Name = "InternetBrowser";
             this.Size = new System.Drawing.Size(520, 424);
@@ -244,7 +245,7 @@ namespace ZalveRo
             this.ResumeLayout(false);
 
            
-		      theSendTableInstruction.theWebLoaderStatus = theWLSattus;
+		      BBABAAAA302.BAAABAAA5494 = theWLSattus;
             
             // Under the evaluation name the start page is the purchase page. Otherwise it is the
             // address passed in, which must be an absolute URI or new Uri throws here.
@@ -742,7 +743,7 @@ namespace ZalveRo
         /// for each command happens here. Every case returns true, and unknown commands only show a
         /// message box.
         /// </summary>
-        public override bool PerformCommand(CommandType inCommand, string inString, int inItemID, int inX, int inY, int inZ)
+        public bool PerformCommand(CommandType inCommand, string inString, int inItemID, int inX, int inY, int inZ)
         {
             CommandType command = inCommand;
             switch (command)
@@ -891,12 +892,12 @@ namespace ZalveRo
             theWebBrowser.Focus();
         }
 
-        public override bool SaveState(StreamWriter inStreamWriter)
+        public bool SaveState(StreamWriter inStreamWriter)
         {
             bool flag = true;
             // The base state is written, but this method returns true regardless of what the base
             // returns.
-            base.SaveState(inStreamWriter);
+            base.AABABBBB207(inStreamWriter);
             return flag;
         }
 
@@ -1098,7 +1099,7 @@ namespace ZalveRo
             this.theSelectedTextToListerToolStripMenuItem.Enabled = theHighlightedText != "" && this.theDiagramIsOpen;
             // The Loader submenu is never offered for Sneaky_Peek or for the enum's default value,
             // whatever the selection.
-            if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek || theZalveRoVersionType == default(AAAABAAB3317))
+            if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek || AABAABBB215 == default(AAAABAAB3317))
             {
                 this.theSelectedTextToLoaderToolStripMenuItem.Enabled = false;
                 this.theSelectedTextToLoaderToolStripMenuItem.Visible = false;

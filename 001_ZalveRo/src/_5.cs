@@ -436,6 +436,7 @@ namespace ZalveRo
         Transition = 630,
         UnidirectionalAggregation = 631,
         UnidirectionalAssociation = 632,
+        CS_Helper = 650,
     }
 
     public enum ColourTarget : byte
