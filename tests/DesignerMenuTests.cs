@@ -1,0 +1,93 @@
+using System;
+using System.Globalization;
+using System.Resources;
+using System.Windows.Forms;
+using Xunit;
+using ZalveRo;
+
+// 001_ZalveRo's designer menu AAAAAAAA1790: built as the designer builds it (InitForm, then the menu set-up).
+public class DesignerMenuTests
+{
+	class Menu : AAAAAAAA1790
+	{
+		public Menu()
+		{
+			InitForm(AAAABAAB3317.Most_Fun, null, new ResourceManager("ZalveRo.Resource", typeof(AAAAAAAA1790).Assembly), CultureInfo.InvariantCulture);
+			BABBABAB2121();
+		}
+
+		public ToolStripMenuItem ClassItem => AABAABAA2010;
+		public ToolStripMenuItem RenameItem => BBBABAAA1814;
+		public ToolStripMenuItem DeleteItem => BABBABAA1866;
+		public ToolStripMenuItem ThicknessItem => theThicknessMenu;
+
+		public void ClickedAt(int x, int y, int containerID, string containerName)
+		{
+			BBBBBBAB1793 = x;
+			BBBBBBAA1794 = y;
+			BBBBBABB1795 = containerID;
+			AAAABBAB497 = containerName;
+		}
+
+		public void Selection(uint selected, int lastItemID)
+		{
+			BBBBABBB1799 = selected;
+			BBBBAABA1804 = lastItemID;
+			BABBAAAA2126();
+		}
+	}
+
+	[Fact]
+	public void NewClassFromTheMenuIsCreatedWhereTheMenuWasOpenedInsideItsContainer()
+	{
+		var menu = new Menu();
+		CommandType command = CommandType.None;
+		ABBABBBA3728 type = ABBABBBA3728.None;
+		int x = 0, y = 0, z = 0;
+		string container = null;
+		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; z = inZ; container = text; return true; };
+		menu.ClickedAt(120, 80, 42, "Domain");
+
+		menu.ClassItem.PerformClick();
+
+		Assert.Equal(CommandType.Create, command);
+		Assert.Equal(ABBABBBA3728.Class, type);
+		Assert.Equal((120, 80, 42, "Domain"), (x, y, z, container));
+	}
+
+	[Fact]
+	public void DeleteFromTheContextMenuHandsTheCommandUp()
+	{
+		var menu = new Menu();
+		CommandType command = CommandType.None;
+		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; return true; };
+
+		Assert.Same(menu.ContextMenuStrip, menu.DeleteItem.Owner);
+		menu.Selection(1, 7);
+		menu.DeleteItem.PerformClick();
+
+		Assert.Equal(CommandType.Delete, command);
+	}
+
+	[Fact]
+	public void MenuStatesFollowTheSelection()
+	{
+		var menu = new Menu();
+		uint reportedSelected = 0;
+		menu.HandledContextMenu += (s, selected, lines, items, deleted, linesSelected, last, lastSelected, label, allow, e) => reportedSelected = selected;
+
+		menu.Selection(0, 7);
+		Assert.False(menu.DeleteItem.Enabled);
+		Assert.False(menu.RenameItem.Enabled);
+
+		menu.Selection(1, 0);
+		Assert.True(menu.DeleteItem.Enabled);
+		Assert.False(menu.RenameItem.Enabled);
+		Assert.False(menu.ThicknessItem.Enabled);
+
+		menu.Selection(2, 7);
+		Assert.True(menu.RenameItem.Enabled);
+		Assert.True(menu.ThicknessItem.Enabled);
+		Assert.Equal(2u, reportedSelected);
+	}
+}
