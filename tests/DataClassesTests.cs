@@ -49,9 +49,9 @@ public class DataClassesTests : IClassFixture<SqlServerFixture>
 		var controller = Controller();
 		controller.BBAABBAA1330 += (s, t, e) => { sent = t; return true; };
 
-		controller.BBAABABB1331(ABAABABA4532.ABABBAAB6053, BABBBAAA4166.BABBABBA4168, "ParentItemID = 0 AND ItemID > 0", 0);
+		controller.BBAABABB1331(ABAABABA4532.ABABBAAB6053, BABBBAAA4166.BrowserSingleRecord, "ParentItemID = 0 AND ItemID > 0", 0);
 
-		Assert.Equal(BABBBAAA4166.BABBABBA4168, sent.BAAAABBB5495);
+		Assert.Equal(BABBBAAA4166.BrowserSingleRecord, sent.BAAAABBB5495);
 		var names = sent.theSecondBrowserTable.Rows.Cast<DataRow>().Select(r => (string)r["Name"]).ToList();
 		Assert.Contains("Recycling Bin", names);
 		Assert.DoesNotContain("Universe", names);
@@ -63,8 +63,8 @@ public class DataClassesTests : IClassFixture<SqlServerFixture>
 		var controller = Controller();
 		Scalar("UPDATE tItem SET Updated = NULL WHERE ItemID = 12");
 
-		controller.ABABABBA6056(new RunCommandInstruction { CommandType = 2, StoredProcedureName = "Bin's thumbnails", ItemID = 12 });
-		controller.ABABABBA6056(new RunCommandInstruction { CommandType = 1, Parameter1 = 2, ItemID = 12 });
+		controller.ABABABBA6056(new RunCommandInstruction { CommandID = 2, StoredProcedureName = "Bin's thumbnails", ItemID = 12 });
+		controller.ABABABBA6056(new RunCommandInstruction { CommandID = 1, Parameter1 = 2, ItemID = 12 });
 		controller.ABABABAB6057(new FieldUpdateInstruction { TableName = "tItem", ABABBBAA3234 = "FontSize", FieldValue = "12", KeyFieldName = "ItemID = 12" }, false, false);
 
 		Assert.Equal("Bin's thumbnails", Scalar("SELECT Name FROM tItem WHERE ItemID = 12"));

@@ -13,7 +13,7 @@ GO
 CREATE VIEW vBrowser AS
 SELECT tItem.ItemID, tItem.ParentItemID, tItem.ItemTypeID, tItem.StereotypeID, tItem.VisibilityID, tItem.Name,
 	tItemType.Name AS ItemTypeName, vStereotype.StereotypeName, tItemType.Container, tItemType.Containable,
-	tItemType.Classifier, tItemType.InTreeView, tItemType.ItemClassID, tItemType.Shape, vStereotype.ImageID AS StereotypeImageID,
+	tItemType.Classifier, 0 AS InTreeView, tItemType.ItemClassID, tItemType.Shape, vStereotype.ImageID AS StereotypeImageID,
 	0 AS BrowserStatus, '' AS LoadedCaption, 0 AS SequenceID
 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID
 	LEFT OUTER JOIN vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID

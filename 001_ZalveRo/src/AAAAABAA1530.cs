@@ -46,7 +46,7 @@ namespace ZalveRo
 
 			this.theTreeView.HotTracking = true; // NEU
 
-			this.theTreeView.ImageList = this.AABBBABA708; // NEU
+			this.theTreeView.ImageList = this.theUniversalTreeNodeImageList; // NEU
 			this.theTreeView.Location = new System.Drawing.Point(0, 0); // NEU
 			this.theTreeView.Name = "theTreeView"; // NEU
 			this.theTreeView.Size = new System.Drawing.Size(264, 200); // NEU

@@ -114,6 +114,15 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// Frees what a large job left behind (cleared nodes, released COM objects) at once.
+		/// </summary>
+		protected void BBBBAAAA270()
+		{
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+		}
+
+		/// <summary>
 		/// The control's self-test hook; the base has nothing of its own to check.
 		/// </summary>
 		public bool AABABBBB207(System.IO.StreamWriter inStreamWriter)

@@ -132,7 +132,7 @@ namespace ZalveRo
 		{
 			System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand();
 
-			int i = inRunCommandInstruction.CommandType;
+			int i = inRunCommandInstruction.CommandID;
 			switch ( i )
 			{
 				case -1://  "Abort"

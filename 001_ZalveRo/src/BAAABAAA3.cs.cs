@@ -11,7 +11,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for LoaderBottom.
 	/// </summary>
-	public class BAAABAAA3958 : AABABBAB209
+	public class LoaderBottom : AABABBAB209
 	{
 		private NavigatorDataSet.LineListDataTable theLineListTable = new NavigatorDataSet.LineListDataTable();
 		private NavigatorDataSet.PhraseListDataTable thePhraseListTable = new NavigatorDataSet.PhraseListDataTable();
@@ -63,7 +63,7 @@ namespace ZalveRo
 		private System.Windows.Forms.TextBox theScratchPad;
 		private System.Windows.Forms.Button theFillFromClipboardButton;
 		private System.Windows.Forms.ProgressBar theProgressBar;
-		public BAAABAAA3958(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public LoaderBottom(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			BBABABBB295 = inResourceManager;
 			BBABABBA296 = inCultureInfo;

@@ -189,7 +189,7 @@ namespace ZalveRo {
             m_DesignerIsLeft = inDesignerIsLeft;
 
             // trace
-            traceWriter = inTestLogStreamWriter;
+            theTestLogStreamWriter = inTestLogStreamWriter;
 
             // other
             AABABAAB213 = inWebBrowserStartCommand;

@@ -735,7 +735,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.ABBBABAB5513) ;
 					break;
 					
-					case BABBBAAA4166.BABBABBB4167	:
+					case BABBBAAA4166.Browser	:
 						if ("" == inWhereClause.Trim ())
 						{
 							dataAdapter.SelectCommand.CommandText = "SELECT vBrowser.* FROM vBrowser";
@@ -749,7 +749,7 @@ namespace ZalveRo
 						
 						tableSet.LastFillResultFor_theBrowserTable = fillResult;
 					break;
-					case BABBBAAA4166.BABBABBA4168	:
+					case BABBBAAA4166.BrowserSingleRecord	:
 						tableSet.theSecondBrowserTable.Clear();
 						
 						if ("" == inWhereClause.Trim ())
@@ -763,7 +763,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.theSecondBrowserTable);
 					break;
-					case BABBBAAA4166.BABBAABB4171	:
+					case BABBBAAA4166.ContainerType	:
 						tableSet.theForceAcceptanceTable = new TreeDataSet.vForceAcceptanceDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT ItemTypeID, ForceAcceptance FROM vForceAcceptance";
 						fillResult = dataAdapter.Fill (tableSet.theForceAcceptanceTable) ;
@@ -829,7 +829,7 @@ namespace ZalveRo
 
 						fillResult = dataAdapter.Fill (tableSet.BAAAABAB5497) ;
 					break ;
-					case BABBBAAA4166.BABBABAB4169	:
+					case BABBBAAA4166.Count	:
 						if (null == tableSet.BAAAAABA5500)
 						{
 							tableSet.BAAAAABA5500 = new TreeDataSet.tNumberOfItemsDataTable () ;

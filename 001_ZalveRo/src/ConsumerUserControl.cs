@@ -35,13 +35,13 @@ namespace ZalveRo
 		protected System.Resources.ResourceManager BBABABBB295;
 
 		protected System.Globalization.CultureInfo BBABABBA296;
-		protected System.IO.StreamWriter traceWriter;
+		protected System.IO.StreamWriter theTestLogStreamWriter;
 
 		// Variable to hold the maximum Item ID.
 
 		protected int maxItemID = 0;
 
-		protected RunCommandInstruction runCommandInstruction;
+		protected RunCommandInstruction theRunCommandRow;
 
 		// Create a BAAABAAB5493 class that holds current record.
 
@@ -495,6 +495,77 @@ namespace ZalveRo
 		protected void Common_SelectThisNode(object sender, int inItemID, System.EventArgs e)
 		{
 			OnSelectThisNode(this, inItemID, e);
+		}
+
+		/// <summary>
+		/// True for the diagram item types.
+		/// </summary>
+		protected bool IsDiagram(ZalveRo.ABBABBBA3728 inItemType)
+		{
+			switch (inItemType)
+			{
+				case ZalveRo.ABBABBBA3728.Diagram:
+				case ZalveRo.ABBABBBA3728.ActivityDiagram:
+				case ZalveRo.ABBABBBA3728.BusinessProcessDiagram:
+				case ZalveRo.ABBABBBA3728.ClassDiagram:
+				case ZalveRo.ABBABBBA3728.CollaborationDiagram:
+				case ZalveRo.ABBABBBA3728.DeploymentDiagram:
+				case ZalveRo.ABBABBBA3728.MindMapDiagram:
+				case ZalveRo.ABBABBBA3728.SequenceDiagram:
+				case ZalveRo.ABBABBBA3728.StatechartDiagram:
+				case ZalveRo.ABBABBBA3728.UseCaseDiagram:
+				case ZalveRo.ABBABBBA3728.ZalveRoDiagram:
+					return true;
+				default:
+					return false;
+			}
+		}
+
+		/// <summary>
+		/// True for the item types that hold attributes and operations as a class does.
+		/// </summary>
+		protected bool IsClassLike(ZalveRo.ABBABBBA3728 inItemType)
+		{
+			switch (inItemType)
+			{
+				case ZalveRo.ABBABBBA3728.Class:
+				case ZalveRo.ABBABBBA3728.AssociationClass:
+				case ZalveRo.ABBABBBA3728.ClassUtility:
+				case ZalveRo.ABBABBBA3728.InstantiatedClass:
+				case ZalveRo.ABBABBBA3728.InstantiatedClassUtility:
+				case ZalveRo.ABBABBBA3728.ParameterisedClass:
+				case ZalveRo.ABBABBBA3728.ParameterisedClassUtility:
+				case ZalveRo.ABBABBBA3728.Interface:
+					return true;
+				default:
+					return false;
+			}
+		}
+
+		private System.Windows.Forms.ImageList theItemTypeImageList;
+
+		/// <summary>
+		/// The item type images for tree nodes, where a node's ImageIndex is its ItemTypeID.
+		/// </summary>
+		protected System.Windows.Forms.ImageList theUniversalTreeNodeImageList
+		{
+			get
+			{
+				if (theItemTypeImageList == null)
+				{
+					theItemTypeImageList = new System.Windows.Forms.ImageList();
+					int highestItemTypeID = 0;
+					foreach (ZalveRo.ABBABBBA3728 itemType in Enum.GetValues(typeof(ZalveRo.ABBABBBA3728)))
+					{
+						highestItemTypeID = Math.Max(highestItemTypeID, (int)itemType);
+					}
+					for (int itemTypeID = 0; itemTypeID <= highestItemTypeID; itemTypeID++)
+					{
+						theItemTypeImageList.Images.Add(BBBABABB275((ZalveRo.ABBABBBA3728)itemTypeID));
+					}
+				}
+				return theItemTypeImageList;
+			}
 		}
 
 

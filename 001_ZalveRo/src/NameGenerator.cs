@@ -273,5 +273,59 @@ public class NameGenerator : ComponentML {
 			return result;
 		}
 		#endregion
+
+		/// <summary>
+		/// True for the relationship item types, whose default name is built from the two items
+		/// they connect.
+		/// </summary>
+		private static bool IsRelationshipType( ABBABBBA3728 inItemType ) {
+			switch ( inItemType ) {
+				case ABBABBBA3728.Containment:
+				case ABBABBBA3728.AnchoredLink:
+				case ABBABBBA3728.BasicLink:
+				case ABBABBBA3728.DependantLink:
+				case ABBABBBA3728.Specialisation:
+				case ABBABBBA3728.Realisation:
+				case ABBABBBA3728.MutualContainment:
+				case ABBABBBA3728.MutualLink:
+				case ABBABBBA3728.TransitionsInto:
+				case ABBABBBA3728.Call:
+				case ABBABBBA3728.Controls:
+				case ABBABBBA3728.Governs:
+				case ABBABBBA3728.Handles:
+				case ABBABBBA3728.IsResponsibleFor:
+				case ABBABBBA3728.Transforms:
+				case ABBABBBA3728.Owns:
+				case ABBABBBA3728.HasJuristrictionOver:
+				case ABBABBBA3728.Supervises:
+				case ABBABBBA3728.ReportsTo:
+				case ABBABBBA3728.Becomes:
+				case ABBABBBA3728.TurnsInto:
+				case ABBABBBA3728.Knows:
+				case ABBABBBA3728.KnowsAbout:
+				case ABBABBBA3728.LinksTo:
+				case ABBABBBA3728.RelatesTo:
+				case ABBABBBA3728.Then:
+				case ABBABBBA3728.Follows:
+				case ABBABBBA3728.Requires:
+				case ABBABBBA3728.AreSiblings:
+				case ABBABBBA3728.IsParentOf:
+				case ABBABBBA3728.IsATypeOf:
+				case ABBABBBA3728.DependsOn:
+				case ABBABBBA3728.IsAPartOf:
+				case ABBABBBA3728.Contains:
+				case ABBABBBA3728.BPML_NormalFlow:
+				case ABBABBBA3728.BPML_UncontrolledFlow:
+				case ABBABBBA3728.BPML_ConditionalFlow:
+				case ABBABBBA3728.BPML_DefaultFlow:
+				case ABBABBBA3728.BPML_ExceptionFlow:
+				case ABBABBBA3728.BPML_MessageFlow:
+				case ABBABBBA3728.BPML_Association:
+				case ABBABBBA3728.BPML_CompensationAssociation:
+					return true;
+				default:
+					return false;
+			}
+		}
   }
 }

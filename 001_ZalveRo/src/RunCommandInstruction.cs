@@ -9,7 +9,7 @@ namespace ZalveRo
 	{
 		public string StoredProcedureName = "";
 
-		public int CommandType;
+		public int CommandID;
 		public int ItemID;
 		public int Parameter1;
 		public int Parameter2;

@@ -40,11 +40,11 @@ namespace ZalveRo
 		private System.Windows.Forms.FolderBrowserDialog theSendToLaunchPointFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
 		private GradientGroupBox theShapeSnapShotGroupBox = new GradientGroupBox();
 		private GradientGroupBox theWebSettingsGroupBox = new GradientGroupBox();
-		private TextLabel theEmailAddressForCommentsLabel = new TextLabel();
-		private TextLabel theOnEveryPageAtBottomLabel = new TextLabel();
-		private TextLabel theOnEveryPageAtTopLabel = new TextLabel();
-		private TextLabel theShapeSnapShotFileNameLabel = new TextLabel();
-		private TextLabel theShapeSnapShotTitleLabel = new TextLabel();
+		private BABAAABB4699 theEmailAddressForCommentsLabel = new BABAAABB4699();
+		private BABAAABB4699 theOnEveryPageAtBottomLabel = new BABAAABB4699();
+		private BABAAABB4699 theOnEveryPageAtTopLabel = new BABAAABB4699();
+		private BABAAABB4699 theShapeSnapShotFileNameLabel = new BABAAABB4699();
+		private BABAAABB4699 theShapeSnapShotTitleLabel = new BABAAABB4699();
 		private System.Windows.Forms.LinkLabel theSendToLinkLabel = new System.Windows.Forms.LinkLabel();
 		private System.Windows.Forms.TextBox theSendToLaunchPoint = new System.Windows.Forms.TextBox();
 		private System.Windows.Forms.TextBox theCommentToEmailAccount = new System.Windows.Forms.TextBox();

@@ -20,7 +20,7 @@ namespace ZalveRo {
 		private bool theRelocationInProgress;
 
 		/// <summary>Builds the names of new child items.</summary>
-		private ChildNodeNameBuilder theChildNameBuilder;
+		private NameGenerator theChildNameBuilder;
 
 		/// <summary>The number of filled Move To menu items.</summary>
 		private int theMoveToCount;
@@ -258,7 +258,7 @@ namespace ZalveRo {
 		private ToolStripMenuItem theNewOperationToolStripMenuItem = new ToolStripMenuItem();
 
 		public Tree(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
-			theZalveRoVersionType = inZalveRoVersionType;
+			AABAABBB215 = inZalveRoVersionType;
 			BBABABBB295 = inResourceManager;
 			BBABABBA296 = inCultureInfo;
 			theTestLogStreamWriter = inTestLogStreamWriter;
@@ -431,7 +431,7 @@ namespace ZalveRo {
 
 			// BPML diagrams show only in the DocDeployment and LearnDeployment editions; UML
 			// diagrams only in LearnDeployment.
-			if ((theZalveRoVersionType == AAAABAAB3317.DocDeployment) || (theZalveRoVersionType == AAAABAAB3317.LearnDeployment)) {
+			if ((AABAABBB215 == AAAABAAB3317.DocDeployment) || (AABAABBB215 == AAAABAAB3317.LearnDeployment)) {
 				theBPMLDiagramsToolStripMenuItem.Enabled = true;
 				theBPMLDiagramsToolStripMenuItem.Visible = true;
 			} else {
@@ -464,7 +464,7 @@ namespace ZalveRo {
 																							theNewSequenceDiagramToolStripMenuItem,
 																							theNewStatechartDiagramToolStripMenuItem,
 																							theNewUseCaseDiagramToolStripMenuItem});
-			if (theZalveRoVersionType == AAAABAAB3317.LearnDeployment) {
+			if (AABAABBB215 == AAAABAAB3317.LearnDeployment) {
 				theUMLDiagramsToolStripMenuItem.Enabled = true;
 				theUMLDiagramsToolStripMenuItem.Visible = true;
 			} else {
@@ -500,7 +500,7 @@ namespace ZalveRo {
 			theRecyclingBinCaption = BBABABBB295.GetString("RecyclingBinCaption", BBABABBA296);
 			theTreeContainsCaption = BBABABBB295.GetString("TreeContainsCaption", BBABABBA296);
 			_LoadingCaption = BBABABBB295.GetString("LoadingCaption", BBABABBA296);
-			theChildNameBuilder = new ChildNodeNameBuilder(BBABABBB295, BBABABBA296);
+			theChildNameBuilder = new NameGenerator(BBABABBB295, BBABABBA296);
 			theTreeView.ImageList = theUniversalTreeNodeImageList;
 		}
 
@@ -545,7 +545,7 @@ namespace ZalveRo {
 
 		private void SetPropertiesOfOpenToolStripMenuItems() {
 			// The Sneaky_Peek edition leaves the Loader item out of the Open menu.
-			if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek) {
+			if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek) {
 				theOpenToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theOpenListerToolStripMenuItem,
 																								theOpenSheetToolStripMenuItem,
 																								theOpenSenderToolStripMenuItem,
@@ -793,29 +793,29 @@ namespace ZalveRo {
 		/// </summary>
 		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == SourceTable.TreeContainer,
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.TreeContainer,
 				"The tree has received a SendTableInstruction which is for something else.",
 				"");
 
 			switch (inSendTableInstruction.BAAAABBB5495) {
-				case BABBBAAA4166.Stereotype:
-					theUniverseTable.theStereotypeTable = inSendTableInstruction.theStereotypeTable;
+				case BABBBAAA4166.BABAAABB4187:
+					BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					break;
 				case BABBBAAA4166.Browser:
-					theUniverseTable.theBrowserTable = inSendTableInstruction.theBrowserTable;
-					theUniverseTable.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+					BBABAAAA302.theBrowserTable = inSendTableInstruction.theBrowserTable;
+					BBABAAAA302.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
 					break;
 				case BABBBAAA4166.BrowserSingleRecord:
-					theUniverseTable.theBrowserTableWithSingleUpdatedRecord = inSendTableInstruction.theBrowserTableWithSingleUpdatedRecord;
+					BBABAAAA302.theSecondBrowserTable = inSendTableInstruction.theSecondBrowserTable;
 					break;
 				case BABBBAAA4166.ContainerType:
-					theUniverseTable.theContainerTypeTable = inSendTableInstruction.theContainerTypeTable;
+					BBABAAAA302.theForceAcceptanceTable = inSendTableInstruction.theForceAcceptanceTable;
 					break;
-				case BABBBAAA4166.ItemType:
-					theUniverseTable.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
+				case BABBBAAA4166.BABBABAA4170:
+					BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 					break;
 				case BABBBAAA4166.Count:
-					theUniverseTable.theCountTable = inSendTableInstruction.theCountTable;
+					BBABAAAA302.BAAAAABA5500 = inSendTableInstruction.BAAAAABA5500;
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
 				case BABBBAAA4166.None:
@@ -831,7 +831,7 @@ namespace ZalveRo {
 		/// under it.
 		/// </summary>
 		public bool OnlyOneElement() {
-			return (theUniverseTable.theBrowserTable.Count == 1);
+			return (BBABAAAA302.theBrowserTable.Count == 1);
 		}
 
 		/// <summary>
@@ -839,13 +839,13 @@ namespace ZalveRo {
 		/// </summary>
 		private void SetCountAndLoading() {
 			theLoadedItemCount = 0;
-			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
-			if (theUniverseTable.theCountTable == null) {
+			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
+			if (BBABAAAA302.BAAAAABA5500 == null) {
 				return;
 			}
-			System.Diagnostics.Trace.Assert(theUniverseTable.theCountTable.Count == 1, "A single count does not exist", "This should never happen");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.BAAAAABA5500.Count == 1, "A single count does not exist", "This should never happen");
 			// Exactly one row is expected; with several the last one wins.
-			foreach (TreeDataSet.CountRow currentCountRow in theUniverseTable.theCountTable) {
+			foreach (TreeDataSet.CountRow currentCountRow in BBABAAAA302.BAAAAABA5500) {
 				theItemCount = currentCountRow.ItemCount;
 			}
 			OnSendStatusAndProgress(this, "Clearing Number of Items", 0, 1, 0, theItemCount, new EventArgs());
@@ -869,15 +869,15 @@ namespace ZalveRo {
 
 			SetCountAndLoading();
 
-			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.ItemType, "", 0, new EventArgs());
-			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
+			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.BABBABAA4170, "", 0, new EventArgs());
+			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
 
-			theUniverseTable.theBrowserTable.Clear();
-			OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
+			BBABAAAA302.theBrowserTable.Clear();
+			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
 			Application.DoEvents();
 
-			if (theUniverseTable.theBrowserTable.Count != 0) {
-				System.Diagnostics.Trace.Assert(theUniverseTable.theBrowserTable.Count == 1,
+			if (BBABAAAA302.theBrowserTable.Count != 0) {
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theBrowserTable.Count == 1,
 					"A single universe item record does not exist",
 					"");
 
@@ -885,7 +885,7 @@ namespace ZalveRo {
 				// hierarchy.
 				theTopTreeNode.Tag = 0;
 				theTopTreeNode.ImageIndex = 0;
-				foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
 					// Only the row with ItemID 0 becomes the top node; with no such row the tree
 					// stays empty even though Count was not zero.
 					if (currentUniverseItemRecord.ItemID == 0) {
@@ -920,30 +920,30 @@ namespace ZalveRo {
 		/// tells listeners afterwards.
 		/// </summary>
 		public void ChangeStereotype(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, string inName, EventArgs e) {
-			theRunCommandRow = new ProgramTreeRunCommandTableRow();
+			theRunCommandRow = new RunCommandInstruction();
 			theRunCommandRow.CommandID = 3;
 			theRunCommandRow.ItemID = inItemID;
-			theRunCommandRow.StereotypeID = inStereotypeID;
+			theRunCommandRow.Parameter2 = inStereotypeID;
 			OnRunCommand(this, theRunCommandRow, new EventArgs());
 
 			OnChangeTo(this, inItemID, inItemType, inName, e);
 		}
 
 		public void RenameNode(int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e) {
-			theRunCommandRow = new ProgramTreeRunCommandTableRow();
+			theRunCommandRow = new RunCommandInstruction();
 			theRunCommandRow.CommandID = 2;
 			theRunCommandRow.ItemID = inItemID;
-			theRunCommandRow.Name = inName;
+			theRunCommandRow.StoredProcedureName = inName;
 			OnRunCommand(this, theRunCommandRow, new EventArgs());
 
 			OnChangeTo(this, inItemID, inItemType, inName, e);
 		}
 
 		public void MoveNode(int inItemID, int inParentItemID, EventArgs e) {
-			theRunCommandRow = new ProgramTreeRunCommandTableRow();
+			theRunCommandRow = new RunCommandInstruction();
 			theRunCommandRow.CommandID = 1;
 			theRunCommandRow.ItemID = inItemID;
-			theRunCommandRow.ParentItemID = inParentItemID;
+			theRunCommandRow.Parameter1 = inParentItemID;
 			OnRunCommand(this, theRunCommandRow, new EventArgs());
 		}
 
@@ -954,9 +954,9 @@ namespace ZalveRo {
 		private bool FindIfContainedInItemType(ABBABBBA3728 inItemType) {
 			bool isContainerType = false;
 
-			foreach (TreeDataSet.ContainerTypeRow currentItemTypeRow in theUniverseTable.theContainerTypeTable) {
+			foreach (TreeDataSet.vForceAcceptanceRow currentItemTypeRow in BBABAAAA302.theForceAcceptanceTable) {
 				if (currentItemTypeRow.ItemTypeID == (ushort)inItemType) {
-					if (currentItemTypeRow.Containable) {
+					if (currentItemTypeRow.ForceAcceptance) {
 						isContainerType = true;
 					}
 					break;
@@ -1012,7 +1012,7 @@ namespace ZalveRo {
 		public string FindChildNodeName(ABBABBBA3728 inItemType, int inFromItemID, int inToItemID) {
 			string FromItemNameString = "";
 			string ToItemNameString = "";
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
 				if (currentUniverseItemRecord.ItemID == inFromItemID) {
 					FromItemNameString = currentUniverseItemRecord.Name.ToString().Trim();
 				}
@@ -1020,7 +1020,7 @@ namespace ZalveRo {
 					ToItemNameString = currentUniverseItemRecord.Name.ToString().Trim();
 				}
 			}
-			return theChildNameBuilder.FindChildNodeName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, theUniverseTable.ABABABAB5545);
+			return theChildNameBuilder.GeneratedName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, BBABAAAA302.BAAAABAB5497);
 		}
 
 		/// <summary>
@@ -1030,7 +1030,7 @@ namespace ZalveRo {
 		/// </summary>
 		public void AddNode(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			bool classifierFound = false;
-			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = theUniverseTable.theBrowserTable.NewvBrowserRow();
+			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = BBABAAAA302.theBrowserTable.NewvBrowserRow();
 			targetItemBrowserRecord.Containable = FindIfContainedInItemType(inItemType);
 			targetItemBrowserRecord.ItemID = inItemID;
 			targetItemBrowserRecord.ItemTypeID = (ushort)inItemType;
@@ -1044,7 +1044,7 @@ namespace ZalveRo {
 				targetItemBrowserRecord.Name = FindChildNodeName(inItemType, inFromItemID, inToItemID);
 			}
 
-			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in theUniverseTable.ABABABAB5545) {
+			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in BBABAAAA302.BAAAABAB5497) {
 				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
 					targetItemBrowserRecord.LoadedCaption = BBABABBB295.GetString("ShouldBeLoadedCaption", BBABABBA296);
@@ -1059,14 +1059,14 @@ namespace ZalveRo {
 
 			targetItemBrowserRecord.InTreeView = 1;
 
-			if (theUniverseTable.theStereotypeTable == null) {
-				OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.Stereotype, "", 0, new EventArgs());
+			if (BBABAAAA302.ABBBABBA5512 == null) {
+				OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
 			}
 
 			targetItemBrowserRecord.StereotypeName = "";
-			System.Diagnostics.Trace.Assert(theUniverseTable.theStereotypeTable.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBABBA5512.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
 
-			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in theUniverseTable.theStereotypeTable) {
+			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in BBABAAAA302.ABBBABBA5512) {
 				if (currentStereotypeRow.BBBAABAA26 == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
 					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.BBBAAABB27;
@@ -1074,7 +1074,7 @@ namespace ZalveRo {
 				}
 			}
 
-			theUniverseTable.theBrowserTable.Rows.Add(targetItemBrowserRecord);
+			BBABAAAA302.theBrowserTable.Rows.Add(targetItemBrowserRecord);
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
@@ -1170,7 +1170,7 @@ namespace ZalveRo {
 		private int FindFirstDiagramItemID(int inItemID) {
 			int returnValue = 0;
 
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in theUniverseTable.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
 				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ABBABBBA3728)currentUniverseItemRecord.ItemTypeID)) {
 					returnValue = currentUniverseItemRecord.ItemID;
 					break;
@@ -1217,7 +1217,7 @@ namespace ZalveRo {
 				int itemID = theTreeNode.Tag.GetHashCode();
 
 				OnFillTable(this,
-					SourceTable.TreeContainer,
+					ABAABABA4532.TreeContainer,
 					BABBBAAA4166.Browser,
 					"spvBrowser " + itemID.ToString(),
 					itemID,
@@ -1225,13 +1225,13 @@ namespace ZalveRo {
 
 				// LastFillResultFor_theBrowserTable is the row count the fill reported; zero means
 				// the item has no children and nothing is added.
-				if (theUniverseTable.LastFillResultFor_theBrowserTable > 0) {
+				if (BBABAAAA302.LastFillResultFor_theBrowserTable > 0) {
 					LoadChildNodes(e.Node);
 				}
 
 				// HasElements is raised at most once per Tree instance, the first time the browser
 				// table holds more than the single top row.
-				if ((!theHasElementsSent) && (theUniverseTable.theBrowserTable.Count > 1)) {
+				if ((!theHasElementsSent) && (BBABAAAA302.theBrowserTable.Count > 1)) {
 					OnHasElements(this, new EventArgs());
 					theHasElementsSent = true;
 				}
@@ -1241,7 +1241,7 @@ namespace ZalveRo {
 		private void AddDiagramNodes(TreeNode theNode, int inParentItemID) {
 			// Select with ParentItemID and InTreeView = 0 returns only rows of this parent not yet
 			// shown. CurrentRows skips deleted rows.
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
 				if (IsDiagram((ABBABBBA3728)LocalUniverseTableRow.ItemTypeID)) {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
@@ -1259,21 +1259,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1284,7 +1284,7 @@ namespace ZalveRo {
 		/// pass but never shown.
 		/// </summary>
 		private void AddRemainingNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
 				if (LocalUniverseTableRow.Name.Trim() != "") {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
@@ -1321,6 +1321,15 @@ namespace ZalveRo {
 						ExpandTreeNode(theNode.Nodes[i], new TreeViewEventArgs(theNode.Nodes[i]));
 					}
 				}
+			}
+		}
+
+		/// <summary>
+		/// After the nodes are cleared no browser row is shown in the tree any more.
+		/// </summary>
+		private void BindTreeNodesToTable() {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
+				currentUniverseItemRecord.InTreeView = 0;
 			}
 		}
 
@@ -1384,7 +1393,7 @@ namespace ZalveRo {
 							// back to the text.
 							RenameNode(e.Node.Tag.GetHashCode(), (ABBABBBA3728)e.Node.ImageIndex, e.Label.Trim(), e);
 							e.Node.Text = e.Label.Trim();
-							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 								if (LocalUniverseTableRow.ItemID == e.Node.Tag.GetHashCode()) {
 									LocalUniverseTableRow.Name = e.Label.Trim();
 									break;
@@ -1423,7 +1432,7 @@ namespace ZalveRo {
 
 			ExpandTreeNode(e.Node, e);
 			bool nodeFound = false;
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow2 in theUniverseTable.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow2 in BBABAAAA302.theBrowserTable) {
 				if (LocalUniverseTableRow2.ItemID == e.Node.Tag.GetHashCode()) {
 					// Editing is blocked only on the recycle bin node itself.
 					allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
@@ -1472,7 +1481,7 @@ namespace ZalveRo {
 				bool NewParentIsContainer = false;
 
 				// Find RelocateIsContainer
-				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 					if ((LocalUniverseTableRow.ItemID == inTreeNodeToRelocate.Tag.GetHashCode()) && (LocalUniverseTableRow.Containable)) {
 						RelocateIsContainer = true;
 					}
@@ -1480,7 +1489,7 @@ namespace ZalveRo {
 
 				// FindNewParentIsContainer
 				if (!RelocateIsContainer) {
-					foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+					foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 						if ((LocalUniverseTableRow.ItemID == inNewParentTreeNode.Tag.GetHashCode()) && (LocalUniverseTableRow.Container)) {
 							NewParentIsContainer = true;
 						}
@@ -1578,10 +1587,10 @@ namespace ZalveRo {
 			bool allowEdit = false;
 			theDropNode = (TreeNode)e.Item;
 			if (!IsDiagram((ABBABBBA3728)theDropNode.ImageIndex)) {
-				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 					if (LocalUniverseTableRow.ItemID == theDropNode.Tag.GetHashCode()) {
 						allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
-						NewbieNode(sender,
+						OnNewbieNode(sender,
 							theDropNode,
 							LocalUniverseTableRow,
 							allowEdit,
@@ -1602,7 +1611,7 @@ namespace ZalveRo {
 			int iOldCarrotNode = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			bool itemused = true;
 			int iNewCarrotNode = System.Convert.ToInt32(theTreeView.TopNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (LocalUniverseTableRow.ItemID == iOldCarrotNode) {
 					itemused = false;
 				}
@@ -1624,7 +1633,7 @@ namespace ZalveRo {
 			int iOldCarrotNode = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			bool itemused = false;
 			int iNewCarrotNode = System.Convert.ToInt32(theTreeView.TopNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (itemused) {
 					iNewCarrotNode = LocalUniverseTableRow.ItemID;
 					itemused = false;
@@ -1645,12 +1654,12 @@ namespace ZalveRo {
 		public void ReloadCurrentTreeNode() {
 			bool foundit = false;
 			int SelectedItemID = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (!foundit && (LocalUniverseTableRow.ItemID == SelectedItemID)) {
-					OnFillTable(this, SourceTable.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
-					if (theUniverseTable.theBrowserTableWithSingleUpdatedRecord.Rows.Count == 1) {
-						System.Diagnostics.Trace.Assert(theUniverseTable.theBrowserTableWithSingleUpdatedRecord.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
-						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in theUniverseTable.theBrowserTableWithSingleUpdatedRecord) {
+					OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
+					if (BBABAAAA302.theSecondBrowserTable.Rows.Count == 1) {
+						System.Diagnostics.Trace.Assert(BBABAAAA302.theSecondBrowserTable.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
+						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in BBABAAAA302.theSecondBrowserTable) {
 							LocalUniverseTableRow.Name = LocalUniverseTableOneItemRow.Name;
 							LocalUniverseTableRow.StereotypeID = LocalUniverseTableOneItemRow.StereotypeID;
 							LocalUniverseTableRow.StereotypeName = LocalUniverseTableOneItemRow.StereotypeName;
@@ -1730,7 +1739,7 @@ namespace ZalveRo {
 			bool isContainer = false;
 			int parentItemID = 0;
 
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in theUniverseTable.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (LocalUniverseTableRow.ItemID == inItemID) {
 					if (LocalUniverseTableRow.Container) {
 						parentItemID = LocalUniverseTableRow.ItemID;
@@ -2200,8 +2209,8 @@ namespace ZalveRo {
 			if (inFirstBornOnly) {
 				int SelectedItemID = theTreeView.SelectedNode.Tag.GetHashCode();
 				// This query refills the browser table through the Query source.
-				OnFillTable(this, SourceTable.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
-				if (theUniverseTable.LastFillResultFor_theBrowserTable == 0) {
+				OnFillTable(this, ABAABABA4532.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
+				if (BBABAAAA302.LastFillResultFor_theBrowserTable == 0) {
 					ok = true;
 				}
 			} else {
@@ -2720,7 +2729,7 @@ namespace ZalveRo {
 
 		public new bool RunTest(StreamWriter inStreamWriter) {
 			bool returnValue = true;
-			base.RunTest(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 			return returnValue;
 		}
 

@@ -32,6 +32,11 @@ namespace ZalveRo
 				Columns.Add("ItemCount", typeof(int));
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();
@@ -99,6 +104,18 @@ namespace ZalveRo
 		{
 			internal vForceAcceptanceRow(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public int ItemTypeID
+			{
+				get { return (int)this["ItemTypeID"]; }
+				set { this["ItemTypeID"] = value; }
+			}
+
+			public bool ForceAcceptance
+			{
+				get { return (bool)this["ForceAcceptance"]; }
+				set { this["ForceAcceptance"] = value; }
 			}
 		}
 	}

@@ -137,6 +137,8 @@ namespace ZalveRo {
 		StereotypeFieldSet = 126,
 		// Components named by further callers; one value each.
 		ReferenceSourcer = 127,
+		TreeContainer = 128,
+		Query = 129,
 	}
 
 	public enum AABABBAA2770 : byte {

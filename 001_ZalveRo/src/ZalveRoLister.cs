@@ -44,11 +44,11 @@ namespace ZalveRo
 
 		private AAAAABAA1530 theFinderResultListerTree;
 
-		private AABAABAA730 theResultsGroupBox;
+		private GradientGroupBox theResultsGroupBox;
 
 		private BABAAABB4699 theSourceLabel;
 
-		private AABBBAAB709 theCommonSelector;
+		private CommonSelector theCommonSelector;
 
 		private string theInsideOfEndsWithText = "Ending with";
 
@@ -517,7 +517,7 @@ namespace ZalveRo
 
 		private void InitializeResultsGroupBox()
 		{
-			theResultsGroupBox = new AABAABAA730();
+			theResultsGroupBox = new GradientGroupBox();
 			theResultsGroupBox.SuspendLayout();
 			theResultsGroupBox.Anchor = AAABBAAB229;
 			theResultsGroupBox.BackColor = SystemColors.Control;
@@ -562,7 +562,7 @@ namespace ZalveRo
 
 		private void InitializeCommonSelector()
 		{
-			theCommonSelector = new AABBBAAB709(BBABABBB295, BBABABBA296, ABAABABA4532.BBAAABAA5434);
+			theCommonSelector = new CommonSelector(BBABABBB295, BBABABBA296, ABAABABA4532.BBAAABAA5434);
 			theCommonSelector.Anchor = theTopLeftRightAnchor;
 			theCommonSelector.ContextMenuStrip = theContextMenuStrip;
 			theCommonSelector.Location = new Point(16, 32);

@@ -43,6 +43,16 @@ namespace ZalveRo
 				Columns.Add("SequenceID", typeof(int));
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
+			public vBrowserRow NewvBrowserRow()
+			{
+				return (vBrowserRow)NewRow();
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();

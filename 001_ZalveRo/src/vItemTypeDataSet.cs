@@ -42,6 +42,8 @@ namespace ZalveRo
 				Columns.Add("ShowLinkedToTabPage", typeof(bool));
 				Columns.Add("ConfirmOnPlacement", typeof(bool));
 				Columns.Add("ShowColoursTabPage", typeof(bool));
+				Columns.Add("Classifier", typeof(bool));
+				Columns.Add("ItemClassID", typeof(int));
 			}
 
 			public System.Collections.IEnumerator GetEnumerator()
@@ -87,6 +89,18 @@ namespace ZalveRo
 			{
 				get { return (bool)this["Container"]; }
 				set { this["Container"] = value; }
+			}
+
+			public bool Classifier
+			{
+				get { return (bool)this["Classifier"]; }
+				set { this["Classifier"] = value; }
+			}
+
+			public int ItemClassID
+			{
+				get { return (int)this["ItemClassID"]; }
+				set { this["ItemClassID"] = value; }
 			}
 
 			public string CreateString

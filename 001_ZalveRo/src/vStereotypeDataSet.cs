@@ -33,6 +33,11 @@ namespace ZalveRo
 				Columns.Add("DefaultStereotype", typeof(bool));
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();

@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Resources;
+using System.Windows.Forms;
+using Xunit;
+using ZalveRo;
+
+// 001_ZalveRo's model browser (Tree) on the SQL Server stand-in, with the schema and seed rows of
+// 001_ZalveRo/sql. The tree's fills go to the controller and its tables come back to the tree, as
+// the main window hands them on.
+public class BrowserTests : IClassFixture<SqlServerFixture>
+{
+	readonly SqlServerFixture sql;
+	static bool loaded;
+
+	public BrowserTests(SqlServerFixture sql)
+	{
+		this.sql = sql;
+		if (loaded) return;
+		sql.Execute("CREATE DATABASE ZalveRo");
+		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
+		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
+			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, 348, 'Inner Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, 287, 'Clerk')", "ZalveRo");
+		loaded = true;
+	}
+
+	static string Root()
+	{
+		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
+		return dir.FullName;
+	}
+
+	object Scalar(string query)
+	{
+		using (var connection = new SqlConnection(sql.ConnectionString("ZalveRo")))
+		using (var command = new SqlCommand(query, connection))
+		{
+			connection.Open();
+			return command.ExecuteScalar();
+		}
+	}
+
+	// The tree shows a node as «stereotype» name.
+	List<string> NodeTexts(string where)
+	{
+		var texts = new List<string>();
+		using (var connection = new SqlConnection(sql.ConnectionString("ZalveRo")))
+		using (var command = new SqlCommand("SELECT StereotypeName, Name FROM vBrowser WHERE " + where, connection))
+		{
+			connection.Open();
+			using (var reader = command.ExecuteReader())
+				while (reader.Read()) texts.Add("\u00AB" + reader.GetString(0) + "\u00BB " + reader.GetString(1));
+		}
+		return texts;
+	}
+
+	int itemCount;
+	Form form;
+
+	// The tree on a shown form, as the main window holds it, so that selecting raises its events.
+	Tree NewTree()
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		var tree = new Tree(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture, null);
+		tree.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		controller.BBAABBAA1330 += (s, table, e) => { tree.ReceiveTable(table); return true; };
+		tree.AAABABAB233 += (s, text, value, step, minimum, maximum, e) => { itemCount = maximum; return true; };
+		form = new Form();
+		form.Controls.Add(tree);
+		form.Show();
+		return tree;
+	}
+
+	static List<string> Texts(TreeNode node) => node.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
+
+	static TreeNode Child(TreeNode node, int itemID) => node.Nodes.Cast<TreeNode>().Single(n => (int)n.Tag == itemID);
+
+	[Fact]
+	public void LoadingPartShowsTheTopNodeItsChildrenAndCountsTheItems()
+	{
+		Tree tree = NewTree();
+
+		tree.LoadTree(true);
+
+		TreeNode top = tree.GetTopTreeNode();
+		Assert.Equal("Universe", top.Text);
+		Assert.Equal(0, top.Tag);
+		Assert.Same(top, tree.GetSelectedTreeNode());
+		Assert.Equal(Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tItem")), itemCount);
+		Assert.Equal(NodeTexts("ParentItemID = 0 AND ItemID <> 0").OrderBy(n => n), Texts(top).OrderBy(n => n));
+		Assert.Empty(Child(top, 12).Nodes);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void SelectingANodeLoadsItsChildrenAndHandsOnItsRow()
+	{
+		Tree tree = NewTree();
+		tree.LoadTree(true);
+		int newbie = -1;
+		tree.NewbieNode += (s, node, row, allowEdit, e) => newbie = row.ItemID;
+
+		tree.theTreeView.SelectedNode = Child(tree.GetTopTreeNode(), 12);
+
+		Assert.Equal(12, newbie);
+		Assert.Equal(NodeTexts("ItemID = 100"), Texts(Child(tree.GetTopTreeNode(), 12)));
+		Assert.Empty(Child(Child(tree.GetTopTreeNode(), 12), 100).Nodes);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void LoadingEverythingFillsTheWholeHierarchy()
+	{
+		Tree tree = NewTree();
+
+		tree.LoadTree(false);
+
+		Assert.Equal(NodeTexts("ItemID = 101"), Texts(Child(Child(tree.GetTopTreeNode(), 12), 100)));
+		form.Dispose();
+	}
+
+	[Fact]
+	public void TypingAnItemIDJumpsToItsNodeThoughItIsNotLoadedYet()
+	{
+		Tree tree = NewTree();
+		tree.LoadTree(true);
+
+		tree.SelectNodeByItemID(101);
+
+		Assert.Equal(101, tree.GetSelectedTreeNode().Tag);
+		Assert.Equal(100, tree.GetSelectedTreeNode().Parent.Tag);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void NextAndPriorStepThroughTheLoadedItems()
+	{
+		Tree tree = NewTree();
+		tree.LoadTree(true);
+		tree.SelectNodeByItemID(1);
+
+		tree.SelectNextNode();
+		Assert.Equal(2, tree.GetSelectedTreeNode().Tag);
+		tree.SelectPreviousNode();
+		Assert.Equal(1, tree.GetSelectedTreeNode().Tag);
+		form.Dispose();
+	}
+}
