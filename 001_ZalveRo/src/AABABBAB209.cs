@@ -39,7 +39,10 @@ namespace ZalveRo
 		protected CommandClasses AABAAABA220 = new CommandClasses();
 
 		// Anchors shared by the layouts: top-left-right, bottom-right, bottom-left-right, all sides.
-		protected const AnchorStyles theTopLeftRightAnchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+		protected AnchorStyles theTopLeftRightAnchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+		protected AnchorStyles AnchorTopRight = AnchorStyles.Top | AnchorStyles.Right;
+		protected AnchorStyles AnchorTopLeft = AnchorStyles.Top | AnchorStyles.Left;
+		protected AnchorStyles theBottomLeftAnchor = AnchorStyles.Bottom | AnchorStyles.Left;
 		protected const AnchorStyles AAABBABB227 = AnchorStyles.Bottom | AnchorStyles.Right;
 		protected const AnchorStyles AAABBABA228 = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 		protected const AnchorStyles AAABBAAB229 = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -87,6 +90,15 @@ namespace ZalveRo
 		{
 			System.IO.Stream stream = typeof(AABABBAB209).Assembly.GetManifestResourceStream(inResourceName);
 			return stream == null ? new Bitmap(16, 16) : new Bitmap(stream);
+		}
+
+		/// <summary>
+		/// True for the item types drawn and handled as classes (class, association class, class
+		/// utility, interface and their instantiated and parameterised forms).
+		/// </summary>
+		protected bool IsClassLike(ABBABBBA3728 inItemType)
+		{
+			return inItemType == ABBABBBA3728.Class || inItemType == ABBABBBA3728.AssociationClass || inItemType == ABBABBBA3728.ClassUtility || inItemType == ABBABBBA3728.InstantiatedClass || inItemType == ABBABBBA3728.InstantiatedClassUtility || inItemType == ABBABBBA3728.Interface || inItemType == ABBABBBA3728.ParameterisedClass || inItemType == ABBABBBA3728.ParameterisedClassUtility;
 		}
 
 		/// <summary>
@@ -274,6 +286,14 @@ namespace ZalveRo
 			return AAAABAAA246 != null && AAAABAAA246(this, inAttachment, inAuthor, inYear, inTitle, inURL, e);
 		}
 
+		/// <summary>
+		/// A child (the record parser, a lister) hands a found reference up as this control's own.
+		/// </summary>
+		protected bool CommonSendReferenceRecord(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e)
+		{
+			return OnSendReferenceRecord(this, inAttachment, inAuthor, inYear, inTitle, inURL, e);
+		}
+
 		protected virtual bool OnSendURLRecord(object sender, string inTitle, string inURL, string inSnippet, EventArgs e)
 		{
 			return AAAAABBB247 != null && AAAAABBB247(this, inTitle, inURL, inSnippet, e);
@@ -292,6 +312,7 @@ namespace ZalveRo
 		public delegate bool BBABBBAB289(object sender, EventArgs e);
 		public delegate bool BBABBBAA290(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
 		public delegate bool BBABBABB291(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e);
+		public delegate bool FillFlipperHandler(object sender, EventArgs e);
 		public delegate bool BBABBABA292(object sender, string inTitle, string inURL, string inSnippet, EventArgs e);
 	}
 }

@@ -137,8 +137,12 @@ namespace ZalveRo {
 		StereotypeFieldSet = 126,
 		// Components named by further callers; one value each.
 		ReferenceSourcer = 127,
-		TreeContainer = 128,
-		Query = 129,
+		ActorFieldSet = 128,
+		SearchAttributeFieldSet = 129,
+		UseCaseFieldSet = 130,
+		ImageSourcer = 131,
+		TreeContainer = 132,
+		Query = 133,
 	}
 
 	public enum AABABBAA2770 : byte {
