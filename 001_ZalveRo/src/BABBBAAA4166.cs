@@ -8,11 +8,11 @@ namespace ZalveRo
 	public enum BABBBAAA4166 : ushort
 	{
 		BAAAABBA2424 = 0,
-		BABBABBB4167 = 1,
-		BABBABBA4168 = 2,
-		BABBABAB4169 = 3,
+		Browser = 1,
+		BrowserSingleRecord = 2,
+		Count = 3,
 		BABBABAA4170 = 4,
-		BABBAABB4171 = 5,
+		ContainerType = 5,
 		BABBAABA4172 = 6,
 		BABBAAAB4173 = 7,
 		BABBAAAA4174 = 8,
@@ -125,11 +125,7 @@ namespace ZalveRo
 		AABBBBBA4288 = 122,
 		AABBBBAB4289 = 123,
 		AABBBBAA4290 = 124,
-		Browser = 200,
-		BrowserSingleRecord = 201,
 		ConnectionText = 202,
-		ContainerType = 203,
-		Count = 204,
 		AABAAABB5851 = 205,
 		Host = 206,
 		Image = 207,
@@ -171,5 +167,6 @@ namespace ZalveRo
 		tPossibleValues_Placement_ForPicture = 242,
 		tPossibleValues_Position_OfCaption = 243,
 		tPossibleValues_SeparationType_ForPictures_WhenFileExported = 244,
+		Refresh = 245,
 	}
 }

@@ -140,6 +140,9 @@ namespace ZalveRo {
 		ActorFieldSet = 128,
 		SearchAttributeFieldSet = 129,
 		UseCaseFieldSet = 130,
+		ImageSourcer = 131,
+		TreeContainer = 132,
+		Query = 133,
 	}
 
 	public enum AABABBAA2770 : byte {
