@@ -141,6 +141,8 @@ namespace ZalveRo {
 		SearchAttributeFieldSet = 129,
 		UseCaseFieldSet = 130,
 		ImageSourcer = 131,
+		TreeContainer = 132,
+		Query = 133,
 	}
 
 	public enum AABABBAA2770 : byte {
