@@ -40,10 +40,10 @@ namespace ZalveRo
 			if(inGenerateName)
 			{
 				string theName = "Image " + DateTime.Now.ToString("yyyyMMdd HHmmss", CultureInfo.InvariantCulture);
-				theFileName = inGraphicLocation + "\\" + theName + ".jpg";
+				theFileName = Path.Combine(inGraphicLocation, theName + ".jpg");
 				for(int theNumber = 2; File.Exists(theFileName); theNumber++)
 				{
-					theFileName = inGraphicLocation + "\\" + theName + " " + theNumber.ToString() + ".jpg";
+					theFileName = Path.Combine(inGraphicLocation, theName + " " + theNumber.ToString() + ".jpg");
 				}
 			}
 			else

@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Resources;
+using System.Windows.Forms;
+using Xunit;
+using CommandType = ZalveRo.CommandType;
+using ZalveRo;
+
+// 001_ZalveRo's tools: the online library search over Z39.50 (Debian's yaz-ztest on loopback) into
+// the reference list, the image sourcer, the Flipper. Commands raised by a panel come back to it
+// as the main window hands them on.
+public class ToolsTests : IClassFixture<SqlServerFixture>
+{
+	readonly SqlServerFixture sql;
+	static bool loaded;
+	static readonly ResourceManager Resources = new ResourceManager("ZalveRo.Resource", typeof(Flipper).Assembly);
+
+	public ToolsTests(SqlServerFixture sql)
+	{
+		this.sql = sql;
+		if (loaded) return;
+		sql.Execute("CREATE DATABASE ZalveRo");
+		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
+		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
+			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		loaded = true;
+	}
+
+	static string Root()
+	{
+		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
+		return dir.FullName;
+	}
+
+	static int FreePort()
+	{
+		var listener = new TcpListener(IPAddress.Loopback, 0);
+		listener.Start();
+		int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+		listener.Stop();
+		return port;
+	}
+
+	object Scalar(string query)
+	{
+		using (var connection = new System.Data.SqlClient.SqlConnection(sql.ConnectionString("ZalveRo")))
+		using (var command = new System.Data.SqlClient.SqlCommand(query, connection))
+		{
+			connection.Open();
+			return command.ExecuteScalar();
+		}
+	}
+
+	static DataTable ReferenceTable(ReferenceSourcer sourcer) =>
+		(DataTable)sourcer.Controls.OfType<DataGrid>().Single().DataSource;
+
+	[Fact]
+	public void OnlineSearchAddsTheFoundRecordsToTheReferenceList()
+	{
+		int port = FreePort();
+		var server = Process.Start(new ProcessStartInfo("yaz-ztest", "-T tcp:127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardError = true });
+		try
+		{
+			System.Threading.Thread.Sleep(500);
+			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Default', '" + port + "', 0)", "ZalveRo");
+			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			var references = new ReferenceSourcer(Resources, CultureInfo.InvariantCulture);
+			lister.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			lister.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => lister.BABABBAB337(command, x, y, z, text);
+			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) => { references.AddReference(attachment, author, year, title, url); return true; };
+			references.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => references.PerformCommand(command);
+
+			var form = new Form();
+			form.Controls.Add(lister);
+			form.Show();
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, Scalar("SELECT MAX(HostID) FROM tHost").ToString());
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, "3");
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, "");
+
+			var rows = ReferenceTable(references).Rows.Cast<DataRow>().ToList();
+			Assert.Equal(3, rows.Count);
+			Assert.All(rows, row => Assert.Equal("Jack Collins", row["Author"]));
+			Assert.All(rows, row => Assert.Equal("How to program a computer", row["Title"]));
+
+			references.PerformCommand(CommandType.ClearReferences);
+			Assert.Empty(ReferenceTable(references).Rows);
+			form.Close();
+		}
+		finally
+		{
+			server.Kill();
+		}
+	}
+
+	[Fact]
+	public void SearchQueryCarriesOnlyTheChosenAttributes()
+	{
+		var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+		var form = new Form();
+		form.Controls.Add(lister);
+		form.Show();
+		lister.BABABBAB337(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, AABBBBBB6079.Author.ToString());
+		lister.BABABBAB337(CommandType.OnlineDatabaseListerSetPosition, 0, 0, 0, ABABABBB4519.First_In_Field.ToString());
+
+		string query = lister.BuildAttributeQuery();
+		form.Close();
+
+		Assert.Equal("@attr 1=1003 @attr 3=1 ", query);
+	}
+
+	[Fact]
+	public void ImageSourcerSavesTheSelectedPortionAsJpegAndAnnouncesTheImage()
+	{
+		string graphics = Path.Combine(Path.GetTempPath(), "graphics-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(graphics);
+		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, graphics);
+		string name = null, file = null;
+		sourcer.CreateImage += (s, inName, inFileName, e) => { name = inName; file = inFileName; };
+		sourcer.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+
+		sourcer.SetCommand(CommandType.GenerateNameChecked, 0, 0, 0, "True");
+		sourcer.SetCommand(CommandType.ClearImageSource, 0, 0, 0, "");
+		sourcer.SetCommand(CommandType.EnableCreate, 0, 0, 0, "");
+		sourcer.SetCommand(CommandType.CreateImageFromSelection, 0, 0, 0, "");
+
+		Assert.EndsWith(".jpg", file);
+		using (var saved = Image.FromFile(Path.Combine(graphics, file)))
+			Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg.Guid, saved.RawFormat.Guid);
+		Assert.EndsWith(" Image", name);
+	}
+
+	static TreeNode Node(string text, int itemID, params TreeNode[] children)
+	{
+		var node = new TreeNode(text, children);
+		node.Tag = itemID;
+		return node;
+	}
+
+	[Fact]
+	public void FlipperStepsThroughTheFilledTreeAndSkipsTheTopNode()
+	{
+		var flipper = new Flipper(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture);
+		var selected = new List<int>();
+		flipper.AAABAAAB237 += (s, itemID, name, e) => { selected.Add(itemID); return true; };
+		flipper.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
+		var form = new Form();
+		form.Controls.Add(flipper);
+		form.Show();
+
+		flipper.FillFrom(Node("Universe", 0, Node("Context", 5, Node("Clerk", 7)), Node("Process", 6)));
+		for (int step = 0; step < 4; step++)
+			flipper.PerformCommand(CommandType.CT_FlipperMoveToNext, 0, 0, 0, "");
+		form.Close();
+
+		Assert.Equal(new[] { 5, 7, 6 }, selected);
+	}
+
+	[Fact]
+	public void FlipperIntervalStaysBetweenHalfASecondAndThirtySeconds()
+	{
+		var flipper = new Flipper(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture);
+
+		flipper.PerformCommand(CommandType.CT_FlipperSet20Seconds, 0, 0, 0, "");
+		for (int step = 0; step < 15; step++)
+			flipper.PerformCommand(CommandType.CT_FlipperIncreaseSpeed, 0, 0, 0, "");
+		Assert.Equal(30000, flipper.theTimer.Interval);
+
+		for (int step = 0; step < 40; step++)
+			flipper.PerformCommand(CommandType.CT_FlipperDecreaseSpeed, 0, 0, 0, "");
+		Assert.Equal(1000, flipper.theTimer.Interval);
+
+		flipper.PerformCommand(CommandType.CT_FlipperHalfSecond, 0, 0, 0, "");
+		Assert.Equal(500, flipper.theTimer.Interval);
+	}
+}
