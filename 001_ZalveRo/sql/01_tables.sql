@@ -405,7 +405,7 @@ CREATE TABLE [tHost] (
 	[ConnectionDatabase] varchar(255) DEFAULT '',
 	[ConnectionDatabaseName] varchar(255) DEFAULT '',
 	[ConnectionElementSet] varchar(255) DEFAULT '',
-	[ConnectionText] varchar(255) DEFAULT '',
+	[ConnectionText] int DEFAULT 0,
 	[ConnectionPortIdentifier] varchar(255) DEFAULT '',
 	[ConnectionUserIdentifierString] varchar(255) DEFAULT '',
 	[ConnectionPasswordString] varchar(255) DEFAULT '',

@@ -29,7 +29,7 @@ namespace ZalveRo
 		{
 			// The resource-based initialisation runs before the fields are built, and the table
 			// name is set only after all controls exist.
-			InitializeComponent ( inResourceManager, inCultureInfo ); 
+			AAABABAA1514 ( inResourceManager, inCultureInfo ); 
 			InitializeComponent2();
 			// Every field change is saved against this table through CommonFieldEvent.
 			AAABABBB1511 ( "tActor" );
@@ -159,17 +159,17 @@ namespace ZalveRo
 
 			switch ( inSendTableInstruction.BAAAABBB5495 ) 
 			{
-				case FillTables.Actors:
-					SharedTables.theActorTable = inSendTableInstruction.theActorTable ; 
+				case BABBBAAA4166.BAABBAAA4198:
+					BBABAAAA302.theActorTable = inSendTableInstruction.theActorTable ; 
 					break ;
-				case FillTables.Fill_ClassZ_From_ClassTypeTable:
-					SharedTables.theClassTypeTable = inSendTableInstruction.theClassTypeTable ; 
+				case BABBBAAA4166.BAABBBAA4194:
+					BBABAAAA302.ABBABABB5523 = inSendTableInstruction.ABBABABB5523 ; 
 					break ;
-				case FillTables.Fill_MultiplicityZ_From_MultiplicityTable:
-					SharedTables.theMultiplicityTable = inSendTableInstruction.theMultiplicityTable ; 
+				case BABBBAAA4166.BAABBABB4195:
+					BBABAAAA302.ABBABABA5524 = inSendTableInstruction.ABBABABA5524 ; 
 					break ;
-				case FillTables.Fill_Concurrencyz_From_ConcurrencyTable:
-					SharedTables.theConcurrencyTable  = inSendTableInstruction.theConcurrencyTable ; 
+				case BABBBAAA4166.BAABBABA4196:
+					BBABAAAA302.ABBABAAB5525  = inSendTableInstruction.ABBABAAB5525 ; 
 					break ;
 			}
 		}
@@ -183,16 +183,16 @@ namespace ZalveRo
 			//because of the way the typed data sets handle the lookup tables like ClassType (store id and name - mimick a lookup table) 
 			//they need to be filled before the master data row fill [and the reference between them resoklved] takes places.
 			//Hence the 1,2 3 fill sequence.
-			OnFillTable ( this, fillTables, FillTables.Fill_ClassZ_From_ClassTypeTable, "", 0, new EventArgs() ) ;
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBBAA4194, "", 0, new EventArgs() ) ;
 			// Each fillComboBox reads the shared table only after the matching OnFillTable call
 			// has replaced it, so each fill must stay directly before its combo box load.
-			Field_ClassTypeID.AAAABBAB5873 ( SharedTables.theClassTypeTable );
+			Field_ClassTypeID.AAAABBAB5873 ( BBABAAAA302.ABBABABB5523 );
 
-			OnFillTable ( this, fillTables, FillTables.Fill_MultiplicityZ_From_MultiplicityTable, "", 0, new EventArgs() ) ;
-			Field_MultiplicityID.AAAABBAB5873 ( SharedTables.theMultiplicityTable );
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABB4195, "", 0, new EventArgs() ) ;
+			Field_MultiplicityID.AAAABBAB5873 ( BBABAAAA302.ABBABABA5524 );
 
-			OnFillTable ( this, fillTables, FillTables.Fill_Concurrencyz_From_ConcurrencyTable, "", 0, new EventArgs() ) ;
-			Field_ConcurrencyID.AAAABBAB5873 ( SharedTables.theConcurrencyTable );
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABA4196, "", 0, new EventArgs() ) ;
+			Field_ConcurrencyID.AAAABBAB5873 ( BBABAAAA302.ABBABAAB5525 );
 		}
 
 		/// <summary>
@@ -216,15 +216,15 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509 ;
 
 			// OnFillTable is expected to answer synchronously by calling LoadReconciliationTable,
-			// which replaces SharedTables.theActorTable before the assert below reads it.
-			OnFillTable ( this, fillTables, FillTables.Actors, AAABBAAA1510, AAABBAAB1509, new EventArgs() ) ; // filterString
+			// which replaces BBABAAAA302.theActorTable before the assert below reads it.
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBAAA4198, AAABBAAA1510, AAABBAAB1509, new EventArgs() ) ; // filterString
 
 			// The actor query filters on a single ItemID, so exactly one row is expected; the loop
 			// below pushes every row it finds into the fields, so with duplicates the last row's
 			// values are the ones shown.
-			Trace.Assert ( SharedTables.theActorTable.Count == 1, "theActorTable should have a single record at this stage", "" ) ;
+			Trace.Assert ( BBABAAAA302.theActorTable.Count == 1, "theActorTable should have a single record at this stage", "" ) ;
 
-			foreach ( tActorDataSet.ActorRow row in SharedTables.theActorTable )
+			foreach ( tActorDataSet.ActorRow row in BBABAAAA302.theActorTable )
 			{
 				Field_Abstract.SetValue ( row.Abstract, inAllowEdit );
 				Field_ClassTypeID.SetValue ( row.ClassTypeID, inAllowEdit );

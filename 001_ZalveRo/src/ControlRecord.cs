@@ -76,8 +76,9 @@ namespace ZalveRo
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable6;
 		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABB5531;
 		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABA5532;
-		public tAttributeDataSet.tAttributeDataTable ABBAAAAB5533;
-		public tOperationDataSet.tOperationDataTable ABBAAAAA5534;
+		public tAttributeDataSet.tAttributeDataTable ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
+		public tOperationDataSet.tOperationDataTable ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable();
+		public LookupDataSet.tForFieldComboBoxDataTable QualificationDataSet;
 		public LookupDataSet.tForFieldComboBoxDataTable ABABBBBB5535;
 		public LookupDataSet.tForFieldComboBoxDataTable ABABBBBA5536;
 		public tModelDataSet.tModelDataTable ABABBBAB5537;

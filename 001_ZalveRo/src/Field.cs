@@ -19,6 +19,7 @@ namespace ZalveRo
 			theLinkLabel = new LinkLabel();
 			theLinkLabel.Dock = DockStyle.Left;
 			theLinkLabel.Name = "theLinkLabel";
+			Controls.Add(theLinkLabel);
 		}
 
 		// Raised when a new value is committed; inMessage is the value as the record takes it.

@@ -337,20 +337,20 @@ namespace ZalveRo
 
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case BABBBAAA4166.tFigureAndTableStyle:
-                    theDataTables.FigureAndTableStyleTable = inSendTableInstruction.FigureAndTableStyleTable;
+                case BABBBAAA4166.ABBABAAB4245:
+                    BBABAAAA302.AABBABAB5577 = inSendTableInstruction.AABBABAB5577;
                     break;
 
-                case BABBBAAA4166.tPossibleValues_Placement_ForPicture:
-                    theDataTables.PossibleValues_Placement_ForPictureTable = inSendTableInstruction.PossibleValues_Placement_ForPictureTable;
+                case BABBBAAA4166.ABABBBBB4255:
+                    BBABAAAA302.theLookupTable26 = inSendTableInstruction.theLookupTable26;
                     break;
 
-                case BABBBAAA4166.tPossibleValues_Position_OfCaption:
-                    theDataTables.PossibleValues_Position_OfCaptionTable = inSendTableInstruction.PossibleValues_Position_OfCaptionTable;
+                case BABBBAAA4166.ABABBBBA4256:
+                    BBABAAAA302.theLookupTable27 = inSendTableInstruction.theLookupTable27;
                     break;
 
-                case BABBBAAA4166.tPossibleValues_SeparationType_ForPictures_WhenFileExported:
-                    theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable = inSendTableInstruction.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable;
+                case BABBBAAA4166.ABABBBAB4257:
+                    BBABAAAA302.theLookupTable28 = inSendTableInstruction.theLookupTable28;
                     break;
 
                 default:
@@ -371,17 +371,17 @@ namespace ZalveRo
 
             // The next lines read theDataTables straight after this call, so the requested table
             // has to arrive through ReceiveTableResult before OnFillTable returns.
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_Placement_ForPicture, "", 0, new EventArgs());
-            Field_FigurePlacementType.AAAABBAB5873(theDataTables.PossibleValues_Placement_ForPictureTable);
-            Field_TablePlacementType.AAAABBAB5873(theDataTables.PossibleValues_Placement_ForPictureTable);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBB4255, "", 0, new EventArgs());
+            Field_FigurePlacementType.AAAABBAB5873(BBABAAAA302.theLookupTable26);
+            Field_TablePlacementType.AAAABBAB5873(BBABAAAA302.theLookupTable26);
 
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_Position_OfCaption, "", 0, new EventArgs());
-            Field_FigureCaptionPlaceType.AAAABBAB5873(theDataTables.PossibleValues_Position_OfCaptionTable);
-            Field_TableCaptionPlaceType.AAAABBAB5873(theDataTables.PossibleValues_Position_OfCaptionTable);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBA4256, "", 0, new EventArgs());
+            Field_FigureCaptionPlaceType.AAAABBAB5873(BBABAAAA302.theLookupTable27);
+            Field_TableCaptionPlaceType.AAAABBAB5873(BBABAAAA302.theLookupTable27);
 
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tPossibleValues_SeparationType_ForPictures_WhenFileExported, "", 0, new EventArgs());
-            Field_Separation_WhenAtEnd_AboveAndBelowType.AAAABBAB5873(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
-            Field_Separation_Image_AboveAndBelowType.AAAABBAB5873(theDataTables.PossibleValues_SeparationType_ForPictures_WhenFileExportedTable);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBAB4257, "", 0, new EventArgs());
+            Field_Separation_WhenAtEnd_AboveAndBelowType.AAAABBAB5873(BBABAAAA302.theLookupTable28);
+            Field_Separation_Image_AboveAndBelowType.AAAABBAB5873(BBABAAAA302.theLookupTable28);
         } //end of void FillAndLoad()
 
         /// <summary>
@@ -400,14 +400,14 @@ namespace ZalveRo
             AAABBAAB1509 = inItemID;
             // The ItemID is an int, so the filter reads like "ItemID = 7".
             AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.tFigureAndTableStyle, AAABBAAA1510, AAABBAAB1509, new EventArgs());
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABBABAAB4245, AAABBAAA1510, AAABBAAB1509, new EventArgs());
 
             // Only the assert checks the count. With no matching row the loop below does nothing
             // and the fields keep their earlier values. With several rows each is loaded in turn
             // and the last one wins.
-            System.Diagnostics.Trace.Assert(theDataTables.FigureAndTableStyleTable.Count == 1, "FigureAndTableStyleTable should have a single record at this stage", "");
+            System.Diagnostics.Trace.Assert(BBABAAAA302.AABBABAB5577.Count == 1, "FigureAndTableStyleTable should have a single record at this stage", "");
 
-            foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in theDataTables.FigureAndTableStyleTable)
+            foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in BBABAAAA302.AABBABAB5577)
             {
                 Field_FigurePlacementType.SetValue(theRow.FigurePlacementType, inAllowEdit);
                 Field_FigureCaptionPlaceType.SetValue(theRow.FigureCaptionPlaceType, inAllowEdit);

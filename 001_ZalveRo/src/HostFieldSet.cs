@@ -340,17 +340,17 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.ImportFilter:
-					theDataSet.tImportFilter = inSendTableInstruction.tImportFilter;
+				case BABBBAAA4166.ABABBBAA4258:
+					BBABAAAA302.theLookupTable29 = inSendTableInstruction.theLookupTable29;
 					break;
-				case BABBBAAA4166.ConnectionText:
-					theDataSet.tConnectionText = inSendTableInstruction.tConnectionText;
+				case BABBBAAA4166.ABABBABB4259:
+					BBABAAAA302.theLookupTable31 = inSendTableInstruction.theLookupTable31;
 					break;
-				case BABBBAAA4166.RecordSyntax:
-					theDataSet.tRecordSyntax = inSendTableInstruction.tRecordSyntax;
+				case BABBBAAA4166.ABABBABA4260:
+					BBABAAAA302.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
-				case BABBBAAA4166.Host:
-					theDataSet.tHost = inSendTableInstruction.tHost;
+				case BABBBAAA4166.ABBABBAB4241:
+					BBABAAAA302.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
 			}
 		}
@@ -366,16 +366,16 @@ namespace ZalveRo
 			// Each OnFillTable call must come before the matching SetDataSource, because the data
 			// source is read from theDataSet only after ReceiveTable has stored the table the fill
 			// sends back.
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.ImportFilter, "", 0, new System.EventArgs());
-			Field_ImportFilterID.SetDataSource(theDataSet.tImportFilter);
-			Field_ImportFilterID.FillList();
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBBAA4258, "", 0, new System.EventArgs());
+			Field_ImportFilterID.AAAABBAB5873(BBABAAAA302.theLookupTable29);
+			Field_ImportFilterID.AAAABBBA5872();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
 			Field_ImportFilterID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.ConnectionText, "", 0, new System.EventArgs());
-			Field_ConnectionText.SetDataSource(theDataSet.tConnectionText);
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.RecordSyntax, "", 0, new System.EventArgs());
-			Field_ConnectionRecordSyntax.SetDataSource(theDataSet.tRecordSyntax);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABB4259, "", 0, new System.EventArgs());
+			Field_ConnectionText.AAAABBAB5873(BBABAAAA302.theLookupTable31);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs());
+			Field_ConnectionRecordSyntax.AAAABBAB5873(BBABAAAA302.AABAABBA5592);
 		}
 		/// <summary>
 		/// Loads the host record with the given ItemID into every field and always returns true;
@@ -390,13 +390,13 @@ namespace ZalveRo
 			AAABBAAB1509 = inItemID;
 			// Example: an inItemID of 42 gives the filter "ItemID = 42".
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.Host, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBABBAB4241, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 			// OnFillTable is expected to have replaced tHost through ReceiveTable with only the
 			// rows matching theFilterString; the assert only traces a failure, so with zero rows
 			// the loop below shows nothing and the fields keep their previous values, and with
 			// several rows each later row overwrites the fields.
-			System.Diagnostics.Trace.Assert(theDataSet.tHost.Count == 1, "HostTable should have a single record at this stage", "");
-			foreach(tHostDataSet.BABBABAA6218 RecordWantedHost in theDataSet.tHost)
+			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBBAAB5573.Count == 1, "HostTable should have a single record at this stage", "");
+			foreach(tHostDataSet.BABBABAA6218 RecordWantedHost in BBABAAAA302.AABBBAAB5573)
 			{
 				Field_ImportFilterID.SetValue(RecordWantedHost.ImportFilterID, inAllowEdit);
 				Field_ConnectionServer.FillData(RecordWantedHost.ConnectionServer, inAllowEdit);

@@ -25,7 +25,7 @@ namespace ZalveRo
 			{
 				Columns.Add("theName", typeof(string));
 				Columns.Add("theID", typeof(int));
-				Columns.Add("theItemID", typeof(int));
+				Columns.Add("theItemID", typeof(int)).DefaultValue = 0;
 			}
 
 			public BABBABAA2890 NewtForFieldComboBoxRow()

@@ -38,26 +38,26 @@ namespace ZalveRo
 			// Any other table action is ignored, and DataCache keeps its current tables.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.BrowseTableFillByItemID: // dataset name: BrowseTable action name: FillByItemID
-					DataCache.SearchAttributeTable = inSendTableInstruction.SearchAttributeTable;
+				case BABBBAAA4166.ABBABBBA4240: // dataset name: BrowseTable action name: FillByItemID
+					BBABAAAA302.AABBBABA5572 = inSendTableInstruction.AABBBABA5572;
 					break;
-				case BABBBAAA4166.Z39_50UseItem: // dataset name: Z39_50Use action name: Item
-					DataCache.Z39_50UseTable = inSendTableInstruction.Z39_50UseTable;
+				case BABBBAAA4166.ABAAABAA4282: // dataset name: Z39_50Use action name: Item
+					BBABAAAA302.AAABAAAA5614 = inSendTableInstruction.AAABAAAA5614;
 					break;
-				case BABBBAAA4166.Z39_50RelationItem: // dataset name: Z39_50Relation action name: Item
-					DataCache.Z39_50RelationTable = inSendTableInstruction.Z39_50RelationTable;
+				case BABBBAAA4166.ABAAAABB4283: // dataset name: Z39_50Relation action name: Item
+					BBABAAAA302.AAAABBBB5615 = inSendTableInstruction.AAAABBBB5615;
 					break;
-				case BABBBAAA4166.Z39_50PositionItem: // dataset name: Z39_50Position action name: Item
-					DataCache.Z39_50PositionTable = inSendTableInstruction.Z39_50PositionTable;
+				case BABBBAAA4166.ABAAAABA4284: // dataset name: Z39_50Position action name: Item
+					BBABAAAA302.AAAABBBA5616 = inSendTableInstruction.AAAABBBA5616;
 					break;
-				case BABBBAAA4166.Z39_50StructureItem: // dataset name: Z39_50Structure action name: Item
-					DataCache.Z39_50StructureTable = inSendTableInstruction.Z39_50StructureTable;
+				case BABBBAAA4166.ABAAAAAB4285: // dataset name: Z39_50Structure action name: Item
+					BBABAAAA302.AAAABBAB5617 = inSendTableInstruction.AAAABBAB5617;
 					break;
-				case BABBBAAA4166.Z39_50TruncationItem: // dataset name: Z39_50Truncation action name: Item
-					DataCache.Z39_50TruncationTable = inSendTableInstruction.Z39_50TruncationTable;
+				case BABBBAAA4166.ABAAAAAA4286: // dataset name: Z39_50Truncation action name: Item
+					BBABAAAA302.AAAABBAA5618 = inSendTableInstruction.AAAABBAA5618;
 					break;
-				case BABBBAAA4166.Z39_50CompletenessItem: // dataset name: Z39_50Completeness action name: Item
-					DataCache.Z39_50CompletenessTable = inSendTableInstruction.Z39_50CompletenessTable;
+				case BABBBAAA4166.AABBBBBB4287: // dataset name: Z39_50Completeness action name: Item
+					BBABAAAA302.AAAABABB5619 = inSendTableInstruction.AAAABABB5619;
 					break;
 			}
 		}
@@ -70,41 +70,41 @@ namespace ZalveRo
 
 			// LoadItems reads DataCache right after each request, so this order relies on the
 			// requested table having reached ReceiveTable before OnFillTable returns.
-			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50UseItem /* Z39_50Use.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAABAA4282 /* Z39_50Use.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Use.LoadItems(DataCache.Z39_50UseTable);
+			Field_Z39_50Use.AAAABBAB5873(BBABAAAA302.AAABAAAA5614);
 
-			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50RelationItem /* Z39_50Relation.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAABB4283 /* Z39_50Relation.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Relation.LoadItems(DataCache.Z39_50RelationTable);
+			Field_Z39_50Relation.AAAABBAB5873(BBABAAAA302.AAAABBBB5615);
 
-			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50PositionItem /* Z39_50Position.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAABA4284 /* Z39_50Position.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Position.LoadItems(DataCache.Z39_50PositionTable);
+			Field_Z39_50Position.AAAABBAB5873(BBABAAAA302.AAAABBBA5616);
 
-			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50StructureItem /* Z39_50Structure.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAAAB4285 /* Z39_50Structure.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Structure.LoadItems(DataCache.Z39_50StructureTable);
+			Field_Z39_50Structure.AAAABBAB5873(BBABAAAA302.AAAABBAB5617);
 
-			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50TruncationItem /* Z39_50Truncation.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAAAA4286 /* Z39_50Truncation.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Truncation.LoadItems(DataCache.Z39_50TruncationTable);
+			Field_Z39_50Truncation.AAAABBAB5873(BBABAAAA302.AAAABBAA5618);
 
-			OnFillTable(this, fieldSetID, BABBBAAA4166.Z39_50CompletenessItem /* Z39_50Completeness.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.AABBBBBB4287 /* Z39_50Completeness.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Completeness.LoadItems(DataCache.Z39_50CompletenessTable);
+			Field_Z39_50Completeness.AAAABBAB5873(BBABAAAA302.AAAABABB5619);
 
 		}
 
@@ -126,7 +126,7 @@ namespace ZalveRo
 			// For an ItemID of 42 this gives the filter "ItemID = 42".
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			
-			OnFillTable(this, fieldSetID, BABBBAAA4166.BrowseTableFillByItemID /* BrowseTable.FillByItemID */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABBABBBA4240 /* BrowseTable.FillByItemID */,
 				AAABBAAA1510, AAABBAAB1509,
 				new EventArgs());
 
@@ -137,18 +137,18 @@ namespace ZalveRo
 
 			// here is where we call user control load methods, so by the time we
 			// move onto the next statement we know that the data has been loaded
-            System.Diagnostics.Trace.Assert(DataCache.SearchAttributeTable.Count == 1, "SearchAttributeTable should have a single record at this stage");
+            System.Diagnostics.Trace.Assert(BBABAAAA302.AABBBABA5572.Count == 1, "SearchAttributeTable should have a single record at this stage");
             // Only one row is expected. With no row the six fields keep whatever they showed
             // before, and with several rows the last one wins.
             foreach (tSearchAttributeDataSet.tSearchAttributeRow currentSearchAttributeRow in
-DataCache.SearchAttributeTable)
+BBABAAAA302.AABBBABA5572)
 			{
-				Field_Z39_50Use.LoadRecord(currentSearchAttributeRow.Z39_50Use, inAllowEdit);
-				Field_Z39_50Relation.LoadRecord(currentSearchAttributeRow.Z39_50Relation, inAllowEdit);
-				Field_Z39_50Position.LoadRecord(currentSearchAttributeRow.Z39_50Position, inAllowEdit);
-				Field_Z39_50Structure.LoadRecord(currentSearchAttributeRow.Z39_50Structure, inAllowEdit);
-				Field_Z39_50Truncation.LoadRecord(currentSearchAttributeRow.Z39_50Truncation, inAllowEdit);
-				Field_Z39_50Completeness.LoadRecord(currentSearchAttributeRow.Z39_50Completeness, inAllowEdit);
+				Field_Z39_50Use.SetValue(currentSearchAttributeRow.Z39_50Use, inAllowEdit);
+				Field_Z39_50Relation.SetValue(currentSearchAttributeRow.Z39_50Relation, inAllowEdit);
+				Field_Z39_50Position.SetValue(currentSearchAttributeRow.Z39_50Position, inAllowEdit);
+				Field_Z39_50Structure.SetValue(currentSearchAttributeRow.Z39_50Structure, inAllowEdit);
+				Field_Z39_50Truncation.SetValue(currentSearchAttributeRow.Z39_50Truncation, inAllowEdit);
+				Field_Z39_50Completeness.SetValue(currentSearchAttributeRow.Z39_50Completeness, inAllowEdit);
 				
 			}
 			

@@ -118,18 +118,18 @@ namespace ZalveRo
                 );
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case FillTableMode.FillAndLoad:
+                case BABBBAAA4166.ABBBBBBA4224:
                     {
                         // fill-and-load:
-                        this.TheDataSet.tStereotype
-                            = inSendTableInstruction.tStereotype;
+                        this.BBABAAAA302.theStereotypeTable
+                            = inSendTableInstruction.theStereotypeTable;
                         break;
                     }
-                case FillTableMode.LoadOnly:
+                case BABBBAAA4166.ABBBAABB4235:
                     {
                         // just load:
-                        this.TheDataSet.tItemType
-                            = inSendTableInstruction.tItemType;
+                        this.BBABAAAA302.theLookupTable18
+                            = inSendTableInstruction.theLookupTable18;
                         break;
                     }
             }
@@ -141,13 +141,13 @@ namespace ZalveRo
             OnFillTable(
                 this
                 , ThisFieldSetType
-                , FillTableMode.LoadOnly
+                , BABBBAAA4166.ABBBAABB4235
                 , ""
                 , 0
                 , new EventArgs()
                 );
             this.Field_ItemTypeID.AAAABBAB5873(
-                this.TheDataSet.tItemType
+                this.BBABAAAA302.theLookupTable18
                 );
             return;
         }
@@ -163,19 +163,19 @@ namespace ZalveRo
             OnFillTable(
                             this
                             , ThisFieldSetType
-                            , FillTableMode.FillAndLoad
+                            , BABBBAAA4166.ABBBBBBA4224
                             , AAABBAAA1510
                             , AAABBAAB1509
                             , new EventArgs()
                             );
             Trace.Assert(
-                this.TheDataSet.tStereotype.Count == 1
+                this.BBABAAAA302.theStereotypeTable.Count == 1
                 , "theStereotypeTable should have a single record at this stage"
                 , ""
                 );
             foreach (
                 tStereotypeDataSet.tStereotypeRow
-                theRow in this.TheDataSet.tStereotype)
+                theRow in this.BBABAAAA302.theStereotypeTable)
             {
                 this.Field_ConfigurationElement.SetValue(
                     theRow.ConfigurationElement

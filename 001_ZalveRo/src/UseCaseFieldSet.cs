@@ -421,7 +421,7 @@ namespace ZalveRo {
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// Registers "tUseCase" as this page's table before any record is loaded.
-			ThisPageClicked("tUseCase");
+			AAABABBB1511("tUseCase");
 		}
 
 
@@ -438,12 +438,12 @@ namespace ZalveRo {
 			// Only PerformQuery and PerformUpdate replace a table; any other event code leaves
 			// theTables unchanged.
 			switch (inSendTableInstruction.BAAAABBB5495) {
-				case DBEvent.PerformQuery: {
-					theTables.tUseCase = inSendTableInstruction.tUseCase;
+				case BABBBAAA4166.ABBBAAAB4237: {
+					BBABAAAA302.ABAAAAAA5566 = inSendTableInstruction.ABAAAAAA5566;
 					break;
 				}
-				case DBEvent.PerformUpdate: {
-					theTables.tReferenceableSet = inSendTableInstruction.tReferenceableSet;
+				case BABBBAAA4166.ABBBAABA4236: {
+					BBABAAAA302.theLookupTable19 = inSendTableInstruction.theLookupTable19;
 					break;
 				}
 			}
@@ -461,12 +461,12 @@ namespace ZalveRo {
 			// so this call must come first.
 			OnFillTable(this,
 				thisDataset,
-				DBEvent.PerformUpdate,
+				BABBBAAA4166.ABBBAABA4236,
 				"", 0,
 				new System.EventArgs()
 				);
-			Field_MainActorItemID.SetValue(theTables.tReferenceableSet);
-			Field_MainActorItemID.UpdateVisibleWhenChangeOccurs();
+			Field_MainActorItemID.AAAABBAB5873(BBABAAAA302.theLookupTable19);
+			Field_MainActorItemID.AAAABBBA5872();
 			// Subscribed here rather than in InitializeComponent, so the link field raises
 			// SelectInBrowser only after its reference list is loaded.
 			Field_MainActorItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
@@ -492,16 +492,16 @@ namespace ZalveRo {
 			// the loop below reads.
 			OnFillTable(this,
 				thisDataset,
-				DBEvent.PerformQuery,
+				BABBBAAA4166.ABBBAAAB4237,
 				AAABBAAA1510, AAABBAAB1509,
 				new System.EventArgs()
 				);
 
 			// Should only have one local record
-			System.Diagnostics.Trace.Assert(theTables.tUseCase.Count == 1, "theUseCase should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABAAAAAA5566.Count == 1, "theUseCase should have a single record at this stage", "");
 			// Each field gets the edit permission with its value, so a read-only load locks every
 			// field shown.
-			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in theTables.tUseCase) {
+			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in BBABAAAA302.ABAAAAAA5566) {
 				// Interface to the Data record here
 				Field_Abstract.SetValue(DataRecord.ABABBBAB161, inAllowEdit);
 				Field_AlternateFlow01.FillData(DataRecord.AlternateFlow01, inAllowEdit);
@@ -541,10 +541,10 @@ namespace ZalveRo {
 		/// a message.
 		/// </summary>
 		private void Field_CostToConsume_Leave(object sender, System.EventArgs e) {
-			AAABABAB1513(sender, "CostToConsume", Field_CostToConsume.fieldCurrency(), false, false, e);
+			AAABABAB1513(sender, "CostToConsume", Field_CostToConsume.GetValueText(), false, false, e);
 		}
 		private void Field_CostToProvide_Leave(object sender, System.EventArgs e) {
-			AAABABAB1513(sender, "CostToProvide", Field_CostToProvide.fieldCurrency(), false, false, e);
+			AAABABAB1513(sender, "CostToProvide", Field_CostToProvide.GetValueText(), false, false, e);
 		}
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
 			AAABABAB1513(sender, "Abstract", inMessage, false, false, e);

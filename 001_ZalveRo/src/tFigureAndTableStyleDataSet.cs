@@ -44,6 +44,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["FigureAndTableStyleID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public tFigureAndTableStyleRow NewtFigureAndTableStyleRow()
 			{
 				return (tFigureAndTableStyleRow)NewRow();

@@ -30,7 +30,7 @@ namespace ZalveRo
 				Columns.Add("ConnectionDatabase", typeof(string));
 				Columns.Add("ConnectionDatabaseName", typeof(string));
 				Columns.Add("ConnectionElementSet", typeof(string));
-				Columns.Add("ConnectionText", typeof(string));
+				Columns.Add("ConnectionText", typeof(int));
 				Columns.Add("ConnectionPortIdentifier", typeof(string));
 				Columns.Add("ConnectionUserIdentifierString", typeof(string));
 				Columns.Add("ConnectionPasswordString", typeof(string));
@@ -49,6 +49,11 @@ namespace ZalveRo
 				Columns["HostID"].AutoIncrementSeed = -1;
 				Columns["HostID"].AutoIncrementStep = -1;
 				PrimaryKey = new DataColumn[] { Columns["HostID"] };
+			}
+
+			public int Count
+			{
+				get { return Rows.Count; }
 			}
 
 			public BABBABAA6218 NewtHostRow()
@@ -142,9 +147,9 @@ namespace ZalveRo
 				set { this["ConnectionElementSet"] = value; }
 			}
 
-			public string ConnectionText
+			public int ConnectionText
 			{
-				get { return (string)this["ConnectionText"]; }
+				get { return (int)this["ConnectionText"]; }
 				set { this["ConnectionText"] = value; }
 			}
 

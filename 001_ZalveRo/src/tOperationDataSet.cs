@@ -44,6 +44,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["OperationID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public tOperationRow NewtOperationRow()
 			{
 				return (tOperationRow)NewRow();

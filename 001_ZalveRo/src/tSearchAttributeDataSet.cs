@@ -39,6 +39,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["SearchAttributeID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public tSearchAttributeRow NewtSearchAttributeRow()
 			{
 				return (tSearchAttributeRow)NewRow();

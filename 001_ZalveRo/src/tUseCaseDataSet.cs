@@ -48,6 +48,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["UseCaseID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public tUseCaseRow NewtUseCaseRow()
 			{
 				return (tUseCaseRow)NewRow();

@@ -1,0 +1,91 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Xunit;
+using ZalveRo;
+
+// 001_ZalveRo's field sets on the SQL Server stand-in: each asks for its tables through FillTable,
+// is answered by the controller, shows the item's record and hands an edited field back as an update.
+public class FieldSetTests : IClassFixture<SqlServerFixture>
+{
+	readonly SqlServerFixture sql;
+	static bool loaded;
+	readonly ResourceManager resources = new ResourceManager("ZalveRo.Resource", typeof(ABABBAAB6053).Assembly);
+
+	public FieldSetTests(SqlServerFixture sql)
+	{
+		this.sql = sql;
+		if (loaded) return;
+		sql.Execute("CREATE DATABASE ZalveRo");
+		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
+		foreach (string script in Directory.GetFiles(Path.Combine(dir.FullName, "001_ZalveRo", "sql"), "0*.sql").OrderBy(f => f))
+			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		loaded = true;
+	}
+
+	object Scalar(string query)
+	{
+		using (var connection = new SqlConnection(sql.ConnectionString("ZalveRo")))
+		using (var command = new SqlCommand(query, connection))
+		{
+			connection.Open();
+			return command.ExecuteScalar();
+		}
+	}
+
+	// Joins a field set to the controller as the program does: fill requests go to the controller,
+	// its tables come back to the field set's receiver, field updates are saved by the controller.
+	void Join(ConsumerUserControl fieldSet, Action<BAAABAAB5493> receive)
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		controller.BBAABBAA1330 += (s, table, e) => { receive(table); return true; };
+		fieldSet.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		fieldSet.UpdateField += (s, update, diagram, node, e) => controller.ABABABAB6057(update, diagram, node);
+	}
+
+	static Control Inner(Control fieldSet, string field, Type kind) =>
+		fieldSet.Controls[field].Controls.Cast<Control>().First(c => kind.IsInstanceOfType(c));
+
+	static void Edit(Control fieldSet, string field, string text)
+	{
+		var box = Inner(fieldSet, field, typeof(TextBoxBase));
+		box.Text = text;
+		typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+	}
+
+	[Fact]
+	public void ClassFieldSetShowsAClassAndSavesAnEditedField()
+	{
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name) VALUES ('Order'); SELECT @@IDENTITY"));
+		Scalar("INSERT INTO tClass (ItemID, ClassTypeID, SpaceSetting) VALUES (" + item + ", 2, 'wide')");
+		var fieldSet = new ABBBBBBB6271(resources, CultureInfo.InvariantCulture);
+		Join(fieldSet, fieldSet.BABAABBA344);
+
+		fieldSet.AAAAABBB1527(item, true);
+		Edit(fieldSet, "Field_SpaceSetting", "narrow");
+
+		Assert.Equal("Interface", Inner(fieldSet, "Field_ClassTypeID", typeof(ComboBox)).Text);
+		Assert.Equal("narrow", Scalar("SELECT SpaceSetting FROM tClass WHERE ItemID = " + item));
+	}
+
+	[Fact]
+	public void OperationFieldSetShowsAnOperationWithItsConcurrencyAndSavesAnEditedField()
+	{
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name) VALUES ('Ship'); SELECT @@IDENTITY"));
+		Scalar("INSERT INTO tOperation (ItemID, ConcurrencyID, ReturnType) VALUES (" + item + ", 3, 'Order')");
+		var fieldSet = new OperationFieldSet(resources, CultureInfo.InvariantCulture);
+		Join(fieldSet, fieldSet.ReceiveTable);
+
+		fieldSet.LoadRecord(item, true);
+		Edit(fieldSet, "Field_ReturnType", "Invoice");
+
+		Assert.Equal("Concurrent", Inner(fieldSet, "Field_ConcurrencyID", typeof(ComboBox)).Text);
+		Assert.Equal("Invoice", Scalar("SELECT ReturnType FROM tOperation WHERE ItemID = " + item));
+	}
+}
