@@ -154,5 +154,6 @@ namespace ZalveRo
 		NameOrder = 232,
 		ReferenceTypes = 233,
 		UserPreferences = 234,
+		Refresh = 245,
 	}
 }
