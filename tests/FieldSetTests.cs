@@ -88,4 +88,25 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal("Concurrent", Inner(fieldSet, "Field_ConcurrencyID", typeof(ComboBox)).Text);
 		Assert.Equal("Invoice", Scalar("SELECT ReturnType FROM tOperation WHERE ItemID = " + item));
 	}
+
+	[Fact]
+	public void ColourSetterListsTheImagesSelectsOneByItsItemAndReportsAChosenColour()
+	{
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name) VALUES ('Rose'); SELECT @@IDENTITY"));
+		Scalar("INSERT INTO tImage (ItemID, ImageFileLocation) VALUES (" + item + ", 'rose.png')");
+		var painter = new ColourSetter(resources, CultureInfo.InvariantCulture, Path.GetTempPath());
+		Join(painter, painter.ReceiveTable);
+		string reported = null;
+		painter.AAAABAAB245 += (s, command, type, variation, id, x, y, z, text, e) => { if (command == CommandType.ColourSetterSingleColourChoice) reported = text; return true; };
+
+		painter.FillTable();
+		painter.PerformCommand(CommandType.ColourSetterSelectImage, 0, 0, 0, item.ToString());
+		var colours = (ColourComboBox)painter.Controls["theSingleColourComboBox"];
+		colours.SelectedIndex = colours.Items.IndexOf("Red");
+
+		var images = (ComboBox)painter.Controls["theImageSelectorComboBox"];
+		Assert.Contains("rose.png", images.Items.Cast<string>());
+		Assert.Equal("rose.png", images.Text);
+		Assert.Equal(System.Drawing.Color.Red.ToArgb().ToString(), reported);
+	}
 }

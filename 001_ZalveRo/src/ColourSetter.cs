@@ -18,7 +18,7 @@ namespace ZalveRo
 		private string theArtworkLocation = "";							//the path to the artwork - re-used every time we need to write a line to an image.
 		private string theImageFileName = "";							//the recorded filename field for the currently selected image
 		private string theFilter = "";								//working string for filtering for the fill ColourSetter on a particular image
-		private TableCaller theCaller = TableCaller.ColourSetter;		//tell the table handler who is calling
+		private ABAABABA4532 theCaller = ABAABABA4532.ColourSetter;		//tell the table handler who is calling
 		private System.Windows.Forms.RadioButton theSingleColourRadioButton;
 		private System.Windows.Forms.RadioButton theDualColoursRadioButton;
 		private System.Windows.Forms.Label theAngleLabel;
@@ -46,7 +46,7 @@ namespace ZalveRo
 			BBABABBA296 = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			InitializeComponent();
-			this.theWrapTypeComboBox.DataSource = Enum.GetValues(typeof(TextureWrapType));
+			this.theWrapTypeComboBox.DataSource = Enum.GetValues(typeof(System.Drawing.Drawing2D.WrapMode));
 			// This runs after InitializeComponent so the designer's Checked state decides the
 			// first layout: single colour is shown and the dual and texture controls stay hidden.
 			UpdateVisibleControls();
@@ -365,25 +365,25 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 				//if using a case I believe it is more tidy to have the largest resultant block under the first case statement
 			{
-				case BABBBAAA4166.AABAAABB5851:
+				case BABBBAAA4166.BAABABBA4200:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
-					theDataStore.theFieldComboBoxTable = inSendTableInstruction.theFieldComboBoxTable;
+					BBABAAAA302.theLookupTable6 = inSendTableInstruction.theLookupTable6;
 					// The list is cleared first so that a repeated AABAAABB5851 delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
-					foreach (LookupDataSet.BABBABAA2890 lDSR in theDataStore.theFieldComboBoxTable)
+					foreach (LookupDataSet.BABBABAA2890 lDSR in BBABAAAA302.theLookupTable6)
 					{
-						theImageSelectorComboBox.Items.Add(lDSR.Description.ToString().Trim());
+						theImageSelectorComboBox.Items.Add(lDSR.BABAAABA92.ToString().Trim());
 					}
 					// The tooltip shows the number of rows loaded. This lets a user check the list
 					// against the table.
-					AABAAAAA222.SetToolTip(theImageSelectorComboBox, theDataStore.theFieldComboBoxTable.Count.ToString().Trim());
+					AABAAAAA222.SetToolTip(theImageSelectorComboBox, BBABAAAA302.theLookupTable6.Count.ToString().Trim());
 					//the tool tip will be cleared when loading new data - we need to have 
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box
 					break;
-				case BABBBAAA4166.Image:
+				case BABBBAAA4166.ABBBBBAB4225:
 					//leave this as an if statement as theImageList does not always need to be filled
 					//e.g. it is only populated on a shape by shape basis, if a shape does not have
 					//an image for a seleciton box then theImageList will not be filled
@@ -391,7 +391,7 @@ namespace ZalveRo
 					{
 						// This assignment is taken only when FillImageTable asked for it. Image
 						// tables that arrive at any other time are discarded.
-						theDataStore.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
+						BBABAAAA302.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
 						theFillingImageTable = false;
 					}
 					break;
@@ -407,8 +407,8 @@ namespace ZalveRo
 			// A fresh empty table replaces the old one before the request, so the null test in the
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
-			theDataStore.theFieldComboBoxTable = new LookupDataSet.tForFieldComboBoxDataTable();
-			this.OnFillTable(this, theCaller, BABBBAAA4166.AABAAABB5851, "", 0, new EventArgs());
+			BBABAAAA302.theLookupTable6 = new LookupDataSet.tForFieldComboBoxDataTable();
+			this.OnFillTable(this, theCaller, BABBBAAA4166.BAABABBA4200, "", 0, new EventArgs());
 			#endregion
 			return true;
 		}
@@ -424,9 +424,9 @@ namespace ZalveRo
 			theFillingImageTable = true;
 			// The count check below reads ABAABBAA5554 straight after this call. It therefore
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
-			OnFillTable(this, theCaller, BABBBAAA4166.Image, theFilter, theImageID, new EventArgs());
+			OnFillTable(this, theCaller, BABBBAAA4166.ABBBBBAB4225, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
-			if (theDataStore.ABAABBAA5554.Count == 0)
+			if (BBABAAAA302.ABAABBAA5554.Count == 0)
 			{
 				theImageFileName = "";
 			}
@@ -434,11 +434,11 @@ namespace ZalveRo
 			{
 				// Exactly one image row is expected per ItemID. If there are more, the loop below
 				// keeps the FileName of the last row.
-				System.Diagnostics.Trace.Assert((theDataStore.ABAABBAA5554.Count == 1), "ImageTable should have a single record at this stage", "");
-				foreach (tImageDataSet.BABBABAA1610 lDICR in theDataStore.ABAABBAA5554)
+				System.Diagnostics.Trace.Assert((BBABAAAA302.ABAABBAA5554.Count == 1), "ImageTable should have a single record at this stage", "");
+				foreach (tImageDataSet.BABBABAA1610 lDICR in BBABAAAA302.ABAABBAA5554)
 				{
 					// result should be just a single image in the rule - loop as no other way of getting single row
-					theImageFileName = lDICR.FileName;
+					theImageFileName = lDICR.AABBBBBA192;
 				}
 			}
 			// DisplayImage does nothing when the file name is empty, so the picture from the
@@ -459,13 +459,13 @@ namespace ZalveRo
 			if (this.theImageSelectorComboBox.SelectedIndex != theLastSelectedIndex)
 			{
 				//fire the following alen=gorithm - safety for not filling the list therefore returning theImages as null
-				foreach (LookupDataSet.BABBABAA2890 lDICR in theDataStore.theFieldComboBoxTable)
+				foreach (LookupDataSet.BABBABAA2890 lDICR in BBABAAAA302.theLookupTable6)
 				{
 					// Rows are matched by trimmed description, and the first match wins. If two
 					// rows share a description, the ID of the first one is always used.
-					if (!(lFound) & (lDICR.Description.Trim() == this.theImageSelectorComboBox.Text.Trim()))
+					if (!(lFound) & (lDICR.BABAAABA92.Trim() == this.theImageSelectorComboBox.Text.Trim()))
 					{
-						theImageID = lDICR.ItemID;
+						theImageID = lDICR.BABBAAAB2893;
 						lFound = true;
 					}
 				}
@@ -568,7 +568,7 @@ namespace ZalveRo
 					// its SelectedIndex as the number, so the index maps back to the right name
 					// only while the TextureWrapType values run 0, 1, 2... in order. A string that
 					// is neither a name nor a number throws.
-					string lWrapType = System.Enum.Parse(typeof(TextureWrapType), inString).ToString();
+					string lWrapType = System.Enum.Parse(typeof(System.Drawing.Drawing2D.WrapMode), inString).ToString();
 					if (this.theWrapTypeComboBox.Text != lWrapType)
 					{
 						this.theWrapTypeComboBox.Text = lWrapType;
@@ -582,18 +582,18 @@ namespace ZalveRo
 					if (theImageID.ToString() != inString)
 					{
 						bool lFound = false;
-						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in theDataStore.theFieldComboBoxTable)
+						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in BBABAAAA302.theLookupTable6)
 						//must cycle round all the lCreortSelectedImage to the list of options, due to different lengths of filenames
 						//thereis no way to test multiple IDs at once.
 						{
 							// This uses the non-short-circuit &, and lFound keeps the first row
 							// whose ItemID matches. A later duplicate ID cannot override it.
-							if (!(lFound) & (lCreortSelectedImage.ItemID.ToString() == inString))
+							if (!(lFound) & (lCreortSelectedImage.BABBAAAB2893.ToString() == inString))
 							{
-								theImageID = lCreortSelectedImage.ItemID;
-								if (this.theImageSelectorComboBox.Text != lCreortSelectedImage.Description)
+								theImageID = lCreortSelectedImage.BABBAAAB2893;
+								if (this.theImageSelectorComboBox.Text != lCreortSelectedImage.BABAAABA92)
 								{
-									this.theImageSelectorComboBox.Text = lCreortSelectedImage.Description;
+									this.theImageSelectorComboBox.Text = lCreortSelectedImage.BABAAABA92;
 								}
 								lFound = true;
 							}
@@ -674,7 +674,7 @@ namespace ZalveRo
 			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
-			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (theDataStore.theFieldComboBoxTable == null))
+			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (BBABAAAA302.theLookupTable6 == null))
 			{
 				FillTable();
 			}

@@ -28,6 +28,11 @@ namespace ZalveRo
 				Columns.Add("theItemID", typeof(int)).DefaultValue = 0;
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public BABBABAA2890 NewtForFieldComboBoxRow()
 			{
 				return (BABBABAA2890)NewRow();

@@ -140,6 +140,7 @@ namespace ZalveRo {
 		ActorFieldSet = 128,
 		SearchAttributeFieldSet = 129,
 		UseCaseFieldSet = 130,
+		ColourSetter = 131,
 		ImageSourcer = 131,
 		TreeContainer = 132,
 		Query = 133,
