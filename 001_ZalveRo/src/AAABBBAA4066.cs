@@ -1,0 +1,182 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Globalization;
+using System.IO;
+using System.Resources;
+using System.Windows.Forms;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Draws a diagram from its diagram-item rows and their helper rows into a picture: for the
+	/// screen, into a bitmap or metafile file, or onto the clipboard. Shapes are boxes with their
+	/// item's name, links are lines between the centres of the two shapes they join.
+	/// </summary>
+	public class AAABBBAA4066
+	{
+		private ResourceManager theResourceManager;
+		private CultureInfo theCultureInfo;
+		private string theGraphicLocation;
+		private Font theFont = new Font("Arial", 8F);
+		private Pen theLinePen = new Pen(Color.Black, 1F);
+		private Pen theBandPen = new Pen(Color.DarkGray, 1F);
+		private Brush theFillBrush = new SolidBrush(Color.LightYellow);
+		private Brush theTextBrush = new SolidBrush(Color.Black);
+
+		public AAABBBAA4066(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
+		{
+			theResourceManager = inResourceManager;
+			theCultureInfo = inCultureInfo;
+			theGraphicLocation = inGraphicLocation;
+			theBandPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
+		}
+
+		/// <summary>
+		/// Renders the diagram at the scale factor and returns the picture. A file is written when
+		/// inSaveToFile is set (asking for its name when inAskForFileName is set): a bitmap, a
+		/// metafile or both, as inRenderAs says; the picture goes to the clipboard when
+		/// inSaveToClipboard is set. Outside the band-select position function the band
+		/// (inAreaX, inAreaY, inAreaWidth, inAreaHeight) is drawn over the diagram.
+		/// </summary>
+		public Bitmap BBBABAAB4117(Graphics inGraphics,
+			tDiagramItemDataSet.tDiagramItemDataTable inDiagramItems,
+			vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows,
+			bool inSelectedOnly, bool inScreenDisplay, bool inSaveToFile, bool inSaveToClipboard,
+			bool inRenderWithItemID, bool inRenderWithAutoNumbering,
+			string inFileName, BBAAABAA4666 inRenderAs, bool inAskForFileName, bool inWithBorder,
+			int inWidth, int inHeight, int inFirstTopCutoffItem, int inFirstTopCutoffItemRowID,
+			int inFinalPictureWidth, int inFinalPictureHeight, int inBottomRightCutoffWidth, int inBottomRightCutoffHeight,
+			bool inDisableShading, float inScaleFactor, BABABBAA1362 inPositionFunction, bool inSecondLocation,
+			int inAreaX, int inAreaY, int inAreaWidth, int inAreaHeight,
+			int inFirstPassCutoffItem, int inSecondPassCutoffItem, ABBABBBA3728 inLinkStartItemType,
+			int inLinkFromX, int inLinkFromY, int inLinkToX, int inLinkToY, int inDraggingCutoffItem,
+			ABBABBBA3728 inDraggingItemType, int inOffsetX, int inOffsetY, int inOffsetZ,
+			int inConnectionCutoffRowID, int inConnectionX, int inConnectionY,
+			bool inShowVersion, string inVersionText,
+			int inCutawayX, int inCutawayY, int inCutawayWidth, int inCutawayHeight)
+		{
+			float scale = inScaleFactor > 0 ? inScaleFactor : 1F;
+			int margin = inWithBorder ? 10 : 0;
+			int right = 0;
+			int bottom = 0;
+			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
+			{
+				right = Math.Max(right, row.X + row.BAABBBAA1634);
+				bottom = Math.Max(bottom, row.Y + row.BAABBBAB1633);
+			}
+			int width = Math.Max((int)(right * scale) + 2 * margin + 1, inScreenDisplay ? inWidth : 1);
+			int height = Math.Max((int)(bottom * scale) + 2 * margin + 1, inScreenDisplay ? inHeight : 1);
+			if (inShowVersion) height += theFont.Height + 2;
+
+			Bitmap picture = new Bitmap(width, height);
+			using (Graphics canvas = Graphics.FromImage(picture))
+			{
+				canvas.Clear(Color.White);
+				Draw(canvas, inDiagramItems, inHelperRows, scale, margin, inRenderWithItemID, inRenderWithAutoNumbering);
+				if (inPositionFunction != BABABBAA1362.BABABABB1363 && inAreaWidth != 0 && inAreaHeight != 0)
+					canvas.DrawRectangle(theBandPen, Math.Min(inAreaX, inAreaX + inAreaWidth), Math.Min(inAreaY, inAreaY + inAreaHeight), Math.Abs(inAreaWidth), Math.Abs(inAreaHeight));
+				if (inWithBorder)
+					canvas.DrawRectangle(theLinePen, 0, 0, width - 1, height - 1);
+				if (inShowVersion)
+					canvas.DrawString(inVersionText, theFont, theTextBrush, margin, height - theFont.Height - 1);
+			}
+
+			if (inSaveToFile)
+			{
+				string fileName = inFileName;
+				if (inAskForFileName)
+				{
+					SaveFileDialog dialog = new SaveFileDialog();
+					dialog.FileName = inFileName;
+					dialog.InitialDirectory = theGraphicLocation;
+					fileName = dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : "";
+				}
+				if (fileName != "")
+				{
+					if (inRenderAs != BBAAABAA4666.BBAAAABB4667)
+						picture.Save(fileName, FormatOf(fileName));
+					if (inRenderAs == BBAAABAA4666.BBAAAABB4667 || inRenderAs == BBAAABAA4666.Both)
+						SaveMetafile(inRenderAs == BBAAABAA4666.Both ? Path.ChangeExtension(fileName, ".emf") : fileName, picture, inDiagramItems, inHelperRows, scale, margin, inRenderWithItemID, inRenderWithAutoNumbering);
+				}
+			}
+			if (inSaveToClipboard)
+				Clipboard.SetImage(picture);
+			return picture;
+		}
+
+		private void Draw(Graphics inCanvas, tDiagramItemDataSet.tDiagramItemDataTable inDiagramItems, vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, float inScale, int inMargin, bool inRenderWithItemID, bool inRenderWithAutoNumbering)
+		{
+			// Links first, so that the shapes they join are drawn over their ends.
+			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
+			{
+				if (row.FromDiagramItemID == 0 || row.ToDiagramItemID == 0) continue;
+				tDiagramItemDataSet.tDiagramItemRow from = FindRow(inDiagramItems, row.FromDiagramItemID);
+				tDiagramItemDataSet.tDiagramItemRow to = FindRow(inDiagramItems, row.ToDiagramItemID);
+				if (from == null || to == null) continue;
+				inCanvas.DrawLine(theLinePen, Centre(from, inScale, inMargin), Centre(to, inScale, inMargin));
+			}
+			int number = 0;
+			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
+			{
+				if (row.FromDiagramItemID != 0 && row.ToDiagramItemID != 0) continue;
+				RectangleF box = new RectangleF(inMargin + row.X * inScale, inMargin + row.Y * inScale, row.BAABBBAA1634 * inScale, row.BAABBBAB1633 * inScale);
+				inCanvas.FillRectangle(theFillBrush, box);
+				inCanvas.DrawRectangle(theLinePen, box.X, box.Y, box.Width, box.Height);
+				string text = NameOf(inHelperRows, row.BBBABAAA22);
+				if (inRenderWithItemID) text = "[" + row.BBBABAAA22.ToString() + "] " + text;
+				if (inRenderWithAutoNumbering) text = (++number).ToString() + ". " + text;
+				StringFormat format = new StringFormat();
+				format.Alignment = StringAlignment.Center;
+				format.LineAlignment = StringAlignment.Center;
+				inCanvas.DrawString(text, theFont, theTextBrush, box, format);
+			}
+		}
+
+		private void SaveMetafile(string inFileName, Bitmap inPicture, tDiagramItemDataSet.tDiagramItemDataTable inDiagramItems, vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, float inScale, int inMargin, bool inRenderWithItemID, bool inRenderWithAutoNumbering)
+		{
+			using (Graphics reference = Graphics.FromImage(inPicture))
+			{
+				IntPtr deviceContext = reference.GetHdc();
+				using (Metafile metafile = new Metafile(inFileName, deviceContext, new Rectangle(0, 0, inPicture.Width, inPicture.Height), MetafileFrameUnit.Pixel))
+				{
+					using (Graphics canvas = Graphics.FromImage(metafile))
+						Draw(canvas, inDiagramItems, inHelperRows, inScale, inMargin, inRenderWithItemID, inRenderWithAutoNumbering);
+				}
+				reference.ReleaseHdc(deviceContext);
+			}
+		}
+
+		private static ImageFormat FormatOf(string inFileName)
+		{
+			switch (Path.GetExtension(inFileName).ToLowerInvariant())
+			{
+				case ".png": return ImageFormat.Png;
+				case ".jpg":
+				case ".jpeg": return ImageFormat.Jpeg;
+				case ".gif": return ImageFormat.Gif;
+				default: return ImageFormat.Bmp;
+			}
+		}
+
+		private static PointF Centre(tDiagramItemDataSet.tDiagramItemRow inRow, float inScale, int inMargin)
+		{
+			return new PointF(inMargin + (inRow.X + inRow.BAABBBAA1634 / 2F) * inScale, inMargin + (inRow.Y + inRow.BAABBBAB1633 / 2F) * inScale);
+		}
+
+		private static tDiagramItemDataSet.tDiagramItemRow FindRow(tDiagramItemDataSet.tDiagramItemDataTable inDiagramItems, int inDiagramItemID)
+		{
+			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
+				if (row.DiagramItemID == inDiagramItemID) return row;
+			return null;
+		}
+
+		private static string NameOf(vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, int inItemID)
+		{
+			if (inHelperRows != null)
+				foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow row in inHelperRows)
+					if (row.BBBABAAA22 == inItemID) return row.Name;
+			return "";
+		}
+	}
+}
