@@ -43,6 +43,8 @@ namespace ZalveRo
 		protected const AnchorStyles AAABBABB227 = AnchorStyles.Bottom | AnchorStyles.Right;
 		protected const AnchorStyles AAABBABA228 = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 		protected const AnchorStyles AAABBAAB229 = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+		protected const AnchorStyles theBottomLeftAnchor = AnchorStyles.Bottom | AnchorStyles.Left;
+		protected const AnchorStyles theAnchorPositionTopRight = AnchorStyles.Top | AnchorStyles.Right;
 
 		// Selection colours.
 		protected Color AAAAABBA248 = Color.White;
@@ -106,6 +108,29 @@ namespace ZalveRo
 			try
 			{
 				return ((string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(string))).Trim() == "1";
+			}
+			catch (InvalidOperationException)
+			{
+				return inDefault;
+			}
+		}
+
+		/// <summary>
+		/// Frees what a finished piece of work left behind.
+		/// </summary>
+		protected void BBBBAAAA270()
+		{
+			System.GC.Collect();
+		}
+
+		/// <summary>
+		/// A text setting: the key's value, inDefault when the key is missing.
+		/// </summary>
+		protected string BBBBAAAB269(System.Configuration.AppSettingsReader inConfigurationAppSettings, string inValueToCheck, string inDefault)
+		{
+			try
+			{
+				return (string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(string));
 			}
 			catch (InvalidOperationException)
 			{

@@ -9,7 +9,7 @@ namespace ZalveRo {
 	/// Provides methods for extracting information from a UML model for
 	/// inclusion in a Microsoft Word Document
 	///	</summary>
-	public partial class ABAAAAAB4029 : ABAABABB4019 {
+	public partial class ABestPracticeMethodologyDriver : ABAABABB4019 {
 
 		private Microsoft.Office.Interop.Word.Document wordDocument;
 		private Microsoft.Office.Interop.Word.Table wordTable;
@@ -19,7 +19,7 @@ namespace ZalveRo {
 		private Microsoft.Office.Interop.Word.ApplicationClass wordApplication;
 		private Microsoft.Office.Interop.Word.Selection wordSelection;
 
-		public ABAAAAAB4029 ()	{
+		public ABestPracticeMethodologyDriver ()	{
 		}
 
 		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {

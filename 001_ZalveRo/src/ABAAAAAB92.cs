@@ -25,7 +25,7 @@ namespace ZalveRo {
   using ZalveRo.Types;
   using ZalveRo.TypeSchema;
 
-  public class BAAABBAB4465: ABAABABB4019 {
+  public class ABestPracticeMethodologyDriverForExcel: ABAABABB4019 {
     
     private int currentRow;
     private int worksheetCount;
@@ -33,7 +33,7 @@ namespace ZalveRo {
     private Microsoft.Office.Interop.Excel.Application excelApp;
     private Microsoft.Office.Interop.Excel.Workbook workbook;
     private Microsoft.Office.Interop.Excel.Worksheet worksheet;
-    public BAAABBAB4465(){
+    public ABestPracticeMethodologyDriverForExcel(){
     }
     public void BABAABBA344(BAAABAAB5493 inSendTableInstruction){
       base.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
@@ -364,9 +364,9 @@ namespace ZalveRo {
     protected System.Resources.ResourceManager BBABABBB295;
     protected System.Globalization.CultureInfo BBABABBA296;
     public int BBABBAAB2597;
-    protected SendInstruction BBABAAAB301 = new SendInstruction();
+    protected SendInstruction theTangoInstruction = new SendInstruction();
 
-    public void BBABBAAA2598(int inValue){
+    public void Select_Menu_Item(int inValue){
       BBABBAAB2597=inValue;
     }
     public bool AABABBBB207(System.IO.StreamWriter inStreamWriter){
@@ -409,7 +409,7 @@ namespace ZalveRo {
     public string ABAAABBB4023(){
       return BAABBAAB357.ToString().Trim();
     }
-    public void BABAABAB345(int inItemID,ABBABBBA3728 BABBBAAB5189,int inItemIDofDiagram){
+    public void SetItemIDAndItemTypeAndItemName(int inItemID,ABBABBBA3728 BABBBAAB5189,int inItemIDofDiagram){
       // A ushort cast is never negative, so this assertion always passes.
       Trace.Assert(((ushort)BABBBAAB5189>=0),"inItemTypeID was not set","At this stage the value should have been set");
       BAABBAAB357=inItemID;
@@ -421,7 +421,7 @@ namespace ZalveRo {
       if(BAABBBAA354.BBBBAAAB5389){
         // When draw-all is set, every item type is included without asking BBBBAABB267.
         return true; // yes because drawAll is set to true
-      } else if(this.BBBBAABB267(BABBBAAB5189)){
+      } else if(AABAAABA220.BBBBAABB267(BABBBAAB5189)){
         return false;
       } else {
         return true;
@@ -435,7 +435,7 @@ namespace ZalveRo {
         // we have to count iteratively...
         int result=0;
         foreach(DriverDataSet.ABAABABA180 theRow in BAABBABA356){
-          if(!this.BBBBAABB267((ABBABBBA3728)(ushort)theRow.BBBAABBA24)){
+          if(!AABAAABA220.BBBBAABB267((ABBABBBA3728)(ushort)theRow.BBBAABBA24)){
             result=result+1;
           }
         }
@@ -446,11 +446,11 @@ namespace ZalveRo {
       BAABBABB355 = inDiagramHeaderTable;
       return true;
     }
-    public bool ABAAABAA4026(DriverDataSet.tDiagramItemForWordDataTable inDiagramItemForWordTable){
+    public bool ProvideDiagramItemForWordDataTable(DriverDataSet.tDiagramItemForWordDataTable inDiagramItemForWordTable){
       BAABBABA356 = inDiagramItemForWordTable;
       return true;
     }
-    public void BAABBBBB351(TreeNode theTreeNode){
+    public void SelectTreeNodeSelectItemSelectUpdateFamily(TreeNode theTreeNode){
       // A clone is stored, so later edits to the displayed tree do not change what gets exported.
       ABAABABA4020=(TreeNode)theTreeNode.Clone();
     }

@@ -360,13 +360,13 @@ namespace ZalveRo
         /// this cached array, not the live table, so this must be called again after the table
         /// changes.
         /// </summary>
-        public void FillContentTable(tContentDataSet.tContentDataTable inContentTable)
+        public void AABAAAAA478(tContentDataSet.tContentDataTable inContentTable)
         {
             theSendTableInstruction.AABBBBAA5570 = inContentTable;
             theContentSelectionTableRows = theSendTableInstruction.AABBBBAA5570.Select(null, "Thing", DataViewRowState.CurrentRows);
         }
 
-        public tContentDataSet.tContentDataTable GetContentTable()
+        public tContentDataSet.tContentDataTable AAABBBBB479()
         {
             return (theSendTableInstruction.AABBBBAA5570);
         }
@@ -377,7 +377,7 @@ namespace ZalveRo
         /// Tables of other types keep whatever an earlier fill left there. Timing is recorded
         /// before the copy.
         /// </summary>
-        public void FillSendTableInstructions(BAAABAAB5493 inSendTableInstruction)
+        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             // The diagram-item table is handled first, and it returns early.
@@ -481,7 +481,7 @@ namespace ZalveRo
         /// rendered. Every OnFillTable call expects the handler to fill the named table through
         /// FillSendTableInstructions before it returns, since the table is read right after.
         /// </summary>
-        public string RenderHtmlString(
+        public string AAABBBBA480(
             SendInstruction inTangoInstruction, string inStringItemID, string inExtra, string inFileStub,
             int inTopParentItemID, 
             BAABAAAB5229 inWebPublishType, bool inIncludeLevelUp)

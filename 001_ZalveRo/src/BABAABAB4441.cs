@@ -8,7 +8,7 @@ namespace ZalveRo
 	using System.Globalization;
 
 	//[============================main class: BABAABAB4441 ============]
-	public  class BABAABAB4441:ABAABABB4019
+	public  class ABestPracticeMethodologyDriverForHTML:ABAABABB4019
 	{
 	
 		private string theStyleSheetLocation = "";
@@ -75,7 +75,7 @@ namespace ZalveRo
 
 
 
-		public BABAABAB4441(System.Configuration.AppSettingsReader inConfigurationAppSettings,
+		public ABestPracticeMethodologyDriverForHTML(System.Configuration.AppSettingsReader inConfigurationAppSettings,
 			System.Resources.ResourceManager inResourceManager,
 			System.Globalization.CultureInfo inCultureInfo,
 			string inGraphicLocation,
@@ -87,9 +87,9 @@ namespace ZalveRo
 			theStyleSheetLocation=inStyleSheetLocation;
 			theHTMLPageGenerator=new BAAABABB371(inConfigurationAppSettings,
 				inResourceManager,inCultureInfo,inGraphicLocation,inStyleSheetLocation);
-			theHTMLPageGenerator.RenderTo +=new ZalveRo.BAAABABB371.BABBBABB323(theHTMLPageGenerator_RenderTo);
-			theHTMLPageGenerator.AAABAAAB237 +=new ZalveRo.BAAABABB371.BBBAABAA282(theHTMLPageGenerator_SelectInBrowser);
-			theHTMLPageGenerator.FillTable +=new ZalveRo.BAAABABB371.BBAAAAAB317(theHTMLPageGenerator_FillTable);
+			theHTMLPageGenerator.RenderTo +=new ZalveRo.BAAABABB371.RenderToHandler(theHTMLPageGenerator_RenderTo);
+			theHTMLPageGenerator.SelectInBrowser +=new ZalveRo.BAAABABB371.SelectInBrowserHandler(theHTMLPageGenerator_SelectInBrowser);
+			theHTMLPageGenerator.FillTable +=new ZalveRo.BAAABABB371.FillTableHandler(theHTMLPageGenerator_FillTable);
 			if(BBABABBB295.GetString("GlossaryCaption",BBABABBA296)!=null)
 			{
 			 theGlossaryCaption=BBABABBB295.GetString("GlossaryCaption",BBABABBA296);

@@ -176,7 +176,7 @@ namespace ZalveRo {
 			}
 			return false;
 		}
-		public bool IsNodeShapeType(ABBABBBA3728 inShapeType) {
+		public bool BBBBABAA266(ABBABBBA3728 inShapeType) {
 			// Every case breaks to the final return true, as does any value named in the default
 			// test. All other shape kinds return false.
 			switch (inShapeType) {
@@ -264,7 +264,7 @@ namespace ZalveRo {
 			}
 			return true;
 		}
-		public bool IsConnectorShapeType(ABBABBBA3728 inShapeType) {
+		public bool BBBBAABB267(ABBABBBA3728 inShapeType) {
 			// The cases and the default list together make up the connector kinds, including the
 			// BPML flow and association kinds. Some of these kinds are accepted by the node check
 			// as well, so the two checks are not exclusive.

@@ -526,5 +526,43 @@ namespace ZalveRo
 		public delegate void RunCommandEventHandler(object sender, ZalveRo.RunCommandInstruction inRunCommandInstruction, System.EventArgs e);
 
 		public delegate void FillTableEventHandler(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
+
+		// Event to ask for the tree to be locked (true) or unlocked (false) while it is read
+
+		public delegate bool NeedTreeLockedEventHandler(object sender, bool inLockTree, System.EventArgs e);
+
+		public event ConsumerUserControl.NeedTreeLockedEventHandler NeedTreeLocked;
+
+		protected virtual bool OnNeedTreeLocked(object sender, bool inLockTree, System.EventArgs e)
+		{
+			if (NeedTreeLocked != null)
+			{
+				return NeedTreeLocked(this, inLockTree, e);
+			}
+			return false;
+		}
+
+		// Whether an item type is one of the diagram kinds
+
+		protected bool IsDiagram(ZalveRo.ABBABBBA3728 inItemType)
+		{
+			switch (inItemType)
+			{
+				case ZalveRo.ABBABBBA3728.ActivityDiagram:
+				case ZalveRo.ABBABBBA3728.BusinessProcessDiagram:
+				case ZalveRo.ABBABBBA3728.ClassDiagram:
+				case ZalveRo.ABBABBBA3728.CollaborationDiagram:
+				case ZalveRo.ABBABBBA3728.DeploymentDiagram:
+				case ZalveRo.ABBABBBA3728.Diagram:
+				case ZalveRo.ABBABBBA3728.MindMapDiagram:
+				case ZalveRo.ABBABBBA3728.SequenceDiagram:
+				case ZalveRo.ABBABBBA3728.StatechartDiagram:
+				case ZalveRo.ABBABBBA3728.UseCaseDiagram:
+				case ZalveRo.ABBABBBA3728.ZalveRoDiagram:
+					return true;
+				default:
+					return false;
+			}
+		}
 	}
 }

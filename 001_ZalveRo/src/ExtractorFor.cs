@@ -45,7 +45,7 @@ namespace ZalveRo
 
 		protected	int										DiagramItemIDofDiagram;
 		protected	int										LastSelectedItemID;
-		protected	ABestPracticeMethodologyItemType		LastSelectedItemType;
+		protected	ABBABBBA3728		LastSelectedItemType;
 		/// <summary>
 		/// Set only through SetSaveSend; while it is false the Word clipboard render raises no
 		/// SaveSendInstruction.
@@ -164,8 +164,8 @@ namespace ZalveRo
 		/// DiagramItemIDofDiagram changes only when the selected item is a diagram; choosing an
 		/// item inside a diagram leaves the enclosing diagram's ID as it was.
 		/// </summary>
-		public void	SetItemIDAndItemTypeAndItemName	(int							inItemID,
-													 ABestPracticeMethodologyItemType	inABestPracticeMethodologyItemType,
+		public void	BABAABAB345	(int							inItemID,
+													 ABBABBBA3728	inABestPracticeMethodologyItemType,
 													 string							inItemName)
 		{
 			LastSelectedItemID			=	inItemID;
@@ -238,8 +238,8 @@ namespace ZalveRo
 		{
 		if (SaveSendInstruction != null)
 			{
-			inInstruction.LastSelectedItemID   = LastSelectedItemID;
-			inInstruction.LastReducedItemName = LastSelectedItemName;
+			inInstruction.BBBBBAAA5894   = LastSelectedItemID;
+			inInstruction.BBBBABBB5895 = LastSelectedItemName;
 
 			SaveSendInstruction(this, inInstruction, e);
 			}
@@ -251,7 +251,7 @@ namespace ZalveRo
 			// checked.
 			if (SendInstruction != null)
 			{
-				System.Diagnostics.Trace.Assert(inInstruction.TangoInstructionType != TangoInstructionType.NotSet, "Raising a TangoBubbleInstruction without a TangoInstructionType", "");
+				System.Diagnostics.Trace.Assert(inInstruction.BBBBABBA5896 != 0, "Raising a TangoBubbleInstruction without a TangoInstructionType", "");
 				SendInstruction(this, inInstruction, e);
 			}
 		}
@@ -264,7 +264,7 @@ namespace ZalveRo
 		{
 			bool	x	=	true;
 
-			base.SaveTo(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 
 			return	x;
 

@@ -22,8 +22,8 @@ namespace ZalveRo
 
 		public ExtractorForExcel(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inConnectionString)
 		{
-			theResourceManager			=	inResourceManager;
-			theCultureInfo				=	inCultureInfo;
+			BBABABBB295			=	inResourceManager;
+			BBABABBA296				=	inCultureInfo;
 			// Set before InitializeComponent for the same reason as in the Word extractor: the
 			// adapters already hold sqlConnection1.
 			GraphicLocation				=	inConnectionString;				//	This must be passed incorrectly , Exctractor.cs
@@ -34,8 +34,8 @@ namespace ZalveRo
 
 			theSenderControls	=	new SenderControlsForExcel
 			(
-				theResourceManager,
-				theCultureInfo
+				BBABABBB295,
+				BBABABBA296
 			);
 
 
@@ -48,8 +48,8 @@ namespace ZalveRo
 			theSenderControls.Size						=	new Size((int)330, (int)500);
 			theSenderControls.TabIndex					=	0;
 			theSenderControls.AutoScroll				=	true;
-			theSenderControls.SendInstruction		+=	new ZalveRo.SenderControlsForExcel.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
-			theSenderControls.IndicateAction						+=	new ZalveRo.SenderControlsForExcel.IndicateActionEventHandler(this.Common_IndicateAction);
+			theSenderControls.BAABAAAA366		+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.AAAABAAB245						+=	new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
 
 
 			Controls.Add(theSenderControls);
@@ -68,13 +68,13 @@ namespace ZalveRo
 			// Created after the controls, so the Fill handlers can always reach a non-null
 			// theDriver.
 			theDriver											=	new ABestPracticeMethodologyDriverForExcel();
-			theDriver.SendStatusAndProgress						+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.SendStatusAndProgressEventHandler(this.theDriver_SendStatusAndProgress);
-			theDriver.ShowStatusAndProgress						+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.ShowStatusAndProgressEventHandler(this.theDriver_ShowStatusAndProgress);
-			theDriver.FillDiagramItemForWordTable				+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.FillDiagramItemForWordTableEventHandler(this.theDriver_FillDiagramItemForWordTable);
-			theDriver.FillDiagramHeaderTable						+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.FillDiagramHeaderTableEventHandler(this.theDriver_FillDiagramHeaderTable);
+			theDriver.AAABABAB233						+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
+			theDriver.AAABABBA232						+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.ABAABAAA4022				+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
+			theDriver.ABAABAAB4021						+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo								+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.RenderToEventHandler(this.theDriver_RenderTo);
-			theDriver.SelectInBrowser							+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.SelectInBrowserEventHandler(this.theDriver_SelectInBrowser);
-			theDriver.NeedTreeNode								+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.NeedTreeNodeEventHandler(this.theDriver_NeedTreeNode);
+			theDriver.AAABAAAB237							+=	new AABABBAB209.BBBAABAA282(this.theDriver_SelectInBrowser);
+			theDriver.AAABAABB235								+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked							+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
 			theDriver.FillTable									+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.FillTableEventHandler(this.Common_FillTable);
 
@@ -107,18 +107,18 @@ namespace ZalveRo
 		/// <summary>
 		/// Always returns true, whatever the Excel sender controls do with the command.
 		/// </summary>
-		public bool		Execute							(CommandType inCommand, string inString)
+		public bool		BABABBAB337							(CommandType inCommand, string inString)
 		{
-			theSenderControls.Execute(inCommand, inString);
+			theSenderControls.PerformCommand(inCommand, inString);
 
 			return true;
 		}
 
 		#region ExtractorFor visible groups of services and events
 
-		public new void	SendTable					(BAAABAAB5493 inSendTableInstruction)
+		public new void	BABAABBA344					(BAAABAAB5493 inSendTableInstruction)
 		{
-			theDriver.SendTable(inSendTableInstruction);
+			theDriver.BABAABBA344(inSendTableInstruction);
 		}
 
 		#region ConsumerUserControl TangoBubbleInstructions
@@ -128,18 +128,18 @@ namespace ZalveRo
 
 			// The dispatch uses TangoExcelInstructionType only; TangoInstructionType is not
 			// asserted here as it is in the Word handler.
-			switch (inInstruction.TangoExcelInstructionType)
+			switch (inInstruction.theActionCommand)
 			{
 				case TangoExcelInstructionType.ExcelTO:
-					theDriver.ExcelTO(inInstruction);
+					theDriver.BBBBBABA4(inInstruction);
 					break;
 				// A JavaOpensExcel instruction is routed to SendToExcel.
 				case TangoExcelInstructionType.JavaOpensExcel:
-					theDriver.SendToExcel(inInstruction);
+					theDriver.BAAAABBB4471(inInstruction);
 					break;
 				// A local Excel request goes through the clipboard render.
 				case TangoExcelInstructionType.ExcelLocal:
-					theDriver.RenderToClipboard(inInstruction);
+					theDriver.BAAABAAA4470(inInstruction);
 					break;
 				case TangoExcelInstructionType.NotSet:
 					System.Windows.Forms.MessageBox.Show("theSenderControls_TangoBubbleInstruction: theInstruction.TangoExcelInstructionType not set this should not happen");
@@ -177,7 +177,7 @@ namespace ZalveRo
 		#endregion
 
 		#region ExtractorFor visible groups of services and events from above classes
-		public void		SelectTreeNodeSelectItemSelectUpdateFamily	(TreeNode				theTreeNode)
+		public void		BAABBBBB351	(TreeNode				theTreeNode)
 		{
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			// The Tag must be non-null; its hash code picks the menu item.

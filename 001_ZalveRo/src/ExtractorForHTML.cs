@@ -37,16 +37,16 @@ namespace ZalveRo
 			string					inWebBrowserStartCommand,
 			bool					inDisplayCompleteMessage)
 		{
-			ConfigurationAppSettings	=	inConfigurationAppSettings;
-			theResourceManager			=	inResourceManager;
-			theCultureInfo				=	inCultureInfo;
+			BBABBAAA294	=	inConfigurationAppSettings;
+			BBABABBB295			=	inResourceManager;
+			BBABABBA296				=	inCultureInfo;
 			StereotypeImageLocation		=	inGraphicLocation;
 			StyleSheetLocation			=	inStyleSheetLocation;
-			WebBrowserStartCommand		=	inWebBrowserStartCommand;
+			AABABAAB213		=	inWebBrowserStartCommand;
 
 			// An empty browser start command only trips the assertion; construction still carries
 			// on.
-			System.Diagnostics.Trace.Assert(WebBrowserStartCommand != "", "_WebBrowserStartCommand is empty", "This should not happen");
+			System.Diagnostics.Trace.Assert(AABABAAB213 != "", "_WebBrowserStartCommand is empty", "This should not happen");
 
 			// This InitializeComponent adds theSenderControls while it is still null and calls
 			// EndInit on tables that had no matching BeginInit.
@@ -56,10 +56,10 @@ namespace ZalveRo
 
 			theSenderControls			=	new SenderControlsForHTML
 			(
-				ConfigurationAppSettings,
-				theResourceManager,
-				theCultureInfo,
-				WebBrowserStartCommand,
+				BBABBAAA294,
+				BBABABBB295,
+				BBABABBA296,
+				AABABAAB213,
 				inDisplayCompleteMessage
 			);
 
@@ -73,28 +73,28 @@ namespace ZalveRo
 			theSenderControls.Size					=	new System.Drawing.Size(336, 584);
 			theSenderControls.TabIndex				=	0;
 			theSenderControls.AutoScroll			=	true;
-			theSenderControls.IndicateAction		+=	new ZalveRo.SenderControlsForHTML.IndicateActionEventHandler(this.Common_IndicateAction);
+			theSenderControls.AAAABAAB245		+=	new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
 
 			this.AutoScroll							=	true;
 			this.Controls.Add(theSenderControls);
 
-			theSenderControls.SendInstruction	+=	new ZalveRo.SenderControlsForHTML.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.BAABAAAA366	+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
 
 			// The driver gets the image and stylesheet locations stored just above, so those
 			// assignments must come first.
 			theDriver								=	new ABestPracticeMethodologyDriverForHTML
 			(
-				ConfigurationAppSettings,
-				theResourceManager,
-				theCultureInfo,
+				BBABBAAA294,
+				BBABABBB295,
+				BBABABBA296,
 				StereotypeImageLocation,
 				StyleSheetLocation
 			);
-			theDriver.SendStatusAndProgress			+=	new ABestPracticeMethodologyDriverForHTML.SendStatusAndProgressEventHandler(this.theDriver_SendStatusAndProgress);
-			theDriver.ShowStatusAndProgress			+=	new ABestPracticeMethodologyDriverForHTML.ShowStatusAndProgressEventHandler(this.theDriver_ShowStatusAndProgress);
+			theDriver.AAABABAB233			+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
+			theDriver.AAABABBA232			+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.RenderToEventHandler(this.theDriver_RenderTo);
-			theDriver.SelectInBrowser					+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.SelectInBrowserEventHandler(this.theDriver_SelectInBrowser);
-			theDriver.NeedTreeNode						+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.NeedTreeNodeEventHandler(this.theDriver_NeedTreeNode);
+			theDriver.AAABAAAB237					+=	new AABABBAB209.BBBAABAA282(this.theDriver_SelectInBrowser);
+			theDriver.AAABAABB235						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked					+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
 			theDriver.FillTable							+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.FillTableEventHandler(this.Common_FillTable);
 
@@ -146,11 +146,11 @@ namespace ZalveRo
 		/// <summary>
 		/// The result comes from the sender controls, so false is passed back to the caller.
 		/// </summary>
-		public new bool Execute(CommandType inCommand, string inString)
+		public new bool BABABBAB337(CommandType inCommand, string inString)
 		{
 			bool	xreturn	=	false;
 
-			xreturn			=	theSenderControls.Execute(inCommand, inString);
+			xreturn			=	theSenderControls.PerformCommand(inCommand, inString);
 
 			return	xreturn;
 		}
@@ -163,21 +163,21 @@ namespace ZalveRo
 		/// <summary>
 		/// The stored ID is the one later reported by SelectInBrowser.
 		/// </summary>
-		public void	SetDiagramID(int inItemIDofDiagram)
+		public void	BABABBAA338(int inItemIDofDiagram)
 		{
 			DiagramID	=	inItemIDofDiagram;
 		}
 
 
 
-		public void		SelectTreeNodeSelectItemSelectUpdateFamily	(TreeNode				theTreeNode)
+		public void		BAABBBBB351	(TreeNode				theTreeNode)
 		{
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			theSenderControls.Select_Menu_Item(theTreeNode.Tag.GetHashCode());
 		}
-		public new void	SendTable					(BAAABAAB5493 inSendTableInstruction)
+		public new void	BABAABBA344					(BAAABAAB5493 inSendTableInstruction)
 		{
-			theDriver.SendTable(inSendTableInstruction);
+			theDriver.BABAABBA344(inSendTableInstruction);
 		}
 
 		#region ConsumerUserControl TangoBubbleInstructions
@@ -194,7 +194,7 @@ namespace ZalveRo
 					// The ID is captured before the driver call, so the event reports the diagram
 					// that was set before that call.
 					int theDiagramID = DiagramID;
-					theDriver.SelectInBrowser(theStage1Instruction);
+					theDriver.BAABBABB4451(theStage1Instruction);
 					// An empty name is passed in place of LastSelectedItemName.
 					OnSelectInBrowser(this, theDiagramID,"", new System.EventArgs());
 					break;

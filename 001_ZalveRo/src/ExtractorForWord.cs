@@ -18,7 +18,7 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ExtractorForWord : ExtractorFor
 	{
-		private ConsumerUserControl									theSenderControls;
+		private SenderControlsForMicrosoftWord									theSenderControls;
 		private ABestPracticeMethodologyDriver				theDriver;
 
 		/// <summary>
@@ -32,9 +32,9 @@ namespace ZalveRo
 			CultureInfo				inCultureInfo,
 			string					inConnectionString)
 		{
-			ConfigurationAppSettings	=	inConfigurationAppSettings;
-			theResourceManager		=	inResourceManager;
-			theCultureInfo				=	inCultureInfo;
+			BBABBAAA294	=	inConfigurationAppSettings;
+			BBABABBB295		=	inResourceManager;
+			BBABABBA296				=	inCultureInfo;
 			GraphicLocation				=	inConnectionString;				//	This must be passed incorrectly , Exctractor.cs
 
 			this.sqlConnection1.ConnectionString = GraphicLocation;
@@ -43,11 +43,11 @@ namespace ZalveRo
 
 			// The sender controls are built after InitializeComponent so they are added on top of
 			// whatever the designer creates.
-			theSenderControls	=	new ConsumerUserControl
+			theSenderControls	=	new SenderControlsForMicrosoftWord
 			(
-				ConfigurationAppSettings,
-				theResourceManager,
-				theCultureInfo
+				BBABBAAA294,
+				BBABABBB295,
+				BBABABBA296
 			);
 
 
@@ -67,8 +67,8 @@ namespace ZalveRo
 
 			// The handlers are attached before the control is added, so no instruction raised once
 			// it is shown is missed.
-			theSenderControls.SendInstruction	+=	new ZalveRo.SenderControls.TangoBubbleInstructionEventHandler(this.theSenderControls_TangoBubbleInstruction);
-			theSenderControls.IndicateAction			+=	new ZalveRo.SenderControls.IndicateActionEventHandler(this.Common_IndicateAction);
+			theSenderControls.BAABAAAA366	+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.AAAABAAB245			+=	new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
 
 			AutoScroll									=	true;
 			Controls.Add(theSenderControls);
@@ -83,13 +83,13 @@ namespace ZalveRo
 			// The driver is created last; each Fill and Provide handler it fires calls back into
 			// theDriver, so the field must already be set before any event can arrive.
 			theDriver									=	new ABestPracticeMethodologyDriver();
-			theDriver.SendStatusAndProgress				+=	new ZalveRo.ABestPracticeMethodologyDriver.SendStatusAndProgressEventHandler(this.theDriver_SendStatusAndProgress);
-			theDriver.ShowStatusAndProgress				+=	new ZalveRo.ABestPracticeMethodologyDriver.ShowStatusAndProgressEventHandler(this.theDriver_ShowStatusAndProgress);
-			theDriver.FillDiagramItemForWordTable		+=	new ZalveRo.ABestPracticeMethodologyDriver.FillDiagramItemForWordTableEventHandler(this.theDriver_FillDiagramItemForWordTable);
-			theDriver.FillDiagramHeaderTable				+=	new ZalveRo.ABestPracticeMethodologyDriver.FillDiagramHeaderTableEventHandler(this.theDriver_FillDiagramHeaderTable);
+			theDriver.AAABABAB233				+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
+			theDriver.AAABABBA232				+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.ABAABAAA4022		+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
+			theDriver.ABAABAAB4021				+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriver.RenderToEventHandler(this.theDriver_RenderTo);
-			theDriver.SelectInBrowser					+=	new ZalveRo.ABestPracticeMethodologyDriver.SelectInBrowserEventHandler(this.theDriver_SelectInBrowser);
-			theDriver.NeedTreeNode						+=	new ZalveRo.ABestPracticeMethodologyDriver.NeedTreeNodeEventHandler(this.theDriver_NeedTreeNode);
+			theDriver.AAABAAAB237					+=	new AABABBAB209.BBBAABAA282(this.theDriver_SelectInBrowser);
+			theDriver.AAABAABB235						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked					+=	new ZalveRo.ABestPracticeMethodologyDriver.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
 			theDriver.FillTable							+=	new ZalveRo.ABestPracticeMethodologyDriver.FillTableEventHandler(this.Common_FillTable);
 		}
@@ -117,9 +117,9 @@ namespace ZalveRo
 		/// <summary>
 		/// Always returns true, whatever the sender controls do with the command.
 		/// </summary>
-		public bool		Execute							(CommandType inCommand, string inString)
+		public bool		BABABBAB337							(CommandType inCommand, string inString)
 		{
-			theSenderControls.Execute(inCommand, inString);
+			theSenderControls.PerformCommand(inCommand, inString);
 
 			return true;
 		}
@@ -128,7 +128,7 @@ namespace ZalveRo
 		/// Runs the Word extraction by calling the button's click handler directly, as if the user
 		/// had clicked it.
 		/// </summary>
-		public void		LoadAndExtract					()
+		public void		BABAABAA346					()
 		{
 			theSenderControls.theExtractDiagramToMSWordButton_Click(this, new EventArgs());
 		}
@@ -139,19 +139,19 @@ namespace ZalveRo
 		{
 			// Only Word instructions should reach this handler; any other type trips the
 			// assertion.
-			System.Diagnostics.Trace.Assert(inInstruction.TangoInstructionType == TangoInstructionType.TangoWord, "Raising a TangoBubbleInstruction should be ForWord", "");
+			System.Diagnostics.Trace.Assert(inInstruction.BBBBABBA5896 == 2, "Raising a TangoBubbleInstruction should be ForWord", "");
 
 			// The driver receives the current selection before every instruction, so each render
 			// uses the item chosen last.
 			theDriver.SetItemIDAndItemTypeAndItemName(LastSelectedItemID, LastSelectedItemType, DiagramItemIDofDiagram);
 
-			switch (inInstruction.TangoWordInstructionType)
+			switch (inInstruction.InstructionType)
 			{
-				case TangoWordInstructionType.RenderToWordDocument:
-					theDriver.RenderToWordDocument(inInstruction);
+				case TangoWordInstructionType.FillExistingTable:
+					theDriver.AABBBAAB4037(inInstruction);
 					break;
-				case TangoWordInstructionType.RenderToClipboard:
-					theDriver.RenderToClipboard(inInstruction);
+				case TangoWordInstructionType.ExtractDiagram:
+					theDriver.AABBBBAA4034(inInstruction);
 					// The save-send event is raised only after the clipboard render, and only when
 					// SaveSend was turned on through SetSaveSend.
 					if (SaveSend == true)				//	This is done for dependent behavior (rather than SaveSend and Render combined in one common method which would be good)
@@ -160,28 +160,31 @@ namespace ZalveRo
 					}												//	and that is not menu item specific
 					break;
 				case TangoWordInstructionType.RenderForLaTeX:
-					theDriver.RenderForLaTeX(inInstruction);
+					theDriver.AABBBABB4035(inInstruction);
 					break;
 				case TangoWordInstructionType.RenderToFile:
-					theDriver.RenderToFile(inInstruction);
+					theDriver.AABBBABA4036(inInstruction);
 					break;
-				case TangoWordInstructionType.CopyAllDiagrams:
-					theDriver.CopyAllDiagrams();
+				case TangoWordInstructionType.MakePortrait:
+					theDriver.AABBABBB4039();
 					break;
-				case TangoWordInstructionType.CopyAllDiagramItems:
-					theDriver.CopyAllDiagramItems();
+				case TangoWordInstructionType.MakeLandscape:
+					theDriver.AABBBAAA4038();
 					break;
-				case TangoWordInstructionType.SaveCopyAllDiagrams:
-					theDriver.SaveCopyAllDiagrams();
+				case TangoWordInstructionType.PageNumberOn:
+					theDriver.AABBABBA4040();
 					break;
-				case TangoWordInstructionType.SaveCopyAllDiagramItems:
-					theDriver.SaveCopyAllDiagramItems();
+				case TangoWordInstructionType.ForceMargins:
+					theDriver.ForceMargins();
 					break;
-				case TangoWordInstructionType.ExtractDiagramList:
-					theDriver.ExtractDiagramList(inInstruction.TangoBubbleControlName);
+				case TangoWordInstructionType.SendString:
+					theDriver.BBBBAAAB13(inInstruction.InstructionString);
 					break;
-				case TangoWordInstructionType.ExtractDiagramFragmentsOfItemName:
-					theDriver.ExtractDiagramFragmentsOfItemName();
+				case TangoWordInstructionType.CreateTableOfContents:
+					theDriver.CreateTableOfContents();
+					break;
+					case TangoWordInstructionType.SendEnd:
+					theDriver.BBBBAAAA14();
 					break;
 				// NotSet means the sender controls raised an instruction without choosing a Word
 				// action.
@@ -225,7 +228,7 @@ namespace ZalveRo
 
 
 
-		public void		SelectTreeNodeSelectItemSelectUpdateFamily	(TreeNode				theTreeNode)
+		public void		BAABBBBB351	(TreeNode				theTreeNode)
 		{
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			// The menu item is chosen by the hash code of the node's Tag, so the Tag must be
@@ -237,9 +240,9 @@ namespace ZalveRo
 		/// Hides the base SendTable, so a call made through an ExtractorFor reference does not
 		/// reach this driver.
 		/// </summary>
-		public new void	SendTable					(BAAABAAB5493 inSendTableInstruction)
+		public new void	BABAABBA344					(BAAABAAB5493 inSendTableInstruction)
 		{
-			theDriver.SendTable(inSendTableInstruction);
+			theDriver.BABAABBA344(inSendTableInstruction);
 		}
 
 		/// <summary>

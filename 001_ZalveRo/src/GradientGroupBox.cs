@@ -148,6 +148,11 @@ namespace ZalveRo
 		// =============================================================
 		protected override void OnPaintBackground(PaintEventArgs pevent)
 		{
+			if (!GradientAttributesEnabled)
+			{
+				base.OnPaintBackground(pevent);
+				return;
+			}
 			// LinearGradientBrush throws for a zero-sized rectangle, so a collapsed control paints
 			// nothing.
 			if(this.Width>0)
@@ -193,6 +198,62 @@ namespace ZalveRo
 			}
 		}//This is not to be changed
 
+
+		// =============================================================
+		// Expanding box: while the mouse is over it the gradient takes the hover colours;
+		// ShowExpandDown marks the box with a down arrow at its top right, telling that it
+		// opens downward; OverHangBY1Pixel is how far it reaches below its top when open.
+		// =============================================================
+		public System.Drawing.Color HoverTopColor = SystemColors.Control;
+		public System.Drawing.Color HoverBottomColor = Color.Gainsboro;
+		public int OverHangBY1Pixel;
+		public bool ShowExpandDown;
+		// With ShowHeader false the box paints its gradient only, without frame and caption.
+		public bool ShowHeader = true;
+		// With GradientAttributesEnabled false the box paints its plain background colour.
+		public bool GradientAttributesEnabled = true;
+		private System.Drawing.Color restingStartColor;
+		private System.Drawing.Color restingEndColor;
+		private bool hovered;
+
+		protected override void OnMouseEnter(System.EventArgs e)
+		{
+			if (!hovered)
+			{
+				hovered = true;
+				restingStartColor = GradientStartColor;
+				restingEndColor = GradientEndColor;
+				GradientStartColor = HoverTopColor;
+				GradientEndColor = HoverBottomColor;
+				this.Invalidate();
+			}
+			base.OnMouseEnter(e);
+		}
+
+		protected override void OnMouseLeave(System.EventArgs e)
+		{
+			if (hovered && !this.ClientRectangle.Contains(this.PointToClient(Control.MousePosition)))
+			{
+				hovered = false;
+				GradientStartColor = restingStartColor;
+				GradientEndColor = restingEndColor;
+				this.Invalidate();
+			}
+			base.OnMouseLeave(e);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			if (ShowHeader)
+			{
+				base.OnPaint(e);
+			}
+			if (ShowExpandDown && this.Width > 12)
+			{
+				Point[] arrow = new Point[] { new Point(this.Width - 12, 4), new Point(this.Width - 4, 4), new Point(this.Width - 8, 8) };
+				e.Graphics.FillPolygon(SystemBrushes.ControlText, arrow);
+			}
+		}
 
 	}//This is not to be changed
 

@@ -12,9 +12,9 @@ namespace ZalveRo
 {
     public class Sender : ConsumerUserControl
     {
-        private BABBBBBB5183 theSenderForMicrosoftWord;
-        private BAAABBAB369 theSenderForMicrosoftExcel;
-        private BBBBABBA2824 theSenderForWeb;
+        private ExtractorForWord theSenderForMicrosoftWord;
+        private ExtractorForExcel theSenderForMicrosoftExcel;
+        private ExtractorForHTML theSenderForWeb;
         protected System.Windows.Forms.TabControl theTabControl;
         private System.Windows.Forms.TabPage theToWordTabPage;
         private System.Windows.Forms.TabPage theToExcelTabPage;
@@ -96,15 +96,15 @@ namespace ZalveRo
             // Commands are routed by family first, so a command claimed by the web, word or excel
             // tests never reaches the tab switching below; the web test is checked before the
             // others and wins if a command matches more than one family.
-            if (IsSenderToWebCommand(inCommand))
+            if (AABAAABA220.IsSenderToWebCommand(inCommand))
             {
                 theSenderForWeb.BABABBAB337(inCommand, inString);
             }
-            else if (IsSenderToWordCommand(inCommand))
+            else if (AABAAABA220.IsSenderToWordCommand(inCommand))
             {
                 theSenderForMicrosoftWord.BABABBAB337(inCommand, inString);
             }
-            else if (IsSenderToExcelCommand(inCommand))
+            else if (AABAAABA220.IsSenderToExcelCommand(inCommand))
             {
                 theSenderForMicrosoftExcel.BABABBAB337(inCommand, inString);
             }
@@ -233,16 +233,16 @@ namespace ZalveRo
             // The word sender gets the application settings and connection string; the excel
             // sender below gets the connection string but no settings, and the web sender gets the
             // settings but no connection string.
-            theSenderForMicrosoftWord = new ZalveRo.BABBBBBB5183(BBABBAAA294, BBABABBB295, BBABABBA296, theConnectionString);
+            theSenderForMicrosoftWord = new ZalveRo.ExtractorForWord(BBABBAAA294, BBABABBB295, BBABABBA296, theConnectionString);
             theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             theSenderForMicrosoftWord.TabIndex = 0;
             theSenderForMicrosoftWord.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForMicrosoftWord.AAABABBA232 += new AABABBAB209.BBBABAAB277(BBAAAABB315);
+            theSenderForMicrosoftWord.AAABABBA232 += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
             // This render handler is attached twice for the word sender (here and below), so each
             // render request from that sender calls CommonRenderTo twice.
             theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
-            theSenderForMicrosoftWord.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(BBAAABAA314);
-            theSenderForMicrosoftWord.SaveSendInstruction += new BAABBBAB353.BAABBBBA352(CommonSaveSendInstruction);
+            theSenderForMicrosoftWord.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
+            theSenderForMicrosoftWord.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForMicrosoftWord.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForMicrosoftWord.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
             theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
@@ -257,16 +257,16 @@ namespace ZalveRo
 
         private void HandleSenderForMicrosoftExcel()
         {
-            theSenderForMicrosoftExcel = new ZalveRo.BAAABBAB369(BBABABBB295, BBABABBA296, theConnectionString);
+            theSenderForMicrosoftExcel = new ZalveRo.ExtractorForExcel(BBABABBB295, BBABABBA296, theConnectionString);
             theSenderForMicrosoftExcel.Name = "theSenderForMicrosoftExcel";
             theSenderForMicrosoftExcel.TabIndex = 0;
             theSenderForMicrosoftExcel.AutoScroll = true;
             this.theToExcelTabPage.Controls.Add(theSenderForMicrosoftExcel);
             theSenderForMicrosoftExcel.Dock = System.Windows.Forms.DockStyle.Fill;
             theSenderForMicrosoftExcel.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForMicrosoftExcel.AAABABBA232 += new AABABBAB209.BBBABAAB277(BBAAAABB315);
-            theSenderForMicrosoftExcel.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(BBAAABAA314);
-            theSenderForMicrosoftExcel.SaveSendInstruction += new BAABBBAB353.BAABBBBA352(CommonSaveSendInstruction);
+            theSenderForMicrosoftExcel.AAABABBA232 += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForMicrosoftExcel.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
+            theSenderForMicrosoftExcel.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForMicrosoftExcel.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForMicrosoftExcel.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
             theSenderForMicrosoftExcel.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
@@ -278,16 +278,16 @@ namespace ZalveRo
         {
             // The web sender receives the browser start command and the completion-message flag
             // stored on the base class in the constructor.
-            theSenderForWeb = new ZalveRo.BBBBABBA2824(BBABBAAA294, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
+            theSenderForWeb = new ZalveRo.ExtractorForHTML(BBABBAAA294, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
             theSenderForWeb.Name = "theSenderForWeb";
             theSenderForWeb.TabIndex = 0;
             theSenderForWeb.AutoScroll = true;
             this.theToWebTabPage.Controls.Add(theSenderForWeb);
             theSenderForWeb.Dock = System.Windows.Forms.DockStyle.Fill;
             theSenderForWeb.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForWeb.AAABABBA232 += new AABABBAB209.BBBABAAB277(BBAAAABB315);
-            theSenderForWeb.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(BBAAABAA314);
-            theSenderForWeb.SaveSendInstruction += new BAABBBAB353.BAABBBBA352(CommonSaveSendInstruction);
+            theSenderForWeb.AAABABBA232 += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForWeb.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
+            theSenderForWeb.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForWeb.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForWeb.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
             theSenderForWeb.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
@@ -423,11 +423,11 @@ namespace ZalveRo
     /// <summary>
     /// Instruction passed into the Sender for performing the Save.  Used to instruct a Sender.cs how to save the data from the application
     /// </summary>
-    public sealed class SendInstruction
+    public sealed partial class SendInstruction
     {
-        public int Value1;
-        public int Value2;
-        public int Value3;
+        public int BBBBABBA5896;
+        public int BBBBBAAA5894;
+        public int BAAAAABB2427;
         public int Value4;
         public int Value5;
         public int Value6;
@@ -442,9 +442,9 @@ namespace ZalveRo
         public int Value11;
         public int Value12;
         public int Value13;
-        public BBBBBBAA2 Setting1;
-        public BAAABABB2419 Setting2;
-        public BBAABBAA4658 Setting3;
+        public TangoWordInstructionType InstructionType;
+        public TangoExcelInstructionType theActionCommand;
+        public TangoHTMLInstructionType TangoHTMLInstructionType;
         private bool Option1;
         private bool Option2;
         private bool Option3;
@@ -476,7 +476,7 @@ namespace ZalveRo
         private bool Option25;
         private bool Option26;
         private int Number2;
-        public string Note1 = "";
+        public string BBBBABBB5895 = "";
         private string Text1 = "";
         private string Text2 = "";
         private string Text3 = "";
@@ -484,81 +484,81 @@ namespace ZalveRo
         private string Text5 = "";
         private string Text6 = "";
         private string Text7 = "";
-        public string Note2 = "";
+        public string InstructionString = "";
 
-        public bool theOption1
+        public bool BBBBBAAA5382
         {
             get { return Option1; }
             // Setters only assign when the value differs; no change event is raised, so this is
             // the same as a plain assignment.
             set { if (Option1 != value) Option1 = value; }
         }
-        public bool theOption2
+        public bool BBBBABBB5383
         {
             get { return Option2; }
             set { if (Option2 != value) Option2 = value; }
         }
-        public bool theOption3
+        public bool BBBBABBA5384
         {
             get { return Option3; }
             set { if (Option3 != value) Option3 = value; }
         }
-        public bool theOption4
+        public bool BBBBABAB5385
         {
             get { return Option4; }
             set { if (Option4 != value) Option4 = value; }
         }
-        public bool theShading
+        public bool BBBAABBB5399
         {
             get { return Shading; }
             set { if (Shading != value) Shading = value; }
         }
-        public bool theOption5
+        public bool BBBBABAA5386
         {
             get { return Option5; }
             set { if (Option5 != value) Option5 = value; }
         }
-        public bool theOption6
+        public bool BBBBAABB5387
         {
             get { return Option6; }
             set { if (Option6 != value) Option6 = value; }
         }
-        public bool theOption7
+        public bool BBBBAABA5388
         {
             get { return Option7; }
             set { if (Option7 != value) Option7 = value; }
         }
-        public bool theOption8
+        public bool BBBBAAAB5389
         {
             get { return Option8; }
             set { if (Option8 != value) Option8 = value; }
         }
-        public bool theOption9
+        public bool BBBBAAAA5390
         {
             get { return Option9; }
             set { if (Option9 != value) Option9 = value; }
         }
-        public bool theOption10
+        public bool BBBABBBB5391
         {
             get { return Option10; }
             set { if (Option10 != value) Option10 = value; }
         }
-        public bool theOption11
+        public bool BBBABBBA5392
         {
             get { return Option11; }
             set { if (Option11 != value) Option11 = value; }
         }
-        public bool theOption12
+        public bool BBBABBAB5393
         {
             get { return Option12; }
             set { if (Option12 != value) Option12 = value; }
         }
-        public bool theOption13
+        public bool BBBABBAA5394
         {
             get { return Option13; }
             set { if (Option13 != value) Option13 = value; }
         }
-        public bool theOption14
+        public bool BBBABABB5395
         {
             get { return Option14; }
             set { if (Option14 != value) Option14 = value; }
@@ -568,27 +568,27 @@ namespace ZalveRo
             get { return ExtraColumn; }
             set { if (ExtraColumn != value) ExtraColumn = value; }
         }
-        public bool theOption15
+        public bool BBBABABA5396
         {
             get { return Option15; }
             set { if (Option15 != value) Option15 = value; }
         }
-        public bool theOption16
+        public bool BBBABAAB5397
         {
             get { return Option16; }
             set { if (Option16 != value) Option16 = value; }
         }
-        public bool theOption17
+        public bool BBBABAAA5398
         {
             get { return Option17; }
             set { if (Option17 != value) Option17 = value; }
         }
-        public int theNumber1
+        public int BBBAABBA5400
         {
             get { return Number1; }
             set { if (Number1 != value) Number1 = value; }
         }
-        public bool theOption18
+        public bool theIncludeDocumentationForRows
         {
             get { return Option18; }
             set { if (Option18 != value) Option18 = value; }
@@ -598,82 +598,82 @@ namespace ZalveRo
             get { return IncludeDocumentationForColumn; }
             set { if (IncludeDocumentationForColumn != value) IncludeDocumentationForColumn = value; }
         }
-        public bool theOption19
+        public bool BBBBAAAB3597
         {
             get { return Option19; }
             set { if (Option19 != value) Option19 = value; }
         }
-        public int theNumber2
+        public int RotateComboBox
         {
             get { return Number2; }
             set { if (Number2 != value) Number2 = value; }
         }
-        public bool theOption20
+        public bool BBAABBBB5935
         {
             get { return Option20; }
             set { if (Option20 != value) Option20 = value; }
         }
-        public bool theOption21
+        public bool BBBABBBB3599
         {
             get { return Option21; }
             set { if (Option21 != value) Option21 = value; }
         }
-        public bool theOption22
+        public bool BBBABBBA3600
         {
             get { return Option22; }
             set { if (Option22 != value) Option22 = value; }
         }
-        public bool theOption23
+        public bool BBBABBAB3601
         {
             get { return Option23; }
             set { if (Option23 != value) Option23 = value; }
         }
-        public string theText1
+        public string BBAABBAB5937
         {
             get { return Text1; }
             set { if (Text1 != value) Text1 = value; }
         }
-        public string theText2
+        public string BBAABBBA5936
         {
             get { return Text2; }
             set { if (Text2 != value) Text2 = value; }
         }
-        public string theText3
+        public string BBAABAAA5942
         {
             get { return Text3; }
             set { if (Text3 != value) Text3 = value; }
         }
-        public string theText4
+        public string BBAABBAA5938
         {
             get { return Text4; }
             set { if (Text4 != value) Text4 = value; }
         }
-        public string theText5
+        public string BBAABABB5939
         {
             get { return Text5; }
             set { if (Text5 != value) Text5 = value; }
         }
-        public string theText6
+        public string BBAABABA5940
         {
             get { return Text6; }
             set { if (Text6 != value) Text6 = value; }
         }
-        public bool theOption24
+        public bool IncludeLinksFromAnToTables
         {
             get { return Option24; }
             set { if (Option24 != value) Option24 = value; }
         }
-        public bool theOption25
+        public bool IncludeAppearsWithinTables
         {
             get { return Option25; }
             set { if (Option25 != value) Option25 = value; }
         }
-        public bool theOption26
+        public bool theHyperlinkinMSExcel
         {
             get { return Option26; }
             set { if (Option26 != value) Option26 = value; }
         }
-        public string theText7
+        public string BBABAAAA5934
         {
             get { return Text7; }
             set { if (Text7 != value) Text7 = value; }

@@ -14,7 +14,7 @@ namespace ZalveRo
 	/// only report a command outward, while PerformCommand applies incoming commands to the
 	/// controls and raises the instruction event.
 	/// </summary>
-	public sealed class SenderControlsForMicrosoftExcel : BBABBABA2596
+	public sealed class SenderControlsForExcel : BBABBABA2596
 	{
 		#region private variables
 
@@ -31,7 +31,7 @@ namespace ZalveRo
 
 		#endregion
 
-		public SenderControlsForMicrosoftExcel (ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public SenderControlsForExcel (ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			//
 			// Required for Windows Form Designer support
@@ -70,7 +70,7 @@ namespace ZalveRo
 			theMatrixSpreadsheetGroupBox.ResumeLayout (false);
 			this.ResumeLayout (false);
 
-			theTangoBubbleInstruction.theInstructionState = 3;
+			theTangoInstruction.BBBBABBA5896 = 3;
 		}
 
 		/// <summary>
@@ -114,35 +114,35 @@ namespace ZalveRo
 		{
 			switch (inCommand)
 			{
-				case CommandType.SendDiagramToOffice:
+				case CommandType.BBAAABBB4919:
 					// The control states are copied into the instruction before the action is set
 					// and the event raised, so the event always carries the settings as they are
 					// at that moment.
 					SenderControlsToTangoBubbleInstruction ();
-					theTangoBubbleInstruction.theActionCommand = TangoActionCommandType.SendDiagramToExcel;
-					OnTangoBubbleInstruction (this, theTangoBubbleInstruction, new EventArgs ());
+					theTangoInstruction.theActionCommand = TangoExcelInstructionType.ExcelTO;
+					OnTangoBubbleInstruction (this, theTangoInstruction, new EventArgs ());
 					break;
-				case CommandType.SendFlipperToOffice:
+				case CommandType.BBAAABBA4920:
 					// Same order as the diagram command, copying the settings before the action is
 					// set and the event raised.
 					SenderControlsToTangoBubbleInstruction ();
-					theTangoBubbleInstruction.theActionCommand = TangoActionCommandType.SendFlipperToExcel;
-					OnTangoBubbleInstruction (this, theTangoBubbleInstruction, new EventArgs ());
+					theTangoInstruction.theActionCommand = TangoExcelInstructionType.JavaOpensExcel;
+					OnTangoBubbleInstruction (this, theTangoInstruction, new EventArgs ());
 					break;
-				case CommandType.CreateMatrixOrSpreadsheetInMicrosoftExcel:
+				case CommandType.BBAAABAB4921:
 					// Same order as the diagram command, copying the settings before the action is
 					// set and the event raised.
 					SenderControlsToTangoBubbleInstruction ();
-					theTangoBubbleInstruction.theActionCommand = TangoActionCommandType.CreateMatrixOrSpreadsheetInMicrosoftExcel;
-					OnTangoBubbleInstruction (this, theTangoBubbleInstruction, new EventArgs ());
+					theTangoInstruction.theActionCommand = TangoExcelInstructionType.ExcelLocal;
+					OnTangoBubbleInstruction (this, theTangoInstruction, new EventArgs ());
 					break;
-				case CommandType.SetRotationInMicrosoftExcel:
+				case CommandType.ABABBAAA5030:
 					// "++" is a marker rather than a rotation value. It hands over the whole combo
 					// box instead of writing one text.
 					if (inString == "++")
 					{
 						// the function must go through items in contrast to updating an item
-						SetRotationInMicrosoftExcel (RotateComboBox);
+						BBBABBAB273 (RotateComboBox);
 					}
 					else
 					{
@@ -152,7 +152,7 @@ namespace ZalveRo
 						if (RotateComboBox.Text != inString) RotateComboBox.Text = inString;
 					}
 					break;
-				case CommandType.SetHyperlinkInMicrosoftExcel:
+				case CommandType.ABABBAAB5029:
 					// Checked.ToString() yields "True" or "False", so inString must use that same
 					// form. The toggle runs only on a mismatch because setting Checked raises
 					// CheckedChanged, which reports the command again. The guard stops that echo
@@ -170,7 +170,7 @@ namespace ZalveRo
 						theIncludeDocumentationForColumn.Checked = ! theIncludeDocumentationForColumn.Checked;
 					}
 					break;
-				case CommandType.SenderControlsForExcelSetIncludeDocumentationForRows:
+				case CommandType.ABABABBB5031:
 					// Same compare-then-toggle rule as the hyperlink option, so a command that
 					// matches the current state changes nothing and raises no new event.
 					if (theIncludeDocumentationForRows.Checked.ToString () != inString)
@@ -194,7 +194,7 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void HandleSendFlipperToMicrosoftExcelButton ()
 		{
-			theSendFlipperToMicrosoftExcelButton.Anchor = theAnchorPositionTopLeftRight;
+			theSendFlipperToMicrosoftExcelButton.Anchor = theTopLeftRightAnchor;
 			theSendFlipperToMicrosoftExcelButton.Location = new System.Drawing.Point (8, 72);
 			theSendFlipperToMicrosoftExcelButton.Name = "theSendFlipperToMicrosoftExcelButton";
 			theSendFlipperToMicrosoftExcelButton.Size = new System.Drawing.Size (230, 48);
@@ -210,7 +210,7 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void HandleSendDiagramToMicrosoftExcelButton ()
 		{
-			theSendDiagramToMicrosoftExcelButton.Anchor = theAnchorPositionTopLeftRight;
+			theSendDiagramToMicrosoftExcelButton.Anchor = theTopLeftRightAnchor;
 			theSendDiagramToMicrosoftExcelButton.Location = new System.Drawing.Point (8, 8);
 			theSendDiagramToMicrosoftExcelButton.Name = "theSendDiagramToMicrosoftExcelButton";
 			theSendDiagramToMicrosoftExcelButton.Size = new System.Drawing.Size (230, 48);
@@ -226,7 +226,7 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void HandleMatrixSpreadsheetGroupBox ()
 		{
-			this.theMatrixSpreadsheetGroupBox.Anchor = theAnchorPositionTopLeftBottomRight;
+			this.theMatrixSpreadsheetGroupBox.Anchor = AAABBAAB229;
 			this.theMatrixSpreadsheetGroupBox.Controls.Add (this.theIncludeDocumentationForColumn);
 			this.theMatrixSpreadsheetGroupBox.Controls.Add (this.theIncludeDocumentationForRows);
 			this.theMatrixSpreadsheetGroupBox.Controls.Add (this.RotateComboBox);
@@ -267,7 +267,7 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void HandleIncludeDocumentationForColumn ()
 		{
-			this.theIncludeDocumentationForColumn.Anchor = theAnchorPositionTopLeftRight;
+			this.theIncludeDocumentationForColumn.Anchor = theTopLeftRightAnchor;
 			this.theIncludeDocumentationForColumn.Location = new System.Drawing.Point (16, 104);
 			this.theIncludeDocumentationForColumn.Name = "theIncludeDocumentationForColumn";
 			this.theIncludeDocumentationForColumn.Size = new System.Drawing.Size (208, 16);
@@ -284,7 +284,7 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void HandleIncludeDocumentationForRows ()
 		{
-			this.theIncludeDocumentationForRows.Anchor = theAnchorPositionTopLeftRight;
+			this.theIncludeDocumentationForRows.Anchor = theTopLeftRightAnchor;
 			this.theIncludeDocumentationForRows.Location = new System.Drawing.Point (16, 88);
 			this.theIncludeDocumentationForRows.Name = "theIncludeDocumentationForRows";
 			this.theIncludeDocumentationForRows.Size = new System.Drawing.Size (208, 16);
@@ -317,7 +317,7 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void HandleCreateMatrixButton ()
 		{
-			this.theCreateMatrixButton.Anchor = theAnchorPositionTopLeftRight;
+			this.theCreateMatrixButton.Anchor = theTopLeftRightAnchor;
 			this.theCreateMatrixButton.Location = new System.Drawing.Point (8, 16);
 			this.theCreateMatrixButton.Name = "theCreateMatrixButton";
 			this.theCreateMatrixButton.Size = new System.Drawing.Size (138, 56);
@@ -352,7 +352,7 @@ namespace ZalveRo
 			// The click only reports the command with idle action and zero numbers. The
 			// instruction event is raised when CreateMatrixOrSpreadsheetInMicrosoftExcel comes
 			// back through PerformCommand.
-			OnIndicateAction (this, CommandType.CreateMatrixOrSpreadsheetInMicrosoftExcel, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.BBAAABAB4921, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -362,7 +362,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendFlipperToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.SendFlipperToOffice, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.BBAAABBA4920, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -372,7 +372,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendDiagramToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.SendDiagramToOffice, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.BBAAABBB4919, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -380,12 +380,12 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void SenderControlsToTangoBubbleInstruction ()
 		{
-			theTangoBubbleInstruction.theIncludeDocumentationForRows = theIncludeDocumentationForRows.Checked;
-			theTangoBubbleInstruction.theIncludeDocumentationForColumn = theIncludeDocumentationForColumn.Checked;
-			theTangoBubbleInstruction.theHyperlinkinMSExcel = theHyperlinkinMSExcel.Checked;
+			theTangoInstruction.theIncludeDocumentationForRows = theIncludeDocumentationForRows.Checked;
+			theTangoInstruction.theIncludeDocumentationForColumn = theIncludeDocumentationForColumn.Checked;
+			theTangoInstruction.theHyperlinkinMSExcel = theHyperlinkinMSExcel.Checked;
 			// This stores the selected index, not the text. A ComboBox reports -1 when no list
 			// item is selected, for example when only typed text is present.
-			theTangoBubbleInstruction.RotateComboBox = RotateComboBox.SelectedIndex;
+			theTangoInstruction.RotateComboBox = RotateComboBox.SelectedIndex;
 		}
 
 		// -----------------------------------------------------------------------
@@ -396,21 +396,21 @@ namespace ZalveRo
 			// Only the base state is written, and the result is always true whatever the base call
 			// does.
 			bool lok = true;
-			base.Save (inStreamWriter);
+			base.AABABBBB207 (inStreamWriter);
 			return lok;
 		}
 		private void RotateComboBox_TextChanged (object sender, System.EventArgs e)
 		{
 			// The current text is sent as the command string, which PerformCommand compares
 			// against the box text before assigning it.
-			OnIndicateAction (this, CommandType.SetRotationInMicrosoftExcel, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.ABABBAAA5030, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
 		}
 
 		private void theHyperlinkinMSExcel_CheckedChanged (object sender, System.EventArgs e)
 		{
 			// The new state is sent as "True" or "False", the form PerformCommand compares
 			// against.
-			OnIndicateAction (this, CommandType.SetHyperlinkInMicrosoftExcel, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.ABABBAAB5029, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
 		}
 
 		private void theIncludeDocumentationForColumn_CheckedChanged (object sender, System.EventArgs e)
@@ -420,7 +420,7 @@ namespace ZalveRo
 
 		private void theIncludeDocumentationForRows_CheckedChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForRows, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.ABABABBB5031, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace ZalveRo
         public SenderControlsForMicrosoftWord(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
             : base()
         {
-            theConfigurationAppSettings = inConfigurationAppSettings;
+            BBABBAAA294 = inConfigurationAppSettings;
             BBABABBB295 = inResourceManager;
             BBABABBA296 = inCultureInfo;
 
@@ -107,7 +107,7 @@ namespace ZalveRo
             theSettingsTabPage.ResumeLayout(false);
             this.ResumeLayout(false);
 
-            theTangoInstruction.SenderType = 2;
+            theTangoInstruction.BBBBABBA5896 = 2;
         }
 
         /// <summary>
@@ -152,57 +152,57 @@ namespace ZalveRo
             switch (inCommand)
             {
                 // Tool Use
-                case CommandType.SenderControlsForWordExtractDiagram:
+                case CommandType.BBAABBBA4912:
                     // The action buttons all go through SendTangoWordInstruction, so each
                     // instruction carries a fresh snapshot of every option.
                     SendTangoWordInstruction(TangoWordInstructionType.ExtractDiagram);
                     break;
 
-                case CommandType.SenderControlsForWordShowDiagramToWordTab:
+                case CommandType.ABBBBABA4740:
                     // The guard avoids reselecting the current tab. Selecting a tab raises
                     // SelectedIndexChanged, and that handler indicates this same command again.
                     if (theWordTabControl.SelectedTab != theDiagramToWordTabPage) theWordTabControl.SelectedTab = theDiagramToWordTabPage;
                     break;
 
-                case CommandType.SenderControlsForWordShowSettingsTab:
+                case CommandType.ABBBBAAB4741:
                     if (theWordTabControl.SelectedTab != theSettingsTabPage) theWordTabControl.SelectedTab = theSettingsTabPage;
                     break;
 
-                case CommandType.SenderControlsForWordFillExistingTable:
+                case CommandType.BBAABBAB4913:
                     SendTangoWordInstruction(TangoWordInstructionType.FillExistingTable);
                     break;
 
-                case CommandType.SenderControlsForWordMakePortrait:
+                case CommandType.BBAABBAA4914:
                     SendTangoWordInstruction(TangoWordInstructionType.MakePortrait);
                     break;
 
-                case CommandType.SenderControlsForWordPageNumberOn:
+                case CommandType.BBAABABB4915:
                     SendTangoWordInstruction(TangoWordInstructionType.PageNumberOn);
                     break;
 
-                case CommandType.SenderControlsForWordMakeLandscape:
+                case CommandType.BBAABABA4916:
                     SendTangoWordInstruction(TangoWordInstructionType.MakeLandscape);
                     break;
 
-                case CommandType.SenderControlsForWordForceMargins:
+                case CommandType.BBAABAAB4917:
                     SendTangoWordInstruction(TangoWordInstructionType.ForceMargins);
                     break;
 
-                case CommandType.SenderControlsForWordCreateTableOfContents:
+                case CommandType.BBAABAAA4918:
                     SendTangoWordInstruction(TangoWordInstructionType.CreateTableOfContents);
                     break;
 
                 // Settings - button specifics
-                case CommandType.SenderControlsForWordSetInsertAtPointUsing:
+                case CommandType.ABABBBAA5026:
                     // "++" steps to the next item instead of naming one. Any other text is
                     // assigned only when it differs from the current text, which keeps
                     // SelectedIndexChanged from firing again for the same value.
-                    if (inString == "++") SelectNextItem(this.InsertAtPointUsingComboBox);
+                    if (inString == "++") BBBABBAB273(this.InsertAtPointUsingComboBox);
                     else if (this.InsertAtPointUsingComboBox.Text != inString) this.InsertAtPointUsingComboBox.Text = inString;
                     break;
 
                 // Settings
-                case CommandType.SenderControlsForWordSetAutoNumbering:
+                case CommandType.ABBABBBA5008:
                     // The option toggles compare against Boolean.ToString, which gives "True" or
                     // "False". The comparison is ordinal, so "true" in lower case also counts as
                     // different and flips the box. When the text already matches, nothing changes
@@ -211,11 +211,11 @@ namespace ZalveRo
                     if (this.theAutoNumbering.Checked.ToString() != inString) this.theAutoNumbering.Checked = !this.theAutoNumbering.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetDiagramItemsInTable:
+                case CommandType.ABBABBAB5009:
                     if (this.theDiagramItemsInTable.Checked.ToString() != inString) this.theDiagramItemsInTable.Checked = !this.theDiagramItemsInTable.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetDiagramViaClipboard:
+                case CommandType.ABBABBAA5010:
                     if (this.theDiagramViaClipboard.Checked.ToString() != inString) this.theDiagramViaClipboard.Checked = !this.theDiagramViaClipboard.Checked;
                     break;
 
@@ -223,67 +223,67 @@ namespace ZalveRo
                     if (this.theExtraColumn.Checked.ToString() != inString) this.theExtraColumn.Checked = !this.theExtraColumn.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetHideWordDuring:
+                case CommandType.ABBABABB5011:
                     if (this.theHideWordDuring.Checked.ToString() != inString) this.theHideWordDuring.Checked = !this.theHideWordDuring.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetHyperlinkinMSWord:
+                case CommandType.ABBABABA5012:
                     if (this.theHyperlinkinMSWord.Checked.ToString() != inString) this.theHyperlinkinMSWord.Checked = !this.theHyperlinkinMSWord.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetIncludeDocumentation:
+                case CommandType.ABBABAAB5013:
                     if (this.theIncludeDocumentation.Checked.ToString() != inString) this.theIncludeDocumentation.Checked = !this.theIncludeDocumentation.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetIncludeGraphic:
+                case CommandType.ABBABAAA5014:
                     if (this.theIncludeGraphic.Checked.ToString() != inString) this.theIncludeGraphic.Checked = !this.theIncludeGraphic.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetIncludeLinks:
+                case CommandType.ABBAABBB5015:
                     if (this.theIncludeLinks.Checked.ToString() != inString) this.theIncludeLinks.Checked = !this.theIncludeLinks.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetIncludeParentinModel:
+                case CommandType.ABBAABBA5016:
                     if (this.theIncludeParentinModel.Checked.ToString() != inString) this.theIncludeParentinModel.Checked = !this.theIncludeParentinModel.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetIncludePlaceinModel:
+                case CommandType.ABBAABAB5017:
                     if (this.theIncludePlaceinModel.Checked.ToString() != inString) this.theIncludePlaceinModel.Checked = !this.theIncludePlaceinModel.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetIncludeStereotype:
+                case CommandType.ABBAABAA5018:
                     if (this.theIncludeStereotype.Checked.ToString() != inString) this.theIncludeStereotype.Checked = !this.theIncludeStereotype.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetIncludeTable:
+                case CommandType.ABBAAABB5019:
                     if (this.theIncludeTable.Checked.ToString() != inString) this.theIncludeTable.Checked = !this.theIncludeTable.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetItemIDAsComment:
+                case CommandType.ABBAAABA5020:
                     if (this.theItemIDAsComment.Checked.ToString() != inString) this.theItemIDAsComment.Checked = !this.theItemIDAsComment.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetMoveToEnd:
+                case CommandType.ABBAAAAB5021:
                     if (this.theMoveToEnd.Checked.ToString() != inString) this.theMoveToEnd.Checked = !this.theMoveToEnd.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetNumbersInImage:
+                case CommandType.ABBAAAAA5022:
                     if (this.theNumbersInImage.Checked.ToString() != inString) this.theNumbersInImage.Checked = !this.theNumbersInImage.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetPageBreak:
+                case CommandType.ABABBBBB5023:
                     if (this.thePageBreak.Checked.ToString() != inString) this.thePageBreak.Checked = !this.thePageBreak.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable:
+                case CommandType.ABABBBBA5024:
                     if (this.thePlaceDiagramHeaderInTable.Checked.ToString() != inString) this.thePlaceDiagramHeaderInTable.Checked = !this.thePlaceDiagramHeaderInTable.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSetShading:
+                case CommandType.ABABBBAB5025:
                     if (this.theShading.Checked.ToString() != inString) this.theShading.Checked = !this.theShading.Checked;
                     break;
 
-                case CommandType.SenderControlsForWordSendString:
+                case CommandType.ABABBABB5027:
                     // SendString and SendEnd reuse the shared instruction object without
                     // refreshing its option fields. Those fields keep whatever the last
                     // SendTangoWordInstruction stored.
@@ -294,7 +294,7 @@ namespace ZalveRo
                     OnTangoBubbleInstruction(this, theTangoInstruction, new System.EventArgs());
                     break;
 
-                case CommandType.SenderControlsForWordSendEnd:
+                case CommandType.ABABBABA5028:
                     theTangoInstruction.InstructionType = TangoWordInstructionType.SendEnd;
                     OnTangoBubbleInstruction(this, theTangoInstruction, new System.EventArgs());
                     break;
@@ -312,7 +312,7 @@ namespace ZalveRo
         {
             // The bottom anchors on this and the other page-layout buttons keep them pinned to the
             // panel's lower edge when the panel is resized.
-            this.theCreateTableOfContentsAndIndexTableinWordButton.Anchor = theBottomLeftRightAnchor;
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Anchor = AAABBABA228;
             this.theCreateTableOfContentsAndIndexTableinWordButton.Location = new System.Drawing.Point(8, 416);
             this.theCreateTableOfContentsAndIndexTableinWordButton.Name = "theCreateTableOfContentsAndIndexTableinWordButton";
             this.theCreateTableOfContentsAndIndexTableinWordButton.Size = new System.Drawing.Size(216, 24);
@@ -341,13 +341,13 @@ namespace ZalveRo
             this.theFillExistingTableButton.TabIndex = 7;
             this.theFillExistingTableButton.Text = BBABABBB295.GetString("theFillExistingTableButtonText", BBABABBA296);
             // The tooltip text comes from its own resource key, separate from the button caption.
-            this.toolTip.SetToolTip(this.theFillExistingTableButton, BBABABBB295.GetString("theFillExistingTableButtonTooltip", BBABABBA296));
+            this.AABAAAAA222.SetToolTip(this.theFillExistingTableButton, BBABABBB295.GetString("theFillExistingTableButtonTooltip", BBABABBA296));
             this.theFillExistingTableButton.Click += new System.EventHandler(this.theFillExistingTableButton_Click);
         }
 
         private void HandletheForceMarginsButton()
         {
-            this.theForceMarginsButton.Anchor = theBottomRightAnchor;
+            this.theForceMarginsButton.Anchor = AAABBABB227;
             this.theForceMarginsButton.Location = new System.Drawing.Point(120, 376);
             this.theForceMarginsButton.Name = "theForceMarginsButton";
             this.theForceMarginsButton.Size = new System.Drawing.Size(104, 32);
@@ -358,7 +358,7 @@ namespace ZalveRo
 
         private void HandletheMakeLandscapeButton()
         {
-            this.theMakeLandscapeButton.Anchor = theBottomRightAnchor;
+            this.theMakeLandscapeButton.Anchor = AAABBABB227;
             this.theMakeLandscapeButton.Location = new System.Drawing.Point(120, 352);
             this.theMakeLandscapeButton.Name = "theMakeLandscapeButton";
             this.theMakeLandscapeButton.Size = new System.Drawing.Size(104, 23);
@@ -399,14 +399,14 @@ namespace ZalveRo
             this.theAutoNumbering.Text = BBABABBB295.GetString("theAutoNumberingText", BBABABBA296);
             // Saved-setting keys follow the pattern "MSWordSend" plus the control name. The third
             // argument is the default used when the key has no value.
-            this.theAutoNumbering.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheAutoNumbering", false);
+            this.theAutoNumbering.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheAutoNumbering", false);
             this.theAutoNumbering.CheckedChanged += new System.EventHandler(this.theAutoNumbering_CheckedChanged);
         }
 
         private void HandletheDiagramItemsInTable()
         {
             this.theDiagramItemsInTable.Anchor = theTopLeftRightAnchor;
-            this.theDiagramItemsInTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheDiagramItemsInTable", true);
+            this.theDiagramItemsInTable.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheDiagramItemsInTable", true);
             this.theDiagramItemsInTable.Location = new System.Drawing.Point(11, 200);
             this.theDiagramItemsInTable.Name = "theDiagramItemsInTable";
             this.theDiagramItemsInTable.Size = new System.Drawing.Size(202, 32);
@@ -418,7 +418,7 @@ namespace ZalveRo
         private void HandletheDiagramViaClipboard()
         {
             this.theDiagramViaClipboard.Anchor = theTopLeftRightAnchor;
-            this.theDiagramViaClipboard.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheDiagramViaClipboard", true);
+            this.theDiagramViaClipboard.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheDiagramViaClipboard", true);
             this.theDiagramViaClipboard.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theDiagramViaClipboard.Location = new System.Drawing.Point(24, 160);
             this.theDiagramViaClipboard.Name = "theDiagramViaClipboard";
@@ -431,7 +431,7 @@ namespace ZalveRo
         private void HandletheExtraColumn()
         {
             this.theExtraColumn.Anchor = theTopLeftRightAnchor;
-            this.theExtraColumn.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheExtraColumn", false);
+            this.theExtraColumn.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheExtraColumn", false);
             this.theExtraColumn.Location = new System.Drawing.Point(9, 110);
             this.theExtraColumn.Name = "theExtraColumn";
             this.theExtraColumn.Size = new System.Drawing.Size(206, 17);
@@ -443,7 +443,7 @@ namespace ZalveRo
         private void HandletheHideWordDuring()
         {
             this.theHideWordDuring.Anchor = theTopLeftRightAnchor;
-            this.theHideWordDuring.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheHideWordDuring", false);
+            this.theHideWordDuring.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheHideWordDuring", false);
             this.theHideWordDuring.Location = new System.Drawing.Point(11, 296);
             this.theHideWordDuring.Name = "theHideWordDuring";
             this.theHideWordDuring.Size = new System.Drawing.Size(202, 16);
@@ -455,7 +455,7 @@ namespace ZalveRo
         private void HandletheHyperlinkinMSWord()
         {
             this.theHyperlinkinMSWord.Anchor = theTopLeftRightAnchor;
-            this.theHyperlinkinMSWord.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheHyperlinkinMSWord", false);
+            this.theHyperlinkinMSWord.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheHyperlinkinMSWord", false);
             this.theHyperlinkinMSWord.Location = new System.Drawing.Point(9, 172);
             this.theHyperlinkinMSWord.Name = "theHyperlinkinMSWord";
             this.theHyperlinkinMSWord.Size = new System.Drawing.Size(202, 24);
@@ -467,7 +467,7 @@ namespace ZalveRo
         private void HandletheIncludeDocumentation()
         {
             this.theIncludeDocumentation.Anchor = theTopLeftRightAnchor;
-            this.theIncludeDocumentation.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeDocumentation", true);
+            this.theIncludeDocumentation.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeDocumentation", true);
             this.theIncludeDocumentation.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeDocumentation.Location = new System.Drawing.Point(9, 24);
             this.theIncludeDocumentation.Name = "theIncludeDocumentation";
@@ -480,7 +480,7 @@ namespace ZalveRo
         private void HandletheIncludeGraphic()
         {
             this.theIncludeGraphic.Anchor = theTopLeftRightAnchor;
-            this.theIncludeGraphic.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeGraphic", true);
+            this.theIncludeGraphic.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeGraphic", true);
             this.theIncludeGraphic.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeGraphic.Location = new System.Drawing.Point(24, 112);
             this.theIncludeGraphic.Name = "theIncludeGraphic";
@@ -493,20 +493,20 @@ namespace ZalveRo
         private void HandletheIncludeLinks()
         {
             this.theIncludeLinks.Anchor = theTopLeftRightAnchor;
-            this.theIncludeLinks.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeLinks", true);
+            this.theIncludeLinks.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeLinks", true);
             this.theIncludeLinks.Location = new System.Drawing.Point(24, 64);
             this.theIncludeLinks.Name = "theIncludeLinks";
             this.theIncludeLinks.Size = new System.Drawing.Size(172, 16);
             this.theIncludeLinks.TabIndex = 1;
             this.theIncludeLinks.Text = BBABABBB295.GetString("theIncludeLinksText", BBABABBA296);
-            this.toolTip.SetToolTip(this.theIncludeLinks, BBABABBB295.GetString("theIncludeLinksTooltip", BBABABBA296));
+            this.AABAAAAA222.SetToolTip(this.theIncludeLinks, BBABABBB295.GetString("theIncludeLinksTooltip", BBABABBA296));
             this.theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
         }
 
         private void HandletheIncludeParentinModel()
         {
             this.theIncludeParentinModel.Anchor = theTopLeftRightAnchor;
-            this.theIncludeParentinModel.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeParentinModel", false);
+            this.theIncludeParentinModel.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeParentinModel", false);
             this.theIncludeParentinModel.Location = new System.Drawing.Point(9, 67);
             this.theIncludeParentinModel.Name = "theIncludeParentinModel";
             this.theIncludeParentinModel.Size = new System.Drawing.Size(198, 16);
@@ -518,7 +518,7 @@ namespace ZalveRo
         private void HandletheIncludePlaceinModel()
         {
             this.theIncludePlaceinModel.Anchor = theTopLeftRightAnchor;
-            this.theIncludePlaceinModel.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludePlaceinModel", false);
+            this.theIncludePlaceinModel.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludePlaceinModel", false);
             this.theIncludePlaceinModel.Location = new System.Drawing.Point(9, 44);
             this.theIncludePlaceinModel.Name = "theIncludePlaceinModel";
             this.theIncludePlaceinModel.Size = new System.Drawing.Size(202, 16);
@@ -535,14 +535,14 @@ namespace ZalveRo
             this.theIncludeStereotype.Size = new System.Drawing.Size(206, 16);
             this.theIncludeStereotype.TabIndex = 4;
             this.theIncludeStereotype.Text = BBABABBB295.GetString("theIncludeStereotypeText", BBABABBA296);
-            this.theIncludeStereotype.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeStereotype", false);
+            this.theIncludeStereotype.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeStereotype", false);
             this.theIncludeStereotype.CheckedChanged += new System.EventHandler(this.theIncludeStereotype_CheckedChanged);
         }
 
         private void HandletheIncludeTable()
         {
             this.theIncludeTable.Anchor = theTopLeftRightAnchor;
-            this.theIncludeTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheIncludeTable", true);
+            this.theIncludeTable.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeTable", true);
             this.theIncludeTable.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeTable.Location = new System.Drawing.Point(24, 88);
             this.theIncludeTable.Name = "theIncludeTable";
@@ -555,7 +555,7 @@ namespace ZalveRo
         private void HandletheItemIDAsComment()
         {
             this.theItemIDAsComment.Anchor = theTopLeftRightAnchor;
-            this.theItemIDAsComment.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheItemIDAsComment", false);
+            this.theItemIDAsComment.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheItemIDAsComment", false);
             this.theItemIDAsComment.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theItemIDAsComment.Location = new System.Drawing.Point(9, 134);
             this.theItemIDAsComment.Name = "theItemIDAsComment";
@@ -568,7 +568,7 @@ namespace ZalveRo
         private void HandletheMoveToEnd()
         {
             this.theMoveToEnd.Anchor = theTopLeftRightAnchor;
-            this.theMoveToEnd.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheMoveToEnd", true);
+            this.theMoveToEnd.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheMoveToEnd", true);
             this.theMoveToEnd.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theMoveToEnd.Location = new System.Drawing.Point(11, 272);
             this.theMoveToEnd.Name = "theMoveToEnd";
@@ -581,7 +581,7 @@ namespace ZalveRo
         private void HandletheNumbersInImage()
         {
             this.theNumbersInImage.Anchor = theTopLeftRightAnchor;
-            this.theNumbersInImage.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheNumbersInImage", false);
+            this.theNumbersInImage.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheNumbersInImage", false);
             this.theNumbersInImage.Location = new System.Drawing.Point(24, 184);
             this.theNumbersInImage.Name = "theNumbersInImage";
             this.theNumbersInImage.Size = new System.Drawing.Size(172, 16);
@@ -593,7 +593,7 @@ namespace ZalveRo
         private void HandlethePageBreak()
         {
             this.thePageBreak.Anchor = theTopLeftRightAnchor;
-            this.thePageBreak.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendthePageBreak", true);
+            this.thePageBreak.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendthePageBreak", true);
             this.thePageBreak.CheckState = System.Windows.Forms.CheckState.Checked;
             this.thePageBreak.Location = new System.Drawing.Point(24, 136);
             this.thePageBreak.Name = "thePageBreak";
@@ -608,7 +608,7 @@ namespace ZalveRo
             this.thePlaceDiagramHeaderInTable.Anchor = theTopLeftRightAnchor;
             this.thePlaceDiagramHeaderInTable.Checked = false;
             // The setting default here is true.
-            this.thePlaceDiagramHeaderInTable.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendthePlaceDiagramHeaderInTable", true);
+            this.thePlaceDiagramHeaderInTable.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendthePlaceDiagramHeaderInTable", true);
             this.thePlaceDiagramHeaderInTable.CheckState = System.Windows.Forms.CheckState.Checked;
             this.thePlaceDiagramHeaderInTable.Location = new System.Drawing.Point(11, 240);
             this.thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
@@ -621,7 +621,7 @@ namespace ZalveRo
         private void HandletheShading()
         {
             this.theShading.Anchor = theTopLeftRightAnchor;
-            this.theShading.Checked = GetSetting(theConfigurationAppSettings, "MSWordSendtheShading", false);
+            this.theShading.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheShading", false);
             this.theShading.Location = new System.Drawing.Point(9, 155);
             this.theShading.Name = "theShading";
             this.theShading.Size = new System.Drawing.Size(202, 17);
@@ -658,7 +658,7 @@ namespace ZalveRo
 
         private void HandleSendToExistingTableGroupBox()
         {
-            this.theSendToExistingTableGroupBox.Anchor = theBottomLeftRightAnchor;
+            this.theSendToExistingTableGroupBox.Anchor = AAABBABA228;
             this.theSendToExistingTableGroupBox.Location = new System.Drawing.Point(8, 209);
             this.theSendToExistingTableGroupBox.Name = "theSendToExistingTableGroupBox";
             this.theSendToExistingTableGroupBox.Size = new System.Drawing.Size(204, 96);
@@ -693,7 +693,7 @@ namespace ZalveRo
 
             // Anchored on all sides, the tab control grows with the panel. Its 344-pixel height
             // leaves room below for the page-layout buttons, which start at y = 352.
-            this.theWordTabControl.Anchor = theAllSidesAnchor;
+            this.theWordTabControl.Anchor = AAABBAAB229;
             this.theWordTabControl.HotTrack = true;
             this.theWordTabControl.Location = new System.Drawing.Point(0, 0);
             this.theWordTabControl.Name = "theWordTabControl";
@@ -762,26 +762,26 @@ namespace ZalveRo
         private void SendTangoWordInstruction(TangoWordInstructionType inTangoWordInstructionType)
         {
             theTangoInstruction.InstructionType = inTangoWordInstructionType;
-            theTangoInstruction.theDiagramViaClipboard = theDiagramViaClipboard.Checked;
-            theTangoInstruction.thePageBreak = thePageBreak.Checked;
-            theTangoInstruction.theIncludeGraphic = theIncludeGraphic.Checked;
-            theTangoInstruction.theIncludeTable = theIncludeTable.Checked;
-            theTangoInstruction.theShading = theShading.Checked;
-            theTangoInstruction.theHyperlinkinMSWord = theHyperlinkinMSWord.Checked;
-            theTangoInstruction.theIncludeDocumentation = theIncludeDocumentation.Checked;
-            theTangoInstruction.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
-            theTangoInstruction.theHideWordDuring = theHideWordDuring.Checked;
-            theTangoInstruction.theMoveToEnd = theMoveToEnd.Checked;
-            theTangoInstruction.theIncludeParentinModel = theIncludeParentinModel.Checked;
-            theTangoInstruction.theItemIDAsComment = theItemIDAsComment.Checked;
-            theTangoInstruction.theNumbersInImage = theNumbersInImage.Checked;
-            theTangoInstruction.theAutoNumbering = theAutoNumbering.Checked;
-            theTangoInstruction.theIncludeStereotype = theIncludeStereotype.Checked;
+            theTangoInstruction.BBBBABBA5384 = theDiagramViaClipboard.Checked;
+            theTangoInstruction.BBBABAAB5397 = thePageBreak.Checked;
+            theTangoInstruction.BBBBAABA5388 = theIncludeGraphic.Checked;
+            theTangoInstruction.BBBABBAB5393 = theIncludeTable.Checked;
+            theTangoInstruction.BBBAABBB5399 = theShading.Checked;
+            theTangoInstruction.BBBBABAA5386 = theHyperlinkinMSWord.Checked;
+            theTangoInstruction.BBBBAABB5387 = theIncludeDocumentation.Checked;
+            theTangoInstruction.BBBABBBB5391 = theIncludePlaceinModel.Checked;
+            theTangoInstruction.BBBBABAB5385 = theHideWordDuring.Checked;
+            theTangoInstruction.BBBABABB5395 = theMoveToEnd.Checked;
+            theTangoInstruction.BBBBAAAA5390 = theIncludeParentinModel.Checked;
+            theTangoInstruction.BBBABBAA5394 = theItemIDAsComment.Checked;
+            theTangoInstruction.BBBABABA5396 = theNumbersInImage.Checked;
+            theTangoInstruction.BBBBBAAA5382 = theAutoNumbering.Checked;
+            theTangoInstruction.BBBABBBA5392 = theIncludeStereotype.Checked;
             theTangoInstruction.theExtraColumn = theExtraColumn.Checked;
-            theTangoInstruction.theIncludeLinks = theIncludeLinks.Checked;
-            theTangoInstruction.theDiagramItemsInTable = theDiagramItemsInTable.Checked;
-            theTangoInstruction.thePlaceDiagramHeaderInTable = thePlaceDiagramHeaderInTable.Checked;
-            theTangoInstruction.InsertAtPointUsingComboBox = InsertAtPointUsingComboBox.SelectedIndex;
+            theTangoInstruction.BBBBAAAB5389 = theIncludeLinks.Checked;
+            theTangoInstruction.BBBBABBB5383 = theDiagramItemsInTable.Checked;
+            theTangoInstruction.BBBABAAA5398 = thePlaceDiagramHeaderInTable.Checked;
+            theTangoInstruction.BBBAABBA5400 = InsertAtPointUsingComboBox.SelectedIndex;
 
             OnTangoBubbleInstruction(this, theTangoInstruction, new System.EventArgs());
         }
@@ -796,8 +796,8 @@ namespace ZalveRo
             // zero numeric arguments and an empty string, and the command then comes back through
             // PerformCommand.
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordExtractDiagram,      
-                ActionOrigin.UserInterface,
+                CommandType.BBAABBBA4912,      
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -805,8 +805,8 @@ namespace ZalveRo
         public void theForceMarginsButton_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordForceMargins,		
-                ActionOrigin.UserInterface,
+                CommandType.BBAABAAB4917,		
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -814,8 +814,8 @@ namespace ZalveRo
         public void theMakeLandscapeButton_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordMakeLandscape,		
-                ActionOrigin.UserInterface,
+                CommandType.BBAABABA4916,		
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -823,8 +823,8 @@ namespace ZalveRo
         public void theMakePortraitButton_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordMakePortrait,		
-                ActionOrigin.UserInterface,
+                CommandType.BBAABBAA4914,		
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -832,8 +832,8 @@ namespace ZalveRo
         public void thePageNumberOnButton_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordPageNumberOn,		
-                ActionOrigin.UserInterface,
+                CommandType.BBAABABB4915,		
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -841,8 +841,8 @@ namespace ZalveRo
         public void theCreateTableOfContentsAndIndexTableinWordButton_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordCreateTableOfContents,		
-                ActionOrigin.UserInterface,
+                CommandType.BBAABAAA4918,		
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -850,8 +850,8 @@ namespace ZalveRo
         public void theFillExistingTableButton_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordFillExistingTable,		
-                ActionOrigin.UserInterface,
+                CommandType.BBAABBAB4913,		
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -864,7 +864,7 @@ namespace ZalveRo
             bool returnBool = true;
 
             // base save
-            base.SaveSettings(inStreamWriter);
+            base.AABABBBB207(inStreamWriter);
 
             return returnBool;
         }
@@ -877,13 +877,13 @@ namespace ZalveRo
         {
             // Only the two known pages raise a command. Any other selection is ignored.
             if (theWordTabControl.SelectedTab == theDiagramToWordTabPage) OnIndicateAction(this,
-                    CommandType.SenderControlsForWordShowDiagramToWordTab,
-                    ActionOrigin.UserInterface,
+                    CommandType.ABBBBABA4740,
+                    ABBABBBA3728.BAAAABBA2424,
                     0, 0, 0, 0, 0, "",
                     new System.EventArgs());
             else if (theWordTabControl.SelectedTab == theSettingsTabPage) OnIndicateAction(this,
-                    CommandType.SenderControlsForWordShowSettingsTab,
-                    ActionOrigin.UserInterface,
+                    CommandType.ABBBBAAB4741,
+                    ABBABBBA3728.BAAAABBA2424,
                     0, 0, 0, 0, 0, "",
                     new System.EventArgs());
         }
@@ -893,8 +893,8 @@ namespace ZalveRo
             // The combo box's text, not its index, is indicated. PerformCommand later matches that
             // text or steps with "++".
             OnIndicateAction(this, 
-                CommandType.SenderControlsForWordSetInsertAtPointUsing,
-                ActionOrigin.UserInterface,
+                CommandType.ABABBBAA5026,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, this.InsertAtPointUsingComboBox.Text.ToString(),
                 new System.EventArgs());
         }
@@ -904,8 +904,8 @@ namespace ZalveRo
             // Each option handler indicates its command with the new state as "True" or "False",
             // the format the toggle cases in PerformCommand compare against.
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetAutoNumbering,
-                ActionOrigin.UserInterface,
+                CommandType.ABBABBBA5008,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theAutoNumbering.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -913,8 +913,8 @@ namespace ZalveRo
         private void theDiagramItemsInTable_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetDiagramItemsInTable,
-                ActionOrigin.UserInterface,
+                CommandType.ABBABBAB5009,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theDiagramItemsInTable.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -922,8 +922,8 @@ namespace ZalveRo
         private void theDiagramViaClipboard_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetDiagramViaClipboard,
-                ActionOrigin.UserInterface,
+                CommandType.ABBABBAA5010,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theDiagramViaClipboard.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -932,7 +932,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.SenderControlsForWordSetExtraColumn,
-                ActionOrigin.UserInterface,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theExtraColumn.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -940,8 +940,8 @@ namespace ZalveRo
         private void theHideWordDuring_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetHideWordDuring,
-                ActionOrigin.UserInterface,
+                CommandType.ABBABABB5011,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theHideWordDuring.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -949,8 +949,8 @@ namespace ZalveRo
         private void theHyperlinkinMSWord_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetHyperlinkinMSWord,
-                ActionOrigin.UserInterface,
+                CommandType.ABBABABA5012,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theHyperlinkinMSWord.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -958,8 +958,8 @@ namespace ZalveRo
         private void theIncludeDocumentation_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetIncludeDocumentation,
-                ActionOrigin.UserInterface,
+                CommandType.ABBABAAB5013,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeDocumentation.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -967,8 +967,8 @@ namespace ZalveRo
         private void theIncludeGraphic_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetIncludeGraphic,
-                ActionOrigin.UserInterface,
+                CommandType.ABBABAAA5014,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeGraphic.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -976,8 +976,8 @@ namespace ZalveRo
         private void theIncludeLinks_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetIncludeLinks,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAABBB5015,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeLinks.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -985,8 +985,8 @@ namespace ZalveRo
         private void theIncludeParentinModel_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetIncludeParentinModel,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAABBA5016,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeParentinModel.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -994,8 +994,8 @@ namespace ZalveRo
         private void theIncludePlaceinModel_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetIncludePlaceinModel,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAABAB5017,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludePlaceinModel.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1003,8 +1003,8 @@ namespace ZalveRo
         private void theIncludeStereotype_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetIncludeStereotype,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAABAA5018,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeStereotype.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1012,8 +1012,8 @@ namespace ZalveRo
         private void theIncludeTable_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetIncludeTable,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAAABB5019,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeTable.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1021,8 +1021,8 @@ namespace ZalveRo
         private void theItemIDAsComment_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetItemIDAsComment,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAAABA5020,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theItemIDAsComment.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1030,8 +1030,8 @@ namespace ZalveRo
         private void theMoveToEnd_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetMoveToEnd,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAAAAB5021,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theMoveToEnd.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1039,8 +1039,8 @@ namespace ZalveRo
         private void theNumbersInImage_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetNumbersInImage,
-                ActionOrigin.UserInterface,
+                CommandType.ABBAAAAA5022,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theNumbersInImage.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1048,8 +1048,8 @@ namespace ZalveRo
         private void thePageBreak_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetPageBreak,
-                ActionOrigin.UserInterface,
+                CommandType.ABABBBBB5023,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, thePageBreak.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1057,8 +1057,8 @@ namespace ZalveRo
         private void thePlaceDiagramHeaderInTable_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable,
-                ActionOrigin.UserInterface,
+                CommandType.ABABBBBA5024,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, thePlaceDiagramHeaderInTable.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1066,8 +1066,8 @@ namespace ZalveRo
         private void theShading_CheckedChanged(object sender, System.EventArgs e)
         {
             OnIndicateAction(this,
-                CommandType.SenderControlsForWordSetShading,
-                ActionOrigin.UserInterface,
+                CommandType.ABABBBAB5025,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theShading.Checked.ToString(),
                 new System.EventArgs());
         }

@@ -22,7 +22,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for Sender. No real talent required here,automatic code only
 	/// </summary>
-	public sealed partial class SenderControlsForWeb : BBABBABA2596
+	public sealed partial class SenderControlsForHTML : BBABBABA2596
 	{
 		#region Automatically Generated Code
 		private System.ComponentModel.IContainer components;
@@ -97,21 +97,21 @@ namespace ZalveRo
 		/// <param name="inCultureInfo"></param>
 		/// <param name="inWebBrowserStartCommand"></param>
 		/// <param name="inDisplayCompleteMessage"></param>
-		public SenderControlsForWeb(System.Configuration.AppSettingsReader inConfigurationAppSettings, 
+		public SenderControlsForHTML(System.Configuration.AppSettingsReader inConfigurationAppSettings, 
 				System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, 
 				string inWebBrowserStartCommand, bool inDisplayCompleteMessage)
 		{
 			// save our local NOT global (like UserTalking) variables
-			this._ConfigurationAppSettings = inConfigurationAppSettings;
+			this.BBABBAAA294 = inConfigurationAppSettings;
 			// These are kept per instance and used by every Add method below, so they must be
 			// assigned before any control is built.
-			this._ResourceManager = inResourceManager;
-			this._CultureInfo = inCultureInfo;
-			this._WebBrowserStartCommand = inWebBrowserStartCommand;
-			this._DisplayCompleteMessage = inDisplayCompleteMessage;
+			this.BBABABBB295 = inResourceManager;
+			this.BBABABBA296 = inCultureInfo;
+			this.AABABAAB213 = inWebBrowserStartCommand;
+			this.AABABAAA214 = inDisplayCompleteMessage;
 
 			// check
-			Trace.Assert(_WebBrowserStartCommand != "", "_WebBrowserStartCommand is empty", "This should not happen");
+			Trace.Assert(AABABAAB213 != "", "AABABAAB213 is empty", "This should not happen");
 
 			//
 			// Required for Windows Form Designer support
@@ -163,7 +163,7 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 
 			// tell the shapeproperties that we are the SnapShot source
-			this._TangoBubbleInstruction.CurrentSection = SectionType.SendToWeb;
+			this.theTangoInstruction.BBBBABBA5896 = 7;
 		}
 		#endregion
 
@@ -178,11 +178,11 @@ namespace ZalveRo
 		{
 			switch(inCommand)
 			{
-				case CommandType.ShowWeb:
+				case CommandType.BBAABBBB4911:
 					HandleSendToWeb();
 					break;
 
-				case CommandType.IncludeHyperlinksWithinDocumentationString:
+				case CommandType.ABBBABBB4999:
 					// The box is flipped only when its state differs from the requested one.
 					// Setting Checked to the value it already holds raises no CheckedChanged, so a
 					// repeated command changes nothing and reports nothing.
@@ -192,42 +192,42 @@ namespace ZalveRo
 					}
 					break;
 
-				case CommandType.IncludeToolbarString:
+				case CommandType.ABBBABBA5000:
 					if(theIncludeToolbar.Checked.ToString() != inString)
 					{
 						theIncludeToolbar.Checked = !theIncludeToolbar.Checked;
 					}
 					break;
 
-				case CommandType.IncludeOnlyItemsWithDocumentationInTablesString:
+				case CommandType.ABBBABAB5001:
 					if(theIncludeOnlyItemsWithDocumentationInTables.Checked.ToString() != inString)
 					{
 						theIncludeOnlyItemsWithDocumentationInTables.Checked = !theIncludeOnlyItemsWithDocumentationInTables.Checked;
 					}
 					break;
 
-				case CommandType.TablesWithColumnsString:
+				case CommandType.ABBBABAA5002:
 					if(theTablesWithColumns.Checked.ToString() != inString)
 					{
 						theTablesWithColumns.Checked = !theTablesWithColumns.Checked;
 					}
 					break;
 
-				case CommandType.IncludeAppearsWithinTablesString:
+				case CommandType.ABBBAABB5003:
 					if(theIncludeAppearsWithinTables.Checked.ToString() != inString)
 					{
 						theIncludeAppearsWithinTables.Checked = !theIncludeAppearsWithinTables.Checked;
 					}
 					break;
 
-				case CommandType.IncludeLinksFromAnToTablesString:
+				case CommandType.ABBBAABA5004:
 					if(theIncludeLinksFromAnToTables.Checked.ToString() != inString)
 					{
 						theIncludeLinksFromAnToTables.Checked = !theIncludeLinksFromAnToTables.Checked;
 					}
 					break;
 
-				case CommandType.MakeSnapShotString:
+				case CommandType.ABBBAAAB5005:
 					if(theMakeSnapShot.Checked.ToString() != inString)
 					{
 						theMakeSnapShot.Checked = !theMakeSnapShot.Checked;
@@ -242,21 +242,21 @@ namespace ZalveRo
 					theOpenShapeSnapShot.Enabled = theMakeSnapShot.Checked;
 					break;
 
-				case CommandType.OpenShapeSnapShotString:
+				case CommandType.ABBBAAAA5006:
 					if(theOpenShapeSnapShot.Checked.ToString() != inString)
 					{
 						theOpenShapeSnapShot.Checked = !theOpenShapeSnapShot.Checked;
 					}
 					break;
 
-				case CommandType.OpenWebString:
+				case CommandType.ABBABBBB5007:
 					if(theOpenWebSite.Checked.ToString() != inString)
 					{
 						theOpenWebSite.Checked = !theOpenWebSite.Checked;
 					}
 					break;
 
-				case CommandType.SendToLaunchPointString:
+				case CommandType.ABBBBBAB4993:
 					// Setting Text raises TextChanged, and that handler reports
 					// SendToLaunchPointString with the same text. The equality check keeps an
 					// echoed value from setting the text again and reporting it once more.
@@ -266,7 +266,7 @@ namespace ZalveRo
 					}
 					break;
 
-				case CommandType.CommentToEmailAccountString:
+				case CommandType.ABBBBBAA4994:
 					if(theCommentToEmailAccount.Text != inString)
 					{
 						theCommentToEmailAccount.Text = inString;
@@ -275,7 +275,7 @@ namespace ZalveRo
 
 				// The Top1 command drives the bottom text box. The bottom box's TextChanged
 				// handler reports Top1, so the command and the box stay paired.
-				case CommandType.OnEveryPageAtTop1String:
+				case CommandType.ABBBBABB4995:
 					if(theOnEveryPageAtBottom.Text != inString)
 					{
 						theOnEveryPageAtBottom.Text = inString;
@@ -284,14 +284,14 @@ namespace ZalveRo
 
 				// The Top2 command drives the top text box, matching what the top box's
 				// TextChanged handler reports.
-				case CommandType.OnEveryPageAtTop2String:
+				case CommandType.ABBBBABA4996:
 					if(theOnEveryPageAtTop.Text != inString)
 					{
 						theOnEveryPageAtTop.Text = inString;
 					}
 					break;
 
-				case CommandType.ShapeSnapShotFileNameString:
+				case CommandType.ABBBBAAB4997:
 					if(theShapeSnapShotFileName.Text != inString)
 					{
 						theShapeSnapShotFileName.Text = inString;
@@ -301,7 +301,7 @@ namespace ZalveRo
 					EnsureEndsInChm();
 					break;
 
-				case CommandType.ShapeSnapShotTitleString:
+				case CommandType.ABBBBAAA4998:
 					if(theShapeSnapShotTitle.Text != inString)
 					{
 						theShapeSnapShotTitle.Text = inString;
@@ -325,12 +325,12 @@ namespace ZalveRo
 		/// </summary>
 		private void AddExtractToWebButton()
 		{
-			theExtractToWebButton.Anchor = UnlessModifiedControlAnchorStyles;
+			theExtractToWebButton.Anchor = theTopLeftRightAnchor;
 			theExtractToWebButton.Location = new System.Drawing.Point(8, 8);
 			theExtractToWebButton.Name = "theExtractToWebButton";
 			theExtractToWebButton.Size = new System.Drawing.Size(315, 48);
 			theExtractToWebButton.TabIndex = 0;
-			theExtractToWebButton.Text = _ResourceManager.GetString("theExtractToWebButtonText", _CultureInfo);
+			theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonText", BBABABBA296);
 			theExtractToWebButton.Click += new System.EventHandler(this.theExtractToWebButton_Click);
 		}
 
@@ -339,15 +339,15 @@ namespace ZalveRo
 		/// </summary>
 		private void  AddTheIncludeHyperlinksWithinDocumentation_CheckedChanged()
 		{
-			theIncludeHyperlinksWithinDocumentation.Anchor = UnlessModifiedControlAnchorStyles;
+			theIncludeHyperlinksWithinDocumentation.Anchor = theTopLeftRightAnchor;
 			// Without a stored setting this box starts unchecked. The table-related boxes default
 			// to checked.
-			theIncludeHyperlinksWithinDocumentation.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheIncludeHyperlinksWithinDocumentation", false);
+			theIncludeHyperlinksWithinDocumentation.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeHyperlinksWithinDocumentation", false);
 			theIncludeHyperlinksWithinDocumentation.Location = new System.Drawing.Point(8, 192);
 			theIncludeHyperlinksWithinDocumentation.Name = "theIncludeHyperlinksWithinDocumentation";
 			theIncludeHyperlinksWithinDocumentation.Size = new System.Drawing.Size(304, 16);
 			theIncludeHyperlinksWithinDocumentation.TabIndex = 11;
-			theIncludeHyperlinksWithinDocumentation.Text = _ResourceManager.GetString("theIncludeHyperlinksWithinDocumentationText", _CultureInfo);
+			theIncludeHyperlinksWithinDocumentation.Text = BBABABBB295.GetString("theIncludeHyperlinksWithinDocumentationText", BBABABBA296);
 			this.theIncludeHyperlinksWithinDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeHyperlinksWithinDocumentation_CheckedChanged);
 		}
 
@@ -356,14 +356,14 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheIncludeToolbar_CheckedChanged()
 		{
-			theIncludeToolbar.Anchor = UnlessModifiedControlAnchorStyles;
-			theIncludeToolbar.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheIncludeToolbar", false);
+			theIncludeToolbar.Anchor = theTopLeftRightAnchor;
+			theIncludeToolbar.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeToolbar", false);
 			theIncludeToolbar.CheckState = System.Windows.Forms.CheckState.Checked;
 			theIncludeToolbar.Location = new System.Drawing.Point(8, 112);
 			theIncludeToolbar.Name = "theIncludeToolbar";
 			theIncludeToolbar.Size = new System.Drawing.Size(304, 16);
 			theIncludeToolbar.TabIndex = 6;
-			theIncludeToolbar.Text = _ResourceManager.GetString("theIncludeToolbarText", _CultureInfo);
+			theIncludeToolbar.Text = BBABABBB295.GetString("theIncludeToolbarText", BBABABBA296);
 			this.theIncludeToolbar.CheckedChanged += new System.EventHandler(this.theIncludeToolbar_CheckedChanged);
 		}
 
@@ -372,13 +372,13 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheIncludeOnlyItemsWithDocumentationInTables_CheckedChanged()
 		{
-			theIncludeOnlyItemsWithDocumentationInTables.Anchor = UnlessModifiedControlAnchorStyles;
-			theIncludeOnlyItemsWithDocumentationInTables.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheIncludeOnlyItemsWithDocumentationInTables", true);
+			theIncludeOnlyItemsWithDocumentationInTables.Anchor = theTopLeftRightAnchor;
+			theIncludeOnlyItemsWithDocumentationInTables.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeOnlyItemsWithDocumentationInTables", true);
 			theIncludeOnlyItemsWithDocumentationInTables.Location = new System.Drawing.Point(8, 176);
 			theIncludeOnlyItemsWithDocumentationInTables.Name = "theIncludeOnlyItemsWithDocumentationInTables";
 			theIncludeOnlyItemsWithDocumentationInTables.Size = new System.Drawing.Size(304, 16);
 			theIncludeOnlyItemsWithDocumentationInTables.TabIndex = 10;
-			theIncludeOnlyItemsWithDocumentationInTables.Text = _ResourceManager.GetString("theIncludeOnlyItemsWithDocumentationInTablesText", _CultureInfo);
+			theIncludeOnlyItemsWithDocumentationInTables.Text = BBABABBB295.GetString("theIncludeOnlyItemsWithDocumentationInTablesText", BBABABBA296);
 			this.theIncludeOnlyItemsWithDocumentationInTables.CheckedChanged += new System.EventHandler(this.theIncludeOnlyItemsWithDocumentationInTables_CheckedChanged);
 		}
 
@@ -387,13 +387,13 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheTablesWithColumns_CheckChanged()
 		{
-			theTablesWithColumns.Anchor = UnlessModifiedControlAnchorStyles;
-			theTablesWithColumns.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheTablesWithColumns", true);
+			theTablesWithColumns.Anchor = theTopLeftRightAnchor;
+			theTablesWithColumns.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheTablesWithColumns", true);
 			theTablesWithColumns.Location = new System.Drawing.Point(8, 160);
 			theTablesWithColumns.Name = "theTablesWithColumns";
 			theTablesWithColumns.Size = new System.Drawing.Size(304, 16);
 			theTablesWithColumns.TabIndex = 9;
-			theTablesWithColumns.Text = _ResourceManager.GetString("theTablesWithColumnsText", _CultureInfo);
+			theTablesWithColumns.Text = BBABABBB295.GetString("theTablesWithColumnsText", BBABABBA296);
 			this.theTablesWithColumns.CheckedChanged += new System.EventHandler(this.theTablesWithColumns_CheckChanged);
 		}
 
@@ -402,14 +402,14 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheIncludeAppearsWithinTables_CheckedChanged()
 		{
-			theIncludeAppearsWithinTables.Anchor = UnlessModifiedControlAnchorStyles;
-			theIncludeAppearsWithinTables.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheIncludeAppearsWithinTables", true);
+			theIncludeAppearsWithinTables.Anchor = theTopLeftRightAnchor;
+			theIncludeAppearsWithinTables.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeAppearsWithinTables", true);
 			theIncludeAppearsWithinTables.CheckState = System.Windows.Forms.CheckState.Checked;
 			theIncludeAppearsWithinTables.Location = new System.Drawing.Point(8, 128);
 			theIncludeAppearsWithinTables.Name = "theIncludeAppearsWithinTables";
 			theIncludeAppearsWithinTables.Size = new System.Drawing.Size(304, 16);
 			theIncludeAppearsWithinTables.TabIndex = 7;
-			theIncludeAppearsWithinTables.Text = _ResourceManager.GetString("theIncludeAppearsWithinTablesText", _CultureInfo);
+			theIncludeAppearsWithinTables.Text = BBABABBB295.GetString("theIncludeAppearsWithinTablesText", BBABABBA296);
 			this.theIncludeAppearsWithinTables.CheckedChanged += new System.EventHandler(this.theIncludeAppearsWithinTables_CheckedChanged);
 		}
 
@@ -418,14 +418,14 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheIncludeLinksFromAnToTables_CheckedChanged()
 		{
-			theIncludeLinksFromAnToTables.Anchor = UnlessModifiedControlAnchorStyles;
-			theIncludeLinksFromAnToTables.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheIncludeLinksFromAnToTables", true);
+			theIncludeLinksFromAnToTables.Anchor = theTopLeftRightAnchor;
+			theIncludeLinksFromAnToTables.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeLinksFromAnToTables", true);
 			theIncludeLinksFromAnToTables.CheckState = System.Windows.Forms.CheckState.Checked;
 			theIncludeLinksFromAnToTables.Location = new System.Drawing.Point(8, 144);
 			theIncludeLinksFromAnToTables.Name = "theIncludeLinksFromAnToTables";
 			theIncludeLinksFromAnToTables.Size = new System.Drawing.Size(304, 16);
 			theIncludeLinksFromAnToTables.TabIndex = 8;
-			theIncludeLinksFromAnToTables.Text = _ResourceManager.GetString("theIncludeLinksFromAnToTablesText", _CultureInfo);
+			theIncludeLinksFromAnToTables.Text = BBABABBB295.GetString("theIncludeLinksFromAnToTablesText", BBABABBA296);
 			this.theIncludeLinksFromAnToTables.CheckedChanged += new System.EventHandler(this.theIncludeLinksFromAnToTables_CheckedChanged);
 		}
 
@@ -434,18 +434,18 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheMakeSnapShot_CheckedChanged()
 		{
-			theMakeSnapShot.Anchor = UnlessModifiedControlAnchorStyles;
+			theMakeSnapShot.Anchor = theTopLeftRightAnchor;
 			theMakeSnapShot.CheckState = System.Windows.Forms.CheckState.Checked;
 			theMakeSnapShot.Location = new System.Drawing.Point(8, 24);
 			theMakeSnapShot.Name = "theMakeSnapShot";
 			theMakeSnapShot.Size = new System.Drawing.Size(304, 16);
 			theMakeSnapShot.TabIndex = 0;
-			theMakeSnapShot.Text = _ResourceManager.GetString("theMakeSnapShotText", _CultureInfo);
+			theMakeSnapShot.Text = BBABABBB295.GetString("theMakeSnapShotText", BBABABBA296);
 			this.theMakeSnapShot.CheckedChanged += new System.EventHandler(this.theMakeSnapShot_CheckedChanged);
 			// Checked is assigned after the handler is attached, so a stored value that changes
 			// the state is reported through OnIndicateAction. CheckState was set to Checked above,
 			// so a stored true raises no event, and only a stored false is reported.
-			theMakeSnapShot.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheMakeSnapShot", false);     // must come after
+			theMakeSnapShot.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheMakeSnapShot", false);     // must come after
 		}
 
 		/// <summary>
@@ -453,17 +453,17 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheOpenShapeSnapShot_CheckedChanged()
 		{
-			theOpenShapeSnapShot.Anchor = UnlessModifiedControlAnchorStyles;
+			theOpenShapeSnapShot.Anchor = theTopLeftRightAnchor;
 			theOpenShapeSnapShot.CheckState = System.Windows.Forms.CheckState.Checked;
 			theOpenShapeSnapShot.Location = new System.Drawing.Point(8, 40);
 			theOpenShapeSnapShot.Name = "theOpenShapeSnapShot";
 			theOpenShapeSnapShot.Size = new System.Drawing.Size(304, 16);
 			theOpenShapeSnapShot.TabIndex = 5;
-			theOpenShapeSnapShot.Text = _ResourceManager.GetString("theOpenShapeSnapShotText", _CultureInfo);
+			theOpenShapeSnapShot.Text = BBABABBB295.GetString("theOpenShapeSnapShotText", BBABABBA296);
 			this.theOpenShapeSnapShot.CheckedChanged += new System.EventHandler(this.theOpenShapeSnapShot_CheckedChanged);
 			// Same order as the make-snapshot box. The handler is attached first, and the stored
 			// value is applied afterwards, so a change from the preset Checked state is reported.
-			theOpenShapeSnapShot.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheOpenShapeSnapShot", false);    // must come after
+			theOpenShapeSnapShot.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheOpenShapeSnapShot", false);    // must come after
 		}
 
 		/// <summary>
@@ -471,16 +471,16 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheOpenWebSite_CheckedChanged()
 		{
-			theOpenWebSite.Anchor = UnlessModifiedControlAnchorStyles;
+			theOpenWebSite.Anchor = theTopLeftRightAnchor;
 			theOpenWebSite.AutoSize = true;
 			theOpenWebSite.CheckAlign = System.Drawing.ContentAlignment.TopLeft;
 			// Opening the site after a send is on unless the setting turns it off.
-			theOpenWebSite.Checked = GetAppSetting(_ConfigurationAppSettings, "WebSendtheOpenWebSite", true);
+			theOpenWebSite.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheOpenWebSite", true);
 			theOpenWebSite.Location = new System.Drawing.Point(8, 60);
 			theOpenWebSite.Name = "theOpenWebSite";
 			theOpenWebSite.Size = new System.Drawing.Size(16, 200);
 			theOpenWebSite.TabIndex = 1;
-			theOpenWebSite.Text = _ResourceManager.GetString("theOpenWebSiteText", _CultureInfo);
+			theOpenWebSite.Text = BBABABBB295.GetString("theOpenWebSiteText", BBABABBA296);
 			this.theOpenWebSite.CheckedChanged += new System.EventHandler(this.theOpenWebSite_CheckedChanged);
 		}
 
@@ -489,13 +489,13 @@ namespace ZalveRo
 		/// </summary>
 		private void AddShapeSnapShotGroupBox()
 		{
-			theShapeSnapShotGroupBox.Anchor = TopAndBottomControlAnchorStyles;
+			theShapeSnapShotGroupBox.Anchor = AAABBAAB229;
 			theShapeSnapShotGroupBox.Location = new System.Drawing.Point(8, 365);
 			theShapeSnapShotGroupBox.Name = "theShapeSnapShotGroupBox";
 			theShapeSnapShotGroupBox.Size = new System.Drawing.Size(320, 160);
 			theShapeSnapShotGroupBox.TabIndex = 16;
 			theShapeSnapShotGroupBox.TabStop = false;
-			theShapeSnapShotGroupBox.Text = _ResourceManager.GetString("theShapeSnapShotGroupBoxTextHover", _CultureInfo);
+			theShapeSnapShotGroupBox.Text = BBABABBB295.GetString("theShapeSnapShotGroupBoxTextHover", BBABABBA296);
 			theShapeSnapShotGroupBox.GradientStartColor = Color.Gainsboro;
 			theShapeSnapShotGroupBox.GradientEndColor = Color.Ivory;
 			theShapeSnapShotGroupBox.GradientAngle = 90f;
@@ -522,7 +522,7 @@ namespace ZalveRo
 		{	
 			// bring in from the side
 			theShapeSnapShotGroupBox.Height = 160;
-			theShapeSnapShotGroupBox.Text = _ResourceManager.GetString("theShapeSnapShotGroupBoxText", _CultureInfo);
+			theShapeSnapShotGroupBox.Text = BBABABBB295.GetString("theShapeSnapShotGroupBoxText", BBABABBA296);
 		}
 
 		/// <summary>
@@ -530,13 +530,13 @@ namespace ZalveRo
 		/// </summary>
 		private void AddWebSettingsGroupBox()
 		{
-			theWebSettingsGroupBox.Anchor = TopAndBottomControlAnchorStyles;
+			theWebSettingsGroupBox.Anchor = AAABBAAB229;
 			theWebSettingsGroupBox.Location = new System.Drawing.Point(8, 61);
 			theWebSettingsGroupBox.Name = "theWebSettingsGroupBox";
 			theWebSettingsGroupBox.Size = new System.Drawing.Size(320, 296);
 			theWebSettingsGroupBox.TabIndex = 17;
 			theWebSettingsGroupBox.TabStop = false;
-			theWebSettingsGroupBox.Text = _ResourceManager.GetString("theWebSettingsGroupBoxTextHover", _CultureInfo);
+			theWebSettingsGroupBox.Text = BBABABBB295.GetString("theWebSettingsGroupBoxTextHover", BBABABBA296);
 			theWebSettingsGroupBox.GradientStartColor = Color.Gainsboro;
 			theWebSettingsGroupBox.GradientEndColor = Color.Ivory;
 			theWebSettingsGroupBox.GradientAngle = 90f;
@@ -569,7 +569,7 @@ namespace ZalveRo
 		{	
 			// bring in from the side
 			theWebSettingsGroupBox.Height = 296;
-			theWebSettingsGroupBox.Text = _ResourceManager.GetString("theWebSettingsGroupBoxText", _CultureInfo);
+			theWebSettingsGroupBox.Text = BBABABBB295.GetString("theWebSettingsGroupBoxText", BBABABBA296);
 		}
 
 		/// <summary>
@@ -577,12 +577,12 @@ namespace ZalveRo
 		/// </summary>
 		private void AddEmailAddressForCommentsLabel()
 		{
-			theEmailAddressForCommentsLabel.Anchor = UnlessModifiedControlAnchorStyles;
+			theEmailAddressForCommentsLabel.Anchor = theTopLeftRightAnchor;
 			theEmailAddressForCommentsLabel.Location = new System.Drawing.Point(8, 24);
 			theEmailAddressForCommentsLabel.Name = "theEmailAddressForCommentsLabel";
 			theEmailAddressForCommentsLabel.Size = new System.Drawing.Size(304, 16);
 			theEmailAddressForCommentsLabel.TabIndex = 2;
-			theEmailAddressForCommentsLabel.Text = _ResourceManager.GetString("theEmailAddressForCommentsLabelText", _CultureInfo);
+			theEmailAddressForCommentsLabel.Text = BBABABBB295.GetString("theEmailAddressForCommentsLabelText", BBABABBA296);
 		}
 
 		/// <summary>
@@ -590,12 +590,12 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheOnEveryPageAtBottomLabel()
 		{
-			theOnEveryPageAtBottomLabel.Anchor = UnlessModifiedControlAnchorStyles;
+			theOnEveryPageAtBottomLabel.Anchor = theTopLeftRightAnchor;
 			theOnEveryPageAtBottomLabel.Location = new System.Drawing.Point(8, 216);
 			theOnEveryPageAtBottomLabel.Name = "theOnEveryPageAtBottomLabel";
 			theOnEveryPageAtBottomLabel.Size = new System.Drawing.Size(304, 16);
 			theOnEveryPageAtBottomLabel.TabIndex = 12;
-			theOnEveryPageAtBottomLabel.Text = _ResourceManager.GetString("theOnEveryPageAtBottomLabelText", _CultureInfo);
+			theOnEveryPageAtBottomLabel.Text = BBABABBB295.GetString("theOnEveryPageAtBottomLabelText", BBABABBA296);
 		}
 
 		/// <summary>
@@ -603,12 +603,12 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheOnEveryPageAtTopLabel()
 		{
-			theOnEveryPageAtTopLabel.Anchor = UnlessModifiedControlAnchorStyles;
+			theOnEveryPageAtTopLabel.Anchor = theTopLeftRightAnchor;
 			theOnEveryPageAtTopLabel.Location = new System.Drawing.Point(8, 64);
 			theOnEveryPageAtTopLabel.Name = "theOnEveryPageAtTopLabel";
 			theOnEveryPageAtTopLabel.Size = new System.Drawing.Size(304, 16);
 			theOnEveryPageAtTopLabel.TabIndex = 4;
-			theOnEveryPageAtTopLabel.Text = _ResourceManager.GetString("theOnEveryPageAtTopLabelText", _CultureInfo);
+			theOnEveryPageAtTopLabel.Text = BBABABBB295.GetString("theOnEveryPageAtTopLabelText", BBABABBA296);
 		}
 
 		/// <summary>
@@ -616,12 +616,12 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheShapeSnapShotFileNameLabel()
 		{
-			theShapeSnapShotFileNameLabel.Anchor = UnlessModifiedControlAnchorStyles;
+			theShapeSnapShotFileNameLabel.Anchor = theTopLeftRightAnchor;
 			theShapeSnapShotFileNameLabel.Location = new System.Drawing.Point(8, 64);
 			theShapeSnapShotFileNameLabel.Name = "theShapeSnapShotFileNameLabel";
 			theShapeSnapShotFileNameLabel.Size = new System.Drawing.Size(304, 16);
 			theShapeSnapShotFileNameLabel.TabIndex = 1;
-			theShapeSnapShotFileNameLabel.Text = _ResourceManager.GetString("theShapeSnapShotFileNameLabelText", _CultureInfo);
+			theShapeSnapShotFileNameLabel.Text = BBABABBB295.GetString("theShapeSnapShotFileNameLabelText", BBABABBA296);
 		}
 
 		/// <summary>
@@ -629,12 +629,12 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheShapeSnapShotTitleLabel()
 		{
-			theShapeSnapShotTitleLabel.Anchor = UnlessModifiedControlAnchorStyles;
+			theShapeSnapShotTitleLabel.Anchor = theTopLeftRightAnchor;
 			theShapeSnapShotTitleLabel.Location = new System.Drawing.Point(8, 112);
 			theShapeSnapShotTitleLabel.Name = "theShapeSnapShotTitleLabel";
 			theShapeSnapShotTitleLabel.Size = new System.Drawing.Size(304, 16);
 			theShapeSnapShotTitleLabel.TabIndex = 3;
-			theShapeSnapShotTitleLabel.Text = _ResourceManager.GetString("theShapeSnapShotTitleLabelText", _CultureInfo);
+			theShapeSnapShotTitleLabel.Text = BBABABBB295.GetString("theShapeSnapShotTitleLabelText", BBABABBA296);
 		}
 
 		/// <summary>
@@ -642,13 +642,13 @@ namespace ZalveRo
 		/// </summary>
 		private void HandleSendToLinkLabel()
 		{
-			theSendToLinkLabel.Anchor = UnlessModifiedControlAnchorStyles;
+			theSendToLinkLabel.Anchor = theTopLeftRightAnchor;
 			theSendToLinkLabel.Location = new System.Drawing.Point(8, 256);
 			theSendToLinkLabel.Name = "theSendToLinkLabel";
 			theSendToLinkLabel.Size = new System.Drawing.Size(304, 16);
 			theSendToLinkLabel.TabIndex = 14;
 			theSendToLinkLabel.TabStop = true;
-			theSendToLinkLabel.Text = _ResourceManager.GetString("theSendToLinkLabelText", _CultureInfo);
+			theSendToLinkLabel.Text = BBABABBB295.GetString("theSendToLinkLabelText", BBABABBA296);
 			this.theSendToLinkLabel.LinkClicked+=new LinkLabelLinkClickedEventHandler(theSendToLinkLabel_LinkClicked);
 		}
 
@@ -657,7 +657,7 @@ namespace ZalveRo
 		/// </summary>
 		private void HandleSendToLaunchPoint()
 		{
-			theSendToLaunchPoint.Anchor = UnlessModifiedControlAnchorStyles;
+			theSendToLaunchPoint.Anchor = theTopLeftRightAnchor;
 			theSendToLaunchPoint.Location = new System.Drawing.Point(8, 272);
 			theSendToLaunchPoint.Name = "theSendToLaunchPoint";
 			theSendToLaunchPoint.Size = new System.Drawing.Size(304, 20);
@@ -665,7 +665,7 @@ namespace ZalveRo
 			
 			// TextChanged is attached before Text is set, so the loaded value is reported to the
 			// host as SendToLaunchPointString when the panel is built.
-			string AppSettingsValue = GetAppSetting(_ConfigurationAppSettings, "WebSendToLaunchPoint", "c:\\temp");
+			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "WebSendToLaunchPoint", "c:\\temp");
 
 			theSendToLaunchPoint.TextChanged += new System.EventHandler(this.theSendToLaunchPoint_TextChanged);
 
@@ -673,7 +673,7 @@ namespace ZalveRo
 			// of the default passed to GetAppSetting.
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theSendToLaunchPoint.Text = _ResourceManager.GetString("theSendToLaunchPointText", _CultureInfo);					
+				theSendToLaunchPoint.Text = BBABABBB295.GetString("theSendToLaunchPointText", BBABABBA296);					
 			}
 			else
 			{
@@ -686,7 +686,7 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheIsComment_TextChanged()
 		{
-			theCommentToEmailAccount.Anchor = UnlessModifiedControlAnchorStyles;
+			theCommentToEmailAccount.Anchor = theTopLeftRightAnchor;
 			theCommentToEmailAccount.Location = new System.Drawing.Point(8, 40);
 			theCommentToEmailAccount.Name = "theCommentToEmailAccount";
 			theCommentToEmailAccount.Size = new System.Drawing.Size(304, 20);
@@ -694,13 +694,13 @@ namespace ZalveRo
 			
 			// As with the launch point, TextChanged is attached before the text is loaded, so the
 			// initial address is reported to the host.
-			string AppSettingsValue = GetAppSetting(_ConfigurationAppSettings, "CommentToEmailAccount", "yourcontact@vendor.example");
+			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "CommentToEmailAccount", "yourcontact@vendor.example");
 
 			theCommentToEmailAccount.TextChanged += new System.EventHandler(this.theCommentToEmailAccount_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theCommentToEmailAccount.Text = _ResourceManager.GetString("theCommentToEmailAccountText", _CultureInfo);						// from the satellite assembly
+				theCommentToEmailAccount.Text = BBABABBB295.GetString("theCommentToEmailAccountText", BBABABBA296);						// from the satellite assembly
 			}
 			else
 			{
@@ -713,7 +713,7 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheOnEveryPageAtBottom_TextChanged()
 		{
-			theOnEveryPageAtBottom.Anchor = UnlessModifiedControlAnchorStyles;
+			theOnEveryPageAtBottom.Anchor = theTopLeftRightAnchor;
 			theOnEveryPageAtBottom.Location = new System.Drawing.Point(8, 232);
 			theOnEveryPageAtBottom.Name = "theOnEveryPageAtBottom";
 			theOnEveryPageAtBottom.Size = new System.Drawing.Size(304, 20);
@@ -721,13 +721,13 @@ namespace ZalveRo
 			
 			// The stored value is loaded after the handler is attached, so the initial footer text
 			// is reported as OnEveryPageAtTop1String.
-			string AppSettingsValue = GetAppSetting(_ConfigurationAppSettings, "WebSendOnEveryPageAtBottom", "ZalveRo - Browser with a Brain");
+			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "WebSendOnEveryPageAtBottom", "ZalveRo - Browser with a Brain");
 
 			theOnEveryPageAtBottom.TextChanged += new System.EventHandler(this.theOnEveryPageAtBottom_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theOnEveryPageAtBottom.Text = _ResourceManager.GetString("theOnEveryPageAtBottomText", _CultureInfo);					
+				theOnEveryPageAtBottom.Text = BBABABBB295.GetString("theOnEveryPageAtBottomText", BBABABBA296);					
 			}
 			else
 			{
@@ -740,7 +740,7 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheOnEveryPageAtTop_TextChanged()
 		{
-			theOnEveryPageAtTop.Anchor = UnlessModifiedControlAnchorStyles;
+			theOnEveryPageAtTop.Anchor = theTopLeftRightAnchor;
 			theOnEveryPageAtTop.Location = new System.Drawing.Point(8, 80);
 			theOnEveryPageAtTop.Name = "theOnEveryPageAtTop";
 			theOnEveryPageAtTop.Size = new System.Drawing.Size(304, 20);
@@ -748,13 +748,13 @@ namespace ZalveRo
 			
 			// The initial header text is reported as OnEveryPageAtTop2String once it is loaded
 			// below.
-			string AppSettingsValue = GetAppSetting(_ConfigurationAppSettings, "WebSendOnEveryPageAtTop", "ZalveRo - Brwoser with a Brain");
+			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "WebSendOnEveryPageAtTop", "ZalveRo - Brwoser with a Brain");
 
 			theOnEveryPageAtTop.TextChanged += new System.EventHandler(this.theOnEveryPageAtTop_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theOnEveryPageAtTop.Text = _ResourceManager.GetString("theOnEveryPageAtTopText", _CultureInfo);					
+				theOnEveryPageAtTop.Text = BBABABBB295.GetString("theOnEveryPageAtTopText", BBABABBA296);					
 			}
 			else
 			{
@@ -767,19 +767,19 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheShapeSnapShotFileName_TextChanged()
 		{
-			theShapeSnapShotFileName.Anchor = UnlessModifiedControlAnchorStyles;
+			theShapeSnapShotFileName.Anchor = theTopLeftRightAnchor;
 			theShapeSnapShotFileName.Location = new System.Drawing.Point(8, 80);
 			theShapeSnapShotFileName.Name = "theShapeSnapShotFileName";
 			theShapeSnapShotFileName.Size = new System.Drawing.Size(304, 20);
 			theShapeSnapShotFileName.TabIndex  = 2;
 			
-			string AppSettingsValue = GetAppSetting(_ConfigurationAppSettings, "ShapeSnapShotFileName", "ShapeSnapShot");
+			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "ShapeSnapShotFileName", "ShapeSnapShot");
 
 			theShapeSnapShotFileName.TextChanged += new System.EventHandler(this.theShapeSnapShotFileName_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theShapeSnapShotFileName.Text = _ResourceManager.GetString("theShapeSnapShotFileNameText", _CultureInfo);		// from the satellite assembly
+				theShapeSnapShotFileName.Text = BBABABBB295.GetString("theShapeSnapShotFileNameText", BBABABBA296);		// from the satellite assembly
 			}
 			else
 			{
@@ -810,7 +810,7 @@ namespace ZalveRo
 		/// </summary>
 		private void AddTheShapeSnapShotTitle_TextChanged()
 		{
-			theShapeSnapShotTitle.Anchor = UnlessModifiedControlAnchorStyles;
+			theShapeSnapShotTitle.Anchor = theTopLeftRightAnchor;
 			theShapeSnapShotTitle.Location = new System.Drawing.Point(8, 128);
 			theShapeSnapShotTitle.Name = "theShapeSnapShotTitle";
 			theShapeSnapShotTitle.Size = new System.Drawing.Size(304, 20);
@@ -818,13 +818,13 @@ namespace ZalveRo
 			
 			// The title is loaded after its handler is attached, so the starting title is reported
 			// to the host.
-			string AppSettingsValue = GetAppSetting(_ConfigurationAppSettings, "DefaultShapeSnapShotTitle", "ShapeSnapShotTitle");
+			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "DefaultShapeSnapShotTitle", "ShapeSnapShotTitle");
 
 			theShapeSnapShotTitle.TextChanged += new System.EventHandler(this.theShapeSnapShotTitle_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theShapeSnapShotTitle.Text = _ResourceManager.GetString("theShapeSnapShotTitleText", _CultureInfo);						
+				theShapeSnapShotTitle.Text = BBABABBB295.GetString("theShapeSnapShotTitleText", BBABABBA296);						
 			}
 			else
 			{
@@ -843,7 +843,7 @@ namespace ZalveRo
 			// SendToLaunchPointString, trimmed, so it can arrive back through PerformCommand.
 			if(theSendToLaunchPointFolderBrowserDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 			{
-				OnIndicateAction(this, CommandType.SendToLaunchPointString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
+				OnIndicateAction(this, CommandType.ABBBBBAB4993, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 					theSendToLaunchPointFolderBrowserDialog.SelectedPath.Trim(), new System.EventArgs());
 			}		
 		}
@@ -860,7 +860,7 @@ namespace ZalveRo
             theExtractToWebButton.Tag = theExtractToWebButton.Text;
             // The current caption is kept in Tag and written back once the work finishes. Any code
             // added between here and the restore must leave Tag untouched.
-            theExtractToWebButton.Text = _ResourceManager.GetString("theExtractToWebButtonSendingText", _CultureInfo);                       // "Sending..."
+            theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonSendingText", BBABABBA296);                       // "Sending..."
 
 			// we need this for making the call
             string FilePath = theSendToLaunchPoint.Text.ToString().Trim();
@@ -869,19 +869,19 @@ namespace ZalveRo
 			// The receiver therefore sees what is on screen, even for values that were never
 			// reported.
 			SenderSettingsToTangoBubbleInstruction();
-			_TangoBubbleInstruction.WhatActionFrom = Action.SendToWeb;
-			OnTangoBubbleInstruction(this, _TangoBubbleInstruction, new System.EventArgs());		// start work
+			theTangoInstruction.TangoHTMLInstructionType = TangoHTMLInstructionType.SelectInBrowser;
+			OnTangoBubbleInstruction(this, theTangoInstruction, new System.EventArgs());		// start work
 			
 			// build the snapshot
 			if(theMakeSnapShot.Checked)
 			{
-				theExtractToWebButton.Text = _ResourceManager.GetString("theExtractToWebButtonBuildingSnapShotText", _CultureInfo);			// "building SnapShot..."
+				theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonBuildingSnapShotText", BBABABBA296);			// "building SnapShot..."
 				// DoEvents lets the new caption paint before WaitForExit blocks the UI thread
 				// until the compiler ends.
 				Application.DoEvents();
 
 				System.Diagnostics.Process process = new System.Diagnostics.Process();
-				process.StartInfo.FileName =  (string)_ConfigurationAppSettings.GetValue("HTMLHelpWorkshopEXE", typeof(string));
+				process.StartInfo.FileName =  (string)BBABBAAA294.GetValue("HTMLHelpWorkshopEXE", typeof(string));
 				process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;			// begone!
                 // The folder is quoted so that spaces in it survive. For example, C:\temp\site
                 // gives the single argument "C:\temp\site\ShapeHelp".
@@ -906,7 +906,7 @@ namespace ZalveRo
 			{
 				// The literal "\\\\" is two backslash characters. For example, C:\temp with the
 				// name Site gives C:\temp\\Site.HTML.
-				string WebSnapShotFile = FilePath + "\\\\" + _SolutionProperytiesCollectionByName.ToString().Trim() + ".HTML";
+				string WebSnapShotFile = FilePath + "\\\\" + BBABBAAB2597.ToString().Trim() + ".HTML";
 
 				OnIndicateAction(this, CommandType.AttemptToWebPage, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, WebSnapShotFile, new System.EventArgs());
 			}
@@ -914,7 +914,7 @@ namespace ZalveRo
 			// open the snapshot, my be refreshed by the site - send commands to open the site
 			if(theOpenShapeSnapShot.Checked && theMakeSnapShot.Checked)
 			{
-				theExtractToWebButton.Text = _ResourceManager.GetString("theExtractToWebButtonViewingSnapShotText", _CultureInfo);					// "viewing SnapShot..."
+				theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonViewingSnapShotText", BBABABBA296);					// "viewing SnapShot..."
 				Application.DoEvents();
                 // The extension is appended here because EnsureEndsInChm keeps it out of the name
                 // box. For example, the name Help in C:\temp gives C:\temp\\Help.chm.
@@ -938,9 +938,9 @@ namespace ZalveRo
 			theExtractToWebButton.Text = theExtractToWebButton.Tag.ToString();  // "Send to the Web";
 		
 			// The completion message appears only when the constructor was asked to show it.
-			if(_DisplayCompleteMessage == true)
+			if(AABABAAA214 == true)
 			{
-				MessageBox.Show(_ResourceManager.GetString("WebSendComplete", _CultureInfo));
+				MessageBox.Show(BBABABBB295.GetString("WebSendComplete", BBABABBA296));
 			}
 			Application.DoEvents();
 		}
@@ -950,25 +950,25 @@ namespace ZalveRo
 		/// </summary>
 		private void SenderSettingsToTangoBubbleInstruction()
 		{
-			_TangoBubbleInstruction.IncludeHyperlinksWithinDocumentation = theIncludeHyperlinksWithinDocumentation.Checked;
-			_TangoBubbleInstruction.IncludeToolbar = theIncludeToolbar.Checked;
-			_TangoBubbleInstruction.IncludeOnlyItemsWithDocumentationInTables = theIncludeOnlyItemsWithDocumentationInTables.Checked;
-			_TangoBubbleInstruction.TablesWithColumns = theTablesWithColumns.Checked;
-			_TangoBubbleInstruction.OnEveryPageAtTop = this.theOnEveryPageAtTop.Text.Trim();
-			_TangoBubbleInstruction.OnEveryPageAtBottom = this.theOnEveryPageAtBottom.Text.Trim();
-			_TangoBubbleInstruction.IncludeLinksFromAnToTables = theIncludeLinksFromAnToTables.Checked;
-			_TangoBubbleInstruction.IncludeAppearsWithinTables = theIncludeAppearsWithinTables.Checked;
+			theTangoInstruction.BBBBAAAB3597 = theIncludeHyperlinksWithinDocumentation.Checked;
+			theTangoInstruction.BBAABBBB5935 = theIncludeToolbar.Checked;
+			theTangoInstruction.BBBABBBB3599 = theIncludeOnlyItemsWithDocumentationInTables.Checked;
+			theTangoInstruction.BBBABBBA3600 = theTablesWithColumns.Checked;
+			theTangoInstruction.BBAABBAB5937 = this.theOnEveryPageAtTop.Text.Trim();
+			theTangoInstruction.BBAABBBA5936 = this.theOnEveryPageAtBottom.Text.Trim();
+			theTangoInstruction.IncludeLinksFromAnToTables = theIncludeLinksFromAnToTables.Checked;
+			theTangoInstruction.IncludeAppearsWithinTables = theIncludeAppearsWithinTables.Checked;
 			// Backslashes are doubled before the path is handed on. For example, C:\temp\web
 			// becomes C:\\temp\\web, while FilePath above keeps single backslashes.
-			_TangoBubbleInstruction.DefaultLaunchPoint = theSendToLaunchPoint.Text.ToString().Trim().Replace("\\","\\\\");
-			_TangoBubbleInstruction.IsComment = theCommentToEmailAccount.Text.Trim();	// seat
+			theTangoInstruction.BBAABAAA5942 = theSendToLaunchPoint.Text.ToString().Trim().Replace("\\","\\\\");
+			theTangoInstruction.BBAABBAA5938 = theCommentToEmailAccount.Text.Trim();	// seat
 			// The name is already free of .chm because EnsureEndsInChm runs whenever it is loaded
 			// or set by command.
-			_TangoBubbleInstruction.ShapeSnapShotFileName = theShapeSnapShotFileName.Text.Trim();	//  chm removed automatically
-			_TangoBubbleInstruction.DefaultShapeSnapShotTitle = theShapeSnapShotTitle.Text.Trim();
+			theTangoInstruction.BBAABABB5939 = theShapeSnapShotFileName.Text.Trim();	//  chm removed automatically
+			theTangoInstruction.BBAABABA5940 = theShapeSnapShotTitle.Text.Trim();
 			// The receiver gets the make-snapshot flag as it stands at send time. The compile step
 			// below checks the same box again.
-			_TangoBubbleInstruction.MakeSnapShot = theMakeSnapShot.Checked;		// must still be on...
+			theTangoInstruction.BBBABBAB3601 = theMakeSnapShot.Checked;		// must still be on...
 		}
 		#endregion
 
@@ -983,7 +983,7 @@ namespace ZalveRo
 			// The result is always true, and the base class tracks the overall dirty state.
 			bool BBReturnValue = true;
 
-			base.Save(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 						
 			// local work
 
@@ -999,7 +999,7 @@ namespace ZalveRo
 		{
 			// A click does no work itself. It raises ShowWeb, and publishing runs only when that
 			// command comes back to PerformCommand, which calls HandleSendToWeb.
-			OnIndicateAction(this, CommandType.ShowWeb, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBAABBBB4911, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion
 
@@ -1011,42 +1011,42 @@ namespace ZalveRo
 		{
 			// The state goes out as "True" or "False", the same form PerformCommand compares
 			// against.
-			OnIndicateAction(this, CommandType.IncludeHyperlinksWithinDocumentationString, 0, 0, 0, 0, 0, 0, this.theIncludeHyperlinksWithinDocumentation.Checked.ToString(), new System.EventArgs()); 
+			OnIndicateAction(this, CommandType.ABBBABBB4999, 0, 0, 0, 0, 0, 0, this.theIncludeHyperlinksWithinDocumentation.Checked.ToString(), new System.EventArgs()); 
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeToolbar_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.IncludeToolbarString, 0, 0, 0, 0, 0, 0, this.theIncludeToolbar.Checked.ToString(), new System.EventArgs()); 		
+			OnIndicateAction(this, CommandType.ABBBABBA5000, 0, 0, 0, 0, 0, 0, this.theIncludeToolbar.Checked.ToString(), new System.EventArgs()); 		
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeOnlyItemsWithDocumentationInTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.IncludeOnlyItemsWithDocumentationInTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeOnlyItemsWithDocumentationInTables.Checked.ToString(), new System.EventArgs());		
+			OnIndicateAction(this, CommandType.ABBBABAB5001, 0, 0, 0, 0, 0, 0, this.theIncludeOnlyItemsWithDocumentationInTables.Checked.ToString(), new System.EventArgs());		
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theTablesWithColumns_CheckChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.TablesWithColumnsString, 0, 0, 0, 0, 0, 0, this.theTablesWithColumns.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.ABBBABAA5002, 0, 0, 0, 0, 0, 0, this.theTablesWithColumns.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeAppearsWithinTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.IncludeAppearsWithinTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeAppearsWithinTables.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.ABBBAABB5003, 0, 0, 0, 0, 0, 0, this.theIncludeAppearsWithinTables.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theIncludeLinksFromAnToTables_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.IncludeLinksFromAnToTablesString, 0, 0, 0, 0, 0, 0, this.theIncludeLinksFromAnToTables.Checked.ToString(), new System.EventArgs());				
+			OnIndicateAction(this, CommandType.ABBBAABA5004, 0, 0, 0, 0, 0, 0, this.theIncludeLinksFromAnToTables.Checked.ToString(), new System.EventArgs());				
 		}
 		/// <summary>
 		/// react to checks automatically
@@ -1055,21 +1055,21 @@ namespace ZalveRo
 		{
 			// This also fires while the panel is built, when the stored setting is applied after
 			// the handler is attached.
-			OnIndicateAction(this, CommandType.MakeSnapShotString, 0, 0, 0, 0, 0, 0, this.theMakeSnapShot.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.ABBBAAAB5005, 0, 0, 0, 0, 0, 0, this.theMakeSnapShot.Checked.ToString(), new System.EventArgs());			
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theOpenShapeSnapShot_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.OpenShapeSnapShotString, 0, 0, 0, 0, 0, 0, this.theOpenShapeSnapShot.Checked.ToString(), new System.EventArgs());				
+			OnIndicateAction(this, CommandType.ABBBAAAA5006, 0, 0, 0, 0, 0, 0, this.theOpenShapeSnapShot.Checked.ToString(), new System.EventArgs());				
 		}
 		/// <summary>
 		/// react to checks automatically
 		/// </summary>
 		private void theOpenWebSite_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.OpenWebString, 0, 0, 0, 0, 0, 0, this.theOpenWebSite.Checked.ToString(), new System.EventArgs());			
+			OnIndicateAction(this, CommandType.ABBABBBB5007, 0, 0, 0, 0, 0, 0, this.theOpenWebSite.Checked.ToString(), new System.EventArgs());			
 		}
 		#endregion
 
@@ -1081,7 +1081,7 @@ namespace ZalveRo
 		{
 			// Every keystroke reports the full, untrimmed text. Trimming happens only when the
 			// settings are copied for sending.
-			OnIndicateAction(this, CommandType.SendToLaunchPointString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBBAB4993, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theSendToLaunchPoint.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1090,7 +1090,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theCommentToEmailAccount_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CommentToEmailAccountString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBBAA4994, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theCommentToEmailAccount.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1100,7 +1100,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtTop_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at top
-			OnIndicateAction(this, CommandType.OnEveryPageAtTop2String, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBABA4996, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtTop.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1110,7 +1110,7 @@ namespace ZalveRo
 		private void theShapeSnapShotFileName_TextChanged(object sender, System.EventArgs e)
 		{
 			// document name
-			OnIndicateAction(this, CommandType.ShapeSnapShotFileNameString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBAAB4997, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotFileName.Text.ToString(), new System.EventArgs());			
 		}
 
@@ -1119,7 +1119,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theShapeSnapShotTitle_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ShapeSnapShotTitleString, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBAAA4998, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotTitle.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1129,7 +1129,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtBottom_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at bottom
-			OnIndicateAction(this, CommandType.OnEveryPageAtTop1String, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBABB4995, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtBottom.Text.ToString(), new System.EventArgs());		
 		}
 		#endregion

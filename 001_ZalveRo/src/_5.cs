@@ -545,10 +545,10 @@ namespace ZalveRo
         Style3 = 3,
     }
 
-    public enum BindingMode : byte
+    public enum BAABAAAB5229 : byte
     {
         Unknown = 0,
-        Static = 1,
+        AAAABBAA1778 = 1,
         Dynamic = 2,
     }
 

@@ -106,6 +106,8 @@ namespace Microsoft.Office.Interop.Word
 		internal readonly List<string> Notes = new List<string>();
 		internal bool Indented;
 		internal bool PageBreak;
+		internal bool TableOfContents;
+		internal bool Index;
 		internal WdParagraphAlignment? Alignment;
 
 		internal string Show()
@@ -140,6 +142,7 @@ namespace Microsoft.Office.Interop.Word
 			PageSetup = new PageSetup(this);
 			Indexes = new Indexes(this);
 			Hyperlinks = new Hyperlinks(this);
+			TablesOfContents = new TablesOfContents(this);
 		}
 
 		internal ApplicationClass Application { get { return application; } }
@@ -152,6 +155,7 @@ namespace Microsoft.Office.Interop.Word
 		public PageSetup PageSetup { get; private set; }
 		public Indexes Indexes { get; private set; }
 		public Hyperlinks Hyperlinks { get; private set; }
+		public TablesOfContents TablesOfContents { get; private set; }
 
 		public void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password,
 			ref object AddToRecentFiles, ref object WritePassword, ref object ReadOnlyRecommended, ref object EmbedTrueTypeFonts,
@@ -175,10 +179,21 @@ namespace Microsoft.Office.Interop.Word
 			if (PageNumbering != null) {
 				text.AppendLine("Page numbers " + PageNumbering);
 			}
+			if (PageSetup.MarginsSet) {
+				text.AppendLine("Margins " + PageSetup.TopMargin + " " + PageSetup.BottomMargin + " " + PageSetup.LeftMargin + " " + PageSetup.RightMargin);
+			}
 			foreach (object block in Blocks) {
 				Table table = block as Table;
 				if (table == null) {
 					Place paragraph = (Place)block;
+					if (paragraph.TableOfContents) {
+						text.AppendLine("Table of contents: " + string.Join("; ", Headings()));
+					}
+					if (paragraph.Index) {
+						List<string> entries = new List<string>(IndexEntries);
+						entries.Sort(StringComparer.CurrentCultureIgnoreCase);
+						text.AppendLine("Index: " + string.Join("; ", entries));
+					}
 					text.AppendLine(paragraph.PageBreak ? "---- page break ----"
 						: "[" + paragraph.Style + "] " + (paragraph.Indented ? "    " : "") + paragraph.Show());
 					continue;
@@ -197,6 +212,19 @@ namespace Microsoft.Office.Interop.Word
 				text.AppendLine("Index entry " + entry);
 			}
 			File.WriteAllText(FullName, text.ToString());
+		}
+
+		/// <summary>The text of every paragraph in a heading style, in document order.</summary>
+		private List<string> Headings()
+		{
+			List<string> headings = new List<string>();
+			foreach (object block in Blocks) {
+				Place paragraph = block as Place;
+				if (paragraph != null && paragraph.Style.StartsWith("Heading")) {
+					headings.Add(paragraph.Show());
+				}
+			}
+			return headings;
 		}
 
 		internal void Changed()
@@ -281,6 +309,21 @@ namespace Microsoft.Office.Interop.Word
 			row = inRow;
 			column = inColumn;
 		}
+
+		public void set_Style(ref object Style)
+		{
+			Current.Style = Style.ToString();
+			document.Changed();
+		}
+
+		/// <summary>What is pasted here is the picture a diagram was rendered to.</summary>
+		public void Paste()
+		{
+			Current.Text.Append("[picture from the clipboard]");
+			document.Changed();
+		}
+
+		public InlineShapes InlineShapes { get { return new InlineShapes(this); } }
 
 		public void TypeText(string Text)
 		{
@@ -503,6 +546,48 @@ namespace Microsoft.Office.Interop.Word
 			document.IndexEntries.Add(Entry.ToString());
 			document.Changed();
 		}
+
+		/// <summary>The index stands at the range's paragraph and lists the marked entries.</summary>
+		public void Add(Range Range, ref object HeadingSeparator, ref object RightAlignPageNumbers, ref object Type,
+			ref object NumberOfColumns, ref object AccentedLetters, ref object SortBy, ref object IndexLanguage)
+		{
+			Range.Place.Index = true;
+			document.Changed();
+		}
+	}
+
+	public class TablesOfContents
+	{
+		private readonly Document document;
+
+		internal TablesOfContents(Document inDocument)
+		{
+			document = inDocument;
+		}
+
+		/// <summary>The table stands at the range's paragraph and lists the headings.</summary>
+		public void Add(Range Range, ref object UseHeadingStyles, ref object UpperHeadingLevel, ref object LowerHeadingLevel,
+			ref object UseFields, ref object TableID, ref object RightAlignPageNumbers, ref object IncludePageNumbers,
+			ref object AddedStyles, ref object UseHyperlinks, ref object HidePageNumbersInWeb, ref object UseOutlineLevels)
+		{
+			Range.Place.TableOfContents = true;
+			document.Changed();
+		}
+	}
+
+	public class InlineShapes
+	{
+		private readonly Selection selection;
+
+		internal InlineShapes(Selection inSelection)
+		{
+			selection = inSelection;
+		}
+
+		public void AddPicture(string FileName, ref object LinkToFile, ref object SaveWithDocument, ref object Range)
+		{
+			selection.TypeText("[picture " + Path.GetFileName(FileName) + "]");
+		}
 	}
 
 	public class PageSetup
@@ -520,6 +605,14 @@ namespace Microsoft.Office.Interop.Word
 			get { return orientation; }
 			set { orientation = value; document.Changed(); }
 		}
+
+		internal bool MarginsSet;
+		private float topMargin = 72, bottomMargin = 72, leftMargin = 90, rightMargin = 90;
+
+		public float TopMargin { get { return topMargin; } set { topMargin = value; MarginsSet = true; document.Changed(); } }
+		public float BottomMargin { get { return bottomMargin; } set { bottomMargin = value; MarginsSet = true; document.Changed(); } }
+		public float LeftMargin { get { return leftMargin; } set { leftMargin = value; MarginsSet = true; document.Changed(); } }
+		public float RightMargin { get { return rightMargin; } set { rightMargin = value; MarginsSet = true; document.Changed(); } }
 	}
 
 	public class Sections

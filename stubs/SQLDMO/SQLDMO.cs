@@ -237,3 +237,10 @@ namespace SQLDMO {
 		}
 	}
 }
+
+// 001_ZalveRo's extractors import the interop assembly's name, Interop.SQLDMO, as a namespace and use
+// nothing from it; one empty type makes the namespace exist.
+namespace Interop.SQLDMO {
+	internal static class Namespace {
+	}
+}
