@@ -29,6 +29,14 @@ namespace ZalveRo
 		public System.Drawing.Color GradientStartColor = SystemColors.Control;
 		public System.Drawing.Color GradientEndColor = Color.Gainsboro;
 		public float GradientAngleValue = 30;
+		/// <summary>
+		/// False paints the plain background instead of the gradient.
+		/// </summary>
+		public bool UseGradient = true;
+		/// <summary>
+		/// True draws a border in the end colour round the outer edge.
+		/// </summary>
+		public bool wOuterBorder = false;
 
 
 		// =============================================================
@@ -91,7 +99,7 @@ namespace ZalveRo
 		// ---------------------------------------------------------
 		// Property: Color
 		// ---------------------------------------------------------
-		public System.Drawing.Color GradientColor
+		public System.Drawing.Color wCornerColor
 		{
 			get { return(GradientStartColor);}
 			set 
@@ -148,7 +156,7 @@ namespace ZalveRo
 		// =============================================================
 		protected override void OnPaintBackground(PaintEventArgs pevent)
 		{
-			if (!GradientAttributesEnabled)
+			if(!UseGradient)
 			{
 				base.OnPaintBackground(pevent);
 				return;
@@ -194,6 +202,13 @@ namespace ZalveRo
 						graphics.FillRectangle(fullBrush, fullRect);
 						fullBrush.Dispose();
 					}
+					if(wOuterBorder)
+					{
+						using(Pen borderPen = new Pen(GradientEndColor))
+						{
+							graphics.DrawRectangle(borderPen, 0, 0, this.Width - 1, this.Height - 1);
+						}
+					}
 				}
 			}
 		}//This is not to be changed
@@ -210,8 +225,6 @@ namespace ZalveRo
 		public bool ShowExpandDown;
 		// With ShowHeader false the box paints its gradient only, without frame and caption.
 		public bool ShowHeader = true;
-		// With GradientAttributesEnabled false the box paints its plain background colour.
-		public bool GradientAttributesEnabled = true;
 		private System.Drawing.Color restingStartColor;
 		private System.Drawing.Color restingEndColor;
 		private bool hovered;

@@ -40,11 +40,11 @@ namespace ZalveRo
 		private System.Windows.Forms.FolderBrowserDialog theSendToLaunchPointFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
 		private GradientGroupBox theShapeSnapShotGroupBox = new GradientGroupBox();
 		private GradientGroupBox theWebSettingsGroupBox = new GradientGroupBox();
-		private TextLabel theEmailAddressForCommentsLabel = new TextLabel();
-		private TextLabel theOnEveryPageAtBottomLabel = new TextLabel();
-		private TextLabel theOnEveryPageAtTopLabel = new TextLabel();
-		private TextLabel theShapeSnapShotFileNameLabel = new TextLabel();
-		private TextLabel theShapeSnapShotTitleLabel = new TextLabel();
+		private BABAAABB4699 theEmailAddressForCommentsLabel = new BABAAABB4699();
+		private BABAAABB4699 theOnEveryPageAtBottomLabel = new BABAAABB4699();
+		private BABAAABB4699 theOnEveryPageAtTopLabel = new BABAAABB4699();
+		private BABAAABB4699 theShapeSnapShotFileNameLabel = new BABAAABB4699();
+		private BABAAABB4699 theShapeSnapShotTitleLabel = new BABAAABB4699();
 		private System.Windows.Forms.LinkLabel theSendToLinkLabel = new System.Windows.Forms.LinkLabel();
 		private System.Windows.Forms.TextBox theSendToLaunchPoint = new System.Windows.Forms.TextBox();
 		private System.Windows.Forms.TextBox theCommentToEmailAccount = new System.Windows.Forms.TextBox();
@@ -499,7 +499,7 @@ namespace ZalveRo
 			theShapeSnapShotGroupBox.GradientStartColor = Color.Gainsboro;
 			theShapeSnapShotGroupBox.GradientEndColor = Color.Ivory;
 			theShapeSnapShotGroupBox.GradientAngle = 90f;
-			theShapeSnapShotGroupBox.GradientAttributesEnabled = true;
+			theShapeSnapShotGroupBox.UseGradient = true;
 			// The group box starts collapsed to a 16-pixel strip showing the hover caption. Its
 			// hover handler opens it to the full 160 pixels. Nothing shown here collapses it
 			// again.
@@ -540,7 +540,7 @@ namespace ZalveRo
 			theWebSettingsGroupBox.GradientStartColor = Color.Gainsboro;
 			theWebSettingsGroupBox.GradientEndColor = Color.Ivory;
 			theWebSettingsGroupBox.GradientAngle = 90f;
-			theWebSettingsGroupBox.GradientAttributesEnabled = true;
+			theWebSettingsGroupBox.UseGradient = true;
 			this.theWebSettingsGroupBox.MouseHover += new System.EventHandler(this.theWebSettingsGroupBox_MouseHover);
 			// This is collapsed the same way as the snapshot box. The hover handler restores it to
 			// 296, matching its Size.
