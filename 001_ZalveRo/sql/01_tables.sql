@@ -227,7 +227,27 @@ CREATE TABLE [tDiagramItem] (
 	[ToDiagramItemID] int DEFAULT 0,
 	[Deleted] bit DEFAULT 0,
 	[LineOnly] bit DEFAULT 0,
-	[DisplayLabel] bit DEFAULT 0
+	[DisplayLabel] bit DEFAULT 0,
+	[ShowStereotype] bit DEFAULT 0,
+	[ShowTextWithBitMap] bit DEFAULT 0,
+	[ShowBitMap] bit DEFAULT 0,
+	[FontColourRed] int DEFAULT 0,
+	[FontColourGreen] int DEFAULT 0,
+	[FontColourBlue] int DEFAULT 0,
+	[IsState] bit DEFAULT 0,
+	[StateBottom] int DEFAULT 0,
+	[StateTop] int DEFAULT 0,
+	[StateLeft] int DEFAULT 0,
+	[StateRight] int DEFAULT 0,
+	[BitMapLeft] int DEFAULT 0,
+	[BitMapRight] int DEFAULT 0,
+	[BitMapTop] int DEFAULT 0,
+	[BitMapBottom] int DEFAULT 0,
+	[CompartmentHeight] int DEFAULT 0,
+	[LineStartX] int DEFAULT 0,
+	[LineStartY] int DEFAULT 0,
+	[LineEndX] int DEFAULT 0,
+	[LineEndY] int DEFAULT 0
 )
 GO
 

@@ -49,9 +49,10 @@ GO
 
 CREATE VIEW vDiagramItemHelper AS
 SELECT tDiagramItem.DiagramItemID, tDiagramItem.ItemIDofDiagram, tDiagramItem.ItemID, tItem.ParentItemID, tItem.Name, tItem.ItemTypeID,
-	tItem.StereotypeID, vStereotype.StereotypeName, tItem.ImageID
+	tItem.StereotypeID, vStereotype.StereotypeName, tItem.ImageID, COALESCE(tImage.ImageFileLocation, '') AS BitMap
 FROM tDiagramItem INNER JOIN tItem ON tDiagramItem.ItemID = tItem.ItemID
 	LEFT OUTER JOIN vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID
+	LEFT OUTER JOIN tImage ON tItem.ImageID = tImage.ImageID
 GO
 
 CREATE VIEW vAppears AS

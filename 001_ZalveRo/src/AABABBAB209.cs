@@ -46,8 +46,6 @@ namespace ZalveRo
 		protected const AnchorStyles AAABBABB227 = AnchorStyles.Bottom | AnchorStyles.Right;
 		protected const AnchorStyles AAABBABA228 = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 		protected const AnchorStyles AAABBAAB229 = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-		protected const AnchorStyles theBottomLeftAnchor = AnchorStyles.Bottom | AnchorStyles.Left;
-		protected const AnchorStyles theAnchorPositionTopRight = AnchorStyles.Top | AnchorStyles.Right;
 
 		// Selection colours.
 		protected Color AAAAABBA248 = Color.White;

@@ -300,7 +300,7 @@ namespace ZalveRo
 		// -----------------------------------------------------------------------
 		private void HandleRotateComboBox ()
 		{
-			this.RotateComboBox.Anchor = theAnchorPositionTopRight;
+			this.RotateComboBox.Anchor = AnchorTopRight;
 			this.RotateComboBox.Location = new System.Drawing.Point (154, 16);
 			this.RotateComboBox.Name = "RotateComboBox";
 			this.RotateComboBox.Size = new System.Drawing.Size (80, 21);

@@ -48,6 +48,16 @@ namespace ZalveRo
 				Columns.Add("Shape", typeof(bool));
 			}
 
+			public AAABAABA5100 NewtContentRow()
+			{
+				return (AAABAABA5100)NewRow();
+			}
+
+			public void AddtContentRow(AAABAABA5100 row)
+			{
+				Rows.Add(row);
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();

@@ -33,6 +33,16 @@ namespace ZalveRo
 				Columns.Add("Phrase", typeof(string));
 			}
 
+			public AABABABA4564 NewtHyperlinkRow()
+			{
+				return (AABABABA4564)NewRow();
+			}
+
+			public void AddtHyperlinkRow(AABABABA4564 row)
+			{
+				Rows.Add(row);
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();

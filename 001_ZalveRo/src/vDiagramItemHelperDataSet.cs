@@ -32,6 +32,7 @@ namespace ZalveRo
 				Columns.Add("StereotypeID", typeof(int));
 				Columns.Add("StereotypeName", typeof(string));
 				Columns.Add("ImageID", typeof(int));
+				Columns.Add("BitMap", typeof(string));
 			}
 
 			public System.Collections.IEnumerator GetEnumerator()
@@ -83,6 +84,12 @@ namespace ZalveRo
 			{
 				get { return (int)this["ItemTypeID"]; }
 				set { this["ItemTypeID"] = value; }
+			}
+
+			public string BitMap
+			{
+				get { return (string)this["BitMap"]; }
+				set { this["BitMap"] = value; }
 			}
 
 			public string BBBAAABB27
