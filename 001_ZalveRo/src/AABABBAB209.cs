@@ -126,11 +126,12 @@ namespace ZalveRo
 		}
 
 		/// <summary>
-		/// Frees what a finished piece of work left behind.
+		/// Frees what a large job left behind (cleared nodes, released COM objects) at once.
 		/// </summary>
 		protected void BBBBAAAA270()
 		{
-			System.GC.Collect();
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
 		}
 
 		/// <summary>
