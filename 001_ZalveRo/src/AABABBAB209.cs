@@ -135,6 +135,21 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// A text setting: the key's value, inDefault when the key is missing.
+		/// </summary>
+		protected string BBBBAAAB269(System.Configuration.AppSettingsReader inConfigurationAppSettings, string inValueToCheck, string inDefault)
+		{
+			try
+			{
+				return (string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(string));
+			}
+			catch (InvalidOperationException)
+			{
+				return inDefault;
+			}
+		}
+
+		/// <summary>
 		/// The control's self-test hook; the base has nothing of its own to check.
 		/// </summary>
 		public bool AABABBBB207(System.IO.StreamWriter inStreamWriter)

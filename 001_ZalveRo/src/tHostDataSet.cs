@@ -30,7 +30,7 @@ namespace ZalveRo
 				Columns.Add("ConnectionDatabase", typeof(string));
 				Columns.Add("ConnectionDatabaseName", typeof(string));
 				Columns.Add("ConnectionElementSet", typeof(string));
-				Columns.Add("ConnectionText", typeof(string));
+				Columns.Add("ConnectionText", typeof(int));
 				Columns.Add("ConnectionPortIdentifier", typeof(string));
 				Columns.Add("ConnectionUserIdentifierString", typeof(string));
 				Columns.Add("ConnectionPasswordString", typeof(string));
@@ -51,6 +51,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["HostID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public BABBABAA6218 NewtHostRow()
 			{
 				return (BABBABAA6218)NewRow();
@@ -59,11 +64,6 @@ namespace ZalveRo
 			public void AddtHostRow(BABBABAA6218 row)
 			{
 				Rows.Add(row);
-			}
-
-			public int Count
-			{
-				get { return Rows.Count; }
 			}
 
 			public System.Collections.IEnumerator GetEnumerator()
@@ -147,9 +147,9 @@ namespace ZalveRo
 				set { this["ConnectionElementSet"] = value; }
 			}
 
-			public string ConnectionText
+			public int ConnectionText
 			{
-				get { return (string)this["ConnectionText"]; }
+				get { return (int)this["ConnectionText"]; }
 				set { this["ConnectionText"] = value; }
 			}
 
