@@ -20,6 +20,8 @@ public class DesignerMenuTests
 		public ToolStripMenuItem RenameItem => BBBABAAA1814;
 		public ToolStripMenuItem DeleteItem => BABBABAA1866;
 		public ToolStripMenuItem ThicknessItem => theThicknessMenu;
+		public ToolStripMenuItem NewItemMenu => theNewItemMenuItem;
+		public ToolStripMenuItem UseCaseItem => theUseCaseMenuItem;
 
 		public void ClickedAt(int x, int y, int containerID, string containerName)
 		{
@@ -53,6 +55,23 @@ public class DesignerMenuTests
 		Assert.Equal(CommandType.Create, command);
 		Assert.Equal(ABBABBBA3728.Class, type);
 		Assert.Equal((120, 80, 42, "Domain"), (x, y, z, container));
+	}
+
+	[Fact]
+	public void UseCaseFromTheContextMenusNewItemSubmenuIsCreatedAtTheClickPoint()
+	{
+		var menu = new Menu();
+		CommandType command = CommandType.None;
+		ABBABBBA3728 type = ABBABBBA3728.None;
+		int x = 0, y = 0;
+		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
+		menu.ClickedAt(35, 60, 0, "");
+
+		Assert.Same(menu.ContextMenuStrip, menu.NewItemMenu.Owner);
+		Assert.Same(menu.NewItemMenu, menu.UseCaseItem.OwnerItem.OwnerItem);
+		menu.UseCaseItem.PerformClick();
+
+		Assert.Equal((CommandType.Create, ABBABBBA3728.UseCase, 35, 60), (command, type, x, y));
 	}
 
 	[Fact]

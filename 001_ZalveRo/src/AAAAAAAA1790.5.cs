@@ -16,15 +16,11 @@ namespace ZalveRo
 		protected string BBBBBAAB1797;
 
 		/// <summary>
-		/// The New Item entry of the context menu: it opens the new item menu at the cursor.
+		/// The embedded image of a command, beside the menu's other command images.
 		/// </summary>
-		protected void BABBAABB2123()
+		protected System.Drawing.Bitmap GetCommandTypeImage(CommandType inCommandType)
 		{
-			BAABBBAA1890.ShortcutKeys = Keys.Control | Keys.Shift | Keys.I;
-			BAABBBAA1890.Text = BBABABBB295.GetString("DCM_theNewItemMenuItemText", BBABABBA296);
-			BAABBBAA1890.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
-			BAABBBAA1890.ImageTransparentColor = System.Drawing.Color.White;
-			BAABBBAA1890.Click += delegate { BBBBAAAB1805.Show(Cursor.Position); };
+			return BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_" + inCommandType.ToString() + ".bmp");
 		}
 
 		/// <summary>

@@ -158,7 +158,7 @@ public partial class AAAAAAAA1790 : AAAABBBA496
     protected ToolStripMenuItem BAABBBBB1887 = new ToolStripMenuItem();
     protected ToolStripMenuItem BAABBBBA1888 = new ToolStripMenuItem();
     protected ToolStripMenuItem BAABBBAB1889 = new ToolStripMenuItem();
-    protected ToolStripMenuItem BAABBBAA1890 = new ToolStripMenuItem();
+    protected ToolStripMenuItem theNewItemMenuItem = new ToolStripMenuItem();
     protected ToolStripMenuItem BAABAABB1899 = new ToolStripMenuItem();
     protected ToolStripMenuItem BAAAAAAB1917 = new ToolStripMenuItem();
     protected ToolStripMenuItem ABABBBAB1953 = new ToolStripMenuItem();
@@ -339,7 +339,7 @@ public partial class AAAAAAAA1790 : AAAABBBA496
     protected ToolStripMenuItem BABBBBBA2112 = new ToolStripMenuItem();
     protected ToolStripMenuItem BABBBBAB2113 = new ToolStripMenuItem();
     protected ToolStripMenuItem BABBBBAA2114 = new ToolStripMenuItem();
-    protected ToolStripSeparator theSeparator26 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem1 = new ToolStripSeparator();
     protected ToolStripMenuItem BABBBABB2115 = new ToolStripMenuItem();
     protected ToolStripMenuItem BABBBABA2116 = new ToolStripMenuItem();
     protected ToolStripMenuItem BABBBAAB2117 = new ToolStripMenuItem();
@@ -353,41 +353,41 @@ public partial class AAAAAAAA1790 : AAAABBBA496
     protected ToolStripMenuItem theLinkColourYellowMenuItem = new ToolStripMenuItem();
     protected ToolStripMenuItem theThicknessMenu = new ToolStripMenuItem();
     protected ToolStripMenuItem theUsedByToolbarMenuItem = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem196 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem197 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem198 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem199 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem200 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem201 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem202 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem203 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem204 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem205 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem206 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem207 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem208 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem209 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem210 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem211 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem212 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem213 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem214 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem215 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem216 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem217 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem218 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem219 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem220 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem221 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem222 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem223 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem224 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem225 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem226 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem227 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem228 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem229 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem230 = new ToolStripMenuItem();
+    protected ToolStripMenuItem theActionMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theActivityMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theActorMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theAssociationClassMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMLMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMLToolMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNActivityMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNAnnotationMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNArtifactMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNDataObjectMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNEventMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGatewayComplexMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGatewayDecisionMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGatewayEventBasedMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGatewayExclusiveXMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGatewayInclusiveORMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGatewayMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGatewayParallelANDMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNGroupMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNLaneMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNOffPageConnector = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNPoolMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNSubProcessMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNSwimlaneMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBPMNTaskMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBenefitMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theBusinessMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theClassMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theClassUtilityMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theDocumentMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theFolderMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theInstantiatedClassMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theInstantiatedClassUtilityMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theInterfaceMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLearnXMenuItem = new ToolStripMenuItem();
 
 #region BPMN Event pattern item definition
 
@@ -437,46 +437,46 @@ public partial class AAAAAAAA1790 : AAAABBBA496
 
 #endregion BPMN Event pattern item definition
 
-    protected ToolStripMenuItem theMenuItem231 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem232 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem233 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem234 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem235 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem236 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem237 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem238 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem239 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem240 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem241 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem242 = new ToolStripMenuItem();
+    protected ToolStripMenuItem theLearningMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theNoteMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theObjectMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theOwnerMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem thePackageMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theParameterisedClassMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theParameterisedClassUtilityMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem thePersonMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theRequirementMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theRoleMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theStateMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theSwimlaneMenuItem = new ToolStripMenuItem();
     /// <summary>
     /// Twelve more separators mirror the block above. Reusing one from the earlier block here would
     /// pull it out of the collection it was first added to.
     /// </summary>
-    protected ToolStripSeparator theSeparator27 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator28 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator29 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator30 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator31 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator32 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator33 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator34 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator35 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator36 = new ToolStripSeparator();
-    protected ToolStripSeparator theSeparator37 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem2 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem3 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem4 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem5 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem6 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem7 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem8 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNEventSeparatorMenuItem9 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNGatewaySeparatorMenuItem = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNSeparatorMenuItem1 = new ToolStripSeparator();
+    protected ToolStripSeparator theBPMNSeparatorMenuItem2 = new ToolStripSeparator();
     protected ToolStripSeparator theSeparator38 = new ToolStripSeparator();
     /// <summary>
     /// These items follow the mirrored separators in the same pattern as the earlier block.
     /// </summary>
-    protected ToolStripMenuItem theMenuItem243 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem244 = new ToolStripMenuItem();
+    protected ToolStripMenuItem theTextBoxMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theThingMenuItem = new ToolStripMenuItem();
     protected ToolStripSeparator theSeparator39 = new ToolStripSeparator();
-    protected ToolStripMenuItem theMenuItem245 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem246 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem247 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem248 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem249 = new ToolStripMenuItem();
-    protected ToolStripMenuItem theMenuItem250 = new ToolStripMenuItem();
+    protected ToolStripMenuItem theTourMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theUMLMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theUMLToolMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theURLMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theUseCaseMenuItem = new ToolStripMenuItem();
+    protected ToolStripMenuItem theZalveRoMenuItem = new ToolStripMenuItem();
     protected ToolStripMenuItem theMenuItem251 = new ToolStripMenuItem();
     protected ToolStripMenuItem theMenuItem252 = new ToolStripMenuItem();
     protected ToolStripMenuItem theMenuItem253 = new ToolStripMenuItem();

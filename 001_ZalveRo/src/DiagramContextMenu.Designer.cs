@@ -1,10 +1,10 @@
 namespace ZalveRo {
-    public partial class DiagramContextMenu : BaseContextMenu {
-        protected void InitializeNewItemMenu() {
+    public partial class AAAAAAAA1790 : AAAABBBA496 {
+        protected void BABBAABB2123() {
             this.theNewItemMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) (((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift)
                         | System.Windows.Forms.Keys.I)));
-            this.theNewItemMenuItem.Text = theResourceManager.GetString("DCM_theNewItemMenuItemText", theCultureInfo);
-            this.theNewItemMenuItem.Image = GetResourceImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
+            this.theNewItemMenuItem.Text = BBABABBB295.GetString("DCM_theNewItemMenuItemText", BBABABBA296);
+            this.theNewItemMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             this.theNewItemMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             this.theNewItemMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     theZalveRoMenuItem,
@@ -23,17 +23,17 @@ namespace ZalveRo {
                     theBPMNSwimlaneMenuItem,
                     theBPMNSeparatorMenuItem2,
                     theBPMNOffPageConnector});
-            this.theBPMLMenuItem.Text = theResourceManager.GetString("DCM_theBPMLMenuItemText", theCultureInfo);
+            this.theBPMLMenuItem.Text = BBABABBB295.GetString("DCM_theBPMLMenuItemText", BBABABBA296);
             this.theBusinessMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     theBenefitMenuItem,
                     theRequirementMenuItem,
                     theRoleMenuItem});
-            this.theBusinessMenuItem.Text = theResourceManager.GetString("DCM_theBusinessMenuItemText", theCultureInfo);
+            this.theBusinessMenuItem.Text = BBABABBB295.GetString("DCM_theBusinessMenuItemText", BBABABBA296);
             // 
             // theBenefitMenuItem
             // 
             this.theBenefitMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B)));
-            this.theBenefitMenuItem.Text = theResourceManager.GetString("DCM_theBenefitMenuItemText", theCultureInfo);
+            this.theBenefitMenuItem.Text = BBABABBB295.GetString("DCM_theBenefitMenuItemText", BBABABBA296);
             this.theBenefitMenuItem.Click += new System.EventHandler(this.theBenefitMenuItem_Click);
             this.theBenefitMenuItem.Image = GetCommandTypeImage(CommandType.Benefit);
             this.theBenefitMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -41,7 +41,7 @@ namespace ZalveRo {
             // theRequirementMenuItem
             // 
             this.theRequirementMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R)));
-            this.theRequirementMenuItem.Text = theResourceManager.GetString("DCM_theRequirementMenuItemText", theCultureInfo);
+            this.theRequirementMenuItem.Text = BBABABBB295.GetString("DCM_theRequirementMenuItemText", BBABABBA296);
             this.theRequirementMenuItem.Click += new System.EventHandler(this.theRequirementMenuItem_Click);
             this.theRequirementMenuItem.Image = GetCommandTypeImage(CommandType.Requirement);
             this.theRequirementMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -49,20 +49,20 @@ namespace ZalveRo {
             // theRoleMenuItem
             // 
             this.theRoleMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right)));
-            this.theRoleMenuItem.Text = theResourceManager.GetString("DCM_theRoleMenuItemText", theCultureInfo);
+            this.theRoleMenuItem.Text = BBABABBB295.GetString("DCM_theRoleMenuItemText", BBABABBA296);
             this.theRoleMenuItem.Click += new System.EventHandler(this.theRoleMenuItem_Click);
             this.theRoleMenuItem.Image = GetCommandTypeImage(CommandType.Role);
             this.theRoleMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theLearningMenuItem
             // 
-            this.theLearningMenuItem.Text = theResourceManager.GetString("DCM_theLearningMenuItemText", theCultureInfo);
+            this.theLearningMenuItem.Text = BBABABBB295.GetString("DCM_theLearningMenuItemText", BBABABBA296);
             this.theLearningMenuItem.Enabled = false;
             this.theLearningMenuItem.Visible = false;
             // 
             // theUMLMenuItem
             // 
-            this.theUMLMenuItem.Text = theResourceManager.GetString("DCM_theUMLMenuItemText", theCultureInfo);
+            this.theUMLMenuItem.Text = BBABABBB295.GetString("DCM_theUMLMenuItemText", BBABABBA296);
             // 
             // theZalveRoMenuItem
             // 
@@ -75,8 +75,8 @@ namespace ZalveRo {
                     theThingMenuItem,
                     theTourMenuItem,
                     theURLMenuItem});
-            this.theZalveRoMenuItem.Text = theResourceManager.GetString("DCM_theZalveRoMenuItemText", theCultureInfo);
-            this.theZalveRoMenuItem.Image = GetResourceImage("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+            this.theZalveRoMenuItem.Text = BBABABBB295.GetString("DCM_theZalveRoMenuItemText", BBABABBA296);
+            this.theZalveRoMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
             this.theZalveRoMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
             // 
@@ -87,7 +87,7 @@ namespace ZalveRo {
             // 
             // theDocumentMenuItem
             // 
-            this.theDocumentMenuItem.Text = theResourceManager.GetString("DCM_theDocumentMenuItemText", theCultureInfo);
+            this.theDocumentMenuItem.Text = BBABABBB295.GetString("DCM_theDocumentMenuItemText", BBABABBA296);
             this.theDocumentMenuItem.Click += new System.EventHandler(this.theDocumentMenuItem_Click);
             this.theDocumentMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Up)));
             this.theDocumentMenuItem.Image = GetCommandTypeImage(CommandType.Document);
@@ -95,7 +95,7 @@ namespace ZalveRo {
             // 
             // theFolderMenuItem
             // 
-            this.theFolderMenuItem.Text = theResourceManager.GetString("DCM_theFolderMenuItemText", theCultureInfo);
+            this.theFolderMenuItem.Text = BBABABBB295.GetString("DCM_theFolderMenuItemText", BBABABBA296);
             this.theFolderMenuItem.Click += new System.EventHandler(this.theFolderMenuItem_Click);
             this.theFolderMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Insert)));
             this.theFolderMenuItem.Image = GetCommandTypeImage(CommandType.Folder);
@@ -103,14 +103,14 @@ namespace ZalveRo {
             // 
             // theOwnerMenuItem
             // 
-            this.theOwnerMenuItem.Text = theResourceManager.GetString("DCM_theOwnerMenuItemText", theCultureInfo);
+            this.theOwnerMenuItem.Text = BBABABBB295.GetString("DCM_theOwnerMenuItemText", BBABABBA296);
             this.theOwnerMenuItem.Click += new System.EventHandler(this.theOwnerMenuItem_Click);
             this.theOwnerMenuItem.Image = GetCommandTypeImage(CommandType.Owner);
             this.theOwnerMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // thePersonMenuItem
             // 
-            this.thePersonMenuItem.Text = theResourceManager.GetString("DCM_thePersonMenuItemText", theCultureInfo);
+            this.thePersonMenuItem.Text = BBABABBB295.GetString("DCM_thePersonMenuItemText", BBABABBA296);
             this.thePersonMenuItem.Click += new System.EventHandler(this.thePersonMenuItem_Click);
             this.thePersonMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Left)));
             this.thePersonMenuItem.Image = GetCommandTypeImage(CommandType.Person);
@@ -118,21 +118,21 @@ namespace ZalveRo {
             // 
             // theTextBoxMenuItem
             // 
-            this.theTextBoxMenuItem.Text = theResourceManager.GetString("DCM_theTextBoxMenuItemText", theCultureInfo);
+            this.theTextBoxMenuItem.Text = BBABABBB295.GetString("DCM_theTextBoxMenuItemText", BBABABBA296);
             this.theTextBoxMenuItem.Click += new System.EventHandler(this.theTextBoxMenuItem_Click);
             this.theTextBoxMenuItem.Image = GetCommandTypeImage(CommandType.TextBox);
             this.theTextBoxMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theTourMenuItem
             // 
-            this.theTourMenuItem.Text = theResourceManager.GetString("DCM_theTourMenuItemText", theCultureInfo);
+            this.theTourMenuItem.Text = BBABABBB295.GetString("DCM_theTourMenuItemText", BBABABBA296);
             this.theTourMenuItem.Click += new System.EventHandler(this.theTourMenuItem_Click);
             this.theTourMenuItem.Image = GetCommandTypeImage(CommandType.Tour);
             this.theTourMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theThingMenuItem
             // 
-            this.theThingMenuItem.Text = theResourceManager.GetString("DCM_theThingMenuItemText", theCultureInfo);
+            this.theThingMenuItem.Text = BBABABBB295.GetString("DCM_theThingMenuItemText", BBABABBA296);
             this.theThingMenuItem.Click += new System.EventHandler(this.theThingMenuItem_Click);
             this.theThingMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Insert;
             this.theThingMenuItem.Image = GetCommandTypeImage(CommandType.Thing);
@@ -140,7 +140,7 @@ namespace ZalveRo {
             // 
             // theURLMenuItem
             // 
-            this.theURLMenuItem.Text = theResourceManager.GetString("DCM_theURLMenuItemText", theCultureInfo);
+            this.theURLMenuItem.Text = BBABABBB295.GetString("DCM_theURLMenuItemText", BBABABBA296);
             this.theURLMenuItem.Click += new System.EventHandler(this.theURLMenuItem_Click);
             this.theURLMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Down)));
             this.theURLMenuItem.Image = GetCommandTypeImage(CommandType.URL);
@@ -481,7 +481,7 @@ namespace ZalveRo {
             this.theBPMNOffPageConnector.Click += new System.EventHandler(this.theBPMNOffPageConnector_Click);
             this.theBPMNOffPageConnector.Image = GetCommandTypeImage(CommandType.BPML_OffPageConnector);
             this.theBPMNOffPageConnector.ImageTransparentColor = System.Drawing.Color.White;            
-            if (theEditionType == EditionType.Professional) {
+            if (AABAABBB215 == AAAABAAB3317.AAAAABBB3319) {
                 this.theBPMLMenuItem.Enabled = true;
                 this.theBPMLMenuItem.Visible = true;
                 this.theBPMLToolMenuItem.Enabled = true;
@@ -527,14 +527,14 @@ namespace ZalveRo {
             // 
             // theActionMenuItem
             // 
-            this.theActionMenuItem.Text = theResourceManager.GetString("DCM_theActionMenuItemText", theCultureInfo);
+            this.theActionMenuItem.Text = BBABABBB295.GetString("DCM_theActionMenuItemText", BBABABBA296);
             this.theActionMenuItem.Click += new System.EventHandler(this.theActionMenuItem_Click);
             this.theActionMenuItem.Image = GetCommandTypeImage(CommandType.Action);
             this.theActionMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theActivityMenuItem
             // 
-            this.theActivityMenuItem.Text = theResourceManager.GetString("DCM_theActivityMenuItemText", theCultureInfo);
+            this.theActivityMenuItem.Text = BBABABBB295.GetString("DCM_theActivityMenuItemText", BBABABBA296);
             this.theActivityMenuItem.Click += new System.EventHandler(this.theActivityMenuItem_Click);
             this.theActivityMenuItem.Image = GetCommandTypeImage(CommandType.Activity);
             this.theActivityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -542,14 +542,14 @@ namespace ZalveRo {
             // theActorMenuItem
             // 
             this.theActorMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F1)));
-            this.theActorMenuItem.Text = theResourceManager.GetString("DCM_theActorMenuItemText", theCultureInfo);
+            this.theActorMenuItem.Text = BBABABBB295.GetString("DCM_theActorMenuItemText", BBABABBA296);
             this.theActorMenuItem.Click += new System.EventHandler(this.theActorMenuItem_Click);
             this.theActorMenuItem.Image = GetCommandTypeImage(CommandType.Actor);
             this.theActorMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theAssociationClassMenuItem
             // 
-            this.theAssociationClassMenuItem.Text = theResourceManager.GetString("DCM_theAssociationClassMenuItemText", theCultureInfo);
+            this.theAssociationClassMenuItem.Text = BBABABBB295.GetString("DCM_theAssociationClassMenuItemText", BBABABBA296);
             this.theAssociationClassMenuItem.Click += new System.EventHandler(this.theAssociationClassMenuItem_Click);
             this.theAssociationClassMenuItem.Image = GetCommandTypeImage(CommandType.AssociationClass);
             this.theAssociationClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -557,49 +557,49 @@ namespace ZalveRo {
             // theClassMenuItem
             // 
             this.theClassMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F2)));
-            this.theClassMenuItem.Text = theResourceManager.GetString("DCM_theClassMenuItemText", theCultureInfo);
+            this.theClassMenuItem.Text = BBABABBB295.GetString("DCM_theClassMenuItemText", BBABABBA296);
             this.theClassMenuItem.Click += new System.EventHandler(this.theClassMenuItem_Click);
             this.theClassMenuItem.Image = GetCommandTypeImage(CommandType.Class);
             this.theClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theClassUtilityMenuItem
             // 
-            this.theClassUtilityMenuItem.Text = theResourceManager.GetString("DCM_theClassUtilityMenuItemText", theCultureInfo);
+            this.theClassUtilityMenuItem.Text = BBABABBB295.GetString("DCM_theClassUtilityMenuItemText", BBABABBA296);
             this.theClassUtilityMenuItem.Click += new System.EventHandler(this.theClassUtilityMenuItem_Click);
             this.theClassUtilityMenuItem.Image = GetCommandTypeImage(CommandType.ClassUtility);
             this.theClassUtilityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theInstantiatedClassMenuItem
             // 
-            this.theInstantiatedClassMenuItem.Text = theResourceManager.GetString("DCM_theInstantiatedClassMenuItemText", theCultureInfo);
+            this.theInstantiatedClassMenuItem.Text = BBABABBB295.GetString("DCM_theInstantiatedClassMenuItemText", BBABABBA296);
             this.theInstantiatedClassMenuItem.Click += new System.EventHandler(this.theInstantiatedClassMenuItem_Click);
             this.theInstantiatedClassMenuItem.Image = GetCommandTypeImage(CommandType.InstantiatedClass);
             this.theInstantiatedClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theInstantiatedClassUtilityMenuItem
             // 
-            this.theInstantiatedClassUtilityMenuItem.Text = theResourceManager.GetString("DCM_theInstantiatedClassUtilityMenuItemText", theCultureInfo);
+            this.theInstantiatedClassUtilityMenuItem.Text = BBABABBB295.GetString("DCM_theInstantiatedClassUtilityMenuItemText", BBABABBA296);
             this.theInstantiatedClassUtilityMenuItem.Click += new System.EventHandler(this.theInstantiatedClassUtilityMenuItem_Click);
             this.theInstantiatedClassUtilityMenuItem.Image = GetCommandTypeImage(CommandType.InstantiatedClassUtility);
             this.theInstantiatedClassUtilityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theInterfaceMenuItem
             // 
-            this.theInterfaceMenuItem.Text = theResourceManager.GetString("DCM_theInterfaceMenuItemText", theCultureInfo);
+            this.theInterfaceMenuItem.Text = BBABABBB295.GetString("DCM_theInterfaceMenuItemText", BBABABBA296);
             this.theInterfaceMenuItem.Click += new System.EventHandler(this.theInterfaceMenuItem_Click);
             this.theInterfaceMenuItem.Image = GetCommandTypeImage(CommandType.Interface);
             this.theInterfaceMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theNoteMenuItem
             // 
-            this.theNoteMenuItem.Text = theResourceManager.GetString("DCM_theNoteMenuItemText", theCultureInfo);
+            this.theNoteMenuItem.Text = BBABABBB295.GetString("DCM_theNoteMenuItemText", BBABABBA296);
             this.theNoteMenuItem.Click += new System.EventHandler(this.theNoteMenuItem_Click);
             this.theNoteMenuItem.Image = GetCommandTypeImage(CommandType.Note);
             this.theNoteMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theObjectMenuItem
             // 
-            this.theObjectMenuItem.Text = theResourceManager.GetString("DCM_theObjectMenuItemText", theCultureInfo);
+            this.theObjectMenuItem.Text = BBABABBB295.GetString("DCM_theObjectMenuItemText", BBABABBA296);
             this.theObjectMenuItem.Click += new System.EventHandler(this.theObjectMenuItem_Click);
             this.theObjectMenuItem.Image = GetCommandTypeImage(CommandType.Object);
             this.theObjectMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -607,35 +607,35 @@ namespace ZalveRo {
             // thePackageMenuItem
             // 
             this.thePackageMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F3)));
-            this.thePackageMenuItem.Text = theResourceManager.GetString("DCM_thePackageMenuItemText", theCultureInfo);
+            this.thePackageMenuItem.Text = BBABABBB295.GetString("DCM_thePackageMenuItemText", BBABABBA296);
             this.thePackageMenuItem.Click += new System.EventHandler(this.thePackageMenuItem_Click);
             this.thePackageMenuItem.Image = GetCommandTypeImage(CommandType.Package);
             this.thePackageMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theParameterisedClassMenuItem
             // 
-            this.theParameterisedClassMenuItem.Text = theResourceManager.GetString("DCM_theParameterisedClassMenuItemText", theCultureInfo);
+            this.theParameterisedClassMenuItem.Text = BBABABBB295.GetString("DCM_theParameterisedClassMenuItemText", BBABABBA296);
             this.theParameterisedClassMenuItem.Click += new System.EventHandler(this.theParameterisedClassMenuItem_Click);
             this.theParameterisedClassMenuItem.Image = GetCommandTypeImage(CommandType.ParameterisedClass);
             this.theParameterisedClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theParameterisedClassUtilityMenuItem
             // 
-            this.theParameterisedClassUtilityMenuItem.Text = theResourceManager.GetString("DCM_theParameterisedClassUtilityMenuItemText", theCultureInfo);
+            this.theParameterisedClassUtilityMenuItem.Text = BBABABBB295.GetString("DCM_theParameterisedClassUtilityMenuItemText", BBABABBA296);
             this.theParameterisedClassUtilityMenuItem.Click += new System.EventHandler(this.theParameterisedClassUtilityMenuItem_Click);
             this.theParameterisedClassUtilityMenuItem.Image = GetCommandTypeImage(CommandType.ParameterisedClassUtility);
             this.theParameterisedClassUtilityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theStateMenuItem
             // 
-            this.theStateMenuItem.Text = theResourceManager.GetString("DCM_theStateMenuItemText", theCultureInfo);
+            this.theStateMenuItem.Text = BBABABBB295.GetString("DCM_theStateMenuItemText", BBABABBA296);
             this.theStateMenuItem.Click += new System.EventHandler(this.theStateMenuItem_Click);
             this.theStateMenuItem.Image = GetCommandTypeImage(CommandType.State);
             this.theStateMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theSwimlaneMenuItem
             // 
-            this.theSwimlaneMenuItem.Text = theResourceManager.GetString("DCM_theSwimlaneMenuItemText", theCultureInfo);
+            this.theSwimlaneMenuItem.Text = BBABABBB295.GetString("DCM_theSwimlaneMenuItemText", BBABABBA296);
             this.theSwimlaneMenuItem.Click += new System.EventHandler(this.theSwimlaneMenuItem_Click);
             this.theSwimlaneMenuItem.Image = GetCommandTypeImage(CommandType.Swimlane);
             this.theSwimlaneMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -643,7 +643,7 @@ namespace ZalveRo {
             // theUseCaseMenuItem
             // 
             this.theUseCaseMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F5)));
-            this.theUseCaseMenuItem.Text = theResourceManager.GetString("DCM_theUseCaseMenuItemText", theCultureInfo);
+            this.theUseCaseMenuItem.Text = BBABABBB295.GetString("DCM_theUseCaseMenuItemText", BBABABBA296);
             this.theUseCaseMenuItem.Click += new System.EventHandler(this.theUseCaseMenuItem_Click);
             this.theUseCaseMenuItem.Image = GetCommandTypeImage(CommandType.UseCase);
             this.theUseCaseMenuItem.ImageTransparentColor = System.Drawing.Color.White;
