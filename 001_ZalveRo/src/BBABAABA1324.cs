@@ -1111,13 +1111,13 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable6) ;
 					break ;
-					case BABBBAAA4166.BAABABAB4201	:
-						tableSet.theLookupTable4 = new LookupDataSet.tForFieldComboBoxDataTable ();
+					case BABBBAAA4166.theStereotypeLookup	:
+						tableSet.theStereotypeLookup = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "SELECT     tItem.Name AS theName, tStereotype.StereotypeID AS theID, tItem.ItemID as theItemID,tStereotype.ItemTypeID " +
 																 "FROM         tStereotype INNER JOIN " +
 																 "tItem ON tStereotype.ItemID = tItem.ItemID INNER JOIN " +
 																 "tImage ON tItem.ImageID = tImage.ImageID WHERE " + inWhereClause + " ORDER BY Name";
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable4) ;
+						fillResult = dataAdapter.Fill (tableSet.theStereotypeLookup) ;
 					break ;
 					case BABBBAAA4166.BAABAABA4204	:
 						tableSet.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable () ;
@@ -1224,11 +1224,11 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABAB5561);
 					break ;
-					case BABBBAAA4166.ABBBAABB4235	:
-						tableSet.theLookupTable18 = new LookupDataSet.tForFieldComboBoxDataTable();
+					case BABBBAAA4166.theItemTypeLookup	:
+						tableSet.theItemTypeLookup = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfItemTypes]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable18) ;
+						fillResult = dataAdapter.Fill (tableSet.theItemTypeLookup) ;
 					break ;
 					case BABBBAAA4166.ABBBABAA4234	:
 						tableSet.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();

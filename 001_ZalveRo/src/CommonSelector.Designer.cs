@@ -19,15 +19,15 @@ namespace ZalveRo
         private int LastSelectedItemTypeID;
         private int LastSelectedStereotypeID;
 
-        public theItemTypeComboBox theItemTypeCombo;
-        public theItemTypeComboBox theStereotypeCombo;
+        public AABAAABB5851 theItemTypeCombo;
+        public AABAAABB5851 theStereotypeCombo;
 
 
         public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ABAABABA4532 inConsumer)
         {
             this.ConsumerDesignation = inConsumer;
-            this.localizationManager = inResourceManager;
-            this.localizationCulture = inCultureInfo;
+            this.BBABABBB295 = inResourceManager;
+            this.BBABABBA296 = inCultureInfo;
 
             InitializeComponent();
 
@@ -59,26 +59,26 @@ namespace ZalveRo
         {
         }
 
-        public bool ExecuteCommand(CommandType inCommand, string inString)
+        public bool PerformCommand(CommandType inCommand, string inString)
         {
             switch (inCommand)
             {
                 
                 case CommandType.GoToItemType:
-                    if (DataModel.theItemTypeLookup != null)
+                    if (BBABAAAA302.theItemTypeLookup != null)
                     {
                         if (LastSelectedItemTypeID != Convert.ToInt32(inString))
                         {
-                            theItemTypeCombo.SelectItemByID(Convert.ToInt32(inString), true);
+                            theItemTypeCombo.SetValue(Convert.ToInt32(inString), true);
                         }
                     }
                     break;
                 case CommandType.GoToStereotype:
-                    if (DataModel.theStereotypeLookup != null)
+                    if (BBABAAAA302.theStereotypeLookup != null)
                     {
                         if (LastSelectedStereotypeID != Convert.ToInt32(inString))
                         {
-                            theStereotypeCombo.SelectItemByID(Convert.ToInt32(inString), true);
+                            theStereotypeCombo.SetValue(Convert.ToInt32(inString), true);
                         }
                     }
                     break;
@@ -90,18 +90,18 @@ namespace ZalveRo
         private void InitializeComboBoxItemType()
         {
 
-            this.theItemTypeCombo = new theItemTypeComboBox();
-            this.theItemTypeCombo.Anchor = AnchorStyle;
+            this.theItemTypeCombo = new AABAAABB5851();
+            this.theItemTypeCombo.Anchor = theTopLeftRightAnchor;
             this.theItemTypeCombo.Location = new System.Drawing.Point(0, 0);
             this.theItemTypeCombo.Name = "theItemTypeComboBox";
             this.theItemTypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theItemTypeCombo.TabIndex = 6;
-            this.theItemTypeCombo.Tag = localizationManager.GetString("ItemTypeCaption", localizationCulture);
-            AABAAAAA222.SetToolTip(this.theItemTypeCombo, localizationManager.GetString("theItemTypeComboBoxTooltip", localizationCulture));
-            this.theItemTypeCombo.UpdateRecord += new Field.UpdateRecordHandler(this.theItemTypeComboBox_UpdateRecord);
-            this.theItemTypeCombo.InitializeCombo();
+            this.theItemTypeCombo.Tag = BBABABBB295.GetString("ItemTypeCaption", BBABABBA296);
+            AABAAAAA222.SetToolTip(this.theItemTypeCombo, BBABABBB295.GetString("theItemTypeComboBoxTooltip", BBABABBA296));
+            this.theItemTypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theItemTypeComboBox_UpdateRecord);
+            this.theItemTypeCombo.AAAABBBA5872();
 
-            this.theItemTypeCombo.ItemSelected += new theItemTypeComboBox.ItemSelectedEventHandler(this.CommonSelector_SelectInBrowser);
+            this.theItemTypeCombo.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.CommonSelector_SelectInBrowser);
         }
 
         private void theItemTypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
@@ -117,18 +117,18 @@ namespace ZalveRo
         // theStereotypeCombo
         private void InitializeComboBoxStereotype()
         {
-            this.theStereotypeCombo = new theItemTypeComboBox();
-            this.theStereotypeCombo.Anchor = AnchorStyle;
+            this.theStereotypeCombo = new AABAAABB5851();
+            this.theStereotypeCombo.Anchor = theTopLeftRightAnchor;
             this.theStereotypeCombo.Location = new System.Drawing.Point(0, 24);
             this.theStereotypeCombo.Name = "theStereotypeComboBox";
             this.theStereotypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theStereotypeCombo.TabIndex = 7;
-            this.theStereotypeCombo.Tag = localizationManager.GetString("StereotypeCaption", localizationCulture);
-            AABAAAAA222.SetToolTip(this.theStereotypeCombo, localizationManager.GetString("theStereotypeComboBoxTooltip", localizationCulture));
-            this.theStereotypeCombo.UpdateRecord += new Field.UpdateRecordHandler(this.theStereotypeComboBox_UpdateRecord);
-            this.theStereotypeCombo.InitializeCombo();
+            this.theStereotypeCombo.Tag = BBABABBB295.GetString("StereotypeCaption", BBABABBA296);
+            AABAAAAA222.SetToolTip(this.theStereotypeCombo, BBABABBB295.GetString("theStereotypeComboBoxTooltip", BBABABBA296));
+            this.theStereotypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theStereotypeComboBox_UpdateRecord);
+            this.theStereotypeCombo.AAAABBBA5872();
 
-            this.theStereotypeCombo.ItemSelected += new theItemTypeComboBox.ItemSelectedEventHandler(this.CommonSelector_SelectInBrowser);
+            this.theStereotypeCombo.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.CommonSelector_SelectInBrowser);
         }
 
         //--------------
@@ -169,21 +169,21 @@ namespace ZalveRo
             {
                 //theItemTypeLookup
                 case BABBBAAA4166.theItemTypeLookup:
-                    DataModel.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
+                    BBABAAAA302.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
                     if (ConsumerDesignation == ABAABABA4532.theLoaderTop)
                     {
-                        foreach (LookupDataSet.theItemTypeLookupRow theRow in DataModel.theItemTypeLookup)
+                        foreach (LookupDataSet.BABBABAA2890 theRow in BBABAAAA302.theItemTypeLookup)
                         {
-                            if (BrowserState.IsHiddenObjectType((ABBABBBA3728)(ushort)theRow.ObjectTypeID) ||
-                                (ushort)theRow.ObjectTypeID == 17 ||
-                                (ushort)theRow.ObjectTypeID == 15 ||
-                                (ushort)theRow.ObjectTypeID == 61 ||
-                                (ushort)theRow.ObjectTypeID == 70 ||
-                                (ushort)theRow.ObjectTypeID == 71 ||
-                                (ushort)theRow.ObjectTypeID == 86 ||
-                                (ushort)theRow.ObjectTypeID == 72 ||
-                                (ushort)theRow.ObjectTypeID == 0 ||
-                                (ushort)theRow.ObjectTypeID == 85)
+                            if (BrowserState.IsHiddenObjectType((ABBABBBA3728)(ushort)theRow.BABBAABA2892) ||
+                                (ushort)theRow.BABBAABA2892 == 17 ||
+                                (ushort)theRow.BABBAABA2892 == 15 ||
+                                (ushort)theRow.BABBAABA2892 == 61 ||
+                                (ushort)theRow.BABBAABA2892 == 70 ||
+                                (ushort)theRow.BABBAABA2892 == 71 ||
+                                (ushort)theRow.BABBAABA2892 == 86 ||
+                                (ushort)theRow.BABBAABA2892 == 72 ||
+                                (ushort)theRow.BABBAABA2892 == 0 ||
+                                (ushort)theRow.BABBAABA2892 == 85)
                             {
                                 theRow.Delete();
                             }
@@ -193,9 +193,9 @@ namespace ZalveRo
                     break;
                 //theStereotypeLookup
                 case BABBBAAA4166.theStereotypeLookup:
-                    DataModel.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
+                    BBABAAAA302.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 
-                    System.Diagnostics.Trace.Assert(DataModel.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
+                    System.Diagnostics.Trace.Assert(BBABAAAA302.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
                         "This should never happen");
                     break;
                 case BABBBAAA4166.None:
@@ -216,12 +216,12 @@ namespace ZalveRo
 
             OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theItemTypeLookup, "", 0, new System.EventArgs());
 
-            System.Diagnostics.Trace.Assert(DataModel.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
+            System.Diagnostics.Trace.Assert(BBABAAAA302.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
                 "It should be full here");
 
             IsInitialFill = true;
 
-            this.theItemTypeCombo.FillFromTable(DataModel.theItemTypeLookup);
+            this.theItemTypeCombo.AAAABBAB5873(BBABAAAA302.theItemTypeLookup);
 
             IsInitialFill = false;
 
@@ -248,7 +248,7 @@ namespace ZalveRo
             OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theStereotypeLookup,
                 "tStereotype.ItemTypeID = " + inItemTypeIDString, 0, new System.EventArgs());
 
-            this.theStereotypeCombo.FillFromTable(DataModel.theStereotypeLookup);
+            this.theStereotypeCombo.AAAABBAB5873(BBABAAAA302.theStereotypeLookup);
 
             this.theStereotypeCombo.Enabled = true;
             this.theStereotypeCombo.Visible = true;
@@ -273,14 +273,14 @@ namespace ZalveRo
             return LastSelectedStereotypeID;
         }
 
-        public string GetItemTypeName()
+        public string AABABAAA726()
         {
-            return theItemTypeCombo.GetSelectedName();
+            return theItemTypeCombo.GetText();
         }
 
-        public string GetStereotypeName()
+        public string AABAABBB727()
         {
-            return theStereotypeCombo.GetSelectedName();
+            return theStereotypeCombo.GetText();
         }
     }
 }

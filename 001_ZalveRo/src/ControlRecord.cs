@@ -71,7 +71,7 @@ namespace ZalveRo
 		public LookupDataSet.tForFieldComboBoxDataTable ABBABAAB5525;
 		public tClassDataSet.tClassDataTable ABBABAAA5526;
 		public tActorDataSet.tActorDataTable theActorTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable4;
+		public LookupDataSet.tForFieldComboBoxDataTable theStereotypeLookup;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable5;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable6;
 		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABB5531;
@@ -107,7 +107,7 @@ namespace ZalveRo
 		public LookupDataSet.tForFieldComboBoxDataTable ABAAABAB5561;
 		public LookupDataSet.tForFieldComboBoxDataTable ABAAABAA5562;
 		public LookupDataSet.tForFieldComboBoxDataTable ABAAAABB5563;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable18;
+		public LookupDataSet.tForFieldComboBoxDataTable theItemTypeLookup;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable19;
 		public tUseCaseDataSet.tUseCaseDataTable ABAAAAAA5566;
 		public tURLDataSet.tURLDataTable AABBBBBB5567;

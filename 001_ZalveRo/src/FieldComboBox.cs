@@ -126,6 +126,10 @@ namespace ZalveRo
 		{
 			return this.theControl.Text;
 		}
+		public void OpenDropDown()
+		{
+			this.theControl.DroppedDown = true;
+		}
 		public void AAAABBBA5872()
 		{
 			isHyperLink = true;

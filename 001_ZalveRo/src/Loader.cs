@@ -17,7 +17,7 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Privates
 		///////////////////////////////////////////////////////////////////
-		private ABBABBBA3728   Loader_ItemTypeID = null;
+		private ABBABBBA3728   Loader_ItemTypeID;
 		private int        Loader_StereotypeID;
 	
 		private LoaderBottom     theLoaderBottom;
@@ -153,7 +153,7 @@ namespace ZalveRo
 				     inCommand == CommandType.DisplayLoaderBottomScratchPadContextMenu ||
 				     inCommand == CommandType.SelectedTextToLoaderScratchPad             ) 
 			{
-				theLoaderBottom.PerformCommand(inCommand, inX, inY, inZ, inString);
+				theLoaderBottom.BABABBAB337(inCommand, inX, inY, inZ, inString);
 			}
 			else
 			{
@@ -190,13 +190,13 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// And the event handling
 			/////////////////////////////////////////////////////////////
-			theLoaderBottom.IndicateAction                         += new IndicateActionEventHandler(Common_IndicateAction);
-			theLoaderBottom.ForceDiagramSave                       += new ForceDiagramSaveEventHandler(theLoaderBottom_ForceDiagramSave);
-			theLoaderBottom.PreventDiagramSave                     += new PreventDiagramSaveEventHandler(theLoaderBottom_PreventDiagramSave);
-			theLoaderBottom.SendStatusAndProgress                  += new SendStatusAndProgressEventHandler(theLoaderBottom_SendStatusAndProgress);
-			theLoaderBottom.ShowStatusAndProgress                  += new ShowStatusAndProgressEventHandler(theLoaderBottom_ShowStatusAndProgress);
-			theLoaderBottom.CreateUsing                            += new LoaderBottom.CreateUsingEventHandler(theLoaderBottom_CreateUsing);
-			theLoaderBottom.FillField                              += new LoaderBottom.FillFieldEventHandler(theLoaderBottom_FillField);
+			theLoaderBottom.AAAABAAB245                         += new BBABBBAA290(Common_IndicateAction);
+			theLoaderBottom.AAAABABB243                       += new BBABBBBA288(theLoaderBottom_ForceDiagramSave);
+			theLoaderBottom.AAAABBAA242                     += new BBABBBBB287(theLoaderBottom_PreventDiagramSave);
+			theLoaderBottom.AAABABAB233                  += new BBBABAAA278(theLoaderBottom_SendStatusAndProgress);
+			theLoaderBottom.AAABABBA232                  += new BBBABAAB277(theLoaderBottom_ShowStatusAndProgress);
+			theLoaderBottom.CreateUsing                            += new LoaderBottom.ABAABBAA4018(theLoaderBottom_CreateUsing);
+			theLoaderBottom.ABBAABAB3993                              += new LoaderBottom.ABAABBAB4017(theLoaderBottom_FillField);
 		}
 		/// //////////////////////////////////////////////////////////
 		// End: HandleLoaderBottom
@@ -215,10 +215,10 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// And the event handling
 			/////////////////////////////////////////////////////////////
-			theLoaderTop.IndicateAction                            += new IndicateActionEventHandler(Common_IndicateAction);
+			theLoaderTop.AAAABAAB245                            += new BBABBBAA290(Common_IndicateAction);
 			theLoaderTop.RunCommand                                += new RunCommandEventHandler(Common_RunCommand);
 			theLoaderTop.FillTable                                 += new FillTableEventHandler(Common_FillTable);
-			theLoaderTop.SelectInBrowser                           += new SelectInBrowserEventHandler(Common_SelectInBrowser);
+			theLoaderTop.AAABAAAB237                           += new BBBAABAA282(Common_SelectInBrowser);
 			theLoaderTop.SetValues                                 += new LoaderTop.SetValuesEventHandler(theLoaderTop_SetValues);
 			theLoaderTop.LoadPages                                 += new LoaderTop.LoadPagesEventHandler(theLoaderTop_LoadPages);
 			theLoaderTop.CreateNewItem                             += new LoaderTop.CreateNewItemEventHandler(theLoaderBitsCreateNewItem);
@@ -266,16 +266,16 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Events
 		///////////////////////////////////////////////////////////////////
-		public void BAAABAAB5493(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Timings
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Every instruction is timed, but only those from the top area are forwarded.
 			// Instructions from other controls stop here after being recorded.
-			if (inSendTableInstruction.BAAABAAA5494 == ControlWhere.theLoaderTop) 
+			if (inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.theLoaderTop) 
 			{
-				theLoaderTop.BAAABAAB5493(inSendTableInstruction);
+				theLoaderTop.PassItemForFillingTables(inSendTableInstruction);
 			}
 		}
 		private void theLoaderTop_SetValues(object sender, ABBABBBA3728 inItemTypeID, int inStereoTypeID, System.EventArgs e)
@@ -293,12 +293,12 @@ namespace ZalveRo
 			// SetValues would leave for a later create request.
 			this.Loader_StereotypeID = inStereoTypeID;
 
-			theLoaderBottom.FillLoaderPages();
+			theLoaderBottom.ABABABBA4008();
 		}
 		private void theLoaderBitsCreateNewItem(object sender, string inName, string inDocumentation, bool inPlace, System.EventArgs e)
 		{
 			// The item type and stereotype are the last values set by SetValues or LoadPages. If
-			// neither has fired yet, the item type is still null and the stereotype is 0.
+			// neither has fired yet, the item type is still Unknown (0) and the stereotype is 0.
 			OnCreateNewItem(sender, inName, inDocumentation, Loader_ItemTypeID, Loader_StereotypeID, inPlace, e);
 		}
 		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
@@ -344,7 +344,7 @@ namespace ZalveRo
 		{
 			// A field value picked in the bottom area is pushed into the matching combo box of the
 			// top area.
-			theLoaderTop.FillCorrespondingComboBox(inFieldName, inFillWith);
+			theLoaderTop.FillTextBox(inFieldName, inFillWith);
 		}
 		private void theLoaderTop_CreationPossible(object sender, System.EventArgs e)
 		{
@@ -376,7 +376,7 @@ namespace ZalveRo
 			bool isWritten = true;
 
 			// Assuming no split locations (at(at least yet))
-			base.WriteSettings(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 
 			// The result is always true, whatever base.WriteSettings does, because no split
 			// position is written.

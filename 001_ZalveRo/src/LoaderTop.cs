@@ -204,7 +204,7 @@ namespace ZalveRo
 			theDocumentationTextBox					= new System.Windows.Forms.TextBox();
 			theDocumentationTextBox.AcceptsReturn	= true;
 			theDocumentationTextBox.AllowDrop		= true;
-			theDocumentationTextBox.Anchor			= AnchorAll;
+			theDocumentationTextBox.Anchor			= AAABBAAB229;
 			theDocumentationTextBox.Location		= new System.Drawing.Point(8, 48);
 			theDocumentationTextBox.Multiline		= true;
 			theDocumentationTextBox.Name			= "theDocumentationTextBox";
@@ -220,7 +220,7 @@ namespace ZalveRo
 		void AddTheCreateItemButton()
 		{
 			theCreateItemButton					= new System.Windows.Forms.Button();
-			theCreateItemButton.Anchor			= AnchorBottomLeftRight;
+			theCreateItemButton.Anchor			= AAABBABA228;
 			// Starts disabled because the name starts empty; EnableDisableCreateItemButton enables
 			// it once the name holds more than whitespace.
 			theCreateItemButton.Enabled			= false;
@@ -237,7 +237,7 @@ namespace ZalveRo
 		{
 			theHandEnterGroupBox			= new GroupBox();
 			theHandEnterGroupBox.SuspendLayout();
-			theHandEnterGroupBox.Anchor		= AnchorAll;
+			theHandEnterGroupBox.Anchor		= AAABBAAB229;
 			theHandEnterGroupBox.Location	= new System.Drawing.Point(8, 72);
 			theHandEnterGroupBox.Name		= "theHandEnterGroupBox";
 			theHandEnterGroupBox.Size		= new System.Drawing.Size(264, 208);
@@ -262,12 +262,12 @@ namespace ZalveRo
 			theCommonSelector.Size				= new System.Drawing.Size(264, 56);
 			theCommonSelector.TabIndex			= 5;
 
-			theCommonSelector.IndicateAction += 
-				new ModelerEvents.IndicateActionEventHandler(this.Common_IndicateAction);
+			theCommonSelector.AAAABAAB245 += 
+				new BBABBBAA290(this.Common_IndicateAction);
 			theCommonSelector.FillTable += 
 				new FillTableEventHandler(this.theCommonSelector_FillTable);
-			theCommonSelector.SelectInBrowser += 
-				new ModelerEvents.SelectInBrowserEventHandler(this.Common_SelectInBrowser);
+			theCommonSelector.AAABAAAB237 += 
+				new BBBAABAA282(this.Common_SelectInBrowser);
 		}
 
 		public void PassItemForFillingTables(BAAABAAB5493 inSendTableInstruction)
@@ -275,7 +275,7 @@ namespace ZalveRo
 			// The instruction must target this panel; Trace.Assert reports a mismatch and then the
 			// call still goes on.
 			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.theLoaderTop, "The LoaderTop has received a SendTableInstruction which is for something else.", "");
-			theCommonSelector.PassItemForFillingTables(inSendTableInstruction);
+			theCommonSelector.ReceiveTable(inSendTableInstruction);
 			// Creation is announced as possible once the selector has received its table data.
 			OnCreationPossible(this, new EventArgs());
 		}
@@ -286,8 +286,8 @@ namespace ZalveRo
 
 		void GetValues()
 		{
-			theItemType				= (ABBABBBA3728)theCommonSelector.SelectedItemType();
-			theItemTypeVariation	= theCommonSelector.SelectedItemTypeVariation();
+			theItemType				= (ABBABBBA3728)theCommonSelector.GetItemTypeID();
+			theItemTypeVariation	= theCommonSelector.GetStereotypeID();
 		}
 
 		#endregion "CommonSelector" section (Table choice)
@@ -342,6 +342,24 @@ namespace ZalveRo
 			theDocumentationTextBox.Text	= "";
 			theNameTextBox.Focus();
 			BecomeMeOnTopForLoader();
+		}
+
+		/// <summary>
+		/// Asks the host to show the loader's page, so the panel stays in front after a create.
+		/// </summary>
+		void BecomeMeOnTopForLoader()
+		{
+			OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+		}
+
+		/// <summary>
+		/// Hands the type and stereotype chosen in the selector on as the values a new item is
+		/// created with.
+		/// </summary>
+		public void SetCreatedFilterValue()
+		{
+			GetValues();
+			OnSetValues(this, theItemType, theItemTypeVariation, new EventArgs());
 		}
 
 		void theCreateItemButton_Click(object sender, System.EventArgs e)
@@ -437,7 +455,7 @@ namespace ZalveRo
 
 		public void Something()
 		{
-			theCommonSelector.Something();
+			theCommonSelector.CommonSelector_Fill();
 		}
 
 		#endregion Public Interface section
@@ -448,7 +466,7 @@ namespace ZalveRo
 		{
 			bool theReturnValue = true;
 
-			base.TestMe(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 
 			return theReturnValue;
 		}

@@ -159,7 +159,7 @@ namespace ZalveRo
 			ResumeLayout(false);
 			// Marks the table kind this panel works with. SendTable asserts that incoming
 			// instructions carry the same value.
-			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.BBAAABAA5434;
+			BBABAAAA302.BAAABAAA5494 = ABAABABA4532.BBAAABAA5434;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -180,7 +180,7 @@ namespace ZalveRo
 		/// </summary>
 		public bool PerformCommand(CommandType inCommand, int inX, int inY, int inZ, string inString)
 		{
-			if (BBBBBABA260(inCommand))
+			if (AABAAABA220.IsLocalExtraCommand(inCommand))
 			{
 				theFinderResultListerTree.BABABBAB337(inCommand, inString);
 			}
@@ -207,13 +207,13 @@ namespace ZalveRo
 					// every use of it in this method is guarded.
 					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
 					{
-						theCommonSelector.BABABBAB337(CommandType.BAABAAAB4973, inString);
+						theCommonSelector.PerformCommand(CommandType.BAABAAAB4973, inString);
 					}
 					break;
 				case CommandType.BBBABBBA4880:
 					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
 					{
-						theCommonSelector.BABABBAB337(CommandType.BAABAABA4972, inString);
+						theCommonSelector.PerformCommand(CommandType.BAABAABA4972, inString);
 					}
 					break;
 				case CommandType.BBBABBAA4882:
@@ -256,13 +256,13 @@ namespace ZalveRo
 				case CommandType.BAAABAAB4981:
 					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
 					{
-						theCommonSelector.AABABBBA720();
+						theCommonSelector.CommonSelector_ItemTypeFocus();
 					}
 					break;
 				case CommandType.BAAABAAA4982:
 					if (AABAABBB215 != AAAABAAB3317.Sneaky_Peek)
 					{
-						theCommonSelector.AABABBAB721();
+						theCommonSelector.CommonSelector_StereotypeFocus();
 					}
 					break;
 				case CommandType.BAAAABBB4983:
@@ -295,7 +295,7 @@ namespace ZalveRo
 		{
 			if (theCommonSelector != null)
 			{
-				theCommonSelector.AABABBAA722();
+				theCommonSelector.CommonSelector_Fill();
 			}
 		}
 
@@ -597,7 +597,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				theCommonSelector.BABAABBA344(inSendTableInstruction);
+				theCommonSelector.ReceiveTable(inSendTableInstruction);
 			}
 		}
 
@@ -664,7 +664,7 @@ namespace ZalveRo
 				// them is ever added. The type ID is used only when no stereotype name is set.
 				if (stereotypeNameOf.Trim() != "")
 				{
-					theStereotypeID = theCommonSelector.AABABAAB725();
+					theStereotypeID = theCommonSelector.GetStereotypeID();
 					string theStereotypeClause = "tItem.StereotypeID = " + theStereotypeID.ToString().Trim();
 					// Join with AND only when a text clause already exists, so the clause never
 					// starts with a bare AND.
@@ -679,7 +679,7 @@ namespace ZalveRo
 				}
 				else if (itemTypeNameOf.Trim() != "")
 				{
-					theItemTypeID = theCommonSelector.AABABABA724();
+					theItemTypeID = theCommonSelector.GetItemTypeID();
 					string theItemTypeClause = "tItem.ItemTypeID = " + theItemTypeID.ToString();
 					if (theWhereClauseToSend.Trim() != "")
 					{
