@@ -227,7 +227,27 @@ CREATE TABLE [tDiagramItem] (
 	[ToDiagramItemID] int DEFAULT 0,
 	[Deleted] bit DEFAULT 0,
 	[LineOnly] bit DEFAULT 0,
-	[DisplayLabel] bit DEFAULT 0
+	[DisplayLabel] bit DEFAULT 0,
+	[ShowStereotype] bit DEFAULT 0,
+	[ShowTextWithBitMap] bit DEFAULT 0,
+	[ShowBitMap] bit DEFAULT 0,
+	[FontColourRed] int DEFAULT 0,
+	[FontColourGreen] int DEFAULT 0,
+	[FontColourBlue] int DEFAULT 0,
+	[IsState] bit DEFAULT 0,
+	[StateBottom] int DEFAULT 0,
+	[StateTop] int DEFAULT 0,
+	[StateLeft] int DEFAULT 0,
+	[StateRight] int DEFAULT 0,
+	[BitMapLeft] int DEFAULT 0,
+	[BitMapRight] int DEFAULT 0,
+	[BitMapTop] int DEFAULT 0,
+	[BitMapBottom] int DEFAULT 0,
+	[CompartmentHeight] int DEFAULT 0,
+	[LineStartX] int DEFAULT 0,
+	[LineStartY] int DEFAULT 0,
+	[LineEndX] int DEFAULT 0,
+	[LineEndY] int DEFAULT 0
 )
 GO
 
@@ -405,7 +425,7 @@ CREATE TABLE [tHost] (
 	[ConnectionDatabase] varchar(255) DEFAULT '',
 	[ConnectionDatabaseName] varchar(255) DEFAULT '',
 	[ConnectionElementSet] varchar(255) DEFAULT '',
-	[ConnectionText] varchar(255) DEFAULT '',
+	[ConnectionText] int DEFAULT 0,
 	[ConnectionPortIdentifier] varchar(255) DEFAULT '',
 	[ConnectionUserIdentifierString] varchar(255) DEFAULT '',
 	[ConnectionPasswordString] varchar(255) DEFAULT '',

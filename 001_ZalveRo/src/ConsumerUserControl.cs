@@ -597,5 +597,20 @@ namespace ZalveRo
 		public delegate void RunCommandEventHandler(object sender, ZalveRo.RunCommandInstruction inRunCommandInstruction, System.EventArgs e);
 
 		public delegate void FillTableEventHandler(object sender, ZalveRo.ABAABABA4532 inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
+
+		// Event to ask for the tree to be locked (true) or unlocked (false) while it is read
+
+		public delegate bool NeedTreeLockedEventHandler(object sender, bool inLockTree, System.EventArgs e);
+
+		public event ConsumerUserControl.NeedTreeLockedEventHandler NeedTreeLocked;
+
+		protected virtual bool OnNeedTreeLocked(object sender, bool inLockTree, System.EventArgs e)
+		{
+			if (NeedTreeLocked != null)
+			{
+				return NeedTreeLocked(this, inLockTree, e);
+			}
+			return false;
+		}
 	}
 }

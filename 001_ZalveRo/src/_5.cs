@@ -436,6 +436,7 @@ namespace ZalveRo
         Transition = 630,
         UnidirectionalAggregation = 631,
         UnidirectionalAssociation = 632,
+        CS_Helper = 650,
     }
 
     public enum ColourTarget : byte
@@ -545,10 +546,10 @@ namespace ZalveRo
         Style3 = 3,
     }
 
-    public enum BindingMode : byte
+    public enum BAABAAAB5229 : byte
     {
         Unknown = 0,
-        Static = 1,
+        AAAABBAA1778 = 1,
         Dynamic = 2,
     }
 
