@@ -125,11 +125,11 @@ namespace ZalveRo
                             = inSendTableInstruction.theStereotypeTable;
                         break;
                     }
-                case BABBBAAA4166.ABBBAABB4235:
+                case BABBBAAA4166.theItemTypeLookup:
                     {
                         // just load:
-                        this.BBABAAAA302.theLookupTable18
-                            = inSendTableInstruction.theLookupTable18;
+                        this.BBABAAAA302.theItemTypeLookup
+                            = inSendTableInstruction.theItemTypeLookup;
                         break;
                     }
             }
@@ -141,13 +141,13 @@ namespace ZalveRo
             OnFillTable(
                 this
                 , ThisFieldSetType
-                , BABBBAAA4166.ABBBAABB4235
+                , BABBBAAA4166.theItemTypeLookup
                 , ""
                 , 0
                 , new EventArgs()
                 );
             this.Field_ItemTypeID.AAAABBAB5873(
-                this.BBABAAAA302.theLookupTable18
+                this.BBABAAAA302.theItemTypeLookup
                 );
             return;
         }
