@@ -50,7 +50,15 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	}
 
 	static Control Inner(Control fieldSet, string field, Type kind) =>
-		fieldSet.Controls[field].Controls.Cast<Control>().First(c => kind.IsInstanceOfType(c));
+		fieldSet.Controls.Find(field, true)[0].Controls.Cast<Control>().First(c => kind.IsInstanceOfType(c));
+
+	// A new item with a row of its own in the given table, holding the given column values.
+	int NewItem(string table, string columns = "", string values = "")
+	{
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name) VALUES ('Item'); SELECT @@IDENTITY"));
+		Scalar("INSERT INTO " + table + " (ItemID" + columns + ") VALUES (" + item + values + ")");
+		return item;
+	}
 
 	static void Edit(Control fieldSet, string field, string text)
 	{
@@ -108,5 +116,49 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Contains("rose.png", images.Items.Cast<string>());
 		Assert.Equal("rose.png", images.Text);
 		Assert.Equal(System.Drawing.Color.Red.ToArgb().ToString(), reported);
+	}
+
+	[Fact]
+	public void EachFieldSetShowsItsItemsRecordWithItsListsFilled()
+	{
+		var culture = CultureInfo.InvariantCulture;
+		void Show<T>(T fieldSet, Action<BAAABAAB5493> receive, Func<int, bool> load, string table, string columns = "", string values = "") where T : ConsumerUserControl
+		{
+			Join(fieldSet, receive);
+			Assert.True(load(NewItem(table, columns, values)), table);
+		}
+		var actor = new ActorFieldSet(resources, culture); Show(actor, actor.LoadReconciliationTable, i => actor.LoadRecord(i, true), "tActor", ", MultiplicityID", ", 3");
+		var useCase = new UseCaseFieldSet(resources, culture); Show(useCase, useCase.Instruction, i => useCase.LoadRecordWithItemID(i, true), "tUseCase");
+		var stereotype = new StereotypeFieldSet(resources, culture); Show(stereotype, stereotype.ReceiveTable, i => stereotype.LoadItem(i, true), "tStereotype");
+		var search = new SearchAttributeFieldSet(resources, culture); Show(search, search.ReceiveTable, i => search.LoadRecord(i, true), "tSearchAttribute");
+		var citation = new AAAABAAB5365(resources, culture); Show(citation, citation.BABAABBA344, i => citation.AAAAABBB1527(i, true), "tCitationStyle");
+		var footnote = new BBBBBBAA2818(resources, culture); Show(footnote, footnote.BABAABBA344, i => footnote.AAAAABBB1527(i, true), "tFootnoteStyle");
+		var bibliography = new BBBABABB2579(resources, culture); Show(bibliography, bibliography.BABAABBA344, i => bibliography.AAAAABBB1527(i, true), "tBibliographyStyle");
+		var outputStyles = new OutputStyleSetFieldSet(resources, culture); Show(outputStyles, outputStyles.ReceiveTable, i => outputStyles.LoadRecord(i, true), "tOutputStyleSet");
+		var itemType = new ItemTypeFieldSet(resources, culture); Show(itemType, itemType.BABAABBA344, i => itemType.AAAAABBB1527(i, true), "tItemType", ", ItemTypeClassificationID", ", 2");
+		var package = new PackageFieldSet(resources, culture); Show(package, package.SendTable, i => package.LoadRecord(i, true), "tPackage");
+		var attribute = new AAAAAAAB4605(resources, culture); Show(attribute, attribute.BABAABBA344, i => attribute.AAAAABBB1527(i, true), "tAttribute");
+		var requirement = new RequirementFieldSet(resources, culture); Show(requirement, requirement.ReceiveTable, i => requirement.Populate(i, true), "tRequirement", ", SuspectDateTime", ", '2026-01-02'");
+
+		Assert.Equal("0..*", Inner(actor, "Field_MultiplicityID", typeof(ComboBox)).Text);
+		Assert.Equal("Diagram", Inner(itemType, "Field_ItemTypeClassificationID", typeof(ComboBox)).Text);
+	}
+
+	[Fact]
+	public void HostAndFigureAndTableStyleFieldSetsShowTheirChoicesFromTheirLists()
+	{
+		var host = new HostFieldSet(resources, CultureInfo.InvariantCulture);
+		Join(host, host.ReceiveTable);
+		var figures = new FigureAndTableStyleFieldSet(resources, CultureInfo.InvariantCulture);
+		Join(figures, figures.ReceiveTableResult);
+
+		host.ShowRecord(NewItem("tHost", ", ConnectionRecordSyntax, ConnectionText, ConnectionServer", ", 2, 2, 'z3950.example'"), true);
+		figures.LoadRecord(NewItem("tFigureAndTableStyle", ", FigurePlacementType, FigureCaptionPlaceType", ", 1, 1"), true);
+
+		Assert.Equal("SUTRS", Inner(host, "Field_ConnectionRecordSyntax", typeof(ComboBox)).Text);
+		Assert.Equal("Arabic  Windows 1256", Inner(host, "Field_ConnectionText", typeof(ComboBox)).Text);
+		Assert.Equal("z3950.example", Inner(host, "Field_ConnectionServer", typeof(TextBoxBase)).Text);
+		Assert.Equal("As List at End of Document", Inner(figures, "Field_FigurePlacementType", typeof(ComboBox)).Text);
+		Assert.Equal("Place Caption Below", Inner(figures, "Field_FigureCaptionPlaceType", typeof(ComboBox)).Text);
 	}
 }

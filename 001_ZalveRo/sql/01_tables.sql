@@ -74,6 +74,7 @@ GO
 
 CREATE TABLE [tItemType] (
 	[ItemTypeID] int IDENTITY(1,1) PRIMARY KEY,
+	[ItemID] int DEFAULT 0,
 	[Name] varchar(255) DEFAULT '',
 	[ItemTypeClassificationID] int DEFAULT 0,
 	[CreateString] varchar(255) DEFAULT '',
