@@ -152,4 +152,41 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(1, tree.GetSelectedTreeNode().Tag);
 		form.Dispose();
 	}
+
+	[Fact]
+	public void ANewRelationshipIsNamedAfterTheItemsItJoins()
+	{
+		Tree tree = NewTree();
+		tree.LoadTree(true);
+
+		Assert.Equal("Recycling Bin is linked to Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.BasicLink, 1, 12));
+		Assert.Equal("Recycling Bin contains Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.Containment, 1, 12));
+		form.Dispose();
+	}
+
+	static IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(AllNodes(n.Nodes)));
+
+	static T Find<T>(Control control) where T : Control =>
+		control as T ?? control.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
+
+	[Fact]
+	public void TheListerFindsItemsByNameAndListsThemInTheResultTree()
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		var lister = new ZalveRoLister(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture);
+		lister.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		controller.BBAABBAA1330 += (s, table, e) => { lister.SendTable(table); return true; };
+		form = new Form();
+		form.Controls.Add(lister);
+		form.Show();
+
+		lister.PerformCommand(CommandType.BBBABBBB4879, 0, 0, 0, "Knowledge Base (entire)");
+		lister.PerformCommand(CommandType.BBBABBAA4882, 0, 0, 0, "THUMB");
+		lister.PerformCommand(CommandType.BBBBAAAB4877, 0, 0, 0, "");
+
+		var found = AllNodes(Find<TreeView>(Find<AAAAABAA1530>(lister)).Nodes).Select(n => n.Text).ToList();
+		Assert.Contains(found, t => t.Contains("Diagram Thumbnails [12]"));
+		Assert.DoesNotContain(found, t => t.Contains("Recycling Bin"));
+		form.Dispose();
+	}
 }
