@@ -22,6 +22,8 @@ public class DesignerMenuTests
 		public ToolStripMenuItem ThicknessItem => theThicknessMenu;
 		public ToolStripMenuItem NewItemMenu => theNewItemMenuItem;
 		public ToolStripMenuItem UseCaseItem => theUseCaseMenuItem;
+		public ToolStripMenuItem NewLinkMenu => BAAAAAAB1917;
+		public ToolStripMenuItem AssociationLinkItem => AAAABBAA2034;
 
 		public void ClickedAt(int x, int y, int containerID, string containerName)
 		{
@@ -37,6 +39,13 @@ public class DesignerMenuTests
 			BBBBAABA1804 = lastItemID;
 			BABBAAAA2126();
 		}
+	}
+
+	static bool Holds(ToolStripItemCollection items, ToolStripItem item)
+	{
+		foreach (ToolStripItem each in items)
+			if (each == item || (each is ToolStripMenuItem group && Holds(group.DropDownItems, item))) return true;
+		return false;
 	}
 
 	[Fact]
@@ -72,6 +81,23 @@ public class DesignerMenuTests
 		menu.UseCaseItem.PerformClick();
 
 		Assert.Equal((CommandType.Create, ABBABBBA3728.UseCase, 35, 60), (command, type, x, y));
+	}
+
+	[Fact]
+	public void AssociationFromTheContextMenusNewLinkSubmenuStartsALinkAtTheClickPoint()
+	{
+		var menu = new Menu();
+		CommandType command = CommandType.None;
+		ABBABBBA3728 type = ABBABBBA3728.None;
+		int x = 0, y = 0;
+		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
+		menu.ClickedAt(15, 25, 0, "");
+
+		Assert.Same(menu.ContextMenuStrip, menu.NewLinkMenu.Owner);
+		Assert.True(Holds(menu.NewLinkMenu.DropDownItems, menu.AssociationLinkItem));
+		menu.AssociationLinkItem.PerformClick();
+
+		Assert.Equal((CommandType.CreateLink, ABBABBBA3728.Association, 15, 25), (command, type, x, y));
 	}
 
 	[Fact]

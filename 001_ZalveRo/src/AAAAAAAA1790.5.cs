@@ -24,7 +24,7 @@ namespace ZalveRo
 		}
 
 		/// <summary>
-		/// The New Link entry of the context menu: it opens the new link menu at the cursor.
+		/// The New Link entry of the context menu: its submenu is the new link menu.
 		/// </summary>
 		protected void BABBABAA2122()
 		{
@@ -32,7 +32,7 @@ namespace ZalveRo
 			BAAAAAAB1917.Text = BBABABBB295.GetString("DCM_theNewLinkMenuItemText", BBABABBA296);
 			BAAAAAAB1917.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp");
 			BAAAAAAB1917.ImageTransparentColor = System.Drawing.Color.White;
-			BAAAAAAB1917.Click += delegate { BBBBAAAA1806.Show(Cursor.Position); };
+			BAAAAAAB1917.DropDown = BBBBAAAA1806;
 		}
 	}
 }
