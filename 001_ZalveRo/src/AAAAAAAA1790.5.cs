@@ -16,19 +16,15 @@ namespace ZalveRo
 		protected string BBBBBAAB1797;
 
 		/// <summary>
-		/// The New Item entry of the context menu: it opens the new item menu at the cursor.
+		/// The embedded image of a command, beside the menu's other command images.
 		/// </summary>
-		protected void BABBAABB2123()
+		protected System.Drawing.Bitmap GetCommandTypeImage(CommandType inCommandType)
 		{
-			BAABBBAA1890.ShortcutKeys = Keys.Control | Keys.Shift | Keys.I;
-			BAABBBAA1890.Text = BBABABBB295.GetString("DCM_theNewItemMenuItemText", BBABABBA296);
-			BAABBBAA1890.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
-			BAABBBAA1890.ImageTransparentColor = System.Drawing.Color.White;
-			BAABBBAA1890.Click += delegate { BBBBAAAB1805.Show(Cursor.Position); };
+			return BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_" + inCommandType.ToString() + ".bmp");
 		}
 
 		/// <summary>
-		/// The New Link entry of the context menu: it opens the new link menu at the cursor.
+		/// The New Link entry of the context menu: its submenu is the new link menu.
 		/// </summary>
 		protected void BABBABAA2122()
 		{
@@ -36,7 +32,7 @@ namespace ZalveRo
 			BAAAAAAB1917.Text = BBABABBB295.GetString("DCM_theNewLinkMenuItemText", BBABABBA296);
 			BAAAAAAB1917.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp");
 			BAAAAAAB1917.ImageTransparentColor = System.Drawing.Color.White;
-			BAAAAAAB1917.Click += delegate { BBBBAAAA1806.Show(Cursor.Position); };
+			BAAAAAAB1917.DropDown = BBBBAAAA1806;
 		}
 	}
 }
