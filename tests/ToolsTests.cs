@@ -186,4 +186,30 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		flipper.PerformCommand(CommandType.CT_FlipperHalfSecond, 0, 0, 0, "");
 		Assert.Equal(500, flipper.theTimer.Interval);
 	}
+
+	static T Child<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+	[Fact]
+	public void DataLinkerConnectsStartsStopsAndAttachesADatabase()
+	{
+		sql.Execute("CREATE DATABASE Linked");
+		sql.Execute("CREATE TABLE tNote (Text varchar(20)); INSERT INTO tNote VALUES ('kept')", "Linked");
+		sql.Execute("EXEC sp_detach_db 'Linked'");
+		var linker = new DataLinker();
+		var form = new Form();
+		form.Controls.Add(linker);
+		form.Show();
+
+		Child<TextBox>(linker, "theServerName").Text = "127.0.0.1," + sql.Port;
+		Child<Button>(linker, "theConnectButton").PerformClick();
+		Child<Button>(linker, "theStartButton").PerformClick();
+		Child<Button>(linker, "theStopButton").PerformClick();
+		Child<TextBox>(linker, "theDataFileTextBox").Text = Path.Combine(sql.DataFolder, "Linked.mdf");
+		Child<TextBox>(linker, "theLogFileTextBox").Text = Path.Combine(sql.DataFolder, "Linked_log.ldf");
+		Child<TextBox>(linker, "theDatabaseName").Text = "Linked";
+		Child<Button>(linker, "theAttachButton").PerformClick();
+		form.Close();
+
+		Assert.Equal("kept", Scalar("SELECT Text FROM Linked.dbo.tNote"));
+	}
 }

@@ -8,7 +8,7 @@ using SQLDMO;
 
 namespace ZalveRo
 {
-	public partial class DataLinker : WindowViewer
+	public partial class DataLinker : AABABBAB209
 	{
         /// <summary>
         /// Start, Stop, Attach and Connect clicks all go to this engine.
@@ -29,7 +29,7 @@ namespace ZalveRo
     {
         bool result = true;
 
-        base.WriteToTextFile(inStreamWriter);
+        base.AABABBBB207(inStreamWriter);
 
         return result;
 

@@ -44,6 +44,11 @@ namespace SQLDMO {
 			connected = false;
 		}
 
+		/// <summary>Stopping the service is out of reach as well: Stop ends the connection (Status then reads unknown).</summary>
+		public void Stop() {
+			DisConnect();
+		}
+
 		public SQLDMO_SVCSTATUS_TYPE Status {
 			get {
 				if (!connected) return SQLDMO_SVCSTATUS_TYPE.SQLDMOSvc_Unknown;
