@@ -175,7 +175,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var lister = new ZalveRoLister(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture);
 		lister.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-		controller.BBAABBAA1330 += (s, table, e) => { lister.SendTable(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { lister.ReceiveTable(table); return true; };
 		form = new Form();
 		form.Controls.Add(lister);
 		form.Show();

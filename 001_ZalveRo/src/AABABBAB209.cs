@@ -314,6 +314,14 @@ namespace ZalveRo
 			return AAAAABBB247 != null && AAAAABBB247(this, inTitle, inURL, inSnippet, e);
 		}
 
+		/// <summary>
+		/// A child (a lister) hands a found web page up as this control's own.
+		/// </summary>
+		protected bool CommonSendURLRecord(object sender, string inTitle, string inURL, string inSnippet, EventArgs e)
+		{
+			return OnSendURLRecord(this, inTitle, inURL, inSnippet, e);
+		}
+
 		public delegate bool BBBABAAB277(object sender, bool inVisible, EventArgs e);
 		public delegate bool BBBABAAA278(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarStep, int ProgressBarMinimum, int ProgressBarMaximum, EventArgs e);
 		public delegate bool BBBAABBB279(object sender, int inPage, EventArgs e);

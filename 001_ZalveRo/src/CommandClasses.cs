@@ -313,5 +313,17 @@ namespace ZalveRo {
 			// are changed, and a null input throws.
 			return inString.Replace("‘", "\'").Replace("’", "\'").Replace("«-» ", "").Replace("«", "[").Replace("»", "]").Replace("•", "</li><li>").Replace("\r\n", "<p>");
 		}
+		// The commands the Flipper performs.
+		public bool IsFlipperCommand(CommandType inCommand) {
+			return inCommand == CommandType.CT_FlipperFillFlipper || inCommand == CommandType.CT_FlipperPlayPause || inCommand == CommandType.CT_FlipperMovePrior || inCommand == CommandType.CT_FlipperMoveToPrior || inCommand == CommandType.CT_FlipperMoveToNext || inCommand == CommandType.CT_FlipperWordToggle || inCommand == CommandType.CT_FlipperExcelToggle || inCommand == CommandType.CT_FlipperSet1Second || inCommand == CommandType.CT_FlipperSet3Seconds || inCommand == CommandType.CT_FlipperSet5Seconds || inCommand == CommandType.CT_FlipperSet10Seconds || inCommand == CommandType.CT_FlipperSet15Seconds || inCommand == CommandType.CT_FlipperSet20Seconds || inCommand == CommandType.CT_FlipperIncreaseSpeed || inCommand == CommandType.CT_FlipperDecreaseSpeed || inCommand == CommandType.CT_FlipperHalfSecond || inCommand == CommandType.CT_FlipperCurrentPoint || inCommand == CommandType.CT_FlipperFlipperPoint || inCommand == CommandType.CT_FlipperDisplayMenu;
+		}
+		// The colour and texture commands, performed by the painter or by the item sheet's colours tab.
+		public bool IsPaintCommand(CommandType inCommand) {
+			return inCommand == CommandType.ColourSetterSingleColour || inCommand == CommandType.ColourSetterDualColours || inCommand == CommandType.ColourSetterImageAsTexture || inCommand == CommandType.ColourSetterSingleColourChoice || inCommand == CommandType.ColourSetterFromColour || inCommand == CommandType.ColourSetterToColour || inCommand == CommandType.ColourSetterAngle || inCommand == CommandType.ColourSetterTextureZoom || inCommand == CommandType.ColourSetterWrapType || inCommand == CommandType.ColourSetterSelectImage;
+		}
+		// The commands the item sheet performs.
+		public bool IsItemSheetCommand(CommandType inCommand) {
+			return inCommand == CommandType.JumpToGeneral || inCommand == CommandType.JumpToAttributes || inCommand == CommandType.JumpToOperations || inCommand == CommandType.JumpToFormalArguments || inCommand == CommandType.JumpToNested || inCommand == CommandType.JumpToComponents || inCommand == CommandType.JumpToAppears || inCommand == CommandType.JumpToLinkedTo || inCommand == CommandType.JumpToColours || inCommand == CommandType.AddField || inCommand == CommandType.DeleteField;
+		}
 	}
 }

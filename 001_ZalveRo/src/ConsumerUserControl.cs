@@ -46,7 +46,7 @@ namespace ZalveRo
 		// Create a BAAABAAB5493 class that holds current record.
 
 		protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
-		protected BAAABAAB5493 secondaryRecord = new BAAABAAB5493();
+		protected BAAABAAB5493 theTangoBubbleInstruction = new BAAABAAB5493();
 
 		// Required designer variable.
 		private System.ComponentModel.IContainer components;
@@ -495,6 +495,21 @@ namespace ZalveRo
 		protected void Common_SelectThisNode(object sender, int inItemID, System.EventArgs e)
 		{
 			OnSelectThisNode(this, inItemID, e);
+		}
+
+		/// <summary>
+		/// Asks the host to redraw what it shows of this control.
+		/// </summary>
+		public event RefreshViewHandler RefreshView;
+
+		public delegate void RefreshViewHandler(object sender, System.EventArgs e);
+
+		/// <summary>
+		/// Brings the control to the user when its page is opened.
+		/// </summary>
+		public void Activate()
+		{
+			Focus();
 		}
 
 		/// <summary>

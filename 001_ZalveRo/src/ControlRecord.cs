@@ -34,7 +34,7 @@ namespace ZalveRo
 
 		public TreeDataSet.vForceAcceptanceDataTable theForceAcceptanceTable;
 
-		public tMoveDataSet.tMoveDataTable theMoveTable;
+		public tMoveDataSet.tMoveDataTable MoveTable;
 
 		public tDiagramDataSet.tDiagramDataTable ABABAABB4523;
 

@@ -610,7 +610,7 @@ namespace ZalveRo
 		/// <summary>
 		/// MoveNext will move the TrackBar up one position.
 		/// </summary>
-		private void MoveNext()
+		public void MoveNext()
 		{
 			if (this.theCurrentTreeNode != null)
 			{

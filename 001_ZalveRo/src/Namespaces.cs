@@ -17,3 +17,4 @@ namespace ZalveRo.TypeSchema { }
 namespace ZalveRo.Types { }
 namespace ZalveRo.User { }
 namespace ZalveRo.Xml { }
+namespace Lorsatia { }

@@ -40,8 +40,8 @@ namespace ZalveRo {
 		public ListViewItem DragListViewItem = new ListViewItem();	// 02/08/05 - for DragUp
 		private ItemSheet theItemSheet;
 		private Loader theLoader;
-		private Lister theLister;
-		private Painter thePainter;
+		private ZalveRoLister theLister;
+		private ColourSetter thePainter;
 		public TabPage theTreePage = new TabPage();
 		public TabPage theLoaderTabPage = new TabPage();
 		public TabPage theSheetPage = new TabPage();
@@ -67,27 +67,27 @@ namespace ZalveRo {
 		private Splitter theSplitter;
 		private ImageList theImageList;
 		private IContainer components;
-		private CommandClassifier theCommandClassifier = new CommandClassifier();
+		private CommandClasses theCommandClassifier = new CommandClasses();
 		private string theConnectionString = "";
 
 
 		// CONSTRUCTOR
 		public Navigator(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
-			theZalveRoVersionType = inZalveRoVersionType;
-			theMoveInstruction.MoveTable = new tMoveDataSet.tMoveDataTable();
+			AABAABBB215 = inZalveRoVersionType;
+			BBABAAAA302.MoveTable = new tMoveDataSet.tMoveDataTable();
 			BBABABBB295 = inResourceManager;
 			BBABABBA296 = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			theStyleSheetLocation = inStyleSheetLocation;
 			theConnectionString = inConnectionString;
 			theTestLogStreamWriter = inTestLogStreamWriter;
-			theWebBrowserStartCommand = inWebBrowserStartCommand;
-			theDisplayCompleteMessage = inDisplayCompleteMessage;
+			AABABAAB213 = inWebBrowserStartCommand;
+			AABABAAA214 = inDisplayCompleteMessage;
 
-			theAppSettingsReader = new AppSettingsReader();
+			BBABBAAA294 = new AppSettingsReader();
 			// FlipperAtTop must be read before SetupFlipper runs, because it decides where the
 			// flipper is anchored.
-			theFlipperAtTop = ReadBoolSetting(theAppSettingsReader, "FlipperAtTop", false);
+			theFlipperAtTop = BBBBAAAB269(BBABBAAA294, "FlipperAtTop", false);
 
 			InitializeComponent();
 
@@ -105,18 +105,18 @@ namespace ZalveRo {
 			theOpenTreeMenuItem.ShortcutKeys = Keys.Control | Keys.D1;
 			theOpenTreeMenuItem.Text = BBABABBB295.GetString("DCM_theOpenTreeMenuItemText", BBABABBA296);
 			theOpenTreeMenuItem.Click += new EventHandler(theOpenTreeMenuItem_Click);
-			theOpenTreeMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theOpenTreeMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theOpenTreeMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenListerMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
 			theOpenListerMenuItem.Text = BBABABBB295.GetString("DCM_theOpenListerMenuItemText", BBABABBA296);
 			theOpenListerMenuItem.Click += new EventHandler(theOpenListerMenuItem_Click);
-			theOpenListerMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+			theOpenListerMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerMenuItem.ImageTransparentColor = Color.White;
 
 			// In the Sneaky_Peek version the loader menu item stays in the menu, hidden and
 			// disabled, so the menu item order is unchanged.
-			if (theZalveRoVersionType == AAAABAAB3317.Sneaky_Peek) {
+			if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek) {
 				theOpenLoaderMenuItem.Text = "-";
 				theOpenLoaderMenuItem.Enabled = false;
 				theOpenLoaderMenuItem.Visible = false;
@@ -124,26 +124,26 @@ namespace ZalveRo {
 				theOpenLoaderMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
 				theOpenLoaderMenuItem.Text = BBABABBB295.GetString("DCM_theOpenLoaderMenuItemText", BBABABBA296);
 				theOpenLoaderMenuItem.Click += new EventHandler(theOpenLoaderMenuItem_Click);
-				theOpenLoaderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+				theOpenLoaderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 				theOpenLoaderMenuItem.ImageTransparentColor = Color.White;
 			}
 
 			theOpenItemSheetMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
 			theOpenItemSheetMenuItem.Text = BBABABBB295.GetString("DCM_theOpenItemSheetMenuItemText", BBABABBA296);
 			theOpenItemSheetMenuItem.Click += new EventHandler(theOpenItemSheetMenuItem_Click);
-			theOpenItemSheetMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+			theOpenItemSheetMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenItemSheetMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenSenderMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
 			theOpenSenderMenuItem.Text = BBABABBB295.GetString("DCM_theOpenSenderMenuItemText", BBABABBA296);
 			theOpenSenderMenuItem.Click += new EventHandler(theOpenSenderMenuItem_Click);
-			theOpenSenderMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
+			theOpenSenderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenPainterMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
 			theOpenPainterMenuItem.Text = BBABABBB295.GetString("DCM_theOpenPainterMenuItemText", BBABABBA296);
 			theOpenPainterMenuItem.Click += new EventHandler(theOpenPainterMenuItem_Click);
-			theOpenPainterMenuItem.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
+			theOpenPainterMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterMenuItem.ImageTransparentColor = Color.White;
 
 			theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
@@ -156,14 +156,14 @@ namespace ZalveRo {
 
 			// image list
 			theImageList.ImageSize = new Size(16, 16);
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp"));
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp"));
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp"));
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Loader.bmp"));
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
-			theImageList.Images.Add(LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Painter.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
+			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp"));
 			theImageList.TransparentColor = Color.White;
 
 			// tree page
@@ -179,7 +179,7 @@ namespace ZalveRo {
 			theTreePage.ToolTipText = "TreePage.ToolTip.Text";
 
 			// load buttons
-			theLoadPartThenAllButton.Anchor = TopAnchor;
+			theLoadPartThenAllButton.Anchor = theTopLeftRightAnchor;
 			theLoadPartThenAllButton.Location = new Point(24, 40);
 			theLoadPartThenAllButton.Name = "theLoadPartThenAllButton";
 			theLoadPartThenAllButton.Size = new Size(408, 110);
@@ -188,11 +188,11 @@ namespace ZalveRo {
 			theLoadPartThenAllButton.FlatStyle = FlatStyle.System;
 			theLoadPartThenAllButton.Click += new EventHandler(theLoadPartThenAll_Click);
 			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, BBABABBB295.GetString("LoadPartThenAllButtonToolTip", BBABABBA296));
-			theLoadPartThenAllButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theLoadPartThenAllButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartThenAllButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartThenAllButton.UseVisualStyleBackColor = true;
 
-			theLoadPartModelButton.Anchor = BottomAnchor;
+			theLoadPartModelButton.Anchor = AAABBABA228;
 			theLoadPartModelButton.Location = new Point(24, 380);
 			theLoadPartModelButton.Name = "theLoadPartModelButton";
 			theLoadPartModelButton.Size = new Size(408, 55);
@@ -201,11 +201,11 @@ namespace ZalveRo {
 			theLoadPartModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadPartModelButton.Click += new EventHandler(theLoadPartModelButton_Click);
 			AABAAAAA222.SetToolTip(theLoadPartModelButton, BBABABBB295.GetString("LoadPartModelButtonToolTip", BBABABBA296));
-			theLoadPartModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theLoadPartModelButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartModelButton.UseVisualStyleBackColor = true;
 
-			theLoadEntireModelButton.Anchor = BottomAnchor;
+			theLoadEntireModelButton.Anchor = AAABBABA228;
 			theLoadEntireModelButton.Location = new Point(24, 440);
 			theLoadEntireModelButton.Name = "theLoadEntireModelButton";
 			theLoadEntireModelButton.Size = new Size(408, 55);
@@ -214,7 +214,7 @@ namespace ZalveRo {
 			theLoadEntireModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadEntireModelButton.Click += new EventHandler(theLoadModelButton_Click);
 			AABAAAAA222.SetToolTip(theLoadEntireModelButton, BBABABBB295.GetString("LoadEntireModelButtonToolTip", BBABABBA296));
-			theLoadEntireModelButton.Image = LoadEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theLoadEntireModelButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadEntireModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadEntireModelButton.UseVisualStyleBackColor = true;
 
@@ -262,11 +262,11 @@ namespace ZalveRo {
 
 			// tab control
 			theTabControl.AllowDrop = true;
-			theTabControl.Anchor = FillAnchor;
+			theTabControl.Anchor = AAABBAAB229;
 			theTabControl.Controls.Add(theTreePage);
 			theTabControl.Controls.Add(theSheetPage);
 			theTabControl.Controls.Add(theListTabPage);
-			if ((theZalveRoVersionType == AAAABAAB3317.More_Fun) || (theZalveRoVersionType == AAAABAAB3317.Most_Fun) || (theZalveRoVersionType == AAAABAAB3317.All_Fun)) {
+			if ((AABAABBB215 == AAAABAAB3317.More_Fun) || (AABAABBB215 == AAAABAAB3317.Most_Fun) || (AABAABBB215 == AAAABAAB3317.All_Fun)) {
 				theTabControl.Controls.Add(theLoaderTabPage);
 			}
 			theTabControl.Controls.Add(theSenderTabPage);
@@ -326,8 +326,8 @@ namespace ZalveRo {
 			Controls.Add(theLoadPartThenAllButton);
 			Controls.Add(theLoadPartModelButton);
 			Controls.Add(theLoadEntireModelButton);
-			GradientStartColor = Color.Ivory;
-			GradientEndColor = Color.Gold;
+			GradientColor1 = Color.Ivory;
+			GradientColor2 = Color.Gold;
 			GradientAngle = 30f;
 			DockPadding.All = 2;
 			Name = "Navigator";
@@ -335,7 +335,7 @@ namespace ZalveRo {
 			theTabControl.ResumeLayout(false);
 			ResumeLayout(false);
 
-			theTangoBubbleInstruction.Target = InstructionTarget.theNavigator;
+			theTangoBubbleInstruction.BAAABAAA5494 = ABAABABA4532.theNavigator;
 
 			theTabControl.Enabled = true;
 			theTabControl.SuspendLayout();
@@ -420,7 +420,7 @@ namespace ZalveRo {
 			#region Observation
 			// Summary:       This makes sure only 1 subscribed object (this WinForm) performs the command
 			#endregion
-			if (theCommonClassifier.IsPaintCommand(inCommand)) {
+			if (theCommandClassifier.IsPaintCommand(inCommand)) {
 				if (inY == 2) {
 					thePainter.PerformCommand(inCommand, inX, inY, inZ, inString);
 				} else if (inY == 1) {
@@ -428,7 +428,7 @@ namespace ZalveRo {
 				}
 			} else if (theCommandClassifier.IsFlipperCommand(inCommand)) {
 				theFlipper.PerformCommand(inCommand, inX, inY, inZ, inString);
-			} else if (theCommandClassifier.IsListerCommand(inCommand)) {
+			} else if (theCommandClassifier.IsLocalListCommand(inCommand)) {
 				theLister.PerformCommand(inCommand, inX, inY, inZ, inString);
 			} else if (theCommandClassifier.IsSenderCommand(inCommand)) {
 				theSender.PerformCommand(inCommand, inString);
@@ -520,7 +520,7 @@ namespace ZalveRo {
 					case CommandType.SelectedTabPageForLoader :
 						// In the Sneaky_Peek version the loader page is never switched to.
 						// theLoader is still activated.
-						if ((theZalveRoVersionType != AAAABAAB3317.Sneaky_Peek) && (theTabControl.SelectedTab != theLoaderTabPage)) {
+						if ((AABAABBB215 != AAAABAAB3317.Sneaky_Peek) && (theTabControl.SelectedTab != theLoaderTabPage)) {
 							theTabControl.SelectedTab = theLoaderTabPage;
 						}
 						theLoader.Activate();
@@ -549,8 +549,8 @@ namespace ZalveRo {
 		}
 
 		private void SetupSender() {
-			Trace.Assert(theWebBrowserStartCommand != "", "_WebBrowserStartCommand is empty", "This should not happen");
-			theSender = new Sender(theAppSettingsReader, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, theConnectionString, theWebBrowserStartCommand, theDisplayCompleteMessage);
+			Trace.Assert(AABABAAB213 != "", "_WebBrowserStartCommand is empty", "This should not happen");
+			theSender = new Sender(BBABBAAA294, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, theConnectionString, AABABAAB213, AABABAAA214);
 			theSenderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] {theSender});
 			theSender.BackColor = SystemColors.Control;
 			theSender.Dock = DockStyle.Fill;
@@ -559,23 +559,23 @@ namespace ZalveRo {
 			theSender.Size = new System.Drawing.Size(448, 397);
 			theSender.TabIndex = 0;
 
-			theSender.BubbleMessage += new ConsumerUserControl.BubbleMessageHandler(theSender_BubbleMessage);
-			theSender.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
-			theSender.NeedTreeLocked += new CommonControl.NeedTreeLockedHandler(theSender_NeedTreeLocked);
-			theSender.NeedTreeNode += new CommonControl.NeedTreeNodeHandler(theSender_NeedTreeNode);
-			theSender.RenderTo += new ConsumerUserControl.RenderToHandler(theSender_RenderTo);
+			theSender.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(theSender_BubbleMessage);
+			theSender.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theSender.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(theSender_NeedTreeLocked);
+			theSender.AAABAABB235 += new BBBAABBA280(theSender_NeedTreeNode);
+			theSender.RenderTo += new ConsumerUserControl.RenderToEventHandler(theSender_RenderTo);
 			theSender.SaveSendInstruction += new Sender.SaveSendInstructionHandler(CommonSaveSendInstruction);
-			theSender.SelectInBrowser += new CommonControl.SelectInBrowserHandler(theSender_SelectInBrowser);
-			theSender.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
-			theSender.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
-			theSender.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
+			theSender.AAABAAAB237 += new BBBAABAA282(theSender_SelectInBrowser);
+			theSender.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theSender.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theSender.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
 
 			theSenderTabPage.Text = BBABABBB295.GetString("NavigatorPageSenderText", BBABABBA296);
 			theSenderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSenderTooltip", BBABABBA296);
 		}
 
 		private void SetupTree() {
-			theTree = new Tree(theZalveRoVersionType, BBABABBB295, BBABABBA296, theTestLogStreamWriter);
+			theTree = new Tree(AABAABBB215, BBABABBB295, BBABABBA296, theTestLogStreamWriter);
 			theTreePage.Controls.AddRange(new System.Windows.Forms.Control[] { theTree });
 			theTreePage.Controls.Add(theSplitter);
 			theSplitter.Visible = false;
@@ -588,20 +588,20 @@ namespace ZalveRo {
 			theTree.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theTree.ChangeTo += new Tree.ChangeToHandler(theTreeControl_ChangeTo);
 			theTree.EmptyUniverse += new Tree.EmptyUniverseHandler(theTreeControl_EmptyUniverse);
-			theTree.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
-			theTree.ForceMouseUp += new CommonControl.ForceMouseUpHandler(theTreeControl_ForceMouseUp);
+			theTree.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theTree.AAAABABA244 += new BBABBBAB289(theTreeControl_ForceMouseUp);
 			theTree.HasElements += new Tree.HasElementsHandler(theTreeControl_HasElements);
-			theTree.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
-			theTree.OpenPage += new CommonControl.OpenPageHandler(theTreeControl_OpenPage);
+			theTree.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
+			theTree.AAABABAA234 += new BBBAABBB279(theTreeControl_OpenPage);
 			theTree.NewbieNode += new Tree.NewbieNodeHandler(theTreeControl_NewbieNode);	// Instruction for Tango
-			theTree.RunCommand += new ConsumerUserControl.RunCommandHandler(Common_RunCommand);
-			theTree.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
-			theTree.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
+			theTree.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
+			theTree.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theTree.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 
 			theTreePage.Text = BBABABBB295.GetString("NavigatorPageTreeText", BBABABBA296);
 			theTreePage.ToolTipText = BBABABBB295.GetString("NavigatorPageTreeTooltip", BBABABBA296);
 
-			theTree.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
+			theTree.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
 		}
 
 		private void SetupLoader() {
@@ -612,48 +612,48 @@ namespace ZalveRo {
 			theLoader.Size = new System.Drawing.Size(432, 491);
 			theLoader.TabIndex = 0;
 
-			theLoader.CreateNewItem += new Loader.CreateNewItemHandler(theLoader_CreateNewItem);
-			theLoader.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
-			theLoader.ForceDiagramSave += new CommonControl.ForceDiagramSaveHandler(Common_ForceDiagramSave);
-			theLoader.PreventDiagramSave += new CommonControl.PreventDiagramSaveHandler(Common_PreventDiagramSave);
-			theLoader.RunCommand += new ConsumerUserControl.RunCommandHandler(Common_RunCommand);
-			theLoader.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
-			theLoader.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
-			theLoader.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
-			theLoader.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
+			theLoader.CreateNewItem += new Loader.CreateNewItemEventHandler(theLoader_CreateNewItem);
+			theLoader.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theLoader.AAAABABB243 += new BBABBBBA288(Common_ForceDiagramSave);
+			theLoader.AAAABBAA242 += new BBABBBBB287(Common_PreventDiagramSave);
+			theLoader.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
+			theLoader.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theLoader.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theLoader.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
+			theLoader.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
 			
 			theLoaderTabPage.Text = BBABABBB295.GetString("NavigatorPageLoaderText", BBABABBA296);
 			theLoaderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageLoaderTooltip", BBABABBA296);
 		}
 
 		private void SetupLister() {
-			theLister = new Lister(theZalveRoVersionType, theAppSettingsReader, BBABABBB295, BBABABBA296);
+			theLister = new ZalveRoLister(AABAABBB215, BBABABBB295, BBABABBA296);
 			theListTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLister });
 			theLister.Name = "theLister";
 			theLister.Size = new System.Drawing.Size(432, 491);
 			theLister.Dock = DockStyle.Fill;
 			theLister.TabIndex = 0;
 
-			theLister.AskForFlipper += new CommonControl.AskForFlipperHandler(theLister_AskForFlipper);
-			theLister.AskForFillFlipperFromResult += new ConsumerUserControl.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
+			theLister.AAABAAAA238 += new AskForFlipperEventHandler(theLister_AskForFlipper);
+			theLister.AskForFlipperFillFromResult += new ConsumerUserControl.AskForFlipperFillFromResultEventHandler(CommonNavigator_AskForFillFlipperFromResult);
 			theLister.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
-			theLister.AskForTree += new CommonControl.AskForTreeHandler(theLister_AskForTree);
-			theLister.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
-			theLister.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
-			theLister.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
-			theLister.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
-			theLister.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
-			theLister.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
-			theLister.SendReferenceRecord += new CommonControl.SendReferenceRecordHandler(CommonSendReferenceRecord);
-			theLister.SendURLRecord += new CommonControl.SendURLRecordHandler(CommonSendURLRecord);
+			theLister.AAAABBBA240 += new AskForTreeEventHandler(theLister_AskForTree);
+			theLister.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theLister.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
+			theLister.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
+			theLister.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theLister.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theLister.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
+			theLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
+			theLister.AAAAABBB247 += new BBABBABA292(CommonSendURLRecord);
 
 			theListTabPage.Text = BBABABBB295.GetString("NavigatorPageListerText", BBABABBA296);
 			theListTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageListerTooltip", BBABABBA296);
 		}
 
 		private void SetupItemSheet() {
-			Trace.Assert(theZalveRoVersionType != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
-			theItemSheet = new ItemSheet(theZalveRoVersionType, BBABABBB295, BBABABBA296, theConnectionString, theGraphicLocation);
+			Trace.Assert(AABAABBB215 != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
+			theItemSheet = new ItemSheet(AABAABBB215, BBABABBB295, BBABABBA296, theConnectionString, theGraphicLocation);
 			theSheetPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSheet });
 			theItemSheet.Dock = DockStyle.Fill;
 			theItemSheet.DockPadding.All = 2;
@@ -662,67 +662,67 @@ namespace ZalveRo {
 			theItemSheet.TabIndex = 0;
 
 			theItemSheet.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
-			theItemSheet.AskForFillFlipperFromResult += new ConsumerUserControl.AskForFillFlipperFromResultHandler(CommonNavigator_AskForFillFlipperFromResult);
-			theItemSheet.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
-			theItemSheet.JumpTo += new ConsumerUserControl.JumpToHandler(CommonNavigator_JumpTo);
+			theItemSheet.AskForFlipperFillFromResult += new ConsumerUserControl.AskForFlipperFillFromResultEventHandler(CommonNavigator_AskForFillFlipperFromResult);
+			theItemSheet.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theItemSheet.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
 			theItemSheet.Newbie += new ItemSheet.NewbieHandler(theItemSheet_Newbie);
 
 			theItemSheet.NextInTree += new ItemSheet.NextInTreeHandler(theItemSheet_NextInTree);
 			theItemSheet.PriorInTree  += new ItemSheet.PriorInTreeHandler(theItemSheet_PriorInTree);
 			theItemSheet.ReloadCurrentDiagram  += new ItemSheet.ReloadCurrentDiagramHandler(theItemSheet_ReloadCurrentDiagram);
 			theItemSheet.ReloadCurrentTreeNode += new ItemSheet.ReloadCurrentTreeNodeHandler(theItemSheet_ReloadCurrentTreeNode);	// Update Cardinality
-			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeHandler(CommonNavigator_SelectThisNode);
-			theItemSheet.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
-			theItemSheet.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
-			theItemSheet.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
-			theItemSheet.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
-			theItemSheet.UpdateField += new ConsumerUserControl.UpdateFieldHandler(Common_UpdateField);
+			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeEventHandler(CommonNavigator_SelectThisNode);
+			theItemSheet.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theItemSheet.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theItemSheet.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
+			theItemSheet.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
+			theItemSheet.UpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
 
 			theSheetPage.Text = BBABABBB295.GetString("NavigatorPageSheetText", BBABABBA296);
 			theSheetPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSheetTooltip", BBABABBA296);
 		}
 
 		private void SetupFlipper() {
-			theFlipper = new Flipper(theZalveRoVersionType, BBABABBB295, BBABABBA296);
+			theFlipper = new Flipper(AABAABBB215, BBABABBB295, BBABABBA296);
 			if (theFlipperAtTop) {
-				theFlipper.Anchor = TopAnchor;	// 07/06/05
+				theFlipper.Anchor = theTopLeftRightAnchor;	// 07/06/05
 				theFlipper.Location = new System.Drawing.Point(2, 2);
 			} else {
-				theFlipper.Anchor = BottomAnchor;	// 07/06/05
+				theFlipper.Anchor = AAABBABA228;	// 07/06/05
 				theFlipper.Location = new System.Drawing.Point(2, 492);
 			}
-			theFlipper.GradientStartColor = Color.Ivory;
-			theFlipper.GradientEndColor = Color.Gold;
+			theFlipper.GradientColor1 = Color.Ivory;
+			theFlipper.GradientColor2 = Color.Gold;
 			theFlipper.GradientAngle = 90;
 			theFlipper.Name = "theFlipper";
 			theFlipper.Size = new System.Drawing.Size(458, 32);
 			theFlipper.TabIndex = 5;
 			theFlipper.Visible = false;
-			theFlipper.AutoSendToWord += new Flipper.AutoSendToWordHandler(theFlipper_AutoSendToWord);
-			theFlipper.AutoSendToExcel += new Flipper.AutoSendToExcelHandler(theFlipper_AutoSendToExcel);
-			theFlipper.FillFlipper += new CommonControl.FillFlipperHandler(Common_FillFlipper);
-			theFlipper.NeedTreeNode += new CommonControl.NeedTreeNodeHandler(theFlipper_NeedTreeNode);
-			theFlipper.NeedTreeLocked += new CommonControl.NeedTreeLockedHandler(theFlipper_NeedTreeLocked);
-			theFlipper.SelectInBrowser += new CommonControl.SelectInBrowserHandler(CommonNavigator_SelectInBrowser);
-			theFlipper.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
-			theFlipper.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
-			theFlipper.IndicateAction += new CommonControl.IndicateActionHandler(Common_IndicateAction);
+			theFlipper.AutoSendToWord += new Flipper.AutoSendToWordEventHandler(theFlipper_AutoSendToWord);
+			theFlipper.AutoSendToExcel += new Flipper.AutoSendToExcelEventHandler(theFlipper_AutoSendToExcel);
+			theFlipper.FillFlipper += new FillFlipperHandler(Common_FillFlipper);
+			theFlipper.AAABAABB235 += new BBBAABBA280(theFlipper_NeedTreeNode);
+			theFlipper.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(theFlipper_NeedTreeLocked);
+			theFlipper.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
+			theFlipper.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theFlipper.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theFlipper.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
 			
-			theFlipper.PlayModeChanged += new Flipper.PlayModeChangedHandler(theFlipper_PlayModeChanged);
+			theFlipper.AlertPlayMode += new Flipper.AlertPlayModeEventHandler(theFlipper_PlayModeChanged);
 		}
 
 		private void SetupPainter() {
-			thePainter = new Painter(BBABABBB295, BBABABBA296, theGraphicLocation);
+			thePainter = new ColourSetter(BBABABBB295, BBABABBA296, theGraphicLocation);
 			thePainterTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { thePainter });
 			thePainter.Dock = DockStyle.Fill;
 			thePainter.Name = "thePainter";
 			thePainter.Size = new System.Drawing.Size(432, 491);
 			thePainter.TabIndex = 0;
 
-			thePainter.SendStatusAndProgress += new CommonControl.SendStatusAndProgressHandler(CommonNavigator_SendStatusAndProgress);
-			thePainter.ShowStatusAndProgress += new CommonControl.ShowStatusAndProgressHandler(CommonNavigator_ShowStatusAndProgress);
-			thePainter.IndicateAction += new CommonControl.IndicateActionHandler(thePainter_IndicateAction);
-			thePainter.FillTable += new ConsumerUserControl.FillTableHandler(Common_FillTable);
+			thePainter.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			thePainter.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			thePainter.AAAABAAB245 += new BBABBBAA290(thePainter_IndicateAction);
+			((ConsumerUserControl)thePainter).FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 		
 			thePainterTabPage.Text = BBABABBB295.GetString("NavigatorPagePainterText", BBABABBA296);
 			thePainterTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPagePainterTooltip", BBABABBA296);
@@ -794,46 +794,46 @@ namespace ZalveRo {
 				// 08/03 - handle FIELD-SET
 				theItemSheet.ReceiveTable(inSendTableInstruction);
 			} else {
-				switch (inSendTableInstruction.Target) {
-					case InstructionTarget.theTreeControl :
+				switch (inSendTableInstruction.BAAABAAA5494) {
+					case ABAABABA4532.TreeContainer :
 						theTree.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theItemSheet :
+					case ABAABABA4532.ItemSheet :
 						theItemSheet.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theLister :
+					case ABAABABA4532.BBAAABAA5434 :
 						theLister.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theLoaderTop :
+					case ABAABABA4532.theLoaderTop :
 						theLoader.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theSenderForWeb :
+					case ABAABABA4532.theSenderForWeb :
 						theSender.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theSenderForFile :
+					case ABAABABA4532.theSenderForFile :
 						theSender.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theSenderForClipboard :
+					case ABAABABA4532.theSenderForClipboard :
 						theSender.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theFindLister :
+					case ABAABABA4532.theFindLister :
 						theLister.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theOpenLister :
+					case ABAABABA4532.theOpenLister :
 						theLister.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.thePasteLister :
+					case ABAABABA4532.thePasteLister :
 						theLister.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theWizardShiftTile :
+					case ABAABABA4532.ColourSetter :
 						thePainter.ReceiveTable(inSendTableInstruction);
 						break;
-					case InstructionTarget.theSender :
-					case InstructionTarget.theSenderForMicrosoftWord :
-					case InstructionTarget.theSenderForMicrosoftExcel :
-					case InstructionTarget.theSenderForMicrosoftProject :
-					case InstructionTarget.theSenderForMicrosoftPowerPoint :
-					case InstructionTarget.theItemSheetButton :
+					case ABAABABA4532.theSender :
+					case ABAABABA4532.theSenderForMicrosoftWord :
+					case ABAABABA4532.theSenderForMicrosoftExcel :
+					case ABAABABA4532.theSenderForMicrosoftProject :
+					case ABAABABA4532.theSenderForMicrosoftPowerPoint :
+					case ABAABABA4532.theItemSheetButton :
 						break;
 				}
 			}
@@ -863,7 +863,7 @@ namespace ZalveRo {
 			#region Observation
 			// Summary:       moving a node within the tree
 			#endregion
-			theTree.MoveNode(inItemID, inToParentOfItemID);
+			theTree.RelocateItemToParentOf(inItemID, inToParentOfItemID);
 		}
 
 		protected override void Dispose(bool disposing) {
@@ -895,7 +895,7 @@ namespace ZalveRo {
 		#endregion
 
 		public bool SelectItem(object sender, int inItemID, EventArgs e) {
-			return theTree.SelectItem(inItemID);
+			return theTree.SelectNodeByItemID(inItemID);
 		}
 
 		public int GetItemCount(ABBABBBA3728 inShapeType) {
@@ -903,7 +903,7 @@ namespace ZalveRo {
 		}
 
 		public string GetSelectedItemName() {
-			return theTree.GetSelectedItemName();
+			return theTree.FindNodeNameWithoutStereotype();
 		}
 
 		public string GetSelectedItemPath() {
@@ -925,20 +925,20 @@ namespace ZalveRo {
 		public void RenameNode(object sender, ABBABBBA3728 inShapeType, int inItemID, string inName, EventArgs e) {
 			theTree.RenameNode(inItemID, inShapeType, inName, e);
 			theTree.ReloadCurrentTreeNode();
-			theTree.SetLastName(inShapeType, inName);
+			theTree.OfferNewDiagram(inShapeType, inName);
 		}
 
 		public void ChangeNodeShape(object sender, ABBABBBA3728 inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
-			theTree.ChangeNodeShape(inItemID, inShapeType, inShapeSubType, inName, e);
+			theTree.ChangeStereotype(inItemID, inShapeType, inShapeSubType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 		}
 
 		public string GetConnectionName(ABBABBBA3728 inShapeType, int inFromItemID, int inToItemID) {
-			return theTree.GetConnectionName(inShapeType, inFromItemID, inToItemID);
+			return theTree.FindChildNodeName(inShapeType, inFromItemID, inToItemID);
 		}
 
 		public void ShowTree() {
-			theTree.ShowTree();
+			theTree.ShowCarrier();
 			theFlipper.Visible = true;
 			theModelShown = true;	// so that flipper is not shown during IDE animation //	03/29/05 - working on Start 2
 		}
@@ -978,7 +978,7 @@ namespace ZalveRo {
 			// position 2, the second row matches position 3, and so on. For example, with 5 rows
 			// and theMovePosition at 4, a step back sets the position to 3 and selects the second
 			// row.
-			foreach (tMoveDataSet.tMoveRow moveRow in theMoveInstruction.MoveTable) {
+			foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
 				NeededForCounting++;
 				if (NeededForCounting == theMovePosition) {
 					itemFound = true;
@@ -1007,7 +1007,7 @@ namespace ZalveRo {
 		public void MoveNext() {
 			// Forward steps are limited by the number of rows in the history, so theMovePosition
 			// never goes past MoveTable.Count.
-			if (theMovePosition < theMoveInstruction.MoveTable.Count) {
+			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
 				theGoingNext = true;
 				NavigateMoves();
 			}
@@ -1017,8 +1017,8 @@ namespace ZalveRo {
 			#region Observation
 			// Summary:       Sender action for listbox2
 			#endregion			
-			theTangoBubbleInstruction.TableType = 100;
-			theTangoBubbleInstruction.MoveTable = theMoveInstruction.MoveTable;
+			theTangoBubbleInstruction.theFillMode = 100;
+			theTangoBubbleInstruction.MoveTable = BBABAAAA302.MoveTable;
 			OnUpdateTable(this, theTangoBubbleInstruction, new EventArgs());
 		}
 
@@ -1045,10 +1045,10 @@ namespace ZalveRo {
 			// taking a new path. Every row past the current position is marked InAlternateFuture
 			// and pointed back at the current row, so those rows are kept in the table and not
 			// deleted.
-			if (theMovePosition < theMoveInstruction.MoveTable.Count) {
+			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
 				// we have to set everything after NOW to "InAlternateFuture"
 				int Counter = 0;
-				foreach (tMoveDataSet.tMoveRow moveRow in theMoveInstruction.MoveTable) {
+				foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
 					Counter++;
 					if (Counter > theMovePosition) {
 						moveRow.InAlternateFuture = true;	// InAlternateFuture - Yes
@@ -1057,7 +1057,7 @@ namespace ZalveRo {
 				}
 			}
 			// insert the new row
-			tMoveDataSet.tMoveRow tMoveRow = theMoveInstruction.MoveTable.NewtMoveRow();
+			tMoveDataSet.tMoveRow tMoveRow = BBABAAAA302.MoveTable.NewtMoveRow();
 			theMoveCount++;
 			// PersistentID - autonumber anyway
 			tMoveRow.ItemID = inBrowserRow.ItemID;	// ItemID
@@ -1065,13 +1065,13 @@ namespace ZalveRo {
 			tMoveRow.Created = System.DateTime.Now;
 			tMoveRow.InAlternateFuture = false;	// InAlternateFuture
 			tMoveRow.PreviousPersistentIDTo = thePreviousPersistentID;	// PreviousPersistentIDTo
-			theMoveInstruction.MoveTable.AddtMoveRow(tMoveRow);
+			BBABAAAA302.MoveTable.AddtMoveRow(tMoveRow);
 			// Only after AddtMoveRow has put the row in the table does PersistentID hold its
 			// generated value, so the row must be added before it is read. Reading it first would
 			// chain the next row to a value that is not the final one.
 			thePreviousPersistentID = tMoveRow.PersistentID;	// now we are there! :)    //    the next upcoming PreviousPersistentIDFrom is the ID of this and the coming row!
 			if (theShowMoveData) {
-				theTangoBubbleInstruction.TableType = 100;
+				theTangoBubbleInstruction.theFillMode = 100;
 				OnUpdateTable(this, theTangoBubbleInstruction, new EventArgs());
 			}
 			theMovePosition++;
@@ -1094,7 +1094,7 @@ namespace ZalveRo {
 				// dropped.
 				theNewbieShapeType = (ABBABBBA3728)(ushort)inBrowserRow.Shape;
 				theNewbieAllowEdit = inAllowEdit;
-				theSender.SetCurrentItem(theNewbieItemID, theNewbieShapeType,  ((object) inBrowserRow.Name).ToString().Trim());
+				theSender.UpdateSelectedItem(theNewbieItemID, theNewbieShapeType,  ((object) inBrowserRow.Name).ToString().Trim());
 				NewbieNode(this, inTreeNode, inBrowserRow, inAllowEdit, e);
 				if (theTabControl.SelectedTab == theSheetPage) {
 					theItemSheet.ShowItem(theNewbieItemID, theNewbieShapeType, inAllowEdit);
@@ -1131,7 +1131,7 @@ namespace ZalveRo {
 
 		private void theTreeControl_NewbieNode(object inSender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, EventArgs e) {
 			// Only block shapes are queued for naming by the sender.
-			if (theCommandClassifier.IsBlockShape((ABBABBBA3728)(ushort)invBrowserRow.Shape)) {
+			if (theCommandClassifier.BBBBABAA266((ABBABBBA3728)(ushort)invBrowserRow.Shape)) {
 				theSender.QueueNewbie(invBrowserRow.ItemID);	// handle "newbie" naming
 			}
 			OnNewbieNode(inSender, inTreeNode, invBrowserRow, inAllowEdit, e);
@@ -1173,8 +1173,8 @@ namespace ZalveRo {
 				// vwDesigner.DLL reports as being a NewShape not because we pasted it, but because we created it this event handler gets fired (vwDesigner)                 
 				// too, after both the blocks and the lines have been pasted (otherwise it would not be possible to transfer all the data to generate the code appropriately.)
 				// BUT: the reason for creating lines is not supposed to cause these actions to occur, they are supposed to only occur when a block has been created (e.g. for undo)
-				if ((IsBlockShape(inShapeType)) & (inShapeType != ABBABBBA3728.Note)) {
-					theTree.RefreshAfterCreate();
+				if ((theCommandClassifier.BBBBABAA266(inShapeType)) & (inShapeType != ABBABBBA3728.Note)) {
+					theTree.ReloadCurrentTreeNode();
 				}
 			}
 		}
@@ -1222,13 +1222,13 @@ namespace ZalveRo {
 			// Focus is taken before the tree selection changes. The existing comment says this is
 			// needed.
 			Focus();
-			theTree.SelectNext();
+			theTree.SelectNextNode();
 			theTree.ReloadCurrentTreeNode();	// added, because Cardinalities for ItemSheet need to be updated
 		}
 
 		public void PriorInTree() {
 			Focus();	// this line is required, but why? focus was already on the sheet ... strange.
-			theTree.SelectPrevious();
+			theTree.SelectPreviousNode();
 			theTree.ReloadCurrentTreeNode();	// added, because Cardinalities for ItemSheet need to be updated
 		}
 
@@ -1251,7 +1251,7 @@ namespace ZalveRo {
 		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			OnCreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
 			// After an item is created, the lister is told to reload its item table.
-			theLister.SetReloadItemTable(true);
+			theLister.ReloadItemTable = true;
 		}
 
 		public event CreateNewItemHandler					CreateNewItem;
@@ -1261,6 +1261,10 @@ namespace ZalveRo {
 			if (CreateNewItem != null) {
 				CreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
 			}
+		}
+
+		private void Common_RefreshView(object sender, EventArgs e) {
+			Refresh();
 		}
 
 		private void CommonNavigator_JumpTo(object sender, EventArgs e) {
@@ -1305,7 +1309,7 @@ namespace ZalveRo {
 			// 06/14/06
 			string theLoaderInitialItemType = "Thing";
 			try {
-				theLoaderInitialItemType = (string) theAppSettingsReader.GetValue("LoaderInitialItemType", typeof(string));
+				theLoaderInitialItemType = (string) BBABBAAA294.GetValue("LoaderInitialItemType", typeof(string));
 			} catch (Exception e) {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialItemType value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialItemType = "Thing";
@@ -1315,7 +1319,7 @@ namespace ZalveRo {
 			// 07/07/06
 			string theLoaderInitialStereotype = "";
 			try {
-				theLoaderInitialStereotype = (string) theAppSettingsReader.GetValue("LoaderInitialStereotype", typeof(string));
+				theLoaderInitialStereotype = (string) BBABBAAA294.GetValue("LoaderInitialStereotype", typeof(string));
 			} catch (Exception e) {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialStereotype value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialStereotype = "";
@@ -1426,7 +1430,7 @@ namespace ZalveRo {
 			// If the panel is narrower than MinimumWidth when the tab changes, the host is asked
 			// to widen it to PreferredWidth.
 			if (Width < MinimumWidth) {	// 05/11/05
-				OnSetWidthTo(this, PreferredWidth, new EventArgs());
+				OnSetWidth(this, PreferredWidth, new EventArgs());
 			}
 			SuspendLayout();
 			if (theTabControl.SelectedTab != null) {
@@ -1440,7 +1444,7 @@ namespace ZalveRo {
 						if (!theFirstListerLoad) {
 							// doAsNeeded, lister shows data only when it is in front
 							theFirstListerLoad = true;
-							theLister.FillDataSet();	// so we call fillDataSet in case of the lister being in front
+							theLister.RefreshCommonSelector();	// so we call fillDataSet in case of the lister being in front
 						}
 						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
@@ -1456,7 +1460,7 @@ namespace ZalveRo {
 						if (!theFirstLoad) {
 							// doAsNeeded
 							theFirstLoad = true;
-							theLoader.FillDataSet();	// so we call fillDataSet in case of the loader being in front
+							theLoader.ReloadDataSet();	// so we call fillDataSet in case of the loader being in front
 						}
 						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
@@ -1474,7 +1478,7 @@ namespace ZalveRo {
 			ResumeLayout(true);
 			if (thePlayMode) {	// if we are in "play-mode"
 				if (awaitFlipperStep) {
-					theFlipper.Step();
+					theFlipper.MoveNext();
 				}
 			}
 		}
@@ -1492,13 +1496,13 @@ namespace ZalveRo {
 		private bool theSender_NeedTreeNode(object sender, bool inFullTree, EventArgs e) {
 			// When the flipper holds no node, the sender falls back to the whole tree and tells
 			// the user with a message box.
-			if (theFlipper.CurrentTreeNode == null) {
+			if (theFlipper.theCurrentTreeNode == null) {
 				theFlipperEmptyMessage = BBABABBB295.GetString("FlipperIsEmptyUsingEntireTreeMessage", BBABABBA296);
 				theFlipperEmptyCaption = BBABABBB295.GetString("FlipperIsEmptyUsingEntireTreeCaption", BBABABBA296);
 				MessageBox.Show(theFlipperEmptyMessage, theFlipperEmptyCaption);
-				theSender.FillFrom(theTree.GetRootNode());
+				theSender.FillFrom(theTree.GetTopTreeNode());
 			} else {
-				theSender.FillFrom(theFlipper.CurrentTreeNode);
+				theSender.FillFrom(theFlipper.theCurrentTreeNode);
 			}
 			return true;
 		}
@@ -1513,9 +1517,9 @@ namespace ZalveRo {
 
 		private bool theFlipper_NeedTreeNode(object sender, bool inFullTree, EventArgs e) {
 			if (inFullTree) {
-				theFlipper.FillFrom(theTree.GetRootNode());	// the full tree (the complete browser)
+				theFlipper.FillFrom(theTree.GetTopTreeNode());	// the full tree (the complete browser)
 			} else {
-				theFlipper.FillFrom(theTree.GetSelectedNode());
+				theFlipper.FillFrom(theTree.GetSelectedTreeNode());
 			}
 			return true;
 		}
@@ -1540,11 +1544,11 @@ namespace ZalveRo {
 		/// CurrentTreeNode is passed on as it is, and it may be null.
 		/// </summary>
 		private bool theLister_AskForFlipper(object sender, EventArgs e) {
-			return theLister.FillFrom(theFlipper.CurrentTreeNode);
+			return theLister.FillFrom(theFlipper.theCurrentTreeNode);
 		}
 
 		private bool theLister_AskForTree(object sender, EventArgs e) {
-			return theLister.FillFrom(theTree.GetRootNode());
+			return theLister.FillFrom(theTree.GetTopTreeNode());
 		}
 
 		private bool Common_PreventDiagramSave(object sender, EventArgs e) {
@@ -1579,7 +1583,7 @@ namespace ZalveRo {
 		protected virtual void OnTangoBubbleInstruction(object sender, SendInstruction inInstruction, EventArgs e) {
 			// CHANGES:		02/01/05   - if appsettings.debug check!           --|     (is done for all older vwDesignerCS.dll versions)			
 			if (SendInstruction != null) {
-				Trace.Assert(inInstruction.TangoInstructionType != 0, "theNavigator is raising a TangoBubbleInstruction without a TangoInstructionType", "");
+				Trace.Assert(inInstruction.BBBBABBA5896 != 0, "theNavigator is raising a TangoBubbleInstruction without a TangoInstructionType", "");
 				SendInstruction(this, inInstruction, e);
 			}
 		}
@@ -1594,7 +1598,7 @@ namespace ZalveRo {
 		public bool WriteTestLog(StreamWriter inStreamWriter) {
 			// 06/27/06
 			bool returnValue = true;
-			base.WriteTestLog(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 			return returnValue;
 		}
 

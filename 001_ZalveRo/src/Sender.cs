@@ -300,7 +300,7 @@ namespace ZalveRo
         /// consumer types also go to the web sender, while word, project and powerpoint types are
         /// accepted and ignored.
         /// </summary>
-        public void AcceptSetTableSet(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
         {
             // Fill the Table that has to be sent off to the consumer //
             switch (inSendTableInstruction.BAAABAAA5494)
@@ -360,6 +360,16 @@ namespace ZalveRo
             this.Focus();
         }
 
+        /// <summary>
+        /// The newly selected block items, in the order they were selected, waiting to be named.
+        /// </summary>
+        public System.Collections.Generic.Queue<int> theNewbieQueue = new System.Collections.Generic.Queue<int>();
+
+        public void QueueNewbie(int inItemID)
+        {
+            theNewbieQueue.Enqueue(inItemID);
+        }
+
         /// <summary>Evento que responde a La necesidad de Nodo
         /// </summary>
         /// <param name="sender">el que envía</param>
@@ -384,7 +394,7 @@ namespace ZalveRo
             OnRenderTo(sender, inRenderToFile, inRenderToClipboard, inRenderWithItemID, inRenderWithAutoNumbering, inFileName, inWithBorder, e);
         }
 
-        public bool UpdateSelectedNode(TreeNode theTreeNode)
+        public bool FillFrom(TreeNode theTreeNode)
         {
             // Every sender is told about the new node; the result is always true.
             theSenderForWeb.BAABBBBB351(theTreeNode);

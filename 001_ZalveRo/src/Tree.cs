@@ -1167,6 +1167,40 @@ namespace ZalveRo {
 			return theTreeView.SelectedNode;
 		}
 
+		/// <summary>
+		/// The path of node texts from the top node down to the selected node.
+		/// </summary>
+		public string GetSelectedItemPath() {
+			return theTreeView.SelectedNode.FullPath;
+		}
+
+		public void SelectRoot() {
+			theTreeView.SelectedNode = theTopTreeNode;
+		}
+
+		/// <summary>
+		/// The number of loaded items of one item type.
+		/// </summary>
+		public int GetItemCount(ABBABBBA3728 inItemType) {
+			return BBABAAAA302.theBrowserTable.Select("ItemTypeID = " + ((int)inItemType).ToString()).Length;
+		}
+
+		/// <summary>
+		/// Selects the item's node and reloads its row from the database.
+		/// </summary>
+		public void UpdateNode(object sender, int inItemID, EventArgs e) {
+			SelectNodeByItemID(inItemID);
+			ReloadCurrentTreeNode();
+		}
+
+		/// <summary>
+		/// While locked (for example while a sender walks the tree) the user cannot change the tree.
+		/// </summary>
+		public bool LockTree(bool inLockTree) {
+			theTreeView.Enabled = !inLockTree;
+			return true;
+		}
+
 		private int FindFirstDiagramItemID(int inItemID) {
 			int returnValue = 0;
 

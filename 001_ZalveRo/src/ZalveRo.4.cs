@@ -144,6 +144,13 @@ namespace ZalveRo {
 		ImageSourcer = 131,
 		TreeContainer = 132,
 		Query = 133,
+		theNavigator = 134,
+		theSenderForFile = 135,
+		theSenderForClipboard = 136,
+		theFindLister = 137,
+		theOpenLister = 138,
+		thePasteLister = 139,
+		theItemSheetButton = 140,
 	}
 
 	public enum AABABBAA2770 : byte {

@@ -583,7 +583,7 @@ namespace ZalveRo
 		/// Receives a table instruction, either keeping the loaded item table or passing the
 		/// instruction to the common selector.
 		/// </summary>
-		public void SendTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Instructions meant for another table kind are reported as an assertion failure, not
 			// silently ignored.
@@ -872,7 +872,7 @@ namespace ZalveRo
 			return OnAskForTree(this, e);
 		}
 
-		public bool FindTreeNode(TreeNode theTreeNode)
+		public bool FillFrom(TreeNode theTreeNode)
 		{
 			return theFinderResultListerTree.BAABBBBB351(theTreeNode);
 		}

@@ -35,6 +35,21 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["PersistentID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
+			public tMoveRow NewtMoveRow()
+			{
+				return (tMoveRow)NewRow();
+			}
+
+			public void AddtMoveRow(tMoveRow row)
+			{
+				Rows.Add(row);
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();
