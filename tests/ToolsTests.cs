@@ -212,4 +212,29 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 
 		Assert.Equal("kept", Scalar("SELECT Text FROM Linked.dbo.tNote"));
 	}
+
+	[Fact]
+	public void HelpBrowserTakesAnAddressFromItsAddressBox()
+	{
+		string graphics = Path.Combine(Path.GetTempPath(), "graphics-" + Guid.NewGuid().ToString("N"));
+		var browser = new InternetBrowser(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture, "http://www.product-site.example", graphics);
+		var commands = new List<string>();
+		browser.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) =>
+		{
+			commands.Add(command + " " + text);
+			// Navigating is the browser's notice to the main window; the other commands come back.
+			return command == CommandType.BrowserNavigating || browser.PerformCommand(command, text, itemID, x, y, z);
+		};
+		var form = new Form();
+		form.Controls.Add(browser);
+		form.Show();
+
+		browser.PerformCommand(CommandType.UserChangedWebAddress, "www.example.org", 0, 0, 0, 0);
+		var address = (ToolStripComboBox)Child<ToolStrip>(browser, "theToolStrip").Items["theURLAddressComboBox"];
+		form.Close();
+
+		Assert.Contains("www.example.org", address.Items.Cast<string>());
+		Assert.Contains("BrowserNavigateTo www.example.org", commands);
+		Assert.Contains("BrowserNavigating ", commands);
+	}
 }
