@@ -161,4 +161,22 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal("As List at End of Document", Inner(figures, "Field_FigurePlacementType", typeof(ComboBox)).Text);
 		Assert.Equal("Place Caption Below", Inner(figures, "Field_FigureCaptionPlaceType", typeof(ComboBox)).Text);
 	}
+
+	[Fact]
+	public void ActorFieldSetSavesAListPickAsItsIDAndATickAsOne()
+	{
+		int item = NewItem("tActor", ", MultiplicityID, Abstract", ", 1, 0");
+		var actor = new ActorFieldSet(resources, CultureInfo.InvariantCulture);
+		Join(actor, actor.LoadReconciliationTable);
+		actor.LoadRecord(item, true);
+
+		var multiplicity = (ComboBox)Inner(actor, "Field_MultiplicityID", typeof(ComboBox));
+		multiplicity.SelectedIndex = multiplicity.Items.IndexOf("1..*");
+		var tick = (CheckBox)Inner(actor, "Field_Abstract", typeof(CheckBox));
+		tick.Checked = true;
+		typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tick, new object[] { EventArgs.Empty });
+
+		Assert.Equal(4, Convert.ToInt32(Scalar("SELECT MultiplicityID FROM tActor WHERE ItemID = " + item)));
+		Assert.True(Convert.ToBoolean(Scalar("SELECT Abstract FROM tActor WHERE ItemID = " + item)));
+	}
 }
