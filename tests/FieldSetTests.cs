@@ -138,6 +138,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		var itemType = new ItemTypeFieldSet(resources, culture); Show(itemType, itemType.BABAABBA344, i => itemType.AAAAABBB1527(i, true), "tItemType", ", ItemTypeClassificationID", ", 2");
 		var package = new PackageFieldSet(resources, culture); Show(package, package.SendTable, i => package.LoadRecord(i, true), "tPackage");
 		var attribute = new AAAAAAAB4605(resources, culture); Show(attribute, attribute.BABAABBA344, i => attribute.AAAAABBB1527(i, true), "tAttribute");
+		var diagram = new BABAABAA2906(resources, culture); Show(diagram, diagram.BABAABBA344, i => diagram.AAAAABBB1527(i, true), "tDiagram");
 		var requirement = new RequirementFieldSet(resources, culture); Show(requirement, requirement.ReceiveTable, i => requirement.Populate(i, true), "tRequirement", ", SuspectDateTime", ", '2026-01-02'");
 
 		Assert.Equal("0..*", Inner(actor, "Field_MultiplicityID", typeof(ComboBox)).Text);
