@@ -41,7 +41,7 @@ GO
 
 CREATE VIEW vItemList AS
 SELECT tItem.ItemID, tItem.ParentItemID, tItem.ItemTypeID, tItem.Name, tItem.Documentation,
-	tItemTypeClassification.Name AS ThingType, tImage.ImageFileLocation
+	tItemTypeClassification.Name AS ThingType, tImage.ImageFileLocation, tItemType.Name AS ItemTypeName
 FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID
 	LEFT OUTER JOIN tItemTypeClassification ON tItemType.ItemTypeClassificationID = tItemTypeClassification.ItemTypeClassificationID
 	LEFT OUTER JOIN tImage ON tItem.ImageID = tImage.ImageID

@@ -71,8 +71,8 @@ namespace ZalveRo
             theCommon = new BAAABABB371(appSettings, BBABABBB295, culture, graphicLocation, styleSheetLocation);
             // Fill requests from Common are forwarded to the database, whose result returns
             // through the SendTableSet event.
-            theCommon.FillTable += new BAAABABB371.BBAAAAAB317(Common_FillTable);
-            theCommon.RenderTo += new BAAABABB371.BABBBABB323(theCommon_RenderTo);
+            theCommon.FillTable += new BAAABABB371.FillTableHandler(Common_FillTable);
+            theCommon.RenderTo += new BAAABABB371.RenderToHandler(theCommon_RenderTo);
 	    
             theRenderer = new AAABBBAA4066(BBABABBB295, culture, graphicLocation);
         }
@@ -96,8 +96,8 @@ namespace ZalveRo
             sendSettings.BBBABBBA3600 = BBBBAAAB269(appSettings, "WebSendtheTablesWithColumns");
             sendSettings.BBAABBAB5937 = BBABABBB295.GetString("theOnEveryPageAtTopText", culture);
             sendSettings.BBAABBBA5936 = BBABABBB295.GetString("theOnEveryPageAtBottomText", culture);
-            sendSettings.AABAABBB471 = BBBBAAAB269(appSettings, "WebSendtheIncludeLinksFromAnToTables");
-            sendSettings.AABABAAA470 = BBBBAAAB269(appSettings, "WebSendtheIncludeAppearsWithinTables");
+            sendSettings.IncludeLinksFromAnToTables = BBBBAAAB269(appSettings, "WebSendtheIncludeLinksFromAnToTables");
+            sendSettings.IncludeAppearsWithinTables = BBBBAAAB269(appSettings, "WebSendtheIncludeAppearsWithinTables");
             sendSettings.BBAABBAA5938 = BBABABBB295.GetString("theCommentToEmailAccountText", culture);
             startLevel = 0;
 

@@ -30,7 +30,7 @@ namespace ZalveRo
 				Columns.Add("Documentation", typeof(string));
 				Columns.Add("ThingType", typeof(string));
 				Columns.Add("ImageFileLocation", typeof(string));
-				Columns.Add("ImageText", typeof(string));
+				Columns.Add("ItemTypeName", typeof(string));
 			}
 
 			public int Count
@@ -91,8 +91,8 @@ namespace ZalveRo
 
 			public string AABAABAB2521
 			{
-				get { return (string)this["ImageText"]; }
-				set { this["ImageText"] = value; }
+				get { return (string)this["ItemTypeName"]; }
+				set { this["ItemTypeName"] = value; }
 			}
 		}
 	}

@@ -366,7 +366,9 @@ namespace Microsoft.Office.Interop.Word
 			for (int i = 0; i < count; i++) {
 				InTable.RowList.Insert(row, new Row(InTable, InTable.RowList[row - 1].CellList.Count));
 			}
+			// Word selects the new row: moving on from it starts at its first cell
 			row++;
+			column = 1;
 			document.Changed();
 		}
 

@@ -1,0 +1,189 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Resources;
+using Xunit;
+using ZalveRo;
+
+// 001_ZalveRo's sending (Sender, its extractors, panels and drivers) on the SQL Server stand-in with
+// the schema of 001_ZalveRo/sql, to the Word and Excel stand-ins and to a web folder.
+public class SendingTests : IClassFixture<SqlServerFixture>
+{
+	readonly SqlServerFixture sql;
+	static bool loaded;
+	const int DiagramID = 100;
+
+	public SendingTests(SqlServerFixture sql)
+	{
+		this.sql = sql;
+		if (loaded) return;
+		sql.Execute("CREATE DATABASE ZalveRo");
+		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
+		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
+			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		// a class diagram in the Default model, with two classes placed on it
+		sql.Execute("SET IDENTITY_INSERT tItem ON;" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (100, 2, 428, 'Ordering', 'How orders flow', 11, 11);" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (101, 100, 427, 'Customer', 'Places orders', 11, 11);" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (102, 100, 427, 'Order', 'What is bought', 11, 11);" +
+			"SET IDENTITY_INSERT tItem OFF;" +
+			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID) , Created = GETDATE(), Updated = GETDATE() WHERE ItemID >= 100;" +
+			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (100, 101, 10, 10, 80, 40);" +
+			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (100, 102, 200, 10, 80, 40);", "ZalveRo");
+		loaded = true;
+	}
+
+	static string Root()
+	{
+		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
+		return dir.FullName;
+	}
+
+	// The sender panel as the main window builds it, in a fresh working folder (where Word saves
+	// its new documents), with the diagram selected.
+	Sender NewSender(string folder, string styleSheets = null)
+	{
+		Directory.CreateDirectory(folder);
+		Environment.CurrentDirectory = folder;
+		var sender = new Sender(new AppSettingsReader(), new ResourceManager("ZalveRo.Resource", typeof(Sender).Assembly), CultureInfo.InvariantCulture,
+			folder, styleSheets ?? folder, sql.ConnectionString("ZalveRo"), "browser", false);
+		sender.UpdateSelectedItem(DiagramID, ABBABBBA3728.ClassDiagram, "Ordering");
+		return sender;
+	}
+
+	static string Folder(string name) => Path.Combine(Path.GetTempPath(), "zalvero-sending-" + name + "-" + Guid.NewGuid().ToString("N"));
+
+	[Fact]
+	public void SendsTheDiagramWithItsItemTableToAWordDocument()
+	{
+		string folder = Folder("word");
+		Sender sender = NewSender(folder);
+
+		sender.PerformCommand(CommandType.ABBAAABB5019, "True");	// include the item table
+		sender.PerformCommand(CommandType.BBAABBBA4912, "");		// extract the diagram
+
+		string document = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
+		Assert.Contains("| Diagram {comment: ItemID = 100} | Documentation {comment: Extracted from ZalveRo} |", document);
+		Assert.Contains("| Ordering | How orders flow |", document);
+		Assert.Contains("| Customer {comment: ItemID = 101} | Places orders |", document);
+		Assert.Contains("| Order {comment: ItemID = 102} | What is bought |", document);
+	}
+
+	static object Field(object owner, string name) =>
+		owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+	[Fact]
+	public void FillsTheExistingWordTableAtTheCursorWithTheDiagramsItems()
+	{
+		string folder = Folder("fill");
+		Sender sender = NewSender(folder);
+		sender.PerformCommand(CommandType.BBAABBAA4914, "");		// Word opens with a new document
+		// the user's table: a heading row and an empty row with the cursor in it
+		object driver = Field(Field(sender, "theSenderForMicrosoftWord"), "theDriver");
+		var document = (Microsoft.Office.Interop.Word.Document)Field(driver, "wordDocument");
+		var selection = (Microsoft.Office.Interop.Word.Selection)Field(driver, "wordSelection");
+		object missing = System.Reflection.Missing.Value;
+		var table = document.Tables.Add(selection.Range, 2, 2, ref missing, ref missing);
+		table.Rows[1].Cells[1].Select();
+		selection.TypeText("Name");
+		table.Rows[2].Cells[1].Select();
+
+		sender.PerformCommand(CommandType.ABABBBAA5026, "++");
+		sender.PerformCommand(CommandType.ABABBBAA5026, "++");		// insert at point using the second layout: name and documentation
+		CyteLorDriver.Answer(System.Windows.Forms.DialogResult.OK, () => sender.PerformCommand(CommandType.BBAABBAB4913, ""));
+		document.Save();
+
+		string text = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
+		Assert.Contains("| Name |  |\n| Customer | Places orders |\n| Order | What is bought |\n|  |  |\nEnd of table", text.Replace("\r", ""));
+	}
+
+	[Fact]
+	public void WordPageToolsTurnTheDocumentNumberItsPagesSetMarginsAndAddContentsAndIndex()
+	{
+		string folder = Folder("page");
+		Sender sender = NewSender(folder);
+		sender.PerformCommand(CommandType.ABABBBBA5024, "False");	// diagram header as a heading, not a table
+		sender.PerformCommand(CommandType.BBAABBBA4912, "");
+
+		sender.PerformCommand(CommandType.BBAABABA4916, "");		// landscape
+		sender.PerformCommand(CommandType.BBAABABB4915, "");		// page numbers
+		sender.PerformCommand(CommandType.BBAABAAB4917, "");		// margins
+		sender.PerformCommand(CommandType.BBAABAAA4918, "");		// contents and index
+
+		string document = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
+		Assert.Contains("Orientation wdOrientLandscape", document);
+		Assert.Contains("Page numbers", document);
+		Assert.Contains("Margins 72 72 72 72", document);
+		Assert.Contains("Table of contents: Ordering", document);
+		Assert.Contains("Index: Customer; Order; Ordering", document);
+		sender.PerformCommand(CommandType.BBAABBAA4914, "");		// portrait
+		Assert.Contains("Orientation wdOrientPortrait", File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single()));
+	}
+
+	[Fact]
+	public void ScriptSavesTheWordDocumentUnderTheNameItSendsAndEndsWord()
+	{
+		string folder = Folder("script");
+		Sender sender = NewSender(folder);
+		sender.PerformCommand(CommandType.BBAABBBA4912, "");
+
+		sender.PerformCommand(CommandType.ABABBABB5027, Path.Combine(folder, "Readme.doc"));
+		sender.PerformCommand(CommandType.ABABBABA5028, "");
+
+		Assert.Contains("Word document Readme.doc", File.ReadAllText(Path.Combine(folder, "Readme.doc")));
+		var word = (Microsoft.Office.Interop.Word.ApplicationClass)Field(Field(Field(sender, "theSenderForMicrosoftWord"), "theDriver"), "wordApplication");
+		Assert.Throws<System.Runtime.InteropServices.COMException>(() => word.ActiveDocument);
+	}
+
+	[Fact]
+	public void SendsTheDiagramAndTheFlippersTreeToExcel()
+	{
+		string folder = Folder("excel");
+		Sender sender = NewSender(folder);
+		var tree = new System.Windows.Forms.TreeNode("Default") { Tag = 2 };
+		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Ordering") { Tag = 100 });
+		sender.UpdateSelectedNode(tree);
+
+		sender.PerformCommand(CommandType.BBAAABBA4920, "");		// the flipper's tree
+		sender.PerformCommand(CommandType.BBAAABBB4919, "");		// the diagram
+
+		string book = string.Join("\n", Directory.GetFiles(folder, "Book*.txt").Select(File.ReadAllText));
+		Assert.Contains("Ordering", book);
+		Assert.Contains("Customer", book);
+	}
+
+	[Fact]
+	public void PublishesTheModelAsAWebSiteWithAPagePerTreeNode()
+	{
+		string folder = Folder("web");
+		Sender sender = NewSender(folder, Path.Combine(Root(), "001_ZalveRo", "StyleSheets"));
+		// the host hands the tables the web driver asks for to the controller, and the filled
+		// tables back to the sender, as the navigator and the main window do
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		controller.BBAABBAA1330 += (s, table, e) => { sender.AcceptSetTableSet(table); return true; };
+		sender.FillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
+		var tree = new System.Windows.Forms.TreeNode("Default") { Tag = 2 };
+		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Ordering") { Tag = 100 });
+		sender.UpdateSelectedNode(tree);
+		string site = Path.Combine(folder, "site");
+		Directory.CreateDirectory(site);
+		sender.PerformCommand(CommandType.ABBBBBAB4993, site);			// send to this folder
+		sender.PerformCommand(CommandType.ABBBAAAB5005, "False");		// no help snapshot
+		sender.PerformCommand(CommandType.ABBABBBB5007, "False");		// do not open the site
+
+		CyteLorDriver.Answer(System.Windows.Forms.DialogResult.OK, () => sender.PerformCommand(CommandType.BBAABBBB4911, ""));
+
+		string model = File.ReadAllText(Path.Combine(site, "2.HTML"));
+		string diagram = File.ReadAllText(Path.Combine(site, "2", "100.HTML"));
+		Assert.Contains("Ordering", model);
+		Assert.Contains("How orders flow", diagram);
+		Assert.Contains("Customer", diagram);
+		Assert.Contains("Places orders", diagram);
+		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
+		Assert.Contains("2.HTML", File.ReadAllText(Path.Combine(site, "glossary.HTML")));
+	}
+}
