@@ -146,7 +146,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		Sender sender = NewSender(folder);
 		var tree = new System.Windows.Forms.TreeNode("Default") { Tag = 2 };
 		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Ordering") { Tag = 100 });
-		sender.UpdateSelectedNode(tree);
+		sender.FillFrom(tree);
 
 		sender.PerformCommand(CommandType.BBAAABBA4920, "");		// the flipper's tree
 		sender.PerformCommand(CommandType.BBAAABBB4919, "");		// the diagram
@@ -164,11 +164,11 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		// the host hands the tables the web driver asks for to the controller, and the filled
 		// tables back to the sender, as the navigator and the main window do
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
-		controller.BBAABBAA1330 += (s, table, e) => { sender.AcceptSetTableSet(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { sender.ReceiveTable(table); return true; };
 		sender.FillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
 		var tree = new System.Windows.Forms.TreeNode("Default") { Tag = 2 };
 		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Ordering") { Tag = 100 });
-		sender.UpdateSelectedNode(tree);
+		sender.FillFrom(tree);
 		string site = Path.Combine(folder, "site");
 		Directory.CreateDirectory(site);
 		sender.PerformCommand(CommandType.ABBBBBAB4993, site);			// send to this folder
