@@ -27,6 +27,8 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 			sql.Execute(File.ReadAllText(script), "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, 348, 'Inner Package')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, 287, 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, 348, 'Side Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (103, 102, 408, 287, 'Porter')", "ZalveRo");
 		loaded = true;
 	}
 
@@ -71,6 +73,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var tree = new Tree(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture, null);
 		tree.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		controller.BBAABBAA1330 += (s, table, e) => { tree.ReceiveTable(table); return true; };
+		tree.RunCommand += (s, instruction, e) => controller.ABABABBA6056(instruction);
 		tree.AAABABAB233 += (s, text, value, step, minimum, maximum, e) => { itemCount = maximum; return true; };
 		form = new Form();
 		form.Controls.Add(tree);
@@ -187,6 +190,24 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var found = AllNodes(Find<TreeView>(Find<AAAAABAA1530>(lister)).Nodes).Select(n => n.Text).ToList();
 		Assert.Contains(found, t => t.Contains("Diagram Thumbnails [12]"));
 		Assert.DoesNotContain(found, t => t.Contains("Recycling Bin"));
+		form.Dispose();
+	}
+
+	[Fact]
+	public void RenamingRestereotypingAndRelocatingInTheTreeAreSaved()
+	{
+		Tree tree = NewTree();
+		tree.LoadTree(false);
+
+		tree.RenameNode(102, ABBABBBA3728.Package, "Renamed Package", EventArgs.Empty);
+		tree.ChangeStereotype(102, ABBABBBA3728.Package, 363, "Renamed Package", EventArgs.Empty);
+		tree.RelocateItemToParentOf(103, 102);
+
+		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));
+		Assert.Equal(363, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = 102")));
+		Assert.Equal(11, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = 103")));
+		Assert.Equal(103, tree.GetSelectedTreeNode().Tag);
+		Assert.Equal(11, tree.GetSelectedTreeNode().Parent.Tag);
 		form.Dispose();
 	}
 }
