@@ -138,6 +138,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		var itemType = new ItemTypeFieldSet(resources, culture); Show(itemType, itemType.BABAABBA344, i => itemType.AAAAABBB1527(i, true), "tItemType", ", ItemTypeClassificationID", ", 2");
 		var package = new PackageFieldSet(resources, culture); Show(package, package.SendTable, i => package.LoadRecord(i, true), "tPackage");
 		var attribute = new AAAAAAAB4605(resources, culture); Show(attribute, attribute.BABAABBA344, i => attribute.AAAAABBB1527(i, true), "tAttribute");
+		var diagram = new BABAABAA2906(resources, culture); Show(diagram, diagram.BABAABBA344, i => diagram.AAAAABBB1527(i, true), "tDiagram");
 		var requirement = new RequirementFieldSet(resources, culture); Show(requirement, requirement.ReceiveTable, i => requirement.Populate(i, true), "tRequirement", ", SuspectDateTime", ", '2026-01-02'");
 
 		Assert.Equal("0..*", Inner(actor, "Field_MultiplicityID", typeof(ComboBox)).Text);
@@ -160,5 +161,23 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal("z3950.example", Inner(host, "Field_ConnectionServer", typeof(TextBoxBase)).Text);
 		Assert.Equal("As List at End of Document", Inner(figures, "Field_FigurePlacementType", typeof(ComboBox)).Text);
 		Assert.Equal("Place Caption Below", Inner(figures, "Field_FigureCaptionPlaceType", typeof(ComboBox)).Text);
+	}
+
+	[Fact]
+	public void ActorFieldSetSavesAListPickAsItsIDAndATickAsOne()
+	{
+		int item = NewItem("tActor", ", MultiplicityID, Abstract", ", 1, 0");
+		var actor = new ActorFieldSet(resources, CultureInfo.InvariantCulture);
+		Join(actor, actor.LoadReconciliationTable);
+		actor.LoadRecord(item, true);
+
+		var multiplicity = (ComboBox)Inner(actor, "Field_MultiplicityID", typeof(ComboBox));
+		multiplicity.SelectedIndex = multiplicity.Items.IndexOf("1..*");
+		var tick = (CheckBox)Inner(actor, "Field_Abstract", typeof(CheckBox));
+		tick.Checked = true;
+		typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tick, new object[] { EventArgs.Empty });
+
+		Assert.Equal(4, Convert.ToInt32(Scalar("SELECT MultiplicityID FROM tActor WHERE ItemID = " + item)));
+		Assert.True(Convert.ToBoolean(Scalar("SELECT Abstract FROM tActor WHERE ItemID = " + item)));
 	}
 }
