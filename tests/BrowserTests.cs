@@ -71,7 +71,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 	{
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var tree = new Tree(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture, null);
-		tree.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		tree.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		controller.BBAABBAA1330 += (s, table, e) => { tree.ReceiveTable(table); return true; };
 		tree.RunCommand += (s, instruction, e) => controller.ABABABBA6056(instruction);
 		tree.AAABABAB233 += (s, text, value, step, minimum, maximum, e) => { itemCount = maximum; return true; };
@@ -177,7 +177,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 	{
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var lister = new ZalveRoLister(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture);
-		lister.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		controller.BBAABBAA1330 += (s, table, e) => { lister.ReceiveTable(table); return true; };
 		form = new Form();
 		form.Controls.Add(lister);

@@ -56,7 +56,7 @@ public class DesignerMenuTests
 		ABBABBBA3728 type = ABBABBBA3728.None;
 		int x = 0, y = 0, z = 0;
 		string container = null;
-		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; z = inZ; container = text; return true; };
+		menu.IndicateAction += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; z = inZ; container = text; return true; };
 		menu.ClickedAt(120, 80, 42, "Domain");
 
 		menu.ClassItem.PerformClick();
@@ -73,7 +73,7 @@ public class DesignerMenuTests
 		CommandType command = CommandType.None;
 		ABBABBBA3728 type = ABBABBBA3728.None;
 		int x = 0, y = 0;
-		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
+		menu.IndicateAction += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
 		menu.ClickedAt(35, 60, 0, "");
 
 		Assert.Same(menu.ContextMenuStrip, menu.NewItemMenu.Owner);
@@ -90,7 +90,7 @@ public class DesignerMenuTests
 		CommandType command = CommandType.None;
 		ABBABBBA3728 type = ABBABBBA3728.None;
 		int x = 0, y = 0;
-		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
+		menu.IndicateAction += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
 		menu.ClickedAt(15, 25, 0, "");
 
 		Assert.Same(menu.ContextMenuStrip, menu.NewLinkMenu.Owner);
@@ -105,7 +105,7 @@ public class DesignerMenuTests
 	{
 		var menu = new Menu();
 		CommandType command = CommandType.None;
-		menu.AAAABAAB245 += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; return true; };
+		menu.IndicateAction += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; return true; };
 
 		Assert.Same(menu.ContextMenuStrip, menu.DeleteItem.Owner);
 		menu.Selection(1, 7);

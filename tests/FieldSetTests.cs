@@ -45,8 +45,8 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	{
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		controller.BBAABBAA1330 += (s, table, e) => { receive(table); return true; };
-		fieldSet.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-		fieldSet.UpdateField += (s, update, diagram, node, e) => controller.ABABABAB6057(update, diagram, node);
+		fieldSet.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		fieldSet.DoUpdateField += (s, update, diagram, node, e) => controller.ABABABAB6057(update, diagram, node);
 	}
 
 	static Control Inner(Control fieldSet, string field, Type kind) =>
@@ -105,7 +105,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		var painter = new ColourSetter(resources, CultureInfo.InvariantCulture, Path.GetTempPath());
 		Join(painter, painter.ReceiveTable);
 		string reported = null;
-		painter.AAAABAAB245 += (s, command, type, variation, id, x, y, z, text, e) => { if (command == CommandType.ColourSetterSingleColourChoice) reported = text; return true; };
+		painter.IndicateAction += (s, command, type, variation, id, x, y, z, text, e) => { if (command == CommandType.ColourSetterSingleColourChoice) reported = text; return true; };
 
 		painter.FillTable();
 		painter.PerformCommand(CommandType.ColourSetterSelectImage, 0, 0, 0, item.ToString());

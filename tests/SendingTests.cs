@@ -165,7 +165,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		// tables back to the sender, as the navigator and the main window do
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		controller.BBAABBAA1330 += (s, table, e) => { sender.ReceiveTable(table); return true; };
-		sender.FillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
+		sender.DoFillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
 		var tree = new System.Windows.Forms.TreeNode("Default") { Tag = 2 };
 		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Ordering") { Tag = 100 });
 		sender.FillFrom(tree);

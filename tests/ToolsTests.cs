@@ -76,10 +76,10 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			var references = new ReferenceSourcer(Resources, CultureInfo.InvariantCulture);
-			lister.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
 			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) => { references.AddReference(attachment, author, year, title, url); return true; };
-			references.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => references.PerformCommand(command);
+			references.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => references.PerformCommand(command);
 
 			var form = new Form();
 			form.Controls.Add(lister);
@@ -130,7 +130,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, graphics);
 		string name = null, file = null;
 		sourcer.CreateImage += (s, inName, inFileName, e) => { name = inName; file = inFileName; };
-		sourcer.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
 
 		sourcer.SetCommand(CommandType.GenerateNameChecked, 0, 0, 0, "True");
 		sourcer.SetCommand(CommandType.ClearImageSource, 0, 0, 0, "");
@@ -155,8 +155,8 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 	{
 		var flipper = new Flipper(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture);
 		var selected = new List<int>();
-		flipper.AAABAAAB237 += (s, itemID, name, e) => { selected.Add(itemID); return true; };
-		flipper.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
+		flipper.ClickedRecord += (s, itemID, name, e) => { selected.Add(itemID); return true; };
+		flipper.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
 		var form = new Form();
 		form.Controls.Add(flipper);
 		form.Show();
@@ -219,7 +219,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		string graphics = Path.Combine(Path.GetTempPath(), "graphics-" + Guid.NewGuid().ToString("N"));
 		var browser = new InternetBrowser(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture, "http://www.product-site.example", graphics);
 		var commands = new List<string>();
-		browser.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) =>
+		browser.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) =>
 		{
 			commands.Add(command + " " + text);
 			// Navigating is the browser's notice to the main window; the other commands come back.

@@ -9,7 +9,7 @@ namespace ZalveRo {
 	
 	using System.ComponentModel;
 	
-	public class AAAAAABA5116 : AAABBABB1507 {
+	public class AAAAAABA5116 : BaseFieldSetControl {
 		
 		private int theFieldCount;
 		private IContainer components;
@@ -213,7 +213,7 @@ namespace ZalveRo {
 			inFieldtextBox.Anchor = theTopLeftRightAnchor;
 			
 			inFieldtextBox.ABBAABBB3223 += new Field.ABBAABAA3226 (theFieldTextBox_UpdateRecord);
-			inFieldtextBox.AAAABAAB245 += new AABABBAB209.BBABBBAA290 (Common_IndicateAction);
+			inFieldtextBox.IndicateAction += new AABABBAB209.IndicateActionEventHandler (Common_IndicateAction);
 			
 			// The add order matters. Later code reaches the boxes as base.Controls[0..59], so the
 			// Nth box added must be theFieldTextBox00N. Adding any other child control to this

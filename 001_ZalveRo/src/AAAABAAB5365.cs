@@ -10,7 +10,7 @@ namespace ZalveRo {
 /// lists, numbering and ambiguous citations. Controls are loaded from one row of
 /// BBABAAAA302.AABBAABB5579, and each edit is passed on by column name through AAABABAB1513.
 /// </summary>
-public class AAAABAAB5365 : AAABBABB1507
+public class AAAABAAB5365 : BaseFieldSetControl
 	{
 		private System.Windows.Forms.TabControl theTabControl;
 		private System.Windows.Forms.TabPage theTemplatesPage;

@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ProgressFieldSet.
 	/// </summary>
-	public sealed class AAAABABA5364 : AAABBABB1507
+	public sealed class AAAABABA5364 : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		

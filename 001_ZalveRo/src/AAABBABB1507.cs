@@ -11,7 +11,7 @@ namespace ZalveRo
 	/// FillTable with the filter "ItemID = n") and hands every edited field up as a field update
 	/// of that table and item.
 	/// </summary>
-	public class AAABBABB1507 : ConsumerUserControl
+	public class BaseFieldSetControl : ConsumerUserControl
 	{
 		// The item shown and the filter that selects its record.
 		protected int AAABBAAB1509;

@@ -188,14 +188,14 @@ namespace ZalveRo
 		public event BBBABAAA278 AAABABAB233;
 		public event BBBAABBB279 AAABABAA234;
 		public event BBBAABBA280 AAABAABB235;
-		public event BBBAABAA282 AAABAAAB237;
+		public event ClickedRecordEventHandler ClickedRecord;
 		public event AskForFlipperEventHandler AAABAAAA238;
 		public event AskForTreeEventHandler AAAABBBA240;
 		public event BBBAAAAA286 AAAABBAB241;
 		public event BBABBBBB287 AAAABBAA242;
 		public event BBABBBBA288 AAAABABB243;
 		public event BBABBBAB289 AAAABABA244;
-		public event BBABBBAA290 AAAABAAB245;
+		public event IndicateActionEventHandler IndicateAction;
 		public event BBABBABB291 AAAABAAA246;
 		public event BBABBABA292 AAAAABBB247;
 
@@ -221,7 +221,7 @@ namespace ZalveRo
 
 		protected virtual bool OnSelectInBrowser(object sender, int inItemID, string inLastSelectedItemName, EventArgs e)
 		{
-			return AAABAAAB237 != null && AAABAAAB237(this, inItemID, inLastSelectedItemName, e);
+			return ClickedRecord != null && ClickedRecord(this, inItemID, inLastSelectedItemName, e);
 		}
 
 		protected virtual bool OnAskForFlipper(object sender, EventArgs e)
@@ -260,7 +260,7 @@ namespace ZalveRo
 		/// </summary>
 		protected virtual bool OnIndicateAction(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
-			return AAAABAAB245 != null && AAAABAAB245(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
+			return IndicateAction != null && IndicateAction(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
 		}
 
 		/// <summary>
@@ -326,14 +326,14 @@ namespace ZalveRo
 		public delegate bool BBBABAAA278(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarStep, int ProgressBarMinimum, int ProgressBarMaximum, EventArgs e);
 		public delegate bool BBBAABBB279(object sender, int inPage, EventArgs e);
 		public delegate bool BBBAABBA280(object sender, bool inFullTree, EventArgs e);
-		public delegate bool BBBAABAA282(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);
+		public delegate bool ClickedRecordEventHandler(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);
 		public delegate bool AskForFlipperEventHandler(object sender, EventArgs e);
 		public delegate bool AskForTreeEventHandler(object sender, EventArgs e);
 		public delegate bool BBBAAAAA286(object sender, int inWidth, EventArgs e);
 		public delegate bool BBABBBBB287(object sender, EventArgs e);
 		public delegate bool BBABBBBA288(object sender, EventArgs e);
 		public delegate bool BBABBBAB289(object sender, EventArgs e);
-		public delegate bool BBABBBAA290(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
+		public delegate bool IndicateActionEventHandler(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
 		public delegate bool BBABBABB291(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e);
 		public delegate bool FillFlipperHandler(object sender, EventArgs e);
 		public delegate bool BBABBABA292(object sender, string inTitle, string inURL, string inSnippet, EventArgs e);

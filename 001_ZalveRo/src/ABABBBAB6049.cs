@@ -9,7 +9,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ProjectFieldSet.
 	/// </summary>
-	public sealed class ABABBBAB6049 : AAABBABB1507
+	public sealed class ABABBBAB6049 : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		

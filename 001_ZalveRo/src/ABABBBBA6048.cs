@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for RequirementFieldSet.
 	/// </summary>
-	public sealed class ABABBBBA6048 : AAABBABB1507
+	public sealed class ABABBBBA6048 : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		

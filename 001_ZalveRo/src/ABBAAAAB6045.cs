@@ -14,7 +14,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ImageFieldSet.
 	/// </summary>
-	public sealed class ABBAAAAB6045 : AAABBABB1507
+	public sealed class ABBAAAAB6045 : BaseFieldSetControl
 	{
 		private AABAABAA5850 Field_ImageFileLocation;
 		private System.Windows.Forms.PictureBox thePictureBox;

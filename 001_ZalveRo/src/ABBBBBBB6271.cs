@@ -11,7 +11,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ClassFieldSet.
 	/// </summary>
-	public sealed class ABBBBBBB6271 : AAABBABB1507
+	public sealed class ABBBBBBB6271 : BaseFieldSetControl
 	{
 		private AABAAABB5851 Field_ClassTypeID;
 		private AABAABAA5850 Field_SpaceSetting;

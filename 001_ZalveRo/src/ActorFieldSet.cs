@@ -8,7 +8,7 @@ using System.Globalization;
 
 namespace ZalveRo
 {
-	public sealed class ActorFieldSet : AAABBABB1507 
+	public sealed class ActorFieldSet : BaseFieldSetControl 
 	{
 		private AAAAABAB4601   Field_Persistent;
 		private AAAAABAB4601   Field_ShowInherited;
@@ -121,7 +121,7 @@ namespace ZalveRo
 			this.Field_SpaceSetting.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SpaceSetting_UpdateRecord);
 			// Only the space field forwards IndicateAction to the shared handler; the other fields
 			// do not raise it here.
-			this.Field_SpaceSetting.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+			this.Field_SpaceSetting.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 			// 
 			// Field_ClassTypeID
 			// 

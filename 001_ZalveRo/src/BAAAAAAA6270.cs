@@ -9,7 +9,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for InformationFlowFieldSet.
 	/// </summary>
-	public sealed class BAAAAAAA6270 : AAABBABB1507
+	public sealed class BAAAAAAA6270 : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		public BAAAAAAA6270(ResourceManager inResourceManager, CultureInfo inCultureInfo)

@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for IndicatorFieldSet.
 	/// </summary>
-	public sealed class BAAAAAAB6269 : AAABBABB1507
+	public sealed class BAAAAAAB6269 : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
 

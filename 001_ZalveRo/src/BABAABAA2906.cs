@@ -7,7 +7,7 @@ namespace ZalveRo
     using System.Windows.Forms;
     // END_NAMESPACE
 
-    public sealed class BABAABAA2906 : ZalveRo.AAABBABB1507
+    public sealed class BABAABAA2906 : ZalveRo.BaseFieldSetControl
     {
         // START_DIM_FIELDS
         private ZalveRo.AABAAABB5851  Field_FooterItemID;

@@ -5,7 +5,7 @@ namespace ZalveRo
     using System.Windows.Forms;
     // END_NAMESPACE
 
-    public sealed class BABAABAB2905 : ZalveRo.AAABBABB1507
+    public sealed class BABAABAB2905 : ZalveRo.BaseFieldSetControl
     {
         /// <summary>
         /// Required designer variable.

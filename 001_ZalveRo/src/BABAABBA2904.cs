@@ -5,7 +5,7 @@ namespace ZalveRo
     using System.Windows.Forms;
     // END_NAMESPACE
 
-    public sealed class BABAABBA2904 : ZalveRo.AAABBABB1507
+    public sealed class BABAABBA2904 : ZalveRo.BaseFieldSetControl
     {
         /// <summary>
         /// Required designer variable.

@@ -584,7 +584,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theHelper.TabIndex = 0;
             theHelper.Visible = true;
             theHelper.Enabled = true;
-            theHelper.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theHelper.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // theHelperTabPage
@@ -645,7 +645,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theDesignerToolBar.Visible = true;
             theDesignerToolBar.Height = 30;
             theDesignerToolBar.Dock = System.Windows.Forms.DockStyle.Top;
-            theDesignerToolBar.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theDesignerToolBar.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
             InitializeDiagrammer(AABABAAB213);
             //
             // theDiagramTabPage
@@ -862,16 +862,16 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
              theDiagrammer_DiagramHasItems);
             theDiagrammer.ExtractTo += new AAAABBBA496.ExtractToEventHandler(
              theDiagrammer_ExtractTo);
-            theDiagrammer.FillTable += new ConsumerUserControl.FillTableEventHandler(theDiagrammer_FillTable);
+            theDiagrammer.DoFillTable += new ConsumerUserControl.FillTableEventHandler(theDiagrammer_FillTable);
             theDiagrammer.FormWindowState += new AAAABBBA496.FormWindowStateEventHandler(theDiagrammer_FormWindowState);
             theDiagrammer.JumpToChildDiagramOf += new AAAABBBA496.JumpToChildDiagramOfEventHandler(theDiagrammer_JumpToChildDiagramOf);
             theDiagrammer.AAABABAA234 += new AABABBAB209.BBBAABBB279(theDiagrammer_OpenPage);
             theDiagrammer.PreviousDiagramPossible += new AAAABBBA496.PreviousDiagramPossibleEventHandler(theDiagrammer_PreviousDiagramPossible);
-            theDiagrammer.AAABAAAB237 += new AABABBAB209.BBBAABAA282(theDiagrammer_SelectInBrowser);
+            theDiagrammer.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(theDiagrammer_SelectInBrowser);
             theDiagrammer.ABABBAAA678 += new ZalveRo.Designer.AABBBBAA706(theDiagrammer_SomeSelected);
             theDiagrammer.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(
              theDiagrammer_UpdateTable);
-            theDiagrammer.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theDiagrammer.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
             theDiagrammer.BABBABBA2120 += new AAAAAAAA1790.BABABBAB2129(
              theDiagrammer_HandleContextMenu);
         }
@@ -2002,7 +2002,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theInternetBrowser.Enabled = true;
             theInternetBrowser.BorderStyle = BorderStyle.Fixed3D; // BorderStyle.Fixed3D	Specifies that the control has a three-dimensional border. 	3	
 
-            theInternetBrowser.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theInternetBrowser.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
         }
 
         private void CreateImageSourcer() {
@@ -2021,7 +2021,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                 theImageSourcer_AdjustPathOfImage);
             theImageSourcer.FormWindowState += new ImageSourcer.BBBBBBAB513(
                 theImageSourcer_FormWindowState);
-                theImageSourcer.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+                theImageSourcer.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
         }
 
         private void CreateReferenceSourcer() {
@@ -2036,7 +2036,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theReferenceSourcer.Visible = true;
             theReferenceSourcer.BorderStyle = BorderStyle.Fixed3D; // BorderStyle.Fixed3D	Specifies that the control has a three-dimensional border. 	3	
 
-            theReferenceSourcer.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theReferenceSourcer.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
         }
         #endregion
         #region

@@ -3,7 +3,7 @@ namespace ZalveRo {
     using System.Drawing;
     using System.Windows.Forms;
     
-    public class BBBABABB2579 : AAABBABB1507 {
+    public class BBBABABB2579 : BaseFieldSetControl {
         
         private System.Windows.Forms.TabControl theTabControl;
         

@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Description of FootnoteStyleFieldSet.
 	/// </summary>
-	public class BBBBBBAA2818 : AAABBABB1507 
+	public class BBBBBBAA2818 : BaseFieldSetControl 
 	{
 		private bool RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
 		private bool RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;

@@ -102,7 +102,7 @@ namespace ZalveRo
 
 		// Event to fill a table
 
-		public event ConsumerUserControl.FillTableEventHandler FillTable
+		public event ConsumerUserControl.FillTableEventHandler DoFillTable
 		{
 			// Each accessor locks on the instance, so adds and removes from several threads do not
 			// lose subscribers. The same pattern repeats for every event below.
@@ -225,7 +225,7 @@ namespace ZalveRo
 
 		// Event to update a field in a table (most typically because it gets changed by a user in a UserControl)
 
-		public event ConsumerUserControl.UpdateFieldEventHandler UpdateField
+		public event ConsumerUserControl.UpdateFieldEventHandler DoUpdateField
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add

@@ -49,7 +49,7 @@ namespace ZalveRo
 			theSenderControls.TabIndex					=	0;
 			theSenderControls.AutoScroll				=	true;
 			theSenderControls.BAABAAAA366		+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
-			theSenderControls.AAAABAAB245						+=	new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+			theSenderControls.IndicateAction						+=	new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 
 
 			Controls.Add(theSenderControls);
@@ -73,10 +73,10 @@ namespace ZalveRo
 			theDriver.ABAABAAA4022				+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
 			theDriver.ABAABAAB4021						+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo								+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.RenderToEventHandler(this.theDriver_RenderTo);
-			theDriver.AAABAAAB237							+=	new AABABBAB209.BBBAABAA282(this.theDriver_SelectInBrowser);
+			theDriver.ClickedRecord							+=	new AABABBAB209.ClickedRecordEventHandler(this.theDriver_SelectInBrowser);
 			theDriver.AAABAABB235								+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked							+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
-			theDriver.FillTable									+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.FillTableEventHandler(this.Common_FillTable);
+			theDriver.DoFillTable									+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.FillTableEventHandler(this.Common_FillTable);
 
 		}
 

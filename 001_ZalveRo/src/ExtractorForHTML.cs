@@ -73,7 +73,7 @@ namespace ZalveRo
 			theSenderControls.Size					=	new System.Drawing.Size(336, 584);
 			theSenderControls.TabIndex				=	0;
 			theSenderControls.AutoScroll			=	true;
-			theSenderControls.AAAABAAB245		+=	new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+			theSenderControls.IndicateAction		+=	new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 
 			this.AutoScroll							=	true;
 			this.Controls.Add(theSenderControls);
@@ -93,10 +93,10 @@ namespace ZalveRo
 			theDriver.AAABABAB233			+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
 			theDriver.AAABABBA232			+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.RenderToEventHandler(this.theDriver_RenderTo);
-			theDriver.AAABAAAB237					+=	new AABABBAB209.BBBAABAA282(this.theDriver_SelectInBrowser);
+			theDriver.ClickedRecord					+=	new AABABBAB209.ClickedRecordEventHandler(this.theDriver_SelectInBrowser);
 			theDriver.AAABAABB235						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked					+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
-			theDriver.FillTable							+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.FillTableEventHandler(this.Common_FillTable);
+			theDriver.DoFillTable							+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.FillTableEventHandler(this.Common_FillTable);
 
 
 			ResumeLayout(false);

@@ -68,7 +68,7 @@ namespace ZalveRo
 			// The handlers are attached before the control is added, so no instruction raised once
 			// it is shown is missed.
 			theSenderControls.BAABAAAA366	+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
-			theSenderControls.AAAABAAB245			+=	new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+			theSenderControls.IndicateAction			+=	new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 
 			AutoScroll									=	true;
 			Controls.Add(theSenderControls);
@@ -88,10 +88,10 @@ namespace ZalveRo
 			theDriver.ABAABAAA4022		+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
 			theDriver.ABAABAAB4021				+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriver.RenderToEventHandler(this.theDriver_RenderTo);
-			theDriver.AAABAAAB237					+=	new AABABBAB209.BBBAABAA282(this.theDriver_SelectInBrowser);
+			theDriver.ClickedRecord					+=	new AABABBAB209.ClickedRecordEventHandler(this.theDriver_SelectInBrowser);
 			theDriver.AAABAABB235						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked					+=	new ZalveRo.ABestPracticeMethodologyDriver.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
-			theDriver.FillTable							+=	new ZalveRo.ABestPracticeMethodologyDriver.FillTableEventHandler(this.Common_FillTable);
+			theDriver.DoFillTable							+=	new ZalveRo.ABestPracticeMethodologyDriver.FillTableEventHandler(this.Common_FillTable);
 		}
 
 		/// <summary>

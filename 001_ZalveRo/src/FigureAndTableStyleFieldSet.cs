@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for FigureAndTableStyleFieldSet.
 	/// </summary>
-	public class FigureAndTableStyleFieldSet : AAABBABB1507
+	public class FigureAndTableStyleFieldSet : BaseFieldSetControl
 	{
         #region Private data fields
 

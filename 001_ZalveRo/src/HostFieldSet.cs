@@ -4,7 +4,7 @@ namespace ZalveRo
 	/// Two-tab panel for one tHost record; connection settings on the first tab, login details on
 	/// the second.
 	/// </summary>
-	public class HostFieldSet : AAABBABB1507
+	public class HostFieldSet : BaseFieldSetControl
 	{
 		System.Windows.Forms.TabControl theTabControl;
 		System.Windows.Forms.TabPage theConnectionSettingsPage;

@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// This panel edits one import filter record, with one tab per group of settings. Each field
 	/// writes back to its own column as soon as its value changes.
 	/// </summary>
-	public class     ImportFilterFieldSet : AAABBABB1507
+	public class     ImportFilterFieldSet : BaseFieldSetControl
 	{
 		private System.Windows.Forms.TabControl theTabControl;
 		private

@@ -14,7 +14,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ItemFieldSet.
 	/// </summary>
-	public sealed class ItemFieldSet : MiniPage
+	public sealed class ItemFieldSet : BaseFieldSetControl
 	{
 		private const int 
 			IlngFieldSetTop = 165;

@@ -52,15 +52,15 @@ namespace ZalveRo
 		bool LinkToLoaded = false;
 
 		ColourSetter thePainter;
-		ListerTree theAppearsListerTree;
-		ListerTree theLinkToListerTree;
-		ListerTree theImageUsedListerTree;
+		AAAAABAA1530 theAppearsListerTree;
+		AAAAABAA1530 theLinkToListerTree;
+		AAAAABAA1530 theImageUsedListerTree;
 		public tItemDataSet.tItemRow CurrentItemRow;
 
 		ABBABBBA3728 theToolType;
 		#endregion
 		#region interface
-		public ItemSheetTabControl theTabControl;
+		public DoubleBufferedTabControl theTabControl;
 		public System.Windows.Forms.TabPage PageGeneral;
 		public System.Windows.Forms.TabPage PageAttributes;
 		public System.Windows.Forms.TabPage PageOperations;
@@ -359,7 +359,7 @@ namespace ZalveRo
 			this.components = new System.ComponentModel.Container();
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ItemSheet));
 			this.theItemIDComboBox = new System.Windows.Forms.ComboBox();
-			this.theTabControl = new ItemSheetTabControl();
+			this.theTabControl = new DoubleBufferedTabControl();
 			this.theItemContextMenu = new System.Windows.Forms.ContextMenu();
 			this.theNextInTreeMenuItem = new System.Windows.Forms.MenuItem();
 			this.thePriorInTreeMenuItem = new System.Windows.Forms.MenuItem();
@@ -655,8 +655,8 @@ namespace ZalveRo
 			theItemFieldSet.Tag = "tItem";
 			// Field set events are relayed through the shared handlers, so listeners see this
 			// control as the source.
-			theItemFieldSet.FillTable += Common_FillTable;
-			theItemFieldSet.UpdateField += Common_UpdateField;
+			theItemFieldSet.DoFillTable += Common_FillTable;
+			theItemFieldSet.DoUpdateField += Common_UpdateField;
 			theItemFieldSet.SelectInBrowser += Common_SelectInBrowser;
 			theItemFieldSet.IndicateAction += Common_IndicateAction;
 			this.Controls.Add(theItemFieldSet);
@@ -677,7 +677,7 @@ namespace ZalveRo
 			KFixedSizeOfTabbedItemsSheet = theItemFieldSet.Height;
 
 			// theAppearsListerTree
-			theAppearsListerTree = new ListerTree(BBABABBB295, BBABABBA296);
+			theAppearsListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
 			theAppearsListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The tree stays disabled while it is wired and parented, then is enabled below.
 			theAppearsListerTree.Enabled = false;
@@ -700,7 +700,7 @@ namespace ZalveRo
 			theAppearsListerTree.Visible = true;
 
 			// theLinkToListerTree
-			theLinkToListerTree = new ListerTree(BBABABBB295, BBABABBA296);
+			theLinkToListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
 			theLinkToListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theLinkToListerTree.Enabled = false;
 			theLinkToListerTree.Location = new System.Drawing.Point(3, 16);
@@ -721,7 +721,7 @@ namespace ZalveRo
 			theLinkToListerTree.Visible = true;
 
 			// theImageUsedListerTree
-			theImageUsedListerTree = new ListerTree(BBABABBB295, BBABABBA296);
+			theImageUsedListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
 			theImageUsedListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theImageUsedListerTree.Enabled = false;
 			theImageUsedListerTree.Location = new System.Drawing.Point(3, 16);
@@ -754,7 +754,7 @@ namespace ZalveRo
 			// Painter changes go through thePainter_IndicateAction, which writes them into the
 			// item's colour fields.
 			thePainter.IndicateAction += thePainter_IndicateAction;
-			thePainter.FillTable += Painter_FillTable;
+			thePainter.DoFillTable += Painter_FillTable;
 			PageColours.Controls.Add(thePainter);
 			thePainter.Dock = System.Windows.Forms.DockStyle.Fill;
 			thePainter.Enabled = true;

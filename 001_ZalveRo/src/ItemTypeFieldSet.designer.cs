@@ -8,7 +8,7 @@ namespace ZalveRo
     using System.Resources;
     using System.Windows.Forms;
     
-	public sealed class ItemTypeFieldSet : AAABBABB1507
+	public sealed class ItemTypeFieldSet : BaseFieldSetControl
 	{
         #region Fields
         AABAAABB5851 Field_ItemTypeClassificationID;

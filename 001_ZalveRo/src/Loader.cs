@@ -190,7 +190,7 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// And the event handling
 			/////////////////////////////////////////////////////////////
-			theLoaderBottom.AAAABAAB245                         += new BBABBBAA290(Common_IndicateAction);
+			theLoaderBottom.IndicateAction                         += new IndicateActionEventHandler(Common_IndicateAction);
 			theLoaderBottom.AAAABABB243                       += new BBABBBBA288(theLoaderBottom_ForceDiagramSave);
 			theLoaderBottom.AAAABBAA242                     += new BBABBBBB287(theLoaderBottom_PreventDiagramSave);
 			theLoaderBottom.AAABABAB233                  += new BBBABAAA278(theLoaderBottom_SendStatusAndProgress);
@@ -215,10 +215,10 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// And the event handling
 			/////////////////////////////////////////////////////////////
-			theLoaderTop.AAAABAAB245                            += new BBABBBAA290(Common_IndicateAction);
+			theLoaderTop.IndicateAction                            += new IndicateActionEventHandler(Common_IndicateAction);
 			theLoaderTop.RunCommand                                += new RunCommandEventHandler(Common_RunCommand);
-			theLoaderTop.FillTable                                 += new FillTableEventHandler(Common_FillTable);
-			theLoaderTop.AAABAAAB237                           += new BBBAABAA282(Common_SelectInBrowser);
+			theLoaderTop.DoFillTable                                 += new FillTableEventHandler(Common_FillTable);
+			theLoaderTop.ClickedRecord                           += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theLoaderTop.SetValues                                 += new LoaderTop.SetValuesEventHandler(theLoaderTop_SetValues);
 			theLoaderTop.LoadPages                                 += new LoaderTop.LoadPagesEventHandler(theLoaderTop_LoadPages);
 			theLoaderTop.CreateNewItem                             += new LoaderTop.CreateNewItemEventHandler(theLoaderBitsCreateNewItem);

@@ -262,12 +262,12 @@ namespace ZalveRo
 			theCommonSelector.Size				= new System.Drawing.Size(264, 56);
 			theCommonSelector.TabIndex			= 5;
 
-			theCommonSelector.AAAABAAB245 += 
-				new BBABBBAA290(this.Common_IndicateAction);
-			theCommonSelector.FillTable += 
+			theCommonSelector.IndicateAction += 
+				new IndicateActionEventHandler(this.Common_IndicateAction);
+			theCommonSelector.DoFillTable += 
 				new FillTableEventHandler(this.theCommonSelector_FillTable);
-			theCommonSelector.AAABAAAB237 += 
-				new BBBAABAA282(this.Common_SelectInBrowser);
+			theCommonSelector.ClickedRecord += 
+				new ClickedRecordEventHandler(this.Common_SelectInBrowser);
 		}
 
 		public void PassItemForFillingTables(BAAABAAB5493 inSendTableInstruction)

@@ -560,15 +560,15 @@ namespace ZalveRo {
 			theSender.TabIndex = 0;
 
 			theSender.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(theSender_BubbleMessage);
-			theSender.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theSender.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theSender.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(theSender_NeedTreeLocked);
 			theSender.AAABAABB235 += new BBBAABBA280(theSender_NeedTreeNode);
 			theSender.RenderTo += new ConsumerUserControl.RenderToEventHandler(theSender_RenderTo);
 			theSender.SaveSendInstruction += new Sender.SaveSendInstructionHandler(CommonSaveSendInstruction);
-			theSender.AAABAAAB237 += new BBBAABAA282(theSender_SelectInBrowser);
+			theSender.ClickedRecord += new ClickedRecordEventHandler(theSender_SelectInBrowser);
 			theSender.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
 			theSender.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
-			theSender.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
+			theSender.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 
 			theSenderTabPage.Text = BBABABBB295.GetString("NavigatorPageSenderText", BBABABBA296);
 			theSenderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSenderTooltip", BBABABBA296);
@@ -588,7 +588,7 @@ namespace ZalveRo {
 			theTree.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theTree.ChangeTo += new Tree.ChangeToHandler(theTreeControl_ChangeTo);
 			theTree.EmptyUniverse += new Tree.EmptyUniverseHandler(theTreeControl_EmptyUniverse);
-			theTree.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theTree.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theTree.AAAABABA244 += new BBABBBAB289(theTreeControl_ForceMouseUp);
 			theTree.HasElements += new Tree.HasElementsHandler(theTreeControl_HasElements);
 			theTree.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
@@ -601,7 +601,7 @@ namespace ZalveRo {
 			theTreePage.Text = BBABABBB295.GetString("NavigatorPageTreeText", BBABABBA296);
 			theTreePage.ToolTipText = BBABABBB295.GetString("NavigatorPageTreeTooltip", BBABABBA296);
 
-			theTree.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
+			theTree.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 		}
 
 		private void SetupLoader() {
@@ -613,14 +613,14 @@ namespace ZalveRo {
 			theLoader.TabIndex = 0;
 
 			theLoader.CreateNewItem += new Loader.CreateNewItemEventHandler(theLoader_CreateNewItem);
-			theLoader.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theLoader.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theLoader.AAAABABB243 += new BBABBBBA288(Common_ForceDiagramSave);
 			theLoader.AAAABBAA242 += new BBABBBBB287(Common_PreventDiagramSave);
 			theLoader.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
 			theLoader.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
 			theLoader.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
-			theLoader.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
-			theLoader.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
+			theLoader.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			theLoader.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			
 			theLoaderTabPage.Text = BBABABBB295.GetString("NavigatorPageLoaderText", BBABABBA296);
 			theLoaderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageLoaderTooltip", BBABABBA296);
@@ -638,12 +638,12 @@ namespace ZalveRo {
 			theLister.AskForFlipperFillFromResult += new ConsumerUserControl.AskForFlipperFillFromResultEventHandler(CommonNavigator_AskForFillFlipperFromResult);
 			theLister.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theLister.AAAABBBA240 += new AskForTreeEventHandler(theLister_AskForTree);
-			theLister.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theLister.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
-			theLister.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
+			theLister.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			theLister.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
 			theLister.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
-			theLister.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
+			theLister.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
 			theLister.AAAAABBB247 += new BBABBABA292(CommonSendURLRecord);
 
@@ -663,7 +663,7 @@ namespace ZalveRo {
 
 			theItemSheet.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
 			theItemSheet.AskForFlipperFillFromResult += new ConsumerUserControl.AskForFlipperFillFromResultEventHandler(CommonNavigator_AskForFillFlipperFromResult);
-			theItemSheet.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theItemSheet.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theItemSheet.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
 			theItemSheet.Newbie += new ItemSheet.NewbieHandler(theItemSheet_Newbie);
 
@@ -674,9 +674,9 @@ namespace ZalveRo {
 			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeEventHandler(CommonNavigator_SelectThisNode);
 			theItemSheet.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
 			theItemSheet.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
-			theItemSheet.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
-			theItemSheet.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
-			theItemSheet.UpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
+			theItemSheet.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
+			theItemSheet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			theItemSheet.DoUpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
 
 			theSheetPage.Text = BBABABBB295.GetString("NavigatorPageSheetText", BBABABBA296);
 			theSheetPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSheetTooltip", BBABABBA296);
@@ -703,10 +703,10 @@ namespace ZalveRo {
 			theFlipper.FillFlipper += new FillFlipperHandler(Common_FillFlipper);
 			theFlipper.AAABAABB235 += new BBBAABBA280(theFlipper_NeedTreeNode);
 			theFlipper.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(theFlipper_NeedTreeLocked);
-			theFlipper.AAABAAAB237 += new BBBAABAA282(CommonNavigator_SelectInBrowser);
+			theFlipper.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			theFlipper.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
 			theFlipper.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
-			theFlipper.AAAABAAB245 += new BBABBBAA290(Common_IndicateAction);
+			theFlipper.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			
 			theFlipper.AlertPlayMode += new Flipper.AlertPlayModeEventHandler(theFlipper_PlayModeChanged);
 		}
@@ -721,8 +721,8 @@ namespace ZalveRo {
 
 			thePainter.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
 			thePainter.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
-			thePainter.AAAABAAB245 += new BBABBBAA290(thePainter_IndicateAction);
-			((ConsumerUserControl)thePainter).FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			thePainter.IndicateAction += new IndicateActionEventHandler(thePainter_IndicateAction);
+			((ConsumerUserControl)thePainter).DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 		
 			thePainterTabPage.Text = BBABABBB295.GetString("NavigatorPagePainterText", BBABABBA296);
 			thePainterTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPagePainterTooltip", BBABABBA296);

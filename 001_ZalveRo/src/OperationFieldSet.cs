@@ -13,7 +13,7 @@ namespace ZalveRo
     /// once, loads one row by ItemID, and writes each field back to its own column when that field
     /// reports a change.
     /// </summary>
-    public sealed class OperationFieldSet : AAABBABB1507
+    public sealed class OperationFieldSet : BaseFieldSetControl
     {
         private AABAAABB5851 Field_ConcurrencyID;
         private AABAAABB5851 Field_ReturnTypeClassificationID;
@@ -77,7 +77,7 @@ namespace ZalveRo
             this.Field_ReturnType.Tag = "Return Type";
             this.AABAAAAA222.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
             this.Field_ReturnType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ReturnType_UpdateRecord);
-            this.Field_ReturnType.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_ReturnType.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_Protocol
@@ -91,7 +91,7 @@ namespace ZalveRo
             this.Field_Protocol.Tag = "Protocol";
             this.AABAAAAA222.SetToolTip(this.Field_Protocol, "Protocol for the operation");
             this.Field_Protocol.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Protocol_UpdateRecord);
-            this.Field_Protocol.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_Protocol.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_Qualifications
@@ -105,7 +105,7 @@ namespace ZalveRo
             this.Field_Qualifications.Tag = "Qualifications";
             this.AABAAAAA222.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
             this.Field_Qualifications.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Qualifications_UpdateRecord);
-            this.Field_Qualifications.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_Qualifications.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_Exceptions
@@ -119,7 +119,7 @@ namespace ZalveRo
             this.Field_Exceptions.Tag = "Exceptions";
             this.AABAAAAA222.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
             this.Field_Exceptions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Exceptions_UpdateRecord);
-            this.Field_Exceptions.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_Exceptions.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_OperationSize
@@ -133,7 +133,7 @@ namespace ZalveRo
             this.Field_OperationSize.Tag = "Size";
             this.AABAAAAA222.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
             this.Field_OperationSize.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_OperationSize_UpdateRecord);
-            this.Field_OperationSize.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_OperationSize.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_OperationTime
@@ -147,7 +147,7 @@ namespace ZalveRo
             this.Field_OperationTime.Tag = "Time";
             this.AABAAAAA222.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
             this.Field_OperationTime.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_OperationTime_UpdateRecord);
-            this.Field_OperationTime.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_OperationTime.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_PreConditions
@@ -161,7 +161,7 @@ namespace ZalveRo
             this.Field_PreConditions.Tag = "Pre Conditions";
             this.AABAAAAA222.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
             this.Field_PreConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PreConditions_UpdateRecord);
-            this.Field_PreConditions.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_PreConditions.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_Semantics
@@ -175,7 +175,7 @@ namespace ZalveRo
             this.Field_Semantics.Tag = "Semantics";
             this.AABAAAAA222.SetToolTip(this.Field_Semantics, "Semantics for the operation");
             this.Field_Semantics.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Semantics_UpdateRecord);
-            this.Field_Semantics.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_Semantics.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_PostConditions
@@ -189,7 +189,7 @@ namespace ZalveRo
             this.Field_PostConditions.Tag = "Post Conditions";
             this.AABAAAAA222.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
             this.Field_PostConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PostConditions_UpdateRecord);
-            this.Field_PostConditions.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            this.Field_PostConditions.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
             // Field_ConcurrencyID

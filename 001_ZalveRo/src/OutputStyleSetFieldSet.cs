@@ -9,7 +9,7 @@ namespace ZalveRo {
 /// Panel for one output style record. Each field's update event sends its column name and new value
 /// to the shared update method, so every edit is written back to the stored record.
 /// </summary>
-public class OutputStyleSetFieldSet : AAABBABB1507 {
+public class OutputStyleSetFieldSet : BaseFieldSetControl {
     private System.Windows.Forms.TabControl theTabControl;
     private System.Windows.Forms.TabPage theAboutPage;
     private System.Windows.Forms.TabPage theStylesPage;

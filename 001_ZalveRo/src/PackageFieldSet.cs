@@ -9,7 +9,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for PackageFieldSet.
 	/// </summary>
-	public sealed class PackageFieldSet : AAABBABB1507
+	public sealed class PackageFieldSet : BaseFieldSetControl
 	{
 		private AAAAABAB4601 Field_GlobalSetting;
 		private AABAAABB5851 Field_ProjectID;

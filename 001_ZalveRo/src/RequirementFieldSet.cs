@@ -14,7 +14,7 @@ namespace ZalveRo
     /// Panel for one stored requirement row. Lookup lists are filled once, then each Populate loads
     /// the row by its id, and every field change is written back under its own column name.
     /// </summary>
-    public sealed class RequirementFieldSet : AAABBABB1507    // PROTOTYPE tRequirement
+    public sealed class RequirementFieldSet : BaseFieldSetControl    // PROTOTYPE tRequirement
     {
         /// <summary>
         /// Passed as the field set type on every OnFillTable request, both for lookup lists and for
@@ -188,7 +188,7 @@ namespace ZalveRo
             this.Field_ReasonFor.Tag = "Reason For";
             AABAAAAA222.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
             this.Field_ReasonFor.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ReasonFor_UpdateRecord);
-            this.Field_ReasonFor.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_ReasonFor.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theGoConditionComboBox
             // 
@@ -224,7 +224,7 @@ namespace ZalveRo
             this.Field_MethodOfImplementation.Tag = "Method of Implementation";
             AABAAAAA222.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
             this.Field_MethodOfImplementation.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MethodOfImplementation_UpdateRecord);
-            this.Field_MethodOfImplementation.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_MethodOfImplementation.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theTracingTabPage
             // 
@@ -251,7 +251,7 @@ namespace ZalveRo
             this.Field_Flags.Tag = "Flags";
             AABAAAAA222.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
             this.Field_Flags.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Flags_UpdateRecord);
-            this.Field_Flags.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_Flags.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theSuspectDateTimeTextField
             // 
@@ -315,7 +315,7 @@ namespace ZalveRo
             this.Field_CustomerImpactOfDoing.TabIndex = 20;
             this.Field_CustomerImpactOfDoing.Tag = "Customer Impact of Doing";
             this.Field_CustomerImpactOfDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_CustomerImpactOfDoing_UpdateRecord);
-            this.Field_CustomerImpactOfDoing.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_CustomerImpactOfDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theProjectImpactOfDoingTextBox
             // 
@@ -328,7 +328,7 @@ namespace ZalveRo
             this.Field_ProjectImpactOfDoing.TabIndex = 19;
             this.Field_ProjectImpactOfDoing.Tag = "Project Impact of Doing";
             this.Field_ProjectImpactOfDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ProjectImpactOfDoing_UpdateRecord);
-            this.Field_ProjectImpactOfDoing.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_ProjectImpactOfDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theBusinessImpactOfDoingTextBox
             // 
@@ -341,7 +341,7 @@ namespace ZalveRo
             this.Field_BusinessImpactOfDoing.TabIndex = 18;
             this.Field_BusinessImpactOfDoing.Tag = "Business Impact of Doing";
             this.Field_BusinessImpactOfDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BusinessImpactOfDoing_UpdateRecord);
-            this.Field_BusinessImpactOfDoing.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_BusinessImpactOfDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theImpactOfNotDoingTabPage
             // 
@@ -377,7 +377,7 @@ namespace ZalveRo
             this.Field_ProjectImpactOfNotDoing.TabIndex = 15;
             this.Field_ProjectImpactOfNotDoing.Tag = "Project Impact of Not Doing";
             this.Field_ProjectImpactOfNotDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ProjectImpactOfNotDoing_UpdateRecord);
-            this.Field_ProjectImpactOfNotDoing.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_ProjectImpactOfNotDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theBusinessImpactOfNotDoingTextBox
             // 
@@ -390,7 +390,7 @@ namespace ZalveRo
             this.Field_BusinessImpactOfNotDoing.TabIndex = 14;
             this.Field_BusinessImpactOfNotDoing.Tag = "Business Impact of Not Doing";
             this.Field_BusinessImpactOfNotDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BusinessImpactOfNotDoing_UpdateRecord);
-            this.Field_BusinessImpactOfNotDoing.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_BusinessImpactOfNotDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theScheduldingTabPage
             // 
@@ -530,7 +530,7 @@ namespace ZalveRo
             this.Field_BookmarkName.Tag = "Bookmark Name";
             AABAAAAA222.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
             this.Field_BookmarkName.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BookmarkName_UpdateRecord);
-            this.Field_BookmarkName.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_BookmarkName.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theLastChildTagTextField
             // 
@@ -543,7 +543,7 @@ namespace ZalveRo
             this.Field_LastChildTag.Tag = "Last Child Tag";
             AABAAAAA222.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
             this.Field_LastChildTag.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_LastChildTag_UpdateRecord);
-            this.Field_LastChildTag.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_LastChildTag.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theRequirementPrefixTextField
             // 
@@ -556,7 +556,7 @@ namespace ZalveRo
             this.Field_RequirementPrefix.Tag = "Requirement Prefix";
             AABAAAAA222.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
             this.Field_RequirementPrefix.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RequirementPrefix_UpdateRecord);
-            this.Field_RequirementPrefix.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_RequirementPrefix.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theBookmarkDocumentComboBox
             // 
@@ -581,7 +581,7 @@ namespace ZalveRo
             this.Field_ImpactOfDelay.Tag = "Impact of Delay";
             AABAAAAA222.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
             this.Field_ImpactOfDelay.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ImpactOfDelay_UpdateRecord);
-            this.Field_ImpactOfDelay.AAAABAAB245 += new AABABBAB209.BBABBBAA290(this.Common_IndicateAction);
+            this.Field_ImpactOfDelay.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // RequirementFieldSet
             // 

@@ -9,7 +9,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Field set for editing the search attributes of a record.
 	/// </summary>
-	public partial class SearchAttributeFieldSet : AAABBABB1507
+	public partial class SearchAttributeFieldSet : BaseFieldSetControl
 	{
 		/// <summary>
 		/// This is passed with every fill request so the reply can be matched to this field set.

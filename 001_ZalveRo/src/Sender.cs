@@ -244,10 +244,10 @@ namespace ZalveRo
             theSenderForMicrosoftWord.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForMicrosoftWord.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForMicrosoftWord.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
-            theSenderForMicrosoftWord.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
+            theSenderForMicrosoftWord.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(CommonSelectInBrowser);
             theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
-            theSenderForMicrosoftWord.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
-            theSenderForMicrosoftWord.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theSenderForMicrosoftWord.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+            theSenderForMicrosoftWord.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
             // The sender is docked after being added to its page so it fills the page and scrolls
             // within it.
             this.theToWordTabPage.Controls.Add(theSenderForMicrosoftWord);
@@ -268,10 +268,10 @@ namespace ZalveRo
             theSenderForMicrosoftExcel.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForMicrosoftExcel.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForMicrosoftExcel.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
-            theSenderForMicrosoftExcel.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
+            theSenderForMicrosoftExcel.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(CommonSelectInBrowser);
             theSenderForMicrosoftExcel.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
-            theSenderForMicrosoftExcel.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
-            theSenderForMicrosoftExcel.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theSenderForMicrosoftExcel.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+            theSenderForMicrosoftExcel.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
         }// Sender.HandleSenderForMicrosoftExcel()
 
         private void HandleSenderForWeb()
@@ -289,10 +289,10 @@ namespace ZalveRo
             theSenderForWeb.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForWeb.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForWeb.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
-            theSenderForWeb.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
+            theSenderForWeb.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(CommonSelectInBrowser);
             theSenderForWeb.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
-            theSenderForWeb.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
-            theSenderForWeb.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+            theSenderForWeb.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+            theSenderForWeb.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
         }// Sender.HandleSenderForWeb()
 
         /// <summary>

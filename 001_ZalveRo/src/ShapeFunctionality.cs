@@ -1944,7 +1944,7 @@ namespace ZalveRo
 			theShapeMenu.Name = "theShapeMenu";
 			theShapeMenu.TabIndex = 8;
 			theShapeMenu.Visible = false;
-			theShapeMenu.AAAABAAB245 += new AABABBAB209.BBABBBAA290(TriggerCommand);
+			theShapeMenu.IndicateAction += new AABABBAB209.IndicateActionEventHandler(TriggerCommand);
 		}
 		#endregion
 
@@ -1972,7 +1972,7 @@ namespace ZalveRo
 			this.theCreator.Visible = false;
 			this.theCreator.ABBABBAB2705 += new BABAAAAB2653.ABBAABBA2712(this.theCreator_InsertNode);
 			this.theCreator.ABABABAB681 += new BABAAAAB2653.ABBABAAB2709(this.theCreator_ForceImageRefresh);
-			this.theCreator.FillTable += new BABABABA2644.FillTableEventHandler(this.Common_FillTable);
+			this.theCreator.DoFillTable += new BABABABA2644.FillTableEventHandler(this.Common_FillTable);
 		}
 		/// <summary>
 		/// Create the controller
@@ -1989,7 +1989,7 @@ namespace ZalveRo
 			this.theController.TabIndex = 7;
 			this.theController.Visible = false;
 			this.theController.BBAABBAA1330 += new BABABABA2644.BBAABABA1332(this.theController_SendTableSet);
-			this.theController.FillTable += new BABABABA2644.FillTableEventHandler(this.Common_FillTable);
+			this.theController.DoFillTable += new BABABABA2644.FillTableEventHandler(this.Common_FillTable);
 			this.theController.ReloadCurrentDiagram += new ABABBAAB6053.ABAABBBB2991(this.Common_ReloadCurrentDiagram);
 			this.theController.ReloadCurrentTreeNode += new ABABBAAB6053.AABAABBA5848(this.Common_ReloadCurrentTreeNode);
 		}
@@ -2016,7 +2016,7 @@ namespace ZalveRo
 			theNavigator.ABBBBABB2947 += new Navigator.ABAABAAB2997(theNavigator_ChangeTo);
 			theNavigator.CreateNewItem += new Navigator.ABABAAAA2990(theNavigator_CreateNewItem);
 			theNavigator.ABBBBBBA2944 += new Navigator.ABABAABB2987(theNavigator_EmptyUniverse);
-			theNavigator.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theNavigator.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theNavigator.AAAABABA244 += new AABABBAB209.BBABBBAB289(Common_ForceMouseUp);
 			theNavigator.AAAABABB243 += new AABABBAB209.BBABBBBA288(Common_ForceDiagramSave);
 			theNavigator.ABBBBBAB2945 += new Navigator.ABABAAAB2989(theNavigator_HasElements);
@@ -2030,10 +2030,10 @@ namespace ZalveRo
 			theNavigator.AAAABBAB241 += new AABABBAB209.BBBAAAAA286(theNavigator_SetWidth);
 			theNavigator.ABBBBBAA2946 += new Navigator.ABAABBAA2994(theNavigator_ShowDesigner);
 			theNavigator.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(Common_UpdateTable);
-			theNavigator.UpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
+			theNavigator.DoUpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
 			theNavigator.AAAABAAA246 += new AABABBAB209.BBABBABB291(Navigator_CommonSendReferenceRecord);
 			theNavigator.AAAAABBB247 += new AABABBAB209.BBABBABA292(Navigator_CommonSendURLRecord);
-			theNavigator.AAAABAAB245 += new AABABBAB209.BBABBBAA290(TriggerCommand);
+			theNavigator.IndicateAction += new AABABBAB209.IndicateActionEventHandler(TriggerCommand);
 		}
 
 		protected bool Navigator_CommonSendReferenceRecord(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, System.EventArgs e)
@@ -2074,14 +2074,14 @@ namespace ZalveRo
             this.theDesigner.CreateNewLink += new AAAABBBA496.CreateNewLinkWithSourceEventHandler(this.theDesigner_CreateNewLink);
             this.theDesigner.DiagramHasItems += new AAAABBBA496.DiagramHasItemsEventHandler(this.theDesigner_DiagramHasItems);
             this.theDesigner.ExtractTo += new AAAABBBA496.ExtractToEventHandler(this.theDesigner_SendTo);
-            this.theDesigner.FillTable += new ConsumerUserControl.FillTableEventHandler(this.Common_FillTable);
+            this.theDesigner.DoFillTable += new ConsumerUserControl.FillTableEventHandler(this.Common_FillTable);
             this.theDesigner.FormWindowState += new AAAABBBA496.FormWindowStateEventHandler(this.theDesigner_FormWindowState);
             this.theDesigner.JumpToChildDiagramOf += new AAAABBBA496.JumpToChildDiagramOfEventHandler(this.theDesigner_JumpToChildDiagramOf);
             this.theDesigner.AAABABAA234 += new AABABBAB209.BBBAABBB279(this.SetSelectedTabPage);
             this.theDesigner.PreviousDiagramPossible += new AAAABBBA496.PreviousDiagramPossibleEventHandler(this.theDesigner_PreviousDiagramPossible);
             this.theDesigner.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
-            this.theDesigner.AAABAAAB237 += new AABABBAB209.BBBAABAA282(this.theDesigner_SelectedItem);
-            this.theDesigner.AAAABAAB245 += new AABABBAB209.BBABBBAA290(TriggerCommand);
+            this.theDesigner.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(this.theDesigner_SelectedItem);
+            this.theDesigner.IndicateAction += new AABABBAB209.IndicateActionEventHandler(TriggerCommand);
             this.theDesigner.ABABBAAA678 += new BABAABBA600.AABBBBAA706(this.theDesigner_SomeSelected);
             this.theDesigner.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(Common_UpdateTable);
         }

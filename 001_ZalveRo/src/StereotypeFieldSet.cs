@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-    public sealed class StereotypeFieldSet : AAABBABB1507
+    public sealed class StereotypeFieldSet : BaseFieldSetControl
     {
         // constructors:
         public StereotypeFieldSet(

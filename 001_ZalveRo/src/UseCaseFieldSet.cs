@@ -11,7 +11,7 @@ namespace ZalveRo {
 	///   A field set for an UseCase record
 	/// </summary>
 	///-------------------------------------------------------------------------------
-	public sealed class UseCaseFieldSet : AAABBABB1507 {
+	public sealed class UseCaseFieldSet : BaseFieldSetControl {
 		private void InitializeComponent() {
 			this.Field_MainActorItemID = new AABAAABB5851();
 			this.Field_PreConditions = new AABAABAA5850();

@@ -12,7 +12,7 @@ using System.Drawing.Printing;
 namespace ZalveRo
 {
 	//===========================================================================
-	public sealed class AAAAAABA4604 : AAABBABB1507
+	public sealed class AAAAAABA4604 : BaseFieldSetControl
 	//===========================================================================
 	{
 		private System.ComponentModel.IContainer	components;
@@ -76,12 +76,12 @@ namespace ZalveRo
 	#region 4605 Attribute Field Set
 
 	//===========================================================================
-	public sealed class AAAAAAAB4605 : AAABBABB1507
+	public sealed class AAAAAAAB4605 : BaseFieldSetControl
 	//===========================================================================
 	{
 		/// <summary>
 		/// Each field raises ABBAABBB3223 on edit, and that event is routed to the matching
-		/// _UpdateRecord handler below. ReturnType and InitialValue also send AAAABAAB245 to
+		/// _UpdateRecord handler below. ReturnType and InitialValue also send IndicateAction to
 		/// Common_IndicateAction.
 		/// </summary>
 		private AAAAABAB4601 		Field_Derived;
@@ -178,7 +178,7 @@ namespace ZalveRo
 			Field_ReturnType.TabIndex = 14;
 			Field_ReturnType.Tag = "Return Type";
 			Field_ReturnType.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ReturnType_UpdateRecord);
-			Field_ReturnType.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+			Field_ReturnType.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
 			//
 			// Field_ContainmentID
@@ -201,7 +201,7 @@ namespace ZalveRo
 			Field_InitialValue.TabIndex = 19;
 			Field_InitialValue.Tag = "Initial Value";
 			Field_InitialValue.ABBAABBB3223 += new Field.ABBAABAA3226(Field_InitialValue_UpdateRecord);
-			Field_InitialValue.AAAABAAB245 += new AABABBAB209.BBABBBAA290(Common_IndicateAction);
+			Field_InitialValue.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
 			//
 			// AttributeFieldSet

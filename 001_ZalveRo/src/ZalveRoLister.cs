@@ -380,8 +380,8 @@ namespace ZalveRo
 			theFinderResultListerTree.BubbleMessage += theFinderResultListerTree_BubbleMessage;
 			theFinderResultListerTree.BBBBABAB1545 += theFinderResultListerTree_InvalidateDesigner;
 			theFinderResultListerTree.JumpTo += theFinderResultListerTree_JumpTo;
-			theFinderResultListerTree.AAABAAAB237 += Common_SelectInBrowser;
-			theFinderResultListerTree.AAAABAAB245 += Common_IndicateAction;
+			theFinderResultListerTree.ClickedRecord += Common_SelectInBrowser;
+			theFinderResultListerTree.IndicateAction += Common_IndicateAction;
 		}
 
 		private void InitializeLookForLabel()
@@ -569,9 +569,9 @@ namespace ZalveRo
 			theCommonSelector.Name = "theCommonSelector";
 			theCommonSelector.Size = new Size(360, 48);
 			theCommonSelector.TabIndex = 24;
-			theCommonSelector.AAAABAAB245 += Common_IndicateAction;
-			theCommonSelector.FillTable += Common_FillTable;
-			theCommonSelector.AAABAAAB237 += Common_SelectInBrowser;
+			theCommonSelector.IndicateAction += Common_IndicateAction;
+			theCommonSelector.DoFillTable += Common_FillTable;
+			theCommonSelector.ClickedRecord += Common_SelectInBrowser;
 		}
 
 		public void FocusLookFor()
