@@ -202,7 +202,7 @@ namespace ZalveRo
 			theItemFieldSet.SaveChanges();
 		} // SaveChanges
 
-		public void SendTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			// Only instructions addressed to ItemSheet are unpacked here. All others go straight
 			// to the field set at the end.
@@ -954,7 +954,7 @@ namespace ZalveRo
 		/// page visibility, then the fields are shown, and finally the tab set is rebuilt and the
 		/// earlier selection restored.
 		/// </summary>
-		public void HandleFields(int inItemID, ABBABBBA3728 inToolType, bool inAllowEdit)
+		public void ShowItem(int inItemID, ABBABBBA3728 inToolType, bool inAllowEdit)
 		{
 			// Under the flag, TextChanged adds the ID to the list and SelectedValueChanged does
 			// not raise Newbie, which would ask for this same item again.

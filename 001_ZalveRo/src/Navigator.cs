@@ -665,11 +665,11 @@ namespace ZalveRo {
 			theItemSheet.AskForFlipperFillFromResult += new ConsumerUserControl.AskForFlipperFillFromResultEventHandler(CommonNavigator_AskForFillFlipperFromResult);
 			theItemSheet.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theItemSheet.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
-			theItemSheet.Newbie += new ItemSheet.NewbieHandler(theItemSheet_Newbie);
+			theItemSheet.Newbie += new ItemSheet.ItemSheetNewbieHandler(theItemSheet_Newbie);
 
-			theItemSheet.NextInTree += new ItemSheet.NextInTreeHandler(theItemSheet_NextInTree);
-			theItemSheet.PriorInTree  += new ItemSheet.PriorInTreeHandler(theItemSheet_PriorInTree);
-			theItemSheet.ReloadCurrentDiagram  += new ItemSheet.ReloadCurrentDiagramHandler(theItemSheet_ReloadCurrentDiagram);
+			theItemSheet.NextInTree += new ItemSheet.ItemSheetNextInTreeHandler(theItemSheet_NextInTree);
+			theItemSheet.PriorInTree  += new ItemSheet.ItemSheetPriorInTreeHandler(theItemSheet_PriorInTree);
+			theItemSheet.ReloadCurrentDiagram  += new ItemSheet.RefreshCurrentDiagramHandler(theItemSheet_ReloadCurrentDiagram);
 			theItemSheet.ReloadCurrentTreeNode += new ItemSheet.ReloadCurrentTreeNodeHandler(theItemSheet_ReloadCurrentTreeNode);	// Update Cardinality
 			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeEventHandler(CommonNavigator_SelectThisNode);
 			theItemSheet.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
