@@ -210,4 +210,31 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(11, tree.GetSelectedTreeNode().Parent.Tag);
 		form.Dispose();
 	}
+
+	[Fact]
+	public void TheLoaderAsksForAnItemWithTheTypedNameDocumentationAndPlacing()
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		var loader = new Loader(new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture);
+		loader.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		controller.BBAABBAA1330 += (s, table, e) => { loader.ReceiveTable(table); return true; };
+		// The host hands the loader's commands back to it, as the navigator does.
+		var classes = new CommandClasses();
+		loader.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => { if (classes.IsLoaderCommand(command)) loader.PerformCommand(command, x, y, z, text); return true; };
+		string created = null;
+		loader.CreateNewItem += (s, name, documentation, type, stereotype, place, e) => created = name + "|" + documentation + "|" + place;
+		form = new Form();
+		form.Controls.Add(loader);
+		form.Show();
+		LoaderTop top = Find<LoaderTop>(loader);
+		top.Something();
+
+		Assert.Contains("Package", Find<ComboBox>(Find<CommonSelector>(loader).theItemTypeCombo).Items.Cast<string>());
+		top.FillTextBox("Name", "  Customer ");
+		top.FillTextBox("Documentation", "Buys things");
+		top.CreateUsing();
+
+		Assert.Equal("Customer|Buys things|True", created);
+		form.Dispose();
+	}
 }

@@ -120,10 +120,15 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		public bool PerformCommand(CommandType inCommand, int inX, int inY, int inZ, string inString)
 		{
-			// Filter-limit commands go to the top area, and only the string argument is passed on.
+			// Filter-limit commands and the top area's create and entry-field commands go to the top
+			// area, and only the string argument is passed on.
 			// Loading and context-menu commands go to the bottom area with all coordinates.
 			// Anything else only raises a message box.
 			if (inCommand == CommandType.SetLimitToShape    ||
+				inCommand == CommandType.CreateLoader                          ||
+				inCommand == CommandType.SetNameInLoaderTopEnterField          ||
+				inCommand == CommandType.SetDocumentationInLoaderTopEnterField ||
+				inCommand == CommandType.SetPlaceInLoaderTopEnterField         ||
 				inCommand == CommandType.SetLimitToImportOf ||
 				inCommand == CommandType.SetLimitToMasterOf ||
 				inCommand == CommandType.SetLimitToActionOf ||
