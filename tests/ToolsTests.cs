@@ -237,4 +237,22 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Assert.Contains("BrowserNavigateTo www.example.org", commands);
 		Assert.Contains("BrowserNavigating ", commands);
 	}
+
+	[Fact]
+	public void ImageSourcerTakesAScreenCapture()
+	{
+		var red = new Form { StartPosition = FormStartPosition.Manual, Location = new Point(100, 100), Size = new Size(200, 200), BackColor = Color.Red, FormBorderStyle = FormBorderStyle.None };
+		red.Show();
+		Application.DoEvents();
+		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
+		sourcer.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+
+		sourcer.SetCommand(CommandType.SourceFromDesktop, 0, 0, 0, "");
+		var capture = Child<PictureBoxWithSelector>(sourcer, "theImageSelector").CurrentBitmap;
+		red.Close();
+
+		Rectangle area = Screen.GetWorkingArea(sourcer);
+		Assert.Equal(area.Size, capture.Size);
+		Assert.Equal(Color.Red.ToArgb(), capture.GetPixel(150 - area.X, 150 - area.Y).ToArgb());
+	}
 }

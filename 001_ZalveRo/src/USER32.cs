@@ -1,11 +1,13 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace ZalveRo
 {
 	/// <summary>
-	/// The window functions ScreenCapture calls (user32 on Windows). Here windows have no device
-	/// contexts: the screen size comes from Screen, and no device context is handed out.
+	/// The window functions ScreenCapture calls (user32 on Windows): the screen size from Screen,
+	/// and a window's device context as GDI32 keeps it (the screen point of its client area's
+	/// top left corner).
 	/// </summary>
 	public sealed class USER32
 	{
@@ -26,21 +28,27 @@ namespace ZalveRo
 		}
 
 		/// <summary>
-		/// The desktop has no window handle here.
+		/// The desktop has no window handle here: IntPtr.Zero stands for it.
 		/// </summary>
 		public static IntPtr GetDesktopWindow()
 		{
 			return IntPtr.Zero;
 		}
 
+		/// <summary>
+		/// The desktop's context starts at the screen's top left corner, a control's at its client
+		/// area's.
+		/// </summary>
 		public static IntPtr GetDC(IntPtr inWindowHandle)
 		{
-			return IntPtr.Zero;
+			Control theControl = Control.FromHandle(inWindowHandle);
+			return GDI32.NewDeviceContext(theControl == null ? Point.Empty : theControl.PointToScreen(Point.Empty));
 		}
 
 		public static int ReleaseDC(IntPtr inWindowHandle, IntPtr inDeviceContext)
 		{
-			return 0;
+			GDI32.FreeDeviceContext(inDeviceContext);
+			return 1;
 		}
 	}
 }
