@@ -186,4 +186,55 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
 		Assert.Contains("2.HTML", File.ReadAllText(Path.Combine(site, "glossary.HTML")));
 	}
+
+	object Scalar(string query)
+	{
+		using (var connection = new SqlConnection(sql.ConnectionString("ZalveRo")))
+		using (var command = new SqlCommand(query, connection))
+		{
+			connection.Open();
+			return command.ExecuteScalar();
+		}
+	}
+
+	// The creator as the main window builds it, with the host's table round trip through the controller.
+	BABAAAAB2653 Creator()
+	{
+		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 11, 11, 11);
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+		creator.FillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
+		return creator;
+	}
+
+	[Fact]
+	public void CreatorCreatesARequirementWithItsItemAndTypeRows()
+	{
+		int id = Creator().CreateAndPlace(ABBABBBA3728.AABBABBA3784, 0, 2, "Invoices are sent monthly", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+
+		Assert.Equal("Invoices are sent monthly", Scalar("SELECT Name FROM tItem WHERE ItemID = " + id));
+		Assert.Equal(2, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + id)));
+		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tRequirement WHERE ItemID = " + id)));
+	}
+
+	[Fact]
+	public void CreatorSavesAWordSendWithItsOptionsUnderTheSendFolder()
+	{
+		var instruction = new SendInstruction { BBBBABBA5896 = 2, BBBBBAAA5894 = DiagramID, BBBBABBB5895 = "Ordering" };
+		instruction.BBBBBAAA5382 = true;	// numbered items
+		instruction.theExtraColumn = true;
+
+		int id = 0;
+		BABAAAAB2653 creator = Creator();
+		creator.ABBABBAB2705 += (s, item, type, stereotype, parent, name, from, to, fromPlaced, toPlaced, place, x, y, z, edit, e) => id = item;
+
+		creator.HandleSendInstruction(instruction);
+
+		Assert.StartsWith("Send of ", (string)Scalar("SELECT Name FROM tItem WHERE ItemID = " + id));
+		Assert.Equal(14, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + id)));
+		Assert.Equal(DiagramID, Convert.ToInt32(Scalar("SELECT SentItemID FROM tSend WHERE ItemID = " + id)));
+		Assert.True(Convert.ToBoolean(Scalar("SELECT chkAutoNumbering FROM tSend WHERE ItemID = " + id)));
+		Assert.True(Convert.ToBoolean(Scalar("SELECT chkExtraColumn FROM tSend WHERE ItemID = " + id)));
+		Assert.False(Convert.ToBoolean(Scalar("SELECT chkShading FROM tSend WHERE ItemID = " + id)));
+	}
 }

@@ -68,7 +68,33 @@ CREATE TABLE [tItem] (
 	[TextColourGradientAngle] int DEFAULT 0,
 	[TextColourTextureImageID] int DEFAULT 0,
 	[TextColourTextureZoomFactor] int DEFAULT 0,
-	[TextColourTextureWrapType] int DEFAULT 0
+	[TextColourTextureWrapType] int DEFAULT 0,
+	[AAABABBA3816] bit DEFAULT 0,
+	[ABBAABBA1688] bit DEFAULT 0,
+	[ABBAABBB1687] bit DEFAULT 0,
+	[ABBABAAA1686] bit DEFAULT 0,
+	[ShowBitMap] bit DEFAULT 0,
+	[ShowTextWithBitMap] bit DEFAULT 0,
+	[ShowStereotype] bit DEFAULT 0,
+	[ABBABBAA1682] bit DEFAULT 0,
+	[ABBABBAB1681] bit DEFAULT 0,
+	[BABAAABB1627] bit DEFAULT 0,
+	[BBABABAA3882] varchar(255) DEFAULT '',
+	[BBABABAB3881] int DEFAULT 0,
+	[BBABABBA3880] int DEFAULT 0,
+	[BBABABBB3879] int DEFAULT 0,
+	[BBABBAAA3878] int DEFAULT 0,
+	[BBBABABA3860] int DEFAULT 0,
+	[BBBABABB3859] int DEFAULT 0,
+	[BBBABBAA3858] int DEFAULT 0,
+	[BBBABBBB3855] varchar(255) DEFAULT '',
+	[BBBBAAAA3854] varchar(255) DEFAULT '',
+	[BBBBAAAB3853] varchar(255) DEFAULT '',
+	[BBBBAABA3852] int DEFAULT 0,
+	[BBBBAABB3851] int DEFAULT 0,
+	[BBBBABAA3850] int DEFAULT 0,
+	[BBBBABAB3849] int DEFAULT 0,
+	[BBBBABBA3848] int DEFAULT 0
 )
 GO
 
@@ -210,7 +236,14 @@ CREATE TABLE [tDiagram] (
 	[Language] varchar(255) DEFAULT '',
 	[GeneratedDescription] text DEFAULT '',
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[BABAAABB1627] bit DEFAULT 0,
+	[BABBABAB3913] int DEFAULT 0,
+	[BABBABBB3911] varchar(255) DEFAULT '',
+	[BABBBAAA3910] varchar(255) DEFAULT '',
+	[BABBBABB3907] bit DEFAULT 0,
+	[BABBBBBB3903] bit DEFAULT 0,
+	[BBAAAAAB3901] int DEFAULT 0
 )
 GO
 
@@ -272,7 +305,16 @@ CREATE TABLE [tLink] (
 	[TransitionSendEvent] varchar(255) DEFAULT '',
 	[TransitionSendTarget] varchar(255) DEFAULT '',
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[BBBABBBB4367] varchar(255) DEFAULT '',
+	[BBBBAAAA4366] varchar(255) DEFAULT '',
+	[BBBBAAAB4365] varchar(255) DEFAULT '',
+	[BBBBAABA4364] varchar(255) DEFAULT '',
+	[BBBBAABB4363] varchar(255) DEFAULT '',
+	[BBBBABAA4362] int DEFAULT 0,
+	[BBBBABAB4361] int DEFAULT 0,
+	[BBBBABBA4360] int DEFAULT 0,
+	[BBBBBBBA4352] int DEFAULT 0
 )
 GO
 
@@ -280,7 +322,8 @@ CREATE TABLE [tModel] (
 	[ModelID] int IDENTITY(1,1) PRIMARY KEY,
 	[ItemID] int DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[ABAAAAAB3773] varchar(255) DEFAULT ''
 )
 GO
 
@@ -377,7 +420,9 @@ CREATE TABLE [tUseCase] (
 	[CostToConsume] float DEFAULT 0,
 	[CostToProvide] float DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[BAABAAAB1389] varchar(255) DEFAULT '',
+	[BAABAABA1388] varchar(255) DEFAULT ''
 )
 GO
 
@@ -414,7 +459,14 @@ CREATE TABLE [tRequirement] (
 	[BookmarkName] varchar(255) DEFAULT '',
 	[LongTagNumber] varchar(255) DEFAULT '',
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[ABBBBAAA134] varchar(255) DEFAULT '',
+	[ABBBBAAB133] datetime NULL,
+	[ABBBBABA132] varchar(255) DEFAULT '',
+	[ABBBBABB131] varchar(255) DEFAULT '',
+	[ABBBBBAA130] int DEFAULT 0,
+	[BBBBBBAA3330] int DEFAULT 0,
+	[Tag] int DEFAULT 0
 )
 GO
 
@@ -440,7 +492,10 @@ CREATE TABLE [tHost] (
 	[ConnectionUseCustom] bit DEFAULT 0,
 	[ImportFilterID] int DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[BABABABA6228] int DEFAULT 0,
+	[BBBABAAB4373] int DEFAULT 0,
+	[EndNote_ConnectionName] varchar(255) DEFAULT ''
 )
 GO
 
@@ -485,8 +540,8 @@ CREATE TABLE [tImportFilter] (
 	[RecordLayout_UsesTags] bit DEFAULT 0,
 	[RecordLayout_FirstTagString] varchar(255) DEFAULT '',
 	[RecordLayout_LastTagString] varchar(255) DEFAULT '',
-	[RecordLayout_EachRecordStartsWith] varchar(255) DEFAULT '',
-	[RecordLayout_EachRecordEndsWith] varchar(255) DEFAULT '',
+	[RecordLayout_EachRecordStartsWith] bit DEFAULT 0,
+	[RecordLayout_EachRecordEndsWith] bit DEFAULT 0,
 	[RecordLayout_EachRecordStartsWithString] varchar(255) DEFAULT '',
 	[RecordLayout_EachRecordEndsWithString] varchar(255) DEFAULT '',
 	[DefaultReferenceTypeItemID] int DEFAULT 0,
@@ -495,7 +550,9 @@ CREATE TABLE [tImportFilter] (
 	[DefaultReferenceType_DatabaseIdentificationTag] varchar(255) DEFAULT '',
 	[DefaultReferenceType_DatabaseIdentificationText] varchar(255) DEFAULT '',
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[ABBABAAB6037] int DEFAULT 0,
+	[ContinuationLines_ExceptionSet] varchar(255) DEFAULT ''
 )
 GO
 
@@ -517,7 +574,11 @@ CREATE TABLE [tEditingForField] (
 	[EditingForFieldID] int IDENTITY(1,1) PRIMARY KEY,
 	[ItemID] int DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[BBBAABBA4376] varchar(255) DEFAULT '',
+	[BBBAABBB4375] int DEFAULT 0,
+	[BBBABAAA4374] int DEFAULT 0,
+	[BBBABAAB4373] int DEFAULT 0
 )
 GO
 
@@ -636,7 +697,10 @@ CREATE TABLE [tCitationStyle] (
 	[SortOrder_CitationSortOrderWhenOther04AlphaOrderType] tinyint DEFAULT 0,
 	[SortOrder_CitationSortOrderWhenOther05AlphaOrderType] tinyint DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[ABBABABA148] varchar(255) DEFAULT '',
+	[ABBABABB147] int DEFAULT 0,
+	[Year_Format_UseTwoDigitYears] bit DEFAULT 0
 )
 GO
 
@@ -691,7 +755,8 @@ CREATE TABLE [tFootnoteStyle] (
 	[RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle] bit DEFAULT 0,
 	[RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling] bit DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[AABAAAAB4573] varchar(255) DEFAULT ''
 )
 GO
 
@@ -710,7 +775,11 @@ CREATE TABLE [tFigureAndTableStyle] (
 	[CaptionPunctuation_PlaceAPeriodAfterTheCaption] bit DEFAULT 0,
 	[FigureCaption_PlaceLabelAndCaptionOnSeparateLines] bit DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[AAABBABA4580] int DEFAULT 0,
+	[AAABBABB4579] int DEFAULT 0,
+	[AAABBBAA4578] int DEFAULT 0,
+	[BAABBABA4708] int DEFAULT 0
 )
 GO
 
@@ -732,7 +801,9 @@ CREATE TABLE [tOutputStyleSet] (
 	[AnonymousWorkType] tinyint DEFAULT 0,
 	[AnonymousWorkInsertText] varchar(255) DEFAULT '',
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[AABABABB2515] bit DEFAULT 0,
+	[BBAAAABB4155] int DEFAULT 0
 )
 GO
 
@@ -742,7 +813,29 @@ CREATE TABLE [tSend] (
 	[CreatedByUserID] int DEFAULT 0,
 	[Created] datetime NULL,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[chkIncludeLinks] bit DEFAULT 0,
+	[chkIncludeStereotype] bit DEFAULT 0,
+	[chkAutoNumbering] bit DEFAULT 0,
+	[chkNumbersInImage] bit DEFAULT 0,
+	[chkIncludeParentinModel] bit DEFAULT 0,
+	[chkItemIDAsComment] bit DEFAULT 0,
+	[chkMoveToEnd] bit DEFAULT 0,
+	[chkHideWordDuring] bit DEFAULT 0,
+	[chkIncludePlaceinModel] bit DEFAULT 0,
+	[chkIncludeDocumentation] bit DEFAULT 0,
+	[chkHyperlinkinMSWord] bit DEFAULT 0,
+	[chkShading] bit DEFAULT 0,
+	[chkIncludeTable] bit DEFAULT 0,
+	[chkIncludeGraphic] bit DEFAULT 0,
+	[chkPageBreak] bit DEFAULT 0,
+	[chkDiagramViaClipboard] bit DEFAULT 0,
+	[Updated] datetime NULL,
+	[UpdatedByUserID] int DEFAULT 0,
+	[SentItemID] int DEFAULT 0,
+	[SendType] int DEFAULT 0,
+	[BBBBBBBB5631] bit DEFAULT 0,
+	[chkExtraColumn] bit DEFAULT 0
 )
 GO
 
@@ -750,7 +843,18 @@ CREATE TABLE [tBenefit] (
 	[BenefitID] int IDENTITY(1,1) PRIMARY KEY,
 	[ItemID] int DEFAULT 0,
 	[SourceID] int DEFAULT 0,
-	[OriginalID] int DEFAULT 0
+	[OriginalID] int DEFAULT 0,
+	[ABBABABB5779] varchar(255) DEFAULT '',
+	[ABBABBAA5778] varchar(255) DEFAULT '',
+	[ABBABBAB5777] varchar(255) DEFAULT '',
+	[ABBABBBA5776] varchar(255) DEFAULT '',
+	[ABBABBBB5775] varchar(255) DEFAULT '',
+	[ABBBAAAA5774] varchar(255) DEFAULT '',
+	[ABBBAAAB5773] varchar(255) DEFAULT '',
+	[ABBBAABA5772] varchar(255) DEFAULT '',
+	[ABBBAABB5771] int DEFAULT 0,
+	[ABBBABAA5770] int DEFAULT 0,
+	[ABBBABAB5769] int DEFAULT 0
 )
 GO
 

@@ -708,7 +708,7 @@ namespace ZalveRo
 			BBABAAAA302.theActorRow.ABBAAAAB157 = 1;
 			BBABAAAA302.theActorRow.MultiplicityID = 1;
 			BBABAAAA302.theActorRow.ConcurrencyID = 1;
-			BBABAAAA302.theActorRow.SpaceSetting = "";
+			BBABAAAA302.theActorRow.SpaceSetting = 0;
 			BBABAAAA302.theActorRow.Abstract = false;
 			BBABAAAA302.theActorRow.ShowInherited = false;
 			BBABAAAA302.theActorRow.Persistent = false;

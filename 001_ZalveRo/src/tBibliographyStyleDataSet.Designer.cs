@@ -1240,7 +1240,7 @@ namespace ZalveRo {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ItemID {
+            public int BBBABAAA22 {
                 get {
                     return ((int)(this[this.tabletBibliographyStyle.ItemIDColumn]));
                 }

@@ -77,6 +77,9 @@ namespace ZalveRo
 				Columns.Add("SortOrder_CitationSortOrderWhenOther05AlphaOrderType", typeof(byte));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("ABBABABA148", typeof(string));
+				Columns.Add("ABBABABB147", typeof(int));
+				Columns.Add("Year_Format_UseTwoDigitYears", typeof(bool));
 				Columns["CitationStyleID"].AutoIncrement = true;
 				Columns["CitationStyleID"].AutoIncrementSeed = -1;
 				Columns["CitationStyleID"].AutoIncrementStep = -1;
@@ -123,6 +126,24 @@ namespace ZalveRo
 		{
 			internal ABBABBBA144(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public string ABBABABA148
+			{
+				get { return (string)this["ABBABABA148"]; }
+				set { this["ABBABABA148"] = value; }
+			}
+
+			public int ABBABABB147
+			{
+				get { return (int)this["ABBABABB147"]; }
+				set { this["ABBABABB147"] = value; }
+			}
+
+			public bool Year_Format_UseTwoDigitYears
+			{
+				get { return (bool)this["Year_Format_UseTwoDigitYears"]; }
+				set { this["Year_Format_UseTwoDigitYears"] = value; }
 			}
 
 			public int BBBABAAA22

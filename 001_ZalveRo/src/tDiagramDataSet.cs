@@ -47,6 +47,13 @@ namespace ZalveRo
 				Columns.Add("GeneratedDescription", typeof(string));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("BABAAABB1627", typeof(bool));
+				Columns.Add("BABBABAB3913", typeof(int));
+				Columns.Add("BABBABBB3911", typeof(string));
+				Columns.Add("BABBBAAA3910", typeof(string));
+				Columns.Add("BABBBABB3907", typeof(bool));
+				Columns.Add("BABBBBBB3903", typeof(bool));
+				Columns.Add("BBAAAAAB3901", typeof(int));
 				Columns["DiagramID"].AutoIncrement = true;
 				Columns["DiagramID"].AutoIncrementSeed = -1;
 				Columns["DiagramID"].AutoIncrementStep = -1;
@@ -93,6 +100,48 @@ namespace ZalveRo
 		{
 			internal BBAAABBA3896(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public bool BABAAABB1627
+			{
+				get { return (bool)this["BABAAABB1627"]; }
+				set { this["BABAAABB1627"] = value; }
+			}
+
+			public int BABBABAB3913
+			{
+				get { return (int)this["BABBABAB3913"]; }
+				set { this["BABBABAB3913"] = value; }
+			}
+
+			public string BABBABBB3911
+			{
+				get { return (string)this["BABBABBB3911"]; }
+				set { this["BABBABBB3911"] = value; }
+			}
+
+			public string BABBBAAA3910
+			{
+				get { return (string)this["BABBBAAA3910"]; }
+				set { this["BABBBAAA3910"] = value; }
+			}
+
+			public bool BABBBABB3907
+			{
+				get { return (bool)this["BABBBABB3907"]; }
+				set { this["BABBBABB3907"] = value; }
+			}
+
+			public bool BABBBBBB3903
+			{
+				get { return (bool)this["BABBBBBB3903"]; }
+				set { this["BABBBBBB3903"] = value; }
+			}
+
+			public int BBAAAAAB3901
+			{
+				get { return (int)this["BBAAAAAB3901"]; }
+				set { this["BBAAAAAB3901"] = value; }
 			}
 
 			public int BBBABAAA22

@@ -27,6 +27,10 @@ namespace ZalveRo
 				Columns.Add("ItemID", typeof(int));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("BBBAABBA4376", typeof(string));
+				Columns.Add("BBBAABBB4375", typeof(int));
+				Columns.Add("BBBABAAA4374", typeof(int));
+				Columns.Add("BBBABAAB4373", typeof(int));
 				Columns["EditingForFieldID"].AutoIncrement = true;
 				Columns["EditingForFieldID"].AutoIncrementSeed = -1;
 				Columns["EditingForFieldID"].AutoIncrementStep = -1;
@@ -68,6 +72,30 @@ namespace ZalveRo
 		{
 			internal BBBABBAA4370(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public string BBBAABBA4376
+			{
+				get { return (string)this["BBBAABBA4376"]; }
+				set { this["BBBAABBA4376"] = value; }
+			}
+
+			public int BBBAABBB4375
+			{
+				get { return (int)this["BBBAABBB4375"]; }
+				set { this["BBBAABBB4375"] = value; }
+			}
+
+			public int BBBABAAA4374
+			{
+				get { return (int)this["BBBABAAA4374"]; }
+				set { this["BBBABAAA4374"] = value; }
+			}
+
+			public int BBBABAAB4373
+			{
+				get { return (int)this["BBBABAAB4373"]; }
+				set { this["BBBABAAB4373"] = value; }
 			}
 
 			public int BBBABAAA22

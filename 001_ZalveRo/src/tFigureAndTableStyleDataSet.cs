@@ -38,6 +38,10 @@ namespace ZalveRo
 				Columns.Add("FigureCaption_PlaceLabelAndCaptionOnSeparateLines", typeof(bool));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("AAABBABA4580", typeof(int));
+				Columns.Add("AAABBABB4579", typeof(int));
+				Columns.Add("AAABBBAA4578", typeof(int));
+				Columns.Add("BAABBABA4708", typeof(int));
 				Columns["FigureAndTableStyleID"].AutoIncrement = true;
 				Columns["FigureAndTableStyleID"].AutoIncrementSeed = -1;
 				Columns["FigureAndTableStyleID"].AutoIncrementStep = -1;
@@ -84,6 +88,30 @@ namespace ZalveRo
 		{
 			internal tFigureAndTableStyleRow(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public int AAABBABA4580
+			{
+				get { return (int)this["AAABBABA4580"]; }
+				set { this["AAABBABA4580"] = value; }
+			}
+
+			public int AAABBABB4579
+			{
+				get { return (int)this["AAABBABB4579"]; }
+				set { this["AAABBABB4579"] = value; }
+			}
+
+			public int AAABBBAA4578
+			{
+				get { return (int)this["AAABBBAA4578"]; }
+				set { this["AAABBBAA4578"] = value; }
+			}
+
+			public int BAABBABA4708
+			{
+				get { return (int)this["BAABBABA4708"]; }
+				set { this["BAABBABA4708"] = value; }
 			}
 
 			public int BBBABAAA22

@@ -74,6 +74,7 @@ namespace ZalveRo
 				Columns.Add("RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling", typeof(bool));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("AABAAAAB4573", typeof(string));
 				Columns["FootnoteStyleID"].AutoIncrement = true;
 				Columns["FootnoteStyleID"].AutoIncrementSeed = -1;
 				Columns["FootnoteStyleID"].AutoIncrementStep = -1;
@@ -120,6 +121,12 @@ namespace ZalveRo
 		{
 			internal AABAAABB4571(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public string AABAAAAB4573
+			{
+				get { return (string)this["AABAAAAB4573"]; }
+				set { this["AABAAAAB4573"] = value; }
 			}
 
 			public int BBBABAAA22

@@ -45,6 +45,9 @@ namespace ZalveRo
 				Columns.Add("ImportFilterID", typeof(int));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("BABABABA6228", typeof(int));
+				Columns.Add("BBBABAAB4373", typeof(int));
+				Columns.Add("EndNote_ConnectionName", typeof(string));
 				Columns["HostID"].AutoIncrement = true;
 				Columns["HostID"].AutoIncrementSeed = -1;
 				Columns["HostID"].AutoIncrementStep = -1;
@@ -91,6 +94,24 @@ namespace ZalveRo
 		{
 			internal BABBABAA6218(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public int BABABABA6228
+			{
+				get { return (int)this["BABABABA6228"]; }
+				set { this["BABABABA6228"] = value; }
+			}
+
+			public int BBBABAAB4373
+			{
+				get { return (int)this["BBBABAAB4373"]; }
+				set { this["BBBABAAB4373"] = value; }
+			}
+
+			public string EndNote_ConnectionName
+			{
+				get { return (string)this["EndNote_ConnectionName"]; }
+				set { this["EndNote_ConnectionName"] = value; }
 			}
 
 			public int BBBABAAA22

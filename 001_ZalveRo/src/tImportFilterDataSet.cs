@@ -63,8 +63,8 @@ namespace ZalveRo
 				Columns.Add("RecordLayout_UsesTags", typeof(bool));
 				Columns.Add("RecordLayout_FirstTagString", typeof(string));
 				Columns.Add("RecordLayout_LastTagString", typeof(string));
-				Columns.Add("RecordLayout_EachRecordStartsWith", typeof(string));
-				Columns.Add("RecordLayout_EachRecordEndsWith", typeof(string));
+				Columns.Add("RecordLayout_EachRecordStartsWith", typeof(bool));
+				Columns.Add("RecordLayout_EachRecordEndsWith", typeof(bool));
 				Columns.Add("RecordLayout_EachRecordStartsWithString", typeof(string));
 				Columns.Add("RecordLayout_EachRecordEndsWithString", typeof(string));
 				Columns.Add("DefaultReferenceTypeItemID", typeof(int));
@@ -74,6 +74,8 @@ namespace ZalveRo
 				Columns.Add("DefaultReferenceType_DatabaseIdentificationText", typeof(string));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("ABBABAAB6037", typeof(int));
+				Columns.Add("ContinuationLines_ExceptionSet", typeof(string));
 				Columns["ImportFilterID"].AutoIncrement = true;
 				Columns["ImportFilterID"].AutoIncrementSeed = -1;
 				Columns["ImportFilterID"].AutoIncrementStep = -1;
@@ -115,6 +117,18 @@ namespace ZalveRo
 		{
 			internal ImportFilterDataRow(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public int ABBABAAB6037
+			{
+				get { return (int)this["ABBABAAB6037"]; }
+				set { this["ABBABAAB6037"] = value; }
+			}
+
+			public string ContinuationLines_ExceptionSet
+			{
+				get { return (string)this["ContinuationLines_ExceptionSet"]; }
+				set { this["ContinuationLines_ExceptionSet"] = value; }
 			}
 
 			public int BBBABAAA22
@@ -351,15 +365,15 @@ namespace ZalveRo
 				set { this["RecordLayout_LastTagString"] = value; }
 			}
 
-			public string RecordLayout_EachRecordStartsWith
+			public bool RecordLayout_EachRecordStartsWith
 			{
-				get { return (string)this["RecordLayout_EachRecordStartsWith"]; }
+				get { return (bool)this["RecordLayout_EachRecordStartsWith"]; }
 				set { this["RecordLayout_EachRecordStartsWith"] = value; }
 			}
 
-			public string RecordLayout_EachRecordEndsWith
+			public bool RecordLayout_EachRecordEndsWith
 			{
-				get { return (string)this["RecordLayout_EachRecordEndsWith"]; }
+				get { return (bool)this["RecordLayout_EachRecordEndsWith"]; }
 				set { this["RecordLayout_EachRecordEndsWith"] = value; }
 			}
 

@@ -91,6 +91,32 @@ namespace ZalveRo
 				Columns.Add("TextColourTextureImageID", typeof(int));
 				Columns.Add("TextColourTextureZoomFactor", typeof(int));
 				Columns.Add("TextColourTextureWrapType", typeof(int));
+				Columns.Add("AAABABBA3816", typeof(bool));
+				Columns.Add("ABBAABBA1688", typeof(bool));
+				Columns.Add("ABBAABBB1687", typeof(bool));
+				Columns.Add("ABBABAAA1686", typeof(bool));
+				Columns.Add("ShowBitMap", typeof(bool));
+				Columns.Add("ShowTextWithBitMap", typeof(bool));
+				Columns.Add("ShowStereotype", typeof(bool));
+				Columns.Add("ABBABBAA1682", typeof(bool));
+				Columns.Add("ABBABBAB1681", typeof(bool));
+				Columns.Add("BABAAABB1627", typeof(bool));
+				Columns.Add("BBABABAA3882", typeof(string));
+				Columns.Add("BBABABAB3881", typeof(int));
+				Columns.Add("BBABABBA3880", typeof(int));
+				Columns.Add("BBABABBB3879", typeof(int));
+				Columns.Add("BBABBAAA3878", typeof(int));
+				Columns.Add("BBBABABA3860", typeof(int));
+				Columns.Add("BBBABABB3859", typeof(int));
+				Columns.Add("BBBABBAA3858", typeof(int));
+				Columns.Add("BBBABBBB3855", typeof(string));
+				Columns.Add("BBBBAAAA3854", typeof(string));
+				Columns.Add("BBBBAAAB3853", typeof(string));
+				Columns.Add("BBBBAABA3852", typeof(int));
+				Columns.Add("BBBBAABB3851", typeof(int));
+				Columns.Add("BBBBABAA3850", typeof(int));
+				Columns.Add("BBBBABAB3849", typeof(int));
+				Columns.Add("BBBBABBA3848", typeof(int));
 				Columns["ItemID"].AutoIncrement = true;
 				Columns["ItemID"].AutoIncrementSeed = -1;
 				Columns["ItemID"].AutoIncrementStep = -1;
@@ -137,6 +163,168 @@ namespace ZalveRo
 		{
 			internal tItemRow(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public bool AAABABBA3816
+			{
+				get { return (bool)this["AAABABBA3816"]; }
+				set { this["AAABABBA3816"] = value; }
+			}
+
+			public bool ABAAABBB183
+			{
+				get { return (bool)this["Deleted"]; }
+				set { this["Deleted"] = value; }
+			}
+
+			public bool ABBAABBA1688
+			{
+				get { return (bool)this["ABBAABBA1688"]; }
+				set { this["ABBAABBA1688"] = value; }
+			}
+
+			public bool ABBAABBB1687
+			{
+				get { return (bool)this["ABBAABBB1687"]; }
+				set { this["ABBAABBB1687"] = value; }
+			}
+
+			public bool ABBABAAA1686
+			{
+				get { return (bool)this["ABBABAAA1686"]; }
+				set { this["ABBABAAA1686"] = value; }
+			}
+
+			public bool ABBABAAB1685
+			{
+				get { return (bool)this["ShowBitMap"]; }
+				set { this["ShowBitMap"] = value; }
+			}
+
+			public bool ABBABABA1684
+			{
+				get { return (bool)this["ShowTextWithBitMap"]; }
+				set { this["ShowTextWithBitMap"] = value; }
+			}
+
+			public bool ABBABABB1683
+			{
+				get { return (bool)this["ShowStereotype"]; }
+				set { this["ShowStereotype"] = value; }
+			}
+
+			public bool ABBABBAA1682
+			{
+				get { return (bool)this["ABBABBAA1682"]; }
+				set { this["ABBABBAA1682"] = value; }
+			}
+
+			public bool ABBABBAB1681
+			{
+				get { return (bool)this["ABBABBAB1681"]; }
+				set { this["ABBABBAB1681"] = value; }
+			}
+
+			public bool BABAAABB1627
+			{
+				get { return (bool)this["BABAAABB1627"]; }
+				set { this["BABAAABB1627"] = value; }
+			}
+
+			public string BBABABAA3882
+			{
+				get { return (string)this["BBABABAA3882"]; }
+				set { this["BBABABAA3882"] = value; }
+			}
+
+			public int BBABABAB3881
+			{
+				get { return (int)this["BBABABAB3881"]; }
+				set { this["BBABABAB3881"] = value; }
+			}
+
+			public int BBABABBA3880
+			{
+				get { return (int)this["BBABABBA3880"]; }
+				set { this["BBABABBA3880"] = value; }
+			}
+
+			public int BBABABBB3879
+			{
+				get { return (int)this["BBABABBB3879"]; }
+				set { this["BBABABBB3879"] = value; }
+			}
+
+			public int BBABBAAA3878
+			{
+				get { return (int)this["BBABBAAA3878"]; }
+				set { this["BBABBAAA3878"] = value; }
+			}
+
+			public int BBBABABA3860
+			{
+				get { return (int)this["BBBABABA3860"]; }
+				set { this["BBBABABA3860"] = value; }
+			}
+
+			public int BBBABABB3859
+			{
+				get { return (int)this["BBBABABB3859"]; }
+				set { this["BBBABABB3859"] = value; }
+			}
+
+			public int BBBABBAA3858
+			{
+				get { return (int)this["BBBABBAA3858"]; }
+				set { this["BBBABBAA3858"] = value; }
+			}
+
+			public string BBBABBBB3855
+			{
+				get { return (string)this["BBBABBBB3855"]; }
+				set { this["BBBABBBB3855"] = value; }
+			}
+
+			public string BBBBAAAA3854
+			{
+				get { return (string)this["BBBBAAAA3854"]; }
+				set { this["BBBBAAAA3854"] = value; }
+			}
+
+			public string BBBBAAAB3853
+			{
+				get { return (string)this["BBBBAAAB3853"]; }
+				set { this["BBBBAAAB3853"] = value; }
+			}
+
+			public int BBBBAABA3852
+			{
+				get { return (int)this["BBBBAABA3852"]; }
+				set { this["BBBBAABA3852"] = value; }
+			}
+
+			public int BBBBAABB3851
+			{
+				get { return (int)this["BBBBAABB3851"]; }
+				set { this["BBBBAABB3851"] = value; }
+			}
+
+			public int BBBBABAA3850
+			{
+				get { return (int)this["BBBBABAA3850"]; }
+				set { this["BBBBABAA3850"] = value; }
+			}
+
+			public int BBBBABAB3849
+			{
+				get { return (int)this["BBBBABAB3849"]; }
+				set { this["BBBBABAB3849"] = value; }
+			}
+
+			public int BBBBABBA3848
+			{
+				get { return (int)this["BBBBABBA3848"]; }
+				set { this["BBBBABBA3848"] = value; }
 			}
 
 			public int BBBABAAA22

@@ -27,6 +27,7 @@ namespace ZalveRo
 				Columns.Add("ItemID", typeof(int));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("ABAAAAAB3773", typeof(string));
 				Columns["ModelID"].AutoIncrement = true;
 				Columns["ModelID"].AutoIncrementSeed = -1;
 				Columns["ModelID"].AutoIncrementStep = -1;
@@ -68,6 +69,12 @@ namespace ZalveRo
 		{
 			internal ABBBAABB6027(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public string ABAAAAAB3773
+			{
+				get { return (string)this["ABAAAAAB3773"]; }
+				set { this["ABAAAAAB3773"] = value; }
 			}
 
 			public int ABBBAAAB6029

@@ -41,6 +41,8 @@ namespace ZalveRo
 				Columns.Add("AnonymousWorkInsertText", typeof(string));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("AABABABB2515", typeof(bool));
+				Columns.Add("BBAAAABB4155", typeof(int));
 				Columns["OutputStyleSetID"].AutoIncrement = true;
 				Columns["OutputStyleSetID"].AutoIncrementSeed = -1;
 				Columns["OutputStyleSetID"].AutoIncrementStep = -1;
@@ -87,6 +89,18 @@ namespace ZalveRo
 		{
 			internal AABBABBA2504(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public bool AABABABB2515
+			{
+				get { return (bool)this["AABABABB2515"]; }
+				set { this["AABABABB2515"] = value; }
+			}
+
+			public int BBAAAABB4155
+			{
+				get { return (int)this["BBAAAABB4155"]; }
+				set { this["BBAAAABB4155"] = value; }
 			}
 
 			public int BBBABAAA22

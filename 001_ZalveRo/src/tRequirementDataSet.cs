@@ -56,6 +56,13 @@ namespace ZalveRo
 				Columns.Add("LongTagNumber", typeof(string));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("ABBBBAAA134", typeof(string));
+				Columns.Add("ABBBBAAB133", typeof(System.DateTime));
+				Columns.Add("ABBBBABA132", typeof(string));
+				Columns.Add("ABBBBABB131", typeof(string));
+				Columns.Add("ABBBBBAA130", typeof(int));
+				Columns.Add("BBBBBBAA3330", typeof(int));
+				Columns.Add("Tag", typeof(int));
 				Columns["RequirementID"].AutoIncrement = true;
 				Columns["RequirementID"].AutoIncrementSeed = -1;
 				Columns["RequirementID"].AutoIncrementStep = -1;
@@ -102,6 +109,48 @@ namespace ZalveRo
 		{
 			internal AAAAABAB3321(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public string ABBBBAAA134
+			{
+				get { return (string)this["ABBBBAAA134"]; }
+				set { this["ABBBBAAA134"] = value; }
+			}
+
+			public System.DateTime ABBBBAAB133
+			{
+				get { return (System.DateTime)this["ABBBBAAB133"]; }
+				set { this["ABBBBAAB133"] = value; }
+			}
+
+			public string ABBBBABA132
+			{
+				get { return (string)this["ABBBBABA132"]; }
+				set { this["ABBBBABA132"] = value; }
+			}
+
+			public string ABBBBABB131
+			{
+				get { return (string)this["ABBBBABB131"]; }
+				set { this["ABBBBABB131"] = value; }
+			}
+
+			public int ABBBBBAA130
+			{
+				get { return (int)this["ABBBBBAA130"]; }
+				set { this["ABBBBBAA130"] = value; }
+			}
+
+			public int BBBBBBAA3330
+			{
+				get { return (int)this["BBBBBBAA3330"]; }
+				set { this["BBBBBBAA3330"] = value; }
+			}
+
+			public int Tag
+			{
+				get { return (int)this["Tag"]; }
+				set { this["Tag"] = value; }
 			}
 
 			public int BBBABAAA22

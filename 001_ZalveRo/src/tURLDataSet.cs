@@ -34,6 +34,16 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["URLID"] };
 			}
 
+			public BAABBABB3171 NewtURLRow()
+			{
+				return (BAABBABB3171)NewRow();
+			}
+
+			public void AddtURLRow(BAABBABB3171 row)
+			{
+				Rows.Add(row);
+			}
+
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				return Rows.GetEnumerator();

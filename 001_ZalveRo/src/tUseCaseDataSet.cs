@@ -42,6 +42,8 @@ namespace ZalveRo
 				Columns.Add("CostToProvide", typeof(double));
 				Columns.Add("SourceID", typeof(int));
 				Columns.Add("OriginalID", typeof(int));
+				Columns.Add("BAABAAAB1389", typeof(string));
+				Columns.Add("BAABAABA1388", typeof(string));
 				Columns["UseCaseID"].AutoIncrement = true;
 				Columns["UseCaseID"].AutoIncrementSeed = -1;
 				Columns["UseCaseID"].AutoIncrementStep = -1;
@@ -88,6 +90,18 @@ namespace ZalveRo
 		{
 			internal tUseCaseRow(DataRowBuilder builder) : base(builder)
 			{
+			}
+
+			public string BAABAAAB1389
+			{
+				get { return (string)this["BAABAAAB1389"]; }
+				set { this["BAABAAAB1389"] = value; }
+			}
+
+			public string BAABAABA1388
+			{
+				get { return (string)this["BAABAABA1388"]; }
+				set { this["BAABAABA1388"] = value; }
 			}
 
 			public int BBBABAAA22
