@@ -216,11 +216,11 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 	{
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var loader = new Loader(new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture);
-		loader.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		loader.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		controller.BBAABBAA1330 += (s, table, e) => { loader.ReceiveTable(table); return true; };
 		// The host hands the loader's commands back to it, as the navigator does.
 		var classes = new CommandClasses();
-		loader.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => { if (classes.IsLoaderCommand(command)) loader.PerformCommand(command, x, y, z, text); return true; };
+		loader.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => { if (classes.IsLoaderCommand(command)) loader.PerformCommand(command, x, y, z, text); return true; };
 		string created = null;
 		loader.CreateNewItem += (s, name, documentation, type, stereotype, place, e) => created = name + "|" + documentation + "|" + place;
 		form = new Form();

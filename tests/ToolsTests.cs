@@ -245,7 +245,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		red.Show();
 		Application.DoEvents();
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
-		sourcer.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
 
 		sourcer.SetCommand(CommandType.SourceFromDesktop, 0, 0, 0, "");
 		var capture = Child<PictureBoxWithSelector>(sourcer, "theImageSelector").CurrentBitmap;
