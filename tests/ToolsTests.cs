@@ -96,7 +96,16 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			Assert.StartsWith("How to program a compute", (string)rows[1]["Title"]);
 			Assert.StartsWith("Computer processing of dynamic images", (string)rows[2]["Title"]);
 
-			references.PerformCommand(CommandType.ClearReferences);
+			references.AutoSizeColumns();
+			var columns = references.Controls.OfType<DataGrid>().Single().TableStyles[0].GridColumnStyles;
+			Assert.Equal(ReferenceTable(references).Columns.Count, columns.Count);
+			Assert.True(columns["Title"].Width > columns["Year"].Width);
+
+			// The clear button asks first; only a Yes clears the list.
+			var clear = Child<Button>(references, "theClearButton");
+			CyteLorDriver.Answer(DialogResult.No, clear.PerformClick);
+			Assert.Equal(3, ReferenceTable(references).Rows.Count);
+			CyteLorDriver.Answer(DialogResult.Yes, clear.PerformClick);
 			Assert.Empty(ReferenceTable(references).Rows);
 			form.Close();
 		}
@@ -157,14 +166,10 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		var selected = new List<int>();
 		flipper.AAABAAAB237 += (s, itemID, name, e) => { selected.Add(itemID); return true; };
 		flipper.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
-		var form = new Form();
-		form.Controls.Add(flipper);
-		form.Show();
 
 		flipper.FillFrom(Node("Universe", 0, Node("Context", 5, Node("Clerk", 7)), Node("Process", 6)));
 		for (int step = 0; step < 4; step++)
 			flipper.PerformCommand(CommandType.CT_FlipperMoveToNext, 0, 0, 0, "");
-		form.Close();
 
 		Assert.Equal(new[] { 5, 7, 6 }, selected);
 	}
@@ -254,5 +259,28 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Rectangle area = Screen.GetWorkingArea(sourcer);
 		Assert.Equal(area.Size, capture.Size);
 		Assert.Equal(Color.Red.ToArgb(), capture.GetPixel(150 - area.X, 150 - area.Y).ToArgb());
+	}
+
+	[Fact]
+	public void FlipperPlaysWithWordSendingForOnePass()
+	{
+		var flipper = new Flipper(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture);
+		var wordSettings = new List<bool>();
+		var playModes = new List<bool>();
+		flipper.AutoSendToWord += (s, setting, e) => wordSettings.Add(setting);
+		flipper.AlertPlayMode += (s, playing, e) => playModes.Add(playing);
+		flipper.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
+		flipper.FillFrom(Node("Universe", 0, Node("Context", 5), Node("Process", 6)));
+
+		Child<CheckBox>(flipper, "theWordToggle").Checked = true;
+		Child<CheckBox>(flipper, "thePlayPauseButton").Checked = true;
+		bool playing = flipper.theTimer.Enabled;
+		for (int step = 0; step < 3; step++)
+			flipper.PerformCommand(CommandType.CT_FlipperMoveToNext, 0, 0, 0, "");
+
+		Assert.True(playing);
+		Assert.False(flipper.theTimer.Enabled);
+		Assert.Equal(new[] { true, false }, wordSettings);
+		Assert.Equal(new[] { true, false }, playModes);
 	}
 }
