@@ -35,7 +35,7 @@ public class DesignerMenuTests
 
 		public void Selection(uint selected, int lastItemID)
 		{
-			BBBBABBB1799 = selected;
+			NumberSelected = selected;
 			BBBBAABA1804 = lastItemID;
 			BABBAAAA2126();
 		}

@@ -18,7 +18,7 @@ namespace ZalveRo
         /// These unsigned totals cannot hold negatives; subtracting past zero wraps to a large
         /// value in the default unchecked context.
         /// </summary>
-        protected uint BBBBABBB1799 = 0;
+        protected uint NumberSelected = 0;
         protected uint BBBBABBA1800 = 0;
         protected uint BBBBABAB1801 = 0;
         protected uint BBBBABAA1802 = 0;

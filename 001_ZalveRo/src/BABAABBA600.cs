@@ -1051,7 +1051,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             // The two calls are otherwise the same.
             if (inSaveToFile)
             {
-                theDiagrammer.BBAAABBA2360(inGraphics,
+                theDiagrammer.DrawOn(inGraphics,
                                 inSelectedOnly,
                                 inScreenDisplay,
                                 inSaveToFile,
@@ -1066,7 +1066,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             }
             else
             {
-                theDiagrammer.BBAAABBA2360(inGraphics,
+                theDiagrammer.DrawOn(inGraphics,
                                 inSelectedOnly,
                                 inScreenDisplay,
                                 inSaveToFile,

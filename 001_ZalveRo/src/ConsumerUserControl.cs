@@ -46,7 +46,7 @@ namespace ZalveRo
 		// Create a BAAABAAB5493 class that holds current record.
 
 		protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
-		protected BAAABAAB5493 secondaryRecord = new BAAABAAB5493();
+		protected BAAABAAB5493 BBABAAAB301 = new BAAABAAB5493();
 
 		// Required designer variable.
 		private System.ComponentModel.IContainer components;

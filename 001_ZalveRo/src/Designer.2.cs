@@ -18,7 +18,7 @@ namespace ZalveRo
 
 			// The editor is shown only when exactly one item is selected. The edited item id and
 			// type are reset first so they stay cleared if no row qualifies.
-			if (BBBBABBB1799 == 1)
+			if (NumberSelected == 1)
 			{
 				ABBAABAB2201 = 0;
 				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
@@ -32,7 +32,7 @@ namespace ZalveRo
 
 					// Only the first selected row whose type is not 85 gets the editor; the method
 					// returns right after, so later rows are never looked at.
-					if ((int)HelperRow.BBBAABBA24 != 85 && HelperRow.BBABBAAB37 == 1)
+					if ((int)HelperRow.BBBAABBA24 != 85 && HelperRow.IsSelected == 1)
 					{
 						// For types 15 and 17 the editor sits at the item's top and takes its
 						// width from the parent row; if no parent matches, the width keeps its
@@ -163,7 +163,7 @@ namespace ZalveRo
 					int MiddleY = (int)((theRow.Y + theRow.ABABBAAA1702 / 2) * ABABBABA2212);
 					int BottomY = (int)((theRow.Y + (int)(theRow.ABABBAAA1702 * 1.5)) * ABABBABA2212);
 
-					if (BABAABAB2137 >= Left & BABAABAB2137 <= Right & BABAABAA2138 >= MiddleY & BABAABAA2138 <= BottomY)
+					if (MouseX >= Left & MouseX <= Right & MouseY >= MiddleY & MouseY <= BottomY)
 					{
 						// Excluded when the first flag is set and the second is not.
 						if (!(theRow.BABAABAA1626 & !theRow.ABBABABA1684))
@@ -181,14 +181,14 @@ namespace ZalveRo
 		/// Package types only show a message. An item already on the diagram is selected, or, if
 		/// hidden, offered for removal; otherwise it is placed at the mouse position or at 0,0.
 		/// </summary>
-		private void PlaceBrowserItem(bool inSelectXYZ)
+		private void AAAAABAA2298(bool inSelectXYZ)
 		{
 			// move to a new position
 
 			// determine if this is a package
 			if (AABAAABA220.IsMainShapeType(((ABBABBBA3728)CurrentBrowserRow.ItemTypeID)))
 			{
-				MessageBox.Show(BAABBBBB2143);
+				MessageBox.Show(_DiagramsMayNotBePlacedString);
 				return;
 			}
 
@@ -211,7 +211,7 @@ namespace ZalveRo
 				{
 					// ask the user if the item should be deleted if it is already on the diagram
 
-					if (MessageBox.Show(BAABBBBA2144, BAABBBAB2145, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
+					if (MessageBox.Show(_RestoreDeletedItemMessage, _RestoreDeletedItemMessageCaption, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
 					{
 						foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 						{
@@ -223,7 +223,7 @@ namespace ZalveRo
 								// Unhides the row and marks it, selects it without a repaint, and
 								// lowers the counter, which must stay at zero or above.
 								DiagramItemsRow.ABAAABBB183 = false;
-								DiagramItemsRow.ABBAABAA1690 = true;
+								DiagramItemsRow.FlagRestore = true;
 
 								SelectItem(CurrentBrowserRow.ItemID, false);
 
@@ -257,11 +257,11 @@ namespace ZalveRo
 			{
 				// Inverse of the diagram-to-screen mapping: add the scroll offset, then divide by
 				// the zoom. Example: mouse X 150, offset 50, zoom 2 gives diagram X 50.
-				DiffX = (int)((BABAABAB2137 + AABBABBB2247) / ABABBABA2212);
-				DiffY = (int)((BABAABAA2138 + AABBBAAA2246) / ABABBABA2212);
+				DiffX = (int)((MouseX + AABBABBB2247) / ABABBABA2212);
+				DiffY = (int)((MouseY + AABBBAAA2246) / ABABBABA2212);
 			}
 
-			BBBBABAA2314(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ABBABBBA3728)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
+			AddDiagramElement(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ABBABBBA3728)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
 
 
 		}
@@ -282,16 +282,16 @@ namespace ZalveRo
 
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
 
-					if (HelperRow.BBABBAAB37 == 0)
+					if (HelperRow.IsSelected == 0)
 					{
-						HelperRow.BBABBAAB37 = 1;
-						BBAABBAB2353(DiagramItemsRow.BBBABAAA22, DiagramItemsRow.DiagramItemID, HelperRow.Name);
+						HelperRow.IsSelected = 1;
+						AddToHistorical(DiagramItemsRow.BBBABAAA22, DiagramItemsRow.DiagramItemID, HelperRow.Name);
 
-						Trace.Assert(BBBBABBB1799 != 0, "NumberSelected is zero or negative", "This should never happen");
+						Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
 
 
 						BABBAAAA2126();
-						OnSomeSelected(this, BBBBABBB1799, false, new System.EventArgs());
+						OnSomeSelected(this, NumberSelected, false, new System.EventArgs());
 					}
 
 					OnSelectInBrowser(this, BBBBAABA1804, BBBBBAAB1797, new System.EventArgs());
@@ -316,7 +316,7 @@ namespace ZalveRo
 
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow;
 
-			if (BBBBABBB1799 == 1)
+			if (NumberSelected == 1)
 			{
 				ABBAABAB2201 = 0;
 				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
@@ -326,7 +326,7 @@ namespace ZalveRo
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
 
-					if (HelperRow.BBABBAAB37 == 1)
+					if (HelperRow.IsSelected == 1)
 					{
 						if ((int)HelperRow.BBBAABBA24 == 15 | (int)HelperRow.BBBAABBA24 == 17) // fork and join
 						{
@@ -344,7 +344,7 @@ namespace ZalveRo
 								}
 							}
 						}
-						else if (this.BBBBAABB267((ABBABBBA3728)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
+						else if (AABAAABA220.BBBBAABB267((ABBABBBA3728)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
 						{
 							this.AAABABAB2281.Left = DiagramItemsRow.X;
 							this.AAABABAB2281.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702;
@@ -412,17 +412,17 @@ namespace ZalveRo
 		{
 		}
 
-		private void ZoomToFit()
+		private void AAAAAAAA2302()
 		{
 
 			float FZ = 1;
 			float scaleX = 0;
 			float scaleY = 0;
 
-			BABBBABB2371(false, BBBBABBB1799);
+			BABBBABB2371(false, NumberSelected);
 
-			this.AABBBABA2244 = this.Width - this.AAABBAAB2277.Width;
-			this.AABBBAAB2245 = this.Height - this.AAABBABA2276.Height;
+			this.AABBBABA2244 = this.Width - this.VerticalScrollBar.Width;
+			this.AABBBAAB2245 = this.Height - this.HorizontalScrollBar.Height;
 
 			// The smaller of the two ratios becomes the zoom so the whole diagram fits both ways.
 			// Example: 800 by 600 visible against 1600 by 900 gives 0.5 and 0.667, so 0.5 is used.
@@ -442,8 +442,8 @@ namespace ZalveRo
 			// afterwards.
 			ABBABBAB2193 = false;
 
-			AAABBAAB2277.Value = 0;
-			AAABBABA2276.Value = 0;
+			VerticalScrollBar.Value = 0;
+			HorizontalScrollBar.Value = 0;
 
 			ABBABBAB2193 = true;
 

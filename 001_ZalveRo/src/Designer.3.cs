@@ -26,7 +26,7 @@ namespace ZalveRo
                BBBAAABB2331(false);
                break;
             case CommandType.Delete:
-               BABBABAB2377();
+               DeleteSelectedItems();
                break;
             case CommandType.SelectAll:
                // The control takes focus before selecting, so it holds keyboard input for what
@@ -36,10 +36,10 @@ namespace ZalveRo
                ABAAAABB699();
                break;
             case CommandType.ABBAAAAB4765:
-               BABAABBB2391();
+               ChangeParentOfSelected();
                break;
             case CommandType.ABABBBAB4769:
-               BBBAAAAB2333();
+               MoveToTopMenuItem_Click();
                break;
             case CommandType.ABABBBAA4770:
                break;
@@ -82,13 +82,13 @@ namespace ZalveRo
                SetFontSet();
                break;
             case CommandType.ABABABAB4777:
-               BBABBBBB2335();
+               SetColors();
                break;
             case CommandType.ABABABAA4778:
-               BBABBBAB2337();
+               SetBackgroundColors();
                break;
             case CommandType.ABABAABB4779:
-               BBABBBBA2336();
+               SetLineColors();
                break;
             // These commands are ignored here, with no message and no action.
             case CommandType.BAAABBAA1650:
@@ -121,22 +121,22 @@ namespace ZalveRo
             case CommandType.AABBBBBB4799:
                break;
             case CommandType.AABBBBBA4800:
-               BBABBAAA2342();
+               MenuAlign_Top();
                break;
             case CommandType.AABBBBAB4801:
-               BBABABBB2343();
+               MenuAlign_Bottom();
                break;
             case CommandType.AABBBBAA4802:
-               BBABABBA2344();
+               MenuAlign_Left();
                break;
             case CommandType.AABBBABB4803:
-               BBABABAB2345();
+               MenuAlign_Right();
                break;
             case CommandType.AABBBABA4804:
-               BBABABAA2346();
+               MenuAlign_Level();
                break;
             case CommandType.AABBBAAB4805:
-               BBABAABB2347();
+               MenuAlign_Center();
                break;
             case CommandType.BBABAABA2348:
                BBABAABA2348();
@@ -146,10 +146,10 @@ namespace ZalveRo
                break;
             case CommandType.AABBBAAA4806:
                // The values 100 and 101 are passed unchanged.
-               BBAABBBB2351(100);
+               FixSize(100);
                break;
             case CommandType.AABBABBB4807:
-               BBAABBBB2351(101);
+               FixSize(101);
                break;
             case CommandType.AABBABBA4808:
                // Fixed steps run from 5 down to 0.1. The case at 185 passes a stored field value
@@ -199,12 +199,12 @@ namespace ZalveRo
                BABBBAAA2374(ABABBAAB2213);
                break;
             case CommandType.AABAABBB4823:
-               BABBABBA2376();
+               UndoDelete();
                break;
             case CommandType.BBAABABB2355:
                // The focus, action and update order is the same as for SelectAll.
                Focus();
-               BBAABABB2355();
+               SelectAll();
                ABAAAABB699();
                break;
             case CommandType.AABAABBA4824:
@@ -214,11 +214,11 @@ namespace ZalveRo
                AABAAABA2268 = 0;
                AABAAAAB2269 = 0;
                AABAAAAA2270 = 0;
-               BABAABAB2137 = inX;
-               BABAABAA2138 = inY;
+               MouseX = inX;
+               MouseY = inY;
                BABAAABB2139 = inZ;
                // The flag is set before the call below so that the call sees it.
-               AAABBBBA2272 = true;
+               isSelecting = true;
                BABBBABA2372();
                ABAAAABB699();
                break;
@@ -233,15 +233,15 @@ namespace ZalveRo
                BBAABBAA2354(inItemID);
                break;
             case CommandType.AABAABAA4826:
-               BBBBAABA2316();
+               AcquireLink_Reset();
                break;
             case CommandType.AABAAABB4827:
                // Linking needs exactly two selected items. Any other count only shows a message
                // and links nothing.
-               if (BBBBABBB1799 == 2)
+               if (NumberSelected == 2)
                BBBBAABB2315(inItemType);
                else
-               MessageBox.Show("LinkSelectedItems attempt with " + BBBBABBB1799.ToString(), "Should be two items only selected");
+               MessageBox.Show("LinkSelectedItems attempt with " + NumberSelected.ToString(), "Should be two items only selected");
                break;
             case CommandType.AABAAABA4828:
                // This case links without checking how many items are selected, unlike the case
@@ -262,13 +262,13 @@ namespace ZalveRo
                OnBubbleMessage(this, "Selected in tree", new System.EventArgs());
                break;
             case CommandType.AAABBABB4835:
-               BBBBBBBA2304();
+               HandleHideShapesAndLinks();
                break;
             case CommandType.BBBBBBAB2305:
                BBBBBBAB2305();
                break;
             case CommandType.BBBAAABA2332:
-               BBBAAABA2332();
+               ReloadCurrentDiagram();
                break;
             case CommandType.AAABBABA4836:
                // Each colour preset makes four calls. There are two calls for each of two targets,
@@ -363,7 +363,7 @@ namespace ZalveRo
                OnExtractTo(this, webItemID, AABABABB2771.AABABAAA2774, new System.EventArgs());
                break;
             case CommandType.ABBABABA1684:
-               BBBBBBAA2306();
+               HandleHideMultiplicity();
                break;
             case CommandType.BABBABAA2378:
                BABBABAA2378(BBAAABAA4666.BABBBABB4163);
@@ -393,10 +393,10 @@ namespace ZalveRo
             case CommandType.BABAABAB4953:
                // These commands all share one handler, which receives the command itself to tell
                // them apart.
-               BBBBBBBB2303(inCommandType);
+               HandleShowOrHide(inCommandType);
                break;
             case CommandType.BAAAAAAB4989:
-               BBAAABBA2360(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
+               DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
                break;
             case CommandType.DesignerSetFontName:
                // The FontFamily constructor throws ArgumentException when no installed font has

@@ -40,25 +40,25 @@ namespace ZalveRo
 							switch(inCommandType)
 							{
 								case CommandType.HideShapes:
-									oDiagramItem.HideShapes = true;
+									oDiagramItem.BABAAABB1627 = true;
 									break;
 								case CommandType.HideLinks:
-									oDiagramItem.HideLinks = true;
+									oDiagramItem.BABAAABA1628 = true;
 									break;
 								case CommandType.HideRoleName:
-									oDiagramItem.HideRolename = true;
+									oDiagramItem.BABAAAAB1629 = true;
 									break;
 								case CommandType.HideMultiplicity:
 									oDiagramItem.HideMultiplicity = true;
 									break;
 								case CommandType.ShowShapes:
-									oDiagramItem.HideShapes = false;
+									oDiagramItem.BABAAABB1627 = false;
 									break;
 								case CommandType.ShowLinks:
-									oDiagramItem.HideLinks = false;
+									oDiagramItem.BABAAABA1628 = false;
 									break;
 								case CommandType.ShowRoleName:
-									oDiagramItem.HideRolename = false;
+									oDiagramItem.BABAAAAB1629 = false;
 									break;
 								case CommandType.ShowMultiplicity:
 									oDiagramItem.HideMultiplicity = false;
@@ -74,7 +74,7 @@ namespace ZalveRo
 			}
 
 			// The canvas is always redrawn, even when nothing was selected.
-			DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false,false, zoom);
+			DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, ABABBABA2212);
 
 		}
 
@@ -90,7 +90,7 @@ namespace ZalveRo
 			}
 		}
 
-		private void HandleShowShapesAndLinks()
+		private void BBBBBBAB2305()
 		{
 			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 			{
@@ -111,12 +111,12 @@ namespace ZalveRo
 				{
 					oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				}
-				DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false,false, zoom);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, ABABBABA2212);
 			}
 
 		}
 
-		private void FlipDiagramItem()
+		private void BBBBBABB2307()
 		{
 
 			int tmp = 0;
@@ -126,7 +126,7 @@ namespace ZalveRo
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Non-short-circuit & is used, so FindHelperRow is always called and oHelper is
 				// read for every row, lines or not.
-				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
+				if ( oDiagramItem.BABAABAA1626 & oHelper.IsSelected == 1 )		
 				{
 					// Swapping the From and To ids reverses the direction of the line. Every
 					// selected line is swapped until the user answers Yes, which renames that line
@@ -135,13 +135,13 @@ namespace ZalveRo
 					oDiagramItem.FromDiagramItemID = oDiagramItem.ToDiagramItemID;
 					oDiagramItem.ToDiagramItemID = tmp;
 					
-					DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false,false, zoom);
+					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, ABABBABA2212);
 					// The prompt comes after the redraw, so the user sees the reversed line before
 					// deciding whether it gets a new name.
 					DialogResult myDialogResult = MessageBox.Show(HANDLE_FLIP_DATA, HANDLE_FLIP_CAPTION , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if ( myDialogResult == DialogResult.Yes)
 					{
-						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.BBBABAAA22);
+						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 						break;
 					}
 				}
@@ -204,15 +204,15 @@ namespace ZalveRo
 
 		}
 
-		private void HandleFlipDiagramItem()
+		private void BBBBBAAB2309()
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
-				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
+				if ( oDiagramItem.BABAABAA1626 & oHelper.IsSelected == 1 )		
 				{
-					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.TypeID, oDiagramItem.BBBABAAA22);
+					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 					break;
 				}
 			}
@@ -297,13 +297,13 @@ namespace ZalveRo
 
 				// Names are cut to 100 characters before saving; the user is told after the text
 				// has already been cut.
-				if ( theEditBox.Text.Length > 100 )
+				if ( AAABABAB2281.Text.Length > 100 )
 				{
-					theEditBox.Text = theEditBox.Text.Substring(0, 100);
+					AAABABAB2281.Text = AAABABAB2281.Text.Substring(0, 100);
 					MessageBox.Show("Name may only be up to 100 characters.");
 				}
 
-				OnChangeItemName(this,editItemTypeID, editItemID,theEditBox.Text.ToString().Trim(), e);
+				OnChangeItemName(this,editItemTypeID, editItemID,AAABABAB2281.Text.ToString().Trim(), e);
 				LoadModelNew();
 				// The edit state is cleared so a later Validated event does not rename the item
 				// again.
@@ -323,7 +323,7 @@ namespace ZalveRo
 				// A stereotype change is raised only when the chosen name matches a row whose id
 				// differs from the one kept in the Tag, so choosing the current stereotype raises
 				// nothing.
-				if(oStereotype.Name == Convert.ToString(theComboBox.Text) && oStereotype.ID!= System.Convert.ToInt16(theComboBox.Tag))
+				if(oStereotype.Name == Convert.ToString(AAABABAA2282.Text) && oStereotype.ID!= System.Convert.ToInt16(AAABABAA2282.Tag))
 				{
 					stereoID = oStereotype.ID;
 					OnChangeItemStereotype(this, editItemTypeID, editItemID, stereoID, oStereotype.Name, e);
@@ -338,37 +338,37 @@ namespace ZalveRo
 		private bool HandleOverLinkEnd(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			bool pickedEnd = false;
-			if ( theRow.IsLine )
+			if ( theRow.BABAABAA1626 )
 			{
-				System.Diagnostics.Trace.Assert(theRow.IsLine, "OverLinkEnd called for non line" , "This should not happen");
+				System.Diagnostics.Trace.Assert(theRow.BABAABAA1626, "OverLinkEnd called for non line" , "This should not happen");
 				// Screen coordinates become logical diagram coordinates: add the scroll offset,
 				// then divide by zoom. E.g. MouseX 120, offset 80 and zoom 2 give x = 100.
-				int x  = (int)((MouseX + LogicalXOffset)/zoom);
-				int y = (int)((MouseY + LogicalYOffset)/zoom);
+				int x  = (int)((MouseX + AABBABBB2247)/ABABBABA2212);
+				int y = (int)((MouseY + AABBBAAA2246)/ABABBABA2212);
 				// The grab tolerance is 6 screen pixels at any zoom, so it is 3 logical units at
 				// zoom 2 and 12 at zoom 0.5.
-				int buffer_x  = (int)(6/zoom);
-				int buffer_y = (int)(6/zoom);
+				int buffer_x  = (int)(6/ABABBABA2212);
+				int buffer_y = (int)(6/ABABBABA2212);
 
 				// The From end is tested first; if both ends lie within tolerance (a very short
 				// line), the From end wins because the To test also needs !pickedEnd.
-				if ( x>= theRow.FromX - buffer_x & x <= theRow.FromX + buffer_x & y >= theRow.FromY - buffer_y & y <= theRow.FromY + buffer_y )
+				if ( x>= theRow.ABAABBAB1713 - buffer_x & x <= theRow.ABAABBAB1713 + buffer_x & y >= theRow.ABAABBAA1714 - buffer_y & y <= theRow.ABAABBAA1714 + buffer_y )
 				{
 					// pickedLineEnd 1 means the From end is being moved, so the rubber line is
 					// anchored at the fixed To end; 2 is the reverse. Designer_MouseUp relies on
 					// these two values.
 					pickedEnd = true;
 					pickedLineEnd = 1;
-					lineXStartPoint = theRow.ToX;
-					lineYStartPoint = theRow.ToY;
+					lineXStartPoint = theRow.ABAABABA1716;
+					lineYStartPoint = theRow.ABAABAAB1717;
 				}
 
-				if ( !pickedEnd && x >= theRow.ToX - buffer_x & x <= theRow.ToX + buffer_x & y >= theRow.ToY - buffer_y & y <= theRow.ToY + buffer_y )
+				if ( !pickedEnd && x >= theRow.ABAABABA1716 - buffer_x & x <= theRow.ABAABABA1716 + buffer_x & y >= theRow.ABAABAAB1717 - buffer_y & y <= theRow.ABAABAAB1717 + buffer_y )
 				{
 					pickedEnd = true;
 					pickedLineEnd = 2;
-					lineXStartPoint = theRow.FromX;
-					lineYStartPoint = theRow.FromY;
+					lineXStartPoint = theRow.ABAABBAB1713;
+					lineYStartPoint = theRow.ABAABBAA1714;
 				}
 
 				if ( pickedEnd )
@@ -380,7 +380,7 @@ namespace ZalveRo
 					reLinkingItemID = theRow.BBBABAAA22;
 					reLinkingDiagramItemID = theRow.DiagramItemID;
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(theRow.BBBABAAA22);
-					reLinkingItemTypeID = (ItemTypeID)oHelper.TypeID;
+					reLinkingItemTypeID = (ItemTypeID)oHelper.BBBAABBA24;
 				}
 
 			}
@@ -404,12 +404,12 @@ namespace ZalveRo
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Only the first item under the mouse is picked, in DiagItem order.
-				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, zoom, LogicalXOffset,LogicalYOffset ) )
+				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, ABABBABA2212, AABBABBB2247,AABBBAAA2246 ) )
 				{
 					picked = true;
 					overItemID = oDiagramItem.BBBABAAA22;
 					overDiagramItemID = oDiagramItem.DiagramItemID;
-					overItemTypeID = (ItemTypeID)oHelper.TypeID;
+					overItemTypeID = (ItemTypeID)oHelper.BBBAABBA24;
 					OnIndicateAction(this, CommandType.CurrentCommandOverObject, overItemTypeID, 0, overItemID, e.X, e.Y, 0, "", new System.EventArgs());  // let others know what is going on
 
 					// While linking, relinking, creating a call or rubber-band selecting, a picked
@@ -440,7 +440,7 @@ namespace ZalveRo
 
 				// In ClassView this check also runs for a row that was not picked. The first such
 				// row begins call mode and later ones set the call target.
-				if ( currentDiagramType == DiagramType.ClassView && IsNotUsingThisItem((ItemTypeID)oHelper.TypeID) & lineAllowed(oDiagramItem) )
+				if ( currentDiagramType == DiagramType.ClassView && IsNotUsingThisItem((ItemTypeID)oHelper.BBBAABBA24) & lineAllowed(oDiagramItem) )
 				{
 					if ( currentMode != DesignerMode.UserIsCreatingCall )
 					{
@@ -476,8 +476,8 @@ namespace ZalveRo
 			// but keeps the Y of the first press.
 			if (currentMode == DesignerMode.UserIsCreatingCall && linkMouseUpItemID == 0 )
 			{
-				lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
-				lineYStartPoint  = (int)((linkMouseDownY + LogicalYOffset) /zoom);
+				lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
+				lineYStartPoint  = (int)((linkMouseDownY + AABBBAAA2246) /ABABBABA2212);
 				invalidateScreen = true;
 			}
 			else if ( !picked )
@@ -489,8 +489,8 @@ namespace ZalveRo
 				}
 				// Lets get into rubberband select mode.
 				currentMode = DesignerMode.UserSelecting;
-				lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
-				lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
+				lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
+				lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /ABABBABA2212);
 
 
 				if ( startNumberSelected != NumberSelected )
@@ -506,8 +506,8 @@ namespace ZalveRo
 					linkFromItemID = lastMouseUpItemID;
 					linkFromDiagramItemID = lastMouseUpDiagramItemID;
 
-					lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
-					lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
+					lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
+					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /ABABBABA2212);
 					invalidateScreen = true;
 
 				}
@@ -517,7 +517,7 @@ namespace ZalveRo
 				{
 					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )
 					{
-						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.IsLine )
+						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.BABAABAA1626 )
 						{
 							HandleOverLinkEnd(oDiagramItem);
 						}
@@ -530,8 +530,8 @@ namespace ZalveRo
 					reLinkingItemID = lastMouseUpItemID;
 					reLinkingDiagramItemID = lastMouseUpDiagramItemID;
 
-					lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
-					lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
+					lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
+					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /ABABBABA2212);
 					invalidateScreen = true;
 				}
 
@@ -540,7 +540,7 @@ namespace ZalveRo
 
 			if ( invalidateScreen )
 			{
-				InvalidateCommand();
+				ABAAAABB699();
 			}
 
 
@@ -548,8 +548,8 @@ namespace ZalveRo
 
 		private void InitDesigner_MouseDown()
 		{
-			MouseDownX = (int)((MouseX + LogicalXOffset) / zoom);
-			MouseDownY = (int)((MouseY + LogicalYOffset) / zoom);
+			MouseDownX = (int)((MouseX + AABBABBB2247) / ABABBABA2212);
+			MouseDownY = (int)((MouseY + AABBBAAA2246) / ABABBABA2212);
 			MouseDownZ = 0;
 		}
 
@@ -564,18 +564,18 @@ namespace ZalveRo
 			keyIsDown = true;
 			
 			// Hide the Link Focus Box and the Name Focus Box, after they have been clikced on and opened
-			theEditBox.Visible = false;
+			AAABABAB2281.Visible = false;
 			
 			// keyIsDown was set to true just above, so this block always runs.
 			if ( keyIsDown )	
 			{
-				theComboBox.Visible = false;
+				AAABABAA2282.Visible = false;
 				MouseX = e.X;
 				MouseY = e.Y;
-				MouseZ = 0 ;
+				BABAAABB2139 = 0 ;
 				tmpMouseDownX = MouseX;
 				tmpMouseDownY = MouseY;
-				tmpMouseDownZ = MouseZ;
+				tmpMouseDownZ = BABAAABB2139;
 
 				InitDesigner_MouseDown();
 				OnInformXZY(this, MouseDownX, MouseDownY, MouseDownZ, new System.EventArgs());
@@ -625,21 +625,21 @@ namespace ZalveRo
 			{
 				// Wheel up moves one page toward Minimum, stopping at Minimum rather than going
 				// below it, since an out-of-range Value throws.
-				if(theVScrollBar.Value >= theVScrollBar.Minimum + theVScrollBar.LargeChange)
+				if(VerticalScrollBar.Value >= VerticalScrollBar.Minimum + VerticalScrollBar.LargeChange)
 				{
-					theVScrollBar.Value = theVScrollBar.Value - theVScrollBar.LargeChange;
+					VerticalScrollBar.Value = VerticalScrollBar.Value - VerticalScrollBar.LargeChange;
 				}
 				else
 				{
-					theVScrollBar.Value = theVScrollBar.Minimum;
+					VerticalScrollBar.Value = VerticalScrollBar.Minimum;
 				}
 			}
 
 			if ( e.Delta < 0)
 			{
-				if(theVScrollBar.Value <= theVScrollBar.Maximum - theVScrollBar.LargeChange)
+				if(VerticalScrollBar.Value <= VerticalScrollBar.Maximum - VerticalScrollBar.LargeChange)
 				{
-					theVScrollBar.Value = theVScrollBar.Value + theVScrollBar.LargeChange;
+					VerticalScrollBar.Value = VerticalScrollBar.Value + VerticalScrollBar.LargeChange;
 				}
 				else
 				{
@@ -647,8 +647,8 @@ namespace ZalveRo
 					// same limit user scrolling has; e.g. Maximum 500, LargeChange 50 gives 451.
 					// It is clamped into [Minimum, Maximum] because setting Value outside that
 					// range throws.
-					int lastValue = theVScrollBar.Maximum - theVScrollBar.LargeChange + 1;
-					theVScrollBar.Value = Math.Max(theVScrollBar.Minimum, Math.Min(theVScrollBar.Maximum, lastValue));
+					int lastValue = VerticalScrollBar.Maximum - VerticalScrollBar.LargeChange + 1;
+					VerticalScrollBar.Value = Math.Max(VerticalScrollBar.Minimum, Math.Min(VerticalScrollBar.Maximum, lastValue));
 				}
 			}
 		}
@@ -684,7 +684,7 @@ namespace ZalveRo
 					{
 						currentMode = DesignerMode.UserCanViewViewColumn;
 						DontUseLine();
-						DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+						DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 
 					}
 					break;
@@ -767,13 +767,13 @@ namespace ZalveRo
 					if ( currentMode == DesignerMode.UserSelecting )
 					{
 						currentMode = DesignerMode.UserCanViewViewColumn;
-						ii = (int)( ( MouseX + LogicalXOffset  )/zoom);
-						jj  =(int)( ( MouseY + LogicalYOffset  ) /zoom);
+						ii = (int)( ( MouseX + AABBABBB2247  )/ABABBABA2212);
+						jj  =(int)( ( MouseY + AABBBAAA2246  ) /ABABBABA2212);
 						// The canvas is redrawn only when the rubber band covered some area; a
 						// click without dragging needs no redraw.
 						if ( !(lineXStartPoint == ii) | !(lineYStartPoint == jj) )
 						{
-							DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+							DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 						}
 					}
 					else 
@@ -792,16 +792,16 @@ namespace ZalveRo
 			if ( NumberOfDiagramItems > 0 ) // we need lines and shape to paint properly Paint
 			{
 				theGraphics = e.Graphics;
-				DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal,false, false, zoom);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false, false, ABABBABA2212);
 			}
 		}
 
 
-		public void InvalidateCommand()
+		public void ABAAAABB699()
 		{
 			if ( NumberOfDiagramItems > 0 )
 			{
-				DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 			}
 		}
 
@@ -841,11 +841,11 @@ namespace ZalveRo
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, items that IsNotUsingThisItem returns true for never
 							// move down.
-							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & IsNotUsingThisItem((ItemTypeID)oHelper.TypeID)))
+							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & IsNotUsingThisItem((ItemTypeID)oHelper.BBBAABBA24)))
 							{
 								// OldY and IsMoved record the move so it can be saved or undone
 								// later.
-								oDiagramItem.OldY = oDiagramItem.Y;
+								oDiagramItem.BAABBBBB1631 = oDiagramItem.Y;
 								oDiagramItem.Y = oDiagramItem.Y + delta;
 								oDiagramItem.IsMoved = true;
 								invalidate = true;
@@ -863,9 +863,9 @@ namespace ZalveRo
 							// for cannot move up into the glossary band (GlossaryTopY +
 							// GlossaryHeight). Y is then kept at 0 or more.
 							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & 
-								(IsNotUsingThisItem((ItemTypeID)oHelper.TypeID) | IsUsingThisItemAsName((ItemTypeID)oHelper.TypeID) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
+								(IsNotUsingThisItem((ItemTypeID)oHelper.BBBAABBA24) | IsUsingThisItemAsName((ItemTypeID)oHelper.BBBAABBA24) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
 							{
-								oDiagramItem.OldY = oDiagramItem.Y;
+								oDiagramItem.BAABBBBB1631 = oDiagramItem.Y;
 								oDiagramItem.Y = oDiagramItem.Y - delta;
 								// Moving up or left stops at 0. Moving down or right has no upper
 								// limit.
@@ -885,10 +885,10 @@ namespace ZalveRo
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// Package names in ClassView do not move sideways.
-							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.TypeID == ItemTypeID.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.BBBAABBA24 == ItemTypeID.PackageName) )
 							{
 
-								oDiagramItem.OldX = oDiagramItem.X;
+								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
 								oDiagramItem.X = oDiagramItem.X - delta;
 								if ( oDiagramItem.X < 0 )
 								{
@@ -905,9 +905,9 @@ namespace ZalveRo
 						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
-							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.TypeID == ItemTypeID.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.BBBAABBA24 == ItemTypeID.PackageName) )
 							{
-								oDiagramItem.OldX = oDiagramItem.X;
+								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
 								oDiagramItem.X = oDiagramItem.X + delta;
 								oDiagramItem.IsMoved = true;
 								invalidate = true;
@@ -915,7 +915,7 @@ namespace ZalveRo
 						}
 					}
 					// ReDrawMe
-					DrawMe(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.DrawingMode.Normal, false, false, zoom);
+					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 				}
 			} 
 

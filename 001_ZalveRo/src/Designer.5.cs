@@ -14,7 +14,7 @@ namespace ZalveRo
 		///</summary>
 		public void SetCurrents(TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inItemRow, bool inAllowEdit)
 		{
-			ABAAAAAA2238 = inTreeNode;
+			currentNode = inTreeNode;
 			CurrentBrowserRow = inItemRow;
 			BBBBBABA1796 = inAllowEdit;
 			Trace.Assert(CurrentBrowserRow.ItemTypeID >= 0, "CurrentBrowserRow.ItemTypeID was not set", "At this stage the value should have been set");
@@ -57,7 +57,7 @@ namespace ZalveRo
 				// Attributes and operations belong to a parent item that may be shown on several
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
-				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
 				if (BBABAAAA302.ABBBBBBA5504.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
@@ -68,7 +68,7 @@ namespace ZalveRo
 					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
-						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.ABAAABBA184;
+						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.DiagramItemID;
 						TheNewRowxx.BBBABAAB21 = TheDiagramItemRow.BBBABAAB21;
 						TheParentItems.AddDiagramItemsForRow(TheNewRowxx);
 					}
@@ -104,14 +104,14 @@ namespace ZalveRo
 
 			// The helper row for the new item is looked up after it has been added, so the add has
 			// to come first.
-			if (ForceEdit && !BBBBAABB267(inDiagramItemTypeID))
+			if (ForceEdit && !AABAAABA220.BBBBAABB267(inDiagramItemTypeID))
 			{
 				BBAABABA2356();
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow TheHelperRow = FindHelperRow(inItemID);
-				TheHelperRow.BBABBAAB37 = 1;
-				BBBBABBB1799++;
+				TheHelperRow.IsSelected = 1;
+				NumberSelected++;
 				BABBAAAA2126();
-				AAAAAABA2300();
+				ShowNameTextBox();
 			}
 		}
 
@@ -187,7 +187,7 @@ namespace ZalveRo
 			}
 
 			// Any edit still in progress is finished before the new row is filled in.
-			if (BBBBABBB1799 > 0)
+			if (NumberSelected > 0)
 			{
 				BBAABABA2356();
 			}
@@ -205,16 +205,16 @@ namespace ZalveRo
 			if ((inFromItemID != 0) && (inToItemID != 0))
 			{
 				TheRow.BABAABAA1626 = true;
-				TheRow.BABAABBB1623 = inFromDiagramItemID;
-				TheRow.BABAABBA1624 = inToDiagramItemID;
+				TheRow.FromDiagramItemID = inFromDiagramItemID;
+				TheRow.ToDiagramItemID = inToDiagramItemID;
 				BBBBABBA1800++;
 			}
 			else if ((ABBAABBB2199 == BABABBAA1362.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				// A link is being drawn between two diagram items: place it where the mouse was
 				TheRow.BABAABAA1626 = true;
-				TheRow.BABAABBB1623 = ABABAABA2220;
-				TheRow.BABAABBA1624 = ABABAAAA2222;
+				TheRow.FromDiagramItemID = ABABAABA2220;
+				TheRow.ToDiagramItemID = ABABAAAA2222;
 				BBBBABBA1800++;
 				// The mouse position is in screen units and is divided by the zoom to get diagram
 				// units; at zoom 2.0, a mouse X of 300 stores 150. A zoom of zero would make this
@@ -226,8 +226,8 @@ namespace ZalveRo
 			else
 			{
 				TheRow.BABAABAA1626 = false;
-				TheRow.BABAABBB1623 = 0;
-				TheRow.BABAABBA1624 = 0;
+				TheRow.FromDiagramItemID = 0;
+				TheRow.ToDiagramItemID = 0;
 			}
 
 			//
@@ -296,7 +296,7 @@ namespace ZalveRo
 
 			// The profile flag is on only for element types that pass BBBBABAA266, and never on a
 			// diagram of type AABBAABB3787.
-			if ((ABBAABBA2200 != ea_DiagramType.AABBAABB3787) && BBBBABAA266(inDiagramItemTypeID))
+			if ((ABBAABBA2200 != ea_DiagramType.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 			{
 				TheRow.ABBABBAB1681 = true;
 				TheRow.ABBABBAA1682 = true;
@@ -327,7 +327,7 @@ namespace ZalveRo
 			// Types that pass BBBBAABB267 lose the profile value of this flag and get false,
 			// except on a diagram of type AABBAABB3787. This overrides the value copied from the
 			// profile above.
-			if (BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ea_DiagramType.AABBAABB3787))
+			if (AABAAABA220.BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ea_DiagramType.AABBAABB3787))
 			{
 				TheRow.ABBABABA1684 = false;
 			}
@@ -339,7 +339,7 @@ namespace ZalveRo
 			TheRow.ABAAABBB183 = false;
 			TheRow.ABBAABBA1688 = true;                 //
 			TheRow.ABBAABAB1689 = true;                 //
-			TheRow.ABBAABAA1690 = false;                //
+			TheRow.FlagRestore = false;                //
 			TheRow.OnTop = true;                        //
 			TheRow.ABBAAABB1691 = false;				//
 			TheRow.ABBAAABA1692 = 0;                    //
@@ -408,7 +408,7 @@ namespace ZalveRo
 
 			// The item count goes up before the row is stored, so code that runs during the store
 			// already sees the new item.
-			BBBBABBB1799++;
+			NumberSelected++;
 			BABBAAAA2126();
 
 			//
@@ -436,7 +436,7 @@ namespace ZalveRo
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 			BBBAABAB2329();
 			BBAAAABA2364(TheRow);
-			BBBAAAAA2334(TheRow);
+			SetBitMapValues(TheRow);
 
 			//
 			// MAKE IT SNUG ON THE PAGE: an element without a position goes below the elements already on the diagram
@@ -447,7 +447,7 @@ namespace ZalveRo
 
 				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.AAAABBAA4082)
 				{
-					if (!TheItemRow.ABAAABBB183 && (TheItemRow.ABAAABBA184 != TheRow.ABAAABBA184))
+					if (!TheItemRow.ABAAABBB183 && (TheItemRow.DiagramItemID != TheRow.DiagramItemID))
 					{
 						NumberOfItemsOnCurrentDiagram++;
 
@@ -490,7 +490,7 @@ namespace ZalveRo
 				TheRow.X = X - (TheRow.BAABBBAA1634 / 2);
 				// On a diagram of type AABBAABB3787, elements that pass BBBBABAA266 all share one
 				// stored Y, so they line up in a row.
-				if ((ABBAABBA2200 == ea_DiagramType.AABBAABB3787) && BBBBABAA266(inDiagramItemTypeID))
+				if ((ABBAABBA2200 == ea_DiagramType.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 				{
 					TheRow.Y = ABBAAABB2203;
 				}
@@ -516,27 +516,27 @@ namespace ZalveRo
 
 			// Any link in progress ends with each add, so the next click starts a new selection.
 			AcquireLink_Reset();
-			Trace.Assert(TheRow.ABAAABBA184 > 0, "theRow.DiagramItemID is zero or negative", "Save should have occurred.");
+			Trace.Assert(TheRow.DiagramItemID > 0, "theRow.DiagramItemID is zero or negative", "Save should have occurred.");
 
-			TheRow.ABBAABAA1690 = false;
+			TheRow.FlagRestore = false;
 
 			OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Count, false, new EventArgs());
 
 			//
 			// Take all the attributes and operations of the element and draw them on the diagram...
 			//
-			if (BBBBABAA266(inDiagramItemTypeID))
+			if (AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 			{
 				AAABAABA2284.Text = "Determining children...";
 
 				// The children hang from this new diagram item, so its saved ID must be known
 				// before they are added.
-				int mNewParentDiagramItemID = TheRow.ABAAABBA184;
+				int mNewParentDiagramItemID = TheRow.DiagramItemID;
 				Trace.Assert(mNewParentDiagramItemID > 0, "theParentDiagramItemID is zero or negative", "This should not happen.");
 
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
-				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
 				if (BBABAAAA302.ABBBBBBB5503.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
@@ -575,7 +575,7 @@ namespace ZalveRo
 					TheRow.ABBABBBB1679 = ChildAttributeCounter;                    //
 					TheRow.ABBABBBA1680 = ChildOperationCounter;					//
 				} // end of if (BBABAAAA302.ABBBBBBB5503.Count > 0)
-			} // end of if (BBBBABAA266(inDiagramItemTypeID))
+			} // end of if (AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 
 			// The diagram is marked as changed before the optional save below.
 			ABBBAABB2187 = true;
@@ -588,10 +588,10 @@ namespace ZalveRo
 				}
 				if (PleaseRender)
 				{
-					BBAAABBA2360(CreateGraphics(), false, true, false, false, false, false, "", Renderers.BABBBABB4163, false, false, ABABBABA2212);
+					DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 				}
 			}
-			AAAAAABB2299(inItemID, true);
+			SelectItem(inItemID, true);
 
 			AAABAABA2284.Text = BAAAABBB2167;
 		}
@@ -599,7 +599,7 @@ namespace ZalveRo
 		///<summary>
 		/// Starts acquiring a new link of the given type.  When two items are already selected the link is created at once.
 		///</summary>
-		void AcquireLink_Start(ABBABBBA3728 AcquireLinkStartItemTypeID)
+		void BBBBAABB2315(ABBABBBA3728 AcquireLinkStartItemTypeID)
 		{
 			ABBAABBB2199 = BABABBAA1362.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
@@ -612,7 +612,7 @@ namespace ZalveRo
 
 			// With exactly two items already selected, the link is created at once from them and
 			// no mouse capture starts.
-			if (BBBBABBB1799 == 2)
+			if (NumberSelected == 2)
 			{
 				Trace.Assert(BBBBAABA1804 != 0, "", "");
 				Trace.Assert(ABAAAABA2236 != 0, "", "");
@@ -703,7 +703,7 @@ namespace ZalveRo
 				{
 					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.AAAABBAA4082)
 					{
-						if (!thePleaseSaveIndicator && TheRow.ABBAABAA1690)
+						if (!thePleaseSaveIndicator && TheRow.FlagRestore)
 						{
 							thePleaseSaveIndicator = true;
 							break;
@@ -723,7 +723,7 @@ namespace ZalveRo
 			{
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
-				OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
 				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.BAAAAAAA5502)
 				{
 					theProfileRow = TheProfileRow;
@@ -742,7 +742,7 @@ namespace ZalveRo
 				(ABBABBBA3728)(ushort)CurrentBrowserRow.ItemTypeID;
 
 			// A browser item that fails BBBBBABA264 leaves the diagram type as it was.
-			if (BBBBABBA264(TheCurrentBrowserRowItemTypeID))
+			if (IsDiagram(TheCurrentBrowserRowItemTypeID))
 			{
 				switch (TheCurrentBrowserRowItemTypeID)
 				{
@@ -875,7 +875,7 @@ namespace ZalveRo
 		{
 			if (BAAAABAB2169)
 			{
-				BAAAABBA2168 = BAAABAAB2165 + ": " + inVersionMajor + "." + inVersionMinor + " [" + BAAABAAA2166 + ": " + inLastSave + "]";
+				BAAAABBA2168 = _VersionCaption + ": " + inVersionMajor + "." + inVersionMinor + " [" + _LastSaveCaption + ": " + inLastSave + "]";
 			}
 			else
 			{
@@ -888,7 +888,7 @@ namespace ZalveRo
 		///</summary>
 		void LoadDiagramHeader()
 		{
-			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
 			Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
@@ -908,7 +908,7 @@ namespace ZalveRo
 		///</summary>
 		void LoadDiagramItems()
 		{
-			OnFillTable(this, ABABAAAA430, rd_DatabaseQueryAND.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
 			Trace.Assert(BBABAAAA302.AAAABBAA4082.Rows.Count == BBABAAAA302.AAAABABB4083.Rows.Count

@@ -78,9 +78,9 @@ namespace ZalveRo
                     if (ABBAABBA2200 == BlockEnv.TAlignType.aTop)
                     {
                         vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRowForAlignment =
-                            this.FindHelperRow(TDiatemRow.ID);
+                            this.FindHelperRow(TDiatemRow.BBBABAAA22);
 
-                        if (IsContainerType((BlockEnv.TResize)tempHelperRowForAlignment.TDocType))
+                        if (IsContainerType((BlockEnv.TResize)tempHelperRowForAlignment.BBBAABBA24))
                             TDiatemRow.Y = ABBAAABB2203;
                     }
 
@@ -91,9 +91,9 @@ namespace ZalveRo
                 OnDiagramHasItems(this, CDataSet.tDiagramItemDataSet.Rows.Count, false, new EventArgs());
 
                 ABABBAAA2214 = 0;
-                DeselectAll();
+                BBAABABA2356();
 
-                RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false,
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false,
                          ABABBABA2212);
 
                 AAABAABA2284.Text = BAAAABBB2167;
@@ -122,7 +122,7 @@ namespace ZalveRo
         /// <summary>
         /// Fills the diagram properties of the current diagram.
         /// </summary>
-        private void FillOutProperties()
+        private void BBBAABAB2329()
         {
             this.OnFillTable(this, ABABAAAA430, BlockEnv.AnyTable.VtDiagramProps,
                              "ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(),
@@ -144,8 +144,8 @@ namespace ZalveRo
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
                 Console.WriteLine("DiagramItemID: " + TDiatemRow.DiagramItemID.ToString());
-                Console.WriteLine("  Height: " + TDiatemRow.DiagramItemHeight.ToString());
-                Console.WriteLine("   Width: " + TDiatemRow.DiagramItemWidth.ToString());
+                Console.WriteLine("  Height: " + TDiatemRow.BAABBBAB1633.ToString());
+                Console.WriteLine("   Width: " + TDiatemRow.BAABBBAA1634.ToString());
                 Console.WriteLine("");
             }
         }
@@ -154,13 +154,13 @@ namespace ZalveRo
         /// This does the actual save to the database.  The commit log and the diagram items are passed on for update,
         /// then a picture of the diagram is rendered into the picture folder.
         /// </summary>
-        public void SaveDiagrams(bool ReloadBeforeRender)
+        public void BBBAAABB2331(bool ReloadBeforeRender)
         {
             if (HasChangesToSave())
             {
                 ABABBAAB2213 = ABABBABA2212;
 
-                AAABAABA2284.Text = BAABBAAB2149;
+                AAABAABA2284.Text = _SavingDiagramString;
 
                 #region Write this Designer's tDiagram to tDiagramCommitLog ...
 
@@ -191,7 +191,7 @@ namespace ZalveRo
 
                 #region Pass the commit log and the diagram items on for update ...
 
-                AAABAABA2284.Text = BAABBAAA2150;
+                AAABAABA2284.Text = _UpdatingDiagramString;
 
                 UpdateDataSet.TableToUpdate = 200;
                 UpdateDataSet.tDiagramCommitLogDataTable = CDataSet.tDiagramCommitLogDataTable;
@@ -207,7 +207,7 @@ namespace ZalveRo
 
                 if (NumberSelected > 0)
                 {
-                    DeselectAll();
+                    BBAABABA2356();
                     HitTestToolTip();
                 }
 
@@ -225,9 +225,9 @@ namespace ZalveRo
 
                 OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
 
-                RenderDiagram(base.CreateGraphics(), false, false, true, false, false, false,
+                DrawOn(base.CreateGraphics(), false, false, true, false, false, false,
                               BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
-                              RenderDestination.Picture, false, false, ABABBABA2212);
+                              BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 
                 OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "SET", new EventArgs());
 
@@ -237,7 +237,7 @@ namespace ZalveRo
             }
             else
             {
-                AAABAABA2284.Text = BAABABBA2152;
+                AAABAABA2284.Text = _DiagramNotChangedString;
             }
 
             ABBBAABB2187 = false;
@@ -275,7 +275,7 @@ namespace ZalveRo
 
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.ID);
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (temp.IsSelected == 1)
                 {
                     TDiatemRow.ParentID = theNewParentID;
@@ -294,17 +294,17 @@ namespace ZalveRo
                     }
 
                     // record the ID, we are going to use them ...
-                    theUndoArray[theCounter] = TDiatemRow.ID;
+                    theUndoArray[theCounter] = TDiatemRow.BBBABAAA22;
                     theCounter++;
                     Trace.Assert((theCounter <= NumberSelected), "theCounter is beyond the NumberSelected", "This should never happen, it should max out at one less");
                     #endregion
                 }
             }
 
-            DeselectAll();
+            BBAABABA2356();
 
             //vital. Refreshing the browser View.
-            SaveDiagrams(true);
+            BBBAAABB2331(true);
 
             OnSelectInBrowser(this, theNewParentID, "", new EventArgs());
 
@@ -315,7 +315,7 @@ namespace ZalveRo
                 // find the index to this ID...
                 foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in CDataSet.vDiagramItemHelperDataTable)
                 {
-                    if (theUndoArray[i] == TempHelperRow.ID)
+                    if (theUndoArray[i] == TempHelperRow.BBBABAAA22)
                     {
                         TempHelperRow.IsSelected = 1;
                         NumberSelected++;
@@ -347,7 +347,7 @@ namespace ZalveRo
                 // check to see that it is not clearing the ItemIDofCurrentDiagram
                 Trace.Assert((LastItemID != 0), "The LastItemID is invalid at:" + LastItemID.ToString().Trim(), "Somewhere something is calling this without knowing of the LastItemID.");
                 OnSelectInBrowser(this, theLastItemID, "", new EventArgs());
-                LoadTDiagram(theLastItemID, false, true, BAABAABB2155); // load the old one
+                LoadTDiagram(theLastItemID, false, true, _PreviousString); // load the old one
             }
         }
 
@@ -359,11 +359,11 @@ namespace ZalveRo
         {
             Trace.Assert((DataSetRow != null), "theRow is null in SetBitMapValues", "This should not happen");
 
-            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = FindHelperRow(DataSetRow.ID);
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = FindHelperRow(DataSetRow.BBBABAAA22);
 
             if (TempHelperRow.BitMap.ToString().Trim() == "")
             {
-                if (TempHelperRow.TDocType == 37) //We have a Description item
+                if (TempHelperRow.BBBAABBA24 == 37) //We have a Description item
                     DataSetRow.BitMapBoundBoxHeight = DataSetRow.DescriptionLines * 3 + 12;
                 else //not a description item
                     DataSetRow.BitMapBoundBoxHeight = 0;
@@ -386,7 +386,7 @@ namespace ZalveRo
                 }
                 else
                 {
-                    MessageBox.Show(BABBABBA328 + @"\" + TempHelperRow.BitMap.ToString().Trim(), BABAAAAA2142);
+                    MessageBox.Show(BABBABBA328 + @"\" + TempHelperRow.BitMap.ToString().Trim(), _GraphicsFileNoLongerExists);
                     DataSetRow.BitMapBoundBoxHeight = 0;
                     DataSetRow.BitMapBoundBoxWidth = 0;
                 }
@@ -403,13 +403,13 @@ namespace ZalveRo
         {
             if (NumberSelected > 0)
             {
-                if (AABABAAA2262.ShowDialog() == DialogResult.OK)
+                if (textColorDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetFillColor, 
                         BlockEnv.TResize.None,
                         0, 0, 0, 0, 0,
-                        AABABAAA2262.Color.ToArgb().ToString(),
+                        textColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
                 }
             }
@@ -419,13 +419,13 @@ namespace ZalveRo
         {
             if (NumberSelected > 0)
             {
-                if (AABABABA2260.ShowDialog() == DialogResult.OK)
+                if (lineColorDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetBackgroundColor,
                         BlockEnv.TResize.None,
                         0, 0, 0, 0, 0,
-                        AABABABA2260.Color.ToArgb().ToString(),
+                        lineColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
                 }
             }
@@ -435,13 +435,13 @@ namespace ZalveRo
         {
             if (NumberSelected > 0)
             {
-                if (AABABAAB2261.ShowDialog() == DialogResult.OK)
+                if (backColorDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetLineColor, 
                         BlockEnv.TResize.None,
                         0, 0, 0, 0, 0,
-                        AABABAAB2261.Color.ToArgb().ToString(),
+                        backColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
                 }
             }
@@ -486,7 +486,7 @@ namespace ZalveRo
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     TDiatemRow.Font = inFontName;
@@ -502,7 +502,7 @@ namespace ZalveRo
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontSize != inFontSize) // no change ...
@@ -522,7 +522,7 @@ namespace ZalveRo
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontBold != inBold) // no change ...
@@ -542,7 +542,7 @@ namespace ZalveRo
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontItalic != inItalic) // no change ...
@@ -562,7 +562,7 @@ namespace ZalveRo
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontUnderline != inUnderline) // no change ...
@@ -582,7 +582,7 @@ namespace ZalveRo
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontStrikeThrough != inStrikeout) // no change ...
@@ -655,14 +655,14 @@ namespace ZalveRo
             }
         }
 
-        public void SetLineSeen(bool inSetting)
+        public void BBABBABB2339(bool inSetting)
         {
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
                 foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         TDiatemRow.NoLineIsVisible = inSetting;
@@ -670,18 +670,18 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
-        public void SetBlockSeen(bool inSetting)
+        public void BBABBABA2340(bool inSetting)
         {
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
                 foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         TDiatemRow.NoBlockIsVisible = inSetting;
@@ -689,7 +689,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -701,7 +701,7 @@ namespace ZalveRo
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
                 foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         TDiatemRow.NoBulletIsVisible = inSetting;
@@ -709,7 +709,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -743,12 +743,12 @@ namespace ZalveRo
             Align(5);// center
         }
 
-        private void Set_SameWidth()
+        private void BBABAABA2348()
         {
             FixSize(1);// make them all the same width
         }
 
-        private void Set_SameHeight()
+        private void BBABAAAB2349()
         {
             FixSize(2);// make them all the same height
         }
@@ -768,7 +768,7 @@ namespace ZalveRo
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
-                TempHelperRow = FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = FindHelperRow(TDiatemRow.BBBABAAA22);
 
                 if (TempHelperRow.IsSelected == 1)
                 {
@@ -777,9 +777,9 @@ namespace ZalveRo
                         ABBBBABA2180 = TDiatemRow.X;
                     }
                     
-                    if (TDiatemRow.X + TDiatemRow.DiagramItemWidth > ABBBBAAB2181)
+                    if (TDiatemRow.X + TDiatemRow.BAABBBAA1634 > ABBBBAAB2181)
                     {
-                        ABBBBAAB2181 = TDiatemRow.X + TDiatemRow.DiagramItemWidth;
+                        ABBBBAAB2181 = TDiatemRow.X + TDiatemRow.BAABBBAA1634;
                     }
 
                     if (TDiatemRow.Y < ABBBBAAA2182)
@@ -787,7 +787,7 @@ namespace ZalveRo
                         ABBBBAAA2182 = TDiatemRow.Y;
                     }
 
-                    if (TDiatemRow.Y + TDiatemRow.DiagramItemHeight > ABBBABBB2183)
+                    if (TDiatemRow.Y + TDiatemRow.BAABBBAB1633 > ABBBABBB2183)
                     {
                         ABBBABBB2183 = TDiatemRow.Y;
                     }
@@ -799,14 +799,14 @@ namespace ZalveRo
                     }
 
                     // Let's learn the Maximum Width and Maximum Height...
-                    if (TDiatemRow.DiagramItemWidth > ABBBABAB2185)
+                    if (TDiatemRow.BAABBBAA1634 > ABBBABAB2185)
                     {
-                        ABBBABAB2185 = TDiatemRow.DiagramItemWidth;
+                        ABBBABAB2185 = TDiatemRow.BAABBBAA1634;
                     }
 
-                    if (TDiatemRow.DiagramItemHeight > ABBBABAA2186)
+                    if (TDiatemRow.BAABBBAB1633 > ABBBABAA2186)
                     {
-                        ABBBABAA2186 = TDiatemRow.DiagramItemHeight;
+                        ABBBABAA2186 = TDiatemRow.BAABBBAB1633;
                     }
                 }
             }
@@ -823,7 +823,7 @@ namespace ZalveRo
 
                 foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         // see what type of sizing we are doing ...
@@ -846,22 +846,22 @@ namespace ZalveRo
                                 break;
 
                             case 1: // Make them all the same WIDTH
-                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
-                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 2: // Make them all the same HEIGHT
-                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
-                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
+                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 0: // Make them all the same WIDTH and HEIGHT
-                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
-                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
-                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
-                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
+                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
+                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -872,7 +872,7 @@ namespace ZalveRo
                         }
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -888,7 +888,7 @@ namespace ZalveRo
 
                 foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         // see what type of alignment we are doing ...
@@ -921,7 +921,7 @@ namespace ZalveRo
                                 break;
 
                             case 2: // make them all right alignment
-                                TDiatemRow.X = ABBBBAAB2181 - TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.X = ABBBBAAB2181 - TDiatemRow.BAABBBAA1634;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -936,7 +936,7 @@ namespace ZalveRo
                                 break;
 
                             case 5: // make them all centered
-                                TDiatemRow.X = ABBBBABA2180 + ABBBABAB2185 / 2 - TDiatemRow.DiagramItemWidth / 2;
+                                TDiatemRow.X = ABBBBABA2180 + ABBBABAB2185 / 2 - TDiatemRow.BAABBBAA1634 / 2;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -946,14 +946,14 @@ namespace ZalveRo
                                 break;
 
                             case 7: // the Same Width Alignment type         
-                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
-                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 8: // the Same Height Alignment type
-                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
-                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
+                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -965,7 +965,7 @@ namespace ZalveRo
                     }
                 }
 
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
  
@@ -991,18 +991,18 @@ namespace ZalveRo
         /// This denotes the render area as "selected" by having the toggle IsSelected switched to "true"
         /// </summary>
         /// <param name="inItemID"></param>
-        private void SelectAtom(int inItemID)
+        private void BBAABBAA2354(int inItemID)
         {
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
-                    if (TDiatemRow.ID == inItemID)
+                    if (TDiatemRow.BBBABAAA22 == inItemID)
                     {
                         vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = 
-                            FindHelperRow(TDiatemRow.ID);
+                            FindHelperRow(TDiatemRow.BBBABAAA22);
                         TempHelperRow.IsSelected = 1; // TRUE ...
-                        AddToHistorical(TDiatemRow.ID, 
+                        AddToHistorical(TDiatemRow.BBBABAAA22, 
                                         TDiatemRow.DiagramItemID, 
                                         TempHelperRow.Name);
                     }
@@ -1025,9 +1025,9 @@ namespace ZalveRo
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     TempHelperRow.IsSelected = 1; // TRUE ...
-                    AddToHistorical(TDiatemRow.ID, TDiatemRow.DiagramItemID, TempHelperRow.Name);
+                    AddToHistorical(TDiatemRow.BBBABAAA22, TDiatemRow.DiagramItemID, TempHelperRow.Name);
                 }
             }
             Trace.Assert((NumberSelected >= 0), 
@@ -1048,9 +1048,9 @@ namespace ZalveRo
                 {
                     if (TDiatemRow.AutoSelect == true)
                     {
-                        TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                        TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                         TempHelperRow.IsSelected = 1; // TRUE ...
-                        AddToHistorical(TDiatemRow.ID, 
+                        AddToHistorical(TDiatemRow.BBBABAAA22, 
                                         TDiatemRow.DiagramItemID, 
                                         TempHelperRow.Name);
                     }
@@ -1065,7 +1065,7 @@ namespace ZalveRo
             this.HitTestToolTip();
         }
         
-        private bool DeselectAll()
+        private bool BBAABABA2356()
         {
             // deselect all
             bool selectedSomething = false;
@@ -1084,10 +1084,10 @@ namespace ZalveRo
             return selectedSomething;
         }
 
-        private void SetBDiagramSynced(bool inSetting)
+        private void BBAABAAB2357(bool inSetting)
         {
-            AABBBBBB2239 = inSetting;
-            this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+            isEditingText = inSetting;
+            this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
         }
         #endregion
     }

@@ -21,9 +21,9 @@ namespace ZalveRo
         #region Main File
 public void BBAABAAA2358(bool inSetting) 
 {
-	ABABABBB2215 = inSetting;
+	hasDragStarted = inSetting;
 	// Repaint on screen at the current zoom after the setting changes.
-	BBAAABBA2360(this.CreateGraphics() , false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
+	DrawOn(this.CreateGraphics() , false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 } 
 #endregion
 
@@ -53,7 +53,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
             /// <summary>
             /// Paint code: lays out the items and draws the rendered diagram.
             /// </summary>
-            public void BBAAABBA2360(Graphics BABAAABA2140, // Where to draw to
+            public void DrawOn(Graphics BABAAABA2140, // Where to draw to
     bool SelectedOnly, // Only show selected objects
     bool ScreenDisplay, // Are we drawing to the screen
     bool SaveToFile, // Are we outputting to a file, or to clipboard
@@ -72,19 +72,19 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 
 	// A full export or copy first acts on the current selection so that nothing is drawn as
 	// selected.
-	if (!SelectedOnly & (SaveToClipboard || SaveToFile) & BBBBABBB1799 > 0) BBAABABA2356();
-	Trace.Assert(BBBBABBB1799 >= 0, "NumberSelected is less than zero", "This should never happen"); 
-	if (BBBBABBB1799 > 0 && AAABBBBA2272) BABBBABA2372();
+	if (!SelectedOnly & (SaveToClipboard || SaveToFile) & NumberSelected > 0) BBAABABA2356();
+	Trace.Assert(NumberSelected >= 0, "NumberSelected is less than zero", "This should never happen"); 
+	if (NumberSelected > 0 && isSelecting) BABBBABA2372();
 
 	// Determine picture box size here
 	if (SaveToFile) 
 	{
 		// File output is sized to the content. The screen uses the control size.
-		BABBBABB2371(false, BBBBABBB1799);
+		BABBBABB2371(false, NumberSelected);
 	} // if 
 	else 
 	{
-		BABBBABB2371(ScreenDisplay, BBBBABBB1799);
+		BABBBABB2371(ScreenDisplay, NumberSelected);
 	} // else
 
 	// Rebuild the selected count while laying out the rows.
@@ -103,12 +103,12 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 				&& !(ABBAABBB2199 == BABABBAA1362.BABABAAA1366 && itrRow.DiagramItemID == ABAABAAB2229))
 			{
 				FoundRow = FindHelperRow(itrRow.BBBABAAA22);
-				if (!SelectedOnly || FoundRow.BBABBAAB37 == 1) 
+				if (!SelectedOnly || FoundRow.IsSelected == 1) 
 				{
 					BBAAAABA2364(itrRow);
 					BABBBBBA2368(itrRow, FoundRow);
 				}
-				if (FoundRow.BBABBAAB37 == 1) BBBBAABB1803++;
+				if (FoundRow.IsSelected == 1) BBBBAABB1803++;
 				if (itrRow.ABBABABA1684) BBBBBBBA1792 = true;
 			} // if RowShowOnDesign
 		} // foreach
@@ -121,14 +121,14 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 	switch (ABBAABBB2199) 
 	{
 		case BABABBAA1362.BABABABA1364:
-			AAABAABA2284.Text = BAAABBBB2159;
+			AAABAABA2284.Text = _AcquiringString;
 			BBAAABAA2362();
 			break;
 		case BABABBAA1362.BABABAAA1366:
 			BBAAABAB2361();
 			break;
 		case BABABBAA1362.BABABAAB1365:
-			AAABAABA2284.Text = BAABAAAB2157;
+			AAABAABA2284.Text = _CallingString;
 			ABABAAAB2221 = 0;
 			ABABAAAA2222 = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
@@ -153,7 +153,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 	// ** Draw away
 	// **************
 	ABABBBBB2207 = // Put it in the picture box...
-		BABAABBB2135.BBBABAAB4117(
+		memberObject.BBBABAAB4117(
 		this.BABAAABA2140, 
 		BBABAAAA302.AAAABBAA4082, 
 		BBABAAAA302.AAAABABB4083,
@@ -178,7 +178,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		false, // DisableShading
 		inScaleFactor, // Scale Factor
 		ABBAABBB2199, // BABABBAA1362 - Position Functions
-		AAABBBBB2271, // Second Loc used in BABABABA
+		positionY, // Second Loc used in BABABABA
 		AAAABBBB2287, // Begin X position of area in BABAAAAA
 		AAAABBBA2288, // Begin Y position of area in BABAAAAA
 		AAABAAAB2285, // SizeWidth in BABABAAB
@@ -190,10 +190,10 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		AAABBABB2275,
 		AAAABBAB2289,
 		AAAABBAA2290,
-		ABAABBBB2223, // Object dragging smoke cutoff item
+		selectedItemCount, // Object dragging smoke cutoff item
 		ABAABAAA2230, // Object dragging smoke cutoff item row ID
-		BABAABAB2137, // Render-only offset variable
-		BABAABAA2138,
+		MouseX, // Render-only offset variable
+		MouseY,
 		BABAAABB2139,
 		ABABAAAB2221, // Connection Editing FirstCutoffItemRowID, used to determine visible rows, if anything's cutoff.
 		ABABABAB2217,
@@ -214,8 +214,8 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		{ // when the designer is loaded.
 			BABAAAAB2141 = false;
 		} // if OriginalZoom
-		ABBABBBB2191 = ABBBAAAB2189 + AABBBABA2244 + 1;
-		ABBABBBA2192 = ABBBAAAA2190 + AABBBAAB2245 + 1; 
+		selectionRight = ABBBAAAB2189 + AABBBABA2244 + 1;
+		selectionBottom = ABBBAAAA2190 + AABBBAAB2245 + 1; 
 		// Put the picture in the picture box...
 		BABAAABA2140.DrawImageUnscaled(
 			ABABBBBB2207, 
@@ -260,7 +260,7 @@ private void BBAAABAB2361() // draw a box around item selected...
 			&& !(itrRow.BBBABAAA22 == ABAABABA2228)) // Skip Connections
 		{
 			if ((ABBAABBA2200 == BAABBAAA4710.AABBAABB3787) & AAAABAAA2294(itrRow) |
-				(ABBAABBA2200 != BAABBAAA4710.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, BABAABAB2137, BABAABAA2138, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
+				(ABBAABBA2200 != BAABBAAA4710.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
 			{
 				ABAAABBB2231 = itrRow.BBBABAAA22;
 				ABAAABBA2232 = itrRow.DiagramItemID;
@@ -287,7 +287,7 @@ if (ABAABBBA2224 != 0)
 			& !(itrRow.BBBABAAA22 == ABAABBBA2224) // Skip me
 			& ABAABBAB2225 == 0) 
 		{ // Second item's not selected...
-			if (AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, BABAABAB2137, BABAABAA2138, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
+			if (AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
 			{
 				ABAABBAB2225 = itrRow.BBBABAAA22;
 				ABAABABB2227 = itrRow.DiagramItemID;
@@ -297,16 +297,16 @@ if (ABAABBBA2224 != 0)
 
 	// Convert the mouse position from screen pixels to diagram units: add the scroll offset, then
 	// divide by the zoom. Example: mouse 150, offset 50, zoom 2 gives 100.
-	AAAABBAB2289 = (int) ((BABAABAB2137 + AABBABBB2247) / ABABBABA2212);
-	AAAABBAA2290 = (int) ((BABAABAA2138 + AABBBAAA2246) / ABABBABA2212);
-	BABABABB2131 = BABAABAB2137;
-	BABABABA2132 = BABAABAA2138;
+	AAAABBAB2289 = (int) ((MouseX + AABBABBB2247) / ABABBABA2212);
+	AAAABBAA2290 = (int) ((MouseY + AABBBAAA2246) / ABABBABA2212);
+	BABABABB2131 = MouseX;
+	BABABABA2132 = MouseY;
 } // if FirstCutoffItem
 } // BBAAABAA2362 - Second Loc
 
 private void BBAAAABB2363() 
 {
-	AAABAABA2284.Text = BAAABBBA2160;
+	AAABAABA2284.Text = _DeterminingSelectionString;
 	int SizeWidth;
 	int SizeHeight; // The location of the picturebox matches the real world space...
 	int BeginX;
@@ -314,8 +314,8 @@ private void BBAAAABB2363()
 
 	// The current mouse point in diagram units, worked out the same way as the connection target
 	// point. The two size variables are reused below for other values.
-	SizeWidth = (int) ((BABAABAB2137 + AABBABBB2247) / ABABBABA2212);
-	SizeHeight = (int) ((BABAABAA2138 + AABBBAAA2246) / ABABBABA2212);
+	SizeWidth = (int) ((MouseX + AABBABBB2247) / ABABBABA2212);
+	SizeHeight = (int) ((MouseY + AABBBAAA2246) / ABABBABA2212);
 	// The band's width and height are the absolute distance from the first click, so dragging left
 	// or up still gives a positive size.
 	AAABAAAB2285 = (int) System.Math.Abs(AAABBBAA2274 - SizeWidth);
@@ -351,7 +351,7 @@ private void BBAAAABB2363()
 			tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			// Only items not yet selected are tested, so an item selected before the drag is never
 			// removed by the band.
-			if (tempHelperRow.BBABBAAB37 == 0) 
+			if (tempHelperRow.IsSelected == 0) 
 			{
 				// These locals are reused as the item's bounds on the horizontal and vertical
 				// axes. An item is selected only if it lies entirely inside the band.
@@ -364,28 +364,28 @@ private void BBAAAABB2363()
 				{
 					// This test repeats the outer check, so the counter goes up exactly once per
 					// newly selected row.
-					if (tempHelperRow.BBABBAAB37 == 0) 
+					if (tempHelperRow.IsSelected == 0) 
 					{
-						tempHelperRow.BBABBAAB37 = 1;
-						BBBBABBB1799++;
-						Trace.Assert(BBBBABBB1799 != 0, "NumberSelected is zero or negative", "This should never happen");
+						tempHelperRow.IsSelected = 1;
+						NumberSelected++;
+						Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
 						BABBAAAA2126();
 					} // if
 				} // if
-				else if (tempHelperRow.BBABBAAB37 == 1) 
+				else if (tempHelperRow.IsSelected == 1) 
 				{
-					tempHelperRow.BBABBAAB37 = 0;
-					BBBBABBB1799--;
-					Trace.Assert(BBBBABBB1799 != 0, "NumberSelected is zero or negative", "This should never happen");
+					tempHelperRow.IsSelected = 0;
+					NumberSelected--;
+					Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
 					BABBAAAA2126();
 				} // if
 			} // if
 		} // foreach
 		// Listeners are told only when at least one item is selected; nothing is raised when the
 		// selection drops to zero.
-		if (BBBBABBB1799 > 0) 
+		if (NumberSelected > 0) 
 		{
-			OnSomeSelected(this, BBBBABBB1799, false, new EventArgs());
+			OnSomeSelected(this, NumberSelected, false, new EventArgs());
 		} // if
 
 		BABABABB2131 = AAAABBBB2287;
@@ -511,7 +511,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 
 			if (theRow.BAABBBAA1634 != theRow.ABABABBB1703) 
 			{
-				theRow.ABBAABAA1690 = true; // some modified override...
+				theRow.FlagRestore = true; // some modified override...
 			} // if ShowWidth != theRow.ABABABBB1703
 } // BBAAAAAB2365
 
@@ -540,7 +540,7 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 		} // if
 		// For grouping items, each attached associate of the matching kinds adds one counted line
 		// and one extra display line.
-		if (BBBBABAA266((ABBABBBA3728) theHelperRow.BBBAABBA24)) 
+		if (AABAAABA220.BBBBABAA266((ABBABBBA3728) theHelperRow.BBBAABBA24)) 
 		{
 			theRow.ABBABBBB1679 = 0;
 			theRow.ABBABBBA1680 = 0;
@@ -572,7 +572,7 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 	if (theRow.BAABBBAB1633 != (theRow.ABABBAAA1702 * theRow.ABBBAAAA1678)) 
 	{ // Use the MODIFIED override to size of height calc...
 		theRow.BAABBBAB1633 = (theRow.ABABBAAA1702 * theRow.ABBBAAAA1678);
-		theRow.ABBAABAA1690 = true; // some modified override...
+		theRow.FlagRestore = true; // some modified override...
 		ABBBAABB2187 = true; // PaintBoxGoingToResize
 	} // if
 } // private void BBAAAAAA2366
@@ -638,7 +638,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAA
 {
     // The line stores both end items by id. Each end is filled only once, and the loop stops when
     // both have been found.
-    if (!FirstFound && theLine.BABAABBB1623 == FindObjectItrRow.DiagramItemID) 
+    if (!FirstFound && theLine.FromDiagramItemID == FindObjectItrRow.DiagramItemID) 
     {
 	    // The effective width is the larger of the item width and the alternative width, when that
 	    // option is set.
@@ -680,7 +680,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAA
 	    FirstFound = true;
 	} // if firstitem
 
-	if (!SecondFound && theLine.BABAABBA1624 == FindObjectItrRow.DiagramItemID) 
+	if (!SecondFound && theLine.ToDiagramItemID == FindObjectItrRow.DiagramItemID) 
 	{
 	    if ((!FindObjectItrRow.ABBABAAB1685) || (FindObjectItrRow.BAABBBAA1634 > FindObjectItrRow.ABABBAAB1701)) 
 	    {
@@ -856,8 +856,8 @@ if (inScreenDisplay)
 {
 	// On screen the canvas fills the control minus the scroll bar sizes. For output it is fitted
 	// to the right and bottom extent of the items.
-	AABBBBAA2242 = this.Width - AAABBAAB2277.Width;
-	AABBBABB2243 = this.Height - AAABBABA2276.Height;
+	AABBBBAA2242 = this.Width - VerticalScrollBar.Width;
+	AABBBABB2243 = this.Height - HorizontalScrollBar.Height;
 } // if ScreenDisplay
 else 
 {
@@ -930,8 +930,8 @@ bool moveWasMade = false;
 if (!ABABBBBA2208) 
 {
 	 
-int XMovedAmount = System.Math.Abs((int) ((AABAAABA2268 - BABAABAB2137) / ABABBABA2212));
-int YMovedAmount = System.Math.Abs((int) ((AABAAAAB2269 - BABAABAA2138) / ABABBABA2212));
+int XMovedAmount = System.Math.Abs((int) ((AABAAABA2268 - MouseX) / ABABBABA2212));
+int YMovedAmount = System.Math.Abs((int) ((AABAAAAB2269 - MouseY) / ABABBABA2212));
 int ZMovedAmount = System.Math.Abs((int) ((AABAAAAA2270 - BABAAABB2139) / ABABBABA2212));
 ABABBBBA2208 = (XMovedAmount > 0 | YMovedAmount > 0 | ZMovedAmount > 0);
 } // if ItemsJustMoved
@@ -939,24 +939,24 @@ ABABBBBA2208 = (XMovedAmount > 0 | YMovedAmount > 0 | ZMovedAmount > 0);
 if (ABABBBBA2208) 
 {
 	ABBBAABB2187 = true; // Impacts ContentSize the most...
-	AAABAABA2284.Text = BAABAAAA2158;
+	AAABAABA2284.Text = _DraggingString;
 	// Movement is measured from the previous mouse point, not the press point, so items move by
 	// the change since the last paint.
-	int XMovedAmount = (int)((AABAABAB2265 - BABAABAB2137) / ABABBABA2212);
-	int YMovedAmount = (int)((AABAABAA2266 - BABAABAA2138) / ABABBABA2212);
-	int ZMovedAmount = (int)((AABAAABB2267 - BABAAABB2139) / ABABBABA2212);
+	int XMovedAmount = (int)((previousMouseX - MouseX) / ABABBABA2212);
+	int YMovedAmount = (int)((previousMouseY - MouseY) / ABABBABA2212);
+	int ZMovedAmount = (int)((leftButtonAreaLeft - BABAAABB2139) / ABABBABA2212);
 	if (!(XMovedAmount == 0 & YMovedAmount == 0 & ZMovedAmount == 0)) 
 	{
 		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = FindHelperRow(itrRow.BBBABAAA22);
-			if (HelperRow.BBABBAAB37 == 1) 
+			if (HelperRow.IsSelected == 1) 
 			{ // Selected
 				// Selected rows are marked as group-dragged, and that mark is kept after this
 				// call.
-				HelperRow.BBABBAAA38 = (Int16) 1;
+				HelperRow.IsOver = (Int16) 1;
 			} // if selected
-			if (HelperRow.BBABBAAA38 == 1) 
+			if (HelperRow.IsOver == 1) 
 			{ // Group-Dragged
 				itrRow.BABAAAAA1630 = itrRow.X;
 				itrRow.BAABBBBB1631 = itrRow.Y;
@@ -966,15 +966,15 @@ if (ABABBBBA2208)
 				// Don't move UI classes
 				// Don't allow move Class Headers beneath Header
 				if (!(ABBAABBA2200 == BAABBAAA4710.AABBAABB3787 && 
-					(BBBBABAA266((ABBABBBA3728) HelperRow.BBBAABBA24)
-					|| (BBBBAABB267((ABBABBBA3728) HelperRow.BBBAABBA24)
-					&& itrRow.Y - YMovedAmount < ABBAAABB2203 + ABBAAABA2204))))
+					(AABAAABA220.BBBBABAA266((ABBABBBA3728) HelperRow.BBBAABBA24)
+					|| (AABAAABA220.BBBBAABB267((ABBABBBA3728) HelperRow.BBBAABBA24)
+					&& itrRow.Y - YMovedAmount < ABBAAABB2203 + defaultItemHeight))))
 				{
 					itrRow.Y = itrRow.Y - YMovedAmount;
 				}
 				// Z Axis
 				itrRow.BBBBABAB521 = itrRow.BBBBABAB521 - ZMovedAmount;
-				itrRow.ABBAABAA1690 = true;
+				itrRow.FlagRestore = true;
 				// Positions are clamped at zero so a drag can never push an item off the top or
 				// left edge.
 				if (itrRow.X < 0)
@@ -1009,7 +1009,7 @@ if (ABABBABA2212 < 0.1)
 {
     ABABBABA2212 = (float)0.1; // Minimum zoom value...
 }
-BBAAABBA2360(this.CreateGraphics(), false, true, false, false, false, false, "", 
+DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
     BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 if (ABABBABA2212 != PreviousScale)
 {
@@ -1030,7 +1030,7 @@ if (inScaleTo < BAAAAABB2171)
 }
 float PreviousScale = ABABBABA2212;
 ABABBABA2212 = inScaleTo;
-BBAAABBA2360(this.CreateGraphics(), false, true, false, false, false, false, "", 
+DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
     BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 if (ABABBABA2212 != PreviousScale)
 {
@@ -1048,7 +1048,7 @@ if (((int) ABABBABA2212) > 4)
 {
 ABABBABA2212 = (float) 4;
 } // if
-BBAAABBA2360(this.CreateGraphics(), false, true, false, false, false, false, "", 
+DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
     BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 if (ABABBABA2212 != PreviousScale)
 {

@@ -21,14 +21,14 @@ namespace ZalveRo
         {
             // Keep the previous vertical offset before it is overwritten, so the old and new
             // offsets are both available to later drawing.
-            AABBABBA2248 = AABBBAAA2246;
+            previousSelectedId = AABBBAAA2246;
 
             // The offset is the scroll value times 30 times the zoom value ABABBABA2212, truncated
             // to int. For example, a value of 4 at zoom 1.5 gives 4 * 30 * 1.5 = 180.
-            AABBBAAA2246 = (int)((float)((ScrollBar)AAABBAAB2277).Value * 30 * ABABBABA2212);
+            AABBBAAA2246 = (int)((float)((ScrollBar)VerticalScrollBar).Value * 30 * ABABBABA2212);
 
             // Listeners get the raw scroll bar value, not the scaled pixel offset.
-            OnIndicateAction(this, CommandType.MoveDocumentVertically, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)AAABBAAB2277).Value, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.MoveDocumentVertically, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)VerticalScrollBar).Value, "", new System.EventArgs());
 
             // Only redraw when ABBABBAB2193 is set. Otherwise only the offsets and the event are
             // updated.
@@ -43,12 +43,12 @@ namespace ZalveRo
         {
             // Keep the previous horizontal offset before it is overwritten, in the same way as the
             // vertical handler.
-            AABBABAB2249 = AABBABBB2247;
+            keyPressCount = AABBABBB2247;
 
             // For example, a value of 10 at zoom 0.5 gives 10 * 30 * 0.5 = 150 pixels.
-            AABBABBB2247 = (int)((float)((ScrollBar)AAABBABA2276).Value * 30 * ABABBABA2212);
+            AABBABBB2247 = (int)((float)((ScrollBar)HorizontalScrollBar).Value * 30 * ABABBABA2212);
 
-            OnIndicateAction(this, CommandType.MoveDocumentHorizontally, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)AAABBABA2276).Value, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.MoveDocumentHorizontally, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)HorizontalScrollBar).Value, "", new System.EventArgs());
 
             if ((ABBABBAB2193))
             {
@@ -73,9 +73,9 @@ namespace ZalveRo
 
             foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
             {
-                if (item.theDeletedFlag)
+                if (item.ABAAABBB183)
                 {
-                    item.theDeletedFlag = false;
+                    item.ABAAABBB183 = false;
                     MyNumberDeleted++;
                 }
             }
@@ -85,7 +85,7 @@ namespace ZalveRo
             // zero below.
             foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in theMainDataset.tDiagramItemHelper)
             {
-                help.theSelectedFlag = (ushort)0;
+                help.IsSelected = (ushort)0;
             }
 
 
@@ -103,11 +103,11 @@ namespace ZalveRo
             // The delete count is reset even when nothing was restored, so a second undo trips the
             // assert above.
             NumberDeletedInPreviousDelete = 0;
-            theNumberSelected = 0;
+            NumberSelected = 0;
 
             // The selection state must be updated before listeners are told the new count.
             UpdateSelection();
-            OnSomeSelected(this, theNumberSelected, false, new EventArgs());
+            OnSomeSelected(this, NumberSelected, false, new EventArgs());
         }
         /// <summary>
         /// Marks every selected, not-yet-deleted row as deleted and modified, and deselects it. The
@@ -118,7 +118,7 @@ namespace ZalveRo
 
             // The assert only reports. With nothing selected the loop marks nothing and the count
             // stays zero.
-            Trace.Assert(theNumberSelected != 0, "NumberSelected is zero or negative.", "");
+            Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative.", "");
 
 
 
@@ -133,14 +133,14 @@ namespace ZalveRo
 
                 // The result is used without a null check, so every item row must have a helper
                 // row.
-                helperitem = FindHelperRow(item.theID);
+                helperitem = FindHelperRow(item.BBBABAAA22);
 
                 // Rows that are already deleted are skipped, so they are never counted twice.
-                if (((ushort)helperitem.theSelectedFlag == 1) & (!item.theDeletedFlag))
+                if (((ushort)helperitem.IsSelected == 1) & (!item.ABAAABBB183))
                 {
-                    item.theDeletedFlag = true;
-                    item.theModifiedFlag = true;
-                    helperitem.theSelectedFlag = (ushort)0;
+                    item.ABAAABBB183 = true;
+                    item.FlagRestore = true;
+                    helperitem.IsSelected = (ushort)0;
                     NumberDeletedInPreviousDelete++;
 
                     // ABBBAABB2187 is set but never cleared here. A value left true by an earlier
@@ -190,7 +190,7 @@ namespace ZalveRo
             foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
             {
 
-                if (item.theID == inItemID)
+                if (item.BBBABAAA22 == inItemID)
                 {
                     reloadFlag = true;
                 }
@@ -209,13 +209,13 @@ namespace ZalveRo
         /// When items are selected, the user is asked whether to use the selection or the whole
         /// diagram. A "No" answer, or having nothing selected, leaves AllSelection false.
         /// </summary>
-        public void RenderDiagramAs(BBAAABAA4666 inRenderAs)
+        public void BABBABAA2378(BBAAABAA4666 inRenderAs)
         {
             bool AllSelection = false;
 
 
 
-            if ((theNumberSelected > 0) && (MessageBox.Show(BAAABABA2164, BAAABABB2163, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            if ((NumberSelected > 0) && (MessageBox.Show(_OnlySelectedMessage, _OnlySelectedString, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
             {
                 AllSelection = true;
             }
@@ -235,13 +235,13 @@ namespace ZalveRo
         /// Like RenderDiagramAs, but asks DrawOn for a report as well. Afterwards it either raises
         /// a bubble message or shows a message box, depending on the profile setting.
         /// </summary>
-        public void RenderDiagramAsWithReport(BBAAABAA4666 inRenderAs)
+        public void BABBAABB2379(BBAAABAA4666 inRenderAs)
         {
             bool AllSelection = false;
 
 
 
-            if ((theNumberSelected > 0) && (MessageBox.Show(BAAABABA2164, BAAABABB2163, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            if ((NumberSelected > 0) && (MessageBox.Show(_OnlySelectedMessage, _OnlySelectedString, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
             {
                 AllSelection = true;
             }
@@ -253,11 +253,11 @@ namespace ZalveRo
 
             if (theProfileRow.SendReportsToOperatingSystemFlag == true)
             {
-                OnBubbleMessage(this, BAAABBAB2161 + " " + ItDepends, new System.EventArgs());
+                OnBubbleMessage(this, _DesignerDiagramSavedString + " " + ItDepends, new System.EventArgs());
             }
             else
             {
-                MessageBox.Show(BAAABBAB2161 + " " + ItDepends);
+                MessageBox.Show(_DesignerDiagramSavedString + " " + ItDepends);
             }
 
 
@@ -294,7 +294,7 @@ namespace ZalveRo
                 // and it is recomputed for each row.
                 searchedForRowFlag = (item.theParentID == ABBBBABB2179);
 
-                CopyItemIntoParent(0, 0, 0, item.theParentID, inItemID, inClassType, theClassID, inParentItemID, item.theItemID, inImageID, 0, 0, 0, 0, searchedForRowFlag, BAAABBAA2162, false);
+                CopyItemIntoParent(0, 0, 0, item.theParentID, inItemID, inClassType, theClassID, inParentItemID, item.theItemID, inImageID, 0, 0, 0, 0, searchedForRowFlag, _InsertDiagramItemChildrenString, false);
 
 
             }
@@ -361,9 +361,9 @@ namespace ZalveRo
         private void SetSelectedDimension(int inSetType, int inWidth, int inHeight, int inLeft, int inTop)
         {
             // The assert only reports. The check below is what actually protects the zero case.
-            Trace.Assert(theNumberSelected != 0, "NumberSelected is zero or negative", "Meaning: this should not have been able to be called.");
+            Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "Meaning: this should not have been able to be called.");
 
-            if (theNumberSelected > 0)
+            if (NumberSelected > 0)
             {
 
 
@@ -378,20 +378,20 @@ namespace ZalveRo
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
                 foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                 {
-                    helperitem = FindHelperRow(item.theID);
+                    helperitem = FindHelperRow(item.BBBABAAA22);
 
-                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    if ((ushort)helperitem.IsSelected == 1)
                     {
                         switch (inSetType)
                         {
                             case (int)SetType.Width:
                                 {
-                                    item.theWidth = inWidth;
+                                    item.BAABBBAA1634 = inWidth;
                                     break;
                                 }
                             case (int)SetType.Height:
                                 {
-                                    item.theHeight = inHeight;
+                                    item.BAABBBAB1633 = inHeight;
                                     break;
                                 }
                             case (int)SetType.X:
@@ -431,7 +431,7 @@ namespace ZalveRo
         /// inTo picks between the gradient end ("Extra"/"To") fields and the start fields. The
         /// colour type is set either way.
         /// </summary>
-        private void SetSelectedColour(ColourFillType inColourFillType, BAAABBBB5231 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inRender, bool inTo)
+        private void BABABBBA2384(ColourFillType inColourFillType, BAAABBBB5231 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inRender, bool inTo)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
@@ -441,12 +441,12 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
 
-                                item.theOutlineColourType = (byte)inColourFillType;
+                                item.BAABBAAB1637 = (byte)inColourFillType;
 
                                 if (inTo)
                                 {
@@ -454,19 +454,19 @@ namespace ZalveRo
                                     // field and inBlue into the Red field. The same crossing is
                                     // used in every branch of this method, so callers and readers
                                     // of these fields must match it.
-                                    item.theOutlineBlueExtraAlpha = inAlpha;
-                                    item.theOutlineBlueExtraBlue = inRed;
-                                    item.theOutlineBlueExtraGreen = inGreen;
-                                    item.theOutlineBlueExtraRed = inBlue;
+                                    item.BAABABAA1642 = inAlpha;
+                                    item.BAABAAAB1645 = inRed;
+                                    item.BAABAABA1644 = inGreen;
+                                    item.BAABAABB1643 = inBlue;
                                 }
                                 else
                                 {
-                                    item.theOutlineBlueAlpha = inAlpha;
-                                    item.theOutlineBlueBlue = inRed;
-                                    item.theOutlineBlueGreen = inGreen;
-                                    item.theOutlineBlueRed = inBlue;
+                                    item.BAABBAAA1638 = inAlpha;
+                                    item.BAABABAB1641 = inRed;
+                                    item.BAABABBA1640 = inGreen;
+                                    item.BAABABBB1639 = inBlue;
                                 }
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
 
                                 ABBBAABB2187 = true;
                             }
@@ -478,27 +478,27 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theConnectionsBlueColourType = (byte)inColourFillType;
+                                item.ABBBBBBA1664 = (byte)inColourFillType;
 
                                 if (inTo)
                                 {
-                                    item.theConnectionsBlueExtraAlpha = inAlpha;
-                                    item.theConnectionsBlueExtraBlue = inRed;
-                                    item.theConnectionsBlueExtraGreen = inGreen;
-                                    item.theConnectionsBlueExtraRed = inBlue;
+                                    item.ABBBBAAB1669 = inAlpha;
+                                    item.ABBBABBA1672 = inRed;
+                                    item.ABBBABBB1671 = inGreen;
+                                    item.ABBBBAAA1670 = inBlue;
                                 }
                                 else
                                 {
-                                    item.theConnectionsBlueAlpha = inAlpha;
-                                    item.theConnectionsBlueBlue = inRed;
-                                    item.theConnectionsBlueGreen = inGreen;
-                                    item.theConnectionsBlueRed = inBlue;
+                                    item.ABBBBBAB1665 = inAlpha;
+                                    item.ABBBBABA1668 = inRed;
+                                    item.ABBBBABB1667 = inGreen;
+                                    item.ABBBBBAA1666 = inBlue;
                                 }
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
 
                                 ABBBAABB2187 = true;
                             }
@@ -510,27 +510,27 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theSolidColourFillType = (byte)inColourFillType;
+                                item.BAAABABB1651 = (byte)inColourFillType;
 
                                 if (inTo)
                                 {
-                                    item.TheSolidToAlpha = inAlpha;
-                                    item.TheSolidToBlue = inRed;
-                                    item.TheSolidToGreen = inGreen;
-                                    item.TheSolidToRed = inBlue;
+                                    item.BAAAABBA1656 = inAlpha;
+                                    item.BAAAAABB1659 = inRed;
+                                    item.BAAAABAA1658 = inGreen;
+                                    item.BAAAABAB1657 = inBlue;
                                 }
                                 else
                                 {
-                                    item.TheSolidFromAlpha = inAlpha;
-                                    item.TheSolidFromBlue = inRed;
-                                    item.TheSolidFromGreen = inGreen;
-                                    item.TheSolidFromRed = inBlue;
+                                    item.BAAABABA1652 = inAlpha;
+                                    item.BAAAABBB1655 = inRed;
+                                    item.BAAABAAA1654 = inGreen;
+                                    item.BAAABAAB1653 = inBlue;
                                 }
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
 
                                 ABBBAABB2187 = true;
                             }
@@ -556,7 +556,7 @@ namespace ZalveRo
         /// Sets the gradient angle for one part (outline, lines or fill) of each selected item.
         /// Other colour types leave the items unchanged.
         /// </summary>
-        private void SetSelectedColourAngle(BAAABBBB5231 inColorType, short inAngle, bool inRender)
+        private void BABABBAB2385(BAAABBBB5231 inColorType, short inAngle, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
@@ -566,13 +566,13 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theOutlineBlueAngle = inAngle;
+                                item.BAABAAAA1646 = inAngle;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
                         }
@@ -582,13 +582,13 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theConnectionsBlueAngle = inAngle;
+                                item.ABBBABAB1673 = inAngle;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
                         }
@@ -598,13 +598,13 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theSolidAngle = inAngle;
+                                item.BAAAAABA1660 = inAngle;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
                         }
@@ -622,7 +622,7 @@ namespace ZalveRo
         /// <summary>
         /// Setting a zoom factor also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void SetSelectedZoomFactor(BAAABBBB5231 inColorType, byte inZoomFactor, bool inRender)
+        private void BABABBAA2386(BAAABBBB5231 inColorType, byte inZoomFactor, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
@@ -632,14 +632,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theOutlineColourType = (byte)ColourFillType.ZoomingGradient;
-                                item.theOutlineZoomFactor = inZoomFactor;
+                                item.BAABBAAB1637 = (byte)ColourFillType.ZoomingGradient;
+                                item.BAAABBBA1648 = inZoomFactor;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
 
@@ -650,14 +650,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theConnectionsBlueColourType = (byte)ColourFillType.ZoomingGradient;
-                                item.theConnectionBlueZoomFactor = inZoomFactor;
+                                item.ABBBBBBA1664 = (byte)ColourFillType.ZoomingGradient;
+                                item.ABBBAABB1675 = inZoomFactor;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
 
@@ -668,14 +668,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theSolidColourFillType = (byte)ColourFillType.ZoomingGradient;
-                                item.theSolidZoomFactor = inZoomFactor;
+                                item.BAAABABB1651 = (byte)ColourFillType.ZoomingGradient;
+                                item.BAAAAAAA1662 = inZoomFactor;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
 
@@ -700,7 +700,7 @@ namespace ZalveRo
         /// <summary>
         /// Setting a wrap mode also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void SetSelectedWrapMode(BAAABBBB5231 inColorType, byte inWrapMode, bool inRender)
+        private void BABABABB2387(BAAABBBB5231 inColorType, byte inWrapMode, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
@@ -710,14 +710,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theOutlineColourType = (byte)ColourFillType.ZoomingGradient;
-                                item.theOutlineWrapMode = inWrapMode;
+                                item.BAABBAAB1637 = (byte)ColourFillType.ZoomingGradient;
+                                item.BAAABBBB1647 = inWrapMode;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
                         }
@@ -727,14 +727,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theConnectionsBlueColourType = (byte)ColourFillType.ZoomingGradient;
-                                item.theConnectionsBlueWrapMode = inWrapMode;
+                                item.ABBBBBBA1664 = (byte)ColourFillType.ZoomingGradient;
+                                item.ABBBABAA1674 = inWrapMode;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
 
@@ -745,14 +745,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theSolidColourFillType = (byte)ColourFillType.ZoomingGradient;
-                                item.theSolidWrapMode = inWrapMode;
+                                item.BAAABABB1651 = (byte)ColourFillType.ZoomingGradient;
+                                item.BAAAAAAB1661 = inWrapMode;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
 
@@ -774,7 +774,7 @@ namespace ZalveRo
         /// <summary>
         /// Setting a zoom image also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void SetSelectedZoomImage(BAAABBBB5231 inColorType, int inImageItemID, bool inRender)
+        private void BABABABA2388(BAAABBBB5231 inColorType, int inImageItemID, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
@@ -784,14 +784,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theOutlineColourType = (byte)ColourFillType.ZoomingGradient;
-                                item.theOutlineZoomImageID = inImageItemID;
+                                item.BAABBAAB1637 = (byte)ColourFillType.ZoomingGradient;
+                                item.BAAABBAB1649 = inImageItemID;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
                         }
@@ -801,14 +801,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theConnectionsBlueColourType = (byte)ColourFillType.ZoomingGradient;
-                                item.theConnectionsBlueZoomImageID = inImageItemID;
+                                item.ABBBBBBA1664 = (byte)ColourFillType.ZoomingGradient;
+                                item.ABBBAABA1676 = inImageItemID;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
                         }
@@ -818,14 +818,14 @@ namespace ZalveRo
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                         {
-                            helperitem = FindHelperRow(item.theID);
+                            helperitem = FindHelperRow(item.BBBABAAA22);
 
-                            if ((ushort)helperitem.theSelectedFlag == 1)
+                            if ((ushort)helperitem.IsSelected == 1)
                             {
-                                item.theSolidColourFillType = (byte)ColourFillType.ZoomingGradient;
-                                item.theSolidZoomImageId = inImageItemID;
+                                item.BAAABABB1651 = (byte)ColourFillType.ZoomingGradient;
+                                item.ABBBBBBB1663 = inImageItemID;
 
-                                item.theModifiedFlag = true;
+                                item.FlagRestore = true;
                                 ABBBAABB2187 = true;
                             }
                         }
@@ -847,21 +847,21 @@ namespace ZalveRo
         /// Only the outline width changes. ABBBAABB2187 is left untouched, and the redraw runs
         /// whenever anything is selected.
         /// </summary>
-        private void SetSelectedPenWidth(byte inPenWidth)
+        private void BABABAAB2389(byte inPenWidth)
         {
 
-            if (theNumberSelected > 0)
+            if (NumberSelected > 0)
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
                 foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                 {
-                    helperitem = FindHelperRow(item.theID);
+                    helperitem = FindHelperRow(item.BBBABAAA22);
 
-                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    if ((ushort)helperitem.IsSelected == 1)
                     {
-                        item.theOutlineWidth = inPenWidth;
-                        item.theModifiedFlag = true;
+                        item.ABBBAAAB1677 = inPenWidth;
+                        item.FlagRestore = true;
                     }
                 }
 
@@ -876,29 +876,29 @@ namespace ZalveRo
         /// theBooleansAreaAlpha chooses whether the value goes to the connections alpha or the
         /// outline alpha. Exactly one of the two is written.
         /// </summary>
-        private void SetSelectedAlpha(byte inSetting)
+        private void BABABAAA2390(byte inSetting)
         {
 
-            if (theNumberSelected > 0)
+            if (NumberSelected > 0)
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
                 foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                 {
-                    helperitem = FindHelperRow(item.theID);
+                    helperitem = FindHelperRow(item.BBBABAAA22);
 
-                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    if ((ushort)helperitem.IsSelected == 1)
                     {
 
                         if (item.theBooleansAreaAlpha)
                         {
-                            item.theConnectionsBlueAlpha = inSetting;
+                            item.ABBBBBAB1665 = inSetting;
                         }
                         else
                         {
-                            item.theOutlineBlueAlpha = inSetting;
+                            item.BAABBAAA1638 = inSetting;
                         }
-                        item.theModifiedFlag = true;
+                        item.FlagRestore = true;
                     }
 
                 }
@@ -923,19 +923,19 @@ namespace ZalveRo
         /// </summary>
         private void ChangeParentOfSelected()
         {
-            if (theNumberSelected > 0)
+            if (NumberSelected > 0)
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
                 foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                 {
-                    helperitem = FindHelperRow(item.theID);
+                    helperitem = FindHelperRow(item.BBBABAAA22);
 
-                    if ((ushort)helperitem.theSelectedFlag == 1)
+                    if ((ushort)helperitem.IsSelected == 1)
                     {
 
 
-                        OnChangeParent(this, item.theID, ABBBBABB2179, new System.EventArgs());
+                        OnChangeParent(this, item.BBBABAAA22, ABBBBABB2179, new System.EventArgs());
                     }
 
 
@@ -1021,15 +1021,15 @@ namespace ZalveRo
                     vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
                     foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
                     {
-                        helperitem = FindHelperRow(item.theID);
+                        helperitem = FindHelperRow(item.BBBABAAA22);
                         // Items that have no helper row are skipped here.
                         if (helperitem != null)
                         {
                             // A true value passed in by the caller is kept and the scan stops at
                             // once. Otherwise the first selected class-like item sets it.
-                            if ((!SomeClassLikeSelected) & ((ushort)helperitem.theSelectedFlag == 1))
+                            if ((!SomeClassLikeSelected) & ((ushort)helperitem.IsSelected == 1))
                             {
-                                SomeClassLikeSelected = IsClassLikeType((ClassType)helperitem.theLevel);
+                                SomeClassLikeSelected = IsClassLikeType((ClassType)helperitem.BBBAABBA24);
                             }
                             if (SomeClassLikeSelected)
                             {

@@ -18,20 +18,20 @@ namespace ZalveRo {
 		private System.Windows.Forms.MenuItem menuItem5;
 		private System.Windows.Forms.StatusBarPanel theStatusBarPanelCovered;
 		private System.Windows.Forms.ProgressBar theProgressBar;
-		private System.Windows.Forms.TextBox theEditBox;
-		private System.Windows.Forms.ComboBox theComboBox;
-		private System.Windows.Forms.StatusBarPanel theStatusBarPanelToUse;
+		private System.Windows.Forms.TextBox AAABABAB2281;
+		private System.Windows.Forms.ComboBox AAABABAA2282;
+		private System.Windows.Forms.StatusBarPanel AAABAABA2284;
 		#region Declarations
 		/// <summary>
 		/// Field defaults are one-shot state: each first* flag starts true and is cleared once the
 		/// matching step has run.
 		/// </summary>
-		private bool isFirstActivation = true;
-		private int defaultWidth = 200;
-		private int defaultHeight = 200;
-		private int defaultDepth = 200;
-		private AABABBBB6351 loadStatistics = new AABABBBB6351();
-		private ABAABABA4532 designerTarget = ABAABABA4532.BBABAAAB3117;
+		private bool BABABAAA2134 = true;
+		private int BABABABB2131 = 200;
+		private int BABABABA2132 = 200;
+		private int ABABABBB1703 = 200;
+		private AABABBBB6351 AABAAAAB477 = new AABABBBB6351();
+		private ABAABABA4532 ABABAAAA430 = ABAABABA4532.BBABAAAB3117;
 		
 		private static bool designerInitialized;
 		/// <summary>
@@ -41,12 +41,12 @@ namespace ZalveRo {
 
 		private AAABBBAA4066 memberObject;
 		private int positionY;
-		private int mouseX;
-		private int mouseY;
-		private int mouseDownPosition;
-		private System.Drawing.Graphics designerGraphics;
-		private bool isRedrawing;
-		private bool isDiagramLoaded;
+		private int MouseX;
+		private int MouseY;
+		private int BABAAABB2139;
+		private System.Drawing.Graphics BABAAABA2140;
+		private bool BABAAAAB2141;
+		private bool BAAAABAB2169;
 
 		/// <summary>
 		/// Placeholder keys, replaced in the constructor by text from the resources.
@@ -80,106 +80,106 @@ namespace ZalveRo {
 		private string _OnlySelectedMessage = @"_OnlySelectedMessage";
 		private string _VersionCaption = @"_Version";
 		private string _LastSaveCaption = @"_LastSave";
-		private string _WhiteboardEmptyCaption = @"_EmptyCaption";
-		private string _PendingStatusText = @"";
+		private string BAAAABBB2167 = @"_EmptyCaption";
+		private string BAAAABBA2168 = @"";
 		private string graphicLocation = @"";
 		
-		private float thumbnailMargin = 10.0f;
-		private float zoomTolerance = 0.001f;
-		private bool firstLoad = true;
+		private float BAAAABAA2170 = 10.0f;
+		private float BAAAAABB2171 = 0.001f;
+		private bool BAAAAABA2172 = true;
 		
-		private string thumbnailFolder = @"";
+		private string BAAAAAAA2174 = @"";
 		private BAABBABB3683 diagramHelper;
 		private bool showGrid;
-		private bool showRulers;
-		private bool autoSave;
+		private bool ABBBBBBA2176;
+		private bool ABBBBBAB2177;
 		private bool AutoSendToWord;
 		private bool AutoSendToExcel;
-		private bool autoSendToBrowser;
-		public int boundsMaxX;
+		private bool ABBBBBAA2178;
+		public int ABBBBABB2179;
 		/// <summary>
 		/// Bounds minima start high and maxima at zero so that the first item compared replaces
 		/// both.
 		/// </summary>
-		private int boundsMinX = 50000;
-		private int boundsMaxY;
-		private int boundsMinY = 50000;
-		private int boundsMaxZ;
-		private int boundsMinZ = 50000;
-		private int scrollOffsetX;
-		private int scrollOffsetY;
-		private bool selectionInProgress;
-		private bool selectionCompleted;
-		private int selectionLeft;
-		private int selectionTop;
+		private int ABBBBABA2180 = 50000;
+		private int ABBBBAAB2181;
+		private int ABBBBAAA2182 = 50000;
+		private int ABBBABBB2183;
+		private int ABBBABBA2184 = 50000;
+		private int ABBBABAB2185;
+		private int ABBBABAA2186;
+		private bool ABBBAABB2187;
+		private bool ABBBAABA2188;
+		private int ABBBAAAB2189;
+		private int ABBBAAAA2190;
 		private int selectionRight;
 		private int selectionBottom;
-		private bool showItemNames = true;
-		private int defaultFontSize = 9;
+		private bool ABBABBAB2193 = true;
+		private int ABBABBAA2194 = 9;
 		private System.Drawing.SolidBrush darkBlueBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkBlue);
 		private System.Drawing.SolidBrush darkBlueTextBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkBlue);
 		private System.Drawing.Brush darkGrayBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGray);
 		private System.Drawing.Pen darkGrayPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 2F);
-		private ABBABBBA3728 currentArea;
-		private BABABBAA1362 dragMode;
-		private BAABBAAA4710 selectionMode;
-		private int dragItemIndex;
-		private ABBABBBA3728 previousArea;
-		private int defaultItemWidth = 100;
+		private ABBABBBA3728 BAABBAAA358;
+		private BABABBAA1362 ABBAABBB2199;
+		private BAABBAAA4710 ABBAABBA2200;
+		private int ABBAABAB2201;
+		private ABBABBBA3728 ABBAABAA2202;
+		private int ABBAAABB2203 = 100;
 		private int defaultItemHeight = 50;
 		private int connectorWidth = 5;
-		private float thumbnailScale = 0.75f;
-		private System.Drawing.Bitmap measureBitmap = new System.Drawing.Bitmap(1, 1);
-		private bool isResizing;
-		private int resizeStartX;
-		private int resizeStartY;
-		private ABBABBBA3728 resizeArea;
+		private float ABBAAAAA2206 = 0.75f;
+		private System.Drawing.Bitmap ABABBBBB2207 = new System.Drawing.Bitmap(1, 1);
+		private bool ABABBBBA2208;
+		private int ABABBBAB2209;
+		private int ABABABBA1704;
+		private ABBABBBA3728 ABABBABB2211;
 		/// <summary>
 		/// zoomFactor multiplies item coordinates to get screen pixels; 1 means unscaled.
 		/// </summary>
-		private float zoomFactor = 1;
-		private float previousZoomFactor = 1;
-		private uint numberOfSaveDiagram = 0;
+		private float ABABBABA2212 = 1;
+		private float ABABBAAB2213 = 1;
+		private uint ABABBAAA2214 = 0;
 		private uint NumberOfLoadDiagram = 0;
 		private bool hasDragStarted;
 		private bool hasDropOccurred;
-		private int dragOriginX;
-		private int dragOriginY;
-		private int dragCurrentX;
-		private int dragCurrentY;
-		private int dragOffsetX;
-		private int dragOffsetY;
+		private int ABABABAB2217;
+		private int ABABABAA2218;
+		private int ABABAABB2219;
+		private int ABABAABA2220;
+		private int ABABAAAB2221;
+		private int ABABAAAA2222;
 		private int selectedItemCount;
-		private int firstSelectedIndex;
-		private int lastSelectedIndex;
-		private int connectorStartIndex;
-		private int connectorEndIndex;
-		private int connectorStartX;
-		private int connectorStartY;
-		private ABBABBBA3728 dragStartArea;
-		private int connectorEndX;
-		private int connectorEndY;
-		private int gridSpacing = 20;
-		private int snapDistance = 10;
-		private ABBABBBA3728 connectorArea;
-		private int currentNodeIndex;
+		private int ABAABBBA2224;
+		private int ABAABBAB2225;
+		private int ABAABBAA2226;
+		private int ABAABABB2227;
+		private int ABAABABA2228;
+		private int ABAABAAB2229;
+		private ABBABBBA3728 ABAABAAA2230;
+		private int ABAAABBB2231;
+		private int ABAAABBA2232;
+		private int ABAAABAA2234 = 20;
+		private int ABAAAABB2235 = 10;
+		private ABBABBBA3728 ABAAABAB2233;
+		private int ABAAAABA2236;
 		public vBrowserDataSet.vBrowserRow CurrentBrowserRow;
 		// Level of the current node.
-		private int currentNodeLevel;
+		private int ABAAAAAB2237;
 		private System.Windows.Forms.TreeNode currentNode = new System.Windows.Forms.TreeNode(@"");
 		private tProfileDataSet.AAABABAB2793 theProfileRow;
 
 		// Text
 		private bool isEditingText = false;
-		private int newItemOffsetX;
-		private int newItemOffsetY;
-		public int selectedItemId;
+		private int AABBBBBA2240;
+		private int AABBBBAB2241;
+		public int AABBBBAA2242;
 
-		public int selectedDiagramId;
-		private int selectedChildId;
-		private int unchangedSelectionId;
-		private int changedSelectionId;
-		private int focusServerAlias;
+		public int AABBBABB2243;
+		private int AABBBABA2244;
+		private int AABBBAAB2245;
+		private int AABBBAAA2246;
+		private int AABBABBB2247;
 		private int previousSelectedId;
 		private int keyPressCount;
 		private System.Drawing.SolidBrush blackBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
@@ -198,10 +198,10 @@ namespace ZalveRo {
 		private System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 		private System.Drawing.SolidBrush backgroundBrush = new System.Drawing.SolidBrush(System.Drawing.Color.White);
 		private System.Drawing.Pen erasePen = new System.Drawing.Pen(System.Drawing.Color.White);
-		private static int handleSize;
-		private static int handleOffset;
+		private static int BABAABAA602;
+		private static int BABAAABB603;
 		private System.Windows.Forms.ColorDialog backColorDialog = new System.Windows.Forms.ColorDialog();
-		private static int dragThresholdX;
+		private static int BABAAABA604;
 		private static int dragThresholdY;
 		private System.Windows.Forms.ColorDialog lineColorDialog = new System.Windows.Forms.ColorDialog();
 		private System.Windows.Forms.ColorDialog textColorDialog = new System.Windows.Forms.ColorDialog();
@@ -212,21 +212,21 @@ namespace ZalveRo {
 		private int previousMouseY;
 		// Designer left mouse button determination areas
 		private int leftButtonAreaLeft;
-		private int leftButtonAreaTop;
-		private int leftButtonAreaRight;
-		private int leftButtonAreaBottom;
+		private int AABAAABA2268;
+		private int AABAAAAB2269;
+		private int AABAAAAA2270;
 		private bool mouseButtonDown;
 		private bool isSelecting;
 		// Control key was pressed.
 		private bool controlKeyPressed;
-		private int dropX;
-		private int dropY;
-		private int editBoxX;
-		private int editBoxY;
-		private int editBoxWidth;
-		private int editBoxHeight;
-		private int comboBoxIndex;
-		private int comboBoxItemId;
+		private int AAABBBAA2274;
+		private int AAABBABB2275;
+		private int AAABAAAB2285;
+		private int AAABAAAA2286;
+		private int AAAABBBB2287;
+		private int AAAABBBA2288;
+		private int AAAABBAB2289;
+		private int AAAABBAA2290;
 
 		private Designer.AABBBBAA706 fg;
 		private Designer.BABAABAB2393 fh;
@@ -240,7 +240,7 @@ namespace ZalveRo {
 			// The Graphics is created before InitializeComponent and kept for the life of the
 			// control. The measuring and painting code uses this handle, not one from the paint
 			// event.
-			designerGraphics = base.CreateGraphics();
+			BABAAABA2140 = base.CreateGraphics();
 			BBABBAAA294 = inConfigAppSettings;
 			BBABABBB295 = inResourceManager;
 			BBABABBA296 = inCultureInfo;
@@ -285,17 +285,17 @@ namespace ZalveRo {
 			_OnlySelectedMessage = BBABABBB295.GetString(@"OnlySelectedMessage", BBABABBA296);
 			_VersionCaption = BBABABBB295.GetString(@"VersionCaption", BBABABBA296);
 			_LastSaveCaption = BBABABBB295.GetString(@"LastSaveCaption", BBABABBA296);
-			_WhiteboardEmptyCaption = BBABABBB295.GetString(@"WhiteboardEmptyCaption", BBABABBA296);
+			BAAAABBB2167 = BBABABBB295.GetString(@"WhiteboardEmptyCaption", BBABABBA296);
 			// Assigned a second time here; thumbnailFolder is built from it as a subfolder beneath
 			// graphicLocation.
 			graphicLocation = inGraphicLocation;
-			thumbnailFolder = graphicLocation + @"\DiagramThumbnails";
+			BAAAAAAA2174 = graphicLocation + @"\DiagramThumbnails";
 
 			InitializeComponent();
 
 			// Points the shared instruction target at this designer's target, the same value
 			// ProcessSendTableInstruction asserts against.
-			BBABAAAB301.BAAABAAA5494 = designerTarget;
+			BBABAAAB301.BAAABAAA5494 = ABABAAAA430;
 			base.SetStyle(0, true);
 			// The key-capturing text box is shrunk to nothing so it gets key events without being
 			// seen. It is also white on white with no border.
@@ -336,7 +336,7 @@ namespace ZalveRo {
 			((System.Windows.Forms.Control)theDesignerController).ContextMenuStrip = this.ContextMenuStrip;
 
 			// Status text stays on this prompt until it is replaced by other code.
-			theStatusBarPanelToUse.Text = _TreeMustBeFilledToUseWhiteboardString;
+			AAABAABA2284.Text = _TreeMustBeFilledToUseWhiteboardString;
 		}
 		protected override void Dispose(bool disposing) {
 			if (disposing) {
@@ -354,12 +354,12 @@ namespace ZalveRo {
 			this.theDesignerController = new System.Windows.Forms.TextBox();
 			this.theStatusBar = new System.Windows.Forms.StatusBar();
 			this.theStatusBarPanelCovered = new System.Windows.Forms.StatusBarPanel();
-			this.theStatusBarPanelToUse = new System.Windows.Forms.StatusBarPanel();
+			this.AAABAABA2284 = new System.Windows.Forms.StatusBarPanel();
 			this.theProgressBar = new System.Windows.Forms.ProgressBar();
-			this.theComboBox = new System.Windows.Forms.ComboBox();
-			this.theEditBox = new System.Windows.Forms.TextBox();
+			this.AAABABAA2282 = new System.Windows.Forms.ComboBox();
+			this.AAABABAB2281 = new System.Windows.Forms.TextBox();
 			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelCovered)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelToUse)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.AAABAABA2284)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// HorizontalScrollBar
@@ -408,7 +408,7 @@ namespace ZalveRo {
 			this.theStatusBar.Name = "theStatusBar";
 			this.theStatusBar.Panels.AddRange(new System.Windows.Forms.StatusBarPanel[] {
 																						this.theStatusBarPanelCovered,
-																						this.theStatusBarPanelToUse});
+																						this.AAABAABA2284});
 			this.theStatusBar.ShowPanels = true;
 			this.theStatusBar.Size = new System.Drawing.Size(292, 22);
 			this.theStatusBar.SizingGrip = false;
@@ -421,10 +421,10 @@ namespace ZalveRo {
 			// 
 			// theStatusBarPanelToUse
 			// 
-			this.theStatusBarPanelToUse.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
-			this.theStatusBarPanelToUse.Name = "theStatusBarPanelToUse";
-			this.theStatusBarPanelToUse.Text = @"theStatusBarPanelToUse";
-			this.theStatusBarPanelToUse.Width = 52;
+			this.AAABAABA2284.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
+			this.AAABAABA2284.Name = "AAABAABA2284";
+			this.AAABAABA2284.Text = @"AAABAABA2284";
+			this.AAABAABA2284.Width = 52;
 			// 
 			// theProgressBar
 			// 
@@ -436,29 +436,29 @@ namespace ZalveRo {
 			// 
 			// theComboBox
 			// 
-			this.theComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.theComboBox.DropDownWidth = 200;
-			this.theComboBox.Location = new System.Drawing.Point(131, 247);
-			this.theComboBox.MaxDropDownItems = 30;
-			this.theComboBox.Name = "theComboBox";
-			this.theComboBox.Size = new System.Drawing.Size(63, 21);
-			this.theComboBox.TabIndex = 6;
-			this.theComboBox.Visible = false;
-			this.theComboBox.Validated += new System.EventHandler(this.theComboBox_Validated);
-			this.theComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theComboBox_KeyPress);
+			this.AAABABAA2282.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.AAABABAA2282.DropDownWidth = 200;
+			this.AAABABAA2282.Location = new System.Drawing.Point(131, 247);
+			this.AAABABAA2282.MaxDropDownItems = 30;
+			this.AAABABAA2282.Name = "AAABABAA2282";
+			this.AAABABAA2282.Size = new System.Drawing.Size(63, 21);
+			this.AAABABAA2282.TabIndex = 6;
+			this.AAABABAA2282.Visible = false;
+			this.AAABABAA2282.Validated += new System.EventHandler(this.theComboBox_Validated);
+			this.AAABABAA2282.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theComboBox_KeyPress);
 			// 
 			// theEditBox
 			// 
-			this.theEditBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.theEditBox.Font = new System.Drawing.Font(@"Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.theEditBox.Location = new System.Drawing.Point(22, 252);
-			this.theEditBox.Name = "theEditBox";
-			this.theEditBox.Size = new System.Drawing.Size(56, 15);
-			this.theEditBox.TabIndex = 5;
-			this.theEditBox.Visible = false;
-			this.theEditBox.VisibleChanged += new System.EventHandler(this.theEditBox_VisibleChanged);
-			this.theEditBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theEditBox_KeyPress);
-			this.theEditBox.Validated += new System.EventHandler(this.theEditBox_Validated);
+			this.AAABABAB2281.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.AAABABAB2281.Font = new System.Drawing.Font(@"Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.AAABABAB2281.Location = new System.Drawing.Point(22, 252);
+			this.AAABABAB2281.Name = "AAABABAB2281";
+			this.AAABABAB2281.Size = new System.Drawing.Size(56, 15);
+			this.AAABABAB2281.TabIndex = 5;
+			this.AAABABAB2281.Visible = false;
+			this.AAABABAB2281.VisibleChanged += new System.EventHandler(this.theEditBox_VisibleChanged);
+			this.AAABABAB2281.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theEditBox_KeyPress);
+			this.AAABABAB2281.Validated += new System.EventHandler(this.theEditBox_Validated);
 			// 
 			// Designer
 			// 
@@ -467,8 +467,8 @@ namespace ZalveRo {
 			this.CausesValidation = false;
 			this.AAAAABBA248 = System.Drawing.Color.White;
 			this.AAAAABAB249 = System.Drawing.Color.White;
-			this.Controls.Add(this.theComboBox);
-			this.Controls.Add(this.theEditBox);
+			this.Controls.Add(this.AAABABAA2282);
+			this.Controls.Add(this.AAABABAB2281);
 			this.Controls.Add(this.theProgressBar);
 			this.Controls.Add(this.theStatusBar);
 			this.Controls.Add(this.VerticalScrollBar);
@@ -490,7 +490,7 @@ namespace ZalveRo {
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Designer_KeyDown);
 			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Designer_MouseMove);
 			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelCovered)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelToUse)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.AAABAABA2284)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
@@ -509,7 +509,7 @@ namespace ZalveRo {
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// Every instruction is recorded before this check, so a misrouted one is still counted
 			// by RecordLoadTicks even when the assert fires.
-			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == designerTarget, "The designer has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABABAAAA430, "The designer has received a SendTableInstruction which is for something else.", "");
 			
 			// Each case replaces one table reference on BBABAAAA302 with the one carried by the
 			// instruction. Unknown kinds are ignored without error.
@@ -585,11 +585,11 @@ namespace ZalveRo {
 			int lastMouseY = previousMouseY;
 			// Something changed
 			if (lastMouseX != e.X | lastMouseY != e.Y) {
-				previousMouseX = mouseX;
-				previousMouseY = mouseY;
-				mouseX = e.X;
-				mouseY = e.Y;
-				BBBBABBA2312();
+				previousMouseX = MouseX;
+				previousMouseY = MouseY;
+				MouseX = e.X;
+				MouseY = e.Y;
+				InitDesigner_MouseDown();
 
 				// A drop only sets a flag, and the dropped text is handled on the next real mouse
 				// move. Without a move after the drop, nothing is placed.
@@ -599,17 +599,17 @@ namespace ZalveRo {
 				} else {
 					// When BBBBABBB1799 is zero, a pending selection is cancelled before it can
 					// set selectionInProgress.
-					if (BBBBABBB1799 == 0) {
+					if (NumberSelected == 0) {
 						isSelecting = false;
 					}
 
 					if (isSelecting) {
 						// Trying to select an item.
-						selectionInProgress = true;
+						ABBBAABB2187 = true;
 						needToRedrawDesigner = true;
 					} else {
 						// Dragging.
-						switch (dragMode) {
+						switch (ABBAABBB2199) {
 							case BABABBAA1362.BABABABB1363:								
 								break;
 							// This mode waits to see whether a press becomes a drag. It survives
@@ -621,7 +621,7 @@ namespace ZalveRo {
 								if (mouseButtonDown) {
 									needToRedrawDesigner = true;
 								} else {
-									dragMode = BABABBAA1362.BABABABB1363;
+									ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 								}
 								break;
 							case BABABBAA1362.BABABABA1364: // Node drag.
@@ -640,24 +640,24 @@ namespace ZalveRo {
 				ABAAAABB699();
 			}
 		}
-		private bool IsMouseBelowItem(tDiagramItemDataSet.tDiagramItemRow theRow)
+		private bool AAAABAAA2294(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			bool returnValue = false;
 			// Box is the connector strip under the item: centred on X + half of BAABBBAA1634,
 			// about connectorWidth wide in unscaled units, then scaled by zoomFactor. Example with
 			// zoomFactor 1, X 100, BAABBBAA1634 80, connectorWidth 5: left = 100 + 40 - 4 = 136.
-			int leftValue	= (int) ((theRow.X + (theRow.BAABBBAA1634 / 2) - ((connectorWidth / zoomFactor) - 1)) * zoomFactor);
+			int leftValue	= (int) ((theRow.X + (theRow.BAABBBAA1634 / 2) - ((connectorWidth / ABABBABA2212) - 1)) * ABABBABA2212);
 			// leftValue is already scaled, yet it is divided and multiplied again here, so the
 			// width grows with zoom. With zoomFactor 1 and left 136: right = 136 + 5 + 2 = 143.
-			int rightValue = (int) ((leftValue + (connectorWidth / zoomFactor) + 2) * zoomFactor);
+			int rightValue = (int) ((leftValue + (connectorWidth / ABABBABA2212) + 2) * ABABBABA2212);
 			// Top is the item's bottom edge, Y plus BAABBBAB1633, scaled to screen pixels.
-			int topValue = (int) ((theRow.Y + theRow.BAABBBAB1633) * zoomFactor);
+			int topValue = (int) ((theRow.Y + theRow.BAABBBAB1633) * ABABBABA2212);
 			// Dividing and multiplying by zoomFactor cancels out, so the strip reaches down to the
 			// bottom of the control at any zoom.
-			int bottomValue	= (int) ((this.Height / zoomFactor) * zoomFactor);
+			int bottomValue	= (int) ((this.Height / ABABBABA2212) * ABABBABA2212);
 			// All four bounds are inclusive and compared with the last position stored by the
 			// mouse-move handler, not with a position passed in.
-			if((mouseX >= leftValue && mouseX <= rightValue) && (mouseY >= topValue && mouseY <= bottomValue))
+			if((MouseX >= leftValue && MouseX <= rightValue) && (MouseY >= topValue && MouseY <= bottomValue))
 			{
 				returnValue = true;
 			}

@@ -17,7 +17,7 @@ namespace ZalveRo
 		protected void BABBAAAA2126() 
 		{
 			OnHandledContextMenu (this, 
-				BBBBABBB1799, 
+				NumberSelected, 
 				BBBBABBA1800, 
 				BBBBABAB1801, 
 				BBBBABAA1802,
@@ -29,16 +29,16 @@ namespace ZalveRo
 			);
 			
 			// This makes the enabledness identical to visibleness rather than enabledness
-			bool enabled = (0 < BBBBABBB1799);
+			bool enabled = (0 < NumberSelected);
 			// Each flag below is a plain threshold on one count. "0 <" means at least one, "1 =="
 			// means exactly one, and "1 <" means two or more. With three items selected, for
 			// example, enabled and enableSomething are true and enableEditOne is false.
 			bool enableEdit = (0 < BBBBABBA1800);
 			bool enableToggle = (0 < BBBBABAB1801);
 			bool enableToggleAndOpenForEdit = (0 < BBBBABAA1802);
-			bool enableEditOne = (1 == BBBBABBB1799);
+			bool enableEditOne = (1 == NumberSelected);
 			bool enableSelectionOptions = (1 == BBBBAABB1803);
-			bool enableSomething = (1 < BBBBABBB1799);
+			bool enableSomething = (1 < NumberSelected);
 			// True for any nonzero id, negative ones included. Only the value 0 turns this off.
 			bool enableLink = (! (0 == BBBBBAAA1798));
 			BABBABAA1866.Enabled = enabled;

@@ -45,6 +45,7 @@ namespace ZalveRo
 				Columns.Add("TextColourG", typeof(short));
 				Columns.Add("TextColourB", typeof(short));
 				Columns.Add("PenWidth", typeof(short));
+				Columns.Add("ShowStereotype", typeof(bool));
 				Columns["ProfileID"].AutoIncrement = true;
 				Columns["ProfileID"].AutoIncrementSeed = -1;
 				Columns["ProfileID"].AutoIncrementStep = -1;
@@ -196,6 +197,12 @@ namespace ZalveRo
 			{
 				get { return (short)this["PenWidth"]; }
 				set { this["PenWidth"] = value; }
+			}
+
+			public bool ABBABABA1684
+			{
+				get { return (bool)this["ShowStereotype"]; }
+				set { this["ShowStereotype"] = value; }
 			}
 		}
 	}

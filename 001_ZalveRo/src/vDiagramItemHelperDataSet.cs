@@ -33,6 +33,12 @@ namespace ZalveRo
 				Columns.Add("StereotypeName", typeof(string));
 				Columns.Add("ImageID", typeof(int));
 				Columns.Add("BitMap", typeof(string));
+				Columns.Add("IsSelected", typeof(short));
+				Columns.Add("IsOver", typeof(short));
+				Columns.Add("LineStartX", typeof(int));
+				Columns.Add("LineStartY", typeof(int));
+				Columns.Add("LineEndX", typeof(int));
+				Columns.Add("LineEndY", typeof(int));
 			}
 
 			public System.Collections.IEnumerator GetEnumerator()
@@ -90,6 +96,42 @@ namespace ZalveRo
 			{
 				get { return (string)this["BitMap"]; }
 				set { this["BitMap"] = value; }
+			}
+
+			public short IsSelected
+			{
+				get { return (short)this["IsSelected"]; }
+				set { this["IsSelected"] = value; }
+			}
+
+			public short IsOver
+			{
+				get { return (short)this["IsOver"]; }
+				set { this["IsOver"] = value; }
+			}
+
+			public int BBABBBBB31
+			{
+				get { return (int)this["LineStartX"]; }
+				set { this["LineStartX"] = value; }
+			}
+
+			public int BBABBBBA32
+			{
+				get { return (int)this["LineStartY"]; }
+				set { this["LineStartY"] = value; }
+			}
+
+			public int BBABBBAA34
+			{
+				get { return (int)this["LineEndX"]; }
+				set { this["LineEndX"] = value; }
+			}
+
+			public int BBABBABB35
+			{
+				get { return (int)this["LineEndY"]; }
+				set { this["LineEndY"] = value; }
 			}
 
 			public string BBBAAABB27
