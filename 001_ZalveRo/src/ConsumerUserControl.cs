@@ -498,6 +498,21 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// Asks the host to redraw what it shows of this control.
+		/// </summary>
+		public event RefreshViewHandler RefreshView;
+
+		public delegate void RefreshViewHandler(object sender, System.EventArgs e);
+
+		/// <summary>
+		/// Brings the control to the user when its page is opened.
+		/// </summary>
+		public void Activate()
+		{
+			Focus();
+		}
+
+		/// <summary>
 		/// True for the diagram item types.
 		/// </summary>
 		protected bool IsDiagram(ZalveRo.ABBABBBA3728 inItemType)
