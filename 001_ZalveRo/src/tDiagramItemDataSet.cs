@@ -57,8 +57,7 @@ namespace ZalveRo
 				Columns.Add("LineStartY", typeof(int));
 				Columns.Add("LineEndX", typeof(int));
 				Columns.Add("LineEndY", typeof(int));
-				Columns.Add("Z", typeof(int));
-				Columns.Add("ImageID", typeof(int));
+				Columns.Add("BitMapOnly", typeof(bool));
 				Columns.Add("ParentDiagramItemID", typeof(int));
 				Columns.Add("HideShapes", typeof(bool));
 				Columns.Add("HideLinks", typeof(bool));
@@ -111,7 +110,6 @@ namespace ZalveRo
 				Columns.Add("OperationCount", typeof(int));
 				Columns.Add("ShowAttributes", typeof(bool));
 				Columns.Add("ShowOperations", typeof(bool));
-				Columns.Add("ShowBitMap", typeof(bool));
 				Columns.Add("Alignment", typeof(int));
 				Columns.Add("ShowBorder", typeof(bool));
 				Columns.Add("ShowAssociations", typeof(bool));
@@ -707,8 +705,8 @@ namespace ZalveRo
 
 			public bool ABBABAAA1686
 			{
-				get { return (bool)this["ShowBitMap"]; }
-				set { this["ShowBitMap"] = value; }
+				get { return (bool)this["BitMapOnly"]; }
+				set { this["BitMapOnly"] = value; }
 			}
 
 			public int ABBAABBB1687
