@@ -175,6 +175,9 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		sender.PerformCommand(CommandType.ABBBAAAB5005, "False");		// no help snapshot
 		sender.PerformCommand(CommandType.ABBABBBB5007, "False");		// do not open the site
 
+		var locks = new System.Collections.Generic.List<bool>();
+		sender.NeedTreeLocked += (s, lockTree, e) => { locks.Add(lockTree); return true; };
+
 		CyteLorDriver.Answer(System.Windows.Forms.DialogResult.OK, () => sender.PerformCommand(CommandType.BBAABBBB4911, ""));
 
 		string model = File.ReadAllText(Path.Combine(site, "2.HTML"));
@@ -185,6 +188,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		Assert.Contains("Places orders", diagram);
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
 		Assert.Contains("2.HTML", File.ReadAllText(Path.Combine(site, "glossary.HTML")));
+		Assert.Equal(new[] { true, false }, locks);		// the tree is locked while the pages are written
 	}
 
 	object Scalar(string query)

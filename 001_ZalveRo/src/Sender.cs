@@ -244,6 +244,7 @@ namespace ZalveRo
             theSenderForMicrosoftWord.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForMicrosoftWord.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForMicrosoftWord.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
+            theSenderForMicrosoftWord.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(CommonNeedTreeLocked);
             theSenderForMicrosoftWord.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
             theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
             theSenderForMicrosoftWord.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
@@ -268,6 +269,7 @@ namespace ZalveRo
             theSenderForMicrosoftExcel.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForMicrosoftExcel.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForMicrosoftExcel.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
+            theSenderForMicrosoftExcel.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(CommonNeedTreeLocked);
             theSenderForMicrosoftExcel.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
             theSenderForMicrosoftExcel.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
             theSenderForMicrosoftExcel.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
@@ -289,6 +291,7 @@ namespace ZalveRo
             theSenderForWeb.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForWeb.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForWeb.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
+            theSenderForWeb.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(CommonNeedTreeLocked);
             theSenderForWeb.AAABAAAB237 += new AABABBAB209.BBBAABAA282(CommonSelectInBrowser);
             theSenderForWeb.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
             theSenderForWeb.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
@@ -381,6 +384,14 @@ namespace ZalveRo
             // listeners see only the panel; the child's answer is the listener's result.
             return OnNeedTreeNode(this, inFullTree, e);
         }//Sender.CommonNeedTreeNode()
+
+        /// <summary>
+        /// A sender's request to lock or unlock the tree is raised with this panel as sender.
+        /// </summary>
+        protected bool CommonNeedTreeLocked(object sender, bool inLockTree, System.EventArgs e)
+        {
+            return OnNeedTreeLocked(this, inLockTree, e);
+        }
 
         protected bool CommonSelectInBrowser(object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
         {
