@@ -149,5 +149,6 @@ namespace ZalveRo
 		ReferenceTypes = 233,
 		UserPreferences = 234,
 		Refresh = 245,
+		CoordintatesToParent = 246,
 	}
 }

@@ -48,6 +48,7 @@ namespace ZalveRo
 		public tItemDataSet.tItemDataTable ABBBBBBB5503;
 		public tDiagramItemDataSet.tDiagramItemDataTable ABBBBBBA5504;
 		public DesignerDataSet.tDiagramsOfItemDataTable theDiagramsOfItemTable;
+		public DesignerDataSet.tAllSubChildrenDataTable tAllSubChildren = new DesignerDataSet.tAllSubChildrenDataTable();
 		public vStereotypeDataSet.vStereotypeDataTable theStereotypeViewTable;
 		public DesignerDataSet.tNamesForItemAndStereotypeDataTable theNamesForItemAndStereotypeTable;
 		public DesignerDataSet.spWhereDoIAppearDataTable theWhereDoIAppearTable;

@@ -378,7 +378,7 @@ namespace ZalveRo
                // Every row in the table is handled first, and the update below then runs once
                // rather than once per row.
                foreach (tDiagramItemDataSet.tDiagramItemRow r in BBABAAAA302.AAAABBAA4082)
-               BBAAAABA2364(r);
+               SetRenderObjectFromItemDataTableRow(r);
                ABAAAABB699();
                break;
             case CommandType.BABABBAB4945:

@@ -435,7 +435,7 @@ namespace ZalveRo
 			BBABAAAB301.theFillMode = 2001;
 			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 			BBBAABAB2329();
-			BBAAAABA2364(TheRow);
+			SetRenderObjectFromItemDataTableRow(TheRow);
 			SetBitMapValues(TheRow);
 
 			//
@@ -500,7 +500,7 @@ namespace ZalveRo
 				}
 				TheRow.BBBBABAB521 = inTheta;
 			}
-			BBAAAABA2364(TheRow);
+			SetRenderObjectFromItemDataTableRow(TheRow);
 
 			// Now: Update the diagram element with the new info...
 			BBABAAAB301.theFillMode = 2001;

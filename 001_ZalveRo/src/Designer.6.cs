@@ -23,20 +23,20 @@ namespace ZalveRo
         /// <param name="ForceLoad"> Loads the diagram even when it is the one currently loaded </param>
         public void LoadTDiagram(int inItemID, bool ForceLoad, bool ResetScaleFactor, string inLoadMessage)
         {
-            OnIndicateAction(this, CommandType.BusySignal, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "", new EventArgs());
+            OnIndicateAction(this, CommandType.BusySignal, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs());
 
             #region Reset Variable and clearing the drawingboard
 
-            ResetLoadState();
-            PrepareForLoad();
+            AcquireLink_ResetItem();
+            AcquireLink_ResetPointToPoint();
 
             #endregion
 
             if (ForceLoad || !(ABBBBABB2179 == inItemID))
             {
-                SyncLineSeen();
+                SaveDiagramIfNeeded();
 
-                if (CDataSet.tDiagramCommitLogDataTable != null)
+                if (BBABAAAA302.tDiagramCommitLogDataTable != null)
                 {
                     ClearCommitLog();
                 }
@@ -56,9 +56,9 @@ namespace ZalveRo
 
                 NumberOfLoadDiagram++;
 
-                if (CDataSet.tDiagramItemDataSet != null)
+                if (BBABAAAA302.AAAABBAA4082 != null)
                 {
-                    ClearDrawingBoard(); // clearing the drawing board
+                    ResetAllDiagramTables(); // clearing the drawing board
                 }
 
                 ABBBAABB2187 = false;
@@ -72,15 +72,15 @@ namespace ZalveRo
                 ResetCanvas();
 
                 // first load the DiagramItems
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     // Adjust the Y if neccassary
-                    if (ABBAABBA2200 == BlockEnv.TAlignType.aTop)
+                    if (ABBAABBA2200 == ABBABBBA3728.AABBAABB3787)
                     {
                         vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRowForAlignment =
                             this.FindHelperRow(TDiatemRow.BBBABAAA22);
 
-                        if (IsContainerType((BlockEnv.TResize)tempHelperRowForAlignment.BBBAABBA24))
+                        if (AABAAABA220.IsContainerShapeType((ABBABBBA3728)tempHelperRowForAlignment.BBBAABBA24))
                             TDiatemRow.Y = ABBAAABB2203;
                     }
 
@@ -88,7 +88,7 @@ namespace ZalveRo
                     TDiatemRow.FlagRestore = false;
                 }
 
-                OnDiagramHasItems(this, CDataSet.tDiagramItemDataSet.Rows.Count, false, new EventArgs());
+                OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Rows.Count, false, new EventArgs());
 
                 ABABBAAA2214 = 0;
                 BBAABABA2356();
@@ -104,18 +104,18 @@ namespace ZalveRo
 
             if (AutoSendToWord)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, BlockEnv.TResize.General, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, ABBABBBA3728.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
             if (AutoSendToExcel)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, BlockEnv.TResize.General, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, ABBABBBA3728.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
 
             #endregion
 
-            OnIndicateAction(this, CommandType.DiagramLoaded, BlockEnv.TResize.General, 0, inItemID, 0, 0, 0, "",
+            OnIndicateAction(this, CommandType.DiagramLoaded, ABBABBBA3728.Unknown, 0, inItemID, 0, 0, 0, "",
                            new EventArgs());
         }
 
@@ -124,7 +124,7 @@ namespace ZalveRo
         /// </summary>
         private void BBBAABAB2329()
         {
-            this.OnFillTable(this, ABABAAAA430, BlockEnv.AnyTable.VtDiagramProps,
+            this.OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABAAB4181,
                              "ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(),
                              0, new EventArgs()
                 );
@@ -141,7 +141,7 @@ namespace ZalveRo
             Console.WriteLine(inMessage);
             Console.WriteLine("");
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 Console.WriteLine("DiagramItemID: " + TDiatemRow.DiagramItemID.ToString());
                 Console.WriteLine("  Height: " + TDiatemRow.BAABBBAB1633.ToString());
@@ -156,7 +156,7 @@ namespace ZalveRo
         /// </summary>
         public void BBBAAABB2331(bool ReloadBeforeRender)
         {
-            if (HasChangesToSave())
+            if (HasAnyDiagramItemsButNoCurrentDiagram())
             {
                 ABABBAAB2213 = ABABBABA2212;
 
@@ -164,7 +164,7 @@ namespace ZalveRo
 
                 #region Write this Designer's tDiagram to tDiagramCommitLog ...
 
-                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in CDataSet.tDiagramCommitLogDataTable)
+                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in BBABAAAA302.tDiagramCommitLogDataTable)
                 {
                     if (ABBBAABB2187 || TDiaclogRow.ScaleFactor != ABABBABA2212)
                     {
@@ -179,7 +179,7 @@ namespace ZalveRo
 
                         #region for each TDiaclogRow, let's commit
 
-                        SaveTDiagramToVTDiagramCommitLogTable(TDiaclogRow.ItemIDofDiagram.ToString().Trim(),
+                        SetDiagramVersionText(TDiaclogRow.ItemIDofDiagram.ToString().Trim(),
                                                               TDiaclogRow.DiagramVersion.ToString().Trim(),
                                                               TDiaclogRow.SaveTime.ToString().Trim());
 
@@ -193,13 +193,13 @@ namespace ZalveRo
 
                 AAABAABA2284.Text = _UpdatingDiagramString;
 
-                UpdateDataSet.TableToUpdate = 200;
-                UpdateDataSet.tDiagramCommitLogDataTable = CDataSet.tDiagramCommitLogDataTable;
-                OnUpdateTable(this, UpdateDataSet, new EventArgs());
+                BBABAAAB301.theFillMode = 2000;
+                BBABAAAB301.tDiagramCommitLogDataTable = BBABAAAA302.tDiagramCommitLogDataTable;
+                OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
-                UpdateDataSet.TableToUpdate = 2001;
-                UpdateDataSet.tDiagramItemDataSet = CDataSet.tDiagramItemDataSet;
-                OnUpdateTable(this, UpdateDataSet, new EventArgs());
+                BBABAAAB301.theFillMode = 2001;
+                BBABAAAB301.AAAABBAA4082 = BBABAAAA302.AAAABBAA4082;
+                OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
                 #endregion
 
@@ -223,13 +223,13 @@ namespace ZalveRo
                     ReloadCurrentDiagram();
                 }
 
-                OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
 
                 DrawOn(base.CreateGraphics(), false, false, true, false, false, false,
                               BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
                               BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 
-                OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "SET", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
 
                 OnBubbleMessage(this, "Diagram Saved. ", new EventArgs());
 
@@ -273,7 +273,7 @@ namespace ZalveRo
             int[] theUndoArray = new int[NumberSelected]; // we are going to write in this array..
             int theCounter = 0;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (temp.IsSelected == 1)
@@ -284,10 +284,10 @@ namespace ZalveRo
                     #region Synchronization between Parents and Childred
 
                     foreach (
-                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in CDataSet.tDiagramItemDataSet.Rows
+                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in BBABAAAA302.AAAABBAA4082.Rows
                         )
                     {
-                        if (TDiatemParentRow.TDiaParentID == TDiatemRow.DiagramItemID)
+                        if (TDiatemParentRow.BABAABAB1625 == TDiatemRow.DiagramItemID)
                         {
                             TDiatemParentRow.ParentID = theNewParentID;
                         }
@@ -313,7 +313,7 @@ namespace ZalveRo
             for (int i = 0; i < (theUndoArray.Length); i++)
             {
                 // find the index to this ID...
-                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in CDataSet.vDiagramItemHelperDataTable)
+                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
                 {
                     if (theUndoArray[i] == TempHelperRow.BBBABAAA22)
                     {
@@ -335,17 +335,17 @@ namespace ZalveRo
         /// </summary>
         public void MoveToLastMenuItem_Click()
         {
-            if (LastItemID == 0)
+            if (BAABABBB359 == 0)
                 return;
 
-            if (LastItemID != ABBBBABB2179)
+            if (BAABABBB359 != ABBBBABB2179)
             {
-                int theLastItemID = LastItemID;
+                int theLastItemID = BAABABBB359;
 
                 AAABAABA2284.Text = _LoadingPreviousDiagramString;
 
                 // check to see that it is not clearing the ItemIDofCurrentDiagram
-                Trace.Assert((LastItemID != 0), "The LastItemID is invalid at:" + LastItemID.ToString().Trim(), "Somewhere something is calling this without knowing of the LastItemID.");
+                Trace.Assert((BAABABBB359 != 0), "The BAABABBB359 is invalid at:" + BAABABBB359.ToString().Trim(), "Somewhere something is calling this without knowing of the BAABABBB359.");
                 OnSelectInBrowser(this, theLastItemID, "", new EventArgs());
                 LoadTDiagram(theLastItemID, false, true, _PreviousString); // load the old one
             }
@@ -376,23 +376,23 @@ namespace ZalveRo
                                          "theRow.BitMap does not exist",
                                          "Meaning: something has gone askew because future code will ensure all bitmaps exist on load an diagram");
 
-                if (File.Exists(BABBABBA328 + @"\" +
+                if (File.Exists(graphicLocation + @"\" +
                                 TempHelperRow.BitMap.ToString().Trim()))
                 {
-                    Bitmap b = new Bitmap(BABBABBA328 + @"\" +
+                    Bitmap b = new Bitmap(graphicLocation + @"\" +
                                           TempHelperRow.BitMap.ToString().Trim());
                     DataSetRow.BitMapBoundBoxHeight = b.Height;
                     DataSetRow.BitMapBoundBoxWidth = b.Width;
                 }
                 else
                 {
-                    MessageBox.Show(BABBABBA328 + @"\" + TempHelperRow.BitMap.ToString().Trim(), _GraphicsFileNoLongerExists);
+                    MessageBox.Show(graphicLocation + @"\" + TempHelperRow.BitMap.ToString().Trim(), _GraphicsFileNoLongerExists);
                     DataSetRow.BitMapBoundBoxHeight = 0;
                     DataSetRow.BitMapBoundBoxWidth = 0;
                 }
             }
 
-            RefreshBitmaps();
+            ABAAAABB699();
         }
 
         #endregion
@@ -407,7 +407,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetFillColor, 
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         textColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -423,7 +423,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetBackgroundColor,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         lineColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -439,7 +439,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetLineColor, 
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         backColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -459,8 +459,8 @@ namespace ZalveRo
 
                 bool CTAGAtomSelectedOnCanvas = false;
 
-				SetBrushColor(BlockEnv.FillType.Single_Colour,
-												BlockEnv.Brushtype.Fill,
+				BABABBBA2384(ColourFillType.Single_Colour,
+												BAAABBBB5231.Fill,
                                                      theFillColor.A,
                                                      theFillColor.R,
                                                      theFillColor.G,
@@ -468,8 +468,8 @@ namespace ZalveRo
                                                      false, 
                                                      false);
 
-				SetBrushColor(BlockEnv.FillType.Single_Colour, 
-				                 BlockEnv.Brushtype.Line, 
+				BABABBBA2384(ColourFillType.Single_Colour, 
+				                 BAAABBBB5231.Lines, 
                                  theLineColor.A, 
                                  theLineColor.R,
                                  theLineColor.G, 
@@ -484,7 +484,7 @@ namespace ZalveRo
         private void SetFontName(string inFontName)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -500,7 +500,7 @@ namespace ZalveRo
         private void SetFontSize(byte inFontSize)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -520,7 +520,7 @@ namespace ZalveRo
         private void SetFontBold(bool inBold)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -540,7 +540,7 @@ namespace ZalveRo
         private void SetFontItalic(bool inItalic)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -560,7 +560,7 @@ namespace ZalveRo
         private void SetFontUnderline(bool inUnderline)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -580,7 +580,7 @@ namespace ZalveRo
         private void SetFontStrikeout(bool inStrikeout)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -605,49 +605,49 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontName,
-                        BlockEnv.TResize.General,
+                        ABBABBBA3728.Unknown,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Name.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontSize,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         Convert.ToInt16(theFontDialog.Font.Size).ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontBold,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Bold.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontItalic,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Italic.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontStrikeout,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Strikeout.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontUnderline,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Underline.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.FontRealign,
-                        BlockEnv.TResize.General,
+                        ABBABBBA3728.Unknown,
                         0, 0, 0, 0, 0,
                         "",
                         new EventArgs());
@@ -660,7 +660,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -679,7 +679,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -699,7 +699,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -766,7 +766,7 @@ namespace ZalveRo
             ABBBABAB2185 = 0;
             ABBBABAA2186 = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = FindHelperRow(TDiatemRow.BBBABAAA22);
 
@@ -821,7 +821,7 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -830,18 +830,18 @@ namespace ZalveRo
                         switch (inSameType)
                         {
                             case 101: // store the bounds
-                                TDiatemRow.FixX = TDiatemRow.AnchorX;
-                                TDiatemRow.FixY = TDiatemRow.AnchorY;
-                                TDiatemRow.FixWidth = TDiatemRow.AnchorWidth;
-                                TDiatemRow.FixHeight = TDiatemRow.AnchorHeight;
+                                TDiatemRow.FixX = TDiatemRow.X;
+                                TDiatemRow.FixY = TDiatemRow.Y;
+                                TDiatemRow.FixWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.FixHeight = TDiatemRow.BAABBBAB1633;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 100: // restore the bounds
-                                TDiatemRow.AnchorX = TDiatemRow.FixX;
-                                TDiatemRow.AnchorY = TDiatemRow.FixY;
-                                TDiatemRow.AnchorWidth = TDiatemRow.FixWidth;
-                                TDiatemRow.AnchorHeight = TDiatemRow.FixHeight;
+                                TDiatemRow.X = TDiatemRow.FixX;
+                                TDiatemRow.Y = TDiatemRow.FixY;
+                                TDiatemRow.BAABBBAA1634 = TDiatemRow.FixWidth;
+                                TDiatemRow.BAABBBAB1633 = TDiatemRow.FixHeight;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -886,7 +886,7 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -977,11 +977,11 @@ namespace ZalveRo
         /// <param name="inName"></param>
         private void AddToHistorical(int inItemID, int inDiagramItemID, string inName)
         {
-            ABAAAABA2236 = LastSelectedItemID;
-            ABAAAAAB2237 = LastSelectedDiagramItemID;
+            ABAAAABA2236 = BBBBAABA1804;
+            ABAAAAAB2237 = BBBBBAAA1798;
 
-            this.LastSelectedItemID = inItemID;
-            this.LastSelectedDiagramItemID = inDiagramItemID;
+            BBBBAABA1804 = inItemID;
+            BBBBBAAA1798 = inDiagramItemID;
 
             this.LastSelectedName = inName;
             NumberSelected++;
@@ -993,7 +993,7 @@ namespace ZalveRo
         /// <param name="inItemID"></param>
         private void BBAABBAA2354(int inItemID)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1021,7 +1021,7 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1042,7 +1042,7 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1069,7 +1069,7 @@ namespace ZalveRo
         {
             // deselect all
             bool selectedSomething = false;
-            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in CDataSet.vDiagramItemHelperDataTable)
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
             {
                 if (TempHelperRow.IsSelected == 1)
                 {

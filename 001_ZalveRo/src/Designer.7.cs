@@ -105,7 +105,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 				FoundRow = FindHelperRow(itrRow.BBBABAAA22);
 				if (!SelectedOnly || FoundRow.IsSelected == 1) 
 				{
-					BBAAAABA2364(itrRow);
+					SetRenderObjectFromItemDataTableRow(itrRow);
 					BABBBBBA2368(itrRow, FoundRow);
 				}
 				if (FoundRow.IsSelected == 1) BBBBAABB1803++;
@@ -178,7 +178,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		false, // DisableShading
 		inScaleFactor, // Scale Factor
 		ABBAABBB2199, // BABABBAA1362 - Position Functions
-		positionY, // Second Loc used in BABABABA
+		mouseButtonDown, // Second Loc used in BABABABA
 		AAAABBBB2287, // Begin X position of area in BABAAAAA
 		AAAABBBA2288, // Begin Y position of area in BABAAAAA
 		AAABAAAB2285, // SizeWidth in BABABAAB
@@ -431,7 +431,7 @@ private FontStyle GetFontStyle(tDiagramItemDataSet.tDiagramItemRow theRow)
 	return(FtStyle);
 } // GetFontStyle
 
-private void BBAAAABA2364(tDiagramItemDataSet.tDiagramItemRow theRow) 
+private void SetRenderObjectFromItemDataTableRow(tDiagramItemDataSet.tDiagramItemRow theRow) 
 {
 	Trace.Assert(!(theRow == null), "theRow is null in SetDimensions", "This should not happen"); 
 	BBAAAAAB2365(theRow);

@@ -71,7 +71,7 @@ namespace ZalveRo
 
             int MyNumberDeleted = 0;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
             {
                 if (item.ABAAABBB183)
                 {
@@ -83,7 +83,7 @@ namespace ZalveRo
 
             // Restored items come back unselected, so the selection count can safely be reset to
             // zero below.
-            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in theMainDataset.tDiagramItemHelper)
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in BBABAAAA302.AAAABABB4083)
             {
                 help.IsSelected = (ushort)0;
             }
@@ -127,7 +127,7 @@ namespace ZalveRo
 
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
             {
 
 
@@ -167,9 +167,9 @@ namespace ZalveRo
             // stay silent.
             if (BABABAAA2134)
             {
-                MessageBox.Show(theBeforeDiagramItemDeleted.GetString("DisplayFirstDeleteFromDiagramMessageText",
-                    theCurrentCulture), theBeforeDiagramItemDeleted.GetString(
-                    "DisplayFirstDeleteFromDiagramMessageCaption", theCurrentCulture));
+                MessageBox.Show(BBABABBB295.GetString("DisplayFirstDeleteFromDiagramMessageText",
+                    BBABABBA296), BBABABBB295.GetString(
+                    "DisplayFirstDeleteFromDiagramMessageCaption", BBABABBA296));
 
                 BABABAAA2134 = false;
 
@@ -187,7 +187,7 @@ namespace ZalveRo
         {
             bool reloadFlag = false;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
             {
 
                 if (item.BBBABAAA22 == inItemID)
@@ -279,22 +279,22 @@ namespace ZalveRo
 
 
             // Clear first so the fill below does not add to rows left from an earlier call.
-            theMainDataset.tAllSubChildren.Clear();
+            BBABAAAA302.tAllSubChildren.Clear();
 
             // The filter is built by string concatenation from an int, so only a number can end up
             // in it.
-            OnFillTable(this, ABABAAAA430, ZalveRoGeneral.TableDataSelectionType.CoordintatesToParent, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new System.EventArgs());
+            OnFillTable(this, ABABAAAA430, BABBBAAA4166.CoordintatesToParent, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new System.EventArgs());
 
 
 
-            foreach (DesignerDataSet.tAllSubChildrenRow item in theMainDataset.tAllSubChildren)
+            foreach (DesignerDataSet.tAllSubChildrenRow item in BBABAAAA302.tAllSubChildren)
             {
 
                 // searchedForRowFlag is true only when the child's parent matches ABBBBABB2179,
                 // and it is recomputed for each row.
                 searchedForRowFlag = (item.theParentID == ABBBBABB2179);
 
-                CopyItemIntoParent(0, 0, 0, item.theParentID, inItemID, inClassType, theClassID, inParentItemID, item.theItemID, inImageID, 0, 0, 0, 0, searchedForRowFlag, _InsertDiagramItemChildrenString, false);
+                AddDiagramElement1(0, 0, 0, item.theParentID, inItemID, inClassType, theClassID, inParentItemID, item.theItemID, inImageID, 0, 0, 0, 0, searchedForRowFlag, _InsertDiagramItemChildrenString, false);
 
 
             }
@@ -311,22 +311,22 @@ namespace ZalveRo
             switch (inAlignmentType)
             {
                 case (int)AlignmentType.MakeSameHeightAsSelected:
-                    AlignMakeSameHeightAsSelected();
+                    BBABAAAB2349();
                     break;
                 case (int)AlignmentType.MakeSameWidthAsSelected:
-                    AlignMakeSameWidthAsSelected();
+                    BBABAABA2348();
                     break;
                 case (int)AlignmentType.Left:
-                    AlignLeft();
+                    MenuAlign_Left();
                     break;
                 case (int)AlignmentType.Top:
-                    AlignTop();
+                    MenuAlign_Top();
                     break;
                 case (int)AlignmentType.Right:
-                    AlignRight();
+                    MenuAlign_Right();
                     break;
                 case (int)AlignmentType.Bottom:
-                    AlignBottom();
+                    MenuAlign_Bottom();
                     break;
                 default:
                     break;
@@ -341,14 +341,14 @@ namespace ZalveRo
             switch (inSameType)
             {
                 case (int)SameType.Horizontally:
-                    AlignCenterInMiddle();
-                    AlignCenterVertically();
+                    MenuAlign_Center();
+                    MenuAlign_Level();
                     break;
                 case (int)SameType.CentreHorizontally:
-                    AlignCenterInMiddle();
+                    MenuAlign_Center();
                     break;
                 case (int)SameType.CentreVertically:
-                    AlignCenterVertically();
+                    MenuAlign_Level();
                     break;
                 default:
                     break;
@@ -376,7 +376,7 @@ namespace ZalveRo
 
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -439,7 +439,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -476,7 +476,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -508,7 +508,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -564,7 +564,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -580,7 +580,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -596,7 +596,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -630,7 +630,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -648,7 +648,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -666,7 +666,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -708,7 +708,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -725,7 +725,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -743,7 +743,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -782,7 +782,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -799,7 +799,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -816,7 +816,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -854,7 +854,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -883,7 +883,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -927,7 +927,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -1016,10 +1016,10 @@ namespace ZalveRo
         protected virtual void OnSomeSelected(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e)
         {
             if (fg != null)
-                if (theMainDataset.tDiagramItem != null)
+                if (BBABAAAA302.AAAABBAA4082 != null)
                 {
                     vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                    foreach (tDiagramItemDataSet.tDiagramItemRow item in theMainDataset.tDiagramItem)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                     {
                         helperitem = FindHelperRow(item.BBBABAAA22);
                         // Items that have no helper row are skipped here.
@@ -1029,7 +1029,7 @@ namespace ZalveRo
                             // once. Otherwise the first selected class-like item sets it.
                             if ((!SomeClassLikeSelected) & ((ushort)helperitem.IsSelected == 1))
                             {
-                                SomeClassLikeSelected = IsClassLikeType((ClassType)helperitem.BBBAABBA24);
+                                SomeClassLikeSelected = IsClassLike((ClassType)helperitem.BBBAABBA24);
                             }
                             if (SomeClassLikeSelected)
                             {

@@ -58,6 +58,22 @@ namespace ZalveRo
 				Columns.Add("LineEndX", typeof(int));
 				Columns.Add("LineEndY", typeof(int));
 				Columns.Add("BitMapOnly", typeof(bool));
+				Columns.Add("BooleansAreaAlpha", typeof(bool));
+				Columns.Add("FixX", typeof(int));
+				Columns.Add("FixY", typeof(int));
+				Columns.Add("FixWidth", typeof(int));
+				Columns.Add("FixHeight", typeof(int));
+				Columns.Add("ParentID", typeof(int));
+				Columns.Add("BitMapBoundBoxHeight", typeof(int));
+				Columns.Add("BitMapBoundBoxWidth", typeof(int));
+				Columns.Add("DescriptionLines", typeof(int));
+				Columns.Add("NoLineIsVisible", typeof(bool));
+				Columns.Add("NoBlockIsVisible", typeof(bool));
+				Columns.Add("NoBulletIsVisible", typeof(bool));
+				Columns.Add("DisableCommit", typeof(bool));
+				Columns.Add("AutoSelect", typeof(bool));
+				Columns.Add("OriginalWidth", typeof(int));
+				Columns.Add("OriginalHeight", typeof(int));
 				Columns.Add("ParentDiagramItemID", typeof(int));
 				Columns.Add("HideShapes", typeof(bool));
 				Columns.Add("HideLinks", typeof(bool));
@@ -707,6 +723,102 @@ namespace ZalveRo
 			{
 				get { return (bool)this["BitMapOnly"]; }
 				set { this["BitMapOnly"] = value; }
+			}
+
+			public bool theBooleansAreaAlpha
+			{
+				get { return (bool)this["BooleansAreaAlpha"]; }
+				set { this["BooleansAreaAlpha"] = value; }
+			}
+
+			public int FixX
+			{
+				get { return (int)this["FixX"]; }
+				set { this["FixX"] = value; }
+			}
+
+			public int FixY
+			{
+				get { return (int)this["FixY"]; }
+				set { this["FixY"] = value; }
+			}
+
+			public int FixWidth
+			{
+				get { return (int)this["FixWidth"]; }
+				set { this["FixWidth"] = value; }
+			}
+
+			public int FixHeight
+			{
+				get { return (int)this["FixHeight"]; }
+				set { this["FixHeight"] = value; }
+			}
+
+			public int ParentID
+			{
+				get { return (int)this["ParentID"]; }
+				set { this["ParentID"] = value; }
+			}
+
+			public int BitMapBoundBoxHeight
+			{
+				get { return (int)this["BitMapBoundBoxHeight"]; }
+				set { this["BitMapBoundBoxHeight"] = value; }
+			}
+
+			public int BitMapBoundBoxWidth
+			{
+				get { return (int)this["BitMapBoundBoxWidth"]; }
+				set { this["BitMapBoundBoxWidth"] = value; }
+			}
+
+			public int DescriptionLines
+			{
+				get { return (int)this["DescriptionLines"]; }
+				set { this["DescriptionLines"] = value; }
+			}
+
+			public bool NoLineIsVisible
+			{
+				get { return (bool)this["NoLineIsVisible"]; }
+				set { this["NoLineIsVisible"] = value; }
+			}
+
+			public bool NoBlockIsVisible
+			{
+				get { return (bool)this["NoBlockIsVisible"]; }
+				set { this["NoBlockIsVisible"] = value; }
+			}
+
+			public bool NoBulletIsVisible
+			{
+				get { return (bool)this["NoBulletIsVisible"]; }
+				set { this["NoBulletIsVisible"] = value; }
+			}
+
+			public bool DisableCommit
+			{
+				get { return (bool)this["DisableCommit"]; }
+				set { this["DisableCommit"] = value; }
+			}
+
+			public bool AutoSelect
+			{
+				get { return (bool)this["AutoSelect"]; }
+				set { this["AutoSelect"] = value; }
+			}
+
+			public int OriginalWidth
+			{
+				get { return (int)this["OriginalWidth"]; }
+				set { this["OriginalWidth"] = value; }
+			}
+
+			public int OriginalHeight
+			{
+				get { return (int)this["OriginalHeight"]; }
+				set { this["OriginalHeight"] = value; }
 			}
 
 			public int ABBAABBB1687

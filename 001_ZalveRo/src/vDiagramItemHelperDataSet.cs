@@ -33,7 +33,7 @@ namespace ZalveRo
 				Columns.Add("StereotypeName", typeof(string));
 				Columns.Add("ImageID", typeof(int));
 				Columns.Add("BitMap", typeof(string));
-				Columns.Add("IsSelected", typeof(short));
+				Columns.Add("IsSelected", typeof(ushort));
 				Columns.Add("IsOver", typeof(short));
 				Columns.Add("LineStartX", typeof(int));
 				Columns.Add("LineStartY", typeof(int));
@@ -98,9 +98,9 @@ namespace ZalveRo
 				set { this["BitMap"] = value; }
 			}
 
-			public short IsSelected
+			public ushort IsSelected
 			{
-				get { return (short)this["IsSelected"]; }
+				get { return (ushort)this["IsSelected"]; }
 				set { this["IsSelected"] = value; }
 			}
 

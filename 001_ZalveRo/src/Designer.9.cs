@@ -1,0 +1,236 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// Members of the designer that its parts use and no part defines.
+	/// </summary>
+	public partial class Designer
+	{
+		/// <summary>
+		/// How many rows the last delete marked as deleted; UndoDelete checks it.
+		/// </summary>
+		private int NumberDeletedInPreviousDelete;
+
+		/// <summary>
+		/// Where the last rendering went, added to the saved message.
+		/// </summary>
+		private string ItDepends = @"";
+
+		/// <summary>
+		/// Recounts the selected items from the helper rows and brings the menu states up to date.
+		/// </summary>
+		private void UpdateSelection()
+		{
+			NumberSelected = 0;
+			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem in BBABAAAA302.AAAABABB4083)
+			{
+				if (helperitem.IsSelected == 1)
+				{
+					NumberSelected++;
+				}
+			}
+			BABBAAAA2126();
+		}
+
+		/// <summary>
+		/// After a delete: the deleted rows are no longer selected, so the count and the menu states
+		/// follow the helper rows again, and listeners hear the new count.
+		/// </summary>
+		private void RefreshAfterDelete()
+		{
+			UpdateSelection();
+			OnSomeSelected(this, NumberSelected, false, new EventArgs());
+		}
+
+		/// <summary>
+		/// The key-capturing box takes the arrow keys that move the selection only while
+		/// inSetting is set; it gets the focus then.
+		/// </summary>
+		private void MoveSelection(bool inSetting)
+		{
+			theDesignerController.Enabled = inSetting;
+			if (inSetting)
+			{
+				theDesignerController.Focus();
+			}
+		}
+
+		/// <summary>
+		/// While a name is typed the edit box grows to show the whole text.
+		/// </summary>
+		private void HandleEditBoxTyping()
+		{
+			int textWidth = TextRenderer.MeasureText(AAABABAB2281.Text + "W", AAABABAB2281.Font).Width;
+			if (textWidth > AAABABAB2281.Width)
+			{
+				AAABABAB2281.Width = textWidth;
+			}
+		}
+
+		/// <summary>
+		/// Keeps the position of each selected item in its row (OldX, OldY, OldZ) before the
+		/// selected items are changed.
+		/// </summary>
+		private void SaveStateInDiagramItemTable()
+		{
+			foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+			{
+				if (FindHelperRow(item.BBBABAAA22).IsSelected == 1)
+				{
+					item.BABAAAAA1630 = item.X;
+					item.BAABBBBB1631 = item.Y;
+					item.BAABBBBA1632 = item.BBBBABAB521;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Lays each selected link along the long diagonal between the shapes it joins: from the
+		/// top left corner of the one to the bottom right corner of the other.
+		/// </summary>
+		private void FillLongDiagonalLine(bool inRender)
+		{
+			FillDiagonalLine(true, inRender);
+		}
+
+		/// <summary>
+		/// Lays each selected link along the short diagonal between the shapes it joins: from the
+		/// bottom right corner of the one to the top left corner of the other.
+		/// </summary>
+		private void FillShortDiagonalLine(bool inRender)
+		{
+			FillDiagonalLine(false, inRender);
+		}
+
+		private void FillDiagonalLine(bool inLong, bool inRender)
+		{
+			foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+			{
+				if (!item.BABAABAA1626 || FindHelperRow(item.BBBABAAA22).IsSelected != 1)
+				{
+					continue;
+				}
+				tDiagramItemDataSet.tDiagramItemRow fromRow = null;
+				tDiagramItemDataSet.tDiagramItemRow toRow = null;
+				foreach (tDiagramItemDataSet.tDiagramItemRow end in BBABAAAA302.AAAABBAA4082)
+				{
+					if (end.DiagramItemID == item.FromDiagramItemID) fromRow = end;
+					if (end.DiagramItemID == item.ToDiagramItemID) toRow = end;
+				}
+				if (fromRow == null || toRow == null)
+				{
+					continue;
+				}
+				item.ABAABBAB1713 = inLong ? fromRow.X : fromRow.X + fromRow.BAABBBAA1634;
+				item.ABAABBAA1714 = inLong ? fromRow.Y : fromRow.Y + fromRow.BAABBBAB1633;
+				item.ABAABABA1716 = inLong ? toRow.X + toRow.BAABBBAA1634 : toRow.X;
+				item.ABAABAAB1717 = inLong ? toRow.Y + toRow.BAABBBAB1633 : toRow.Y;
+				item.FlagRestore = true;
+				ABBBAABB2187 = true;
+			}
+			if (inRender)
+			{
+				DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+			}
+		}
+
+		/// <summary>
+		/// Name of the item selected last; shown as the designer's tool tip.
+		/// </summary>
+		private string LastSelectedName = @"";
+
+		/// <summary>
+		/// Items waiting to be generated; a deselect clears them.
+		/// </summary>
+		private int toBeGenerated;
+
+		/// <summary>
+		/// The parent the selected items move to: the item current in the browser.
+		/// </summary>
+		private int CurrentParentID
+		{
+			get { return CurrentBrowserRow.ItemID; }
+		}
+
+		/// <summary>
+		/// Ends the edit of a changed row so that the table holds the new values for the next save.
+		/// </summary>
+		private void CommitRowToDataset(tDiagramItemDataSet.tDiagramItemRow inRow)
+		{
+			inRow.EndEdit();
+		}
+
+		/// <summary>
+		/// Shows the name of the item selected last as the designer's tool tip.
+		/// </summary>
+		private void HitTestToolTip()
+		{
+			AABAAAAA222.SetToolTip(this, LastSelectedName);
+		}
+
+		/// <summary>
+		/// Shows the selection: the menu states follow it and the diagram is drawn again.
+		/// </summary>
+		private void DenoteSelectedAtoms()
+		{
+			BABBAAAA2126();
+			DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+		}
+
+		/// <summary>
+		/// Empties the commit log read for the previous diagram.
+		/// </summary>
+		private void ClearCommitLog()
+		{
+			BBABAAAA302.tDiagramCommitLogDataTable.Clear();
+		}
+
+		/// <summary>
+		/// Holds the layout of the designer while a diagram is loaded.
+		/// </summary>
+		private void StopRendering()
+		{
+			SuspendLayout();
+		}
+
+		/// <summary>
+		/// Reads the diagram with the given item ID: it becomes the current diagram, then its
+		/// profile, type, header (zoom, version) and items are read.
+		/// </summary>
+		private void LoadDiagramFromDatabase(int inItemID)
+		{
+			SetItemIDofCurrentDiagram(inItemID);
+			GetProfileRow();
+			SetDiagramType();
+			LoadDiagramHeader();
+			LoadDiagramItems();
+		}
+
+		/// <summary>
+		/// Wipes the drawing surface before the loaded diagram is drawn.
+		/// </summary>
+		private void ClearCanvas()
+		{
+			using (Graphics canvas = base.CreateGraphics())
+			{
+				canvas.Clear(BackColor);
+			}
+		}
+
+		/// <summary>
+		/// The loaded diagram starts at the top left: scroll bars and offsets go back to zero and
+		/// the layout held by StopRendering goes on.
+		/// </summary>
+		private void ResetCanvas()
+		{
+			VerticalScrollBar.Value = VerticalScrollBar.Minimum;
+			HorizontalScrollBar.Value = HorizontalScrollBar.Minimum;
+			AABBABBB2247 = 0;
+			AABBBAAA2246 = 0;
+			ResumeLayout();
+		}
+	}
+}
