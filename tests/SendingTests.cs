@@ -29,10 +29,12 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (100, 2, 428, 'Ordering', 'How orders flow', 11, 11);" +
 			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (101, 100, 427, 'Customer', 'Places orders', 11, 11);" +
 			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (102, 100, 427, 'Order', 'What is bought', 11, 11);" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (103, 100, 118, 'holds', '', 11, 11);" +
 			"SET IDENTITY_INSERT tItem OFF;" +
 			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID) , Created = GETDATE(), Updated = GETDATE() WHERE ItemID >= 100;" +
 			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (100, 101, 10, 10, 80, 40);" +
-			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (100, 102, 200, 10, 80, 40);", "ZalveRo");
+			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (100, 102, 200, 10, 80, 40);" +
+			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, FromDiagramItemID, ToDiagramItemID, LineOnly) VALUES (100, 103, 1, 2, 1);", "ZalveRo");
 		loaded = true;
 	}
 
@@ -73,6 +75,23 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		Assert.Contains("| Order {comment: ItemID = 102} | What is bought |", document);
 	}
 
+	[Fact]
+	public void WordItemTableLeavesOutLinksUnlessTheyAreIncluded()
+	{
+		string folder = Folder("links");
+		Sender sender = NewSender(folder);
+		sender.PerformCommand(CommandType.ABBAABBB5015, "False");	// no links
+		sender.PerformCommand(CommandType.BBAABBBA4912, "");
+		string without = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
+
+		sender.PerformCommand(CommandType.ABBAABBB5015, "True");
+		sender.PerformCommand(CommandType.BBAABBBA4912, "");		// a second extract into the same document
+		string with = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
+
+		Assert.DoesNotContain("holds", without);
+		Assert.Contains("| holds {comment: ItemID = 103} |", with);
+	}
+
 	static object Field(object owner, string name) =>
 		owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
 
@@ -98,7 +117,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		document.Save();
 
 		string text = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
-		Assert.Contains("| Name |  |\n| Customer | Places orders |\n| Order | What is bought |\n|  |  |\nEnd of table", text.Replace("\r", ""));
+		Assert.Contains("| Name |  |\n| Customer | Places orders |\n| Order | What is bought |\n| holds |  |\n|  |  |\nEnd of table", text.Replace("\r", ""));
 	}
 
 	[Fact]
@@ -119,7 +138,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 		Assert.Contains("Page numbers", document);
 		Assert.Contains("Margins 72 72 72 72", document);
 		Assert.Contains("Table of contents: Ordering", document);
-		Assert.Contains("Index: Customer; Order; Ordering", document);
+		Assert.Contains("Index: Customer; holds; Order; Ordering", document);
 		sender.PerformCommand(CommandType.BBAABBAA4914, "");		// portrait
 		Assert.Contains("Orientation wdOrientPortrait", File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single()));
 	}
