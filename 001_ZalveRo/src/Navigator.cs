@@ -335,7 +335,7 @@ namespace ZalveRo {
 			theTabControl.ResumeLayout(false);
 			ResumeLayout(false);
 
-			theTangoBubbleInstruction.BAAABAAA5494 = ABAABABA4532.theNavigator;
+			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.theNavigator;
 
 			theTabControl.Enabled = true;
 			theTabControl.SuspendLayout();
@@ -1017,9 +1017,9 @@ namespace ZalveRo {
 			#region Observation
 			// Summary:       Sender action for listbox2
 			#endregion			
-			theTangoBubbleInstruction.theFillMode = 100;
-			theTangoBubbleInstruction.MoveTable = BBABAAAA302.MoveTable;
-			OnUpdateTable(this, theTangoBubbleInstruction, new EventArgs());
+			BBABAAAB301.theFillMode = 100;
+			BBABAAAB301.MoveTable = BBABAAAA302.MoveTable;
+			OnUpdateTable(this, BBABAAAB301, new EventArgs());
 		}
 
 		/// <summary>
@@ -1071,8 +1071,8 @@ namespace ZalveRo {
 			// chain the next row to a value that is not the final one.
 			thePreviousPersistentID = tMoveRow.PersistentID;	// now we are there! :)    //    the next upcoming PreviousPersistentIDFrom is the ID of this and the coming row!
 			if (theShowMoveData) {
-				theTangoBubbleInstruction.theFillMode = 100;
-				OnUpdateTable(this, theTangoBubbleInstruction, new EventArgs());
+				BBABAAAB301.theFillMode = 100;
+				OnUpdateTable(this, BBABAAAB301, new EventArgs());
 			}
 			theMovePosition++;
 		}
