@@ -73,9 +73,9 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name) VALUES ('Order'); SELECT @@IDENTITY"));
 		Scalar("INSERT INTO tClass (ItemID, ClassTypeID, SpaceSetting) VALUES (" + item + ", 2, 'wide')");
 		var fieldSet = new ABBBBBBB6271(resources, CultureInfo.InvariantCulture);
-		Join(fieldSet, fieldSet.BABAABBA344);
+		Join(fieldSet, fieldSet.ReceiveTable);
 
-		fieldSet.AAAAABBB1527(item, true);
+		fieldSet.Load(item, true);
 		Edit(fieldSet, "Field_SpaceSetting", "narrow");
 
 		Assert.Equal("Interface", Inner(fieldSet, "Field_ClassTypeID", typeof(ComboBox)).Text);
@@ -90,7 +90,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		var fieldSet = new OperationFieldSet(resources, CultureInfo.InvariantCulture);
 		Join(fieldSet, fieldSet.ReceiveTable);
 
-		fieldSet.LoadRecord(item, true);
+		fieldSet.Load(item, true);
 		Edit(fieldSet, "Field_ReturnType", "Invoice");
 
 		Assert.Equal("Concurrent", Inner(fieldSet, "Field_ConcurrencyID", typeof(ComboBox)).Text);
@@ -127,19 +127,19 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 			Join(fieldSet, receive);
 			Assert.True(load(NewItem(table, columns, values)), table);
 		}
-		var actor = new ActorFieldSet(resources, culture); Show(actor, actor.LoadReconciliationTable, i => actor.LoadRecord(i, true), "tActor", ", MultiplicityID", ", 3");
-		var useCase = new UseCaseFieldSet(resources, culture); Show(useCase, useCase.Instruction, i => useCase.LoadRecordWithItemID(i, true), "tUseCase");
-		var stereotype = new StereotypeFieldSet(resources, culture); Show(stereotype, stereotype.ReceiveTable, i => stereotype.LoadItem(i, true), "tStereotype");
-		var search = new SearchAttributeFieldSet(resources, culture); Show(search, search.ReceiveTable, i => search.LoadRecord(i, true), "tSearchAttribute");
-		var citation = new AAAABAAB5365(resources, culture); Show(citation, citation.BABAABBA344, i => citation.AAAAABBB1527(i, true), "tCitationStyle");
-		var footnote = new BBBBBBAA2818(resources, culture); Show(footnote, footnote.BABAABBA344, i => footnote.AAAAABBB1527(i, true), "tFootnoteStyle");
-		var bibliography = new BBBABABB2579(resources, culture); Show(bibliography, bibliography.BABAABBA344, i => bibliography.AAAAABBB1527(i, true), "tBibliographyStyle");
-		var outputStyles = new OutputStyleSetFieldSet(resources, culture); Show(outputStyles, outputStyles.ReceiveTable, i => outputStyles.LoadRecord(i, true), "tOutputStyleSet");
-		var itemType = new ItemTypeFieldSet(resources, culture); Show(itemType, itemType.BABAABBA344, i => itemType.AAAAABBB1527(i, true), "tItemType", ", ItemTypeClassificationID", ", 2");
-		var package = new PackageFieldSet(resources, culture); Show(package, package.SendTable, i => package.LoadRecord(i, true), "tPackage");
-		var attribute = new AAAAAAAB4605(resources, culture); Show(attribute, attribute.BABAABBA344, i => attribute.AAAAABBB1527(i, true), "tAttribute");
-		var diagram = new BABAABAA2906(resources, culture); Show(diagram, diagram.BABAABBA344, i => diagram.AAAAABBB1527(i, true), "tDiagram");
-		var requirement = new RequirementFieldSet(resources, culture); Show(requirement, requirement.ReceiveTable, i => requirement.Populate(i, true), "tRequirement", ", SuspectDateTime", ", '2026-01-02'");
+		var actor = new ActorFieldSet(resources, culture); Show(actor, actor.ReceiveTable, i => actor.Load(i, true), "tActor", ", MultiplicityID", ", 3");
+		var useCase = new UseCaseFieldSet(resources, culture); Show(useCase, useCase.ReceiveTable, i => useCase.Load(i, true), "tUseCase");
+		var stereotype = new StereotypeFieldSet(resources, culture); Show(stereotype, stereotype.ReceiveTable, i => stereotype.Load(i, true), "tStereotype");
+		var search = new SearchAttributeFieldSet(resources, culture); Show(search, search.ReceiveTable, i => search.Load(i, true), "tSearchAttribute");
+		var citation = new AAAABAAB5365(resources, culture); Show(citation, citation.ReceiveTable, i => citation.Load(i, true), "tCitationStyle");
+		var footnote = new BBBBBBAA2818(resources, culture); Show(footnote, footnote.ReceiveTable, i => footnote.Load(i, true), "tFootnoteStyle");
+		var bibliography = new BBBABABB2579(resources, culture); Show(bibliography, bibliography.ReceiveTable, i => bibliography.Load(i, true), "tBibliographyStyle");
+		var outputStyles = new OutputStyleSetFieldSet(resources, culture); Show(outputStyles, outputStyles.ReceiveTable, i => outputStyles.Load(i, true), "tOutputStyleSet");
+		var itemType = new ItemTypeFieldSet(resources, culture); Show(itemType, itemType.ReceiveTable, i => itemType.Load(i, true), "tItemType", ", ItemTypeClassificationID", ", 2");
+		var package = new PackageFieldSet(resources, culture); Show(package, package.ReceiveTable, i => package.Load(i, true), "tPackage");
+		var attribute = new AAAAAAAB4605(resources, culture); Show(attribute, attribute.ReceiveTable, i => attribute.Load(i, true), "tAttribute");
+		var diagram = new BABAABAA2906(resources, culture); Show(diagram, diagram.ReceiveTable, i => diagram.Load(i, true), "tDiagram");
+		var requirement = new RequirementFieldSet(resources, culture); Show(requirement, requirement.ReceiveTable, i => requirement.Load(i, true), "tRequirement", ", SuspectDateTime", ", '2026-01-02'");
 
 		Assert.Equal("0..*", Inner(actor, "Field_MultiplicityID", typeof(ComboBox)).Text);
 		Assert.Equal("Diagram", Inner(itemType, "Field_ItemTypeClassificationID", typeof(ComboBox)).Text);
@@ -151,10 +151,10 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		var host = new HostFieldSet(resources, CultureInfo.InvariantCulture);
 		Join(host, host.ReceiveTable);
 		var figures = new FigureAndTableStyleFieldSet(resources, CultureInfo.InvariantCulture);
-		Join(figures, figures.ReceiveTableResult);
+		Join(figures, figures.ReceiveTable);
 
-		host.ShowRecord(NewItem("tHost", ", ConnectionRecordSyntax, ConnectionText, ConnectionServer", ", 2, 2, 'z3950.example'"), true);
-		figures.LoadRecord(NewItem("tFigureAndTableStyle", ", FigurePlacementType, FigureCaptionPlaceType", ", 1, 1"), true);
+		host.Load(NewItem("tHost", ", ConnectionRecordSyntax, ConnectionText, ConnectionServer", ", 2, 2, 'z3950.example'"), true);
+		figures.Load(NewItem("tFigureAndTableStyle", ", FigurePlacementType, FigureCaptionPlaceType", ", 1, 1"), true);
 
 		Assert.Equal("SUTRS", Inner(host, "Field_ConnectionRecordSyntax", typeof(ComboBox)).Text);
 		Assert.Equal("Arabic  Windows 1256", Inner(host, "Field_ConnectionText", typeof(ComboBox)).Text);
@@ -168,8 +168,8 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	{
 		int item = NewItem("tActor", ", MultiplicityID, Abstract", ", 1, 0");
 		var actor = new ActorFieldSet(resources, CultureInfo.InvariantCulture);
-		Join(actor, actor.LoadReconciliationTable);
-		actor.LoadRecord(item, true);
+		Join(actor, actor.ReceiveTable);
+		actor.Load(item, true);
 
 		var multiplicity = (ComboBox)Inner(actor, "Field_MultiplicityID", typeof(ComboBox));
 		multiplicity.SelectedIndex = multiplicity.Items.IndexOf("1..*");

@@ -184,7 +184,7 @@ namespace ZalveRo {
 		/// Records the load timing for every instruction. Only replies of the ABBBBABA4228 kind
 		/// replace the shared attribute set that the fill and update code read.
 		/// </summary>
-		public void BABAABBA344 (BAAABAAB5493 inSendTableInstruction) {
+		public void ReceiveTable (BAAABAAB5493 inSendTableInstruction) {
 			RecordLoadTicks (inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
 			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.ABBBBABA4228) {
@@ -233,7 +233,7 @@ namespace ZalveRo {
 		/// enumeration order. Boxes without a record are disabled, hidden and have their Tag
 		/// cleared. The shown code always returns true.
 		/// </summary>
-		public bool AAAAABBB1527 (int inItemID, bool inAllowEdit) {
+		public bool Load (int inItemID, bool inAllowEdit) {
 		//  fill the table from the attributes definition for the item
 		
 			SuspendLayout ();

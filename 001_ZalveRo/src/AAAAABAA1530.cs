@@ -130,14 +130,14 @@ namespace ZalveRo
 
 		/// <summary>Delegate class and event handler to notify that the aDisplayMap has changed</summary>
 		public delegate void BBBBAAAB1549(object sender, System.EventArgs e);
-		public event AAAAABAA1530.BBBBAAAB1549 BBBBABAB1545 = null;
+		public event AAAAABAA1530.BBBBAAAB1549 InvalidateDesigner = null;
 
 		/// <summary>Delegate: Raise event to invalidate parent</summary>
 		protected virtual void OnInvalidateDesigner(System.EventArgs e)
 		{
-			if(BBBBABAB1545 != null)
+			if(InvalidateDesigner != null)
 			{
-				BBBBABAB1545(this, e);
+				InvalidateDesigner(this, e);
 			} // if
 		} // OnInvalidateDesigner
 

@@ -964,7 +964,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 		/// then the payload is stored in the BBABAAAA302 member for that kind. A kind with no case
 		/// here is recorded but its data is dropped, so each new lookup table needs its own case.
 		/// </summary>
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
 			//
 			// Load Ticks 
 			//
@@ -1085,7 +1085,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 		/// Shows the style record with the given item ID. inAllowEdit is passed to every field.
 		/// Lists are filled lazily on the first call, so callers need not call FillAndLoad first.
 		/// </summary>
-		public bool AAAAABBB1527(int inItemID, bool inAllowEdit) {
+		public bool Load(int inItemID, bool inAllowEdit) {
 			// Check Whether Fill Has Been Done.  If Not Fill Table First 
 			if (FilledAndLoadedOnce == false) FillAndLoad();
 			AAABBAAB1509 = inItemID;

@@ -60,5 +60,61 @@ namespace ZalveRo
 			theUpdateInstruction.FieldValue = inValue;
 			Common_UpdateField(sender, theUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode, e);
 		}
+		// The anchors the item panel gives its shared fields and its kind-specific field sets.
+		protected System.Windows.Forms.AnchorStyles AnchorLeftTop = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
+		protected System.Windows.Forms.AnchorStyles AnchorLeftRightTop = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+		protected System.Windows.Forms.AnchorStyles AnchorAllSides = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+		protected System.Windows.Forms.AnchorStyles AnchorFieldSet = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+
+		/// <summary>
+		/// The item types that share the class field set: those holding attributes and operations
+		/// as a class does.
+		/// </summary>
+		protected bool ItemTypeUsesSpecificFieldSet(ABBABBBA3728 inItemType)
+		{
+			return IsClassLike(inItemType);
+		}
+
+		/// <summary>
+		/// The item types that carry a visibility: the class-like ones, attributes and operations.
+		/// </summary>
+		protected bool ItemTypeHasVisibilityField(ABBABBBA3728 inItemType)
+		{
+			return IsClassLike(inItemType) || inItemType == ABBABBBA3728.Attribute || inItemType == ABBABBBA3728.Operation;
+		}
+
+		/// <summary>
+		/// The item types the item panel shows with the shared fields only, having no field set of
+		/// their own.
+		/// </summary>
+		protected bool ItemTypeHasNoSpecificFieldSet(ABBABBBA3728 inItemType)
+		{
+			switch (inItemType)
+			{
+				case ABBABBBA3728.Actor:
+				case ABBABBBA3728.Attribute:
+				case ABBABBBA3728.Package:
+				case ABBABBBA3728.Operation:
+				case ABBABBBA3728.UseCase:
+				case ABBABBBA3728.Model:
+				case ABBABBBA3728.Requirement:
+				case ABBABBBA3728.ItemType:
+				case ABBABBBA3728.Stereotype:
+				case ABBABBBA3728.Image:
+				case ABBABBBA3728.Reference:
+				case ABBABBBA3728.SearchAttribute:
+				case ABBABBBA3728.Host:
+				case ABBABBBA3728.ImportFilter:
+				case ABBABBBA3728.EditingForField:
+				case ABBABBBA3728.BibliographyStyle:
+				case ABBABBBA3728.FigureAndTableStyle:
+				case ABBABBBA3728.FootnoteStyle:
+				case ABBABBBA3728.CitationStyle:
+				case ABBABBBA3728.OutputStyleSet:
+					return false;
+				default:
+					return true;
+			}
+		}
 	}
 }

@@ -189,8 +189,8 @@ namespace ZalveRo
 		public event BBBAABBB279 AAABABAA234;
 		public event BBBAABBA280 AAABAABB235;
 		public event ClickedRecordEventHandler ClickedRecord;
-		public event AskForFlipperEventHandler AAABAAAA238;
-		public event AskForTreeEventHandler AAAABBBA240;
+		public event AskForFlipperEventHandler AskForFlipper;
+		public event AskForTreeEventHandler AskForTree;
 		public event BBBAAAAA286 AAAABBAB241;
 		public event BBABBBBB287 AAAABBAA242;
 		public event BBABBBBA288 AAAABABB243;
@@ -226,12 +226,12 @@ namespace ZalveRo
 
 		protected virtual bool OnAskForFlipper(object sender, EventArgs e)
 		{
-			return AAABAAAA238 != null && AAABAAAA238(this, e);
+			return AskForFlipper != null && AskForFlipper(this, e);
 		}
 
 		protected virtual bool OnAskForTree(object sender, EventArgs e)
 		{
-			return AAAABBBA240 != null && AAAABBBA240(this, e);
+			return AskForTree != null && AskForTree(this, e);
 		}
 
 		protected virtual bool OnSetWidth(object sender, int inWidth, EventArgs e)

@@ -51,5 +51,12 @@ namespace ZalveRo
 		}
 		#endregion
 
+		/// <summary>
+		/// Replies handed on by the item panel are timed; this set asks for no table of its own.
+		/// </summary>
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		{
+			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+		}
 	}
 }

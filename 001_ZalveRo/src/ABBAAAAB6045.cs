@@ -124,7 +124,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
@@ -136,7 +136,7 @@ namespace ZalveRo
 					break;
 			}
 		}
-		public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
+		public bool Load(int inItemID, bool inAllowEdit)
 		{
 			this.SuspendLayout();
 

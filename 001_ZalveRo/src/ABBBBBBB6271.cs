@@ -152,7 +152,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
@@ -196,7 +196,7 @@ namespace ZalveRo
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
 			Field_ConcurrencyID.AAAABBAB5873(BBABAAAA302.ABBABAAB5525);
 		}
-		public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
+		public bool Load(int inItemID, bool inAllowEdit)
 		{
 			// Lookup tables are loaded only on the first open so that later opens reuse them. They
 			// must be in place before the row below sets the combo values.

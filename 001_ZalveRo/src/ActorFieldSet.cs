@@ -153,7 +153,7 @@ namespace ZalveRo
 		/// matching its FillTableSelection; selections not listed are only recorded by
 		/// RecordLoadTicks and otherwise ignored.
 		/// </summary>
-		public void LoadReconciliationTable ( BAAABAAB5493 inSendTableInstruction ) 
+		public void ReceiveTable ( BAAABAAB5493 inSendTableInstruction ) 
 		{
 			RecordLoadTicks ( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 
@@ -199,7 +199,7 @@ namespace ZalveRo
 		/// Loads one actor by ItemID and shows its values; inAllowEdit is passed to every field.
 		/// Always returns true, including when no row was found.
 		/// </summary>
-		public bool LoadRecord ( int inItemID, bool inAllowEdit ) 
+		public bool Load ( int inItemID, bool inAllowEdit ) 
 		{
 			// Lookup tables are loaded once per panel on first use; the combo boxes must hold
 			// their lists before a record's IDs are pushed into them, or the selected IDs have

@@ -162,7 +162,7 @@ namespace ZalveRo
         // END_NEW_FIELDS
 
 
-        public void BABAABBA344( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void ReceiveTable( ZalveRo.BAAABAAB5493 inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
@@ -228,7 +228,7 @@ namespace ZalveRo
         /// Loads one diagram record by ID into the fields. inAllowEdit is passed to every field.
         /// Always returns true.
         /// </summary>
-        public bool AAAAABBB1527( int inItemID, bool inAllowEdit )
+        public bool Load( int inItemID, bool inAllowEdit )
         {
             this.SuspendLayout();
             // Pick lists must be filled before values are set, so the record's IDs can be matched

@@ -150,5 +150,6 @@ namespace ZalveRo
 		UserPreferences = 234,
 		Refresh = 245,
 		CoordintatesToParent = 246,
+		FillItemTypeIDTables = 247,
 	}
 }

@@ -1100,16 +1100,16 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.ABBABABA5524) ;
 					break ;
 					case BABBBAAA4166.BAABABBB4199	:
-						tableSet.theLookupTable5 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theVisibilityIDTable = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfVisibility]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable5) ;
+						fillResult = dataAdapter.Fill (tableSet.theVisibilityIDTable) ;
 					break ;
 					case BABBBAAA4166.BAABABBA4200	:
-						tableSet.theLookupTable6 = new LookupDataSet.tForFieldComboBoxDataTable ();
+						tableSet.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfImages]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
-						fillResult = dataAdapter.Fill (tableSet.theLookupTable6) ;
+						fillResult = dataAdapter.Fill (tableSet.theImageIDTable) ;
 					break ;
 					case BABBBAAA4166.theStereotypeLookup	:
 						tableSet.theStereotypeLookup = new LookupDataSet.tForFieldComboBoxDataTable ();

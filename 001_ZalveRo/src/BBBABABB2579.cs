@@ -841,7 +841,7 @@ namespace ZalveRo {
         /// in the BBABAAAA302 slot that matches the instruction kind. A kind not listed here is
         /// timed but not stored, so any field reading that slot keeps its previous table.
         /// </summary>
-        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
+        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
             // Timing is recorded before the switch, so every instruction is timed, including ones
             // the switch ignores.
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
@@ -964,7 +964,7 @@ namespace ZalveRo {
         /// each field's item list exists before a stored value is assigned to it. The method always
         /// returns true.
         /// </summary>
-        public bool AAAAABBB1527(int inItemID, bool inAllowEdit) {
+        public bool Load(int inItemID, bool inAllowEdit) {
             // FillAndLoad sets FilledAndLoadedOnce itself. Later calls skip it, and the item lists
             // from the first load are reused.
             if ((!FilledAndLoadedOnce)) {

@@ -946,7 +946,7 @@ namespace ZalveRo
 		/// slot by the table kind in BAAAABBB5495. Load ticks are recorded for every reply, even
 		/// one whose kind matches no case. Such a reply changes nothing in BBABAAAA302.
 		/// </summary>
-		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
+		public void ReceiveTable( BAAABAAB5493 inSendTableInstruction )
 		{
 			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 			switch ( inSendTableInstruction.BAAAABBB5495 )
@@ -1039,7 +1039,7 @@ namespace ZalveRo
 		/// or not per inAllowEdit. The option lists are filled first, on the first call only, so
 		/// that each selector can match the stored value to an entry. It always returns true.
 		/// </summary>
-		public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
+		public bool Load(int inItemID, bool inAllowEdit)
 		{
 			if ( FilledAndLoadedOnce == false )
 				FillAndLoad();

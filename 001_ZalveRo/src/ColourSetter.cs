@@ -368,17 +368,17 @@ namespace ZalveRo
 				case BABBBAAA4166.BAABABBA4200:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
-					BBABAAAA302.theLookupTable6 = inSendTableInstruction.theLookupTable6;
+					BBABAAAA302.theImageIDTable = inSendTableInstruction.theImageIDTable;
 					// The list is cleared first so that a repeated AABAAABB5851 delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
-					foreach (LookupDataSet.BABBABAA2890 lDSR in BBABAAAA302.theLookupTable6)
+					foreach (LookupDataSet.BABBABAA2890 lDSR in BBABAAAA302.theImageIDTable)
 					{
 						theImageSelectorComboBox.Items.Add(lDSR.BABAAABA92.ToString().Trim());
 					}
 					// The tooltip shows the number of rows loaded. This lets a user check the list
 					// against the table.
-					AABAAAAA222.SetToolTip(theImageSelectorComboBox, BBABAAAA302.theLookupTable6.Count.ToString().Trim());
+					AABAAAAA222.SetToolTip(theImageSelectorComboBox, BBABAAAA302.theImageIDTable.Count.ToString().Trim());
 					//the tool tip will be cleared when loading new data - we need to have 
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box
@@ -407,7 +407,7 @@ namespace ZalveRo
 			// A fresh empty table replaces the old one before the request, so the null test in the
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
-			BBABAAAA302.theLookupTable6 = new LookupDataSet.tForFieldComboBoxDataTable();
+			BBABAAAA302.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable();
 			this.OnFillTable(this, theCaller, BABBBAAA4166.BAABABBA4200, "", 0, new EventArgs());
 			#endregion
 			return true;
@@ -459,7 +459,7 @@ namespace ZalveRo
 			if (this.theImageSelectorComboBox.SelectedIndex != theLastSelectedIndex)
 			{
 				//fire the following alen=gorithm - safety for not filling the list therefore returning theImages as null
-				foreach (LookupDataSet.BABBABAA2890 lDICR in BBABAAAA302.theLookupTable6)
+				foreach (LookupDataSet.BABBABAA2890 lDICR in BBABAAAA302.theImageIDTable)
 				{
 					// Rows are matched by trimmed description, and the first match wins. If two
 					// rows share a description, the ID of the first one is always used.
@@ -582,7 +582,7 @@ namespace ZalveRo
 					if (theImageID.ToString() != inString)
 					{
 						bool lFound = false;
-						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in BBABAAAA302.theLookupTable6)
+						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in BBABAAAA302.theImageIDTable)
 						//must cycle round all the lCreortSelectedImage to the list of options, due to different lengths of filenames
 						//thereis no way to test multiple IDs at once.
 						{
@@ -674,7 +674,7 @@ namespace ZalveRo
 			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
-			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (BBABAAAA302.theLookupTable6 == null))
+			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (BBABAAAA302.theImageIDTable == null))
 			{
 				FillTable();
 			}

@@ -73,8 +73,8 @@ namespace ZalveRo
 		public tClassDataSet.tClassDataTable ABBABAAA5526;
 		public tActorDataSet.tActorDataTable theActorTable;
 		public LookupDataSet.tForFieldComboBoxDataTable theStereotypeLookup;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable5;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable6;
+		public LookupDataSet.tForFieldComboBoxDataTable theVisibilityIDTable;
+		public LookupDataSet.tForFieldComboBoxDataTable theImageIDTable;
 		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABB5531;
 		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABA5532;
 		public tAttributeDataSet.tAttributeDataTable ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
@@ -110,6 +110,15 @@ namespace ZalveRo
 		public LookupDataSet.tForFieldComboBoxDataTable ABAAABAA5562;
 		public LookupDataSet.tForFieldComboBoxDataTable ABAAAABB5563;
 		public LookupDataSet.tForFieldComboBoxDataTable theItemTypeLookup;
+		public LookupDataSet.tForFieldComboBoxDataTable theItemTypeIDAttributeIDTable;
+		// The import filter field set's record and lists.
+		public tImportFilterDataSet.tImportFilterDataTable ImportFilterDataTable;
+		public LookupDataSet.tForFieldComboBoxDataTable MyColumnInformationDataTable;
+		public LookupDataSet.tForFieldComboBoxDataTable DataTypeParametersDataTable;
+		public LookupDataSet.tForFieldComboBoxDataTable UserPreferencesDataTable;
+		public LookupDataSet.tForFieldComboBoxDataTable DeleteRowDataTable;
+		public LookupDataSet.tForFieldComboBoxDataTable NameOrderDataTable;
+		public LookupDataSet.tForFieldComboBoxDataTable ReferenceTypesDataTable;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable19;
 		public tUseCaseDataSet.tUseCaseDataTable ABAAAAAA5566;
 		public tURLDataSet.tURLDataTable AABBBBBB5567;

@@ -140,6 +140,13 @@ namespace ZalveRo
 
 			this.AABAAAAA222.SetToolTip(this.theLinkLabel, "-->");
 		}
+		/// <summary>
+		/// Takes picks from the list only: no free text can be typed in.
+		/// </summary>
+		public void ValueMustBeSelected()
+		{
+			this.theControl.DropDownStyle = ComboBoxStyle.DropDownList;
+		}
 		public bool AAAABBAB5873(LookupDataSet.tForFieldComboBoxDataTable inTable)
 		{
 			Trace.Assert(!(inTable == null), "Table passed in was null", "Should not happen");

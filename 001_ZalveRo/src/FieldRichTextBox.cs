@@ -192,6 +192,21 @@ namespace ZalveRo
             theOriginalValue = this.theControl.Text;
             return true;
         }
+        /// <summary>
+        /// Replaces the text (asking first when inQuestionChange is set and the field is not
+        /// empty) and saves it, as the text box's FillDataSilencely does.
+        /// </summary>
+        public bool UpdateControl(string inValue, bool inQuestionChange)
+        {
+            if (!inQuestionChange || theControl.Text == "" || MessageBox.Show(theControl.Text + "\r\n----------->\r\n" + inValue,
+                "----------->", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                SetValue(inValue, true);
+                theOriginalValue = "";
+                this.theControl_Validated(this, new EventArgs());
+            }
+            return true;
+        }
         public bool AppendValue(string inValue, bool inQuestionChange)
         {
             // Only a non-empty field with inQuestionChange set asks the user first; an empty field

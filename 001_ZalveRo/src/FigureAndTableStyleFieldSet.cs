@@ -331,7 +331,7 @@ namespace ZalveRo
         /// Stores a table delivered for this panel in theDataTables under its own slot. Table types
         /// not listed are ignored, and the load time is recorded for every type, listed or not.
         /// </summary>
-        public void ReceiveTableResult(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
@@ -388,7 +388,7 @@ namespace ZalveRo
         /// Loads the style record with the given ItemID into every field, each one editable only
         /// when inAllowEdit is true. Always returns true.
         /// </summary>
-        public bool LoadRecord(int inItemID, bool inAllowEdit)
+        public bool Load(int inItemID, bool inAllowEdit)
         {
             // The option lists are filled before any stored value is loaded, so the choice fields
             // already hold their options when a value is selected in them.

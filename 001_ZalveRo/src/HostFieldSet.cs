@@ -381,7 +381,7 @@ namespace ZalveRo
 		/// Loads the host record with the given ItemID into every field and always returns true;
 		/// the pick lists are filled on the first call only.
 		/// </summary>
-		public bool ShowRecord(int inItemID, bool inAllowEdit)
+		public bool Load(int inItemID, bool inAllowEdit)
 		{
 			if (FilledAndLoadedOnce == false)
 			{

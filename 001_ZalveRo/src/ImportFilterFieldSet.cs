@@ -93,7 +93,7 @@ namespace ZalveRo
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 
-			BuildFormFromTableDefinition("tImportFilter");
+			AAABABBB1511("tImportFilter");
 		}
 
 		/// <summary> 
@@ -947,37 +947,37 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void UnloadFieldsFromTableInstruction(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			// The load timestamp is recorded before the payload is stored, for whichever table the
 			// instruction targets.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Each case stores only the DataTable that matches the instruction's target, so other
-			// tables already held in TheFieldTable stay as they were. An action with no case here
+			// tables already held in BBABAAAA302 stay as they were. An action with no case here
 			// is ignored after its timestamp has been recorded.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.MyColumnInformation:
-					this.TheFieldTable.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
+					this.BBABAAAA302.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
 					break;
 				case BABBBAAA4166.ImportFilter:
-					this.TheFieldTable.ImportFilterDataTable = inSendTableInstruction.ImportFilterDataTable;
+					this.BBABAAAA302.ImportFilterDataTable = inSendTableInstruction.ImportFilterDataTable;
 					break;
 				case BABBBAAA4166.DataTypes:
-					this.TheFieldTable.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
+					this.BBABAAAA302.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
 					break;
 				case BABBBAAA4166.UserPreferences:
-					this.TheFieldTable.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
+					this.BBABAAAA302.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
 					break;
 				case BABBBAAA4166.DeleteRow:
-					this.TheFieldTable.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
+					this.BBABAAAA302.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
 					break;
 				case BABBBAAA4166.NameOrder:
-					this.TheFieldTable.NameOrderDataTable = inSendTableInstruction.NameOrderDataTable;
+					this.BBABAAAA302.NameOrderDataTable = inSendTableInstruction.NameOrderDataTable;
 					break;
 				case BABBBAAA4166.ReferenceTypes:
-					this.TheFieldTable.ReferenceTypesDataTable = inSendTableInstruction.ReferenceTypesDataTable;
+					this.BBABAAAA302.ReferenceTypesDataTable = inSendTableInstruction.ReferenceTypesDataTable;
 					break;
 			}
 		}
@@ -985,7 +985,7 @@ namespace ZalveRo
 		/// <summary>
 		/// This fills each combo box from its lookup table in a fixed sequence. Each OnFillTable
 		/// call must come before the loads that read the table it fills, because the loads take
-		/// whatever TheFieldTable holds at that moment.
+		/// whatever BBABAAAA302 holds at that moment.
 		/// </summary>
 		public void FillAndLoad()
 		{
@@ -999,40 +999,40 @@ namespace ZalveRo
 			
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.NameOrder, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(TheFieldTable.NameOrderDataTable);
-			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(TheFieldTable.NameOrderDataTable);
+			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(BBABAAAA302.NameOrderDataTable);
+			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(BBABAAAA302.NameOrderDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DataTypes, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_InterpretFirstNamesAs.AAAABBAB5873(TheFieldTable.DataTypeParametersDataTable);
-			Field_ParsingOfEditor_InterpretFirstNamesAs.AAAABBAB5873(TheFieldTable.DataTypeParametersDataTable);
+			Field_ParsingOfAuthor_InterpretFirstNamesAs.AAAABBAB5873(BBABAAAA302.DataTypeParametersDataTable);
+			Field_ParsingOfEditor_InterpretFirstNamesAs.AAAABBAB5873(BBABAAAA302.DataTypeParametersDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.UserPreferences, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameSeparatorsBetween.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsBetween.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(TheFieldTable.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsBetween.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsBetween.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.MyColumnInformation, "", 0, new EventArgs());
 
-			Field_ParsingOfSource_ImportSourceIntoItemID.AAAABBAB5873(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
 			// The "import into" combos require a selection and open the shared browser picker. The
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
 			Field_ParsingOfSource_ImportSourceIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAAABBAB5873(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAAABBAB5873(this.TheFieldTable.MyColumnInformationDataTable);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ReferenceTypes, "", 0, new EventArgs());
 
-			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.TheFieldTable.ReferenceTypesDataTable);
+			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.BBABAAAA302.ReferenceTypesDataTable);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
 			Field_DefaultReferenceTypeItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 
@@ -1042,7 +1042,7 @@ namespace ZalveRo
 		}
 
 
-		public bool LoadFieldFromTableBasedUponKey(int inItemID, bool inAllowEdit)
+		public bool Load(int inItemID, bool inAllowEdit)
 		{
 
 			// The lookup tables and combo box items are loaded only once per instance, on the
@@ -1059,10 +1059,10 @@ namespace ZalveRo
 			// Filtering on "ItemID = n" is expected to return exactly one import filter row. The
 			// loop below still runs once per row, so zero rows leaves every field untouched, and
 			// several rows leave the fields showing whichever row comes last.
-			Trace.Assert(TheFieldTable.ImportFilterDataTable.Count == 1, "ImportFilterTable should have a single record at this stage", "");
+			Trace.Assert(BBABAAAA302.ImportFilterDataTable.Count == 1, "ImportFilterTable should have a single record at this stage", "");
 
 
-			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in TheFieldTable.ImportFilterDataTable)
+			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in BBABAAAA302.ImportFilterDataTable)
 			{
 				Field_BasedUpon.FillData(ThisRow.BasedUpon, inAllowEdit);
 
@@ -1094,7 +1094,7 @@ namespace ZalveRo
 				// The source tag list is a fixed set of literal tags offered alongside the stored
 				// value, with "{NONE}" first. It is not read from a lookup table, so adding a tag
 				// means editing this array.
-				Field_ParsingOfSource_JournalArticleSourceTag.LoadFieldFromTableBasedUponKeyAndItems(ThisRow.ParsingOfSource_JournalArticleSourceTag, new object[] {"{NONE}", "PT -", "AB -", "AN -", "AU -", "AV -", "DE-", "FS -", "PN -", "SO -", "TI -", "UP -", "YR -"}, inAllowEdit);
+				Field_ParsingOfSource_JournalArticleSourceTag.SetFreeTextItems(ThisRow.ParsingOfSource_JournalArticleSourceTag, new object[] {"{NONE}", "PT -", "AB -", "AN -", "AU -", "AV -", "DE-", "FS -", "PN -", "SO -", "TI -", "UP -", "YR -"}, inAllowEdit);
 
 				Field_ParsingOfSource_UseSmartParsing.SetValue(ThisRow.ParsingOfSource_UseSmartParsing, inAllowEdit);
 				Field_ParsingOfSource_ImportSourceIntoItemID.SetValue(ThisRow.ParsingOfSource_ImportSourceIntoItemID, inAllowEdit);

@@ -32,47 +32,47 @@ namespace ZalveRo
 		private ABBABBBA3728
 			IenumItemType;
 
-		private TextFieldSetControl
+		private AABAABAA5850
 			Field_Name;
-		private CheckBoxFieldSetControl
+		private AAAAABAB4601
 			Field_Deleted,
 			Field_AllowLoading;
-		private LookupFieldSetControl
+		private AABAAABB5851
 			Field_VisibilityID,
 			Field_StereotypeID,
 			Field_ImageID;
-		private TextAreaFieldSetControl
+		private FieldRichTextBox
 			Field_Documentation;
 
 		private ACTIONFieldSet 
 			theActionFieldSet;
-		private ACTORFieldSet 
+		private ActorFieldSet 
 			theActorFieldSet;
 		private ARGUMENTFieldSet 
 			theArgumentFieldSet;
-		private ATTRIBUTEFieldSet 
+		private AAAAAAAB4605 
 			theAttributeFieldSet;
-		private CLASSFieldSet 
+		private ABBBBBBB6271 
 			theClassFieldSet;
-		private COMPONENTFieldSet 
+		private BABAAABB2907 
 			theComponentFieldSet;
-		private DEVICEFieldSet 
+		private AAAABABA5364 
 			theDeviceFieldSet;
-		private DIAGRAMFieldSet 
+		private BABAABAA2906 
 			theDiagramFieldSet;
-		private DISCUSSIONFieldSet 
+		private ABABBBBA6048 
 			theDiscussionFieldSet;
-		private DOCUMENTFieldSet 
+		private BABAABAB2905 
 			theDocumentFieldSet;
 		private DOCUMENTHISTORYFieldSet 
 			theDocumentHistoryFieldSet;
 		private DOCUMENTTYPEFieldSet 
 			theDocumentTypeFieldSet;
-		private GROUPFieldSet 
+		private BABAABBA2904 
 			theGroupFieldSet;
-		private IMAGEFieldSet 
+		private ABBAAAAB6045 
 			theImageFieldSet;
-		private ITEMTYPEFieldSet 
+		private ItemTypeFieldSet 
 			theItemTypeFieldSet;
 		private LINKFieldSet 
 			theLinkFieldSet;
@@ -80,50 +80,50 @@ namespace ZalveRo
 			theModelFieldSet;
 		private OBJECTFieldSet 
 			theObjectFieldSet;
-		private OBJECTFLOWFieldSet 
+		private AAAAAABA4604 
 			theObjectFlowFieldSet;
-		private OPERATIONFieldSet 
+		private OperationFieldSet 
 			theOperationFieldSet;
-		private PACKAGEFieldSet 
+		private PackageFieldSet 
 			thePackageFieldSet;
-		private PROCESSFieldSet 
+		private BAAAAAAA6270 
 			theProcessFieldSet;
 		private PROCESSORFieldSet 
 			theProcessorFieldSet;
 		private PROFILEFieldSet 
 			theProfileFieldSet;
-		private PROJECTFieldSet 
+		private ABABBBAB6049 
 			theProjectFieldSet;
-		private REFERENCEFieldSet 
+		private AAAAAABA5116 
 			theReferenceFieldSet;
-		private REQUIREMENTFieldSet 
+		private RequirementFieldSet 
 			theRequirementFieldSet;
 		private ROLEFieldSet 
 			theRoleFieldSet;
-		private STEREOTYPEFieldSet 
+		private StereotypeFieldSet 
 			theStereotypeFieldSet;
-		private USECASEFieldSet 
+		private UseCaseFieldSet 
 			theUseCaseFieldSet;
 		private VIEWFieldSet 
 			theViewFieldSet;
 
-		private SEARCHATTRIBUTEFieldSet 
+		private SearchAttributeFieldSet 
 			theSearchAttributeFieldSet;
-		private HOSTFieldSet 
+		private HostFieldSet 
 			theHostFieldSet;
-		private IMPORTFILTERFieldSet 
+		private ImportFilterFieldSet 
 			theImportFilterFieldSet;
 		private EDITINGFORFIELDFieldSet 
 			theEditingForFieldFieldSet;
-		private BIBLIOGRAPHYSTYLEFieldSet 
+		private BBBABABB2579 
 			theBibliographyStyleFieldSet;
-		private FIGUREANDTABLESTYLEFieldSet 
+		private FigureAndTableStyleFieldSet 
 			theFigureAndTableStyleFieldSet;
-		private FOOTNOTESTYLEFieldSet 
+		private BBBBBBAA2818 
 			theFootnoteStyleFieldSet;
-		private CITATIONSTYLEFieldSet 
+		private AAAABAAB5365 
 			theCitationStyleFieldSet;
-		private OUTPUTSTYLESETFieldSet 
+		private OutputStyleSetFieldSet 
 			theOutputStyleSetFieldSet;
 
 		private ContextMenu 
@@ -140,8 +140,8 @@ namespace ZalveRo
 		/// Identifies this panel as the sender in fill requests. ReceiveTable uses the same value
 		/// to recognise replies meant for the shared lookups.
 		/// </summary>
-		private BaseFieldSetControl.SenderTypeEnum
-			IenumSenderType = BaseFieldSetControl.SenderTypeEnum.ItemFieldSet;
+		private ABAABABA4532
+			IenumSenderType = ABAABABA4532.ItemFieldSet;
 
 		/// <summary>
 		/// Every kind-specific panel sits at the same spot below the shared fields, so only one may
@@ -170,12 +170,12 @@ namespace ZalveRo
 		{
 			// The version type and image path are stored before any child is built.
 			// HandleFieldSet_theImageFieldSet passes IstrImagePath to its constructor, and the
-			// Sneaky_Peek checks read IeVersionType.
-			IeVersionType = inVersionType;
+			// Sneaky_Peek checks read AABAABBB215.
+			AABAABBB215 = inVersionType;
 			IstrImagePath = inGraphicLocation;
 			// This must run before the HandleFieldSet_ methods. Each child panel is constructed
-			// with theApplicationResourceManager and its culture.
-			SetResourceManager(inResourceManager, inCultureInfo);
+			// with BBABABBB295 and its culture.
+			AAABABAA1514(inResourceManager, inCultureInfo);
 
 			// This call is required by the Windows.Forms Form Designer.
 			InitializeComponent();
@@ -274,7 +274,7 @@ namespace ZalveRo
 
 			// This runs after every child exists. Common_ShowHideFieldSets with NotSet hides all
 			// kind-specific panels, so nothing extra shows before the first Load.
-			SetTableName("tItem");
+			AAABABBB1511("tItem");
 			Common_ShowHideFieldSets(ABBABBBA3728.NotSet);
 
 			this.ResumeLayout(false);
@@ -322,7 +322,7 @@ namespace ZalveRo
 				case CommandType.DoUndoNameChange:
 					// The single & evaluates both operands, so Field_Name must not be null here.
 					// It is created in the constructor.
-					if (Field_Name.Enabled & IblnAllowEdit) Field_Name.UpdateControl(inString, true);
+					if (Field_Name.Enabled & IblnAllowEdit) Field_Name.FillDataSilencely(inString, true);
 					break;
 				case CommandType.DoUndoDocumentationChange:
 					if (Field_Documentation.Enabled & IblnAllowEdit) Field_Documentation.UpdateControl(inString, true);
@@ -341,21 +341,21 @@ namespace ZalveRo
 		{
 			// Only the name and documentation fields report actions upward through IndicateAction.
 			// PerformCommand can route undo text back only to these two fields.
-			Field_Name = new TextFieldSetControl();
+			Field_Name = new AABAABAA5850();
 			Field_Name.Anchor = AnchorLeftRightTop;
 			Field_Name.Location = new System.Drawing.Point(0, 7);
 			Field_Name.Name = "Field_Name";
 			Field_Name.Size = new System.Drawing.Size(IintItemFieldSetWidth, 82);
 			Field_Name.TabIndex = 0;
 			Field_Name.Tag = "Name";
-			toolTip1.SetToolTip(Field_Name, "Name for the item");
-			Field_Name.DoUpdateFromField += new Field.FieldUpdateEventHandler(Field_Name_UpdateRecord);
+			AABAAAAA222.SetToolTip(Field_Name, "Name for the item");
+			Field_Name.ABBAABBB3223 += new Field.ABBAABAA3226(Field_Name_UpdateRecord);
 			Field_Name.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			Controls.Add(Field_Name);
 		}
 		private void HandleField_Deleted()
 		{
-			Field_Deleted = new CheckBoxFieldSetControl();
+			Field_Deleted = new AAAAABAB4601();
 			Field_Deleted.Anchor = AnchorLeftTop;
 			// The deleted and allow-loading check boxes start hidden and disabled. Nothing in this
 			// panel shows them, although Load still fills them.
@@ -366,12 +366,12 @@ namespace ZalveRo
 			Field_Deleted.TabIndex = 2;
 			Field_Deleted.Tag = "Deleted?";
 			Field_Deleted.Visible = false;
-			toolTip1.SetToolTip(Field_Deleted, "Is the item deleted?");
+			AABAAAAA222.SetToolTip(Field_Deleted, "Is the item deleted?");
 			Controls.Add(Field_Deleted);
 		}
 		private void HandleField_AllowLoading()
 		{
-			Field_AllowLoading = new CheckBoxFieldSetControl();
+			Field_AllowLoading = new AAAAABAB4601();
 			Field_AllowLoading.Anchor = AnchorLeftTop;
 			Field_AllowLoading.Enabled = false;
 			Field_AllowLoading.Location = new System.Drawing.Point(175, 107);
@@ -379,61 +379,61 @@ namespace ZalveRo
 			Field_AllowLoading.Size = new System.Drawing.Size(115, 15);
 			Field_AllowLoading.TabIndex = 3;
 			Field_AllowLoading.Tag = "Allow Loading?";
-			toolTip1.SetToolTip(Field_AllowLoading, "Does the item allow loading?");
+			AABAAAAA222.SetToolTip(Field_AllowLoading, "Does the item allow loading?");
 			Field_AllowLoading.Visible = false;
 			Controls.Add(Field_AllowLoading);
 		}
 
 		private void HandleField_VisibilityID()
 		{
-			Field_VisibilityID = new LookupFieldSetControl();
+			Field_VisibilityID = new AABAAABB5851();
 			Field_VisibilityID.Anchor = AnchorLeftRightTop;
 			Field_VisibilityID.Location = new System.Drawing.Point(0, 93);
 			Field_VisibilityID.Name = "Field_VisibilityID";
 			Field_VisibilityID.Size = new System.Drawing.Size(IintItemFieldSetWidth, 21);
 			Field_VisibilityID.TabIndex = 4;
 			Field_VisibilityID.Tag = "Visibility";
-			toolTip1.SetToolTip(Field_VisibilityID, "Visibility for the item");
-			Field_VisibilityID.DoUpdateFromField += new Field.FieldUpdateEventHandler(this.Field_VisibilityID_UpdateRecord);
+			AABAAAAA222.SetToolTip(Field_VisibilityID, "Visibility for the item");
+			Field_VisibilityID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_VisibilityID_UpdateRecord);
 
 			Controls.Add(Field_VisibilityID);
 		}
 		private void HandleField_StereotypeID()
 		{
-			Field_StereotypeID = new LookupFieldSetControl();
+			Field_StereotypeID = new AABAAABB5851();
 			Field_StereotypeID.Anchor = AnchorLeftRightTop;
 			Field_StereotypeID.Location = new System.Drawing.Point(0, 94);
 			Field_StereotypeID.Name = "Field_StereotypeID";
 			Field_StereotypeID.Size = new System.Drawing.Size(IintItemFieldSetWidth, 27);
 			Field_StereotypeID.TabIndex = 1;
 			Field_StereotypeID.Tag = "Type";
-			toolTip1.SetToolTip(Field_StereotypeID, "Type for the item");
-			Field_StereotypeID.DoUpdateFromField += new Field.FieldUpdateEventHandler(Field_StereotypeID_UpdateRecord);
+			AABAAAAA222.SetToolTip(Field_StereotypeID, "Type for the item");
+			Field_StereotypeID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_StereotypeID_UpdateRecord);
 			// The type and image lookups get a clickable label. A click selects the referenced
 			// record in the browser through Common_SelectInBrowser.
-			Field_StereotypeID.SetUpLabelAndAddButton();
-			Field_StereotypeID.ClickedLabel += new LookupFieldSetControl.ClickedLabelEventHandler(Common_SelectInBrowser);
+			Field_StereotypeID.AAAABBBA5872();
+			Field_StereotypeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 			Controls.Add(Field_StereotypeID);
 		}
 		private void HandleField_ImageID()
 		{
-			Field_ImageID = new LookupFieldSetControl();
+			Field_ImageID = new AABAAABB5851();
 			Field_ImageID.Anchor = AnchorLeftRightTop;
 			Field_ImageID.Location = new System.Drawing.Point(0, 120);
 			Field_ImageID.Name = "Field_ImageID";
 			Field_ImageID.Size = new System.Drawing.Size(IintItemFieldSetWidth, 28);
 			Field_ImageID.TabIndex = 5;
 			Field_ImageID.Tag = "Image";
-			toolTip1.SetToolTip(Field_ImageID, "Image for the item");
-			Field_ImageID.DoUpdateFromField += new Field.FieldUpdateEventHandler(Field_ImageID_UpdateRecord);
-			Field_ImageID.SetUpLabelAndAddButton();
-			Field_ImageID.ClickedLabel += new LookupFieldSetControl.ClickedLabelEventHandler(Common_SelectInBrowser);
+			AABAAAAA222.SetToolTip(Field_ImageID, "Image for the item");
+			Field_ImageID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ImageID_UpdateRecord);
+			Field_ImageID.AAAABBBA5872();
+			Field_ImageID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 			Controls.Add(Field_ImageID);
 		}
 
 		private void HandleField_Documentation()
 		{
-			Field_Documentation = new TextAreaFieldSetControl();
+			Field_Documentation = new FieldRichTextBox();
 			// The field is anchored on all sides, so it grows with the panel. Load then resets its
 			// height to fit above any kind-specific panel.
 			Field_Documentation.Anchor = AnchorAllSides;
@@ -442,8 +442,8 @@ namespace ZalveRo
 			Field_Documentation.Size = new System.Drawing.Size(IintItemFieldSetWidth, 360);
 			Field_Documentation.TabIndex = 5;
 			Field_Documentation.Tag = "Documentation";
-			toolTip1.SetToolTip(Field_Documentation, "Documentation for the item");
-			Field_Documentation.DoUpdateFromField += new Field.FieldUpdateEventHandler(Field_Documentation_UpdateRecord);
+			AABAAAAA222.SetToolTip(Field_Documentation, "Documentation for the item");
+			Field_Documentation.ABBAABBB3223 += new Field.ABBAABAA3226(Field_Documentation_UpdateRecord);
 			Field_Documentation.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			Controls.Add(Field_Documentation);
 		}
@@ -453,7 +453,7 @@ namespace ZalveRo
 			// Every kind-specific panel is wired the same way. Fill requests, field updates,
 			// record clicks and action indications are all forwarded upward through the Common_
 			// handlers of this panel.
-			theActionFieldSet = new ACTIONFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theActionFieldSet = new ACTIONFieldSet(BBABABBB295, BBABABBA296);
 			theActionFieldSet.Anchor = AnchorFieldSet;
 			((ACTIONFieldSet)theActionFieldSet).AutoScroll = true;
 			theActionFieldSet.Location = theItemFieldSetLocation;
@@ -465,15 +465,15 @@ namespace ZalveRo
 			theActionFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theActionFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theActionFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theActionFieldSet, "Action specific fields");
+			AABAAAAA222.SetToolTip(theActionFieldSet, "Action specific fields");
 			Controls.Add(theActionFieldSet);
 
 		}		
 		private void HandleFieldSet_theActorFieldSet()
 		{
-			theActorFieldSet = new ACTORFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theActorFieldSet = new ActorFieldSet(BBABABBB295, BBABABBA296);
 			theActorFieldSet.Anchor = AnchorFieldSet;
-			((ACTORFieldSet)theActorFieldSet).AutoScroll = true;
+			((ActorFieldSet)theActorFieldSet).AutoScroll = true;
 			theActorFieldSet.Location = theItemFieldSetLocation;
 			theActorFieldSet.Name = "theActorFieldSet";
 			theActorFieldSet.Size = theItemFieldSetSize;
@@ -483,12 +483,12 @@ namespace ZalveRo
 			theActorFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theActorFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theActorFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theActorFieldSet, "Actor specific fields");
+			AABAAAAA222.SetToolTip(theActorFieldSet, "Actor specific fields");
 			Controls.Add(theActorFieldSet);
 		}
 		private void HandleFieldSet_theArgumentFieldSet()
 		{
-			theArgumentFieldSet = new ARGUMENTFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theArgumentFieldSet = new ARGUMENTFieldSet(BBABABBB295, BBABABBA296);
 			theArgumentFieldSet.Anchor = AnchorFieldSet;
 			((ARGUMENTFieldSet)theArgumentFieldSet).AutoScroll = true;
 			theArgumentFieldSet.Location = theItemFieldSetLocation;
@@ -500,12 +500,12 @@ namespace ZalveRo
 			theArgumentFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theArgumentFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theArgumentFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theArgumentFieldSet, "Argument specific fields");
+			AABAAAAA222.SetToolTip(theArgumentFieldSet, "Argument specific fields");
 			Controls.Add(theArgumentFieldSet);
 		}
 		private void HandleFieldSet_theClassFieldSet()
 		{
-			theClassFieldSet = new CLASSFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theClassFieldSet = new ABBBBBBB6271(BBABABBB295, BBABABBA296);
 			theClassFieldSet.Anchor = AnchorFieldSet;
 			theClassFieldSet.AutoScroll = true;
 			theClassFieldSet.Location = theItemFieldSetLocation;
@@ -516,12 +516,12 @@ namespace ZalveRo
 			theClassFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theClassFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theClassFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theClassFieldSet, "Class specific fields");
+			AABAAAAA222.SetToolTip(theClassFieldSet, "Class specific fields");
 			Controls.Add(theClassFieldSet);
 		}
 		private void HandleFieldSet_theComponentFieldSet()
 		{
-			theComponentFieldSet = new COMPONENTFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theComponentFieldSet = new BABAAABB2907(BBABABBB295, BBABABBA296);
 			theComponentFieldSet.Anchor = AnchorFieldSet;
 			theComponentFieldSet.AutoScroll = true;
 			theComponentFieldSet.Location = theItemFieldSetLocation;
@@ -533,12 +533,12 @@ namespace ZalveRo
 			theComponentFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theComponentFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theComponentFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theComponentFieldSet, "Component specific fields");
+			AABAAAAA222.SetToolTip(theComponentFieldSet, "Component specific fields");
 			Controls.Add(theComponentFieldSet);
 		}
 		private void HandleFieldSet_theDeviceFieldSet()
 		{
-			theDeviceFieldSet = new DEVICEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theDeviceFieldSet = new AAAABABA5364(BBABABBB295, BBABABBA296);
 			theDeviceFieldSet.Anchor = AnchorFieldSet;
 			theDeviceFieldSet.AutoScroll = true;
 			theDeviceFieldSet.Location = theItemFieldSetLocation;
@@ -550,12 +550,12 @@ namespace ZalveRo
 			theDeviceFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDeviceFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDeviceFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theDeviceFieldSet, "Device specific fields");
+			AABAAAAA222.SetToolTip(theDeviceFieldSet, "Device specific fields");
 			Controls.Add(theDeviceFieldSet);
 		}
 		private void HandleFieldSet_theDiscussionFieldSet()
 		{
-			theDiscussionFieldSet = new DISCUSSIONFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theDiscussionFieldSet = new ABABBBBA6048(BBABABBB295, BBABABBA296);
 			theDiscussionFieldSet.Anchor = AnchorFieldSet;
 			theDiscussionFieldSet.AutoScroll = true;
 			theDiscussionFieldSet.Location = theItemFieldSetLocation;
@@ -567,12 +567,12 @@ namespace ZalveRo
 			theDiscussionFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDiscussionFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDiscussionFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theDiscussionFieldSet, "Discussion specific fields");
+			AABAAAAA222.SetToolTip(theDiscussionFieldSet, "Discussion specific fields");
 			Controls.Add(theDiscussionFieldSet);
 		}
 		private void HandleFieldSet_theDocumentFieldSet()
 		{
-			theDocumentFieldSet = new DOCUMENTFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theDocumentFieldSet = new BABAABAB2905(BBABABBB295, BBABABBA296);
 			theDocumentFieldSet.Anchor = AnchorFieldSet;
 			theDocumentFieldSet.AutoScroll = true;
 			theDocumentFieldSet.Location = theItemFieldSetLocation;
@@ -584,12 +584,12 @@ namespace ZalveRo
 			theDocumentFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDocumentFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDocumentFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theDocumentFieldSet, "Document specific fields");
+			AABAAAAA222.SetToolTip(theDocumentFieldSet, "Document specific fields");
 			Controls.Add(theDocumentFieldSet);
 		}
 		private void HandleFieldSet_theDocumentHistoryFieldSet()
 		{
-			theDocumentHistoryFieldSet = new DOCUMENTHISTORYFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theDocumentHistoryFieldSet = new DOCUMENTHISTORYFieldSet(BBABABBB295, BBABABBA296);
 			theDocumentHistoryFieldSet.Anchor = AnchorFieldSet;
 			theDocumentHistoryFieldSet.AutoScroll = true;
 			theDocumentHistoryFieldSet.Location = theItemFieldSetLocation;
@@ -601,12 +601,12 @@ namespace ZalveRo
 			theDocumentHistoryFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDocumentHistoryFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDocumentHistoryFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theDocumentHistoryFieldSet, "DocumentHistory specific fields");
+			AABAAAAA222.SetToolTip(theDocumentHistoryFieldSet, "DocumentHistory specific fields");
 			Controls.Add(theDocumentHistoryFieldSet);
 		}
 		private void HandleFieldSet_theDocumentTypeFieldSet()
 		{
-			theDocumentTypeFieldSet = new DOCUMENTTYPEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theDocumentTypeFieldSet = new DOCUMENTTYPEFieldSet(BBABABBB295, BBABABBA296);
 			theDocumentTypeFieldSet.Anchor = AnchorFieldSet;
 			theDocumentTypeFieldSet.AutoScroll = true;
 			theDocumentTypeFieldSet.Location = theItemFieldSetLocation;
@@ -618,12 +618,12 @@ namespace ZalveRo
 			theDocumentTypeFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDocumentTypeFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDocumentTypeFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theDocumentTypeFieldSet, "DocumentType specific fields");
+			AABAAAAA222.SetToolTip(theDocumentTypeFieldSet, "DocumentType specific fields");
 			Controls.Add(theDocumentTypeFieldSet);
 		}
 		private void HandleFieldSet_theGroupFieldSet()
 		{
-			theGroupFieldSet = new GROUPFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theGroupFieldSet = new BABAABBA2904(BBABABBB295, BBABABBA296);
 			theGroupFieldSet.Anchor = AnchorFieldSet;
 			theGroupFieldSet.AutoScroll = true;
 			theGroupFieldSet.Location = theItemFieldSetLocation;
@@ -635,12 +635,12 @@ namespace ZalveRo
 			theGroupFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theGroupFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theGroupFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theGroupFieldSet, "Group specific fields");
+			AABAAAAA222.SetToolTip(theGroupFieldSet, "Group specific fields");
 			Controls.Add(theGroupFieldSet);
 		}
 		private void HandleFieldSet_theObjectFieldSet()
 		{
-			theObjectFieldSet = new OBJECTFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theObjectFieldSet = new OBJECTFieldSet(BBABABBB295, BBABABBA296);
 			theObjectFieldSet.Anchor = AnchorFieldSet;
 			theObjectFieldSet.AutoScroll = true;
 			theObjectFieldSet.Location = theItemFieldSetLocation;
@@ -652,12 +652,12 @@ namespace ZalveRo
 			theObjectFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theObjectFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theObjectFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theObjectFieldSet, "Object specific fields");
+			AABAAAAA222.SetToolTip(theObjectFieldSet, "Object specific fields");
 			Controls.Add(theObjectFieldSet);
 		}
 		private void HandleFieldSet_theObjectFlowFieldSet()
 		{
-			theObjectFlowFieldSet = new OBJECTFLOWFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theObjectFlowFieldSet = new AAAAAABA4604(BBABABBB295, BBABABBA296);
 			theObjectFlowFieldSet.Anchor = AnchorFieldSet;
 			theObjectFlowFieldSet.AutoScroll = true;
 			theObjectFlowFieldSet.Location = theItemFieldSetLocation;
@@ -669,12 +669,12 @@ namespace ZalveRo
 			theObjectFlowFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theObjectFlowFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theObjectFlowFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theObjectFlowFieldSet, "ObjectFlow specific fields");
+			AABAAAAA222.SetToolTip(theObjectFlowFieldSet, "ObjectFlow specific fields");
 			Controls.Add(theObjectFlowFieldSet);
 		}
 		private void HandleFieldSet_theProcessFieldSet()
 		{
-			theProcessFieldSet = new PROCESSFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theProcessFieldSet = new BAAAAAAA6270(BBABABBB295, BBABABBA296);
 			theProcessFieldSet.Anchor = AnchorFieldSet;
 			theProcessFieldSet.AutoScroll = true;
 			theProcessFieldSet.Location = theItemFieldSetLocation;
@@ -686,12 +686,12 @@ namespace ZalveRo
 			theProcessFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProcessFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProcessFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theProcessFieldSet, "Process specific fields");
+			AABAAAAA222.SetToolTip(theProcessFieldSet, "Process specific fields");
 			Controls.Add(theProcessFieldSet);
 		}
 		private void HandleFieldSet_theProfileFieldSet()
 		{
-			theProfileFieldSet = new PROFILEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theProfileFieldSet = new PROFILEFieldSet(BBABABBB295, BBABABBA296);
 			theProfileFieldSet.Anchor = AnchorFieldSet;
 			theProfileFieldSet.AutoScroll = true;
 			theProfileFieldSet.Location = theItemFieldSetLocation;
@@ -703,12 +703,12 @@ namespace ZalveRo
 			theProfileFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProfileFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProfileFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theProfileFieldSet, "Profile specific fields");
+			AABAAAAA222.SetToolTip(theProfileFieldSet, "Profile specific fields");
 			Controls.Add(theProfileFieldSet);
 		}
 		private void HandleFieldSet_theProjectFieldSet()
 		{
-			theProjectFieldSet = new PROJECTFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theProjectFieldSet = new ABABBBAB6049(BBABABBB295, BBABABBA296);
 			theProjectFieldSet.Anchor = AnchorFieldSet;
 			theProjectFieldSet.AutoScroll = true;
 			theProjectFieldSet.Location = theItemFieldSetLocation;
@@ -720,12 +720,12 @@ namespace ZalveRo
 			theProjectFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProjectFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProjectFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theProjectFieldSet, "Project specific fields");
+			AABAAAAA222.SetToolTip(theProjectFieldSet, "Project specific fields");
 			Controls.Add(theProjectFieldSet);
 		}
 		private void HandleFieldSet_theRoleFieldSet()
 		{
-			theRoleFieldSet = new ROLEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theRoleFieldSet = new ROLEFieldSet(BBABABBB295, BBABABBA296);
 			theRoleFieldSet.Anchor = AnchorFieldSet;
 			theRoleFieldSet.AutoScroll = true;
 			theRoleFieldSet.Location = theItemFieldSetLocation;
@@ -737,12 +737,12 @@ namespace ZalveRo
 			theRoleFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theRoleFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theRoleFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theRoleFieldSet, "Role specific fields");
+			AABAAAAA222.SetToolTip(theRoleFieldSet, "Role specific fields");
 			Controls.Add(theRoleFieldSet);
 		}
 		private void HandleFieldSet_theViewFieldSet()
 		{
-			theViewFieldSet = new VIEWFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theViewFieldSet = new VIEWFieldSet(BBABABBB295, BBABABBA296);
 			theViewFieldSet.Anchor = AnchorFieldSet;
 			theViewFieldSet.AutoScroll = true;
 			theViewFieldSet.Location = theItemFieldSetLocation;
@@ -754,12 +754,12 @@ namespace ZalveRo
 			theViewFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theViewFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theViewFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theViewFieldSet, "View specific fields");
+			AABAAAAA222.SetToolTip(theViewFieldSet, "View specific fields");
 			Controls.Add(theViewFieldSet);
 		}
 		private void HandleFieldSet_theProcessorFieldSet()
 		{
-			theProcessorFieldSet = new PROCESSORFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theProcessorFieldSet = new PROCESSORFieldSet(BBABABBB295, BBABABBA296);
 			theProcessorFieldSet.Anchor = AnchorFieldSet;
 			theProcessorFieldSet.AutoScroll = true;
 			theProcessorFieldSet.Location = theItemFieldSetLocation;
@@ -771,12 +771,12 @@ namespace ZalveRo
 			theProcessorFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProcessorFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProcessorFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theProcessorFieldSet, "Processor specific fields");
+			AABAAAAA222.SetToolTip(theProcessorFieldSet, "Processor specific fields");
 			Controls.Add(theProcessorFieldSet);
 		}
 		private void HandleFieldSet_theLinkFieldSet()
 		{
-			theLinkFieldSet = new LINKFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theLinkFieldSet = new LINKFieldSet(BBABABBB295, BBABABBA296);
 			theLinkFieldSet.Anchor = AnchorFieldSet;
 			theLinkFieldSet.AutoScroll = true;
 			theLinkFieldSet.Location = theItemFieldSetLocation;
@@ -788,14 +788,14 @@ namespace ZalveRo
 			theLinkFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theLinkFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theLinkFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theLinkFieldSet, "Link specific fields");
+			AABAAAAA222.SetToolTip(theLinkFieldSet, "Link specific fields");
 			Controls.Add(theLinkFieldSet);
 		}
 		private void HandleFieldSet_theItemTypeFieldSet()
 		{
-			theItemTypeFieldSet = new ITEMTYPEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theItemTypeFieldSet = new ItemTypeFieldSet(BBABABBB295, BBABABBA296);
 			theItemTypeFieldSet.Anchor = AnchorFieldSet;
-			((ITEMTYPEFieldSet)theItemTypeFieldSet).AutoScroll = true;
+			((ItemTypeFieldSet)theItemTypeFieldSet).AutoScroll = true;
 			theItemTypeFieldSet.Location = theItemFieldSetLocation;
 			theItemTypeFieldSet.Name = "theItemTypeFieldSet";
 			theItemTypeFieldSet.Size = theItemFieldSetSize;
@@ -805,20 +805,20 @@ namespace ZalveRo
 			theItemTypeFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theItemTypeFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theItemTypeFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theItemTypeFieldSet, "Item Type specific fields");
+			AABAAAAA222.SetToolTip(theItemTypeFieldSet, "Item Type specific fields");
 			Controls.Add(theItemTypeFieldSet);			
 			// The Sneaky_Peek version disables this panel as soon as it is created. Load keeps it
 			// disabled.
-			if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
+			if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek)
 			{
 				theItemTypeFieldSet.Enabled = false;
 			}
 		}
 		private void HandleFieldSet_theDiagramFieldSet()
 		{
-			theDiagramFieldSet = new DIAGRAMFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theDiagramFieldSet = new BABAABAA2906(BBABABBB295, BBABABBA296);
 			theDiagramFieldSet.Anchor = AnchorFieldSet;
-			((DIAGRAMFieldSet)theDiagramFieldSet).AutoScroll = true;
+			((BABAABAA2906)theDiagramFieldSet).AutoScroll = true;
 			theDiagramFieldSet.Location = theItemFieldSetLocation;
 			theDiagramFieldSet.Name = "theDiagramFieldSet";
 			theDiagramFieldSet.Size = theItemFieldSetSize;
@@ -828,14 +828,14 @@ namespace ZalveRo
 			theDiagramFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDiagramFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDiagramFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theDiagramFieldSet, "Diagram specific fields");
+			AABAAAAA222.SetToolTip(theDiagramFieldSet, "Diagram specific fields");
 			Controls.Add(theDiagramFieldSet);
 		}
 		private void HandleFieldSet_theAttributeFieldSet()
 		{
-			theAttributeFieldSet = new ATTRIBUTEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theAttributeFieldSet = new AAAAAAAB4605(BBABABBB295, BBABABBA296);
 			theAttributeFieldSet.Anchor = AnchorFieldSet;
-			((ATTRIBUTEFieldSet)theAttributeFieldSet).AutoScroll = true;
+			((AAAAAAAB4605)theAttributeFieldSet).AutoScroll = true;
 			// Only the attribute panel gets its own background colour.
 			theAttributeFieldSet.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(255)), ((System.Byte)(192)));
 			theAttributeFieldSet.Location = theItemFieldSetLocation;
@@ -847,12 +847,12 @@ namespace ZalveRo
 			theAttributeFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theAttributeFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theAttributeFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theAttributeFieldSet, "Attribute specific fields");
+			AABAAAAA222.SetToolTip(theAttributeFieldSet, "Attribute specific fields");
 			Controls.Add(theAttributeFieldSet);
 		}
 		private void HandleFieldSet_thePackageFieldSet()
 		{
-			thePackageFieldSet = new PACKAGEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			thePackageFieldSet = new PackageFieldSet(BBABABBB295, BBABABBA296);
 			thePackageFieldSet.Anchor = AnchorFieldSet;
 			// The package panel does not set AutoScroll here, unlike the other panels.
 			thePackageFieldSet.Location = theItemFieldSetLocation;
@@ -860,50 +860,50 @@ namespace ZalveRo
 			thePackageFieldSet.Size = theItemFieldSetSize;
 			thePackageFieldSet.TabIndex = 11;
 			thePackageFieldSet.Tag = "tPackage";
-			((PACKAGEFieldSet)thePackageFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((PACKAGEFieldSet)thePackageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((PACKAGEFieldSet)thePackageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((PACKAGEFieldSet)thePackageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(thePackageFieldSet, "Package specific fields");
+			((PackageFieldSet)thePackageFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((PackageFieldSet)thePackageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((PackageFieldSet)thePackageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((PackageFieldSet)thePackageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(thePackageFieldSet, "Package specific fields");
 			Controls.Add(thePackageFieldSet);
 		}
 		private void HandleFieldSet_theOperationFieldSet()
 		{
-			theOperationFieldSet = new OPERATIONFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
-			((OPERATIONFieldSet)theOperationFieldSet).AutoScroll = true;
+			theOperationFieldSet = new OperationFieldSet(BBABABBB295, BBABABBA296);
+			((OperationFieldSet)theOperationFieldSet).AutoScroll = true;
 			theOperationFieldSet.Anchor = AnchorFieldSet;
 			theOperationFieldSet.Location = theItemFieldSetLocation;
 			theOperationFieldSet.Name = "theOperationFieldSet";
 			theOperationFieldSet.Size = theItemFieldSetSize;
 			theOperationFieldSet.TabIndex = 12;
 			theOperationFieldSet.Tag = "tOperation";
-			((OPERATIONFieldSet)theOperationFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((OPERATIONFieldSet)theOperationFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((OPERATIONFieldSet)theOperationFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((OPERATIONFieldSet)theOperationFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theOperationFieldSet, "Operation specific information");
+			((OperationFieldSet)theOperationFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((OperationFieldSet)theOperationFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((OperationFieldSet)theOperationFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((OperationFieldSet)theOperationFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theOperationFieldSet, "Operation specific information");
 			Controls.Add(theOperationFieldSet);
 		}
 		private void HandleFieldSet_theUseCaseFieldSet()
 		{
-			theUseCaseFieldSet = new USECASEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theUseCaseFieldSet = new UseCaseFieldSet(BBABABBB295, BBABABBA296);
 			theUseCaseFieldSet.Anchor = AnchorFieldSet;
-			((USECASEFieldSet)theUseCaseFieldSet).AutoScroll = true;
+			((UseCaseFieldSet)theUseCaseFieldSet).AutoScroll = true;
 			theUseCaseFieldSet.Location = theItemFieldSetLocation;
 			theUseCaseFieldSet.Name = "theUseCaseFieldSet";
 			theUseCaseFieldSet.Size = theItemFieldSetSize;
 			theUseCaseFieldSet.TabIndex = 13;
 			theUseCaseFieldSet.Tag = "tUseCase";
-			((USECASEFieldSet)theUseCaseFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((USECASEFieldSet)theUseCaseFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((USECASEFieldSet)theUseCaseFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((USECASEFieldSet)theUseCaseFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theUseCaseFieldSet, "Use Case specific information");
+			((UseCaseFieldSet)theUseCaseFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((UseCaseFieldSet)theUseCaseFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((UseCaseFieldSet)theUseCaseFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((UseCaseFieldSet)theUseCaseFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theUseCaseFieldSet, "Use Case specific information");
 			Controls.Add(theUseCaseFieldSet);
 		}
 		private void HandleFieldSet_theModelFieldSet()
 		{
-			theModelFieldSet = new MODELFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theModelFieldSet = new MODELFieldSet(BBABABBB295, BBABABBA296);
 			theModelFieldSet.Anchor = AnchorFieldSet;
 			((MODELFieldSet)theModelFieldSet).AutoScroll = true;
 			theModelFieldSet.Location = theItemFieldSetLocation;
@@ -915,139 +915,139 @@ namespace ZalveRo
 			((MODELFieldSet)theModelFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((MODELFieldSet)theModelFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((MODELFieldSet)theModelFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theModelFieldSet, "Model Specific Fields");
+			AABAAAAA222.SetToolTip(theModelFieldSet, "Model Specific Fields");
 			Controls.Add(theModelFieldSet);
 		}
 		private void HandleFieldSet_theStereotypeFieldSet()
 		{
-			theStereotypeFieldSet = new STEREOTYPEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theStereotypeFieldSet = new StereotypeFieldSet(BBABABBB295, BBABABBA296);
 			theStereotypeFieldSet.Anchor = AnchorFieldSet;
-			((STEREOTYPEFieldSet)theStereotypeFieldSet).AutoScroll = true;
+			((StereotypeFieldSet)theStereotypeFieldSet).AutoScroll = true;
 			theStereotypeFieldSet.Location = theItemFieldSetLocation;
 			theStereotypeFieldSet.Name = "theStereotypeFieldSet";
 			theStereotypeFieldSet.Size = theItemFieldSetSize;
 			theStereotypeFieldSet.TabIndex = 15;
 			theStereotypeFieldSet.Tag = "tStereotype";
-			((STEREOTYPEFieldSet)theStereotypeFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((STEREOTYPEFieldSet)theStereotypeFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((STEREOTYPEFieldSet)theStereotypeFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((STEREOTYPEFieldSet)theStereotypeFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theStereotypeFieldSet, "Stereotype Specific Fields");
+			((StereotypeFieldSet)theStereotypeFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((StereotypeFieldSet)theStereotypeFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((StereotypeFieldSet)theStereotypeFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((StereotypeFieldSet)theStereotypeFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theStereotypeFieldSet, "Stereotype Specific Fields");
 			Controls.Add(theStereotypeFieldSet);
 			// The stereotype panel is disabled at creation in the Sneaky_Peek version, like the
 			// item type panel.
-			if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
+			if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek)
 			{
 				theStereotypeFieldSet.Enabled = false;
 			}
 		}
 		private void HandleFieldSet_theRequirementFieldSet()
 		{
-			theRequirementFieldSet = new REQUIREMENTFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theRequirementFieldSet = new RequirementFieldSet(BBABABBB295, BBABABBA296);
 			theRequirementFieldSet.Anchor = AnchorFieldSet;
-			((REQUIREMENTFieldSet)theRequirementFieldSet).AutoScroll = true;
+			((RequirementFieldSet)theRequirementFieldSet).AutoScroll = true;
 			theRequirementFieldSet.Location = theItemFieldSetLocation;
 			theRequirementFieldSet.Name = "theRequirementFieldSet";
 			theRequirementFieldSet.Size = theItemFieldSetSize;
 			theRequirementFieldSet.TabIndex = 16;
 			theRequirementFieldSet.Tag = "tRequirement";
-			((REQUIREMENTFieldSet)theRequirementFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((REQUIREMENTFieldSet)theRequirementFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((REQUIREMENTFieldSet)theRequirementFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((REQUIREMENTFieldSet)theRequirementFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theRequirementFieldSet, "Requirement Specific Fields");
+			((RequirementFieldSet)theRequirementFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((RequirementFieldSet)theRequirementFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((RequirementFieldSet)theRequirementFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((RequirementFieldSet)theRequirementFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theRequirementFieldSet, "Requirement Specific Fields");
 			Controls.Add(theRequirementFieldSet);
 		}		
 		private void HandleFieldSet_theImageFieldSet()
 		{
 			// The only panel given the image folder, which it needs to reach image files.
-			theImageFieldSet = new IMAGEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo, IstrImagePath);
+			theImageFieldSet = new ABBAAAAB6045(BBABABBB295, BBABABBA296, IstrImagePath);
 			theImageFieldSet.Anchor = AnchorFieldSet;
-			((IMAGEFieldSet)theImageFieldSet).AutoScroll = true;
+			((ABBAAAAB6045)theImageFieldSet).AutoScroll = true;
 			theImageFieldSet.Location = theItemFieldSetLocation;
 			theImageFieldSet.Name = "theImageFieldSet";
 			theImageFieldSet.Size = theItemFieldSetSize;
 			theImageFieldSet.TabIndex = 17;
 			theImageFieldSet.Tag = "tImage";
-			((IMAGEFieldSet)theImageFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((IMAGEFieldSet)theImageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((IMAGEFieldSet)theImageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((IMAGEFieldSet)theImageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theImageFieldSet, "Image specific fields");
+			((ABBAAAAB6045)theImageFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((ABBAAAAB6045)theImageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((ABBAAAAB6045)theImageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((ABBAAAAB6045)theImageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theImageFieldSet, "Image specific fields");
 			Controls.Add(theImageFieldSet);
 		}
 		private void HandleFieldSet_theReferenceFieldSet()
 		{
-			theReferenceFieldSet = new REFERENCEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theReferenceFieldSet = new AAAAAABA5116(BBABABBB295, BBABABBA296);
 			theReferenceFieldSet.Anchor = AnchorFieldSet;
-			((REFERENCEFieldSet)theReferenceFieldSet).AutoScroll = true;
+			((AAAAAABA5116)theReferenceFieldSet).AutoScroll = true;
 			// Uses the higher location, y = 95, unlike every other kind panel at y = 165.
 			theReferenceFieldSet.Location = theItemFieldSetLocationForReference;
 			theReferenceFieldSet.Name = "theReferenceFieldSet";
 			theReferenceFieldSet.Size = theItemFieldSetSize;
 			theReferenceFieldSet.TabIndex = 18;
 			theReferenceFieldSet.Tag = "tReference";
-			((REFERENCEFieldSet)theReferenceFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((REFERENCEFieldSet)theReferenceFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((REFERENCEFieldSet)theReferenceFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((REFERENCEFieldSet)theReferenceFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theReferenceFieldSet, "Reference specific fields");
+			((AAAAAABA5116)theReferenceFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((AAAAAABA5116)theReferenceFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((AAAAAABA5116)theReferenceFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((AAAAAABA5116)theReferenceFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theReferenceFieldSet, "Reference specific fields");
 			Controls.Add(theReferenceFieldSet);
 		}
 		private void HandleFieldSet_theSearchAttributeFieldSet()
 		{
-			theSearchAttributeFieldSet = new SEARCHATTRIBUTEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theSearchAttributeFieldSet = new SearchAttributeFieldSet(BBABABBB295, BBABABBA296);
 			theSearchAttributeFieldSet.Anchor = AnchorFieldSet;
-			((SEARCHATTRIBUTEFieldSet)theSearchAttributeFieldSet).AutoScroll = true;
+			((SearchAttributeFieldSet)theSearchAttributeFieldSet).AutoScroll = true;
 			theSearchAttributeFieldSet.Location = theItemFieldSetLocation;
 			theSearchAttributeFieldSet.Name = "theSearchAttributeFieldSet";
 			theSearchAttributeFieldSet.Size = theItemFieldSetSize;
 			theSearchAttributeFieldSet.TabIndex = 19;
 			theSearchAttributeFieldSet.Tag = "tSearchAttribute";
-			((SEARCHATTRIBUTEFieldSet)theSearchAttributeFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((SEARCHATTRIBUTEFieldSet)theSearchAttributeFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((SEARCHATTRIBUTEFieldSet)theSearchAttributeFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((SEARCHATTRIBUTEFieldSet)theSearchAttributeFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theSearchAttributeFieldSet, "SearchAttribute specific fields");
+			((SearchAttributeFieldSet)theSearchAttributeFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((SearchAttributeFieldSet)theSearchAttributeFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((SearchAttributeFieldSet)theSearchAttributeFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((SearchAttributeFieldSet)theSearchAttributeFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theSearchAttributeFieldSet, "SearchAttribute specific fields");
 			Controls.Add(theSearchAttributeFieldSet);
 		}
 		private void HandleFieldSet_theHostFieldSet()
 		{
-			theHostFieldSet = new HOSTFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theHostFieldSet = new HostFieldSet(BBABABBB295, BBABABBA296);
 			theHostFieldSet.Anchor = AnchorFieldSet;
-			((HOSTFieldSet)theHostFieldSet).AutoScroll = true;
+			((HostFieldSet)theHostFieldSet).AutoScroll = true;
 			theHostFieldSet.Location = theItemFieldSetLocation;
 			theHostFieldSet.Name = "theHostFieldSet";
 			theHostFieldSet.Size = theItemFieldSetSize;
 			theHostFieldSet.TabIndex = 20;
 			theHostFieldSet.Tag = "tHost";
-			((HOSTFieldSet)theHostFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((HOSTFieldSet)theHostFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((HOSTFieldSet)theHostFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((HOSTFieldSet)theHostFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theHostFieldSet, "Host specific fields");
+			((HostFieldSet)theHostFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((HostFieldSet)theHostFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((HostFieldSet)theHostFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((HostFieldSet)theHostFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theHostFieldSet, "Host specific fields");
 			Controls.Add(theHostFieldSet);
 		}
 		private void HandleFieldSet_theImportFilterFieldSet()
 		{
-			theImportFilterFieldSet = new IMPORTFILTERFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theImportFilterFieldSet = new ImportFilterFieldSet(BBABABBB295, BBABABBA296);
 			theImportFilterFieldSet.Anchor = AnchorFieldSet;
-			((IMPORTFILTERFieldSet)theImportFilterFieldSet).AutoScroll = true;
+			((ImportFilterFieldSet)theImportFilterFieldSet).AutoScroll = true;
 			theImportFilterFieldSet.Location = theItemFieldSetLocation;
 			theImportFilterFieldSet.Name = "theImportFilterFieldSet";
 			theImportFilterFieldSet.Size = theItemFieldSetSize;
 			theImportFilterFieldSet.TabIndex = 21;
 			theImportFilterFieldSet.Tag = "tImportFilter";
-			((IMPORTFILTERFieldSet)theImportFilterFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((IMPORTFILTERFieldSet)theImportFilterFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((IMPORTFILTERFieldSet)theImportFilterFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((IMPORTFILTERFieldSet)theImportFilterFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theImportFilterFieldSet, "ImportFilter specific fields");
+			((ImportFilterFieldSet)theImportFilterFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((ImportFilterFieldSet)theImportFilterFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((ImportFilterFieldSet)theImportFilterFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((ImportFilterFieldSet)theImportFilterFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theImportFilterFieldSet, "ImportFilter specific fields");
 			Controls.Add(theImportFilterFieldSet);
 		}
 		private void HandleFieldSet_theEditingForFieldFieldSet()
 		{
-			theEditingForFieldFieldSet = new EDITINGFORFIELDFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theEditingForFieldFieldSet = new EDITINGFORFIELDFieldSet(BBABABBB295, BBABABBA296);
 			theEditingForFieldFieldSet.Anchor = AnchorFieldSet;
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).AutoScroll = true;
 			theEditingForFieldFieldSet.Location = theItemFieldSetLocation;
@@ -1059,92 +1059,92 @@ namespace ZalveRo
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theEditingForFieldFieldSet, "EditingForField specific fields");
+			AABAAAAA222.SetToolTip(theEditingForFieldFieldSet, "EditingForField specific fields");
 			Controls.Add(theEditingForFieldFieldSet);
 		}
 		private void HandleFieldSet_theBibliographyStyleFieldSet()
 		{
-			theBibliographyStyleFieldSet = new BIBLIOGRAPHYSTYLEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theBibliographyStyleFieldSet = new BBBABABB2579(BBABABBB295, BBABABBA296);
 			theBibliographyStyleFieldSet.Anchor = AnchorFieldSet;
-			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).AutoScroll = true;
+			((BBBABABB2579)theBibliographyStyleFieldSet).AutoScroll = true;
 			theBibliographyStyleFieldSet.Location = theItemFieldSetLocation;
 			theBibliographyStyleFieldSet.Name = "theBibliographyStyleFieldSet";
 			theBibliographyStyleFieldSet.Size = theItemFieldSetSize;
 			theBibliographyStyleFieldSet.TabIndex = 23;
 			theBibliographyStyleFieldSet.Tag = "tBibliographyStyle";
-			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theBibliographyStyleFieldSet, "BibliographyStyle specific fields");
+			((BBBABABB2579)theBibliographyStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((BBBABABB2579)theBibliographyStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((BBBABABB2579)theBibliographyStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((BBBABABB2579)theBibliographyStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theBibliographyStyleFieldSet, "BibliographyStyle specific fields");
 			Controls.Add(theBibliographyStyleFieldSet);
 		}
 		private void HandleFieldSet_theFigureAndTableStyleFieldSet()
 		{
-			theFigureAndTableStyleFieldSet = new FIGUREANDTABLESTYLEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theFigureAndTableStyleFieldSet = new FigureAndTableStyleFieldSet(BBABABBB295, BBABABBA296);
 			theFigureAndTableStyleFieldSet.Anchor = AnchorFieldSet;
-			((FIGUREANDTABLESTYLEFieldSet)theFigureAndTableStyleFieldSet).AutoScroll = true;
+			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).AutoScroll = true;
 			theFigureAndTableStyleFieldSet.Location = theItemFieldSetLocation;
 			theFigureAndTableStyleFieldSet.Name = "theFigureAndTableStyleFieldSet";
 			theFigureAndTableStyleFieldSet.Size = theItemFieldSetSize;
 			theFigureAndTableStyleFieldSet.TabIndex = 24;
 			theFigureAndTableStyleFieldSet.Tag = "tFigureAndTableStyle";
-			((FIGUREANDTABLESTYLEFieldSet)theFigureAndTableStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((FIGUREANDTABLESTYLEFieldSet)theFigureAndTableStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((FIGUREANDTABLESTYLEFieldSet)theFigureAndTableStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((FIGUREANDTABLESTYLEFieldSet)theFigureAndTableStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theFigureAndTableStyleFieldSet, "FigureAndTableStyle specific fields");
+			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theFigureAndTableStyleFieldSet, "FigureAndTableStyle specific fields");
 			Controls.Add(theFigureAndTableStyleFieldSet);
 		}
 		private void HandleFieldSet_theFootnoteStyleFieldSet()
 		{
-			theFootnoteStyleFieldSet = new FOOTNOTESTYLEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theFootnoteStyleFieldSet = new BBBBBBAA2818(BBABABBB295, BBABABBA296);
 			theFootnoteStyleFieldSet.Anchor = AnchorFieldSet;
-			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).AutoScroll = true;
+			((BBBBBBAA2818)theFootnoteStyleFieldSet).AutoScroll = true;
 			theFootnoteStyleFieldSet.Location = theItemFieldSetLocation;
 			theFootnoteStyleFieldSet.Name = "theFootnoteStyleFieldSet";
 			theFootnoteStyleFieldSet.Size = theItemFieldSetSize;
 			theFootnoteStyleFieldSet.TabIndex = 25;
 			theFootnoteStyleFieldSet.Tag = "tFootnoteStyle";
-			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theFootnoteStyleFieldSet, "FootnoteStyle specific fields");
+			((BBBBBBAA2818)theFootnoteStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((BBBBBBAA2818)theFootnoteStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((BBBBBBAA2818)theFootnoteStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((BBBBBBAA2818)theFootnoteStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theFootnoteStyleFieldSet, "FootnoteStyle specific fields");
 			Controls.Add(theFootnoteStyleFieldSet);
 		}
 		private void HandleFieldSet_theCitationStyleFieldSet()
 		{
-			theCitationStyleFieldSet = new CITATIONSTYLEFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theCitationStyleFieldSet = new AAAABAAB5365(BBABABBB295, BBABABBA296);
 			theCitationStyleFieldSet.Anchor = AnchorFieldSet;
-			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).AutoScroll = true;
+			((AAAABAAB5365)theCitationStyleFieldSet).AutoScroll = true;
 			theCitationStyleFieldSet.Location = theItemFieldSetLocation;
 			theCitationStyleFieldSet.Name = "theCitationStyleFieldSet";
 			theCitationStyleFieldSet.Size = theItemFieldSetSize;
 			theCitationStyleFieldSet.TabIndex = 26;
 			theCitationStyleFieldSet.Tag = "tCitationStyle";
-			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theCitationStyleFieldSet, "CitationStyle specific fields");
+			((AAAABAAB5365)theCitationStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((AAAABAAB5365)theCitationStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((AAAABAAB5365)theCitationStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((AAAABAAB5365)theCitationStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theCitationStyleFieldSet, "CitationStyle specific fields");
 			Controls.Add(theCitationStyleFieldSet);
 		}
 		private void HandleFieldSet_theOutputStyleSetFieldSet()
 		{
-			theOutputStyleSetFieldSet = new OUTPUTSTYLESETFieldSet(theApplicationResourceManager, theApplicationResourceManagerCultureInfo);
+			theOutputStyleSetFieldSet = new OutputStyleSetFieldSet(BBABABBB295, BBABABBA296);
 			theOutputStyleSetFieldSet.Anchor = AnchorFieldSet;
-			((OUTPUTSTYLESETFieldSet)theOutputStyleSetFieldSet).AutoScroll = true;
+			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).AutoScroll = true;
 			theOutputStyleSetFieldSet.Location = theItemFieldSetLocation;
 			theOutputStyleSetFieldSet.Name = "theOutputStyleSetFieldSet";
 			theOutputStyleSetFieldSet.Size = theItemFieldSetSize;
 			theOutputStyleSetFieldSet.TabIndex = 27;
 			theOutputStyleSetFieldSet.Tag = "tOutputStyleSet";
-			((OUTPUTSTYLESETFieldSet)theOutputStyleSetFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((OUTPUTSTYLESETFieldSet)theOutputStyleSetFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((OUTPUTSTYLESETFieldSet)theOutputStyleSetFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((OUTPUTSTYLESETFieldSet)theOutputStyleSetFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			toolTip1.SetToolTip(theOutputStyleSetFieldSet, "OutputStyleSet specific fields");
+			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			AABAAAAA222.SetToolTip(theOutputStyleSetFieldSet, "OutputStyleSet specific fields");
 			Controls.Add(theOutputStyleSetFieldSet);
 		}
 
@@ -1556,12 +1556,12 @@ namespace ZalveRo
 			(
 				this,
 				IenumSenderType,
-				FillTableInstructionType.RefreshData,
+				BABBBAAA4166.BAABABBA4200,
 				"",
 				0,
 				new System.EventArgs()
 			);
-			Field_ImageID.FillAndLoad(theLookupTables.theImageIDTable);
+			Field_ImageID.AAAABBAB5873(BBABAAAA302.theImageIDTable);
 		}
 
 		/// <summary>
@@ -1576,16 +1576,16 @@ namespace ZalveRo
 			(
 				this,
 				IenumSenderType,
-				FillTableInstructionType.FillAndLoad,
+				BABBBAAA4166.BAABABBB4199,
 				"",
 				0,
 				new System.EventArgs()
 			);
 			// An empty visibility table is treated as an error. Every visibility lookup needs at
 			// least one entry.
-			System.Diagnostics.Trace.Assert(theLookupTables.theVisibilityIDTable.Count > 0, "", "");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.theVisibilityIDTable.Count > 0, "", "");
 			// Populate lookup controls
-			Field_VisibilityID.FillAndLoad(theLookupTables.theVisibilityIDTable);
+			Field_VisibilityID.AAAABBAB5873(BBABAAAA302.theVisibilityIDTable);
 			//
 			// handle the lookups
 			//
@@ -1615,22 +1615,22 @@ namespace ZalveRo
 			IblnAllowEdit = inAllowEdit;
 
 			this.SuspendLayout();
-			System.Diagnostics.Trace.Assert(IeVersionType != AAAABAAB3317.NotSet, "theZalveRoVersionType has not been set", "Should not happen");
+			System.Diagnostics.Trace.Assert(AABAABBB215 != AAAABAAB3317.NotSet, "theZalveRoVersionType has not been set", "Should not happen");
 			// The first Load triggers the one-time lookup fill. FillAndLoad sets the flag before
 			// requesting, so this cannot recur.
 			if (!FilledAndLoadedOnce) FillAndLoad();
 
-			FparentItemID = inItemID;
+			AAABBAAB1509 = inItemID;
 			// For an item id of 42 the caption reads "ItemID = 42".
-			FparentItemCaption = "ItemID = " + FparentItemID;
+			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 
-			Field_Name.Load(inName, inAllowEdit);
-			Field_Deleted.Load(inDeleted, inAllowEdit);
+			Field_Name.FillData(inName, inAllowEdit);
+			Field_Deleted.SetValue(inDeleted, inAllowEdit);
 			// Kinds without a visibility field keep the control hidden and skip loading a value
 			// into it.
 			if (ItemTypeHasVisibilityField(inItemType)) 
 			{
-				Field_VisibilityID.Load(inVisibilityID, inAllowEdit);
+				Field_VisibilityID.SetValue(inVisibilityID, inAllowEdit);
 				Field_VisibilityID.Visible = true;
 			} 
 			else 
@@ -1638,7 +1638,7 @@ namespace ZalveRo
 				Field_VisibilityID.Visible = false;
 			}
 
-			Field_Documentation.Load(inDocumentation, inAllowEdit);
+			Field_Documentation.SetValue(inDocumentation, inAllowEdit);
 			// Until a kind-specific panel claims space, the documentation box runs to 30 pixels
 			// above the bottom. With the panel's 536 height and top 150 that gives 356.
 			Field_Documentation.Height = this.Height - Field_Documentation.Top - 30;
@@ -1649,7 +1649,7 @@ namespace ZalveRo
 			if 
 			(
 				inItemType != IenumItemType 
-				| (System.Object)theLookupTables.theFilteredStereotypeIDs == null
+				| (System.Object)BBABAAAA302.theStereotypeLookup == null
 			)
 			{
 				IenumItemType = inItemType;
@@ -1658,8 +1658,8 @@ namespace ZalveRo
 
 			// This follows the list refresh, so the selected stereotype is looked up in the list
 			// for the current kind.
-			Field_StereotypeID.Load(inStereotypeID, inAllowEdit);
-			Field_AllowLoading.Load(inAllowLoading, inAllowEdit);
+			Field_StereotypeID.SetValue(inStereotypeID, inAllowEdit);
+			Field_AllowLoading.SetValue(inAllowLoading, inAllowEdit);
 			// Panels of other kinds are hidden first, and then the matching one is shown below.
 			// Showing before hiding could leave two panels stacked at the same location.
 			Common_ShowHideFieldSets(inItemType);
@@ -1732,10 +1732,10 @@ namespace ZalveRo
 					case ABBABBBA3728.ItemType:
 						// In the Sneaky_Peek version item types are always read-only, whatever
 						// inAllowEdit says, and the panel is also disabled.
-						this.theItemTypeFieldSet.Load(inItemID, inAllowEdit & ! (IeVersionType == AAAABAAB3317.Sneaky_Peek));
+						this.theItemTypeFieldSet.Load(inItemID, inAllowEdit & ! (AABAABBB215 == AAAABAAB3317.Sneaky_Peek));
 
 						theItemTypeFieldSet.Visible = true;
-						if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
+						if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek)
 						{
 							theItemTypeFieldSet.Enabled = false;
 						}
@@ -1748,10 +1748,10 @@ namespace ZalveRo
 					case ABBABBBA3728.Stereotype:
 						// In the Sneaky_Peek version stereotypes are always read-only and the
 						// panel is disabled, the same as item types.
-						this.theStereotypeFieldSet.Load(inItemID, inAllowEdit & ! (IeVersionType == AAAABAAB3317.Sneaky_Peek));
+						this.theStereotypeFieldSet.Load(inItemID, inAllowEdit & ! (AABAABBB215 == AAAABAAB3317.Sneaky_Peek));
 
 						theStereotypeFieldSet.Visible = true;
-						if (IeVersionType == AAAABAAB3317.Sneaky_Peek)
+						if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek)
 						{
 							theStereotypeFieldSet.Enabled = false;
 						}
@@ -1856,7 +1856,7 @@ namespace ZalveRo
 				System.Windows.Forms.Application.DoEvents();
 				// This runs after DoEvents, so the panel Load calls above have had their queued
 				// work handled first.
-				Field_ImageID.Load(inImageID, inAllowEdit);
+				Field_ImageID.SetValue(inImageID, inAllowEdit);
 				Field_ImageID.Visible = true;
 			}
 			return true;
@@ -1877,24 +1877,24 @@ namespace ZalveRo
 				{
 					inMessage = inMessage + "'";
 				}
-				System.Windows.Forms.MessageBox.Show(theApplicationResourceManager.GetString("NameSizeLimitCaption", theApplicationResourceManagerCultureInfo));
+				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("NameSizeLimitCaption", BBABABBA296));
 			}
-			UpdateField(sender, "Name", inMessage, true, true, e);
+			AAABABAB1513(sender, "Name", inMessage, true, true, e);
 		}
 
 		private void Field_StereotypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "StereotypeID", inMessage, true, true, e);
+			AAABABAB1513(sender, "StereotypeID", inMessage, true, true, e);
 		}
 
 		private void Field_VisibilityID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "VisibilityID", inMessage, true, true, e);
+			AAABABAB1513(sender, "VisibilityID", inMessage, true, true, e);
 		}
 
 		private void Field_ImageID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ImageID", inMessage, true, true, e);		
+			AAABABAB1513(sender, "ImageID", inMessage, true, true, e);		
 		}
 
 		/// <summary>
@@ -1908,7 +1908,7 @@ namespace ZalveRo
 				inMessage = inMessage.Substring(0, 3000);
 				System.Windows.Forms.MessageBox.Show("Documentation may only be up to 3000 characters.");
 			}
-			UpdateField(sender, "Documentation", inMessage, true, true, e);		
+			AAABABAB1513(sender, "Documentation", inMessage, true, true, e);		
 		}
 
 		/// <summary>
@@ -1922,135 +1922,143 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch(inSendTableInstruction.BAAABAAA5494) 
 			{
-				case BaseFieldSetControl.SenderTypeEnum.ItemFieldSet:
+				case ABAABABA4532.ItemFieldSet:
 					// Each instruction fills exactly one shared table. Other instructions sent
 					// with this sender type are ignored.
 					switch(inSendTableInstruction.BAAAABBB5495) 
 					{
-						case FillTableInstructionType.FillItemTypeIDTables:
-							theLookupTables.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;
+						case BABBBAAA4166.FillItemTypeIDTables:
+							BBABAAAA302.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;
 							break;
-						case FillTableInstructionType.FillStereotypeIDTables:
-							theLookupTables.theFilteredStereotypeIDs = inSendTableInstruction.theFilteredStereotypeIDs;
+						case BABBBAAA4166.theStereotypeLookup:
+							BBABAAAA302.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 							break;
-						case FillTableInstructionType.RefreshData:
-							theLookupTables.theImageIDTable = inSendTableInstruction.theImageIDTable;
+						case BABBBAAA4166.BAABABBA4200:
+							BBABAAAA302.theImageIDTable = inSendTableInstruction.theImageIDTable;
 							break;
-						case FillTableInstructionType.FillAndLoad:
-							theLookupTables.theVisibilityIDTable = inSendTableInstruction.theVisibilityIDTable;
+						case BABBBAAA4166.BAABABBB4199:
+							BBABAAAA302.theVisibilityIDTable = inSendTableInstruction.theVisibilityIDTable;
 							break;
 					}
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.AttributeFieldSet:
+				case ABAABABA4532.AAAAAAAB4605:
 					theAttributeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.ActorFieldSet:
+				case ABAABABA4532.ActorFieldSet:
 					theActorFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ClassFieldSet:
+				case ABAABABA4532.ABBBBBBB6271:
 					theClassFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ComponentFieldSet:
+				case ABAABABA4532.ComponentFieldSet:
 					theComponentFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.DeviceFieldSet:
+				case ABAABABA4532.DeviceFieldSet:
 					theDeviceFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.DiagramFieldSet:
+				case ABAABABA4532.BABAABAA2906:
 					theDiagramFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.DiscussionFieldSet:
+				case ABAABABA4532.DiscussionFieldSet:
 					theDiscussionFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.DocumentFieldSet:
+				case ABAABABA4532.DocumentFieldSet:
 					theDocumentFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.DocumentHistoryFieldSet:
+				case ABAABABA4532.DocumentHistoryFieldSet:
 					theDocumentHistoryFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.DocumentTypeFieldSet:
+				case ABAABABA4532.DocumentTypeFieldSet:
 					theDocumentTypeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.GroupFieldSet:
+				case ABAABABA4532.GroupFieldSet:
 					theGroupFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ItemTypeFieldSet:
+				case ABAABABA4532.BBBBBBBA2816:
 					theItemTypeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.LinkFieldSet:
+				case ABAABABA4532.LinkFieldSet:
 					theLinkFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ObjectFieldSet:
+				case ABAABABA4532.ObjectFieldSet:
 					theObjectFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ObjectFlowFieldSet:
+				case ABAABABA4532.ObjectFlowFieldSet:
 					theObjectFlowFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ProcessFieldSet:
+				case ABAABABA4532.ProcessFieldSet:
 					theProcessFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ProfileFieldSet:
+				case ABAABABA4532.ProfileFieldSet:
 					theProfileFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.ProjectFieldSet:
+				case ABAABABA4532.ProjectFieldSet:
 					theProjectFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.RoleFieldSet:
+				case ABAABABA4532.RoleFieldSet:
 					theRoleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case BaseFieldSetControl.SenderTypeEnum.PackageFieldSet:
+				case ABAABABA4532.BBAAABBB4407:
 					thePackageFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.OperationFieldSet:
+				case ABAABABA4532.OperationFieldSet:
 					theOperationFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.UseCaseFieldSet:
+				case ABAABABA4532.UseCaseFieldSet:
 					theUseCaseFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.ModelFieldSet:
+				case ABAABABA4532.ModelFieldSet:
 					theModelFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.StereotypeFieldSet:
+				case ABAABABA4532.StereotypeFieldSet:
 					theStereotypeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.RequirementFieldSet:
+				case ABAABABA4532.AAAABAAB5877:
 					theRequirementFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.ImageFieldSet:
+				case ABAABABA4532.ABBAAAAB6045:
 					theImageFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 
-				case BaseFieldSetControl.SenderTypeEnum.ReferenceFieldSet:
+				case ABAABABA4532.AAAAAABA5116:
 					theReferenceFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.SearchAttributeFieldSet:
+				case ABAABABA4532.SearchAttributeFieldSet:
 					theSearchAttributeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.HostFieldSet:
+				case ABAABABA4532.HostFieldSet:
 					theHostFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.ImportFilterFieldSet:
+				case ABAABABA4532.ImportFilterFieldSet:
 					theImportFilterFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.EditingForFieldFieldSet:
+				case ABAABABA4532.EditingForFieldFieldSet:
 					theEditingForFieldFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.BibliographyStyleFieldSet:
+				case ABAABABA4532.BBBABABB2579:
 					theBibliographyStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.FigureAndTableStyleFieldSet:
+				case ABAABABA4532.FigureAndTableStyleFieldSet:
 					theFigureAndTableStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.FootnoteStyleFieldSet:
+				case ABAABABA4532.BBBBBBAA2818:
 					theFootnoteStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.CitationStyleFieldSet:
+				case ABAABABA4532.AAAABAAB5365:
 					theCitationStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case BaseFieldSetControl.SenderTypeEnum.OutputStyleSetFieldSet:
+				case ABAABABA4532.BABABBAB2897:
 					theOutputStyleSetFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 			}
+		}
+
+		/// <summary>
+		/// Validates the field being edited, whose Validated handler sends its change.
+		/// </summary>
+		public void SaveChanges()
+		{
+			Validate();
 		}
 
 		private void theReloadImagesMenuItem_Click(object sender, System.EventArgs e)
@@ -2078,14 +2086,14 @@ namespace ZalveRo
 				(
 					this,
 					IenumSenderType,
-					FillTableInstructionType.FillStereotypeIDTables,
+					BABBBAAA4166.theStereotypeLookup,
 					"tStereotype.ItemTypeID = " + System.Convert.ToInt32(IenumItemType).ToString(),
 					0,
 					new System.EventArgs()
 				);
 			// This reads the list that ReceiveTable stores under FillStereotypeIDTables. If the
 			// reply has not arrived yet, this reads the previous list.
-			Field_StereotypeID.FillAndLoad(theLookupTables.theFilteredStereotypeIDs);
+			Field_StereotypeID.AAAABBAB5873(BBABAAAA302.theStereotypeLookup);
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace ZalveRo
 	/// bottom tab control. HandleFields loads an item and decides which tabs exist, related lists
 	/// fill on first view, and colour edits from the painter are written back as field updates.
 	/// </summary>
-	public class ItemSheet : ConsumerUserControl
+	public class ItemSheet : BaseFieldSetControl
 	{
 		#region private state
 		string LinksText = "Links";
@@ -93,7 +93,7 @@ namespace ZalveRo
 		/// </summary>
 		public bool PerformCommand(CommandType inCommand, int inX, int inY, int inZ, string inString)
 		{
-			if (CommandHelper.IsPainterCommand(inCommand))
+			if (new CommandClasses().IsPaintCommand(inCommand))
 			{
 				// the painter command assumes pages are organised differently
 				//	therefore cannot yet be commonalised
@@ -212,38 +212,38 @@ namespace ZalveRo
 
 				switch (inSendTableInstruction.BAAAABBB5495)
 				{
-					case BABBBAAA4166.Item:
-						DataPackage.TheItemTableOfThisItemType = inSendTableInstruction.TheItemTableOfThisItemType;
+					case BABBBAAA4166.BABAABAA4186:
+						BBABAAAA302.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
 						inSendTableInstruction.BAAABAAA5494 = ABAABABA4532.ItemFieldSet;
-						theItemFieldSet.SendTable(inSendTableInstruction);
+						theItemFieldSet.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case BABBBAAA4166.ItemTypeView:
-						DataPackage.TheItemTypeViewTable = inSendTableInstruction.TheItemTypeViewTable;
+					case BABBBAAA4166.BABBABAA4170:
+						BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 						break;
 
-					case BABBBAAA4166.ItemAppearsView:
-						DataPackage.TheViewOfWhereAnItemAppears = inSendTableInstruction.TheViewOfWhereAnItemAppears;
+					case BABBBAAA4166.BAABBBBB4191:
+						BBABAAAA302.theListerTable2 = inSendTableInstruction.theListerTable2;
 						break;
 
-					case BABBBAAA4166.ItemLinksToView:
-						DataPackage.TheViewOfWhatAnItemLinksTo = inSendTableInstruction.TheViewOfWhatAnItemLinksTo;
+					case BABBBAAA4166.BAABBBBA4192:
+						BBABAAAA302.theListerTable3 = inSendTableInstruction.theListerTable3;
 						break;
 
-					case BABBBAAA4166.ImageUsedByView:
-						DataPackage.TheViewOfWhatUsesAnImage = inSendTableInstruction.TheViewOfWhatUsesAnImage;
+					case BABBBAAA4166.ABABBAAB4261:
+						BBABAAAA302.theListerTable4 = inSendTableInstruction.theListerTable4;
 						break;
 
 					// Painter image and texture lists arrive here because Painter_FillTable asks
 					// for them under the ItemSheet consumer.
-					case BABBBAAA4166.PainterImages:
-						thePainter.SendTable(inSendTableInstruction);
+					case BABBBAAA4166.BAABABBA4200:
+						thePainter.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case BABBBAAA4166.PainterTextures:
-						thePainter.SendTable(inSendTableInstruction);
+					case BABBBAAA4166.ABBBBBAB4225:
+						thePainter.ReceiveTable(inSendTableInstruction);
 						break;
 
 					case BABBBAAA4166.Unknown:
@@ -258,7 +258,7 @@ namespace ZalveRo
 				return;
 			}
 
-			theItemFieldSet.SendTable(inSendTableInstruction);
+			theItemFieldSet.ReceiveTable(inSendTableInstruction);
 		} // SendTable
 		#endregion
 
@@ -344,7 +344,7 @@ namespace ZalveRo
 		/// </summary>
 		public ItemSheet(AAAABAAB3317 inVersionType, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inConnectionString, string inGraphicLocation)
 		{
-			theVersionType = inVersionType;
+			AABAABBB215 = inVersionType;
 			GraphicLocation = inGraphicLocation;
 
 			BBABABBB295 = inResourceManager;
@@ -637,11 +637,11 @@ namespace ZalveRo
 
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
-			TheSendTableInstruction.Consumer = ABAABABA4532.ItemSheet;
-			SetTableName("tItem");
+			BBABAAAA302.BAAABAAA5494 = ABAABABA4532.ItemSheet;
+			AAABABBB1511("tItem");
 
 			// theItemFieldSet
-			theItemFieldSet = new ItemFieldSet(theVersionType, BBABABBB295, BBABABBA296, GraphicLocation);
+			theItemFieldSet = new ItemFieldSet(AABAABBB215, BBABABBB295, BBABABBA296, GraphicLocation);
 			theItemFieldSet.Dock = System.Windows.Forms.DockStyle.Fill;
 			theItemFieldSet.Location = new System.Drawing.Point(8, 31);
 			theItemFieldSet.Size = new System.Drawing.Size(520, 393);
@@ -657,7 +657,7 @@ namespace ZalveRo
 			// control as the source.
 			theItemFieldSet.DoFillTable += Common_FillTable;
 			theItemFieldSet.DoUpdateField += Common_UpdateField;
-			theItemFieldSet.SelectInBrowser += Common_SelectInBrowser;
+			theItemFieldSet.ClickedRecord += Common_SelectInBrowser;
 			theItemFieldSet.IndicateAction += Common_IndicateAction;
 			this.Controls.Add(theItemFieldSet);
 
@@ -693,7 +693,7 @@ namespace ZalveRo
 			theAppearsListerTree.BubbleMessage += Common_BubbleMessage;
 			theAppearsListerTree.InvalidateDesigner += Common_InvalidateDesigner;
 			theAppearsListerTree.AskForFlipperFillFromResult += Common_AskForFlipperFillFromResult;
-			theAppearsListerTree.SelectInBrowser += Common_SelectInBrowser;
+			theAppearsListerTree.ClickedRecord += Common_SelectInBrowser;
 			PageAppears.Controls.Add(theAppearsListerTree);
 			theAppearsListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theAppearsListerTree.Enabled = true;
@@ -799,10 +799,10 @@ namespace ZalveRo
 		/// <summary>
 		/// Hides the base method, delegates to it, and always returns true.
 		/// </summary>
-		public new bool SaveToStream(System.IO.StreamWriter inStreamWriter)
+		public new bool AABABBBB207(System.IO.StreamWriter inStreamWriter)
 		{
 			bool theResult = true;
-			base.SaveToStream(inStreamWriter);
+			base.AABABBBB207(inStreamWriter);
 			return theResult;
 		} // SaveToStream
 
@@ -810,7 +810,7 @@ namespace ZalveRo
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
 			// loaded, this line dereferences null.
-			theItemFieldSet.ToThis(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.Description, CurrentItemRow.Notes, CurrentItemRow.ParentID, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.Locked, (ABBABBBA3728)CurrentItemRow.ItemTypeKey, inAllowEdit);
+			theItemFieldSet.Load(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.ABAAABBB183, CurrentItemRow.ABBAAAAB157, CurrentItemRow.BBBAABAA26, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.ABABAABB171, (ABBABBBA3728)CurrentItemRow.BBBAABBA24, inAllowEdit);
 	
 		} // DoShenanigens
 
@@ -833,18 +833,18 @@ namespace ZalveRo
 			// The where clause carries the ID and the trimmed name separated by "[|]", e.g. item
 			// 42 named "Pump" gives "42[|]Pump". The view is read straight after OnFillTable, so
 			// it must already have arrived through SendTable when that call returns.
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ItemAppearsView, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BAABBBBB4191, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theAppearsTreeNode = new System.Windows.Forms.TreeNode("Appears on...");
 
 			// The ticks make the node tag differ on every load.
 			theAppearsTreeNode.Tag = "Appears " + System.DateTime.Now.Ticks.ToString();	
 
-			theAppearsListerTree.ClearLister();
+			theAppearsListerTree.BBBBAABA1548();
 			// With no rows, the lister stays empty after ClearLister.
-			if (DataPackage.TheViewOfWhereAnItemAppears.Rows.Count > 0)
+			if (BBABAAAA302.theListerTable2.Rows.Count > 0)
 			{
-				theAppearsListerTree.AddDataSetToListerTree(theAppearsTreeNode, 4, DataPackage.TheViewOfWhereAnItemAppears);
+				theAppearsListerTree.BBBBABAA1546(theAppearsTreeNode, 4, BBABAAAA302.theListerTable2);
 			}
 
 			AppearsLoaded = true;
@@ -854,16 +854,16 @@ namespace ZalveRo
 		{
 			System.Diagnostics.Trace.Assert(!LinkToLoaded, "Handle Linked To has been called for this item", "Non Optimal");
 					
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ItemLinksToView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BAABBBBA4192, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theLinkToTreeNode = new System.Windows.Forms.TreeNode(LinksText);
 
 			theLinkToTreeNode.Tag = this.PageLinkedTo.Text + " " + System.DateTime.Now.Ticks.ToString();	
 
-			theLinkToListerTree.ClearLister();
-			if (DataPackage.TheViewOfWhatAnItemLinksTo.Rows.Count > 0)
+			theLinkToListerTree.BBBBAABA1548();
+			if (BBABAAAA302.theListerTable3.Rows.Count > 0)
 			{
-				theLinkToListerTree.AddDataSetToListerTree(theLinkToTreeNode, 5, DataPackage.TheViewOfWhatAnItemLinksTo);
+				theLinkToListerTree.BBBBABAA1546(theLinkToTreeNode, 5, BBABAAAA302.theListerTable3);
 			}
 
 			LinkToLoaded = true;
@@ -873,16 +873,16 @@ namespace ZalveRo
 		{
 			// The where clause is the bare item ID. As with the other lists, the view is read
 			// right after the request, so it must have been delivered by then.
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ImageUsedByView, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ABABBAAB4261, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theImageUsedTreeNode = new System.Windows.Forms.TreeNode("Image Used By");
 
 			theImageUsedTreeNode.Tag = "Used By " + System.DateTime.Now.Ticks.ToString();	
 
-			theImageUsedListerTree.ClearLister();
-			if (DataPackage.TheViewOfWhatUsesAnImage.Rows.Count > 0)
+			theImageUsedListerTree.BBBBAABA1548();
+			if (BBABAAAA302.theListerTable4.Rows.Count > 0)
 			{
-				theImageUsedListerTree.AddDataSetToListerTree(theImageUsedTreeNode, 6, DataPackage.TheViewOfWhatUsesAnImage);
+				theImageUsedListerTree.BBBBABAA1546(theImageUsedTreeNode, 6, BBABAAAA302.theListerTable4);
 			}
 
 		} // HandleImageUsed
@@ -895,7 +895,7 @@ namespace ZalveRo
 			IsTabbedItemSheetCurrentlyUpFront = true;
 
 			// The table is expected to hold only the current item, as loaded by HandleFields.
-			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in DataPackage.TheItemTableOfThisItemType)
+			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in BBABAAAA302.ABBBAAAA5518)
 			{
 				// The second argument picks the row of controls: 1 line, 2 fill, 3 text. Fill type
 				// values 1, 2 and 3 select single colour, gradient and texture, each sent as
@@ -962,14 +962,14 @@ namespace ZalveRo
 			this.theItemIDComboBox.Text = inItemID.ToString().Trim(); 
 			ItemIDComboBeingLoaded = false;
 			// The same ID filter is kept in FilterClause for later requests from this control.
-			this.FilterClause = "ItemID = " + inItemID.ToString().Trim();
+			this.AAABBAAA1510 = "ItemID = " + inItemID.ToString().Trim();
 			
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.Item, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
+			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BABAABAA4186, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
 
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
 			// the sheet keeps showing the previous item and CurrentItemRow stays as it was.
-			if (DataPackage.TheItemTableOfThisItemType.Count == 0)
+			if (BBABAAAA302.ABBBAAAA5518.Count == 0)
 			{
 				System.Windows.Forms.MessageBox.Show("Item with ID of " + inItemID.ToString().Trim() + " does not exist within the database");
 				return;
@@ -977,37 +977,37 @@ namespace ZalveRo
 			
 			// Exactly one row is expected. With more, the loop below leaves the last row as
 			// current.
-			System.Diagnostics.Trace.Assert(DataPackage.TheItemTableOfThisItemType.Count == 1, "Not a single item record with ItemID of :" + inItemID.ToString().Trim(), "Meaning: a sync issue exists where a request for a missing itemID can occur.");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBAAAA5518.Count == 1, "Not a single item record with ItemID of :" + inItemID.ToString().Trim(), "Meaning: a sync issue exists where a request for a missing itemID can occur.");
 
-			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in DataPackage.TheItemTableOfThisItemType )
+			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in BBABAAAA302.ABBBAAAA5518 )
 			{
 				CurrentItemRow = IdThisTablesCurrenTtItemRow;
-				CurrentItemID = IdThisTablesCurrenTtItemRow.BBBABAAA22;
+				AAABBAAB1509 = IdThisTablesCurrenTtItemRow.BBBABAAA22;
 				CurrentItemName = IdThisTablesCurrenTtItemRow.Name.Trim();
 
 				// Only the dates are subtracted, so the bracket counts calendar days whatever the
 				// time of day. For example, a change three days after creation shows [3].
-				System.TimeSpan theAge = IdThisTablesCurrenTtItemRow.Changed.Date - IdThisTablesCurrenTtItemRow.Created.Date;
-				this.theCreateAndChangeDates.Text = IdThisTablesCurrenTtItemRow.Created.ToShortDateString().Trim() + " - " + IdThisTablesCurrenTtItemRow.Changed.ToShortDateString().Trim() + " [" + theAge.TotalDays.ToString().Trim() + "]";
-				this.theCreateAndChangeDates.ToolTipText = IdThisTablesCurrenTtItemRow.Created.ToString().Trim() + " - " + IdThisTablesCurrenTtItemRow.Changed.ToString().Trim();
+				System.TimeSpan theAge = IdThisTablesCurrenTtItemRow.BBBABBBA3856.Date - IdThisTablesCurrenTtItemRow.Created.Date;
+				this.theCreateAndChangeDates.Text = IdThisTablesCurrenTtItemRow.Created.ToShortDateString().Trim() + " - " + IdThisTablesCurrenTtItemRow.BBBABBBA3856.ToShortDateString().Trim() + " [" + theAge.TotalDays.ToString().Trim() + "]";
+				this.theCreateAndChangeDates.ToolTipText = IdThisTablesCurrenTtItemRow.Created.ToString().Trim() + " - " + IdThisTablesCurrenTtItemRow.BBBABBBA3856.ToString().Trim();
 			}
 
-			// The item type view is fetched once, then kept in DataPackage for later items.
-			if (DataPackage.TheItemTypeViewTable == null)
+			// The item type view is fetched once, then kept in BBABAAAA302 for later items.
+			if (BBABAAAA302.BAAAABAB5497 == null)
 			{
-				OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ItemTypeView, "", inItemID, new System.EventArgs() );
+				OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BABBABAA4170, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
 
-			System.Diagnostics.Trace.Assert( !(DataPackage.TheItemTypeViewTable == null), "BAAAABAB5497 is null", "This should not happen");
-			System.Diagnostics.Trace.Assert(!(DataPackage.TheItemTypeViewTable.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
+			System.Diagnostics.Trace.Assert( !(BBABAAAA302.BAAAABAB5497 == null), "BAAAABAB5497 is null", "This should not happen");
+			System.Diagnostics.Trace.Assert(!(BBABAAAA302.BAAAABAB5497.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
 
-			foreach (vItemTypeDataSet.AABAAABA2780 IdThisTablesCurrenTtItemRow in DataPackage.TheItemTypeViewTable )
+			foreach (vItemTypeDataSet.AABAAABA2780 IdThisTablesCurrenTtItemRow in BBABAAAA302.BAAAABAB5497 )
 			{
 				// Both sides are compared as ushort, so the ToolType value must match the stored
 				// ItemTypeKey in its low 16 bits.
-				if ((ushort)IdThisTablesCurrenTtItemRow.ItemTypeKey == (ushort)inToolType) // Is this a match for ItemTypeKey
+				if ((ushort)IdThisTablesCurrenTtItemRow.BBBAABBA24 == (ushort)inToolType) // Is this a match for ItemTypeKey
 				{	
 					this.PageGeneral.Visible		  = IdThisTablesCurrenTtItemRow.HasGeneral;
 				
@@ -1026,7 +1026,7 @@ namespace ZalveRo
 					this.PageLinkedTo.Visible		  = IdThisTablesCurrenTtItemRow.HasLinkedTo;
 
 					// Sneaky_Peek never shows the colour tab, whatever the type allows.
-					if (theVersionType == AAAABAAB3317.Sneaky_Peek)
+					if (AABAABBB215 == AAAABAAB3317.Sneaky_Peek)
 					{
 						this.PageColours.Visible = false;
 					}
@@ -1351,21 +1351,21 @@ namespace ZalveRo
 			// the current item. HandleFields clears the flags for each new item.
 			if ((this.theTabControl.SelectedTab == PageAppears) && (!AppearsLoaded)) 
 			{
-				HandleAppears(CurrentItemID);
+				HandleAppears(AAABBAAB1509);
 			}
 			if ((this.theTabControl.SelectedTab == PageLinkedTo) && (!LinkToLoaded)) 
 			{
-				HandleLinkTo(CurrentItemID);
+				HandleLinkTo(AAABBAAB1509);
 			}
 			if ((this.theTabControl.SelectedTab == PageImageUsed) && (!LinkToLoaded)) 
 			{
-				HandleImageUsed(CurrentItemID);
+				HandleImageUsed(AAABBAAB1509);
 			}
 			// Colours are re-read from the item table every time this tab is selected; there is no
 			// loaded flag for them.
 			if (this.theTabControl.SelectedTab == PageColours) 
 			{
-				HandleColorsAndEffects(CurrentItemID);
+				HandleColorsAndEffects(AAABBAAB1509);
 			}
 		}
 
@@ -1408,56 +1408,56 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case BAAABBBB5231.Fill:
-					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						OnUpdateField(this, "FillColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "FillColourRto", inRed.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "FillColourGto", inGreen.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "FillColourBto", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourRto", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourGto", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						OnUpdateField(this, "FillColourA", inAlpha.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "FillColourR", inRed.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "FillColourG", inGreen.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "FillColourB", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourA", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourR", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourG", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 
 				case BAAABBBB5231.Line:
-					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						OnUpdateField(this, "LineColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "LineColourRto", inRed.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "LineColourGto", inGreen.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "LineColourBto", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourRto", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourGto", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						OnUpdateField(this, "LineColourA", inAlpha.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "LineColourR", inRed.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "LineColourG", inGreen.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "LineColourB", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourA", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourR", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourG", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 
 				case BAAABBBB5231.Text:
-					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						OnUpdateField(this, "TextColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "TextColourRto", inRed.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "TextColourGto", inGreen.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "TextColourBto", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourRto", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourGto", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						OnUpdateField(this, "TextColourA", inAlpha.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "TextColourR", inRed.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "TextColourG", inGreen.ToString(), false, false, new EventArgs());
-						OnUpdateField(this, "TextColourB", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourA", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourR", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourG", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 			} // switch
@@ -1471,15 +1471,15 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case BAAABBBB5231.Fill:
-					OnUpdateField(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Line:
-					OnUpdateField(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Text:
-					OnUpdateField(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetGradientAngle
@@ -1493,18 +1493,18 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case BAAABBBB5231.Fill:
-					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Line:
-					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Text:
-					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureZoomFactor
@@ -1518,18 +1518,18 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case BAAABBBB5231.Fill:
-					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Line:
-					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Text:
-					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureWrapType
@@ -1543,18 +1543,18 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case BAAABBBB5231.Fill:
-					OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Line:
-					OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
 				case BAAABBBB5231.Text:
-					OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					OnUpdateField(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureImageID
@@ -1579,51 +1579,51 @@ namespace ZalveRo
 						case CommandType.ColourSetterSingleColour: // FillTypeFieldChange|flat
 							if (inX == 1)
 							{
-								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 
 						case CommandType.ColourSetterDualColours: // FillTypeFieldChange|gradient
 							if (inX == 1)
 							{
-								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 
 						case CommandType.ColourSetterImageAsTexture: // FillTypeFieldChange|texture
 							if (inX == 1)
 							{
-								OnUpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								OnUpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								OnUpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 

@@ -313,7 +313,7 @@ namespace ZalveRo
         }
         #endregion
 
-        public void BABAABBA344(ZalveRo.BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ZalveRo.BAAABAAB5493 inSendTableInstruction)
         {
             this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             switch (inSendTableInstruction.BAAAABBB5495)
@@ -372,7 +372,7 @@ namespace ZalveRo
             this.Field_ItemTypeClassificationID.AAAABBAB5873(this.BBABAAAA302.ABAABABB5555);
         }
         
-        public bool AAAAABBB1527(int inItemID, bool inAllowEdit)
+        public bool Load(int inItemID, bool inAllowEdit)
         {
             if (!(this.FilledAndLoadedOnce))
             {

@@ -634,10 +634,10 @@ namespace ZalveRo {
 			theLister.Dock = DockStyle.Fill;
 			theLister.TabIndex = 0;
 
-			theLister.AAABAAAA238 += new AskForFlipperEventHandler(theLister_AskForFlipper);
+			theLister.AskForFlipper += new AskForFlipperEventHandler(theLister_AskForFlipper);
 			theLister.AskForFlipperFillFromResult += new ConsumerUserControl.AskForFlipperFillFromResultEventHandler(CommonNavigator_AskForFillFlipperFromResult);
 			theLister.RefreshView += new ConsumerUserControl.RefreshViewHandler(Common_RefreshView);
-			theLister.AAAABBBA240 += new AskForTreeEventHandler(theLister_AskForTree);
+			theLister.AskForTree += new AskForTreeEventHandler(theLister_AskForTree);
 			theLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theLister.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
 			theLister.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);

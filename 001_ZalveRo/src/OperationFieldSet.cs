@@ -272,7 +272,7 @@ namespace ZalveRo
             this.Field_ReturnTypeClassificationID.AAAABBAB5873(BBABAAAA302.ABBAAABB5531);
         }
 
-        public bool LoadRecord(int inItemID, bool inAllowEdit)
+        public bool Load(int inItemID, bool inAllowEdit)
         {
             // Lookups are filled before the row so the ID fields have their lists when their
             // values are set.

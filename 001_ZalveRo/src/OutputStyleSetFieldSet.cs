@@ -383,7 +383,7 @@ this.Field_FigureAndTableStyleID.AAAABBAB5873(this.BBABAAAA302.AAABAAAB5613);
 /// <summary>
 /// Fills in the data into the tables and then loads it into the controls.
 /// </summary>
-public bool LoadRecord(int inItemID, bool inAllowEdit){
+public bool Load(int inItemID, bool inAllowEdit){
 // The lookup lists are filled only on the first load. Later loads reuse them, so lookup rows added
 // after that are not offered until the panel is rebuilt.
 if (!this.FilledAndLoadedOnce) {

@@ -77,7 +77,7 @@ namespace ZalveRo
 		#endregion
 
 		#region SendTable
-		public void SendTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// Stores the incoming table by its kind. Other kinds are ignored after the load time
@@ -104,7 +104,7 @@ namespace ZalveRo
 			Field_ProjectID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 		}
 
-		public bool LoadRecord(int inItemID, bool inAllowEdit)
+		public bool Load(int inItemID, bool inAllowEdit)
 		{
 			SuspendLayout();
 			if (!FilledAndLoadedOnce)

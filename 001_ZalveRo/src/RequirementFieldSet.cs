@@ -679,7 +679,7 @@ namespace ZalveRo
         }
 
         // PROTOTYPE
-        public bool Populate(int inItemID, bool inAllowEdit)
+        public bool Load(int inItemID, bool inAllowEdit)
         {
             // Layout stays suspended while about thirty fields are set, then resumes once. If a
             // call in between throws, ResumeLayout is never reached.

@@ -108,7 +108,7 @@ namespace ZalveRo
 
 		}
 
-		public bool LoadRecord(int inItemID, bool inAllowEdit)
+		public bool Load(int inItemID, bool inAllowEdit)
 		{
 			//
 			// Prepare Raw Data Components

@@ -151,7 +151,7 @@ namespace ZalveRo
                 );
             return;
         }
-        public bool LoadItem(
+        public bool Load(
             int inItemID
             , bool inAllowEdit
             )

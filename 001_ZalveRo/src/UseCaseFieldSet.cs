@@ -431,7 +431,7 @@ namespace ZalveRo {
 		/// </summary>
 		/// <param name="inSendTableInstruction">Instruction carrying the filled table</param>
 		///-------------------------------------------------------------------------------
-		public void Instruction(BAAABAAB5493 inSendTableInstruction) {
+		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
 			// Load timing is recorded for every instruction, including event codes the switch
 			// ignores.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
@@ -479,7 +479,7 @@ namespace ZalveRo {
 		/// <param name="inAllowEdit">Allow it to be modified?</param>
 		/// <returns>Success</returns>
 		///-------------------------------------------------------------------------------
-		public bool LoadRecordWithItemID(Int32 inItemID, bool inAllowEdit) {
+		public bool Load(Int32 inItemID, bool inAllowEdit) {
 			SuspendLayout();
 			if (!FilledAndLoadedOnce) {
 				FillAndLoad();

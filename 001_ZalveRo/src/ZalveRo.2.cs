@@ -53,7 +53,7 @@ namespace ZalveRo
 		#endregion
 
 		//-----------------------------------------------------------------------
-		public void BABAABBA344
+		public void ReceiveTable
 		//-----------------------------------------------------------------------
 		(
 			BAAABAAB5493 inSendTableInstruction
@@ -218,7 +218,7 @@ namespace ZalveRo
 		}
 
 		//-----------------------------------------------------------------------
-		public void BABAABBA344
+		public void ReceiveTable
 		//-----------------------------------------------------------------------
 		(
 			BAAABAAB5493 inSendTableInstruction
@@ -266,7 +266,7 @@ namespace ZalveRo
 		}
 
 		//-----------------------------------------------------------------------
-		public bool	AAAAABBB1527(int inItemID, bool inAllowEdit)
+		public bool	Load(int inItemID, bool inAllowEdit)
 		//-----------------------------------------------------------------------
 		{
 			// The choice lists are filled once, before the first record load. The containment and

@@ -151,6 +151,23 @@ namespace ZalveRo {
 		theOpenLister = 138,
 		thePasteLister = 139,
 		theItemSheetButton = 140,
+		// The item panel's field sets that send no value of their own.
+		ComponentFieldSet = 200,
+		DeviceFieldSet = 201,
+		DiscussionFieldSet = 202,
+		DocumentFieldSet = 203,
+		DocumentHistoryFieldSet = 204,
+		DocumentTypeFieldSet = 205,
+		GroupFieldSet = 206,
+		LinkFieldSet = 207,
+		ObjectFieldSet = 208,
+		ObjectFlowFieldSet = 209,
+		ProcessFieldSet = 210,
+		ProfileFieldSet = 211,
+		ProjectFieldSet = 212,
+		RoleFieldSet = 213,
+		ModelFieldSet = 214,
+		EditingForFieldFieldSet = 215,
 	}
 
 	public enum AABABBAA2770 : byte {

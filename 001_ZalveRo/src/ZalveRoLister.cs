@@ -373,12 +373,12 @@ namespace ZalveRo
 			theFinderResultListerTree.Name = "theFinderResultListerTree";
 			theFinderResultListerTree.Size = new Size(370, 230);
 			theFinderResultListerTree.TabIndex = 18;
-			theFinderResultListerTree.AAABAAAA238 += theFinderResultListerTree_AskForFlipper;
+			theFinderResultListerTree.AskForFlipper += theFinderResultListerTree_AskForFlipper;
 			theFinderResultListerTree.AskForFlipperFillFromResult += theFinderResultListerTree_AskForFlipperFillFromResult;
 			theFinderResultListerTree.AskForPlace += theFinderResultListerTree_AskForPlace;
-			theFinderResultListerTree.AAAABBBA240 += theFinderResultListerTree_AskForTree;
+			theFinderResultListerTree.AskForTree += theFinderResultListerTree_AskForTree;
 			theFinderResultListerTree.BubbleMessage += theFinderResultListerTree_BubbleMessage;
-			theFinderResultListerTree.BBBBABAB1545 += theFinderResultListerTree_InvalidateDesigner;
+			theFinderResultListerTree.InvalidateDesigner += theFinderResultListerTree_InvalidateDesigner;
 			theFinderResultListerTree.JumpTo += theFinderResultListerTree_JumpTo;
 			theFinderResultListerTree.ClickedRecord += Common_SelectInBrowser;
 			theFinderResultListerTree.IndicateAction += Common_IndicateAction;

@@ -82,6 +82,11 @@ namespace ZalveRo
 				PrimaryKey = new DataColumn[] { Columns["ImportFilterID"] };
 			}
 
+			public int Count
+			{
+				get { return Rows.Count; }
+			}
+
 			public ImportFilterDataRow NewtImportFilterRow()
 			{
 				return (ImportFilterDataRow)NewRow();
@@ -387,6 +392,15 @@ namespace ZalveRo
 			{
 				get { return (string)this["RecordLayout_EachRecordEndsWithString"]; }
 				set { this["RecordLayout_EachRecordEndsWithString"] = value; }
+			}
+
+			/// <summary>
+			/// The default reference type, read as the import filter field set names it.
+			/// </summary>
+			public int DefaultReferenceType_ReferenceTypeItemID
+			{
+				get { return (int)this["DefaultReferenceTypeItemID"]; }
+				set { this["DefaultReferenceTypeItemID"] = value; }
 			}
 
 			public string DefaultReferenceType_VendorIdentificationTag

@@ -85,6 +85,60 @@ namespace ZalveRo
 				set { this["ItemTypeName"] = value; }
 			}
 
+			public bool HasGeneral
+			{
+				get { return (bool)this["ShowGeneralTabPage"]; }
+				set { this["ShowGeneralTabPage"] = value; }
+			}
+
+			public bool HasAttributes
+			{
+				get { return (bool)this["ShowAttributesTabPage"]; }
+				set { this["ShowAttributesTabPage"] = value; }
+			}
+
+			public bool HasOperations
+			{
+				get { return (bool)this["ShowOperationsTabPage"]; }
+				set { this["ShowOperationsTabPage"] = value; }
+			}
+
+			public bool HasFormalArguments
+			{
+				get { return (bool)this["ShowFormalArgumentsTabPage"]; }
+				set { this["ShowFormalArgumentsTabPage"] = value; }
+			}
+
+			public bool HasNested
+			{
+				get { return (bool)this["ShowNestedTabPage"]; }
+				set { this["ShowNestedTabPage"] = value; }
+			}
+
+			public bool HasComponents
+			{
+				get { return (bool)this["ShowComponentsTabPage"]; }
+				set { this["ShowComponentsTabPage"] = value; }
+			}
+
+			public bool HasAppears
+			{
+				get { return (bool)this["ShowAppearsTabPage"]; }
+				set { this["ShowAppearsTabPage"] = value; }
+			}
+
+			public bool HasLinkedTo
+			{
+				get { return (bool)this["ShowLinkedToTabPage"]; }
+				set { this["ShowLinkedToTabPage"] = value; }
+			}
+
+			public bool HasColours
+			{
+				get { return (bool)this["ShowColoursTabPage"]; }
+				set { this["ShowColoursTabPage"] = value; }
+			}
+
 			public bool Container
 			{
 				get { return (bool)this["Container"]; }

@@ -1,0 +1,17 @@
+using System.Globalization;
+using System.Resources;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// The fields specific to an argument, shown by the item panel below the shared fields. It shows no
+	/// fields of its own.
+	/// </summary>
+	public sealed class ARGUMENTFieldSet : BaseFieldSetControl
+	{
+		public ARGUMENTFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		{
+			AAABABAA1514(inResourceManager, inCultureInfo);
+		}
+	}
+}
