@@ -270,6 +270,10 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		flipper.AutoSendToWord += (s, setting, e) => wordSettings.Add(setting);
 		flipper.AlertPlayMode += (s, playing, e) => playModes.Add(playing);
 		flipper.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
+		// Shown, so that its toggles paint their images.
+		var form = new Form();
+		form.Controls.Add(flipper);
+		form.Show();
 		flipper.FillFrom(Node("Universe", 0, Node("Context", 5), Node("Process", 6)));
 
 		Child<CheckBox>(flipper, "theWordToggle").Checked = true;
@@ -277,7 +281,11 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		bool playing = flipper.theTimer.Enabled;
 		for (int step = 0; step < 3; step++)
 			flipper.PerformCommand(CommandType.CT_FlipperMoveToNext, 0, 0, 0, "");
+		Application.DoEvents();
+		bool shown = !form.IsDisposed;
+		form.Close();
 
+		Assert.True(shown);
 		Assert.True(playing);
 		Assert.False(flipper.theTimer.Enabled);
 		Assert.Equal(new[] { true, false }, wordSettings);
