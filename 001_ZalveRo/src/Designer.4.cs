@@ -16,11 +16,11 @@ namespace ZalveRo
 			if ( inCommandType == CommandType.ShowDiagram || inCommandType == CommandType.HideDiagram)
 			{
 
-				foreach( tDiagramDataSet.BBAAABBA3896 oDiagram in theDiagramDataSet.Diag )
+				foreach( tDiagramDataSet.BBAAABBA3896 oDiagram in BBABAAAA302.ABABAABB4523 )
 				{
 					oDiagram.ShowDiagram = (inCommandType == CommandType.ShowDiagram );
 					showInDiagram = oDiagram.ShowDiagram;
-					HandleShowOrHideDiagram(oDiagram.DiagName.ToString().Trim() ,oDiagram.DiagType.ToString().Trim(), oDiagram.FolderName.ToString().Trim());
+					HandleShowOrHideDiagram(oDiagram.DiagName.ToString().Trim() ,oDiagram.BBBABAAB1557.ToString().Trim(), oDiagram.FolderName.ToString().Trim());
 					invalidate = true;
 				}			
 			}
@@ -30,7 +30,7 @@ namespace ZalveRo
 			{
 				if ( NumberSelected > 0 )
 				{
-					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 						// Only selected items change. Show commands clear the same Hide flags that
@@ -80,7 +80,7 @@ namespace ZalveRo
 
 		private void HandleHideShapesAndLinks()
 		{
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 				{
@@ -92,7 +92,7 @@ namespace ZalveRo
 
 		private void BBBBBBAB2305()
 		{
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 				{
@@ -107,7 +107,7 @@ namespace ZalveRo
 			if ( NumberSelected > 0 )
 			{
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 				{
 					oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				}
@@ -121,7 +121,7 @@ namespace ZalveRo
 
 			int tmp = 0;
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Non-short-circuit & is used, so FindHelperRow is always called and oHelper is
@@ -138,10 +138,10 @@ namespace ZalveRo
 					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, ABABBABA2212);
 					// The prompt comes after the redraw, so the user sees the reversed line before
 					// deciding whether it gets a new name.
-					DialogResult myDialogResult = MessageBox.Show(HANDLE_FLIP_DATA, HANDLE_FLIP_CAPTION , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+					DialogResult myDialogResult = MessageBox.Show(_RegenerateLinkNameMessage, _RegenerateLinkNameMessageCaption , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if ( myDialogResult == DialogResult.Yes)
 					{
-						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
+						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ABBABBBA3728)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 						break;
 					}
 				}
@@ -152,7 +152,7 @@ namespace ZalveRo
 		/// The new link name is built from the names of the items at both ends. If either end id
 		/// matches no row, that item id stays 0 and its name stays empty.
 		/// </summary>
-		private void HandleNamingFlip(int inFromDiagramItemID, int inToDiagramItemID, ItemTypeID inItemTypeID , int inItemID)
+		private void HandleNamingFlip(int inFromDiagramItemID, int inToDiagramItemID, ABBABBBA3728 inItemTypeID , int inItemID)
 		{
 			string newName = "";
 			string FromName = "";
@@ -160,7 +160,7 @@ namespace ZalveRo
 			int  FromItemID=0;
 			int  ToItemID = 0;
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in theDiagramDataSet.DiagItem )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramLink.DiagramItemID == inFromDiagramItemID )
 				{
@@ -171,7 +171,7 @@ namespace ZalveRo
 				}
 			}
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in theDiagramDataSet.DiagItem )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramLink.DiagramItemID == inToDiagramItemID )
 				{
@@ -185,34 +185,34 @@ namespace ZalveRo
 			// LinkNaming is created on first use and reused after that.
 			if ( linkNaming == null )
 			{
-				linkNaming = new LinkNaming( int32Parameter1, int32Parameter2  );
+				linkNaming = new NameGenerator(BBABABBB295, BBABABBA296);
 			}
 
 			// The item table is filled only when it is missing or empty, so NameLink always gets a
 			// loaded table.
-			if ( theDiagramDataSet.ItemID == null || theDiagramDataSet.ItemID.Rows.Count == 0 )
+			if ( BBABAAAA302.BAAAABAB5497 == null || BBABAAAA302.BAAAABAB5497.Rows.Count == 0 )
 			{
-				OnFillTable(this, FillTable.BasicItemType,DatabaseAction.FillTable,"",0, new System.EventArgs());
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBABAA4170,"",0, new System.EventArgs());
 			}
 
 
-			newName = linkNaming.NameLink(inItemTypeID, FromItemID,ToItemID, FromName, ToName, theDiagramDataSet.ItemID);
+			newName = linkNaming.GeneratedName(inItemTypeID, FromItemID,ToItemID, FromName, ToName, BBABAAAA302.BAAAABAB5497);
 
 			// The model is reloaded after the rename so the canvas shows the new name.
 			OnChangeItemName(this, inItemTypeID, inItemID, newName, new System.EventArgs());
-			LoadModelNew();
+			ReloadCurrentDiagram();
 
 		}
 
 		private void BBBBBAAB2309()
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				if ( oDiagramItem.BABAABAA1626 & oHelper.IsSelected == 1 )		
 				{
-					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ItemTypeID)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
+					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ABBABBBA3728)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 					break;
 				}
 			}
@@ -237,15 +237,15 @@ namespace ZalveRo
 			// When the user double clicks on a shape that has a child diagram, that child diagram should be disaplyed.
 			// To check to see if something has a child diagram, we really do not need to check for composite
 			// or component, we can determine if an object has a child diagram by running the query.
-			if ( overItemTypeID == ItemTypeID.Composite | 
-					overItemTypeID == ItemTypeID.Component | 
-					overItemTypeID == ItemTypeID.AssemblyClass |
-					overItemTypeID == ItemTypeID.Complex)
+			if ( overItemTypeID == ABBABBBA3728.Composite | 
+					overItemTypeID == ABBABBBA3728.Component | 
+					overItemTypeID == ABBABBBA3728.AssemblyClass |
+					overItemTypeID == ABBABBBA3728.Complex)
 			{
 				// The item table is refilled with the children of the clicked item. A non-empty
 				// result means it has a child diagram to open.
-				OnFillTable(this, currentFillTable, DatabaseAction.RunQuery , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
-				if ( theDiagramDataSet.tItem.Count > 0 )
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAABAA4186 , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
+				if ( BBABAAAA302.ABBBAAAA5518.Count > 0 )
 				{
 					showParentDesigner = true;
 				}
@@ -254,7 +254,7 @@ namespace ZalveRo
 			if ( showParentDesigner )
 			{
 				
-				LeaveDiagram(false);
+				SaveDiagramIfNeeded();
 				// arrivedFromParentDiagram is true only while the jump events run, so handlers can
 				// tell this entry apart from normal navigation.
 				arrivedFromParentDiagram = true;
@@ -264,7 +264,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 				{
 					if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 					{
@@ -286,7 +286,7 @@ namespace ZalveRo
 
 		private void theEditBox_Validated(object sender, EventArgs e)
 		{
-			if ( editItemTypeID != ItemTypeID.Null)
+			if ( editItemTypeID != ABBABBBA3728.Unknown)
 			{
 				// An edit id of 0 means no edit is pending. Returning here leaves editItemTypeID
 				// as it is.
@@ -304,11 +304,11 @@ namespace ZalveRo
 				}
 
 				OnChangeItemName(this,editItemTypeID, editItemID,AAABABAB2281.Text.ToString().Trim(), e);
-				LoadModelNew();
+				ReloadCurrentDiagram();
 				// The edit state is cleared so a later Validated event does not rename the item
 				// again.
 				editItemID = 0;
-				editItemTypeID = ItemTypeID.Null;
+				editItemTypeID = ABBABBBA3728.Unknown;
 			}
 		}
 
@@ -316,22 +316,22 @@ namespace ZalveRo
 		{
 			int stereoID = 0;
 			System.Diagnostics.Trace.Assert(editItemID !=0, "EditedItemID is zero", "theComboBox_Validated: This should never happen");
-			System.Diagnostics.Trace.Assert(editItemTypeID != ItemTypeID.Null, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
+			System.Diagnostics.Trace.Assert(editItemTypeID != ABBABBBA3728.Unknown, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
 
-			foreach( vStereotypeDataSet.BABBABBB5959 oStereotype in theDiagramDataSet.vStereotype )
+			foreach( vStereotypeDataSet.BABBABBB5959 oStereotype in BBABAAAA302.theStereotypeViewTable )
 			{
 				// A stereotype change is raised only when the chosen name matches a row whose id
 				// differs from the one kept in the Tag, so choosing the current stereotype raises
 				// nothing.
-				if(oStereotype.Name == Convert.ToString(AAABABAA2282.Text) && oStereotype.ID!= System.Convert.ToInt16(AAABABAA2282.Tag))
+				if(oStereotype.BBBAAABB27 == Convert.ToString(AAABABAA2282.Text) && oStereotype.BBBAABAA26!= System.Convert.ToInt16(AAABABAA2282.Tag))
 				{
-					stereoID = oStereotype.ID;
-					OnChangeItemStereotype(this, editItemTypeID, editItemID, stereoID, oStereotype.Name, e);
+					stereoID = oStereotype.BBBAABAA26;
+					OnChangeItemStereotype(this, editItemTypeID, editItemID, stereoID, oStereotype.BBBAAABB27, e);
 					break;
 				}
 			}
 			editItemID = 0;
-			editItemTypeID  = ItemTypeID.Null;
+			editItemTypeID  = ABBABBBA3728.Unknown;
 		}
 
 
@@ -373,14 +373,14 @@ namespace ZalveRo
 
 				if ( pickedEnd )
 				{
-					hourGlass.Text = CLICK_WITH_MOUSE_BUTTON_ONE_TO_RELINK;
+					AAABAABA2284.Text = _StartingRelinkString;
 					this.Cursor = Cursors.Help;
 					// Lets get into re-link mode
 					currentMode = DesignerMode.UserIsRelinking;
 					reLinkingItemID = theRow.BBBABAAA22;
 					reLinkingDiagramItemID = theRow.DiagramItemID;
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(theRow.BBBABAAA22);
-					reLinkingItemTypeID = (ItemTypeID)oHelper.BBBAABBA24;
+					reLinkingItemTypeID = (ABBABBBA3728)oHelper.BBBAABBA24;
 				}
 
 			}
@@ -398,9 +398,9 @@ namespace ZalveRo
 			picked = false;
 			overDiagramItemID = 0;
 			overItemID = 0;
-			overItemTypeID = ItemTypeID.Null;
+			overItemTypeID = ABBABBBA3728.Unknown;
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Only the first item under the mouse is picked, in DiagItem order.
@@ -409,7 +409,7 @@ namespace ZalveRo
 					picked = true;
 					overItemID = oDiagramItem.BBBABAAA22;
 					overDiagramItemID = oDiagramItem.DiagramItemID;
-					overItemTypeID = (ItemTypeID)oHelper.BBBAABBA24;
+					overItemTypeID = (ABBABBBA3728)oHelper.BBBAABBA24;
 					OnIndicateAction(this, CommandType.CurrentCommandOverObject, overItemTypeID, 0, overItemID, e.X, e.Y, 0, "", new System.EventArgs());  // let others know what is going on
 
 					// While linking, relinking, creating a call or rubber-band selecting, a picked
@@ -427,7 +427,7 @@ namespace ZalveRo
 					if ( oHelper.IsSelected == 0 )
 					{
 						oHelper.IsSelected = 1 ;
-						UpdateDiagramDataBaseIsSelected(oDiagramItem.BBBABAAA22 , oDiagramItem.DiagramItemID, oHelper.Name);
+						AddToHistorical(oDiagramItem.BBBABAAA22 , oDiagramItem.DiagramItemID, oHelper.Name);
 						System.Diagnostics.Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
 						UpdateStatusBar();
 						OnSomeSelected(this, NumberSelected , false, new System.EventArgs());
@@ -440,7 +440,7 @@ namespace ZalveRo
 
 				// In ClassView this check also runs for a row that was not picked. The first such
 				// row begins call mode and later ones set the call target.
-				if ( currentDiagramType == DiagramType.ClassView && IsNotUsingThisItem((ItemTypeID)oHelper.BBBAABBA24) & lineAllowed(oDiagramItem) )
+				if ( ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 && IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24) & lineAllowed(oDiagramItem) )
 				{
 					if ( currentMode != DesignerMode.UserIsCreatingCall )
 					{
@@ -469,7 +469,7 @@ namespace ZalveRo
 
 			if ( !picked && NumberSelected != 0)
 			{
-				ClearSelection();
+				BBAABABA2356();
 			}
 
 			// While a call is being made with no target yet, the rubber line starts at the mouse X
@@ -485,7 +485,7 @@ namespace ZalveRo
 				OnSelectInBrowser(this, BrowserColumn, "" , new System.EventArgs()) ; // nothing is selected
 				if ( NumberSelected > 0 )
 				{
-					ClearSelection();
+					BBAABABA2356();
 				}
 				// Lets get into rubberband select mode.
 				currentMode = DesignerMode.UserSelecting;
@@ -515,7 +515,7 @@ namespace ZalveRo
 				// of a line that is part of a multi-selection does not relink it.
 				if ( currentMode != DesignerMode.UserIsRelinking & NumberSelected == 1 )
 				{
-					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )
 					{
 						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.BABAABAA1626 )
 						{
@@ -556,7 +556,7 @@ namespace ZalveRo
 
 		private void Designer_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CurrentMouseEventIsDown, ItemTypeID.Null, 0 ,0, e.X, e.Y ,0,"", new System.EventArgs());
+			OnIndicateAction(this, CommandType.CurrentMouseEventIsDown, ABBABBBA3728.Unknown, 0 ,0, e.X, e.Y ,0,"", new System.EventArgs());
 
 			// required to make sure wheel works
 			this.Focus();
@@ -656,7 +656,7 @@ namespace ZalveRo
 		private void Designer_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 
-			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ItemTypeID.Null, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
+			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ABBABBBA3728.Unknown, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
 			// A mouse up will end the keyIsDown state. So the mouse will no long be pressed.
 			keyIsDown = false;
 
@@ -695,7 +695,7 @@ namespace ZalveRo
 					// relink mode just ends.
 					if ( !(lastOverItemID == 0 | reLinkingItemID == lastOverItemID) )
 					{
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in theDiagramDataSet.DiagItem )
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )
 						{
 							if (oDiagramLink.DiagramItemID == reLinkingDiagramItemID )
 							{
@@ -705,7 +705,7 @@ namespace ZalveRo
 								{
 									case 1:
 										oDiagramLink.FromDiagramItemID = lastOverDiagramItemID;
-										theDesignerClient =  new DesignerClient();
+										theDesignerClient =  new RunCommandInstruction();
 										theDesignerClient.CommandID = 100;
 										theDesignerClient.ItemID = reLinkingItemID;
 										theDesignerClient.PassLineStartItemID = lastOverItemID;
@@ -715,7 +715,7 @@ namespace ZalveRo
 
 									case 2:
 										oDiagramLink.ToDiagramItemID = lastOverDiagramItemID;
-										theDesignerClient =  new DesignerClient();
+										theDesignerClient =  new RunCommandInstruction();
 										theDesignerClient.CommandID = 101;
 										theDesignerClient.ItemID = reLinkingItemID;
 										theDesignerClient.PassLineEndItemID = lastOverItemID;
@@ -738,7 +738,7 @@ namespace ZalveRo
 					if ( linkMouseUpItemID != 0 )
 					{
 						System.Diagnostics.Trace.Assert(linkMouseUpDiagramItemID != 0, "The CalleeDiagramItemID is zero");
-						OnCreateNewLink(this, ItemTypeID.Call, linkMouseDownItemID, linkMouseUpItemID, linkMouseDownDiagramItemID, linkMouseUpDiagramItemID, e);
+						OnCreateNewLink(this, ABBABBBA3728.Call, linkMouseDownItemID, linkMouseUpItemID, linkMouseDownDiagramItemID, linkMouseUpDiagramItemID, e);
 					}
 					EditModeIsOver();
 					break;
@@ -748,7 +748,7 @@ namespace ZalveRo
 					if ( NumberSelected > 0)
 					{
 						doingRubberBand = false;
-						foreach( vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in theDiagramDataSet.DiagHelp )
+						foreach( vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in BBABAAAA302.AAAABABB4083 )
 						{
 							if (oHelper.IsOver == 1 )
 							{
@@ -759,7 +759,7 @@ namespace ZalveRo
 						// but not at the end of a rubber-band selection.
 						if ( !picked &  currentMode != DesignerMode.UserSelecting)
 						{
-							ClearSelection();
+							BBAABABA2356();
 						}
 
 					
@@ -789,7 +789,7 @@ namespace ZalveRo
 		private void Designer_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			// Painting is skipped when there are no diagram items.
-			if ( NumberOfDiagramItems > 0 ) // we need lines and shape to paint properly Paint
+			if ( BBBBABAA1802 > 0 ) // we need lines and shape to paint properly Paint
 			{
 				theGraphics = e.Graphics;
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false, false, ABABBABA2212);
@@ -799,7 +799,7 @@ namespace ZalveRo
 
 		public void ABAAAABB699()
 		{
-			if ( NumberOfDiagramItems > 0 )
+			if ( BBBBABAA1802 > 0 )
 			{
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 			}
@@ -819,7 +819,7 @@ namespace ZalveRo
 
 				if ( e.KeyCode == Keys.Delete)
 				{
-					HandleDeleteDiagramItem();
+					DeleteSelectedItems();
 				}
 				else if ( e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right  )
 				{
@@ -836,12 +836,12 @@ namespace ZalveRo
 					if ( e.KeyCode == Keys.Down )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, items that IsNotUsingThisItem returns true for never
 							// move down.
-							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & IsNotUsingThisItem((ItemTypeID)oHelper.BBBAABBA24)))
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24)))
 							{
 								// OldY and IsMoved record the move so it can be saved or undone
 								// later.
@@ -855,15 +855,15 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Up  )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, an item that IsNotUsingThisItem returns true for
 							// cannot move up, and an item that IsUsingThisItemAsName returns true
 							// for cannot move up into the glossary band (GlossaryTopY +
 							// GlossaryHeight). Y is then kept at 0 or more.
-							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & 
-								(IsNotUsingThisItem((ItemTypeID)oHelper.BBBAABBA24) | IsUsingThisItemAsName((ItemTypeID)oHelper.BBBAABBA24) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & 
+								(IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24) | IsUsingThisItemAsName((ABBABBBA3728)oHelper.BBBAABBA24) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
 							{
 								oDiagramItem.BAABBBBB1631 = oDiagramItem.Y;
 								oDiagramItem.Y = oDiagramItem.Y - delta;
@@ -881,11 +881,11 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Left  )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// Package names in ClassView do not move sideways.
-							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.BBBAABBA24 == ItemTypeID.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & (ABBABBBA3728)oHelper.BBBAABBA24 == ABBABBBA3728.PackageName) )
 							{
 
 								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
@@ -902,10 +902,10 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Right )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in theDiagramDataSet.DiagItem )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
-							if ( oHelper.IsSelected == 1 & !(currentDiagramType == DiagramType.ClassView & (ItemTypeID)oHelper.BBBAABBA24 == ItemTypeID.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & (ABBABBBA3728)oHelper.BBBAABBA24 == ABBABBBA3728.PackageName) )
 							{
 								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
 								oDiagramItem.X = oDiagramItem.X + delta;

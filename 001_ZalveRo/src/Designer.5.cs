@@ -296,7 +296,7 @@ namespace ZalveRo
 
 			// The profile flag is on only for element types that pass BBBBABAA266, and never on a
 			// diagram of type AABBAABB3787.
-			if ((ABBAABBA2200 != ea_DiagramType.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
+			if ((ABBAABBA2200 != ABBABBBA3728.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 			{
 				TheRow.ABBABBAB1681 = true;
 				TheRow.ABBABBAA1682 = true;
@@ -327,7 +327,7 @@ namespace ZalveRo
 			// Types that pass BBBBAABB267 lose the profile value of this flag and get false,
 			// except on a diagram of type AABBAABB3787. This overrides the value copied from the
 			// profile above.
-			if (AABAAABA220.BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ea_DiagramType.AABBAABB3787))
+			if (AABAAABA220.BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ABBABBBA3728.AABBAABB3787))
 			{
 				TheRow.ABBABABA1684 = false;
 			}
@@ -490,7 +490,7 @@ namespace ZalveRo
 				TheRow.X = X - (TheRow.BAABBBAA1634 / 2);
 				// On a diagram of type AABBAABB3787, elements that pass BBBBABAA266 all share one
 				// stored Y, so they line up in a row.
-				if ((ABBAABBA2200 == ea_DiagramType.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
+				if ((ABBAABBA2200 == ABBABBBA3728.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 				{
 					TheRow.Y = ABBAAABB2203;
 				}
@@ -748,83 +748,83 @@ namespace ZalveRo
 				{
 					case ABBABBBA3728.AABAABBB3799:
 
-						ABBAABBA2200 = ea_DiagramType.AABAABBB3799;
+						ABBAABBA2200 = ABBABBBA3728.AABAABBB3799;
 
 						break;
 
 					case ABBABBBA3728.ABBAAAAA3742:
 
-						ABBAABBA2200 = ea_DiagramType.ABBAAAAA3742;
+						ABBAABBA2200 = ABBABBBA3728.ABBAAAAA3742;
 
 						break;
 
 					case ABBABBBA3728.AABBAABB3787:
 
-						ABBAABBA2200 = ea_DiagramType.AABBAABB3787;
+						ABBAABBA2200 = ABBABBBA3728.AABBAABB3787;
 
 						break;
 
 					case ABBABBBA3728.AABBAAAB3789:
 
-						ABBAABBA2200 = ea_DiagramType.AABBAAAB3789;
+						ABBAABBA2200 = ABBABBBA3728.AABBAAAB3789;
 
 						break;
 
 					case ABBABBBA3728.ABBABBAB3729:
 
-						ABBAABBA2200 = ea_DiagramType.ABBABBAB3729;
+						ABBAABBA2200 = ABBABBBA3728.ABBABBAB3729;
 
 						break;
 
 					case ABBABBBA3728.ABABBBBA3744:
 
-						ABBAABBA2200 = ea_DiagramType.ABABBBBA3744;
+						ABBAABBA2200 = ABBABBBA3728.ABABBBBA3744;
 
 						break;
 
 					case ABBABBBA3728.ABABBBAA3746:
 
-						ABBAABBA2200 = ea_DiagramType.ABABBBAA3746;
+						ABBAABBA2200 = ABBABBBA3728.ABABBBAA3746;
 
 						break;
 
 					case ABBABBBA3728.ABABBAAA3750:
 
-						ABBAABBA2200 = ea_DiagramType.ABABBAAA3750;
+						ABBAABBA2200 = ABBABBBA3728.ABABBAAA3750;
 
 						break;
 
 					case ABBABBBA3728.ABAAABAA3770:
 
-						ABBAABBA2200 = ea_DiagramType.ABAAABAA3770;
+						ABBAABBA2200 = ABBABBBA3728.ABAAABAA3770;
 
 						break;
 
 					case ABBABBBA3728.BBBBBABB3843:
 
-						ABBAABBA2200 = ea_DiagramType.BBBBBABB3843;
+						ABBAABBA2200 = ABBABBBA3728.BBBBBABB3843;
 
 						break;
 
 					case ABBABBBA3728.BBBBBBBA3840:
 
-						ABBAABBA2200 = ea_DiagramType.BBBBBBBA3840;
+						ABBAABBA2200 = ABBABBBA3728.BBBBBBBA3840;
 
 						break;
 
 					case ABBABBBA3728.BBBBBABA3844:
 
-						ABBAABBA2200 = ea_DiagramType.BBBBBABA3844;
+						ABBAABBA2200 = ABBABBBA3728.BBBBBABA3844;
 
 						break;
 
 					default:
 
-						ABBAABBA2200 = ea_DiagramType.BAAAABBA2424;
+						ABBAABBA2200 = ABBABBBA3728.BAAAABBA2424;
 						break;
 				}
 
-				Trace.Assert(ABBAABBA2200 != ea_DiagramType.BAAAABBA2424, "Unknown diagram type", "Designer.LoadDiagram");
+				Trace.Assert(ABBAABBA2200 != ABBABBBA3728.BAAAABBA2424, "Unknown diagram type", "Designer.LoadDiagram");
 			}
 		}
 

@@ -193,7 +193,7 @@ namespace ZalveRo
 
                 AAABAABA2284.Text = _UpdatingDiagramString;
 
-                BBABAAAB301.theFillMode = 2000;
+                BBABAAAB301.theFillMode = 200;
                 BBABAAAB301.tDiagramCommitLogDataTable = BBABAAAA302.tDiagramCommitLogDataTable;
                 OnUpdateTable(this, BBABAAAB301, new EventArgs());
 

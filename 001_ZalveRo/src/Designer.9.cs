@@ -232,5 +232,210 @@ namespace ZalveRo
 			AABBBAAA2246 = 0;
 			ResumeLayout();
 		}
+
+		// What the mouse is doing, the item under it, and the link being drawn or moved.
+		private DesignerMode currentMode = DesignerMode.UserCanViewViewColumn;
+		private int overItemID;
+		private ABBABBBA3728 overItemTypeID;
+		private int overDiagramItemID;
+		private int lastOverItemID;
+		private int lastOverDiagramItemID;
+		private int lastMouseUpItemID;
+		private int lastMouseUpDiagramItemID;
+		private bool picked;
+		private bool invalidate;
+		private bool keyIsDown;
+		private bool ctrlIsDown;
+		private bool doingRubberBand;
+		private bool SelectedOnThisArea;
+		private bool arrivedFromParentDiagram;
+		private bool showInDiagram;
+		private ABBABBBA3728 editItemTypeID;
+		private int editItemID;
+		private int reLinkingItemID;
+		private int reLinkingDiagramItemID;
+		private ABBABBBA3728 reLinkingItemTypeID;
+		private int pickedLineEnd;
+		private int lineXStartPoint;
+		private int lineYStartPoint;
+		private ABBABBBA3728 currentLineType;
+		private int linkFromItemID;
+		private int linkFromDiagramItemID;
+		private int linkToItemID;
+		private int linkToDiagramItemID;
+		private int linkMouseDownX;
+		private int linkMouseDownY;
+		private int linkMouseDownItemID;
+		private int linkMouseDownDiagramItemID;
+		private int linkMouseUpItemID;
+		private int linkMouseUpDiagramItemID;
+		private int MouseDownX;
+		private int MouseDownY;
+		private int MouseDownZ;
+		private int tmpMouseDownX;
+		private int tmpMouseDownY;
+		private int tmpMouseDownZ;
+		private int BrowserColumn;
+		private int GlossaryTopY;
+		private int GlossaryHeight;
+		private Graphics theGraphics;
+		private string theSelectedDiagramItemIDList = @"";
+		private NameGenerator linkNaming;
+		private RunCommandInstruction theDesignerClient;
+
+		/// <summary>
+		/// A diagram was shown or hidden: the diagram counts as changed, so its header is saved.
+		/// </summary>
+		private void HandleShowOrHideDiagram(string inDiagramName, string inDiagramType, string inFolderName)
+		{
+			ABBBAABB2187 = true;
+			AAABAABA2284.Text = inFolderName + @"\" + inDiagramName + " (" + inDiagramType + ")";
+		}
+
+		/// <summary>
+		/// Shows the shapes drawn inside the item under the mouse.
+		/// </summary>
+		private void HandleShowMyShapes()
+		{
+			SetMyShapesHidden(false);
+		}
+
+		/// <summary>
+		/// Hides the shapes drawn inside the item under the mouse.
+		/// </summary>
+		private void HandleHideMyShapes()
+		{
+			SetMyShapesHidden(true);
+		}
+
+		private void SetMyShapesHidden(bool inHidden)
+		{
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
+			{
+				if (oDiagramItem.DiagramItemID == overDiagramItemID || oDiagramItem.BABAABAB1625 == overDiagramItemID)
+				{
+					oDiagramItem.BABAAABB1627 = inHidden;
+					oDiagramItem.FlagRestore = true;
+				}
+			}
+			ABBBAABB2187 = true;
+			invalidate = true;
+		}
+
+		/// <summary>
+		/// True when the item's shapes are hidden now, so a double click shows them again.
+		/// </summary>
+		private bool CheckForStringInGlossaryDescription(tDiagramItemDataSet.tDiagramItemRow inRow)
+		{
+			return inRow.BABAAABB1627;
+		}
+
+		/// <summary>
+		/// The status bar tells how many items are selected and which was selected last.
+		/// </summary>
+		private void UpdateStatusBar()
+		{
+			AAABAABA2284.Text = NumberSelected.ToString() + ": " + LastSelectedName;
+		}
+
+		/// <summary>
+		/// Lists the names of the selected items after the given start, for the browser.
+		/// </summary>
+		private void FillSelectedDiagramItemIDList(string inStart)
+		{
+			System.Text.StringBuilder names = new System.Text.StringBuilder(inStart == theSelectedDiagramItemIDList ? "" : inStart);
+			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in BBABAAAA302.AAAABABB4083)
+			{
+				if (oHelper.IsSelected == 1)
+				{
+					if (names.Length > 0) names.Append(", ");
+					names.Append(oHelper.Name);
+				}
+			}
+			theSelectedDiagramItemIDList = names.ToString();
+		}
+
+		/// <summary>
+		/// True for the items that a class view shows without using them as classes: packages
+		/// and notes.
+		/// </summary>
+		private bool IsNotUsingThisItem(ABBABBBA3728 inItemType)
+		{
+			return inItemType == ABBABBBA3728.Package || inItemType == ABBABBBA3728.PackageName || inItemType == ABBABBBA3728.Note;
+		}
+
+		/// <summary>
+		/// True for the package names that head a class view's glossary.
+		/// </summary>
+		private bool IsUsingThisItemAsName(ABBABBBA3728 inItemType)
+		{
+			return inItemType == ABBABBBA3728.PackageName;
+		}
+
+		/// <summary>
+		/// A call may start only from a shape, not from a link.
+		/// </summary>
+		private bool lineAllowed(tDiagramItemDataSet.tDiagramItemRow inRow)
+		{
+			return !inRow.BABAABAA1626;
+		}
+
+		/// <summary>
+		/// The back button of the mouse goes to the previous diagram.
+		/// </summary>
+		private void HandleXButton1Down()
+		{
+			MoveToLastMenuItem_Click();
+		}
+
+		/// <summary>
+		/// The forward button of the mouse opens the child diagram of the item under it.
+		/// </summary>
+		private void HandleXButton2Down()
+		{
+			if (overItemID != 0)
+			{
+				OnJumpToChildDiagramOf(this, overItemID, new EventArgs());
+			}
+		}
+
+		/// <summary>
+		/// The line being drawn is dropped: no link is made and its ends are forgotten.
+		/// </summary>
+		private void DontUseLine()
+		{
+			linkFromItemID = 0;
+			linkFromDiagramItemID = 0;
+			linkToItemID = 0;
+			linkToDiagramItemID = 0;
+			Cursor = Cursors.Default;
+		}
+
+		/// <summary>
+		/// Relinking ends: back to viewing, the line and the cursor as before.
+		/// </summary>
+		private void RelinkingISOver()
+		{
+			currentMode = DesignerMode.UserCanViewViewColumn;
+			reLinkingItemID = 0;
+			reLinkingDiagramItemID = 0;
+			reLinkingItemTypeID = ABBABBBA3728.Unknown;
+			pickedLineEnd = 0;
+			Cursor = Cursors.Default;
+			AAABAABA2284.Text = BAAAABBB2167;
+		}
+
+		/// <summary>
+		/// Drawing a call ends: back to viewing with no call pending.
+		/// </summary>
+		private void EditModeIsOver()
+		{
+			currentMode = DesignerMode.UserCanViewViewColumn;
+			linkMouseDownItemID = 0;
+			linkMouseDownDiagramItemID = 0;
+			linkMouseUpItemID = 0;
+			linkMouseUpDiagramItemID = 0;
+			Cursor = Cursors.Default;
+		}
 	}
 }

@@ -122,7 +122,7 @@ namespace ZalveRo {
 		private System.Drawing.Pen darkGrayPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 2F);
 		private ABBABBBA3728 BAABBAAA358;
 		private BABABBAA1362 ABBAABBB2199;
-		private BAABBAAA4710 ABBAABBA2200;
+		private ABBABBBA3728 ABBAABBA2200;
 		private int ABBAABAB2201;
 		private ABBABBBA3728 ABBAABAA2202;
 		private int ABBAAABB2203 = 100;

@@ -15,5 +15,7 @@ namespace ZalveRo
 		public int Parameter2;
 		public int Parameter3;
 		public int Parameter4;
+		public int PassLineStartItemID;
+		public int PassLineEndItemID;
 	}
 }

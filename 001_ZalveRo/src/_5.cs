@@ -437,6 +437,10 @@ namespace ZalveRo
         UnidirectionalAggregation = 631,
         UnidirectionalAssociation = 632,
         CS_Helper = 650,
+        PackageName = 651,
+        Composite = 652,
+        AssemblyClass = 653,
+        Complex = 654,
     }
 
     public enum ColourTarget : byte

@@ -54,6 +54,9 @@ namespace ZalveRo
 				Columns.Add("BABBBABB3907", typeof(bool));
 				Columns.Add("BABBBBBB3903", typeof(bool));
 				Columns.Add("BBAAAAAB3901", typeof(int));
+				Columns.Add("ShowDiagram", typeof(bool));
+				Columns.Add("DiagName", typeof(string));
+				Columns.Add("FolderName", typeof(string));
 				Columns["DiagramID"].AutoIncrement = true;
 				Columns["DiagramID"].AutoIncrementSeed = -1;
 				Columns["DiagramID"].AutoIncrementStep = -1;
@@ -232,6 +235,24 @@ namespace ZalveRo
 			{
 				get { return (string)this["GeneratedDescription"]; }
 				set { this["GeneratedDescription"] = value; }
+			}
+
+			public bool ShowDiagram
+			{
+				get { return (bool)this["ShowDiagram"]; }
+				set { this["ShowDiagram"] = value; }
+			}
+
+			public string DiagName
+			{
+				get { return (string)this["DiagName"]; }
+				set { this["DiagName"] = value; }
+			}
+
+			public string FolderName
+			{
+				get { return (string)this["FolderName"]; }
+				set { this["FolderName"] = value; }
 			}
 
 			public int ABBABAAB149

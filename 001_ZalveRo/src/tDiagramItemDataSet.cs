@@ -59,6 +59,8 @@ namespace ZalveRo
 				Columns.Add("LineEndY", typeof(int));
 				Columns.Add("BitMapOnly", typeof(bool));
 				Columns.Add("BooleansAreaAlpha", typeof(bool));
+				Columns.Add("IsMoved", typeof(bool));
+				Columns.Add("HideMultiplicity", typeof(bool));
 				Columns.Add("FixX", typeof(int));
 				Columns.Add("FixY", typeof(int));
 				Columns.Add("FixWidth", typeof(int));
@@ -729,6 +731,18 @@ namespace ZalveRo
 			{
 				get { return (bool)this["BooleansAreaAlpha"]; }
 				set { this["BooleansAreaAlpha"] = value; }
+			}
+
+			public bool IsMoved
+			{
+				get { return (bool)this["IsMoved"]; }
+				set { this["IsMoved"] = value; }
+			}
+
+			public bool HideMultiplicity
+			{
+				get { return (bool)this["HideMultiplicity"]; }
+				set { this["HideMultiplicity"] = value; }
 			}
 
 			public int FixX
