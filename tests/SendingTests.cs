@@ -10,9 +10,11 @@ using ZalveRo;
 
 // 001_ZalveRo's sending (Sender, its extractors, panels and drivers) on the SQL Server stand-in with
 // the schema of 001_ZalveRo/sql, to the Word and Excel stand-ins and to a web folder.
-public class SendingTests : IClassFixture<SqlServerFixture>
+public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 {
 	readonly SqlServerFixture sql;
+	readonly string startFolder = Environment.CurrentDirectory;
+	string workFolder;
 	static bool loaded;
 	const int DiagramID = 100;
 
@@ -50,11 +52,17 @@ public class SendingTests : IClassFixture<SqlServerFixture>
 	Sender NewSender(string folder, string styleSheets = null)
 	{
 		Directory.CreateDirectory(folder);
-		Environment.CurrentDirectory = folder;
+		Environment.CurrentDirectory = workFolder = folder;
 		var sender = new Sender(new AppSettingsReader(), new ResourceManager("ZalveRo.Resource", typeof(Sender).Assembly), CultureInfo.InvariantCulture,
 			folder, styleSheets ?? folder, sql.ConnectionString("ZalveRo"), "browser", false);
 		sender.UpdateSelectedItem(DiagramID, ABBABBBA3728.ClassDiagram, "Ordering");
 		return sender;
+	}
+
+	public void Dispose()
+	{
+		Environment.CurrentDirectory = startFolder;
+		if (workFolder != null) Directory.Delete(workFolder, true);
 	}
 
 	static string Folder(string name) => Path.Combine(Path.GetTempPath(), "zalvero-sending-" + name + "-" + Guid.NewGuid().ToString("N"));
