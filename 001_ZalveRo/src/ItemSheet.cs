@@ -806,6 +806,15 @@ namespace ZalveRo
 			return theResult;
 		} // SaveToStream
 
+		/// <summary>
+		/// Scrolls the item panel down to its end, where the item type's field set lists its
+		/// types, so that a type just added there comes into view.
+		/// </summary>
+		public void ScrollToNewItemType()
+		{
+			theItemFieldSet.AutoScrollPosition = new System.Drawing.Point(0, theItemFieldSet.DisplayRectangle.Height);
+		}
+
 		public void DoShenanigens(bool inAllowEdit)
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
