@@ -39,7 +39,7 @@ namespace ZalveRo
 		public tDiagramDataSet.tDiagramDataTable ABABAABB4523;
 
 		public tDiagramItemDataSet.tDiagramItemDataTable AAAABBAA4082;
-		public tDiagramDataSet.tDiagramCommitLogDataTable tDiagramCommitLogDataTable;
+		public tDiagramDataSet.tDiagramCommitLogDataTable tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable();
 
 		public tProfileDataSet.tProfileDataTable BAAAAAAA5502;
 

@@ -34,7 +34,7 @@ namespace ZalveRo
 
             if (ForceLoad || !(ABBBBABB2179 == inItemID))
             {
-                SaveDiagramIfNeeded();
+                SyncLineSeen();
 
                 if (BBABAAAA302.tDiagramCommitLogDataTable != null)
                 {

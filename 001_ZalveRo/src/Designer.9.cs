@@ -437,5 +437,17 @@ namespace ZalveRo
 			linkMouseUpDiagramItemID = 0;
 			Cursor = Cursors.Default;
 		}
+
+		/// <summary>
+		/// Before another diagram is loaded, the one shown is saved when it has changes; on the
+		/// first load there is nothing shown yet.
+		/// </summary>
+		private void SyncLineSeen()
+		{
+			if (BBABAAAA302.AAAABBAA4082 != null)
+			{
+				SaveDiagramIfNeeded();
+			}
+		}
 	}
 }

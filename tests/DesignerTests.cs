@@ -1,0 +1,105 @@
+using System;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Resources;
+using System.Windows.Forms;
+using Xunit;
+using ZalveRo;
+
+// 001_ZalveRo's designer on the SQL Server stand-in: its fills and saves go to the controller and
+// the tables come back to it, as the designer host hands them on.
+public class DesignerTests : IClassFixture<SqlServerFixture>
+{
+	readonly SqlServerFixture sql;
+	static bool loaded;
+
+	public DesignerTests(SqlServerFixture sql)
+	{
+		this.sql = sql;
+		if (loaded) return;
+		sql.Execute("CREATE DATABASE ZalveRo");
+		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
+		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
+			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (300, 12, 428, 0, 'Shop')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, 287, 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, 287, 'Porter')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (303, 12, 408, 287, 'Till')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (300, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (310, 12, 428, 0, 'Counter')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (310, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (300, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (300, 302, 200, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
+		loaded = true;
+	}
+
+	static string Root()
+	{
+		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
+		return dir.FullName;
+	}
+
+	object Scalar(string query)
+	{
+		using (var connection = new SqlConnection(sql.ConnectionString("ZalveRo")))
+		using (var command = new SqlCommand(query, connection))
+		{
+			connection.Open();
+			return command.ExecuteScalar();
+		}
+	}
+
+	class Canvas : ZalveRo.Designer
+	{
+		public Canvas() : base(AAAABAAB3317.Most_Fun, null, new ResourceManager("ZalveRo.Resource", typeof(Designer).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), "", 0) { }
+		public tDiagramItemDataSet.tDiagramItemDataTable Items => BBABAAAA302.AAAABBAA4082;
+		public int DiagramItemID => ABBBBABB2179;
+		
+	}
+
+	Canvas Open(int diagramItemID)
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		var designer = new Canvas();
+		designer.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		controller.BBAABBAA1330 += (s, table, e) => { designer.ProcessSendTableInstruction(table); return true; };
+		designer.UpdateTable += (s, instruction, e) => controller.BABAABAA4698(instruction);
+		var browser = new vBrowserDataSet.vBrowserDataTable();
+		var current = browser.NewvBrowserRow();
+		current.ItemID = diagramItemID;
+		current.ItemTypeID = 428;
+		current.ParentItemID = 12;
+		current.StereotypeID = 0;
+		current.BBBAAAAB29 = 0;
+		var form = new Form();
+		form.Controls.Add(designer);
+		form.Show();
+		designer.SetCurrents(new TreeNode("Shop"), current, true);
+		designer.LoadTDiagram(diagramItemID, true, true, "");
+		return designer;
+	}
+
+	[Fact]
+	public void OpeningADiagramLoadsItsItems()
+	{
+		var designer = Open(300);
+
+		Assert.Equal(300, designer.DiagramItemID);
+		Assert.Equal(new[] { 301, 302 }, designer.Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Select(r => r.BBBABAAA22).OrderBy(i => i));
+	}
+
+	[Fact]
+	public void APlacedShapeIsSavedAsADiagramItemRow()
+	{
+		var designer = Open(310);
+
+		designer.AddDiagramElement(120, 90, 0, 303, (ABBABBBA3728)408, 287, 12, 0, 0, 0, 0, 0, 0, false, false);
+		designer.BBBAAABB2331(false);
+
+		Assert.Equal(new[] { 303 }, designer.Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Select(r => r.BBBABAAA22));
+		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tDiagramItem WHERE ItemIDofDiagram = 310 AND ItemID = 303 AND Deleted = 0 AND Font = 'Arial'")));
+	}
+}
