@@ -280,6 +280,18 @@ namespace ZalveRo
 		}
 
 		// Shows load timings (set by a subclass while measuring).
+		// The commands the main menu performs itself (its pads), which the main window hands to it.
+		public bool AAAAAAAA254(CommandType inCommand)
+		{
+			return inCommand == CommandType.FilePad || inCommand == CommandType.SplitterPad || inCommand == CommandType.ForwardPad || inCommand == CommandType.BackPad || inCommand == CommandType.HelpPad;
+		}
+
+		// The commands the image sourcer performs, which reach it through the designer host.
+		public bool BBBBBABB259(CommandType inCommand)
+		{
+			return inCommand == CommandType.EnableCreate || inCommand == CommandType.SourceFromClipboard || inCommand == CommandType.SourceFromDesktop || inCommand == CommandType.SourceFromImageFile || inCommand == CommandType.SourceFromLastSelection || inCommand == CommandType.ClearImageSource || inCommand == CommandType.CreateImageFromSelection || inCommand == CommandType.SaveSelectedPortionAsJPEG || inCommand == CommandType.HideZalveRoChecked || inCommand == CommandType.GenerateNameChecked || inCommand == CommandType.SourceImageChanged || inCommand == CommandType.PortionSelected;
+		}
+
 		protected bool theShowLoadTicks = false;
 
 		/// <summary>

@@ -843,7 +843,7 @@ namespace ZalveRo {
 		/// Asserts when no node is selected. Trace.Assert reports the problem but does not stop the
 		/// method, so null can still be returned.
 		/// </summary>
-		public TreeNode GetSelectedNode() {
+		public TreeNode ABBBAAAB2957() {
 			#region Observation
 			// Summary:       returns the selected TreeNode
 			//				  in order to not have the outside code access the tree, but get a reference
@@ -854,7 +854,7 @@ namespace ZalveRo {
 			return theTree.theTreeView.SelectedNode;
 		}
 
-		public void SetSelectedNode(TreeNode inTreeNode) {
+		public void ABBBAAAA2958(TreeNode inTreeNode) {
 			Trace.Assert(inTreeNode != null, "Provided inTreeNode parameter can not be null", "Meaning: the calling code is providing a null tree node to this");
 			theTree.theTreeView.SelectedNode = inTreeNode;
 		}
@@ -906,6 +906,20 @@ namespace ZalveRo {
 			return theTree.FindNodeNameWithoutStereotype();
 		}
 
+		// The item under which a new item of the given type goes (the main window creates it there).
+		public int ABBABBBA2960(ABBABBBA3728 inItemType) {
+			return theTree.FindParentItemID(inItemType);
+		}
+
+		public void JumpToChildDiagramOf(object sender, int inItemID, EventArgs e) {
+			theTree.SelectFirstDiagramOfItem(sender, inItemID, e);
+		}
+
+		// Redraws the navigator after the creator changed an item's image.
+		public void ABABABAB681() {
+			Refresh();
+		}
+
 		public string GetSelectedItemPath() {
 			return theTree.GetSelectedItemPath();
 		}
@@ -933,7 +947,7 @@ namespace ZalveRo {
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public string GetConnectionName(ABBABBBA3728 inShapeType, int inFromItemID, int inToItemID) {
+		public string ABBABABA2964(ABBABBBA3728 inShapeType, int inFromItemID, int inToItemID) {
 			return theTree.FindChildNodeName(inShapeType, inFromItemID, inToItemID);
 		}
 

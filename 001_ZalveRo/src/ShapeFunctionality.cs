@@ -1144,7 +1144,7 @@ namespace ZalveRo
 			{
 				ABBABBBA3728 theCurrentItemTypeID = (ABBABBBA3728) Enum.Parse(typeof(ABBABBBA3728), theName);
 
-				if (theNavigator.BBBBAABB267(theCurrentItemTypeID))
+				if (theConsumerChecker.BBBBAABB267(theCurrentItemTypeID))
 				{
 				    // Each linkable type gets a new row 40 pixels lower, with its source at x 100
 				    // and its target at x 500.
@@ -2006,29 +2006,29 @@ namespace ZalveRo
 			this.theNavigator.TabIndex = 1;
             // The navigator's starting width is the first splitter restore point.
             theOriginalSplitterDistance = this.theNavigator.Width;
-			theNavigator.BAABBABB2915 = this.theNavigator.Width;
+			theNavigator.PreferredWidth = this.theNavigator.Width;
 
-			theNavigator.AskForCreateAndPlace += new Navigator.BBBBBBBB511(Common_NewModelElement);
+			theNavigator.AskForCreateAndPlace += new Navigator.AskForCreateAndPlaceHandler(Common_NewModelElement);
 			theNavigator.AskForPlace += new ConsumerUserControl.AskForPlaceEventHandler(theNavigator_AskForPlace);
-			theNavigator.AutoSendToWord += new Navigator.ABAABBBA2992(theNavigator_AutoSendToWord);
-			theNavigator.AutoSendToExcel += new Navigator.ABAABBAB2993(theNavigator_AutoSendToExcel);
+			theNavigator.AutoSendToWord += new Navigator.AutoSendToWordHandler(theNavigator_AutoSendToWord);
+			theNavigator.AutoSendToExcel += new Navigator.AutoSendToExcelHandler(theNavigator_AutoSendToExcel);
 			theNavigator.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
-			theNavigator.ABBBBABB2947 += new Navigator.ABAABAAB2997(theNavigator_ChangeTo);
-			theNavigator.CreateNewItem += new Navigator.ABABAAAA2990(theNavigator_CreateNewItem);
-			theNavigator.ABBBBBBA2944 += new Navigator.ABABAABB2987(theNavigator_EmptyUniverse);
+			theNavigator.ChangeTo += new Navigator.ChangeToHandler(theNavigator_ChangeTo);
+			theNavigator.CreateNewItem += new Navigator.CreateNewItemHandler(theNavigator_CreateNewItem);
+			theNavigator.EmptyUniverse += new Navigator.EmptyUniverseHandler(theNavigator_EmptyUniverse);
 			theNavigator.FillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theNavigator.AAAABABA244 += new AABABBAB209.BBABBBAB289(Common_ForceMouseUp);
 			theNavigator.AAAABABB243 += new AABABBAB209.BBABBBBA288(Common_ForceDiagramSave);
-			theNavigator.ABBBBBAB2945 += new Navigator.ABABAAAB2989(theNavigator_HasElements);
-			theNavigator.BAAAAAAB2941 += new Navigator.ABABABBB2983(theNavigator_NewbieNode);
+			theNavigator.HasElements += new Navigator.HasElementsHandler(theNavigator_HasElements);
+			theNavigator.NewbieNode += new Navigator.NewbieNodeHandler(theNavigator_NewbieNode);
 			theNavigator.AAABABAA234 += new AABABBAB209.BBBAABBB279(SetSelectedTabPage);
 			theNavigator.AAAABBAA242 += new AABABBAB209.BBABBBBB287(Common_PreventDiagramSave);
-			theNavigator.ReloadCurrentDiagram += new Navigator.ABAABBBB2991(Common_ReloadCurrentDiagram);
+			theNavigator.ReloadCurrentDiagram += new Navigator.ReloadCurrentDiagramHandler(Common_ReloadCurrentDiagram);
 			theNavigator.RenderTo += new ConsumerUserControl.RenderToEventHandler(theNavigator_RenderTo);
 			theNavigator.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
-			theNavigator.SaveSendInstruction += new Navigator.BAABBBBA352(theNavigator_SaveSendInstruction);
+			theNavigator.SaveSendInstruction += new Navigator.SaveSendInstructionHandler(theNavigator_SaveSendInstruction);
 			theNavigator.AAAABBAB241 += new AABABBAB209.BBBAAAAA286(theNavigator_SetWidth);
-			theNavigator.ABBBBBAA2946 += new Navigator.ABAABBAA2994(theNavigator_ShowDesigner);
+			theNavigator.ShowDesigner += new Navigator.ShowDesignerHandler(theNavigator_ShowDesigner);
 			theNavigator.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(Common_UpdateTable);
 			theNavigator.UpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
 			theNavigator.AAAABAAA246 += new AABABBAB209.BBABBABB291(Navigator_CommonSendReferenceRecord);
@@ -2304,7 +2304,7 @@ namespace ZalveRo
 		}
 		private void theCreator_InsertNode(object sender, int inItemID, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e)
 		{
-			theNavigator.ABBABABB2963(inItemID, inItemTypeID, inStereotypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
+			theNavigator.AddTreeNode(inItemID, inItemTypeID, inStereotypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
 			if (inPlaceMe)
 			{
 				theDesigner.ABAAABAB697(x, y, z, inItemID, inItemTypeID, inStereotypeID, inParentItemID, 0, 0, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, true, ForceEdit);
@@ -2318,12 +2318,12 @@ namespace ZalveRo
 		}
 		private bool theDesigner_SelectedItem(object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
 		{
-			theNavigator.ABBABBBB2959(this, inItemID, e);
+			theNavigator.SelectItem(this, inItemID, e);
 			return true;
 		}
 		private bool SetSelectedTabPage(object sender, int inPage, System.EventArgs e)
 		{
-			return theNavigator.ABBBAABA2956(inPage);
+			return theNavigator.SelectPage(inPage);
 		}
 		private void Common_NewModelElement(object sender, ABBABBBA3728 inItemTypeID, int x, int y, int z, System.EventArgs e)
 		{
@@ -2340,7 +2340,7 @@ namespace ZalveRo
 		private void theDesigner_SomeSelected(object sender, uint inNumberSelected, bool SomeClassLikeSelected, System.EventArgs e)
 		{
 			theSomeClassLikeSelected = SomeClassLikeSelected;
-			theNavigator.ABBBBABA2948(inNumberSelected);
+			theNavigator.UpdatePainterEnabled(inNumberSelected);
 		}
 		private void theDesigner_CreateNewLink(object sender, ABBABBBA3728 inItemTypeID, int SourceItemID, int TargetItemID, int SourceDiagramItemID, int TargetDiagramItemID, System.EventArgs e)
 		{
@@ -2384,11 +2384,11 @@ namespace ZalveRo
 		}
 		private void theDesigner_ChangeItemName(object sender, ABBABBBA3728 inItemTypeID, int inItemID, string inName, System.EventArgs e)
 		{
-			theNavigator.ChangeItemName(this, inItemTypeID, inItemID, inName, e);
+			theNavigator.RenameNode(this, inItemTypeID, inItemID, inName, e);
 		}
 		private void theDesigner_ChangeItemStereotype(object sender, ABBABBBA3728 inItemTypeID, int inItemID, int inStereotypeID, string inName, System.EventArgs e)
 		{
-			theNavigator.ChangeItemStereotype(this, inItemTypeID, inItemID, inStereotypeID, inName, e);
+			theNavigator.ChangeNodeShape(this, inItemTypeID, inItemID, inStereotypeID, inName, e);
 		}
 		private void theDesigner_JumpToChildDiagramOf(object sender, int inItemID, System.EventArgs e)
 		{
@@ -2406,7 +2406,7 @@ namespace ZalveRo
 		private void theNavigator_NewbieNode(object inSender, System.Windows.Forms.TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, System.EventArgs e)
 		{
 			theDesigner.BABAABAB345(inTreeNode, invBrowserRow, inAllowEdit);
-			if (theNavigator.BBBBABBA264((ABBABBBA3728) invBrowserRow.ItemTypeID))
+			if (theConsumerChecker.IsMainShapeType((ABBABBBA3728) invBrowserRow.ItemTypeID))
 			{
 				theDesigner.ABAAABBB695(invBrowserRow.ItemID, inTreeNode.Text.Trim(), inTreeNode.FullPath.Trim().Replace("\\", "] ["), false, true, "");
 				this.Text = FormatCaption(inTreeNode.FullPath.Trim());
@@ -2431,7 +2431,7 @@ namespace ZalveRo
 		private void theNavigator_ChangeTo(object sender, int inItemID, ABBABBBA3728 inItemTypeID, string inName, System.EventArgs e)
 		{
 			theDesigner.ABAABABA692(inItemID, inItemTypeID, inName);
-			if (theNavigator.BBBBABBA264( inItemTypeID ))
+			if (theConsumerChecker.IsMainShapeType( inItemTypeID ))
 			{
 				this.Text = FormatCaption(inName);
 			}
@@ -2439,7 +2439,7 @@ namespace ZalveRo
 		private void theNavigator_HasElements(object sender, System.EventArgs e)
 		{
 			theAreThereAnyElements = true;
-			theNavigator.BABBAABB331.Enabled = theAreThereAnyElements;
+			theNavigator.theTabControl.Enabled = theAreThereAnyElements;
 		}
 		private void theNavigator_CreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereotypeID, bool inPlace, System.EventArgs e)
 		{
@@ -2528,11 +2528,11 @@ namespace ZalveRo
 				else
 				{
 					int mSendItemID = theNavigator.ABBABBBA2960(inItemTypeID);
-					if (theNavigator.BBBBABBA264(inItemTypeID))
+					if (theConsumerChecker.IsMainShapeType(inItemTypeID))
 					{
 						// Diagrams ignore the given name and are named from the current navigator
 						// selection.
-						inName = theDiagramFor + " " + theNavigator.ABBABBAA2962();
+						inName = theDiagramFor + " " + theNavigator.GetSelectedItemName();
 					}
 					else if (inName.Trim() == "")
 					{
@@ -2621,7 +2621,7 @@ namespace ZalveRo
             }
             else if (theConsumerChecker.IsListedConsumer(inSendTableInstruction.BAAABAAA5494))
             {
-                theNavigator.BABAABBA344(inSendTableInstruction, true);
+                theNavigator.ReceiveTable(inSendTableInstruction, true);
             }
             else
             {
@@ -2645,11 +2645,11 @@ namespace ZalveRo
                         // caller sees its instance unchanged.
                         if (BABBBAAA4166.BABBAAAB4173 != inSendTableInstruction.BAAAABBB5495) break;
                         inSendTableInstruction.BAAABAAA5494 = ABAABABA4532.theSenderForWeb;
-                        theNavigator.BABAABBA344(inSendTableInstruction, false);
+                        theNavigator.ReceiveTable(inSendTableInstruction, false);
                         inSendTableInstruction.BAAABAAA5494 = ABAABABA4532.BBABAAAB3117;
                         break;
                     default:
-                        theNavigator.BABAABBA344(inSendTableInstruction, false);
+                        theNavigator.ReceiveTable(inSendTableInstruction, false);
                         break;
                 }
             }
@@ -2853,14 +2853,14 @@ namespace ZalveRo
             // The dispatch order matters: navigator owner-scoped commands first, then navigator
             // commands, then designer commands, then menu commands, and finally the local switch.
             // A command claimed by an earlier test never reaches a later one.
-            if (theNavigator.BBBBABBB263(inCommandType))
+            if (theConsumerChecker.IsSelectChangeCommand(inCommandType))
 			{
 				// For these commands inY selects the owner. Owner 2 also forwards the listed paint
 				// setters to the designer; owner 1 goes to the navigator only. Any other inY value
 				// is dropped silently.
 				if (inY == 2)
 				{
-					theNavigator.BABABBAB337(inCommandType, inItemID, inX, inY, inZ, inString);
+					theNavigator.PerformCommand(inCommandType, inItemID, inX, inY, inZ, inString);
 					if (	inCommandType == CommandType.ABABAABB5035
 						 || inCommandType == CommandType.ABABAABA5036
 						 || inCommandType == CommandType.ABABAAAB5037
@@ -2873,13 +2873,13 @@ namespace ZalveRo
 				}
 				else if (inY == 1)
 				{
-					theNavigator.BABABBAB337(inCommandType, inItemID, inX, inY, inZ, inString);
+					theNavigator.PerformCommand(inCommandType, inItemID, inX, inY, inZ, inString);
 				}
 				return;
 			}
-			if (theNavigator.AAAAAABA252(inCommandType))
+			if (theConsumerChecker.IsObjectProviderCommand(inCommandType))
 			{
-				theNavigator.BABABBAB337(inCommandType, inItemID, inX, inY, inZ, inString);
+				theNavigator.PerformCommand(inCommandType, inItemID, inX, inY, inZ, inString);
 				// theLoadDone is set only after the navigator has handled one of the three load
 				// commands. The WEBSENDJUSTWEB and MAKE arguments test it to avoid loading twice.
 				if (inCommandType == CommandType.ABABBBAA2978 || inCommandType == CommandType.ABABBBAB2977 || inCommandType == CommandType.ABABBABB2979)
@@ -2888,7 +2888,7 @@ namespace ZalveRo
 				}
 				return;
 			}
-			if (theNavigator.AAAAAAAB253(inCommandType) || theNavigator.BBBBBABB259(inCommandType))
+			if (theConsumerChecker.IsSaveOrDeleteCommand(inCommandType) || theNavigator.BBBBBABB259(inCommandType))
 			{
 				theDesigner.BABABBAB337(inCommandType, inItemTypeID, inItemID, inX, inY, inZ, inString);
 				return;
@@ -2905,7 +2905,7 @@ namespace ZalveRo
 					System.Console.WriteLine(inString);
 					break;
 				case CommandType.BAABAABA4716:
-					theNavigator.ABBAAABB2971();
+					theNavigator.SendMoveData();
 					TriggerCommand(this, CommandType.Save, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 					theExitRequested = true;
 					break;
@@ -3132,7 +3132,7 @@ namespace ZalveRo
 		}
 		private void theDesigner_MoveItem(object sender, int inItemID, int inToParentOfItemID, System.EventArgs e)
 		{
-			theNavigator.ChangeParent(inItemID, inToParentOfItemID);
+			theNavigator.MoveNode(inItemID, inToParentOfItemID);
 		}
 		private void theNavigator_AutoSendToExcel(object sender, bool inSetting, System.EventArgs e)
 		{
