@@ -76,10 +76,10 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			var references = new ReferenceSourcer(Resources, CultureInfo.InvariantCulture);
-			lister.FillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
 			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) => { references.AddReference(attachment, author, year, title, url); return true; };
-			references.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => references.PerformCommand(command);
+			references.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => references.PerformCommand(command);
 
 			var form = new Form();
 			form.Controls.Add(lister);
@@ -96,7 +96,16 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			Assert.StartsWith("How to program a compute", (string)rows[1]["Title"]);
 			Assert.StartsWith("Computer processing of dynamic images", (string)rows[2]["Title"]);
 
-			references.PerformCommand(CommandType.ClearReferences);
+			references.AutoSizeColumns();
+			var columns = references.Controls.OfType<DataGrid>().Single().TableStyles[0].GridColumnStyles;
+			Assert.Equal(ReferenceTable(references).Columns.Count, columns.Count);
+			Assert.True(columns["Title"].Width > columns["Year"].Width);
+
+			// The clear button asks first; only a Yes clears the list.
+			var clear = Child<Button>(references, "theClearButton");
+			CyteLorDriver.Answer(DialogResult.No, clear.PerformClick);
+			Assert.Equal(3, ReferenceTable(references).Rows.Count);
+			CyteLorDriver.Answer(DialogResult.Yes, clear.PerformClick);
 			Assert.Empty(ReferenceTable(references).Rows);
 			form.Close();
 		}
@@ -130,7 +139,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, graphics);
 		string name = null, file = null;
 		sourcer.CreateImage += (s, inName, inFileName, e) => { name = inName; file = inFileName; };
-		sourcer.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
 
 		sourcer.SetCommand(CommandType.GenerateNameChecked, 0, 0, 0, "True");
 		sourcer.SetCommand(CommandType.ClearImageSource, 0, 0, 0, "");
@@ -155,16 +164,12 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 	{
 		var flipper = new Flipper(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture);
 		var selected = new List<int>();
-		flipper.AAABAAAB237 += (s, itemID, name, e) => { selected.Add(itemID); return true; };
-		flipper.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
-		var form = new Form();
-		form.Controls.Add(flipper);
-		form.Show();
+		flipper.ClickedRecord += (s, itemID, name, e) => { selected.Add(itemID); return true; };
+		flipper.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
 
 		flipper.FillFrom(Node("Universe", 0, Node("Context", 5, Node("Clerk", 7)), Node("Process", 6)));
 		for (int step = 0; step < 4; step++)
 			flipper.PerformCommand(CommandType.CT_FlipperMoveToNext, 0, 0, 0, "");
-		form.Close();
 
 		Assert.Equal(new[] { 5, 7, 6 }, selected);
 	}
@@ -219,7 +224,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		string graphics = Path.Combine(Path.GetTempPath(), "graphics-" + Guid.NewGuid().ToString("N"));
 		var browser = new InternetBrowser(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture, "http://www.product-site.example", graphics);
 		var commands = new List<string>();
-		browser.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) =>
+		browser.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) =>
 		{
 			commands.Add(command + " " + text);
 			// Navigating is the browser's notice to the main window; the other commands come back.
@@ -245,7 +250,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		red.Show();
 		Application.DoEvents();
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
-		sourcer.AAAABAAB245 += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
 
 		sourcer.SetCommand(CommandType.SourceFromDesktop, 0, 0, 0, "");
 		var capture = Child<PictureBoxWithSelector>(sourcer, "theImageSelector").CurrentBitmap;
@@ -254,5 +259,28 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Rectangle area = Screen.GetWorkingArea(sourcer);
 		Assert.Equal(area.Size, capture.Size);
 		Assert.Equal(Color.Red.ToArgb(), capture.GetPixel(150 - area.X, 150 - area.Y).ToArgb());
+	}
+
+	[Fact]
+	public void FlipperPlaysWithWordSendingForOnePass()
+	{
+		var flipper = new Flipper(AAAABAAB3317.Most_Fun, Resources, CultureInfo.InvariantCulture);
+		var wordSettings = new List<bool>();
+		var playModes = new List<bool>();
+		flipper.AutoSendToWord += (s, setting, e) => wordSettings.Add(setting);
+		flipper.AlertPlayMode += (s, playing, e) => playModes.Add(playing);
+		flipper.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => flipper.PerformCommand(command, x, y, z, text);
+		flipper.FillFrom(Node("Universe", 0, Node("Context", 5), Node("Process", 6)));
+
+		Child<CheckBox>(flipper, "theWordToggle").Checked = true;
+		Child<CheckBox>(flipper, "thePlayPauseButton").Checked = true;
+		bool playing = flipper.theTimer.Enabled;
+		for (int step = 0; step < 3; step++)
+			flipper.PerformCommand(CommandType.CT_FlipperMoveToNext, 0, 0, 0, "");
+
+		Assert.True(playing);
+		Assert.False(flipper.theTimer.Enabled);
+		Assert.Equal(new[] { true, false }, wordSettings);
+		Assert.Equal(new[] { true, false }, playModes);
 	}
 }

@@ -46,7 +46,7 @@ namespace ZalveRo
 		// Create a BAAABAAB5493 class that holds current record.
 
 		protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
-		protected BAAABAAB5493 theTangoBubbleInstruction = new BAAABAAB5493();
+		protected BAAABAAB5493 BBABAAAB301 = new BAAABAAB5493();
 
 		// Required designer variable.
 		private System.ComponentModel.IContainer components;
@@ -102,7 +102,7 @@ namespace ZalveRo
 
 		// Event to fill a table
 
-		public event ConsumerUserControl.FillTableEventHandler FillTable
+		public event ConsumerUserControl.FillTableEventHandler DoFillTable
 		{
 			// Each accessor locks on the instance, so adds and removes from several threads do not
 			// lose subscribers. The same pattern repeats for every event below.
@@ -225,7 +225,7 @@ namespace ZalveRo
 
 		// Event to update a field in a table (most typically because it gets changed by a user in a UserControl)
 
-		public event ConsumerUserControl.UpdateFieldEventHandler UpdateField
+		public event ConsumerUserControl.UpdateFieldEventHandler DoUpdateField
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add

@@ -23,20 +23,20 @@ namespace ZalveRo
         /// <param name="ForceLoad"> Loads the diagram even when it is the one currently loaded </param>
         public void LoadTDiagram(int inItemID, bool ForceLoad, bool ResetScaleFactor, string inLoadMessage)
         {
-            OnIndicateAction(this, CommandType.BusySignal, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "", new EventArgs());
+            OnIndicateAction(this, CommandType.BusySignal, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs());
 
             #region Reset Variable and clearing the drawingboard
 
-            ResetLoadState();
-            PrepareForLoad();
+            AcquireLink_ResetItem();
+            AcquireLink_ResetPointToPoint();
 
             #endregion
 
             if (ForceLoad || !(ABBBBABB2179 == inItemID))
             {
-                SyncLineSeen();
+                SaveDiagramIfNeeded();
 
-                if (CDataSet.tDiagramCommitLogDataTable != null)
+                if (BBABAAAA302.tDiagramCommitLogDataTable != null)
                 {
                     ClearCommitLog();
                 }
@@ -56,9 +56,9 @@ namespace ZalveRo
 
                 NumberOfLoadDiagram++;
 
-                if (CDataSet.tDiagramItemDataSet != null)
+                if (BBABAAAA302.AAAABBAA4082 != null)
                 {
-                    ClearDrawingBoard(); // clearing the drawing board
+                    ResetAllDiagramTables(); // clearing the drawing board
                 }
 
                 ABBBAABB2187 = false;
@@ -72,15 +72,15 @@ namespace ZalveRo
                 ResetCanvas();
 
                 // first load the DiagramItems
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     // Adjust the Y if neccassary
-                    if (ABBAABBA2200 == BlockEnv.TAlignType.aTop)
+                    if (ABBAABBA2200 == ABBABBBA3728.AABBAABB3787)
                     {
                         vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRowForAlignment =
-                            this.FindHelperRow(TDiatemRow.ID);
+                            this.FindHelperRow(TDiatemRow.BBBABAAA22);
 
-                        if (IsContainerType((BlockEnv.TResize)tempHelperRowForAlignment.TDocType))
+                        if (AABAAABA220.IsContainerShapeType((ABBABBBA3728)tempHelperRowForAlignment.BBBAABBA24))
                             TDiatemRow.Y = ABBAAABB2203;
                     }
 
@@ -88,12 +88,12 @@ namespace ZalveRo
                     TDiatemRow.FlagRestore = false;
                 }
 
-                OnDiagramHasItems(this, CDataSet.tDiagramItemDataSet.Rows.Count, false, new EventArgs());
+                OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Rows.Count, false, new EventArgs());
 
                 ABABBAAA2214 = 0;
-                DeselectAll();
+                BBAABABA2356();
 
-                RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false,
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false,
                          ABABBABA2212);
 
                 AAABAABA2284.Text = BAAAABBB2167;
@@ -104,27 +104,27 @@ namespace ZalveRo
 
             if (AutoSendToWord)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, BlockEnv.TResize.General, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, ABBABBBA3728.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
             if (AutoSendToExcel)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, BlockEnv.TResize.General, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, ABBABBBA3728.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
 
             #endregion
 
-            OnIndicateAction(this, CommandType.DiagramLoaded, BlockEnv.TResize.General, 0, inItemID, 0, 0, 0, "",
+            OnIndicateAction(this, CommandType.DiagramLoaded, ABBABBBA3728.Unknown, 0, inItemID, 0, 0, 0, "",
                            new EventArgs());
         }
 
         /// <summary>
         /// Fills the diagram properties of the current diagram.
         /// </summary>
-        private void FillOutProperties()
+        private void BBBAABAB2329()
         {
-            this.OnFillTable(this, ABABAAAA430, BlockEnv.AnyTable.VtDiagramProps,
+            this.OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABAAB4181,
                              "ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(),
                              0, new EventArgs()
                 );
@@ -141,11 +141,11 @@ namespace ZalveRo
             Console.WriteLine(inMessage);
             Console.WriteLine("");
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 Console.WriteLine("DiagramItemID: " + TDiatemRow.DiagramItemID.ToString());
-                Console.WriteLine("  Height: " + TDiatemRow.DiagramItemHeight.ToString());
-                Console.WriteLine("   Width: " + TDiatemRow.DiagramItemWidth.ToString());
+                Console.WriteLine("  Height: " + TDiatemRow.BAABBBAB1633.ToString());
+                Console.WriteLine("   Width: " + TDiatemRow.BAABBBAA1634.ToString());
                 Console.WriteLine("");
             }
         }
@@ -154,17 +154,17 @@ namespace ZalveRo
         /// This does the actual save to the database.  The commit log and the diagram items are passed on for update,
         /// then a picture of the diagram is rendered into the picture folder.
         /// </summary>
-        public void SaveDiagrams(bool ReloadBeforeRender)
+        public void BBBAAABB2331(bool ReloadBeforeRender)
         {
-            if (HasChangesToSave())
+            if (HasAnyDiagramItemsButNoCurrentDiagram())
             {
                 ABABBAAB2213 = ABABBABA2212;
 
-                AAABAABA2284.Text = BAABBAAB2149;
+                AAABAABA2284.Text = _SavingDiagramString;
 
                 #region Write this Designer's tDiagram to tDiagramCommitLog ...
 
-                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in CDataSet.tDiagramCommitLogDataTable)
+                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in BBABAAAA302.tDiagramCommitLogDataTable)
                 {
                     if (ABBBAABB2187 || TDiaclogRow.ScaleFactor != ABABBABA2212)
                     {
@@ -179,7 +179,7 @@ namespace ZalveRo
 
                         #region for each TDiaclogRow, let's commit
 
-                        SaveTDiagramToVTDiagramCommitLogTable(TDiaclogRow.ItemIDofDiagram.ToString().Trim(),
+                        SetDiagramVersionText(TDiaclogRow.ItemIDofDiagram.ToString().Trim(),
                                                               TDiaclogRow.DiagramVersion.ToString().Trim(),
                                                               TDiaclogRow.SaveTime.ToString().Trim());
 
@@ -191,15 +191,15 @@ namespace ZalveRo
 
                 #region Pass the commit log and the diagram items on for update ...
 
-                AAABAABA2284.Text = BAABBAAA2150;
+                AAABAABA2284.Text = _UpdatingDiagramString;
 
-                UpdateDataSet.TableToUpdate = 200;
-                UpdateDataSet.tDiagramCommitLogDataTable = CDataSet.tDiagramCommitLogDataTable;
-                OnUpdateTable(this, UpdateDataSet, new EventArgs());
+                BBABAAAB301.theFillMode = 2000;
+                BBABAAAB301.tDiagramCommitLogDataTable = BBABAAAA302.tDiagramCommitLogDataTable;
+                OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
-                UpdateDataSet.TableToUpdate = 2001;
-                UpdateDataSet.tDiagramItemDataSet = CDataSet.tDiagramItemDataSet;
-                OnUpdateTable(this, UpdateDataSet, new EventArgs());
+                BBABAAAB301.theFillMode = 2001;
+                BBABAAAB301.AAAABBAA4082 = BBABAAAA302.AAAABBAA4082;
+                OnUpdateTable(this, BBABAAAB301, new EventArgs());
 
                 #endregion
 
@@ -207,7 +207,7 @@ namespace ZalveRo
 
                 if (NumberSelected > 0)
                 {
-                    DeselectAll();
+                    BBAABABA2356();
                     HitTestToolTip();
                 }
 
@@ -223,13 +223,13 @@ namespace ZalveRo
                     ReloadCurrentDiagram();
                 }
 
-                OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
 
-                RenderDiagram(base.CreateGraphics(), false, false, true, false, false, false,
+                DrawOn(base.CreateGraphics(), false, false, true, false, false, false,
                               BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
-                              RenderDestination.Picture, false, false, ABABBABA2212);
+                              BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 
-                OnIndicateAction(this, CommandType.WaitCursor, BlockEnv.TResize.General, 0, 0, 0, 0, 0, "SET", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
 
                 OnBubbleMessage(this, "Diagram Saved. ", new EventArgs());
 
@@ -237,7 +237,7 @@ namespace ZalveRo
             }
             else
             {
-                AAABAABA2284.Text = BAABABBA2152;
+                AAABAABA2284.Text = _DiagramNotChangedString;
             }
 
             ABBBAABB2187 = false;
@@ -273,9 +273,9 @@ namespace ZalveRo
             int[] theUndoArray = new int[NumberSelected]; // we are going to write in this array..
             int theCounter = 0;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.ID);
+                vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (temp.IsSelected == 1)
                 {
                     TDiatemRow.ParentID = theNewParentID;
@@ -284,27 +284,27 @@ namespace ZalveRo
                     #region Synchronization between Parents and Childred
 
                     foreach (
-                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in CDataSet.tDiagramItemDataSet.Rows
+                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in BBABAAAA302.AAAABBAA4082.Rows
                         )
                     {
-                        if (TDiatemParentRow.TDiaParentID == TDiatemRow.DiagramItemID)
+                        if (TDiatemParentRow.BABAABAB1625 == TDiatemRow.DiagramItemID)
                         {
                             TDiatemParentRow.ParentID = theNewParentID;
                         }
                     }
 
                     // record the ID, we are going to use them ...
-                    theUndoArray[theCounter] = TDiatemRow.ID;
+                    theUndoArray[theCounter] = TDiatemRow.BBBABAAA22;
                     theCounter++;
                     Trace.Assert((theCounter <= NumberSelected), "theCounter is beyond the NumberSelected", "This should never happen, it should max out at one less");
                     #endregion
                 }
             }
 
-            DeselectAll();
+            BBAABABA2356();
 
             //vital. Refreshing the browser View.
-            SaveDiagrams(true);
+            BBBAAABB2331(true);
 
             OnSelectInBrowser(this, theNewParentID, "", new EventArgs());
 
@@ -313,9 +313,9 @@ namespace ZalveRo
             for (int i = 0; i < (theUndoArray.Length); i++)
             {
                 // find the index to this ID...
-                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in CDataSet.vDiagramItemHelperDataTable)
+                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
                 {
-                    if (theUndoArray[i] == TempHelperRow.ID)
+                    if (theUndoArray[i] == TempHelperRow.BBBABAAA22)
                     {
                         TempHelperRow.IsSelected = 1;
                         NumberSelected++;
@@ -335,19 +335,19 @@ namespace ZalveRo
         /// </summary>
         public void MoveToLastMenuItem_Click()
         {
-            if (LastItemID == 0)
+            if (BAABABBB359 == 0)
                 return;
 
-            if (LastItemID != ABBBBABB2179)
+            if (BAABABBB359 != ABBBBABB2179)
             {
-                int theLastItemID = LastItemID;
+                int theLastItemID = BAABABBB359;
 
                 AAABAABA2284.Text = _LoadingPreviousDiagramString;
 
                 // check to see that it is not clearing the ItemIDofCurrentDiagram
-                Trace.Assert((LastItemID != 0), "The LastItemID is invalid at:" + LastItemID.ToString().Trim(), "Somewhere something is calling this without knowing of the LastItemID.");
+                Trace.Assert((BAABABBB359 != 0), "The BAABABBB359 is invalid at:" + BAABABBB359.ToString().Trim(), "Somewhere something is calling this without knowing of the BAABABBB359.");
                 OnSelectInBrowser(this, theLastItemID, "", new EventArgs());
-                LoadTDiagram(theLastItemID, false, true, BAABAABB2155); // load the old one
+                LoadTDiagram(theLastItemID, false, true, _PreviousString); // load the old one
             }
         }
 
@@ -359,11 +359,11 @@ namespace ZalveRo
         {
             Trace.Assert((DataSetRow != null), "theRow is null in SetBitMapValues", "This should not happen");
 
-            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = FindHelperRow(DataSetRow.ID);
+            vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = FindHelperRow(DataSetRow.BBBABAAA22);
 
             if (TempHelperRow.BitMap.ToString().Trim() == "")
             {
-                if (TempHelperRow.TDocType == 37) //We have a Description item
+                if (TempHelperRow.BBBAABBA24 == 37) //We have a Description item
                     DataSetRow.BitMapBoundBoxHeight = DataSetRow.DescriptionLines * 3 + 12;
                 else //not a description item
                     DataSetRow.BitMapBoundBoxHeight = 0;
@@ -376,23 +376,23 @@ namespace ZalveRo
                                          "theRow.BitMap does not exist",
                                          "Meaning: something has gone askew because future code will ensure all bitmaps exist on load an diagram");
 
-                if (File.Exists(BABBABBA328 + @"\" +
+                if (File.Exists(graphicLocation + @"\" +
                                 TempHelperRow.BitMap.ToString().Trim()))
                 {
-                    Bitmap b = new Bitmap(BABBABBA328 + @"\" +
+                    Bitmap b = new Bitmap(graphicLocation + @"\" +
                                           TempHelperRow.BitMap.ToString().Trim());
                     DataSetRow.BitMapBoundBoxHeight = b.Height;
                     DataSetRow.BitMapBoundBoxWidth = b.Width;
                 }
                 else
                 {
-                    MessageBox.Show(BABBABBA328 + @"\" + TempHelperRow.BitMap.ToString().Trim(), BABAAAAA2142);
+                    MessageBox.Show(graphicLocation + @"\" + TempHelperRow.BitMap.ToString().Trim(), _GraphicsFileNoLongerExists);
                     DataSetRow.BitMapBoundBoxHeight = 0;
                     DataSetRow.BitMapBoundBoxWidth = 0;
                 }
             }
 
-            RefreshBitmaps();
+            ABAAAABB699();
         }
 
         #endregion
@@ -403,13 +403,13 @@ namespace ZalveRo
         {
             if (NumberSelected > 0)
             {
-                if (AABABAAA2262.ShowDialog() == DialogResult.OK)
+                if (textColorDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetFillColor, 
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
-                        AABABAAA2262.Color.ToArgb().ToString(),
+                        textColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
                 }
             }
@@ -419,13 +419,13 @@ namespace ZalveRo
         {
             if (NumberSelected > 0)
             {
-                if (AABABABA2260.ShowDialog() == DialogResult.OK)
+                if (lineColorDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetBackgroundColor,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
-                        AABABABA2260.Color.ToArgb().ToString(),
+                        lineColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
                 }
             }
@@ -435,13 +435,13 @@ namespace ZalveRo
         {
             if (NumberSelected > 0)
             {
-                if (AABABAAB2261.ShowDialog() == DialogResult.OK)
+                if (backColorDialog.ShowDialog() == DialogResult.OK)
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetLineColor, 
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
-                        AABABAAB2261.Color.ToArgb().ToString(),
+                        backColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
                 }
             }
@@ -459,8 +459,8 @@ namespace ZalveRo
 
                 bool CTAGAtomSelectedOnCanvas = false;
 
-				SetBrushColor(BlockEnv.FillType.Single_Colour,
-												BlockEnv.Brushtype.Fill,
+				BABABBBA2384(ColourFillType.Single_Colour,
+												BAAABBBB5231.Fill,
                                                      theFillColor.A,
                                                      theFillColor.R,
                                                      theFillColor.G,
@@ -468,8 +468,8 @@ namespace ZalveRo
                                                      false, 
                                                      false);
 
-				SetBrushColor(BlockEnv.FillType.Single_Colour, 
-				                 BlockEnv.Brushtype.Line, 
+				BABABBBA2384(ColourFillType.Single_Colour, 
+				                 BAAABBBB5231.Lines, 
                                  theLineColor.A, 
                                  theLineColor.R,
                                  theLineColor.G, 
@@ -484,9 +484,9 @@ namespace ZalveRo
         private void SetFontName(string inFontName)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     TDiatemRow.Font = inFontName;
@@ -500,9 +500,9 @@ namespace ZalveRo
         private void SetFontSize(byte inFontSize)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontSize != inFontSize) // no change ...
@@ -520,9 +520,9 @@ namespace ZalveRo
         private void SetFontBold(bool inBold)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontBold != inBold) // no change ...
@@ -540,9 +540,9 @@ namespace ZalveRo
         private void SetFontItalic(bool inItalic)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontItalic != inItalic) // no change ...
@@ -560,9 +560,9 @@ namespace ZalveRo
         private void SetFontUnderline(bool inUnderline)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontUnderline != inUnderline) // no change ...
@@ -580,9 +580,9 @@ namespace ZalveRo
         private void SetFontStrikeout(bool inStrikeout)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
                 {
                     if (TDiatemRow.FontStrikeThrough != inStrikeout) // no change ...
@@ -605,49 +605,49 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontName,
-                        BlockEnv.TResize.General,
+                        ABBABBBA3728.Unknown,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Name.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontSize,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         Convert.ToInt16(theFontDialog.Font.Size).ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontBold,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Bold.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontItalic,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Italic.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontStrikeout,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Strikeout.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontUnderline,
-                        BlockEnv.TResize.None,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Underline.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.FontRealign,
-                        BlockEnv.TResize.General,
+                        ABBABBBA3728.Unknown,
                         0, 0, 0, 0, 0,
                         "",
                         new EventArgs());
@@ -655,14 +655,14 @@ namespace ZalveRo
             }
         }
 
-        public void SetLineSeen(bool inSetting)
+        public void BBABBABB2339(bool inSetting)
         {
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         TDiatemRow.NoLineIsVisible = inSetting;
@@ -670,18 +670,18 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
-        public void SetBlockSeen(bool inSetting)
+        public void BBABBABA2340(bool inSetting)
         {
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         TDiatemRow.NoBlockIsVisible = inSetting;
@@ -689,7 +689,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -699,9 +699,9 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         TDiatemRow.NoBulletIsVisible = inSetting;
@@ -709,7 +709,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -743,12 +743,12 @@ namespace ZalveRo
             Align(5);// center
         }
 
-        private void Set_SameWidth()
+        private void BBABAABA2348()
         {
             FixSize(1);// make them all the same width
         }
 
-        private void Set_SameHeight()
+        private void BBABAAAB2349()
         {
             FixSize(2);// make them all the same height
         }
@@ -766,9 +766,9 @@ namespace ZalveRo
             ABBBABAB2185 = 0;
             ABBBABAA2186 = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
-                TempHelperRow = FindHelperRow(TDiatemRow.ID);
+                TempHelperRow = FindHelperRow(TDiatemRow.BBBABAAA22);
 
                 if (TempHelperRow.IsSelected == 1)
                 {
@@ -777,9 +777,9 @@ namespace ZalveRo
                         ABBBBABA2180 = TDiatemRow.X;
                     }
                     
-                    if (TDiatemRow.X + TDiatemRow.DiagramItemWidth > ABBBBAAB2181)
+                    if (TDiatemRow.X + TDiatemRow.BAABBBAA1634 > ABBBBAAB2181)
                     {
-                        ABBBBAAB2181 = TDiatemRow.X + TDiatemRow.DiagramItemWidth;
+                        ABBBBAAB2181 = TDiatemRow.X + TDiatemRow.BAABBBAA1634;
                     }
 
                     if (TDiatemRow.Y < ABBBBAAA2182)
@@ -787,7 +787,7 @@ namespace ZalveRo
                         ABBBBAAA2182 = TDiatemRow.Y;
                     }
 
-                    if (TDiatemRow.Y + TDiatemRow.DiagramItemHeight > ABBBABBB2183)
+                    if (TDiatemRow.Y + TDiatemRow.BAABBBAB1633 > ABBBABBB2183)
                     {
                         ABBBABBB2183 = TDiatemRow.Y;
                     }
@@ -799,14 +799,14 @@ namespace ZalveRo
                     }
 
                     // Let's learn the Maximum Width and Maximum Height...
-                    if (TDiatemRow.DiagramItemWidth > ABBBABAB2185)
+                    if (TDiatemRow.BAABBBAA1634 > ABBBABAB2185)
                     {
-                        ABBBABAB2185 = TDiatemRow.DiagramItemWidth;
+                        ABBBABAB2185 = TDiatemRow.BAABBBAA1634;
                     }
 
-                    if (TDiatemRow.DiagramItemHeight > ABBBABAA2186)
+                    if (TDiatemRow.BAABBBAB1633 > ABBBABAA2186)
                     {
-                        ABBBABAA2186 = TDiatemRow.DiagramItemHeight;
+                        ABBBABAA2186 = TDiatemRow.BAABBBAB1633;
                     }
                 }
             }
@@ -821,47 +821,47 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         // see what type of sizing we are doing ...
                         switch (inSameType)
                         {
                             case 101: // store the bounds
-                                TDiatemRow.FixX = TDiatemRow.AnchorX;
-                                TDiatemRow.FixY = TDiatemRow.AnchorY;
-                                TDiatemRow.FixWidth = TDiatemRow.AnchorWidth;
-                                TDiatemRow.FixHeight = TDiatemRow.AnchorHeight;
+                                TDiatemRow.FixX = TDiatemRow.X;
+                                TDiatemRow.FixY = TDiatemRow.Y;
+                                TDiatemRow.FixWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.FixHeight = TDiatemRow.BAABBBAB1633;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 100: // restore the bounds
-                                TDiatemRow.AnchorX = TDiatemRow.FixX;
-                                TDiatemRow.AnchorY = TDiatemRow.FixY;
-                                TDiatemRow.AnchorWidth = TDiatemRow.FixWidth;
-                                TDiatemRow.AnchorHeight = TDiatemRow.FixHeight;
+                                TDiatemRow.X = TDiatemRow.FixX;
+                                TDiatemRow.Y = TDiatemRow.FixY;
+                                TDiatemRow.BAABBBAA1634 = TDiatemRow.FixWidth;
+                                TDiatemRow.BAABBBAB1633 = TDiatemRow.FixHeight;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 1: // Make them all the same WIDTH
-                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
-                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 2: // Make them all the same HEIGHT
-                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
-                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
+                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 0: // Make them all the same WIDTH and HEIGHT
-                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
-                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
-                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
-                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
+                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
+                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -872,7 +872,7 @@ namespace ZalveRo
                         }
                     }
                 }
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
 
@@ -886,9 +886,9 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
                     {
                         // see what type of alignment we are doing ...
@@ -921,7 +921,7 @@ namespace ZalveRo
                                 break;
 
                             case 2: // make them all right alignment
-                                TDiatemRow.X = ABBBBAAB2181 - TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.X = ABBBBAAB2181 - TDiatemRow.BAABBBAA1634;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -936,7 +936,7 @@ namespace ZalveRo
                                 break;
 
                             case 5: // make them all centered
-                                TDiatemRow.X = ABBBBABA2180 + ABBBABAB2185 / 2 - TDiatemRow.DiagramItemWidth / 2;
+                                TDiatemRow.X = ABBBBABA2180 + ABBBABAB2185 / 2 - TDiatemRow.BAABBBAA1634 / 2;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -946,14 +946,14 @@ namespace ZalveRo
                                 break;
 
                             case 7: // the Same Width Alignment type         
-                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
-                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 8: // the Same Height Alignment type
-                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
-                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
+                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
+                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -965,7 +965,7 @@ namespace ZalveRo
                     }
                 }
 
-                this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
             }
         }
  
@@ -977,11 +977,11 @@ namespace ZalveRo
         /// <param name="inName"></param>
         private void AddToHistorical(int inItemID, int inDiagramItemID, string inName)
         {
-            ABAAAABA2236 = LastSelectedItemID;
-            ABAAAAAB2237 = LastSelectedDiagramItemID;
+            ABAAAABA2236 = BBBBAABA1804;
+            ABAAAAAB2237 = BBBBBAAA1798;
 
-            this.LastSelectedItemID = inItemID;
-            this.LastSelectedDiagramItemID = inDiagramItemID;
+            BBBBAABA1804 = inItemID;
+            BBBBBAAA1798 = inDiagramItemID;
 
             this.LastSelectedName = inName;
             NumberSelected++;
@@ -991,18 +991,18 @@ namespace ZalveRo
         /// This denotes the render area as "selected" by having the toggle IsSelected switched to "true"
         /// </summary>
         /// <param name="inItemID"></param>
-        private void SelectAtom(int inItemID)
+        private void BBAABBAA2354(int inItemID)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
-                    if (TDiatemRow.ID == inItemID)
+                    if (TDiatemRow.BBBABAAA22 == inItemID)
                     {
                         vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow = 
-                            FindHelperRow(TDiatemRow.ID);
+                            FindHelperRow(TDiatemRow.BBBABAAA22);
                         TempHelperRow.IsSelected = 1; // TRUE ...
-                        AddToHistorical(TDiatemRow.ID, 
+                        AddToHistorical(TDiatemRow.BBBABAAA22, 
                                         TDiatemRow.DiagramItemID, 
                                         TempHelperRow.Name);
                     }
@@ -1021,13 +1021,13 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
-                    TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                    TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     TempHelperRow.IsSelected = 1; // TRUE ...
-                    AddToHistorical(TDiatemRow.ID, TDiatemRow.DiagramItemID, TempHelperRow.Name);
+                    AddToHistorical(TDiatemRow.BBBABAAA22, TDiatemRow.DiagramItemID, TempHelperRow.Name);
                 }
             }
             Trace.Assert((NumberSelected >= 0), 
@@ -1042,15 +1042,15 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in CDataSet.tDiagramItemDataSet)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
                     if (TDiatemRow.AutoSelect == true)
                     {
-                        TempHelperRow = this.FindHelperRow(TDiatemRow.ID);
+                        TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                         TempHelperRow.IsSelected = 1; // TRUE ...
-                        AddToHistorical(TDiatemRow.ID, 
+                        AddToHistorical(TDiatemRow.BBBABAAA22, 
                                         TDiatemRow.DiagramItemID, 
                                         TempHelperRow.Name);
                     }
@@ -1065,11 +1065,11 @@ namespace ZalveRo
             this.HitTestToolTip();
         }
         
-        private bool DeselectAll()
+        private bool BBAABABA2356()
         {
             // deselect all
             bool selectedSomething = false;
-            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in CDataSet.vDiagramItemHelperDataTable)
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
             {
                 if (TempHelperRow.IsSelected == 1)
                 {
@@ -1084,10 +1084,10 @@ namespace ZalveRo
             return selectedSomething;
         }
 
-        private void SetBDiagramSynced(bool inSetting)
+        private void BBAABAAB2357(bool inSetting)
         {
-            AABBBBBB2239 = inSetting;
-            this.RenderDiagram(base.CreateGraphics(), false, true, false, false, false, false, "", RenderDestination.Canvas, false, false, ABABBABA2212);
+            isEditingText = inSetting;
+            this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
         }
         #endregion
     }
