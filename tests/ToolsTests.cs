@@ -291,4 +291,39 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(new[] { true, false }, wordSettings);
 		Assert.Equal(new[] { true, false }, playModes);
 	}
+
+	[Fact]
+	public void OnlineSearchReportsAServerErrorAndAddsNothing()
+	{
+		int port = FreePort();
+		var server = Process.Start(new ProcessStartInfo("yaz-ztest", "-T tcp:127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardError = true });
+		try
+		{
+			System.Threading.Thread.Sleep(500);
+			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Nonexistent', '" + port + "', 0)", "ZalveRo");
+			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			int found = 0;
+			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) => { found++; return true; };
+			var form = new Form();
+			form.Controls.Add(lister);
+			form.Show();
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, Scalar("SELECT MAX(HostID) FROM tHost").ToString());
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, "3");
+
+			var messages = CyteLorDriver.Answer(DialogResult.OK, () => lister.BABABBAB337(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, ""));
+			string status = Child<ZalveRo.StatusBar>(lister, "theStatusBar").Text;
+			form.Close();
+
+			Assert.Single(messages);
+			Assert.Equal("Search Failed", status);
+			Assert.Equal(0, found);
+		}
+		finally
+		{
+			server.Kill();
+		}
+	}
 }
