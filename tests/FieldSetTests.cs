@@ -180,4 +180,45 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(4, Convert.ToInt32(Scalar("SELECT MultiplicityID FROM tActor WHERE ItemID = " + item)));
 		Assert.True(Convert.ToBoolean(Scalar("SELECT Abstract FROM tActor WHERE ItemID = " + item)));
 	}
+
+	// The item sheet as the navigator joins it: its fill requests go to the controller, whose
+	// tables come back to the sheet, and field updates are saved by the controller.
+	ItemSheet Sheet(int item)
+	{
+		var sheet = new ItemSheet(AAAABAAB3317.Most_Fun, resources, CultureInfo.InvariantCulture, sql.ConnectionString("ZalveRo"), Path.GetTempPath());
+		Join(sheet, sheet.ReceiveTable);
+		sheet.ShowItem(item, ABBABBBA3728.Package, true);
+		return sheet;
+	}
+
+	int NewPackage(string name, string documentation)
+	{
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, Documentation, ItemTypeID, Created, Updated) VALUES ('" + name + "', '" + documentation + "', " + (int)ABBABBBA3728.Package + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
+		Scalar("INSERT INTO tPackage (ItemID) VALUES (" + item + ")");
+		return item;
+	}
+
+	[Fact]
+	public void ItemSheetShowsTheSelectedItemsFields()
+	{
+		int item = NewPackage("Billing", "Invoices and payments");
+
+		var sheet = Sheet(item);
+
+		Assert.Equal("Billing", Inner(sheet, "Field_Name", typeof(TextBoxBase)).Text);
+		Assert.Equal("Invoices and payments", Inner(sheet, "Field_Documentation", typeof(TextBoxBase)).Text);
+	}
+
+	[Fact]
+	public void AnEditInTheItemSheetIsSavedToTheItem()
+	{
+		int item = NewPackage("Billing", "");
+		var sheet = Sheet(item);
+
+		Edit(sheet, "Field_Name", "Accounts");
+		Edit(sheet, "Field_Documentation", "Ledgers");
+
+		Assert.Equal("Accounts", Scalar("SELECT Name FROM tItem WHERE ItemID = " + item));
+		Assert.Equal("Ledgers", Scalar("SELECT Documentation FROM tItem WHERE ItemID = " + item));
+	}
 }

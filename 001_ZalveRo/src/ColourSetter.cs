@@ -482,6 +482,7 @@ namespace ZalveRo
 			switch (inCommand)
 			{
 				case CommandType.ColourSetterSingleColour:
+				case CommandType.ShowSingleColourFill:
 					#region single colour
 					// The string is compared with Boolean.ToString, so only "True" or "False"
 					// match. Any other text, in any other casing, flips the button instead.
@@ -495,6 +496,7 @@ namespace ZalveRo
 					break;
 					#endregion
 				case CommandType.ColourSetterDualColours:
+				case CommandType.ShowGradientFill:
 					#region dual colours
 					if (inString != this.theDualColoursRadioButton.Checked.ToString())
 					{
@@ -504,6 +506,7 @@ namespace ZalveRo
 					break;
 					#endregion
 				case CommandType.ColourSetterImageAsTexture:
+				case CommandType.ShowTextureFill:
 					#region Image as texture
 					// Texture commands are ignored while the texture radio button is hidden, so
 					// neither its state nor the visible controls change.
@@ -518,21 +521,25 @@ namespace ZalveRo
 					break;
 					#endregion
 				case CommandType.ColourSetterSingleColourChoice:
+				case CommandType.ShowSingleColour:
 					#region single colour choice dialog
 					this.ColourDialog1.Color = Color.FromArgb(Convert.ToInt32(inString));
 					break;
 					#endregion
 				case CommandType.ColourSetterFromColour:
+				case CommandType.ShowGradientFromColour:
 					#region from colour dialog
 					this.ColourDialog2.Color = Color.FromArgb(Convert.ToInt32(inString));
 					break;
 					#endregion
 				case CommandType.ColourSetterToColour:
+				case CommandType.ShowGradientToColour:
 					#region To colour dialog
 					this.ColourDialog3.Color = Color.FromArgb(Convert.ToInt32(inString));
 					break;
 					#endregion
 				case CommandType.ColourSetterAngle:
+				case CommandType.ShowGradientAngle:
 					#region Angle
 					// The control is written only when the value differs, so a value the host
 					// sends back does not raise ValueChanged and echo it again. Values outside
@@ -549,6 +556,7 @@ namespace ZalveRo
 					break;
 					#endregion
 				case CommandType.ColourSetterTextureZoom:
+				case CommandType.ShowTextureZoomFactor:
 					#region Texture zoom
 					if (this.theTextureNumericUpAndDown.Value != Convert.ToInt32(inString))
 					{
@@ -563,6 +571,7 @@ namespace ZalveRo
 					break;
 					#endregion
 				case CommandType.ColourSetterWrapType:
+				case CommandType.ShowTextureWrapType:
 					#region Wrap type
 					// Enum.Parse takes either a member name or a number. The wrap combo reports
 					// its SelectedIndex as the number, so the index maps back to the right name
@@ -576,6 +585,7 @@ namespace ZalveRo
 					break;
 					#endregion
 				case CommandType.ColourSetterSelectImage:
+				case CommandType.ShowTextureImageID:
 					#region Render single image selected from combo box
 					// When the ID already matches, the lookup is skipped but the image is still
 					// reloaded below.

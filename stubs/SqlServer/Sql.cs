@@ -247,6 +247,37 @@ public class Translator
 
     public string Translate(List<Tok> t) => Translate(t, 0, t.Count);
 
+    // True when the token at i follows an ORDER BY of its own query level.
+    static bool InOrderBy(List<Tok> t, int from, int i)
+    {
+        int depth = 0;
+        for (int j = i - 1; j > from; j--)
+        {
+            if (t[j].Kind == K.Close) depth++;
+            else if (t[j].Kind == K.Open) { if (depth == 0) return false; depth--; }
+            else if (depth == 0 && t[j].Is("BY") && t[j - 1].Is("ORDER")) return true;
+            else if (depth == 0 && (t[j].Is("SELECT") || t[j].Is("FROM") || t[j].Is("WHERE"))) return false;
+        }
+        return false;
+    }
+
+    // The alias of the one select-list column "x.name AS alias" named like the token at i, when no
+    // column or alias carries that name itself; otherwise null.
+    static string OrderByAlias(List<Tok> t, int from, int i)
+    {
+        string found = null;
+        for (int j = from; j + 3 < i; j++)
+        {
+            if (t[j].Is("AS") && t[j + 1].IsName && string.Equals(t[j + 1].Text, t[i].Text, StringComparison.OrdinalIgnoreCase)) return null;
+            if (t[j].Kind == K.Dot && t[j + 1].IsName && string.Equals(t[j + 1].Text, t[i].Text, StringComparison.OrdinalIgnoreCase) && t[j + 2].Is("AS") && t[j + 3].IsName)
+            {
+                if (found != null && !string.Equals(found, t[j + 3].Text, StringComparison.OrdinalIgnoreCase)) return null;
+                found = t[j + 3].Text;
+            }
+        }
+        return found;
+    }
+
     public string Translate(List<Tok> t, int from, int to)
     {
         var concat = MarkConcat(t, from, to);
@@ -293,6 +324,10 @@ public class Translator
             }
             if (k.Kind == K.Name) { Out(k.ToString()); continue; }
             var u = k.Up;
+            // SQL Server binds a bare ORDER BY name to the one select-list column of that name, even
+            // when the column is aliased (ORDER BY Name over tItem.Name AS theName, with tStereotype
+            // also having a Name); SQLite would call it ambiguous, so the alias is written instead.
+            if (i > from && t[i - 1].Kind != K.Dot && next?.Kind != K.Dot && InOrderBy(t, from, i) && OrderByAlias(t, from, i) is string alias) { Out(alias); continue; }
             if (u == "TOP")
             {
                 int j = i + 1; string n;
