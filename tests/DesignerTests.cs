@@ -65,7 +65,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var designer = new Canvas();
 		designer.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-		controller.BBAABBAA1330 += (s, table, e) => { designer.ProcessSendTableInstruction(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { designer.BABAABBA344(table); return true; };
 		designer.UpdateTable += (s, instruction, e) => controller.BABAABAA4698(instruction);
 		var browser = new vBrowserDataSet.vBrowserDataTable();
 		var current = browser.NewvBrowserRow();
@@ -77,7 +77,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var form = new Form();
 		form.Controls.Add(designer);
 		form.Show();
-		designer.SetCurrents(new TreeNode("Shop"), current, true);
+		designer.BABAABAB345(new TreeNode("Shop"), current, true);
 		designer.LoadTDiagram(diagramItemID, true, true, "");
 		return designer;
 	}
@@ -96,7 +96,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	{
 		var designer = Open(310);
 
-		designer.AddDiagramElement(120, 90, 0, 303, (ABBABBBA3728)408, 287, 12, 0, 0, 0, 0, 0, 0, false, false);
+		designer.ABAAABAB697(120, 90, 0, 303, (ABBABBBA3728)408, 287, 12, 0, 0, 0, 0, 0, 0, false, false);
 		designer.BBBAAABB2331(false);
 
 		Assert.Equal(new[] { 303 }, designer.Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Select(r => r.BBBABAAA22));

@@ -139,12 +139,12 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, graphics);
 		string name = null, file = null;
 		sourcer.CreateImage += (s, inName, inFileName, e) => { name = inName; file = inFileName; };
-		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.BABABBAB337(command, x, y, z, text);
 
-		sourcer.SetCommand(CommandType.GenerateNameChecked, 0, 0, 0, "True");
-		sourcer.SetCommand(CommandType.ClearImageSource, 0, 0, 0, "");
-		sourcer.SetCommand(CommandType.EnableCreate, 0, 0, 0, "");
-		sourcer.SetCommand(CommandType.CreateImageFromSelection, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.GenerateNameChecked, 0, 0, 0, "True");
+		sourcer.BABABBAB337(CommandType.ClearImageSource, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.EnableCreate, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.CreateImageFromSelection, 0, 0, 0, "");
 
 		Assert.EndsWith(".jpg", file);
 		using (var saved = Image.FromFile(Path.Combine(graphics, file)))
@@ -228,13 +228,13 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		{
 			commands.Add(command + " " + text);
 			// Navigating is the browser's notice to the main window; the other commands come back.
-			return command == CommandType.BrowserNavigating || browser.PerformCommand(command, text, itemID, x, y, z);
+			return command == CommandType.BrowserNavigating || browser.BABABBAB337(command, text, itemID, x, y, z);
 		};
 		var form = new Form();
 		form.Controls.Add(browser);
 		form.Show();
 
-		browser.PerformCommand(CommandType.UserChangedWebAddress, "www.example.org", 0, 0, 0, 0);
+		browser.BABABBAB337(CommandType.UserChangedWebAddress, "www.example.org", 0, 0, 0, 0);
 		var address = (ToolStripComboBox)Child<ToolStrip>(browser, "theToolStrip").Items["theURLAddressComboBox"];
 		form.Close();
 
@@ -250,9 +250,9 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		red.Show();
 		Application.DoEvents();
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
-		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.BABABBAB337(command, x, y, z, text);
 
-		sourcer.SetCommand(CommandType.SourceFromDesktop, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.SourceFromDesktop, 0, 0, 0, "");
 		var capture = Child<PictureBoxWithSelector>(sourcer, "theImageSelector").CurrentBitmap;
 		red.Close();
 

@@ -292,6 +292,24 @@ namespace ZalveRo
 			return inCommand == CommandType.EnableCreate || inCommand == CommandType.SourceFromClipboard || inCommand == CommandType.SourceFromDesktop || inCommand == CommandType.SourceFromImageFile || inCommand == CommandType.SourceFromLastSelection || inCommand == CommandType.ClearImageSource || inCommand == CommandType.CreateImageFromSelection || inCommand == CommandType.SaveSelectedPortionAsJPEG || inCommand == CommandType.HideZalveRoChecked || inCommand == CommandType.GenerateNameChecked || inCommand == CommandType.SourceImageChanged || inCommand == CommandType.PortionSelected;
 		}
 
+		// The commands the web browser performs, which reach it through the designer host.
+		public bool BBBBBBAA258(CommandType inCommand)
+		{
+			return inCommand == CommandType.BrowserGoBack || inCommand == CommandType.BrowserGoForward || inCommand == CommandType.BrowserGoHome || inCommand == CommandType.BrowserNavigateTo || inCommand == CommandType.BrowserNavigated || inCommand == CommandType.BrowserRefresh || inCommand == CommandType.BrowserStop || inCommand == CommandType.UserChangedWebAddress || inCommand == CommandType.UserSentThisToAmazon || inCommand == CommandType.UserSentThisToMSN || inCommand == CommandType.UserSentThisToYahoo || inCommand == CommandType.UserSentThisToebay;
+		}
+
+		// The commands the reference sourcer performs, which reach it through the designer host.
+		public bool BBBBBBBA256(CommandType inCommand)
+		{
+			return inCommand == CommandType.AutoSizeColumns || inCommand == CommandType.ClearReferences || inCommand == CommandType.NewReferences || inCommand == CommandType.OpenFile || inCommand == CommandType.SaveFile;
+		}
+
+		// The commands the help panel performs, which reach it through the designer host.
+		public bool BBBBBBAB257(CommandType inCommand)
+		{
+			return inCommand == CommandType.CT_AddressChanged || inCommand == CommandType.CT_AddressResolved || inCommand == CommandType.CT_GoBack || inCommand == CommandType.CT_GoForward || inCommand == CommandType.CT_GoToAddress || inCommand == CommandType.CT_Home || inCommand == CommandType.CT_HomeAddressResolved || inCommand == CommandType.CT_Refresh || inCommand == CommandType.CT_Stop || inCommand == CommandType.CT_SynchroniseApplicationWithHelp || inCommand == CommandType.CT_SynchroniseHelpWithApplication || inCommand == CommandType.CT_WebAddressResolved;
+		}
+
 		protected bool theShowLoadTicks = false;
 
 		/// <summary>

@@ -68,7 +68,7 @@ namespace ZalveRo {
 
         InternetBrowser theInternetBrowser;
         ImageSourcer theImageSourcer;
-        AAABABAA4586 theReferenceSourcer;
+        ReferenceSourcer theReferenceSourcer;
 
         Font theTabFont = new Font("Verona", 9F);
         int m_DiagramTabCount;
@@ -872,7 +872,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theDiagrammer.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(
              theDiagrammer_UpdateTable);
             theDiagrammer.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
-            theDiagrammer.BABBABBA2120 += new AAAAAAAA1790.BABABBAB2129(
+            theDiagrammer.HandledContextMenu += new AAAAAAAA1790.BABABBAB2129(
              theDiagrammer_HandleContextMenu);
         }
 
@@ -887,7 +887,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             m_XmmScratch = inX;
             m_YmmScratch = inY;
             m_ZmmScratch = inZ;
-            theDesignerToolBar.BABABAAA598(inX,
+            theDesignerToolBar.DT_SetPosition(inX,
                                     inY,
                                     inZ);
             return (true);
@@ -897,7 +897,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                                                           EventArgs e)
         {
             // The toolbar is updated before the host is told that a previous diagram is possible.
-            theDesignerToolBar.BABABABA596();
+            theDesignerToolBar.DT_Enable_Last_Diagram_Button();
             theDiagrammer.BABABBBB2127();
             OnPreviousDiagramPossible(this,
                                     e);
@@ -1508,7 +1508,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             }
 
             // make the new one show what is in the drawing
-            theDiagrammer.ABAAABBB695(inItemID,
+            theDiagrammer.LoadTDiagram(inItemID,
                               ForceLoad,
                               ResetScaleFactor,
                               inLoadMessage);
@@ -1628,13 +1628,13 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                             // theReferenceSourcer is only created for the two version types that
                             // get the referencer tab; for any other type this call would use a
                             // null field.
-                            theReferenceSourcer.BABABBAB337(inCommand);
+                            theReferenceSourcer.PerformCommand(inCommand);
                         }
                         else
                         {
                             if (BBBBBBAB257(inCommand))
                             {
-                                theHelper.BABABBAB337(inCommand,
+                                theHelper.PerformCommand(inCommand,
                                                    inString);
                             }
                             else
@@ -1769,7 +1769,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                               bool inAllowEdit,
                               System.EventArgs e)
         {
-            theDesignerToolBar.BABABAAB597(inNumberSelected,
+            theDesignerToolBar.DT_UpdateForSelection(inNumberSelected,
                                    inNumberOfLines,
                                    inNumberOfItems,
                                    inNumberDeleted,
@@ -2016,16 +2016,16 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theImageSourcer.Visible = true;
             theImageSourcer.Dock = DockStyle.Fill;
             theImageSourcer.BorderStyle = BorderStyle.Fixed3D; // BorderStyle.Fixed3D	Specifies that the control has a three-dimensional border. 	3	
-            theImageSourcer.CreateImage += new ImageSourcer.AABBAAAB6349(theImageSourcer_CreateImage);
+            theImageSourcer.CreateImage += new ImageSourcer.CreateImageEventHandler(theImageSourcer_CreateImage);
             theImageSourcer.AdjustPathOfImage += new ConsumerUserControl.AdjustPathOfImageEventHandler(
                 theImageSourcer_AdjustPathOfImage);
-            theImageSourcer.FormWindowState += new ImageSourcer.BBBBBBAB513(
+            theImageSourcer.FormWindowState += new ImageSourcer.FormWindowStateEventHandler(
                 theImageSourcer_FormWindowState);
                 theImageSourcer.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
         }
 
         private void CreateReferenceSourcer() {
-            theReferenceSourcer = new AAABABAA4586(BBABABBB295,
+            theReferenceSourcer = new ReferenceSourcer(BBABABBB295,
                                             BBABABBA296);
             theReferenceSourcer.AutoScroll = true;
             theReferenceSourcer.Location = new System.Drawing.Point(0, 0);
@@ -2046,7 +2046,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                                 string inTitle,
                                 string inURL)
         {
-            theReferenceSourcer.AAAABAAB4597(inAttachment,
+            theReferenceSourcer.AddReference(inAttachment,
                                    inAuthor,
                                    inYear,
                                    inTitle,

@@ -220,7 +220,7 @@ namespace ZalveRo
 				
 		}
 
-		public bool PrepareForActivate()
+		public bool ABAAAAAB701()
 		{
 			currentMode = DesignerMode.UserCanViewViewColumn;
 			keyIsDown = false;

@@ -12,7 +12,7 @@ namespace ZalveRo
 		///<summary>
 		/// Lets the Designer know which browser node and item row are current and whether editing is allowed.
 		///</summary>
-		public void SetCurrents(TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inItemRow, bool inAllowEdit)
+		public void BABAABAB345(TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inItemRow, bool inAllowEdit)
 		{
 			currentNode = inTreeNode;
 			CurrentBrowserRow = inItemRow;
@@ -26,7 +26,7 @@ namespace ZalveRo
 		///<summary>
 		/// Finishes the current edit on the diagram.
 		///</summary>
-		public void FinishDiagramEdit()
+		public void ABAAABAA698()
 		{
 			BBAABABA2356();
 			AAAAABAA2298(true);
@@ -36,7 +36,7 @@ namespace ZalveRo
 		/// Adds a new element to the diagram.  Attributes and operations are added to every diagram item
 		/// that shows their parent item; everything else is added to the current diagram.
 		///</summary>
-		public void AddDiagramElement(int X
+		public void ABAAABAB697(int X
 			, int Y
 			, int inTheta
 			, int inItemID

@@ -183,7 +183,7 @@ namespace ZalveRo
         /// Reloads only when a row with this ID is loaded in the current diagram. Deleted-flagged
         /// rows also match. Returns whether a reload happened.
         /// </summary>
-        public bool ReloadIfDiagramContainsItem(int inItemID)
+        public bool ABAABABA692(int inItemID)
         {
             bool reloadFlag = false;
 
@@ -267,7 +267,7 @@ namespace ZalveRo
         /// <summary>
         /// Reloads the subchildren of inParentItemID and copies the edited item into each of them.
         /// </summary>
-        public void ApplyEditToSubChildren(ABBABBBA3728 inClassType, int inItemID, int theClassID, int inParentItemID, int inImageID)
+        public void ABAAABBA696(ABBABBBA3728 inClassType, int inItemID, int theClassID, int inParentItemID, int inImageID)
         {
             bool searchedForRowFlag = false;
 
@@ -944,7 +944,7 @@ namespace ZalveRo
             }
         }
 
-        public bool BusyAnimation
+        public bool ABABABBB679
         {
             get { return BAAAAABA2172; }
             set { BAAAAABA2172 = value; }

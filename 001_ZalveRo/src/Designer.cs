@@ -504,7 +504,7 @@ namespace ZalveRo {
 			BAABABBB359 = inLastItemIDofDiagram;
 		}
 
-		public void ProcessSendTableInstruction(BAAABAAB5493 inSendTableInstruction) {
+		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
 
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// Every instruction is recorded before this check, so a misrouted one is still counted

@@ -127,8 +127,8 @@ namespace ZalveRo
 			// Both the resource manager and the culture must be assigned before the next two
 			// calls, because DesignerTool_InitializeComponent reads them to set the preset colour
 			// menu texts.
-			theCulture				= inCultureInfo;
-			theConfigAppSettings	= inConfigAppSettings;
+			BBABABBA296				= inCultureInfo;
+			BBABBAAA294	= inConfigAppSettings;
 			
 			// This call is needed by the Windows.Forms Designer.
 			InitializeComponent					();
@@ -138,109 +138,109 @@ namespace ZalveRo
 			DesignerTool_InitializeComponent				();
 			
 			// Configure the context menu
-			ConfigureContextMenus (theContextMenu, theConfigAppSettings, BBABABBB295, theCulture);
+			ConfigureContextMenus (theContextMenu, BBABBAAA294, BBABABBB295, BBABABBA296);
 
 			// The button texts come from the resource manager for the given culture.
 			// ResourceManager.GetString returns null for a missing key, which leaves the button
 			// with no text.
-			theNewItemToolBarButton.Text = BBABABBB295.GetString("DT_theNewItemToolBarButtonText", theCulture);
-			theNewItemToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theNewItemToolBarButtonToolTipText", theCulture);
-			this.theNewLinkToolBarButton.Text = BBABABBB295.GetString("DT_theNewLinkToolBarButtonText", theCulture);
-			this.theLastDiagramToolBarButton.Text = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonText", theCulture);
-			this.theLastDiagramToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", theCulture);
-			this.theSaveToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSaveToolBarButtonToolTipText", theCulture);
-			this.thePrintToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePrintToolBarButtonToolTipText", theCulture);
-			this.theCutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCutToolBarButtonToolTipText", theCulture);
-			this.theCopyToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCopyToolBarButtonToolTipText", theCulture);
-			this.thePasteToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePasteToolBarButtonToolTipText", theCulture);
-			this.theSelectAlltoolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSelectAlltoolBarButtonToolTipText", theCulture);
-			this.theFindToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFindToolBarButtonToolTipText", theCulture);
-			this.theLocateHereToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLocateHereToolBarButtonToolTipText", theCulture);
-			this.theZoomToSelectionToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", theCulture);
-			this.theZoomToToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToToolBarButtonToolTipText", theCulture);
-			this.theZoomToLastSaveMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLastSaveMenuItemText", theCulture);
-			this.theZoomToTinyMenuItem.Text = BBABABBB295.GetString("DT_theZoomToTinyMenuItemText", theCulture);
-			this.theZoom10MenuItem.Text = BBABABBB295.GetString("DT_theZoom10MenuItemText", theCulture);
-			this.theZoom20MenuItem.Text = BBABABBB295.GetString("DT_theZoom20MenuItemText", theCulture);
-			this.theZoom30MenuItem.Text = BBABABBB295.GetString("DT_theZoom30MenuItemText", theCulture);
-			this.theZoom40MenuItem.Text = BBABABBB295.GetString("DT_theZoom40MenuItemText", theCulture);
-			this.theSmallMenuItem.Text = BBABABBB295.GetString("DT_theSmallMenuItemText", theCulture);
-			this.theZoom50MenuItem.Text = BBABABBB295.GetString("DT_theZoom50MenuItemText", theCulture);
-			this.theZoom60MenuItem.Text = BBABABBB295.GetString("DT_theZoom60MenuItemText", theCulture);
-			this.theZoom70MenuItem.Text = BBABABBB295.GetString("DT_theZoom70MenuItemText", theCulture);
-			this.theZoom80MenuItem.Text = BBABABBB295.GetString("DT_theZoom80MenuItemText", theCulture);
-			this.theZoom90MenuItem.Text = BBABABBB295.GetString("DT_theZoom90MenuItemText", theCulture);
-			this.theZoomToOneMenuItem.Text = BBABABBB295.GetString("DT_theZoomToOneMenuItemText", theCulture);
-			this.theZoomToLargeMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLargeMenuItemText", theCulture);
-			this.theZoom200MenuItem.Text = BBABABBB295.GetString("DT_theZoom200MenuItemText", theCulture);
-			this.theZoom300MenuItem.Text = BBABABBB295.GetString("DT_theZoom300MenuItemText", theCulture);
-			this.theZoom400MenuItem.Text = BBABABBB295.GetString("DT_theZoom400MenuItemText", theCulture);
-			this.theZoom500MenuItem.Text = BBABABBB295.GetString("DT_theZoom500MenuItemText", theCulture);
-			this.theZoomInToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomInToolBarButtonToolTipText", theCulture);
-			this.theZoomOutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomOutToolBarButtonToolTipText", theCulture);
-			this.theFitInWindowToolBarButton.Text = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonText", theCulture);
-			this.theFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonToolTipText", theCulture);
-			this.theUndoFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", theCulture);
-			this.theFontToolBarButton.Text = BBABABBB295.GetString("DT_theFontToolBarButtonText", theCulture);
-			this.theFontToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFontToolBarButtonToolTipText", theCulture);
-			this.theTextToolBarButton.Text = BBABABBB295.GetString("DT_theTextToolBarButtonText", theCulture);
-			this.theTextToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theTextToolBarButtonToolTipText", theCulture);
-			this.theLineToolBarButton.Text = BBABABBB295.GetString("DT_theLineToolBarButtonText", theCulture);
-			this.theLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineToolBarButtonToolTipText", theCulture);
-			this.theLineAsFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineAsFillToolBarButtonToolTipText", theCulture);
-			this.theFillToolBarButton.Text = BBABABBB295.GetString("DT_theFillToolBarButtonText", theCulture);
-			this.theFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillToolBarButtonToolTipText", theCulture);
-			this.theFillAsLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillAsLineToolBarButtonToolTipText", theCulture);
-			this.theSuppressAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", theCulture);
-			this.theSuppressOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", theCulture);
-			this.theShowAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowAttributesToolBarButtonToolTipText", theCulture);
-			this.theShowOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowOperationsToolBarButtonToolTipText", theCulture);
-			this.theAlignTopToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignTopToolBarButtonToolTipText", theCulture);
-			this.theAlignBottomToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignBottomToolBarButtonToolTipText", theCulture);
-			this.theAlignLeftToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignLeftToolBarButtonToolTipText", theCulture);
-			this.theAlignRightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignRightToolBarButtonToolTipText", theCulture);
-			this.theAlignHorizontalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", theCulture);
-			this.theAlignVerticalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", theCulture);
-			this.theSameWidthToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameWidthToolBarButtonToolTipText", theCulture);
-			this.theSameHeightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameHeightToolBarButtonToolTipText", theCulture);
+			theNewItemToolBarButton.Text = BBABABBB295.GetString("DT_theNewItemToolBarButtonText", BBABABBA296);
+			theNewItemToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theNewItemToolBarButtonToolTipText", BBABABBA296);
+			this.theNewLinkToolBarButton.Text = BBABABBB295.GetString("DT_theNewLinkToolBarButtonText", BBABABBA296);
+			this.theLastDiagramToolBarButton.Text = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonText", BBABABBA296);
+			this.theLastDiagramToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", BBABABBA296);
+			this.theSaveToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSaveToolBarButtonToolTipText", BBABABBA296);
+			this.thePrintToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePrintToolBarButtonToolTipText", BBABABBA296);
+			this.theCutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCutToolBarButtonToolTipText", BBABABBA296);
+			this.theCopyToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCopyToolBarButtonToolTipText", BBABABBA296);
+			this.thePasteToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePasteToolBarButtonToolTipText", BBABABBA296);
+			this.theSelectAlltoolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSelectAlltoolBarButtonToolTipText", BBABABBA296);
+			this.theFindToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFindToolBarButtonToolTipText", BBABABBA296);
+			this.theLocateHereToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLocateHereToolBarButtonToolTipText", BBABABBA296);
+			this.theZoomToSelectionToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", BBABABBA296);
+			this.theZoomToToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToToolBarButtonToolTipText", BBABABBA296);
+			this.theZoomToLastSaveMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLastSaveMenuItemText", BBABABBA296);
+			this.theZoomToTinyMenuItem.Text = BBABABBB295.GetString("DT_theZoomToTinyMenuItemText", BBABABBA296);
+			this.theZoom10MenuItem.Text = BBABABBB295.GetString("DT_theZoom10MenuItemText", BBABABBA296);
+			this.theZoom20MenuItem.Text = BBABABBB295.GetString("DT_theZoom20MenuItemText", BBABABBA296);
+			this.theZoom30MenuItem.Text = BBABABBB295.GetString("DT_theZoom30MenuItemText", BBABABBA296);
+			this.theZoom40MenuItem.Text = BBABABBB295.GetString("DT_theZoom40MenuItemText", BBABABBA296);
+			this.theSmallMenuItem.Text = BBABABBB295.GetString("DT_theSmallMenuItemText", BBABABBA296);
+			this.theZoom50MenuItem.Text = BBABABBB295.GetString("DT_theZoom50MenuItemText", BBABABBA296);
+			this.theZoom60MenuItem.Text = BBABABBB295.GetString("DT_theZoom60MenuItemText", BBABABBA296);
+			this.theZoom70MenuItem.Text = BBABABBB295.GetString("DT_theZoom70MenuItemText", BBABABBA296);
+			this.theZoom80MenuItem.Text = BBABABBB295.GetString("DT_theZoom80MenuItemText", BBABABBA296);
+			this.theZoom90MenuItem.Text = BBABABBB295.GetString("DT_theZoom90MenuItemText", BBABABBA296);
+			this.theZoomToOneMenuItem.Text = BBABABBB295.GetString("DT_theZoomToOneMenuItemText", BBABABBA296);
+			this.theZoomToLargeMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLargeMenuItemText", BBABABBA296);
+			this.theZoom200MenuItem.Text = BBABABBB295.GetString("DT_theZoom200MenuItemText", BBABABBA296);
+			this.theZoom300MenuItem.Text = BBABABBB295.GetString("DT_theZoom300MenuItemText", BBABABBA296);
+			this.theZoom400MenuItem.Text = BBABABBB295.GetString("DT_theZoom400MenuItemText", BBABABBA296);
+			this.theZoom500MenuItem.Text = BBABABBB295.GetString("DT_theZoom500MenuItemText", BBABABBA296);
+			this.theZoomInToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomInToolBarButtonToolTipText", BBABABBA296);
+			this.theZoomOutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomOutToolBarButtonToolTipText", BBABABBA296);
+			this.theFitInWindowToolBarButton.Text = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonText", BBABABBA296);
+			this.theFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonToolTipText", BBABABBA296);
+			this.theUndoFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", BBABABBA296);
+			this.theFontToolBarButton.Text = BBABABBB295.GetString("DT_theFontToolBarButtonText", BBABABBA296);
+			this.theFontToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFontToolBarButtonToolTipText", BBABABBA296);
+			this.theTextToolBarButton.Text = BBABABBB295.GetString("DT_theTextToolBarButtonText", BBABABBA296);
+			this.theTextToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theTextToolBarButtonToolTipText", BBABABBA296);
+			this.theLineToolBarButton.Text = BBABABBB295.GetString("DT_theLineToolBarButtonText", BBABABBA296);
+			this.theLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineToolBarButtonToolTipText", BBABABBA296);
+			this.theLineAsFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineAsFillToolBarButtonToolTipText", BBABABBA296);
+			this.theFillToolBarButton.Text = BBABABBB295.GetString("DT_theFillToolBarButtonText", BBABABBA296);
+			this.theFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillToolBarButtonToolTipText", BBABABBA296);
+			this.theFillAsLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillAsLineToolBarButtonToolTipText", BBABABBA296);
+			this.theSuppressAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", BBABABBA296);
+			this.theSuppressOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", BBABABBA296);
+			this.theShowAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowAttributesToolBarButtonToolTipText", BBABABBA296);
+			this.theShowOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowOperationsToolBarButtonToolTipText", BBABABBA296);
+			this.theAlignTopToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignTopToolBarButtonToolTipText", BBABABBA296);
+			this.theAlignBottomToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignBottomToolBarButtonToolTipText", BBABABBA296);
+			this.theAlignLeftToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignLeftToolBarButtonToolTipText", BBABABBA296);
+			this.theAlignRightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignRightToolBarButtonToolTipText", BBABABBA296);
+			this.theAlignHorizontalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", BBABABBA296);
+			this.theAlignVerticalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", BBABABBA296);
+			this.theSameWidthToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameWidthToolBarButtonToolTipText", BBABABBA296);
+			this.theSameHeightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameHeightToolBarButtonToolTipText", BBABABBA296);
 
 			// Setup button images
 			
-			this.theSaveToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp"			);
-			this.thePrintToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp"			);
-			this.theCutToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp"				);
-			this.theCopyToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp"				);
-			this.thePasteToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp"			);
-			this.theSelectAlltoolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp"		);
-			this.theFindToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Search.bmp"			);
-			this.theLocateHereToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp"		);
-			this.theZoomToSelectionToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
-			this.theZoomToToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
-			this.theZoomInToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomIn.bmp"			);
-			this.theZoomOutToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomOut.bmp"			);
-			this.theFitInWindowToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FitInWindow.bmp"		);
-			this.theUndoFitInWindowToolBarButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_UndoFitInWindow.bmp");
-			this.theFontToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp"				);
-			this.theTextToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp"				);
-			this.theLineToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp"	);
-			this.theFillToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp"				);
-			this.theSuppressAttributesToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressAttributes.bmp"	);
-			this.theSuppressOperationsToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressOperations.bmp"	);
-			this.theShowAttributesToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ShowAttributes.bmp"		);
-			this.theShowOperationsToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ShowOperations.bmp"		);
-			this.theAlignTopToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp"		);
-			this.theAlignBottomToolBarButton.Image= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp"	);
-			this.theAlignLeftToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp"	);
-			this.theAlignRightToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp"	);
-			this.theAlignHorizontalCentresToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp"	);
-			this.theAlignVerticalCentresToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp"	);
-			this.theSameWidthToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp"		);
-			this.theSameHeightToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp"		);
-			this.theLastDiagramToolBarButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp"	);
-			this.theLineAsFillToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp"		);
-			this.theFillAsLineToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp"		);
-			this.theNewItemToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp"			);
-			this.theNewLinkToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp"			);
+			this.theSaveToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp"			);
+			this.thePrintToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp"			);
+			this.theCutToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp"				);
+			this.theCopyToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp"				);
+			this.thePasteToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp"			);
+			this.theSelectAlltoolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp"		);
+			this.theFindToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Search.bmp"			);
+			this.theLocateHereToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp"		);
+			this.theZoomToSelectionToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
+			this.theZoomToToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
+			this.theZoomInToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomIn.bmp"			);
+			this.theZoomOutToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomOut.bmp"			);
+			this.theFitInWindowToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FitInWindow.bmp"		);
+			this.theUndoFitInWindowToolBarButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_UndoFitInWindow.bmp");
+			this.theFontToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp"				);
+			this.theTextToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp"				);
+			this.theLineToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp"	);
+			this.theFillToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp"				);
+			this.theSuppressAttributesToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressAttributes.bmp"	);
+			this.theSuppressOperationsToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressOperations.bmp"	);
+			this.theShowAttributesToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ShowAttributes.bmp"		);
+			this.theShowOperationsToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ShowOperations.bmp"		);
+			this.theAlignTopToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp"		);
+			this.theAlignBottomToolBarButton.Image= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp"	);
+			this.theAlignLeftToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp"	);
+			this.theAlignRightToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp"	);
+			this.theAlignHorizontalCentresToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp"	);
+			this.theAlignVerticalCentresToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp"	);
+			this.theSameWidthToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp"		);
+			this.theSameHeightToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp"		);
+			this.theLastDiagramToolBarButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp"	);
+			this.theLineAsFillToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp"		);
+			this.theFillAsLineToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp"		);
+			this.theNewItemToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp"			);
+			this.theNewLinkToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp"			);
 
 			// The button bitmaps use white as their background, so white pixels are drawn
 			// transparent. Any white inside an icon will also show through.
@@ -304,12 +304,12 @@ namespace ZalveRo
 			this.theLastDiagramToolBarButton.Enabled = false;
 			
 			// Useful Current values
-			DT_SameItemTypeAsLastText		= BBABABBB295.GetString("DT_SameItemTypeAsLastText"		,theCulture);
+			DT_SameItemTypeAsLastText		= BBABABBB295.GetString("DT_SameItemTypeAsLastText"		,BBABABBA296);
 			// These strings are the prompt text and caption shown when a last item or link type
 			// has been recorded.
-			DT_SameItemTypeAsLastCaption	= BBABABBB295.GetString("DT_SameItemTypeAsLastCaption"	,theCulture);
-			DT_SameLinkTypeAsLastText		= BBABABBB295.GetString("DT_SameLinkTypeAsLastText"		,theCulture);
-			DT_SameLinkTypeAsLastCaption	= BBABABBB295.GetString("DT_SameLinkTypeAsLastCaption"	,theCulture);
+			DT_SameItemTypeAsLastCaption	= BBABABBB295.GetString("DT_SameItemTypeAsLastCaption"	,BBABABBA296);
+			DT_SameLinkTypeAsLastText		= BBABABBB295.GetString("DT_SameLinkTypeAsLastText"		,BBABABBA296);
+			DT_SameLinkTypeAsLastCaption	= BBABABBB295.GetString("DT_SameLinkTypeAsLastCaption"	,BBABABBA296);
 
 			// Set the text colour of the labelled buttons
 			
@@ -357,8 +357,8 @@ namespace ZalveRo
             // 
             // DesignerTool
             // 
-            this.BackColor1 = System.Drawing.Color.White;
-            this.BackColor2 = System.Drawing.Color.White;
+            this.GradientColor1 = System.Drawing.Color.White;
+            this.GradientColor2 = System.Drawing.Color.White;
             this.Name = "DesignerTool";
             this.ResumeLayout(false);
 		}
@@ -495,43 +495,43 @@ namespace ZalveRo
          																		 this.theGreyMenuItem,
          																		 this.thePurpleMenuItem,
          																		 this.theOrangeMenuItem});
-			this.thePreSetsToolBarButton.Image			= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
+			this.thePreSetsToolBarButton.Image			= BBBABABA276("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
 			this.thePreSetsToolBarButton.ImageTransparentColor = Color.White;
 			// 
-			this.theYellowMenuItem.Text	= BBABABBB295.GetString("DCM_theYellowMenuItemText" , theCulture);
+			this.theYellowMenuItem.Text	= BBABABBB295.GetString("DCM_theYellowMenuItemText" , BBABABBA296);
 			this.theYellowMenuItem.Click +=				new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.MouseHover +=			new System.EventHandler(theYellowMenuItem_Click);
-			this.theYellowMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
+			this.theYellowMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
 			this.theYellowMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theBlueMenuItem.Text	= BBABABBB295.GetString("DCM_theBlueMenuItemText" , theCulture);
+			this.theBlueMenuItem.Text	= BBABABBB295.GetString("DCM_theBlueMenuItemText" , BBABABBA296);
 			this.theBlueMenuItem.Click +=				new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.MouseHover +=			new System.EventHandler(theBlueMenuItem_Click);
-			this.theBlueMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
+			this.theBlueMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
 			this.theBlueMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreenMenuItem.Text	= BBABABBB295.GetString("DCM_theGreenMenuItemText" , theCulture);
+			this.theGreenMenuItem.Text	= BBABABBB295.GetString("DCM_theGreenMenuItemText" , BBABABBA296);
 			this.theGreenMenuItem.Click +=				new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.MouseHover +=			new System.EventHandler(theGreenMenuItem_Click);
-			this.theGreenMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
+			this.theGreenMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
 			this.theGreenMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreyMenuItem.Text	= BBABABBB295.GetString("DCM_theGreyMenuItemText" , theCulture);
+			this.theGreyMenuItem.Text	= BBABABBB295.GetString("DCM_theGreyMenuItemText" , BBABABBA296);
 			this.theGreyMenuItem.Click +=				new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.MouseHover +=			new System.EventHandler(theGreyMenuItem_Click);
-			this.theGreyMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
+			this.theGreyMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
 			this.theGreyMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.thePurpleMenuItem.Text	= BBABABBB295.GetString("DCM_thePurpleMenuItemText" , theCulture);
+			this.thePurpleMenuItem.Text	= BBABABBB295.GetString("DCM_thePurpleMenuItemText" , BBABABBA296);
 			this.thePurpleMenuItem.Click +=				new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.MouseHover +=			new System.EventHandler(thePurpleMenuItem_Click);
-			this.thePurpleMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
+			this.thePurpleMenuItem.Image					= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
 			this.thePurpleMenuItem.ImageTransparentColor	= Color.White;
 			// 
-			this.theOrangeMenuItem.Text	= BBABABBB295.GetString("DCM_theOrangeMenuItemText" , theCulture);
+			this.theOrangeMenuItem.Text	= BBABABBB295.GetString("DCM_theOrangeMenuItemText" , BBABABBA296);
 			this.theOrangeMenuItem.Click +=				new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.MouseHover +=			new System.EventHandler(theOrangeMenuItem_Click);
-			this.theOrangeMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
+			this.theOrangeMenuItem.Image					= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
 			this.theOrangeMenuItem.ImageTransparentColor	= Color.White;
 			
 			// Hide the undo undo fit in window button
@@ -975,6 +975,20 @@ namespace ZalveRo
 			// The position passed to the host is the one last stored by DT_SetPosition, not the
 			// inX, inY and inZ arguments. Call DT_SetPosition first if the position matters.
 			return OnIndicateAction(this, inCommand, inModuleActionType, inParameter, inItemID, X, Y, Z, inStirng, e);
+		}
+
+		/// <summary>
+		/// The tool's context menu.
+		/// </summary>
+		private ContextMenuStrip theContextMenu = new ContextMenuStrip();
+
+		/// <summary>
+		/// Gives the tool its context menu, named from the resources for the culture.
+		/// </summary>
+		private void ConfigureContextMenus(ContextMenuStrip inContextMenu, AppSettingsReader inConfigAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		{
+			inContextMenu.Text = inResourceManager.GetString("DT_ContextMenuText", inCultureInfo);
+			this.ContextMenuStrip = inContextMenu;
 		}
 	}
 

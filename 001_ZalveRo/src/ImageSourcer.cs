@@ -180,7 +180,7 @@ namespace ZalveRo
 		/// Performs a command that was announced through OnIndicateAction. It always returns true,
 		/// even for unhandled commands.
 		/// </summary>
-		public bool SetCommand(CommandType inCommand, int inX, int inY, int inZ, string inString)
+		public bool BABABBAB337(CommandType inCommand, int inX, int inY, int inZ, string inString)
 		{
 			switch(inCommand)
 			{

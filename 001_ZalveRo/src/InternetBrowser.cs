@@ -743,7 +743,7 @@ namespace ZalveRo
         /// for each command happens here. Every case returns true, and unknown commands only show a
         /// message box.
         /// </summary>
-        public bool PerformCommand(CommandType inCommand, string inString, int inItemID, int inX, int inY, int inZ)
+        public bool BABABBAB337(CommandType inCommand, string inString, int inItemID, int inX, int inY, int inZ)
         {
             CommandType command = inCommand;
             switch (command)
