@@ -30,6 +30,10 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (300, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (310, 12, 428, 0, 'Counter')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (310, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (320, 12, 428, 0, 'Store')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (320, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (320, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (320, 302, 200, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (300, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (300, 302, 200, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		loaded = true;
@@ -101,5 +105,23 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		Assert.Equal(new[] { 303 }, designer.Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Select(r => r.BBBABAAA22));
 		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tDiagramItem WHERE ItemIDofDiagram = 310 AND ItemID = 303 AND Deleted = 0 AND Font = 'Arial'")));
+	}
+
+	[Fact]
+	public void DeletedItemsAreSavedWithTheirDeletedFlagAndComeBackOnUndo()
+	{
+		var designer = Open(320);
+		// The first delete explains itself in a message box; that was seen already.
+		typeof(ZalveRo.Designer).GetField("BABABAAA2134", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(designer, false);
+		string deleted = "SELECT COUNT(*) FROM tDiagramItem WHERE ItemIDofDiagram = 320 AND Deleted = 1";
+
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Delete, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		Assert.Equal(2, Convert.ToInt32(Scalar(deleted)));
+
+		designer.BABABBAB337(CommandType.AABAABBB4823, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		Assert.Equal(0, Convert.ToInt32(Scalar(deleted)));
 	}
 }
