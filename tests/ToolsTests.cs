@@ -326,4 +326,41 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			server.Kill();
 		}
 	}
+
+	[Fact]
+	public void OnlineSearchStopsAtTheRecordWhereStopCame()
+	{
+		int port = FreePort();
+		var server = Process.Start(new ProcessStartInfo("yaz-ztest", "-T tcp:127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardError = true });
+		try
+		{
+			System.Threading.Thread.Sleep(500);
+			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Default', '" + port + "', 0)", "ZalveRo");
+			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			int found = 0;
+			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) =>
+			{
+				found++;
+				lister.BABABBAB337(CommandType.OnlineDatabaseListerCancel, 0, 0, 0, "");
+				return true;
+			};
+			var form = new Form();
+			form.Controls.Add(lister);
+			form.Show();
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, Scalar("SELECT MAX(HostID) FROM tHost").ToString());
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, "3");
+
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, "");
+			form.Close();
+
+			Assert.Equal(1, found);
+		}
+		finally
+		{
+			server.Kill();
+		}
+	}
 }
