@@ -139,12 +139,12 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, graphics);
 		string name = null, file = null;
 		sourcer.CreateImage += (s, inName, inFileName, e) => { name = inName; file = inFileName; };
-		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.BABABBAB337(command, x, y, z, text);
 
-		sourcer.SetCommand(CommandType.GenerateNameChecked, 0, 0, 0, "True");
-		sourcer.SetCommand(CommandType.ClearImageSource, 0, 0, 0, "");
-		sourcer.SetCommand(CommandType.EnableCreate, 0, 0, 0, "");
-		sourcer.SetCommand(CommandType.CreateImageFromSelection, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.GenerateNameChecked, 0, 0, 0, "True");
+		sourcer.BABABBAB337(CommandType.ClearImageSource, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.EnableCreate, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.CreateImageFromSelection, 0, 0, 0, "");
 
 		Assert.EndsWith(".jpg", file);
 		using (var saved = Image.FromFile(Path.Combine(graphics, file)))
@@ -228,13 +228,13 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		{
 			commands.Add(command + " " + text);
 			// Navigating is the browser's notice to the main window; the other commands come back.
-			return command == CommandType.BrowserNavigating || browser.PerformCommand(command, text, itemID, x, y, z);
+			return command == CommandType.BrowserNavigating || browser.BABABBAB337(command, text, itemID, x, y, z);
 		};
 		var form = new Form();
 		form.Controls.Add(browser);
 		form.Show();
 
-		browser.PerformCommand(CommandType.UserChangedWebAddress, "www.example.org", 0, 0, 0, 0);
+		browser.BABABBAB337(CommandType.UserChangedWebAddress, "www.example.org", 0, 0, 0, 0);
 		var address = (ToolStripComboBox)Child<ToolStrip>(browser, "theToolStrip").Items["theURLAddressComboBox"];
 		form.Close();
 
@@ -250,9 +250,9 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		red.Show();
 		Application.DoEvents();
 		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
-		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.SetCommand(command, x, y, z, text);
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.BABABBAB337(command, x, y, z, text);
 
-		sourcer.SetCommand(CommandType.SourceFromDesktop, 0, 0, 0, "");
+		sourcer.BABABBAB337(CommandType.SourceFromDesktop, 0, 0, 0, "");
 		var capture = Child<PictureBoxWithSelector>(sourcer, "theImageSelector").CurrentBitmap;
 		red.Close();
 
@@ -290,5 +290,77 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Assert.False(flipper.theTimer.Enabled);
 		Assert.Equal(new[] { true, false }, wordSettings);
 		Assert.Equal(new[] { true, false }, playModes);
+	}
+
+	[Fact]
+	public void OnlineSearchReportsAServerErrorAndAddsNothing()
+	{
+		int port = FreePort();
+		var server = Process.Start(new ProcessStartInfo("yaz-ztest", "-T tcp:127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardError = true });
+		try
+		{
+			System.Threading.Thread.Sleep(500);
+			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Nonexistent', '" + port + "', 0)", "ZalveRo");
+			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			int found = 0;
+			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) => { found++; return true; };
+			var form = new Form();
+			form.Controls.Add(lister);
+			form.Show();
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, Scalar("SELECT MAX(HostID) FROM tHost").ToString());
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, "3");
+
+			var messages = CyteLorDriver.Answer(DialogResult.OK, () => lister.BABABBAB337(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, ""));
+			string status = Child<ZalveRo.StatusBar>(lister, "theStatusBar").Text;
+			form.Close();
+
+			Assert.Single(messages);
+			Assert.Equal("Search Failed", status);
+			Assert.Equal(0, found);
+		}
+		finally
+		{
+			server.Kill();
+		}
+	}
+
+	[Fact]
+	public void OnlineSearchStopsAtTheRecordWhereStopCame()
+	{
+		int port = FreePort();
+		var server = Process.Start(new ProcessStartInfo("yaz-ztest", "-T tcp:127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardError = true });
+		try
+		{
+			System.Threading.Thread.Sleep(500);
+			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Default', '" + port + "', 0)", "ZalveRo");
+			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			int found = 0;
+			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) =>
+			{
+				found++;
+				lister.BABABBAB337(CommandType.OnlineDatabaseListerCancel, 0, 0, 0, "");
+				return true;
+			};
+			var form = new Form();
+			form.Controls.Add(lister);
+			form.Show();
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, Scalar("SELECT MAX(HostID) FROM tHost").ToString());
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, "3");
+
+			lister.BABABBAB337(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, "");
+			form.Close();
+
+			Assert.Equal(1, found);
+		}
+		finally
+		{
+			server.Kill();
+		}
 	}
 }
