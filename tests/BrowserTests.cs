@@ -237,4 +237,40 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Assert.Equal("Customer|Buys things|True", created);
 		form.Dispose();
 	}
+
+	[Fact]
+	public void TheNavigatorsHistoryStepsBackAndForwardWithinItsBounds()
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		string data = Path.Combine(Path.GetTempPath(), "navigator" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		var navigator = new Navigator(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture, data, data, sql.ConnectionString("ZalveRo"), null, "true", false);
+		navigator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		controller.BBAABBAA1330 += (s, table, e) => { navigator.ReceiveTable(table, false); return true; };
+		navigator.NewbieNode += (s, node, row, allowEdit, e) => { };
+		form = new Form();
+		form.Controls.Add(navigator);
+		form.Show();
+		// As LoadModel shows the pages before it loads the tree.
+		navigator.theTabControl.Visible = true;
+		navigator.LoadTree(true);
+		Tree tree = Find<Tree>(navigator);
+		var visited = new List<object>();
+		foreach (int itemID in new[] { 1, 2, 11 })
+		{
+			navigator.SelectItem(navigator, itemID, EventArgs.Empty);
+			visited.Add(tree.GetSelectedTreeNode().Tag);
+		}
+
+		navigator.MoveNext();
+		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
+		navigator.MovePrevious();
+		object back = tree.GetSelectedTreeNode().Tag;
+		navigator.MoveNext();
+
+		Assert.Equal(new object[] { 1, 2, 11 }, visited);
+		Assert.Equal(2, back);
+		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
+		form.Dispose();
+	}
 }

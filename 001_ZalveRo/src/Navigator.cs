@@ -977,8 +977,7 @@ namespace ZalveRo {
 			#endregion
 			theNavigatingMoves = true;
 			int theItemIDForUndoRedo = 0;
-			// This starts at 1, not 0, so position 1 matches no row.
-			int NeededForCounting = 1;
+			int NeededForCounting = 0;
 			bool itemFound = false;
 			if (theGoingPrevious) {
 				// previous
@@ -988,10 +987,9 @@ namespace ZalveRo {
 				// next
 				theMovePosition++;
 			}
-			// The counter starts at 1 and is raised before each compare, so the first row matches
-			// position 2, the second row matches position 3, and so on. For example, with 5 rows
-			// and theMovePosition at 4, a step back sets the position to 3 and selects the second
-			// row.
+			// The counter is raised before each compare, so the first row matches position 1, the
+			// second row position 2, and so on: a step back from the last of 5 rows selects the
+			// fourth.
 			foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
 				NeededForCounting++;
 				if (NeededForCounting == theMovePosition) {
