@@ -14,12 +14,15 @@ public sealed class SqlServerFixture : IDisposable
     public string DataFolder { get; private set; }
     readonly Process server;
 
-    public SqlServerFixture()
+    public SqlServerFixture() : this(0) { }
+
+    // On a given port: for a program whose settings name the server (MainWindowTests).
+    internal SqlServerFixture(int port)
     {
         DataFolder = Path.Combine(Path.GetTempPath(), "sqlserver-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(DataFolder);
         var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet",
-            "\"" + ServerPath() + "\" --port 0 --data \"" + DataFolder + "\"")
+            "\"" + ServerPath() + "\" --port " + port + " --data \"" + DataFolder + "\"")
         { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
         server = Process.Start(start);
         server.ErrorDataReceived += (s, e) => { };
