@@ -221,4 +221,25 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal("Accounts", Scalar("SELECT Name FROM tItem WHERE ItemID = " + item));
 		Assert.Equal("Ledgers", Scalar("SELECT Documentation FROM tItem WHERE ItemID = " + item));
 	}
+
+	[Fact]
+	public void ModelAndEditingForFieldSetsShowTheirRowAndSaveAnEdit()
+	{
+		int model = NewItem("tModel", ", ABAAAAAB3773", ", 'UML 1.4'");
+		int editing = NewItem("tEditingForField", ", BBBAABBA4376", ", 'Title'");
+		var modelSet = new MODELFieldSet(resources, CultureInfo.InvariantCulture);
+		var editingSet = new EDITINGFORFIELDFieldSet(resources, CultureInfo.InvariantCulture);
+		Join(modelSet, modelSet.ReceiveTable);
+		Join(editingSet, editingSet.ReceiveTable);
+
+		modelSet.Load(model, true);
+		editingSet.Load(editing, true);
+		Assert.Equal("UML 1.4", Inner(modelSet, "Field_ABAAAAAB3773", typeof(TextBoxBase)).Text);
+		Assert.Equal("Title", Inner(editingSet, "Field_BBBAABBA4376", typeof(TextBoxBase)).Text);
+
+		Edit(modelSet, "Field_ABAAAAAB3773", "UML 2");
+		Edit(editingSet, "Field_BBBAABBA4376", "Subtitle");
+		Assert.Equal("UML 2", Scalar("SELECT ABAAAAAB3773 FROM tModel WHERE ItemID = " + model));
+		Assert.Equal("Subtitle", Scalar("SELECT BBBAABBA4376 FROM tEditingForField WHERE ItemID = " + editing));
+	}
 }
