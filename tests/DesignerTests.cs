@@ -32,6 +32,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (310, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (320, 12, 428, 0, 'Store')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (320, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramCommitLog (ItemIDofDiagram, DiagramVersion, ScaleFactor, IncrementNeeded) VALUES (310, 4, 1, 1)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (320, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (320, 302, 200, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (300, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
@@ -96,7 +97,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	}
 
 	[Fact]
-	public void APlacedShapeIsSavedAsADiagramItemRow()
+	public void APlacedShapeIsSavedAsADiagramItemRowAndTheCommitLogCountsTheVersion()
 	{
 		var designer = Open(310);
 
@@ -104,6 +105,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.BBBAAABB2331(false);
 
 		Assert.Equal(new[] { 303 }, designer.Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Select(r => r.BBBABAAA22));
+		Assert.Equal(5, Convert.ToInt32(Scalar("SELECT DiagramVersion FROM tDiagramCommitLog WHERE ItemIDofDiagram = 310")));
 		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tDiagramItem WHERE ItemIDofDiagram = 310 AND ItemID = 303 AND Deleted = 0 AND Font = 'Arial'")));
 	}
 

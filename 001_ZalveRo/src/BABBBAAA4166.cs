@@ -150,6 +150,7 @@ namespace ZalveRo
 		UserPreferences = 234,
 		Refresh = 245,
 		CoordintatesToParent = 246,
+		DiagramCommitLog = 247,
 		FillItemTypeIDTables = 247,
 	}
 }

@@ -843,6 +843,11 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.BAAAAABA5500) ;
 					break ;
+					case BABBBAAA4166.DiagramCommitLog :
+						tableSet.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tDiagramCommitLog WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.tDiagramCommitLogDataTable) ;
+					break ;
 					case BABBBAAA4166.BABBAABA4172	:
 						if (null == tableSet.ABABAABB4523)
 						{

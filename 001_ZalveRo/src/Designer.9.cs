@@ -198,7 +198,7 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Reads the diagram with the given item ID: it becomes the current diagram, then its
-		/// profile, type, header (zoom, version) and items are read.
+		/// profile, type, header (zoom, version), items and commit log are read.
 		/// </summary>
 		private void LoadDiagramFromDatabase(int inItemID)
 		{
@@ -207,6 +207,7 @@ namespace ZalveRo
 			SetDiagramType();
 			LoadDiagramHeader();
 			LoadDiagramItems();
+			OnFillTable(this, ABABAAAA430, BABBBAAA4166.DiagramCommitLog, "tDiagramCommitLog.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 		}
 
 		/// <summary>

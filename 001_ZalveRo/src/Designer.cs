@@ -517,6 +517,9 @@ namespace ZalveRo {
 				case BABBBAAA4166.BABBAABA4172:				
 					BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
 				break;				
+				case BABBBAAA4166.DiagramCommitLog:
+					BBABAAAA302.tDiagramCommitLogDataTable = inSendTableInstruction.tDiagramCommitLogDataTable;
+					break;
 				case BABBBAAA4166.BABBAAAB4173:				
 					BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
 					break;				
