@@ -141,7 +141,7 @@ namespace ZalveRo {
 		SearchAttributeFieldSet = 129,
 		UseCaseFieldSet = 130,
 		ColourSetter = 131,
-		ImageSourcer = 131,
+		ImageSourcer = 141,
 		TreeContainer = 132,
 		Query = 133,
 		theNavigator = 134,
