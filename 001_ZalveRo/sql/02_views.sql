@@ -49,7 +49,7 @@ GO
 
 CREATE VIEW vDiagramItemHelper AS
 SELECT tDiagramItem.DiagramItemID, tDiagramItem.ItemIDofDiagram, tDiagramItem.ItemID, tItem.ParentItemID, tItem.Name, tItem.ItemTypeID,
-	tItem.StereotypeID, vStereotype.StereotypeName, tItem.ImageID, COALESCE(tImage.ImageFileLocation, '') AS BitMap,
+	tItem.StereotypeID, COALESCE(vStereotype.StereotypeName, '') AS StereotypeName, tItem.ImageID, COALESCE(tImage.ImageFileLocation, '') AS BitMap,
 	CAST(0 AS smallint) AS IsSelected, CAST(0 AS smallint) AS IsOver, tDiagramItem.LineStartX, tDiagramItem.LineStartY, tDiagramItem.LineEndX, tDiagramItem.LineEndY
 FROM tDiagramItem INNER JOIN tItem ON tDiagramItem.ItemID = tItem.ItemID
 	LEFT OUTER JOIN vStereotype ON tItem.StereotypeID = vStereotype.StereotypeID

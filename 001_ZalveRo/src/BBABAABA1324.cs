@@ -843,6 +843,11 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.BAAAAABA5500) ;
 					break ;
+					case BABBBAAA4166.CoordintatesToParent :
+						tableSet.tAllSubChildren = new DesignerDataSet.tAllSubChildrenDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.DiagramItemID AS theID, tDiagramItem.ItemIDofDiagram AS theParentID, tDiagramItem.DiagramItemID AS theItemID FROM tDiagramItem WHERE " + inWhereClause ;
+						fillResult = dataAdapter.Fill (tableSet.tAllSubChildren) ;
+					break ;
 					case BABBBAAA4166.DiagramCommitLog :
 						tableSet.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tDiagramCommitLog WHERE " + inWhereClause ;

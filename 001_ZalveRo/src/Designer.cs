@@ -517,6 +517,9 @@ namespace ZalveRo {
 				case BABBBAAA4166.BABBAABA4172:				
 					BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
 				break;				
+				case BABBBAAA4166.CoordintatesToParent:
+					BBABAAAA302.tAllSubChildren = inSendTableInstruction.tAllSubChildren;
+					break;
 				case BABBBAAA4166.DiagramCommitLog:
 					BBABAAAA302.tDiagramCommitLogDataTable = inSendTableInstruction.tDiagramCommitLogDataTable;
 					break;
