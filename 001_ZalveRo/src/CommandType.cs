@@ -1194,7 +1194,7 @@ namespace ZalveRo
         SearchforHelpOn = ABAAABBB4791,
         SelectCommonInBrowser = 34645,
         SelectInBrowser = 34646,
-        SelectItem = 34647,
+        SelectItem = AAAAABBA4856,
         SelectLoaderInBrowser = 34648,
         SelectedTabPageForLister = 34649,
         SelectedTabPageForPainter = 34650,
