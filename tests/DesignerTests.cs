@@ -37,6 +37,10 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (305, 12, 408, 287, 'Shelf')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (306, 305, 396, 0, 'Height')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (330, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (340, 12, 428, 0, 'Yard')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (340, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramCommitLog (ItemIDofDiagram, DiagramVersion, ScaleFactor, IncrementNeeded) VALUES (340, 1, 1, 0)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (340, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (330, 305, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (320, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (320, 302, 200, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
@@ -141,5 +145,16 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.ABAAABBA696(ABBABBBA3728.ABBAABBA3736, 306, 0, 305, 0);
 
 		Assert.Equal(parentDiagramItemID, Convert.ToInt32(Scalar("SELECT ParentDiagramItemID FROM tDiagramItem WHERE ItemIDofDiagram = 330 AND ItemID = 306")));
+	}
+
+	[Fact]
+	public void ZoomingToAValueIsSavedAsTheDiagramsScale()
+	{
+		var designer = Open(340);
+
+		designer.BABABBAB337(CommandType.AABBAABB4811, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+
+		Assert.Equal(2.0, Convert.ToDouble(Scalar("SELECT ScaleFactor FROM tDiagramCommitLog WHERE ItemIDofDiagram = 340")));
 	}
 }
