@@ -330,7 +330,7 @@ namespace ZalveRo
 				theSharedImagesPath=theLaunchPath+"\\"+"SharedImages";
 				if( ! System.IO.Directory.Exists(theSharedImagesPath))
 				{
-					System.IO.Directory.CreateDirectory(theSharedImagesPath);
+					System.IO.Directory.CreateDirectory(theSharedImagesPath.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 				}
 				// The file name is lowercased only in the target path; the source path is not
 				// lowercased.
@@ -1342,7 +1342,7 @@ namespace ZalveRo
 				string theCurrentDirectory= inParentDirectory.Trim()+"\\"+theConvertedItemIDString;
 				if(inCreateType==1)
 				{
-					System.IO.Directory.CreateDirectory(theCurrentDirectory);
+					System.IO.Directory.CreateDirectory(theCurrentDirectory.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 					if(System.IO.File.Exists(theStyleSheetLocation+"\\stylesheets.css")==true)
 					{
 						// Clears read-only attributes so that later overwrites with Copy(...,

@@ -808,6 +808,8 @@ namespace ZalveRo {
 						theLoader.ReceiveTable(inSendTableInstruction);
 						break;
 					case ABAABABA4532.theSenderForWeb :
+					case ABAABABA4532.ABAABAAA4534 :
+					case ABAABABA4532.BAAABABB371 :
 						theSender.ReceiveTable(inSendTableInstruction);
 						break;
 					case ABAABABA4532.theSenderForFile :
