@@ -123,6 +123,24 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	[Fact]
+	public void BackAndForward_StepThroughTheItemsVisited()
+	{
+		var form = Start();
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			Answer(() => Command(form, CommandType.LoadEntireModel));
+			Answer(() => navigator.SelectItem(form, 11, EventArgs.Empty));
+			Answer(() => navigator.SelectItem(form, 14, EventArgs.Empty));
+			Answer(() => Click(form, "Back"));
+			Assert.EndsWith("Unknown Actor", navigator.GetSelectedItemName());
+			Answer(() => Click(form, "Forward"));
+			Assert.EndsWith("Default Send", navigator.GetSelectedItemName());
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
 	public void HelpAbout_ShowsTheAboutForm()
 	{
 		var form = Start();
