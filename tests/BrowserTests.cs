@@ -21,10 +21,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 	{
 		this.sql = sql;
 		if (loaded) return;
-		sql.Execute("CREATE DATABASE ZalveRo");
-		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
-		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
-			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		sql.CreateZalveRo();
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, 348, 'Inner Package')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, 287, 'Clerk')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, 348, 'Side Package')", "ZalveRo");
@@ -32,12 +29,6 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		loaded = true;
 	}
 
-	static string Root()
-	{
-		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
-		return dir.FullName;
-	}
 
 	object Scalar(string query)
 	{

@@ -19,10 +19,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	{
 		this.sql = sql;
 		if (loaded) return;
-		sql.Execute("CREATE DATABASE ZalveRo");
-		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
-		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
-			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		sql.CreateZalveRo();
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (300, 12, 428, 0, 'Shop')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, 287, 'Clerk')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, 287, 'Porter')", "ZalveRo");
@@ -49,12 +46,6 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		loaded = true;
 	}
 
-	static string Root()
-	{
-		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
-		return dir.FullName;
-	}
 
 	object Scalar(string query)
 	{

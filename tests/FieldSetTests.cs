@@ -21,11 +21,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	{
 		this.sql = sql;
 		if (loaded) return;
-		sql.Execute("CREATE DATABASE ZalveRo");
-		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
-		foreach (string script in Directory.GetFiles(Path.Combine(dir.FullName, "001_ZalveRo", "sql"), "0*.sql").OrderBy(f => f))
-			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		sql.CreateZalveRo();
 		loaded = true;
 	}
 

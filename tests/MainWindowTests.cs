@@ -15,11 +15,7 @@ public sealed class MainWindowFixture : IDisposable
 
 	public MainWindowFixture()
 	{
-		string root = AppDomain.CurrentDomain.BaseDirectory;
-		while (!Directory.Exists(Path.Combine(root, "001_ZalveRo"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
-		Sql.Execute("CREATE DATABASE ZalveRo");
-		foreach (string script in Directory.GetFiles(Path.Combine(root, "001_ZalveRo", "sql"), "0*.sql").OrderBy(f => f))
-			Sql.Execute(File.ReadAllText(script), "ZalveRo");
+		Sql.CreateZalveRo();
 	}
 
 	public void Dispose() => Sql.Dispose();

@@ -22,10 +22,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 	{
 		this.sql = sql;
 		if (loaded) return;
-		sql.Execute("CREATE DATABASE ZalveRo");
-		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
-		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
-			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		sql.CreateZalveRo();
 		// a class diagram in the Default model, with two classes placed on it
 		sql.Execute("SET IDENTITY_INSERT tItem ON;" +
 			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (100, 2, 428, 'Ordering', 'How orders flow', 11, 11);" +
@@ -40,12 +37,6 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		loaded = true;
 	}
 
-	static string Root()
-	{
-		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
-		return dir.FullName;
-	}
 
 	// The sender panel as the main window builds it, in a fresh working folder (where Word saves
 	// its new documents), with the diagram selected.
@@ -187,7 +178,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 	public void PublishesTheModelAsAWebSiteWithAPagePerTreeNode()
 	{
 		string folder = Folder("web");
-		Sender sender = NewSender(folder, Path.Combine(Root(), "001_ZalveRo", "StyleSheets"));
+		Sender sender = NewSender(folder, Path.Combine(SqlServerFixture.Root(), "001_ZalveRo", "StyleSheets"));
 		// the host hands the tables the web driver asks for to the controller, and the filled
 		// tables back to the sender, as the navigator and the main window do
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");

@@ -40,6 +40,22 @@ public sealed class SqlServerFixture : IDisposable
     public string ConnectionString(string database = "master") =>
         "Server=127.0.0.1," + Port + ";Database=" + database + ";User ID=sa;Password=" + Password + ";Integrated Security=false";
 
+    // The checkout's root: the folder that holds 001_ZalveRo.
+    public static string Root()
+    {
+        var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+        while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
+        return dir.FullName;
+    }
+
+    // Creates the ZalveRo database from the schema and seed scripts in 001_ZalveRo/sql.
+    public void CreateZalveRo()
+    {
+        Execute("CREATE DATABASE ZalveRo");
+        foreach (string script in Directory.GetFiles(Path.Combine(Root(), "001_ZalveRo", "sql"), "0*.sql").OrderBy(f => f))
+            Execute(File.ReadAllText(script), "ZalveRo");
+    }
+
     // Runs a T-SQL batch (for example a schema script with GO lines) against a database.
     public void Execute(string sql, string database = "master")
     {

@@ -28,19 +28,10 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 	{
 		this.sql = sql;
 		if (loaded) return;
-		sql.Execute("CREATE DATABASE ZalveRo");
-		string folder = Path.Combine(Root(), "001_ZalveRo", "sql");
-		foreach (string script in Directory.GetFiles(folder, "0*.sql").OrderBy(f => f))
-			sql.Execute(File.ReadAllText(script), "ZalveRo");
+		sql.CreateZalveRo();
 		loaded = true;
 	}
 
-	static string Root()
-	{
-		var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-		while (!Directory.Exists(Path.Combine(dir.FullName, "001_ZalveRo"))) dir = dir.Parent;
-		return dir.FullName;
-	}
 
 	static int FreePort()
 	{
