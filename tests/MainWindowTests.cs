@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -41,6 +42,48 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	static System.Collections.Generic.List<string> Answer(Action action) => CyteLorDriver.Answer(DialogResult.OK, action);
+
+	static T Of<T>(object owner, string field) =>
+		(T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+	// The texts of the message boxes that open while the action runs (each answered OK).
+	static System.Collections.Generic.List<string> Messages(Action action)
+	{
+		var texts = new System.Collections.Generic.List<string>();
+		var timer = new Timer { Interval = 50 };
+		timer.Tick += (sender, e) =>
+		{
+			foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f is Form).ToList())
+			{
+				var text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+				texts.Add(text == null ? box.Text : (string)text.GetValue(box));
+				box.DialogResult = DialogResult.OK;
+			}
+		};
+		timer.Start();
+		try { action(); }
+		finally { timer.Stop(); timer.Dispose(); }
+		return texts;
+	}
+
+	// Runs the action with the program's settings changed as given, in the settings Mono's
+	// ConfigurationManager holds for the test host (its AppSettings are built from them on each read).
+	static void WithSettings(Action action, params string[] keysAndValues)
+	{
+		var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		var settings = Of<Configuration>(system, "cfg").AppSettings.Settings;
+		var before = new string[keysAndValues.Length];
+		for (int i = 0; i < keysAndValues.Length; i += 2)
+		{
+			before[i + 1] = settings[keysAndValues[i]].Value;
+			settings[keysAndValues[i]].Value = keysAndValues[i + 1];
+		}
+		try { action(); }
+		finally
+		{
+			for (int i = 0; i < keysAndValues.Length; i += 2) settings[keysAndValues[i]].Value = before[i + 1];
+		}
+	}
 
 	static void Command(ShapeFunctionality form, CommandType command) =>
 		form.TriggerCommand(form, command, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
@@ -146,5 +189,111 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			Assert.Contains(captions, c => c.StartsWith("About"));
 		}
 		finally { form.Dispose(); }
+	}
+
+	[Fact]
+	public void TheSelfTestsNumberedPageCommands_ReachTheNavigatorsPages()
+	{
+		var form = Start();
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			Answer(() => Command(form, CommandType.LoadEntireModel));
+			var messages = Messages(() => Command(form, CommandType.BAABAAAB4717));
+			Assert.Same(navigator.theListTabPage, navigator.theTabControl.SelectedTab);
+			messages.AddRange(Messages(() => Command(form, CommandType.BAABAAAA4718)));
+			Assert.Same(navigator.thePainterTabPage, navigator.theTabControl.SelectedTab);
+			messages.AddRange(Messages(() => Command(form, CommandType.BAAABBBA4720)));
+			Assert.Same(navigator.theTreePage, navigator.theTabControl.SelectedTab);
+			messages.AddRange(Messages(() => Command(form, CommandType.AABAAAAA4830)));
+			Assert.Same(navigator.theListTabPage, navigator.theTabControl.SelectedTab);
+			Assert.Empty(messages);
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
+	public void WebSendJustWeb_PublishesTheSiteFromTheStaticWebPublishSettings()
+	{
+		string start = Environment.CurrentDirectory;
+		Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zalvero-" + Guid.NewGuid().ToString("N"))).FullName;
+		ShapeFunctionality form = null;
+		try
+		{
+			var messages = Messages(() => form = new ShapeFunctionality(new[] { "WEBSENDJUSTWEB" }));
+			Assert.DoesNotContain(messages, m => m.Contains("not handled"));
+			Assert.True(File.Exists(Path.Combine("data", "Web", "0.HTML")));
+			Assert.True(Get<bool>(form, "theLoadDone"));
+		}
+		finally
+		{
+			form?.Dispose();
+			Directory.Delete(Environment.CurrentDirectory, true);
+			Environment.CurrentDirectory = start;
+		}
+	}
+
+	[Fact]
+	public void HelpOnTheWeb_OpensTheProductPageInTheDesignersBrowser_AndTechnicalSupportIsTheHelpKeyword()
+	{
+		var form = Start();
+		try
+		{
+			var designer = Get<BABAABBA600>(form, "theDesigner");
+			Answer(() => Click(form, "Help", "ZalveRo on the web"));
+			Assert.Same(Of<TabPage>(designer, "theWebBrowserTabPage"), Of<TabControl>(designer, "theDesignerTabControl").SelectedTab);
+			Answer(() => Command(form, CommandType.ContactingTechnicalSupport));
+			Assert.Equal("Technical Support", Get<HelpProvider>(form, "theHelpProvider").GetHelpKeyword(form));
+			Answer(() => Click(form, "Help", "Contents and index"));
+			Assert.Equal("Technical Support", Get<HelpProvider>(form, "theHelpProvider").GetHelpKeyword(form));
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
+	public void Close_AsksFirst_AndOnYesShutsTheNavigatorDownAndSavesBeforeExiting()
+	{
+		var form = Start();
+		try
+		{
+			var asked = CyteLorDriver.Answer(DialogResult.No, () => Click(form, "File", "Close"));
+			Assert.Equal(new[] { "Leave ZalveRo? ZalveRo" }, asked);
+			Assert.False(Get<bool>(form, "theExitRequested"));
+			// Yes raises BAABAABA4716, whose handler asks for the exit that TriggerCommand then makes
+			// (Environment.Exit): its handler is run here without that last step.
+			var perform = typeof(ShapeFunctionality).GetMethod("PerformCommand", BindingFlags.NonPublic | BindingFlags.Instance);
+			int before = Get<int>(form, "theCommandSequenceNumber");
+			Answer(() => perform.Invoke(form, new object[] { CommandType.BAABAABA4716, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "" }));
+			Assert.True(Get<bool>(form, "theExitRequested"));
+			Assert.Equal(CommandType.Save, Get<CommandType>(form, "theLastCommandType"));
+			Assert.Equal(before + 1, Get<int>(form, "theCommandSequenceNumber"));
+			typeof(ShapeFunctionality).GetField("theExitRequested", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
+	public void LogCommandsToFile_WritesEachCommandToTheStampedLogFile()
+	{
+		string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zalvero-log-" + Guid.NewGuid().ToString("N"))).FullName;
+		try
+		{
+			WithSettings(() =>
+			{
+				var form = Start();
+				try
+				{
+					Command(form, CommandType.ABBBAABB4747);
+					Get<StreamWriter>(form, "theLogFileWriter").Close();
+					Get<StreamWriter>(form, "theTestLogFileWriter").Close();
+				}
+				finally { form.Dispose(); }
+			}, "LogCommandsToFile", "1", "LogFile", Path.Combine(folder, "Log.TXT"), "TestLogFile", Path.Combine(folder, "Test.TXT"));
+			var log = File.ReadAllLines(Directory.GetFiles(folder, "Log_??????????????.TXT").Single());
+			Assert.Equal("Sequence,CommandName,CommandKey,ItemTypeID,ItemID,X,Y,Z,TimeOfAction,ElapsedTicks,DurationTicks", log[0]);
+			Assert.Contains(log, line => line.Split(',')[1].Trim() == "ABBBAABB4747");
+			Assert.Equal("Test log", File.ReadAllLines(Directory.GetFiles(folder, "Test_??????????????.TXT").Single())[0]);
+		}
+		finally { Directory.Delete(folder, true); }
 	}
 }

@@ -85,11 +85,10 @@ namespace SQLDMO {
 			SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
 			builder.DataSource = Name;
 			builder.InitialCatalog = database;
-			builder.IntegratedSecurity = LoginSecure;
-			if (!LoginSecure) {
-				builder.UserID = Login;
-				builder.Password = Password;
-			}
+			// Windows authentication can't be had here (the stand-in server takes SQL logins only):
+			// a trusted connection logs in as the user running the program.
+			builder.UserID = LoginSecure ? Environment.UserName : Login;
+			if (!LoginSecure) builder.Password = Password;
 			builder.ConnectTimeout = LoginTimeout;
 			builder.Pooling = false;
 			SqlConnection connection = new SqlConnection(builder.ConnectionString);
