@@ -355,3 +355,71 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		}
 	}
 }
+
+// The tools as the user reaches them in the main window: the online search on the navigator's
+// tab, its records in the designer host's reference list, the Flipper under the tree. The online
+// search and the reference list come with the Biblio version (ZalveRoVersion, read at start).
+public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
+{
+	readonly MainWindowFixture fixture;
+
+	public ToolsInTheMainWindowTests(MainWindowFixture fixture) { this.fixture = fixture; }
+
+	static T Get<T>(object owner, string field) =>
+		(T)owner.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+	static T Child<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+	// Mono hands out a fresh copy of appSettings on each read: the version is set in the
+	// configuration it reads them from.
+	static ShapeFunctionality Start(string version)
+	{
+		var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance;
+		object system = typeof(ConfigurationManager).GetField("configSystem", flags).GetValue(null);
+		var settings = ((System.Configuration.Configuration)system.GetType().GetField("cfg", flags).GetValue(system)).AppSettings.Settings;
+		string was = settings["ZalveRoVersion"].Value;
+		settings["ZalveRoVersion"].Value = version;
+		ShapeFunctionality form = null;
+		try { CyteLorDriver.Answer(DialogResult.OK, () => form = new ShapeFunctionality(new string[0])); }
+		finally { settings["ZalveRoVersion"].Value = was; }
+		return form;
+	}
+
+	[Fact]
+	public void OnlineSearchFromTheNavigatorsTabFillsTheReferenceList_AndItsClearButtonEmptiesIt()
+	{
+		var listener = new TcpListener(IPAddress.Loopback, 0);
+		listener.Start();
+		int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+		listener.Stop();
+		var server = Process.Start(new ProcessStartInfo("yaz-ztest", "-T tcp:127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardError = true });
+		fixture.Sql.Execute("UPDATE tHost SET ConnectionPortIdentifier = '" + port + "' WHERE ItemID = 15", "ZalveRo");
+		var form = Start("Biblio");
+		try
+		{
+			System.Threading.Thread.Sleep(500);
+			var navigator = Get<Navigator>(form, "theNavigator");
+			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
+			navigator.theTabControl.SelectedTab = navigator.theTabControl.TabPages["OnlineDatabaseListerTabPage"];
+			var lister = navigator.theTabControl.SelectedTab.Controls.OfType<BBAAABBA4408>().Single();
+			var hosts = Child<AABAAABB5851>(lister, "Field_HostSelector").Controls.OfType<ComboBox>().Single();
+			hosts.SelectedIndex = -1;
+			hosts.SelectedIndex = 0;
+			lister.Controls.OfType<TextBox>().Single().Text = "3";
+			lister.Controls.OfType<Button>().Single(b => b.Text == "Search").PerformClick();
+
+			var references = Get<BABAABBA600>(form, "theDesigner").Controls.Find("theReferenceSourcer", true).OfType<ReferenceSourcer>().Single();
+			var table = (DataTable)references.Controls.OfType<DataGrid>().Single().DataSource;
+			Assert.Equal(3, table.Rows.Count);
+			Assert.StartsWith("How to program a compute", (string)table.Rows[1]["Title"]);
+
+			CyteLorDriver.Answer(DialogResult.Yes, Child<Button>(references, "theClearButton").PerformClick);
+			Assert.Empty(table.Rows);
+		}
+		finally
+		{
+			form.Dispose();
+			server.Kill();
+		}
+	}
+}

@@ -421,6 +421,7 @@ INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLo
 INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (11, 0, 408, 0, 'Unknown Actor', 1, 1, 10, GETDATE(), GETDATE());
 INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (12, 0, 469, 0, 'Diagram Thumbnails', 1, 1, 10, GETDATE(), GETDATE());
 INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (14, 0, 72, 0, 'Default Send', 1, 1, 10, GETDATE(), GETDATE());
+INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLoading, AllowChildLoading, FontSize, Created, Updated) VALUES (15, 0, 80, 0, 'Test Library', 1, 1, 10, GETDATE(), GETDATE());
 SET IDENTITY_INSERT tItem OFF;
 GO
 
@@ -431,6 +432,8 @@ INSERT INTO tActor (ItemID) VALUES (11);
 INSERT INTO tPackage (ItemID) VALUES (1);
 INSERT INTO tPackage (ItemID) VALUES (12);
 INSERT INTO tSend (ItemID, CreatedByUserID, Created) VALUES (14, 1, GETDATE());
+-- The online search's host: Debian's yaz-ztest on loopback (yaz-ztest -T tcp:127.0.0.1:2100), its database Default.
+INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (15, '127.0.0.1', 'Default', '2100', 0);
 INSERT INTO tProfile (UserID, Font, FontSize) VALUES (0, 'Arial', 10);
 GO
 

@@ -41,6 +41,8 @@ namespace ZalveRo {
 		private ItemSheet theItemSheet;
 		private Loader theLoader;
 		private ZalveRoLister theLister;
+		private BBAAABBA4408 theOnlineDatabaseLister;
+		private bool theFirstOnlineDatabaseListerLoad;
 		private ColourSetter thePainter;
 		public TabPage theTreePage = new TabPage();
 		public TabPage theLoaderTabPage = new TabPage();
@@ -48,6 +50,7 @@ namespace ZalveRo {
 		public TabPage theListTabPage = new TabPage();
 		public TabPage theSenderTabPage = new TabPage();
 		public TabPage thePainterTabPage = new TabPage();
+		public TabPage theOnlineDatabaseListerTabPage = new TabPage();
 		public DoubleBufferedTabControl theTabControl;
 		private Button theLoadPartModelButton = new Button();
 		private Button theLoadEntireModelButton = new Button();
@@ -271,6 +274,10 @@ namespace ZalveRo {
 			}
 			theTabControl.Controls.Add(theSenderTabPage);
 			theTabControl.Controls.Add(thePainterTabPage);
+			// The online search sends its records to the reference list, which only these two versions have.
+			if ((AABAABBB215 == AAAABAAB3317.AAAABAAA3318) || (AABAABBB215 == AAAABAAB3317.AAAAABBB3319)) {
+				theTabControl.Controls.Add(theOnlineDatabaseListerTabPage);
+			}
 			theTabControl.Font = theTabPageFont;
 			theTabControl.HotTrack = true;
 			theTabControl.ImageList = theImageList;
@@ -351,6 +358,7 @@ namespace ZalveRo {
 			SetupTree();
 			SetupLoader();
 			SetupLister();
+			SetupOnlineDatabaseLister();
 			SetupItemSheet();
 			SetupPainter();
 			SetupWizard();
@@ -428,6 +436,8 @@ namespace ZalveRo {
 				}
 			} else if (theCommandClassifier.IsFlipperCommand(inCommand)) {
 				theFlipper.PerformCommand(inCommand, inX, inY, inZ, inString);
+			} else if (theCommandClassifier.IsOnlineDatabaseListerCommand(inCommand)) {
+				theOnlineDatabaseLister.BABABBAB337(inCommand, inX, inY, inZ, inString);
 			} else if (theCommandClassifier.IsLocalListCommand(inCommand)) {
 				theLister.PerformCommand(inCommand, inX, inY, inZ, inString);
 			} else if (theCommandClassifier.IsSenderCommand(inCommand)) {
@@ -651,6 +661,20 @@ namespace ZalveRo {
 			theListTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageListerTooltip", BBABABBA296);
 		}
 
+		private void SetupOnlineDatabaseLister() {
+			theOnlineDatabaseLister = new BBAAABBA4408(BBABBAAA294, BBABABBB295, BBABABBA296);
+			theOnlineDatabaseListerTabPage.Controls.Add(theOnlineDatabaseLister);
+			theOnlineDatabaseLister.Dock = DockStyle.Fill;
+			theOnlineDatabaseLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
+			theOnlineDatabaseLister.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theOnlineDatabaseLister.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theOnlineDatabaseLister.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			theOnlineDatabaseLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
+			theOnlineDatabaseListerTabPage.Name = "OnlineDatabaseListerTabPage";
+			theOnlineDatabaseListerTabPage.Text = BBABABBB295.GetString("theOnlineDatabaseListerTabPageText", BBABABBA296);
+			theOnlineDatabaseListerTabPage.ToolTipText = BBABABBB295.GetString("theOnlineDatabaseListerTabPageTooltip", BBABABBA296);
+		}
+
 		private void SetupItemSheet() {
 			Trace.Assert(AABAABBB215 != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
 			theItemSheet = new ItemSheet(AABAABBB215, BBABABBB295, BBABABBA296, theConnectionString, theGraphicLocation);
@@ -803,6 +827,9 @@ namespace ZalveRo {
 						break;
 					case ABAABABA4532.BBAAABAA5434 :
 						theLister.ReceiveTable(inSendTableInstruction);
+						break;
+					case ABAABABA4532.BBAAABBA4408 :
+						theOnlineDatabaseLister.BABAABBA344(inSendTableInstruction);
 						break;
 					case ABAABABA4532.theLoaderTop :
 						theLoader.ReceiveTable(inSendTableInstruction);
@@ -1480,6 +1507,14 @@ namespace ZalveRo {
 						break;
 					case "SenderTabPage" :
 						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
+						break;
+					case "OnlineDatabaseListerTabPage" :
+						// The host list is filled the first time the tab is brought to the front.
+						if (!theFirstOnlineDatabaseListerLoad) {
+							theFirstOnlineDatabaseListerLoad = true;
+							theOnlineDatabaseLister.FillAndLoad();
+						}
+						theOnlineDatabaseLister.BABAAABB347();
 						break;
 					case "PainterTabPage" :
 						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);

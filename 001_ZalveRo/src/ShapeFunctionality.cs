@@ -2877,7 +2877,7 @@ namespace ZalveRo
 				}
 				return;
 			}
-			if (theConsumerChecker.IsObjectProviderCommand(inCommandType))
+			if (theConsumerChecker.IsObjectProviderCommand(inCommandType) || theConsumerChecker.IsFlipperCommand(inCommandType))
 			{
 				theNavigator.PerformCommand(inCommandType, inItemID, inX, inY, inZ, inString);
 				// theLoadDone is set only after the navigator has handled one of the three load
@@ -2888,7 +2888,7 @@ namespace ZalveRo
 				}
 				return;
 			}
-			if (theConsumerChecker.IsSaveOrDeleteCommand(inCommandType) || theNavigator.BBBBBABB259(inCommandType))
+			if (theConsumerChecker.IsSaveOrDeleteCommand(inCommandType) || theNavigator.BBBBBABB259(inCommandType) || theNavigator.BBBBBBAA258(inCommandType) || theNavigator.BBBBBBBA256(inCommandType) || theNavigator.BBBBBBAB257(inCommandType))
 			{
 				theDesigner.BABABBAB337(inCommandType, inItemTypeID, inItemID, inX, inY, inZ, inString);
 				return;
