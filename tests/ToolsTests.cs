@@ -230,7 +230,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		form.Close();
 
 		Assert.Contains("www.example.org", address.Items.Cast<string>());
-		Assert.Contains("BrowserNavigateTo www.example.org", commands);
+		Assert.Contains(CommandType.BrowserNavigateTo + " www.example.org", commands);
 		Assert.Contains("BrowserNavigating ", commands);
 	}
 
