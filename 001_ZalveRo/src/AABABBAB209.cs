@@ -295,7 +295,7 @@ namespace ZalveRo
 		// The commands the web browser performs, which reach it through the designer host.
 		public bool BBBBBBAA258(CommandType inCommand)
 		{
-			return inCommand == CommandType.BrowserGoBack || inCommand == CommandType.BrowserGoForward || inCommand == CommandType.BrowserGoHome || inCommand == CommandType.BrowserNavigateTo || inCommand == CommandType.BrowserNavigated || inCommand == CommandType.BrowserRefresh || inCommand == CommandType.BrowserStop || inCommand == CommandType.UserChangedWebAddress || inCommand == CommandType.UserSentThisToAmazon || inCommand == CommandType.UserSentThisToMSN || inCommand == CommandType.UserSentThisToYahoo || inCommand == CommandType.UserSentThisToebay;
+			return inCommand == CommandType.DiagramIsOpen || inCommand == CommandType.DiagramLoaded || inCommand == CommandType.DiagramSaved || inCommand == CommandType.BrowserGoBack || inCommand == CommandType.BrowserGoForward || inCommand == CommandType.BrowserGoHome || inCommand == CommandType.BrowserNavigateTo || inCommand == CommandType.BrowserNavigated || inCommand == CommandType.BrowserRefresh || inCommand == CommandType.BrowserStop || inCommand == CommandType.UserChangedWebAddress || inCommand == CommandType.UserSentThisToAmazon || inCommand == CommandType.UserSentThisToMSN || inCommand == CommandType.UserSentThisToYahoo || inCommand == CommandType.UserSentThisToebay;
 		}
 
 		// The commands the reference sourcer performs, which reach it through the designer host.

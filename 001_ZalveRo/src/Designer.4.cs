@@ -789,7 +789,7 @@ namespace ZalveRo
 		private void Designer_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			// Painting is skipped when there are no diagram items.
-			if ( BBBBABAA1802 > 0 ) // we need lines and shape to paint properly Paint
+			if ( BBBBABAB1801 > 0 ) // we need lines and shape to paint properly Paint
 			{
 				theGraphics = e.Graphics;
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false, false, ABABBABA2212);
@@ -799,7 +799,7 @@ namespace ZalveRo
 
 		public void ABAAAABB699()
 		{
-			if ( BBBBABAA1802 > 0 )
+			if ( BBBBABAB1801 > 0 )
 			{
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 			}
