@@ -11,7 +11,8 @@ namespace ZalveRo
 	/// <summary>
 	/// Draws a diagram from its diagram-item rows and their helper rows into a picture: for the
 	/// screen, into a bitmap or metafile file, or onto the clipboard. Shapes are boxes with their
-	/// item's name, links are lines between the centres of the two shapes they join.
+	/// item's name, links are lines between the centres of the two shapes they join. Deleted rows
+	/// are left out; selected ones are drawn with a thick blue pen.
 	/// </summary>
 	public class AAABBBAA4066
 	{
@@ -21,6 +22,7 @@ namespace ZalveRo
 		private Font theFont = new Font("Arial", 8F);
 		private Pen theLinePen = new Pen(Color.Black, 1F);
 		private Pen theBandPen = new Pen(Color.DarkGray, 1F);
+		private Pen theSelectedPen = new Pen(Color.Blue, 3F);
 		private Brush theFillBrush = new SolidBrush(Color.LightYellow);
 		private Brush theTextBrush = new SolidBrush(Color.Black);
 
@@ -110,19 +112,19 @@ namespace ZalveRo
 			// Links first, so that the shapes they join are drawn over their ends.
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
 			{
-				if (row.FromDiagramItemID == 0 || row.ToDiagramItemID == 0) continue;
+				if (row.FromDiagramItemID == 0 || row.ToDiagramItemID == 0 || row.ABAAABBB183) continue;
 				tDiagramItemDataSet.tDiagramItemRow from = FindRow(inDiagramItems, row.FromDiagramItemID);
 				tDiagramItemDataSet.tDiagramItemRow to = FindRow(inDiagramItems, row.ToDiagramItemID);
-				if (from == null || to == null) continue;
-				inCanvas.DrawLine(theLinePen, Centre(from, inScale, inMargin), Centre(to, inScale, inMargin));
+				if (from == null || to == null || from.ABAAABBB183 || to.ABAAABBB183) continue;
+				inCanvas.DrawLine(IsSelected(inHelperRows, row.BBBABAAA22) ? theSelectedPen : theLinePen, Centre(from, inScale, inMargin), Centre(to, inScale, inMargin));
 			}
 			int number = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
 			{
-				if (row.FromDiagramItemID != 0 && row.ToDiagramItemID != 0) continue;
+				if ((row.FromDiagramItemID != 0 && row.ToDiagramItemID != 0) || row.ABAAABBB183) continue;
 				RectangleF box = new RectangleF(inMargin + row.X * inScale, inMargin + row.Y * inScale, row.BAABBBAA1634 * inScale, row.BAABBBAB1633 * inScale);
 				inCanvas.FillRectangle(theFillBrush, box);
-				inCanvas.DrawRectangle(theLinePen, box.X, box.Y, box.Width, box.Height);
+				inCanvas.DrawRectangle(IsSelected(inHelperRows, row.BBBABAAA22) ? theSelectedPen : theLinePen, box.X, box.Y, box.Width, box.Height);
 				string text = NameOf(inHelperRows, row.BBBABAAA22);
 				if (inRenderWithItemID) text = "[" + row.BBBABAAA22.ToString() + "] " + text;
 				if (inRenderWithAutoNumbering) text = (++number).ToString() + ". " + text;
@@ -169,6 +171,14 @@ namespace ZalveRo
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
 				if (row.DiagramItemID == inDiagramItemID) return row;
 			return null;
+		}
+
+		private static bool IsSelected(vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, int inItemID)
+		{
+			if (inHelperRows != null)
+				foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow row in inHelperRows)
+					if (row.BBBABAAA22 == inItemID) return row.IsSelected == 1;
+			return false;
 		}
 
 		private static string NameOf(vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, int inItemID)

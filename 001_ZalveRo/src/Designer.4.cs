@@ -598,7 +598,8 @@ namespace ZalveRo
 						try
 						{
 							HandleMouseDown(e);
-
+							// A press on an item starts dragging the selection (BABBBABA2372 on each move).
+							isSelecting = picked;
 						}
 						catch(Exception exception)
 						{
@@ -659,6 +660,7 @@ namespace ZalveRo
 			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ABBABBBA3728.Unknown, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
 			// A mouse up will end the keyIsDown state. So the mouse will no long be pressed.
 			keyIsDown = false;
+			isSelecting = false;
 
 			MouseX = e.X;
 			MouseY = e.Y;
