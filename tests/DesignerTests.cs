@@ -43,6 +43,12 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (320, 302, 200, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (300, 301, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (300, 302, 200, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (350, 12, 428, 0, 'Hall')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor) VALUES (350, 428, 1, 0, 1, 0)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font) VALUES (350, 301, 10, 20, 80, 40, 0, 0, 'Arial')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (360, 12, 428, 0, 'Gate')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (360, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (360, 302, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
 		loaded = true;
 	}
 
@@ -62,6 +68,12 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public Canvas() : base(AAAABAAB3317.Most_Fun, null, new ResourceManager("ZalveRo.Resource", typeof(Designer).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), "", 0) { }
 		public tDiagramItemDataSet.tDiagramItemDataTable Items => BBABAAAA302.AAAABBAA4082;
 		public int DiagramItemID => ABBBBABB2179;
+		public void Drag(params System.Drawing.Point[] path)
+		{
+			OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, path[0].X, path[0].Y, 0));
+			foreach (var point in path.Skip(1)) OnMouseMove(new MouseEventArgs(MouseButtons.Left, 0, point.X, point.Y, 0));
+			OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, path[path.Length - 1].X, path[path.Length - 1].Y, 0));
+		}
 		
 	}
 
@@ -147,5 +159,47 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal(2.0, Convert.ToDouble(Scalar("SELECT ScaleFactor FROM tDiagramCommitLog WHERE ItemIDofDiagram = 340")));
+	}
+
+	[Fact]
+	public void AnItemDraggedWithTheMouseIsSavedAtItsNewPlace()
+	{
+		// The diagram row has no LastSave and its item no FontSize: the schema's defaults serve.
+		var designer = Open(350);
+
+		designer.Drag(new System.Drawing.Point(30, 30), new System.Drawing.Point(60, 70), new System.Drawing.Point(90, 110));
+		designer.BBBAAABB2331(false);
+
+		Assert.Equal("70,100", Scalar("SELECT CAST(X AS varchar) + ',' + CAST(Y AS varchar) FROM tDiagramItem WHERE ItemIDofDiagram = 350"));
+	}
+
+	[Fact]
+	public void SavingWritesTheDiagramsPictureAndThumbnailIntoTheGraphicsFolder()
+	{
+		string picture = Path.Combine(Path.GetTempPath(), "DiagramThumbnails", "360.jpg");
+		string thumbnail = Path.Combine(Path.GetTempPath(), "DiagramThumbnails", "360tn.jpg");
+		File.Delete(picture);
+		File.Delete(thumbnail);
+		var designer = Open(360);
+
+		designer.BABABBAB337(CommandType.AABBAABB4811, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+
+		using (var image = System.Drawing.Image.FromFile(picture))
+		using (var small = System.Drawing.Image.FromFile(thumbnail))
+			Assert.True(image.Width > 80 && small.Width <= 120 && small.Height <= 120);
+	}
+
+	[Fact]
+	public void ANewDiagramGetsTheCommitLogRowItsSavesCount()
+	{
+		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 11, 11, 11);
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+		creator.DoFillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
+
+		int id = creator.CreateAndPlace(ABBABBBA3728.AABAABBB3799, 0, 2, "Floor", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+
+		Assert.Equal("0 1 1", Scalar("SELECT CAST(DiagramVersion AS varchar) + ' ' + CAST(ScaleFactor AS varchar) + ' ' + CAST(IncrementNeeded AS varchar) FROM tDiagramCommitLog WHERE ItemIDofDiagram = " + id));
 	}
 }

@@ -10,7 +10,7 @@ namespace ZalveRo
 {
 	/// <summary>
 	/// Draws a diagram from its diagram-item rows and their helper rows into a picture: for the
-	/// screen, into a bitmap or metafile file, or onto the clipboard. Shapes are boxes with their
+	/// screen, into a picture file, or onto the clipboard, whole or as a thumbnail. Shapes are boxes with their
 	/// item's name, links are lines between the centres of the two shapes they join. Deleted rows
 	/// are left out; selected ones are drawn with a thick blue pen.
 	/// </summary>
@@ -36,8 +36,8 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Renders the diagram at the scale factor and returns the picture. A file is written when
-		/// inSaveToFile is set (asking for its name when inAskForFileName is set): a bitmap, a
-		/// metafile or both, as inRenderAs says; the picture goes to the clipboard when
+		/// inSaveToFile is set (asking for its name when inAskForFileName is set): the picture, its
+		/// thumbnail or both, as inRenderAs says; the picture goes to the clipboard when
 		/// inSaveToClipboard is set. Outside the band-select position function the band
 		/// (inAreaX, inAreaY, inAreaWidth, inAreaHeight) is drawn over the diagram.
 		/// </summary>
@@ -95,15 +95,10 @@ namespace ZalveRo
 					fileName = dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : "";
 				}
 				if (fileName != "")
-				{
-					if (inRenderAs != BBAAABAA4666.BBAAAABB4667)
-						picture.Save(fileName, FormatOf(fileName));
-					if (inRenderAs == BBAAABAA4666.BBAAAABB4667 || inRenderAs == BBAAABAA4666.Both)
-						SaveMetafile(inRenderAs == BBAAABAA4666.Both ? Path.ChangeExtension(fileName, ".emf") : fileName, picture, inDiagramItems, inHelperRows, scale, margin, inRenderWithItemID, inRenderWithAutoNumbering);
-				}
+					SaveToFile(picture, fileName.Replace('\\', Path.DirectorySeparatorChar), inRenderAs);
 			}
 			if (inSaveToClipboard)
-				Clipboard.SetImage(picture);
+				Clipboard.SetImage(inRenderAs == BBAAABAA4666.BBAAAABB4667 ? Thumbnail(picture) : picture);
 			return picture;
 		}
 
@@ -135,23 +130,40 @@ namespace ZalveRo
 			}
 		}
 
-		private void SaveMetafile(string inFileName, Bitmap inPicture, tDiagramItemDataSet.tDiagramItemDataTable inDiagramItems, vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, float inScale, int inMargin, bool inRenderWithItemID, bool inRenderWithAutoNumbering)
+		/// <summary>
+		/// A thumbnail (inRenderAs BBAAAABB4667) goes to the file alone. Otherwise the picture
+		/// goes to the file and, for a name without extension (the save's "DiagramThumbnails\42")
+		/// or for Both, its thumbnail beside it with "tn" added: 42.jpg and 42tn.jpg.
+		/// </summary>
+		private void SaveToFile(Bitmap inPicture, string inFileName, BBAAABAA4666 inRenderAs)
 		{
-			using (Graphics reference = Graphics.FromImage(inPicture))
+			string extension = Path.GetExtension(inFileName) == "" ? ".jpg" : Path.GetExtension(inFileName);
+			string stub = Path.GetExtension(inFileName) == "" ? inFileName : inFileName.Substring(0, inFileName.Length - extension.Length);
+			if (inRenderAs == BBAAABAA4666.BBAAAABB4667)
 			{
-				IntPtr deviceContext = reference.GetHdc();
-				using (Metafile metafile = new Metafile(inFileName, deviceContext, new Rectangle(0, 0, inPicture.Width, inPicture.Height), MetafileFrameUnit.Pixel))
-				{
-					using (Graphics canvas = Graphics.FromImage(metafile))
-						Draw(canvas, inDiagramItems, inHelperRows, inScale, inMargin, inRenderWithItemID, inRenderWithAutoNumbering);
-				}
-				reference.ReleaseHdc(deviceContext);
+				Thumbnail(inPicture).Save(stub + extension, FormatOf(extension));
+				return;
 			}
+			inPicture.Save(stub + extension, FormatOf(extension));
+			if (Path.GetExtension(inFileName) == "" || inRenderAs == BBAAABAA4666.Both)
+				Thumbnail(inPicture).Save(stub + "tn" + extension, FormatOf(extension));
 		}
 
-		private static ImageFormat FormatOf(string inFileName)
+		/// <summary>
+		/// The picture shrunk to fit 120 by 120 pixels, keeping its proportions.
+		/// </summary>
+		private static Bitmap Thumbnail(Bitmap inPicture)
 		{
-			switch (Path.GetExtension(inFileName).ToLowerInvariant())
+			float scale = Math.Min(1F, 120F / Math.Max(inPicture.Width, inPicture.Height));
+			Bitmap thumbnail = new Bitmap(Math.Max(1, (int)(inPicture.Width * scale)), Math.Max(1, (int)(inPicture.Height * scale)));
+			using (Graphics canvas = Graphics.FromImage(thumbnail))
+				canvas.DrawImage(inPicture, 0, 0, thumbnail.Width, thumbnail.Height);
+			return thumbnail;
+		}
+
+		private static ImageFormat FormatOf(string inExtension)
+		{
+			switch (inExtension.ToLowerInvariant())
 			{
 				case ".png": return ImageFormat.Png;
 				case ".jpg":

@@ -872,6 +872,18 @@ namespace ZalveRo
 			
 			BBABAAAA302.ABABAABB4523.AddtDiagramRow(BBABAAAA302.theDiagramRow);
 			DiagramAdapter.Update(BBABAAAA302.ABABAABB4523);
+
+			// The diagram's commit log row, which the designer's save brings up to date: version,
+			// save time and zoom as the diagram starts, a new version at each save.
+			BBABAAAA302.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable();
+			tDiagramDataSet.tDiagramCommitLogRow commitLogRow = (tDiagramDataSet.tDiagramCommitLogRow)BBABAAAA302.tDiagramCommitLogDataTable.NewRow();
+			commitLogRow.ItemIDofDiagram = BBABAAAA302.theDiagramRow.BBBABAAA22;
+			commitLogRow.DiagramVersion = BBABAAAA302.theDiagramRow.BABBBBAA3906;
+			commitLogRow.SaveTime = BBABAAAA302.theDiagramRow.BABBABBA3912;
+			commitLogRow.ScaleFactor = (double)BBABAAAA302.theDiagramRow.ABABBABA2212;
+			commitLogRow.IncrementNeeded = true;
+			BBABAAAA302.tDiagramCommitLogDataTable.Rows.Add(commitLogRow);
+			BABAABBB2647("tDiagramCommitLog").Update(BBABAAAA302.tDiagramCommitLogDataTable);
 			return BBABAAAA302.theDiagramRow.BBBABAAA22;
 		}
 

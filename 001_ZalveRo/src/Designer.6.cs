@@ -215,7 +215,7 @@ namespace ZalveRo
 
                 if (!Directory.Exists(BAAAAAAA2174))
                 {
-                    Directory.CreateDirectory(BAAAAAAA2174);
+                    Directory.CreateDirectory(BAAAAAAA2174.Replace('\\', Path.DirectorySeparatorChar));
                 }
 
                 if (ReloadBeforeRender)

@@ -345,13 +345,13 @@ namespace ZalveRo
 		
 		private void theSendToWebMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToWeb, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToFileMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFile, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToFileMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BABBAABB2379, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToFileThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToFileThumbnail, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToFileThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABABABBA4776, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToClipboardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboard, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToClipboardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BABBABAA2378, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToClipboardThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RenderDiagramToClipboardThumbnail, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToClipboardThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABABB4851, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		private void theDeleteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Delete, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
