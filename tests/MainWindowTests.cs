@@ -8,15 +8,23 @@ using System.Windows.Forms;
 using Xunit;
 using ZalveRo;
 
-// The stand-in where the test host's settings (tests/App.config: ZalveRo's, its server on
-// 127.0.0.1,14339) point the main window, with a fresh ZalveRo database from 001_ZalveRo/sql.
+// A stand-in on a free port with a fresh ZalveRo database from 001_ZalveRo/sql, where the test
+// host's settings (tests/App.config: ZalveRo's) point the main window: its Server setting is set
+// to it in the settings Mono's ConfigurationManager holds (appSettings are built from them on each read).
 public sealed class MainWindowFixture : IDisposable
 {
-	public readonly SqlServerFixture Sql = new SqlServerFixture(14339);
+	public readonly SqlServerFixture Sql = new SqlServerFixture();
 
 	public MainWindowFixture()
 	{
 		Sql.CreateZalveRo();
+		Settings()["Server"].Value = "127.0.0.1," + Sql.Port;
+	}
+
+	public static KeyValueConfigurationCollection Settings()
+	{
+		var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+		return ((Configuration)system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings;
 	}
 
 	public void Dispose() => Sql.Dispose();
@@ -66,12 +74,10 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 		return texts;
 	}
 
-	// Runs the action with the program's settings changed as given, in the settings Mono's
-	// ConfigurationManager holds for the test host (its AppSettings are built from them on each read).
+	// Runs the action with the program's settings changed as given.
 	static void WithSettings(Action action, params string[] keysAndValues)
 	{
-		var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-		var settings = Of<Configuration>(system, "cfg").AppSettings.Settings;
+		var settings = MainWindowFixture.Settings();
 		var before = new string[keysAndValues.Length];
 		for (int i = 0; i < keysAndValues.Length; i += 2)
 		{
@@ -291,7 +297,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			}, "LogCommandsToFile", "1", "LogFile", Path.Combine(folder, "Log.TXT"), "TestLogFile", Path.Combine(folder, "Test.TXT"));
 			var log = File.ReadAllLines(Directory.GetFiles(folder, "Log_??????????????.TXT").Single());
 			Assert.Equal("Sequence,CommandName,CommandKey,ItemTypeID,ItemID,X,Y,Z,TimeOfAction,ElapsedTicks,DurationTicks", log[0]);
-			Assert.Contains(log, line => line.Split(',')[1].Trim() == "ABBBAABB4747");
+			Assert.Contains(log, line => line.Split(',')[1].Trim() == CommandType.ABBBAABB4747.ToString());
 			Assert.Equal("Test log", File.ReadAllLines(Directory.GetFiles(folder, "Test_??????????????.TXT").Single())[0]);
 		}
 		finally { Directory.Delete(folder, true); }
