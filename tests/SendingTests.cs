@@ -178,7 +178,12 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 	public void PublishesTheModelAsAWebSiteWithAPagePerTreeNode()
 	{
 		string folder = Folder("web");
-		Sender sender = NewSender(folder, Path.Combine(SqlServerFixture.Root(), "001_ZalveRo", "StyleSheets"));
+		// the style sheet folder given relative to the working folder, as App.config gives it
+		string styleSheets = Path.Combine(folder, "StyleSheets");
+		Directory.CreateDirectory(styleSheets);
+		foreach (string file in Directory.GetFiles(Path.Combine(SqlServerFixture.Root(), "001_ZalveRo", "StyleSheets")))
+			File.Copy(file, Path.Combine(styleSheets, Path.GetFileName(file)));
+		Sender sender = NewSender(folder, "StyleSheets");
 		// the host hands the tables the web driver asks for to the controller, and the filled
 		// tables back to the sender, as the navigator and the main window do
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
@@ -205,6 +210,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		Assert.Contains("Customer", diagram);
 		Assert.Contains("Places orders", diagram);
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
+		Assert.True(File.Exists(Path.Combine(site, "2", "stylesheets.css")) && File.Exists(Path.Combine(site, "2", "watermark.jpg")));
 		Assert.Contains("2.HTML", File.ReadAllText(Path.Combine(site, "glossary.HTML")));
 		Assert.Equal(new[] { true, false }, locks);		// the tree is locked while the pages are written
 	}

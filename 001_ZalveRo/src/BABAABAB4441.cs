@@ -334,7 +334,7 @@ namespace ZalveRo
 				}
 				// The file name is lowercased only in the target path; the source path is not
 				// lowercased.
-				if(System.IO.File.Exists(theStyleSheetLocation+"\\stylesheets.css")==true)
+				if(System.IO.File.Exists(theStyleSheetLocation+System.IO.Path.DirectorySeparatorChar+"stylesheets.css")==true)
 				{
 					System.IO.File.Copy(theStyleSheetLocation+"\\stylesheets.css".ToLower(),theLaunchPath.Replace("\\\\","\\")+"\\stylesheets.css".ToLower(),true);
 				}
@@ -342,7 +342,7 @@ namespace ZalveRo
 				{
 					System.Console.WriteLine("CANNOT FIND: " + theStyleSheetLocation+"\\stylesheets.css");
 				}
-				if(System.IO.File.Exists(theStyleSheetLocation+"\\watermark.jpg")==true)
+				if(System.IO.File.Exists(theStyleSheetLocation+System.IO.Path.DirectorySeparatorChar+"watermark.jpg")==true)
 				{
 					System.IO.File.Copy(theStyleSheetLocation+"\\watermark.jpg",theLaunchPath+"\\watermark.jpg".ToLower(),true);
 				}
@@ -1343,14 +1343,14 @@ namespace ZalveRo
 				if(inCreateType==1)
 				{
 					System.IO.Directory.CreateDirectory(theCurrentDirectory.Replace('\\', System.IO.Path.DirectorySeparatorChar));
-					if(System.IO.File.Exists(theStyleSheetLocation+"\\stylesheets.css")==true)
+					if(System.IO.File.Exists(theStyleSheetLocation+System.IO.Path.DirectorySeparatorChar+"stylesheets.css")==true)
 					{
 						// Clears read-only attributes so that later overwrites with Copy(...,
 						// true) do not fail on the source files.
 						System.IO.File.SetAttributes(theStyleSheetLocation+"\\stylesheets.css",System.IO.FileAttributes.Normal);
 						System.IO.File.Copy(theStyleSheetLocation+"\\stylesheets.css",theCurrentDirectory.Replace(@"\\",@"\")+"\\stylesheets.css".ToLower(),true);
 					}
-					if(System.IO.File.Exists(theStyleSheetLocation+"\\watermark.jpg")==true)
+					if(System.IO.File.Exists(theStyleSheetLocation+System.IO.Path.DirectorySeparatorChar+"watermark.jpg")==true)
 					{
 						System.IO.File.SetAttributes(theStyleSheetLocation+"\\watermark.jpg",System.IO.FileAttributes.Normal);
 						System.IO.File.Copy(theStyleSheetLocation+"\\watermark.jpg",theCurrentDirectory+"\\watermark.jpg",true);
