@@ -204,7 +204,9 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 		try
 		{
 			var navigator = Get<Navigator>(form, "theNavigator");
+			Assert.False(Get<bool>(form, "theLoadDone"));
 			Answer(() => Command(form, CommandType.LoadEntireModel));
+			Assert.True(Get<bool>(form, "theLoadDone"));
 			var messages = Messages(() => Command(form, CommandType.BAABAAAB4717));
 			Assert.Same(navigator.theListTabPage, navigator.theTabControl.SelectedTab);
 			messages.AddRange(Messages(() => Command(form, CommandType.BAABAAAA4718)));
@@ -213,6 +215,10 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			Assert.Same(navigator.theTreePage, navigator.theTabControl.SelectedTab);
 			messages.AddRange(Messages(() => Command(form, CommandType.AABAAAAA4830)));
 			Assert.Same(navigator.theListTabPage, navigator.theTabControl.SelectedTab);
+			Answer(() => navigator.SelectItem(form, 11, EventArgs.Empty));
+			Answer(() => navigator.SelectItem(form, 14, EventArgs.Empty));
+			messages.AddRange(Messages(() => Command(form, CommandType.ABAABABA4788)));
+			Assert.EndsWith("Unknown Actor", navigator.GetSelectedItemName());
 			Assert.Empty(messages);
 		}
 		finally { form.Dispose(); }
