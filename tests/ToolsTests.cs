@@ -143,6 +143,38 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Assert.EndsWith(" Image", name);
 	}
 
+	// Mono's clipboard never hands back a bitmap (and no data object at all when nothing was
+	// copied): taking the image from it ends in the sourcer's own message.
+	[Fact]
+	public void ImageSourcerReportsAClipboardWithoutAnImage()
+	{
+		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.BABABBAB337(command, x, y, z, text);
+
+		var captions = CyteLorDriver.Answer(DialogResult.OK, () => sourcer.BABABBAB337(CommandType.SourceFromClipboard, 0, 0, 0, ""));
+
+		Assert.Equal(new[] { Resources.GetString("FromClipboardString") }, captions);
+	}
+
+	// Creating the image item stands behind the licence check in the main window (MakeElement): the
+	// creator it calls is driven here directly, with the name and file the image sourcer announces.
+	[Fact]
+	public void AnnouncedImageBecomesAnImageItemWithItsFile_PlacedWhereAsked()
+	{
+		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 11, 11, 11);
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		string placed = null;
+		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, force, e) => placed = type + " " + place + " " + x + "," + y;
+
+		int id = creator.CreateAndPlace(ABBABBBA3728.Image, 0, 12, "Portion Image", "Portion.jpg", "", 0, 0, 0, 0, true, 40, 60, 0, true);
+
+		Assert.Equal("Portion Image", Scalar("SELECT Name FROM tItem WHERE ItemID = " + id));
+		Assert.Equal("Portion.jpg", Scalar("SELECT ImageFileLocation FROM tImage WHERE ItemID = " + id));
+		Assert.Equal("Image True 40,60", placed);
+	}
+
 	static TreeNode Node(string text, int itemID, params TreeNode[] children)
 	{
 		var node = new TreeNode(text, children);
@@ -421,5 +453,39 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 			form.Dispose();
 			server.Kill();
 		}
+	}
+
+	// Raises a button's click handler (the Flipper hides buttons its width has no room for).
+	static void Click(Control owner, string handler) =>
+		owner.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
+
+	[Fact]
+	public void FlipperFilledFromTheTreeStepsTheTreeThroughItsItems()
+	{
+		var form = Start("Sneaky Peek");
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
+			navigator.SelectItem(form, 0, EventArgs.Empty);
+			var flipper = Get<Flipper>(navigator, "theFlipper");
+			var names = new List<string>();
+			CyteLorDriver.Answer(DialogResult.OK, () =>
+			{
+				Click(flipper, "theFillFlipperButton_Click");
+				for (int step = 0; step < 3; step++)
+				{
+					Click(flipper, "theNextButton_Click");
+					names.Add(navigator.GetSelectedItemName());
+				}
+				// Played on its timer (1 s), it goes on from there.
+				Child<CheckBox>(flipper, "thePlayPauseButton").Checked = true;
+				for (var end = DateTime.Now.AddSeconds(1.5); DateTime.Now < end; ) Application.DoEvents();
+				Child<CheckBox>(flipper, "thePlayPauseButton").Checked = false;
+				names.Add(navigator.GetSelectedItemName());
+			});
+			Assert.Equal(new[] { "«Default» Recycling Bin", "«Default» Diagram Thumbnails", "«Default» Default Send", "«Default» Test Library" }, names);
+		}
+		finally { form.Dispose(); }
 	}
 }

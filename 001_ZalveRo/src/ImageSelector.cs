@@ -451,6 +451,9 @@ namespace ZalveRo
 			}
 			set {
 				this.theSelectedImage = value;
+				// Under Mono, a window made before its parents' (the image sourcer sets the first
+				// bitmap while it is being built) is kept apart from them and never shows.
+				if (IsHandleCreated)
 				PerformePaintOfFormOnGraphics(this.CreateGraphics());
 			}
 		}

@@ -755,7 +755,8 @@ namespace ZalveRo
 		{
 			IDataObject iData = Clipboard.GetDataObject();
 
-			if(iData.GetDataPresent(DataFormats.Bitmap))
+			// Mono's clipboard hands out no data object when nothing was copied, and no bitmap ever.
+			if(iData != null && iData.GetDataPresent(DataFormats.Bitmap))
 			{
 				// The true argument allows conversion from other formats into a bitmap.
 				Bitmap sCreatedBitmap = (Bitmap) iData.GetData(DataFormats.Bitmap, true);
