@@ -488,4 +488,27 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 		}
 		finally { form.Dispose(); }
 	}
+
+	// The help browser's selected text (captured when its context menu opens; Mono's WebBrowser
+	// renders no page to select from) goes to the loader's name field and to the lister's search.
+	[Fact]
+	public void HelpBrowsersSelectedTextGoesToTheLoaderAndTheLister()
+	{
+		var form = Start("More Fun");
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			var browser = Get<BABAABBA600>(form, "theDesigner").Controls.Find("theInternetBrowser", true).OfType<InternetBrowser>().Single();
+			typeof(InternetBrowser).GetField("theHighlightedText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(browser, "Invoice");
+			CyteLorDriver.Answer(DialogResult.OK, () =>
+			{
+				Click(browser, "theSelectedTextToNameFieldToolStripMenuItem_Click");
+				Click(browser, "theSelectedTextToListerToolStripMenuItem_Click");
+			});
+
+			Assert.Equal("Invoice", Get<TextBox>(Get<LoaderTop>(Get<Loader>(navigator, "theLoader"), "theLoaderTop"), "theNameTextBox").Text);
+			Assert.Equal("Invoice", Get<ComboBox>(Get<ZalveRoLister>(navigator, "theLister"), "theLookForComboBox").Text);
+		}
+		finally { form.Dispose(); }
+	}
 }
