@@ -87,7 +87,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			Assert.StartsWith("How to program a compute", (string)rows[1]["Title"]);
 			Assert.StartsWith("Computer processing of dynamic images", (string)rows[2]["Title"]);
 
-			references.AutoSizeColumns();
+			typeof(ReferenceSourcer).GetMethod("theAutoSizeButton_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(references, new object[] { references, EventArgs.Empty });
 			var columns = references.Controls.OfType<DataGrid>().Single().TableStyles[0].GridColumnStyles;
 			Assert.Equal(ReferenceTable(references).Columns.Count, columns.Count);
 			Assert.True(columns["Title"].Width > columns["Year"].Width);

@@ -425,6 +425,9 @@ namespace ZalveRo
 
 		private void theAutoSizeButton_Click(object sender, System.EventArgs e)
 		{
+			// The columns take their contents' widths (a table style the grid's own sizing needs),
+			// then share the free width.
+			AutoSizeColumns();
 			theDataGrid.ForceRender();
 		}
 	}
