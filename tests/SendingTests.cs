@@ -266,3 +266,60 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		Assert.False(Convert.ToBoolean(Scalar("SELECT chkShading FROM tSend WHERE ItemID = " + id)));
 	}
 }
+
+// Auto-send in the main window: the flipper's Word and Excel toggles reach the designer, which sends
+// each diagram it opens to Word and Excel through the sender.
+public class AutoSendTests : IClassFixture<MainWindowFixture>
+{
+	readonly MainWindowFixture fixture;
+
+	public AutoSendTests(MainWindowFixture fixture) { this.fixture = fixture; }
+
+	static object Field(object owner, string name) =>
+		owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+	[Fact]
+	public void TheFlippersTogglesSendEachOpenedDiagramToWordAndExcel()
+	{
+		fixture.Sql.Execute("SET IDENTITY_INSERT tItem ON;" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (400, 2, 428, 'Billing', 'How bills go out', 11, 11);" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (401, 400, 427, 'Invoice', 'What is owed', 11, 11);" +
+			"SET IDENTITY_INSERT tItem OFF;" +
+			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID) WHERE ItemID >= 400;" +
+			"INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (400, 428, 1, 0, 1, 0, '2026-01-01');" +
+			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (400, 401, 10, 10, 80, 40, 0, 0, 'Arial', 9);", "ZalveRo");
+		string folder = Path.Combine(Path.GetTempPath(), "zalvero-autosend-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		string start = Environment.CurrentDirectory;
+		Environment.CurrentDirectory = folder;		// where Word and Excel save
+		ShapeFunctionality form = null;
+		try
+		{
+			CyteLorDriver.Answer(System.Windows.Forms.DialogResult.OK, () =>
+			{
+				form = new ShapeFunctionality(new string[0]);
+				form.TriggerCommand(form, CommandType.LoadPartThenAll, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
+				var navigator = (Navigator)Field(form, "theNavigator");
+				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theWordToggle")).Checked = true;
+				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theExcelToggle")).Checked = true;
+				// the user selects the diagram in the tree; it opens in the designer (called here, as the
+				// main window opens only the item types its IsMainShapeType lists, not ClassDiagram)
+				var model = navigator.ABBBAAAB2957().Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "2");
+				model.TreeView.SelectedNode = model;
+				model.TreeView.SelectedNode = model.Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "400");
+				((BABAABBA600)Field(form, "theDesigner")).ABAAABBB695(400, "Billing", "Universe] [Default] [Billing", false, true, "");
+			});
+
+			string document = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
+			Assert.Contains("[picture from the clipboard]", document);		// the designer's drawing
+			Assert.Contains("| Invoice {comment: ItemID = 401} | What is owed |", document);
+			Assert.Contains("Invoice", string.Join("\n", Directory.GetFiles(folder, "Book*.txt").Select(File.ReadAllText)));
+		}
+		finally
+		{
+			form?.Dispose();
+			Environment.CurrentDirectory = start;
+			Directory.Delete(folder, true);
+		}
+	}
+}
