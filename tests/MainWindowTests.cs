@@ -126,6 +126,29 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	[Fact]
+	public void ADiagramSelectedInTheTree_OpensInTheDesigner()
+	{
+		fixture.Sql.Execute("SET IDENTITY_INSERT tItem ON;" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name) VALUES (500, 2, 428, 'Shipping');" +
+			"SET IDENTITY_INSERT tItem OFF;" +
+			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID) WHERE ItemID = 500;" +
+			"INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (500, 428, 1, 0, 1, 0, '2026-01-01');", "ZalveRo");
+		var form = Start();
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			Answer(() => Command(form, CommandType.LoadPartThenAll));
+			var model = navigator.ABBBAAAB2957().Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "2");
+			Answer(() => model.TreeView.SelectedNode = model);
+			Answer(() => model.TreeView.SelectedNode = model.Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "500"));
+			var tabs = Of<TabControl>(Get<BABAABBA600>(form, "theDesigner"), "theDiagramTabControl");
+			Assert.Contains("Shipping", tabs.SelectedTab.Text);
+			Assert.EndsWith("Shipping]", form.Text);
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
 	public void WithNoKey_TheProgramRunsAsAnExpiredEvaluation_AndACreateShowsTheExpiredMessage()
 	{
 		var form = Start();

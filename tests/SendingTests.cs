@@ -302,12 +302,10 @@ public class AutoSendTests : IClassFixture<MainWindowFixture>
 				var navigator = (Navigator)Field(form, "theNavigator");
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theWordToggle")).Checked = true;
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theExcelToggle")).Checked = true;
-				// the user selects the diagram in the tree; it opens in the designer (called here, as the
-				// main window opens only the item types its IsMainShapeType lists, not ClassDiagram)
+				// the user selects the diagram in the tree; the main window opens it in the designer
 				var model = navigator.ABBBAAAB2957().Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "2");
 				model.TreeView.SelectedNode = model;
 				model.TreeView.SelectedNode = model.Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "400");
-				((BABAABBA600)Field(form, "theDesigner")).ABAAABBB695(400, "Billing", "Universe] [Default] [Billing", false, true, "");
 			});
 
 			string document = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());

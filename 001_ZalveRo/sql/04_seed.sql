@@ -220,7 +220,6 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (337, 'AABAABAA3802', 1, 1, 1, 1, 337);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (338, 'AABAABAB3801', 1, 1, 1, 1, 338);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (339, 'AABAABBA3800', 1, 1, 1, 1, 339);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (340, 'AABAABBB3799', 1, 1, 1, 1, 340);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (341, 'AABABAAA3798', 1, 1, 1, 1, 341);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (342, 'AABABAAB3797', 1, 1, 1, 1, 342);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (343, 'AABABABA3796', 1, 1, 1, 1, 343);
@@ -230,9 +229,7 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (347, 'AABABBBA3792', 1, 1, 1, 1, 347);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (348, 'AABABBBB3791', 1, 1, 1, 1, 348);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (349, 'AABBAAAA3790', 1, 1, 1, 1, 349);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (350, 'AABBAAAB3789', 1, 1, 1, 1, 350);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (351, 'AABBAABA3788', 1, 1, 1, 1, 351);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (352, 'AABBAABB3787', 1, 1, 1, 1, 352);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (353, 'AABBABAA3786', 1, 1, 1, 1, 353);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (354, 'AABBABAB3785', 1, 1, 1, 1, 354);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (355, 'AABBABBA3784', 1, 1, 1, 1, 355);
@@ -247,7 +244,7 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (364, 'ABAAAAAB3773', 1, 1, 1, 1, 364);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (365, 'ABAAAABA3772', 1, 1, 1, 1, 365);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (366, 'ABAAAABB3771', 1, 1, 1, 1, 366);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (367, 'ABAAABAA3770', 1, 1, 1, 1, 367);
+INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (367, 'ObjectDiagram', 2, 1, 1, 1, 367);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (368, 'ABAAABAB3769', 1, 1, 1, 1, 368);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (369, 'ABAAABBA3768', 1, 1, 1, 1, 369);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (370, 'ABAAABBB3767', 1, 1, 1, 1, 370);
@@ -263,15 +260,12 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (380, 'ABABAABA3756', 1, 1, 1, 1, 380);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (381, 'ABABABBA3752', 1, 1, 1, 1, 381);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (382, 'ABABABBB3751', 1, 1, 1, 1, 382);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (383, 'ABABBAAA3750', 1, 1, 1, 1, 383);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (384, 'ABABBAAB3749', 1, 1, 1, 1, 384);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (385, 'ABABBABA3748', 1, 1, 1, 1, 385);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (386, 'ABABBABB3747', 1, 1, 1, 1, 386);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (387, 'ABABBBAA3746', 1, 1, 1, 1, 387);
+INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (387, 'ComponentDiagram', 2, 1, 1, 1, 387);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (388, 'ABABBBAB3745', 1, 1, 1, 1, 388);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (389, 'ABABBBBA3744', 1, 1, 1, 1, 389);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (390, 'ABABBBBB3743', 1, 1, 1, 1, 390);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (391, 'ABBAAAAA3742', 1, 1, 1, 1, 391);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (392, 'ABBAAAAB3741', 1, 1, 1, 1, 392);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (393, 'ABBAAABA3740', 1, 1, 1, 1, 393);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (394, 'ABBAAABB3739', 1, 1, 1, 1, 394);
@@ -283,7 +277,6 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (400, 'ABBABABA3732', 1, 1, 1, 1, 400);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (401, 'ABBABABB3731', 1, 1, 1, 1, 401);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (402, 'ABBABBAA3730', 1, 1, 1, 1, 402);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (403, 'ABBABBAB3729', 1, 1, 1, 1, 403);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (404, 'ABBBAAAB3725', 1, 1, 1, 1, 404);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (405, 'Action', 1, 1, 1, 1, 405);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (406, 'Activity', 1, 1, 1, 1, 406);
@@ -296,11 +289,8 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (413, 'BAAAABBA2424', 1, 1, 1, 1, 413);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (414, 'BABABABA84', 1, 1, 1, 1, 414);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (415, 'BABBAAAB77', 1, 1, 1, 1, 415);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (416, 'BBBBBABA3844', 1, 1, 1, 1, 416);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (417, 'BBBBBABB3843', 1, 1, 1, 1, 417);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (418, 'BBBBBBAA3842', 1, 1, 1, 1, 418);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (419, 'BBBBBBAB3841', 1, 1, 1, 1, 419);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (420, 'BBBBBBBA3840', 1, 1, 1, 1, 420);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (421, 'BBBBBBBB3839', 1, 1, 1, 1, 421);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (422, 'BasicLink', 1, 1, 1, 1, 422);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (423, 'Becomes', 1, 1, 1, 1, 423);
@@ -376,7 +366,6 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (493, 'Undefined', 1, 1, 1, 1, 493);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (494, 'UseCase', 1, 1, 1, 1, 494);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (495, 'UseCaseDiagram', 2, 1, 1, 1, 495);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (496, 'ZalveRoDiagram', 2, 1, 1, 1, 496);
 SET IDENTITY_INSERT tItemType OFF;
 GO
 

@@ -529,7 +529,8 @@ namespace ZalveRo
 				case ZalveRo.ABBABBBA3728.SequenceDiagram:
 				case ZalveRo.ABBABBBA3728.StatechartDiagram:
 				case ZalveRo.ABBABBBA3728.UseCaseDiagram:
-				case ZalveRo.ABBABBBA3728.ZalveRoDiagram:
+				case ZalveRo.ABBABBBA3728.ABABBBAA3746:
+				case ZalveRo.ABBABBBA3728.ABAAABAA3770:
 					return true;
 				default:
 					return false;
