@@ -150,7 +150,7 @@ namespace ZalveRo {
 		public bool IsNavigationCommand(CommandType inCommand) {
 			// Navigation commands are also treated as save-or-delete commands, because that check
 			// calls this one.
-			return inCommand == CommandType.BBAAABAA4922 || inCommand == CommandType.BBAAAABB4923 || inCommand == CommandType.BBAAAABA4924 || inCommand == CommandType.BBAAAAAB4925 || inCommand == CommandType.BBAAAAAA4926 || inCommand == CommandType.BABBBBBB4927 || inCommand == CommandType.BABBBBBA4928 || inCommand == CommandType.BABBBBAB4929 || inCommand == CommandType.BABBBBAA4930 || inCommand == CommandType.BABBBABB4931 || inCommand == CommandType.BABBBABA4932;
+			return inCommand == CommandType.PreviousDiagram || inCommand == CommandType.BBAAABAA4922 || inCommand == CommandType.BBAAAABB4923 || inCommand == CommandType.BBAAAABA4924 || inCommand == CommandType.BBAAAAAB4925 || inCommand == CommandType.BBAAAAAA4926 || inCommand == CommandType.BABBBBBB4927 || inCommand == CommandType.BABBBBBA4928 || inCommand == CommandType.BABBBBAB4929 || inCommand == CommandType.BABBBBAA4930 || inCommand == CommandType.BABBBABB4931 || inCommand == CommandType.BABBBABA4932;
 		}
 		// '' Is a selectchange command 
 		public bool IsSelectChangeCommand(CommandType inCommand) {

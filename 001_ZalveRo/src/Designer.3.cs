@@ -374,6 +374,9 @@ namespace ZalveRo
             case CommandType.ReloadDiagram:
                ReloadCurrentDiagram();
                break;
+            case CommandType.PreviousDiagram:
+               MoveToLastMenuItem_Click();
+               break;
             case CommandType.AAAABABA4852:
                // Every row in the table is handled first, and the update below then runs once
                // rather than once per row.

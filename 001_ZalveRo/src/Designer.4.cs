@@ -431,6 +431,7 @@ namespace ZalveRo
 						System.Diagnostics.Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
 						UpdateStatusBar();
 						OnSomeSelected(this, NumberSelected , false, new System.EventArgs());
+						BABBAAAA2126();
 						invalidateScreen = true;
 						// Highlight the selections in the browser
 						FillSelectedDiagramItemIDList(theSelectedDiagramItemIDList);
@@ -775,6 +776,7 @@ namespace ZalveRo
 						// click without dragging needs no redraw.
 						if ( !(lineXStartPoint == ii) | !(lineYStartPoint == jj) )
 						{
+							SelectItemsInBand(lineXStartPoint, lineYStartPoint, ii, jj);
 							DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 						}
 					}

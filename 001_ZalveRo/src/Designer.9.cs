@@ -374,6 +374,27 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// At the end of a rubber band: each shown item lying wholly inside the band (diagram
+		/// units, corners in any order) is selected as a click selects it.
+		/// </summary>
+		private void SelectItemsInBand(int inX1, int inY1, int inX2, int inY2)
+		{
+			Rectangle band = Rectangle.FromLTRB(Math.Min(inX1, inX2), Math.Min(inY1, inY2), Math.Max(inX1, inX2), Math.Max(inY1, inY2));
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
+			{
+				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
+				if (!oDiagramItem.ABAAABBB183 && oHelper.IsSelected == 0 && band.Contains(new Rectangle(oDiagramItem.X, oDiagramItem.Y, oDiagramItem.BAABBBAA1634, oDiagramItem.BAABBBAB1633)))
+				{
+					oHelper.IsSelected = 1;
+					AddToHistorical(oDiagramItem.BBBABAAA22, oDiagramItem.DiagramItemID, oHelper.Name);
+				}
+			}
+			UpdateStatusBar();
+			BABBAAAA2126();
+			OnSomeSelected(this, NumberSelected, false, new EventArgs());
+		}
+
+		/// <summary>
 		/// A call may start only from a shape, not from a link.
 		/// </summary>
 		private bool lineAllowed(tDiagramItemDataSet.tDiagramItemRow inRow)

@@ -652,7 +652,7 @@ namespace ZalveRo
 			else if ( e.ClickedItem == theLastDiagramToolBarButton )
 			{
 				// Last Diagram
-				OnIndicateAction(this, CommandType.LastDiagram, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.PreviousDiagram, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theSaveToolBarButton )
 			{
@@ -704,22 +704,22 @@ namespace ZalveRo
 		if (e.ClickedItem == this.theZoomToOneMenuItem)
 			{
 				// Zoom to One
-				OnIndicateAction(this, CommandType.ZoomToOne, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBAABA4812, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomInToolBarButton)
 			{
 				// Zoom In
-				OnIndicateAction(this, CommandType.ZoomIn, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ABABBABB4771, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomOutToolBarButton)
 			{
 				// Zoom Out
-                OnIndicateAction(this, CommandType.ZoomOut, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.ABABBABA4772, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFitInWindowToolBarButton)
 			{
 				// Zoom to fit in window
-				OnIndicateAction(this, CommandType.FitInWindow, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AAAAAAAA2302, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theUndoFitInWindowToolBarButton)
 			{
@@ -779,42 +779,42 @@ namespace ZalveRo
 			else if (e.ClickedItem == this.theAlignTopToolBarButton)
 			{
 				// Align Tops
-				OnIndicateAction(this, CommandType.AlignTop, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBBBA4800, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignBottomToolBarButton)
 			{
 				// Align Bottoms
-				OnIndicateAction(this, CommandType.AlignBottom, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBBAB4801, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignLeftToolBarButton)
 			{
 				// Align Left
-				OnIndicateAction(this, CommandType.AlignLeft, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBBAA4802, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignRightToolBarButton)
 			{
 				// Align Right
-				OnIndicateAction(this, CommandType.AlignRight, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBABB4803, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignHorizontalCentresToolBarButton)
 			{
 				// Align Horizontal Centres
-				OnIndicateAction(this, CommandType.AlignHorizontalCentres, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBABA4804, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignVerticalCentresToolBarButton)
 			{
 				// Align Verticle Centres
-				OnIndicateAction(this, CommandType.AlignVerticalCentres, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBAAB4805, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameWidthToolBarButton)
 			{
 				// Same width
-				OnIndicateAction(this, CommandType.SameWidth, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAABA2348, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameHeightToolBarButton)
 			{
 				// Same height
-				OnIndicateAction(this, CommandType.SameHeight, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAAAB2349, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
@@ -824,67 +824,67 @@ namespace ZalveRo
 		{
 			// Each preset zoom menu item sends exactly one zoom command, with no parameters, to
 			// the host.
-			OnIndicateAction(this, CommandType.Zoom500, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBABBA4808, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}		
 
 		private void theZoom400MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom400, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBABAB4809, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom300MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom300, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBABAA4810, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom200MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom200, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAABB4811, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom90MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom90, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAAAB4813, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom80MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom80, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAAAA4814, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom70MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom70, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBBB4815, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom60MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom60, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBBA4816, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 			
 		private void theZoom50MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom50, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBAB4817, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom40MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom40, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBAA4818, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom30MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom30, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABABB4819, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom20MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom20, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABABA4820, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom10MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Zoom10, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABAAB4821, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -893,7 +893,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToLastSaveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZoomToLastSave, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABAAA4822, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -902,7 +902,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToOneMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZoomToOne, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAABA4812, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -911,32 +911,32 @@ namespace ZalveRo
 		/// </summary>
 		private void theYellowMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetYellow, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABBABA4836, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theBlueMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetBlue, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABBAAB4837, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theGreenMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetGreen, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABBAAA4838, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theGreyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetGrey, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABABAB4841, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void thePurpleMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetPurple, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABABBB4839, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theOrangeMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.PresetOrange, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABABBA4840, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion		// End of Component Designer generated code.
 

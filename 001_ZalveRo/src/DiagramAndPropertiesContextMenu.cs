@@ -162,7 +162,7 @@ namespace ZalveRo
 		
 		private void thePreviousDiagramMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PreviousDiagram, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenTreeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenTree, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenTreeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAB237, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		private void theOpenListerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLister, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
@@ -180,9 +180,9 @@ namespace ZalveRo
 		
 		private void theChangeStereotypeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ChangeStereotype, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRelocateToHereMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RelocateToHere, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRelocateToHereMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABBAAAAB4765, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theMoveToLastMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.MoveToLast, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theMoveToLastMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABABBBAB4769, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// Every create command passes the click position together with theContainerID and
@@ -275,17 +275,17 @@ namespace ZalveRo
 		/// position or container. They pass 0 and an empty name, so the receiver must take its
 		/// targets from the current selection.
 		/// </summary>
-		private void theYellowMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Yellow, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theYellowMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBABA4836, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theBlueMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Blue, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theBlueMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBAAB4837, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theGreenMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Green, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theGreenMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBAAA4838, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theGreyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Grey, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theGreyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABAB4841, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePurpleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Purple, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePurpleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABBB4839, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOrangeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Orange, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOrangeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABBA4840, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		private void theFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.FillColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
@@ -295,49 +295,49 @@ namespace ZalveRo
 		
 		private void theFontMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Font, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTransparencyOnMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOn, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTransparencyOnMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABAA4842, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTransparencyOffMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TransparencyOff, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTransparencyOffMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAABB4843, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		private void theSameAsFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsFillColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		private void theSameAsLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsLineColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameHeightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameHeights, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameHeightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBABAAAB2349, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameWidthsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameWidths, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameWidthsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBABAABA2348, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignTopsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignTops, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignTopsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBBA4800, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignBottomsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignBottoms, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignBottomsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBAB4801, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignLeftsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignLefts, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignLeftsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBAA4802, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignRightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AlignRights, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignRightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBABB4803, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theHorizontalCentreMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.HorizontalCentre, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theHorizontalCentreMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBABA4804, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theVerticalCentresMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.VerticalCentres, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theVerticalCentresMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBAAB4805, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// Each of the five pen widths has its own CommandType value rather than a numeric
 		/// argument. Adding a width means adding both a menu item and a command.
 		/// </summary>
-		private void thePenWidth1MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth1, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth1MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAABA4844, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth2MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth2, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth2MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAB4845, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth3MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth3, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth3MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAA4846, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth4MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth4, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth4MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABBBB4847, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth5MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PenWidth5, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth5MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABBBA4848, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theLinkSelectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LinkSelect, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theLinkSelectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABAAABB4827, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSwapLinkEndsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SwapLinkEnds, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSwapLinkEndsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBBBBABB2307, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRegenerateLinkNameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RegenerateLinkName, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRegenerateLinkNameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBBBBAAB2309, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		private void theExtractToMicrosoftWordMenuOption_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftWord, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
@@ -355,11 +355,11 @@ namespace ZalveRo
 		
 		private void theDeleteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Delete, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRestoreDeletesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.RestoreDeletes, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRestoreDeletesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABAABBB4823, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		private void theReloadMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ReloadDiagram, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRedimensionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Redimension, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRedimensionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBAAA4806, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// This is the only handler here that fills the fourth numeric argument, passing
