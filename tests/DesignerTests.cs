@@ -49,6 +49,12 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (360, 12, 428, 0, 'Gate')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (360, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (360, 302, 10, 20, 80, 40, 0, 0, 'Arial', 9)", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (390, 12, 428, 0, 'Dock')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (391, 12, 456, 0, 'carries')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor) VALUES (390, 428, 1, 0, 1, 0)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (390, 301, 10, 20, 80, 40)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (390, 302, 200, 20, 80, 40)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, LineOnly, FromDiagramItemID, ToDiagramItemID) SELECT 390, 391, 90, 40, 110, 1, 1, MIN(DiagramItemID), MAX(DiagramItemID) FROM tDiagramItem WHERE ItemIDofDiagram = 390", "ZalveRo");
 		loaded = true;
 	}
 
@@ -68,6 +74,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public Canvas() : base(AAAABAAB3317.Most_Fun, null, new ResourceManager("ZalveRo.Resource", typeof(Designer).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), "", 0) { }
 		public tDiagramItemDataSet.tDiagramItemDataTable Items => BBABAAAA302.AAAABBAA4082;
 		public int DiagramItemID => ABBBBABB2179;
+		public float Zoom => (float)typeof(ZalveRo.Designer).GetField("ABABBABA2212", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
+		public bool Selected(int itemID) => BBABAAAA302.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
+		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
+		public ToolStripMenuItem AlignTopsItem => BBABAAAA1838;
+		public ToolStripMenuItem SwapLinkEndsItem => BBAAAABA1852;
 		public void Drag(params System.Drawing.Point[] path)
 		{
 			OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, path[0].X, path[0].Y, 0));
@@ -159,6 +170,58 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal(2.0, Convert.ToDouble(Scalar("SELECT ScaleFactor FROM tDiagramCommitLog WHERE ItemIDofDiagram = 340")));
+	}
+
+	// The main window hands the designer's commands back to its dispatcher.
+	static void Routed(Canvas designer) =>
+		designer.IndicateAction += (s, command, type, variation, id, x, y, z, text, e) => !new CommandClasses().IsSaveOrDeleteCommand(command) || designer.BABABBAB337(command, type, id, x, y, z, text);
+
+	[Fact]
+	public void ARubberBandSelectsTheItemsLyingWhollyInsideIt()
+	{
+		var designer = Open(300);
+
+		designer.Drag(new System.Drawing.Point(5, 5), new System.Drawing.Point(60, 40), new System.Drawing.Point(150, 100));
+
+		Assert.True(designer.Selected(301));
+		Assert.False(designer.Selected(302));
+	}
+
+	[Fact]
+	public void AlignTopsFromTheContextMenuRunsThroughTheDesignersDispatcher()
+	{
+		var designer = Open(300);
+		Routed(designer);
+		designer.Row(302).Y = 70;
+
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.AlignTopsItem.PerformClick();
+
+		Assert.Equal(20, designer.Row(302).Y);
+	}
+
+	[Fact]
+	public void SwapLinkEndsFlipsTheSelectedLinksDirection()
+	{
+		var designer = Open(390);
+		Routed(designer);
+		int from = designer.Row(391).FromDiagramItemID, to = designer.Row(391).ToDiagramItemID;
+
+		designer.Drag(new System.Drawing.Point(140, 40));
+		CyteLorDriver.Answer(DialogResult.No, () => designer.SwapLinkEndsItem.PerformClick());
+
+		Assert.Equal(new[] { to, from }, new[] { designer.Row(391).FromDiagramItemID, designer.Row(391).ToDiagramItemID });
+	}
+
+	[Fact]
+	public void ZoomingOutStopsAtFourAndZoomingInAtATenth()
+	{
+		var designer = Open(300);
+
+		for (int i = 0; i < 8; i++) designer.BABABBAB337(CommandType.ABABBABA4772, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		Assert.Equal(4f, designer.Zoom);
+		for (int i = 0; i < 20; i++) designer.BABABBAB337(CommandType.ABABBABB4771, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		Assert.Equal(0.1f, designer.Zoom);
 	}
 
 	[Fact]
