@@ -178,7 +178,12 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 	public void PublishesTheModelAsAWebSiteWithAPagePerTreeNode()
 	{
 		string folder = Folder("web");
-		Sender sender = NewSender(folder, Path.Combine(SqlServerFixture.Root(), "001_ZalveRo", "StyleSheets"));
+		// the style sheet folder given relative to the working folder, as App.config gives it
+		string styleSheets = Path.Combine(folder, "StyleSheets");
+		Directory.CreateDirectory(styleSheets);
+		foreach (string file in Directory.GetFiles(Path.Combine(SqlServerFixture.Root(), "001_ZalveRo", "StyleSheets")))
+			File.Copy(file, Path.Combine(styleSheets, Path.GetFileName(file)));
+		Sender sender = NewSender(folder, "StyleSheets");
 		// the host hands the tables the web driver asks for to the controller, and the filled
 		// tables back to the sender, as the navigator and the main window do
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
@@ -205,6 +210,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		Assert.Contains("Customer", diagram);
 		Assert.Contains("Places orders", diagram);
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
+		Assert.True(File.Exists(Path.Combine(site, "2", "stylesheets.css")) && File.Exists(Path.Combine(site, "2", "watermark.jpg")));
 		Assert.Contains("2.HTML", File.ReadAllText(Path.Combine(site, "glossary.HTML")));
 		Assert.Equal(new[] { true, false }, locks);		// the tree is locked while the pages are written
 	}
@@ -258,5 +264,62 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		Assert.True(Convert.ToBoolean(Scalar("SELECT chkAutoNumbering FROM tSend WHERE ItemID = " + id)));
 		Assert.True(Convert.ToBoolean(Scalar("SELECT chkExtraColumn FROM tSend WHERE ItemID = " + id)));
 		Assert.False(Convert.ToBoolean(Scalar("SELECT chkShading FROM tSend WHERE ItemID = " + id)));
+	}
+}
+
+// Auto-send in the main window: the flipper's Word and Excel toggles reach the designer, which sends
+// each diagram it opens to Word and Excel through the sender.
+public class AutoSendTests : IClassFixture<MainWindowFixture>
+{
+	readonly MainWindowFixture fixture;
+
+	public AutoSendTests(MainWindowFixture fixture) { this.fixture = fixture; }
+
+	static object Field(object owner, string name) =>
+		owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+
+	[Fact]
+	public void TheFlippersTogglesSendEachOpenedDiagramToWordAndExcel()
+	{
+		fixture.Sql.Execute("SET IDENTITY_INSERT tItem ON;" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (400, 2, 428, 'Billing', 'How bills go out', 11, 11);" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (401, 400, 427, 'Invoice', 'What is owed', 11, 11);" +
+			"SET IDENTITY_INSERT tItem OFF;" +
+			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID) WHERE ItemID >= 400;" +
+			"INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (400, 428, 1, 0, 1, 0, '2026-01-01');" +
+			"INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, Deleted, LineOnly, Font, FontSize) VALUES (400, 401, 10, 10, 80, 40, 0, 0, 'Arial', 9);", "ZalveRo");
+		string folder = Path.Combine(Path.GetTempPath(), "zalvero-autosend-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		string start = Environment.CurrentDirectory;
+		Environment.CurrentDirectory = folder;		// where Word and Excel save
+		ShapeFunctionality form = null;
+		try
+		{
+			CyteLorDriver.Answer(System.Windows.Forms.DialogResult.OK, () =>
+			{
+				form = new ShapeFunctionality(new string[0]);
+				form.TriggerCommand(form, CommandType.LoadPartThenAll, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
+				var navigator = (Navigator)Field(form, "theNavigator");
+				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theWordToggle")).Checked = true;
+				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theExcelToggle")).Checked = true;
+				// the user selects the diagram in the tree; it opens in the designer (called here, as the
+				// main window opens only the item types its IsMainShapeType lists, not ClassDiagram)
+				var model = navigator.ABBBAAAB2957().Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "2");
+				model.TreeView.SelectedNode = model;
+				model.TreeView.SelectedNode = model.Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "400");
+				((BABAABBA600)Field(form, "theDesigner")).ABAAABBB695(400, "Billing", "Universe] [Default] [Billing", false, true, "");
+			});
+
+			string document = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
+			Assert.Contains("[picture from the clipboard]", document);		// the designer's drawing
+			Assert.Contains("| Invoice {comment: ItemID = 401} | What is owed |", document);
+			Assert.Contains("Invoice", string.Join("\n", Directory.GetFiles(folder, "Book*.txt").Select(File.ReadAllText)));
+		}
+		finally
+		{
+			form?.Dispose();
+			Environment.CurrentDirectory = start;
+			Directory.Delete(folder, true);
+		}
 	}
 }
