@@ -131,7 +131,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 		fixture.Sql.Execute("SET IDENTITY_INSERT tItem ON;" +
 			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name) VALUES (500, 2, 428, 'Shipping');" +
 			"SET IDENTITY_INSERT tItem OFF;" +
-			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID) WHERE ItemID = 500;" +
+			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID), Created = GETDATE(), Updated = GETDATE() WHERE ItemID = 500;" +
 			"INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (500, 428, 1, 0, 1, 0, '2026-01-01');", "ZalveRo");
 		var form = Start();
 		try

@@ -207,8 +207,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		string diagram = File.ReadAllText(Path.Combine(site, "2", "100.HTML"));
 		Assert.Contains("Ordering", model);
 		Assert.Contains("How orders flow", diagram);
-		Assert.Contains("Customer", diagram);
-		Assert.Contains("Places orders", diagram);
+		Assert.Contains("SRC=\"100.jpg\" USEMAP=\"#themap\"", diagram);		// a diagram's page is its picture with its hotspots
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
 		Assert.True(File.Exists(Path.Combine(site, "2", "stylesheets.css")) && File.Exists(Path.Combine(site, "2", "watermark.jpg")));
 		Assert.Contains("2.HTML", File.ReadAllText(Path.Combine(site, "glossary.HTML")));
