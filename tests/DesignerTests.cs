@@ -265,4 +265,18 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		Assert.Equal("0 1 1", Scalar("SELECT CAST(DiagramVersion AS varchar) + ' ' + CAST(ScaleFactor AS varchar) + ' ' + CAST(IncrementNeeded AS varchar) FROM tDiagramCommitLog WHERE ItemIDofDiagram = " + id));
 	}
+
+	[Fact]
+	public void WithNoDiagramLoadedTheDesignerRendersAnEmptyPicture()
+	{
+		string stub = Path.Combine(Path.GetTempPath(), "NoDiagram" + Guid.NewGuid().ToString("N"));
+		var designer = new Canvas();
+		var form = new Form();
+		form.Controls.Add(designer);
+		form.Show();
+
+		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, stub, BBAAABAA4666.Nothing, false, false, 1);
+
+		Assert.True(File.Exists(stub + ".jpg") && File.Exists(stub + "tn.jpg"));
+	}
 }

@@ -58,6 +58,8 @@ namespace ZalveRo
 			bool inShowVersion, string inVersionText,
 			int inCutawayX, int inCutawayY, int inCutawayWidth, int inCutawayHeight)
 		{
+			// With no diagram loaded the designer has no item table yet: the picture is empty.
+			if (inDiagramItems == null) inDiagramItems = new tDiagramItemDataSet.tDiagramItemDataTable();
 			float scale = inScaleFactor > 0 ? inScaleFactor : 1F;
 			int margin = inWithBorder ? 10 : 0;
 			int right = 0;
