@@ -186,6 +186,23 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	[Fact]
+	public void TheSheetPage_ShowsTheSelectedItem_WithTheLookupListsItsFieldSetAskedFor()
+	{
+		var form = Start();
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			Answer(() => Command(form, CommandType.LoadEntireModel));
+			Answer(() => navigator.SelectItem(form, 11, EventArgs.Empty));
+			Answer(() => Command(form, CommandType.SelectedTabPageForSheet));
+			var fieldSet = Of<ItemFieldSet>(Of<ItemSheet>(navigator, "theItemSheet"), "theItemFieldSet");
+			Assert.Equal(11, Of<int>(fieldSet, "AAABBAAB1509"));
+			Assert.NotEmpty(Of<BAAABAAB5493>(fieldSet, "BBABAAAA302").theVisibilityIDTable);
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
 	public void HelpAbout_ShowsTheAboutForm()
 	{
 		var form = Start();

@@ -128,18 +128,20 @@ namespace ZalveRo {
 		BBBBBBAA2818 = 117,
 		BBBBBBBA2816 = 118,
 		BBBBBBBB2815 = 119,
-		FigureAndTableStyleFieldSet = 120,
-		HostFieldSet = 121,
-		ImportFilterFieldSet = 122,
-		ItemFieldSet = 123,
+		// Field sets that ask for tables under their readable names are the numbered consumers the
+		// consumer checker lists (IsListedConsumer), so their tables come back through the item sheet.
+		FigureAndTableStyleFieldSet = BBBBBABB3587,
+		HostFieldSet = BBAAAABA5180,
+		ImportFilterFieldSet = AAABAAAA3566,
+		ItemFieldSet = ABBAAABB5275,
 		ItemSheet = 124,
-		OperationFieldSet = 125,
-		StereotypeFieldSet = 126,
+		OperationFieldSet = AAAAAABB4603,
+		StereotypeFieldSet = AAABAABB1515,
 		// Components named by further callers; one value each.
 		ReferenceSourcer = 127,
-		ActorFieldSet = 128,
-		SearchAttributeFieldSet = 129,
-		UseCaseFieldSet = 130,
+		ActorFieldSet = BABABBBB4687,
+		SearchAttributeFieldSet = ABBAAABA6044,
+		UseCaseFieldSet = BAAABABA3956,
 		ColourSetter = 131,
 		ImageSourcer = 141,
 		TreeContainer = 132,
@@ -166,8 +168,8 @@ namespace ZalveRo {
 		ProfileFieldSet = 211,
 		ProjectFieldSet = 212,
 		RoleFieldSet = 213,
-		ModelFieldSet = 214,
-		EditingForFieldFieldSet = 215,
+		ModelFieldSet = BBBBBBBB2815,
+		EditingForFieldFieldSet = BAAABAAB3957,
 	}
 
 	public enum AABABBAA2770 : byte {
