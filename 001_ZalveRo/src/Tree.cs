@@ -255,6 +255,21 @@ namespace ZalveRo {
 		private ToolStripMenuItem theZalveRoDiagramToolStripMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theZalveRoDiagramDefaultToolStripMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theMindMapDiagramToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem thePackageToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theUseCaseToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theActorToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theClassToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theRequirementToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theNewDocumentAttachmentToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theNewURLAttachmentToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theNewNoteToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theNewTextNoteToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theActionToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theActivityToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theObjectToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theStateToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripMenuItem theSwimlaneToolStripMenuItem = new ToolStripMenuItem();
+		private ToolStripSeparator theSeparator15 = new ToolStripSeparator();
 		private ToolStripMenuItem theNewOperationToolStripMenuItem = new ToolStripMenuItem();
 
 		public Tree(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
@@ -608,6 +623,21 @@ namespace ZalveRo {
 																							theNewAttributeToolStripMenuItem,
 																							theNewOperationToolStripMenuItem,
 																							theSeparator06,
+																							thePackageToolStripMenuItem,
+																							theUseCaseToolStripMenuItem,
+																							theActorToolStripMenuItem,
+																							theClassToolStripMenuItem,
+																							theRequirementToolStripMenuItem,
+																							theNewDocumentAttachmentToolStripMenuItem,
+																							theNewURLAttachmentToolStripMenuItem,
+																							theNewNoteToolStripMenuItem,
+																							theNewTextNoteToolStripMenuItem,
+																							theActionToolStripMenuItem,
+																							theActivityToolStripMenuItem,
+																							theObjectToolStripMenuItem,
+																							theStateToolStripMenuItem,
+																							theSwimlaneToolStripMenuItem,
+																							theSeparator15,
 																							theNewModelToolStripMenuItem});
 
 			theNewDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayDiagram", BBABABBA296);
@@ -669,6 +699,76 @@ namespace ZalveRo {
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
 			theNewModelToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Model);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			thePackageToolStripMenuItem.Text = BBABABBB295.GetString("DCM_thePackageMenuItemText", BBABABBA296);
+			thePackageToolStripMenuItem.Click += new System.EventHandler(thePackageToolStripMenuItem_Click);
+			thePackageToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Package);
+			thePackageToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theUseCaseToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theUseCaseMenuItemText", BBABABBA296);
+			theUseCaseToolStripMenuItem.Click += new System.EventHandler(theUseCaseToolStripMenuItem_Click);
+			theUseCaseToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.UseCase);
+			theUseCaseToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theActorToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActorMenuItemText", BBABABBA296);
+			theActorToolStripMenuItem.Click += new System.EventHandler(theActorToolStripMenuItem_Click);
+			theActorToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Actor);
+			theActorToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theClassToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theClassMenuItemText", BBABABBA296);
+			theClassToolStripMenuItem.Click += new System.EventHandler(theClassToolStripMenuItem_Click);
+			theClassToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Class);
+			theClassToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theRequirementToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theRequirementMenuItemText", BBABABBA296);
+			theRequirementToolStripMenuItem.Click += new System.EventHandler(theRequirementToolStripMenuItem_Click);
+			theRequirementToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Requirement);
+			theRequirementToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theNewDocumentAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFile", BBABABBA296);
+			theNewDocumentAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewDocumentAttachmentToolStripMenuItem_Click);
+			theNewDocumentAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Document);
+			theNewDocumentAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theNewURLAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayURL", BBABABBA296);
+			theNewURLAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewURLAttachmentToolStripMenuItem_Click);
+			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.URL);
+			theNewURLAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theNewNoteToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNote", BBABABBA296);
+			theNewNoteToolStripMenuItem.Click += new System.EventHandler(theNewNoteToolStripMenuItem_Click);
+			theNewNoteToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Note);
+			theNewNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theNewTextNoteToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayText", BBABABBA296);
+			theNewTextNoteToolStripMenuItem.Click += new System.EventHandler(theNewTextNoteToolStripMenuItem_Click);
+			theNewTextNoteToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.TextBox);
+			theNewTextNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theActionToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActionMenuItemText", BBABABBA296);
+			theActionToolStripMenuItem.Click += new System.EventHandler(theActionToolStripMenuItem_Click);
+			theActionToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Action);
+			theActionToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theActivityToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActivityMenuItemText", BBABABBA296);
+			theActivityToolStripMenuItem.Click += new System.EventHandler(theActivityToolStripMenuItem_Click);
+			theActivityToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Activity);
+			theActivityToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theObjectToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theObjectMenuItemText", BBABABBA296);
+			theObjectToolStripMenuItem.Click += new System.EventHandler(theObjectToolStripMenuItem_Click);
+			theObjectToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Object);
+			theObjectToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theStateToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theStateMenuItemText", BBABABBA296);
+			theStateToolStripMenuItem.Click += new System.EventHandler(theStateToolStripMenuItem_Click);
+			theStateToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.State);
+			theStateToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+
+			theSwimlaneToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theSwimlaneMenuItemText", BBABABBA296);
+			theSwimlaneToolStripMenuItem.Click += new System.EventHandler(theSwimlaneToolStripMenuItem_Click);
+			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Swimlane);
+			theSwimlaneToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
 		private void SetPropertiesOfMoveToToolStripMenuItems() {
