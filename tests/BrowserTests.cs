@@ -264,4 +264,36 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
 		form.Dispose();
 	}
+	// The tree's New > Note, as the main window answers it behind the licence check: the creator
+	// makes the item under the container selected and the tree shows it there.
+	[Fact]
+	public void NewNoteFromTheTreesMenuIsCreatedUnderTheSelectedPackageAndShownThere()
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 0, 0, 0);
+		string data = Path.Combine(Path.GetTempPath(), "navigator" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(data);
+		var navigator = new Navigator(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture, data, data, sql.ConnectionString("ZalveRo"), null, "true", false);
+		navigator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		controller.BBAABBAA1330 += (s, table, e) => { if (table.BAAABAAA5494 == ABAABABA4532.BBABAABB3115) creator.BABAABBA344(table); else navigator.ReceiveTable(table, false); return true; };
+		navigator.NewbieNode += (s, node, row, allowEdit, e) => { };
+		navigator.AskForCreateAndPlace += (s, type, x, y, z, e) => creator.CreateAndPlace(type, 0, navigator.ABBABBBA2960(type), "Remember", "", "", 0, 0, 0, 0, false, x, y, z, true);
+		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, edit, e) => navigator.AddTreeNode(itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram);
+		form = new Form();
+		form.Controls.Add(navigator);
+		form.Show();
+		navigator.theTabControl.Visible = true;
+		navigator.LoadTree(false);
+		Tree tree = Find<Tree>(navigator);
+		navigator.SelectItem(navigator, 100, EventArgs.Empty);
+
+		((ToolStripMenuItem)typeof(Tree).GetField("theNewNoteToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree)).PerformClick();
+
+		int itemID = Convert.ToInt32(Scalar("SELECT ItemID FROM tItem WHERE Name = 'Remember'"));
+		Assert.Equal(100, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + itemID)));
+		TreeNode parent = AllNodes(Find<TreeView>(tree).Nodes).Single(n => Convert.ToInt32(n.Tag) == 100);
+		Assert.Contains(parent.Nodes.Cast<TreeNode>(), n => n.Text.EndsWith("Remember") && Convert.ToInt32(n.Tag) == itemID);
+		form.Dispose();
+	}
 }

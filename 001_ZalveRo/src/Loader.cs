@@ -124,36 +124,32 @@ namespace ZalveRo
 			// area, and only the string argument is passed on.
 			// Loading and context-menu commands go to the bottom area with all coordinates.
 			// Anything else only raises a message box.
-			if (inCommand == CommandType.SetLimitToShape    ||
-				inCommand == CommandType.CreateLoader                          ||
-				inCommand == CommandType.SetNameInLoaderTopEnterField          ||
+			if (inCommand == CommandType.HighlightInBrowser    ||
+				inCommand == CommandType.SelectInBrowser ||
+				inCommand == CommandType.SetNameInLoaderTopEnterField ||
 				inCommand == CommandType.SetDocumentationInLoaderTopEnterField ||
-				inCommand == CommandType.SetPlaceInLoaderTopEnterField         ||
-				inCommand == CommandType.SetLimitToImportOf ||
-				inCommand == CommandType.SetLimitToMasterOf ||
-				inCommand == CommandType.SetLimitToActionOf ||
-				inCommand == CommandType.SetLimitToShapes   ||
-				inCommand == CommandType.SetLimitToTables)
+				inCommand == CommandType.SetPlaceInLoaderTopEnterField   ||
+				inCommand == CommandType.CreateLoader)
 			{
 				theLoaderTop.PerformCommand(inCommand, inString);
 			}
-			else if (inCommand == CommandType.ItemToLoader                             ||
-				     inCommand == CommandType.TableToLoader                            ||
-				     inCommand == CommandType.ZalveRoDocsToLoader                   ||
-				     inCommand == CommandType.ShapesToLoader                           ||
-				     inCommand == CommandType.ZalveRoTablesToLoader                 ||
-				     inCommand == CommandType.ZalveRoProfilesToLoader               ||
-				     inCommand == CommandType.OtherProfilesToLoader                    ||
-				     inCommand == CommandType.EAProfilesToLoader                       ||
-				     inCommand == CommandType.UMLProfilesToLoader                      ||
-				     inCommand == CommandType.FormsToLoader                            ||
-				     inCommand == CommandType.ReportsToLoader                          ||
-				     inCommand == CommandType.LookupsToLoader                          ||
-				     inCommand == CommandType.ReferencesToLoader                       ||
-				     inCommand == CommandType.FreeBoolsToLoader                        ||
-					 inCommand == CommandType.MemberOf                                 ||
-					 inCommand == CommandType.Member                                   ||
-				     inCommand == CommandType.Functions                                ||
+			else if (inCommand == CommandType.BBBAAAAA4894                             ||
+				     inCommand == CommandType.BBABBBBB4895                            ||
+				     inCommand == CommandType.BBABBBBA4896                   ||
+				     inCommand == CommandType.BBABBBAB4897                           ||
+				     inCommand == CommandType.BBABBBAA4898                 ||
+				     inCommand == CommandType.BBABBABB4899               ||
+				     inCommand == CommandType.BBABBABA4900                    ||
+				     inCommand == CommandType.BBABBAAB4901                       ||
+				     inCommand == CommandType.BBABBAAA4902                      ||
+				     inCommand == CommandType.BBABABBB4903                            ||
+				     inCommand == CommandType.BBABABBA4904                          ||
+				     inCommand == CommandType.BBABABAB4905                          ||
+				     inCommand == CommandType.BBABABAA4906                       ||
+				     inCommand == CommandType.BBABAABB4907                        ||
+					 inCommand == CommandType.BBABAABA4908                                 ||
+					 inCommand == CommandType.BBABAAAB4909                                   ||
+				     inCommand == CommandType.BBABAAAA4910                                ||
 				     inCommand == CommandType.DisplayLoaderBottomLinesContextMenu      ||
 				     inCommand == CommandType.DisplayLoaderBottomScratchPadContextMenu ||
 				     inCommand == CommandType.SelectedTextToLoaderScratchPad             ) 

@@ -36,7 +36,9 @@ namespace ZalveRo
 				Columns.Add("Classifier", typeof(bool));
 				Columns.Add("InTreeView", typeof(int));
 				Columns.Add("ItemClassID", typeof(int));
-				Columns.Add("Shape", typeof(int));
+				// A row the tree adds for a new item (Tree.AddNode) leaves the shape as tItemType's
+				// default.
+				Columns.Add("Shape", typeof(int)).DefaultValue = 0;
 				Columns.Add("StereotypeImageID", typeof(int));
 				Columns.Add("BrowserStatus", typeof(int));
 				Columns.Add("LoadedCaption", typeof(string));

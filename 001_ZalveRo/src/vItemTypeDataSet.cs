@@ -42,8 +42,10 @@ namespace ZalveRo
 				Columns.Add("ShowLinkedToTabPage", typeof(bool));
 				Columns.Add("ConfirmOnPlacement", typeof(bool));
 				Columns.Add("ShowColoursTabPage", typeof(bool));
-				Columns.Add("Classifier", typeof(bool));
-				Columns.Add("ItemClassID", typeof(int));
+				// The obtainer's item type query leaves these two out: a filled row holds
+				// tItemType's defaults for them.
+				Columns.Add("Classifier", typeof(bool)).DefaultValue = false;
+				Columns.Add("ItemClassID", typeof(int)).DefaultValue = 0;
 			}
 
 			public System.Collections.IEnumerator GetEnumerator()
