@@ -431,6 +431,7 @@ namespace ZalveRo
 						System.Diagnostics.Trace.Assert(NumberSelected != 0, "NumberSelected is zero or negative", "This should never happen");
 						UpdateStatusBar();
 						OnSomeSelected(this, NumberSelected , false, new System.EventArgs());
+						BABBAAAA2126();
 						invalidateScreen = true;
 						// Highlight the selections in the browser
 						FillSelectedDiagramItemIDList(theSelectedDiagramItemIDList);
@@ -598,7 +599,8 @@ namespace ZalveRo
 						try
 						{
 							HandleMouseDown(e);
-
+							// A press on an item starts dragging the selection (BABBBABA2372 on each move).
+							isSelecting = picked;
 						}
 						catch(Exception exception)
 						{
@@ -659,6 +661,7 @@ namespace ZalveRo
 			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ABBABBBA3728.Unknown, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
 			// A mouse up will end the keyIsDown state. So the mouse will no long be pressed.
 			keyIsDown = false;
+			isSelecting = false;
 
 			MouseX = e.X;
 			MouseY = e.Y;
@@ -773,6 +776,7 @@ namespace ZalveRo
 						// click without dragging needs no redraw.
 						if ( !(lineXStartPoint == ii) | !(lineYStartPoint == jj) )
 						{
+							SelectItemsInBand(lineXStartPoint, lineYStartPoint, ii, jj);
 							DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 						}
 					}
@@ -789,7 +793,7 @@ namespace ZalveRo
 		private void Designer_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			// Painting is skipped when there are no diagram items.
-			if ( BBBBABAA1802 > 0 ) // we need lines and shape to paint properly Paint
+			if ( BBBBABAB1801 > 0 ) // we need lines and shape to paint properly Paint
 			{
 				theGraphics = e.Graphics;
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false, false, ABABBABA2212);
@@ -799,7 +803,7 @@ namespace ZalveRo
 
 		public void ABAAAABB699()
 		{
-			if ( BBBBABAA1802 > 0 )
+			if ( BBBBABAB1801 > 0 )
 			{
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
 			}
