@@ -286,13 +286,13 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		navigator.theTabControl.Visible = true;
 		navigator.LoadTree(false);
 		Tree tree = Find<Tree>(navigator);
-		navigator.SelectItem(navigator, 100, EventArgs.Empty);
+		navigator.SelectItem(navigator, 102, EventArgs.Empty);
 
 		((ToolStripMenuItem)typeof(Tree).GetField("theNewNoteToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree)).PerformClick();
 
 		int itemID = Convert.ToInt32(Scalar("SELECT ItemID FROM tItem WHERE Name = 'Remember'"));
-		Assert.Equal(100, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + itemID)));
-		TreeNode parent = AllNodes(Find<TreeView>(tree).Nodes).Single(n => Convert.ToInt32(n.Tag) == 100);
+		Assert.Equal(102, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + itemID)));
+		TreeNode parent = AllNodes(Find<TreeView>(tree).Nodes).Single(n => Convert.ToInt32(n.Tag) == 102);
 		Assert.Contains(parent.Nodes.Cast<TreeNode>(), n => n.Text.EndsWith("Remember") && Convert.ToInt32(n.Tag) == itemID);
 		form.Dispose();
 	}
