@@ -22,10 +22,10 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		this.sql = sql;
 		if (loaded) return;
 		sql.CreateZalveRo();
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, 348, 'Inner Package')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, 287, 'Clerk')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, 348, 'Side Package')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (103, 102, 408, 287, 'Porter')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 469), 'Inner Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 469), 'Side Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (103, 102, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Porter')", "ZalveRo");
 		loaded = true;
 	}
 
@@ -191,11 +191,12 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		tree.LoadTree(false);
 
 		tree.RenameNode(102, ABBABBBA3728.Package, "Renamed Package", EventArgs.Empty);
-		tree.ChangeStereotype(102, ABBABBBA3728.Package, 363, "Renamed Package", EventArgs.Empty);
+		int stereotype = Convert.ToInt32(Scalar("SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 494"));
+		tree.ChangeStereotype(102, ABBABBBA3728.Package, stereotype, "Renamed Package", EventArgs.Empty);
 		tree.RelocateItemToParentOf(103, 102);
 
 		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));
-		Assert.Equal(363, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = 102")));
+		Assert.Equal(stereotype, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = 102")));
 		Assert.Equal(11, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = 103")));
 		Assert.Equal(103, tree.GetSelectedTreeNode().Tag);
 		Assert.Equal(11, tree.GetSelectedTreeNode().Parent.Tag);

@@ -21,9 +21,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		if (loaded) return;
 		sql.CreateZalveRo();
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (300, 12, 428, 0, 'Shop')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, 287, 'Clerk')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, 287, 'Porter')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (303, 12, 408, 287, 'Till')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Porter')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (303, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Till')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (300, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (310, 12, 428, 0, 'Counter')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (310, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
@@ -31,8 +31,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (320, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramCommitLog (ItemIDofDiagram, DiagramVersion, ScaleFactor, IncrementNeeded) VALUES (310, 4, 1, 1)", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (330, 12, 428, 0, 'Stock')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (305, 12, 408, 287, 'Shelf')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (306, 305, 396, 0, 'Height')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (305, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Shelf')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (306, 305, 412, 0, 'Height')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (330, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (340, 12, 428, 0, 'Yard')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (340, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");

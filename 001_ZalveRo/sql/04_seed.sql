@@ -220,7 +220,6 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (337, 'AABAABAA3802', 1, 1, 1, 1, 337);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (338, 'AABAABAB3801', 1, 1, 1, 1, 338);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (339, 'AABAABBA3800', 1, 1, 1, 1, 339);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (341, 'AABABAAA3798', 1, 1, 1, 1, 341);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (342, 'AABABAAB3797', 1, 1, 1, 1, 342);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (343, 'AABABABA3796', 1, 1, 1, 1, 343);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (344, 'AABABABB3795', 1, 1, 1, 1, 344);
@@ -240,14 +239,11 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (360, 'AABBBBAB3777', 1, 1, 1, 1, 360);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (361, 'AABBBBBA3776', 1, 1, 1, 1, 361);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (362, 'AABBBBBB3775', 1, 1, 1, 1, 362);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (363, 'ABAAAAAA3774', 1, 1, 1, 1, 363);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (364, 'ABAAAAAB3773', 1, 1, 1, 1, 364);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (365, 'ABAAAABA3772', 1, 1, 1, 1, 365);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (366, 'ABAAAABB3771', 1, 1, 1, 1, 366);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (367, 'ObjectDiagram', 2, 1, 1, 1, 367);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (368, 'ABAAABAB3769', 1, 1, 1, 1, 368);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (369, 'ABAAABBA3768', 1, 1, 1, 1, 369);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (370, 'ABAAABBB3767', 1, 1, 1, 1, 370);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (371, 'ABAABAAA3766', 1, 1, 1, 1, 371);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (372, 'ABAABAAB3765', 1, 1, 1, 1, 372);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (373, 'ABAABABB3763', 1, 1, 1, 1, 373);
@@ -270,13 +266,11 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (393, 'ABBAAABA3740', 1, 1, 1, 1, 393);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (394, 'ABBAAABB3739', 1, 1, 1, 1, 394);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (395, 'ABBAABAA3738', 1, 1, 1, 1, 395);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (396, 'ABBAABBA3736', 1, 1, 1, 1, 396);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (397, 'ABBAABBB3735', 1, 1, 1, 1, 397);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (398, 'ABBABAAA3734', 1, 1, 1, 1, 398);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (399, 'ABBABAAB3733', 1, 1, 1, 1, 399);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (400, 'ABBABABA3732', 1, 1, 1, 1, 400);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (401, 'ABBABABB3731', 1, 1, 1, 1, 401);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (402, 'ABBABBAA3730', 1, 1, 1, 1, 402);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (404, 'ABBBAAAB3725', 1, 1, 1, 1, 404);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (405, 'Action', 1, 1, 1, 1, 405);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (406, 'Activity', 1, 1, 1, 1, 406);
@@ -287,7 +281,6 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (411, 'Argument', 1, 1, 1, 1, 411);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (412, 'Attribute', 1, 1, 1, 1, 412);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (413, 'BAAAABBA2424', 1, 1, 1, 1, 413);
-INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (414, 'BABABABA84', 1, 1, 1, 1, 414);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (415, 'BABBAAAB77', 1, 1, 1, 1, 415);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (418, 'BBBBBBAA3842', 1, 1, 1, 1, 418);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (419, 'BBBBBBAB3841', 1, 1, 1, 1, 419);
