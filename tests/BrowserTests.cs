@@ -190,8 +190,8 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = NewTree();
 		tree.LoadTree(false);
 
-		tree.RenameNode(102, ABBABBBA3728.Package, "Renamed Package", EventArgs.Empty);
-		tree.ChangeStereotype(102, ABBABBBA3728.Package, 363, "Renamed Package", EventArgs.Empty);
+		tree.RenameNode(102, ABBABBBA3728.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
+		tree.ChangeStereotype(102, ABBABBBA3728.ABAAAAAA3774, 363, "Renamed Package", EventArgs.Empty);
 		tree.RelocateItemToParentOf(103, 102);
 
 		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));
@@ -264,10 +264,11 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
 		form.Dispose();
 	}
-	// The tree's New > Note, as the main window answers it behind the licence check: the creator
-	// makes the item under the container selected and the tree shows it there.
+	// The tree's New > Package, as the main window answers it behind the licence check: the
+	// creator makes the package and its row under the container selected, with no message, and the
+	// tree shows it there.
 	[Fact]
-	public void NewNoteFromTheTreesMenuIsCreatedUnderTheSelectedPackageAndShownThere()
+	public void NewPackageFromTheTreesMenuIsCreatedUnderTheSelectedPackageAndShownThere()
 	{
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 0, 0, 0);
@@ -288,12 +289,15 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = Find<Tree>(navigator);
 		navigator.SelectItem(navigator, 102, EventArgs.Empty);
 
-		((ToolStripMenuItem)typeof(Tree).GetField("theNewNoteToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree)).PerformClick();
+		var item = (ToolStripMenuItem)typeof(Tree).GetField("thePackageToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree);
+		List<string> asked = CyteLorDriver.Answer(DialogResult.No, item.PerformClick);
 
 		int itemID = Convert.ToInt32(Scalar("SELECT ItemID FROM tItem WHERE Name = 'Remember'"));
 		Assert.Equal(102, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + itemID)));
 		TreeNode parent = AllNodes(Find<TreeView>(tree).Nodes).Single(n => Convert.ToInt32(n.Tag) == 102);
 		Assert.Contains(parent.Nodes.Cast<TreeNode>(), n => n.Text.EndsWith("Remember") && Convert.ToInt32(n.Tag) == itemID);
+		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tPackage WHERE ItemID = " + itemID)));
+		Assert.Empty(asked);
 		form.Dispose();
 	}
 }

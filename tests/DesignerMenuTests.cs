@@ -62,7 +62,7 @@ public class DesignerMenuTests
 		menu.ClassItem.PerformClick();
 
 		Assert.Equal(CommandType.Create, command);
-		Assert.Equal(ABBABBBA3728.Class, type);
+		Assert.Equal(ABBABBBA3728.ABBAAABA3740, type);
 		Assert.Equal((120, 80, 42, "Domain"), (x, y, z, container));
 	}
 
@@ -80,7 +80,7 @@ public class DesignerMenuTests
 		Assert.Same(menu.NewItemMenu, menu.UseCaseItem.OwnerItem.OwnerItem);
 		menu.UseCaseItem.PerformClick();
 
-		Assert.Equal((CommandType.Create, ABBABBBA3728.UseCase, 35, 60), (command, type, x, y));
+		Assert.Equal((CommandType.Create, ABBABBBA3728.AABABAAA3798, 35, 60), (command, type, x, y));
 	}
 
 	[Fact]

@@ -183,13 +183,13 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	{
 		var sheet = new ItemSheet(AAAABAAB3317.Most_Fun, resources, CultureInfo.InvariantCulture, sql.ConnectionString("ZalveRo"), Path.GetTempPath());
 		Join(sheet, sheet.ReceiveTable);
-		sheet.ShowItem(item, ABBABBBA3728.Package, true);
+		sheet.ShowItem(item, ABBABBBA3728.ABAAAAAA3774, true);
 		return sheet;
 	}
 
 	int NewPackage(string name, string documentation)
 	{
-		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, Documentation, ItemTypeID, Created, Updated) VALUES ('" + name + "', '" + documentation + "', " + (int)ABBABBBA3728.Package + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, Documentation, ItemTypeID, Created, Updated) VALUES ('" + name + "', '" + documentation + "', " + (int)ABBABBBA3728.ABAAAAAA3774 + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
 		Scalar("INSERT INTO tPackage (ItemID) VALUES (" + item + ")");
 		return item;
 	}

@@ -135,7 +135,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			var navigator = Get<Navigator>(form, "theNavigator");
 			var raise = typeof(Navigator).GetMethod("OnCreateNewItem", BindingFlags.NonPublic | BindingFlags.Instance);
 			var captions = Answer(() => raise.Invoke(navigator,
-				new object[] { navigator, "Clerk", "", ABBABBBA3728.Actor, 0, false, EventArgs.Empty }));
+				new object[] { navigator, "Clerk", "", ABBABBBA3728.ABBABBAA3730, 0, false, EventArgs.Empty }));
 			Assert.Contains("Evaluation expired", captions);
 			using (var connection = new SqlConnection(fixture.Sql.ConnectionString("ZalveRo")))
 			using (var count = new SqlCommand("SELECT COUNT(*) FROM tItem WHERE Name = 'Clerk'", connection))

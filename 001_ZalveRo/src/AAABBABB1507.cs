@@ -80,7 +80,7 @@ namespace ZalveRo
 		/// </summary>
 		protected bool ItemTypeHasVisibilityField(ABBABBBA3728 inItemType)
 		{
-			return IsClassLike(inItemType) || inItemType == ABBABBBA3728.Attribute || inItemType == ABBABBBA3728.Operation;
+			return IsClassLike(inItemType) || inItemType == ABBABBBA3728.ABBAABBA3736 || inItemType == ABBABBBA3728.ABAAAABA3772;
 		}
 
 		/// <summary>
@@ -91,13 +91,13 @@ namespace ZalveRo
 		{
 			switch (inItemType)
 			{
-				case ABBABBBA3728.Actor:
-				case ABBABBBA3728.Attribute:
-				case ABBABBBA3728.Package:
-				case ABBABBBA3728.Operation:
-				case ABBABBBA3728.UseCase:
-				case ABBABBBA3728.Model:
-				case ABBABBBA3728.Requirement:
+				case ABBABBBA3728.ABBABBAA3730:
+				case ABBABBBA3728.ABBAABBA3736:
+				case ABBABBBA3728.ABAAAAAA3774:
+				case ABBABBBA3728.ABAAAABA3772:
+				case ABBABBBA3728.AABABAAA3798:
+				case ABBABBBA3728.ABAAABBB3767:
+				case ABBABBBA3728.AABBABBA3784:
 				case ABBABBBA3728.ItemType:
 				case ABBABBBA3728.Stereotype:
 				case ABBABBBA3728.Image:

@@ -98,7 +98,7 @@ namespace ZalveRo
 		/// </summary>
 		protected bool IsClassLike(ABBABBBA3728 inItemType)
 		{
-			return inItemType == ABBABBBA3728.Class || inItemType == ABBABBBA3728.AssociationClass || inItemType == ABBABBBA3728.ClassUtility || inItemType == ABBABBBA3728.InstantiatedClass || inItemType == ABBABBBA3728.InstantiatedClassUtility || inItemType == ABBABBBA3728.Interface || inItemType == ABBABBBA3728.ParameterisedClass || inItemType == ABBABBBA3728.ParameterisedClassUtility;
+			return inItemType == ABBABBBA3728.ABBAAABA3740 || inItemType == ABBABBBA3728.ABBAABBB3735 || inItemType == ABBABBBA3728.ABABBBBB3743 || inItemType == ABBABBBA3728.ABAABBBA3760 || inItemType == ABBABBBA3728.ABAABBAB3761 || inItemType == ABBABBBA3728.ABAABBAA3762 || inItemType == ABBABBBA3728.AABBBBBA3776 || inItemType == ABBABBBA3728.AABBBBAB3777;
 		}
 
 		/// <summary>

@@ -543,14 +543,14 @@ namespace ZalveRo
 		{
 			switch (inItemType)
 			{
-				case ZalveRo.ABBABBBA3728.Class:
-				case ZalveRo.ABBABBBA3728.AssociationClass:
-				case ZalveRo.ABBABBBA3728.ClassUtility:
-				case ZalveRo.ABBABBBA3728.InstantiatedClass:
-				case ZalveRo.ABBABBBA3728.InstantiatedClassUtility:
-				case ZalveRo.ABBABBBA3728.ParameterisedClass:
-				case ZalveRo.ABBABBBA3728.ParameterisedClassUtility:
-				case ZalveRo.ABBABBBA3728.Interface:
+				case ZalveRo.ABBABBBA3728.ABBAAABA3740:
+				case ZalveRo.ABBABBBA3728.ABBAABBB3735:
+				case ZalveRo.ABBABBBA3728.ABABBBBB3743:
+				case ZalveRo.ABBABBBA3728.ABAABBBA3760:
+				case ZalveRo.ABBABBBA3728.ABAABBAB3761:
+				case ZalveRo.ABBABBBA3728.AABBBBBA3776:
+				case ZalveRo.ABBABBBA3728.AABBBBAB3777:
+				case ZalveRo.ABBABBBA3728.ABAABBAA3762:
 					return true;
 				default:
 					return false;

@@ -362,7 +362,7 @@ namespace ZalveRo
 		/// </summary>
 		private bool IsNotUsingThisItem(ABBABBBA3728 inItemType)
 		{
-			return inItemType == ABBABBBA3728.Package || inItemType == ABBABBBA3728.PackageName || inItemType == ABBABBBA3728.Note;
+			return inItemType == ABBABBBA3728.ABAAAAAA3774 || inItemType == ABBABBBA3728.PackageName || inItemType == ABBABBBA3728.Note;
 		}
 
 		/// <summary>

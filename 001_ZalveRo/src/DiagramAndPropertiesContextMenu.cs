@@ -190,17 +190,17 @@ namespace ZalveRo
 		/// container. The handlers from here down to the Tour item follow this same pattern, each
 		/// with its own ElementType.
 		/// </summary>
-		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Action, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.BABBAAAB77, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Activity, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AAAABABB3315, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Actor, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABBABBAA3730, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AssociationClass, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABBAABBB3735, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Class, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABBAAABA3740, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ClassUtility, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABABBBBB3743, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Document, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
@@ -208,23 +208,23 @@ namespace ZalveRo
 		
 		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Thing, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClass, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAABBBA3760, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.InstantiatedClassUtility, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAABBAB3761, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Interface, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAABBAA3762, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Note, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Object, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Package, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAAAAAA3774, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClass, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABBBBBA3776, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ParameterisedClassUtility, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABBBBAB3777, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Requirement, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABBABBA3784, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Benefit, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
@@ -232,13 +232,13 @@ namespace ZalveRo
 		
 		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.State, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Swimlane, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABABBBA3792, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.TextBox, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.URL, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABABAAB3797, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.UseCase, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABABAAA3798, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Owner, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		

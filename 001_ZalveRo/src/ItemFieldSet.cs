@@ -1186,7 +1186,7 @@ namespace ZalveRo
 			if 
 			(
 				theActorFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Actor
+				& inItemTypeEnum != ABBABBBA3728.ABBABBAA3730
 			) 
 			{
 				this.theActorFieldSet.Visible = false;
@@ -1213,7 +1213,7 @@ namespace ZalveRo
 			if 
 			(
 				theAttributeFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Attribute
+				& inItemTypeEnum != ABBABBBA3728.ABBAABBA3736
 			) 
 			{
 				this.theAttributeFieldSet.Visible = false;
@@ -1222,7 +1222,7 @@ namespace ZalveRo
 			if 
 			(
 				thePackageFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Package
+				& inItemTypeEnum != ABBABBBA3728.ABAAAAAA3774
 			) 
 			{
 				this.thePackageFieldSet.Visible = false;
@@ -1231,7 +1231,7 @@ namespace ZalveRo
 			if 
 			(
 				theOperationFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Operation
+				& inItemTypeEnum != ABBABBBA3728.ABAAAABA3772
 			) 
 			{
 				this.theOperationFieldSet.Visible = false;
@@ -1240,7 +1240,7 @@ namespace ZalveRo
 			if 
 			(
 				theUseCaseFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.UseCase
+				& inItemTypeEnum != ABBABBBA3728.AABABAAA3798
 			) 
 			{
 				this.theUseCaseFieldSet.Visible = false;
@@ -1249,7 +1249,7 @@ namespace ZalveRo
 			if 
 			(
 				theModelFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Model
+				& inItemTypeEnum != ABBABBBA3728.ABAAABBB3767
 			) 
 			{
 				this.theModelFieldSet.Visible = false;
@@ -1258,7 +1258,7 @@ namespace ZalveRo
 			if 
 			(
 				theRequirementFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Requirement
+				& inItemTypeEnum != ABBABBBA3728.AABBABBA3784
 			) 
 			{
 				this.theRequirementFieldSet.Visible = false;
@@ -1285,7 +1285,7 @@ namespace ZalveRo
 			if 
 			(
 				theActionFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Action
+				& inItemTypeEnum != ABBABBBA3728.BABBAAAB77
 			) 
 			{
 				this.theActionFieldSet.Visible = false;
@@ -1680,49 +1680,49 @@ namespace ZalveRo
 			{
 				switch(inItemType) 
 				{
-					case ABBABBBA3728.Actor:
+					case ABBABBBA3728.ABBABBAA3730:
 						this.theActorFieldSet.Load(inItemID, inAllowEdit);
 
 						theActorFieldSet.Visible = true;
 						theActorFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theActorFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Attribute:
+					case ABBABBBA3728.ABBAABBA3736:
 						this.theAttributeFieldSet.Load(inItemID, inAllowEdit);
 
 						theAttributeFieldSet.Visible = true;
 						theAttributeFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theAttributeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Package:
+					case ABBABBBA3728.ABAAAAAA3774:
 						this.thePackageFieldSet.Load(inItemID, inAllowEdit);
 
 						thePackageFieldSet.Visible = true;
 						thePackageFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.thePackageFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Operation:
+					case ABBABBBA3728.ABAAAABA3772:
 						this.theOperationFieldSet.Load(inItemID, inAllowEdit);
 
 						theOperationFieldSet.Visible = true;
 						theOperationFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theOperationFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.UseCase:
+					case ABBABBBA3728.AABABAAA3798:
 						this.theUseCaseFieldSet.Load(inItemID, inAllowEdit);
 
 						theUseCaseFieldSet.Visible = true;
 						theUseCaseFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theUseCaseFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Model:
+					case ABBABBBA3728.ABAAABBB3767:
 						this.theModelFieldSet.Load(inItemID, inAllowEdit);
 
 						theModelFieldSet.Visible = true;
 						theModelFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theModelFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Requirement:
+					case ABBABBBA3728.AABBABBA3784:
 						this.theRequirementFieldSet.Load(inItemID, inAllowEdit);
 
 						theRequirementFieldSet.Visible = true;

@@ -686,43 +686,43 @@ namespace ZalveRo {
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
 			theNewAttributeToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayAttribute", BBABABBA296);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
-			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Attribute);
+			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBAABBA3736);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
 			theNewOperationToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayOperation", BBABABBA296);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
-			theNewOperationToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Operation);
+			theNewOperationToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAAABA3772);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewModelToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayModel", BBABABBA296);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
-			theNewModelToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Model);
+			theNewModelToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAABBB3767);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			thePackageToolStripMenuItem.Text = BBABABBB295.GetString("DCM_thePackageMenuItemText", BBABABBA296);
 			thePackageToolStripMenuItem.Click += new System.EventHandler(thePackageToolStripMenuItem_Click);
-			thePackageToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Package);
+			thePackageToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAAAAA3774);
 			thePackageToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theUseCaseToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theUseCaseMenuItemText", BBABABBA296);
 			theUseCaseToolStripMenuItem.Click += new System.EventHandler(theUseCaseToolStripMenuItem_Click);
-			theUseCaseToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.UseCase);
+			theUseCaseToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABAAA3798);
 			theUseCaseToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActorToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActorMenuItemText", BBABABBA296);
 			theActorToolStripMenuItem.Click += new System.EventHandler(theActorToolStripMenuItem_Click);
-			theActorToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Actor);
+			theActorToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBABBAA3730);
 			theActorToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theClassToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theClassMenuItemText", BBABABBA296);
 			theClassToolStripMenuItem.Click += new System.EventHandler(theClassToolStripMenuItem_Click);
-			theClassToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Class);
+			theClassToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBAAABA3740);
 			theClassToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theRequirementToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theRequirementMenuItemText", BBABABBA296);
 			theRequirementToolStripMenuItem.Click += new System.EventHandler(theRequirementToolStripMenuItem_Click);
-			theRequirementToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Requirement);
+			theRequirementToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABBABBA3784);
 			theRequirementToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewDocumentAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFile", BBABABBA296);
@@ -732,7 +732,7 @@ namespace ZalveRo {
 
 			theNewURLAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayURL", BBABABBA296);
 			theNewURLAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewURLAttachmentToolStripMenuItem_Click);
-			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.URL);
+			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABAAB3797);
 			theNewURLAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewNoteToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNote", BBABABBA296);
@@ -747,12 +747,12 @@ namespace ZalveRo {
 
 			theActionToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActionMenuItemText", BBABABBA296);
 			theActionToolStripMenuItem.Click += new System.EventHandler(theActionToolStripMenuItem_Click);
-			theActionToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Action);
+			theActionToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.BABBAAAB77);
 			theActionToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActivityToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActivityMenuItemText", BBABABBA296);
 			theActivityToolStripMenuItem.Click += new System.EventHandler(theActivityToolStripMenuItem_Click);
-			theActivityToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Activity);
+			theActivityToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AAAABABB3315);
 			theActivityToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theObjectToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theObjectMenuItemText", BBABABBA296);
@@ -767,7 +767,7 @@ namespace ZalveRo {
 
 			theSwimlaneToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theSwimlaneMenuItemText", BBABABBA296);
 			theSwimlaneToolStripMenuItem.Click += new System.EventHandler(theSwimlaneToolStripMenuItem_Click);
-			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Swimlane);
+			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABBBA3792);
 			theSwimlaneToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
@@ -1072,7 +1072,7 @@ namespace ZalveRo {
 		/// </summary>
 		public int FindParentItemID(ABBABBBA3728 inItemType) {
 			int returnValue = -1;
-			if (inItemType == ABBABBBA3728.Model) {
+			if (inItemType == ABBABBBA3728.ABAAABBB3767) {
 				returnValue = 0;
 			} else if (FindIfContainedInItemType(inItemType)) {
 				returnValue = theTreeView.SelectedNode.Tag.GetHashCode();
@@ -1178,7 +1178,7 @@ namespace ZalveRo {
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
-			if (inItemType == ABBABBBA3728.Model) {
+			if (inItemType == ABBABBBA3728.ABAAABBB3767) {
 				currentLayerTreeNode = AddNewNodeUsingStereotypeText(theTopTreeNode, targetItemBrowserRecord.StereotypeName.ToString().Trim(), targetItemBrowserRecord.Name.ToString().Trim(), targetItemBrowserRecord.ItemID, targetItemBrowserRecord.ItemTypeID);
 			} else {
 				// Selects the parent so the new node can be added under SelectedNode. If the
@@ -1393,21 +1393,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Package).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABAAAAAA3774).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Attribute).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABBAABBA3736).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Operation).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABAAAABA3772).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1937,31 +1937,31 @@ namespace ZalveRo {
 		private void theNewAttributeToolStripMenuItem_Click(object sender, EventArgs e) {
 			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
 			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ABBABBBA3728.Attribute, e);
+				OnAskForCreateAndPlace(this, ABBABBBA3728.ABBAABBA3736, e);
 			}
 		}
 
 		private void theNewOperationToolStripMenuItem_Click(object sender, EventArgs e) {
 			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
 			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ABBABBBA3728.Operation, e);
+				OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAAABA3772, e);
 			}
 		}
 
 		private void thePackageToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Package, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAAAAA3774, e);
 		}
 
 		private void theUseCaseToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.UseCase, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAA3798, e);
 		}
 
 		private void theActorToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Actor, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABBABBAA3730, e);
 		}
 
 		private void theClassToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Class, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABBAAABA3740, e);
 		}
 
 		private void theNewStateChartDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1977,15 +1977,15 @@ namespace ZalveRo {
 		}
 
 		private void theNewURLAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.URL, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAB3797, e);
 		}
 
 		private void theActionToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Action, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.BABBAAAB77, e);
 		}
 
 		private void theActivityToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Activity, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AAAABABB3315, e);
 		}
 
 		private void theObjectToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1997,7 +1997,7 @@ namespace ZalveRo {
 		}
 
 		private void theSwimlaneToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Swimlane, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABBBA3792, e);
 		}
 
 		private void theDocumentToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -2005,11 +2005,11 @@ namespace ZalveRo {
 		}
 
 		private void theRequirementToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Requirement, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABBABBA3784, e);
 		}
 
 		private void theURLToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.URL, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAB3797, e);
 		}
 
 		private void theRenameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -2298,7 +2298,7 @@ namespace ZalveRo {
 		#endregion
 
 		private void theModelToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Model, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAABBB3767, e);
 		}
 
 		#region Mark Spot
@@ -2326,7 +2326,7 @@ namespace ZalveRo {
 		/// Only Topic and Package items get a new diagram offered.
 		/// </summary>
 		public void OfferNewDiagram(ABBABBBA3728 inItemType, string inName) {
-			if ((inItemType == ABBABBBA3728.Topic) || (inItemType == ABBABBBA3728.Package)) {
+			if ((inItemType == ABBABBBA3728.Topic) || (inItemType == ABBABBBA3728.ABAAAAAA3774)) {
 				DoOfferNewDiagram(ABBABBBA3728.ZalveRoDiagram, true, inName);
 			}
 		}
