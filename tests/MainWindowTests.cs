@@ -126,6 +126,29 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	[Fact]
+	public void ADiagramSelectedInTheTree_OpensInTheDesigner()
+	{
+		fixture.Sql.Execute("SET IDENTITY_INSERT tItem ON;" +
+			"INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name) VALUES (500, 2, 428, 'Shipping');" +
+			"SET IDENTITY_INSERT tItem OFF;" +
+			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID), Created = GETDATE(), Updated = GETDATE() WHERE ItemID = 500;" +
+			"INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (500, 428, 1, 0, 1, 0, '2026-01-01');", "ZalveRo");
+		var form = Start();
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			Answer(() => Command(form, CommandType.LoadPartThenAll));
+			var model = navigator.ABBBAAAB2957().Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "2");
+			Answer(() => model.TreeView.SelectedNode = model);
+			Answer(() => model.TreeView.SelectedNode = model.Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "500"));
+			var tabs = Of<TabControl>(Get<BABAABBA600>(form, "theDesigner"), "theDiagramTabControl");
+			Assert.Contains("Shipping", tabs.SelectedTab.Text);
+			Assert.EndsWith("Shipping]", form.Text);
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
 	public void WithNoKey_TheProgramRunsAsAnExpiredEvaluation_AndACreateShowsTheExpiredMessage()
 	{
 		var form = Start();
@@ -181,6 +204,23 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			Assert.EndsWith("Unknown Actor", navigator.GetSelectedItemName());
 			Answer(() => Click(form, "Forward"));
 			Assert.EndsWith("Default Send", navigator.GetSelectedItemName());
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
+	public void TheSheetPage_ShowsTheSelectedItem_WithTheLookupListsItsFieldSetAskedFor()
+	{
+		var form = Start();
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			Answer(() => Command(form, CommandType.LoadEntireModel));
+			Answer(() => navigator.SelectItem(form, 11, EventArgs.Empty));
+			Answer(() => Command(form, CommandType.SelectedTabPageForSheet));
+			var fieldSet = Of<ItemFieldSet>(Of<ItemSheet>(navigator, "theItemSheet"), "theItemFieldSet");
+			Assert.Equal(11, Of<int>(fieldSet, "AAABBAAB1509"));
+			Assert.NotEmpty(Of<BAAABAAB5493>(fieldSet, "BBABAAAA302").theVisibilityIDTable);
 		}
 		finally { form.Dispose(); }
 	}
