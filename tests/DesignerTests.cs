@@ -79,6 +79,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
 		public ToolStripMenuItem AlignTopsItem => BBABAAAA1838;
 		public ToolStripMenuItem SwapLinkEndsItem => BBAAAABA1852;
+		public void Drop(string text, System.Drawing.Point at)
+		{
+			OnDragDrop(new DragEventArgs(new DataObject(typeof(string).FullName, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
+			OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, at.X, at.Y, 0));
+		}
 		public void Drag(params System.Drawing.Point[] path)
 		{
 			OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, path[0].X, path[0].Y, 0));
@@ -278,5 +283,23 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, stub, BBAAABAA4666.Nothing, false, false, 1);
 
 		Assert.True(File.Exists(stub + ".jpg") && File.Exists(stub + "tn.jpg"));
+	}
+
+	[Fact]
+	public void AnItemDroppedFromTheTreeIsPlacedWhereTheMouseMovesNext()
+	{
+		var designer = Open(390);
+		var till = new vBrowserDataSet.vBrowserDataTable().NewvBrowserRow();
+		till.ItemID = 303;
+		till.ItemTypeID = 408;
+		till.ParentItemID = 12;
+		till.StereotypeID = 287;
+		till.BBBAAAAB29 = 0;
+		designer.BABAABAB345(new TreeNode("Till"), till, true);
+
+		designer.Drop("Till", new System.Drawing.Point(150, 120));
+
+		// The new shape (120 wide) is centred across the mouse.
+		Assert.Equal("90,120", designer.Row(303).X + "," + designer.Row(303).Y);
 	}
 }
