@@ -207,8 +207,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		string diagram = File.ReadAllText(Path.Combine(site, "2", "100.HTML"));
 		Assert.Contains("Ordering", model);
 		Assert.Contains("How orders flow", diagram);
-		Assert.Contains("Customer", diagram);
-		Assert.Contains("Places orders", diagram);
+		Assert.Contains("SRC=\"100.jpg\" USEMAP=\"#themap\"", diagram);		// a diagram's page is its picture with its hotspots
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
 		Assert.True(File.Exists(Path.Combine(site, "2", "stylesheets.css")) && File.Exists(Path.Combine(site, "2", "watermark.jpg")));
 		Assert.Contains("2.HTML", File.ReadAllText(Path.Combine(site, "glossary.HTML")));
@@ -302,12 +301,10 @@ public class AutoSendTests : IClassFixture<MainWindowFixture>
 				var navigator = (Navigator)Field(form, "theNavigator");
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theWordToggle")).Checked = true;
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theExcelToggle")).Checked = true;
-				// the user selects the diagram in the tree; it opens in the designer (called here, as the
-				// main window opens only the item types its IsMainShapeType lists, not ClassDiagram)
+				// the user selects the diagram in the tree; the main window opens it in the designer
 				var model = navigator.ABBBAAAB2957().Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "2");
 				model.TreeView.SelectedNode = model;
 				model.TreeView.SelectedNode = model.Nodes.Cast<System.Windows.Forms.TreeNode>().First(n => n.Tag.ToString() == "400");
-				((BABAABBA600)Field(form, "theDesigner")).ABAAABBB695(400, "Billing", "Universe] [Default] [Billing", false, true, "");
 			});
 
 			string document = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
