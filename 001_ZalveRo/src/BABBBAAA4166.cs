@@ -145,8 +145,6 @@ namespace ZalveRo
 		DataTypes = 229,
 		DeleteRow = 230,
 		MyColumnInformation = 231,
-		NameOrder = 232,
-		ReferenceTypes = 233,
 		UserPreferences = 234,
 		Refresh = 245,
 		CoordintatesToParent = 246,

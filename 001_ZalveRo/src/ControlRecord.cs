@@ -117,8 +117,6 @@ namespace ZalveRo
 		public LookupDataSet.tForFieldComboBoxDataTable DataTypeParametersDataTable;
 		public LookupDataSet.tForFieldComboBoxDataTable UserPreferencesDataTable;
 		public LookupDataSet.tForFieldComboBoxDataTable DeleteRowDataTable;
-		public LookupDataSet.tForFieldComboBoxDataTable NameOrderDataTable;
-		public LookupDataSet.tForFieldComboBoxDataTable ReferenceTypesDataTable;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable19;
 		public tUseCaseDataSet.tUseCaseDataTable ABAAAAAA5566;
 		public tURLDataSet.tURLDataTable AABBBBBB5567;

@@ -973,11 +973,11 @@ namespace ZalveRo
 				case BABBBAAA4166.DeleteRow:
 					this.BBABAAAA302.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
 					break;
-				case BABBBAAA4166.NameOrder:
-					this.BBABAAAA302.NameOrderDataTable = inSendTableInstruction.NameOrderDataTable;
+				case BABBBAAA4166.ABBAABAB4249:
+					this.BBABAAAA302.theLookupTable20 = inSendTableInstruction.theLookupTable20;
 					break;
-				case BABBBAAA4166.ReferenceTypes:
-					this.BBABAAAA302.ReferenceTypesDataTable = inSendTableInstruction.ReferenceTypesDataTable;
+				case BABBBAAA4166.ABBAAAAA4254:
+					this.BBABAAAA302.theLookupTable25 = inSendTableInstruction.theLookupTable25;
 					break;
 			}
 		}
@@ -997,10 +997,10 @@ namespace ZalveRo
 			// value is loaded into it.
 			Field_MARCRecord_DataStartsInColumn.SetRange(0, 255);
 			
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.NameOrder, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAABAB4249, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(BBABAAAA302.NameOrderDataTable);
-			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(BBABAAAA302.NameOrderDataTable);
+			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(BBABAAAA302.theLookupTable20);
+			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(BBABAAAA302.theLookupTable20);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DataTypes, "", 0, new EventArgs());
 
@@ -1030,9 +1030,9 @@ namespace ZalveRo
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 
 
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ReferenceTypes, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAAAAA4254, "", 0, new EventArgs());
 
-			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.BBABAAAA302.ReferenceTypesDataTable);
+			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.BBABAAAA302.theLookupTable25);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
 			Field_DefaultReferenceTypeItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
 
