@@ -22,10 +22,10 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		this.sql = sql;
 		if (loaded) return;
 		sql.CreateZalveRo();
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 469), 'Inner Package')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Clerk')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 469), 'Side Package')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (103, 102, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Porter')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, 348, 'Inner Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, 287, 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, 348, 'Side Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (103, 102, 408, 287, 'Porter')", "ZalveRo");
 		loaded = true;
 	}
 
@@ -190,13 +190,12 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = NewTree();
 		tree.LoadTree(false);
 
-		tree.RenameNode(102, ABBABBBA3728.Package, "Renamed Package", EventArgs.Empty);
-		int stereotype = Convert.ToInt32(Scalar("SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 494"));
-		tree.ChangeStereotype(102, ABBABBBA3728.Package, stereotype, "Renamed Package", EventArgs.Empty);
+		tree.RenameNode(102, ABBABBBA3728.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
+		tree.ChangeStereotype(102, ABBABBBA3728.ABAAAAAA3774, 363, "Renamed Package", EventArgs.Empty);
 		tree.RelocateItemToParentOf(103, 102);
 
 		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));
-		Assert.Equal(stereotype, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = 102")));
+		Assert.Equal(363, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = 102")));
 		Assert.Equal(11, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = 103")));
 		Assert.Equal(103, tree.GetSelectedTreeNode().Tag);
 		Assert.Equal(11, tree.GetSelectedTreeNode().Parent.Tag);
@@ -265,10 +264,11 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
 		form.Dispose();
 	}
-	// The tree's New > Note, as the main window answers it behind the licence check: the creator
-	// makes the item under the container selected and the tree shows it there.
+	// The tree's New > Package, as the main window answers it behind the licence check: the
+	// creator makes the package and its row under the container selected, with no message, and the
+	// tree shows it there.
 	[Fact]
-	public void NewNoteFromTheTreesMenuIsCreatedUnderTheSelectedPackageAndShownThere()
+	public void NewPackageFromTheTreesMenuIsCreatedUnderTheSelectedPackageAndShownThere()
 	{
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 0, 0, 0);
@@ -289,12 +289,15 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = Find<Tree>(navigator);
 		navigator.SelectItem(navigator, 102, EventArgs.Empty);
 
-		((ToolStripMenuItem)typeof(Tree).GetField("theNewNoteToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree)).PerformClick();
+		var item = (ToolStripMenuItem)typeof(Tree).GetField("thePackageToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree);
+		List<string> asked = CyteLorDriver.Answer(DialogResult.No, item.PerformClick);
 
 		int itemID = Convert.ToInt32(Scalar("SELECT ItemID FROM tItem WHERE Name = 'Remember'"));
 		Assert.Equal(102, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + itemID)));
 		TreeNode parent = AllNodes(Find<TreeView>(tree).Nodes).Single(n => Convert.ToInt32(n.Tag) == 102);
 		Assert.Contains(parent.Nodes.Cast<TreeNode>(), n => n.Text.EndsWith("Remember") && Convert.ToInt32(n.Tag) == itemID);
+		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tPackage WHERE ItemID = " + itemID)));
+		Assert.Empty(asked);
 		form.Dispose();
 	}
 }

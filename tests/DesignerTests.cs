@@ -21,9 +21,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		if (loaded) return;
 		sql.CreateZalveRo();
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (300, 12, 428, 0, 'Shop')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Clerk')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Porter')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (303, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Till')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, 287, 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, 287, 'Porter')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (303, 12, 408, 287, 'Till')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (300, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (310, 12, 428, 0, 'Counter')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (310, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
@@ -31,8 +31,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (320, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramCommitLog (ItemIDofDiagram, DiagramVersion, ScaleFactor, IncrementNeeded) VALUES (310, 4, 1, 1)", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (330, 12, 428, 0, 'Stock')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (305, 12, 408, (SELECT StereotypeID FROM tStereotype WHERE ItemTypeID = 408), 'Shelf')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (306, 305, 412, 0, 'Height')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (305, 12, 408, 287, 'Shelf')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (306, 305, 396, 0, 'Height')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (330, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (340, 12, 428, 0, 'Yard')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (340, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
@@ -79,6 +79,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
 		public ToolStripMenuItem AlignTopsItem => BBABAAAA1838;
 		public ToolStripMenuItem SwapLinkEndsItem => BBAAAABA1852;
+		public void Drop(string text, System.Drawing.Point at)
+		{
+			OnDragDrop(new DragEventArgs(new DataObject(typeof(string).FullName, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
+			OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, at.X, at.Y, 0));
+		}
 		public void Drag(params System.Drawing.Point[] path)
 		{
 			OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, path[0].X, path[0].Y, 0));
@@ -278,5 +283,23 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, stub, BBAAABAA4666.Nothing, false, false, 1);
 
 		Assert.True(File.Exists(stub + ".jpg") && File.Exists(stub + "tn.jpg"));
+	}
+
+	[Fact]
+	public void AnItemDroppedFromTheTreeIsPlacedWhereTheMouseMovesNext()
+	{
+		var designer = Open(390);
+		var till = new vBrowserDataSet.vBrowserDataTable().NewvBrowserRow();
+		till.ItemID = 303;
+		till.ItemTypeID = 408;
+		till.ParentItemID = 12;
+		till.StereotypeID = 287;
+		till.BBBAAAAB29 = 0;
+		designer.BABAABAB345(new TreeNode("Till"), till, true);
+
+		designer.Drop("Till", new System.Drawing.Point(150, 120));
+
+		// The new shape (120 wide) is centred across the mouse.
+		Assert.Equal("90,120", designer.Row(303).X + "," + designer.Row(303).Y);
 	}
 }
