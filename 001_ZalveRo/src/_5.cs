@@ -317,7 +317,7 @@ namespace ZalveRo
         AreSiblings = 410,
         Argument = 411,
         BAAAABBA2424 = 413,
-        BABABABA84 = 414,
+        BABABABA84 = Stereotype,
         BABBAAAB77 = 405,
         BBBBBABA3844 = 459,
         BBBBBABB3843 = 437,
