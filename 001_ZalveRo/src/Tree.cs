@@ -1170,6 +1170,7 @@ namespace ZalveRo {
 				if (currentStereotypeRow.BBBAABAA26 == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
 					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.BBBAAABB27;
+					targetItemBrowserRecord.BBBAAAAB29 = currentStereotypeRow.BABBAABA1612;
 					break;
 				}
 			}
