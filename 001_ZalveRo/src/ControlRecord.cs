@@ -38,7 +38,8 @@ namespace ZalveRo
 
 		public tDiagramDataSet.tDiagramDataTable ABABAABB4523;
 
-		public tDiagramItemDataSet.tDiagramItemDataTable AAAABBAA4082;
+		// Empty until a diagram loads: the designer looks through it when a tree item is renamed.
+		public tDiagramItemDataSet.tDiagramItemDataTable AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
 		public tDiagramDataSet.tDiagramCommitLogDataTable tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable();
 
 		public tProfileDataSet.tProfileDataTable BAAAAAAA5502;
