@@ -79,6 +79,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
 		public ToolStripMenuItem AlignTopsItem => BBABAAAA1838;
 		public ToolStripMenuItem SwapLinkEndsItem => BBAAAABA1852;
+		public ToolStripMenuItem FillColourItem => BBABBBBB1823;
+		public ColorDialog FillColourDialog => (ColorDialog)typeof(ZalveRo.Designer).GetField("textColorDialog", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
 		public void Drop(string text, System.Drawing.Point at)
 		{
 			OnDragDrop(new DragEventArgs(new DataObject(typeof(string).FullName, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
@@ -301,5 +303,19 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		// The new shape (120 wide) is centred across the mouse.
 		Assert.Equal("90,120", designer.Row(303).X + "," + designer.Row(303).Y);
+	}
+
+	[Fact]
+	public void FillColourFromTheContextMenuColoursTheSelectedItemsFill()
+	{
+		var designer = Open(300);
+		Routed(designer);
+		designer.FillColourDialog.Color = System.Drawing.Color.FromArgb(255, 40, 160, 40);
+
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		CyteLorDriver.Answer(DialogResult.OK, () => designer.FillColourItem.PerformClick());
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+
+		Assert.Equal("160 0", Scalar("SELECT CAST(FillColourG AS varchar) + ' ' + CAST(LineColourG AS varchar) FROM tDiagramItem WHERE ItemIDofDiagram = 300 AND ItemID = 301"));
 	}
 }
