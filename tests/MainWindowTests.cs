@@ -238,6 +238,20 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	[Fact]
+	public void TheSelfTestsNewDiagram_IsAddedToTheTree_AndOpensInTheDesigner()
+	{
+		var form = Start();
+		try
+		{
+			Answer(() => Command(form, CommandType.LoadPartThenAll));
+			Answer(() => form.TriggerCommand(form, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, 0, 0, 0, 0, "Sketch", EventArgs.Empty));
+			var tabs = Of<TabControl>(Get<BABAABBA600>(form, "theDesigner"), "theDiagramTabControl");
+			Assert.Contains("Sketch", tabs.SelectedTab.Text);
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
 	public void TheSelfTestsNumberedPageCommands_ReachTheNavigatorsPages()
 	{
 		var form = Start();
