@@ -3055,6 +3055,9 @@ namespace ZalveRo
 				case CommandType.TestRun_Test_WebSend:
 					Test_WebSend();
 					break;
+				case CommandType.TestRun_Test_Painter:
+					Test_Painter();
+					break;
 				case CommandType.TestRun_Test_WordSend:
 					Test_WordSend();
 					break;
