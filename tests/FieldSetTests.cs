@@ -238,4 +238,22 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal("UML 2", Scalar("SELECT ABAAAAAB3773 FROM tModel WHERE ItemID = " + model));
 		Assert.Equal("Subtitle", Scalar("SELECT BBBAABBA4376 FROM tEditingForField WHERE ItemID = " + editing));
 	}
+
+	[Fact]
+	public void ImportFilterFieldSetShowsItsRowWithItsListsAndSavesASeparatorPick()
+	{
+		int item = NewItem("tImportFilter", ", ParsingOfAuthor_InterpretFirstNamesAs, ParsingOfAuthor_NameSeparatorsBetween, BasedUpon", ", 1, 4, 'EndNote'");
+		var filter = new ImportFilterFieldSet(resources, CultureInfo.InvariantCulture);
+		Join(filter, filter.ReceiveTable);
+		filter.Load(item, true);
+
+		var separators = (ComboBox)Inner(filter, "Field_ParsingOfEditor_NameSeparatorsBetween", typeof(ComboBox));
+		separators.SelectedIndex = separators.Items.IndexOf("Semicolon");
+
+		Assert.Equal("EndNote", Inner(filter, "Field_BasedUpon", typeof(TextBoxBase)).Text);
+		Assert.Equal("Initials Only", Inner(filter, "Field_ParsingOfAuthor_InterpretFirstNamesAs", typeof(ComboBox)).Text);
+		Assert.Equal("Other", Inner(filter, "Field_ParsingOfAuthor_NameSeparatorsBetween", typeof(ComboBox)).Text);
+		Assert.True(filter.Controls.Find("Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue", true)[0].Enabled);
+		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT ParsingOfEditor_NameSeparatorsBetween FROM tImportFilter WHERE ItemID = " + item)));
+	}
 }

@@ -665,6 +665,20 @@ CREATE TABLE [tImportFilter] (
 )
 GO
 
+-- The import filter's lists: how first names are read, and the separators (Other, 4, takes the
+-- separator typed in the field set's "other value" box).
+CREATE TABLE [tFirstNameInterpretation] (
+	[FirstNameInterpretationID] int PRIMARY KEY,
+	[Name] varchar(255) DEFAULT ''
+)
+GO
+
+CREATE TABLE [tNameSeparator] (
+	[NameSeparatorID] int PRIMARY KEY,
+	[Name] varchar(255) DEFAULT ''
+)
+GO
+
 CREATE TABLE [tSearchAttribute] (
 	[SearchAttributeID] int IDENTITY(1,1) PRIMARY KEY,
 	[ItemID] int DEFAULT 0,

@@ -111,6 +111,14 @@ SELECT tItem.Name AS theName, tImportFilter.ImportFilterID AS theID, tItem.ItemI
 FROM tImportFilter INNER JOIN tItem ON tImportFilter.ItemID = tItem.ItemID
 GO
 
+CREATE VIEW vFirstNameInterpretationLookup AS
+SELECT Name AS theName, FirstNameInterpretationID AS theID, 0 AS theItemID FROM tFirstNameInterpretation
+GO
+
+CREATE VIEW vNameSeparatorLookup AS
+SELECT Name AS theName, NameSeparatorID AS theID, 0 AS theItemID FROM tNameSeparator
+GO
+
 CREATE VIEW vBibliographyStyleLookup AS
 SELECT tItem.Name AS theName, tBibliographyStyle.BibliographyStyleID AS theID, tItem.ItemID AS theItemID
 FROM tBibliographyStyle INNER JOIN tItem ON tBibliographyStyle.ItemID = tItem.ItemID

@@ -128,7 +128,7 @@ namespace ZalveRo
 		AABAAABB5851 = 205,
 		Image = 207,
 		ImageUsedByView = 208,
-		ImportFilter = 209,
+		ImportFilter = ABBABBAA4242,
 		Item = 210,
 		ItemAppearsView = 211,
 		ItemLinksToView = 212,

@@ -262,6 +262,21 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable29) ;
 					break ;
+					case BABBBAAA4166.DataTypes	:
+						tableSet.DataTypeParametersDataTable = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFirstNameInterpretationLookup ORDER BY theID" ;
+						fillResult = dataAdapter.Fill (tableSet.DataTypeParametersDataTable) ;
+					break ;
+					case BABBBAAA4166.UserPreferences	:
+						tableSet.UserPreferencesDataTable = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vNameSeparatorLookup ORDER BY theID" ;
+						fillResult = dataAdapter.Fill (tableSet.UserPreferencesDataTable) ;
+					break ;
+					case BABBBAAA4166.MyColumnInformation	:
+						tableSet.MyColumnInformationDataTable = new LookupDataSet.tForFieldComboBoxDataTable () ;
+						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup ORDER BY theName" ;
+						fillResult = dataAdapter.Fill (tableSet.MyColumnInformationDataTable) ;
+					break ;
 					case BABBBAAA4166.ABABBABA4260	:
 						itemCount = 0 ;
 						tableSet.AABAABBA5592 = new LookupDataSet.tForFieldComboBoxDataTable ();

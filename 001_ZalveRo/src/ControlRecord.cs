@@ -112,8 +112,7 @@ namespace ZalveRo
 		public LookupDataSet.tForFieldComboBoxDataTable ABAAAABB5563;
 		public LookupDataSet.tForFieldComboBoxDataTable theItemTypeLookup;
 		public LookupDataSet.tForFieldComboBoxDataTable theItemTypeIDAttributeIDTable;
-		// The import filter field set's record and lists.
-		public tImportFilterDataSet.tImportFilterDataTable ImportFilterDataTable;
+		// The import filter field set's lists.
 		public LookupDataSet.tForFieldComboBoxDataTable MyColumnInformationDataTable;
 		public LookupDataSet.tForFieldComboBoxDataTable DataTypeParametersDataTable;
 		public LookupDataSet.tForFieldComboBoxDataTable UserPreferencesDataTable;

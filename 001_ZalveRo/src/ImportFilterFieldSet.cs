@@ -962,7 +962,7 @@ namespace ZalveRo
 					this.BBABAAAA302.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
 					break;
 				case BABBBAAA4166.ImportFilter:
-					this.BBABAAAA302.ImportFilterDataTable = inSendTableInstruction.ImportFilterDataTable;
+					this.BBABAAAA302.AABBBAAA5574 = inSendTableInstruction.AABBBAAA5574;
 					break;
 				case BABBBAAA4166.DataTypes:
 					this.BBABAAAA302.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
@@ -1059,10 +1059,10 @@ namespace ZalveRo
 			// Filtering on "ItemID = n" is expected to return exactly one import filter row. The
 			// loop below still runs once per row, so zero rows leaves every field untouched, and
 			// several rows leave the fields showing whichever row comes last.
-			Trace.Assert(BBABAAAA302.ImportFilterDataTable.Count == 1, "ImportFilterTable should have a single record at this stage", "");
+			Trace.Assert(BBABAAAA302.AABBBAAA5574.Count == 1, "ImportFilterTable should have a single record at this stage", "");
 
 
-			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in BBABAAAA302.ImportFilterDataTable)
+			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in BBABAAAA302.AABBBAAA5574)
 			{
 				Field_BasedUpon.FillData(ThisRow.BasedUpon, inAllowEdit);
 
