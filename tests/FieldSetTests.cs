@@ -256,4 +256,51 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.True(filter.Controls.Find("Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue", true)[0].Enabled);
 		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT ParsingOfEditor_NameSeparatorsBetween FROM tImportFilter WHERE ItemID = " + item)));
 	}
+
+	// Each item type's field set as the item sheet shows it: a changed text or tick is saved to
+	// the column its handler names, in its type's row.
+	[Theory]
+	[InlineData(ABBABBBA3728.AABABAAA3798, "tUseCase", "Field_PreConditions", "PreConditions", "Logged in")]
+	[InlineData(ABBABBBA3728.ABBAABBA3736, "tAttribute", "Field_InitialValue", "InitialValue", "42")]
+	[InlineData(ABBABBBA3728.ABAAAAAA3774, "tPackage", "Field_GlobalSetting", "GlobalSetting", "True")]
+	[InlineData(ABBABBBA3728.AABBABBA3784, "tRequirement", "Field_ReasonFor", "ReasonFor", "Audit")]
+	[InlineData(ABBABBBA3728.ItemType, "tItemType", "Field_CreateString", "CreateString", "New thing")]
+	[InlineData(ABBABBBA3728.Stereotype, "tStereotype", "Field_PureUML", "PureUML", "True")]
+	[InlineData(ABBABBBA3728.Image, "tImage", "Field_ImageFileLocation", "ImageFileLocation", "rose.png")]
+	[InlineData(ABBABBBA3728.Host, "tHost", "Field_ConnectionDatabase", "ConnectionDatabase", "Books")]
+	[InlineData(ABBABBBA3728.BibliographyStyle, "tBibliographyStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
+	[InlineData(ABBABBBA3728.FootnoteStyle, "tFootnoteStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
+	[InlineData(ABBABBBA3728.CitationStyle, "tCitationStyle", "Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith", "AbbreviatedAuthorList_SubsequentAbbreviateWith", "et al.")]
+	[InlineData(ABBABBBA3728.FigureAndTableStyle, "tFigureAndTableStyle", "Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel", "CaptionPunctuation_PlaceAPeriodAfterTheLabel", "True")]
+	[InlineData(ABBABBBA3728.OutputStyleSet, "tOutputStyleSet", "Field_Comments", "Comments", "House style")]
+	public void EachItemTypesFieldSetInTheItemSheetSavesAChangedField(ABBABBBA3728 type, string table, string field, string column, string value)
+	{
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, ItemTypeID, Created, Updated) VALUES ('Item', " + (int)type + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
+		Scalar("INSERT INTO " + table + " (ItemID) VALUES (" + item + ")");
+		var sheet = new ItemSheet(AAAABAAB3317.Most_Fun, resources, CultureInfo.InvariantCulture, sql.ConnectionString("ZalveRo"), Path.GetTempPath());
+		Join(sheet, sheet.ReceiveTable);
+		sheet.ShowItem(item, type, true);
+
+		var shown = sheet.Controls.Find(field, true).First(c => c.Parent.Enabled).Controls.Cast<Control>().First(c => c is TextBoxBase || c is CheckBox);
+		if (shown is CheckBox tick) tick.Checked = true; else shown.Text = value;
+		typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(shown, new object[] { EventArgs.Empty });
+
+		Assert.Equal(value, Convert.ToString(Scalar("SELECT " + column + " FROM " + table + " WHERE ItemID = " + item)));
+	}
+
+	[Fact]
+	public void DiagramFieldSetSavesItsScaleFactorWhenLeft()
+	{
+		int item = NewItem("tDiagram");
+		var diagram = new BABAABAA2906(resources, CultureInfo.InvariantCulture);
+		Join(diagram, diagram.ReceiveTable);
+		diagram.Load(item, true);
+
+		var scale = (NumericUpDown)Inner(diagram, "Field_ScaleFactor", typeof(NumericUpDown));
+		scale.Value = 2;
+		typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scale, new object[] { EventArgs.Empty });
+		typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(diagram.Controls.Find("Field_ScaleFactor", true)[0], new object[] { EventArgs.Empty });
+
+		Assert.Equal(2.0, Convert.ToDouble(Scalar("SELECT ScaleFactor FROM tDiagram WHERE ItemID = " + item)));
+	}
 }

@@ -246,7 +246,8 @@ CREATE TABLE [tDiagram] (
 	[BABBBAAA3910] varchar(255) DEFAULT '',
 	[BABBBABB3907] bit DEFAULT 0,
 	[BABBBBBB3903] bit DEFAULT 0,
-	[BBAAAAAB3901] int DEFAULT 0
+	[BBAAAAAB3901] int DEFAULT 0,
+	[ScaleFactor] float DEFAULT 0
 )
 GO
 
@@ -557,7 +558,7 @@ CREATE TABLE [tRequirement] (
 	[BusinessImpactOfNotDoing] text DEFAULT '',
 	[ProjectImpactOfNotDoing] text DEFAULT '',
 	[CustomerImpactOfNotDoing] text DEFAULT '',
-	[SuspectDateTime] datetime NULL,
+	[SuspectDateTime] datetime DEFAULT GETDATE(),
 	[Flags] int DEFAULT 0,
 	[IsUnambiguous] bit DEFAULT 0,
 	[IsTraceable] bit DEFAULT 0,
@@ -783,10 +784,10 @@ CREATE TABLE [tCitationStyle] (
 	[AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith] varchar(255) DEFAULT '',
 	[AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic] bit DEFAULT 0,
 	[AuthorLists_AbbreviatedAuthorList_SubsequentType] tinyint DEFAULT 0,
-	[AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore] tinyint DEFAULT 0,
-	[AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX] tinyint DEFAULT 0,
-	[AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith] varchar(255) DEFAULT '',
-	[AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic] bit DEFAULT 0,
+	[AbbreviatedAuthorList_SubsequentIfXorMore] tinyint DEFAULT 0,
+	[AbbreviatedAuthorList_SubsequentListFirstX] tinyint DEFAULT 0,
+	[AbbreviatedAuthorList_SubsequentAbbreviateWith] varchar(255) DEFAULT '',
+	[AbbreviatedAuthorList_SubsequentAbbreviateWithItalic] bit DEFAULT 0,
 	[AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText] varchar(255) DEFAULT '',
 	[AuthorName_NameFormat_FirstAuthorNameFormatType] tinyint DEFAULT 0,
 	[AuthorName_NameFormat_OtherAuthorsNameFormatType] tinyint DEFAULT 0,

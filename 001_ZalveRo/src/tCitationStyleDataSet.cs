@@ -39,10 +39,10 @@ namespace ZalveRo
 				Columns.Add("AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", typeof(string));
 				Columns.Add("AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", typeof(bool));
 				Columns.Add("AuthorLists_AbbreviatedAuthorList_SubsequentType", typeof(byte));
-				Columns.Add("AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore", typeof(byte));
-				Columns.Add("AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX", typeof(byte));
-				Columns.Add("AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith", typeof(string));
-				Columns.Add("AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", typeof(bool));
+				Columns.Add("AbbreviatedAuthorList_SubsequentIfXorMore", typeof(byte));
+				Columns.Add("AbbreviatedAuthorList_SubsequentListFirstX", typeof(byte));
+				Columns.Add("AbbreviatedAuthorList_SubsequentAbbreviateWith", typeof(string));
+				Columns.Add("AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", typeof(bool));
 				Columns.Add("AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", typeof(string));
 				Columns.Add("AuthorName_NameFormat_FirstAuthorNameFormatType", typeof(byte));
 				Columns.Add("AuthorName_NameFormat_OtherAuthorsNameFormatType", typeof(byte));
@@ -238,26 +238,26 @@ namespace ZalveRo
 
 			public byte AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore
 			{
-				get { return (byte)this["AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore"]; }
-				set { this["AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore"] = value; }
+				get { return (byte)this["AbbreviatedAuthorList_SubsequentIfXorMore"]; }
+				set { this["AbbreviatedAuthorList_SubsequentIfXorMore"] = value; }
 			}
 
 			public byte AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX
 			{
-				get { return (byte)this["AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX"]; }
-				set { this["AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX"] = value; }
+				get { return (byte)this["AbbreviatedAuthorList_SubsequentListFirstX"]; }
+				set { this["AbbreviatedAuthorList_SubsequentListFirstX"] = value; }
 			}
 
 			public string AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith
 			{
-				get { return (string)this["AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith"]; }
-				set { this["AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith"] = value; }
+				get { return (string)this["AbbreviatedAuthorList_SubsequentAbbreviateWith"]; }
+				set { this["AbbreviatedAuthorList_SubsequentAbbreviateWith"] = value; }
 			}
 
 			public bool AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic
 			{
-				get { return (bool)this["AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic"]; }
-				set { this["AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic"] = value; }
+				get { return (bool)this["AbbreviatedAuthorList_SubsequentAbbreviateWithItalic"]; }
+				set { this["AbbreviatedAuthorList_SubsequentAbbreviateWithItalic"] = value; }
 			}
 
 			public byte AuthorName_NameFormat_FirstAuthorNameFormatType

@@ -57,6 +57,7 @@ namespace ZalveRo
 				Columns.Add("ShowDiagram", typeof(bool));
 				Columns.Add("DiagName", typeof(string));
 				Columns.Add("FolderName", typeof(string));
+				Columns.Add("ScaleFactor", typeof(double));
 				Columns["DiagramID"].AutoIncrement = true;
 				Columns["DiagramID"].AutoIncrementSeed = -1;
 				Columns["DiagramID"].AutoIncrementStep = -1;
