@@ -143,6 +143,28 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Assert.EndsWith(" Image", name);
 	}
 
+	// Opening a diagram raises GotoDesigner, which the designer host hands to the image sourcer: it
+	// enables Create. The self test's numbered commands (clear, source changed, last selection,
+	// portion selected) reach the sourcer's own steps, none ends in its unhandled message.
+	[Fact]
+	public void ImageSourcerEnablesCreateWhenADiagramOpens_AndTakesTheSelfTestsCommands()
+	{
+		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.BABABBAB337(command, x, y, z, text);
+		var create = (Button)typeof(ImageSourcer).GetField("theCreateButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(sourcer);
+		Assert.False(create.Enabled);
+
+		var captions = CyteLorDriver.Answer(DialogResult.OK, () =>
+		{
+			sourcer.BABABBAB337(CommandType.GotoDesigner, 0, 0, 0, "");
+			foreach (var command in new[] { CommandType.BBAAAAAA4926, CommandType.BABBBABB4931, CommandType.BBAAAAAB4925, CommandType.BABBBABA4932 })
+				sourcer.BABABBAB337(command, 0, 0, 0, "");
+		});
+
+		Assert.Empty(captions);
+		Assert.True(create.Enabled);
+	}
+
 	// Mono's clipboard never hands back a bitmap (and no data object at all when nothing was
 	// copied): taking the image from it ends in the sourcer's own message.
 	[Fact]
