@@ -490,7 +490,8 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	// The help browser's selected text (captured when its context menu opens; Mono's WebBrowser
-	// renders no page to select from) goes to the loader's name field and to the lister's search.
+	// renders no page to select from) goes to the loader's name and documentation fields and to
+	// the lister's search.
 	[Fact]
 	public void HelpBrowsersSelectedTextGoesToTheLoaderAndTheLister()
 	{
@@ -504,9 +505,14 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 			{
 				Click(browser, "theSelectedTextToNameFieldToolStripMenuItem_Click");
 				Click(browser, "theSelectedTextToListerToolStripMenuItem_Click");
+				// "Selected Text to Sheet": the documentation (its web address question answered
+				// other than Yes) goes to the loader too.
+				typeof(InternetBrowser).GetField("theHighlightedText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(browser, "Bills");
+				Click(browser, "theSelectedTextToSheetDocumentationToolStripMenuItem_Click");
 			});
 
 			Assert.Equal("Invoice", Get<TextBox>(Get<LoaderTop>(Get<Loader>(navigator, "theLoader"), "theLoaderTop"), "theNameTextBox").Text);
+			Assert.Equal("Bills", Get<TextBox>(Get<LoaderTop>(Get<Loader>(navigator, "theLoader"), "theLoaderTop"), "theDocumentationTextBox").Text);
 			Assert.Equal("Invoice", Get<ComboBox>(Get<ZalveRoLister>(navigator, "theLister"), "theLookForComboBox").Text);
 		}
 		finally { form.Dispose(); }
