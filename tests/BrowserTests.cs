@@ -155,6 +155,8 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 
 		Assert.Equal("Recycling Bin is linked to Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.BasicLink, 1, 12));
 		Assert.Equal("Recycling Bin contains Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.Containment, 1, 12));
+		// A Governs link as the diagram's link menu makes it (its numbered kind).
+		Assert.Equal("Recycling Bin governs Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.AAABABAA3818, 1, 12));
 		form.Dispose();
 	}
 
@@ -181,6 +183,13 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var found = AllNodes(Find<TreeView>(Find<AAAAABAA1530>(lister)).Nodes).Select(n => n.Text).ToList();
 		Assert.Contains(found, t => t.Contains("Diagram Thumbnails [12]"));
 		Assert.DoesNotContain(found, t => t.Contains("Recycling Bin"));
+		// The result tree's Remove comes back through the host, as the navigator hands it on, and
+		// removes the selected search.
+		var classes = new CommandClasses();
+		lister.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => { if (classes.IsLocalListCommand(command)) lister.PerformCommand(command, x, y, z, text); return true; };
+		var resultTree = Find<AAAAABAA1530>(lister);
+		((ToolStripMenuItem)typeof(AAAAABAA1530).GetField("theRemoveThisMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(resultTree)).PerformClick();
+		Assert.Empty(Find<TreeView>(resultTree).Nodes);
 		form.Dispose();
 	}
 
@@ -263,6 +272,21 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(2, back);
 		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
 		form.Dispose();
+	}
+	// The diagram menu's New > Benefit raises the readable kind; the creator makes it with its
+	// tBenefit row, as it makes its numbered kind.
+	[Fact]
+	public void NewBenefitFromTheDiagramMenuIsMadeWithItsBenefitRow()
+	{
+		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
+		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 0, 0, 0);
+		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
+		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+
+		creator.CreateAndPlace(ABBABBBA3728.Benefit, 0, 102, "Lower Costs", "", "", 0, 0, 0, 0, false, 0, 0, 0, true);
+
+		int itemID = Convert.ToInt32(Scalar("SELECT ItemID FROM tItem WHERE Name = 'Lower Costs'"));
+		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tBenefit WHERE ItemID = " + itemID)));
 	}
 	// The tree's New > Package, as the main window answers it behind the licence check: the
 	// creator makes the package and its row under the container selected, with no message, and the
