@@ -86,6 +86,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 			OnDragDrop(new DragEventArgs(new DataObject(typeof(string).FullName, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
 			OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, at.X, at.Y, 0));
 		}
+		public void RightClick(System.Drawing.Point at)
+		{
+			OnMouseDown(new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y, 0));
+			OnMouseUp(new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y, 0));
+		}
 		public void Drag(params System.Drawing.Point[] path)
 		{
 			OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, path[0].X, path[0].Y, 0));
@@ -317,5 +322,33 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal("160 0", Scalar("SELECT CAST(FillColourG AS varchar) + ' ' + CAST(LineColourG AS varchar) FROM tDiagramItem WHERE ItemIDofDiagram = 300 AND ItemID = 301"));
+	}
+
+	[Fact]
+	public void TheRendererFillsAShapeInTheColourSetOnIt()
+	{
+		string file = Path.Combine(Path.GetTempPath(), "Filled" + Guid.NewGuid().ToString("N") + ".png");
+		var designer = Open(360);
+		var orange = System.Drawing.Color.FromArgb(255, 200, 40, 0);
+
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.DesignerSetFillColor, ABBABBBA3728.Unknown, 0, 0, 0, 0, orange.ToArgb().ToString());
+		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, file, BBAAABAA4666.Nothing, false, false, 1);
+
+		using (var picture = new System.Drawing.Bitmap(file))
+			Assert.Equal(orange.ToArgb(), picture.GetPixel(14, 24).ToArgb());
+	}
+
+	[Fact]
+	public void ARightClickWithNoDiagramOpenFindsNoItemsToPick()
+	{
+		var designer = new Canvas();
+		var form = new Form();
+		form.Controls.Add(designer);
+		form.Show();
+
+		designer.RightClick(new System.Drawing.Point(50, 50));
+
+		Assert.Equal(0, designer.Items.Count);
 	}
 }

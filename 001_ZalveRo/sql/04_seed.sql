@@ -423,6 +423,6 @@ INSERT INTO tPackage (ItemID) VALUES (12);
 INSERT INTO tSend (ItemID, CreatedByUserID, Created) VALUES (14, 1, GETDATE());
 -- The online search's host: Debian's yaz-ztest on loopback (yaz-ztest -T tcp:127.0.0.1:2100), its database Default.
 INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (15, '127.0.0.1', 'Default', '2100', 0);
-INSERT INTO tProfile (UserID, Font, FontSize) VALUES (0, 'Arial', 10);
+INSERT INTO tProfile (UserID, Font, FontSize, LineColourA, FillColourA, FillColourR, FillColourG, FillColourB, TextColourA, PenWidth) VALUES (0, 'Arial', 10, 255, 255, 255, 255, 255, 255, 1);
 GO
 

@@ -11,7 +11,8 @@ namespace ZalveRo
 	/// <summary>
 	/// Draws a diagram from its diagram-item rows and their helper rows into a picture: for the
 	/// screen, into a picture file, or onto the clipboard, whole or as a thumbnail. Shapes are boxes with their
-	/// item's name, links are lines between the centres of the two shapes they join. Deleted rows
+	/// item's name, links are lines between the centres of the two shapes they join, each in the
+	/// fill, line and text colours, pen width, font and show flags its row holds. Deleted rows
 	/// are left out; selected ones are drawn with a thick blue pen.
 	/// </summary>
 	public class AAABBBAA4066
@@ -23,7 +24,6 @@ namespace ZalveRo
 		private Pen theLinePen = new Pen(Color.Black, 1F);
 		private Pen theBandPen = new Pen(Color.DarkGray, 1F);
 		private Pen theSelectedPen = new Pen(Color.Blue, 3F);
-		private Brush theFillBrush = new SolidBrush(Color.LightYellow);
 		private Brush theTextBrush = new SolidBrush(Color.Black);
 
 		public AAABBBAA4066(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
@@ -113,22 +113,39 @@ namespace ZalveRo
 				tDiagramItemDataSet.tDiagramItemRow from = FindRow(inDiagramItems, row.FromDiagramItemID);
 				tDiagramItemDataSet.tDiagramItemRow to = FindRow(inDiagramItems, row.ToDiagramItemID);
 				if (from == null || to == null || from.ABAAABBB183 || to.ABAAABBB183) continue;
-				inCanvas.DrawLine(IsSelected(inHelperRows, row.BBBABAAA22) ? theSelectedPen : theLinePen, Centre(from, inScale, inMargin), Centre(to, inScale, inMargin));
+				PointF start = Centre(from, inScale, inMargin);
+				PointF end = Centre(to, inScale, inMargin);
+				if (IsSelected(inHelperRows, row.BBBABAAA22))
+					inCanvas.DrawLine(theSelectedPen, start, end);
+				else
+					using (Brush lineBrush = BrushOf(row.BAABBAAB1637, LineColour(row, false), LineColour(row, true), row.BAABAAAA1646, new RectangleF(Math.Min(start.X, end.X), Math.Min(start.Y, end.Y), Math.Abs(end.X - start.X), Math.Abs(end.Y - start.Y))))
+					using (Pen linePen = new Pen(lineBrush, row.ABBBAAAB1677 * inScale))
+						inCanvas.DrawLine(linePen, start, end);
 			}
 			int number = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
 			{
 				if ((row.FromDiagramItemID != 0 && row.ToDiagramItemID != 0) || row.ABAAABBB183) continue;
 				RectangleF box = new RectangleF(inMargin + row.X * inScale, inMargin + row.Y * inScale, row.BAABBBAA1634 * inScale, row.BAABBBAB1633 * inScale);
-				inCanvas.FillRectangle(theFillBrush, box);
-				inCanvas.DrawRectangle(IsSelected(inHelperRows, row.BBBABAAA22) ? theSelectedPen : theLinePen, box.X, box.Y, box.Width, box.Height);
-				string text = NameOf(inHelperRows, row.BBBABAAA22);
+				if (row.BAAABBAA1650)
+					using (Brush fillBrush = BrushOf(row.BAAABABB1651, FillColour(row, false), FillColour(row, true), row.BAAAAABA1660, box))
+						inCanvas.FillRectangle(fillBrush, box);
+				if (IsSelected(inHelperRows, row.BBBABAAA22))
+					inCanvas.DrawRectangle(theSelectedPen, box.X, box.Y, box.Width, box.Height);
+				else if (row.ABBAABBA1688)
+					using (Brush lineBrush = BrushOf(row.BAABBAAB1637, LineColour(row, false), LineColour(row, true), row.BAABAAAA1646, box))
+					using (Pen linePen = new Pen(lineBrush, row.ABBBAAAB1677 * inScale))
+						inCanvas.DrawRectangle(linePen, box.X, box.Y, box.Width, box.Height);
+				string text = row.BAABBABA1636 ? NameOf(inHelperRows, row.BBBABAAA22) : "";
 				if (inRenderWithItemID) text = "[" + row.BBBABAAA22.ToString() + "] " + text;
 				if (inRenderWithAutoNumbering) text = (++number).ToString() + ". " + text;
+				if (row.ABBABABB1683 && StereotypeOf(inHelperRows, row.BBBABAAA22) != "") text = "\u00AB" + StereotypeOf(inHelperRows, row.BBBABAAA22) + "\u00BB\n" + text;
 				StringFormat format = new StringFormat();
 				format.Alignment = StringAlignment.Center;
 				format.LineAlignment = StringAlignment.Center;
-				inCanvas.DrawString(text, theFont, theTextBrush, box, format);
+				using (Font font = new Font(row.Font == "" ? theFont.FontFamily.Name : row.Font, (row.FontSize > 0 ? row.FontSize : theFont.Size) * inScale, FontStyleOf(row)))
+				using (Brush textBrush = BrushOf(row.ABBBBBBA1664, TextColour(row, false), TextColour(row, true), row.ABBBABAB1673, box))
+					inCanvas.DrawString(text, font, textBrush, box, format);
 			}
 		}
 
@@ -185,6 +202,49 @@ namespace ZalveRo
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
 				if (row.DiagramItemID == inDiagramItemID) return row;
 			return null;
+		}
+
+		/// <summary>
+		/// The colours as the designer stores them (its colour setter): the red channel in the
+		/// Blue field and the blue channel in the Red field; inTo picks the gradient's end.
+		/// </summary>
+		private static Color LineColour(tDiagramItemDataSet.tDiagramItemRow inRow, bool inTo)
+		{
+			return inTo ? Color.FromArgb(inRow.BAABABAA1642, inRow.BAABAAAB1645, inRow.BAABAABA1644, inRow.BAABAABB1643) : Color.FromArgb(inRow.BAABBAAA1638, inRow.BAABABAB1641, inRow.BAABABBA1640, inRow.BAABABBB1639);
+		}
+
+		private static Color FillColour(tDiagramItemDataSet.tDiagramItemRow inRow, bool inTo)
+		{
+			return inTo ? Color.FromArgb(inRow.BAAAABBA1656, inRow.BAAAAABB1659, inRow.BAAAABAA1658, inRow.BAAAABAB1657) : Color.FromArgb(inRow.BAAABABA1652, inRow.BAAAABBB1655, inRow.BAAABAAA1654, inRow.BAAABAAB1653);
+		}
+
+		private static Color TextColour(tDiagramItemDataSet.tDiagramItemRow inRow, bool inTo)
+		{
+			return inTo ? Color.FromArgb(inRow.ABBBBAAB1669, inRow.ABBBABBA1672, inRow.ABBBABBB1671, inRow.ABBBBAAA1670) : Color.FromArgb(inRow.ABBBBBAB1665, inRow.ABBBBABA1668, inRow.ABBBBABB1667, inRow.ABBBBBAA1666);
+		}
+
+		/// <summary>
+		/// The two gradient kinds (the colour presets and the gradient dialog set both ends) run
+		/// from the colour to its end colour at the stored angle; every other kind is the colour alone.
+		/// </summary>
+		private static Brush BrushOf(short inColourFillType, Color inColour, Color inToColour, short inAngle, RectangleF inArea)
+		{
+			if ((ColourFillType)inColourFillType != ColourFillType.Dual_Colour_Gradient && (ColourFillType)inColourFillType != ColourFillType.BBAAABBB5649)
+				return new SolidBrush(inColour);
+			return new System.Drawing.Drawing2D.LinearGradientBrush(new RectangleF(inArea.X, inArea.Y, Math.Max(1F, inArea.Width), Math.Max(1F, inArea.Height)), inColour, inToColour, inAngle);
+		}
+
+		private static FontStyle FontStyleOf(tDiagramItemDataSet.tDiagramItemRow inRow)
+		{
+			return (inRow.FontBold ? FontStyle.Bold : FontStyle.Regular) | (inRow.FontItalic ? FontStyle.Italic : FontStyle.Regular) | (inRow.FontUnderline ? FontStyle.Underline : FontStyle.Regular) | (inRow.FontStrikeThrough ? FontStyle.Strikeout : FontStyle.Regular);
+		}
+
+		private static string StereotypeOf(vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, int inItemID)
+		{
+			if (inHelperRows != null)
+				foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow row in inHelperRows)
+					if (row.BBBABAAA22 == inItemID) return row.BBBAAABB27;
+			return "";
 		}
 
 		private static bool IsSelected(vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows, int inItemID)
