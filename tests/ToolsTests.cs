@@ -143,6 +143,28 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		Assert.EndsWith(" Image", name);
 	}
 
+	// Opening a diagram raises GotoDesigner, which the designer host hands to the image sourcer: it
+	// enables Create. The self test's numbered commands (clear, source changed, last selection,
+	// portion selected) reach the sourcer's own steps, none ends in its unhandled message.
+	[Fact]
+	public void ImageSourcerEnablesCreateWhenADiagramOpens_AndTakesTheSelfTestsCommands()
+	{
+		var sourcer = new ImageSourcer(Resources, CultureInfo.InvariantCulture, Path.GetTempPath());
+		sourcer.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => sourcer.BABABBAB337(command, x, y, z, text);
+		var create = (Button)typeof(ImageSourcer).GetField("theCreateButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(sourcer);
+		Assert.False(create.Enabled);
+
+		var captions = CyteLorDriver.Answer(DialogResult.OK, () =>
+		{
+			sourcer.BABABBAB337(CommandType.GotoDesigner, 0, 0, 0, "");
+			foreach (var command in new[] { CommandType.BBAAAAAA4926, CommandType.BABBBABB4931, CommandType.BBAAAAAB4925, CommandType.BABBBABA4932 })
+				sourcer.BABABBAB337(command, 0, 0, 0, "");
+		});
+
+		Assert.Empty(captions);
+		Assert.True(create.Enabled);
+	}
+
 	// Mono's clipboard never hands back a bitmap (and no data object at all when nothing was
 	// copied): taking the image from it ends in the sourcer's own message.
 	[Fact]
@@ -490,7 +512,8 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	// The help browser's selected text (captured when its context menu opens; Mono's WebBrowser
-	// renders no page to select from) goes to the loader's name field and to the lister's search.
+	// renders no page to select from) goes to the loader's name and documentation fields and to
+	// the lister's search.
 	[Fact]
 	public void HelpBrowsersSelectedTextGoesToTheLoaderAndTheLister()
 	{
@@ -504,9 +527,14 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 			{
 				Click(browser, "theSelectedTextToNameFieldToolStripMenuItem_Click");
 				Click(browser, "theSelectedTextToListerToolStripMenuItem_Click");
+				// "Selected Text to Sheet": the documentation (its web address question answered
+				// other than Yes) goes to the loader too.
+				typeof(InternetBrowser).GetField("theHighlightedText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(browser, "Bills");
+				Click(browser, "theSelectedTextToSheetDocumentationToolStripMenuItem_Click");
 			});
 
 			Assert.Equal("Invoice", Get<TextBox>(Get<LoaderTop>(Get<Loader>(navigator, "theLoader"), "theLoaderTop"), "theNameTextBox").Text);
+			Assert.Equal("Bills", Get<TextBox>(Get<LoaderTop>(Get<Loader>(navigator, "theLoader"), "theLoaderTop"), "theDocumentationTextBox").Text);
 			Assert.Equal("Invoice", Get<ComboBox>(Get<ZalveRoLister>(navigator, "theLister"), "theLookForComboBox").Text);
 		}
 		finally { form.Dispose(); }
