@@ -362,4 +362,66 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 		}
 		finally { Directory.Delete(folder, true); }
 	}
+
+	[Fact]
+	public void DoubleClickingTheSplitter_CentresIt_AndDoubleClickingAgainPutsItBack()
+	{
+		var form = Start();
+		try
+		{
+			var split = Get<SplitContainer>(form, "theSplitContainer");
+			var doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+			Click(form, "Splitter", "Far right");
+			int right = split.SplitterDistance;
+			doubleClick.Invoke(split, new object[] { EventArgs.Empty });
+			Assert.Equal(form.Width / 2 - split.SplitterWidth, split.SplitterDistance);
+			doubleClick.Invoke(split, new object[] { EventArgs.Empty });
+			Assert.Equal(right, split.SplitterDistance);
+		}
+		finally { form.Dispose(); }
+	}
+
+	[Fact]
+	public void HelpContactingTechnicalSupport_IsOnTheHelpMenu_AndShowsHelpOnTechnicalSupport()
+	{
+		var form = Start();
+		try
+		{
+			Answer(() => Click(form, "Help", "Contacting technical support"));
+			Assert.Equal("Technical Support", Get<HelpProvider>(form, "theHelpProvider").GetHelpKeyword(form));
+		}
+		finally { form.Dispose(); }
+	}
+
+	// The painter's commands (ColourSetter*, the self test's numbered select-change commands) go
+	// by their owner in Y: 2 to the navigator's painter, 1 to the item sheet's, any other nowhere;
+	// the pads go to the main menu, whose Back pad steps back as Back does.
+	[Fact]
+	public void PerformCommand_HandsThePaintersCommandsToTheOwnerInY_AndThePadsToTheMenu()
+	{
+		var form = Start();
+		try
+		{
+			var navigator = Get<Navigator>(form, "theNavigator");
+			var navigatorAngle = Of<NumericUpDown>(Of<ColourSetter>(navigator, "thePainter"), "theAngleNumericUpDown");
+			var sheetAngle = Of<NumericUpDown>(Of<ColourSetter>(Of<ItemSheet>(navigator, "theItemSheet"), "thePainter"), "theAngleNumericUpDown");
+			var messages = Messages(() => form.TriggerCommand(form, CommandType.ABABAAAA5038, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "45", EventArgs.Empty));
+			Assert.NotEqual(45m, navigatorAngle.Value);
+			Assert.NotEqual(45m, sheetAngle.Value);
+			messages.AddRange(Messages(() => form.TriggerCommand(form, CommandType.ColourSetterAngle, ABBABBBA3728.Root, 0, 0, 0, 2, 0, "45", EventArgs.Empty)));
+			Assert.Equal(45m, navigatorAngle.Value);
+			Assert.NotEqual(45m, sheetAngle.Value);
+			messages.AddRange(Messages(() => form.TriggerCommand(form, CommandType.ABABAAAA5038, ABBABBBA3728.Root, 0, 0, 0, 1, 0, "60", EventArgs.Empty)));
+			Assert.Equal(60m, sheetAngle.Value);
+			Assert.Equal(45m, navigatorAngle.Value);
+			Assert.Empty(messages);
+
+			Answer(() => Command(form, CommandType.LoadEntireModel));
+			Answer(() => navigator.SelectItem(form, 11, EventArgs.Empty));
+			Answer(() => navigator.SelectItem(form, 14, EventArgs.Empty));
+			Answer(() => Command(form, CommandType.BackPad));
+			Assert.EndsWith("Unknown Actor", navigator.GetSelectedItemName());
+		}
+		finally { form.Dispose(); }
+	}
 }

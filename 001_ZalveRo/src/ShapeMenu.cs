@@ -332,6 +332,7 @@ namespace ZalveRo
             this.toolStripMenuItem9,
             this.theUsingHelpMenuItem,
             this.toolStripMenuItem7,
+            this.theExtendedHelpMenuItem,
             this.theZalveRoontheWebMenuItem,
             this.toolStripMenuItem10,
             this.theAboutZalveRoMenuItem});
