@@ -227,7 +227,8 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		form.Controls.Add(loader);
 		form.Show();
 		LoaderTop top = Find<LoaderTop>(loader);
-		top.Something();
+		// Entering the item-type box fills the selector, as the user's first click does.
+		Find<CommonSelector>(loader).theItemTypeCombo.Focus();
 
 		Assert.Contains("Package", Find<ComboBox>(Find<CommonSelector>(loader).theItemTypeCombo).Items.Cast<string>());
 		top.FillTextBox("Name", "  Customer ");

@@ -99,6 +99,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Tag = BBABABBB295.GetString("ItemTypeCaption", BBABABBA296);
             AABAAAAA222.SetToolTip(this.theItemTypeCombo, BBABABBB295.GetString("theItemTypeComboBoxTooltip", BBABABBA296));
             this.theItemTypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theItemTypeComboBox_UpdateRecord);
+            this.theItemTypeCombo.Enter += new System.EventHandler(this.theItemTypeComboBox_Enter);
             this.theItemTypeCombo.AAAABBBA5872();
 
             this.theItemTypeCombo.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.CommonSelector_SelectInBrowser);
