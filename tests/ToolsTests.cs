@@ -517,4 +517,22 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 		}
 		finally { form.Dispose(); }
 	}
+
+	// The navigator's painter: choosing dual colours goes up through the main window and comes back
+	// to the painter, which shows its from and to colours.
+	[Fact]
+	public void PaintersDualColoursComeBackToItAndShowTheGradientColours()
+	{
+		var form = Start("More Fun");
+		try
+		{
+			var painter = Get<ColourSetter>(Get<Navigator>(form, "theNavigator"), "thePainter");
+			CyteLorDriver.Answer(DialogResult.OK, () => Child<RadioButton>(painter, "theDualColoursRadioButton").Checked = true);
+
+			Assert.True(Child<Control>(painter, "theFromColourComboBox").Enabled);
+			Assert.True(Child<Control>(painter, "theToColourComboBox").Enabled);
+			Assert.False(Child<Control>(painter, "theSingleColourComboBox").Enabled);
+		}
+		finally { form.Dispose(); }
+	}
 }
