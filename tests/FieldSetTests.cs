@@ -219,6 +219,20 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	}
 
 	[Fact]
+	public void AStereotypePickedInTheItemSheetIsSavedToTheItem()
+	{
+		int subsystem = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, ItemTypeID, ImageID) SELECT 'Subsystem', " + (int)ABBABBBA3728.Stereotype + ", ImageID FROM tItem WHERE ItemID = 2; SELECT @@IDENTITY"));
+		int stereotype = Convert.ToInt32(Scalar("INSERT INTO tStereotype (ItemID, ItemTypeID, Name) VALUES (" + subsystem + ", " + (int)ABBABBBA3728.ABAAAAAA3774 + ", 'Subsystem'); SELECT @@IDENTITY"));
+		int item = NewPackage("Billing", "");
+		var sheet = Sheet(item);
+
+		var stereotypes = (ComboBox)Inner(sheet, "Field_StereotypeID", typeof(ComboBox));
+		stereotypes.SelectedIndex = stereotypes.Items.IndexOf("Subsystem");
+
+		Assert.Equal(stereotype, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = " + item)));
+	}
+
+	[Fact]
 	public void ModelAndEditingForFieldSetsShowTheirRowAndSaveAnEdit()
 	{
 		int model = NewItem("tModel", ", ABAAAAAB3773", ", 'UML 1.4'");

@@ -421,6 +421,9 @@ INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name, AllowLo
 SET IDENTITY_INSERT tItem OFF;
 GO
 
+-- The default stereotype's item (2) has an image row, as the item sheet's stereotype list joins each stereotype's item to its image.
+INSERT INTO tImage (ItemID, ImageFileLocation) VALUES (2, '');
+UPDATE tItem SET ImageID = (SELECT MIN(ImageID) FROM tImage) WHERE ItemID = 2;
 -- The default stereotype (item 2) for every item type; each seeded item carries the one of its type.
 INSERT INTO tStereotype (ItemID, ItemTypeID, Name, DefaultStereotype) SELECT 2, ItemTypeID, 'Default', 1 FROM tItemType ORDER BY ItemTypeID;
 UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID);
