@@ -351,4 +351,30 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		Assert.Equal(0, designer.Items.Count);
 	}
+
+	[Fact]
+	public void ALinkStartedFromOneSelectedShapeEndsOnTheShapePickedNext()
+	{
+		var designer = Open(300);
+		var link = new int[2];
+		designer.CreateNewLink += (s, type, from, to, fromDiagramItem, toDiagramItem, e) => { link[0] = from; link[1] = to; };
+
+		designer.Drag(new System.Drawing.Point(30, 30));
+		designer.BABABBAB337(CommandType.AABAAABA4828, (ABBABBBA3728)456, 0, 0, 0, 0, "");
+		designer.Drag(new System.Drawing.Point(230, 30));
+
+		Assert.Equal(new[] { 301, 302 }, link);
+	}
+
+	[Fact]
+	public void ALinksEndDraggedOntoAnotherShapeIsRelinkedThere()
+	{
+		var designer = Open(390);
+		var to = designer.Row(391);
+
+		designer.Drag(new System.Drawing.Point(140, 40));
+		designer.Drag(new System.Drawing.Point(to.ABAABABA1716 - 4, to.ABAABAAB1717), new System.Drawing.Point(30, 30));
+
+		Assert.Equal(designer.Row(301).DiagramItemID, designer.Row(391).ToDiagramItemID);
+	}
 }

@@ -665,6 +665,7 @@ namespace ZalveRo
 
 			MouseX = e.X;
 			MouseY = e.Y;
+			FindItemUnderMouse();
 
 			tmpMouseDownX = 0;
 			tmpMouseDownY = 0;
@@ -676,12 +677,14 @@ namespace ZalveRo
 			switch(currentMode)
 			{
 				case DesignerMode.UserIsCreatingNewLink:
+					linkToItemID = lastOverItemID;
+					linkToDiagramItemID = lastOverDiagramItemID;
 					// A new link is made only when both ends are set; otherwise link mode is
 					// cancelled and the temporary line is removed.
 					if ( !(linkFromItemID == 0) & !(linkToItemID == 0)  )
 					{
 
-						OnCreateNewLink(this, currentLineType, linkFromItemID, linkToItemID, linkFromDiagramItemID, linkToDiagramItemID, e);
+						OnCreateNewLink(this, ABAAABAB2233, linkFromItemID, linkToItemID, linkFromDiagramItemID, linkToDiagramItemID, e);
 					}
 					else
 					{

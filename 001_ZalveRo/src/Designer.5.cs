@@ -626,6 +626,7 @@ namespace ZalveRo
 				return;
 			}
 			BBBAAABB2331(false);
+			currentMode = DesignerMode.UserIsCreatingNewLink;
 			Cursor = Cursors.Cross;
 		}
 
@@ -634,6 +635,8 @@ namespace ZalveRo
 		///</summary>
 		void AcquireLink_Reset()
 		{
+			DontUseLine();
+			currentMode = DesignerMode.UserCanViewViewColumn;
 			Cursor = Cursors.Hand;
 			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABAABBBA2224 = 0;

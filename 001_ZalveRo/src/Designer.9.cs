@@ -259,7 +259,6 @@ namespace ZalveRo
 		private int pickedLineEnd;
 		private int lineXStartPoint;
 		private int lineYStartPoint;
-		private ABBABBBA3728 currentLineType;
 		private int linkFromItemID;
 		private int linkFromDiagramItemID;
 		private int linkToItemID;
@@ -419,6 +418,27 @@ namespace ZalveRo
 			{
 				OnJumpToChildDiagramOf(this, overItemID, new EventArgs());
 			}
+		}
+
+		/// <summary>
+		/// The item under the mouse where the button is released: the target of a new link or
+		/// of a relinked end, and the start of the next link drawn.
+		/// </summary>
+		private void FindItemUnderMouse()
+		{
+			lastOverItemID = 0;
+			lastOverDiagramItemID = 0;
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
+			{
+				if (ZalveRo.PickingMethods.Picked(oDiagramItem, FindHelperRow(oDiagramItem.BBBABAAA22), MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246))
+				{
+					lastOverItemID = oDiagramItem.BBBABAAA22;
+					lastOverDiagramItemID = oDiagramItem.DiagramItemID;
+					break;
+				}
+			}
+			lastMouseUpItemID = lastOverItemID;
+			lastMouseUpDiagramItemID = lastOverDiagramItemID;
 		}
 
 		/// <summary>
