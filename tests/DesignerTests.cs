@@ -55,6 +55,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (390, 301, 10, 20, 80, 40)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (390, 302, 200, 20, 80, 40)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, LineOnly, FromDiagramItemID, ToDiagramItemID) SELECT 390, 391, 90, 40, 110, 1, 1, MIN(DiagramItemID), MAX(DiagramItemID) FROM tDiagramItem WHERE ItemIDofDiagram = 390", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (370, 12, 428, 0, 'Bay')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (371, 12, 430, 0, 'Crane')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (372, 371, 428, 0, 'Inside the crane')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor) VALUES (370, 428, 1, 0, 1, 0)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (370, 371, 10, 20, 80, 40)", "ZalveRo");
 		loaded = true;
 	}
 
@@ -85,6 +90,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		{
 			OnDragDrop(new DragEventArgs(new DataObject(typeof(string).FullName, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
 			OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, at.X, at.Y, 0));
+		}
+		public void DoubleClickOn(System.Drawing.Point at)
+		{
+			Drag(at);
+			OnDoubleClick(EventArgs.Empty);
 		}
 		public void RightClick(System.Drawing.Point at)
 		{
@@ -376,5 +386,17 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.Drag(new System.Drawing.Point(to.ABAABABA1716 - 4, to.ABAABAAB1717), new System.Drawing.Point(30, 30));
 
 		Assert.Equal(designer.Row(301).DiagramItemID, designer.Row(391).ToDiagramItemID);
+	}
+
+	[Fact]
+	public void ADoubleClickOnAComponentWithAChildDiagramJumpsToIt()
+	{
+		var designer = Open(370);
+		int jumpedFrom = 0;
+		designer.JumpToChildDiagramOf += (s, itemID, e) => jumpedFrom = itemID;
+
+		designer.DoubleClickOn(new System.Drawing.Point(30, 30));
+
+		Assert.Equal(371, jumpedFrom);
 	}
 }

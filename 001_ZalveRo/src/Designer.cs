@@ -553,6 +553,9 @@ namespace ZalveRo {
 				case BABBBAAA4166.BABBABAA4170:
 					BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;				
 					break;				
+				case BABBBAAA4166.BABAABAA4186:
+					BBABAAAA302.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
+					break;
 				case BABBBAAA4166.BABAAABB4187:				
 					BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					
