@@ -399,4 +399,18 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		Assert.Equal(371, jumpedFrom);
 	}
+
+	[Fact]
+	public void AfterASecondDiagramLoadsThePreviousOneCanBeGoneBackTo()
+	{
+		var designer = Open(300);
+		bool possible = false;
+		designer.PreviousDiagramPossible += (s, e) => possible = true;
+
+		designer.LoadTDiagram(360, false, true, "");
+		designer.BABABBAB337(CommandType.PreviousDiagram, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+
+		Assert.True(possible);
+		Assert.Equal(300, designer.DiagramItemID);
+	}
 }

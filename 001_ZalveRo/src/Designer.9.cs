@@ -203,6 +203,7 @@ namespace ZalveRo
 		private void LoadDiagramFromDatabase(int inItemID)
 		{
 			SetItemIDofCurrentDiagram(inItemID);
+			CheckPreviousDiagramPossible();
 			GetProfileRow();
 			SetDiagramType();
 			LoadDiagramHeader();
