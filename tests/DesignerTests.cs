@@ -55,6 +55,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (390, 301, 10, 20, 80, 40)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (390, 302, 200, 20, 80, 40)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, LineOnly, FromDiagramItemID, ToDiagramItemID) SELECT 390, 391, 90, 40, 110, 1, 1, MIN(DiagramItemID), MAX(DiagramItemID) FROM tDiagramItem WHERE ItemIDofDiagram = 390", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (370, 12, 428, 0, 'Bay')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (371, 12, 430, 0, 'Crane')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (372, 371, 428, 0, 'Inside the crane')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor) VALUES (370, 428, 1, 0, 1, 0)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (370, 371, 10, 20, 80, 40)", "ZalveRo");
 		loaded = true;
 	}
 
@@ -85,6 +90,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		{
 			OnDragDrop(new DragEventArgs(new DataObject(typeof(string).FullName, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
 			OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, at.X, at.Y, 0));
+		}
+		public void DoubleClickOn(System.Drawing.Point at)
+		{
+			Drag(at);
+			OnDoubleClick(EventArgs.Empty);
 		}
 		public void RightClick(System.Drawing.Point at)
 		{
@@ -350,5 +360,57 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.RightClick(new System.Drawing.Point(50, 50));
 
 		Assert.Equal(0, designer.Items.Count);
+	}
+
+	[Fact]
+	public void ALinkStartedFromOneSelectedShapeEndsOnTheShapePickedNext()
+	{
+		var designer = Open(300);
+		var link = new int[2];
+		designer.CreateNewLink += (s, type, from, to, fromDiagramItem, toDiagramItem, e) => { link[0] = from; link[1] = to; };
+
+		designer.Drag(new System.Drawing.Point(30, 30));
+		designer.BABABBAB337(CommandType.AABAAABA4828, (ABBABBBA3728)456, 0, 0, 0, 0, "");
+		designer.Drag(new System.Drawing.Point(230, 30));
+
+		Assert.Equal(new[] { 301, 302 }, link);
+	}
+
+	[Fact]
+	public void ALinksEndDraggedOntoAnotherShapeIsRelinkedThere()
+	{
+		var designer = Open(390);
+		var to = designer.Row(391);
+
+		designer.Drag(new System.Drawing.Point(140, 40));
+		designer.Drag(new System.Drawing.Point(to.ABAABABA1716 - 4, to.ABAABAAB1717), new System.Drawing.Point(30, 30));
+
+		Assert.Equal(designer.Row(301).DiagramItemID, designer.Row(391).ToDiagramItemID);
+	}
+
+	[Fact]
+	public void ADoubleClickOnAComponentWithAChildDiagramJumpsToIt()
+	{
+		var designer = Open(370);
+		int jumpedFrom = 0;
+		designer.JumpToChildDiagramOf += (s, itemID, e) => jumpedFrom = itemID;
+
+		designer.DoubleClickOn(new System.Drawing.Point(30, 30));
+
+		Assert.Equal(371, jumpedFrom);
+	}
+
+	[Fact]
+	public void AfterASecondDiagramLoadsThePreviousOneCanBeGoneBackTo()
+	{
+		var designer = Open(300);
+		bool possible = false;
+		designer.PreviousDiagramPossible += (s, e) => possible = true;
+
+		designer.LoadTDiagram(360, false, true, "");
+		designer.BABABBAB337(CommandType.PreviousDiagram, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+
+		Assert.True(possible);
+		Assert.Equal(300, designer.DiagramItemID);
 	}
 }
