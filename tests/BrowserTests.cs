@@ -22,10 +22,10 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		this.sql = sql;
 		if (loaded) return;
 		sql.CreateZalveRo();
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, 348, 'Inner Package')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, 287, 'Clerk')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, 348, 'Side Package')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (103, 102, 408, 287, 'Porter')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (100, 12, 469, 292, 'Inner Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (101, 100, 408, 238, 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (102, 11, 469, 292, 'Side Package')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (103, 102, 408, 238, 'Porter')", "ZalveRo");
 		loaded = true;
 	}
 
@@ -200,11 +200,11 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		tree.LoadTree(false);
 
 		tree.RenameNode(102, ABBABBBA3728.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
-		tree.ChangeStereotype(102, ABBABBBA3728.ABAAAAAA3774, 363, "Renamed Package", EventArgs.Empty);
+		tree.ChangeStereotype(102, ABBABBBA3728.ABAAAAAA3774, 317, "Renamed Package", EventArgs.Empty);
 		tree.RelocateItemToParentOf(103, 102);
 
 		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));
-		Assert.Equal(363, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = 102")));
+		Assert.Equal(317, Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = 102")));
 		Assert.Equal(11, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = 103")));
 		Assert.Equal(103, tree.GetSelectedTreeNode().Tag);
 		Assert.Equal(11, tree.GetSelectedTreeNode().Parent.Tag);

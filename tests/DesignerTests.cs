@@ -21,9 +21,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		if (loaded) return;
 		sql.CreateZalveRo();
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (300, 12, 428, 0, 'Shop')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, 287, 'Clerk')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, 287, 'Porter')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (303, 12, 408, 287, 'Till')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (301, 12, 408, 238, 'Clerk')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (302, 12, 408, 238, 'Porter')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (303, 12, 408, 238, 'Till')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (300, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (310, 12, 428, 0, 'Counter')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (310, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
@@ -31,7 +31,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (320, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramCommitLog (ItemIDofDiagram, DiagramVersion, ScaleFactor, IncrementNeeded) VALUES (310, 4, 1, 1)", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (330, 12, 428, 0, 'Stock')", "ZalveRo");
-		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (305, 12, 408, 287, 'Shelf')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (305, 12, 408, 238, 'Shelf')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (306, 305, 396, 0, 'Height')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor, LastSave) VALUES (330, 428, 1, 0, 1, 0, '2026-01-01')", "ZalveRo");
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (340, 12, 428, 0, 'Yard')", "ZalveRo");
@@ -146,7 +146,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	{
 		var designer = Open(310);
 
-		designer.ABAAABAB697(120, 90, 0, 303, (ABBABBBA3728)408, 287, 12, 0, 0, 0, 0, 0, 0, false, false);
+		designer.ABAAABAB697(120, 90, 0, 303, (ABBABBBA3728)408, 238, 12, 0, 0, 0, 0, 0, 0, false, false);
 		designer.BBBAAABB2331(false);
 
 		Assert.Equal(new[] { 303 }, designer.Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Select(r => r.BBBABAAA22));
@@ -310,7 +310,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		till.ItemID = 303;
 		till.ItemTypeID = 408;
 		till.ParentItemID = 12;
-		till.StereotypeID = 287;
+		till.StereotypeID = 238;
 		till.BBBAAAAB29 = 0;
 		designer.BABAABAB345(new TreeNode("Till"), till, true);
 
