@@ -60,6 +60,12 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (372, 371, 428, 0, 'Inside the crane')", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor) VALUES (370, 428, 1, 0, 1, 0)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (370, 371, 10, 20, 80, 40)", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (380, 12, 428, 0, 'Quay')", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (381, 12, 398, 0, '')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor) VALUES (380, 428, 1, 0, 1, 0)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (380, 301, 10, 20, 80, 40)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (380, 302, 200, 20, 80, 40)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, LineOnly, FromDiagramItemID, ToDiagramItemID) SELECT 380, 381, 90, 40, 110, 1, 1, MIN(DiagramItemID), MAX(DiagramItemID) FROM tDiagramItem WHERE ItemIDofDiagram = 380", "ZalveRo");
 		loaded = true;
 	}
 
@@ -398,6 +404,38 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.DoubleClickOn(new System.Drawing.Point(30, 30));
 
 		Assert.Equal(371, jumpedFrom);
+	}
+
+	[Fact]
+	public void RegeneratingAnAssociationsNameGivesItTheWordingOfItsKind()
+	{
+		var designer = Open(380);
+		string name = null;
+		designer.ChangeItemName += (s, type, itemID, text, e) => name = text;
+
+		designer.Drag(new System.Drawing.Point(140, 40));
+		designer.BABABBAB337(CommandType.BBBBBAAB2309, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+
+		Assert.Equal("Association", name);
+	}
+
+	[Fact]
+	public void MoveToLastGivesTheSelectedItemsTheDiagramLoadedBeforeAsTheirParent()
+	{
+		var designer = Open(300);
+		var gate = new vBrowserDataSet.vBrowserDataTable().NewvBrowserRow();
+		gate.ItemID = 360;
+		gate.ItemTypeID = 428;
+		gate.ParentItemID = 12;
+		gate.StereotypeID = 0;
+		gate.BBBAAAAB29 = 0;
+		designer.BABAABAB345(new TreeNode("Gate"), gate, true);
+		designer.LoadTDiagram(360, false, true, "");
+
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.ABABBBAB4769, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+
+		Assert.Equal(300, Convert.ToInt32(Scalar("SELECT ParentID FROM tDiagramItem WHERE ItemIDofDiagram = 360 AND ItemID = 302")));
 	}
 
 	[Fact]

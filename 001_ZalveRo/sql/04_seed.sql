@@ -367,6 +367,17 @@ INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Co
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (494, 'UseCase', 1, 1, 1, 1, 494);
 INSERT INTO tItemType (ItemTypeID, Name, ItemTypeClassificationID, Container, Containable, InTreeView, Shape) VALUES (495, 'UseCaseDiagram', 2, 1, 1, 1, 495);
 SET IDENTITY_INSERT tItemType OFF;
+-- The creation name (CreateString) of the link kinds the name builder (NameGenerator.GeneratedName) has no
+-- wording of its own for: a link of these kinds is named from it, here the kind's own name.
+UPDATE tItemType SET CreateString = 'UnidirectionalAssociation' WHERE ItemTypeID = 343;
+UPDATE tItemType SET CreateString = 'UnidirectionalAggregation' WHERE ItemTypeID = 344;
+UPDATE tItemType SET CreateString = 'Transition' WHERE ItemTypeID = 345;
+UPDATE tItemType SET CreateString = 'Realise' WHERE ItemTypeID = 357;
+UPDATE tItemType SET CreateString = 'Generalisation' WHERE ItemTypeID = 378;
+UPDATE tItemType SET CreateString = 'Dependency' WHERE ItemTypeID = 384;
+UPDATE tItemType SET CreateString = 'Association' WHERE ItemTypeID = 398;
+UPDATE tItemType SET CreateString = 'Anchor' WHERE ItemTypeID = 400;
+UPDATE tItemType SET CreateString = 'Aggregation' WHERE ItemTypeID = 401;
 GO
 
 INSERT INTO tItemTypeClassification (Name) VALUES ('Item');

@@ -148,11 +148,11 @@ namespace ZalveRo
 		private int toBeGenerated;
 
 		/// <summary>
-		/// The parent the selected items move to: the item current in the browser.
+		/// The parent the selected items move to: the diagram loaded last, the one Previous diagram goes back to.
 		/// </summary>
 		private int CurrentParentID
 		{
-			get { return CurrentBrowserRow.ItemID; }
+			get { return BAABABBB359; }
 		}
 
 		/// <summary>
