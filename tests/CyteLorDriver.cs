@@ -48,14 +48,17 @@ static class CyteLorDriver
 	}
 
 	// Opens the form as the program does (Load runs on Show) and connects to the server with a
-	// SQL login (integrated security unticked).
-	public static MainForm Connect(string server)
+	// SQL login (integrated security unticked), or with the form's default, integrated security.
+	public static MainForm Connect(string server, bool sqlLogin = true)
 	{
 		var form = new MainForm();
 		Answer(DialogResult.OK, form.Show);
 		Get<ComboBox>(form, "theServerComboBox").Text = server;
-		Get<CheckBox>(form, "theUseIntegratedSecurity").Checked = false;
-		Get<TextBox>(form, "theUser").Text = "sa";
+		if (sqlLogin)
+		{
+			Get<CheckBox>(form, "theUseIntegratedSecurity").Checked = false;
+			Get<TextBox>(form, "theUser").Text = "sa";
+		}
 		Answer(DialogResult.OK, () => Click(form, "theConnectAttemptButton"));
 		return form;
 	}

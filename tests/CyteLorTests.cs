@@ -191,7 +191,8 @@ public class CyteLorTests : IClassFixture<SqlServerFixture>
 
 	// The tables the Recycler touches, as 001_ZalveRo names them; the bin is item 1 and the
 	// unknown actor item 11 (App.config). Actor 20 and its child class 21 are in the bin, and so
-	// is diagram 22, which shows use case 30; diagram 31 shows class 21.
+	// is diagram 22, which shows use case 30; diagram 31 shows class 21. Connected as the form starts,
+	// with integrated security.
 	[Fact]
 	public void EmptyingTheRecyclingBinRemovesItsItemsAndPointsUseCasesAtTheUnknownActor()
 	{
@@ -206,7 +207,7 @@ public class CyteLorTests : IClassFixture<SqlServerFixture>
 			INSERT INTO tActor VALUES (11); INSERT INTO tActor VALUES (20); INSERT INTO tClass VALUES (21);
 			INSERT INTO tDiagram VALUES (22); INSERT INTO tDiagram VALUES (31); INSERT INTO tUseCase VALUES (30, 20);
 			INSERT INTO tDiagramItem VALUES (1, 22, 30); INSERT INTO tDiagramItem VALUES (2, 31, 21); INSERT INTO tDiagramItem VALUES (3, 31, 30);", "Theta");
-		var form = Connect(server);
+		var form = Connect(server, sqlLogin: false);
 		SelectDatabase(form, "Theta");
 		Assert.Equal(new[] { "You cannot empty the Recycling Bin while people use ZalveRo" }, Answer(DialogResult.No, () => Click(form, "theEmptyRecyclingBin")));
 		Assert.Equal("Recycling Bin emptied: 3 items removed from Theta", Text(form, "theStatusBar"));

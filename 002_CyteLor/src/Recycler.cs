@@ -15,22 +15,12 @@ namespace CyteLor {
 		public event SendStatusAndProgressEventHandler SendStatusAndProgress;
 
 		/// <summary>
-		/// Connects to databaseName with the server's own name and credentials. The database object
-		/// is not needed: the name says which database holds the bin.
+		/// Connects to databaseName as the server object does, with its login (a SQL login or a
+		/// trusted one). The database object is not needed: the name says which database holds the bin.
 		/// </summary>
 		public void Recycle(string databaseName, SQLDMO.SQLServer server, SQLDMO.Database database, string recyclingBinItemID, string unknownUseCaseActorID) {
-			SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
-			builder.DataSource = server.Name;
-			builder.InitialCatalog = databaseName;
-			builder.IntegratedSecurity = server.LoginSecure;
-			if (!server.LoginSecure) {
-				builder.UserID = server.Login;
-				builder.Password = server.Password;
-			}
-			builder.Pooling = false;
 			int binItemID = Convert.ToInt32(recyclingBinItemID);
-			using (SqlConnection connection = new SqlConnection(builder.ConnectionString)) {
-				connection.Open();
+			using (SqlConnection connection = server.Open(databaseName)) {
 				// Without the bin item there is nothing to empty; ParentItemID 0 marks the roots.
 				if (Convert.ToInt32(Command(connection, "SELECT COUNT(*) FROM tItem WHERE ItemID = @ItemID", binItemID).ExecuteScalar()) == 0) {
 					OnSendStatusAndProgress("Recycling bin item " + recyclingBinItemID + " not found in " + databaseName, 0, 1, 0, 0);

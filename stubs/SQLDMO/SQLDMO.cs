@@ -81,7 +81,8 @@ namespace SQLDMO {
 			Execute("master", "sp_detach_db", "@dbname", DatabaseName, "@skipchecks", Checkstats ? "false" : "true");
 		}
 
-		internal SqlConnection Open(string database) {
+		/// <summary>An open connection to database with this server's login; CyteLor's Recycler runs its own SQL on it.</summary>
+		public SqlConnection Open(string database) {
 			SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
 			builder.DataSource = Name;
 			builder.InitialCatalog = database;
