@@ -424,4 +424,27 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 		}
 		finally { form.Dispose(); }
 	}
+
+	// The designer tool bar's New item and New link raise the commands the designer handles by
+	// showing its New item and New link menus below the tool bar.
+	[Fact]
+	public void TheDesignerToolBarsNewItemAndNewLink_ShowTheDesignersNewItemAndNewLinkMenus()
+	{
+		var form = Start();
+		try
+		{
+			Answer(() => Command(form, CommandType.LoadPartThenAll));
+			Answer(() => form.TriggerCommand(form, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, 0, 0, 0, 0, "Sketch", EventArgs.Empty));
+			var designer = Get<BABAABBA600>(form, "theDesigner");
+			var tool = Of<DesignerTool>(designer, "theDesignerToolBar");
+			foreach (var (button, menu) in new[] { ("theNewItemToolBarButton", "BBBBAAAB1805"), ("theNewLinkToolBarButton", "BBBBAAAA1806") })
+			{
+				var strip = Of<ContextMenuStrip>(Of<Designer>(designer, "theDiagrammer"), menu);
+				Answer(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Of<ToolStrip>(tool, "theToolBox"), new object[] { new ToolStripItemClickedEventArgs(Of<ToolStripItem>(tool, button)) }));
+				Assert.True(strip.Visible, menu);
+				strip.Close();
+			}
+		}
+		finally { form.Dispose(); }
+	}
 }
