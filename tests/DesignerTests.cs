@@ -88,6 +88,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public float Zoom => (float)typeof(ZalveRo.Designer).GetField("ABABBABA2212", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
 		public bool Selected(int itemID) => BBABAAAA302.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
+		// The middle of a link between its ends as the designer lays them out from its shapes' measured sizes.
+		public System.Drawing.Point Middle(int linkItemID) => new System.Drawing.Point((Row(linkItemID).ABAABBAB1713 + Row(linkItemID).ABAABABA1716) / 2, (Row(linkItemID).ABAABBAA1714 + Row(linkItemID).ABAABAAB1717) / 2);
 		public ToolStripMenuItem AlignTopsItem => BBABAAAA1838;
 		public ToolStripMenuItem SwapLinkEndsItem => BBAAAABA1852;
 		public ToolStripMenuItem FillColourItem => BBABBBBB1823;
@@ -208,8 +210,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	public void ARubberBandSelectsTheItemsLyingWhollyInsideIt()
 	{
 		var designer = Open(300);
+		var clerk = designer.Row(301);
 
-		designer.Drag(new System.Drawing.Point(5, 5), new System.Drawing.Point(60, 40), new System.Drawing.Point(150, 100));
+		designer.Drag(new System.Drawing.Point(5, 5), new System.Drawing.Point(60, 40), new System.Drawing.Point(clerk.X + clerk.BAABBBAA1634 + 5, clerk.Y + clerk.BAABBBAB1633 + 5));
 
 		Assert.True(designer.Selected(301));
 		Assert.False(designer.Selected(302));
@@ -235,7 +238,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		Routed(designer);
 		int from = designer.Row(391).FromDiagramItemID, to = designer.Row(391).ToDiagramItemID;
 
-		designer.Drag(new System.Drawing.Point(140, 40));
+		designer.Drag(designer.Middle(391));
 		CyteLorDriver.Answer(DialogResult.No, () => designer.SwapLinkEndsItem.PerformClick());
 
 		Assert.Equal(new[] { to, from }, new[] { designer.Row(391).FromDiagramItemID, designer.Row(391).ToDiagramItemID });
@@ -322,8 +325,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		designer.Drop("Till", new System.Drawing.Point(150, 120));
 
-		// The new shape (120 wide) is centred across the mouse.
-		Assert.Equal("90,120", designer.Row(303).X + "," + designer.Row(303).Y);
+		// The new shape, as wide as its measured text, is centred across the mouse.
+		Assert.Equal((150 - designer.Row(303).BAABBBAA1634 / 2) + ",120", designer.Row(303).X + "," + designer.Row(303).Y);
 	}
 
 	[Fact]
@@ -388,7 +391,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var designer = Open(390);
 		var to = designer.Row(391);
 
-		designer.Drag(new System.Drawing.Point(140, 40));
+		designer.Drag(designer.Middle(391));
 		designer.Drag(new System.Drawing.Point(to.ABAABABA1716 - 4, to.ABAABAAB1717), new System.Drawing.Point(30, 30));
 
 		Assert.Equal(designer.Row(301).DiagramItemID, designer.Row(391).ToDiagramItemID);
@@ -413,7 +416,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		string name = null;
 		designer.ChangeItemName += (s, type, itemID, text, e) => name = text;
 
-		designer.Drag(new System.Drawing.Point(140, 40));
+		designer.Drag(designer.Middle(381));
 		designer.BABABBAB337(CommandType.BBBBBAAB2309, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal("Association", name);
