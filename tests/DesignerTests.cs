@@ -358,6 +358,26 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 			Assert.Equal(orange.ToArgb(), picture.GetPixel(14, 24).ToArgb());
 	}
 
+	// A link's name is drawn by its row's show-name flag, as a shape's is.
+	[Fact]
+	public void TheRendererWritesALinksNameWhenItsRowShowsTheName()
+	{
+		var designer = Open(390);
+		var dark = new int[2];
+		for (int shown = 0; shown < 2; shown++)
+		{
+			string file = Path.Combine(Path.GetTempPath(), "LinkName" + Guid.NewGuid().ToString("N") + ".png");
+			designer.Row(391).BAABBABA1636 = shown == 1;
+			designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, file, BBAAABAA4666.Nothing, false, false, 1);
+			using (var picture = new System.Drawing.Bitmap(file))
+				for (int x = 0; x < picture.Width; x++)
+					for (int y = 0; y < picture.Height; y++)
+						if (picture.GetPixel(x, y).GetBrightness() < 0.5) dark[shown]++;
+		}
+
+		Assert.True(dark[1] > dark[0]);
+	}
+
 	[Fact]
 	public void ARightClickWithNoDiagramOpenFindsNoItemsToPick()
 	{

@@ -11,7 +11,8 @@ namespace ZalveRo
 	/// <summary>
 	/// Draws a diagram from its diagram-item rows and their helper rows into a picture: for the
 	/// screen, into a picture file, or onto the clipboard, whole or as a thumbnail. Shapes are boxes with their
-	/// item's name, links are lines between the centres of the two shapes they join, each in the
+	/// item's name, links are lines between the centres of the two shapes they join, with their
+	/// name beside the middle, each in the
 	/// fill, line and text colours, pen width, font and show flags its row holds. Deleted rows
 	/// are left out; selected ones are drawn with a thick blue pen.
 	/// </summary>
@@ -121,6 +122,11 @@ namespace ZalveRo
 					using (Brush lineBrush = BrushOf(row.BAABBAAB1637, LineColour(row, false), LineColour(row, true), row.BAABAAAA1646, new RectangleF(Math.Min(start.X, end.X), Math.Min(start.Y, end.Y), Math.Abs(end.X - start.X), Math.Abs(end.Y - start.Y))))
 					using (Pen linePen = new Pen(lineBrush, row.ABBBAAAB1677 * inScale))
 						inCanvas.DrawLine(linePen, start, end);
+				// The link's name (by the same flag, font and text colour as a shape's) beside the middle of its line.
+				if (row.BAABBABA1636)
+					using (Font font = new Font(row.Font == "" ? theFont.FontFamily.Name : row.Font, (row.FontSize > 0 ? row.FontSize : theFont.Size) * inScale, FontStyleOf(row)))
+					using (Brush textBrush = BrushOf(row.ABBBBBBA1664, TextColour(row, false), TextColour(row, true), row.ABBBABAB1673, new RectangleF(start, new SizeF(end.X - start.X, end.Y - start.Y))))
+						inCanvas.DrawString(NameOf(inHelperRows, row.BBBABAAA22), font, textBrush, (start.X + end.X) / 2, (start.Y + end.Y) / 2);
 			}
 			int number = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
