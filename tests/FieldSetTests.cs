@@ -205,6 +205,28 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal("Invoices and payments", Inner(sheet, "Field_Documentation", typeof(TextBoxBase)).Text);
 	}
 
+	// The kind's field set reaches below the scrolling item panel; anchored to its bottom, Mono grew
+	// it by that overhang at each showing, until past 32767 pixels no Graphics could paint it.
+	[Fact]
+	public void AnItemKindsFieldSetKeepsItsHeightHoweverOftenTheItemSheetShowsIt()
+	{
+		int package = NewPackage("Billing", "");
+		int image = NewItem("tImage");
+		Scalar("UPDATE tItem SET ItemTypeID = " + (int)ABBABBBA3728.Image + ", Created = '2026-12-01', Updated = '2026-12-03' WHERE ItemID = " + image);
+		var sheet = Sheet(image);
+		sheet.ShowItem(image, ABBABBBA3728.Image, true);
+		var fieldSet = sheet.Controls.Find("theImageFieldSet", true)[0];
+		int height = fieldSet.Height;
+
+		for (int showing = 0; showing < 3; showing++)
+		{
+			sheet.ShowItem(package, ABBABBBA3728.ABAAAAAA3774, true);
+			sheet.ShowItem(image, ABBABBBA3728.Image, true);
+		}
+
+		Assert.Equal(height, fieldSet.Height);
+	}
+
 	[Fact]
 	public void AnEditInTheItemSheetIsSavedToTheItem()
 	{

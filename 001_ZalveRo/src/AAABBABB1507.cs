@@ -60,11 +60,14 @@ namespace ZalveRo
 			theUpdateInstruction.FieldValue = inValue;
 			Common_UpdateField(sender, theUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode, e);
 		}
-		// The anchors the item panel gives its shared fields and its kind-specific field sets.
+		// The anchors the item panel gives its shared fields and its kind-specific field sets. A
+		// field set is anchored Top, Left and Right: it reaches below the panel, which scrolls, and
+		// Mono grows a child anchored to the bottom of a scrolling parent by that overhang at every
+		// layout, until no Graphics can be made for it (over 32767 pixels).
 		protected System.Windows.Forms.AnchorStyles AnchorLeftTop = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
 		protected System.Windows.Forms.AnchorStyles AnchorLeftRightTop = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
 		protected System.Windows.Forms.AnchorStyles AnchorAllSides = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-		protected System.Windows.Forms.AnchorStyles AnchorFieldSet = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+		protected System.Windows.Forms.AnchorStyles AnchorFieldSet = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
 
 		/// <summary>
 		/// The item types that share the class field set: those holding attributes and operations
