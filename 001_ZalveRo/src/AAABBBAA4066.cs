@@ -100,7 +100,7 @@ namespace ZalveRo
 					SaveToFile(picture, fileName.Replace('\\', Path.DirectorySeparatorChar), inRenderAs);
 			}
 			if (inSaveToClipboard)
-				Clipboard.SetImage(inRenderAs == BBAAABAA4666.BBAAAABB4667 ? Thumbnail(picture) : picture);
+				Clipboard.SetImage(inRenderAs == BBAAABAA4666.BBAAAABB4667 ? Thumbnail(picture) : new Bitmap(picture)); // a copy: the designer frees the picture at its next drawing
 			return picture;
 		}
 

@@ -152,6 +152,9 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 	// **************
 	// ** Draw away
 	// **************
+	// Each drawing renders a new picture: the last one is freed here, as the garbage collector
+	// does not see its pixels and they pile up (about 1 GB over the self test's colouring step).
+	ABABBBBB2207.Dispose();
 	ABABBBBB2207 = // Put it in the picture box...
 		memberObject.BBBABAAB4117(
 		this.BABAAABA2140, 
