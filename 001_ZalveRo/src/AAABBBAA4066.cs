@@ -116,16 +116,17 @@ namespace ZalveRo
 				if (from == null || to == null || from.ABAAABBB183 || to.ABAAABBB183) continue;
 				PointF start = Centre(from, inScale, inMargin);
 				PointF end = Centre(to, inScale, inMargin);
+				RectangleF span = new RectangleF(Math.Min(start.X, end.X), Math.Min(start.Y, end.Y), Math.Abs(end.X - start.X), Math.Abs(end.Y - start.Y));
 				if (IsSelected(inHelperRows, row.BBBABAAA22))
 					inCanvas.DrawLine(theSelectedPen, start, end);
 				else
-					using (Brush lineBrush = BrushOf(row.BAABBAAB1637, LineColour(row, false), LineColour(row, true), row.BAABAAAA1646, new RectangleF(Math.Min(start.X, end.X), Math.Min(start.Y, end.Y), Math.Abs(end.X - start.X), Math.Abs(end.Y - start.Y))))
+					using (Brush lineBrush = BrushOf(row.BAABBAAB1637, LineColour(row, false), LineColour(row, true), row.BAABAAAA1646, span))
 					using (Pen linePen = new Pen(lineBrush, row.ABBBAAAB1677 * inScale))
 						inCanvas.DrawLine(linePen, start, end);
 				// The link's name (by the same flag, font and text colour as a shape's) beside the middle of its line.
 				if (row.BAABBABA1636)
 					using (Font font = new Font(row.Font == "" ? theFont.FontFamily.Name : row.Font, (row.FontSize > 0 ? row.FontSize : theFont.Size) * inScale, FontStyleOf(row)))
-					using (Brush textBrush = BrushOf(row.ABBBBBBA1664, TextColour(row, false), TextColour(row, true), row.ABBBABAB1673, new RectangleF(start, new SizeF(end.X - start.X, end.Y - start.Y))))
+					using (Brush textBrush = BrushOf(row.ABBBBBBA1664, TextColour(row, false), TextColour(row, true), row.ABBBABAB1673, span))
 						inCanvas.DrawString(NameOf(inHelperRows, row.BBBABAAA22), font, textBrush, (start.X + end.X) / 2, (start.Y + end.Y) / 2);
 			}
 			int number = 0;
