@@ -66,6 +66,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (380, 301, 10, 20, 80, 40)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (380, 302, 200, 20, 80, 40)", "ZalveRo");
 		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height, LineOnly, FromDiagramItemID, ToDiagramItemID) SELECT 380, 381, 90, 40, 110, 1, 1, MIN(DiagramItemID), MAX(DiagramItemID) FROM tDiagramItem WHERE ItemIDofDiagram = 380", "ZalveRo");
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (400, 12, 428, 0, 'Wharf')", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagram (ItemID, DiagramType, Zoom, ShowVersion, VersionMajor, VersionMinor) VALUES (400, 428, 1, 0, 1, 0)", "ZalveRo");
+		sql.Execute("INSERT INTO tDiagramItem (ItemIDofDiagram, ItemID, X, Y, Width, Height) VALUES (400, 301, 10, 20, 80, 40)", "ZalveRo");
 		loaded = true;
 	}
 
@@ -109,6 +112,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 			OnMouseDown(new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y, 0));
 			OnMouseUp(new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y, 0));
 		}
+		public void Press(Keys key) =>
+			typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Controls.Find("theDesignerController", true)[0], new object[] { new KeyEventArgs(key) });
 		public void Drag(params System.Drawing.Point[] path)
 		{
 			OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, path[0].X, path[0].Y, 0));
@@ -265,6 +270,19 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.BBBAAABB2331(false);
 
 		Assert.Equal("70,100", Scalar("SELECT CAST(X AS varchar) + ',' + CAST(Y AS varchar) FROM tDiagramItem WHERE ItemIDofDiagram = 350"));
+	}
+
+	[Fact]
+	public void AnItemMovedWithTheArrowKeysIsSavedAtItsNewPlace()
+	{
+		var designer = Open(400);
+
+		designer.Drag(new System.Drawing.Point(30, 30));
+		designer.Press(Keys.Right);
+		designer.Press(Keys.Down | Keys.Control);
+		designer.BBBAAABB2331(false);
+
+		Assert.Equal("11,30", Scalar("SELECT CAST(X AS varchar) + ',' + CAST(Y AS varchar) FROM tDiagramItem WHERE ItemIDofDiagram = 400"));
 	}
 
 	[Fact]

@@ -733,10 +733,11 @@ namespace ZalveRo
 				set { this["BooleansAreaAlpha"] = value; }
 			}
 
+			// A move by the arrow keys marks the row for the save step, as FlagRestore does.
 			public bool IsMoved
 			{
-				get { return (bool)this["IsMoved"]; }
-				set { this["IsMoved"] = value; }
+				get { return (bool)this["Modified"]; }
+				set { this["Modified"] = value; }
 			}
 
 			public bool HideMultiplicity
