@@ -422,7 +422,6 @@ namespace ZalveRo
 				AAABBAAA2022,
 				AAABABBA2024,
 				AAABABAB2025,
-				AAABAABB2027,
 				AAABAABA2028
 			});
 			// Each UML shape follows the same pattern: a localized caption, a click handler, an
