@@ -190,6 +190,11 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var resultTree = Find<AAAAABAA1530>(lister);
 		((ToolStripMenuItem)typeof(AAAAABAA1530).GetField("theRemoveThisMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(resultTree)).PerformClick();
 		Assert.Empty(Find<TreeView>(resultTree).Nodes);
+		// A search in the search results finds again what the search before it listed.
+		lister.PerformCommand(CommandType.BBBBAAAB4877, 0, 0, 0, "");
+		lister.PerformCommand(CommandType.BBBABBBB4879, 0, 0, 0, "Search Results");
+		lister.PerformCommand(CommandType.BBBBAAAB4877, 0, 0, 0, "");
+		Assert.Equal(2, AllNodes(Find<TreeView>(resultTree).Nodes).Count(n => n.Text.Contains("Diagram Thumbnails [12]")));
 		form.Dispose();
 	}
 

@@ -178,13 +178,13 @@ namespace ZalveRo
 					case (CommandType.BAAABBBB4975):
 						// Collapse closes only the selected node, while the expand command opens
 						// every descendant.
-						theTreeView.SelectedNode.Collapse();
+						if (theTreeView.SelectedNode != null) theTreeView.SelectedNode.Collapse();
 						break;
 					case (CommandType.BAAABBBA4976):
-						theTreeView.SelectedNode.ExpandAll ();
+						if (theTreeView.SelectedNode != null) theTreeView.SelectedNode.ExpandAll ();
 						break;
 					case (CommandType.BAAABBAB4977):
-						theTreeView.SelectedNode.Remove ();
+						if (theTreeView.SelectedNode != null) theTreeView.SelectedNode.Remove ();
 						break;
 					case (CommandType.BAAABBAA4978):
 						BBBBAABA1548 ();
@@ -438,7 +438,7 @@ namespace ZalveRo
 			// ExpandAll below.
 			theTreeView.CollapseAll ();
 			theTreeView.Nodes.Add (newItem);
-			if (inSourceValue == 4) // new predator diagram
+			if (inSourceValue == 4 && theCriteriaTreeNode != null) // new predator diagram
 			{
 				// Setting SelectedNode also raises AfterSelect.
 				theTreeView.SelectedNode = theDiagramNode;
@@ -451,32 +451,29 @@ namespace ZalveRo
 		} // public void BBBBABAA1546
 
 		/// <summary>
-		/// Depth-first search for LookFor among the node Tags, stopping at the first match. The
-		/// descent stops at any node whose Tag is null or fails the AAABAAAB3309 test, so that
-		/// node's children are never visited.
+		/// Depth-first search for LookFor among the node Tags, stopping at the first match. A
+		/// node whose Tag is null or fails the AAABAAAB3309 test is not compared, but its
+		/// children are still visited.
 		/// </summary>
 		private bool IsInTree(System.Windows.Forms.TreeNode treeNode, int LookFor)
 		{
 			bool rtnValue = false;
-			if(treeNode.Tag != null && AABAAABA220.AAABAAAB3309(treeNode.Tag.ToString ()))
+			// Convert.ToInt32 accepts both the string Tags and the boxed int Tags that
+			// BBBBABAA1546 sets.
+			if(treeNode.Tag != null && AABAAABA220.AAABAAAB3309(treeNode.Tag.ToString ()) && LookFor == Convert.ToInt32 (treeNode.Tag))
 			{
-				// Convert.ToInt32 accepts both the string Tags and the boxed int Tags that
-				// BBBBABAA1546 sets.
-				if(LookFor == Convert.ToInt32 (treeNode.Tag))
+				rtnValue = true;
+			}
+			else
+			{
+				foreach (System.Windows.Forms.TreeNode childTN in treeNode.Nodes)
 				{
-					rtnValue = true;
-				}
-				else
-				{
-					foreach (System.Windows.Forms.TreeNode childTN in treeNode.Nodes)
+					if(!rtnValue)
 					{
-						if(!rtnValue)
-						{
-							rtnValue = IsInTree (childTN, LookFor);
-						}
-					} // nodes
-				} // not lookfor
-			} // Tag
+						rtnValue = IsInTree (childTN, LookFor);
+					}
+				} // nodes
+			} // not lookfor
 			return rtnValue;
 		} // IsInTree
 
