@@ -227,9 +227,12 @@ namespace ZalveRo {
 							}
 							// The number of left moves after stepping down must equal the right
 							// moves made above, so the next row insert starts from the first
-							// column. For example, level 7 makes three right moves after the name,
-							// and then three left moves.
+							// column. For example, level 7 makes four right moves in all, and then
+							// four left moves.
 							CursorDown() ;						// back down
+							if (extractLevel >= 2) {				// documentation column
+								CursorLeftCell();
+							}
 							if (extractLevel == 3 | extractLevel == 5 | extractLevel == 7) {
 								CursorLeftCell();
 							}
@@ -344,6 +347,8 @@ namespace ZalveRo {
 				catch (System.Exception eR) {
 					OnSendStatusAndProgress(this , eR.ToString() , 0 , 0 , 0 , 0 , new System.EventArgs());
 					wordApplication = null;
+					wordDocument = null;
+					connected = false;
 					resetNeeded = true;
 				}
 			} else {
