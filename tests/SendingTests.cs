@@ -165,6 +165,8 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		var tree = new System.Windows.Forms.TreeNode("Default") { Tag = 2 };
 		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Ordering") { Tag = 100 });
 		sender.FillFrom(tree);
+		var locks = new System.Collections.Generic.List<bool>();
+		sender.NeedTreeLocked += (s, lockTree, e) => { locks.Add(lockTree); return true; };
 
 		sender.PerformCommand(CommandType.BBAAABBA4920, "");		// the flipper's tree
 		sender.PerformCommand(CommandType.BBAAABBB4919, "");		// the diagram
@@ -172,6 +174,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		string book = string.Join("\n", Directory.GetFiles(folder, "Book*.txt").Select(File.ReadAllText));
 		Assert.Contains("Ordering", book);
 		Assert.Contains("Customer", book);
+		Assert.Equal(new[] { true, false }, locks);		// the tree is locked while the sheet is written
 	}
 
 	[Fact]

@@ -57,12 +57,16 @@ namespace ZalveRo {
       if(ABAABABA4020!=null){
         // The tree is locked before export so it cannot change while the recursive write walks it.
         this.OnNeedTreeLocked(this,true,new EventArgs());
+        try{
         base.BAABBBAA354 = inInstruction;
         GainAccessToExcel();
         BAABBBAA354.BBBABABB5395=true;
         WriteFlipperSheet(ABAABABA4020);
         excelApp.Visible=true;
         System.Data.DataRow theRow = base.BAABBBAA354.BBABAABA2604;
+        } finally {
+          this.OnNeedTreeLocked(this,false,new EventArgs());
+        }
       }
       // The status display is hidden on every path, including when the tree is missing.
       this.OnShowStatusAndProgress(this,false,new EventArgs());
