@@ -203,9 +203,10 @@ namespace ZalveRo
 			
 			// Only files under the graphic root are accepted, compared without regard to case. A
 			// cancelled dialog leaves the name empty and nothing happens.
-			if ((CandidateGraphicFileLocation != "") && CandidateGraphicFileLocation.ToUpper().StartsWith(theGraphicLocation.ToUpper()))
+			string GraphicRoot = theGraphicLocation.TrimEnd(System.IO.Path.DirectorySeparatorChar);
+			if ((CandidateGraphicFileLocation != "") && CandidateGraphicFileLocation.ToUpper().StartsWith(GraphicRoot.ToUpper() + System.IO.Path.DirectorySeparatorChar))
 			{
-				int GraphicLocationLength = theGraphicLocation.Length;
+				int GraphicLocationLength = GraphicRoot.Length;
 				int CandidateGraphicLocationLength = CandidateGraphicFileLocation.Length;
 				int Difference = CandidateGraphicLocationLength - GraphicLocationLength;
 				
