@@ -204,6 +204,10 @@ namespace ZalveRo
 				case CommandType.BBABABBA4904:
 					// Needs a focused item. Checks every line from index 0 through the focused
 					// one.
+					if (theLineListView.FocusedItem == null)
+					{
+						break;
+					}
 					theFocusedIndex = theLineListView.FocusedItem.Index;
 					for (At = 0; At <= theFocusedIndex; At++)
 					{
@@ -213,6 +217,10 @@ namespace ZalveRo
 				case CommandType.BBABABAB4905:
 					// Needs a focused item. Checks every line from the focused one through the
 					// last.
+					if (theLineListView.FocusedItem == null)
+					{
+						break;
+					}
 					theFocusedIndex = theLineListView.FocusedItem.Index;
 					for (At = theFocusedIndex; At <= theLineListView.Items.Count - 1; At++)
 					{
