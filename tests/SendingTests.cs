@@ -209,6 +209,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		string model = File.ReadAllText(Path.Combine(site, "2.HTML"));
 		string diagram = File.ReadAllText(Path.Combine(site, "2", "100.HTML"));
 		Assert.Contains("Ordering", model);
+		Assert.EndsWith("</HTML>", model.TrimEnd());		// the body opens inside the page, before its close
 		Assert.Contains("How orders flow", diagram);
 		Assert.Contains("SRC=\"100.jpg\" USEMAP=\"#themap\"", diagram);		// a diagram's page is its picture with its hotspots
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));

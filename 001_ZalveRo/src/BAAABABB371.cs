@@ -1025,11 +1025,11 @@ namespace ZalveRo
 
             if(theRenderDescription == "")
             {
-                URLsb.Append(TheBODYString);
+                headerSb.Append(TheBODYString);
             }
             else
             {
-                URLsb.Append(@"<BODY onLoad=""init()"">");
+                headerSb.Append(@"<BODY onLoad=""init()"">");
             }
 
             return(headerSb.ToString() + URLsb.ToString());
@@ -1634,9 +1634,9 @@ namespace ZalveRo
                                             else
                                             {
                                                 beforePoint = matchPoint - 1;
-                                                if(endpoint + theHyperRow.Phrase.Length == theResult.Length)
+                                                if(endpoint + 1 == theResult.Length)
                                                 {
-                                                    theResult = theResult.Substring(1, beforePoint) + theReplacement;
+                                                    theResult = theResult.Substring(0, beforePoint) + theReplacement;
                                                 }
                                                 else
                                                 {
