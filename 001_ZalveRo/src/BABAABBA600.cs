@@ -1497,13 +1497,14 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                     theDiagramTabPage19.ToolTipText = theDiagramTabPage20.ToolTipText;
                     the19MenuItem.Text = the20MenuItem.Text;
 
-                    // Slot 20 takes the new diagram. The selected tab does not change here, so if
-                    // slot 20 was already selected, no selection-change event fires for the new
-                    // diagram.
+                    // Slot 20 takes the new diagram and becomes the selected tab. If slot 20 was
+                    // already selected, no selection-change event fires for the new diagram.
                     theDiagramTabPage20.Tag = inItemID.ToString().Trim();
                     theDiagramTabPage20.Text = inDiagramName;
                     theDiagramTabPage20.ToolTipText = inDiagramFullPath;
                     the20MenuItem.Text = inDiagramName;
+                    theDiagramTabControl.SelectedTab = theDiagramTabPage20;
+                    the20MenuItem.Enabled = false;
                 }
             }
 
