@@ -305,6 +305,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	[InlineData(ABBABBBA3728.Image, "tImage", "Field_ImageFileLocation", "ImageFileLocation", "rose.png")]
 	[InlineData(ABBABBBA3728.Host, "tHost", "Field_ConnectionDatabase", "ConnectionDatabase", "Books")]
 	[InlineData(ABBABBBA3728.BibliographyStyle, "tBibliographyStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
+	[InlineData(ABBABBBA3728.BibliographyStyle, "tBibliographyStyle", "Field_Layout_StartEachReferenceWith", "Layout_StartEachReferenceWith", "[")]
 	[InlineData(ABBABBBA3728.FootnoteStyle, "tFootnoteStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
 	[InlineData(ABBABBBA3728.CitationStyle, "tCitationStyle", "Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith", "AbbreviatedAuthorList_SubsequentAbbreviateWith", "et al.")]
 	[InlineData(ABBABBBA3728.FigureAndTableStyle, "tFigureAndTableStyle", "Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel", "CaptionPunctuation_PlaceAPeriodAfterTheLabel", "True")]

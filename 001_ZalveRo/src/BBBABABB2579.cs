@@ -407,12 +407,14 @@ namespace ZalveRo {
             this.Field_Layout_EndEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_EndEachReferenceWith.TabIndex = 1;
             this.Field_Layout_EndEachReferenceWith.Tag = "End each reference with";
+            this.Field_Layout_EndEachReferenceWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Layout_EndEachReferenceWith_UpdateRecord);
             this.Field_Layout_HangingIndentType.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             this.Field_Layout_HangingIndentType.Location = new System.Drawing.Point(16, 256);
             this.Field_Layout_HangingIndentType.Name = "Field_Layout_HangingIndentType";
             this.Field_Layout_HangingIndentType.Size = new System.Drawing.Size(376, 45);
             this.Field_Layout_HangingIndentType.TabIndex = 2;
             this.Field_Layout_HangingIndentType.Tag = "Hanging Indent";
+            this.Field_Layout_HangingIndentType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Layout_HangingIndentType_UpdateRecord);
             this.Field_Layout_StartEachReferenceWith.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_Layout_StartEachReferenceWith.AutoScroll = true;
             this.Field_Layout_StartEachReferenceWith.Location = new System.Drawing.Point(16, 8);
@@ -420,6 +422,7 @@ namespace ZalveRo {
             this.Field_Layout_StartEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_StartEachReferenceWith.TabIndex = 0;
             this.Field_Layout_StartEachReferenceWith.Tag = "Start each reference with";
+            this.Field_Layout_StartEachReferenceWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Layout_StartEachReferenceWith_UpdateRecord);
             this.theEditorListsPage.Controls.Add(this.Field_EditorLists_AbbreviatedEditorList_AppearanceType);
             this.theEditorListsPage.Controls.Add(this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore);
             this.theEditorListsPage.Controls.Add(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith);
@@ -1212,6 +1215,18 @@ namespace ZalveRo {
 
         private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
             AAABABAB1513(sender, "TitleCapitalisationType", inMessage, false, false, e);
+        }
+
+        private void Field_Layout_StartEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
+            AAABABAB1513(sender, "Layout_StartEachReferenceWith", inMessage, false, false, e);
+        }
+
+        private void Field_Layout_EndEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
+            AAABABAB1513(sender, "Layout_EndEachReferenceWith", inMessage, false, false, e);
+        }
+
+        private void Field_Layout_HangingIndentType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
+            AAABABAB1513(sender, "Layout_HangingIndentType", inMessage, false, false, e);
         }
 
         /// <summary>
