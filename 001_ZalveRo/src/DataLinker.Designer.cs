@@ -271,7 +271,10 @@ namespace ZalveRo
 
     private void theConnectButton_Click(object sender, System.EventArgs e)
     {
-         theDataLinkerEngine.Connect(theServerName.Text.Trim(), "", "");
+         if (theUseIntegratedSecurity.Checked)
+             theDataLinkerEngine.Connect(theServerName.Text.Trim(), "", "");
+         else
+             theDataLinkerEngine.Connect(theServerName.Text.Trim(), theUser.Text.Trim(), textBox1.Text);
 
 
     }
