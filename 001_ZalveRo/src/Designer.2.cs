@@ -157,11 +157,11 @@ namespace ZalveRo
 
 				if (!(HelperRow.BBBAAABB27 == ""))
 				{
-					int Left = (int)((theRow.X + ABAAABAA2234) * ABABBABA2212); // allow some spacing on the left side of the box
-					int Right = (int)((theRow.X + theRow.BAABBBAA1634 - ABAAABAA2234) * ABABBABA2212); // allow some spacing on the right side of the box
+					int Left = (int)((theRow.X + ABAAABAA2234) * ABABBABA2212 - AABBABBB2247); // allow some spacing on the left side of the box
+					int Right = (int)((theRow.X + theRow.BAABBBAA1634 - ABAAABAA2234) * ABABBABA2212 - AABBABBB2247); // allow some spacing on the right side of the box
 
-					int MiddleY = (int)((theRow.Y + theRow.ABABBAAA1702 / 2) * ABABBABA2212);
-					int BottomY = (int)((theRow.Y + (int)(theRow.ABABBAAA1702 * 1.5)) * ABABBABA2212);
+					int MiddleY = (int)((theRow.Y + theRow.ABABBAAA1702 / 2) * ABABBABA2212 - AABBBAAA2246);
+					int BottomY = (int)((theRow.Y + (int)(theRow.ABABBAAA1702 * 1.5)) * ABABBABA2212 - AABBBAAA2246);
 
 					if (MouseX >= Left & MouseX <= Right & MouseY >= MiddleY & MouseY <= BottomY)
 					{
