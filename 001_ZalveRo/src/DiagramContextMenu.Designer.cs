@@ -522,7 +522,6 @@ namespace ZalveRo {
                     theParameterisedClassUtilityMenuItem,
                     theStateMenuItem,
                     theSwimlaneMenuItem,
-                    theURLMenuItem,
                     theUseCaseMenuItem});
             // 
             // theActionMenuItem
