@@ -547,6 +547,8 @@ namespace ZalveRo
 								OnUpdateRecord(this, itemIds[this.theControl.SelectedIndex, 0].ToString().Trim(), new System.EventArgs());
 
 								lastSelectedIndex = this.theControl.SelectedIndex;
+
+								lastValue = itemIds[this.theControl.SelectedIndex, 0];
 							}
 						}
 					}
