@@ -309,6 +309,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	[InlineData(ABBABBBA3728.FootnoteStyle, "tFootnoteStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
 	[InlineData(ABBABBBA3728.CitationStyle, "tCitationStyle", "Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith", "AbbreviatedAuthorList_SubsequentAbbreviateWith", "et al.")]
 	[InlineData(ABBABBBA3728.FigureAndTableStyle, "tFigureAndTableStyle", "Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel", "CaptionPunctuation_PlaceAPeriodAfterTheLabel", "True")]
+	[InlineData(ABBABBBA3728.FigureAndTableStyle, "tFigureAndTableStyle", "Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak", "Separation_WhenAtEnd_SeparateEachWithAPageBreak", "True")]
 	[InlineData(ABBABBBA3728.OutputStyleSet, "tOutputStyleSet", "Field_Comments", "Comments", "House style")]
 	public void EachItemTypesFieldSetInTheItemSheetSavesAChangedField(ABBABBBA3728 type, string table, string field, string column, string value)
 	{

@@ -269,6 +269,7 @@ namespace ZalveRo
             this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Size = new System.Drawing.Size(360, 16);
             this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.TabIndex = 3;
             this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Tag = "Page break separation";
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord);
             // 
             // theCaptionPunctuationGroupBox
             // 
@@ -481,6 +482,11 @@ namespace ZalveRo
         {
             AAABABAB1513(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
         } //end of Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
+
+        private void Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            AAABABAB1513(sender, "Separation_WhenAtEnd_SeparateEachWithAPageBreak", inMessage, false, false, e);
+        } //end of Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord(object sender, string inMessage, EventArgs e)
         #endregion
 	} //end of public class FigureAndTableStyleFieldSet : Field_BaseUserControl
 } //end of ZalveRo
