@@ -169,7 +169,7 @@ namespace ZalveRo
 				{
 					Graphics graphics = pevent.Graphics;
 		
-					if(SplitGradient == true)
+					if(SplitGradient == true && this.Height>1)
 					{
 						// Split mode always paints vertically by overwriting the stored angle, so
 						// GradientAngle reads 90 even after SplitGradient is cleared.
