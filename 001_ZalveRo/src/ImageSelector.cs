@@ -216,7 +216,9 @@ namespace ZalveRo
 					}
 
 					// Redraw image with the new changes
-					inGraphics.DrawImage(getTheModifiedPicture(), 0, 0);  
+					Bitmap myPicture = getTheModifiedPicture();
+					inGraphics.DrawImage(myPicture, 0, 0);  
+					if (myPicture != theSelectedImage) myPicture.Dispose();
 
 					theLineX = this.theXPos;
 					theLineY = this.theYPos; 
@@ -227,7 +229,9 @@ namespace ZalveRo
 			else 
 			{
 				// Redraw image with the new changes
-				inGraphics.DrawImage(getTheModifiedPicture(), 0, 0);  
+				Bitmap myPicture = getTheModifiedPicture();
+				inGraphics.DrawImage(myPicture, 0, 0);  
+				if (myPicture != theSelectedImage) myPicture.Dispose();
 			}
 
 			// Drawn even when not dragging, from the stored position and size, which the keyboard
@@ -276,7 +280,7 @@ namespace ZalveRo
                 }
 
                 // Draw the new rectangle
-                PerformePaintOfFormOnGraphics(this.CreateGraphics());
+                using (Graphics myGraphics = this.CreateGraphics()) PerformePaintOfFormOnGraphics(myGraphics);
 			}
 			// Focus goes to the borderless zero-width text box on every move so that arrow keys
 			// and Enter reach its KeyDown handler.
