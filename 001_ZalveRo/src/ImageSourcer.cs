@@ -739,8 +739,15 @@ namespace ZalveRo
 			if(ofd.FileName != "")
 			{
 				// A Bitmap built from a file path keeps that file open while the bitmap lives.
-				Bitmap sCreatedBitmap = new Bitmap(ofd.FileName);
-				LoadImage(sCreatedBitmap, true);
+				try
+				{
+					Bitmap sCreatedBitmap = new Bitmap(ofd.FileName);
+					LoadImage(sCreatedBitmap, true);
+				}
+				catch(ArgumentException ex)
+				{
+					MessageBox.Show(ex.Message, CreateImageString);
+				}
 			}
 			UpdatePictures();
 		}
