@@ -1148,6 +1148,8 @@ namespace ZalveRo
                         // wins over its nested frames.
                         for (int x = 0; x < iFCs.length; x++)
                         {
+                            try
+                            {
                             object index = x;
                             mshtml.HTMLWindow2Class iwin = (mshtml.HTMLWindow2Class)iFCs.item(ref index);
                             mshtml.IHTMLDocument2 bdoc = (mshtml.IHTMLDocument2)iwin.document;
@@ -1175,10 +1177,15 @@ namespace ZalveRo
                             {
                                 highlightedText = oText1TxtRange.text;
                             }
+                            }
+                            catch (Exception frameError)
+                            {
+                                System.Console.WriteLine(frameError.Message.ToString());
+                            }
                         }
                         // The top-level document is checked last, so whenever its range text is
-                        // not null it replaces anything found in the frames.
-                        if (((mshtml.IHTMLTxtRange)oTextRange != null) && !(oTextRange.text == null))
+                        // not empty it replaces anything found in the frames.
+                        if (((mshtml.IHTMLTxtRange)oTextRange != null) && !(oTextRange.text == null) && !(oTextRange.text.Length == 0))
                         {
                             try
                             {
