@@ -42,7 +42,7 @@ namespace ZalveRo
         {
             if (this.A5Event != null)
             {
-                this.A5Event(this, inSendTableInstruction, e);
+                return this.A5Event(this, inSendTableInstruction, e);
             }
             return (true);
         }
@@ -77,7 +77,7 @@ namespace ZalveRo
         {
             if (this.B1Event != null)
             {
-                this.B1Event(this, inRunCommandInstruction, e);
+                return this.B1Event(this, inRunCommandInstruction, e);
             }
             return (true);
         }
@@ -93,7 +93,7 @@ namespace ZalveRo
         {
             if (this.B6Event != null)
             {
-                this.B6Event(this, inSendTableInstruction, e);
+                return this.B6Event(this, inSendTableInstruction, e);
             }
             return (true);
         }
