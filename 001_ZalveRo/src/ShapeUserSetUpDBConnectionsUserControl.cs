@@ -139,7 +139,7 @@ namespace ZalveRo
                     // Every column, key included, is compared with its original value. If any
                     // column changed in the database since the fill, no row matches and zero
                     // records are affected, which OnRowUpdated then flags on the row.
-                    totalOriginalParams = totalOriginalParams + selectOriginalParameterClause + "(" + newFieldName + "=@Original_" + newFieldName + ")";
+                    totalOriginalParams = totalOriginalParams + selectOriginalParameterClause + (oneTableFieldsRow.IS_NULLABLE == "YES" ? "((@Original_" + newFieldName + " IS NULL AND " + newFieldName + " IS NULL) OR (" + newFieldName + "=@Original_" + newFieldName + "))" : "(" + newFieldName + "=@Original_" + newFieldName + ")");
 
                     // The select list gets its comma only after the key column, giving
                     // "Id,Name,Age" for the example above.
