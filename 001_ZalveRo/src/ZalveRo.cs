@@ -202,11 +202,19 @@ namespace ZalveRo
 						// Iterate through the columns and distribute the available space across
 						// all columns that are visible and are not manually resized. 
 						int len = currentStyle.GridColumnStyles.Count;
+						int autoCount = 0;
+						foreach (DataGridColumnStyle dgcs in currentStyle.GridColumnStyles)
+						{
+							if ((!(dgcs is DataGridAutoSizeColumnTextBoxColumn) || !((DataGridAutoSizeColumnTextBoxColumn)dgcs).UserResized) && dgcs.Width != 0)
+							{
+								autoCount++;
+							}
+						}
 						// Spreads the leftover width evenly; integer division drops the remainder,
 						// which the loop below gives to the last visible column. Example: 103 px
 						// left over, 4 columns gives 25 each and 3 to the last. A negative
 						// leftover shrinks the columns, but never below PreferredColumnWidth.
-						int widthPerColumn = remainingWidth / len;
+						int widthPerColumn = autoCount > 0 ? remainingWidth / autoCount : 0;
 						foreach (DataGridColumnStyle dgcs in currentStyle.GridColumnStyles)
 						{
 							if (!(dgcs is DataGridAutoSizeColumnTextBoxColumn) || !((DataGridAutoSizeColumnTextBoxColumn)dgcs).UserResized)
@@ -226,9 +234,9 @@ namespace ZalveRo
 						}
 
 						// Distribute any un-even divisions to the last visible column.
-						for (int i = len - 1;i >= 0;i--)
+						for (int i = len - 1;i >= 0 && autoCount > 0;i--)
 						{
-							if (currentStyle.GridColumnStyles[i].Width > 0)
+							if (currentStyle.GridColumnStyles[i].Width > 0 && (!(currentStyle.GridColumnStyles[i] is DataGridAutoSizeColumnTextBoxColumn) || !((DataGridAutoSizeColumnTextBoxColumn)currentStyle.GridColumnStyles[i]).UserResized))
 							{
 								currentStyle.GridColumnStyles[i].Width += remainingWidth;
 								break;
@@ -505,10 +513,12 @@ namespace ZalveRo
 			int nHeight;
 			try
 			{
-				graphics = TextBox.CreateGraphics();
-				// Adds 4 px to the measured text height as padding. Example: text 13.6 px high
-				// gives 17.
-				nHeight = (int)graphics.MeasureString(strValue, TextBox.Font).Height + 4;
+				using (graphics = TextBox.CreateGraphics())
+				{
+					// Adds 4 px to the measured text height as padding. Example: text 13.6 px high
+					// gives 17.
+					nHeight = (int)graphics.MeasureString(strValue, TextBox.Font).Height + 4;
+				}
 			}
 			catch
 			{
