@@ -248,7 +248,7 @@ namespace ZalveRo
 					}
 					break;
 				case CommandType.BBBABAAB4885:
-					ContextMenu.Show(this, new Point(5, 5));
+					ContextMenuStrip.Show(this, new Point(5, 5));
 					break;
 				case CommandType.BAAABABA4980:
 					theSourceComboBox.Focus();
@@ -653,7 +653,7 @@ namespace ZalveRo
 					}
 					if (theInComboBox.Text.Trim() == theNameAndDocumentationText)
 					{
-						theWhereClauseToSend = "PATINDEX('" + thePattern + "',LOWER(tItem.Name)) > 0 OR PATINDEX('" + thePattern + "',LOWER(tItem.Documentation)) > 0 ";
+						theWhereClauseToSend = "(PATINDEX('" + thePattern + "',LOWER(tItem.Name)) > 0 OR PATINDEX('" + thePattern + "',LOWER(tItem.Documentation)) > 0) ";
 					}
 					if (theInComboBox.Text.Trim() == theDocumentationOnlyText)
 					{
