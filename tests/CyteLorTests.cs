@@ -99,6 +99,7 @@ public class CyteLorTests : IClassFixture<SqlServerFixture>
 	[Fact]
 	public void AttachPutsADatabaseBackFromItsDataAndLogFiles()
 	{
+		NewDatabase("Kappa");		// listed before the attached database after the reconnect
 		NewDatabase("Gamma");
 		sql.Execute("EXEC sp_detach_db 'Gamma'");
 		string log = Path.Combine(sql.DataFolder, "Gamma_log.ldf");
@@ -108,6 +109,7 @@ public class CyteLorTests : IClassFixture<SqlServerFixture>
 		SelectDatabase(form, "Gamma");
 		Click(form, "theAttachButton");
 		Assert.Equal("Gamma attached", Text(form, "theStatusBar"));
+		Assert.Equal("Gamma", Text(form, "theDatabaseNameComboBox"));		// the attached database stays chosen after the reconnect
 		Assert.Equal("kept", Scalar("SELECT Text FROM tNote", "Gamma"));
 		form.Close();
 	}

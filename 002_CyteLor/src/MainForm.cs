@@ -819,7 +819,7 @@ namespace CyteLor {
 			for (int index = 1; index <= theServer.Databases.Count; index++) {
 				if (theServer.Databases.ItemByID(index).Name.ToString().Trim().ToUpper() == databaseName.ToUpper()) {
 					theStatusBar.Text = databaseName + " attached";
-					theDatabaseNameComboBox.Text = theDatabaseNameComboBox.Text.Trim();
+					theDatabaseNameComboBox.Text = databaseName;
 				}
 			}
 		}
