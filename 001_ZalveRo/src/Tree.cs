@@ -2222,11 +2222,11 @@ namespace ZalveRo {
 
 		#region CollapseAndFill, New Diagrams
 		private void theCollapseToHereToolStripMenuItem_Click(object sender, EventArgs e) {
-			theTreeView.SelectedNode.Collapse();
+			if (theTreeView.SelectedNode != null) theTreeView.SelectedNode.Collapse();
 		}
 
 		private void theExpandFromToolStripMenuItem_Click(object sender, EventArgs e) {
-			theTreeView.SelectedNode.ExpandAll();
+			if (theTreeView.SelectedNode != null) theTreeView.SelectedNode.ExpandAll();
 		}
 
 		private void theNewClassDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
