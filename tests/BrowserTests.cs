@@ -153,10 +153,10 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = NewTree();
 		tree.LoadTree(true);
 
-		Assert.Equal("Recycling Bin is linked to Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.BasicLink, 1, 12));
-		Assert.Equal("Recycling Bin contains Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.Containment, 1, 12));
+		Assert.Equal("Recycling Bin is linked to Diagram Thumbnails", tree.FindChildNodeName(ShapeKind.BasicLink, 1, 12));
+		Assert.Equal("Recycling Bin contains Diagram Thumbnails", tree.FindChildNodeName(ShapeKind.Containment, 1, 12));
 		// A Governs link as the diagram's link menu makes it (its numbered kind).
-		Assert.Equal("Recycling Bin governs Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.AAABABAA3818, 1, 12));
+		Assert.Equal("Recycling Bin governs Diagram Thumbnails", tree.FindChildNodeName(ShapeKind.AAABABAA3818, 1, 12));
 		form.Dispose();
 	}
 
@@ -180,15 +180,15 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		lister.PerformCommand(CommandType.BBBABBAA4882, 0, 0, 0, "THUMB");
 		lister.PerformCommand(CommandType.BBBBAAAB4877, 0, 0, 0, "");
 
-		var found = AllNodes(Find<TreeView>(Find<AAAAABAA1530>(lister)).Nodes).Select(n => n.Text).ToList();
+		var found = AllNodes(Find<TreeView>(Find<ListerTree>(lister)).Nodes).Select(n => n.Text).ToList();
 		Assert.Contains(found, t => t.Contains("Diagram Thumbnails [12]"));
 		Assert.DoesNotContain(found, t => t.Contains("Recycling Bin"));
 		// The result tree's Remove comes back through the host, as the navigator hands it on, and
 		// removes the selected search.
 		var classes = new CommandClasses();
 		lister.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => { if (classes.IsLocalListCommand(command)) lister.PerformCommand(command, x, y, z, text); return true; };
-		var resultTree = Find<AAAAABAA1530>(lister);
-		((ToolStripMenuItem)typeof(AAAAABAA1530).GetField("theRemoveThisMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(resultTree)).PerformClick();
+		var resultTree = Find<ListerTree>(lister);
+		((ToolStripMenuItem)typeof(ListerTree).GetField("theRemoveThisMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(resultTree)).PerformClick();
 		Assert.Empty(Find<TreeView>(resultTree).Nodes);
 		// A search in the search results finds again what the search before it listed.
 		lister.PerformCommand(CommandType.BBBBAAAB4877, 0, 0, 0, "");
@@ -204,8 +204,8 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = NewTree();
 		tree.LoadTree(false);
 
-		tree.RenameNode(102, ABBABBBA3728.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
-		tree.ChangeStereotype(102, ABBABBBA3728.ABAAAAAA3774, 317, "Renamed Package", EventArgs.Empty);
+		tree.RenameNode(102, ShapeKind.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
+		tree.ChangeStereotype(102, ShapeKind.ABAAAAAA3774, 317, "Renamed Package", EventArgs.Empty);
 		tree.RelocateItemToParentOf(103, 102);
 
 		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));
@@ -289,7 +289,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
 
-		creator.CreateAndPlace(ABBABBBA3728.Benefit, 0, 102, "Lower Costs", "", "", 0, 0, 0, 0, false, 0, 0, 0, true);
+		creator.CreateAndPlace(ShapeKind.Benefit, 0, 102, "Lower Costs", "", "", 0, 0, 0, 0, false, 0, 0, 0, true);
 
 		int itemID = Convert.ToInt32(Scalar("SELECT ItemID FROM tItem WHERE Name = 'Lower Costs'"));
 		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tBenefit WHERE ItemID = " + itemID)));
@@ -307,7 +307,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var navigator = new Navigator(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture, data, data, sql.ConnectionString("ZalveRo"), null, "true", false);
 		navigator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-		controller.BBAABBAA1330 += (s, table, e) => { if (table.BAAABAAA5494 == ABAABABA4532.BBABAABB3115) creator.BABAABBA344(table); else navigator.ReceiveTable(table, false); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { if (table.BAAABAAA5494 == ComponentKind.BBABAABB3115) creator.BABAABBA344(table); else navigator.ReceiveTable(table, false); return true; };
 		navigator.NewbieNode += (s, node, row, allowEdit, e) => { };
 		navigator.AskForCreateAndPlace += (s, type, x, y, z, e) => creator.CreateAndPlace(type, 0, navigator.ABBABBBA2960(type), "Remember", "", "", 0, 0, 0, 0, false, x, y, z, true);
 		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, edit, e) => navigator.AddTreeNode(itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram);

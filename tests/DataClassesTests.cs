@@ -36,11 +36,11 @@ public class DataClassesTests : IClassFixture<SqlServerFixture>
 	[Fact]
 	public void ControllerHandsOnTheObtainersBrowserRowsForAWhereClause()
 	{
-		BAAABAAB5493 sent = null;
+		ControlRecord sent = null;
 		var controller = Controller();
 		controller.BBAABBAA1330 += (s, t, e) => { sent = t; return true; };
 
-		controller.BBAABABB1331(ABAABABA4532.ABABBAAB6053, BABBBAAA4166.BrowserSingleRecord, "ParentItemID = 0 AND ItemID > 0", 0);
+		controller.BBAABABB1331(ComponentKind.ABABBAAB6053, BABBBAAA4166.BrowserSingleRecord, "ParentItemID = 0 AND ItemID > 0", 0);
 
 		Assert.Equal(BABBBAAA4166.BrowserSingleRecord, sent.BAAAABBB5495);
 		var names = sent.theSecondBrowserTable.Rows.Cast<DataRow>().Select(r => (string)r["Name"]).ToList();
@@ -77,8 +77,8 @@ public class DataClassesTests : IClassFixture<SqlServerFixture>
 		log.Rows.Add(entry);
 		var controller = Controller();
 
-		controller.BABAABAA4698(new BAAABAAB5493 { theFillMode = 200, tDiagramCommitLogDataTable = log });
-		controller.BABAABAA4698(new BAAABAAB5493 { theFillMode = 2001, AAAABBAA4082 = items });
+		controller.BABAABAA4698(new ControlRecord { theFillMode = 200, tDiagramCommitLogDataTable = log });
+		controller.BABAABAA4698(new ControlRecord { theFillMode = 2001, AAAABBAA4082 = items });
 
 		Assert.Equal(60, Convert.ToInt32(Scalar("SELECT Height FROM tDiagramItem WHERE ItemIDofDiagram = 2 AND ItemID = 11")));
 		Assert.Equal(3, Convert.ToInt32(Scalar("SELECT DiagramVersion FROM tDiagramCommitLog WHERE ItemIDofDiagram = 2")));

@@ -25,7 +25,7 @@ public class RecordReaderTests
 	static List<string[]> Read(string record)
 	{
 		var raised = new List<string[]>();
-		var reader = new ABABBAAA2726();
+		var reader = new RecordReader();
 		reader.SendReferenceRecord += (sender, attachment, author, year, title, url, e) =>
 		{
 			raised.Add(new[] { author, year, title });

@@ -65,7 +65,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			System.Threading.Thread.Sleep(500);
 			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Default', '" + port + "', 0)", "ZalveRo");
 			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
-			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			var lister = new OnlineDatabaseLister(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			var references = new ReferenceSourcer(Resources, CultureInfo.InvariantCulture);
 			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
@@ -109,12 +109,12 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 	[Fact]
 	public void SearchQueryCarriesOnlyTheChosenAttributes()
 	{
-		var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+		var lister = new OnlineDatabaseLister(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 		var form = new Form();
 		form.Controls.Add(lister);
 		form.Show();
 		lister.BABABBAB337(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, AABBBBBB6079.Author.ToString());
-		lister.BABABBAB337(CommandType.OnlineDatabaseListerSetPosition, 0, 0, 0, ABABABBB4519.First_In_Field.ToString());
+		lister.BABABBAB337(CommandType.OnlineDatabaseListerSetPosition, 0, 0, 0, MatchPosition.First_In_Field.ToString());
 
 		string query = lister.BuildAttributeQuery();
 		form.Close();
@@ -190,7 +190,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		string placed = null;
 		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, force, e) => placed = type + " " + place + " " + x + "," + y;
 
-		int id = creator.CreateAndPlace(ABBABBBA3728.Image, 0, 12, "Portion Image", "Portion.jpg", "", 0, 0, 0, 0, true, 40, 60, 0, true);
+		int id = creator.CreateAndPlace(ShapeKind.Image, 0, 12, "Portion Image", "Portion.jpg", "", 0, 0, 0, 0, true, 40, 60, 0, true);
 
 		Assert.Equal("Portion Image", Scalar("SELECT Name FROM tItem WHERE ItemID = " + id));
 		Assert.Equal("Portion.jpg", Scalar("SELECT ImageFileLocation FROM tImage WHERE ItemID = " + id));
@@ -347,7 +347,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			System.Threading.Thread.Sleep(500);
 			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Nonexistent', '" + port + "', 0)", "ZalveRo");
 			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
-			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			var lister = new OnlineDatabaseLister(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			int found = 0;
 			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
@@ -382,7 +382,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			System.Threading.Thread.Sleep(500);
 			sql.Execute("INSERT INTO tHost (ItemID, ConnectionServerAddress, ConnectionDatabaseName, ConnectionPortIdentifier, ConnectionRecordSyntax) VALUES (0, '127.0.0.1', 'Default', '" + port + "', 0)", "ZalveRo");
 			var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
-			var lister = new BBAAABBA4408(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
+			var lister = new OnlineDatabaseLister(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			int found = 0;
 			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
@@ -453,10 +453,10 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 		{
 			System.Threading.Thread.Sleep(500);
 			var navigator = Get<Navigator>(form, "theNavigator");
-			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
+			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ShapeKind.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
 			navigator.theTabControl.SelectedTab = navigator.theTabControl.TabPages["OnlineDatabaseListerTabPage"];
-			var lister = navigator.theTabControl.SelectedTab.Controls.OfType<BBAAABBA4408>().Single();
-			var hosts = Child<AABAAABB5851>(lister, "Field_HostSelector").Controls.OfType<ComboBox>().Single();
+			var lister = navigator.theTabControl.SelectedTab.Controls.OfType<OnlineDatabaseLister>().Single();
+			var hosts = Child<FieldComboBox>(lister, "Field_HostSelector").Controls.OfType<ComboBox>().Single();
 			hosts.SelectedIndex = -1;
 			hosts.SelectedIndex = 0;
 			lister.Controls.OfType<TextBox>().Single().Text = "3";
@@ -488,7 +488,7 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 		try
 		{
 			var navigator = Get<Navigator>(form, "theNavigator");
-			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
+			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ShapeKind.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
 			navigator.SelectItem(form, 0, EventArgs.Empty);
 			var flipper = Get<Flipper>(navigator, "theFlipper");
 			var names = new List<string>();

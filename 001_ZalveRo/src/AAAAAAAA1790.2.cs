@@ -1,6 +1,6 @@
 namespace ZalveRo
 {
-	public partial class AAAAAAAA1790:AAAABBBA496
+	public partial class DiagramContextMenu:AAAABBBA496
 	{
         protected System.ComponentModel.IContainer fk;
         protected bool BBBBBBBB1791 = false;

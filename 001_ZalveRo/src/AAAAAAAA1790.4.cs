@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
-using ShapeTypeValues = ZalveRo.ABBABBBA3728;
+using ShapeTypeValues = ZalveRo.ShapeKind;
 
 namespace ZalveRo
 {
     // <summary>
     // Context menu.
     // </summary>
-    public partial class AAAAAAAA1790 : AAAABBBA496
+    public partial class DiagramContextMenu : AAAABBBA496
     {
         // X, Y and Z Click points in this context menu
         protected int BBBBBBAB1793;

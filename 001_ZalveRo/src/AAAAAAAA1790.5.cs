@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-	public partial class AAAAAAAA1790 : AAAABBBA496
+	public partial class DiagramContextMenu : AAAABBBA496
 	{
 		/// <summary>
 		/// The navigation tool strip whose items follow their enabled state when the menu states

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-    public partial class AAAAAAAA1790 : AAAABBBA496
+    public partial class DiagramContextMenu : AAAABBBA496
     {
         //AAAUserProcedures
 

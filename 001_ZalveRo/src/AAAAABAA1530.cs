@@ -10,14 +10,14 @@ using System.Globalization;
 
 namespace ZalveRo
 {
-	public class AAAAABAA1530 : ConsumerUserControl
+	public class ListerTree : ConsumerUserControl
 	{
 		// The designer generates things marked as //NEU (new)
 		// Nobody calls Dispose manually, but we need to have this
 		// accessible for obviously public designer built in mechanisms.
 
 		#region Component Designer generated code 
-		public AAAAABAA1530(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public ListerTree(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			// These must be set before any GetString call below, because every caption comes from
 			// this manager and culture. A missing key yields null text.
@@ -27,7 +27,7 @@ namespace ZalveRo
 			InitializeComponent();
 
 			ResourceManager xxResource; //NEU
-			xxResource = new ResourceManager(typeof(ZalveRo.AAAAABAA1530)); // NEU
+			xxResource = new ResourceManager(typeof(ZalveRo.ListerTree)); // NEU
 
 			// theContextMenu and its items are field initializers, which run before this body, so
 			// they already exist to be wired below.
@@ -107,7 +107,7 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 
 			this.theTreeView.Dock = System.Windows.Forms.DockStyle.Fill; // NEU
-		} // AAAAABAA1530
+		} // ListerTree
 
 		protected override void Dispose(bool disposing)
 		{
@@ -130,7 +130,7 @@ namespace ZalveRo
 
 		/// <summary>Delegate class and event handler to notify that the aDisplayMap has changed</summary>
 		public delegate void BBBBAAAB1549(object sender, System.EventArgs e);
-		public event AAAAABAA1530.BBBBAAAB1549 InvalidateDesigner = null;
+		public event ListerTree.BBBBAAAB1549 InvalidateDesigner = null;
 
 		/// <summary>Delegate: Raise event to invalidate parent</summary>
 		protected virtual void OnInvalidateDesigner(System.EventArgs e)
@@ -543,23 +543,23 @@ namespace ZalveRo
 		{
 			// Menu items do not act themselves. They report a CommandType through
 			// OnIndicateAction, using the same values that BABABBAB337 switches on.
-			OnIndicateAction(this, CommandType.BAABAAAA4974, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAABAAAA4974, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // thePlaceMenuItem_Click
 		private void theCollapseToMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBBB4975, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBBB4975, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theCollapseToMenuItem_Click
 		private void theExpandFromMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBBA4976, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBBA4976, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theExpandFromMenuItem_Click
 		private void theRemoveThisMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBAB4977, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBAB4977, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theRemoveThisMenuItem_Click
 		private void theClearAllMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBAA4978, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBAA4978, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theClearAllMenuItem_Click
 		
 		// Also called from OUTSIDE
@@ -582,7 +582,7 @@ namespace ZalveRo
 
 		private void theFillFlipperMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABABB4979, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABABB4979, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theFillFlipperMenuItem_Click
 		#endregion /// MenuEvents
 #endregion
@@ -598,5 +598,5 @@ namespace ZalveRo
 			return rtnValue;
 		} // public bool AABABBBB207
 		#endregion
-	} // AAAAABAA1530	
+	} // ListerTree	
 } // ZalveRo

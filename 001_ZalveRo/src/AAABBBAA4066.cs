@@ -52,9 +52,9 @@ namespace ZalveRo
 			int inFinalPictureWidth, int inFinalPictureHeight, int inBottomRightCutoffWidth, int inBottomRightCutoffHeight,
 			bool inDisableShading, float inScaleFactor, BABABBAA1362 inPositionFunction, bool inSecondLocation,
 			int inAreaX, int inAreaY, int inAreaWidth, int inAreaHeight,
-			int inFirstPassCutoffItem, int inSecondPassCutoffItem, ABBABBBA3728 inLinkStartItemType,
+			int inFirstPassCutoffItem, int inSecondPassCutoffItem, ShapeKind inLinkStartItemType,
 			int inLinkFromX, int inLinkFromY, int inLinkToX, int inLinkToY, int inDraggingCutoffItem,
-			ABBABBBA3728 inDraggingItemType, int inOffsetX, int inOffsetY, int inOffsetZ,
+			ShapeKind inDraggingItemType, int inOffsetX, int inOffsetY, int inOffsetZ,
 			int inConnectionCutoffRowID, int inConnectionX, int inConnectionY,
 			bool inShowVersion, string inVersionText,
 			int inCutawayX, int inCutawayY, int inCutawayWidth, int inCutawayHeight)

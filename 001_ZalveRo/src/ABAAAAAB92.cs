@@ -35,7 +35,7 @@ namespace ZalveRo {
     private Microsoft.Office.Interop.Excel.Worksheet worksheet;
     public ABestPracticeMethodologyDriverForExcel(){
     }
-    public void BABAABBA344(BAAABAAB5493 inSendTableInstruction){
+    public void BABAABBA344(ControlRecord inSendTableInstruction){
       base.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
     }
     public bool BAAABAAA4470(SendInstruction inInstruction){
@@ -237,7 +237,7 @@ namespace ZalveRo {
 
         foreach(DriverDataSet.ABAABABA180 aDiagramItemForWordRow in BAABBABA356){
           // Determine whether to add the row or not...
-          if(this.ABAAABBA4024((ABBABBBA3728)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
+          if(this.ABAAABBA4024((ShapeKind)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
             // it does pass test ie. include this row in Word doc...
             currentRowNumber=currentRowNumber+1;
             this.OnSendStatusAndProgress(this,"",currentRowNumber,1,0,numberOfApplicableRows,new EventArgs());
@@ -401,7 +401,7 @@ namespace ZalveRo {
     }
     protected SendInstruction BAABBBAA354 = new SendInstruction();
     public int BAABBAAB357;
-    protected ABBABBBA3728 BAABBAAA358;
+    protected ShapeKind BAABBAAA358;
     protected int BAABABBB359;
     protected System.Windows.Forms.TreeNode ABAABABA4020;
 
@@ -413,14 +413,14 @@ namespace ZalveRo {
     public string ABAAABBB4023(){
       return BAABBAAB357.ToString().Trim();
     }
-    public void SetItemIDAndItemTypeAndItemName(int inItemID,ABBABBBA3728 BABBBAAB5189,int inItemIDofDiagram){
+    public void SetItemIDAndItemTypeAndItemName(int inItemID,ShapeKind BABBBAAB5189,int inItemIDofDiagram){
       // A ushort cast is never negative, so this assertion always passes.
       Trace.Assert(((ushort)BABBBAAB5189>=0),"inItemTypeID was not set","At this stage the value should have been set");
       BAABBAAB357=inItemID;
       BAABBAAA358=BABBBAAB5189;
       BAABABBB359=inItemIDofDiagram;
     }
-    protected bool ABAAABBA4024(ABBABBBA3728 BABBBAAB5189){
+    protected bool ABAAABBA4024(ShapeKind BABBBAAB5189){
       // Should we build this element?
       if(BAABBBAA354.BBBBAAAB5389){
         // When draw-all is set, every item type is included without asking BBBBAABB267.
@@ -439,7 +439,7 @@ namespace ZalveRo {
         // we have to count iteratively...
         int result=0;
         foreach(DriverDataSet.ABAABABA180 theRow in BAABBABA356){
-          if(!AABAAABA220.BBBBAABB267((ABBABBBA3728)(ushort)theRow.BBBAABBA24)){
+          if(!AABAAABA220.BBBBAABB267((ShapeKind)(ushort)theRow.BBBAABBA24)){
             result=result+1;
           }
         }

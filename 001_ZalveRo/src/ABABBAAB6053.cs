@@ -46,7 +46,7 @@ namespace ZalveRo
 
 			dataConsumer.BBAABBAA1330 += new BBABAABA1324.BBAABABA1332( this.Common_SendTableSet );
 
-			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.ABABBAAB6053;
+			BBABAAAB301.BAAABAAA5494 = ComponentKind.ABABBAAB6053;
 			procedureConsumer = new BABABBBA4688( BABBABAA330 );
 			procedureConsumer.BBAABBAA1330 += new BABABABA2644.BBAABABA1332( this.Common_SendTableSet );
 
@@ -92,11 +92,11 @@ namespace ZalveRo
 		/// Instructions from Database
 		/// </summary>
 		/// <param name="inSendTableInstruction"></param>
-		public void BABAABBA344( BAAABAAB5493 inSendTableInstruction )
+		public void BABAABBA344( ControlRecord inSendTableInstruction )
 		{
 			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 #if TRACE
-			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.ABABBAAB6053,
+			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ComponentKind.ABABBAAB6053,
 				"The Controller has received a SendTableInstruction which is for something else.", "" );
 #endif
 			BABBBAAA4166 fillTableType = inSendTableInstruction.BAAAABBB5495;
@@ -121,7 +121,7 @@ namespace ZalveRo
 		/// <param name="inFillTableType"></param>
 		/// <param name="inWhereClause"></param>
 		/// <param name="inItemID"></param>
-		public void BBAABABB1331( ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
+		public void BBAABABB1331( ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
 		{
 			dataConsumer.BBAABABB1331( inConsumer, inFillTableType, inWhereClause, inItemID );
 		}
@@ -172,7 +172,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		private void ReportDiagramItems( string inMessage, BAAABAAB5493 inSendTableInstruction )
+		private void ReportDiagramItems( string inMessage, ControlRecord inSendTableInstruction )
 		{
 			System.Console.WriteLine( "" );
 			System.Console.WriteLine( "" );
@@ -188,7 +188,7 @@ namespace ZalveRo
 			}
 		}
 
-		public void BABAABAA4698( BAAABAAB5493 inSendTableInstruction )
+		public void BABAABAA4698( ControlRecord inSendTableInstruction )
 		{
 			switch ( inSendTableInstruction.theFillMode )
 			{
@@ -255,7 +255,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		private bool Common_SendTableSet( object sender, BAAABAAB5493 inSendTableInstruction, EventArgs e )
+		private bool Common_SendTableSet( object sender, ControlRecord inSendTableInstruction, EventArgs e )
 		{
 			return OnSendTableSet( this, inSendTableInstruction, e );
 		}

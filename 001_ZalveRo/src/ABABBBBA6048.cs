@@ -47,7 +47,7 @@ namespace ZalveRo
 		}
 		#endregion
 		
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
 			// requirements table is stored here.

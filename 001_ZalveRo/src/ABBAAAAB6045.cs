@@ -16,14 +16,14 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBAAAAB6045 : BaseFieldSetControl
 	{
-		private AABAABAA5850 Field_ImageFileLocation;
+		private FieldTextBox Field_ImageFileLocation;
 		private System.Windows.Forms.PictureBox thePictureBox;
 		
 		private System.Windows.Forms.Button theButton;
 		private System.Windows.Forms.OpenFileDialog theOpenFileDialog;
 		private System.ComponentModel.IContainer components = null;
 
-		private ZalveRo.ABAABABA4532 theFieldSetType = ZalveRo.ABAABABA4532.ABBAAAAB6045;
+		private ZalveRo.ComponentKind theFieldSetType = ZalveRo.ComponentKind.ABBAAAAB6045;
 
 		private string theGraphicLocation = "";
 		
@@ -64,7 +64,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ImageFileLocation = new AABAABAA5850();
+			this.Field_ImageFileLocation = new FieldTextBox();
 			this.thePictureBox = new PictureBox();
 			this.theButton = new System.Windows.Forms.Button();
 			this.theOpenFileDialog = new System.Windows.Forms.OpenFileDialog();
@@ -124,7 +124,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 

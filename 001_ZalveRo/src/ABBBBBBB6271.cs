@@ -13,16 +13,16 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBBBBBB6271 : BaseFieldSetControl
 	{
-		private AABAAABB5851 Field_ClassTypeID;
-		private AABAABAA5850 Field_SpaceSetting;
-		private AABAAABB5851 Field_MultiplicityID;
-		private AABAAABB5851 Field_ConcurrencyID;
-		private AAAAABAB4601 Field_Abstract;
-		private AAAAABAB4601 Field_ShowInherited;
-		private AAAAABAB4601 Field_Persistent;
+		private FieldComboBox Field_ClassTypeID;
+		private FieldTextBox Field_SpaceSetting;
+		private FieldComboBox Field_MultiplicityID;
+		private FieldComboBox Field_ConcurrencyID;
+		private FieldCheckBox Field_Abstract;
+		private FieldCheckBox Field_ShowInherited;
+		private FieldCheckBox Field_Persistent;
 		private System.ComponentModel.IContainer components = null;
 
-		private ABAABABA4532 theFieldSetType = ABAABABA4532.ABBBBBBB6271;
+		private ComponentKind theFieldSetType = ComponentKind.ABBBBBBB6271;
 		
 		/// <summary>
 		/// The table name is registered after InitializeComponent, once the child fields exist.
@@ -57,13 +57,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ClassTypeID = new AABAAABB5851();
-			this.Field_SpaceSetting = new AABAABAA5850();
-			this.Field_MultiplicityID = new AABAAABB5851();
-			this.Field_ConcurrencyID = new AABAAABB5851();
-			this.Field_Abstract = new AAAAABAB4601();
-			this.Field_ShowInherited = new AAAAABAB4601();
-			this.Field_Persistent = new AAAAABAB4601();
+			this.Field_ClassTypeID = new FieldComboBox();
+			this.Field_SpaceSetting = new FieldTextBox();
+			this.Field_MultiplicityID = new FieldComboBox();
+			this.Field_ConcurrencyID = new FieldComboBox();
+			this.Field_Abstract = new FieldCheckBox();
+			this.Field_ShowInherited = new FieldCheckBox();
+			this.Field_Persistent = new FieldCheckBox();
 			this.SuspendLayout();
 			// 
 			// Field_ClassTypeID
@@ -152,7 +152,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 

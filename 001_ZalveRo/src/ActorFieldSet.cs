@@ -10,20 +10,20 @@ namespace ZalveRo
 {
 	public sealed class ActorFieldSet : BaseFieldSetControl 
 	{
-		private AAAAABAB4601   Field_Persistent;
-		private AAAAABAB4601   Field_ShowInherited;
-		private AAAAABAB4601   Field_Abstract;
-		private AABAAABB5851   Field_ConcurrencyID;
-		private AABAAABB5851   Field_MultiplicityID;
-		private AABAAABB5851   Field_ClassTypeID;
-		private ABBAAABA3228    Field_SpaceSetting;
+		private FieldCheckBox   Field_Persistent;
+		private FieldCheckBox   Field_ShowInherited;
+		private FieldCheckBox   Field_Abstract;
+		private FieldComboBox   Field_ConcurrencyID;
+		private FieldComboBox   Field_MultiplicityID;
+		private FieldComboBox   Field_ClassTypeID;
+		private FieldNumericUpDown    Field_SpaceSetting;
 
 		private System.ComponentModel.IContainer components;
 
 		/// <summary>
 		/// Identifies this panel to OnFillTable so that the replies come back to this field set.
 		/// </summary>
-		private ABAABABA4532 fillTables = ABAABABA4532.ActorFieldSet;
+		private ComponentKind fillTables = ComponentKind.ActorFieldSet;
 
 		public ActorFieldSet ( ResourceManager inResourceManager, CultureInfo inCultureInfo ) 
 		{
@@ -54,13 +54,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent2() 
 		{
-			this.Field_Persistent = new AAAAABAB4601();
-			this.Field_ShowInherited = new AAAAABAB4601();
-			this.Field_Abstract = new AAAAABAB4601();
-			this.Field_ConcurrencyID = new AABAAABB5851();
-			this.Field_MultiplicityID = new AABAAABB5851();
-			this.Field_SpaceSetting = new ABBAAABA3228();
-			this.Field_ClassTypeID = new AABAAABB5851();
+			this.Field_Persistent = new FieldCheckBox();
+			this.Field_ShowInherited = new FieldCheckBox();
+			this.Field_Abstract = new FieldCheckBox();
+			this.Field_ConcurrencyID = new FieldComboBox();
+			this.Field_MultiplicityID = new FieldComboBox();
+			this.Field_SpaceSetting = new FieldNumericUpDown();
+			this.Field_ClassTypeID = new FieldComboBox();
 			this.SuspendLayout();
 			// 
 			// Field_Persistent
@@ -153,7 +153,7 @@ namespace ZalveRo
 		/// matching its FillTableSelection; selections not listed are only recorded by
 		/// RecordLoadTicks and otherwise ignored.
 		/// </summary>
-		public void ReceiveTable ( BAAABAAB5493 inSendTableInstruction ) 
+		public void ReceiveTable ( ControlRecord inSendTableInstruction ) 
 		{
 			RecordLoadTicks ( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 

@@ -111,7 +111,7 @@ namespace ZalveRo
 
         private string theCommentWith = "";
 
-        private ABAABABA4532 theConsumerType = ABAABABA4532.BAAABABB371;
+        private ComponentKind theConsumerType = ComponentKind.BAAABABB371;
 
         #region Custom Display Captions
 
@@ -180,7 +180,7 @@ namespace ZalveRo
         private SendInstruction theTangoInstruction = new SendInstruction();
         private CommandClasses theValidationHelper = new CommandClasses();
         
-        private BAAABAAB5493 theSendTableInstruction = new BAAABAAB5493();
+        private ControlRecord theSendTableInstruction = new ControlRecord();
 
 
         #region Help routines
@@ -377,7 +377,7 @@ namespace ZalveRo
         /// Tables of other types keep whatever an earlier fill left there. Timing is recorded
         /// before the copy.
         /// </summary>
-        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+        public void BABAABBA344(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             // The diagram-item table is handled first, and it returns early.
@@ -484,17 +484,17 @@ namespace ZalveRo
         public string AAABBBBA480(
             SendInstruction inTangoInstruction, string inStringItemID, string inExtra, string inFileStub,
             int inTopParentItemID, 
-            BAABAAAB5229 inWebPublishType, bool inIncludeLevelUp)
+            BindingMode inWebPublishType, bool inIncludeLevelUp)
         {
             theTangoInstruction = inTangoInstruction;
             //We do not always have a content table 
-            if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
+            if(BindingMode.AAAABBAA1778 == inWebPublishType)
             {
                 //Web Publish
                 Trace.Assert(theSendTableInstruction.AABBBBAA5570 != null, "Content Table has not been set", "This should not happen");
             }
 
-            ABBABBBA3728 thePrimaryConsumerType = ABBABBBA3728.BAAAABBA2424;
+            ShapeKind thePrimaryConsumerType = ShapeKind.BAAAABBA2424;
 
             string hrefString = "";
             string theSubTempDestination = "";
@@ -543,7 +543,7 @@ namespace ZalveRo
                 URLsb.Append(@"<p><a href=""https://license.ntitles.net/purchase.asp?m=MERCHANT_ID_PLACEHOLDER&u=PRODUCT_ID_PLACEHOLDER""><img border=""0"" src=""http://www.diagram-publisher.example/BuyNow.jpg"" width=""93"" height=""30""></a></p>");
             }
 
-            if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType && theTangoInstruction.BBAABBBB5935)
+            if(BindingMode.AAAABBAA1778 == inWebPublishType && theTangoInstruction.BBAABBBB5935)
             {
                 theVisitTable = RenderVisitTable(inStringItemID, inExtra);
             }
@@ -579,7 +579,7 @@ namespace ZalveRo
                             }
                             // Each published level sits one folder higher, so the relative prefix
                             // grows by "../" per step. After two steps it is "../../".
-                            if(inWebPublishType == BAABAAAB5229.AAAABBAA1778)
+                            if(inWebPublishType == BindingMode.AAAABBAA1778)
                             {
                                 theUpLevel += "../";
                                 theUpLinks = Thetd + "<A HREF=\"" + theUpLevel + theListRow.BBBAABBB23.ToString().Trim() + ".HTML\">" +
@@ -626,7 +626,7 @@ namespace ZalveRo
                     string theImageURL = "";
                     foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
                     {
-                        thePrimaryConsumerType = (ABBABBBA3728)theRow.BBBAABBA24;
+                        thePrimaryConsumerType = (ShapeKind)theRow.BBBAABBA24;
                         theIsDiagram = theValidationHelper.IsMainShapeType(thePrimaryConsumerType);
 
                         // An image ID of 0 means the item has no image.
@@ -680,7 +680,7 @@ namespace ZalveRo
 
                         if(theImageFound)
                         {
-                            if(inWebPublishType == BAABAAAB5229.AAAABBAA1778)
+                            if(inWebPublishType == BindingMode.AAAABBAA1778)
                             { 
                               URLsb.Append("<p><img border=\"" + theDiagramTableBorderSize + @""" src=""" + inExtra + @"SharedImages/" 
                                     + theRow.BABBAABA1612.ToString().Trim() + ".jpg\"></p>&nbsp;<BR><BR>");
@@ -715,7 +715,7 @@ namespace ZalveRo
                         URLsb.Append(TheCRLFString);
                         // When publishing, the item's content row gets its creation data, image ID
                         // and stereotype name, so later pages can use them.
-                        if(inWebPublishType == BAABAAAB5229.AAAABBAA1778)
+                        if(inWebPublishType == BindingMode.AAAABBAA1778)
                         {
                             foreach(tContentDataSet.AAABAABA5100 theContentRow in theSendTableInstruction.AABBBBAA5570)
                             {
@@ -791,7 +791,7 @@ namespace ZalveRo
                         0, new System.EventArgs());
                    
                    
-                    if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
+                    if(BindingMode.AAAABBAA1778 == inWebPublishType)
                     { 
                         theDestinationLocation = inFileStub + ".jpg";
                     }
@@ -828,7 +828,7 @@ namespace ZalveRo
                         }
                     }
                     URLsb.Append(TheOFFMAPString);  
-                    if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
+                    if(BindingMode.AAAABBAA1778 == inWebPublishType)
                     { 
                         // In publish mode the image is referenced by item ID beside the page. In
                         // preview mode it is referenced under DiagramImages.
@@ -924,7 +924,7 @@ namespace ZalveRo
                 // part in the mailto address.
                 URLsb.Append("<BODY bgColor=#ffffff><STRONG><FONT face=Tahoma size=4><a href=\"mailto:" + theCommentWith.Trim() + "?subject=" + theItemName.Trim().Replace(TheCRLFString, " ").Replace("?", "") + ", ItemID = " + inStringItemID + "\">" + theCommentOnThisCaption + "</a></FONT></STRONG>");
             }
-            if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType && theTangoInstruction.BBAABBBB5935)
+            if(BindingMode.AAAABBAA1778 == inWebPublishType && theTangoInstruction.BBAABBBB5935)
             {
                 URLsb.Append(TheCRLFString);
                 URLsb.Append(TheCRLFString);
@@ -935,7 +935,7 @@ namespace ZalveRo
             // No level-up link is given for the root item or for an item without a known parent.
             if(inIncludeLevelUp && thetParentItemID != "" && inStringItemID.Trim() != "0")
             {
-                if(inWebPublishType == BAABAAAB5229.AAAABBAA1778)
+                if(inWebPublishType == BindingMode.AAAABBAA1778)
                 {
                     URLsb.Append(@"<A HREF=""../" + thetParentItemID + ".HTML\">" + theLevelUpString + ThehrefOffString);
                 }
@@ -1101,7 +1101,7 @@ namespace ZalveRo
         /// Lists the diagrams this item appears on, each with its link, thumbnail and linked
         /// description. Unpublished diagrams show their ID and the not-published caption instead.
         /// </summary>
-        private string TheUsedByLinks(string inAppears, string inExtra, BAABAAAB5229 inWebPublishType)
+        private string TheUsedByLinks(string inAppears, string inExtra, BindingMode inWebPublishType)
         {
             string theResult = "";
             int cellCount = 0;
@@ -1128,7 +1128,7 @@ namespace ZalveRo
                         { 
                             theUsedByLink = "<A HREF=\"" + theUsedBy + "\">" + theValidationHelper.AAAABBBA3312(theRow.Name) + ThehrefOffString;
 
-                            if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
+                            if(BindingMode.AAAABBAA1778 == inWebPublishType)
                             {
                                 // Published thumbnails sit beside the page as "<id>tn.jpg". For
                                 // example, ".../12.HTML" becomes ".../12tn.jpg".
@@ -1185,7 +1185,7 @@ namespace ZalveRo
         /// and name. Numbering carries on across both passes. When the content filter is on, items
         /// with an empty description are skipped.
         /// </summary>
-        private string RenderItemListTable(string inExtra, BAABAAAB5229 inWebPublishType)
+        private string RenderItemListTable(string inExtra, BindingMode inWebPublishType)
         {
             string theResult = "";
             string theTableStart = "";
@@ -1220,7 +1220,7 @@ namespace ZalveRo
                                 }
 
                                 string theImageText = "";
-                                if (BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
+                                if (BindingMode.AAAABBAA1778 == inWebPublishType)
                                 {
                                     if (theLink != "")
                                     {
@@ -1327,7 +1327,7 @@ namespace ZalveRo
         /// <summary>
         /// Lists diagrams sorted by name, numbered from 1, in either table or line layout.
         /// </summary>
-        private string RenderDiagramListTable(string inExtra, BAABAAAB5229 inWebPublishType)
+        private string RenderDiagramListTable(string inExtra, BindingMode inWebPublishType)
         {
             StringBuilder theResult = new StringBuilder("");
 
@@ -1731,7 +1731,7 @@ namespace ZalveRo
         /// Renders the outgoing links of the current item, one row per link record, as a
         /// collapsible table. The link table must already hold the From-filtered rows.
         /// </summary>
-        private string RenderToLinkTable(string inLinkName, string inExtra, BAABAAAB5229 inWebPublishType)
+        private string RenderToLinkTable(string inLinkName, string inExtra, BindingMode inWebPublishType)
         {
             string theResult = "";
 
@@ -1771,7 +1771,7 @@ namespace ZalveRo
         /// Renders the incoming links of the current item. The link table must already hold the
         /// To-filtered rows.
         /// </summary>
-        private string RenderFromLinkTable(string inLinkName, string inExtra, BAABAAAB5229 inWebPublishType)
+        private string RenderFromLinkTable(string inLinkName, string inExtra, BindingMode inWebPublishType)
         {
             string theResult = "";
 
@@ -1812,7 +1812,7 @@ namespace ZalveRo
         /// Shows both ends of a link item with their descriptions. It expects exactly one link
         /// record and renders nothing otherwise.
         /// </summary>
-        private string RenderFromToLinkTable(string inLinkName, string inExtra, BAABAAAB5229 inWebPublishType)
+        private string RenderFromToLinkTable(string inLinkName, string inExtra, BindingMode inWebPublishType)
         {
             string theResult = "";
 
@@ -1875,14 +1875,14 @@ namespace ZalveRo
         /// <param name="inWebPublishType">Roundup or publish</param>
         /// <returns>URL of target</returns>
         private string GetLinkedURL(string inItemIDString, string inExtra, bool inUseinExtra,
-            BAABAAAB5229 inWebPublishType)
+            BindingMode inWebPublishType)
         {
             // Publish mode resolves only to items in the content table, and the last matching row
             // wins. An empty result means the item is not published, and callers then show plain
             // text. Preview always links to the search page.
             string theCheckLink  = "";
 
-            if(BAABAAAB5229.AAAABBAA1778 == inWebPublishType)
+            if(BindingMode.AAAABBAA1778 == inWebPublishType)
             {
                 foreach(tContentDataSet.AAABAABA5100 theAccessRow in theSendTableInstruction.AABBBBAA5570)
                 {
@@ -1932,7 +1932,7 @@ namespace ZalveRo
         /// and the idle time since the last load, which RecordLoadTicks uses.
         /// </summary>
         protected virtual void OnFillTable(object sender, 
-            ABAABABA4532 inConsumer,
+            ComponentKind inConsumer,
             BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
         {
             if(FillTable != null)
@@ -1982,7 +1982,7 @@ namespace ZalveRo
         /// Writes the elapsed ticks and the enum names of the consumer and table to the trace, only
         /// when tick display is on.
         /// </summary>
-        protected void RecordLoadTicks(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTable)
+        protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
         {
             if(theShowLoadTicks)
             {
@@ -1991,9 +1991,9 @@ namespace ZalveRo
                 theProcessTicks = System.DateTime.Now.Ticks - theStartTicksTotal;
                 theProcessTicksEnd = DateTime.Now.Ticks;
 
-                foreach (string ename in Enum.GetNames(typeof(ABAABABA4532)))
+                foreach (string ename in Enum.GetNames(typeof(ComponentKind)))
                 {
-                    if(BAAABAAA5494 == "" && inConsumer == (ABAABABA4532)Enum.Parse(typeof(ABAABABA4532), ename))
+                    if(BAAABAAA5494 == "" && inConsumer == (ComponentKind)Enum.Parse(typeof(ComponentKind), ename))
                     {
                         BAAABAAA5494 = ename;
                     }
@@ -2044,7 +2044,7 @@ namespace ZalveRo
             string inFileName, bool inWithBorder, EventArgs e);
         //Defines the method used to post back to whomever implements this delegate
         public delegate void FillTableHandler(object sender,
-            ABAABABA4532 inConsumer, 
+            ComponentKind inConsumer, 
             BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e);
 
         public delegate bool SelectInBrowserHandler(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);

@@ -29,8 +29,8 @@ namespace ZalveRo
 	    private bool showVersion = true;
 
 	    private string yourName = "ZalveRo Evaluation"; // ApplicationConfiguration YourName.
-        private ABAABABA4532 consumer = ABAABABA4532.BAABABAB5225;
-        protected BAAABAAB5493 BBABAAAA302 = new BAAABAAB5493();
+        private ComponentKind consumer = ComponentKind.BAABABAB5225;
+        protected ControlRecord BBABAAAA302 = new ControlRecord();
         private ResourceManager BBABABBB295 = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
         private CultureInfo culture = new CultureInfo("en-AU");
         private AppSettingsReader appSettings = new AppSettingsReader();
@@ -104,7 +104,7 @@ namespace ZalveRo
             sendSettings.BBABAAAA5934 = "C:\\Inetpub\\wwwroot\\ZalveRoWeb\\DiagramImages";
 
             // Start in Dynamic Mode(when yes are selected we override within Dynamic mode)
-            xml = theCommon.AAABBBBA480(sendSettings, itemIDString, tableName, whereClause, startLevel, BAABAAAB5229.Dynamic, true);
+            xml = theCommon.AAABBBBA480(sendSettings, itemIDString, tableName, whereClause, startLevel, BindingMode.Dynamic, true);
             return xml;
         }
 
@@ -112,7 +112,7 @@ namespace ZalveRo
         /// Copies only the table that matches the instruction's table kind into BBABAAAA302; other
         /// kinds are ignored.
         /// </summary>
-        public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+        public void BABAABBA344(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
@@ -138,17 +138,17 @@ namespace ZalveRo
         //-------------------------------------------------------------------
 	    // Event Listeners
         //********************************************************
-        private bool Common_SendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+        private bool Common_SendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
         //********************************************************
         {
             // Instructions are sent to Common or to this class by consumer; any other consumer is
             // dropped but still reported as handled.
             switch (inSendTableInstruction.BAAABAAA5494)
             {
-                case ABAABABA4532.BAAABABB371:
+                case ComponentKind.BAAABABB371:
                     theCommon.BABAABBA344(inSendTableInstruction);
                     break;
-                case ABAABABA4532.BAABABAB5225:
+                case ComponentKind.BAABABAB5225:
                     BABAABBA344(inSendTableInstruction);
                     break;
             }
@@ -159,7 +159,7 @@ namespace ZalveRo
 
 
         //******************************
-        private void Common_FillTable(object sender, ABAABABA4532 inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+        private void Common_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
         //******************************   
         {
             theDatabase.BBAABABB1331(inConsumer, inTable, inWhereClause, inItemID);
@@ -328,8 +328,8 @@ namespace ZalveRo
                                     zoom,
                                     BABABBAA1362.BABABABB1363, false,
                                     0, 0, 0, 0, 0, 0,
-                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0,
-                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
+                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0,
+                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
                                     showVersion, versionText,
                                     0, 0, 0, 0
                                     );
@@ -382,7 +382,7 @@ namespace ZalveRo
             return returnValue;
         }
 	    //********************************************************
-	    protected void RecordLoadTicks(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTable)
+	    protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
 	    //********************************************************
 	    {
 		    // Elapsed ticks are measured from AABAABBA216, which this method never sets, so the
@@ -396,13 +396,13 @@ namespace ZalveRo
 			    AABAAABB219 = DateTime.Now.Ticks;
 
 			    // What is my number ?
-			    foreach(String aNum in Enum.GetNames (typeof(ABAABABA4532)))
+			    foreach(String aNum in Enum.GetNames (typeof(ComponentKind)))
 			    {
 				    // The first enum name whose value matches is kept; where values are aliased,
 				    // later names are skipped.
 				    if(FillName == "")
 				    {
-					    if (inConsumer == (ABAABABA4532) Enum.Parse(typeof(ABAABABA4532), aNum) ) {FillName = aNum;}
+					    if (inConsumer == (ComponentKind) Enum.Parse(typeof(ComponentKind), aNum) ) {FillName = aNum;}
 				    }
 			    }		
 				

@@ -34,7 +34,7 @@ namespace ZalveRo
 		/// Carries everything a listener needs to show the new node. inPlaceMe asks the designer to
 		/// place it at x, y, z, and ForceEdit is passed through unchanged.
 		/// </summary>
-		public delegate void ABBAABBA2712(object sender, int inItemID, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e);
+		public delegate void ABBAABBA2712(object sender, int inItemID, ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e);
 		public event ABBAABBA2712 ABBABBAB2705;
 		
 		/// <summary>
@@ -121,7 +121,7 @@ namespace ZalveRo
 		/// </summary>
 		private System.Data.SqlClient.SqlDataAdapter ImageUpdateAdapter;
 		private System.Data.SqlClient.SqlDataAdapter UserAdapter;
-		private ABAABABA4532 InstructionTarget = ABAABABA4532.BBABAABB3115;
+		private ComponentKind InstructionTarget = ComponentKind.BBABAABB3115;
 		
 		private System.ComponentModel.Container components = null;
 
@@ -141,7 +141,7 @@ namespace ZalveRo
 			BABBABAA330 = inConnectionString;
 			BAABABAA362.ConnectionString = BABBABAA330;
 			InitializeComponent();
-			BBABAAAB301.BAAABAAA5494 = ABAABABA4532.BBABAABB3115;
+			BBABAAAB301.BAAABAAA5494 = ComponentKind.BBABAABB3115;
 			// Marks this control as the one that table instructions are meant for. BABAABBA344
 			// asserts on this value.
 			BBABAAAB301.BAAABAAA5494 = InstructionTarget;
@@ -172,12 +172,12 @@ namespace ZalveRo
 		/// slot: the stereotype view, the table fields, or the stereotype defaults. Instruction
 		/// kinds not listed here are ignored.
 		/// </summary>
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
 			// Timing is logged before the assert, so a wrongly routed instruction still shows up
 			// in the log.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 			case BABBBAAA4166.BABAAABB4187:
@@ -196,7 +196,7 @@ namespace ZalveRo
 		/// Public entry point. It creates the record, tells the designer about it, and returns the
 		/// new item ID.
 		/// </summary>
-		public int CreateAndPlace(ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit)
+		public int CreateAndPlace(ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit)
 		{
 			// For diagram types, a save is requested first, and the new diagram is never placed on
 			// a canvas.
@@ -230,7 +230,7 @@ namespace ZalveRo
 		/// does not throw. A 0 then flows into CreateItemRecord, where the image lookup finds no
 		/// match.
 		/// </summary>
-		private int GetDefaultStereotypeID(ABBABBBA3728 inItemTypeID)
+		private int GetDefaultStereotypeID(ShapeKind inItemTypeID)
 		{
 			int stereotypeID = 0;
 			// The defaults table is requested through OnFillTable only when it is missing. A
@@ -269,7 +269,7 @@ namespace ZalveRo
 			BBABAAAA302.theSendRow = BBABAAAA302.theSendTable.NewtSendRow();
 			// The send row is created under the default Send stereotype whatever the caller
 			// passed.
-			CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Send);
+			CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Send);
 			switch(inSendInstruction.BBBBABBA5896)
 			{
 				case 3:
@@ -282,7 +282,7 @@ namespace ZalveRo
 					BBABAAAA302.theSendRow.BBABABBA5672 = 1;
 					break;
 			} 
-			returnValue = CreateItemRecord(ABBABBBA3728.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			returnValue = CreateItemRecord(ShapeKind.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			BBABAAAA302.theSendRow.BBBABAAA22 = returnValue;
 			BBABAAAA302.theSendRow.BBABABBA5672 = 0;
 			BBABAAAA302.theSendRow.BBABABAB5673 = inSendInstruction.BBBBBAAA5894;
@@ -363,7 +363,7 @@ namespace ZalveRo
 					returnValue = CreateSend(MySendItemID, inSendInstruction, Name, "Generated");
 					// The send is not placed by the designer (inPlaceMe is false), and it has no
 					// link ends or position.
-					OnInsertNode(this, returnValue, ABBABBBA3728.Send, CurrentStereotypeID, MySendItemID, Name, 0, 0, 0, 0, false, 0, 0, 0, false, new System.EventArgs());
+					OnInsertNode(this, returnValue, ShapeKind.Send, CurrentStereotypeID, MySendItemID, Name, 0, 0, 0, 0, false, 0, 0, 0, false, new System.EventArgs());
 					break;
 				case 0:
 					MessageBox.Show("TangoInstructionType.NotSet");
@@ -378,7 +378,7 @@ namespace ZalveRo
 		/// Used for types that need only a tItem row: visibility 1, no image, loading allowed, no
 		/// thumbnail.
 		/// </summary>
-		private int CreateItem(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateItem(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
@@ -388,7 +388,7 @@ namespace ZalveRo
 		/// it gets an ImageID, then the item is created with that ImageID, and then the image row
 		/// is updated with the new ItemID.
 		/// </summary>
-		private int CreateImage(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, bool inForceRefresh, bool inReturnImageID)
+		private int CreateImage(ShapeKind inItemTypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, bool inForceRefresh, bool inReturnImageID)
 		{
 			if (ImageAdapter == null) ImageAdapter = BABAABBB2647("tImage");
 			int returnValue = 0;
@@ -441,7 +441,7 @@ namespace ZalveRo
 		/// Creates a stereotype item and its tStereotype row, with the linked item type set to 0
 		/// and all flags false.
 		/// </summary>
-		private int CreateStereotype(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateStereotype(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (StereotypeAdapter == null) StereotypeAdapter = BABAABBB2647("tStereotype");
 			int returnValue = 0;
@@ -466,7 +466,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Only a tItem row is written. The tOwner adapter is created but not used here.
 		/// </summary>
-		private int CreateOwner(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateOwner(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OwnerAdapter == null) OwnerAdapter = BABAABBB2647("tOwner");
 			int returnValue = 0;
@@ -474,7 +474,7 @@ namespace ZalveRo
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			return returnValue;
 		}
-		private int CreateAction(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateAction(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActionAdapter == null) ActionAdapter = BABAABBB2647("tAction");
 			int returnValue = 0;
@@ -486,12 +486,12 @@ namespace ZalveRo
 		/// <summary>
 		/// Only a tItem row is written, as for the other single-row types below.
 		/// </summary>
-		private int CreateDocument(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateDocument(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (DocumentAdapter == null) DocumentAdapter = BABAABBB2647("tDocument");
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
-		private int CreateActivity(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateActivity(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActivityAdapter == null) ActivityAdapter = BABAABBB2647("tActivity");
 			int returnValue = 0;
@@ -500,7 +500,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateObject(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateObject(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ObjectAdapter == null) ObjectAdapter = BABAABBB2647("tObject");
 			int returnValue = 0;
@@ -509,7 +509,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateState(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateState(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (StateAdapter == null) StateAdapter = BABAABBB2647("tState");
 			int returnValue = 0;
@@ -518,7 +518,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateSwimlane(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateSwimlane(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (SwimlaneAdapter == null) SwimlaneAdapter = BABAABBB2647("tSwimlane");
 			int returnValue = 0;
@@ -531,7 +531,7 @@ namespace ZalveRo
 		/// Requirement defaults: numeric fields 0 except one field set to 1, text fields empty, and
 		/// both date fields set to the local time of creation.
 		/// </summary>
-		private int CreateRequirement(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateRequirement(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (RequirementAdapter == null) RequirementAdapter = BABAABBB2647("tRequirement");
 			int returnValue = 0;
@@ -587,7 +587,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Creates a benefit item plus a tBenefit row with every field zeroed or empty.
 		/// </summary>
-		private int CreateBenefit(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateBenefit(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (BenefitAdapter == null) BenefitAdapter = BABAABBB2647("tBenefit");
 			
@@ -619,7 +619,7 @@ namespace ZalveRo
 		/// Serves several class-like item types; HandleCreation routes them all here with their own
 		/// type ID. The returned ID is the tItem ID stored in the class row.
 		/// </summary>
-		private int CreateClass(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateClass(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ClassAdapter == null) ClassAdapter = BABAABBB2647("tClass");
 			BBABAAAA302.ABBABAAA5526 = new tClassDataSet.tClassDataTable();
@@ -645,7 +645,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Attribute rows start with numeric fields 0, text empty and flags false.
 		/// </summary>
-		private int CreateAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (AttributeAdapter == null) AttributeAdapter = BABAABBB2647("tAttribute");
 			BBABAAAA302.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
@@ -668,7 +668,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Operation rows start with two numeric fields set to 1 and every text field empty.
 		/// </summary>
-		private int CreateOperation(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateOperation(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OperationAdapter == null) OperationAdapter = BABAABBB2647("tOperation");
 			BBABAAAA302.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable();
@@ -697,7 +697,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Actor rows start with the same defaults as class rows, plus one more field set to 1.
 		/// </summary>
-		private int CreateActor(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateActor(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActorAdapter == null) ActorAdapter = BABAABBB2647("tActor");
 			BBABAAAA302.theActorTable = new tActorDataSet.tActorDataTable();
@@ -722,7 +722,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Package rows start with 0 and false.
 		/// </summary>
-		private int CreatePackage(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreatePackage(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (PackageAdapter == null) PackageAdapter = BABAABBB2647("tPackage");
 			BBABAAAA302.ABABAABA5548 = new tPackageDataSet.tPackageDataTable();
@@ -742,7 +742,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Each new use case starts with UnknownUseCaseActorID in its actor field.
 		/// </summary>
-		private int CreateUseCase(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateUseCase(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (UseCaseAdapter == null) UseCaseAdapter = BABAABBB2647("tUseCase");
 			BBABAAAA302.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable();
@@ -779,7 +779,7 @@ namespace ZalveRo
 		/// <summary>
 		/// URL rows start with an empty text field.
 		/// </summary>
-		private int CreateURL(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateURL(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (URLAdapter == null) URLAdapter = BABAABBB2647("tURL");
 			BBABAAAA302.AABBBBBB5567 = new tURLDataSet.tURLDataTable();
@@ -795,11 +795,11 @@ namespace ZalveRo
 			return BBABAAAA302.theURLRow.BBBABAAA22;
 		}
 		
-		private int CreateTextBox(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateTextBox(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
-		private int CreateNote(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateNote(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
@@ -813,7 +813,7 @@ namespace ZalveRo
 		{
 			// This overwrites CurrentStereotypeID with the Image default. Anything created after
 			// this call in the same operation uses that value.
-			CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Image);
+			CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Image);
 
 			// The table fields table is created if missing and filled only when it is empty. A
 			// listener must fill it during OnFillTable for the assert to hold.
@@ -827,7 +827,7 @@ namespace ZalveRo
 				System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
 			}			
 			// inForceRefresh is true so listeners reload images once the link is written.
-			return CreateImage(ABBABBBA3728.Image, DiagramThumbnailsFolderItemID, inItemID.ToString().Trim() + " Thumbnail", "DiagramThumbnails\\" + inItemID.ToString().Trim() + "tn.jpg", "", true, true);
+			return CreateImage(ShapeKind.Image, DiagramThumbnailsFolderItemID, inItemID.ToString().Trim() + " Thumbnail", "DiagramThumbnails\\" + inItemID.ToString().Trim() + "tn.jpg", "", true, true);
 		}
 		
 		/// <summary>
@@ -835,7 +835,7 @@ namespace ZalveRo
 		/// CreateItemRecord also creates and links the thumbnail image before the tDiagram row is
 		/// added.
 		/// </summary>
-		private int CreateDiagram(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateDiagram(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 
 			if (DiagramAdapter == null) DiagramAdapter = BABAABBB2647("tDiagram");
@@ -890,7 +890,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Serves every link type. The from and to item IDs are stored on the link row.
 		/// </summary>
-		private int CreateLink(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, string inDocumentation)
+		private int CreateLink(ShapeKind inItemTypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, string inDocumentation)
 		{
 			if (LinkAdapter == null) LinkAdapter = BABAABBB2647("tLink");
 			BBABAAAA302.ABABABAA5546 = new tLinkDataSet.tLinkDataTable();
@@ -920,7 +920,7 @@ namespace ZalveRo
 			return BBABAAAA302.theLinkRow.BBBABAAA22;
 		}
 		
-		private int CreateRelease(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateRelease(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReleaseAdapter == null) ReleaseAdapter = BABAABBB2647("tRelease");
 			int returnValue = 0;
@@ -929,7 +929,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 
-		private int CreateUser(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateUser(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (UserAdapter == null) UserAdapter = BABAABBB2647("tUser");
 			int returnValue = 0;
@@ -937,7 +937,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 
-		private int CreateGroup(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateGroup(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (GroupAdapter == null) GroupAdapter = BABAABBB2647("tGroup");
 			int returnValue = 0;
@@ -945,7 +945,7 @@ namespace ZalveRo
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			return returnValue;
 		}
-		private int CreateGroupType(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateGroupType(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (GroupTypeAdapter == null) GroupTypeAdapter = BABAABBB2647("tGroupType");
 			int returnValue = 0;
@@ -954,7 +954,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateHost(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateHost(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (HostAdapter == null) HostAdapter = BABAABBB2647("tHost");
 			BBABAAAA302.AABBBAAB5573 = new tHostDataSet.tHostDataTable();
@@ -988,7 +988,7 @@ namespace ZalveRo
 			return BBABAAAA302.theHostRow.BBBABAAA22;
 		}
 		
-		private int CreateImportFilter(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateImportFilter(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ImportFilterAdapter == null) ImportFilterAdapter = BABAABBB2647("tImportFilter");
 			BBABAAAA302.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable();
@@ -1051,7 +1051,7 @@ namespace ZalveRo
 			return BBABAAAA302.theImportFilterRow.BBBABAAA22;
 		}
 		
-		private int CreateBibliographyStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateBibliographyStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (BibliographyStyleAdapter == null) BibliographyStyleAdapter = BABAABBB2647("tBibliographyStyle");
 			BBABAAAA302.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
@@ -1119,7 +1119,7 @@ namespace ZalveRo
 			return BBABAAAA302.theBibliographyStyleRow.BBBABAAA22;
 		}
 		
-		private int CreateCitationStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateCitationStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (CitationStyleAdapter == null) CitationStyleAdapter = BABAABBB2647("tCitationStyle");
 			BBABAAAA302.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable();
@@ -1185,7 +1185,7 @@ namespace ZalveRo
 			return BBABAAAA302.theCitationStyleRow.BBBABAAA22;
 		}
 		
-		private int CreateFootnoteStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateFootnoteStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FootnoteStyleAdapter == null) FootnoteStyleAdapter = BABAABBB2647("tFootnoteStyle");
 			BBABAAAA302.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
@@ -1239,7 +1239,7 @@ namespace ZalveRo
 			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
 			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = false;
 			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
-			BBABAAAA302.theFootnoteStyleRow.AABABBAB2769 = 0;
+			BBABAAAA302.theFootnoteStyleRow.TitleCapitalisation = 0;
 			BBABAAAA302.theFootnoteStyleRow.ABBABAAA150 = 0;
 			BBABAAAA302.theFootnoteStyleRow.ABBABAAB149 = 0;
 
@@ -1247,7 +1247,7 @@ namespace ZalveRo
 			FootnoteStyleAdapter.Update(BBABAAAA302.AABBABAA5578);
 			return BBABAAAA302.theFootnoteStyleRow.BBBABAAA22;
 		}
-		private int CreateOutputStyleSet(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateOutputStyleSet(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OutputStyleSetAdapter == null) OutputStyleSetAdapter = BABAABBB2647("tOutputStyleSet");
 			BBABAAAA302.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
@@ -1262,8 +1262,8 @@ namespace ZalveRo
 			BBABAAAA302.theOutputStyleSetRow.AABABBBB2511 = "";
 			BBABAAAA302.theOutputStyleSetRow.AABABBAB2513 = 0;
 			BBABAAAA302.theOutputStyleSetRow.AABABBAA2514 = "";
-			BBABAAAA302.theOutputStyleSetRow.AAAABBAB3313 = 0;
-			BBABAAAA302.theOutputStyleSetRow.BBAAABAA5946 = 0;
+			BBABAAAA302.theOutputStyleSetRow.PageNumberFormat = 0;
+			BBABAAAA302.theOutputStyleSetRow.JournalNameFormat = 0;
 			BBABAAAA302.theOutputStyleSetRow.JournalName_AbbreviateJournalArticlesOnly = false;
 			BBABAAAA302.theOutputStyleSetRow.JournalName_RemovePeriods = false;
 			BBABAAAA302.theOutputStyleSetRow.BBAAAABB4155 = 0;
@@ -1278,7 +1278,7 @@ namespace ZalveRo
 			return BBABAAAA302.theOutputStyleSetRow.BBBABAAA22;
 		}
 
-		private int CreateFigureAndTableStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateFigureAndTableStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FigureAndTableStyleAdapter == null) FigureAndTableStyleAdapter = BABAABBB2647("tFigureAndTableStyle");
 			BBABAAAA302.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
@@ -1304,7 +1304,7 @@ namespace ZalveRo
 			return BBABAAAA302.theFigureAndTableStyleRow.BBBABAAA22;
 		}
 		
-		private int CreateEditingForField(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateEditingForField(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (EditingForFieldAdapter == null) EditingForFieldAdapter = BABAABBB2647("tEditingForField");
 			BBABAAAA302.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
@@ -1323,7 +1323,7 @@ namespace ZalveRo
 			return BBABAAAA302.theEditingForFieldRow.BBBABAAA22;
 		}
 		
-		private int CreateSearchAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateSearchAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (SearchAttributeAdapter == null) SearchAttributeAdapter = BABAABBB2647("tSearchAttribute");
 			BBABAAAA302.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
@@ -1344,7 +1344,7 @@ namespace ZalveRo
 			return BBABAAAA302.theSearchAttributeRow.BBBABAAA22;
 		}
 		
-		private int CreateTemplate(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateTemplate(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (TemplateAdapter == null) TemplateAdapter = BABAABBB2647("tTemplate");
 			int returnValue = 0;
@@ -1356,7 +1356,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Writes only a tItem row, and no adapter is prepared.
 		/// </summary>
-		private int CreateImportFilterFieldTag(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateImportFilterFieldTag(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			int returnValue = 0;
 
@@ -1364,7 +1364,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateTour(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateTour(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (TourAdapter == null) TourAdapter = BABAABBB2647("tTour");
 			int returnValue = 0;
@@ -1377,7 +1377,7 @@ namespace ZalveRo
 		/// Creates a reference item, then one reference attribute child for every row of the
 		/// vReferenceAttributes view. Each child takes its stereotype from its view row.
 		/// </summary>
-		private int CreateReference(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReference(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceAdapter == null) ReferenceAdapter = BABAABBB2647("tReference");
 			int returnValue = 0;
@@ -1398,13 +1398,13 @@ namespace ZalveRo
 				CurrentStereotypeID = ReferenceAttributesViewRow.BBBAABAA26;
 				// Children are created with an empty name. CreateItemRecord skips the name check
 				// for exactly this type.
-				this.CreateReferenceAttribute(ABBABBBA3728.AAABBBBB3807, returnValue, "", "");
+				this.CreateReferenceAttribute(ShapeKind.AAABBBBB3807, returnValue, "", "");
 			}
 			return returnValue;
 
 		}
 		
-		private int CreateReferenceField(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReferenceField(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceFieldAdapter == null) ReferenceFieldAdapter = BABAABBB2647("tReferenceField");
 			int returnValue = 0;
@@ -1412,7 +1412,7 @@ namespace ZalveRo
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			return returnValue;
 		}
-		private int CreateReferenceType(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReferenceType(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceTypeAdapter == null) ReferenceTypeAdapter = BABAABBB2647("tReferenceType");
 			int returnValue = 0;
@@ -1422,7 +1422,7 @@ namespace ZalveRo
 		}
 
 		
-		private int CreateReferenceAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReferenceAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceAttributeAdapter == null) ReferenceAttributeAdapter = BABAABBB2647("tReferenceAttribute");
 			int returnValue = 0;
@@ -1433,7 +1433,7 @@ namespace ZalveRo
 		/// <summary>
 		/// A model is a top-level item, so its parent ID is always 0.
 		/// </summary>
-		private int CreateModel(ABBABBBA3728 inItemTypeID, string inName, string inDocumentation)
+		private int CreateModel(ShapeKind inItemTypeID, string inName, string inDocumentation)
 		{
 			if (ModelAdapter == null) ModelAdapter = BABAABBB2647("tModel");
 			BBABAAAA302.ABABBBAB5537 = new tModelDataSet.tModelDataTable();
@@ -1463,7 +1463,7 @@ namespace ZalveRo
 		/// Writes one tItem row with fixed display defaults and returns its ItemID, read back after
 		/// the adapter Update.
 		/// </summary>
-		private int CreateItemRecord(ABBABBBA3728 inItemTypeID, int inParentItemID, int inVisibilityID, int inImageID, string inName, bool inAllowLoading, string inDocumentation, bool inImageThumbnail)
+		private int CreateItemRecord(ShapeKind inItemTypeID, int inParentItemID, int inVisibilityID, int inImageID, string inName, bool inAllowLoading, string inDocumentation, bool inImageThumbnail)
 		{
 			if (ItemAdapter == null) ItemAdapter = BABAABBB2647("tItem");
 
@@ -1475,7 +1475,7 @@ namespace ZalveRo
 			}
 			// Reference attribute items may have empty names, because CreateReference creates them
 			// that way. All other types must have a non-blank name.
-			if (inItemTypeID != ABBABBBA3728.AAABBBBB3807)
+			if (inItemTypeID != ShapeKind.AAABBBBB3807)
 			{
 				System.Diagnostics.Trace.Assert(inName.Trim() != "", "inName is empty", "The inName should always have a value and never be empty.");
 			}
@@ -1634,7 +1634,7 @@ namespace ZalveRo
 		/// stereotype, and calls the Create method for the item type. Returns the new ItemID, or 0
 		/// for an unhandled type.
 		/// </summary>
-		private int HandleCreation(ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID)
+		private int HandleCreation(ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID)
 		{
 			// Both lookups are loaded only when null. An empty but non-null table is not reloaded
 			// here.
@@ -1690,1122 +1690,1122 @@ namespace ZalveRo
 			// CreateLink. The remaining types have their own Create methods.
 			switch(inItemTypeID)
 			{
-				case ABBABBBA3728.BBBBBBAA3842:
+				case ShapeKind.BBBBBBAA3842:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBAA3842);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBAA3842);
 					}
 					// These types get only a tItem row.
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BBBBBBAB3841:
+				case ShapeKind.BBBBBBAB3841:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBAB3841);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBAB3841);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABBABB3747:
+				case ShapeKind.ABABBABB3747:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBABB3747);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBABB3747);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABABBBB3791:
+				case ShapeKind.AABABBBB3791:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBBB3791);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBBB3791);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBAAABB3739:
+				case ShapeKind.ABBAAABB3739:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAAABB3739);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAAABB3739);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBABBB3783:
+				case ShapeKind.AABBABBB3783:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABBB3783);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABBB3783);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABBABA3748:
+				case ShapeKind.ABABBABA3748:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBABA3748);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBABA3748);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAABBBB3759:
+				case ShapeKind.ABAABBBB3759:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBBB3759);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBBB3759);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABAABA3756:
+				case ShapeKind.ABABAABA3756:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABAABA3756);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABAABA3756);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAAABBB3767:
+				case ShapeKind.ABAAABBB3767:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAABBB3767);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAABBB3767);
 					}
 					// Models ignore inParentItemID and are always created at the top level.
 					returnValue = CreateModel(inItemTypeID, inName, documentation);
 					break;
-				case ABBABBBA3728.Image:
+				case ShapeKind.Image:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Image);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Image);
 					}
 					// Images created here return their ItemID and trigger an image refresh.
 					returnValue = CreateImage(inItemTypeID, inParentItemID, inName, inFileName, documentation, true, false);
 					break;
-				case ABBABBBA3728.BABABABA84:
+				case ShapeKind.BABABABA84:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BABABABA84);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BABABABA84);
 					}
 					returnValue = CreateStereotype(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BBBBBBBA3840:
+				case ShapeKind.BBBBBBBA3840:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBBA3840);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBBA3840);
 					}
 					returnValue = CreateDiagram(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BBBBBABA3844:
+				case ShapeKind.BBBBBABA3844:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBABA3844);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBABA3844);
 					}
 					returnValue = CreateDiagram(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBAAAAA3742:
+				case ShapeKind.ABBAAAAA3742:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAAAAA3742);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAAAAA3742);
 					}
 					returnValue = CreateDiagram(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAAAAAA3774:
+				case ShapeKind.ABAAAAAA3774:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAAAAA3774);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAAAAA3774);
 					}
 					returnValue = CreatePackage(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBAAABA3740:
+				case ShapeKind.ABBAAABA3740:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAAABA3740);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAAABA3740);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBAABBA3736:
+				case ShapeKind.ABBAABBA3736:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAABBA3736);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAABBA3736);
 					}
 					returnValue = CreateAttribute(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAAAABA3772:
+				case ShapeKind.ABAAAABA3772:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAAABA3772);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAAABA3772);
 					}
 					returnValue = CreateOperation(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABABAAA3798:
+				case ShapeKind.AABABAAA3798:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABAAA3798);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABAAA3798);
 					}
 					returnValue = CreateUseCase(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BBBBBABB3843:
+				case ShapeKind.BBBBBABB3843:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBABB3843);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBABB3843);
 					}
 					// The type is passed as a literal equal to inItemTypeID, so the diagram keeps
 					// its own type.
-					returnValue = CreateDiagram(ABBABBBA3728.BBBBBABB3843, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.BBBBBABB3843, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAABBB3799:
+				case ShapeKind.AABAABBB3799:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABBB3799);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABBB3799);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.AABAABBB3799, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.AABAABBB3799, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBAABB3787:
+				case ShapeKind.AABBAABB3787:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAABB3787);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAABB3787);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.AABBAABB3787, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.AABBAABB3787, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBAAAB3789:
+				case ShapeKind.AABBAAAB3789:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAAAB3789);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAAAB3789);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.AABBAAAB3789, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.AABBAAAB3789, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBABBAB3729:
+				case ShapeKind.ABBABBAB3729:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABBAB3729);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABBAB3729);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.ABBABBAB3729, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.ABBABBAB3729, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABBBBA3744:
+				case ShapeKind.ABABBBBA3744:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBBBA3744);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBBBA3744);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.ABABBBBA3744, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.ABABBBBA3744, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABBBAA3746:
+				case ShapeKind.ABABBBAA3746:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBBAA3746);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBBAA3746);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.ABABBBAA3746, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.ABABBBAA3746, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABBAAA3750:
+				case ShapeKind.ABABBAAA3750:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBAAA3750);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBAAA3750);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.ABABBAAA3750, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.ABABBAAA3750, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAAABAA3770:
+				case ShapeKind.ABAAABAA3770:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAABAA3770);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAABAA3770);
 					}
-					returnValue = CreateDiagram(ABBABBBA3728.ABAAABAA3770, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ShapeKind.ABAAABAA3770, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBBBBA3776:
+				case ShapeKind.AABBBBBA3776:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBBBA3776);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBBBA3776);
 					}
-					returnValue = CreateClass(ABBABBBA3728.AABBBBBA3776, inParentItemID, inName, documentation);
+					returnValue = CreateClass(ShapeKind.AABBBBBA3776, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.TextBox:
+				case ShapeKind.TextBox:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.TextBox);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.TextBox);
 					}
 					returnValue = CreateTextBox(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.Document:
+				case ShapeKind.Document:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Document);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Document);
 					}
 					returnValue = CreateDocument(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.Note:
+				case ShapeKind.Note:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Note);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Note);
 					}
 					returnValue = CreateNote(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAABBAA3762:
+				case ShapeKind.ABAABBAA3762:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBAA3762);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBAA3762);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBABBAA3730:
+				case ShapeKind.ABBABBAA3730:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABBAA3730);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABBAA3730);
 					}
 					returnValue = CreateActor(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBAABBB3735:
+				case ShapeKind.ABBAABBB3735:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAABBB3735);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAABBB3735);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAABBBA3760:
+				case ShapeKind.ABAABBBA3760:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBBA3760);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBBA3760);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABBBBB3743:
+				case ShapeKind.ABABBBBB3743:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBBBB3743);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBBBB3743);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBBBAB3777:
+				case ShapeKind.AABBBBAB3777:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBBAB3777);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBBAB3777);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAABBAB3761:
+				case ShapeKind.ABAABBAB3761:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBAB3761);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBAB3761);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABABAAB3797:
+				case ShapeKind.AABABAAB3797:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABAAB3797);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABAAB3797);
 					}
 					returnValue = CreateURL(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBABABB3731:
+				case ShapeKind.ABBABABB3731:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABABB3731);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABABB3731);
 					}
 					// Link types also pass the from and to item IDs and the diagram item IDs.
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.ABBABABA3732:
+				case ShapeKind.ABBABABA3732:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABABA3732);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABABA3732);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.ABBABAAA3734:
+				case ShapeKind.ABBABAAA3734:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABAAA3734);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABAAA3734);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.Call:
+				case ShapeKind.Call:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Call);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Call);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.ABABBAAB3749:
+				case ShapeKind.ABABBAAB3749:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBAAB3749);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBAAB3749);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.ABABAAAA3758:
+				case ShapeKind.ABABAAAA3758:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABAAAA3758);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABAAAA3758);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AABBBAAA3782:
+				case ShapeKind.AABBBAAA3782:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBAAA3782);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBAAA3782);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AABABBAA3794:
+				case ShapeKind.AABABBAA3794:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBAA3794);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBAA3794);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AABABABB3795:
+				case ShapeKind.AABABABB3795:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABABB3795);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABABB3795);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AABABABA3796:
+				case ShapeKind.AABABABA3796:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABABA3796);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABABA3796);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.ABAAAAAB3773:
+				case ShapeKind.ABAAAAAB3773:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAAAAB3773);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAAAAB3773);
 					}
 					returnValue = CreateOwner(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BABBAAAB77:
+				case ShapeKind.BABBAAAB77:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BABBAAAB77);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BABBAAAB77);
 					}
 					returnValue = CreateAction(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAAABABB3315:
+				case ShapeKind.AAAABABB3315:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABABB3315);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABABB3315);
 					}
 					returnValue = CreateActivity(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.Object:
+				case ShapeKind.Object:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Object);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Object);
 					}
 					returnValue = CreateObject(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.State:
+				case ShapeKind.State:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.State);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.State);
 					}
 					returnValue = CreateState(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABABBBA3792:
+				case ShapeKind.AABABBBA3792:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBBA3792);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBBA3792);
 					}
 					returnValue = CreateSwimlane(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBABBA3784:
+				case ShapeKind.AABBABBA3784:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABBA3784);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABBA3784);
 					}
 					returnValue = CreateRequirement(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABBAABAA3738:
+				case ShapeKind.ABBAABAA3738:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAABAA3738);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAABAA3738);
 					}
 					returnValue = CreateBenefit(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAABBA3800:
+				case ShapeKind.AABAABBA3800:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABBA3800);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABBA3800);
 					}
 					returnValue = CreateRelease(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAABAB3801:
+				case ShapeKind.AABAABAB3801:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABAB3801);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABAB3801);
 					}
 					returnValue = CreateUser(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.Group:
+				case ShapeKind.Group:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Group);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Group);
 					}
 					returnValue = CreateGroup(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAABAA3802:
+				case ShapeKind.AABAABAA3802:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABAA3802);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABAA3802);
 					}
 					returnValue = CreateGroupType(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.Host:
+				case ShapeKind.Host:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Host);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Host);
 					}
 					returnValue = CreateHost(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAAABB3803:
+				case ShapeKind.AABAAABB3803:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAABB3803);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAABB3803);
 					}
 					returnValue = CreateImportFilter(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAAABA3804:
+				case ShapeKind.AABAAABA3804:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAABA3804);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAABA3804);
 					}
 					returnValue = CreateReference(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAAAAB3805:
+				case ShapeKind.AABAAAAB3805:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAAAB3805);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAAAB3805);
 					}
 					returnValue = CreateReferenceField(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABAAAAA3806:
+				case ShapeKind.AABAAAAA3806:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAAAA3806);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAAAA3806);
 					}
 					returnValue = CreateReferenceType(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBBBB3807:
+				case ShapeKind.AAABBBBB3807:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBBB3807);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBBB3807);
 					}
 					returnValue = CreateReferenceAttribute(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBABB3811:
+				case ShapeKind.AAABBABB3811:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBABB3811);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBABB3811);
 					}
 					returnValue = CreateBibliographyStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABABBB3815:
+				case ShapeKind.AAABABBB3815:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABBB3815);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABBB3815);
 					}
 					returnValue = CreateCitationStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBBAA3810:
+				case ShapeKind.AAABBBAA3810:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBAA3810);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBAA3810);
 					}
 					returnValue = CreateEditingForField(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBBBA3808:
+				case ShapeKind.AAABBBBA3808:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBBA3808);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBBA3808);
 					}
 					returnValue = CreateSearchAttribute(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABABBA3816:
+				case ShapeKind.AAABABBA3816:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABBA3816);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABBA3816);
 					}
 					returnValue = CreateTemplate(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBBAB3809:
+				case ShapeKind.AAABBBAB3809:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBAB3809);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBAB3809);
 					}
 					returnValue = CreateImportFilterFieldTag(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBAAB3813:
+				case ShapeKind.AAABBAAB3813:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBAAB3813);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBAAB3813);
 					}
 					returnValue = CreateFigureAndTableStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBAAA3814:
+				case ShapeKind.AAABBAAA3814:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBAAA3814);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBAAA3814);
 					}
 					returnValue = CreateFootnoteStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABBABA3812:
+				case ShapeKind.AAABBABA3812:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBABA3812);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBABA3812);
 					}
 					returnValue = CreateOutputStyleSet(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABABBAB3793:
+				case ShapeKind.AABABBAB3793:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBAB3793);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBAB3793);
 					}
 					returnValue = CreateTour(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AAABABAB3817:
+				case ShapeKind.AAABABAB3817:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABAB3817);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABAB3817);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAABABAA3818:
+				case ShapeKind.AAABABAA3818:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABAA3818);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABAA3818);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAABAABB3819:
+				case ShapeKind.AAABAABB3819:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAABB3819);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAABB3819);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAABAABA3820:
+				case ShapeKind.AAABAABA3820:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAABA3820);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAABA3820);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAABAAAB3821:
+				case ShapeKind.AAABAAAB3821:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAAAB3821);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAAAB3821);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAABAAAA3822:
+				case ShapeKind.AAABAAAA3822:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAAAA3822);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAAAA3822);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABBBB3823:
+				case ShapeKind.AAAABBBB3823:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBBB3823);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBBB3823);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABBBA3824:
+				case ShapeKind.AAAABBBA3824:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBBA3824);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBBA3824);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABBAB3825:
+				case ShapeKind.AAAABBAB3825:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBAB3825);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBAB3825);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABBAA3826:
+				case ShapeKind.AAAABBAA3826:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBAA3826);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBAA3826);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABABB3827:
+				case ShapeKind.AAAABABB3827:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABABB3827);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABABB3827);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABABA3828:
+				case ShapeKind.AAAABABA3828:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABABA3828);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABABA3828);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABAAB3829:
+				case ShapeKind.AAAABAAB3829:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABAAB3829);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABAAB3829);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAABAAA3830:
+				case ShapeKind.AAAABAAA3830:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABAAA3830);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABAAA3830);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAABBB3831:
+				case ShapeKind.AAAAABBB3831:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABBB3831);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABBB3831);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAABBA3832:
+				case ShapeKind.AAAAABBA3832:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABBA3832);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABBA3832);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAABAB3833:
+				case ShapeKind.AAAAABAB3833:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABAB3833);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABAB3833);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAABAA3834:
+				case ShapeKind.AAAAABAA3834:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABAA3834);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABAA3834);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAAABB3835:
+				case ShapeKind.AAAAAABB3835:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAABB3835);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAABB3835);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAAABA3836:
+				case ShapeKind.AAAAAABA3836:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAABA3836);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAABA3836);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAAAAB3837:
+				case ShapeKind.AAAAAAAB3837:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAAAB3837);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAAAB3837);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.AAAAAAAA3838:
+				case ShapeKind.AAAAAAAA3838:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAAAA3838);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAAAA3838);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BBBBBBBB3839:
+				case ShapeKind.BBBBBBBB3839:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBBB3839);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBBB3839);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.Contains:
+				case ShapeKind.Contains:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Contains);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Contains);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_NormalFlow:
+				case ShapeKind.BPML_NormalFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_NormalFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_NormalFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_UncontrolledFlow:
+				case ShapeKind.BPML_UncontrolledFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_UncontrolledFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_UncontrolledFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_ConditionalFlow:
+				case ShapeKind.BPML_ConditionalFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ConditionalFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ConditionalFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_DefaultFlow:
+				case ShapeKind.BPML_DefaultFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_DefaultFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_DefaultFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_MessageFlow:
+				case ShapeKind.BPML_MessageFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_MessageFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_MessageFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_Association:
+				case ShapeKind.BPML_Association:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Association);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Association);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_CompensationAssociation:
+				case ShapeKind.BPML_CompensationAssociation:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_CompensationAssociation);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_CompensationAssociation);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_ExceptionFlow:
+				case ShapeKind.BPML_ExceptionFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ExceptionFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ExceptionFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ABBABBBA3728.BPML_Sub_Process:
+				case ShapeKind.BPML_Sub_Process:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Sub_Process);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Sub_Process);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_Task:
+				case ShapeKind.BPML_Task:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Task);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Task);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_Annotation:
+				case ShapeKind.BPML_Annotation:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Annotation);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Annotation);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_DataObject:
+				case ShapeKind.BPML_DataObject:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_DataObject);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_DataObject);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_Group:
+				case ShapeKind.BPML_Group:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Group);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Group);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_Decision:
+				case ShapeKind.BPML_Decision:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Decision);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Decision);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_ExclusiveXGateway:
+				case ShapeKind.BPML_ExclusiveXGateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ExclusiveXGateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ExclusiveXGateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_ComplexGateway:
+				case ShapeKind.BPML_ComplexGateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ComplexGateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ComplexGateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EventBasedGateway:
+				case ShapeKind.BPML_EventBasedGateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EventBasedGateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EventBasedGateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateCompensation:
+				case ShapeKind.BPML_IntermediateCompensation:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateCompensation);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateCompensation);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_CompensationEnd:
+				case ShapeKind.BPML_CompensationEnd:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_CompensationEnd);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_CompensationEnd);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateError:
+				case ShapeKind.BPML_IntermediateError:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateError);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateError);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EndError:
+				case ShapeKind.BPML_EndError:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndError);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndError);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_LinkStart:
+				case ShapeKind.BPML_LinkStart:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_LinkStart);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_LinkStart);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateLink:
+				case ShapeKind.BPML_IntermediateLink:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateLink);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateLink);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EndLink:
+				case ShapeKind.BPML_EndLink:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndLink);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndLink);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_StartMessage:
+				case ShapeKind.BPML_StartMessage:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartMessage);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartMessage);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateMessage:
+				case ShapeKind.BPML_IntermediateMessage:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateMessage);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateMessage);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_Inclusive_OR_Gateway:
+				case ShapeKind.BPML_Inclusive_OR_Gateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Inclusive_OR_Gateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Inclusive_OR_Gateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_Parallel_AND_Gateway:
+				case ShapeKind.BPML_Parallel_AND_Gateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Parallel_AND_Gateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Parallel_AND_Gateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_LaneSwimlane:
+				case ShapeKind.BPML_LaneSwimlane:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_LaneSwimlane);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_LaneSwimlane);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_PoolSwimlane:
+				case ShapeKind.BPML_PoolSwimlane:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_PoolSwimlane);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_PoolSwimlane);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_StartEvent:
+				case ShapeKind.BPML_StartEvent:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartEvent);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartEvent);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateEvent:
+				case ShapeKind.BPML_IntermediateEvent:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateEvent);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateEvent);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EndEvent:
+				case ShapeKind.BPML_EndEvent:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndEvent);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndEvent);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateCancel:
+				case ShapeKind.BPML_IntermediateCancel:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateCancel);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateCancel);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EndCancel:
+				case ShapeKind.BPML_EndCancel:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndCancel);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndCancel);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EndMessage:
+				case ShapeKind.BPML_EndMessage:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndMessage);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndMessage);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_StartMultiple:
+				case ShapeKind.BPML_StartMultiple:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartMultiple);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartMultiple);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateMultiple:
+				case ShapeKind.BPML_IntermediateMultiple:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateMultiple);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateMultiple);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EndMultiple:
+				case ShapeKind.BPML_EndMultiple:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndMultiple);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndMultiple);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_StartRule:
+				case ShapeKind.BPML_StartRule:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartRule);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartRule);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateRule:
+				case ShapeKind.BPML_IntermediateRule:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateRule);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateRule);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_StartTimer:
+				case ShapeKind.BPML_StartTimer:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartTimer);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartTimer);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_IntermediateTimer:
+				case ShapeKind.BPML_IntermediateTimer:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateTimer);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateTimer);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_EndTerminate:
+				case ShapeKind.BPML_EndTerminate:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndTerminate);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndTerminate);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.BPML_OffPageConnector:
+				case ShapeKind.BPML_OffPageConnector:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_OffPageConnector);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_OffPageConnector);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABABBB3751:
+				case ShapeKind.ABABABBB3751:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABABBB3751);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABABBB3751);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABABBA3752:
+				case ShapeKind.ABABABBA3752:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABABBA3752);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABABBA3752);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABAAABBA3768:
+				case ShapeKind.ABAAABBA3768:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAABBA3768);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAABBA3768);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.Process:
+				case ShapeKind.Process:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Process);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Process);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBBABB3779:
+				case ShapeKind.AABBBABB3779:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBABB3779);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBABB3779);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBABAB3785:
+				case ShapeKind.AABBABAB3785:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABAB3785);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABAB3785);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBABAA3786:
+				case ShapeKind.AABBABAA3786:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABAA3786);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABAA3786);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBAABA3788:
+				case ShapeKind.AABBAABA3788:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAABA3788);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAABA3788);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBAAAA3790:
+				case ShapeKind.AABBAAAA3790:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAAAA3790);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAAAA3790);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.ABABAAAB3757:
+				case ShapeKind.ABABAAAB3757:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABAAAB3757);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABAAAB3757);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ABBABBBA3728.AABBBBAA3778:
+				case ShapeKind.AABBBBAA3778:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBBAA3778);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBBAA3778);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
@@ -2851,7 +2851,7 @@ namespace ZalveRo
 		/// <summary>
 		/// The sender argument is ignored, and this is always passed as the sender.
 		/// </summary>
-		protected virtual void OnInsertNode(object sender, int inItemID, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e)
+		protected virtual void OnInsertNode(object sender, int inItemID, ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e)
 		{
 			if (ABBABBAB2705 != null)
 			{

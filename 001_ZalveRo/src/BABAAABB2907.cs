@@ -42,7 +42,7 @@ namespace ZalveRo
         }
 
 
-        public void ReceiveTable( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void ReceiveTable( ZalveRo.ControlRecord inSendTableInstruction )
         {
             RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
             switch ( inSendTableInstruction.BAAAABBB5495 )

@@ -10,13 +10,13 @@ namespace ZalveRo
     public sealed class BABAABAA2906 : ZalveRo.BaseFieldSetControl
     {
         // START_DIM_FIELDS
-        private ZalveRo.AABAAABB5851  Field_FooterItemID;
-        private ZalveRo.AABAAABB5851  Field_HeaderItemID;
-        private ZalveRo.AAAAABAB4601  Field_AlphaOrderDisplay;
-        private ZalveRo.ABBAAABA3228  Field_VerticalScrollBar;
-        private ZalveRo.ABBAAABA3228  Field_HorizontalScrollBar;
-        private ZalveRo.ABBAAABA3228  Field_ScaleFactor;
-        private ZalveRo.AABAAABB5851  Field_DiagramType;
+        private ZalveRo.FieldComboBox  Field_FooterItemID;
+        private ZalveRo.FieldComboBox  Field_HeaderItemID;
+        private ZalveRo.FieldCheckBox  Field_AlphaOrderDisplay;
+        private ZalveRo.FieldNumericUpDown  Field_VerticalScrollBar;
+        private ZalveRo.FieldNumericUpDown  Field_HorizontalScrollBar;
+        private ZalveRo.FieldNumericUpDown  Field_ScaleFactor;
+        private ZalveRo.FieldComboBox  Field_DiagramType;
         // END_DIM_FIELDS
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace ZalveRo
         /// This table type is sent with every fill request so the handler can tell which panel is
         /// asking.
         /// </summary>
-        private ZalveRo.ABAABABA4532 tableType = ABAABABA4532.BABAABAA2906;
+        private ZalveRo.ComponentKind tableType = ComponentKind.BABAABAA2906;
 
 
         public BABAABAA2906(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
@@ -60,13 +60,13 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             // START_NEW_FIELDS
-            this.Field_FooterItemID = new ZalveRo.AABAAABB5851();
-            this.Field_HeaderItemID = new ZalveRo.AABAAABB5851();
-            this.Field_VerticalScrollBar = new ZalveRo.ABBAAABA3228();
-            this.Field_HorizontalScrollBar = new ZalveRo.ABBAAABA3228();
-            this.Field_ScaleFactor = new ZalveRo.ABBAAABA3228();
-            this.Field_AlphaOrderDisplay = new ZalveRo.AAAAABAB4601();
-            this.Field_DiagramType = new ZalveRo.AABAAABB5851();
+            this.Field_FooterItemID = new ZalveRo.FieldComboBox();
+            this.Field_HeaderItemID = new ZalveRo.FieldComboBox();
+            this.Field_VerticalScrollBar = new ZalveRo.FieldNumericUpDown();
+            this.Field_HorizontalScrollBar = new ZalveRo.FieldNumericUpDown();
+            this.Field_ScaleFactor = new ZalveRo.FieldNumericUpDown();
+            this.Field_AlphaOrderDisplay = new ZalveRo.FieldCheckBox();
+            this.Field_DiagramType = new ZalveRo.FieldComboBox();
             this.SuspendLayout();
             // 
             // Field_FooterItemID
@@ -162,7 +162,7 @@ namespace ZalveRo
         // END_NEW_FIELDS
 
 
-        public void ReceiveTable( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void ReceiveTable( ZalveRo.ControlRecord inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.
@@ -210,12 +210,12 @@ namespace ZalveRo
             this.Field_HeaderItemID.AAAABBBA5872();
             // The handler is added only here, and this method runs once, so it is never added
             // twice.
-            this.Field_HeaderItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_HeaderItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAA4206,"",0,new EventArgs());
             this.Field_FooterItemID.AAAABBAB5873(BBABAAAA302.ABABBBBA5536) ;
             this.Field_FooterItemID.AAAABBBA5872();
-            this.Field_FooterItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_FooterItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             // The diagram type list is filled but, unlike header and footer, gets no browser
             // handler, which fits this field being disabled.
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.AABBBBAB4289,"",0,new EventArgs());

@@ -64,7 +64,7 @@ namespace ZalveRo
 		int theDaysSinceBuild = 0;
 		int PageNumber=0;
 		string theRegisteredName="ZalveRo Evaluation";
-		ABAABABA4532  BAAABAAA5494=ABAABABA4532.ABAABAAA4534;
+		ComponentKind  BAAABAAA5494=ComponentKind.ABAABAAA4534;
 		string theGlossaryPosition="Bottom";
 		string theGlossaryCaption="Term List";
 		string theSharedImagesPath="";
@@ -129,9 +129,9 @@ namespace ZalveRo
 		/// Instructions for the page generator are passed through. Any other instruction stores its
 		/// table in the shared data, chosen by table kind.
 		/// </summary>
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344(ControlRecord inSendTableInstruction)
 		{
-			if(inSendTableInstruction.BAAABAAA5494==ABAABABA4532.BAAABABB371)
+			if(inSendTableInstruction.BAAABAAA5494==ComponentKind.BAAABABB371)
 			{
 				theHTMLPageGenerator.BABAABBA344(inSendTableInstruction);
 			}
@@ -501,7 +501,7 @@ namespace ZalveRo
 				}
 			}
 			theContentRow.BABABABA84="";
-			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ABBABBBA3728)theImageIndex);
+			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ShapeKind)theImageIndex);
 			BBABAAAA302.AABBBBAA5570.AddtContentRow(theContentRow);
 			theLastContentRow=theContentRow;
 			if(theStartingTreeNode.Nodes.Count>0)
@@ -1062,7 +1062,7 @@ namespace ZalveRo
 				"</tr></table><BR><table border='0' cellpadding='5'>" + theTempStereotypeLinks + "</table><BR>";
 
 			//create main table
-			CreateListPage(inLaunchPath,theGlossaryCaption,"glossary","",BAABAAAB5229.AAAABBAA1778,theTempTables);
+			CreateListPage(inLaunchPath,theGlossaryCaption,"glossary","",BindingMode.AAAABBAA1778,theTempTables);
 
 			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			tContentDataSet.AAABAABA5100  theContentRow;
@@ -1078,7 +1078,7 @@ namespace ZalveRo
 					string theModifiedHeading="<A HREF=\"glossary.HTML\">" + theGlossaryCaption  + "</A> [" +theCurrentStereotype+ "]";
 					// Single quotes are doubled so that type names containing "'" stay valid
 					// DataTable filter expressions.
-					CreateListPage(inLaunchPath,theModifiedHeading,theCurrentStereotype,"ItemType ='"+ theCurrentStereotype.Replace("'","''") +"'",BAABAAAB5229.AAAABBAA1778,"");
+					CreateListPage(inLaunchPath,theModifiedHeading,theCurrentStereotype,"ItemType ='"+ theCurrentStereotype.Replace("'","''") +"'",BindingMode.AAAABBAA1778,"");
 				}
 			}
 			
@@ -1094,7 +1094,7 @@ namespace ZalveRo
 						{
 
 							string theModifiedHeading="<A HREF=\"glossary.HTML\">" + theGlossaryCaption  + "</A> [" +theTempFirstCharcter+ "]";
-							CreateListPage(inLaunchPath,theModifiedHeading,theGlossaryCaption+"_"+theTempFirstCharcter,"StartsWithLetter = '"+ theTempFirstCharcter.Replace("'","''") +"'",BAABAAAB5229.AAAABBAA1778,"");
+							CreateListPage(inLaunchPath,theModifiedHeading,theGlossaryCaption+"_"+theTempFirstCharcter,"StartsWithLetter = '"+ theTempFirstCharcter.Replace("'","''") +"'",BindingMode.AAAABBAA1778,"");
 						}
 				}
 			}
@@ -1104,7 +1104,7 @@ namespace ZalveRo
 		/// Writes &lt;inFileName&gt;.HTML in the launch folder. It lists the rows matching
 		/// inFilter, sorted by Thing, with row shading alternating between rows.
 		/// </summary>
-		private void CreateListPage(string inLaunchPath,string inHeading,string inFileName,string inFilter, BAABAAAB5229  inWebPublishType,string inStartWith)
+		private void CreateListPage(string inLaunchPath,string inHeading,string inFileName,string inFilter, BindingMode  inWebPublishType,string inStartWith)
 		{
 			string theFileName = inLaunchPath+"\\"+ inFileName;
 			string theTableHeading="";
@@ -1171,7 +1171,7 @@ namespace ZalveRo
 					//new column added  and switch to create the output images map
 					if(theContentRow.BBBBBABB3843 ==true)
 					{
-						if(BAABAAAB5229.AAAABBAA1778==inWebPublishType)
+						if(BindingMode.AAAABBAA1778==inWebPublishType)
 						{
 							// The thumbnail path is the page link with ".HTML" replaced by
 							// "tn.jpg", for example "1/7.HTML" becomes "1/7tn.jpg".
@@ -1238,7 +1238,7 @@ namespace ZalveRo
 				FQFileName=inLaunchPath+"\\"+theContentRow.BABABABB83;
 				if(!System.IO.File.Exists(FQFileName))
 				{
-					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ABBABBBA3728.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
+					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ShapeKind.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
 				}
 			}
 		}
@@ -1257,7 +1257,7 @@ namespace ZalveRo
 				System.IO.File.Delete(BBABABAA298);
 			}
 			System.IO.StreamWriter theFileOut =System.IO.File.CreateText(BBABABAA298);
-			theFileOut.WriteLine(theHTMLPageGenerator.AAABBBBA480(inTangoInstruction,inStringItemID,inExtra,theParentDirectory,theRootItemId,BAABAAAB5229.AAAABBAA1778,inIncludeLevelUp));
+			theFileOut.WriteLine(theHTMLPageGenerator.AAABBBBA480(inTangoInstruction,inStringItemID,inExtra,theParentDirectory,theRootItemId,BindingMode.AAAABBAA1778,inIncludeLevelUp));
 
 			theFileOut.Close();
 			theResultRow=theResultDataSetTable.NewtResultSetRow();
@@ -1427,7 +1427,7 @@ namespace ZalveRo
 		// Event handling methods
 			private void theHTMLPageGenerator_FillTable(
 				object sender ,
-				ABAABABA4532 inConsumer ,
+				ComponentKind inConsumer ,
 				BABBBAAA4166 inTable ,
 				string inWhereClause ,
 				int inItemID,

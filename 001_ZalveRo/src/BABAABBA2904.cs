@@ -46,7 +46,7 @@ namespace ZalveRo
         }
 
 
-        public void ReceiveTable( ZalveRo.BAAABAAB5493 inSendTableInstruction )
+        public void ReceiveTable( ZalveRo.ControlRecord inSendTableInstruction )
         {
             // Load timing is recorded for every instruction, including command types this panel
             // ignores.

@@ -440,7 +440,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ABBABBBA3728.BAAAABBA2424,
+                         ShapeKind.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -561,7 +561,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ABBABBBA3728.BAAAABBA2424,
+                         ShapeKind.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -872,7 +872,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theDiagrammer.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(
              theDiagrammer_UpdateTable);
             theDiagrammer.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
-            theDiagrammer.HandledContextMenu += new AAAAAAAA1790.BABABBAB2129(
+            theDiagrammer.HandledContextMenu += new DiagramContextMenu.BABABBAB2129(
              theDiagrammer_HandleContextMenu);
         }
 
@@ -914,7 +914,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_ChangeItemStereotype(Object sender,
-                                                       ABBABBBA3728 inElementOrRelationshipType,
+                                                       ShapeKind inElementOrRelationshipType,
                                                        int inItemID,
                                                        int inStereotypeID,
                                                        String inName,
@@ -928,7 +928,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_ChangeItemName(Object sender,
-                                                 ABBABBBA3728 inElementOrRelationshipType,
+                                                 ShapeKind inElementOrRelationshipType,
                                                  int inItemID,
                                                  String inName,
                                                  System.EventArgs e) {
@@ -940,7 +940,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_AskForCreateAndPlace(Object sender,
-                                                       ABBABBBA3728 inElementOrRelationshipType,
+                                                       ShapeKind inElementOrRelationshipType,
                                                        int x,
                                                        int y,
                                                        int z,
@@ -1016,7 +1016,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_CreateNewLink(Object sender,
-                                                ABBABBBA3728 inElementOrRelationshipType,
+                                                ShapeKind inElementOrRelationshipType,
                                                  int SourceItemID,
                                                  int TargetItemID,
                                                  int SourceDiagramItemID,
@@ -1032,7 +1032,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                             e);
         }
 
-        new public void BABAABBA344(BAAABAAB5493 inSendTableInstruction)
+        new public void BABAABBA344(ControlRecord inSendTableInstruction)
         {
             theDiagrammer.BABAABBA344(inSendTableInstruction);
         }
@@ -1082,7 +1082,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         public bool ABAABABA692(int inItemID,
-                          ABBABBBA3728 inElementOrRelationshipType,
+                          ShapeKind inElementOrRelationshipType,
                           string inName)
         {
             bool found = false;
@@ -1185,7 +1185,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             // flip to the drawing
             OnIndicateAction(this,
                  CommandType.GotoDesigner,
-                 ABBABBBA3728.BAAAABBA2424,
+                 ShapeKind.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1524,7 +1524,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                               inAllowEdit);
         }
 
-        new public void ABAAABBA696(ABBABBBA3728 inElementOrRelationshipType,
+        new public void ABAAABBA696(ShapeKind inElementOrRelationshipType,
                               int inItemID,
                               int inStereotypeID,
                               int inParentItemID,
@@ -1541,7 +1541,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                               int Y,
                               int Z,
                               int inItemID,
-                              ABBABBBA3728 inElementOrRelationshipType,
+                              ShapeKind inElementOrRelationshipType,
                               int inStereotypeID,
                               int inParentItemID,
                               int inParentDiagramItemID,
@@ -1579,7 +1579,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         new public bool BABABBAB337(CommandType inCommand,
-                        ABBABBBA3728 inElementOrRelationshipType,
+                        ShapeKind inElementOrRelationshipType,
                         int inItemID,
                         int inX,
                         int inY,
@@ -1660,7 +1660,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                                         {
                                             OnIndicateAction(this,
                                                    CommandType.Save,
-                                                   ABBABBBA3728.BAAAABBA2424,
+                                                   ShapeKind.BAAAABBA2424,
                                                    0,
                                                    0,
                                                    0,
@@ -1735,7 +1735,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_FillTable(Object sender,
-                        ABAABABA4532 inConsumer,
+                        ComponentKind inConsumer,
                         BABBBAAA4166 inTable,
                         String inWhereClause,
                         int inItemID,
@@ -1750,7 +1750,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDiagrammer_UpdateTable(Object sender,
-                        BAAABAAB5493 inSendTableInstruction,
+                        ControlRecord inSendTableInstruction,
                         System.EventArgs e)
         {
             OnUpdateTable(this,
@@ -1782,7 +1782,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void theDesignerItemTool_AskForCreateAndPlace(Object sender,
-                                                    ABBABBBA3728 inElementOrRelationshipType,
+                                                    ShapeKind inElementOrRelationshipType,
                                                     int x,
                                                     int y,
                                                     int z,
@@ -1859,7 +1859,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         {
             OnIndicateAction(this,
                  CommandType.DiagramTabControlSelectionChanged,
-                 ABBABBBA3728.BAAAABBA2424,
+                 ShapeKind.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1885,7 +1885,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                 {
                     OnIndicateAction(this,
                          CommandType.DesignerCompoundDrawingTabPage,
-                         ABBABBBA3728.BAAAABBA2424,
+                         ShapeKind.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -1900,7 +1900,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                     {
                         OnIndicateAction(this,
                              CommandType.DesignerCompoundImageSourcerTabPage,
-                             ABBABBBA3728.BAAAABBA2424,
+                             ShapeKind.BAAAABBA2424,
                              0,
                              0,
                              0,
@@ -1915,7 +1915,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                         {
                             OnIndicateAction(this,
                                  CommandType.DesignerCompoundReferencerTabPage,
-                                 ABBABBBA3728.BAAAABBA2424,
+                                 ShapeKind.BAAAABBA2424,
                                  0,
                                  0,
                                  0,
@@ -1930,7 +1930,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                             {
                                 OnIndicateAction(this,
                                      CommandType.DesignerCompoundHelperTabPage,
-                                     ABBABBBA3728.BAAAABBA2424,
+                                     ShapeKind.BAAAABBA2424,
                                      0,
                                      0,
                                      0,
@@ -1945,7 +1945,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
                                 {
                                     OnIndicateAction(this,
                                          CommandType.DesignerCompoundWebBrowserTabPage,
-                                         ABBABBBA3728.BAAAABBA2424,
+                                         ShapeKind.BAAAABBA2424,
                                          0,
                                          0,
                                          0,

@@ -15,7 +15,7 @@ namespace ZalveRo
 		protected BaseDB BABABAAB2645 = new BaseDB();
 
 		// The instruction this control sends with its requests; its consumer names this control.
-		protected BAAABAAB5493 BBABAAAB301 = new BAAABAAB5493();
+		protected ControlRecord BBABAAAB301 = new ControlRecord();
 
 		protected string BABBABAA330 = "";
 		protected SqlConnection BAABABAA362 = new SqlConnection();
@@ -62,7 +62,7 @@ namespace ZalveRo
 
 		public event BBAABABA1332 BBAABBAA1330;
 
-		protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, EventArgs e)
+		protected virtual bool OnSendTableSet(object sender, ControlRecord inSendTableInstruction, EventArgs e)
 		{
 			if (BBAABBAA1330 != null)
 			{
@@ -71,6 +71,6 @@ namespace ZalveRo
 			return true;
 		}
 
-		public delegate bool BBAABABA1332(object sender, BAAABAAB5493 inSendTableInstruction, EventArgs e);
+		public delegate bool BBAABABA1332(object sender, ControlRecord inSendTableInstruction, EventArgs e);
 	}
 }

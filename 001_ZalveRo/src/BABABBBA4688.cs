@@ -15,7 +15,7 @@ namespace ZalveRo
 			BAABABAA362.ConnectionString = BABBABAA330;
 		}
 
-		public void BABAABAA4698(BAAABAAB5493 inSendTableInstruction)
+		public void BABAABAA4698(ControlRecord inSendTableInstruction)
 		{
 			if (inSendTableInstruction.theFillMode == 200 && inSendTableInstruction.tDiagramCommitLogDataTable != null)
 				BABAABBB2647("tDiagramCommitLog").Update(inSendTableInstruction.tDiagramCommitLogDataTable);

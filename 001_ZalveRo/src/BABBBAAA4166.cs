@@ -125,7 +125,7 @@ namespace ZalveRo
 		AABBBBBA4288 = 122,
 		AABBBBAB4289 = 123,
 		AABBBBAA4290 = 124,
-		AABAAABB5851 = 205,
+		FieldComboBox = 205,
 		Image = 207,
 		ImageUsedByView = 208,
 		ImportFilter = ABBABBAA4242,

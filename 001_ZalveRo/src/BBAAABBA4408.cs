@@ -9,11 +9,11 @@ namespace ZalveRo
 	using System.Globalization;
 	using System.Configuration;
 
-	public class BBAAABBA4408:ConsumerUserControl
+	public class OnlineDatabaseLister:ConsumerUserControl
 	{
 		#region Private Member Definitions
 
-		private ABABBAAA2726 theRecordParser;
+		private RecordReader theRecordParser;
 		private tHostDataSet.BABBABAA6218 theHostRow;
 		private string theCreatingConnectionText = "Creating Connection";
 		private string thePreparingQueryText = "Preparing the Query";
@@ -24,15 +24,15 @@ namespace ZalveRo
 		private bool theCancelRequested;
 		private Button theSearchButton;
 		private TextBox theSearchTermTextBox;
-		private BABAAABB4699 theSearchTermLabel;
+		private TextLabel theSearchTermLabel;
 		private string theRecordContent = "";
-		private ABAABABA4532 theListerType = ABAABABA4532.BBAAABBA4408;
-		private BABAAABB4699 theCompletenessLabel;
-		private BABAAABB4699 theTruncationLabel;
-		private BABAAABB4699 theStructureLabel;
-		private BABAAABB4699 thePositionLabel;
-		private BABAAABB4699 theRelationLabel;
-		private BABAAABB4699 theUseLabel;
+		private ComponentKind theListerType = ComponentKind.OnlineDatabaseLister;
+		private TextLabel theCompletenessLabel;
+		private TextLabel theTruncationLabel;
+		private TextLabel theStructureLabel;
+		private TextLabel thePositionLabel;
+		private TextLabel theRelationLabel;
+		private TextLabel theUseLabel;
 		private ComboBox theUseComboBox;
 		private ComboBox theRelationComboBox;
 		private ComboBox thePositionComboBox;
@@ -40,21 +40,21 @@ namespace ZalveRo
 		private ComboBox theTruncationComboBox;
 		private ComboBox theStructureComboBox;
 		private StatusBar theStatusBar;
-		private AABAAABB5851 Field_HostSelector;
-		private AABAABAA5850 Field_ConnectionPortIdentifier;
-		private AABAAABB5851 Field_ConnectionRecordSyntax;
-		private AABAABAA5850 Field_ConnectionServerAddress;
-		private AABAABAA5850 Field_ConnectionPasswordString;
-		private AABAABAA5850 Field_ConnectionUserIdentifierString;
-		private AABAABAA5850 Field_ConnectionDatabaseName;
+		private FieldComboBox Field_HostSelector;
+		private FieldTextBox Field_ConnectionPortIdentifier;
+		private FieldComboBox Field_ConnectionRecordSyntax;
+		private FieldTextBox Field_ConnectionServerAddress;
+		private FieldTextBox Field_ConnectionPasswordString;
+		private FieldTextBox Field_ConnectionUserIdentifierString;
+		private FieldTextBox Field_ConnectionDatabaseName;
 		private Button theStopButton;
 		private System.ComponentModel.IContainer components;
-		private System.Resources.ResourceManager theResourceManager = new System.Resources.ResourceManager (typeof (BBAAABBA4408));
+		private System.Resources.ResourceManager theResourceManager = new System.Resources.ResourceManager (typeof (OnlineDatabaseLister));
 
 		#endregion
 
 		#region Constructors and Destructors
-		public BBAAABBA4408 (System.Configuration.AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public OnlineDatabaseLister (System.Configuration.AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			BBABBAAA294 = inConfigurationAppSettings;
 			BBABABBB295 = inResourceManager;
@@ -64,9 +64,9 @@ namespace ZalveRo
 			// enum value order, and each list's Text is the member name, which is what the
 			// set-attribute commands compare and assign.
 			theUseComboBox.DataSource = Enum.GetValues (typeof (AABBBBBB6079));
-			theRelationComboBox.DataSource = Enum.GetValues (typeof (BABAAABB3163));
-			thePositionComboBox.DataSource = Enum.GetValues (typeof (ABABABBB4519));
-			theCompletenessComboBox.DataSource = Enum.GetValues (typeof (BBAAAABA4156));
+			theRelationComboBox.DataSource = Enum.GetValues (typeof (ComparisonOperator));
+			thePositionComboBox.DataSource = Enum.GetValues (typeof (MatchPosition));
+			theCompletenessComboBox.DataSource = Enum.GetValues (typeof (SubfieldCompletion));
 			theTruncationComboBox.DataSource = Enum.GetValues (typeof (BBABABBB4647));
 			theStructureComboBox.DataSource = Enum.GetValues (typeof (BAAAABAB3705));
 			components = new System.ComponentModel.Container ();
@@ -76,8 +76,8 @@ namespace ZalveRo
 			// This runs after InitializeComponent, so this name and size, not the 464 by 504 set
 			// there, are the ones in effect.
 			this.Size = new System.Drawing.Size (376, 408);
-			theRecordParser = new ABABBAAA2726 ();
-			theRecordParser.SendReferenceRecord += new ABABBAAA2726.SendReferenceRecordHandler (CommonSendReferenceRecord);
+			theRecordParser = new RecordReader ();
+			theRecordParser.SendReferenceRecord += new RecordReader.SendReferenceRecordHandler (CommonSendReferenceRecord);
 			this.theSearchButton.Text = this.BBABABBB295.GetString ("SearchButtonText", this.BBABABBA296);
 			this.theStopButton.Text = this.BBABABBB295.GetString ("StopButtonText", this.BBABABBA296);
 			// These lookups overwrite the English defaults from the field initializers. The
@@ -114,23 +114,23 @@ namespace ZalveRo
 			this.theTruncationComboBox = new ComboBox ();
 			this.theStructureComboBox = new ComboBox ();
 			this.theSearchTermTextBox = new TextBox ();
-			this.theSearchTermLabel = new BABAAABB4699 ();
+			this.theSearchTermLabel = new TextLabel ();
 			this.theStopButton = new Button ();
 			this.theSearchButton = new Button ();
-			this.theCompletenessLabel = new BABAAABB4699 ();
-			this.theTruncationLabel = new BABAAABB4699 ();
-			this.theStructureLabel = new BABAAABB4699 ();
-			this.thePositionLabel = new BABAAABB4699 ();
-			this.theRelationLabel = new BABAAABB4699 ();
-			this.theUseLabel = new BABAAABB4699 ();
+			this.theCompletenessLabel = new TextLabel ();
+			this.theTruncationLabel = new TextLabel ();
+			this.theStructureLabel = new TextLabel ();
+			this.thePositionLabel = new TextLabel ();
+			this.theRelationLabel = new TextLabel ();
+			this.theUseLabel = new TextLabel ();
 			this.theStatusBar = new StatusBar ();
-			this.Field_HostSelector = new AABAAABB5851 ();
-			this.Field_ConnectionPortIdentifier = new AABAABAA5850 ();
-			this.Field_ConnectionRecordSyntax = new AABAAABB5851 ();
-			this.Field_ConnectionDatabaseName = new AABAABAA5850 ();
-			this.Field_ConnectionServerAddress = new AABAABAA5850 ();
-			this.Field_ConnectionPasswordString = new AABAABAA5850 ();
-			this.Field_ConnectionUserIdentifierString = new AABAABAA5850 ();
+			this.Field_HostSelector = new FieldComboBox ();
+			this.Field_ConnectionPortIdentifier = new FieldTextBox ();
+			this.Field_ConnectionRecordSyntax = new FieldComboBox ();
+			this.Field_ConnectionDatabaseName = new FieldTextBox ();
+			this.Field_ConnectionServerAddress = new FieldTextBox ();
+			this.Field_ConnectionPasswordString = new FieldTextBox ();
+			this.Field_ConnectionUserIdentifierString = new FieldTextBox ();
 			this.SuspendLayout ();
 			// 
 			// theUseComboBox
@@ -499,7 +499,7 @@ namespace ZalveRo
 		/// table kind. FillAndLoad and SetHost read BBABAAAA302 as soon as OnFillTable returns, so
 		/// the table must have arrived here before that call returns.
 		/// </summary>
-		public void BABAABBA344 (BAAABAAB5493 inSendTableInstruction)
+		public void BABAABBA344 (ControlRecord inSendTableInstruction)
 		{
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
@@ -533,13 +533,13 @@ namespace ZalveRo
 				break;
 			}
 			this.Field_HostSelector.AAAABBBA5872 ();
-			this.Field_HostSelector.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876 (this.OnlineDatabaseLister_SelectInBrowser);
+			this.Field_HostSelector.AAABAAAB5869 += new FieldComboBox.AAAABABA5876 (this.OnlineDatabaseLister_SelectInBrowser);
 		}
 
 		public bool OnlineDatabaseLister_SelectInBrowser (object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
 		{
 			OnSelectInBrowser (this, inItemID, inLastSelectedItemName, new System.EventArgs ());
-			OnIndicateAction (this, CommandType.AAABBBBB4831, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.AAABBBBB4831, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			return true;
 		}
 
@@ -553,7 +553,7 @@ namespace ZalveRo
 
 		private void StartSearch ()
 		{
-			OnIndicateAction (this, CommandType.BAAAABBA4728, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
+			OnIndicateAction (this, CommandType.BAAAABBA4728, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
 			RunSearch ();
 		}
 
@@ -561,7 +561,7 @@ namespace ZalveRo
 		{
 			// Clicking Search does not search directly. It raises the search command, and
 			// StartSearch runs when that command reaches BABABBAB337.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void CancelSearch ()
@@ -574,7 +574,7 @@ namespace ZalveRo
 
 		private void theStopButton_Click (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void RunSearch ()
@@ -669,15 +669,15 @@ namespace ZalveRo
 				// value.
 				theStringBuilder.Append ("@attr 1=" + (int) theType1 + " ");
 			}
-			BABAAABB3163 theType2 = (BABAAABB3163) theRelationComboBox.SelectedItem;
+			ComparisonOperator theType2 = (ComparisonOperator) theRelationComboBox.SelectedItem;
 			// Relation is skipped at the enum's zero-valued member, unlike the other lists, which
 			// each compare against a named member.
-			if (theType2 != default (BABAAABB3163))
+			if (theType2 != default (ComparisonOperator))
 			{
 				theStringBuilder.Append ("@attr 2=" + (int) theType2 + " ");
 			}
-			ABABABBB4519 theType3 = (ABABABBB4519) thePositionComboBox.SelectedItem;
-			if (theType3 != ABABABBB4519.None_)
+			MatchPosition theType3 = (MatchPosition) thePositionComboBox.SelectedItem;
+			if (theType3 != MatchPosition.None_)
 			{
 				theStringBuilder.Append ("@attr 3=" + (int) theType3 + " ");
 			}
@@ -691,8 +691,8 @@ namespace ZalveRo
 			{
 				theStringBuilder.Append ("@attr 5=" + (int) theType5 + " ");
 			}
-			BBAAAABA4156 theType6 = (BBAAAABA4156) theCompletenessComboBox.SelectedItem;
-			if (theType6 != BBAAAABA4156.None_)
+			SubfieldCompletion theType6 = (SubfieldCompletion) theCompletenessComboBox.SelectedItem;
+			if (theType6 != SubfieldCompletion.None_)
 			{
 				theStringBuilder.Append ("@attr 6=" + (int) theType6 + " ");
 			}
@@ -707,7 +707,7 @@ namespace ZalveRo
 		{
 			// The selector's new value goes out as the SetHost command and becomes the HostID
 			// filter in SetHost.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
 		}
 
 		private void SetHost (string inMessage)
@@ -731,37 +731,37 @@ namespace ZalveRo
 
 		private void theSearchTermTextBox_TextChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
 		}
 
 		private void theUseComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
 		}
 
 		private void theRelationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
 		}
 
 		private void thePositionComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
 		}
 
 		private void theStructureComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
 		}
 
 		private void theTruncationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
 		}
 
 		private void theCompletenessComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace ZalveRo
 		private BBAABABA1332 sendTableSetHandlers;
 		private TestResultWriter testReporter = new TestResultWriter ();
 		private string connectionString = "NOTSET";
-		private BAAABAAB5493 tableSet = new BAAABAAB5493 ();
+		private ControlRecord tableSet = new ControlRecord ();
 		private string configFileName = "";
 		private string configArguments = "";
 		
@@ -32,7 +32,7 @@ namespace ZalveRo
 			dataAdapter = new SqlDataAdapter () ;
 		}
 		
-		public void BBAABABB1331(ABAABABA4532 inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
+		public void BBAABABB1331(ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
 		{
 			bool firstOpenSucceeded = true;
 			
@@ -129,11 +129,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable20 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BBBBBBBA0)))
+						foreach (string name in System.Enum.GetNames (typeof (NameOrderConsistency)))
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable20.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBBBBBA0), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (NameOrderConsistency), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable20.AddtForFieldComboBoxRow (row) ;
 						}
@@ -144,11 +144,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable21 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (AAAAAABA5628)))
+						foreach (string name in System.Enum.GetNames (typeof (FootnoteFormat)))
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable21.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AAAAAABA5628), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (FootnoteFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable21.AddtForFieldComboBoxRow (row) ;
 						}
@@ -159,11 +159,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable22 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BBABBBAA6178)))
+						foreach (string name in System.Enum.GetNames (typeof (ConnectorLineStyle)))
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable22.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBABBBAA6178), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ConnectorLineStyle), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable22.AddtForFieldComboBoxRow (row) ;
 						}
@@ -174,11 +174,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable23 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
-						foreach (string name in System.Enum.GetNames (typeof (BABAAABA4700)))
+						foreach (string name in System.Enum.GetNames (typeof (FillStyle)))
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable23.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAABA4700), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (FillStyle), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable23.AddtForFieldComboBoxRow (row) ;
 						}
@@ -209,11 +209,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable26 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BAABBABA4708)))
+						foreach (string name in System.Enum.GetNames (typeof (NotePlacement)))
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable26.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBABA4708), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (NotePlacement), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							
 							tableSet.theLookupTable26.AddtForFieldComboBoxRow (row) ;
@@ -226,11 +226,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable27 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
-						foreach (string name in System.Enum.GetNames (typeof (AABABBAA2770)))
+						foreach (string name in System.Enum.GetNames (typeof (CaptionPlacement)))
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable27.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABABBAA2770), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CaptionPlacement), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable27.AddtForFieldComboBoxRow (row) ;
 						}
@@ -241,11 +241,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable28 = new LookupDataSet.tForFieldComboBoxDataTable ();
 
-						foreach (string name in System.Enum.GetNames (typeof (BBBAABBB2839)))
+						foreach (string name in System.Enum.GetNames (typeof (LineCount)))
 						{
 							itemCount++;
 							row = tableSet.theLookupTable28.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBAABBB2839), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (LineCount), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable28.AddtForFieldComboBoxRow (row) ;
 						}
@@ -296,11 +296,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.theLookupTable31 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BBAABBBB4655)))
+						foreach (string name in System.Enum.GetNames (typeof (CharacterEncoding)))
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable31.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBBB4655), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CharacterEncoding), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable31.AddtForFieldComboBoxRow (row) ;
 						}
@@ -330,11 +330,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AABAABAA5594 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BBBBBBAB1)))
+						foreach (string name in System.Enum.GetNames (typeof (AuthorListing)))
 						{
 							itemCount++ ;
 							row = tableSet.AABAABAA5594.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBBBBAB1), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AuthorListing), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAABAA5594.AddtForFieldComboBoxRow (row) ;
 						}
@@ -345,11 +345,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AABAAABB5595 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
-						foreach (string name in System.Enum.GetNames (typeof (BABBAAAA1358)))
+						foreach (string name in System.Enum.GetNames (typeof (AuthorNameOrder)))
 						{
 							itemCount++ ;
 							row = tableSet.AABAAABB5595.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABBAAAA1358), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AuthorNameOrder), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAABB5595.AddtForFieldComboBoxRow (row) ;
 						}
@@ -360,11 +360,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AABAAABA5596 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BBAABBBA4656)))
+						foreach (string name in System.Enum.GetNames (typeof (CaseFormat)))
 						{
 							itemCount++ ;
 							row = tableSet.AABAAABA5596.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBBA4656), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CaseFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAABA5596.AddtForFieldComboBoxRow (row) ;
 						}
@@ -375,11 +375,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AABAAAAB5597 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BAABBBAA4706)))
+						foreach (string name in System.Enum.GetNames (typeof (InitialsFormat)))
 						{
 							itemCount++ ;
 							row = tableSet.AABAAAAB5597.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAA4706), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (InitialsFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAAAB5597.AddtForFieldComboBoxRow (row) ;
 						}
@@ -390,11 +390,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AABAAAAA5598 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (AABABBAB2769)))
+						foreach (string name in System.Enum.GetNames (typeof (TitleCapitalisation)))
 						{
 							itemCount++ ;
 							row = tableSet.AABAAAAA5598.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABABBAB2769), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (TitleCapitalisation), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAAAA5598.AddtForFieldComboBoxRow (row) ;
 						}
@@ -404,11 +404,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABBBBB5599 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BAABBBAB4705)))
+						foreach (string name in System.Enum.GetNames (typeof (RepeatedAuthorHandling)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBBB5599.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBBAB4705), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (RepeatedAuthorHandling), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBBB5599.AddtForFieldComboBoxRow (row) ;
 						}
@@ -419,11 +419,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABBBBA5600 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BBAAABAB5945)))
+						foreach (string name in System.Enum.GetNames (typeof (JournalTitleFormat)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBBA5600.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAB5945), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (JournalTitleFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBBA5600.AddtForFieldComboBoxRow (row) ;
 						}
@@ -434,11 +434,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABBBAB5601 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BABAAAAB2397)))
+						foreach (string name in System.Enum.GetNames (typeof (YearLetterFormat)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBAB5601.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAB2397), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (YearLetterFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBAB5601.AddtForFieldComboBoxRow (row) ;
 						}
@@ -449,11 +449,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABBBAA5602 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (ABBBAABB3723)))
+						foreach (string name in System.Enum.GetNames (typeof (CitationSortOrder)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBAA5602.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABBBAABB3723), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CitationSortOrder), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBAA5602.AddtForFieldComboBoxRow (row) ;
 						}
@@ -466,11 +466,11 @@ namespace ZalveRo
 							itemCount = 0 ;
 							tableSet.AAABBABB5603 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
-							foreach (string name in System.Enum.GetNames (typeof (BBAABBAB4657)))
+							foreach (string name in System.Enum.GetNames (typeof (SortDirection)))
 							{
 								itemCount++ ;
 								row = tableSet.AAABBABB5603.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABBAB4657), name)) ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (SortDirection), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAABBABB5603.AddtForFieldComboBoxRow (row) ;
 							}
@@ -482,11 +482,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABBAAB5605 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
-						foreach (string name in System.Enum.GetNames (typeof (BAABBABB4707)))
+						foreach (string name in System.Enum.GetNames (typeof (IndentedParagraphs)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABBAAB5605.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABBABB4707), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (IndentedParagraphs), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBAAB5605.AddtForFieldComboBoxRow (row) ;
 						}
@@ -497,11 +497,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABBABA5604 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (ABABABBA4520)))
+						foreach (string name in System.Enum.GetNames (typeof (ReferenceOrder)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABBABA5604.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBA4520), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ReferenceOrder), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBABA5604.AddtForFieldComboBoxRow (row) ;
 						}
@@ -515,11 +515,11 @@ namespace ZalveRo
 							itemCount = 0 ;
 							tableSet.AAABBAAA5606 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
-							foreach (string name in System.Enum.GetNames (typeof (BABAAAAA2398)))
+							foreach (string name in System.Enum.GetNames (typeof (RuleListing)))
 							{
 								itemCount++ ;
 								row = tableSet.AAABBAAA5606.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAAAA2398), name)) ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (RuleListing), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAABBAAA5606.AddtForFieldComboBoxRow (row) ;
 							}
@@ -530,11 +530,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABABBB5607 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BBAAABAA5946)))
+						foreach (string name in System.Enum.GetNames (typeof (JournalNameFormat)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABABBB5607.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAABAA5946), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (JournalNameFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABABBB5607.AddtForFieldComboBoxRow (row) ;
 						}
@@ -544,11 +544,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABABBA5608 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (AAAABBAB3313)))
+						foreach (string name in System.Enum.GetNames (typeof (PageNumberFormat)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABABBA5608.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AAAABBAB3313), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (PageNumberFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABABBA5608.AddtForFieldComboBoxRow (row) ;
 						}
@@ -558,11 +558,11 @@ namespace ZalveRo
 						itemCount = 0 ;
 						tableSet.AAABABAB5609 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-						foreach (string name in System.Enum.GetNames (typeof (BAABAABA5228)))
+						foreach (string name in System.Enum.GetNames (typeof (AnonymousAuthorHandling)))
 						{
 							itemCount++ ;
 							row = tableSet.AAABABAB5609.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAABAABA5228), name)) ;
+							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AnonymousAuthorHandling), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABABAB5609.AddtForFieldComboBoxRow (row) ;
 						}
@@ -633,11 +633,11 @@ namespace ZalveRo
 							itemCount = 0 ;
 							tableSet.AAAABBBB5615 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
-							foreach (string name in System.Enum.GetNames (typeof (BABAAABB3163)))
+							foreach (string name in System.Enum.GetNames (typeof (ComparisonOperator)))
 							{
 								itemCount++ ;
 								row = tableSet.AAAABBBB5615.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BABAAABB3163), name)) ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ComparisonOperator), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABBBB5615.AddtForFieldComboBoxRow (row) ;
 							}
@@ -650,11 +650,11 @@ namespace ZalveRo
 							itemCount = 0 ;
 							tableSet.AAAABBBA5616 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
-							foreach (string name in System.Enum.GetNames (typeof (ABABABBB4519)))
+							foreach (string name in System.Enum.GetNames (typeof (MatchPosition)))
 							{
 								itemCount++ ;
 								row = tableSet.AAAABBBA5616.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ABABABBB4519), name)) ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (MatchPosition), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABBBA5616.AddtForFieldComboBoxRow (row) ;
 							}
@@ -701,11 +701,11 @@ namespace ZalveRo
 							itemCount = 0 ;
 							tableSet.AAAABABB5619 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
-							foreach (string name in System.Enum.GetNames (typeof (BBAAAABA4156)))
+							foreach (string name in System.Enum.GetNames (typeof (SubfieldCompletion)))
 							{
 								itemCount++ ;
 								row = tableSet.AAAABABB5619.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAAAABA4156), name)) ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (SubfieldCompletion), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABABB5619.AddtForFieldComboBoxRow (row) ;
 							}
@@ -728,11 +728,11 @@ namespace ZalveRo
 							itemCount = 0 ;
 							tableSet.AAAABAAB5621 = new LookupDataSet.tForFieldComboBoxDataTable ();
 							
-							foreach (string name in System.Enum.GetNames (typeof (BBBABAAB1557)))
+							foreach (string name in System.Enum.GetNames (typeof (DiagramLayout)))
 							{
 								itemCount++ ;
 								row = tableSet.AAAABAAB5621.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBBABAAB1557), name)) ;
+								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (DiagramLayout), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABAAB5621.AddtForFieldComboBoxRow (row) ;
 							}
@@ -1338,7 +1338,7 @@ namespace ZalveRo
 			}
 		}
 		
-		protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+		protected virtual bool OnSendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
 		{
 			if (sendTableSetHandlers != null) 
 			{
@@ -1353,6 +1353,6 @@ namespace ZalveRo
 			testReporter.WriteTestResult (inStreamWriter, 0, 0, 0, "Obtainer.TestMe ", result.ToString().Trim());
 			return (result);
 		}
-		public delegate bool BBAABABA1332(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
+		public delegate bool BBAABABA1332(object sender, ControlRecord inSendTableInstruction, System.EventArgs e);
 	}
 }

@@ -19,31 +19,31 @@ namespace ZalveRo {
         
         private System.Windows.Forms.TabPage theTitleCapitalisationPage;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
         
-        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
         
-        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
         
-        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
         
-        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
         
-        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
         
-        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
         
-        private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+        private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
         
@@ -53,102 +53,102 @@ namespace ZalveRo {
         
         private System.Windows.Forms.GroupBox theForSequentWorksBySameAuthorGroupBox;
         
-        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
+        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
         
-        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
+        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+        private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
+        private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
+        private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
         
-        private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+        private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_FirstEditorNameFormatType;
+        private FieldComboBox Field_EditorName_NameFormat_FirstEditorNameFormatType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_InitialsType;
+        private FieldComboBox Field_EditorName_NameFormat_InitialsType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_CapitalisationType;
+        private FieldComboBox Field_EditorName_NameFormat_CapitalisationType;
         
-        private AABAAABB5851 Field_EditorName_NameFormat_OtherEditorsNameFormatType;
+        private FieldComboBox Field_EditorName_NameFormat_OtherEditorsNameFormatType;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsFirstRangeGroupBox;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
         
-        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
+        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
         
-        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
+        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsSecondRangeGroupBox;
         
-        private AABAAABB5851 Field_EditorLists_AbbreviatedEditorList_AppearanceType;
+        private FieldComboBox Field_EditorLists_AbbreviatedEditorList_AppearanceType;
         
-        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
+        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
         
-        private AABAABAA5850 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
+        private FieldTextBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
         
-        private AAAAABAB4601 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
+        private FieldCheckBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAbbreviatedEditorListGroupBox;
         
-        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
+        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
         
-        private AABAAABB5851 Field_TitleCapitalisationType;
+        private FieldComboBox Field_TitleCapitalisationType;
         
         private System.Windows.Forms.TabPage theLayoutPage;
         
         private System.Windows.Forms.TabPage theSortOrderPage;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
         
-        private AAAAABAB4601 Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
+        private FieldCheckBox Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
         
-        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
+        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
         
-        private AABAAABB5851 Field_Layout_HangingIndentType;
+        private FieldComboBox Field_Layout_HangingIndentType;
         
-        private AABAABAA5850 Field_Layout_StartEachReferenceWith;
+        private FieldTextBox Field_Layout_StartEachReferenceWith;
         
-        private AABAABAA5850 Field_Layout_EndEachReferenceWith;
+        private FieldTextBox Field_Layout_EndEachReferenceWith;
 
         private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// Passed with every fill request, so the callback side can tell which field set asked.
         /// </summary>
-        private ABAABABA4532 theFieldSetType = ABAABABA4532.BBBABABB2579;
+        private ComponentKind theFieldSetType = ComponentKind.BBBABABB2579;
 
         /// <summary>
         /// Resources and culture are set before InitializeComponent, so they are available while
@@ -186,72 +186,72 @@ namespace ZalveRo {
             this.theTabControl = new System.Windows.Forms.TabControl();
             this.theTemplatesPage = new System.Windows.Forms.TabPage();
             this.theSortOrderPage = new System.Windows.Forms.TabPage();
-            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new AABAAABB5851();
-            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new AAAAABAB4601();
-            this.Field_SortOrder_BibliographySortOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new AABAAABB5851();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new FieldComboBox();
+            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new FieldCheckBox();
+            this.Field_SortOrder_BibliographySortOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new FieldComboBox();
             this.theLayoutPage = new System.Windows.Forms.TabPage();
-            this.Field_Layout_EndEachReferenceWith = new AABAABAA5850();
-            this.Field_Layout_HangingIndentType = new AABAAABB5851();
-            this.Field_Layout_StartEachReferenceWith = new AABAABAA5850();
+            this.Field_Layout_EndEachReferenceWith = new FieldTextBox();
+            this.Field_Layout_HangingIndentType = new FieldComboBox();
+            this.Field_Layout_StartEachReferenceWith = new FieldTextBox();
             this.theEditorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new AABAAABB5851();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new ABBAAABA3228();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new AABAABAA5850();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new FieldComboBox();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new FieldNumericUpDown();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new FieldTextBox();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
             this.theAbbreviatedEditorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new ABBAAABA3228();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new ABBAAABA3228();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new ABBAAABA3228();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new FieldNumericUpDown();
             this.theEditorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new AABAABAA5850();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new ABBAAABA3228();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new FieldTextBox();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new FieldNumericUpDown();
             this.theEditorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new AABAABAA5850();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new AABAAABB5851();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new FieldTextBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new FieldComboBox();
             this.theForSequentWorksBySameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new AABAAABB5851();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ABBAAABA3228();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ABBAAABA3228();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ABBAAABA3228();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ABBAAABA3228();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new FieldComboBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new FieldNumericUpDown();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new FieldNumericUpDown();
             this.theAbbreviatedAuthorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ABBAAABA3228();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new FieldNumericUpDown();
             this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new AABAAABB5851();
-            this.Field_AuthorName_NameFormat_InitialsType = new AABAAABB5851();
-            this.Field_AuthorName_NameFormat_CapitalisationType = new AABAAABB5851();
-            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_InitialsType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_CapitalisationType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new FieldComboBox();
             this.theEditorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new AABAAABB5851();
-            this.Field_EditorName_NameFormat_InitialsType = new AABAAABB5851();
-            this.Field_EditorName_NameFormat_CapitalisationType = new AABAAABB5851();
-            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_InitialsType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_CapitalisationType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new FieldComboBox();
             this.theTitleCapitalisationPage = new System.Windows.Forms.TabPage();
-            this.Field_TitleCapitalisationType = new AABAAABB5851();
+            this.Field_TitleCapitalisationType = new FieldComboBox();
             this.theTabControl.SuspendLayout();
             this.theSortOrderPage.SuspendLayout();
             this.theLayoutPage.SuspendLayout();
@@ -844,7 +844,7 @@ namespace ZalveRo {
         /// in the BBABAAAA302 slot that matches the instruction kind. A kind not listed here is
         /// timed but not stored, so any field reading that slot keeps its previous table.
         /// </summary>
-        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
+        public void ReceiveTable(ControlRecord inSendTableInstruction) {
             // Timing is recorded before the switch, so every instruction is timed, including ones
             // the switch ignores.
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
@@ -1054,7 +1054,7 @@ namespace ZalveRo {
                 Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType, inAllowEdit);
                 Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.SetValue(theRecord.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder, inAllowEdit);
                 Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.SetValue(theRecord.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor, inAllowEdit);
-                // The title capitalisation field is filled from AABABBAB2769 and not from a column
+                // The title capitalisation field is filled from TitleCapitalisation and not from a column
                 // named like the field. Its UpdateRecord handler writes to
                 // "TitleCapitalisationType".
                 Field_TitleCapitalisationType.SetValue(theRecord.TitleCapitalisationType, inAllowEdit);

@@ -18,7 +18,7 @@ namespace ZalveRo
 		private string theArtworkLocation = "";							//the path to the artwork - re-used every time we need to write a line to an image.
 		private string theImageFileName = "";							//the recorded filename field for the currently selected image
 		private string theFilter = "";								//working string for filtering for the fill ColourSetter on a particular image
-		private ABAABABA4532 theCaller = ABAABABA4532.ColourSetter;		//tell the table handler who is calling
+		private ComponentKind theCaller = ComponentKind.ColourSetter;		//tell the table handler who is calling
 		private System.Windows.Forms.RadioButton theSingleColourRadioButton;
 		private System.Windows.Forms.RadioButton theDualColoursRadioButton;
 		private System.Windows.Forms.Label theAngleLabel;
@@ -357,7 +357,7 @@ namespace ZalveRo
 
 		#region TableMethods
 
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			#region Property Setting
@@ -369,7 +369,7 @@ namespace ZalveRo
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
 					BBABAAAA302.theImageIDTable = inSendTableInstruction.theImageIDTable;
-					// The list is cleared first so that a repeated AABAAABB5851 delivery does not
+					// The list is cleared first so that a repeated FieldComboBox delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
 					foreach (LookupDataSet.BABBABAA2890 lDSR in BBABAAAA302.theImageIDTable)
@@ -656,32 +656,32 @@ namespace ZalveRo
 		#region Events
 		private void theSingleColourRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
 			//ugly - used to set the colour the same for single and dual - as it is not visible to the user simple to just recolour it
 			//the user sees it as only setting the SingleColour when no dual colour is set.
 			if (this.theSingleColourRadioButton.Checked == true)
 			{
 				// This reports the single combo's BackColor, not its selected colour name.
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theDualColoursRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterDualColours, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterDualColours, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
 			if (this.theDualColoursRadioButton.Checked == true)
 			{
 				// Turning on dual mode re-sends the from colour, the to colour and the angle
 				// together, so the host has a complete gradient even if none of them changed.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theZalveRoImageAsTextureRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
 			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (BBABAAAA302.theImageIDTable == null))
@@ -692,12 +692,12 @@ namespace ZalveRo
 
 		private void theAngleNumericUpDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theTextureNumericUpAndDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theImageSelectorComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -705,14 +705,14 @@ namespace ZalveRo
 			FindSelectedImageID();
 			// theImageID can still hold the previous selection if FindSelectedImageID found no
 			// matching description.
-			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ABBABBBA3728.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ShapeKind.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
 		}
 
 		private void theWrapTypeComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// The index is sent, not the name. PerformCommand turns it back into a TextureWrapType
 			// through Enum.Parse.
-			OnIndicateAction(this, CommandType.ColourSetterWrapType, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterWrapType, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
 		}
 		#endregion
 
@@ -745,7 +745,7 @@ namespace ZalveRo
 			// An empty colour name is not reported, so the host keeps the colour it had.
 			if (theSingleColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
@@ -755,9 +755,9 @@ namespace ZalveRo
 			{
 				// A change to either end re-sends all three gradient values, in the same order as
 				// the dual radio handler.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
@@ -765,9 +765,9 @@ namespace ZalveRo
 		{
 			if (theToColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 		#endregion

@@ -163,123 +163,123 @@ namespace ZalveRo {
 			// string throws on the first StartsWith call.
 			return inString.StartsWith("0") || inString.StartsWith("1") || inString.StartsWith("2") || inString.StartsWith("3") || inString.StartsWith("4") || inString.StartsWith("5") || inString.StartsWith("6") || inString.StartsWith("7") || inString.StartsWith("8") || inString.StartsWith("9");
 		}
-		public bool IsListedConsumer(ABAABABA4532 inConsumer) {
+		public bool IsListedConsumer(ComponentKind inConsumer) {
 			// The result is true only for the listed consumer values and false for any value not
 			// named.
-			return inConsumer == ABAABABA4532.ABABBBAB6049 || inConsumer == ABAABABA4532.BABAAABA2908 || inConsumer == ABAABABA4532.BABABBBB4687 || inConsumer == ABAABABA4532.AAAAAAAB4605 || inConsumer == ABAABABA4532.ABBBBBBB6271 || inConsumer == ABAABABA4532.BABAAABB2907 || inConsumer == ABAABABA4532.AAAABABA5364 || inConsumer == ABAABABA4532.BABAABAA2906 || inConsumer == ABAABABA4532.ABABBBBA6048 || inConsumer == ABAABABA4532.BABAABAB2905 || inConsumer == ABAABABA4532.AAAAAAAB1789 || inConsumer == ABAABABA4532.AAAAABAB1529 || inConsumer == ABAABABA4532.BABAABBA2904 || inConsumer == ABAABABA4532.ABBAAAAB6045 || inConsumer == ABAABABA4532.ABBAAABB5275 || inConsumer == ABAABABA4532.BBBBBBBA2816 || inConsumer == ABAABABA4532.BBBABBAA2578 || inConsumer == ABAABABA4532.BBBBBBBB2815 || inConsumer == ABAABABA4532.BABBAAAA4686 || inConsumer == ABAABABA4532.AAAAAABA4604 || inConsumer == ABAABABA4532.AAAAAABB4603 || inConsumer == ABAABABA4532.BBAAABBB4407 || inConsumer == ABAABABA4532.BAAAAAAA6270 || inConsumer == ABAABABA4532.BAAAAAAB6269 || inConsumer == ABAABABA4532.BABABBBA2896 || inConsumer == ABAABABA4532.BABABBBB2895 || inConsumer == ABAABABA4532.AAAAAABA5116 || inConsumer == ABAABABA4532.AAAABAAB5877 || inConsumer == ABAABABA4532.AAAAABBA1528 || inConsumer == ABAABABA4532.ABBAAABA6044 || inConsumer == ABAABABA4532.AAABAABB1515 || inConsumer == ABAABABA4532.BAAABABA3956 || inConsumer == ABAABABA4532.AAAAABAA4602 || inConsumer == ABAABABA4532.BBAAAABA5180 || inConsumer == ABAABABA4532.AAABAAAA3566 || inConsumer == ABAABABA4532.BAAABAAB3957 || inConsumer == ABAABABA4532.BBBABABB2579 || inConsumer == ABAABABA4532.BBBBBABB3587 || inConsumer == ABAABABA4532.BBBBBBAA2818 || inConsumer == ABAABABA4532.AAAABAAB5365 || inConsumer == ABAABABA4532.BABABBAB2897;
+			return inConsumer == ComponentKind.ABABBBAB6049 || inConsumer == ComponentKind.BABAAABA2908 || inConsumer == ComponentKind.BABABBBB4687 || inConsumer == ComponentKind.AAAAAAAB4605 || inConsumer == ComponentKind.ABBBBBBB6271 || inConsumer == ComponentKind.BABAAABB2907 || inConsumer == ComponentKind.AAAABABA5364 || inConsumer == ComponentKind.BABAABAA2906 || inConsumer == ComponentKind.ABABBBBA6048 || inConsumer == ComponentKind.BABAABAB2905 || inConsumer == ComponentKind.AAAAAAAB1789 || inConsumer == ComponentKind.AAAAABAB1529 || inConsumer == ComponentKind.BABAABBA2904 || inConsumer == ComponentKind.ABBAAAAB6045 || inConsumer == ComponentKind.ABBAAABB5275 || inConsumer == ComponentKind.BBBBBBBA2816 || inConsumer == ComponentKind.BBBABBAA2578 || inConsumer == ComponentKind.BBBBBBBB2815 || inConsumer == ComponentKind.BABBAAAA4686 || inConsumer == ComponentKind.AAAAAABA4604 || inConsumer == ComponentKind.AAAAAABB4603 || inConsumer == ComponentKind.BBAAABBB4407 || inConsumer == ComponentKind.BAAAAAAA6270 || inConsumer == ComponentKind.BAAAAAAB6269 || inConsumer == ComponentKind.BABABBBA2896 || inConsumer == ComponentKind.BABABBBB2895 || inConsumer == ComponentKind.AAAAAABA5116 || inConsumer == ComponentKind.AAAABAAB5877 || inConsumer == ComponentKind.AAAAABBA1528 || inConsumer == ComponentKind.ABBAAABA6044 || inConsumer == ComponentKind.AAABAABB1515 || inConsumer == ComponentKind.BAAABABA3956 || inConsumer == ComponentKind.AAAAABAA4602 || inConsumer == ComponentKind.BBAAAABA5180 || inConsumer == ComponentKind.AAABAAAA3566 || inConsumer == ComponentKind.BAAABAAB3957 || inConsumer == ComponentKind.BBBABABB2579 || inConsumer == ComponentKind.BBBBBABB3587 || inConsumer == ComponentKind.BBBBBBAA2818 || inConsumer == ComponentKind.AAAABAAB5365 || inConsumer == ComponentKind.BABABBAB2897;
 		}
-		public bool IsMainShapeType(ABBABBBA3728 inShapeType) {
+		public bool IsMainShapeType(ShapeKind inShapeType) {
 			// The result is true only for the listed kinds and false for all others, including
 			// kinds the node or connector checks accept.
-			if (inShapeType == ABBABBBA3728.BBBBBABB3843 || inShapeType == ABBABBBA3728.ABBAAAAA3742 || inShapeType == ABBABBBA3728.AABAABBB3799 || inShapeType == ABBABBBA3728.AABBAABB3787 || inShapeType == ABBABBBA3728.ABBABBAB3729 || inShapeType == ABBABBBA3728.AABBAAAB3789 || inShapeType == ABBABBBA3728.ABABBBBA3744 || inShapeType == ABBABBBA3728.ABABBAAA3750 || inShapeType == ABBABBBA3728.ABAAABAA3770 || inShapeType == ABBABBBA3728.ABABBBAA3746 || inShapeType == ABBABBBA3728.ABAAABAA3770 || inShapeType == ABBABBBA3728.BBBBBBBA3840 || inShapeType == ABBABBBA3728.BBBBBABA3844) {
+			if (inShapeType == ShapeKind.BBBBBABB3843 || inShapeType == ShapeKind.ABBAAAAA3742 || inShapeType == ShapeKind.AABAABBB3799 || inShapeType == ShapeKind.AABBAABB3787 || inShapeType == ShapeKind.ABBABBAB3729 || inShapeType == ShapeKind.AABBAAAB3789 || inShapeType == ShapeKind.ABABBBBA3744 || inShapeType == ShapeKind.ABABBAAA3750 || inShapeType == ShapeKind.ABAAABAA3770 || inShapeType == ShapeKind.ABABBBAA3746 || inShapeType == ShapeKind.ABAAABAA3770 || inShapeType == ShapeKind.BBBBBBBA3840 || inShapeType == ShapeKind.BBBBBABA3844) {
 				return true;
 			}
 			return false;
 		}
-		public bool BBBBABAA266(ABBABBBA3728 inShapeType) {
+		public bool BBBBABAA266(ShapeKind inShapeType) {
 			// Every case breaks to the final return true, as does any value named in the default
 			// test. All other shape kinds return false.
 			switch (inShapeType) {
-				case ABBABBBA3728.BABBAAAB77:
+				case ShapeKind.BABBAAAB77:
 					break;
-				case ABBABBBA3728.AAAABABB3315:
+				case ShapeKind.AAAABABB3315:
 					break;
-				case ABBABBBA3728.ABBABBAB3729:
+				case ShapeKind.ABBABBAB3729:
 					break;
-				case ABBABBBA3728.ABBABBAA3730:
+				case ShapeKind.ABBABBAA3730:
 					break;
-				case ABBABBBA3728.ABBABABB3731:
+				case ShapeKind.ABBABABB3731:
 					break;
-				case ABBABBBA3728.ABBABABA3732:
+				case ShapeKind.ABBABABA3732:
 					break;
-				case ABBABBBA3728.ABBABAAB3733:
+				case ShapeKind.ABBABAAB3733:
 					break;
-				case ABBABBBA3728.ABBABAAA3734:
+				case ShapeKind.ABBABAAA3734:
 					break;
-				case ABBABBBA3728.ABBAABBB3735:
+				case ShapeKind.ABBAABBB3735:
 					break;
-				case ABBABBBA3728.ABBAABBA3736:
+				case ShapeKind.ABBAABBA3736:
 					break;
-				case ABBABBBA3728.Call:
+				case ShapeKind.Call:
 					break;
-				case ABBABBBA3728.ABBAAABA3740:
+				case ShapeKind.ABBAAABA3740:
 					break;
-				case ABBABBBA3728.ABBAAAAB3741:
+				case ShapeKind.ABBAAAAB3741:
 					break;
-				case ABBABBBA3728.ABBAAAAA3742:
+				case ShapeKind.ABBAAAAA3742:
 					break;
-				case ABBABBBA3728.ABABBBBB3743:
+				case ShapeKind.ABABBBBB3743:
 					break;
-				case ABBABBBA3728.ABABBBBA3744:
+				case ShapeKind.ABABBBBA3744:
 					break;
-				case ABBABBBA3728.ABABBBAB3745:
+				case ShapeKind.ABABBBAB3745:
 					break;
-				case ABBABBBA3728.ABABBBAA3746:
+				case ShapeKind.ABABBBAA3746:
 					break;
-				case ABBABBBA3728.ABABBABB3747:
+				case ShapeKind.ABABBABB3747:
 					break;
-				case ABBABBBA3728.ABABBAAB3749:
+				case ShapeKind.ABABBAAB3749:
 					break;
-				case ABBABBBA3728.ABABBAAA3750:
+				case ShapeKind.ABABBAAA3750:
 					break;
-				case ABBABBBA3728.ABABABBB3751:
+				case ShapeKind.ABABABBB3751:
 					break;
-				case ABBABBBA3728.ABABABBA3752:
+				case ShapeKind.ABABABBA3752:
 					break;
-				case ABBABBBA3728.ABABAAAA3758:
+				case ShapeKind.ABABAAAA3758:
 					break;
-				case ABBABBBA3728.ABAABBBA3760:
+				case ShapeKind.ABAABBBA3760:
 					break;
-				case ABBABBBA3728.ABAABBAB3761:
+				case ShapeKind.ABAABBAB3761:
 					break;
 				default:
 					// A shape kind absent from both the cases and this list is not a node shape.
-					if (inShapeType != ABBABBBA3728.ABAABBAA3762 && inShapeType != ABBABBBA3728.ABAAABBA3768 && inShapeType != ABBABBBA3728.ABAAABAB3769 && inShapeType != ABBABBBA3728.Note && inShapeType != ABBABBBA3728.Object && inShapeType != ABBABBBA3728.ABAAABAA3770 && inShapeType != ABBABBBA3728.ABAAAABB3771 && inShapeType != ABBABBBA3728.ABAAAABA3772 && inShapeType != ABBABBBA3728.ABAAAAAA3774 && inShapeType != ABBABBBA3728.AABBBBBB3775 && inShapeType != ABBABBBA3728.AABBBBBA3776 && inShapeType != ABBABBBA3728.AABBBBAB3777 && inShapeType != ABBABBBA3728.AABBBABB3779 && inShapeType != ABBABBBA3728.AABBBAAA3782 && inShapeType != ABBABBBA3728.AABBAABB3787 && inShapeType != ABBABBBA3728.State && inShapeType != ABBABBBA3728.AABBAABA3788 && inShapeType != ABBABBBA3728.AABBAAAB3789 && inShapeType != ABBABBBA3728.AABBAAAA3790 && inShapeType != ABBABBBA3728.AABABBBA3792 && inShapeType != ABBABBBA3728.AABABBAA3794 && inShapeType != ABBABBBA3728.AABABABB3795 && inShapeType != ABBABBBA3728.AABABABA3796 && inShapeType != ABBABBBA3728.AABABAAA3798 && inShapeType != ABBABBBA3728.AABAABBB3799) {
+					if (inShapeType != ShapeKind.ABAABBAA3762 && inShapeType != ShapeKind.ABAAABBA3768 && inShapeType != ShapeKind.ABAAABAB3769 && inShapeType != ShapeKind.Note && inShapeType != ShapeKind.Object && inShapeType != ShapeKind.ABAAABAA3770 && inShapeType != ShapeKind.ABAAAABB3771 && inShapeType != ShapeKind.ABAAAABA3772 && inShapeType != ShapeKind.ABAAAAAA3774 && inShapeType != ShapeKind.AABBBBBB3775 && inShapeType != ShapeKind.AABBBBBA3776 && inShapeType != ShapeKind.AABBBBAB3777 && inShapeType != ShapeKind.AABBBABB3779 && inShapeType != ShapeKind.AABBBAAA3782 && inShapeType != ShapeKind.AABBAABB3787 && inShapeType != ShapeKind.State && inShapeType != ShapeKind.AABBAABA3788 && inShapeType != ShapeKind.AABBAAAB3789 && inShapeType != ShapeKind.AABBAAAA3790 && inShapeType != ShapeKind.AABABBBA3792 && inShapeType != ShapeKind.AABABBAA3794 && inShapeType != ShapeKind.AABABABB3795 && inShapeType != ShapeKind.AABABABA3796 && inShapeType != ShapeKind.AABABAAA3798 && inShapeType != ShapeKind.AABAABBB3799) {
 						return false;
 					}
 					break;
 			}
 			return true;
 		}
-		public bool IsContainerShapeType(ABBABBBA3728 inShapeType) {
+		public bool IsContainerShapeType(ShapeKind inShapeType) {
 			// The cases and the two default-branch values are the container shapes, and all other
 			// kinds return false. The cases overlap the node-shape cases, so a container kind can
 			// also test as a node.
 			switch (inShapeType) {
-				case ABBABBBA3728.ABBAAABA3740:
+				case ShapeKind.ABBAAABA3740:
 					break;
-				case ABBABBBA3728.ABBAABBB3735:
+				case ShapeKind.ABBAABBB3735:
 					break;
-				case ABBABBBA3728.ABABBBBB3743:
+				case ShapeKind.ABABBBBB3743:
 					break;
-				case ABBABBBA3728.ABAABBBA3760:
+				case ShapeKind.ABAABBBA3760:
 					break;
-				case ABBABBBA3728.ABAABBAB3761:
+				case ShapeKind.ABAABBAB3761:
 					break;
 				default:
-					if (inShapeType != ABBABBBA3728.AABBBBBA3776 && inShapeType != ABBABBBA3728.AABBBBAB3777) {
+					if (inShapeType != ShapeKind.AABBBBBA3776 && inShapeType != ShapeKind.AABBBBAB3777) {
 						return false;
 					}
 					break;
 			}
 			return true;
 		}
-		public bool BBBBAABB267(ABBABBBA3728 inShapeType) {
+		public bool BBBBAABB267(ShapeKind inShapeType) {
 			// The cases and the default list together make up the connector kinds, including the
 			// BPML flow and association kinds. Some of these kinds are accepted by the node check
 			// as well, so the two checks are not exclusive.
 			switch (inShapeType) {
-				case ABBABBBA3728.ABBABABB3731:
+				case ShapeKind.ABBABABB3731:
 					break;
-				case ABBABBBA3728.ABABBAAB3749:
+				case ShapeKind.ABABBAAB3749:
 					break;
-				case ABBABBBA3728.ABABAAAA3758:
+				case ShapeKind.ABABAAAA3758:
 					break;
-				case ABBABBBA3728.AABBBAAA3782:
+				case ShapeKind.AABBBAAA3782:
 					break;
 				default:
 					// Any shape kind not named in the cases or this list returns false.
-					if (inShapeType != ABBABBBA3728.AABABABB3795 && inShapeType != ABBABBBA3728.ABBABAAA3734 && inShapeType != ABBABBBA3728.AABABABA3796 && inShapeType != ABBABBBA3728.AABABBAA3794 && inShapeType != ABBABBBA3728.Call && inShapeType != ABBABBBA3728.AAABABAB3817 && inShapeType != ABBABBBA3728.AAABABAA3818 && inShapeType != ABBABBBA3728.AAABAABB3819 && inShapeType != ABBABBBA3728.AAABAABA3820 && inShapeType != ABBABBBA3728.AAABAAAB3821 && inShapeType != ABBABBBA3728.AAABAAAA3822 && inShapeType != ABBABBBA3728.AAAABBBB3823 && inShapeType != ABBABBBA3728.AAAABBBA3824 && inShapeType != ABBABBBA3728.AAAABBAB3825 && inShapeType != ABBABBBA3728.AAAABBAA3826 && inShapeType != ABBABBBA3728.AAAABABB3827 && inShapeType != ABBABBBA3728.AAAABABA3828 && inShapeType != ABBABBBA3728.AAAABAAB3829 && inShapeType != ABBABBBA3728.AAAABAAA3830 && inShapeType != ABBABBBA3728.AAAAABBB3831 && inShapeType != ABBABBBA3728.AAAAABBA3832 && inShapeType != ABBABBBA3728.AAAAABAB3833 && inShapeType != ABBABBBA3728.AAAAABAA3834 && inShapeType != ABBABBBA3728.AAAAAABB3835 && inShapeType != ABBABBBA3728.AAAAAABA3836 && inShapeType != ABBABBBA3728.AAAAAAAB3837 && inShapeType != ABBABBBA3728.AAAAAAAA3838 && inShapeType != ABBABBBA3728.BBBBBBBB3839 && inShapeType != ABBABBBA3728.Contains && inShapeType != ABBABBBA3728.BPML_NormalFlow && inShapeType != ABBABBBA3728.BPML_UncontrolledFlow && inShapeType != ABBABBBA3728.BPML_ConditionalFlow && inShapeType != ABBABBBA3728.BPML_DefaultFlow && inShapeType != ABBABBBA3728.BPML_MessageFlow && inShapeType != ABBABBBA3728.BPML_Association && inShapeType != ABBABBBA3728.BPML_CompensationAssociation && inShapeType != ABBABBBA3728.BPML_ExceptionFlow) {
+					if (inShapeType != ShapeKind.AABABABB3795 && inShapeType != ShapeKind.ABBABAAA3734 && inShapeType != ShapeKind.AABABABA3796 && inShapeType != ShapeKind.AABABBAA3794 && inShapeType != ShapeKind.Call && inShapeType != ShapeKind.AAABABAB3817 && inShapeType != ShapeKind.AAABABAA3818 && inShapeType != ShapeKind.AAABAABB3819 && inShapeType != ShapeKind.AAABAABA3820 && inShapeType != ShapeKind.AAABAAAB3821 && inShapeType != ShapeKind.AAABAAAA3822 && inShapeType != ShapeKind.AAAABBBB3823 && inShapeType != ShapeKind.AAAABBBA3824 && inShapeType != ShapeKind.AAAABBAB3825 && inShapeType != ShapeKind.AAAABBAA3826 && inShapeType != ShapeKind.AAAABABB3827 && inShapeType != ShapeKind.AAAABABA3828 && inShapeType != ShapeKind.AAAABAAB3829 && inShapeType != ShapeKind.AAAABAAA3830 && inShapeType != ShapeKind.AAAAABBB3831 && inShapeType != ShapeKind.AAAAABBA3832 && inShapeType != ShapeKind.AAAAABAB3833 && inShapeType != ShapeKind.AAAAABAA3834 && inShapeType != ShapeKind.AAAAAABB3835 && inShapeType != ShapeKind.AAAAAABA3836 && inShapeType != ShapeKind.AAAAAAAB3837 && inShapeType != ShapeKind.AAAAAAAA3838 && inShapeType != ShapeKind.BBBBBBBB3839 && inShapeType != ShapeKind.Contains && inShapeType != ShapeKind.BPML_NormalFlow && inShapeType != ShapeKind.BPML_UncontrolledFlow && inShapeType != ShapeKind.BPML_ConditionalFlow && inShapeType != ShapeKind.BPML_DefaultFlow && inShapeType != ShapeKind.BPML_MessageFlow && inShapeType != ShapeKind.BPML_Association && inShapeType != ShapeKind.BPML_CompensationAssociation && inShapeType != ShapeKind.BPML_ExceptionFlow) {
 						return false;
 					}
 					break;

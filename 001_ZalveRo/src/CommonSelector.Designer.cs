@@ -10,7 +10,7 @@ namespace ZalveRo
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
 
-        private ABAABABA4532 ConsumerDesignation;
+        private ComponentKind ConsumerDesignation;
 
         private BrowserStateInfo BrowserState = new BrowserStateInfo();
 
@@ -19,11 +19,11 @@ namespace ZalveRo
         private int LastSelectedItemTypeID;
         private int LastSelectedStereotypeID;
 
-        public AABAAABB5851 theItemTypeCombo;
-        public AABAAABB5851 theStereotypeCombo;
+        public FieldComboBox theItemTypeCombo;
+        public FieldComboBox theStereotypeCombo;
 
 
-        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ABAABABA4532 inConsumer)
+        public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ComponentKind inConsumer)
         {
             this.ConsumerDesignation = inConsumer;
             this.BBABABBB295 = inResourceManager;
@@ -90,7 +90,7 @@ namespace ZalveRo
         private void InitializeComboBoxItemType()
         {
 
-            this.theItemTypeCombo = new AABAAABB5851();
+            this.theItemTypeCombo = new FieldComboBox();
             this.theItemTypeCombo.Anchor = theTopLeftRightAnchor;
             this.theItemTypeCombo.Location = new System.Drawing.Point(0, 0);
             this.theItemTypeCombo.Name = "theItemTypeComboBox";
@@ -102,7 +102,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Enter += new System.EventHandler(this.theItemTypeComboBox_Enter);
             this.theItemTypeCombo.AAAABBBA5872();
 
-            this.theItemTypeCombo.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.CommonSelector_SelectInBrowser);
+            this.theItemTypeCombo.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
         }
 
         private void theItemTypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
@@ -112,13 +112,13 @@ namespace ZalveRo
             {
                 FillTableStereotype(inMessage);
             }
-            OnIndicateAction(this, CommandType.ItemTypeChanged, ABBABBBA3728.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.ItemTypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         // theStereotypeCombo
         private void InitializeComboBoxStereotype()
         {
-            this.theStereotypeCombo = new AABAAABB5851();
+            this.theStereotypeCombo = new FieldComboBox();
             this.theStereotypeCombo.Anchor = theTopLeftRightAnchor;
             this.theStereotypeCombo.Location = new System.Drawing.Point(0, 24);
             this.theStereotypeCombo.Name = "theStereotypeComboBox";
@@ -129,7 +129,7 @@ namespace ZalveRo
             this.theStereotypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theStereotypeComboBox_UpdateRecord);
             this.theStereotypeCombo.AAAABBBA5872();
 
-            this.theStereotypeCombo.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.CommonSelector_SelectInBrowser);
+            this.theStereotypeCombo.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
         }
 
         //--------------
@@ -140,14 +140,14 @@ namespace ZalveRo
             int inItemID, string inLastSelectedItemName, System.EventArgs e)
         {
             OnSelectInBrowser(this, inItemID, inLastSelectedItemName, new System.EventArgs());
-            OnIndicateAction(this, CommandType.SelectInBrowser, ABBABBBA3728.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectInBrowser, ShapeKind.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
             return true;
         }
 
         private void theStereotypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
             LastSelectedStereotypeID = Convert.ToInt32(inMessage);
-            OnIndicateAction(this, CommandType.StereotypeChanged, ABBABBBA3728.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.StereotypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         public void CommonSelector_ItemTypeFocus()
@@ -162,7 +162,7 @@ namespace ZalveRo
             this.theStereotypeCombo.OpenDropDown();
         }
 
-        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
@@ -171,11 +171,11 @@ namespace ZalveRo
                 //theItemTypeLookup
                 case BABBBAAA4166.theItemTypeLookup:
                     BBABAAAA302.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
-                    if (ConsumerDesignation == ABAABABA4532.theLoaderTop)
+                    if (ConsumerDesignation == ComponentKind.theLoaderTop)
                     {
                         foreach (LookupDataSet.BABBABAA2890 theRow in BBABAAAA302.theItemTypeLookup)
                         {
-                            if (BrowserState.IsHiddenObjectType((ABBABBBA3728)(ushort)theRow.BABBAABA2892) ||
+                            if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.BABBAABA2892) ||
                                 (ushort)theRow.BABBAABA2892 == 17 ||
                                 (ushort)theRow.BABBAABA2892 == 15 ||
                                 (ushort)theRow.BABBAABA2892 == 61 ||

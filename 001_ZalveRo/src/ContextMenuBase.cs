@@ -2,7 +2,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace ZalveRo {
-public partial class AAAAAAAA1790 : AAAABBBA496
+public partial class DiagramContextMenu : AAAABBBA496
 {
     /// <summary>
     /// Starts as an empty string rather than null, so code that reads it before any menu sets it

@@ -6,9 +6,9 @@ using ZalveRo;
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for BAAABAAB5493.
+	/// Summary description for ControlRecord.
 	/// </summary>
-	public sealed class BAAABAAB5493
+	public sealed class ControlRecord
 	{
 		/// <summary>
 		/// These two are created at construction, so FillTable can load them directly without
@@ -19,7 +19,7 @@ namespace ZalveRo
 
 		// Adapter for the list of packages, classes, use cases to show to the user to relate them to a newly added item
 
-		public ZalveRo.ABAABABA4532 BAAABAAA5494;
+		public ZalveRo.ComponentKind BAAABAAA5494;
 		public ZalveRo.BABBBAAA4166 BAAAABBB5495;
 		public ushort theFillMode;
 		/// <summary>
@@ -206,7 +206,7 @@ namespace ZalveRo
 		// The reference list a reference sourcer receives.
 		public tReferenceSetDataSet.tReferenceSetDataTable Content;
 
-		public BAAABAAB5493()
+		public ControlRecord()
 		{
 		}
 

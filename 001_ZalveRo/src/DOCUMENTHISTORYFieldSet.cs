@@ -17,7 +17,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Replies handed on by the item panel are timed; this set asks for no table of its own.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 		}

@@ -6,7 +6,7 @@ using System.Diagnostics;
 
 namespace ZalveRo
 {
-	public partial class Designer : AAAAAAAA1790 
+	public partial class Designer : DiagramContextMenu 
 	{
 		#region private methods
 
@@ -21,7 +21,7 @@ namespace ZalveRo
 			if (NumberSelected == 1)
 			{
 				ABBAABAB2201 = 0;
-				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
+				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
 
 				this.AAABABAA2282.Tag = "";
 
@@ -88,10 +88,10 @@ namespace ZalveRo
 
 						// fill the combo box with the appropriate strings
 
-						if ((ABBABBBA3728)HelperRow.BBBAABBA24 != BAABBAAA358)
+						if ((ShapeKind)HelperRow.BBBAABBA24 != BAABBAAA358)
 						{
-							FillStereotypeComboBox((ABBABBBA3728)HelperRow.BBBAABBA24);
-							BAABBAAA358 = (ABBABBBA3728)HelperRow.BBBAABBA24;
+							FillStereotypeComboBox((ShapeKind)HelperRow.BBBAABBA24);
+							BAABBAAA358 = (ShapeKind)HelperRow.BBBAABBA24;
 						}
 
 						foreach (vStereotypeDataSet.BABBABBB5959 r in BBABAAAA302.theStereotypeViewTable)
@@ -110,7 +110,7 @@ namespace ZalveRo
 						AAABABAA2282.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
-						ABBAABAA2202 = (ABBABBBA3728)HelperRow.BBBAABBA24;
+						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;
 
 
 						return;
@@ -123,7 +123,7 @@ namespace ZalveRo
 		/// Reloads the stereotype table for the given item type, then rebuilds the combo box items
 		/// from it, trimmed.
 		/// </summary>
-		private void FillStereotypeComboBox(ABBABBBA3728 inItemType)
+		private void FillStereotypeComboBox(ShapeKind inItemType)
 		{
 			OnFillTable(this, ABABAAAA430, (BABBBAAA4166)(ushort)107, "ItemTypeID = " + System.Convert.ToInt32(inItemType).ToString(), 0, new System.EventArgs());
 
@@ -186,7 +186,7 @@ namespace ZalveRo
 			// move to a new position
 
 			// determine if this is a package
-			if (AABAAABA220.IsMainShapeType(((ABBABBBA3728)CurrentBrowserRow.ItemTypeID)))
+			if (AABAAABA220.IsMainShapeType(((ShapeKind)CurrentBrowserRow.ItemTypeID)))
 			{
 				MessageBox.Show(_DiagramsMayNotBePlacedString);
 				return;
@@ -261,7 +261,7 @@ namespace ZalveRo
 				DiffY = (int)((MouseY + AABBBAAA2246) / ABABBABA2212);
 			}
 
-			AddDiagramElement1(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ABBABBBA3728)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
+			AddDiagramElement1(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ShapeKind)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
 
 
 		}
@@ -319,7 +319,7 @@ namespace ZalveRo
 			if (NumberSelected == 1)
 			{
 				ABBAABAB2201 = 0;
-				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
+				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
 
 				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 				{
@@ -344,7 +344,7 @@ namespace ZalveRo
 								}
 							}
 						}
-						else if (AABAAABA220.BBBBAABB267((ABBABBBA3728)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
+						else if (AABAAABA220.BBBBAABB267((ShapeKind)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
 						{
 							this.AAABABAB2281.Left = DiagramItemsRow.X;
 							this.AAABABAB2281.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702;
@@ -398,7 +398,7 @@ namespace ZalveRo
 						AAABABAB2281.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
-						ABBAABAA2202 = (ABBABBBA3728)HelperRow.BBBAABBA24;
+						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;
 
 						break;
 					}

@@ -7,7 +7,7 @@ using System.Data;
 
 namespace ZalveRo
 {
-	public partial class Designer : AAAAAAAA1790
+	public partial class Designer : DiagramContextMenu
 	{
 		private void HandleShowOrHide(CommandType inCommandType)
 		{
@@ -141,7 +141,7 @@ namespace ZalveRo
 					DialogResult myDialogResult = MessageBox.Show(_RegenerateLinkNameMessage, _RegenerateLinkNameMessageCaption , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if ( myDialogResult == DialogResult.Yes)
 					{
-						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ABBABBBA3728)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
+						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ShapeKind)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 						break;
 					}
 				}
@@ -152,7 +152,7 @@ namespace ZalveRo
 		/// The new link name is built from the names of the items at both ends. If either end id
 		/// matches no row, that item id stays 0 and its name stays empty.
 		/// </summary>
-		private void HandleNamingFlip(int inFromDiagramItemID, int inToDiagramItemID, ABBABBBA3728 inItemTypeID , int inItemID)
+		private void HandleNamingFlip(int inFromDiagramItemID, int inToDiagramItemID, ShapeKind inItemTypeID , int inItemID)
 		{
 			string newName = "";
 			string FromName = "";
@@ -212,7 +212,7 @@ namespace ZalveRo
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				if ( oDiagramItem.BABAABAA1626 & oHelper.IsSelected == 1 )		
 				{
-					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ABBABBBA3728)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
+					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ShapeKind)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 					break;
 				}
 			}
@@ -237,10 +237,10 @@ namespace ZalveRo
 			// When the user double clicks on a shape that has a child diagram, that child diagram should be disaplyed.
 			// To check to see if something has a child diagram, we really do not need to check for composite
 			// or component, we can determine if an object has a child diagram by running the query.
-			if ( overItemTypeID == ABBABBBA3728.Composite | 
-					overItemTypeID == ABBABBBA3728.Component | 
-					overItemTypeID == ABBABBBA3728.AssemblyClass |
-					overItemTypeID == ABBABBBA3728.Complex)
+			if ( overItemTypeID == ShapeKind.Composite | 
+					overItemTypeID == ShapeKind.Component | 
+					overItemTypeID == ShapeKind.AssemblyClass |
+					overItemTypeID == ShapeKind.Complex)
 			{
 				// The item table is refilled with the children of the clicked item. A non-empty
 				// result means it has a child diagram to open.
@@ -286,7 +286,7 @@ namespace ZalveRo
 
 		private void theEditBox_Validated(object sender, EventArgs e)
 		{
-			if ( editItemTypeID != ABBABBBA3728.Unknown)
+			if ( editItemTypeID != ShapeKind.Unknown)
 			{
 				// An edit id of 0 means no edit is pending. Returning here leaves editItemTypeID
 				// as it is.
@@ -308,7 +308,7 @@ namespace ZalveRo
 				// The edit state is cleared so a later Validated event does not rename the item
 				// again.
 				editItemID = 0;
-				editItemTypeID = ABBABBBA3728.Unknown;
+				editItemTypeID = ShapeKind.Unknown;
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace ZalveRo
 		{
 			int stereoID = 0;
 			System.Diagnostics.Trace.Assert(editItemID !=0, "EditedItemID is zero", "theComboBox_Validated: This should never happen");
-			System.Diagnostics.Trace.Assert(editItemTypeID != ABBABBBA3728.Unknown, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
+			System.Diagnostics.Trace.Assert(editItemTypeID != ShapeKind.Unknown, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
 
 			foreach( vStereotypeDataSet.BABBABBB5959 oStereotype in BBABAAAA302.theStereotypeViewTable )
 			{
@@ -331,7 +331,7 @@ namespace ZalveRo
 				}
 			}
 			editItemID = 0;
-			editItemTypeID  = ABBABBBA3728.Unknown;
+			editItemTypeID  = ShapeKind.Unknown;
 		}
 
 
@@ -380,7 +380,7 @@ namespace ZalveRo
 					reLinkingItemID = theRow.BBBABAAA22;
 					reLinkingDiagramItemID = theRow.DiagramItemID;
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(theRow.BBBABAAA22);
-					reLinkingItemTypeID = (ABBABBBA3728)oHelper.BBBAABBA24;
+					reLinkingItemTypeID = (ShapeKind)oHelper.BBBAABBA24;
 				}
 
 			}
@@ -398,7 +398,7 @@ namespace ZalveRo
 			picked = false;
 			overDiagramItemID = 0;
 			overItemID = 0;
-			overItemTypeID = ABBABBBA3728.Unknown;
+			overItemTypeID = ShapeKind.Unknown;
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
 			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
@@ -409,7 +409,7 @@ namespace ZalveRo
 					picked = true;
 					overItemID = oDiagramItem.BBBABAAA22;
 					overDiagramItemID = oDiagramItem.DiagramItemID;
-					overItemTypeID = (ABBABBBA3728)oHelper.BBBAABBA24;
+					overItemTypeID = (ShapeKind)oHelper.BBBAABBA24;
 					OnIndicateAction(this, CommandType.CurrentCommandOverObject, overItemTypeID, 0, overItemID, e.X, e.Y, 0, "", new System.EventArgs());  // let others know what is going on
 
 					// While linking, relinking, creating a call or rubber-band selecting, a picked
@@ -441,7 +441,7 @@ namespace ZalveRo
 
 				// In ClassView this check also runs for a row that was not picked. The first such
 				// row begins call mode and later ones set the call target.
-				if ( ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 && IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24) & lineAllowed(oDiagramItem) )
+				if ( ABBAABBA2200 == ShapeKind.ABAAAAAA3774 && IsNotUsingThisItem((ShapeKind)oHelper.BBBAABBA24) & lineAllowed(oDiagramItem) )
 				{
 					if ( currentMode != DesignerMode.UserIsCreatingCall )
 					{
@@ -557,7 +557,7 @@ namespace ZalveRo
 
 		private void Designer_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CurrentMouseEventIsDown, ABBABBBA3728.Unknown, 0 ,0, e.X, e.Y ,0,"", new System.EventArgs());
+			OnIndicateAction(this, CommandType.CurrentMouseEventIsDown, ShapeKind.Unknown, 0 ,0, e.X, e.Y ,0,"", new System.EventArgs());
 
 			// required to make sure wheel works
 			this.Focus();
@@ -658,7 +658,7 @@ namespace ZalveRo
 		private void Designer_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 
-			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ABBABBBA3728.Unknown, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
+			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ShapeKind.Unknown, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
 			// A mouse up will end the keyIsDown state. So the mouse will no long be pressed.
 			keyIsDown = false;
 			isSelecting = false;
@@ -744,7 +744,7 @@ namespace ZalveRo
 					if ( linkMouseUpItemID != 0 )
 					{
 						System.Diagnostics.Trace.Assert(linkMouseUpDiagramItemID != 0, "The CalleeDiagramItemID is zero");
-						OnCreateNewLink(this, ABBABBBA3728.Call, linkMouseDownItemID, linkMouseUpItemID, linkMouseDownDiagramItemID, linkMouseUpDiagramItemID, e);
+						OnCreateNewLink(this, ShapeKind.Call, linkMouseDownItemID, linkMouseUpItemID, linkMouseDownDiagramItemID, linkMouseUpDiagramItemID, e);
 					}
 					EditModeIsOver();
 					break;
@@ -848,7 +848,7 @@ namespace ZalveRo
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, items that IsNotUsingThisItem returns true for never
 							// move down.
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24)))
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & IsNotUsingThisItem((ShapeKind)oHelper.BBBAABBA24)))
 							{
 								// OldY and IsMoved record the move so it can be saved or undone
 								// later.
@@ -869,8 +869,8 @@ namespace ZalveRo
 							// cannot move up, and an item that IsUsingThisItemAsName returns true
 							// for cannot move up into the glossary band (GlossaryTopY +
 							// GlossaryHeight). Y is then kept at 0 or more.
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & 
-								(IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24) | IsUsingThisItemAsName((ABBABBBA3728)oHelper.BBBAABBA24) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & 
+								(IsNotUsingThisItem((ShapeKind)oHelper.BBBAABBA24) | IsUsingThisItemAsName((ShapeKind)oHelper.BBBAABBA24) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
 							{
 								oDiagramItem.BAABBBBB1631 = oDiagramItem.Y;
 								oDiagramItem.Y = oDiagramItem.Y - delta;
@@ -892,7 +892,7 @@ namespace ZalveRo
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// Package names in ClassView do not move sideways.
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & (ABBABBBA3728)oHelper.BBBAABBA24 == ABBABBBA3728.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & (ShapeKind)oHelper.BBBAABBA24 == ShapeKind.PackageName) )
 							{
 
 								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
@@ -912,7 +912,7 @@ namespace ZalveRo
 						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & (ABBABBBA3728)oHelper.BBBAABBA24 == ABBABBBA3728.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & (ShapeKind)oHelper.BBBAABBA24 == ShapeKind.PackageName) )
 							{
 								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
 								oDiagramItem.X = oDiagramItem.X + delta;

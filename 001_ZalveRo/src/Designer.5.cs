@@ -40,7 +40,7 @@ namespace ZalveRo
 			, int Y
 			, int inTheta
 			, int inItemID
-			, ABBABBBA3728 inDiagramItemTypeID
+			, ShapeKind inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -52,7 +52,7 @@ namespace ZalveRo
 			, bool PleaseRender
 			, bool ForceEdit)
 		{
-			if ((inDiagramItemTypeID == ABBABBBA3728.ABBAABBA3736) || (inDiagramItemTypeID == ABBABBBA3728.ABAAAABA3772))
+			if ((inDiagramItemTypeID == ShapeKind.ABBAABBA3736) || (inDiagramItemTypeID == ShapeKind.ABAAAABA3772))
 			{
 				// Attributes and operations belong to a parent item that may be shown on several
 				// diagrams, so the diagram items showing that parent are read first; each one gets
@@ -136,7 +136,7 @@ namespace ZalveRo
 			, int inTheta
 			, int inItemIDofDiagram
 			, int inItemID
-			, ABBABBBA3728 inDiagramItemTypeID
+			, ShapeKind inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -155,7 +155,7 @@ namespace ZalveRo
 			{
 				BBBAAABB2331(false);
 			}
-			OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 			Init_ResetSchmetics();
 			// The bracketed message tells which parent a copy is being added for; it is empty for
 			// a plain add.
@@ -175,12 +175,12 @@ namespace ZalveRo
 
 			switch (inDiagramItemTypeID)
 			{
-				case ABBABBBA3728.ABBAABBA3736:
+				case ShapeKind.ABBAABBA3736:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the attrbute will not correctly display for a class like element");
 					break;
 
-				case ABBABBBA3728.ABAAAABA3772:
+				case ShapeKind.ABAAAABA3772:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the operation will not correctly display for a class like element");
 					break;
@@ -296,7 +296,7 @@ namespace ZalveRo
 
 			// The profile flag is on only for element types that pass BBBBABAA266, and never on a
 			// diagram of type AABBAABB3787.
-			if ((ABBAABBA2200 != ABBABBBA3728.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
+			if ((ABBAABBA2200 != ShapeKind.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 			{
 				TheRow.ABBABBAB1681 = true;
 				TheRow.ABBABBAA1682 = true;
@@ -327,7 +327,7 @@ namespace ZalveRo
 			// Types that pass BBBBAABB267 lose the profile value of this flag and get false,
 			// except on a diagram of type AABBAABB3787. This overrides the value copied from the
 			// profile above.
-			if (AABAAABA220.BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ABBABBBA3728.AABBAABB3787))
+			if (AABAAABA220.BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ShapeKind.AABBAABB3787))
 			{
 				TheRow.ABBABABA1684 = false;
 			}
@@ -419,12 +419,12 @@ namespace ZalveRo
 			// is stored.
 			TheRow.BBBABAAB21 = inItemIDofDiagram;
 
-			if (inDiagramItemTypeID == ABBABBBA3728.ABBAABBA3736)
+			if (inDiagramItemTypeID == ShapeKind.ABBAABBA3736)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an attribute", "This should not happen");
 			}
 
-			if (inDiagramItemTypeID == ABBABBBA3728.ABAAAABA3772)
+			if (inDiagramItemTypeID == ShapeKind.ABAAAABA3772)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an operation", "This should not happen");
 			}
@@ -490,7 +490,7 @@ namespace ZalveRo
 				TheRow.X = X - (TheRow.BAABBBAA1634 / 2);
 				// On a diagram of type AABBAABB3787, elements that pass BBBBABAA266 all share one
 				// stored Y, so they line up in a row.
-				if ((ABBAABBA2200 == ABBABBBA3728.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
+				if ((ABBAABBA2200 == ShapeKind.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 				{
 					TheRow.Y = ABBAAABB2203;
 				}
@@ -545,17 +545,17 @@ namespace ZalveRo
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
-						if (((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABBAABBA3736) || ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABAAAABA3772))
+						if (((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) || ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772))
 						{
-							if ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
-							if ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
+							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
+							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
 
 							// Each child is added with no position, so it is stacked below what is
 							// already on the diagram. Its own reload and render stay off.
 							AddDiagramElement1(0, 0, 0
 								, inItemIDofDiagram
 								, TheItemRow.BBBABAAA22
-								, (ABBABBBA3728)TheItemRow.BBBAABBA24
+								, (ShapeKind)TheItemRow.BBBAABBA24
 								, TheItemRow.BBBAABAA26
 								, inItemID
 								, mNewParentDiagramItemID
@@ -599,7 +599,7 @@ namespace ZalveRo
 		///<summary>
 		/// Starts acquiring a new link of the given type.  When two items are already selected the link is created at once.
 		///</summary>
-		void BBBBAABB2315(ABBABBBA3728 AcquireLinkStartItemTypeID)
+		void BBBBAABB2315(ShapeKind AcquireLinkStartItemTypeID)
 		{
 			ABBAABBB2199 = BABABBAA1362.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
@@ -643,7 +643,7 @@ namespace ZalveRo
 			ABAABBAB2225 = 0;
 			ABAABBAA2226 = 0;
 			ABAABABB2227 = 0;
-			ABAAABAB2233 = ABBABBBA3728.BAAAABBA2424;
+			ABAAABAB2233 = ShapeKind.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -655,7 +655,7 @@ namespace ZalveRo
 			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
 			ABAABABA2228 = 0;
 			ABAABAAB2229 = 0;
-			ABAABAAA2230 = ABBABBBA3728.BAAAABBA2424;
+			ABAABAAA2230 = ShapeKind.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -741,93 +741,93 @@ namespace ZalveRo
 		{
 			// The value is cast through ushort, so a value outside 0 to 65535 wraps before the
 			// enum cast.
-			ABBABBBA3728 TheCurrentBrowserRowItemTypeID =
-				(ABBABBBA3728)(ushort)CurrentBrowserRow.ItemTypeID;
+			ShapeKind TheCurrentBrowserRowItemTypeID =
+				(ShapeKind)(ushort)CurrentBrowserRow.ItemTypeID;
 
 			// A browser item that fails BBBBBABA264 leaves the diagram type as it was.
 			if (IsDiagram(TheCurrentBrowserRowItemTypeID))
 			{
 				switch (TheCurrentBrowserRowItemTypeID)
 				{
-					case ABBABBBA3728.AABAABBB3799:
+					case ShapeKind.AABAABBB3799:
 
-						ABBAABBA2200 = ABBABBBA3728.AABAABBB3799;
-
-						break;
-
-					case ABBABBBA3728.ABBAAAAA3742:
-
-						ABBAABBA2200 = ABBABBBA3728.ABBAAAAA3742;
+						ABBAABBA2200 = ShapeKind.AABAABBB3799;
 
 						break;
 
-					case ABBABBBA3728.AABBAABB3787:
+					case ShapeKind.ABBAAAAA3742:
 
-						ABBAABBA2200 = ABBABBBA3728.AABBAABB3787;
-
-						break;
-
-					case ABBABBBA3728.AABBAAAB3789:
-
-						ABBAABBA2200 = ABBABBBA3728.AABBAAAB3789;
+						ABBAABBA2200 = ShapeKind.ABBAAAAA3742;
 
 						break;
 
-					case ABBABBBA3728.ABBABBAB3729:
+					case ShapeKind.AABBAABB3787:
 
-						ABBAABBA2200 = ABBABBBA3728.ABBABBAB3729;
-
-						break;
-
-					case ABBABBBA3728.ABABBBBA3744:
-
-						ABBAABBA2200 = ABBABBBA3728.ABABBBBA3744;
+						ABBAABBA2200 = ShapeKind.AABBAABB3787;
 
 						break;
 
-					case ABBABBBA3728.ABABBBAA3746:
+					case ShapeKind.AABBAAAB3789:
 
-						ABBAABBA2200 = ABBABBBA3728.ABABBBAA3746;
-
-						break;
-
-					case ABBABBBA3728.ABABBAAA3750:
-
-						ABBAABBA2200 = ABBABBBA3728.ABABBAAA3750;
+						ABBAABBA2200 = ShapeKind.AABBAAAB3789;
 
 						break;
 
-					case ABBABBBA3728.ABAAABAA3770:
+					case ShapeKind.ABBABBAB3729:
 
-						ABBAABBA2200 = ABBABBBA3728.ABAAABAA3770;
-
-						break;
-
-					case ABBABBBA3728.BBBBBABB3843:
-
-						ABBAABBA2200 = ABBABBBA3728.BBBBBABB3843;
+						ABBAABBA2200 = ShapeKind.ABBABBAB3729;
 
 						break;
 
-					case ABBABBBA3728.BBBBBBBA3840:
+					case ShapeKind.ABABBBBA3744:
 
-						ABBAABBA2200 = ABBABBBA3728.BBBBBBBA3840;
+						ABBAABBA2200 = ShapeKind.ABABBBBA3744;
 
 						break;
 
-					case ABBABBBA3728.BBBBBABA3844:
+					case ShapeKind.ABABBBAA3746:
 
-						ABBAABBA2200 = ABBABBBA3728.BBBBBABA3844;
+						ABBAABBA2200 = ShapeKind.ABABBBAA3746;
+
+						break;
+
+					case ShapeKind.ABABBAAA3750:
+
+						ABBAABBA2200 = ShapeKind.ABABBAAA3750;
+
+						break;
+
+					case ShapeKind.ABAAABAA3770:
+
+						ABBAABBA2200 = ShapeKind.ABAAABAA3770;
+
+						break;
+
+					case ShapeKind.BBBBBABB3843:
+
+						ABBAABBA2200 = ShapeKind.BBBBBABB3843;
+
+						break;
+
+					case ShapeKind.BBBBBBBA3840:
+
+						ABBAABBA2200 = ShapeKind.BBBBBBBA3840;
+
+						break;
+
+					case ShapeKind.BBBBBABA3844:
+
+						ABBAABBA2200 = ShapeKind.BBBBBABA3844;
 
 						break;
 
 					default:
 
-						ABBAABBA2200 = ABBABBBA3728.BAAAABBA2424;
+						ABBAABBA2200 = ShapeKind.BAAAABBA2424;
 						break;
 				}
 
-				Trace.Assert(ABBAABBA2200 != ABBABBBA3728.BAAAABBA2424, "Unknown diagram type", "Designer.LoadDiagram");
+				Trace.Assert(ABBAABBA2200 != ShapeKind.BAAAABBA2424, "Unknown diagram type", "Designer.LoadDiagram");
 			}
 		}
 

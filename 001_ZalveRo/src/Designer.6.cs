@@ -11,7 +11,7 @@ namespace ZalveRo
     /// Designer is a user control class that is in charge of generating and modifying the canvas, as
     /// well as submitting user inputs into the database, as well as initiating windows messages.
     /// </summary>
-    public partial class Designer : AAAAAAAA1790
+    public partial class Designer : DiagramContextMenu
     {
         #region PublicMethods - Database Interface - Designer_DatabaseInterface
 
@@ -23,7 +23,7 @@ namespace ZalveRo
         /// <param name="ForceLoad"> Loads the diagram even when it is the one currently loaded </param>
         public void LoadTDiagram(int inItemID, bool ForceLoad, bool ResetScaleFactor, string inLoadMessage)
         {
-            OnIndicateAction(this, CommandType.BusySignal, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs());
+            OnIndicateAction(this, CommandType.BusySignal, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs());
 
             #region Reset Variable and clearing the drawingboard
 
@@ -75,12 +75,12 @@ namespace ZalveRo
                 foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     // Adjust the Y if neccassary
-                    if (ABBAABBA2200 == ABBABBBA3728.AABBAABB3787)
+                    if (ABBAABBA2200 == ShapeKind.AABBAABB3787)
                     {
                         vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRowForAlignment =
                             this.FindHelperRow(TDiatemRow.BBBABAAA22);
 
-                        if (AABAAABA220.IsContainerShapeType((ABBABBBA3728)tempHelperRowForAlignment.BBBAABBA24))
+                        if (AABAAABA220.IsContainerShapeType((ShapeKind)tempHelperRowForAlignment.BBBAABBA24))
                             TDiatemRow.Y = ABBAAABB2203;
                     }
 
@@ -104,18 +104,18 @@ namespace ZalveRo
 
             if (AutoSendToWord)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, ABBABBBA3728.Unknown, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, ShapeKind.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
             if (AutoSendToExcel)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, ABBABBBA3728.Unknown, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, ShapeKind.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
 
             #endregion
 
-            OnIndicateAction(this, CommandType.DiagramLoaded, ABBABBBA3728.Unknown, 0, inItemID, 0, 0, 0, "",
+            OnIndicateAction(this, CommandType.DiagramLoaded, ShapeKind.Unknown, 0, inItemID, 0, 0, 0, "",
                            new EventArgs());
         }
 
@@ -223,13 +223,13 @@ namespace ZalveRo
                     ReloadCurrentDiagram();
                 }
 
-                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ShapeKind.Unknown, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
 
                 DrawOn(base.CreateGraphics(), false, false, true, false, false, false,
                               BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
                               BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
 
-                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ShapeKind.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
 
                 OnBubbleMessage(this, "Diagram Saved. ", new EventArgs());
 
@@ -407,7 +407,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetFillColor, 
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         textColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -423,7 +423,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetBackgroundColor,
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         lineColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -439,7 +439,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetLineColor, 
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         backColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -605,49 +605,49 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontName,
-                        ABBABBBA3728.Unknown,
+                        ShapeKind.Unknown,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Name.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontSize,
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         Convert.ToInt16(theFontDialog.Font.Size).ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontBold,
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Bold.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontItalic,
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Italic.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontStrikeout,
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Strikeout.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontUnderline,
-                        ABBABBBA3728.BAAAABBA2424,
+                        ShapeKind.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Underline.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.FontRealign,
-                        ABBABBBA3728.Unknown,
+                        ShapeKind.Unknown,
                         0, 0, 0, 0, 0,
                         "",
                         new EventArgs());

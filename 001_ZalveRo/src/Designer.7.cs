@@ -16,7 +16,7 @@ namespace ZalveRo
     using Microsoft.Office.Interop.Word;
     using Microsoft.Office.Interop.Excel;
 
-    public partial class Designer : AAAAAAAA1790
+    public partial class Designer : DiagramContextMenu
     {
         #region Main File
 public void BBAABAAA2358(bool inSetting) 
@@ -134,7 +134,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 			{
 				tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
-				if (AABAAABA220.BBBBABAA266((ABBABBBA3728) tempHelperRow.BBBAABBA24)) 
+				if (AABAAABA220.BBBBABAA266((ShapeKind) tempHelperRow.BBBAABBA24)) 
 				{
 					if (ABABAAAB2221 == 0 && AAAABAAA2294(itrRow)) 
 					{
@@ -257,13 +257,13 @@ private void BBAAABAB2361() // draw a box around item selected...
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 
-		if ((!(tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 // Skip UI-only
-			| tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725)) // Skip Expanders...
+		if ((!(tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 // Skip UI-only
+			| tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725)) // Skip Expanders...
 			& ABAAABBB2231 == 0
 			&& !(itrRow.BBBABAAA22 == ABAABABA2228)) // Skip Connections
 		{
-			if ((ABBAABBA2200 == ABBABBBA3728.AABBAABB3787) & AAAABAAA2294(itrRow) |
-				(ABBAABBA2200 != ABBABBBA3728.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
+			if ((ABBAABBA2200 == ShapeKind.AABBAABB3787) & AAAABAAA2294(itrRow) |
+				(ABBAABBA2200 != ShapeKind.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
 			{
 				ABAAABBB2231 = itrRow.BBBABAAA22;
 				ABAAABBA2232 = itrRow.DiagramItemID;
@@ -285,8 +285,8 @@ if (ABAABBBA2224 != 0)
 	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
-		if (!(tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 // Skip UI-only
-			| tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725) // Skip Expanders...
+		if (!(tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 // Skip UI-only
+			| tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725) // Skip Expanders...
 			& !(itrRow.BBBABAAA22 == ABAABBBA2224) // Skip me
 			& ABAABBAB2225 == 0) 
 		{ // Second item's not selected...
@@ -410,7 +410,7 @@ private FontStyle GetFontStyle(tDiagramItemDataSet.tDiagramItemRow theRow)
 	} // try
 	catch (Exception exc) 
 	{
-		OnIndicateAction(this, CommandType.Message, (ABBABBBA3728) 0, 0, 
+		OnIndicateAction(this, CommandType.Message, (ShapeKind) 0, 0, 
 			theRow.BBBABAAA22, theRow.X, theRow.Y, theRow.BBBBABAB521, 
 			exc.Message.ToString() + " " + theRow.BBBABAAB21.ToString(), new EventArgs());
 		FtFamily = FontFamily.GenericSansSerif;
@@ -466,7 +466,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 		TheName = "« " + theHelperRow.BBBAAABB27.ToString().Trim() + " »";
 	} // else
 
-	if (theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABBABBAB3729) 
+	if (theHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABBABBAB3729) 
 	{
 		// Only the first helper row owned by this item is examined, because of the break. Its name
 		// replaces the label only if it is longer.
@@ -474,8 +474,8 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			if (AssItrRow.BBBAABBB23 == theRow.BBBABAAA22) 
 			{
-				if (AssItrRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 
-					| AssItrRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725)
+				if (AssItrRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 
+					| AssItrRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725)
 				{
 					if ((AssItrRow.Name.ToString().Trim().Length > TheName.Length)) 
 					{
@@ -526,8 +526,8 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 	if (!theRow.BABAABAA1626) 
 	{
 		vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow = FindHelperRow(theRow.BBBABAAA22);
-		if (theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 
-			| theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725) 
+		if (theHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 
+			| theHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725) 
 		{
 			// Uses Name and Extends as collections...
 			theRow.ABBBAAAA1678 = (Int16) 1;
@@ -543,7 +543,7 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 		} // if
 		// For grouping items, each attached associate of the matching kinds adds one counted line
 		// and one extra display line.
-		if (AABAAABA220.BBBBABAA266((ABBABBBA3728) theHelperRow.BBBAABBA24)) 
+		if (AABAAABA220.BBBBABAA266((ShapeKind) theHelperRow.BBBAABBA24)) 
 		{
 			theRow.ABBABBBB1679 = 0;
 			theRow.ABBABBBA1680 = 0;
@@ -553,14 +553,14 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 				{
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRowForAssociations = FindHelperRow(GroupAssociate.BBBABAAA22);
 					if (theRow.ABBABBAB1681 && (ushort) FindHelperRowForAssociations.BBBAABBA24 == 
-							(ushort) ABBABBBA3728.AABBAABA3788 
+							(ushort) ShapeKind.AABBAABA3788 
 						&& GroupAssociate.ABBAABAB1689) 
 					{
 						theRow.ABBABBBB1679 += 1; // Add it to the grand total.
 						theRow.ABBBAAAA1678 += 1; // Add to the modified-override
 					} // if extends line...
 					if (theRow.ABBABBAA1682 && (ushort) FindHelperRowForAssociations.BBBAABBA24 == 
-							(ushort) ABBABBBA3728.ABAAAABA3725 
+							(ushort) ShapeKind.ABAAAABA3725 
 						&& GroupAssociate.ABBAABAB1689) 
 					{
 						theRow.ABBABBBA1680 += 1; // Add it to the grand total.
@@ -672,7 +672,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAA
 	    theLine.ABAABBAB1713 = FindObjectItrRow.ABAAABBB1719;
 	    // For this line kind, the end keeps the line's own Y, so the segment stays horizontal.
 	    if ((ushort) theHelperRow.BBBAABBA24 == 
-		    (ushort) ABBABBBA3728.AABBAAAB3789) 
+		    (ushort) ShapeKind.AABBAAAB3789) 
 	    {
 		    theLine.ABAABBAA1714 = theLine.Y;
 	    }
@@ -708,7 +708,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAA
 		    theLine.ABABAAAA1710 = FindObjectItrRow.BAABBBAB1633;
 	    } // else
 	    theLine.ABAABABA1716 = FindObjectItrRow.ABAAABBB1719;
-	    if ((ushort) theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAAAB3789) 
+	    if ((ushort) theHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAAAB3789) 
 	    {
 		    theLine.ABAABAAB1717 = theLine.Y;
 	    }
@@ -725,7 +725,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAA
 } // foreach
 
 // Trim the line ends to the borders of the two associated items.
-if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ABBABBBA3728.AABBAAAB3789) 
+if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ShapeKind.AABBAAAB3789) 
 { 
 	// If the two items' vertical extents do not overlap, one item lies above the other. The ends
 	// are then trimmed on the top and bottom edges; otherwise they are trimmed on the left and
@@ -968,9 +968,9 @@ if (ABABBBBA2208)
 				itrRow.X = itrRow.X - XMovedAmount;
 				// Don't move UI classes
 				// Don't allow move Class Headers beneath Header
-				if (!(ABBAABBA2200 == ABBABBBA3728.AABBAABB3787 && 
-					(AABAAABA220.BBBBABAA266((ABBABBBA3728) HelperRow.BBBAABBA24)
-					|| (AABAAABA220.BBBBAABB267((ABBABBBA3728) HelperRow.BBBAABBA24)
+				if (!(ABBAABBA2200 == ShapeKind.AABBAABB3787 && 
+					(AABAAABA220.BBBBABAA266((ShapeKind) HelperRow.BBBAABBA24)
+					|| (AABAAABA220.BBBBAABB267((ShapeKind) HelperRow.BBBAABBA24)
 					&& itrRow.Y - YMovedAmount < ABBAAABB2203 + defaultItemHeight))))
 				{
 					itrRow.Y = itrRow.Y - YMovedAmount;

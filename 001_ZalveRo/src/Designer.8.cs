@@ -14,7 +14,7 @@ using System.Data;
 
 namespace ZalveRo
 {
-    public partial class Designer : AAAAAAAA1790
+    public partial class Designer : DiagramContextMenu
     {
 
         private void VerticalScrollBar_ValueChanged(object sender, System.EventArgs e)
@@ -267,7 +267,7 @@ namespace ZalveRo
         /// <summary>
         /// Reloads the subchildren of inParentItemID and copies the edited item into each of them.
         /// </summary>
-        public void ABAAABBA696(ABBABBBA3728 inClassType, int inItemID, int theClassID, int inParentItemID, int inImageID)
+        public void ABAAABBA696(ShapeKind inClassType, int inItemID, int theClassID, int inParentItemID, int inImageID)
         {
             bool searchedForRowFlag = false;
 
@@ -1029,7 +1029,7 @@ namespace ZalveRo
                             // once. Otherwise the first selected class-like item sets it.
                             if ((!SomeClassLikeSelected) & ((ushort)helperitem.IsSelected == 1))
                             {
-                                SomeClassLikeSelected = IsClassLike((ABBABBBA3728)helperitem.BBBAABBA24);
+                                SomeClassLikeSelected = IsClassLike((ShapeKind)helperitem.BBBAABBA24);
                             }
                             if (SomeClassLikeSelected)
                             {

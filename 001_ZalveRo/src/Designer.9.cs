@@ -238,7 +238,7 @@ namespace ZalveRo
 		// What the mouse is doing, the item under it, and the link being drawn or moved.
 		private DesignerMode currentMode = DesignerMode.UserCanViewViewColumn;
 		private int overItemID;
-		private ABBABBBA3728 overItemTypeID;
+		private ShapeKind overItemTypeID;
 		private int overDiagramItemID;
 		private int lastOverItemID;
 		private int lastOverDiagramItemID;
@@ -252,11 +252,11 @@ namespace ZalveRo
 		private bool SelectedOnThisArea;
 		private bool arrivedFromParentDiagram;
 		private bool showInDiagram;
-		private ABBABBBA3728 editItemTypeID;
+		private ShapeKind editItemTypeID;
 		private int editItemID;
 		private int reLinkingItemID;
 		private int reLinkingDiagramItemID;
-		private ABBABBBA3728 reLinkingItemTypeID;
+		private ShapeKind reLinkingItemTypeID;
 		private int pickedLineEnd;
 		private int lineXStartPoint;
 		private int lineYStartPoint;
@@ -360,17 +360,17 @@ namespace ZalveRo
 		/// True for the items that a class view shows without using them as classes: packages
 		/// and notes.
 		/// </summary>
-		private bool IsNotUsingThisItem(ABBABBBA3728 inItemType)
+		private bool IsNotUsingThisItem(ShapeKind inItemType)
 		{
-			return inItemType == ABBABBBA3728.ABAAAAAA3774 || inItemType == ABBABBBA3728.PackageName || inItemType == ABBABBBA3728.Note;
+			return inItemType == ShapeKind.ABAAAAAA3774 || inItemType == ShapeKind.PackageName || inItemType == ShapeKind.Note;
 		}
 
 		/// <summary>
 		/// True for the package names that head a class view's glossary.
 		/// </summary>
-		private bool IsUsingThisItemAsName(ABBABBBA3728 inItemType)
+		private bool IsUsingThisItemAsName(ShapeKind inItemType)
 		{
-			return inItemType == ABBABBBA3728.PackageName;
+			return inItemType == ShapeKind.PackageName;
 		}
 
 		/// <summary>
@@ -462,7 +462,7 @@ namespace ZalveRo
 			currentMode = DesignerMode.UserCanViewViewColumn;
 			reLinkingItemID = 0;
 			reLinkingDiagramItemID = 0;
-			reLinkingItemTypeID = ABBABBBA3728.Unknown;
+			reLinkingItemTypeID = ShapeKind.Unknown;
 			pickedLineEnd = 0;
 			Cursor = Cursors.Default;
 			AAABAABA2284.Text = BAAAABBB2167;

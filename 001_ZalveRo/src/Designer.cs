@@ -10,7 +10,7 @@ using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Interop.Word;
 
 namespace ZalveRo {
-	public partial class Designer : AAAAAAAA1790 {
+	public partial class Designer : DiagramContextMenu {
 		private System.Windows.Forms.TextBox theDesignerController;
 		private System.Windows.Forms.StatusBar theStatusBar;
 		private VScrollBarML VerticalScrollBar;
@@ -31,7 +31,7 @@ namespace ZalveRo {
 		private int BABABABA2132 = 200;
 		private int ABABABBB1703 = 200;
 		private AABABBBB6351 AABAAAAB477 = new AABABBBB6351();
-		private ABAABABA4532 ABABAAAA430 = ABAABABA4532.BBABAAAB3117;
+		private ComponentKind ABABAAAA430 = ComponentKind.BBABAAAB3117;
 		
 		private static bool designerInitialized;
 		/// <summary>
@@ -120,11 +120,11 @@ namespace ZalveRo {
 		private System.Drawing.SolidBrush darkBlueTextBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkBlue);
 		private System.Drawing.Brush darkGrayBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGray);
 		private System.Drawing.Pen darkGrayPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 2F);
-		private ABBABBBA3728 BAABBAAA358;
+		private ShapeKind BAABBAAA358;
 		private BABABBAA1362 ABBAABBB2199;
-		private ABBABBBA3728 ABBAABBA2200;
+		private ShapeKind ABBAABBA2200;
 		private int ABBAABAB2201;
-		private ABBABBBA3728 ABBAABAA2202;
+		private ShapeKind ABBAABAA2202;
 		private int ABBAAABB2203 = 100;
 		private int defaultItemHeight = 50;
 		private int connectorWidth = 5;
@@ -133,7 +133,7 @@ namespace ZalveRo {
 		private bool ABABBBBA2208;
 		private int ABABBBAB2209;
 		private int ABABABBA1704;
-		private ABBABBBA3728 ABABBABB2211;
+		private ShapeKind ABABBABB2211;
 		/// <summary>
 		/// zoomFactor multiplies item coordinates to get screen pixels; 1 means unscaled.
 		/// </summary>
@@ -156,12 +156,12 @@ namespace ZalveRo {
 		private int ABAABABB2227;
 		private int ABAABABA2228;
 		private int ABAABAAB2229;
-		private ABBABBBA3728 ABAABAAA2230;
+		private ShapeKind ABAABAAA2230;
 		private int ABAAABBB2231;
 		private int ABAAABBA2232;
 		private int ABAAABAA2234 = 20;
 		private int ABAAAABB2235 = 10;
-		private ABBABBBA3728 ABAAABAB2233;
+		private ShapeKind ABAAABAB2233;
 		private int ABAAAABA2236;
 		public vBrowserDataSet.vBrowserRow CurrentBrowserRow;
 		// Level of the current node.
@@ -504,7 +504,7 @@ namespace ZalveRo {
 			BAABABBB359 = inLastItemIDofDiagram;
 		}
 
-		public void BABAABBA344(BAAABAAB5493 inSendTableInstruction) {
+		public void BABAABBA344(ControlRecord inSendTableInstruction) {
 
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// Every instruction is recorded before this check, so a misrouted one is still counted

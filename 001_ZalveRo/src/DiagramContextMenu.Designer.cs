@@ -1,5 +1,5 @@
 namespace ZalveRo {
-    public partial class AAAAAAAA1790 : AAAABBBA496 {
+    public partial class DiagramContextMenu : AAAABBBA496 {
         protected void BABBAABB2123() {
             this.theNewItemMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) (((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift)
                         | System.Windows.Forms.Keys.I)));

@@ -12,17 +12,17 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class EDITINGFORFIELDFieldSet : BaseFieldSetControl
 	{
-		private AABAABAA5850 Field_BBBAABBA4376;
+		private FieldTextBox Field_BBBAABBA4376;
 
 		/// <summary>
 		/// Identifies this panel to OnFillTable so that the replies come back to this field set.
 		/// </summary>
-		private ABAABABA4532 fillTables = ABAABABA4532.EditingForFieldFieldSet;
+		private ComponentKind fillTables = ComponentKind.EditingForFieldFieldSet;
 
 		public EDITINGFORFIELDFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
-			Field_BBBAABBA4376 = new AABAABAA5850();
+			Field_BBBAABBA4376 = new FieldTextBox();
 			Field_BBBAABBA4376.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			Field_BBBAABBA4376.Location = new System.Drawing.Point(8, 8);
 			Field_BBBAABBA4376.Name = "Field_BBBAABBA4376";
@@ -37,7 +37,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Keeps the tEditingForField table when the fill for it comes back; every reply is timed.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)

@@ -116,7 +116,7 @@ namespace ZalveRo
 
 		#region ExtractorFor visible groups of services and events
 
-		public new void	BABAABBA344					(BAAABAAB5493 inSendTableInstruction)
+		public new void	BABAABBA344					(ControlRecord inSendTableInstruction)
 		{
 			theDriver.BABAABBA344(inSendTableInstruction);
 		}

@@ -175,7 +175,7 @@ namespace ZalveRo
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			theSenderControls.Select_Menu_Item(theTreeNode.Tag.GetHashCode());
 		}
-		public new void	BABAABBA344					(BAAABAAB5493 inSendTableInstruction)
+		public new void	BABAABBA344					(ControlRecord inSendTableInstruction)
 		{
 			theDriver.BABAABBA344(inSendTableInstruction);
 		}

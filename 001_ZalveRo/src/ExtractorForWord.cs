@@ -240,7 +240,7 @@ namespace ZalveRo
 		/// Hides the base SendTable, so a call made through an ExtractorFor reference does not
 		/// reach this driver.
 		/// </summary>
-		public new void	BABAABBA344					(BAAABAAB5493 inSendTableInstruction)
+		public new void	BABAABBA344					(ControlRecord inSendTableInstruction)
 		{
 			theDriver.BABAABBA344(inSendTableInstruction);
 		}

@@ -5,13 +5,13 @@ using System.Drawing;
 
 namespace ZalveRo
 {
-    public class AAAAABAB4601 : Field
+    public class FieldCheckBox : Field
     {
         private bool theOriginalValue = false;
         private SettingCheckBox theControl;
         private System.ComponentModel.IContainer components = null;
 
-        public AAAAABAB4601()
+        public FieldCheckBox()
             : base()
         {
             InitializeComponent();
@@ -64,10 +64,10 @@ namespace ZalveRo
             this.theControl.Validated += new System.EventHandler(this.theControl_Validated);
             this.theControl.CheckedChanged += new System.EventHandler(this.theControl_CheckedChanged);
             // 
-            // AAAAABAB4601
+            // FieldCheckBox
             // 
             this.Controls.Add(this.theControl);
-            this.Name = "AAAAABAB4601";
+            this.Name = "FieldCheckBox";
             this.Size = new System.Drawing.Size(120, 16);
             this.AABAAAAA222.SetToolTip(this, "");
             this.Load += new System.EventHandler(this.FieldCheckBox_Load);

@@ -8,9 +8,9 @@ using System.Diagnostics;
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for AABAAABB5851.
+	/// Summary description for FieldComboBox.
 	/// </summary>
-	public class AABAAABB5851 : Field
+	public class FieldComboBox : Field
 	{
 		private bool isSettingValue = false;
 		private bool isHyperLink = false;
@@ -35,7 +35,7 @@ namespace ZalveRo
 		private int theSameAsLastCount;
 		private ContextMenu theContextMenu = new ContextMenu();
 
-		public AABAAABB5851()
+		public FieldComboBox()
 		{
 			InitializeComponent();
 
@@ -65,10 +65,10 @@ namespace ZalveRo
 			this.theControl.TabIndex = 1;
 			this.theControl.SelectedIndexChanged += new System.EventHandler(this.theControl_SelectedIndexChanged);
 			// 
-			// AABAAABB5851
+			// FieldComboBox
 			// 
 			this.Controls.AddRange(new Control[] {this.theLinkLabel, this.theControl});
-			this.Name = "AABAAABB5851";
+			this.Name = "FieldComboBox";
 			this.Size = new System.Drawing.Size(280, 24);
 			// Leaving the field runs the same handler as a selection change. The lastSelectedIndex
 			// check stops a repeat record update, but the changed-value report is still raised
@@ -110,9 +110,9 @@ namespace ZalveRo
 			this.theLinkLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			this.theLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(theLinkLabel_LinkClicked);
 			// 
-			// AABAAABB5851
+			// FieldComboBox
 			// 
-			this.Name = "AABAAABB5851";
+			this.Name = "FieldComboBox";
 
 			this.AABAAAAA222.SetToolTip(this, "");
 		}

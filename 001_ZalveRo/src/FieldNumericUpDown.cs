@@ -5,12 +5,12 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-    public class ABBAAABA3228 : Field
+    public class FieldNumericUpDown : Field
     {
         public decimal theOriginalValue = 0;
         private System.Windows.Forms.NumericUpDown theControl;
         private System.ComponentModel.IContainer components = null;
-        public ABBAAABA3228()
+        public FieldNumericUpDown()
             : base()
         {
             InitializeComponent();
@@ -55,12 +55,12 @@ namespace ZalveRo
             this.theControl.Validated += new System.EventHandler(this.theControl_Validated);
             this.theControl.Leave += new System.EventHandler(this.theControl_Validated);
             // 
-            // ABBAAABA3228
+            // FieldNumericUpDown
             // 
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.theLinkLabel,
             this.theControl});
-            this.Name = "ABBAAABA3228";
+            this.Name = "FieldNumericUpDown";
             ((System.ComponentModel.ISupportInitialize)(this.theControl)).EndInit();
             this.ResumeLayout(false);
 

@@ -18,31 +18,31 @@ namespace ZalveRo
 
         #region Figures and Tables controls
 
-        private AABAAABB5851 Field_FigureCaptionPlaceType;
-        private AABAAABB5851 Field_FigurePlacementType;
-        private AABAAABB5851 Field_TableCaptionPlaceType;
-        private AABAAABB5851 Field_TablePlacementType;
-        private AAAAABAB4601 Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private FieldComboBox Field_FigureCaptionPlaceType;
+        private FieldComboBox Field_FigurePlacementType;
+        private FieldComboBox Field_TableCaptionPlaceType;
+        private FieldComboBox Field_TablePlacementType;
+        private FieldCheckBox Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
         #endregion
 
         #region Separation and Punctuation controls
 
-        private AAAAABAB4601 Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
-        private AABAAABB5851 Field_Separation_Image_AboveAndBelowType;
-        private AABAAABB5851 Field_Separation_WhenAtEnd_AboveAndBelowType;
-        private AAAAABAB4601 Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
-        private AAAAABAB4601 Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
+        private FieldCheckBox Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
+        private FieldComboBox Field_Separation_Image_AboveAndBelowType;
+        private FieldComboBox Field_Separation_WhenAtEnd_AboveAndBelowType;
+        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
+        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
         private GroupBox theCaptionPunctuationGroupBox;
         private GroupBox theInTextGroupBox;
         private GroupBox theImageSeparationWhenEndOfDocument;
-        private AAAAABAB4601 Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private FieldCheckBox Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
         private GroupBox theForFiguresGroupBox;
         private GroupBox theForTablesGroupBox;
         #endregion
 
         // Required designer variable.
         private System.ComponentModel.IContainer components;
-        private ABAABABA4532 theTablesPrefix = ABAABABA4532.FigureAndTableStyleFieldSet;
+        private ComponentKind theTablesPrefix = ComponentKind.FigureAndTableStyleFieldSet;
 
         #endregion //end of Private data fields
 
@@ -85,20 +85,20 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             this.theFiguresAndTablesTabPage = new System.Windows.Forms.TabPage();
-            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new AAAAABAB4601();
-            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new AAAAABAB4601();
-            this.Field_TableCaptionPlaceType = new AABAAABB5851();
-            this.Field_TablePlacementType = new AABAAABB5851();
-            this.Field_FigureCaptionPlaceType = new AABAAABB5851();
-            this.Field_FigurePlacementType = new AABAAABB5851();
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
+            this.Field_TableCaptionPlaceType = new FieldComboBox();
+            this.Field_TablePlacementType = new FieldComboBox();
+            this.Field_FigureCaptionPlaceType = new FieldComboBox();
+            this.Field_FigurePlacementType = new FieldComboBox();
             this.theForFiguresGroupBox = new System.Windows.Forms.GroupBox();
             this.theForTablesGroupBox = new System.Windows.Forms.GroupBox();
             this.theSeparationAndPunctuationTabPage = new System.Windows.Forms.TabPage();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new AAAAABAB4601();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new AAAAABAB4601();
-            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new AABAAABB5851();
-            this.Field_Separation_Image_AboveAndBelowType = new AABAAABB5851();
-            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new AAAAABAB4601();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new FieldCheckBox();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new FieldCheckBox();
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new FieldComboBox();
+            this.Field_Separation_Image_AboveAndBelowType = new FieldComboBox();
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new FieldCheckBox();
             this.theCaptionPunctuationGroupBox = new System.Windows.Forms.GroupBox();
             this.theInTextGroupBox = new System.Windows.Forms.GroupBox();
             this.theImageSeparationWhenEndOfDocument = new System.Windows.Forms.GroupBox();
@@ -332,7 +332,7 @@ namespace ZalveRo
         /// Stores a table delivered for this panel in theDataTables under its own slot. Table types
         /// not listed are ignored, and the load time is recorded for every type, listed or not.
         /// </summary>
-        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 

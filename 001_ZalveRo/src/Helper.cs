@@ -23,7 +23,7 @@ namespace ZalveRo
         private System.Windows.Forms.ToolStripButton theRefreshToolStripButton;
         private System.Windows.Forms.ToolStripButton theHomeToolStripButton;
 		private System.Windows.Forms.WebBrowser theWebBrowser;
-		private ABAABABA4532 theHelperSource= ABAABABA4532.Helper;
+		private ComponentKind theHelperSource= ComponentKind.Helper;
 		private Uri homePage= new Uri("http://www.helper-home.example");
 		public Helper(System.Resources.ResourceManager inResourceManager ,
 			System.Globalization.CultureInfo inCultureInfo ,
@@ -280,7 +280,7 @@ namespace ZalveRo
         /// Records the load time before the assert, so the ticks are kept even when the instruction
         /// has a source other than the Helper.
         /// </summary>
-        public void SendSchemaRow(BAAABAAB5493 inSendTableInstruction)
+        public void SendSchemaRow(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             System.Diagnostics.Trace.Assert(
@@ -310,7 +310,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this ,
                 CommandType.CT_SynchroniseHelpWithApplication,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,
@@ -324,7 +324,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this ,
                 CommandType.CT_SynchroniseApplicationWithHelp,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,
@@ -351,7 +351,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_AddressChanged,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,
@@ -371,7 +371,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_GoBack,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,
@@ -386,7 +386,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_GoForward,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,
@@ -401,7 +401,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Stop,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,
@@ -416,7 +416,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Refresh,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,
@@ -431,7 +431,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Home,
-                ABBABBBA3728.CS_Helper,
+                ShapeKind.CS_Helper,
                 0,
                 0,
                 0,

@@ -8,31 +8,31 @@ namespace ZalveRo
 	{
 		System.Windows.Forms.TabControl theTabControl;
 		System.Windows.Forms.TabPage theConnectionSettingsPage;
-		AABAABAA5850 Field_ConnectionDatabase;
-		AABAABAA5850 Field_ConnectionServerAddress;
+		FieldTextBox Field_ConnectionDatabase;
+		FieldTextBox Field_ConnectionServerAddress;
 		System.Windows.Forms.TabPage theLoginInformationPage;
-		AABAABAA5850 Field_ConnectionServer;
-		AABAABAA5850 Field_ConnectionElementSet;
-		AABAAABB5851 Field_ConnectionRecordSyntax;
-		AABAABAA5850 Field_ConnectionPortIdentifier;
-		AABAABAA5850 Field_ConnectionUserIdentifierString;
-		AAAAABAB4601 Field_ConnectionUseUserIdentifier;
-		AABAABAA5850 Field_ConnectionPasswordString;
-		AAAAABAB4601 Field_ConnectionUsePassword;
-		AABAABAA5850 Field_ConnectionGroupIdentifier;
-		AAAAABAB4601 Field_ConnectionUseGroupIdentifier;
-		AABAABAA5850 Field_ConnectionCustomString;
-		AAAAABAB4601 Field_ConnectionUseCustom;
-		AAAAABAB4601 Field_ConnectionBatchDownload;
-		AABAAABB5851 Field_ConnectionText;
-		AABAABAA5850 Field_ConnectionDatabaseName;
+		FieldTextBox Field_ConnectionServer;
+		FieldTextBox Field_ConnectionElementSet;
+		FieldComboBox Field_ConnectionRecordSyntax;
+		FieldTextBox Field_ConnectionPortIdentifier;
+		FieldTextBox Field_ConnectionUserIdentifierString;
+		FieldCheckBox Field_ConnectionUseUserIdentifier;
+		FieldTextBox Field_ConnectionPasswordString;
+		FieldCheckBox Field_ConnectionUsePassword;
+		FieldTextBox Field_ConnectionGroupIdentifier;
+		FieldCheckBox Field_ConnectionUseGroupIdentifier;
+		FieldTextBox Field_ConnectionCustomString;
+		FieldCheckBox Field_ConnectionUseCustom;
+		FieldCheckBox Field_ConnectionBatchDownload;
+		FieldComboBox Field_ConnectionText;
+		FieldTextBox Field_ConnectionDatabaseName;
 
-		AABAAABB5851 Field_ImportFilterID;
+		FieldComboBox Field_ImportFilterID;
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// Passed with every fill request so replies can be routed back to this panel.
 		/// </summary>
-		ABAABABA4532 theFieldSetType = ABAABABA4532.HostFieldSet;
+		ComponentKind theFieldSetType = ComponentKind.HostFieldSet;
 
 		public HostFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
@@ -64,25 +64,25 @@ namespace ZalveRo
 		{ 
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theConnectionSettingsPage = new System.Windows.Forms.TabPage();
-			this.Field_ConnectionPortIdentifier = new AABAABAA5850();
-			this.Field_ConnectionText = new AABAAABB5851();
-			this.Field_ConnectionRecordSyntax = new AABAAABB5851();
-			this.Field_ConnectionElementSet = new AABAABAA5850();
-			this.Field_ConnectionBatchDownload = new AAAAABAB4601();
-			this.Field_ImportFilterID = new AABAAABB5851();
-			this.Field_ConnectionDatabaseName = new AABAABAA5850();
-			this.Field_ConnectionDatabase = new AABAABAA5850();
-			this.Field_ConnectionServerAddress = new AABAABAA5850();
-			this.Field_ConnectionServer = new AABAABAA5850();
+			this.Field_ConnectionPortIdentifier = new FieldTextBox();
+			this.Field_ConnectionText = new FieldComboBox();
+			this.Field_ConnectionRecordSyntax = new FieldComboBox();
+			this.Field_ConnectionElementSet = new FieldTextBox();
+			this.Field_ConnectionBatchDownload = new FieldCheckBox();
+			this.Field_ImportFilterID = new FieldComboBox();
+			this.Field_ConnectionDatabaseName = new FieldTextBox();
+			this.Field_ConnectionDatabase = new FieldTextBox();
+			this.Field_ConnectionServerAddress = new FieldTextBox();
+			this.Field_ConnectionServer = new FieldTextBox();
 			this.theLoginInformationPage = new System.Windows.Forms.TabPage();
-			this.Field_ConnectionCustomString = new AABAABAA5850();
-			this.Field_ConnectionUseCustom = new AAAAABAB4601();
-			this.Field_ConnectionGroupIdentifier = new AABAABAA5850();
-			this.Field_ConnectionUseGroupIdentifier = new AAAAABAB4601();
-			this.Field_ConnectionPasswordString = new AABAABAA5850();
-			this.Field_ConnectionUsePassword = new AAAAABAB4601();
-			this.Field_ConnectionUserIdentifierString = new AABAABAA5850();
-			this.Field_ConnectionUseUserIdentifier = new AAAAABAB4601();
+			this.Field_ConnectionCustomString = new FieldTextBox();
+			this.Field_ConnectionUseCustom = new FieldCheckBox();
+			this.Field_ConnectionGroupIdentifier = new FieldTextBox();
+			this.Field_ConnectionUseGroupIdentifier = new FieldCheckBox();
+			this.Field_ConnectionPasswordString = new FieldTextBox();
+			this.Field_ConnectionUsePassword = new FieldCheckBox();
+			this.Field_ConnectionUserIdentifierString = new FieldTextBox();
+			this.Field_ConnectionUseUserIdentifier = new FieldCheckBox();
 			this.theTabControl.SuspendLayout();
 			this.theConnectionSettingsPage.SuspendLayout();
 			this.theLoginInformationPage.SuspendLayout();
@@ -335,7 +335,7 @@ namespace ZalveRo
 		/// Stores a table sent back in answer to a fill request, replacing the whole table in
 		/// theDataSet; a table type not listed here is ignored after its load time is recorded.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch(inSendTableInstruction.BAAAABBB5495)
@@ -371,7 +371,7 @@ namespace ZalveRo
 			Field_ImportFilterID.AAAABBBA5872();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
-			Field_ImportFilterID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+			Field_ImportFilterID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABB4259, "", 0, new System.EventArgs());
 			Field_ConnectionText.AAAABBAB5873(BBABAAAA302.theLookupTable31);
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs());

@@ -24,62 +24,62 @@ namespace ZalveRo
 		private System.Windows.Forms.TabPage theMARCRecordsPage;
 		private System.Windows.Forms.TabPage theFieldEditingPage;
 		private System.Windows.Forms.TabPage theSourceParsingPage;
-		private AABAABAA5850 Field_BasedUpon;
-		private AABAABAA5850 Field_Comments;
-		private AABAABAA5850 Field_Category;
-		private AABAABAA5850 Field_Limitations;
-		private AABAAABB5851 Field_ParsingOfAuthor_NameOrder;
-		private AAAAABAB4601 Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
-		private AABAAABB5851 Field_ParsingOfAuthor_InterpretFirstNamesAs;
-		private AABAAABB5851 Field_ParsingOfAuthor_NameSeparatorsBetween;
-		private AABAAABB5851 Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
-		private AABAAABB5851 Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
-		private AABAABAA5850 Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue;
-		private AABAABAA5850 Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue;
-		private AABAABAA5850 Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue;
-		private AABAAABB5851 Field_ParsingOfEditor_NameSeparatorsBetween;
-		private AABAAABB5851 Field_ParsingOfEditor_InterpretFirstNamesAs;
-		private AABAAABB5851 Field_ParsingOfEditor_NameOrder;
-		private AABAAABB5851 Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
+		private FieldTextBox Field_BasedUpon;
+		private FieldTextBox Field_Comments;
+		private FieldTextBox Field_Category;
+		private FieldTextBox Field_Limitations;
+		private FieldComboBox Field_ParsingOfAuthor_NameOrder;
+		private FieldCheckBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
+		private FieldComboBox Field_ParsingOfAuthor_InterpretFirstNamesAs;
+		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsBetween;
+		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
+		private FieldComboBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
+		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue;
+		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue;
+		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue;
+		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsBetween;
+		private FieldComboBox Field_ParsingOfEditor_InterpretFirstNamesAs;
+		private FieldComboBox Field_ParsingOfEditor_NameOrder;
+		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
 		private System.Windows.Forms.GroupBox theEditorGroupBox;
-		private AABAABAA5850 Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue;
+		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue;
 		private System.Windows.Forms.GroupBox theAuthorEditorGroupBox;
-		private AABAAABB5851 Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
-		private AAAAABAB4601 Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
-		private AABAABAA5850 Field_MARCRecord_MARCSubfieldDelimeter;
-		private AAAAABAB4601 Field_MARCRecord_ProcessDataFileAsMARCRecord;
+		private FieldComboBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
+		private FieldCheckBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
+		private FieldTextBox Field_MARCRecord_MARCSubfieldDelimeter;
+		private FieldCheckBox Field_MARCRecord_ProcessDataFileAsMARCRecord;
 		private System.Windows.Forms.GroupBox theMARCGroupBox;
-		private ABBAAABA3228 Field_MARCRecord_DataStartsInColumn;
-		private AAAAABAB4601 Field_MARCRecord_Import001TagsAsAccessionNumbers;
-		private AAAAABAB4601 Field_MARCRecord_FirstField_FirstCharacterisData;
+		private FieldNumericUpDown Field_MARCRecord_DataStartsInColumn;
+		private FieldCheckBox Field_MARCRecord_Import001TagsAsAccessionNumbers;
+		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisData;
 		private System.Windows.Forms.GroupBox theSourceParsingGroupBox;
-		private AABAAABB5851 Field_ParsingOfSource_JournalArticleSourceTag;
-		private AABAAABB5851 Field_ParsingOfSource_ImportSourceIntoItemID;
-		private AAAAABAB4601 Field_ParsingOfSource_UseSmartParsing;
-		private AAAAABAB4601 Field_ContinuationLines_IgnoreIndents;
-		private AAAAABAB4601 Field_ContinuationLines_ContinuationMustBeIndented;
-		private AAAAABAB4601 Field_ContinuationLines_SmartIndentIdentification;
-		private ABBAAABA3228 Field_ContinuationLines_IndentedSpaceCount;
-		private AAAAABAB4601 Field_RecordLayout_SmartRecordIdentification;
-		private AAAAABAB4601 Field_RecordLayout_BlankLineSeparatesRecords;
-		private AAAAABAB4601 Field_RecordLayout_UsesTags;
-		private AAAAABAB4601 Field_RecordLayout_EachRecordEndsWith;
-		private AAAAABAB4601 Field_RecordLayout_EachRecordStartsWith;
-		private AABAABAA5850 Field_RecordLayout_FirstTagString;
-		private AABAABAA5850 Field_RecordLayout_LastTagString;
-		private AABAABAA5850 Field_RecordLayout_EachRecordEndsWithString;
-		private AABAABAA5850 Field_RecordLayout_EachRecordStartsWithString;
-		private AAAAABAB4601 Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
-		private AABAABAA5850 Field_DefaultReferenceType_VendorIdentificationTag;
-		private AABAABAA5850 Field_DefaultReferenceType_VendorIdentificationText;
-		private AABAAABB5851 Field_DefaultReferenceTypeItemID;
-		private AABAABAA5850 Field_DefaultReferenceType_DatabaseIdentificationTag;
-		private AABAABAA5850 Field_DefaultReferenceType_DatabaseIdentificationText;
+		private FieldComboBox Field_ParsingOfSource_JournalArticleSourceTag;
+		private FieldComboBox Field_ParsingOfSource_ImportSourceIntoItemID;
+		private FieldCheckBox Field_ParsingOfSource_UseSmartParsing;
+		private FieldCheckBox Field_ContinuationLines_IgnoreIndents;
+		private FieldCheckBox Field_ContinuationLines_ContinuationMustBeIndented;
+		private FieldCheckBox Field_ContinuationLines_SmartIndentIdentification;
+		private FieldNumericUpDown Field_ContinuationLines_IndentedSpaceCount;
+		private FieldCheckBox Field_RecordLayout_SmartRecordIdentification;
+		private FieldCheckBox Field_RecordLayout_BlankLineSeparatesRecords;
+		private FieldCheckBox Field_RecordLayout_UsesTags;
+		private FieldCheckBox Field_RecordLayout_EachRecordEndsWith;
+		private FieldCheckBox Field_RecordLayout_EachRecordStartsWith;
+		private FieldTextBox Field_RecordLayout_FirstTagString;
+		private FieldTextBox Field_RecordLayout_LastTagString;
+		private FieldTextBox Field_RecordLayout_EachRecordEndsWithString;
+		private FieldTextBox Field_RecordLayout_EachRecordStartsWithString;
+		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
+		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationTag;
+		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationText;
+		private FieldComboBox Field_DefaultReferenceTypeItemID;
+		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationTag;
+		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationText;
 		private GroupBox theVendorIdentificationGroupBox;
 		private GroupBox theDatabaseIdentificationGroupBox;
 		private System.Windows.Forms.TabPage theSourceParsingPage2;
 		private System.ComponentModel.IContainer components;
-		private ABAABABA4532 ActiveTableActionFor = ABAABABA4532.ImportFilterFieldSet;
+		private ComponentKind ActiveTableActionFor = ComponentKind.ImportFilterFieldSet;
 	
 		/// <summary>
 		/// The resource manager must be set before InitializeComponent, and the designer controls
@@ -120,66 +120,66 @@ namespace ZalveRo
 		{
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theAboutPage = new System.Windows.Forms.TabPage();
-			this.Field_Limitations = new ZalveRo.AABAABAA5850();
-			this.Field_Comments = new ZalveRo.AABAABAA5850();
-			this.Field_Category = new ZalveRo.AABAABAA5850();
-			this.Field_BasedUpon = new ZalveRo.AABAABAA5850();
+			this.Field_Limitations = new ZalveRo.FieldTextBox();
+			this.Field_Comments = new ZalveRo.FieldTextBox();
+			this.Field_Category = new ZalveRo.FieldTextBox();
+			this.Field_BasedUpon = new ZalveRo.FieldTextBox();
 			this.theContinuationLinesPage = new System.Windows.Forms.TabPage();
-			this.Field_ContinuationLines_IndentedSpaceCount = new ABBAAABA3228();
-			this.Field_ContinuationLines_SmartIndentIdentification = new AAAAABAB4601();
-			this.Field_ContinuationLines_ContinuationMustBeIndented = new AAAAABAB4601();
-			this.Field_ContinuationLines_IgnoreIndents = new AAAAABAB4601();
+			this.Field_ContinuationLines_IndentedSpaceCount = new FieldNumericUpDown();
+			this.Field_ContinuationLines_SmartIndentIdentification = new FieldCheckBox();
+			this.Field_ContinuationLines_ContinuationMustBeIndented = new FieldCheckBox();
+			this.Field_ContinuationLines_IgnoreIndents = new FieldCheckBox();
 			this.theDefaultReferenceTypePage = new System.Windows.Forms.TabPage();
-			this.Field_DefaultReferenceTypeItemID = new AABAAABB5851();
-			this.Field_DefaultReferenceType_DatabaseIdentificationTag = new ZalveRo.AABAABAA5850();
-			this.Field_DefaultReferenceType_DatabaseIdentificationText = new ZalveRo.AABAABAA5850();
-			this.Field_DefaultReferenceType_VendorIdentificationTag = new ZalveRo.AABAABAA5850();
-			this.Field_DefaultReferenceType_VendorIdentificationText = new ZalveRo.AABAABAA5850();
+			this.Field_DefaultReferenceTypeItemID = new FieldComboBox();
+			this.Field_DefaultReferenceType_DatabaseIdentificationTag = new ZalveRo.FieldTextBox();
+			this.Field_DefaultReferenceType_DatabaseIdentificationText = new ZalveRo.FieldTextBox();
+			this.Field_DefaultReferenceType_VendorIdentificationTag = new ZalveRo.FieldTextBox();
+			this.Field_DefaultReferenceType_VendorIdentificationText = new ZalveRo.FieldTextBox();
 			this.theVendorIdentificationGroupBox = new System.Windows.Forms.GroupBox();
 			this.theDatabaseIdentificationGroupBox = new System.Windows.Forms.GroupBox();
 			this.theSourceParsingPage2 = new System.Windows.Forms.TabPage();
-			this.Field_RecordLayout_EachRecordStartsWithString = new ZalveRo.AABAABAA5850();
-			this.Field_RecordLayout_EachRecordEndsWithString = new ZalveRo.AABAABAA5850();
-			this.Field_RecordLayout_LastTagString = new ZalveRo.AABAABAA5850();
-			this.Field_RecordLayout_FirstTagString = new ZalveRo.AABAABAA5850();
-			this.Field_RecordLayout_EachRecordStartsWith = new AAAAABAB4601();
-			this.Field_RecordLayout_EachRecordEndsWith = new AAAAABAB4601();
-			this.Field_RecordLayout_UsesTags = new AAAAABAB4601();
-			this.Field_RecordLayout_BlankLineSeparatesRecords = new AAAAABAB4601();
-			this.Field_RecordLayout_SmartRecordIdentification = new AAAAABAB4601();
+			this.Field_RecordLayout_EachRecordStartsWithString = new ZalveRo.FieldTextBox();
+			this.Field_RecordLayout_EachRecordEndsWithString = new ZalveRo.FieldTextBox();
+			this.Field_RecordLayout_LastTagString = new ZalveRo.FieldTextBox();
+			this.Field_RecordLayout_FirstTagString = new ZalveRo.FieldTextBox();
+			this.Field_RecordLayout_EachRecordStartsWith = new FieldCheckBox();
+			this.Field_RecordLayout_EachRecordEndsWith = new FieldCheckBox();
+			this.Field_RecordLayout_UsesTags = new FieldCheckBox();
+			this.Field_RecordLayout_BlankLineSeparatesRecords = new FieldCheckBox();
+			this.Field_RecordLayout_SmartRecordIdentification = new FieldCheckBox();
 			this.theEditorParsingPage = new System.Windows.Forms.TabPage();
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.AABAABAA5850();
-			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue = new ZalveRo.AABAABAA5850();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new AABAAABB5851();
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new AABAAABB5851();
-			this.Field_ParsingOfEditor_NameSeparatorsBetween = new AABAAABB5851();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new AAAAABAB4601();
-			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new AABAAABB5851();
-			this.Field_ParsingOfEditor_NameOrder = new AABAAABB5851();
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
+			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameSeparatorsBetween = new FieldComboBox();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new FieldCheckBox();
+			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameOrder = new FieldComboBox();
 			this.theEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorParsingPage = new System.Windows.Forms.TabPage();
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.AABAABAA5850();
-			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue = new ZalveRo.AABAABAA5850();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new AABAAABB5851();
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new AABAAABB5851();
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new AABAAABB5851();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new AAAAABAB4601();
-			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new AABAAABB5851();
-			this.Field_ParsingOfAuthor_NameOrder = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
+			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new FieldComboBox();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new FieldCheckBox();
+			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameOrder = new FieldComboBox();
 			this.theAuthorEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theSourceParsingPage = new System.Windows.Forms.TabPage();
 			this.theSourceParsingGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_ParsingOfSource_UseSmartParsing = new AAAAABAB4601();
-			this.Field_ParsingOfSource_ImportSourceIntoItemID = new AABAAABB5851();
-			this.Field_ParsingOfSource_JournalArticleSourceTag = new AABAAABB5851();
+			this.Field_ParsingOfSource_UseSmartParsing = new FieldCheckBox();
+			this.Field_ParsingOfSource_ImportSourceIntoItemID = new FieldComboBox();
+			this.Field_ParsingOfSource_JournalArticleSourceTag = new FieldComboBox();
 			this.theMARCRecordsPage = new System.Windows.Forms.TabPage();
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new AAAAABAB4601();
-			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new AAAAABAB4601();
-			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new AAAAABAB4601();
-			this.Field_MARCRecord_DataStartsInColumn = new ABBAAABA3228();
-			this.Field_MARCRecord_MARCSubfieldDelimeter = new ZalveRo.AABAABAA5850();
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new FieldCheckBox();
+			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new FieldCheckBox();
+			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new FieldCheckBox();
+			this.Field_MARCRecord_DataStartsInColumn = new FieldNumericUpDown();
+			this.Field_MARCRecord_MARCSubfieldDelimeter = new ZalveRo.FieldTextBox();
 			this.theMARCGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_MARCRecord_FirstField_FirstCharacterisData = new AAAAABAB4601();
+			this.Field_MARCRecord_FirstField_FirstCharacterisData = new FieldCheckBox();
 			this.theFieldEditingPage = new System.Windows.Forms.TabPage();
 
 			this.theTabControl.SuspendLayout();
@@ -947,7 +947,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// The load timestamp is recorded before the payload is stored, for whichever table the
 			// instruction targets.
@@ -1021,20 +1021,20 @@ namespace ZalveRo
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfSource_ImportSourceIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfSource_ImportSourceIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAAAAA4254, "", 0, new EventArgs());
 
 			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.BBABAAAA302.theLookupTable25);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
-			Field_DefaultReferenceTypeItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_DefaultReferenceTypeItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
 			// The DeleteRow table is requested last. Nothing in this method reads it afterwards.
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DeleteRow, "", 0, new EventArgs());
@@ -1157,7 +1157,7 @@ namespace ZalveRo
 		}
 
 
-		private void MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(AABAABAA5850 inFieldTextBox, string inMessage)
+		private void MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(FieldTextBox inFieldTextBox, string inMessage)
 		{
 			// The stored separator text is parsed by name into SeparatorOptions, and only the
 			// member whose numeric value is 4 enables the matching "other value" box. Enum.Parse

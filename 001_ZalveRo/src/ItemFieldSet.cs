@@ -29,15 +29,15 @@ namespace ZalveRo
 		/// The kind last loaded. Load compares against it to decide whether the filtered stereotype
 		/// list must be fetched again.
 		/// </summary>
-		private ABBABBBA3728
+		private ShapeKind
 			IenumItemType;
 
-		private AABAABAA5850
+		private FieldTextBox
 			Field_Name;
-		private AAAAABAB4601
+		private FieldCheckBox
 			Field_Deleted,
 			Field_AllowLoading;
-		private AABAAABB5851
+		private FieldComboBox
 			Field_VisibilityID,
 			Field_StereotypeID,
 			Field_ImageID;
@@ -140,8 +140,8 @@ namespace ZalveRo
 		/// Identifies this panel as the sender in fill requests. ReceiveTable uses the same value
 		/// to recognise replies meant for the shared lookups.
 		/// </summary>
-		private ABAABABA4532
-			IenumSenderType = ABAABABA4532.ItemFieldSet;
+		private ComponentKind
+			IenumSenderType = ComponentKind.ItemFieldSet;
 
 		/// <summary>
 		/// Every kind-specific panel sits at the same spot below the shared fields, so only one may
@@ -275,7 +275,7 @@ namespace ZalveRo
 			// This runs after every child exists. Common_ShowHideFieldSets with NotSet hides all
 			// kind-specific panels, so nothing extra shows before the first Load.
 			AAABABBB1511("tItem");
-			Common_ShowHideFieldSets(ABBABBBA3728.NotSet);
+			Common_ShowHideFieldSets(ShapeKind.NotSet);
 
 			this.ResumeLayout(false);
 		}
@@ -341,7 +341,7 @@ namespace ZalveRo
 		{
 			// Only the name and documentation fields report actions upward through IndicateAction.
 			// PerformCommand can route undo text back only to these two fields.
-			Field_Name = new AABAABAA5850();
+			Field_Name = new FieldTextBox();
 			Field_Name.Anchor = AnchorLeftRightTop;
 			Field_Name.Location = new System.Drawing.Point(0, 7);
 			Field_Name.Name = "Field_Name";
@@ -355,7 +355,7 @@ namespace ZalveRo
 		}
 		private void HandleField_Deleted()
 		{
-			Field_Deleted = new AAAAABAB4601();
+			Field_Deleted = new FieldCheckBox();
 			Field_Deleted.Anchor = AnchorLeftTop;
 			// The deleted and allow-loading check boxes start hidden and disabled. Nothing in this
 			// panel shows them, although Load still fills them.
@@ -371,7 +371,7 @@ namespace ZalveRo
 		}
 		private void HandleField_AllowLoading()
 		{
-			Field_AllowLoading = new AAAAABAB4601();
+			Field_AllowLoading = new FieldCheckBox();
 			Field_AllowLoading.Anchor = AnchorLeftTop;
 			Field_AllowLoading.Enabled = false;
 			Field_AllowLoading.Location = new System.Drawing.Point(175, 107);
@@ -386,7 +386,7 @@ namespace ZalveRo
 
 		private void HandleField_VisibilityID()
 		{
-			Field_VisibilityID = new AABAAABB5851();
+			Field_VisibilityID = new FieldComboBox();
 			Field_VisibilityID.Anchor = AnchorLeftRightTop;
 			Field_VisibilityID.Location = new System.Drawing.Point(0, 93);
 			Field_VisibilityID.Name = "Field_VisibilityID";
@@ -400,7 +400,7 @@ namespace ZalveRo
 		}
 		private void HandleField_StereotypeID()
 		{
-			Field_StereotypeID = new AABAAABB5851();
+			Field_StereotypeID = new FieldComboBox();
 			Field_StereotypeID.Anchor = AnchorLeftRightTop;
 			Field_StereotypeID.Location = new System.Drawing.Point(0, 94);
 			Field_StereotypeID.Name = "Field_StereotypeID";
@@ -412,12 +412,12 @@ namespace ZalveRo
 			// The type and image lookups get a clickable label. A click selects the referenced
 			// record in the browser through Common_SelectInBrowser.
 			Field_StereotypeID.AAAABBBA5872();
-			Field_StereotypeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_StereotypeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 			Controls.Add(Field_StereotypeID);
 		}
 		private void HandleField_ImageID()
 		{
-			Field_ImageID = new AABAAABB5851();
+			Field_ImageID = new FieldComboBox();
 			Field_ImageID.Anchor = AnchorLeftRightTop;
 			Field_ImageID.Location = new System.Drawing.Point(0, 120);
 			Field_ImageID.Name = "Field_ImageID";
@@ -427,7 +427,7 @@ namespace ZalveRo
 			AABAAAAA222.SetToolTip(Field_ImageID, "Image for the item");
 			Field_ImageID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ImageID_UpdateRecord);
 			Field_ImageID.AAAABBBA5872();
-			Field_ImageID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ImageID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 			Controls.Add(Field_ImageID);
 		}
 
@@ -1153,11 +1153,11 @@ namespace ZalveRo
 		/// dereferences every panel field, so it must run only after all HandleFieldSet_ methods
 		/// have created them. The constructor calls it last for that reason.
 		/// </summary>
-		private void Common_ShowHideFieldSets(ABBABBBA3728 inItemTypeEnum) 
+		private void Common_ShowHideFieldSets(ShapeKind inItemTypeEnum) 
 		{
 			// Diagrams cannot change their stereotype. Every other kind, including NotSet at
 			// construction, gets the type lookup enabled again.
-			if (inItemTypeEnum == ABBABBBA3728.Diagram) 
+			if (inItemTypeEnum == ShapeKind.Diagram) 
 			{
 				this.Field_StereotypeID.Enabled = false;
 			} 
@@ -1186,7 +1186,7 @@ namespace ZalveRo
 			if 
 			(
 				theActorFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ABBABBAA3730
+				& inItemTypeEnum != ShapeKind.ABBABBAA3730
 			) 
 			{
 				this.theActorFieldSet.Visible = false;
@@ -1195,7 +1195,7 @@ namespace ZalveRo
 			if 
 			(
 				theStereotypeFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Stereotype
+				& inItemTypeEnum != ShapeKind.Stereotype
 			) 
 			{
 				this.theStereotypeFieldSet.Visible = false;
@@ -1204,7 +1204,7 @@ namespace ZalveRo
 			if 
 			(
 				theItemTypeFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ItemType
+				& inItemTypeEnum != ShapeKind.ItemType
 			) 
 			{
 				theItemTypeFieldSet.Visible = false;
@@ -1213,7 +1213,7 @@ namespace ZalveRo
 			if 
 			(
 				theAttributeFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ABBAABBA3736
+				& inItemTypeEnum != ShapeKind.ABBAABBA3736
 			) 
 			{
 				this.theAttributeFieldSet.Visible = false;
@@ -1222,7 +1222,7 @@ namespace ZalveRo
 			if 
 			(
 				thePackageFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ABAAAAAA3774
+				& inItemTypeEnum != ShapeKind.ABAAAAAA3774
 			) 
 			{
 				this.thePackageFieldSet.Visible = false;
@@ -1231,7 +1231,7 @@ namespace ZalveRo
 			if 
 			(
 				theOperationFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ABAAAABA3772
+				& inItemTypeEnum != ShapeKind.ABAAAABA3772
 			) 
 			{
 				this.theOperationFieldSet.Visible = false;
@@ -1240,7 +1240,7 @@ namespace ZalveRo
 			if 
 			(
 				theUseCaseFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.AABABAAA3798
+				& inItemTypeEnum != ShapeKind.AABABAAA3798
 			) 
 			{
 				this.theUseCaseFieldSet.Visible = false;
@@ -1249,7 +1249,7 @@ namespace ZalveRo
 			if 
 			(
 				theModelFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ABAAABBB3767
+				& inItemTypeEnum != ShapeKind.ABAAABBB3767
 			) 
 			{
 				this.theModelFieldSet.Visible = false;
@@ -1258,7 +1258,7 @@ namespace ZalveRo
 			if 
 			(
 				theRequirementFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.AABBABBA3784
+				& inItemTypeEnum != ShapeKind.AABBABBA3784
 			) 
 			{
 				this.theRequirementFieldSet.Visible = false;
@@ -1267,7 +1267,7 @@ namespace ZalveRo
 			if 
 			(
 				theImageFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Image
+				& inItemTypeEnum != ShapeKind.Image
 			) 
 			{
 				this.theImageFieldSet.Visible = false;
@@ -1276,7 +1276,7 @@ namespace ZalveRo
 			if 
 			(
 				theReferenceFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Reference
+				& inItemTypeEnum != ShapeKind.Reference
 			) 
 			{
 				this.theReferenceFieldSet.Visible = false;
@@ -1285,7 +1285,7 @@ namespace ZalveRo
 			if 
 			(
 				theActionFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.BABBAAAB77
+				& inItemTypeEnum != ShapeKind.BABBAAAB77
 			) 
 			{
 				this.theActionFieldSet.Visible = false;
@@ -1294,7 +1294,7 @@ namespace ZalveRo
 			if 
 			(
 				theReferenceFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Reference
+				& inItemTypeEnum != ShapeKind.Reference
 			) 
 			{
 				this.theReferenceFieldSet.Visible = false;
@@ -1303,7 +1303,7 @@ namespace ZalveRo
 			if 
 			(
 				theArgumentFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Argument
+				& inItemTypeEnum != ShapeKind.Argument
 			) 
 			{
 				this.theArgumentFieldSet.Visible = false;
@@ -1312,7 +1312,7 @@ namespace ZalveRo
 			if 
 			(
 				theComponentFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Component
+				& inItemTypeEnum != ShapeKind.Component
 			) 
 			{
 				this.theComponentFieldSet.Visible = false;
@@ -1321,7 +1321,7 @@ namespace ZalveRo
 			if 
 			(
 				theDeviceFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Device
+				& inItemTypeEnum != ShapeKind.Device
 			) 
 			{
 				this.theDeviceFieldSet.Visible = false;
@@ -1330,7 +1330,7 @@ namespace ZalveRo
 			if 
 			(
 				theDiscussionFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Discussion
+				& inItemTypeEnum != ShapeKind.Discussion
 			) 
 			{
 				this.theDiscussionFieldSet.Visible = false;
@@ -1339,7 +1339,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Document
+				& inItemTypeEnum != ShapeKind.Document
 			) 
 			{
 				this.theDocumentFieldSet.Visible = false;
@@ -1348,7 +1348,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentHistoryFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.DocumentHistory
+				& inItemTypeEnum != ShapeKind.DocumentHistory
 			) 
 			{
 				this.theDocumentHistoryFieldSet.Visible = false;
@@ -1357,7 +1357,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentTypeFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.DocumentType
+				& inItemTypeEnum != ShapeKind.DocumentType
 			) 
 			{
 				this.theDocumentTypeFieldSet.Visible = false;
@@ -1366,7 +1366,7 @@ namespace ZalveRo
 			if 
 			(
 				theGroupFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Group
+				& inItemTypeEnum != ShapeKind.Group
 			) 
 			{
 				this.theGroupFieldSet.Visible = false;
@@ -1375,7 +1375,7 @@ namespace ZalveRo
 			if 
 			(
 				theItemTypeFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ItemType
+				& inItemTypeEnum != ShapeKind.ItemType
 			) 
 			{
 				theItemTypeFieldSet.Visible = false;
@@ -1384,7 +1384,7 @@ namespace ZalveRo
 			if 
 			(
 				theLinkFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Link
+				& inItemTypeEnum != ShapeKind.Link
 			) 
 			{
 				this.theLinkFieldSet.Visible = false;
@@ -1393,7 +1393,7 @@ namespace ZalveRo
 			if 
 			(
 				theObjectFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Object
+				& inItemTypeEnum != ShapeKind.Object
 			) 
 			{
 				this.theObjectFieldSet.Visible = false;
@@ -1402,7 +1402,7 @@ namespace ZalveRo
 			if 
 			(
 				theObjectFlowFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ObjectFlow
+				& inItemTypeEnum != ShapeKind.ObjectFlow
 			) 
 			{
 				this.theObjectFlowFieldSet.Visible = false;
@@ -1411,7 +1411,7 @@ namespace ZalveRo
 			if 
 			(
 				theProcessFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Process
+				& inItemTypeEnum != ShapeKind.Process
 			) 
 			{
 				this.theProcessFieldSet.Visible = false;
@@ -1420,7 +1420,7 @@ namespace ZalveRo
 			if 
 			(
 				theProcessorFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Processor
+				& inItemTypeEnum != ShapeKind.Processor
 			) 
 			{
 				this.theProcessorFieldSet.Visible = false;
@@ -1429,7 +1429,7 @@ namespace ZalveRo
 			if 
 			(
 				theProfileFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Profile
+				& inItemTypeEnum != ShapeKind.Profile
 			) 
 			{
 				this.theProfileFieldSet.Visible = false;
@@ -1438,7 +1438,7 @@ namespace ZalveRo
 			if 
 			(
 				theProjectFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Project
+				& inItemTypeEnum != ShapeKind.Project
 			) 
 			{
 				this.theProjectFieldSet.Visible = false;
@@ -1447,7 +1447,7 @@ namespace ZalveRo
 			if 
 			(
 				theRoleFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Role
+				& inItemTypeEnum != ShapeKind.Role
 			) 
 			{
 				this.theRoleFieldSet.Visible = false;
@@ -1456,7 +1456,7 @@ namespace ZalveRo
 			if 
 			(
 				theViewFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.View
+				& inItemTypeEnum != ShapeKind.View
 			) 
 			{
 				this.theViewFieldSet.Visible = false;
@@ -1465,7 +1465,7 @@ namespace ZalveRo
 			if 
 			(
 				theSearchAttributeFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.SearchAttribute
+				& inItemTypeEnum != ShapeKind.SearchAttribute
 			) 
 			{
 				this.theSearchAttributeFieldSet.Visible = false;
@@ -1474,7 +1474,7 @@ namespace ZalveRo
 			if 
 			(
 				theHostFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.Host
+				& inItemTypeEnum != ShapeKind.Host
 			) 
 			{
 				this.theHostFieldSet.Visible = false;
@@ -1483,7 +1483,7 @@ namespace ZalveRo
 			if 
 			(
 				theImportFilterFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.ImportFilter
+				& inItemTypeEnum != ShapeKind.ImportFilter
 			) 
 			{
 				this.theImportFilterFieldSet.Visible = false;
@@ -1492,7 +1492,7 @@ namespace ZalveRo
 			if 
 			(
 				theEditingForFieldFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.EditingForField
+				& inItemTypeEnum != ShapeKind.EditingForField
 			) 
 			{
 				this.theEditingForFieldFieldSet.Visible = false;
@@ -1501,7 +1501,7 @@ namespace ZalveRo
 			if 
 			(
 				theBibliographyStyleFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.BibliographyStyle
+				& inItemTypeEnum != ShapeKind.BibliographyStyle
 			) 
 			{
 				this.theBibliographyStyleFieldSet.Visible = false;
@@ -1510,7 +1510,7 @@ namespace ZalveRo
 			if 
 			(
 				theFigureAndTableStyleFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.FigureAndTableStyle
+				& inItemTypeEnum != ShapeKind.FigureAndTableStyle
 			) 
 			{
 				this.theFigureAndTableStyleFieldSet.Visible = false;
@@ -1519,7 +1519,7 @@ namespace ZalveRo
 			if 
 			(
 				theFootnoteStyleFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.FootnoteStyle
+				& inItemTypeEnum != ShapeKind.FootnoteStyle
 			) 
 			{
 				this.theFootnoteStyleFieldSet.Visible = false;
@@ -1528,7 +1528,7 @@ namespace ZalveRo
 			if 
 			(
 				theCitationStyleFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.CitationStyle
+				& inItemTypeEnum != ShapeKind.CitationStyle
 			) 
 			{
 				this.theCitationStyleFieldSet.Visible = false;
@@ -1537,7 +1537,7 @@ namespace ZalveRo
 			if 
 			(
 				theOutputStyleSetFieldSet.Visible
-				& inItemTypeEnum != ABBABBBA3728.OutputStyleSet
+				& inItemTypeEnum != ShapeKind.OutputStyleSet
 			) 
 			{
 				this.theOutputStyleSetFieldSet.Visible = false;
@@ -1607,7 +1607,7 @@ namespace ZalveRo
 				int inImageID,
 				bool inAllowLoading,
 				string inDocumentation,
-				ABBABBBA3728 inItemType,
+				ShapeKind inItemType,
 				bool inAllowEdit
 			)
 		{
@@ -1680,56 +1680,56 @@ namespace ZalveRo
 			{
 				switch(inItemType) 
 				{
-					case ABBABBBA3728.ABBABBAA3730:
+					case ShapeKind.ABBABBAA3730:
 						this.theActorFieldSet.Load(inItemID, inAllowEdit);
 
 						theActorFieldSet.Visible = true;
 						theActorFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theActorFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.ABBAABBA3736:
+					case ShapeKind.ABBAABBA3736:
 						this.theAttributeFieldSet.Load(inItemID, inAllowEdit);
 
 						theAttributeFieldSet.Visible = true;
 						theAttributeFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theAttributeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.ABAAAAAA3774:
+					case ShapeKind.ABAAAAAA3774:
 						this.thePackageFieldSet.Load(inItemID, inAllowEdit);
 
 						thePackageFieldSet.Visible = true;
 						thePackageFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.thePackageFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.ABAAAABA3772:
+					case ShapeKind.ABAAAABA3772:
 						this.theOperationFieldSet.Load(inItemID, inAllowEdit);
 
 						theOperationFieldSet.Visible = true;
 						theOperationFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theOperationFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.AABABAAA3798:
+					case ShapeKind.AABABAAA3798:
 						this.theUseCaseFieldSet.Load(inItemID, inAllowEdit);
 
 						theUseCaseFieldSet.Visible = true;
 						theUseCaseFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theUseCaseFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.ABAAABBB3767:
+					case ShapeKind.ABAAABBB3767:
 						this.theModelFieldSet.Load(inItemID, inAllowEdit);
 
 						theModelFieldSet.Visible = true;
 						theModelFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theModelFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.AABBABBA3784:
+					case ShapeKind.AABBABBA3784:
 						this.theRequirementFieldSet.Load(inItemID, inAllowEdit);
 
 						theRequirementFieldSet.Visible = true;
 						theRequirementFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theRequirementFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.ItemType:
+					case ShapeKind.ItemType:
 						// In the Sneaky_Peek version item types are always read-only, whatever
 						// inAllowEdit says, and the panel is also disabled.
 						this.theItemTypeFieldSet.Load(inItemID, inAllowEdit & ! (AABAABBB215 == AAAABAAB3317.Sneaky_Peek));
@@ -1745,7 +1745,7 @@ namespace ZalveRo
 						}
 						this.Field_Documentation.Height = this.theItemTypeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Stereotype:
+					case ShapeKind.Stereotype:
 						// In the Sneaky_Peek version stereotypes are always read-only and the
 						// panel is disabled, the same as item types.
 						this.theStereotypeFieldSet.Load(inItemID, inAllowEdit & ! (AABAABBB215 == AAAABAAB3317.Sneaky_Peek));
@@ -1761,77 +1761,77 @@ namespace ZalveRo
 						}
 						this.Field_Documentation.Height = this.theStereotypeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Image:
+					case ShapeKind.Image:
 						this.theImageFieldSet.Load(inItemID, inAllowEdit);
 						
 						theImageFieldSet.Visible = true;
 						theImageFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theImageFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ABBABBBA3728.Reference:
+					case ShapeKind.Reference:
 						this.theReferenceFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theReferenceFieldSet.Top - Field_Documentation.Top;
 						theReferenceFieldSet.Visible = true;
 						theReferenceFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.SearchAttribute:
+					case ShapeKind.SearchAttribute:
 						this.theSearchAttributeFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theSearchAttributeFieldSet.Top - Field_Documentation.Top;
 						theSearchAttributeFieldSet.Visible = true;
 						theSearchAttributeFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.Host:
+					case ShapeKind.Host:
 						this.theHostFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theHostFieldSet.Top - Field_Documentation.Top;
 						theHostFieldSet.Visible = true;
 						theHostFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.ImportFilter:
+					case ShapeKind.ImportFilter:
 						this.theImportFilterFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theImportFilterFieldSet.Top - Field_Documentation.Top;
 						theImportFilterFieldSet.Visible = true;
 						theImportFilterFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.EditingForField:
+					case ShapeKind.EditingForField:
 						this.theEditingForFieldFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theEditingForFieldFieldSet.Top - Field_Documentation.Top;
 						theEditingForFieldFieldSet.Visible = true;
 						theEditingForFieldFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.BibliographyStyle:
+					case ShapeKind.BibliographyStyle:
 						this.theBibliographyStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theBibliographyStyleFieldSet.Top - Field_Documentation.Top;
 						theBibliographyStyleFieldSet.Visible = true;
 						theBibliographyStyleFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.FigureAndTableStyle:
+					case ShapeKind.FigureAndTableStyle:
 						this.theFigureAndTableStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theFigureAndTableStyleFieldSet.Top - Field_Documentation.Top;
 						theFigureAndTableStyleFieldSet.Visible = true;
 						theFigureAndTableStyleFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.FootnoteStyle:
+					case ShapeKind.FootnoteStyle:
 						this.theFootnoteStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theFootnoteStyleFieldSet.Top - Field_Documentation.Top;
 						theFootnoteStyleFieldSet.Visible = true;
 						theFootnoteStyleFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.CitationStyle:
+					case ShapeKind.CitationStyle:
 						this.theCitationStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theCitationStyleFieldSet.Top - Field_Documentation.Top;
 						theCitationStyleFieldSet.Visible = true;
 						theCitationStyleFieldSet.Enabled = true;
 						break;
-					case ABBABBBA3728.OutputStyleSet:
+					case ShapeKind.OutputStyleSet:
 						this.theOutputStyleSetFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theOutputStyleSetFieldSet.Top - Field_Documentation.Top;
@@ -1845,7 +1845,7 @@ namespace ZalveRo
 			// below then processes any messages queued by the panel loads.
 			this.ResumeLayout(true);
 			// Image items hide the image lookup. Every other kind loads it and shows it.
-			if (inItemType == ABBABBBA3728.Image) 
+			if (inItemType == ShapeKind.Image) 
 			{
 				Field_ImageID.Visible = false;
 			} 
@@ -1916,13 +1916,13 @@ namespace ZalveRo
 		/// table named by the instruction. Replies from a kind-specific panel go to that panel.
 		/// Sender types without a case are dropped without notice.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) 
+		public void ReceiveTable(ControlRecord inSendTableInstruction) 
 		{
 			// Load timing is recorded for every reply, including ones that are dropped.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch(inSendTableInstruction.BAAABAAA5494) 
 			{
-				case ABAABABA4532.ItemFieldSet:
+				case ComponentKind.ItemFieldSet:
 					// Each instruction fills exactly one shared table. Other instructions sent
 					// with this sender type are ignored.
 					switch(inSendTableInstruction.BAAAABBB5495) 
@@ -1941,113 +1941,113 @@ namespace ZalveRo
 							break;
 					}
 					break;
-				case ABAABABA4532.AAAAAAAB4605:
+				case ComponentKind.AAAAAAAB4605:
 					theAttributeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.ActorFieldSet:
+				case ComponentKind.ActorFieldSet:
 					theActorFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.ABBBBBBB6271:
+				case ComponentKind.ABBBBBBB6271:
 					theClassFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.ComponentFieldSet:
+				case ComponentKind.ComponentFieldSet:
 					theComponentFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.DeviceFieldSet:
+				case ComponentKind.DeviceFieldSet:
 					theDeviceFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.BABAABAA2906:
+				case ComponentKind.BABAABAA2906:
 					theDiagramFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.DiscussionFieldSet:
+				case ComponentKind.DiscussionFieldSet:
 					theDiscussionFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.DocumentFieldSet:
+				case ComponentKind.DocumentFieldSet:
 					theDocumentFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.DocumentHistoryFieldSet:
+				case ComponentKind.DocumentHistoryFieldSet:
 					theDocumentHistoryFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.DocumentTypeFieldSet:
+				case ComponentKind.DocumentTypeFieldSet:
 					theDocumentTypeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.GroupFieldSet:
+				case ComponentKind.GroupFieldSet:
 					theGroupFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.BBBBBBBA2816:
+				case ComponentKind.BBBBBBBA2816:
 					theItemTypeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.LinkFieldSet:
+				case ComponentKind.LinkFieldSet:
 					theLinkFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.ObjectFieldSet:
+				case ComponentKind.ObjectFieldSet:
 					theObjectFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.ObjectFlowFieldSet:
+				case ComponentKind.ObjectFlowFieldSet:
 					theObjectFlowFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.ProcessFieldSet:
+				case ComponentKind.ProcessFieldSet:
 					theProcessFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.ProfileFieldSet:
+				case ComponentKind.ProfileFieldSet:
 					theProfileFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.ProjectFieldSet:
+				case ComponentKind.ProjectFieldSet:
 					theProjectFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.RoleFieldSet:
+				case ComponentKind.RoleFieldSet:
 					theRoleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ABAABABA4532.BBAAABBB4407:
+				case ComponentKind.BBAAABBB4407:
 					thePackageFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.OperationFieldSet:
+				case ComponentKind.OperationFieldSet:
 					theOperationFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.UseCaseFieldSet:
+				case ComponentKind.UseCaseFieldSet:
 					theUseCaseFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.ModelFieldSet:
+				case ComponentKind.ModelFieldSet:
 					theModelFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.StereotypeFieldSet:
+				case ComponentKind.StereotypeFieldSet:
 					theStereotypeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.AAAABAAB5877:
+				case ComponentKind.AAAABAAB5877:
 					theRequirementFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.ABBAAAAB6045:
+				case ComponentKind.ABBAAAAB6045:
 					theImageFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 
-				case ABAABABA4532.AAAAAABA5116:
+				case ComponentKind.AAAAAABA5116:
 					theReferenceFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.SearchAttributeFieldSet:
+				case ComponentKind.SearchAttributeFieldSet:
 					theSearchAttributeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.HostFieldSet:
+				case ComponentKind.HostFieldSet:
 					theHostFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.ImportFilterFieldSet:
+				case ComponentKind.ImportFilterFieldSet:
 					theImportFilterFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.EditingForFieldFieldSet:
+				case ComponentKind.EditingForFieldFieldSet:
 					theEditingForFieldFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.BBBABABB2579:
+				case ComponentKind.BBBABABB2579:
 					theBibliographyStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.FigureAndTableStyleFieldSet:
+				case ComponentKind.FigureAndTableStyleFieldSet:
 					theFigureAndTableStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.BBBBBBAA2818:
+				case ComponentKind.BBBBBBAA2818:
 					theFootnoteStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.AAAABAAB5365:
+				case ComponentKind.AAAABAAB5365:
 					theCitationStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ABAABABA4532.BABABBAB2897:
+				case ComponentKind.BABABBAB2897:
 					theOutputStyleSetFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 			}

@@ -52,12 +52,12 @@ namespace ZalveRo
 		bool LinkToLoaded = false;
 
 		ColourSetter thePainter;
-		AAAAABAA1530 theAppearsListerTree;
-		AAAAABAA1530 theLinkToListerTree;
-		AAAAABAA1530 theImageUsedListerTree;
+		ListerTree theAppearsListerTree;
+		ListerTree theLinkToListerTree;
+		ListerTree theImageUsedListerTree;
 		public tItemDataSet.tItemRow CurrentItemRow;
 
-		ABBABBBA3728 theToolType;
+		ShapeKind theToolType;
 		#endregion
 		#region interface
 		public DoubleBufferedTabControl theTabControl;
@@ -172,14 +172,14 @@ namespace ZalveRo
 					case CommandType.AddField: // Add
 						// ItemChanged is raised before the field set acts, so listeners learn of
 						// the edit first.
-						OnIndicateAction(this, CommandType.ItemChanged, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
 						break;
 
 					case CommandType.DeleteField: // Del
-						OnIndicateAction(this, CommandType.ItemChanged, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
@@ -202,11 +202,11 @@ namespace ZalveRo
 			theItemFieldSet.SaveChanges();
 		} // SaveChanges
 
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Only instructions addressed to ItemSheet are unpacked here. All others go straight
 			// to the field set at the end.
-			if (inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.ItemSheet)
+			if (inSendTableInstruction.BAAABAAA5494 == ComponentKind.ItemSheet)
 			{
 				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
@@ -216,7 +216,7 @@ namespace ZalveRo
 						BBABAAAA302.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
-						inSendTableInstruction.BAAABAAA5494 = ABAABABA4532.ItemFieldSet;
+						inSendTableInstruction.BAAABAAA5494 = ComponentKind.ItemFieldSet;
 						theItemFieldSet.ReceiveTable(inSendTableInstruction);
 						break;
 
@@ -637,7 +637,7 @@ namespace ZalveRo
 
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
-			BBABAAAA302.BAAABAAA5494 = ABAABABA4532.ItemSheet;
+			BBABAAAA302.BAAABAAA5494 = ComponentKind.ItemSheet;
 			AAABABBB1511("tItem");
 
 			// theItemFieldSet
@@ -677,7 +677,7 @@ namespace ZalveRo
 			KFixedSizeOfTabbedItemsSheet = theItemFieldSet.Height;
 
 			// theAppearsListerTree
-			theAppearsListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
+			theAppearsListerTree = new ListerTree(BBABABBB295, BBABABBA296);
 			theAppearsListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The tree stays disabled while it is wired and parented, then is enabled below.
 			theAppearsListerTree.Enabled = false;
@@ -700,7 +700,7 @@ namespace ZalveRo
 			theAppearsListerTree.Visible = true;
 
 			// theLinkToListerTree
-			theLinkToListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
+			theLinkToListerTree = new ListerTree(BBABABBB295, BBABABBA296);
 			theLinkToListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theLinkToListerTree.Enabled = false;
 			theLinkToListerTree.Location = new System.Drawing.Point(3, 16);
@@ -721,7 +721,7 @@ namespace ZalveRo
 			theLinkToListerTree.Visible = true;
 
 			// theImageUsedListerTree
-			theImageUsedListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
+			theImageUsedListerTree = new ListerTree(BBABABBB295, BBABABBA296);
 			theImageUsedListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theImageUsedListerTree.Enabled = false;
 			theImageUsedListerTree.Location = new System.Drawing.Point(3, 16);
@@ -765,9 +765,9 @@ namespace ZalveRo
 		/// Requests from the painter are re-sent as ItemSheet requests. The results come back
 		/// through SendTable, which hands the painter tables on to thePainter.
 		/// </summary>
-		private void Painter_FillTable(object sender, ABAABABA4532 inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
+		private void Painter_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
-			OnFillTable(this, ABAABABA4532.ItemSheet, inTable, inWhereClause, inItemID, e);
+			OnFillTable(this, ComponentKind.ItemSheet, inTable, inWhereClause, inItemID, e);
 		}
 
 		private void InitializeComponent()
@@ -819,7 +819,7 @@ namespace ZalveRo
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
 			// loaded, this line dereferences null.
-			theItemFieldSet.Load(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.ABAAABBB183, CurrentItemRow.ABBAAAAB157, CurrentItemRow.BBBAABAA26, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.ABABAABB171, (ABBABBBA3728)CurrentItemRow.BBBAABBA24, inAllowEdit);
+			theItemFieldSet.Load(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.ABAAABBB183, CurrentItemRow.ABBAAAAB157, CurrentItemRow.BBBAABAA26, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.ABABAABB171, (ShapeKind)CurrentItemRow.BBBAABBA24, inAllowEdit);
 	
 		} // DoShenanigens
 
@@ -842,7 +842,7 @@ namespace ZalveRo
 			// The where clause carries the ID and the trimmed name separated by "[|]", e.g. item
 			// 42 named "Pump" gives "42[|]Pump". The view is read straight after OnFillTable, so
 			// it must already have arrived through SendTable when that call returns.
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BAABBBBB4191, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BAABBBBB4191, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theAppearsTreeNode = new System.Windows.Forms.TreeNode("Appears on...");
 
@@ -863,7 +863,7 @@ namespace ZalveRo
 		{
 			System.Diagnostics.Trace.Assert(!LinkToLoaded, "Handle Linked To has been called for this item", "Non Optimal");
 					
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BAABBBBA4192, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BAABBBBA4192, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theLinkToTreeNode = new System.Windows.Forms.TreeNode(LinksText);
 
@@ -882,7 +882,7 @@ namespace ZalveRo
 		{
 			// The where clause is the bare item ID. As with the other lists, the view is read
 			// right after the request, so it must have been delivered by then.
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.ABABBAAB4261, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ABABBAAB4261, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theImageUsedTreeNode = new System.Windows.Forms.TreeNode("Image Used By");
 
@@ -963,7 +963,7 @@ namespace ZalveRo
 		/// page visibility, then the fields are shown, and finally the tab set is rebuilt and the
 		/// earlier selection restored.
 		/// </summary>
-		public void ShowItem(int inItemID, ABBABBBA3728 inToolType, bool inAllowEdit)
+		public void ShowItem(int inItemID, ShapeKind inToolType, bool inAllowEdit)
 		{
 			// Under the flag, TextChanged adds the ID to the list and SelectedValueChanged does
 			// not raise Newbie, which would ask for this same item again.
@@ -973,7 +973,7 @@ namespace ZalveRo
 			// The same ID filter is kept in FilterClause for later requests from this control.
 			this.AAABBAAA1510 = "ItemID = " + inItemID.ToString().Trim();
 			
-			OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BABAABAA4186, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BABAABAA4186, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
 
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
@@ -1004,7 +1004,7 @@ namespace ZalveRo
 			// The item type view is fetched once, then kept in BBABAAAA302 for later items.
 			if (BBABAAAA302.BAAAABAB5497 == null)
 			{
-				OnFillTable(this, ABAABABA4532.ItemSheet, BABBBAAA4166.BABBABAA4170, "", inItemID, new System.EventArgs() );
+				OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BABBABAA4170, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
@@ -1054,7 +1054,7 @@ namespace ZalveRo
 			} // foreach
 
 			// The image usage tab depends only on the tool type, not on the type view.
-			PageImageUsed.Visible = ( ABBABBBA3728.Image == inToolType );
+			PageImageUsed.Visible = ( ShapeKind.Image == inToolType );
 
 			{
 				// Removing pages can move the selection, so the tab shown before the refresh is
@@ -1306,52 +1306,52 @@ namespace ZalveRo
 		{
 			if (this.theTabControl.SelectedTab == PageGeneral)
 			{
-				OnIndicateAction(this, CommandType.JumpToGeneral, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToGeneral, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAttributes)
 			{
-				OnIndicateAction(this, CommandType.JumpToAttributes, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAttributes, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageOperations)
 			{
-				OnIndicateAction(this, CommandType.JumpToOperations, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToOperations, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageFormalArguments)
 			{
-				OnIndicateAction(this, CommandType.JumpToFormalArguments, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToFormalArguments, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageNested)
 			{
-				OnIndicateAction(this, CommandType.JumpToNested, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToNested, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageComponents)
 			{
-				OnIndicateAction(this, CommandType.JumpToComponents, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToComponents, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAppears)
 			{
-				OnIndicateAction(this, CommandType.JumpToAppears, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAppears, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageLinkedTo)
 			{
-				OnIndicateAction(this, CommandType.JumpToLinkedTo, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToLinkedTo, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageImageUsed)
 			{
-				OnIndicateAction(this, CommandType.JumpToImageUsed, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToImageUsed, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageColours)
 			{
-				OnIndicateAction(this, CommandType.JumpToColours, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToColours, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			SetTabControlHeight();
@@ -1568,7 +1568,7 @@ namespace ZalveRo
 			} // switch
 		} // SetTextureImageID
 		
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ABBABBBA3728 inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			// Set while HandleColorsAndEffects pushes stored values into the painter. The painter
 			// reports those changes back through this handler, and skipping them here stops a

@@ -11,27 +11,27 @@ namespace ZalveRo
 	public sealed class ItemTypeFieldSet : BaseFieldSetControl
 	{
         #region Fields
-        AABAAABB5851 Field_ItemTypeClassificationID;
-        AABAAABB5851 Field_DefaultHeaderItemID;
-        AABAAABB5851 Field_DefaultFooterItemID;
-        AAAAABAB4601 Field_Container;
-        AABAABAA5850 Field_Name;
-        AABAABAA5850 Field_CreateString;
-        AABAABAA5850 Field_CreateDocumentation;
-        AAAAABAB4601 Field_ShowGeneralTabPage;
-        AAAAABAB4601 Field_ShowAttributesTabPage;
-        AAAAABAB4601 Field_ShowOperationsTabPage;
-        AAAAABAB4601 Field_ShowFormalArgumentsTabPage;
-        AAAAABAB4601 Field_ShowDiagramsTabPage;
-        AAAAABAB4601 Field_ShowFilesTabPage;
-        AAAAABAB4601 Field_ShowNestedTabPage;
-        AAAAABAB4601 Field_ShowComponentsTabPage;
-        AAAAABAB4601 Field_ShowAppearsTabPage;
-        AAAAABAB4601 Field_ShowLinkedToTabPage;
-        AAAAABAB4601 Field_ShowColoursTabPage;
+        FieldComboBox Field_ItemTypeClassificationID;
+        FieldComboBox Field_DefaultHeaderItemID;
+        FieldComboBox Field_DefaultFooterItemID;
+        FieldCheckBox Field_Container;
+        FieldTextBox Field_Name;
+        FieldTextBox Field_CreateString;
+        FieldTextBox Field_CreateDocumentation;
+        FieldCheckBox Field_ShowGeneralTabPage;
+        FieldCheckBox Field_ShowAttributesTabPage;
+        FieldCheckBox Field_ShowOperationsTabPage;
+        FieldCheckBox Field_ShowFormalArgumentsTabPage;
+        FieldCheckBox Field_ShowDiagramsTabPage;
+        FieldCheckBox Field_ShowFilesTabPage;
+        FieldCheckBox Field_ShowNestedTabPage;
+        FieldCheckBox Field_ShowComponentsTabPage;
+        FieldCheckBox Field_ShowAppearsTabPage;
+        FieldCheckBox Field_ShowLinkedToTabPage;
+        FieldCheckBox Field_ShowColoursTabPage;
         private System.Windows.Forms.GroupBox theSheetGroupBox;
         private System.ComponentModel.IContainer components;
-        private ABAABABA4532 theFieldSetKind = ABAABABA4532.BBBBBBBA2816;
+        private ComponentKind theFieldSetKind = ComponentKind.BBBBBBBA2816;
         #endregion
 
 		public ItemTypeFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
@@ -62,25 +62,25 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.Field_ItemTypeClassificationID = new ZalveRo.AABAAABB5851();
-            this.Field_DefaultHeaderItemID = new ZalveRo.AABAAABB5851();
-            this.Field_DefaultFooterItemID = new ZalveRo.AABAAABB5851();
-            this.Field_Container = new ZalveRo.AAAAABAB4601();
-            this.Field_Name = new AABAABAA5850();
-            this.Field_CreateString = new AABAABAA5850();
-            this.Field_CreateDocumentation = new AABAABAA5850();
-            this.Field_ShowGeneralTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowAttributesTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowOperationsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowDiagramsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowFilesTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowNestedTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowComponentsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowAppearsTabPage = new ZalveRo.AAAAABAB4601();
-            this.Field_ShowLinkedToTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ItemTypeClassificationID = new ZalveRo.FieldComboBox();
+            this.Field_DefaultHeaderItemID = new ZalveRo.FieldComboBox();
+            this.Field_DefaultFooterItemID = new ZalveRo.FieldComboBox();
+            this.Field_Container = new ZalveRo.FieldCheckBox();
+            this.Field_Name = new FieldTextBox();
+            this.Field_CreateString = new FieldTextBox();
+            this.Field_CreateDocumentation = new FieldTextBox();
+            this.Field_ShowGeneralTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowAttributesTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowOperationsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowDiagramsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowFilesTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowNestedTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowComponentsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowAppearsTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowLinkedToTabPage = new ZalveRo.FieldCheckBox();
             this.theSheetGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_ShowColoursTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowColoursTabPage = new ZalveRo.FieldCheckBox();
             this.theSheetGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -313,7 +313,7 @@ namespace ZalveRo
         }
         #endregion
 
-        public void ReceiveTable(ZalveRo.BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ZalveRo.ControlRecord inSendTableInstruction)
         {
             this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             switch (inSendTableInstruction.BAAAABBB5495)
@@ -347,7 +347,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAB4205, "", 0, new System.EventArgs());
             this.Field_DefaultHeaderItemID.AAAABBAB5873(this.BBABAAAA302.ABABBBBB5535);
             this.Field_DefaultHeaderItemID.AAAABBBA5872();
-            this.Field_DefaultHeaderItemID.AAABAAAB5869 += new ZalveRo.AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultHeaderItemID.AAABAAAB5869 += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
             if (this.BBABAAAA302.ABABBBBA5536 == null)
             {
                 this.BBABAAAA302.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
@@ -359,7 +359,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAA4206, "", 0, new System.EventArgs());
             this.Field_DefaultFooterItemID.AAAABBAB5873(this.BBABAAAA302.ABABBBBA5536);
             this.Field_DefaultFooterItemID.AAAABBBA5872();
-            this.Field_DefaultFooterItemID.AAABAAAB5869 += new ZalveRo.AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultFooterItemID.AAABAAAB5869 += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
             if (this.BBABAAAA302.ABAABABB5555 == null)
             {
                 this.BBABAAAA302.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();

@@ -17,7 +17,7 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Privates
 		///////////////////////////////////////////////////////////////////
-		private ABBABBBA3728   Loader_ItemTypeID;
+		private ShapeKind   Loader_ItemTypeID;
 		private int        Loader_StereotypeID;
 	
 		private LoaderBottom     theLoaderBottom;
@@ -267,26 +267,26 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Events
 		///////////////////////////////////////////////////////////////////
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Timings
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Every instruction is timed, but only those from the top area are forwarded.
 			// Instructions from other controls stop here after being recorded.
-			if (inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.theLoaderTop) 
+			if (inSendTableInstruction.BAAABAAA5494 == ComponentKind.theLoaderTop) 
 			{
 				theLoaderTop.PassItemForFillingTables(inSendTableInstruction);
 			}
 		}
-		private void theLoaderTop_SetValues(object sender, ABBABBBA3728 inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_SetValues(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// These ids are kept because CreateNewItem carries only a name, documentation and a
 			// placement flag. The item type and stereotype added to the event come from here.
 			this.Loader_ItemTypeID   = inItemTypeID;
 			this.Loader_StereotypeID = inStereoTypeID;
 		}
-		private void theLoaderTop_LoadPages(object sender, ABBABBBA3728 inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_LoadPages(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// Taken over from theLoaderTop_SetValues
 			this.Loader_ItemTypeID   = inItemTypeID;
@@ -302,12 +302,12 @@ namespace ZalveRo
 			// neither has fired yet, the item type is still Unknown (0) and the stereotype is 0.
 			OnCreateNewItem(sender, inName, inDocumentation, Loader_ItemTypeID, Loader_StereotypeID, inPlace, e);
 		}
-		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
+		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
 		public event CreateNewItemEventHandler CreateNewItem;    
 		///////////////////////////////////////////////////////////////////
 		// AREA: On..<an event>
 		///////////////////////////////////////////////////////////////////
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
 		{
 			if (this.CreateNewItem != null) 
 			{

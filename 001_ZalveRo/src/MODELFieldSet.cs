@@ -12,17 +12,17 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class MODELFieldSet : BaseFieldSetControl
 	{
-		private AABAABAA5850 Field_ABAAAAAB3773;
+		private FieldTextBox Field_ABAAAAAB3773;
 
 		/// <summary>
 		/// Identifies this panel to OnFillTable so that the replies come back to this field set.
 		/// </summary>
-		private ABAABABA4532 fillTables = ABAABABA4532.ModelFieldSet;
+		private ComponentKind fillTables = ComponentKind.ModelFieldSet;
 
 		public MODELFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
-			Field_ABAAAAAB3773 = new AABAABAA5850();
+			Field_ABAAAAAB3773 = new FieldTextBox();
 			Field_ABAAAAAB3773.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			Field_ABAAAAAB3773.Location = new System.Drawing.Point(8, 8);
 			Field_ABAAAAAB3773.Name = "Field_ABAAAAAB3773";
@@ -37,7 +37,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Keeps the tModel table when the fill for it comes back; every reply is timed.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)

@@ -60,7 +60,7 @@ public class NameGenerator : ComponentML {
 		/// The following function generates a default name for the 
 		/// dependant that is based upon the relationship.
 		/// </summary>
-		public string GeneratedName( ABBABBBA3728 inRelationshipItemTypeID, int inFromItemID, int inToItemID, string inFromName, string inToName, vItemTypeDataSet.vItemTypeDataTable inItemTypeView )  {
+		public string GeneratedName( ShapeKind inRelationshipItemTypeID, int inFromItemID, int inToItemID, string inFromName, string inToName, vItemTypeDataSet.vItemTypeDataTable inItemTypeView )  {
 			// Trace.Assert reports a failure but does not stop execution, so every check below is
 			// advisory and the method carries on after a failed assertion.
 			System.Diagnostics.Trace.Assert( inItemTypeView != null, "NameGenerator.GeneratedName inItemTypeView is empty", "This should not happen" );
@@ -91,171 +91,171 @@ public class NameGenerator : ComponentML {
 					//only applies if the from and to items are set
 					if ( ( inFromItemID != 0 ) || ( inToItemID != 0 ) ) {
             switch ( inRelationshipItemTypeID ) {
-              case ABBABBBA3728.Containment:
+              case ShapeKind.Containment:
                 //Contains
                 result = inFromName + " " + Caption( "ContainsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.AnchoredLink:
+              case ShapeKind.AnchoredLink:
                 //Anchored Link
                 result = inFromName + " " + Caption( "IsAnchoredToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BasicLink:
+              case ShapeKind.BasicLink:
                 //Basic Link
                 result = inFromName + " " + Caption( "IsLinkedToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.DependantLink:
+              case ShapeKind.DependantLink:
                 //Dependant Link
                 result = inFromName + " " + Caption( "DependsUponCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Specialisation:
+              case ShapeKind.Specialisation:
                 //Specialisation
                 result = inFromName + " " + Caption( "IsASpecialisedFormOfCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Realisation:
+              case ShapeKind.Realisation:
                 //Realisation
                 result = inFromName + " " + Caption( "RealisesCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.MutualContainment:
+              case ShapeKind.MutualContainment:
                 //Contain Each Other
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "ContainEachOtherCaption" );
                 break;
-              case ABBABBBA3728.MutualLink:
+              case ShapeKind.MutualLink:
                 //Link To Each Other
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "LinkToEachOtherCaption" );
                 break;
-              case ABBABBBA3728.TransitionsInto:
+              case ShapeKind.TransitionsInto:
                 //Transitions Into
                 result = inFromName + " " + Caption( "TransitionsIntoCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Call:
+              case ShapeKind.Call:
                 //Call
                 result = inFromName + " " + Caption( "CallsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Controls:
+              case ShapeKind.Controls:
                 //Controls
                 result = inFromName + " " + Caption( "ControlsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Governs:
+              case ShapeKind.Governs:
                 //Governs
                 result = inFromName + " " + Caption( "GovernsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Handles:
+              case ShapeKind.Handles:
                 //Handles
                 result = inFromName + " " + Caption( "HandlesCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.IsResponsibleFor:
+              case ShapeKind.IsResponsibleFor:
                 //Is Responsible
                 result = inFromName + " " + Caption( "IsResponsibleForCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Transforms:
+              case ShapeKind.Transforms:
                 //Transforms
                 result = inFromName + " " + Caption( "TransformsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Owns:
+              case ShapeKind.Owns:
                 //Owns
                 result = inFromName + " " + Caption( "OwnsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.HasJuristrictionOver:
+              case ShapeKind.HasJuristrictionOver:
                 //Has Juristriction Over
                 result = inFromName + " " + Caption( "HasJuristrictionOverCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Supervises:
+              case ShapeKind.Supervises:
                 //Supervises
                 result = inFromName + " " + Caption( "SupervisesCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.ReportsTo:
+              case ShapeKind.ReportsTo:
                 //Reports To
                 result = inFromName + " " + Caption( "ReportsToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Becomes:
+              case ShapeKind.Becomes:
                 //Becomes
                 result = inFromName + " " + Caption( "BecomesCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.TurnsInto:
+              case ShapeKind.TurnsInto:
                 //Turns Into
                 result = inFromName + " " + Caption( "TurnsIntoCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Knows:
+              case ShapeKind.Knows:
                 //Knows
                 result = inFromName + " " + Caption( "KnowsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.KnowsAbout:
+              case ShapeKind.KnowsAbout:
                 //Knows About
                 result = inFromName + " " + Caption( "KnowsAboutCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.LinksTo:
+              case ShapeKind.LinksTo:
                 //Links To
                 result = inFromName + " " + Caption( "LinksToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.RelatesTo:
+              case ShapeKind.RelatesTo:
                 //Relates To
                 result = inFromName + " " + Caption( "RelatesToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Then:
+              case ShapeKind.Then:
                 //Then
                 result = inFromName + " " + Caption( "ThenCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Follows:
+              case ShapeKind.Follows:
                 //Follows
                 result = inFromName + " " + Caption( "FollowsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Requires:
+              case ShapeKind.Requires:
                 //Requires
                 result = inFromName + " " + Caption( "RequiresCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.AreSiblings:
+              case ShapeKind.AreSiblings:
                 //Are Siblings
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "AreSiblingsCaption" );
                 break;
-              case ABBABBBA3728.IsParentOf:
+              case ShapeKind.IsParentOf:
                 //Is Parent Of
                 result = inFromName + " " + Caption( "IsAParentOfCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.IsATypeOf:
+              case ShapeKind.IsATypeOf:
                 //Is A Type Of
                 result = inFromName + " " + Caption( "IsATypeOfCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.DependsOn:
+              case ShapeKind.DependsOn:
                 //Depends On
                 result = inFromName + " " + Caption( "DependsOnCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.IsAPartOf:
+              case ShapeKind.IsAPartOf:
                 //Is A Part Of
                 result = inFromName + " " + Caption( "IsAPartOfCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.Contains:
+              case ShapeKind.Contains:
                 //Contains
                 result = inFromName + " " + Caption( "ContainsCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_NormalFlow:
+              case ShapeKind.BPML_NormalFlow:
                 //Flow
                 result = inFromName + " " + Caption( "FlowsToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_UncontrolledFlow:
+              case ShapeKind.BPML_UncontrolledFlow:
                 //Uncontrolled Flows
                 result = inFromName + " " + Caption( "UncontrolledFlowToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_ConditionalFlow:
+              case ShapeKind.BPML_ConditionalFlow:
                 //Conditional Flows
                 result = inFromName + " " + Caption( "ConditionalFlowToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_DefaultFlow:
+              case ShapeKind.BPML_DefaultFlow:
                 //Default Flows
                 result = inFromName + " " + Caption( "DefaultFlowsToCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_ExceptionFlow:
+              case ShapeKind.BPML_ExceptionFlow:
                 //Exception Flows
                 result = inFromName + " " + Caption( "ExceptionFlowCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_MessageFlow:
+              case ShapeKind.BPML_MessageFlow:
                 //Message Flows
                 result = inFromName + " " + Caption( "MessageFlowCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_Association:
+              case ShapeKind.BPML_Association:
                 //Associations
                 result = inFromName + " " + Caption( "IsAssociatedWithCaption" ) + " " + inToName;
                 break;
-              case ABBABBBA3728.BPML_CompensationAssociation:
+              case ShapeKind.BPML_CompensationAssociation:
                 //Associations
                 result = inFromName + " " + Caption( "CompensationAssociationCaption" ) + " " + inToName;
                 break;
@@ -278,50 +278,50 @@ public class NameGenerator : ComponentML {
 		/// True for the relationship item types, whose default name is built from the two items
 		/// they connect.
 		/// </summary>
-		private static bool IsRelationshipType( ABBABBBA3728 inItemType ) {
+		private static bool IsRelationshipType( ShapeKind inItemType ) {
 			switch ( inItemType ) {
-				case ABBABBBA3728.Containment:
-				case ABBABBBA3728.AnchoredLink:
-				case ABBABBBA3728.BasicLink:
-				case ABBABBBA3728.DependantLink:
-				case ABBABBBA3728.Specialisation:
-				case ABBABBBA3728.Realisation:
-				case ABBABBBA3728.MutualContainment:
-				case ABBABBBA3728.MutualLink:
-				case ABBABBBA3728.TransitionsInto:
-				case ABBABBBA3728.Call:
-				case ABBABBBA3728.Controls:
-				case ABBABBBA3728.Governs:
-				case ABBABBBA3728.Handles:
-				case ABBABBBA3728.IsResponsibleFor:
-				case ABBABBBA3728.Transforms:
-				case ABBABBBA3728.Owns:
-				case ABBABBBA3728.HasJuristrictionOver:
-				case ABBABBBA3728.Supervises:
-				case ABBABBBA3728.ReportsTo:
-				case ABBABBBA3728.Becomes:
-				case ABBABBBA3728.TurnsInto:
-				case ABBABBBA3728.Knows:
-				case ABBABBBA3728.KnowsAbout:
-				case ABBABBBA3728.LinksTo:
-				case ABBABBBA3728.RelatesTo:
-				case ABBABBBA3728.Then:
-				case ABBABBBA3728.Follows:
-				case ABBABBBA3728.Requires:
-				case ABBABBBA3728.AreSiblings:
-				case ABBABBBA3728.IsParentOf:
-				case ABBABBBA3728.IsATypeOf:
-				case ABBABBBA3728.DependsOn:
-				case ABBABBBA3728.IsAPartOf:
-				case ABBABBBA3728.Contains:
-				case ABBABBBA3728.BPML_NormalFlow:
-				case ABBABBBA3728.BPML_UncontrolledFlow:
-				case ABBABBBA3728.BPML_ConditionalFlow:
-				case ABBABBBA3728.BPML_DefaultFlow:
-				case ABBABBBA3728.BPML_ExceptionFlow:
-				case ABBABBBA3728.BPML_MessageFlow:
-				case ABBABBBA3728.BPML_Association:
-				case ABBABBBA3728.BPML_CompensationAssociation:
+				case ShapeKind.Containment:
+				case ShapeKind.AnchoredLink:
+				case ShapeKind.BasicLink:
+				case ShapeKind.DependantLink:
+				case ShapeKind.Specialisation:
+				case ShapeKind.Realisation:
+				case ShapeKind.MutualContainment:
+				case ShapeKind.MutualLink:
+				case ShapeKind.TransitionsInto:
+				case ShapeKind.Call:
+				case ShapeKind.Controls:
+				case ShapeKind.Governs:
+				case ShapeKind.Handles:
+				case ShapeKind.IsResponsibleFor:
+				case ShapeKind.Transforms:
+				case ShapeKind.Owns:
+				case ShapeKind.HasJuristrictionOver:
+				case ShapeKind.Supervises:
+				case ShapeKind.ReportsTo:
+				case ShapeKind.Becomes:
+				case ShapeKind.TurnsInto:
+				case ShapeKind.Knows:
+				case ShapeKind.KnowsAbout:
+				case ShapeKind.LinksTo:
+				case ShapeKind.RelatesTo:
+				case ShapeKind.Then:
+				case ShapeKind.Follows:
+				case ShapeKind.Requires:
+				case ShapeKind.AreSiblings:
+				case ShapeKind.IsParentOf:
+				case ShapeKind.IsATypeOf:
+				case ShapeKind.DependsOn:
+				case ShapeKind.IsAPartOf:
+				case ShapeKind.Contains:
+				case ShapeKind.BPML_NormalFlow:
+				case ShapeKind.BPML_UncontrolledFlow:
+				case ShapeKind.BPML_ConditionalFlow:
+				case ShapeKind.BPML_DefaultFlow:
+				case ShapeKind.BPML_ExceptionFlow:
+				case ShapeKind.BPML_MessageFlow:
+				case ShapeKind.BPML_Association:
+				case ShapeKind.BPML_CompensationAssociation:
 					return true;
 				default:
 					return false;

@@ -15,19 +15,19 @@ namespace ZalveRo
     /// </summary>
     public sealed class OperationFieldSet : BaseFieldSetControl
     {
-        private AABAAABB5851 Field_ConcurrencyID;
-        private AABAAABB5851 Field_ReturnTypeClassificationID;
-        private AABAABAA5850 Field_ReturnType;
-        private AABAABAA5850 Field_Protocol;
-        private AABAABAA5850 Field_Qualifications;
-        private AABAABAA5850 Field_Exceptions;
-        private AABAABAA5850 Field_OperationSize;
-        private AABAABAA5850 Field_OperationTime;
-        private AABAABAA5850 Field_PreConditions;
-        private AABAABAA5850 Field_Semantics;
-        private AABAABAA5850 Field_PostConditions;
+        private FieldComboBox Field_ConcurrencyID;
+        private FieldComboBox Field_ReturnTypeClassificationID;
+        private FieldTextBox Field_ReturnType;
+        private FieldTextBox Field_Protocol;
+        private FieldTextBox Field_Qualifications;
+        private FieldTextBox Field_Exceptions;
+        private FieldTextBox Field_OperationSize;
+        private FieldTextBox Field_OperationTime;
+        private FieldTextBox Field_PreConditions;
+        private FieldTextBox Field_Semantics;
+        private FieldTextBox Field_PostConditions;
         private System.ComponentModel.IContainer components = null;
-        private ABAABABA4532 fieldSetType = ABAABABA4532.OperationFieldSet;
+        private ComponentKind fieldSetType = ComponentKind.OperationFieldSet;
 
         public OperationFieldSet(System.Resources.ResourceManager inResourceManager, CultureInfo inCultureInfo)
             : base()
@@ -53,17 +53,17 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.Field_ReturnType = new AABAABAA5850();
-            this.Field_Protocol = new AABAABAA5850();
-            this.Field_Qualifications = new AABAABAA5850();
-            this.Field_Exceptions = new AABAABAA5850();
-            this.Field_OperationSize = new AABAABAA5850();
-            this.Field_OperationTime = new AABAABAA5850();
-            this.Field_PreConditions = new AABAABAA5850();
-            this.Field_Semantics = new AABAABAA5850();
-            this.Field_PostConditions = new AABAABAA5850();
-            this.Field_ConcurrencyID = new AABAAABB5851();
-            this.Field_ReturnTypeClassificationID = new AABAAABB5851();
+            this.Field_ReturnType = new FieldTextBox();
+            this.Field_Protocol = new FieldTextBox();
+            this.Field_Qualifications = new FieldTextBox();
+            this.Field_Exceptions = new FieldTextBox();
+            this.Field_OperationSize = new FieldTextBox();
+            this.Field_OperationTime = new FieldTextBox();
+            this.Field_PreConditions = new FieldTextBox();
+            this.Field_Semantics = new FieldTextBox();
+            this.Field_PostConditions = new FieldTextBox();
+            this.Field_ConcurrencyID = new FieldComboBox();
+            this.Field_ReturnTypeClassificationID = new FieldComboBox();
             this.SuspendLayout();
             // 
             // Field_ReturnType
@@ -236,7 +236,7 @@ namespace ZalveRo
         /// Load ticks are recorded for every table, but only these three table types are cached
         /// here; any other type is ignored.
         /// </summary>
-        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             switch (inSendTableInstruction.BAAAABBB5495)

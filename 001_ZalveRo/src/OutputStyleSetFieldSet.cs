@@ -14,29 +14,29 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     private System.Windows.Forms.TabPage theAboutPage;
     private System.Windows.Forms.TabPage theStylesPage;
     private System.Windows.Forms.TabPage theExtrasPage;
-    private AABAABAA5850 Field_Limitations;
-    private AABAABAA5850 Field_Comments;
-    private AABAABAA5850 Field_Category;
-    private AABAABAA5850 Field_BasedUpon;
+    private FieldTextBox Field_Limitations;
+    private FieldTextBox Field_Comments;
+    private FieldTextBox Field_Category;
+    private FieldTextBox Field_BasedUpon;
     private System.Windows.Forms.GroupBox theJournalNamesGroupBox;
-    private AAAAABAB4601 Field_JournalName_AbbreviateJournalArticlesOnly;
-    private AAAAABAB4601 Field_JournalName_RemovePeriods;
+    private FieldCheckBox Field_JournalName_AbbreviateJournalArticlesOnly;
+    private FieldCheckBox Field_JournalName_RemovePeriods;
     private System.Windows.Forms.GroupBox thePageNumbersGroupBox;
-    private AABAAABB5851 Field_JournalNameFormatType;
-    private AABAAABB5851 Field_PageNumberFormatType;
-    private AABAAABB5851 Field_CitationStyleID;
-    private AABAAABB5851 Field_FigureAndTableStyleID;
-    private AABAAABB5851 Field_FootnoteStyleID;
-    private AABAAABB5851 Field_BibliographyStyleID;
+    private FieldComboBox Field_JournalNameFormatType;
+    private FieldComboBox Field_PageNumberFormatType;
+    private FieldComboBox Field_CitationStyleID;
+    private FieldComboBox Field_FigureAndTableStyleID;
+    private FieldComboBox Field_FootnoteStyleID;
+    private FieldComboBox Field_BibliographyStyleID;
     private System.Windows.Forms.GroupBox theAnonymousWorksHandlingGroupBox;
-    private AABAAABB5851 Field_AnonymousWorkType;
-    private AABAABAA5850 Field_AnonymousWorkInsertText;
+    private FieldComboBox Field_AnonymousWorkType;
+    private FieldTextBox Field_AnonymousWorkInsertText;
     private System.ComponentModel.IContainer components;
     /// <summary>
     /// This value is passed with every fill request so that replies can be sent back to this kind
     /// of panel.
     /// </summary>
-    private ABAABABA4532 theFieldSetType = ABAABABA4532.BABABBAB2897;
+    private ComponentKind theFieldSetType = ComponentKind.BABABBAB2897;
     /// <summary>
     /// The resource setup runs before InitializeComponent, and the table name is set only after the
     /// controls exist.
@@ -57,22 +57,22 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     private void InitializeComponent(){
     this.theTabControl = new System.Windows.Forms.TabControl();
     this.theAboutPage = new System.Windows.Forms.TabPage();
-    this.Field_Limitations = new AABAABAA5850();
-    this.Field_Comments = new AABAABAA5850();
-    this.Field_Category = new AABAABAA5850();
-    this.Field_BasedUpon = new AABAABAA5850();
+    this.Field_Limitations = new FieldTextBox();
+    this.Field_Comments = new FieldTextBox();
+    this.Field_Category = new FieldTextBox();
+    this.Field_BasedUpon = new FieldTextBox();
     this.theStylesPage = new System.Windows.Forms.TabPage();
-    this.Field_BibliographyStyleID = new AABAAABB5851();
-    this.Field_FootnoteStyleID = new AABAAABB5851();
-    this.Field_FigureAndTableStyleID = new AABAAABB5851();
-    this.Field_CitationStyleID = new AABAAABB5851();
+    this.Field_BibliographyStyleID = new FieldComboBox();
+    this.Field_FootnoteStyleID = new FieldComboBox();
+    this.Field_FigureAndTableStyleID = new FieldComboBox();
+    this.Field_CitationStyleID = new FieldComboBox();
     this.theExtrasPage = new System.Windows.Forms.TabPage();
-    this.Field_AnonymousWorkInsertText = new AABAABAA5850();
-    this.Field_AnonymousWorkType = new AABAAABB5851();
-    this.Field_JournalName_RemovePeriods = new AAAAABAB4601();
-    this.Field_JournalName_AbbreviateJournalArticlesOnly = new AAAAABAB4601();
-    this.Field_PageNumberFormatType = new AABAAABB5851();
-    this.Field_JournalNameFormatType = new AABAAABB5851();
+    this.Field_AnonymousWorkInsertText = new FieldTextBox();
+    this.Field_AnonymousWorkType = new FieldComboBox();
+    this.Field_JournalName_RemovePeriods = new FieldCheckBox();
+    this.Field_JournalName_AbbreviateJournalArticlesOnly = new FieldCheckBox();
+    this.Field_PageNumberFormatType = new FieldComboBox();
+    this.Field_JournalNameFormatType = new FieldComboBox();
     this.theAnonymousWorksHandlingGroupBox = new System.Windows.Forms.GroupBox();
     this.thePageNumbersGroupBox = new System.Windows.Forms.GroupBox();
     this.theJournalNamesGroupBox = new System.Windows.Forms.GroupBox();
@@ -326,7 +326,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.theExtrasPage.ResumeLayout(false);
     this.ResumeLayout(false);
 }
-public void ReceiveTable(BAAABAAB5493 inSendTableInstruction){
+public void ReceiveTable(ControlRecord inSendTableInstruction){
 // The load time is recorded before the switch, so it is recorded even for a table kind this panel
 // does not handle.
 RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
@@ -413,8 +413,8 @@ this.Field_AnonymousWorkType.SetValue(theRow.AABABBAB2513, inAllowEdit);
 // string "4" and padding such as "4 " would leave the insert-text field disabled.
 this.ManageInterrelatedFields(theRow.AABABBAB2513.ToString().Trim());
 this.Field_AnonymousWorkInsertText.FillData(theRow.AABABBAA2514, inAllowEdit);
-this.Field_PageNumberFormatType.SetValue(theRow.AAAABBAB3313, inAllowEdit);
-this.Field_JournalNameFormatType.SetValue(theRow.BBAAABAA5946, inAllowEdit);
+this.Field_PageNumberFormatType.SetValue(theRow.PageNumberFormat, inAllowEdit);
+this.Field_JournalNameFormatType.SetValue(theRow.JournalNameFormat, inAllowEdit);
 // Fill Booleans
 this.Field_JournalName_AbbreviateJournalArticlesOnly.SetValue(theRow.JournalName_AbbreviateJournalArticlesOnly, inAllowEdit);
 this.Field_JournalName_RemovePeriods.SetValue(theRow.JournalName_RemovePeriods, inAllowEdit);

@@ -17,7 +17,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Keeps the profile table when a fill for it comes back; every reply is timed.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)

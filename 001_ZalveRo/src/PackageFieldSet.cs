@@ -11,11 +11,11 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class PackageFieldSet : BaseFieldSetControl
 	{
-		private AAAAABAB4601 Field_GlobalSetting;
-		private AABAAABB5851 Field_ProjectID;
+		private FieldCheckBox Field_GlobalSetting;
+		private FieldComboBox Field_ProjectID;
 		private System.ComponentModel.IContainer components = null;
 
-		private ABAABABA4532 TheTableType = ABAABABA4532.BBAAABBB4407;
+		private ComponentKind TheTableType = ComponentKind.BBAAABBB4407;
 
 		public PackageFieldSet(ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
@@ -40,8 +40,8 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_GlobalSetting = new AAAAABAB4601();
-			this.Field_ProjectID = new AABAAABB5851();
+			this.Field_GlobalSetting = new FieldCheckBox();
+			this.Field_ProjectID = new FieldComboBox();
 			this.SuspendLayout();
 			// 
 			// Field_GlobalSetting
@@ -77,7 +77,7 @@ namespace ZalveRo
 		#endregion
 
 		#region SendTable
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// Stores the incoming table by its kind. Other kinds are ignored after the load time
@@ -101,7 +101,7 @@ namespace ZalveRo
 			OnFillTable(this,TheTableType, BABBBAAA4166.ABBBBABB4227, "", 0, new EventArgs());
 			Field_ProjectID.AAAABBAB5873(BBABAAAA302.ABAABABA5556);
 			Field_ProjectID.AAAABBBA5872();
-			Field_ProjectID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+			Field_ProjectID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 		}
 
 		public bool Load(int inItemID, bool inAllowEdit)

@@ -5,7 +5,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Reads a bibliographic exchange record and raises the found reference data.
 	/// </summary>
-	public class ABABBAAA2726
+	public class RecordReader
 	{
 		/// <summary>
 		/// The leader occupies the first 24 characters; directory entries begin right after it,
@@ -49,7 +49,7 @@ namespace ZalveRo
 		private bool attachment;
 		private int subfieldDelimiter=31;
 
-		public ABABBAAA2726()
+		public RecordReader()
 		{
 		}
 

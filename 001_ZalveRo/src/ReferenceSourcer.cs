@@ -23,7 +23,7 @@ namespace ZalveRo
 		private System.Windows.Forms.Button theSaveFileButton;
 		private System.Windows.Forms.Button theNewReferencesButton;
 		private System.Windows.Forms.Button theAutoSizeButton;
-		private ABAABABA4532 thePanelType = ABAABABA4532.ReferenceSourcer;
+		private ComponentKind thePanelType = ComponentKind.ReferenceSourcer;
 		private string theClearAllMessage = "Clear all References?";
 		private string theClearAllCaption = "Do you wish to clear all References?";
 		private System.ComponentModel.IContainer components;
@@ -280,7 +280,7 @@ namespace ZalveRo
 			// The grid stays disabled until the first reference is added, which enables it again.
 			theDataGrid.Enabled = false;
 		}
-		public void ReceiveSendTableInstruction(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
 			//
 			// Record the time it took to receive this command.
@@ -414,7 +414,7 @@ namespace ZalveRo
 			{
 				// Clearing runs through the command route rather than calling ClearReferences
 				// directly, so the command reaches this panel through PerformCommand.
-				OnIndicateAction(this, CommandType.ClearReferences, ABBABBBA3728.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
+				OnIndicateAction(this, CommandType.ClearReferences, ShapeKind.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
 			}
 		}
 

@@ -20,46 +20,46 @@ namespace ZalveRo
         /// Passed as the field set type on every OnFillTable request, both for lookup lists and for
         /// the requirement row.
         /// </summary>
-        private ABAABABA4532 theFieldSetType = ABAABABA4532.AAAABAAB5877;     // PROTOTYPE Requirement
+        private ComponentKind theFieldSetType = ComponentKind.AAAABAAB5877;     // PROTOTYPE Requirement
         #region Form controls etc
         // PROTOTYPE
         // Fields
-        private AABAABAA5850 Field_ImpactOfDelay;
-        private AABAABAA5850 Field_MethodOfImplementation;
-        private AABAABAA5850 Field_ReasonFor;
-        private AABAABAA5850 Field_SuspectDateTime;
-        private AABAABAA5850 Field_Flags;
-        private AABAABAA5850 Field_CustomerImpactOfDoing;
-        private AABAABAA5850 Field_ProjectImpactOfDoing;
-        private AABAABAA5850 Field_BusinessImpactOfDoing;
-        private AABAABAA5850 Field_CustomerImpactOfNotDoing;
-        private AABAABAA5850 Field_ProjectImpactOfNotDoing;
-        private AABAABAA5850 Field_BusinessImpactOfNotDoing;
-        private AABAABAA5850 Field_RequirementPrefix;
-        private AABAABAA5850 Field_LastChildTag;
-        private AABAABAA5850 Field_BookmarkName;
-        private AABAABAA5850 Field_DocumentPosition;
-        private AABAABAA5850 Field_LongTagNumber;
+        private FieldTextBox Field_ImpactOfDelay;
+        private FieldTextBox Field_MethodOfImplementation;
+        private FieldTextBox Field_ReasonFor;
+        private FieldTextBox Field_SuspectDateTime;
+        private FieldTextBox Field_Flags;
+        private FieldTextBox Field_CustomerImpactOfDoing;
+        private FieldTextBox Field_ProjectImpactOfDoing;
+        private FieldTextBox Field_BusinessImpactOfDoing;
+        private FieldTextBox Field_CustomerImpactOfNotDoing;
+        private FieldTextBox Field_ProjectImpactOfNotDoing;
+        private FieldTextBox Field_BusinessImpactOfNotDoing;
+        private FieldTextBox Field_RequirementPrefix;
+        private FieldTextBox Field_LastChildTag;
+        private FieldTextBox Field_BookmarkName;
+        private FieldTextBox Field_DocumentPosition;
+        private FieldTextBox Field_LongTagNumber;
         /// <summary>
         /// Lookup fields. Their lists come from FillAndLoad, so they hold no choices until that has
         /// run once.
         /// </summary>
-        private AABAAABB5851 Field_RequirementTypeID;
-        private AABAAABB5851 Field_GoConditionID;
-        private AABAAABB5851 Field_TestingExpectedTimeID;
-        private AABAAABB5851 Field_DevelopmentExpectedTimeID;
-        private AABAAABB5851 Field_ApprovalExpectTimeID;
-        private AABAAABB5851 Field_DueInReleaseID;
-        private AABAAABB5851 Field_PostPoneUntilReleaseID;
-        private AABAAABB5851 Field_BookmarkDocumentID;
+        private FieldComboBox Field_RequirementTypeID;
+        private FieldComboBox Field_GoConditionID;
+        private FieldComboBox Field_TestingExpectedTimeID;
+        private FieldComboBox Field_DevelopmentExpectedTimeID;
+        private FieldComboBox Field_ApprovalExpectTimeID;
+        private FieldComboBox Field_DueInReleaseID;
+        private FieldComboBox Field_PostPoneUntilReleaseID;
+        private FieldComboBox Field_BookmarkDocumentID;
         /// <summary>
         /// Check box fields. Populate gives them their values but no lookup list.
         /// </summary>
-        private AAAAABAB4601 Field_PostPone;
-        private AAAAABAB4601 Field_Negotiable;
-        private AAAAABAB4601 Field_IsUnambiguous;
-        private AAAAABAB4601 Field_IsTraceable;
-        private AAAAABAB4601 Field_IsVerifiable;
+        private FieldCheckBox Field_PostPone;
+        private FieldCheckBox Field_Negotiable;
+        private FieldCheckBox Field_IsUnambiguous;
+        private FieldCheckBox Field_IsTraceable;
+        private FieldCheckBox Field_IsVerifiable;
         // Form stuff
         private TabControl theTabControl;
         private TabPage theBackgroundTabPage;
@@ -100,40 +100,40 @@ namespace ZalveRo
         {
             this.theTabControl = new TabControl();
             this.theBackgroundTabPage = new TabPage();
-            this.Field_ReasonFor = new AABAABAA5850();
-            this.Field_GoConditionID = new AABAAABB5851();
-            this.Field_RequirementTypeID = new AABAAABB5851();
-            this.Field_MethodOfImplementation = new AABAABAA5850();
+            this.Field_ReasonFor = new FieldTextBox();
+            this.Field_GoConditionID = new FieldComboBox();
+            this.Field_RequirementTypeID = new FieldComboBox();
+            this.Field_MethodOfImplementation = new FieldTextBox();
             this.theTracingTabPage = new TabPage();
-            this.Field_Flags = new AABAABAA5850();
-            this.Field_SuspectDateTime = new AABAABAA5850();
-            this.Field_IsUnambiguous = new AAAAABAB4601();
-            this.Field_IsTraceable = new AAAAABAB4601();
-            this.Field_IsVerifiable = new AAAAABAB4601();
+            this.Field_Flags = new FieldTextBox();
+            this.Field_SuspectDateTime = new FieldTextBox();
+            this.Field_IsUnambiguous = new FieldCheckBox();
+            this.Field_IsTraceable = new FieldCheckBox();
+            this.Field_IsVerifiable = new FieldCheckBox();
             this.theImpactOfDoingTabPage = new TabPage();
-            this.Field_CustomerImpactOfDoing = new AABAABAA5850();
-            this.Field_ProjectImpactOfDoing = new AABAABAA5850();
-            this.Field_BusinessImpactOfDoing = new AABAABAA5850();
+            this.Field_CustomerImpactOfDoing = new FieldTextBox();
+            this.Field_ProjectImpactOfDoing = new FieldTextBox();
+            this.Field_BusinessImpactOfDoing = new FieldTextBox();
             this.theImpactOfNotDoingTabPage = new TabPage();
-            this.Field_CustomerImpactOfNotDoing = new AABAABAA5850();
-            this.Field_ProjectImpactOfNotDoing = new AABAABAA5850();
-            this.Field_BusinessImpactOfNotDoing = new AABAABAA5850();
+            this.Field_CustomerImpactOfNotDoing = new FieldTextBox();
+            this.Field_ProjectImpactOfNotDoing = new FieldTextBox();
+            this.Field_BusinessImpactOfNotDoing = new FieldTextBox();
             this.theSchedulingTabPage = new TabPage();
-            this.Field_TestingExpectedTimeID = new AABAAABB5851();
-            this.Field_DevelopmentExpectedTimeID = new AABAAABB5851();
-            this.Field_ApprovalExpectTimeID = new AABAAABB5851();
-            this.Field_DueInReleaseID = new AABAAABB5851();
-            this.Field_PostPoneUntilReleaseID = new AABAAABB5851();
-            this.Field_PostPone = new AAAAABAB4601();
-            this.Field_Negotiable = new AAAAABAB4601();
+            this.Field_TestingExpectedTimeID = new FieldComboBox();
+            this.Field_DevelopmentExpectedTimeID = new FieldComboBox();
+            this.Field_ApprovalExpectTimeID = new FieldComboBox();
+            this.Field_DueInReleaseID = new FieldComboBox();
+            this.Field_PostPoneUntilReleaseID = new FieldComboBox();
+            this.Field_PostPone = new FieldCheckBox();
+            this.Field_Negotiable = new FieldCheckBox();
             this.theReferencingTabPage = new TabPage();
-            this.Field_LongTagNumber = new AABAABAA5850();
-            this.Field_DocumentPosition = new AABAABAA5850();
-            this.Field_BookmarkName = new AABAABAA5850();
-            this.Field_LastChildTag = new AABAABAA5850();
-            this.Field_RequirementPrefix = new AABAABAA5850();
-            this.Field_BookmarkDocumentID = new AABAAABB5851();
-            this.Field_ImpactOfDelay = new AABAABAA5850();
+            this.Field_LongTagNumber = new FieldTextBox();
+            this.Field_DocumentPosition = new FieldTextBox();
+            this.Field_BookmarkName = new FieldTextBox();
+            this.Field_LastChildTag = new FieldTextBox();
+            this.Field_RequirementPrefix = new FieldTextBox();
+            this.Field_BookmarkDocumentID = new FieldComboBox();
+            this.Field_ImpactOfDelay = new FieldTextBox();
             this.theTabControl.SuspendLayout();
             this.theBackgroundTabPage.SuspendLayout();
             this.theTracingTabPage.SuspendLayout();
@@ -601,7 +601,7 @@ namespace ZalveRo
         }
 
         // PROTOTYPE
-        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             // Timing is recorded before the switch, so table kinds the switch does not handle are
             // counted as well.
@@ -649,33 +649,33 @@ namespace ZalveRo
             Field_GoConditionID.AAAABBBA5872();
             // Handlers are attached here and nowhere else. Calling FillAndLoad a second time would
             // attach each one twice.
-            Field_GoConditionID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_GoConditionID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
             // One expected time table feeds testing, development and approval. The release table
             // below feeds both release fields in the same way.
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBB4231, "", 0, new System.EventArgs());
             Field_TestingExpectedTimeID.AAAABBAB5873(BBABAAAA302.ABAAAABB5563);
             Field_TestingExpectedTimeID.AAAABBBA5872();
-            Field_TestingExpectedTimeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_TestingExpectedTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             Field_DevelopmentExpectedTimeID.AAAABBAB5873(BBABAAAA302.ABAAAABB5563);
             Field_DevelopmentExpectedTimeID.AAAABBBA5872();
-            Field_DevelopmentExpectedTimeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_DevelopmentExpectedTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             Field_ApprovalExpectTimeID.AAAABBAB5873(BBABAAAA302.ABAAAABB5563);
             Field_ApprovalExpectTimeID.AAAABBBA5872();
-            Field_ApprovalExpectTimeID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_ApprovalExpectTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBA4232, "", 0, new System.EventArgs());
             Field_DueInReleaseID.AAAABBAB5873(BBABAAAA302.ABAAABAA5562);
             Field_DueInReleaseID.AAAABBBA5872();
-            Field_DueInReleaseID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_DueInReleaseID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             Field_PostPoneUntilReleaseID.AAAABBAB5873(BBABAAAA302.ABAAABAA5562);
             Field_PostPoneUntilReleaseID.AAAABBBA5872();
-            Field_PostPoneUntilReleaseID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_PostPoneUntilReleaseID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABAB4233, "", 0, new System.EventArgs());
             Field_BookmarkDocumentID.AAAABBAB5873(BBABAAAA302.ABAAABAB5561);
             Field_BookmarkDocumentID.AAAABBBA5872();
-            Field_BookmarkDocumentID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(Common_SelectInBrowser);
+            Field_BookmarkDocumentID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
         }
 
         // PROTOTYPE

@@ -14,7 +14,7 @@ namespace ZalveRo
 		/// <summary>
 		/// This is passed with every fill request so the reply can be matched to this field set.
 		/// </summary>
-		private ABAABABA4532 fieldSetID = ABAABABA4532.SearchAttributeFieldSet;
+		private ComponentKind fieldSetID = ComponentKind.SearchAttributeFieldSet;
 
 		/// <summary>
 		/// Component constructor
@@ -30,7 +30,7 @@ namespace ZalveRo
 
 		#region ZensaRex message handlers
 
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Load ticks are recorded for every action, including those the switch below ignores.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);

@@ -13,9 +13,9 @@ namespace ZalveRo
         protected string theCurrentUser = "NOTSET";
 
         //Instruction to send a table to the webservice
-        protected BAAABAAB5493 theWSSendTableInstruction = new BAAABAAB5493();
+        protected ControlRecord theWSSendTableInstruction = new ControlRecord();
         //Instruction to send a table to the database
-        protected BAAABAAB5493 theUpdateTableInstruction = new BAAABAAB5493();
+        protected ControlRecord theUpdateTableInstruction = new ControlRecord();
 
         protected override void Dispose(bool disposing)
         {
@@ -34,11 +34,11 @@ namespace ZalveRo
 
         #region A5Event
 
-        public delegate bool A5EventEventHandler(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
+        public delegate bool A5EventEventHandler(object sender, ControlRecord inSendTableInstruction, System.EventArgs e);
 
         public event A5EventEventHandler A5Event;
 
-        protected virtual bool OnSendTableSet(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+        protected virtual bool OnSendTableSet(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
         {
             if (this.A5Event != null)
             {
@@ -85,11 +85,11 @@ namespace ZalveRo
 
         #region B6Event
 
-        public delegate bool B6EventEventHandler(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e);
+        public delegate bool B6EventEventHandler(object sender, ControlRecord inSendTableInstruction, System.EventArgs e);
 
         public event B6EventEventHandler B6Event;
 
-        protected virtual bool OnUpdateTable(object sender, BAAABAAB5493 inSendTableInstruction, System.EventArgs e)
+        protected virtual bool OnUpdateTable(object sender, ControlRecord inSendTableInstruction, System.EventArgs e)
         {
             if (this.B6Event != null)
             {

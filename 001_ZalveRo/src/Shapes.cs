@@ -60,18 +60,18 @@ namespace ZalveRo {
 
         // A delegate type for hooking up change notifications.
         public delegate void PreviousDiagramPossibleEventHandler(object sender, EventArgs e);
-        public delegate void ChangeItemStereotypeEventHandler(object sender, ABBABBBA3728 inSource, int inItemID, int inChangeItemStereotypeToItemID, string inName, EventArgs e);
-        public delegate void ChangeItemNameEventHandler(object sender, ABBABBBA3728 inSource, int inItemID, string inName, EventArgs e);
+        public delegate void ChangeItemStereotypeEventHandler(object sender, ShapeKind inSource, int inItemID, int inChangeItemStereotypeToItemID, string inName, EventArgs e);
+        public delegate void ChangeItemNameEventHandler(object sender, ShapeKind inSource, int inItemID, string inName, EventArgs e);
         /// <summary>
         /// x, y and z pass through untouched; this control does no range checking on them.
         /// </summary>
-        public delegate void AskForCreateAndPlaceEventHandler(object sender, ABBABBBA3728 inSource, int x, int y, int z, EventArgs e);
+        public delegate void AskForCreateAndPlaceEventHandler(object sender, ShapeKind inSource, int x, int y, int z, EventArgs e);
         public delegate void AskForCreateAndPlaceImageEventHandler(object sender, string inName, string inFileName, int x, int y, int z, EventArgs e);
         public delegate void FormWindowStateEventHandler(object sender, int inWindowState, EventArgs e);
         public delegate void ExtractToEventHandler(object sender, int inItemID, AABABABB2771 inExtractToType, EventArgs e);
         public delegate void JumpToChildDiagramOfEventHandler(object sender, int inItemID, EventArgs e);
         public delegate void ChangeParentEventHandler(object sender, int inItemID, int inToParentOfItemID, EventArgs e);
-        public delegate void CreateNewLinkWithSourceEventHandler(object sender, ABBABBBA3728 inSource, int SourceItemID, int inLinkTypeShiftID, int SourceDiagramItemID, int link_id, EventArgs e);
+        public delegate void CreateNewLinkWithSourceEventHandler(object sender, ShapeKind inSource, int SourceItemID, int inLinkTypeShiftID, int SourceDiagramItemID, int link_id, EventArgs e);
         /// <summary>
         /// SomeClassLike is an input as well as an output: OnDiagramHasItems only ever turns it
         /// from false to true before raising.
@@ -194,7 +194,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. It simply fires off the saved event. 
         /// </summary>
-        protected virtual void OnChangeItemStereotype(object sender, ABBABBBA3728 inSource, int inItemID, int inChangeItemStereotypeToID, string inName, EventArgs e)
+        protected virtual void OnChangeItemStereotype(object sender, ShapeKind inSource, int inItemID, int inChangeItemStereotypeToID, string inName, EventArgs e)
         {
             if (eChangeItemStereotypeEvent != null)
             {
@@ -230,7 +230,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. It simply fires off the saved event. 
         /// </summary>
-        protected virtual void OnChangeItemName(object sender, ABBABBBA3728 inSource, int inItemID, string inName, EventArgs e)
+        protected virtual void OnChangeItemName(object sender, ShapeKind inSource, int inItemID, string inName, EventArgs e)
         {
             if (eChangeItemNameEvent != null)
             {
@@ -259,7 +259,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. Simply fires off the above event.
         /// </summary>
-        protected virtual void OnAskForCreateAndPlace(object sender, ABBABBBA3728 inSource, int x, int y, int z, EventArgs e)
+        protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inSource, int x, int y, int z, EventArgs e)
         {
             if (eAskForCreateAndPlaceEvent != null)
             {
@@ -439,7 +439,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. It simply fires off the saved event. 
         /// </summary>
-        protected virtual void OnCreateNewLink(object sender, ABBABBBA3728 inSource, int SourceItemID, int link_id, int SourceDiagramItemID, int DestinationDiagramItemID, EventArgs e)
+        protected virtual void OnCreateNewLink(object sender, ShapeKind inSource, int SourceItemID, int link_id, int SourceDiagramItemID, int DestinationDiagramItemID, EventArgs e)
         {
             if (eCreateNewLinkEvent != null)
             {
@@ -504,7 +504,7 @@ namespace ZalveRo {
                         // The cast accepts any integer, including values not defined in
                         // eShapeTypes; whatever IsClassLike makes of such a value decides the
                         // flag.
-                        SomeClassLike = IsClassLike((ABBABBBA3728)aHelperRow.BBBAABBA24);
+                        SomeClassLike = IsClassLike((ShapeKind)aHelperRow.BBBAABBA24);
                     }
 
                     // inNumberOfElements passes through as given; it is not recounted from eShape.

@@ -38,10 +38,10 @@ namespace ZalveRo
 		}
 		private void InitializeComponent()
 		{
-            this.Field_ConfigurationElement = new AAAAABAB4601();
-            this.Field_PureUML = new AAAAABAB4601();
-            this.Field_DefaultStereotype = new AAAAABAB4601();
-            this.Field_ItemTypeID = new AABAAABB5851();
+            this.Field_ConfigurationElement = new FieldCheckBox();
+            this.Field_PureUML = new FieldCheckBox();
+            this.Field_DefaultStereotype = new FieldCheckBox();
+            this.Field_ItemTypeID = new FieldComboBox();
             this.SuspendLayout();
             // 
             // Field_ConfigurationElement
@@ -98,18 +98,18 @@ namespace ZalveRo
 		}
         
         // data members:
-        AAAAABAB4601 Field_ConfigurationElement;
-        AAAAABAB4601 Field_PureUML;
-        AAAAABAB4601 Field_DefaultStereotype;
-        AABAAABB5851 Field_ItemTypeID;
+        FieldCheckBox Field_ConfigurationElement;
+        FieldCheckBox Field_PureUML;
+        FieldCheckBox Field_DefaultStereotype;
+        FieldComboBox Field_ItemTypeID;
 
         private IContainer components;
-        private ABAABABA4532 ThisFieldSetType = ABAABABA4532.StereotypeFieldSet;
+        private ComponentKind ThisFieldSetType = ComponentKind.StereotypeFieldSet;
 
         /// <summary>
         /// Fill and Load
         /// </summary>
-        public void ReceiveTable(BAAABAAB5493
+        public void ReceiveTable(ControlRecord
             inSendTableInstruction)
         {
             RecordLoadTicks(

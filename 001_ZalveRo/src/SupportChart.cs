@@ -25,7 +25,7 @@ namespace ZalveRo
             this.components = new System.ComponentModel.Container();
         }
 
-        public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+        public void ReceiveTable(ControlRecord inSendTableInstruction)
         {
             // Load ticks are recorded for every table kind, including kinds this panel otherwise
             // ignores.

@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for TextLabel.
 	/// </summary>
-	public class BABAAABB4699 : System.Windows.Forms.Label
+	public class TextLabel : System.Windows.Forms.Label
     {
 
         #region Private data fiels
@@ -22,7 +22,7 @@ namespace ZalveRo
         /// The transparent background is set after InitializeComponent so the label shows the
         /// parent's colour behind its text.
         /// </summary>
-        public BABAAABB4699()
+        public TextLabel()
 		{
 			InitializeComponent();
 

@@ -457,7 +457,7 @@ namespace ZalveRo {
 			// theBusinessProcessDiagramToolStripMenuItem
 			theBusinessProcessDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionBusinessProcessDiagram", BBABABBA296);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
-			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.BusinessProcessDiagram);
+			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
@@ -497,13 +497,13 @@ namespace ZalveRo {
 			// theZalveRoDiagramDefaultToolStripMenuItem
 			theZalveRoDiagramDefaultToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionZalveRoDefaultDiagram", BBABABBA296);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
-			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ZalveRoDiagram);
+			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ShapeKind.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
 			theMindMapDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMindMapDiagram", BBABABBA296);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
-			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.MindMapDiagram);
+			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theTreeView.ContextMenuStrip = theTreeContextMenu;
@@ -650,124 +650,124 @@ namespace ZalveRo {
 
 			theNewActivityDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayActivityDiagram", BBABABBA296);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
-			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ActivityDiagram);
+			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewClassDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayClassDiagram", BBABABBA296);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
-			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ClassDiagram);
+			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewCollaborationDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayCollaborationDiagram", BBABABBA296);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
-			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.CollaborationDiagram);
+			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewDeploymentDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayDeploymentDiagram", BBABABBA296);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
-			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.DeploymentDiagram);
+			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewSequenceDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySequenceDiagram", BBABABBA296);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
-			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.SequenceDiagram);
+			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewStatechartDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayStatechartDiagram", BBABABBA296);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
-			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.StatechartDiagram);
+			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewUseCaseDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayUseCaseDiagram", BBABABBA296);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
-			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.UseCaseDiagram);
+			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
 			theNewAttributeToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayAttribute", BBABABBA296);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
-			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBAABBA3736);
+			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBAABBA3736);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
 			theNewOperationToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayOperation", BBABABBA296);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
-			theNewOperationToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAAABA3772);
+			theNewOperationToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAAABA3772);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewModelToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayModel", BBABABBA296);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
-			theNewModelToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAABBB3767);
+			theNewModelToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAABBB3767);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			thePackageToolStripMenuItem.Text = BBABABBB295.GetString("DCM_thePackageMenuItemText", BBABABBA296);
 			thePackageToolStripMenuItem.Click += new System.EventHandler(thePackageToolStripMenuItem_Click);
-			thePackageToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAAAAA3774);
+			thePackageToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAAAAA3774);
 			thePackageToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theUseCaseToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theUseCaseMenuItemText", BBABABBA296);
 			theUseCaseToolStripMenuItem.Click += new System.EventHandler(theUseCaseToolStripMenuItem_Click);
-			theUseCaseToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABAAA3798);
+			theUseCaseToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABAAA3798);
 			theUseCaseToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActorToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActorMenuItemText", BBABABBA296);
 			theActorToolStripMenuItem.Click += new System.EventHandler(theActorToolStripMenuItem_Click);
-			theActorToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBABBAA3730);
+			theActorToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBABBAA3730);
 			theActorToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theClassToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theClassMenuItemText", BBABABBA296);
 			theClassToolStripMenuItem.Click += new System.EventHandler(theClassToolStripMenuItem_Click);
-			theClassToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBAAABA3740);
+			theClassToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBAAABA3740);
 			theClassToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theRequirementToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theRequirementMenuItemText", BBABABBA296);
 			theRequirementToolStripMenuItem.Click += new System.EventHandler(theRequirementToolStripMenuItem_Click);
-			theRequirementToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABBABBA3784);
+			theRequirementToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABBABBA3784);
 			theRequirementToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewDocumentAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFile", BBABABBA296);
 			theNewDocumentAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewDocumentAttachmentToolStripMenuItem_Click);
-			theNewDocumentAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Document);
+			theNewDocumentAttachmentToolStripMenuItem.Image = BBBABABB275(ShapeKind.Document);
 			theNewDocumentAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewURLAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayURL", BBABABBA296);
 			theNewURLAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewURLAttachmentToolStripMenuItem_Click);
-			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABAAB3797);
+			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABAAB3797);
 			theNewURLAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewNoteToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNote", BBABABBA296);
 			theNewNoteToolStripMenuItem.Click += new System.EventHandler(theNewNoteToolStripMenuItem_Click);
-			theNewNoteToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Note);
+			theNewNoteToolStripMenuItem.Image = BBBABABB275(ShapeKind.Note);
 			theNewNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewTextNoteToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayText", BBABABBA296);
 			theNewTextNoteToolStripMenuItem.Click += new System.EventHandler(theNewTextNoteToolStripMenuItem_Click);
-			theNewTextNoteToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.TextBox);
+			theNewTextNoteToolStripMenuItem.Image = BBBABABB275(ShapeKind.TextBox);
 			theNewTextNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActionToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActionMenuItemText", BBABABBA296);
 			theActionToolStripMenuItem.Click += new System.EventHandler(theActionToolStripMenuItem_Click);
-			theActionToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.BABBAAAB77);
+			theActionToolStripMenuItem.Image = BBBABABB275(ShapeKind.BABBAAAB77);
 			theActionToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActivityToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActivityMenuItemText", BBABABBA296);
 			theActivityToolStripMenuItem.Click += new System.EventHandler(theActivityToolStripMenuItem_Click);
-			theActivityToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AAAABABB3315);
+			theActivityToolStripMenuItem.Image = BBBABABB275(ShapeKind.AAAABABB3315);
 			theActivityToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theObjectToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theObjectMenuItemText", BBABABBA296);
 			theObjectToolStripMenuItem.Click += new System.EventHandler(theObjectToolStripMenuItem_Click);
-			theObjectToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Object);
+			theObjectToolStripMenuItem.Image = BBBABABB275(ShapeKind.Object);
 			theObjectToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theStateToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theStateMenuItemText", BBABABBA296);
 			theStateToolStripMenuItem.Click += new System.EventHandler(theStateToolStripMenuItem_Click);
-			theStateToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.State);
+			theStateToolStripMenuItem.Image = BBBABABB275(ShapeKind.State);
 			theStateToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theSwimlaneToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theSwimlaneMenuItemText", BBABABBA296);
 			theSwimlaneToolStripMenuItem.Click += new System.EventHandler(theSwimlaneToolStripMenuItem_Click);
-			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABBBA3792);
+			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABBBA3792);
 			theSwimlaneToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
@@ -891,9 +891,9 @@ namespace ZalveRo {
 		/// <summary>
 		/// Receives a table sent for the tree.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
+		public void ReceiveTable(ControlRecord inSendTableInstruction) {
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.TreeContainer,
+			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.TreeContainer,
 				"The tree has received a SendTableInstruction which is for something else.",
 				"");
 
@@ -939,7 +939,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void SetCountAndLoading() {
 			theLoadedItemCount = 0;
-			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
 			if (BBABAAAA302.BAAAAABA5500 == null) {
 				return;
 			}
@@ -969,11 +969,11 @@ namespace ZalveRo {
 
 			SetCountAndLoading();
 
-			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.BABBABAA4170, "", 0, new EventArgs());
-			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABBABAA4170, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
 
 			BBABAAAA302.theBrowserTable.Clear();
-			OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
 			Application.DoEvents();
 
 			if (BBABAAAA302.theBrowserTable.Count != 0) {
@@ -1019,7 +1019,7 @@ namespace ZalveRo {
 		/// Command 3 changes the stereotype; command 2 below renames and command 1 moves. ChangeTo
 		/// tells listeners afterwards.
 		/// </summary>
-		public void ChangeStereotype(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, string inName, EventArgs e) {
+		public void ChangeStereotype(int inItemID, ShapeKind inItemType, int inStereotypeID, string inName, EventArgs e) {
 			theRunCommandRow = new RunCommandInstruction();
 			theRunCommandRow.CommandID = 3;
 			theRunCommandRow.ItemID = inItemID;
@@ -1029,7 +1029,7 @@ namespace ZalveRo {
 			OnChangeTo(this, inItemID, inItemType, inName, e);
 		}
 
-		public void RenameNode(int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e) {
+		public void RenameNode(int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
 			theRunCommandRow = new RunCommandInstruction();
 			theRunCommandRow.CommandID = 2;
 			theRunCommandRow.ItemID = inItemID;
@@ -1051,7 +1051,7 @@ namespace ZalveRo {
 		/// Looks up the Containable flag of an item type in the container type table. An unknown
 		/// type gives false.
 		/// </summary>
-		private bool FindIfContainedInItemType(ABBABBBA3728 inItemType) {
+		private bool FindIfContainedInItemType(ShapeKind inItemType) {
 			bool isContainerType = false;
 
 			foreach (TreeDataSet.vForceAcceptanceRow currentItemTypeRow in BBABAAAA302.theForceAcceptanceTable) {
@@ -1070,9 +1070,9 @@ namespace ZalveRo {
 		/// containable type goes under the selected node; anything else goes under the nearest
 		/// container above the selection. Needs a selected node.
 		/// </summary>
-		public int FindParentItemID(ABBABBBA3728 inItemType) {
+		public int FindParentItemID(ShapeKind inItemType) {
 			int returnValue = -1;
-			if (inItemType == ABBABBBA3728.ABAAABBB3767) {
+			if (inItemType == ShapeKind.ABAAABBB3767) {
 				returnValue = 0;
 			} else if (FindIfContainedInItemType(inItemType)) {
 				returnValue = theTreeView.SelectedNode.Tag.GetHashCode();
@@ -1109,7 +1109,7 @@ namespace ZalveRo {
 		/// Finds the names of the two end items in the loaded browser rows and lets the name
 		/// builder make the new child's name. An ID that is not loaded gives an empty name.
 		/// </summary>
-		public string FindChildNodeName(ABBABBBA3728 inItemType, int inFromItemID, int inToItemID) {
+		public string FindChildNodeName(ShapeKind inItemType, int inFromItemID, int inToItemID) {
 			string FromItemNameString = "";
 			string ToItemNameString = "";
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
@@ -1128,7 +1128,7 @@ namespace ZalveRo {
 		/// one built from the from and to items. The item type must exist in the item type table,
 		/// and the stereotype table is filled on first use.
 		/// </summary>
-		public void AddNode(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddNode(int inItemID, ShapeKind inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			bool classifierFound = false;
 			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = BBABAAAA302.theBrowserTable.NewvBrowserRow();
 			targetItemBrowserRecord.Containable = FindIfContainedInItemType(inItemType);
@@ -1160,7 +1160,7 @@ namespace ZalveRo {
 			targetItemBrowserRecord.InTreeView = 1;
 
 			if (BBABAAAA302.ABBBABBA5512 == null) {
-				OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
+				OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
 			}
 
 			targetItemBrowserRecord.StereotypeName = "";
@@ -1179,7 +1179,7 @@ namespace ZalveRo {
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
-			if (inItemType == ABBABBBA3728.ABAAABBB3767) {
+			if (inItemType == ShapeKind.ABAAABBB3767) {
 				currentLayerTreeNode = AddNewNodeUsingStereotypeText(theTopTreeNode, targetItemBrowserRecord.StereotypeName.ToString().Trim(), targetItemBrowserRecord.Name.ToString().Trim(), targetItemBrowserRecord.ItemID, targetItemBrowserRecord.ItemTypeID);
 			} else {
 				// Selects the parent so the new node can be added under SelectedNode. If the
@@ -1282,7 +1282,7 @@ namespace ZalveRo {
 		/// <summary>
 		/// The number of loaded items of one item type.
 		/// </summary>
-		public int GetItemCount(ABBABBBA3728 inItemType) {
+		public int GetItemCount(ShapeKind inItemType) {
 			return BBABAAAA302.theBrowserTable.Select("ItemTypeID = " + ((int)inItemType).ToString()).Length;
 		}
 
@@ -1306,7 +1306,7 @@ namespace ZalveRo {
 			int returnValue = 0;
 
 			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
-				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ABBABBBA3728)currentUniverseItemRecord.ItemTypeID)) {
+				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ShapeKind)currentUniverseItemRecord.ItemTypeID)) {
 					returnValue = currentUniverseItemRecord.ItemID;
 					break;
 				}
@@ -1352,7 +1352,7 @@ namespace ZalveRo {
 				int itemID = theTreeNode.Tag.GetHashCode();
 
 				OnFillTable(this,
-					ABAABABA4532.TreeContainer,
+					ComponentKind.TreeContainer,
 					BABBBAAA4166.Browser,
 					"spvBrowser " + itemID.ToString(),
 					itemID,
@@ -1377,7 +1377,7 @@ namespace ZalveRo {
 			// Select with ParentItemID and InTreeView = 0 returns only rows of this parent not yet
 			// shown. CurrentRows skips deleted rows.
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
-				if (IsDiagram((ABBABBBA3728)LocalUniverseTableRow.ItemTypeID)) {
+				if (IsDiagram((ShapeKind)LocalUniverseTableRow.ItemTypeID)) {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
 					// The first diagram placed during this Tree's life is remembered for
@@ -1394,21 +1394,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABAAAAAA3774).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAAAA3774).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABBAABBA3736).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABBAABBA3736).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABAAAABA3772).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAABA3772).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1526,7 +1526,7 @@ namespace ZalveRo {
 							// The edit is saved through RenameNode before the node text and the
 							// cached browser row are updated; the stereotype prefix is not added
 							// back to the text.
-							RenameNode(e.Node.Tag.GetHashCode(), (ABBABBBA3728)e.Node.ImageIndex, e.Label.Trim(), e);
+							RenameNode(e.Node.Tag.GetHashCode(), (ShapeKind)e.Node.ImageIndex, e.Label.Trim(), e);
 							e.Node.Text = e.Label.Trim();
 							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 								if (LocalUniverseTableRow.ItemID == e.Node.Tag.GetHashCode()) {
@@ -1535,7 +1535,7 @@ namespace ZalveRo {
 								}
 							}
 						}
-						OfferNewDiagram((ABBABBBA3728)e.Node.ImageIndex, e.Label.Trim());
+						OfferNewDiagram((ShapeKind)e.Node.ImageIndex, e.Label.Trim());
 					} else {
 						e.CancelEdit = true;
 						System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("InvalidTreeNodeLabelCaption", BBABABBA296) + ".\n" + BBABABBB295.GetString("InvalidCharactersAreCaption", BBABABBA296) + ": '@','.', ',', '!'", BBABABBB295.GetString("TreeNodeLabelEditCaption", BBABABBA296));
@@ -1562,7 +1562,7 @@ namespace ZalveRo {
 
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-			OnIndicateAction(this, CommandType.TreeNodeSelected, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeNodeSelected, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 			OnShowStatusAndProgress(this, true, new EventArgs());
 
 			ExpandTreeNode(e.Node, e);
@@ -1721,7 +1721,7 @@ namespace ZalveRo {
 		private void theTreeView_ItemDrag(object sender, ItemDragEventArgs e) {
 			bool allowEdit = false;
 			theDropNode = (TreeNode)e.Item;
-			if (!IsDiagram((ABBABBBA3728)theDropNode.ImageIndex)) {
+			if (!IsDiagram((ShapeKind)theDropNode.ImageIndex)) {
 				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 					if (LocalUniverseTableRow.ItemID == theDropNode.Tag.GetHashCode()) {
 						allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
@@ -1791,7 +1791,7 @@ namespace ZalveRo {
 			int SelectedItemID = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (!foundit && (LocalUniverseTableRow.ItemID == SelectedItemID)) {
-					OnFillTable(this, ABAABABA4532.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
+					OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
 					if (BBABAAAA302.theSecondBrowserTable.Rows.Count == 1) {
 						System.Diagnostics.Trace.Assert(BBABAAAA302.theSecondBrowserTable.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
 						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in BBABAAAA302.theSecondBrowserTable) {
@@ -1904,7 +1904,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void PrepareContextMenu() {
 			if (theTreeView.SelectedNode != null) {
-				bool isClassLike = IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex);
+				bool isClassLike = IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex);
 				theNewAttributeToolStripMenuItem.Enabled = isClassLike;
 				theNewOperationToolStripMenuItem.Enabled = isClassLike;
 				theRelocateToTargetToolStripMenuItem.Enabled = (theLocationFromID != -1);
@@ -1936,81 +1936,81 @@ namespace ZalveRo {
 		}
 
 		private void theNewAttributeToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
-			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ABBABBBA3728.ABBAABBA3736, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
+			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ShapeKind.ABBAABBA3736, e);
 			}
 		}
 
 		private void theNewOperationToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
-			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAAABA3772, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
+			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ShapeKind.ABAAAABA3772, e);
 			}
 		}
 
 		private void thePackageToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAAAAA3774, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ABAAAAAA3774, e);
 		}
 
 		private void theUseCaseToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAA3798, e);
+			OnAskForCreateAndPlace(this, ShapeKind.AABABAAA3798, e);
 		}
 
 		private void theActorToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.ABBABBAA3730, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ABBABBAA3730, e);
 		}
 
 		private void theClassToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.ABBAAABA3740, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ABBAAABA3740, e);
 		}
 
 		private void theNewStateChartDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.StatechartDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.StatechartDiagram, e);
 		}
 
 		private void theNewActivityDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.ActivityDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ActivityDiagram, e);
 		}
 
 		private void theNewDocumentAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Document, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
 		}
 
 		private void theNewURLAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAB3797, e);
+			OnAskForCreateAndPlace(this, ShapeKind.AABABAAB3797, e);
 		}
 
 		private void theActionToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.BABBAAAB77, e);
+			OnAskForCreateAndPlace(this, ShapeKind.BABBAAAB77, e);
 		}
 
 		private void theActivityToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.AAAABABB3315, e);
+			OnAskForCreateAndPlace(this, ShapeKind.AAAABABB3315, e);
 		}
 
 		private void theObjectToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Object, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Object, e);
 		}
 
 		private void theStateToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.State, e);
+			OnAskForCreateAndPlace(this, ShapeKind.State, e);
 		}
 
 		private void theSwimlaneToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABBBA3792, e);
+			OnAskForCreateAndPlace(this, ShapeKind.AABABBBA3792, e);
 		}
 
 		private void theDocumentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Document, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
 		}
 
 		private void theRequirementToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.AABBABBA3784, e);
+			OnAskForCreateAndPlace(this, ShapeKind.AABBABBA3784, e);
 		}
 
 		private void theURLToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAB3797, e);
+			OnAskForCreateAndPlace(this, ShapeKind.AABABAAB3797, e);
 		}
 
 		private void theRenameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -2018,21 +2018,21 @@ namespace ZalveRo {
 		}
 
 		private void theNewNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.Note, e);
+			OnAskForCreateAndPlace(this, ShapeKind.Note, e);
 		}
 
 		private void theNewTextNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.TextBox, e);
+			OnAskForCreateAndPlace(this, ShapeKind.TextBox, e);
 		}
 		#endregion
 
 		#region Events
-		public delegate void ChangeToHandler(object sender, int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ABBABBBA3728 inItemType, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inItemType, EventArgs e);
 
 		public event HasElementsHandler HasElements {
 			add { theHasElementsHandler += value; }
@@ -2050,7 +2050,7 @@ namespace ZalveRo {
 			remove { theChangeToHandler -= value; }
 		}
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
 			if (theChangeToHandler != null) {
 				theChangeToHandler(this, inItemID, inItemType, inName, e);
 			}
@@ -2065,7 +2065,7 @@ namespace ZalveRo {
 		/// After the create request, Topic and Package items also lead to an offer of a first
 		/// diagram inside them. Nothing happens when no listener is attached.
 		/// </summary>
-		protected virtual void OnAskForCreateAndPlace(object sender, ABBABBBA3728 inItemType, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inItemType, EventArgs e) {
 			if (theAskForCreateAndPlaceHandler != null) {
 				theAskForCreateAndPlaceHandler(this, inItemType, e);
 				OfferNewDiagram(inItemType, "");
@@ -2230,15 +2230,15 @@ namespace ZalveRo {
 		}
 
 		private void theNewClassDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.ClassDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ClassDiagram, e);
 		}
 
 		private void theNewCollaborationDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.CollaborationDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.CollaborationDiagram, e);
 		}
 
 		private void theNewDeploymentDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.DeploymentDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.DeploymentDiagram, e);
 		}
 
 		/// <summary>
@@ -2246,11 +2246,11 @@ namespace ZalveRo {
 		/// and a missing handler would throw.
 		/// </summary>
 		private void theNewSequenceDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			theAskForCreateAndPlaceHandler(this, ABBABBBA3728.SequenceDiagram, e);
+			theAskForCreateAndPlaceHandler(this, ShapeKind.SequenceDiagram, e);
 		}
 
 		private void theNewUseCaseDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.UseCaseDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.UseCaseDiagram, e);
 		}
 		#endregion
 
@@ -2294,12 +2294,12 @@ namespace ZalveRo {
 
 		#region Fill Flipper
 		private void theFillFlipperToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.FillFlipper, ABBABBBA3728.None, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.FillFlipper, ShapeKind.None, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 		#endregion
 
 		private void theModelToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAABBB3767, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ABAAABBB3767, e);
 		}
 
 		#region Mark Spot
@@ -2326,9 +2326,9 @@ namespace ZalveRo {
 		/// <summary>
 		/// Only Topic and Package items get a new diagram offered.
 		/// </summary>
-		public void OfferNewDiagram(ABBABBBA3728 inItemType, string inName) {
-			if ((inItemType == ABBABBBA3728.Topic) || (inItemType == ABBABBBA3728.ABAAAAAA3774)) {
-				DoOfferNewDiagram(ABBABBBA3728.ZalveRoDiagram, true, inName);
+		public void OfferNewDiagram(ShapeKind inItemType, string inName) {
+			if ((inItemType == ShapeKind.Topic) || (inItemType == ShapeKind.ABAAAAAA3774)) {
+				DoOfferNewDiagram(ShapeKind.ZalveRoDiagram, true, inName);
 			}
 		}
 
@@ -2337,14 +2337,14 @@ namespace ZalveRo {
 		/// that diagram type yet. The question is asked only when the name differs from the last
 		/// one asked about, so repeated edits of the same name do not ask twice.
 		/// </summary>
-		private void DoOfferNewDiagram(ABBABBBA3728 inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
+		private void DoOfferNewDiagram(ShapeKind inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
 			bool ok = false;
 			bool answer = true;
 
 			if (inFirstBornOnly) {
 				int SelectedItemID = theTreeView.SelectedNode.Tag.GetHashCode();
 				// This query refills the browser table through the Query source.
-				OnFillTable(this, ABAABABA4532.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
+				OnFillTable(this, ComponentKind.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
 				if (BBABAAAA302.LastFillResultFor_theBrowserTable == 0) {
 					ok = true;
 				}
@@ -2806,23 +2806,23 @@ namespace ZalveRo {
 		/// Sends the node's full text, including any stereotype prefix, as the search term.
 		/// </summary>
 		private void theGoogleThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.GoogleThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.GoogleThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theYahooThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.YahooThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.YahooThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theEbayThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.EbayThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.EbayThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theAmazonThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.AmazonThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.AmazonThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theMSNThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.MSNThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.MSNThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 		#endregion
 
@@ -2833,17 +2833,17 @@ namespace ZalveRo {
 		/// </summary>
 		private void theTreeView_BeforeCollapse(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeExpand(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeExpand, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeExpand, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 		#endregion Before Events
 
@@ -2855,10 +2855,10 @@ namespace ZalveRo {
 			if (theTreeView.SelectedNode != null) {
 				int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex);
+				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ShapeKind)theTreeView.SelectedNode.ImageIndex);
 				theRenameToolStripMenuItem.Enabled = !(theTreeView.SelectedNode == theRecycleBinTreeNode);
 
-				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
 			}
 		}
 
@@ -2870,7 +2870,7 @@ namespace ZalveRo {
 
 		#region BPML Events
 		private void theBusinessProcessDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.BusinessProcessDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.BusinessProcessDiagram, e);
 		}
 
 		#region Business Diagrams
@@ -2940,11 +2940,11 @@ namespace ZalveRo {
 		#endregion Learning Diagrams
 
 		private void theZalveRoDiagramDefaultToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.ZalveRoDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.ZalveRoDiagram, e);
 		}
 
 		private void theMindMapDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ABBABBBA3728.MindMapDiagram, e);
+			OnAskForCreateAndPlace(this, ShapeKind.MindMapDiagram, e);
 		}
 
 		private void theZalveRoDiagramToolStripMenuItem03_Click(object sender, EventArgs e) {

@@ -13,18 +13,18 @@ namespace ZalveRo {
 	///-------------------------------------------------------------------------------
 	public sealed class UseCaseFieldSet : BaseFieldSetControl {
 		private void InitializeComponent() {
-			this.Field_MainActorItemID = new AABAAABB5851();
-			this.Field_PreConditions = new AABAABAA5850();
-			this.Field_PostConditions = new AABAABAA5850();
-			this.Field_CostToProvide = new ABBAAABA3228();
-			this.Field_CostToConsume = new ABBAAABA3228();
-			this.Field_StartsWhen = new AABAABAA5850();
-			this.Field_FinishesWhen = new AABAABAA5850();
-			this.Field_NormalFlow = new AABAABAA5850();
-			this.Field_Abstract = new AAAAABAB4601();
-			this.Field_AsIs = new AAAAABAB4601();
-			this.Field_ToBe = new AAAAABAB4601();
-			this.Field_Rank = new AABAABAA5850();
+			this.Field_MainActorItemID = new FieldComboBox();
+			this.Field_PreConditions = new FieldTextBox();
+			this.Field_PostConditions = new FieldTextBox();
+			this.Field_CostToProvide = new FieldNumericUpDown();
+			this.Field_CostToConsume = new FieldNumericUpDown();
+			this.Field_StartsWhen = new FieldTextBox();
+			this.Field_FinishesWhen = new FieldTextBox();
+			this.Field_NormalFlow = new FieldTextBox();
+			this.Field_Abstract = new FieldCheckBox();
+			this.Field_AsIs = new FieldCheckBox();
+			this.Field_ToBe = new FieldCheckBox();
+			this.Field_Rank = new FieldTextBox();
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.thePreConditionsPage = new System.Windows.Forms.TabPage();
 			this.theStartPage = new System.Windows.Forms.TabPage();
@@ -32,11 +32,11 @@ namespace ZalveRo {
 			this.theFlowTabControl = new System.Windows.Forms.TabControl();
 			this.theNormalPage = new System.Windows.Forms.TabPage();
 			this.theAlt1Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow01 = new AABAABAA5850();
+			this.Field_AlternateFlow01 = new FieldTextBox();
 			this.theAlt2Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow02 = new AABAABAA5850();
+			this.Field_AlternateFlow02 = new FieldTextBox();
 			this.theAlt3Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow03 = new AABAABAA5850();
+			this.Field_AlternateFlow03 = new FieldTextBox();
 			this.theFinishPage = new System.Windows.Forms.TabPage();
 			this.thePostConditionsPage = new System.Windows.Forms.TabPage();
 			this.theExtrasPage = new System.Windows.Forms.TabPage();
@@ -365,38 +365,38 @@ namespace ZalveRo {
 			this.theExtrasPage.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
-		private AABAAABB5851 Field_MainActorItemID;
+		private FieldComboBox Field_MainActorItemID;
 		private System.Windows.Forms.TabControl theTabControl;
 		private System.Windows.Forms.TabPage theNormalFlowPage;
 		private System.Windows.Forms.TabPage thePreConditionsPage;
 		private System.Windows.Forms.TabPage thePostConditionsPage;
-		private AABAABAA5850 Field_PreConditions;
-		private AABAABAA5850 Field_PostConditions;
-		private ABBAAABA3228 Field_CostToProvide;
-		private ABBAAABA3228 Field_CostToConsume;
+		private FieldTextBox Field_PreConditions;
+		private FieldTextBox Field_PostConditions;
+		private FieldNumericUpDown Field_CostToProvide;
+		private FieldNumericUpDown Field_CostToConsume;
 		private System.Windows.Forms.TabPage theStartPage;
-		private AABAABAA5850 Field_StartsWhen;
+		private FieldTextBox Field_StartsWhen;
 		private System.Windows.Forms.TabPage theFinishPage;
-		private AABAABAA5850 Field_FinishesWhen;
+		private FieldTextBox Field_FinishesWhen;
 		private System.Windows.Forms.TabControl theFlowTabControl;
-		private AABAABAA5850 Field_NormalFlow;
+		private FieldTextBox Field_NormalFlow;
 		private System.Windows.Forms.TabPage theNormalPage;
-		private AAAAABAB4601 Field_Abstract;
-		private AAAAABAB4601 Field_AsIs;
-		private AAAAABAB4601 Field_ToBe;
-		private AABAABAA5850 Field_Rank;
+		private FieldCheckBox Field_Abstract;
+		private FieldCheckBox Field_AsIs;
+		private FieldCheckBox Field_ToBe;
+		private FieldTextBox Field_Rank;
 		private System.Windows.Forms.TabPage theExtrasPage;
 		private System.Windows.Forms.TabPage theAlt1Page;
 		private System.Windows.Forms.TabPage theAlt2Page;
-		private AABAABAA5850 Field_AlternateFlow01;
+		private FieldTextBox Field_AlternateFlow01;
 		private System.Windows.Forms.TabPage theAlt3Page;
-		private AABAABAA5850 Field_AlternateFlow02;
-		private AABAABAA5850 Field_AlternateFlow03;
+		private FieldTextBox Field_AlternateFlow02;
+		private FieldTextBox Field_AlternateFlow03;
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// Tells OnFillTable which dataset this field set asks for.
 		/// </summary>
-		private ABAABABA4532 thisDataset = ABAABABA4532.UseCaseFieldSet;
+		private ComponentKind thisDataset = ComponentKind.UseCaseFieldSet;
 
 
 		protected override void Dispose(bool disposing) {
@@ -431,7 +431,7 @@ namespace ZalveRo {
 		/// </summary>
 		/// <param name="inSendTableInstruction">Instruction carrying the filled table</param>
 		///-------------------------------------------------------------------------------
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction) {
+		public void ReceiveTable(ControlRecord inSendTableInstruction) {
 			// Load timing is recorded for every instruction, including event codes the switch
 			// ignores.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
@@ -469,7 +469,7 @@ namespace ZalveRo {
 			Field_MainActorItemID.AAAABBBA5872();
 			// Subscribed here rather than in InitializeComponent, so the link field raises
 			// SelectInBrowser only after its reference list is loaded.
-			Field_MainActorItemID.AAABAAAB5869 += new AABAAABB5851.AAAABABA5876(this.Common_SelectInBrowser);
+			Field_MainActorItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
 		}
 		///-------------------------------------------------------------------------------
 		/// <summary>

@@ -56,7 +56,7 @@ namespace ZalveRo
 		public void ReceiveTable
 		//-----------------------------------------------------------------------
 		(
-			BAAABAAB5493 inSendTableInstruction
+			ControlRecord inSendTableInstruction
 		)
 		{
 			// The ticks are recorded for every instruction, including kinds that the switch below
@@ -84,17 +84,17 @@ namespace ZalveRo
 		/// _UpdateRecord handler below. ReturnType and InitialValue also send IndicateAction to
 		/// Common_IndicateAction.
 		/// </summary>
-		private AAAAABAB4601 		Field_Derived;
-		private AAAAABAB4601 		Field_Static;
-		private AABAAABB5851 Field_ReturnTypeClassificationID;
-		private AABAABAA5850 			Field_ReturnType;
-		private AABAAABB5851		Field_ContainmentID;
-		private AABAABAA5850 			Field_InitialValue;
+		private FieldCheckBox 		Field_Derived;
+		private FieldCheckBox 		Field_Static;
+		private FieldComboBox Field_ReturnTypeClassificationID;
+		private FieldTextBox 			Field_ReturnType;
+		private FieldComboBox		Field_ContainmentID;
+		private FieldTextBox 			Field_InitialValue;
 
 		/// <summary>
 		/// This passes with every OnFillTable call to say which field set is asking.
 		/// </summary>
-		private ABAABABA4532 FieldSetType = ABAABABA4532.AAAAAAAB4605;
+		private ComponentKind FieldSetType = ComponentKind.AAAAAAAB4605;
 
 		private System.ComponentModel.IContainer	components;
 
@@ -128,12 +128,12 @@ namespace ZalveRo
 		private void InitializeComponent()
 		//-----------------------------------------------------------------------
 		{
-			Field_Derived = new AAAAABAB4601();
-			Field_Static = new AAAAABAB4601();
-			Field_ReturnTypeClassificationID = new AABAAABB5851();
-			Field_ReturnType = new AABAABAA5850();
-			Field_ContainmentID = new AABAAABB5851();
-			Field_InitialValue = new AABAABAA5850();
+			Field_Derived = new FieldCheckBox();
+			Field_Static = new FieldCheckBox();
+			Field_ReturnTypeClassificationID = new FieldComboBox();
+			Field_ReturnType = new FieldTextBox();
+			Field_ContainmentID = new FieldComboBox();
+			Field_InitialValue = new FieldTextBox();
 			SuspendLayout();
 
 			//
@@ -221,7 +221,7 @@ namespace ZalveRo
 		public void ReceiveTable
 		//-----------------------------------------------------------------------
 		(
-			BAAABAAB5493 inSendTableInstruction
+			ControlRecord inSendTableInstruction
 		)
 		{
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);

@@ -1,7 +1,7 @@
 namespace ZalveRo {
 	// Enumerations.
 
-	public enum ABAABABA4532 : byte {
+	public enum ComponentKind : byte {
 		None = 0,
 		Component1 = 1,
 		Component2 = 2,
@@ -118,7 +118,7 @@ namespace ZalveRo {
 		BABBAAAA4686 = 107,
 		BBAAAABA5180 = 108,
 		BBAAABAA5434 = 109,
-		BBAAABBA4408 = 110,
+		OnlineDatabaseLister = 110,
 		BBAAABBB4407 = 111,
 		BBABAAAB3117 = 112,
 		BBABAABB3115 = 113,
@@ -172,12 +172,12 @@ namespace ZalveRo {
 		EditingForFieldFieldSet = BAAABAAB3957,
 	}
 
-	public enum AABABBAA2770 : byte {
+	public enum CaptionPlacement : byte {
 		Place_Caption_Above = 0,
 		Place_Caption_Below = 1,
 	}
 
-	public enum AABABBAB2769 : byte {
+	public enum TitleCapitalisation : byte {
 		Leave_Titles_As_Entered = 0,
 		Headline_Style_Capitalisation = 1,
 		Sentence_Style_Capitalisation = 2,
@@ -193,7 +193,7 @@ namespace ZalveRo {
 	/// <summary>
 	/// Zero leaves page numbers as they are and is the default for a new field of this type.
 	/// </summary>
-	public enum AAAABBAB3313 : byte {
+	public enum PageNumberFormat : byte {
 		Do_Not_Change_Page_Numbers = 0,
 		Show_Only_The_First_Page_Number = 1,
 		Abbreviate_The_Last_Page_Number = 2,
@@ -202,7 +202,7 @@ namespace ZalveRo {
 		Show_Only_The_First_Page_For_Journals_Full_Range_For_Others = 5,
 	}
 
-	public enum ABABABBA4520 : byte {
+	public enum ReferenceOrder : byte {
 		Order_Of_Appearance = 0,
 		Author_Title = 1,
 		Author_Year_Title = 2,
@@ -212,10 +212,10 @@ namespace ZalveRo {
 	}
 
 	/// <summary>
-	/// The None_ member is 0, which is also the default value of any uninitialised ABABABBB4519
+	/// The None_ member is 0, which is also the default value of any uninitialised MatchPosition
 	/// field.
 	/// </summary>
-	public enum ABABABBB4519 : int {
+	public enum MatchPosition : int {
 		None_ = 0,
 		First_In_Field = 1,
 		First_In_SubField = 2,

@@ -30,7 +30,7 @@ namespace ZalveRo
 			components = new System.ComponentModel.Container();
 		}
 		#endregion
-		public void ReceiveTableFromControl(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTableFromControl(ControlRecord inSendTableInstruction)
 		{
 			// Ticks are recorded before the switch, so every document type gets timed, even those
 			// no case below handles.

@@ -36,17 +36,17 @@ namespace ZalveRo
 
 		private ComboBox theInComboBox;
 
-		private BABAAABB4699 theLookinLabel;
+		private TextLabel theLookinLabel;
 
-		private BABAAABB4699 theLookHowLabel;
+		private TextLabel theLookHowLabel;
 
-		private BABAAABB4699 theLookForLabel;
+		private TextLabel theLookForLabel;
 
-		private AAAAABAA1530 theFinderResultListerTree;
+		private ListerTree theFinderResultListerTree;
 
 		private GradientGroupBox theResultsGroupBox;
 
-		private BABAAABB4699 theSourceLabel;
+		private TextLabel theSourceLabel;
 
 		private CommonSelector theCommonSelector;
 
@@ -159,7 +159,7 @@ namespace ZalveRo
 			ResumeLayout(false);
 			// Marks the table kind this panel works with. SendTable asserts that incoming
 			// instructions carry the same value.
-			BBABAAAA302.BAAABAAA5494 = ABAABABA4532.BBAAABAA5434;
+			BBABAAAA302.BAAABAAA5494 = ComponentKind.BBAAABAA5434;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -221,7 +221,7 @@ namespace ZalveRo
 					// differs.
 					if (theLookForComboBox.Text != inString)
 					{
-						OnIndicateAction(this, CommandType.BAABAAAB4717, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.BAABAAAB4717, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 						theLookForComboBox.Text = inString;
 					}
 					break;
@@ -366,7 +366,7 @@ namespace ZalveRo
 		{
 			// The results tree raises requests and messages, and each one is forwarded below under
 			// this panel as sender.
-			theFinderResultListerTree = new AAAAABAA1530(BBABABBB295, BBABABBA296);
+			theFinderResultListerTree = new ListerTree(BBABABBB295, BBABABBA296);
 			theFinderResultListerTree.Dock = DockStyle.Fill;
 			theFinderResultListerTree.Enabled = false;
 			theFinderResultListerTree.Location = new Point(3, 16);
@@ -386,7 +386,7 @@ namespace ZalveRo
 
 		private void InitializeLookForLabel()
 		{
-			theLookForLabel = new BABAAABB4699();
+			theLookForLabel = new TextLabel();
 			theLookForLabel.Location = new Point(16, 80);
 			theLookForLabel.Name = "theLookForLabel";
 			theLookForLabel.Size = new Size(72, 16);
@@ -397,7 +397,7 @@ namespace ZalveRo
 
 		private void InitializeLookHowLabel()
 		{
-			theLookHowLabel = new BABAAABB4699();
+			theLookHowLabel = new TextLabel();
 			theLookHowLabel.Location = new Point(24, 104);
 			theLookHowLabel.Name = "theLookHowLabel";
 			theLookHowLabel.Size = new Size(64, 16);
@@ -408,7 +408,7 @@ namespace ZalveRo
 
 		private void InitializeLookinLabel()
 		{
-			theLookinLabel = new BABAAABB4699();
+			theLookinLabel = new TextLabel();
 			theLookinLabel.Location = new Point(16, 128);
 			theLookinLabel.Name = "theLookinLabel";
 			theLookinLabel.Size = new Size(72, 16);
@@ -419,7 +419,7 @@ namespace ZalveRo
 
 		private void InitializeSourceLabel()
 		{
-			theSourceLabel = new BABAAABB4699();
+			theSourceLabel = new TextLabel();
 			theSourceLabel.Location = new Point(16, 8);
 			theSourceLabel.Name = "theSourceLabel";
 			theSourceLabel.Size = new Size(72, 16);
@@ -557,12 +557,12 @@ namespace ZalveRo
 
 		private void theSourceComboBox_Validated(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
 		}
 
 		private void InitializeCommonSelector()
 		{
-			theCommonSelector = new CommonSelector(BBABABBB295, BBABABBA296, ABAABABA4532.BBAAABAA5434);
+			theCommonSelector = new CommonSelector(BBABABBB295, BBABABBA296, ComponentKind.BBAAABAA5434);
 			theCommonSelector.Anchor = theTopLeftRightAnchor;
 			theCommonSelector.ContextMenuStrip = theContextMenuStrip;
 			theCommonSelector.Location = new Point(16, 32);
@@ -583,11 +583,11 @@ namespace ZalveRo
 		/// Receives a table instruction, either keeping the loaded item table or passing the
 		/// instruction to the common selector.
 		/// </summary>
-		public void ReceiveTable(BAAABAAB5493 inSendTableInstruction)
+		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Instructions meant for another table kind are reported as an assertion failure, not
 			// silently ignored.
-			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABAABABA4532.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
+			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
 			// One table kind is recorded and stored as the panel's item table. All others are
 			// passed to the common selector.
 			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
@@ -692,7 +692,7 @@ namespace ZalveRo
 				}
 				// Ask for the table with the built where clause. An empty clause is still sent
 				// when no text, type or stereotype was given.
-				OnFillTable(this, ABAABABA4532.BBAAABAA5434, BABBBAAA4166.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
+				OnFillTable(this, ComponentKind.BBAAABAA5434, BABBBAAA4166.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
 				ReloadItemTable = false;
 			}
 			TreeNode theCriteriaNode = new TreeNode();
@@ -782,7 +782,7 @@ namespace ZalveRo
 		{
 			// The button does not search directly. It raises the search command, and the search
 			// runs only when that command is passed back into PerformCommand.
-			OnIndicateAction(this, CommandType.BBBBAAAB4877, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BBBBAAAB4877, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 
 		/// <summary>
@@ -849,12 +849,12 @@ namespace ZalveRo
 
 		private void theClearButton_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBBAAAA4878, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBBBAAAA4878, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theDisplayContextMenuToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABAAB4885, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BBBABAAB4885, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 
 		private bool theFinderResultListerTree_AskForFlipperFillFromResult(object sender, TreeNode inResultTreeNode, EventArgs e)
@@ -879,49 +879,49 @@ namespace ZalveRo
 
 		private void theSetFocusToSourceToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABABA4980, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABABA4980, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToItemTypeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABAAB4981, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABAAB4981, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToStereotypeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABAAA4982, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABAAA4982, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToLookForToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABBB4983, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABBB4983, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToWhereToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABBA4984, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABBA4984, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToInToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABAB4985, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABAB4985, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			// Focus is moved here directly as well as by raising the focus command.
 			theInComboBox.Focus();
 		}
 
 		private void theSetFocusToPerformSearchToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABAA4986, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABAA4986, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToSearchResultToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAAABB4987, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAAABB4987, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToClearPerformedSearchesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAAABA4988, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAAABA4988, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theItemTypeListView_DragEnter(object sender, DragEventArgs e)
@@ -969,22 +969,22 @@ namespace ZalveRo
 		/// </summary>
 		private void theInsideOfComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABABB4883, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInsideOfComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABABB4883, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theInsideOfComboBox.Text, e);
 		}
 
 		private void theLookForComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBAA4882, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theLookForComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBAA4882, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theLookForComboBox.Text, e);
 		}
 
 		private void theInComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABABA4884, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABABA4884, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theInComboBox.Text, e);
 		}
 
 		private void theSourceComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace ZalveRo
     /// type must not assume its position in Enum.GetValues matches its declared position. The
     /// ushort base allows values up to 65535, and the largest declared value is 208.
     /// </summary>
-    public enum ABBABBBA3728 : ushort
+    public enum ShapeKind : ushort
     {
         Unknown = 0,
         Shape30 = 30,
@@ -452,7 +452,7 @@ namespace ZalveRo
     /// Same_As_Bibligraphy is spelled as declared here. Persisted or parsed names must use this
     /// spelling, because Enum.Parse matches names exactly.
     /// </summary>
-    public enum ABBBAABB3723 : byte
+    public enum CitationSortOrder : byte
     {
         Same_As_Bibligraphy = 0,
         Author_And_Title = 1,
@@ -533,14 +533,14 @@ namespace ZalveRo
         Style3 = 3,
     }
 
-    public enum BAABAAAB5229 : byte
+    public enum BindingMode : byte
     {
         Unknown = 0,
         AAAABBAA1778 = 1,
         Dynamic = 2,
     }
 
-    public enum BAABAABA5228 : byte
+    public enum AnonymousAuthorHandling : byte
     {
         Leave_Author_Blank = 0,
         Use_Full_Title_in_Place_of_Author = 1,
@@ -553,8 +553,8 @@ namespace ZalveRo
     }
 
     /// <summary>
-    /// Several member names repeat ABBABBBA3728 names but carry different numbers. For example,
-    /// PaletteShape.Shape8 is 1 while ABBABBBA3728.Shape8 is 8. Converting between the two types
+    /// Several member names repeat ShapeKind names but carry different numbers. For example,
+    /// PaletteShape.Shape8 is 1 while ShapeKind.Shape8 is 8. Converting between the two types
     /// therefore needs a lookup by name or a table, and a numeric cast gives the wrong member.
     /// </summary>
     public enum PaletteShape : byte
@@ -581,13 +581,13 @@ namespace ZalveRo
         Navigator = 2,
     }
 
-    public enum BAABBABA4708 : byte
+    public enum NotePlacement : byte
     {
         In_Text_Near_Reference = 0,
         As_List_at_End_of_Document = 1,
     }
 
-    public enum BAABBABB4707 : byte
+    public enum IndentedParagraphs : byte
     {
         None_ = 0,
         All_Paragraphs = 1,
@@ -596,7 +596,7 @@ namespace ZalveRo
         All_Paragraphs_But_First = 4,
     }
 
-    public enum BAABBBAA4706 : byte
+    public enum InitialsFormat : byte
     {
         First_Dot_Second = 0,
         First_Dot_Second_Dot = 1,
@@ -606,7 +606,7 @@ namespace ZalveRo
         Last_Name_Only = 5,
     }
 
-    public enum BAABBBAB4705 : byte
+    public enum RepeatedAuthorHandling : byte
     {
         Print_List_As_Defined_Above = 0,
         Omit_the_List = 1,
@@ -653,7 +653,7 @@ namespace ZalveRo
         Preset19 = 19,
     }
 
-    public enum BABAAAAB2397 : byte
+    public enum YearLetterFormat : byte
     {
         Year_Letter_Comma_Letter = 0,
         Year_Letter_Comma_Year_Letter = 1,
@@ -678,7 +678,7 @@ namespace ZalveRo
     /// Values rise with the bound in order: 1 is less than, 3 is equal and 5 is greater than. None_
     /// at 0 is what an unset field of this type reads as.
     /// </summary>
-    public enum BABAAABB3163 : int
+    public enum ComparisonOperator : int
     {
         None_ = 0,
         Less_Than = 1,
@@ -717,7 +717,7 @@ namespace ZalveRo
         InternetBrowser = 5,
     }
 
-    public enum BABBAAAA1358 : byte
+    public enum AuthorNameOrder : byte
     {
         First_Name_Then_Surname = 0,
         Surname_Comma_First_Name = 1,
@@ -894,7 +894,7 @@ namespace ZalveRo
         Unknown = 0,
     }
 
-    public enum BABAAAAA2398 : byte
+    public enum RuleListing : byte
     {
         List_All = 0,
         Provide_Rule_Values = 1,
@@ -910,7 +910,7 @@ namespace ZalveRo
         Change5 = 5,
     }
 
-    public enum BBAAAABA4156 : int
+    public enum SubfieldCompletion : int
     {
         None_ = 0,
         Incomplete_Subfield = 1,
@@ -918,7 +918,7 @@ namespace ZalveRo
         Complete_Field = 3,
     }
 
-    public enum AAAAAABA5628 : byte
+    public enum FootnoteFormat : byte
     {
         Same_As_Bibliography = 0,
         Same_As_Citations = 1,
@@ -944,7 +944,7 @@ namespace ZalveRo
         Second = 2,
     }
 
-    public enum BBAAABAA5946 : byte
+    public enum JournalNameFormat : byte
     {
         Use_Full_Journal_Name = 0,
         Abbreviation_1 = 1,
@@ -953,7 +953,7 @@ namespace ZalveRo
         Do_Not_Replace = 4,
     }
 
-    public enum BBAAABAB5945 : byte
+    public enum JournalTitleFormat : byte
     {
         Full_Name = 0,
         Short_Title = 1,
@@ -1022,14 +1022,14 @@ namespace ZalveRo
     /// The value 2 is skipped and None is 3. Casting the integer 2 to this type gives an undefined
     /// value rather than None.
     /// </summary>
-    public enum BBAABBAB4657 : byte
+    public enum SortDirection : byte
     {
         A_to_Z = 0,
         Z_to_A = 1,
         None = 3,
     }
 
-    public enum BBAABBBA4656 : byte
+    public enum CaseFormat : byte
     {
         As_Is = 0,
         Normal_ = 1,
@@ -1042,7 +1042,7 @@ namespace ZalveRo
     /// positions in this list and are not code page identifiers. A value outside 0 to 39 has no
     /// name.
     /// </summary>
-    public enum BBAABBBB4655 : byte
+    public enum CharacterEncoding : byte
     {
         ANSEL_ = 0,
         Arabic__ISO_8859_6 = 1,
@@ -1133,7 +1133,7 @@ namespace ZalveRo
     /// Each member's value equals the line count in its name, from 0 to 9, so the value can be cast
     /// to an int count directly.
     /// </summary>
-    public enum BBBAABBB2839 : byte
+    public enum LineCount : byte
     {
         Lines_0 = 0,
         Lines_1 = 1,
@@ -1147,7 +1147,7 @@ namespace ZalveRo
         Lines_9 = 9,
     }
 
-    public enum BBBABAAB1557 : byte
+    public enum DiagramLayout : byte
     {
         Graphical_Diagram = 0,
         Dot_Point_Diagram = 1,
@@ -1158,7 +1158,7 @@ namespace ZalveRo
     /// Numbering starts at 1, so 0, the value an unset field of this type takes, does not name any
     /// connector style.
     /// </summary>
-    public enum BBABBBAA6178 : byte
+    public enum ConnectorLineStyle : byte
     {
         Straight_Line = 1,
         Curved_Line = 2,
@@ -1178,7 +1178,7 @@ namespace ZalveRo
         Icon = 4,
     }
 
-    public enum BABAAABA4700 : byte
+    public enum FillStyle : byte
     {
         Unknown = 0,
         Single_Colour = 1,
@@ -1226,7 +1226,7 @@ namespace ZalveRo
         Column11 = 11,
     }
 
-    public enum BBBBBBAB1 : byte
+    public enum AuthorListing : byte
     {
         List_All_Author_Names = 0,
         /// <summary>
@@ -1236,7 +1236,7 @@ namespace ZalveRo
         If_X_or_More_List_the_First_Y = 1,
     }
 
-    public enum BBBBBBBA0 : byte
+    public enum NameOrderConsistency : byte
     {
         /// <summary>
         /// Preceeds is spelled as declared, and Enum.Parse with a name string must match this

@@ -351,7 +351,7 @@ namespace ZalveRo
 				set { this["EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic"] = value; }
 			}
 
-			public byte AABABBAB2769
+			public byte TitleCapitalisation
 			{
 				get { return (byte)this["TitleCapitalisationType"]; }
 				set { this["TitleCapitalisationType"] = value; }

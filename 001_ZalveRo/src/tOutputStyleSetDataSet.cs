@@ -157,7 +157,7 @@ namespace ZalveRo
 				set { this["BibliographyStyleID"] = value; }
 			}
 
-			public byte BBAAABAA5946
+			public byte JournalNameFormat
 			{
 				get { return (byte)this["JournalNameFormatType"]; }
 				set { this["JournalNameFormatType"] = value; }
@@ -175,7 +175,7 @@ namespace ZalveRo
 				set { this["JournalName_RemovePeriods"] = value; }
 			}
 
-			public byte AAAABBAB3313
+			public byte PageNumberFormat
 			{
 				get { return (byte)this["PageNumberFormatType"]; }
 				set { this["PageNumberFormatType"] = value; }
