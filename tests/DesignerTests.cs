@@ -86,10 +86,10 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	class Canvas : ZalveRo.Designer
 	{
 		public Canvas() : base(AAAABAAB3317.Most_Fun, null, new ResourceManager("ZalveRo.Resource", typeof(Designer).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), "", 0) { }
-		public tDiagramItemDataSet.tDiagramItemDataTable Items => BBABAAAA302.AAAABBAA4082;
+		public tDiagramItemDataSet.tDiagramItemDataTable Items => currentRecord.AAAABBAA4082;
 		public int DiagramItemID => ABBBBABB2179;
 		public float Zoom => (float)typeof(ZalveRo.Designer).GetField("ABABBABA2212", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
-		public bool Selected(int itemID) => BBABAAAA302.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
+		public bool Selected(int itemID) => currentRecord.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
 		// The middle of a link between its ends as the designer lays them out from its shapes' measured sizes.
 		public System.Drawing.Point Middle(int linkItemID) => new System.Drawing.Point((Row(linkItemID).ABAABBAB1713 + Row(linkItemID).ABAABABA1716) / 2, (Row(linkItemID).ABAABBAA1714 + Row(linkItemID).ABAABAAB1717) / 2);

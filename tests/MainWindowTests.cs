@@ -220,7 +220,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			Answer(() => Command(form, CommandType.SelectedTabPageForSheet));
 			var fieldSet = Of<ItemFieldSet>(Of<ItemSheet>(navigator, "theItemSheet"), "theItemFieldSet");
 			Assert.Equal(11, Of<int>(fieldSet, "AAABBAAB1509"));
-			Assert.NotEmpty(Of<ControlRecord>(fieldSet, "BBABAAAA302").theVisibilityIDTable);
+			Assert.NotEmpty(Of<ControlRecord>(fieldSet, "currentRecord").theVisibilityIDTable);
 		}
 		finally { form.Dispose(); }
 	}

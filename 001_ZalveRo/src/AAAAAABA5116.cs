@@ -188,7 +188,7 @@ namespace ZalveRo {
 			RecordLoadTicks (inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
 			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.ABBBBABA4228) {
-				BBABAAAA302.ABAABAAB5557 = inSendTableInstruction.ABAABAAB5557;
+				currentRecord.ABAABAAB5557 = inSendTableInstruction.ABAABAAB5557;
 			}
 		}
 		
@@ -248,13 +248,13 @@ namespace ZalveRo {
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 
 			// This request is expected to come back through BABAABBA344 with the same ABBBBABA4228
-			// kind. That call is what replaces BBABAAAA302.ABAABAAB5557, which the loop below
+			// kind. That call is what replaces currentRecord.ABAABAAB5557, which the loop below
 			// reads.
 			OnFillTable (this, theControlType, BABBBAAA4166.ABBBBABA4228, AAABBAAA1510, AAABBAAB1509, new EventArgs());
 
 			// An empty attribute set only trips this assert. The loop then adds nothing, and the
 			// cleanup below hides all 60 boxes.
-			System.Diagnostics.Trace.Assert (BBABAAAA302.ABAABAAB5557.Count > 0, "ABAABAAB5557 should have records at this stage", "");
+			System.Diagnostics.Trace.Assert (currentRecord.ABAABAAB5557.Count > 0, "ABAABAAB5557 should have records at this stage", "");
 
 			//
 			// fill the fields
@@ -263,7 +263,7 @@ namespace ZalveRo {
 			int recordCount = 0;
 			// Assumes no more than 60 records. A 61st record would index base.Controls[60], past
 			// the last box.
-			foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in BBABAAAA302.ABAABAAB5557) {
+			foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in currentRecord.ABAABAAB5557) {
 
 			//
 			// set visibility of the boxes
@@ -481,7 +481,7 @@ namespace ZalveRo {
 		
 		/// <summary>
 		/// Finds the record for the edited box by position. The box's index in Controls must match
-		/// the record's position when BBABAAAA302.ABAABAAB5557 is enumerated. This only holds if
+		/// the record's position when currentRecord.ABAABAAB5557 is enumerated. This only holds if
 		/// that collection has not been reordered or replaced since AAAAABBB1527 filled the boxes.
 		/// If the sender is not one of the first 60 controls, no update is sent.
 		/// </summary>
@@ -490,7 +490,7 @@ namespace ZalveRo {
 			for (int i = 0; i < 60; i++) {
 				if (base.Controls[i] == sender) {
 					int recordCount = 0;
-					foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in BBABAAAA302.ABAABAAB5557) {
+					foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in currentRecord.ABAABAAB5557) {
 						// The i-th record belongs to the i-th box, because the fill loop assigned
 						// them in that same order.
 						if (i == recordCount) {

@@ -8,7 +8,7 @@ namespace ZalveRo {
 /// <summary>
 /// Panel that edits a single citation style record across tabs for sort order, author names, author
 /// lists, numbering and ambiguous citations. Controls are loaded from one row of
-/// BBABAAAA302.AABBAABB5579, and each edit is passed on by column name through AAABABAB1513.
+/// currentRecord.AABBAABB5579, and each edit is passed on by column name through AAABABAB1513.
 /// </summary>
 public class AAAABAAB5365 : BaseFieldSetControl
 	{
@@ -961,7 +961,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 		#region Code Behind Methods - Load Ticks 
 		/// <summary>
 		/// Receives one table of data for this panel. Load ticks are recorded for every kind first,
-		/// then the payload is stored in the BBABAAAA302 member for that kind. A kind with no case
+		/// then the payload is stored in the currentRecord member for that kind. A kind with no case
 		/// here is recorded but its data is dropped, so each new lookup table needs its own case.
 		/// </summary>
 		public void ReceiveTable(ControlRecord inSendTableInstruction) {
@@ -976,39 +976,39 @@ public class AAAABAAB5365 : BaseFieldSetControl
 				// The style record itself. AAAAABBB1527 asks for it with an item filter and
 				// expects this table to hold exactly one row afterwards.
 				case BABBBAAA4166.ABBAABBB4247:
-					BBABAAAA302.AABBAABB5579 = inSendTableInstruction.AABBAABB5579;
+					currentRecord.AABBAABB5579 = inSendTableInstruction.AABBAABB5579;
 					break;
 				case BABBBAAA4166.ABABBAAA4262:
-					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+					currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
 				case BABBBAAA4166.ABABABBB4263:
-					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+					currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
 				case BABBBAAA4166.ABABABAB4265:
-					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+					currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
 				case BABBBAAA4166.ABABABBA4264:
-					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+					currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
 				case BABBBAAA4166.ABABABAA4266:
-					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+					currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
 				case BABBBAAA4166.ABABAABA4268:
-					BBABAAAA302.AAABBBBA5600 = inSendTableInstruction.AAABBBBA5600;
+					currentRecord.AAABBBBA5600 = inSendTableInstruction.AAABBBBA5600;
 					break;
 				case BABBBAAA4166.ABABAAAB4269:
-					BBABAAAA302.AAABBBAB5601 = inSendTableInstruction.AAABBBAB5601;
+					currentRecord.AAABBBAB5601 = inSendTableInstruction.AAABBBAB5601;
 					break;
 				case BABBBAAA4166.ABABAAAA4270:
-					BBABAAAA302.AAABBBAA5602 = inSendTableInstruction.AAABBBAA5602;
+					currentRecord.AAABBBAA5602 = inSendTableInstruction.AAABBBAA5602;
 					break;
 				// One search field table feeds all five "Sort Order" field pickers in FillAndLoad.
 				case BABBBAAA4166.ABBAAAAB4253:
-					BBABAAAA302.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
+					currentRecord.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
 					break;
 				// One alpha order table feeds all five sort direction pickers in FillAndLoad.
 				case BABBBAAA4166.ABAABBBB4271:
-					BBABAAAA302.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
+					currentRecord.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
 					break;
 				} // End Select 
 			} //End Sub 
@@ -1031,52 +1031,52 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			//
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
 			// Each list is bound straight after its OnFillTable call, because binding reads the
-			// BBABAAAA302 member for that kind. Binding before the fill would show whatever the
+			// currentRecord member for that kind. Binding before the fill would show whatever the
 			// member held before, possibly nothing.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
 			// The first and subsequent appearance pickers share one table, so both lists always
 			// hold the same choices.
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAABBAB5873(currentRecord.AABAABAA5594);
 
 			// One name format table serves both the first author and the other authors pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
+			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
 
 			// The initials table also feeds the ambiguous citation name format picker, so a change
 			// to that table shows up on both tabs.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
-			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAABBAB5873(currentRecord.AABAAAAB5597);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAABA4268, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAABBAB5873(BBABAAAA302.AAABBBBA5600);
+			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAABBAB5873(currentRecord.AAABBBBA5600);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAB4269, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAABBAB5873(BBABAAAA302.AAABBBAB5601);
+			Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAABBAB5873(currentRecord.AAABBBAB5601);
 
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAA4270, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderType.AAAABBAB5873(BBABAAAA302.AAABBBAA5602);
+			Field_SortOrder_CitationSortOrderType.AAAABBAB5873(currentRecord.AAABBBAA5602);
 
 			// All five "Sort Order n" pickers are bound to the same table, so the same field can
 			// be picked at more than one level.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
 
 			// The five direction pickers share one table, bound in the same 01 to 05 order as the
 			// field pickers.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
 		} 
 		#endregion FillAndLoad 
 
@@ -1096,9 +1096,9 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			// expected to replace AABBAABB5579 with the matching rows only.
 			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAABBB4247, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 			// Must be only 1 record at this stage 
-			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAABB5579.Count == 1, "CitationStyleTable should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(currentRecord.AABBAABB5579.Count == 1, "CitationStyleTable should have a single record at this stage", "");
 			// Get Values For Whole Table 
-			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in BBABAAAA302.AABBAABB5579) {
+			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in currentRecord.AABBAABB5579) {
 				// Fields are loaded from the row in no required order, except the sort order group
 				// below.
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);

@@ -57,7 +57,7 @@ namespace ZalveRo
 			{
 					//	tProgress
 				case BABBBAAA4166.BAAABABA4212:
-					BBABAAAA302.theDeviceTable = inSendTableInstruction.theDeviceTable;
+					currentRecord.theDeviceTable = inSendTableInstruction.theDeviceTable;
 					break;
 			}
 

@@ -27,8 +27,8 @@ namespace ZalveRo
 		/// </summary>
 		protected void AAABABAA1514(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 		}
 
 		/// <summary>

@@ -46,7 +46,7 @@ namespace ZalveRo
 
 			dataConsumer.BBAABBAA1330 += new BBABAABA1324.BBAABABA1332( this.Common_SendTableSet );
 
-			BBABAAAB301.BAAABAAA5494 = ComponentKind.ABABBAAB6053;
+			secondaryRecord.BAAABAAA5494 = ComponentKind.ABABBAAB6053;
 			procedureConsumer = new BABABBBA4688( BABBABAA330 );
 			procedureConsumer.BBAABBAA1330 += new BABABABA2644.BBAABABA1332( this.Common_SendTableSet );
 
@@ -106,7 +106,7 @@ namespace ZalveRo
 					break;
 
 				case BABBBAAA4166.ABBABBBB4239:
-					BBABAAAA302.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
+					currentRecord.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
 					break;
 			}
 		}

@@ -57,7 +57,7 @@ namespace ZalveRo
 			{
 					//	tRequirements
 				case BABBBAAA4166.BAAABAAB4213:
-					BBABAAAA302.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
+					currentRecord.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
 					break;
 			}
 		}

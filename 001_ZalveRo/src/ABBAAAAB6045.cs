@@ -132,7 +132,7 @@ namespace ZalveRo
 			{
 					//	tImage
 				case BABBBAAA4166.ABBBBBAB4225:
-					BBABAAAA302.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
+					currentRecord.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
 					break;
 			}
 		}
@@ -146,11 +146,11 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;	// can only be one image made for each entity
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBBAB4225, AAABBAAA1510, AAABBAAB1509,  new System.EventArgs());
 
-			Trace.Assert(this.BBABAAAA302.ABAABBAA5554.Count == 1, 
+			Trace.Assert(this.currentRecord.ABAABBAA5554.Count == 1, 
 				AAABABBA1512() + " should have a single record at this stage: " + 
-				this.BBABAAAA302.ABAABBAA5554.Count.ToString(), "");
+				this.currentRecord.ABAABBAA5554.Count.ToString(), "");
 			
-			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.BBABAAAA302.ABAABBAA5554)
+			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.currentRecord.ABAABBAA5554)
 			{
 				Field_ImageFileLocation.FillData(aImageRow.AABBBBBA192, inAllowEdit);
 				

@@ -162,20 +162,20 @@ namespace ZalveRo
 			{
 				//	tClass
 				case BABBBAAA4166.BAABBAAB4197:
-					BBABAAAA302.ABBABAAA5526 = inSendTableInstruction.ABBABAAA5526;
+					currentRecord.ABBABAAA5526 = inSendTableInstruction.ABBABAAA5526;
 					break;
 				
 				//	tClassType
 				case BABBBAAA4166.BAABBBAA4194:
-					BBABAAAA302.ABBABABB5523 = inSendTableInstruction.ABBABABB5523;
+					currentRecord.ABBABABB5523 = inSendTableInstruction.ABBABABB5523;
 					break;
 					//	tMultiplicity
 				case BABBBAAA4166.BAABBABB4195:
-					BBABAAAA302.ABBABABA5524 = inSendTableInstruction.ABBABABA5524;
+					currentRecord.ABBABABA5524 = inSendTableInstruction.ABBABABA5524;
 					break;
 					//	tConcurrency
 				case BABBBAAA4166.BAABBABA4196:
-					BBABAAAA302.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
+					currentRecord.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
 					break;
 			}
 		}
@@ -188,13 +188,13 @@ namespace ZalveRo
 			// Each OnFillTable call has to come before the matching combo load, because
 			// BABAABBA344 stores the table that the next line reads.
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBBAA4194, "", 0, new System.EventArgs());
-			Field_ClassTypeID.AAAABBAB5873(BBABAAAA302.ABBABABB5523);
+			Field_ClassTypeID.AAAABBAB5873(currentRecord.ABBABABB5523);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABB4195, "", 0, new System.EventArgs());
-			Field_MultiplicityID.AAAABBAB5873(BBABAAAA302.ABBABABA5524);
+			Field_MultiplicityID.AAAABBAB5873(currentRecord.ABBABABA5524);
 
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
-			Field_ConcurrencyID.AAAABBAB5873(BBABAAAA302.ABBABAAB5525);
+			Field_ConcurrencyID.AAAABBAB5873(currentRecord.ABBABAAB5525);
 		}
 		public bool Load(int inItemID, bool inAllowEdit)
 		{
@@ -214,11 +214,11 @@ namespace ZalveRo
 			// Opening a class needs exactly one row for the item. A count of zero or more than one
 			// trips the assertion, and the loop below would then fill nothing or overwrite the
 			// fields again with each row.
-			Trace.Assert(this.BBABAAAA302.ABBABAAA5526.Count == 1, 
+			Trace.Assert(this.currentRecord.ABBABAAA5526.Count == 1, 
 				"ABBABAAA5526 should have a single record at this stage", 
 				"");
 
-			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.BBABAAAA302.ABBABAAA5526)
+			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.currentRecord.ABBABAAA5526)
 			{
 				Field_Abstract.SetValue(aClassRow.ABABBBAB161, inAllowEdit);
 				

@@ -364,9 +364,9 @@ namespace ZalveRo {
     }
     #endregion
 
-    protected System.Configuration.AppSettingsReader BBABBAAA294;
-    protected System.Resources.ResourceManager BBABABBB295;
-    protected System.Globalization.CultureInfo BBABABBA296;
+    protected System.Configuration.AppSettingsReader appSettingsReader;
+    protected System.Resources.ResourceManager resourceManager;
+    protected System.Globalization.CultureInfo cultureInfo;
     public int BBABBAAB2597;
     protected SendInstruction theTangoInstruction = new SendInstruction();
 

@@ -160,16 +160,16 @@ namespace ZalveRo
 			switch ( inSendTableInstruction.BAAAABBB5495 ) 
 			{
 				case BABBBAAA4166.BAABBAAA4198:
-					BBABAAAA302.theActorTable = inSendTableInstruction.theActorTable ; 
+					currentRecord.theActorTable = inSendTableInstruction.theActorTable ; 
 					break ;
 				case BABBBAAA4166.BAABBBAA4194:
-					BBABAAAA302.ABBABABB5523 = inSendTableInstruction.ABBABABB5523 ; 
+					currentRecord.ABBABABB5523 = inSendTableInstruction.ABBABABB5523 ; 
 					break ;
 				case BABBBAAA4166.BAABBABB4195:
-					BBABAAAA302.ABBABABA5524 = inSendTableInstruction.ABBABABA5524 ; 
+					currentRecord.ABBABABA5524 = inSendTableInstruction.ABBABABA5524 ; 
 					break ;
 				case BABBBAAA4166.BAABBABA4196:
-					BBABAAAA302.ABBABAAB5525  = inSendTableInstruction.ABBABAAB5525 ; 
+					currentRecord.ABBABAAB5525  = inSendTableInstruction.ABBABAAB5525 ; 
 					break ;
 			}
 		}
@@ -186,13 +186,13 @@ namespace ZalveRo
 			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBBAA4194, "", 0, new EventArgs() ) ;
 			// Each fillComboBox reads the shared table only after the matching OnFillTable call
 			// has replaced it, so each fill must stay directly before its combo box load.
-			Field_ClassTypeID.AAAABBAB5873 ( BBABAAAA302.ABBABABB5523 );
+			Field_ClassTypeID.AAAABBAB5873 ( currentRecord.ABBABABB5523 );
 
 			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABB4195, "", 0, new EventArgs() ) ;
-			Field_MultiplicityID.AAAABBAB5873 ( BBABAAAA302.ABBABABA5524 );
+			Field_MultiplicityID.AAAABBAB5873 ( currentRecord.ABBABABA5524 );
 
 			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABA4196, "", 0, new EventArgs() ) ;
-			Field_ConcurrencyID.AAAABBAB5873 ( BBABAAAA302.ABBABAAB5525 );
+			Field_ConcurrencyID.AAAABBAB5873 ( currentRecord.ABBABAAB5525 );
 		}
 
 		/// <summary>
@@ -216,15 +216,15 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509 ;
 
 			// OnFillTable is expected to answer synchronously by calling LoadReconciliationTable,
-			// which replaces BBABAAAA302.theActorTable before the assert below reads it.
+			// which replaces currentRecord.theActorTable before the assert below reads it.
 			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBAAA4198, AAABBAAA1510, AAABBAAB1509, new EventArgs() ) ; // filterString
 
 			// The actor query filters on a single ItemID, so exactly one row is expected; the loop
 			// below pushes every row it finds into the fields, so with duplicates the last row's
 			// values are the ones shown.
-			Trace.Assert ( BBABAAAA302.theActorTable.Count == 1, "theActorTable should have a single record at this stage", "" ) ;
+			Trace.Assert ( currentRecord.theActorTable.Count == 1, "theActorTable should have a single record at this stage", "" ) ;
 
-			foreach ( tActorDataSet.ActorRow row in BBABAAAA302.theActorTable )
+			foreach ( tActorDataSet.ActorRow row in currentRecord.theActorTable )
 			{
 				Field_Abstract.SetValue ( row.Abstract, inAllowEdit );
 				Field_ClassTypeID.SetValue ( row.ClassTypeID, inAllowEdit );

@@ -55,7 +55,7 @@ namespace ZalveRo
 			{
 					//	tInformationFlow
 				case BABBBAAA4166.BAAAAAAB4221:
-					BBABAAAA302.theProcessTable = inSendTableInstruction.theProcessTable;
+					currentRecord.theProcessTable = inSendTableInstruction.theProcessTable;
 					break;
 			}
 		}

@@ -30,8 +30,8 @@ namespace ZalveRo
 
 	    private string yourName = "ZalveRo Evaluation"; // ApplicationConfiguration YourName.
         private ComponentKind consumer = ComponentKind.BAABABAB5225;
-        protected ControlRecord BBABAAAA302 = new ControlRecord();
-        private ResourceManager BBABABBB295 = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
+        protected ControlRecord currentRecord = new ControlRecord();
+        private ResourceManager resourceManager = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
         private CultureInfo culture = new CultureInfo("en-AU");
         private AppSettingsReader appSettings = new AppSettingsReader();
 	    private string graphicLocation = "";
@@ -58,8 +58,8 @@ namespace ZalveRo
             try { yourName = (string)appSettings.GetValue("YourName", typeof(string)); }
             catch (Exception e) { yourName = "ZalveRo Evaluation"; System.Console.WriteLine("YourName not found within ApplicationConfigurationFile " + e.Message); }
 
-            versionCaption = BBABABBB295.GetString("VersionCaption", culture);
-            lastSaveCaption = BBABABBB295.GetString("LastSaveCaption", culture);
+            versionCaption = resourceManager.GetString("VersionCaption", culture);
+            lastSaveCaption = resourceManager.GetString("LastSaveCaption", culture);
 
             // Create database which has the ability to synchronise from Data Aware UserControls and Common.
             theDatabase = new BBABAABA1324(connectionString, "", "");
@@ -68,13 +68,13 @@ namespace ZalveRo
             theDatabase.BBAABBAA1330 += new ZalveRo.BBABAABA1324.BBAABABA1332(Common_SendTableSet);
 
             // Load Common usercontrol module
-            theCommon = new BAAABABB371(appSettings, BBABABBB295, culture, graphicLocation, styleSheetLocation);
+            theCommon = new BAAABABB371(appSettings, resourceManager, culture, graphicLocation, styleSheetLocation);
             // Fill requests from Common are forwarded to the database, whose result returns
             // through the SendTableSet event.
             theCommon.FillTable += new BAAABABB371.FillTableHandler(Common_FillTable);
             theCommon.RenderTo += new BAAABABB371.RenderToHandler(theCommon_RenderTo);
 	    
-            theRenderer = new AAABBBAA4066(BBABABBB295, culture, graphicLocation);
+            theRenderer = new AAABBBAA4066(resourceManager, culture, graphicLocation);
         }
 
         /// <summary>
@@ -94,11 +94,11 @@ namespace ZalveRo
             sendSettings.BBAABBBB5935 = BBBBAAAB269(appSettings, "WebSendtheIncludeToolbar");
             sendSettings.BBBABBBB3599 = BBBBAAAB269(appSettings, "WebSendtheIncludeOnlyItemsWithDocumentationInTables");
             sendSettings.BBBABBBA3600 = BBBBAAAB269(appSettings, "WebSendtheTablesWithColumns");
-            sendSettings.BBAABBAB5937 = BBABABBB295.GetString("theOnEveryPageAtTopText", culture);
-            sendSettings.BBAABBBA5936 = BBABABBB295.GetString("theOnEveryPageAtBottomText", culture);
+            sendSettings.BBAABBAB5937 = resourceManager.GetString("theOnEveryPageAtTopText", culture);
+            sendSettings.BBAABBBA5936 = resourceManager.GetString("theOnEveryPageAtBottomText", culture);
             sendSettings.IncludeLinksFromAnToTables = BBBBAAAB269(appSettings, "WebSendtheIncludeLinksFromAnToTables");
             sendSettings.IncludeAppearsWithinTables = BBBBAAAB269(appSettings, "WebSendtheIncludeAppearsWithinTables");
-            sendSettings.BBAABBAA5938 = BBABABBB295.GetString("theCommentToEmailAccountText", culture);
+            sendSettings.BBAABBAA5938 = resourceManager.GetString("theCommentToEmailAccountText", culture);
             startLevel = 0;
 
             sendSettings.BBABAAAA5934 = "C:\\Inetpub\\wwwroot\\ZalveRoWeb\\DiagramImages";
@@ -109,7 +109,7 @@ namespace ZalveRo
         }
 
         /// <summary>
-        /// Copies only the table that matches the instruction's table kind into BBABAAAA302; other
+        /// Copies only the table that matches the instruction's table kind into currentRecord; other
         /// kinds are ignored.
         /// </summary>
         public void BABAABBA344(ControlRecord inSendTableInstruction)
@@ -119,16 +119,16 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case BABBBAAA4166.BABBAABA4172:
-                    BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
+                    currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
                     break;
                 case BABBBAAA4166.BABBAAAB4173:
-                    BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
+                    currentRecord.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
                     break;
                 case BABBBAAA4166.BABABAAB4181:
-                    BBABAAAA302.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
+                    currentRecord.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
                     break;
                 case BABBBAAA4166.BABAAAAA4190:
-                    BBABAAAA302.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
+                    currentRecord.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
                     break;
             }
 
@@ -215,46 +215,46 @@ namespace ZalveRo
 
             // Each table is created on first use and cleared on later renders, so rows from a
             // previous diagram never mix into this one before the fill adds new rows.
-            if (BBABAAAA302.ABABAABB4523 == null)
+            if (currentRecord.ABABAABB4523 == null)
             {
-                BBABAAAA302.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
+                currentRecord.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
             }
             else
             {
-                BBABAAAA302.ABABAABB4523.Clear();
+                currentRecord.ABABAABB4523.Clear();
             }
             // The fill does not return rows; they arrive through the SendTableSet event, which
-            // stores the table into BBABAAAA302 before this method reads it.
+            // stores the table into currentRecord before this method reads it.
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
             // Only one diagram row is expected; if several match, the last one's zoom and version
             // settings win, and if none match the earlier values stay.
-            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in BBABAAAA302.ABABAABB4523)
+            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in currentRecord.ABABAABB4523)
             {
                 zoom = (float)ADOtDiagram.ABABBABA2212;
                 showVersion = ADOtDiagram.BABBABAA3914;
                 SetVersionText(ADOtDiagram.BABBBBAB3905.ToString().Trim(), ADOtDiagram.BABBBBAA3906.ToString().Trim(), ADOtDiagram.BABBABBA3912.ToString().Trim());
             }
 
-            if (BBABAAAA302.AAAABBAA4082 == null)
+            if (currentRecord.AAAABBAA4082 == null)
             {
-                BBABAAAA302.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
+                currentRecord.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
             }
             else
             {
-                BBABAAAA302.AAAABBAA4082.Clear();
+                currentRecord.AAAABBAA4082.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
-            if (BBABAAAA302.AAAABABB4083 == null)
+            if (currentRecord.AAAABABB4083 == null)
             {
-                BBABAAAA302.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                currentRecord.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
             }
             else
             {
-                BBABAAAA302.AAAABABB4083.Clear();
+                currentRecord.AAAABABB4083.Clear();
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in currentRecord.AAAABBAA4082)
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
                 if (!ADOtDiagramItem.ABAAABBB183 &
@@ -304,8 +304,8 @@ namespace ZalveRo
 
             // The output path uses the raw itemIDString, which passed the folder check above.
             theRenderer.BBBABAAB4117(null,
-                                    BBABAAAA302.AAAABBAA4082,
-                                    BBABAAAA302.AAAABABB4083,
+                                    currentRecord.AAAABBAA4082,
+                                    currentRecord.AAAABABB4083,
                                     RenderWithSource,
                                     RenderSourceLinks,
                                     RenderAttributeTypeLayers,

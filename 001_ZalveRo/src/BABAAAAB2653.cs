@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Creates every kind of item as rows in the database: one tItem row per item, plus, for most
 	/// types, one row in a type table keyed by the new item ID. It then tells listeners to place
-	/// the new node. All work runs through shared row fields on BBABAAAA302 and the
+	/// the new node. All work runs through shared row fields on currentRecord and the
 	/// CurrentStereotypeID field, so only one creation can be under way at a time.
 	/// </summary>
 	public class BABAAAAB2653:BABABABA2644
@@ -141,10 +141,10 @@ namespace ZalveRo
 			BABBABAA330 = inConnectionString;
 			BAABABAA362.ConnectionString = BABBABAA330;
 			InitializeComponent();
-			BBABAAAB301.BAAABAAA5494 = ComponentKind.BBABAABB3115;
+			secondaryRecord.BAAABAAA5494 = ComponentKind.BBABAABB3115;
 			// Marks this control as the one that table instructions are meant for. BABAABBA344
 			// asserts on this value.
-			BBABAAAB301.BAAABAAA5494 = InstructionTarget;
+			secondaryRecord.BAAABAAA5494 = InstructionTarget;
 			ImageUpdateAdapter = new System.Data.SqlClient.SqlDataAdapter();
 			ImageUpdateAdapter.UpdateCommand = new System.Data.SqlClient.SqlCommand();
 			ImageUpdateAdapter.UpdateCommand.Connection = BAABABAA362;
@@ -181,13 +181,13 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 			case BABBBAAA4166.BABAAABB4187:
-				BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+				currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 				break;
 			case BABBBAAA4166.ABBABBBB4239:
-				BBABAAAA302.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
+				currentRecord.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
 				break;
 			case BABBBAAA4166.AABBBBAA4290:
-				BBABAAAA302.ABBBABAB5513 = inSendTableInstruction.ABBBABAB5513;
+				currentRecord.ABBBABAB5513 = inSendTableInstruction.ABBBABAB5513;
 				break;
 			}
 		}
@@ -236,12 +236,12 @@ namespace ZalveRo
 			// The defaults table is requested through OnFillTable only when it is missing. A
 			// listener must fill it synchronously by calling BABAABBA344, because the assert below
 			// reads it straight away.
-			if (BBABAAAA302.ABBBABAB5513 == null)
+			if (currentRecord.ABBBABAB5513 == null)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
 			}
-			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in BBABAAAA302.ABBBABAB5513)
+			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in currentRecord.ABBBABAB5513)
 			{
 				// The item type is compared as its ushort value, which is how it is stored in the
 				// row.
@@ -265,55 +265,55 @@ namespace ZalveRo
 		{
 			if (SendAdapter == null) SendAdapter = BABAABBB2647("tSend");
 			int returnValue = 0;
-			BBABAAAA302.theSendTable = new tSendDataSet.tSendDataTable();
-			BBABAAAA302.theSendRow = BBABAAAA302.theSendTable.NewtSendRow();
+			currentRecord.theSendTable = new tSendDataSet.tSendDataTable();
+			currentRecord.theSendRow = currentRecord.theSendTable.NewtSendRow();
 			// The send row is created under the default Send stereotype whatever the caller
 			// passed.
 			CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Send);
 			switch(inSendInstruction.BBBBABBA5896)
 			{
 				case 3:
-					BBABAAAA302.theSendRow.BBABABBA5672 = 2;
+					currentRecord.theSendRow.BBABABBA5672 = 2;
 					break;
 				case 7:
-					BBABAAAA302.theSendRow.BBABABBA5672 = 3;
+					currentRecord.theSendRow.BBABABBA5672 = 3;
 					break;
 				case 2:
-					BBABAAAA302.theSendRow.BBABABBA5672 = 1;
+					currentRecord.theSendRow.BBABABBA5672 = 1;
 					break;
 			} 
 			returnValue = CreateItemRecord(ShapeKind.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theSendRow.BBBABAAA22 = returnValue;
-			BBABAAAA302.theSendRow.BBABABBA5672 = 0;
-			BBABAAAA302.theSendRow.BBABABAB5673 = inSendInstruction.BBBBBAAA5894;
-			BBABAAAA302.theSendRow.ABBBAABB3211 = inSendInstruction.BBBBBAAA5382;
-			BBABAAAA302.theSendRow.BAAAABAB3193 = inSendInstruction.BBBBABBA5384;
-			BBABAAAA302.theSendRow.chkExtraColumn = inSendInstruction.theExtraColumn;
-			BBABAAAA302.theSendRow.ABBBBAAA3206 = inSendInstruction.BBBBABAB5385;
-			BBABAAAA302.theSendRow.ABBBBABB3203 = inSendInstruction.BBBBABAA5386;
-			BBABAAAA302.theSendRow.ABBBBABA3204 = inSendInstruction.BBBBAABB5387;
-			BBABAAAA302.theSendRow.BAAAAABB3195 = inSendInstruction.BBBBAABA5388;
-			BBABAAAA302.theSendRow.ABBBAAAB3213 = inSendInstruction.BBBBAAAB5389;
-			BBABAAAA302.theSendRow.ABBBABAB3209 = inSendInstruction.BBBBAAAA5390;
-			BBABAAAA302.theSendRow.ABBBBAAB3205 = inSendInstruction.BBBABBBB5391;
-			BBABAAAA302.theSendRow.ABBBAABA3212 = inSendInstruction.BBBABBBA5392;
-			BBABAAAA302.theSendRow.BAAAAABA3196 = inSendInstruction.BBBABBAB5393;
-			BBABAAAA302.theSendRow.ABBBABBA3208 = inSendInstruction.BBBABBAA5394;
-			BBABAAAA302.theSendRow.ABBBABBB3207 = inSendInstruction.BBBABABB5395;
-			BBABAAAA302.theSendRow.ABBBABAA3210 = inSendInstruction.BBBABABA5396;
-			BBABAAAA302.theSendRow.BAAAABAA3194 = inSendInstruction.BBBABAAB5397;
-			BBABAAAA302.theSendRow.ABBBBBAA3202 = inSendInstruction.BBBAABBB5399;
-			BBABAAAA302.theSendRow.BBBBBBBB5631 = true;
+			currentRecord.theSendRow.BBBABAAA22 = returnValue;
+			currentRecord.theSendRow.BBABABBA5672 = 0;
+			currentRecord.theSendRow.BBABABAB5673 = inSendInstruction.BBBBBAAA5894;
+			currentRecord.theSendRow.ABBBAABB3211 = inSendInstruction.BBBBBAAA5382;
+			currentRecord.theSendRow.BAAAABAB3193 = inSendInstruction.BBBBABBA5384;
+			currentRecord.theSendRow.chkExtraColumn = inSendInstruction.theExtraColumn;
+			currentRecord.theSendRow.ABBBBAAA3206 = inSendInstruction.BBBBABAB5385;
+			currentRecord.theSendRow.ABBBBABB3203 = inSendInstruction.BBBBABAA5386;
+			currentRecord.theSendRow.ABBBBABA3204 = inSendInstruction.BBBBAABB5387;
+			currentRecord.theSendRow.BAAAAABB3195 = inSendInstruction.BBBBAABA5388;
+			currentRecord.theSendRow.ABBBAAAB3213 = inSendInstruction.BBBBAAAB5389;
+			currentRecord.theSendRow.ABBBABAB3209 = inSendInstruction.BBBBAAAA5390;
+			currentRecord.theSendRow.ABBBBAAB3205 = inSendInstruction.BBBABBBB5391;
+			currentRecord.theSendRow.ABBBAABA3212 = inSendInstruction.BBBABBBA5392;
+			currentRecord.theSendRow.BAAAAABA3196 = inSendInstruction.BBBABBAB5393;
+			currentRecord.theSendRow.ABBBABBA3208 = inSendInstruction.BBBABBAA5394;
+			currentRecord.theSendRow.ABBBABBB3207 = inSendInstruction.BBBABABB5395;
+			currentRecord.theSendRow.ABBBABAA3210 = inSendInstruction.BBBABABA5396;
+			currentRecord.theSendRow.BAAAABAA3194 = inSendInstruction.BBBABAAB5397;
+			currentRecord.theSendRow.ABBBBBAA3202 = inSendInstruction.BBBAABBB5399;
+			currentRecord.theSendRow.BBBBBBBB5631 = true;
 			// Creator and second user fields are fixed to 1, and both timestamps use the local
 			// clock.
-			BBABAAAA302.theSendRow.CreatedByUserID = 1;
-			BBABAAAA302.theSendRow.BBABABAA5674 = 1;
-			BBABAAAA302.theSendRow.Created = System.DateTime.Now;
-			BBABAAAA302.theSendRow.BBABAABB5675 = System.DateTime.Now;
-			BBABAAAA302.theSendRow.ABBABAAB149 = 0;
-			BBABAAAA302.theSendRow.ABBABAAA150 = 0;
-			BBABAAAA302.theSendTable.AddtSendRow(BBABAAAA302.theSendRow);
-			SendAdapter.Update(BBABAAAA302.theSendTable);
+			currentRecord.theSendRow.CreatedByUserID = 1;
+			currentRecord.theSendRow.BBABABAA5674 = 1;
+			currentRecord.theSendRow.Created = System.DateTime.Now;
+			currentRecord.theSendRow.BBABAABB5675 = System.DateTime.Now;
+			currentRecord.theSendRow.ABBABAAB149 = 0;
+			currentRecord.theSendRow.ABBABAAA150 = 0;
+			currentRecord.theSendTable.AddtSendRow(currentRecord.theSendRow);
+			SendAdapter.Update(currentRecord.theSendTable);
 			return returnValue;
 		}
 		/// <summary>
@@ -392,31 +392,31 @@ namespace ZalveRo
 		{
 			if (ImageAdapter == null) ImageAdapter = BABAABBB2647("tImage");
 			int returnValue = 0;
-			BBABAAAA302.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
-			BBABAAAA302.theImageRow = BBABAAAA302.ABAABBAA5554.NewtImageRow();
-			BBABAAAA302.theImageRow.AABBBBBA192 = inFileName;
+			currentRecord.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
+			currentRecord.theImageRow = currentRecord.ABAABBAA5554.NewtImageRow();
+			currentRecord.theImageRow.AABBBBBA192 = inFileName;
 			// Here returnValue is still 0, so the image row is first stored with ItemID 0 until
 			// the update below.
-			BBABAAAA302.theImageRow.BBBABAAA22 = returnValue;
+			currentRecord.theImageRow.BBBABAAA22 = returnValue;
 
-			BBABAAAA302.theImageRow.ABBABAAB149 = 0;
-			BBABAAAA302.theImageRow.ABBABAAA150 = 0;
+			currentRecord.theImageRow.ABBABAAB149 = 0;
+			currentRecord.theImageRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABAABBAA5554.AddtImageRow(BBABAAAA302.theImageRow);
-			ImageAdapter.Update(BBABAAAA302.ABAABBAA5554);
+			currentRecord.ABAABBAA5554.AddtImageRow(currentRecord.theImageRow);
+			ImageAdapter.Update(currentRecord.ABAABBAA5554);
 
 			// The ImageID is read back from the row after Update, so the adapter's insert must
 			// refresh the key into the row.
-			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, BBABAAAA302.theImageRow.BABBAABA1612, inName, true, inDocumentation, false);
+			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, currentRecord.theImageRow.BABBAABA1612, inName, true, inDocumentation, false);
 
-			BBABAAAA302.theImageRow.BBBABAAA22 = returnValue;
+			currentRecord.theImageRow.BBBABAAA22 = returnValue;
 
 			// A direct parameterised UPDATE is used here rather than the adapter, because the
 			// row's ItemID is set only after the insert.
 			ImageUpdateAdapter.UpdateCommand.CommandText = "UPDATE [tImage] SET [ItemID] = @ItemID WHERE ImageID = @ImageID";
 			ImageUpdateAdapter.UpdateCommand.Parameters.Clear();
 			ImageUpdateAdapter.UpdateCommand.Parameters.AddWithValue("@ItemID", returnValue);
-			ImageUpdateAdapter.UpdateCommand.Parameters.AddWithValue("@ImageID", BBABAAAA302.theImageRow.BABBAABA1612);
+			ImageUpdateAdapter.UpdateCommand.Parameters.AddWithValue("@ImageID", currentRecord.theImageRow.BABBAABA1612);
 			// The connection is opened and closed here explicitly. If Open throws, the exception
 			// leaves the method before the try.
 			ImageUpdateAdapter.UpdateCommand.Connection.Open();
@@ -434,7 +434,7 @@ namespace ZalveRo
 			ImageUpdateAdapter.UpdateCommand.Connection.Close();
 
 			if (inForceRefresh) OnForceImageRefresh(this, new System.EventArgs());
-			if (inReturnImageID) return BBABAAAA302.theImageRow.BABBAABA1612;
+			if (inReturnImageID) return currentRecord.theImageRow.BABBAABA1612;
 			return returnValue;
 		}
 		/// <summary>
@@ -445,20 +445,20 @@ namespace ZalveRo
 		{
 			if (StereotypeAdapter == null) StereotypeAdapter = BABAABBB2647("tStereotype");
 			int returnValue = 0;
-			BBABAAAA302.theStereotypeTable = new tStereotypeDataSet.tStereotypeDataTable();
-			BBABAAAA302.theStereotypeRow = BBABAAAA302.theStereotypeTable.NewtStereotypeRow();
+			currentRecord.theStereotypeTable = new tStereotypeDataSet.tStereotypeDataTable();
+			currentRecord.theStereotypeRow = currentRecord.theStereotypeTable.NewtStereotypeRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theStereotypeRow.BBBABAAA22 = returnValue;
-			BBABAAAA302.theStereotypeRow.DefaultStereotype = false;
-			BBABAAAA302.theStereotypeRow.ConfigurationElement = false;
-			BBABAAAA302.theStereotypeRow.ItemTypeID = 0;
-			BBABAAAA302.theStereotypeRow.PureUML = false;
-			BBABAAAA302.theStereotypeRow.ABBABAAB149 = 0;
-			BBABAAAA302.theStereotypeRow.ABBABAAA150 = 0;
+			currentRecord.theStereotypeRow.BBBABAAA22 = returnValue;
+			currentRecord.theStereotypeRow.DefaultStereotype = false;
+			currentRecord.theStereotypeRow.ConfigurationElement = false;
+			currentRecord.theStereotypeRow.ItemTypeID = 0;
+			currentRecord.theStereotypeRow.PureUML = false;
+			currentRecord.theStereotypeRow.ABBABAAB149 = 0;
+			currentRecord.theStereotypeRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.theStereotypeTable.AddtStereotypeRow(BBABAAAA302.theStereotypeRow);
-			StereotypeAdapter.Update(BBABAAAA302.theStereotypeTable);
+			currentRecord.theStereotypeTable.AddtStereotypeRow(currentRecord.theStereotypeRow);
+			StereotypeAdapter.Update(currentRecord.theStereotypeTable);
 
 			return returnValue;
 		}
@@ -535,52 +535,52 @@ namespace ZalveRo
 		{
 			if (RequirementAdapter == null) RequirementAdapter = BABAABBB2647("tRequirement");
 			int returnValue = 0;
-			BBABAAAA302.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
-			BBABAAAA302.theRequirementRow = BBABAAAA302.ABAABAAA5558.NewtRequirementRow();
+			currentRecord.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
+			currentRecord.theRequirementRow = currentRecord.ABAABAAA5558.NewtRequirementRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theRequirementRow.BBBABAAA22 = returnValue;
-			BBABAAAA302.theRequirementRow.AAAAAABB3323 = 0;
-			BBABAAAA302.theRequirementRow.ABABABBA1448 = 0;
-			BBABAAAA302.theRequirementRow.ABBBBBAA130 = 1;
-			BBABAAAA302.theRequirementRow.AAAAAABA3324 = 0;
-			BBABAAAA302.theRequirementRow.AAAAAAAB3325 = 0;
-			BBABAAAA302.theRequirementRow.AAAAAAAA3326 = 0;
-			BBABAAAA302.theRequirementRow.BBBBBBBB3327 = 0;
-			BBABAAAA302.theRequirementRow.BBBBBBBA3328 = 0;
-			BBABAAAA302.theRequirementRow.BBBBBBAB3329 = 0;
-			BBABAAAA302.theRequirementRow.Tag = 0;
-			BBABAAAA302.theRequirementRow.BBBBBABB3331 = 0;
-			BBABAAAA302.theRequirementRow.BBBBBABA3332 = "";
-			BBABAAAA302.theRequirementRow.BBBBBAAB3333 = 0;
-			BBABAAAA302.theRequirementRow.BBBBBAAA3334 = "";
-			BBABAAAA302.theRequirementRow.BBBBABBB3335 = "";
-			BBABAAAA302.theRequirementRow.ABBBBABB131 = "";
-			BBABAAAA302.theRequirementRow.ABBBBABA132 = "";
-			BBABAAAA302.theRequirementRow.ABBBBAAB133 = System.DateTime.Now;
-			BBABAAAA302.theRequirementRow.ABBBBAAA134 = "";
-			BBABAAAA302.theRequirementRow.BBBBABBA3336 = System.DateTime.Now;
-			BBABAAAA302.theRequirementRow.BBBBABAB3337 = false;
-			BBABAAAA302.theRequirementRow.BBBBABAA3338 = false;
-			BBABAAAA302.theRequirementRow.BBBBAABB3339 = true;
-			BBABAAAA302.theRequirementRow.AABBBABB1475 = 0;
-			BBABAAAA302.theRequirementRow.BBBBAABA3340 = "";
-			BBABAAAA302.theRequirementRow.BBBBAAAB3341 = "";
-			BBABAAAA302.theRequirementRow.BBBBAAAA3342 = "";
-			BBABAAAA302.theRequirementRow.BBBABBBB3343 = "";
-			BBABAAAA302.theRequirementRow.BBBABBBA3344 = "";
-			BBABAAAA302.theRequirementRow.BBBABBAB3345 = "";
-			BBABAAAA302.theRequirementRow.BBBABBAA3346 = "";
-			BBABAAAA302.theRequirementRow.BBBABABB3347 = "";
-			BBABAAAA302.theRequirementRow.BBBABABA3348 = "";
-			BBABAAAA302.theRequirementRow.BBBABAAB3349 = false;
-			BBABAAAA302.theRequirementRow.BBBABAAA3350 = false;
-			BBABAAAA302.theRequirementRow.BBBBBBAA3330 = 0;
-			BBABAAAA302.theRequirementRow.ABBABAAB149 = 0;
-			BBABAAAA302.theRequirementRow.ABBABAAA150 = 0;
+			currentRecord.theRequirementRow.BBBABAAA22 = returnValue;
+			currentRecord.theRequirementRow.AAAAAABB3323 = 0;
+			currentRecord.theRequirementRow.ABABABBA1448 = 0;
+			currentRecord.theRequirementRow.ABBBBBAA130 = 1;
+			currentRecord.theRequirementRow.AAAAAABA3324 = 0;
+			currentRecord.theRequirementRow.AAAAAAAB3325 = 0;
+			currentRecord.theRequirementRow.AAAAAAAA3326 = 0;
+			currentRecord.theRequirementRow.BBBBBBBB3327 = 0;
+			currentRecord.theRequirementRow.BBBBBBBA3328 = 0;
+			currentRecord.theRequirementRow.BBBBBBAB3329 = 0;
+			currentRecord.theRequirementRow.Tag = 0;
+			currentRecord.theRequirementRow.BBBBBABB3331 = 0;
+			currentRecord.theRequirementRow.BBBBBABA3332 = "";
+			currentRecord.theRequirementRow.BBBBBAAB3333 = 0;
+			currentRecord.theRequirementRow.BBBBBAAA3334 = "";
+			currentRecord.theRequirementRow.BBBBABBB3335 = "";
+			currentRecord.theRequirementRow.ABBBBABB131 = "";
+			currentRecord.theRequirementRow.ABBBBABA132 = "";
+			currentRecord.theRequirementRow.ABBBBAAB133 = System.DateTime.Now;
+			currentRecord.theRequirementRow.ABBBBAAA134 = "";
+			currentRecord.theRequirementRow.BBBBABBA3336 = System.DateTime.Now;
+			currentRecord.theRequirementRow.BBBBABAB3337 = false;
+			currentRecord.theRequirementRow.BBBBABAA3338 = false;
+			currentRecord.theRequirementRow.BBBBAABB3339 = true;
+			currentRecord.theRequirementRow.AABBBABB1475 = 0;
+			currentRecord.theRequirementRow.BBBBAABA3340 = "";
+			currentRecord.theRequirementRow.BBBBAAAB3341 = "";
+			currentRecord.theRequirementRow.BBBBAAAA3342 = "";
+			currentRecord.theRequirementRow.BBBABBBB3343 = "";
+			currentRecord.theRequirementRow.BBBABBBA3344 = "";
+			currentRecord.theRequirementRow.BBBABBAB3345 = "";
+			currentRecord.theRequirementRow.BBBABBAA3346 = "";
+			currentRecord.theRequirementRow.BBBABABB3347 = "";
+			currentRecord.theRequirementRow.BBBABABA3348 = "";
+			currentRecord.theRequirementRow.BBBABAAB3349 = false;
+			currentRecord.theRequirementRow.BBBABAAA3350 = false;
+			currentRecord.theRequirementRow.BBBBBBAA3330 = 0;
+			currentRecord.theRequirementRow.ABBABAAB149 = 0;
+			currentRecord.theRequirementRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABAABAAA5558.AddtRequirementRow(BBABAAAA302.theRequirementRow);
-			RequirementAdapter.Update(BBABAAAA302.ABAABAAA5558);
+			currentRecord.ABAABAAA5558.AddtRequirementRow(currentRecord.theRequirementRow);
+			RequirementAdapter.Update(currentRecord.ABAABAAA5558);
 			return returnValue;
 		}
 		
@@ -592,27 +592,27 @@ namespace ZalveRo
 			if (BenefitAdapter == null) BenefitAdapter = BABAABBB2647("tBenefit");
 			
 			int returnValue = 0;
-			BBABAAAA302.AABBBBBA5568 = new tBenefitDataSet.tBenefitDataTable();
-			BBABAAAA302.theBenefitRow = BBABAAAA302.AABBBBBA5568.NewtBenefitRow();
+			currentRecord.AABBBBBA5568 = new tBenefitDataSet.tBenefitDataTable();
+			currentRecord.theBenefitRow = currentRecord.AABBBBBA5568.NewtBenefitRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theBenefitRow.BBBABAAA22 = returnValue;
-			BBABAAAA302.theBenefitRow.ABBBABAB5769 = 0;
-			BBABAAAA302.theBenefitRow.ABBBABAA5770 = 0;
-			BBABAAAA302.theBenefitRow.ABBBAABB5771 = 0;
-			BBABAAAA302.theBenefitRow.ABBBAABA5772 = "";
-			BBABAAAA302.theBenefitRow.ABBBAAAB5773 = "";
-			BBABAAAA302.theBenefitRow.ABBBAAAA5774 = "";
-			BBABAAAA302.theBenefitRow.ABBABBBB5775 = "";
-			BBABAAAA302.theBenefitRow.ABBABBBA5776 = "";
-			BBABAAAA302.theBenefitRow.ABBABBAB5777 = "";
-			BBABAAAA302.theBenefitRow.ABBABBAA5778 = "";
-			BBABAAAA302.theBenefitRow.ABBABABB5779 = "";
-			BBABAAAA302.theBenefitRow.ABBABAAB149 = 0;
-			BBABAAAA302.theBenefitRow.ABBABAAA150 = 0;
+			currentRecord.theBenefitRow.BBBABAAA22 = returnValue;
+			currentRecord.theBenefitRow.ABBBABAB5769 = 0;
+			currentRecord.theBenefitRow.ABBBABAA5770 = 0;
+			currentRecord.theBenefitRow.ABBBAABB5771 = 0;
+			currentRecord.theBenefitRow.ABBBAABA5772 = "";
+			currentRecord.theBenefitRow.ABBBAAAB5773 = "";
+			currentRecord.theBenefitRow.ABBBAAAA5774 = "";
+			currentRecord.theBenefitRow.ABBABBBB5775 = "";
+			currentRecord.theBenefitRow.ABBABBBA5776 = "";
+			currentRecord.theBenefitRow.ABBABBAB5777 = "";
+			currentRecord.theBenefitRow.ABBABBAA5778 = "";
+			currentRecord.theBenefitRow.ABBABABB5779 = "";
+			currentRecord.theBenefitRow.ABBABAAB149 = 0;
+			currentRecord.theBenefitRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBBBA5568.AddtBenefitRow(BBABAAAA302.theBenefitRow);
-			BenefitAdapter.Update(BBABAAAA302.AABBBBBA5568);
+			currentRecord.AABBBBBA5568.AddtBenefitRow(currentRecord.theBenefitRow);
+			BenefitAdapter.Update(currentRecord.AABBBBBA5568);
 			return returnValue;
 		}
 		/// <summary>
@@ -622,25 +622,25 @@ namespace ZalveRo
 		private int CreateClass(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ClassAdapter == null) ClassAdapter = BABAABBB2647("tClass");
-			BBABAAAA302.ABBABAAA5526 = new tClassDataSet.tClassDataTable();
-			BBABAAAA302.theClassRow = BBABAAAA302.ABBABAAA5526.NewtClassRow();
+			currentRecord.ABBABAAA5526 = new tClassDataSet.tClassDataTable();
+			currentRecord.theClassRow = currentRecord.ABBABAAA5526.NewtClassRow();
 			
 			// The item row is written first so the type row can carry its ID. If that insert
 			// yields 0, the type row is still written with ID 0.
-			BBABAAAA302.theClassRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theClassRow.ABBAAABA156 = 1;
-			BBABAAAA302.theClassRow.ABBAAAAA158 = 1;
-			BBABAAAA302.theClassRow.ABABBBBB159 = 1;
-			BBABAAAA302.theClassRow.ABABBBBA160 = "";
-			BBABAAAA302.theClassRow.ABABBBAB161 = false;
-			BBABAAAA302.theClassRow.ABABBBAA162 = false;
-			BBABAAAA302.theClassRow.ABABBABB163 = false;
-			BBABAAAA302.theClassRow.ABBABAAB149 = 0;
-			BBABAAAA302.theClassRow.ABBABAAA150 = 0;
+			currentRecord.theClassRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theClassRow.ABBAAABA156 = 1;
+			currentRecord.theClassRow.ABBAAAAA158 = 1;
+			currentRecord.theClassRow.ABABBBBB159 = 1;
+			currentRecord.theClassRow.ABABBBBA160 = "";
+			currentRecord.theClassRow.ABABBBAB161 = false;
+			currentRecord.theClassRow.ABABBBAA162 = false;
+			currentRecord.theClassRow.ABABBABB163 = false;
+			currentRecord.theClassRow.ABBABAAB149 = 0;
+			currentRecord.theClassRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBABAAA5526.AddtClassRow(BBABAAAA302.theClassRow);
-			ClassAdapter.Update(BBABAAAA302.ABBABAAA5526);
-			return BBABAAAA302.theClassRow.BBBABAAA22;
+			currentRecord.ABBABAAA5526.AddtClassRow(currentRecord.theClassRow);
+			ClassAdapter.Update(currentRecord.ABBABAAA5526);
+			return currentRecord.theClassRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Attribute rows start with numeric fields 0, text empty and flags false.
@@ -648,22 +648,22 @@ namespace ZalveRo
 		private int CreateAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (AttributeAdapter == null) AttributeAdapter = BABAABBB2647("tAttribute");
-			BBABAAAA302.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
-			BBABAAAA302.theAttributeRow = BBABAAAA302.ABBAAAAB5533.NewtAttributeRow();
+			currentRecord.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
+			currentRecord.theAttributeRow = currentRecord.ABBAAAAB5533.NewtAttributeRow();
 
-			BBABAAAA302.theAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theAttributeRow.AAAABBBB1775 = 0;
-			BBABAAAA302.theAttributeRow.AAAABBBA1776 = 0;
-			BBABAAAA302.theAttributeRow.AAAABBAB1777 = "";
-			BBABAAAA302.theAttributeRow.AAABAAAB1773 = "";
-			BBABAAAA302.theAttributeRow.AAAABBAA1778 = false;
-			BBABAAAA302.theAttributeRow.AAAABABB1779 = false;
-			BBABAAAA302.theAttributeRow.ABBABAAB149 = 0;
-			BBABAAAA302.theAttributeRow.ABBABAAA150 = 0;
+			currentRecord.theAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theAttributeRow.AAAABBBB1775 = 0;
+			currentRecord.theAttributeRow.AAAABBBA1776 = 0;
+			currentRecord.theAttributeRow.AAAABBAB1777 = "";
+			currentRecord.theAttributeRow.AAABAAAB1773 = "";
+			currentRecord.theAttributeRow.AAAABBAA1778 = false;
+			currentRecord.theAttributeRow.AAAABABB1779 = false;
+			currentRecord.theAttributeRow.ABBABAAB149 = 0;
+			currentRecord.theAttributeRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBAAAAB5533.AddtAttributeRow(BBABAAAA302.theAttributeRow);
-			AttributeAdapter.Update(BBABAAAA302.ABBAAAAB5533);
-			return BBABAAAA302.theAttributeRow.BBBABAAA22;
+			currentRecord.ABBAAAAB5533.AddtAttributeRow(currentRecord.theAttributeRow);
+			AttributeAdapter.Update(currentRecord.ABBAAAAB5533);
+			return currentRecord.theAttributeRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Operation rows start with two numeric fields set to 1 and every text field empty.
@@ -671,28 +671,28 @@ namespace ZalveRo
 		private int CreateOperation(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OperationAdapter == null) OperationAdapter = BABAABBB2647("tOperation");
-			BBABAAAA302.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable();
-			BBABAAAA302.theOperationRow = BBABAAAA302.ABBAAAAA5534.NewtOperationRow();
+			currentRecord.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable();
+			currentRecord.theOperationRow = currentRecord.ABBAAAAA5534.NewtOperationRow();
 
-			BBABAAAA302.theOperationRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theOperationRow.ReturnTypeClassificationID = 1;
-			BBABAAAA302.theOperationRow.ConcurrencyID = 1;
-			BBABAAAA302.theOperationRow.ReturnType = "";
-			BBABAAAA302.theOperationRow.Protocol = "";
-			BBABAAAA302.theOperationRow.Qualifications = "";
-			BBABAAAA302.theOperationRow.Exceptions = "";
-			BBABAAAA302.theOperationRow.OperationSize = "";
-			BBABAAAA302.theOperationRow.OperationTime = "";
-			BBABAAAA302.theOperationRow.PreConditions = "";
-			BBABAAAA302.theOperationRow.PostConditions = "";
-			BBABAAAA302.theOperationRow.Semantics = "";
-			BBABAAAA302.theOperationRow.PostConditions = "";
-			BBABAAAA302.theOperationRow.ABBABAAB149 = 0;
-			BBABAAAA302.theOperationRow.ABBABAAA150 = 0;
+			currentRecord.theOperationRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theOperationRow.ReturnTypeClassificationID = 1;
+			currentRecord.theOperationRow.ConcurrencyID = 1;
+			currentRecord.theOperationRow.ReturnType = "";
+			currentRecord.theOperationRow.Protocol = "";
+			currentRecord.theOperationRow.Qualifications = "";
+			currentRecord.theOperationRow.Exceptions = "";
+			currentRecord.theOperationRow.OperationSize = "";
+			currentRecord.theOperationRow.OperationTime = "";
+			currentRecord.theOperationRow.PreConditions = "";
+			currentRecord.theOperationRow.PostConditions = "";
+			currentRecord.theOperationRow.Semantics = "";
+			currentRecord.theOperationRow.PostConditions = "";
+			currentRecord.theOperationRow.ABBABAAB149 = 0;
+			currentRecord.theOperationRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBAAAAA5534.AddtOperationRow(BBABAAAA302.theOperationRow);
-			OperationAdapter.Update(BBABAAAA302.ABBAAAAA5534);
-			return BBABAAAA302.theOperationRow.BBBABAAA22;
+			currentRecord.ABBAAAAA5534.AddtOperationRow(currentRecord.theOperationRow);
+			OperationAdapter.Update(currentRecord.ABBAAAAA5534);
+			return currentRecord.theOperationRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Actor rows start with the same defaults as class rows, plus one more field set to 1.
@@ -700,24 +700,24 @@ namespace ZalveRo
 		private int CreateActor(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActorAdapter == null) ActorAdapter = BABAABBB2647("tActor");
-			BBABAAAA302.theActorTable = new tActorDataSet.tActorDataTable();
-			BBABAAAA302.theActorRow = BBABAAAA302.theActorTable.NewtActorRow();
+			currentRecord.theActorTable = new tActorDataSet.tActorDataTable();
+			currentRecord.theActorRow = currentRecord.theActorTable.NewtActorRow();
 
-			BBABAAAA302.theActorRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theActorRow.ClassTypeID = 1;
-			BBABAAAA302.theActorRow.ABBAAAAB157 = 1;
-			BBABAAAA302.theActorRow.MultiplicityID = 1;
-			BBABAAAA302.theActorRow.ConcurrencyID = 1;
-			BBABAAAA302.theActorRow.SpaceSetting = 0;
-			BBABAAAA302.theActorRow.Abstract = false;
-			BBABAAAA302.theActorRow.ShowInherited = false;
-			BBABAAAA302.theActorRow.Persistent = false;
-			BBABAAAA302.theActorRow.ABBABAAB149 = 0;
-			BBABAAAA302.theActorRow.ABBABAAA150 = 0;
+			currentRecord.theActorRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theActorRow.ClassTypeID = 1;
+			currentRecord.theActorRow.ABBAAAAB157 = 1;
+			currentRecord.theActorRow.MultiplicityID = 1;
+			currentRecord.theActorRow.ConcurrencyID = 1;
+			currentRecord.theActorRow.SpaceSetting = 0;
+			currentRecord.theActorRow.Abstract = false;
+			currentRecord.theActorRow.ShowInherited = false;
+			currentRecord.theActorRow.Persistent = false;
+			currentRecord.theActorRow.ABBABAAB149 = 0;
+			currentRecord.theActorRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.theActorTable.AddtActorRow(BBABAAAA302.theActorRow);
-			ActorAdapter.Update(BBABAAAA302.theActorTable);
-			return BBABAAAA302.theActorRow.BBBABAAA22;
+			currentRecord.theActorTable.AddtActorRow(currentRecord.theActorRow);
+			ActorAdapter.Update(currentRecord.theActorTable);
+			return currentRecord.theActorRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Package rows start with 0 and false.
@@ -725,18 +725,18 @@ namespace ZalveRo
 		private int CreatePackage(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (PackageAdapter == null) PackageAdapter = BABAABBB2647("tPackage");
-			BBABAAAA302.ABABAABA5548 = new tPackageDataSet.tPackageDataTable();
-			BBABAAAA302.thePackageRow = BBABAAAA302.ABABAABA5548.NewtPackageRow();
+			currentRecord.ABABAABA5548 = new tPackageDataSet.tPackageDataTable();
+			currentRecord.thePackageRow = currentRecord.ABABAABA5548.NewtPackageRow();
 
-			BBABAAAA302.thePackageRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.thePackageRow.ABBBAAAB2445 = 0;
-			BBABAAAA302.thePackageRow.AABBBAAB2501 = false;
-			BBABAAAA302.thePackageRow.ABBABAAB149 = 0;
-			BBABAAAA302.thePackageRow.ABBABAAA150 = 0;
+			currentRecord.thePackageRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.thePackageRow.ABBBAAAB2445 = 0;
+			currentRecord.thePackageRow.AABBBAAB2501 = false;
+			currentRecord.thePackageRow.ABBABAAB149 = 0;
+			currentRecord.thePackageRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABABAABA5548.AddtPackageRow(BBABAAAA302.thePackageRow);
-			PackageAdapter.Update(BBABAAAA302.ABABAABA5548);
-			return BBABAAAA302.thePackageRow.BBBABAAA22;
+			currentRecord.ABABAABA5548.AddtPackageRow(currentRecord.thePackageRow);
+			PackageAdapter.Update(currentRecord.ABABAABA5548);
+			return currentRecord.thePackageRow.BBBABAAA22;
 		}
 		
 		/// <summary>
@@ -745,35 +745,35 @@ namespace ZalveRo
 		private int CreateUseCase(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (UseCaseAdapter == null) UseCaseAdapter = BABAABBB2647("tUseCase");
-			BBABAAAA302.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable();
-			BBABAAAA302.theUseCaseRow = BBABAAAA302.ABAAAAAA5566.NewtUseCaseRow();
+			currentRecord.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable();
+			currentRecord.theUseCaseRow = currentRecord.ABAAAAAA5566.NewtUseCaseRow();
 
-			BBABAAAA302.theUseCaseRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theUseCaseRow.Rank = "";
-			BBABAAAA302.theUseCaseRow.ABABBBAB161 = false;
-			BBABAAAA302.theUseCaseRow.MainActorItemID = UnknownUseCaseActorID;
-			BBABAAAA302.theUseCaseRow.Rank = "";
-			BBABAAAA302.theUseCaseRow.ABABBBAB161 = false;
-			BBABAAAA302.theUseCaseRow.AsIs = false;
-			BBABAAAA302.theUseCaseRow.ToBe = false;
-			BBABAAAA302.theUseCaseRow.CostToConsume = 0;
-			BBABAAAA302.theUseCaseRow.CostToProvide = 0;
-			BBABAAAA302.theUseCaseRow.PreConditions = "";
-			BBABAAAA302.theUseCaseRow.BAABAABA1388 = "";
-			BBABAAAA302.theUseCaseRow.BAABAAAB1389 = "";
-			BBABAAAA302.theUseCaseRow.PostConditions = "";
-			BBABAAAA302.theUseCaseRow.StartsWhen = "";
-			BBABAAAA302.theUseCaseRow.NormalFlow = "";
-			BBABAAAA302.theUseCaseRow.AlternateFlow01 = "";
-			BBABAAAA302.theUseCaseRow.AlternateFlow02 = "";
-			BBABAAAA302.theUseCaseRow.AlternateFlow03 = "";
-			BBABAAAA302.theUseCaseRow.FinishesWhen = "";
-			BBABAAAA302.theUseCaseRow.ABBABAAB149 = 0;
-			BBABAAAA302.theUseCaseRow.ABBABAAA150 = 0;
-			BBABAAAA302.ABAAAAAA5566.AddtUseCaseRow(BBABAAAA302.theUseCaseRow);
+			currentRecord.theUseCaseRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theUseCaseRow.Rank = "";
+			currentRecord.theUseCaseRow.ABABBBAB161 = false;
+			currentRecord.theUseCaseRow.MainActorItemID = UnknownUseCaseActorID;
+			currentRecord.theUseCaseRow.Rank = "";
+			currentRecord.theUseCaseRow.ABABBBAB161 = false;
+			currentRecord.theUseCaseRow.AsIs = false;
+			currentRecord.theUseCaseRow.ToBe = false;
+			currentRecord.theUseCaseRow.CostToConsume = 0;
+			currentRecord.theUseCaseRow.CostToProvide = 0;
+			currentRecord.theUseCaseRow.PreConditions = "";
+			currentRecord.theUseCaseRow.BAABAABA1388 = "";
+			currentRecord.theUseCaseRow.BAABAAAB1389 = "";
+			currentRecord.theUseCaseRow.PostConditions = "";
+			currentRecord.theUseCaseRow.StartsWhen = "";
+			currentRecord.theUseCaseRow.NormalFlow = "";
+			currentRecord.theUseCaseRow.AlternateFlow01 = "";
+			currentRecord.theUseCaseRow.AlternateFlow02 = "";
+			currentRecord.theUseCaseRow.AlternateFlow03 = "";
+			currentRecord.theUseCaseRow.FinishesWhen = "";
+			currentRecord.theUseCaseRow.ABBABAAB149 = 0;
+			currentRecord.theUseCaseRow.ABBABAAA150 = 0;
+			currentRecord.ABAAAAAA5566.AddtUseCaseRow(currentRecord.theUseCaseRow);
 
-			UseCaseAdapter.Update(BBABAAAA302.ABAAAAAA5566);
-			return BBABAAAA302.theUseCaseRow.BBBABAAA22;
+			UseCaseAdapter.Update(currentRecord.ABAAAAAA5566);
+			return currentRecord.theUseCaseRow.BBBABAAA22;
 		}
 		
 		/// <summary>
@@ -782,17 +782,17 @@ namespace ZalveRo
 		private int CreateURL(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (URLAdapter == null) URLAdapter = BABAABBB2647("tURL");
-			BBABAAAA302.AABBBBBB5567 = new tURLDataSet.tURLDataTable();
-			BBABAAAA302.theURLRow = BBABAAAA302.AABBBBBB5567.NewtURLRow();
+			currentRecord.AABBBBBB5567 = new tURLDataSet.tURLDataTable();
+			currentRecord.theURLRow = currentRecord.AABBBBBB5567.NewtURLRow();
 
-			BBABAAAA302.theURLRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theURLRow.BAABBAAA3174 = "";
-			BBABAAAA302.theURLRow.ABBABAAB149 = 0;
-			BBABAAAA302.theURLRow.ABBABAAA150 = 0;
+			currentRecord.theURLRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theURLRow.BAABBAAA3174 = "";
+			currentRecord.theURLRow.ABBABAAB149 = 0;
+			currentRecord.theURLRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBBBB5567.AddtURLRow(BBABAAAA302.theURLRow);
-			URLAdapter.Update(BBABAAAA302.AABBBBBB5567);
-			return BBABAAAA302.theURLRow.BBBABAAA22;
+			currentRecord.AABBBBBB5567.AddtURLRow(currentRecord.theURLRow);
+			URLAdapter.Update(currentRecord.AABBBBBB5567);
+			return currentRecord.theURLRow.BBBABAAA22;
 		}
 		
 		private int CreateTextBox(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
@@ -817,14 +817,14 @@ namespace ZalveRo
 
 			// The table fields table is created if missing and filled only when it is empty. A
 			// listener must fill it during OnFillTable for the assert to hold.
-			if (BBABAAAA302.AABBAAAB5581 == null)
+			if (currentRecord.AABBAAAB5581 == null)
 			{
-				BBABAAAA302.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable();
+				currentRecord.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable();
 			}
-			if (BBABAAAA302.AABBAAAB5581.Count == 0)
+			if (currentRecord.AABBAAAB5581.Count == 0)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
 			}			
 			// inForceRefresh is true so listeners reload images once the link is written.
 			return CreateImage(ShapeKind.Image, DiagramThumbnailsFolderItemID, inItemID.ToString().Trim() + " Thumbnail", "DiagramThumbnails\\" + inItemID.ToString().Trim() + "tn.jpg", "", true, true);
@@ -839,52 +839,52 @@ namespace ZalveRo
 		{
 
 			if (DiagramAdapter == null) DiagramAdapter = BABAABBB2647("tDiagram");
-			BBABAAAA302.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
-			BBABAAAA302.theDiagramRow = BBABAAAA302.ABABAABB4523.NewtDiagramRow();
+			currentRecord.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
+			currentRecord.theDiagramRow = currentRecord.ABABAABB4523.NewtDiagramRow();
 
-			BBABAAAA302.theDiagramRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, true);
+			currentRecord.theDiagramRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, true);
 
-			BBABAAAA302.theDiagramRow.BBBABAAB1557 = 0;
-			BBABAAAA302.theDiagramRow.BBAAAABB3899 = 0;
-			BBABAAAA302.theDiagramRow.BBAAAABA3900 = 0;
-			BBABAAAA302.theDiagramRow.BBAAAAAB3901 = 0;
-			BBABAAAA302.theDiagramRow.AAABBAAB2277 = 0;
-			BBABAAAA302.theDiagramRow.AAABBABA2276 = 0;
-			BBABAAAA302.theDiagramRow.ABABBABA2212 = 1;
-			BBABAAAA302.theDiagramRow.BBAAAAAA3902 = false;
-			BBABAAAA302.theDiagramRow.BABBBBBB3903 = true;
-			BBABAAAA302.theDiagramRow.BABAAABB1627 = false;
-			BBABAAAA302.theDiagramRow.BABBBBBA3904 = "No generated description";
-			BBABAAAA302.theDiagramRow.BABBBBAB3905 = 0;
-			BBABAAAA302.theDiagramRow.BABBBBAA3906 = 0;
-			BBABAAAA302.theDiagramRow.BABBBABB3907 = true;
+			currentRecord.theDiagramRow.BBBABAAB1557 = 0;
+			currentRecord.theDiagramRow.BBAAAABB3899 = 0;
+			currentRecord.theDiagramRow.BBAAAABA3900 = 0;
+			currentRecord.theDiagramRow.BBAAAAAB3901 = 0;
+			currentRecord.theDiagramRow.AAABBAAB2277 = 0;
+			currentRecord.theDiagramRow.AAABBABA2276 = 0;
+			currentRecord.theDiagramRow.ABABBABA2212 = 1;
+			currentRecord.theDiagramRow.BBAAAAAA3902 = false;
+			currentRecord.theDiagramRow.BABBBBBB3903 = true;
+			currentRecord.theDiagramRow.BABAAABB1627 = false;
+			currentRecord.theDiagramRow.BABBBBBA3904 = "No generated description";
+			currentRecord.theDiagramRow.BABBBBAB3905 = 0;
+			currentRecord.theDiagramRow.BABBBBAA3906 = 0;
+			currentRecord.theDiagramRow.BABBBABB3907 = true;
 			// New diagrams take DefaultAuthorItemID as their author, and their language text is
 			// "English".
-			BBABAAAA302.theDiagramRow.BABBBABA3908 = DefaultAuthorItemID;
-			BBABAAAA302.theDiagramRow.BABBBAAB3909 = "English";
-			BBABAAAA302.theDiagramRow.BABBBAAA3910 = "";
-			BBABAAAA302.theDiagramRow.BABBABBB3911 = "";
-			BBABAAAA302.theDiagramRow.BABBABBA3912 = System.DateTime.Now;
-			BBABAAAA302.theDiagramRow.BABBABAB3913 = 0;
-			BBABAAAA302.theDiagramRow.BABBABAA3914 = false;
-			BBABAAAA302.theDiagramRow.ABBABAAB149 = 0;
-			BBABAAAA302.theDiagramRow.ABBABAAA150 = 0;
+			currentRecord.theDiagramRow.BABBBABA3908 = DefaultAuthorItemID;
+			currentRecord.theDiagramRow.BABBBAAB3909 = "English";
+			currentRecord.theDiagramRow.BABBBAAA3910 = "";
+			currentRecord.theDiagramRow.BABBABBB3911 = "";
+			currentRecord.theDiagramRow.BABBABBA3912 = System.DateTime.Now;
+			currentRecord.theDiagramRow.BABBABAB3913 = 0;
+			currentRecord.theDiagramRow.BABBABAA3914 = false;
+			currentRecord.theDiagramRow.ABBABAAB149 = 0;
+			currentRecord.theDiagramRow.ABBABAAA150 = 0;
 			
-			BBABAAAA302.ABABAABB4523.AddtDiagramRow(BBABAAAA302.theDiagramRow);
-			DiagramAdapter.Update(BBABAAAA302.ABABAABB4523);
+			currentRecord.ABABAABB4523.AddtDiagramRow(currentRecord.theDiagramRow);
+			DiagramAdapter.Update(currentRecord.ABABAABB4523);
 
 			// The diagram's commit log row, which the designer's save brings up to date: version,
 			// save time and zoom as the diagram starts, a new version at each save.
-			BBABAAAA302.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable();
-			tDiagramDataSet.tDiagramCommitLogRow commitLogRow = (tDiagramDataSet.tDiagramCommitLogRow)BBABAAAA302.tDiagramCommitLogDataTable.NewRow();
-			commitLogRow.ItemIDofDiagram = BBABAAAA302.theDiagramRow.BBBABAAA22;
-			commitLogRow.DiagramVersion = BBABAAAA302.theDiagramRow.BABBBBAA3906;
-			commitLogRow.SaveTime = BBABAAAA302.theDiagramRow.BABBABBA3912;
-			commitLogRow.ScaleFactor = (double)BBABAAAA302.theDiagramRow.ABABBABA2212;
+			currentRecord.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable();
+			tDiagramDataSet.tDiagramCommitLogRow commitLogRow = (tDiagramDataSet.tDiagramCommitLogRow)currentRecord.tDiagramCommitLogDataTable.NewRow();
+			commitLogRow.ItemIDofDiagram = currentRecord.theDiagramRow.BBBABAAA22;
+			commitLogRow.DiagramVersion = currentRecord.theDiagramRow.BABBBBAA3906;
+			commitLogRow.SaveTime = currentRecord.theDiagramRow.BABBABBA3912;
+			commitLogRow.ScaleFactor = (double)currentRecord.theDiagramRow.ABABBABA2212;
 			commitLogRow.IncrementNeeded = true;
-			BBABAAAA302.tDiagramCommitLogDataTable.Rows.Add(commitLogRow);
-			BABAABBB2647("tDiagramCommitLog").Update(BBABAAAA302.tDiagramCommitLogDataTable);
-			return BBABAAAA302.theDiagramRow.BBBABAAA22;
+			currentRecord.tDiagramCommitLogDataTable.Rows.Add(commitLogRow);
+			BABAABBB2647("tDiagramCommitLog").Update(currentRecord.tDiagramCommitLogDataTable);
+			return currentRecord.theDiagramRow.BBBABAAA22;
 		}
 
 		/// <summary>
@@ -893,31 +893,31 @@ namespace ZalveRo
 		private int CreateLink(ShapeKind inItemTypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, string inDocumentation)
 		{
 			if (LinkAdapter == null) LinkAdapter = BABAABBB2647("tLink");
-			BBABAAAA302.ABABABAA5546 = new tLinkDataSet.tLinkDataTable();
-			BBABAAAA302.theLinkRow = BBABAAAA302.ABABABAA5546.NewtLinkRow();
+			currentRecord.ABABABAA5546 = new tLinkDataSet.tLinkDataTable();
+			currentRecord.theLinkRow = currentRecord.ABABABAA5546.NewtLinkRow();
 
-			BBABAAAA302.theLinkRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theLinkRow.BBBBBAAA4358 = inFromItemID;
-			BBABAAAA302.theLinkRow.BBBBABBB4359 = inToItemID;
-			BBABAAAA302.theLinkRow.BBBBABAB4361 = 0;
-			BBABAAAA302.theLinkRow.BBBBABAA4362 = 0;
-			BBABAAAA302.theLinkRow.BBBBABBA4360 = 0;
-			BBABAAAA302.theLinkRow.BBBBBBBA4352 = 1;
-			BBABAAAA302.theLinkRow.BBBBAABB4363 = "";
-			BBABAAAA302.theLinkRow.AAAABABB1779 = false;
-			BBABAAAA302.theLinkRow.BBBABBBB4367 = "";
-			BBABAAAA302.theLinkRow.BBBBAAAB4365 = "";
-			BBABAAAA302.theLinkRow.BBBBAABA4364 = "";
-			BBABAAAA302.theLinkRow.BBBBAAAA4366 = "";
-			BBABAAAA302.theLinkRow.TransitionSendArguments = "";
-			BBABAAAA302.theLinkRow.TransitionSendTarget = "";
-			BBABAAAA302.theLinkRow.TransitionSendEvent = "";
-			BBABAAAA302.theLinkRow.ABBABAAB149 = 0;
-			BBABAAAA302.theLinkRow.ABBABAAA150 = 0;
+			currentRecord.theLinkRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theLinkRow.BBBBBAAA4358 = inFromItemID;
+			currentRecord.theLinkRow.BBBBABBB4359 = inToItemID;
+			currentRecord.theLinkRow.BBBBABAB4361 = 0;
+			currentRecord.theLinkRow.BBBBABAA4362 = 0;
+			currentRecord.theLinkRow.BBBBABBA4360 = 0;
+			currentRecord.theLinkRow.BBBBBBBA4352 = 1;
+			currentRecord.theLinkRow.BBBBAABB4363 = "";
+			currentRecord.theLinkRow.AAAABABB1779 = false;
+			currentRecord.theLinkRow.BBBABBBB4367 = "";
+			currentRecord.theLinkRow.BBBBAAAB4365 = "";
+			currentRecord.theLinkRow.BBBBAABA4364 = "";
+			currentRecord.theLinkRow.BBBBAAAA4366 = "";
+			currentRecord.theLinkRow.TransitionSendArguments = "";
+			currentRecord.theLinkRow.TransitionSendTarget = "";
+			currentRecord.theLinkRow.TransitionSendEvent = "";
+			currentRecord.theLinkRow.ABBABAAB149 = 0;
+			currentRecord.theLinkRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABABABAA5546.AddtLinkRow(BBABAAAA302.theLinkRow);
-			LinkAdapter.Update(BBABAAAA302.ABABABAA5546);
-			return BBABAAAA302.theLinkRow.BBBABAAA22;
+			currentRecord.ABABABAA5546.AddtLinkRow(currentRecord.theLinkRow);
+			LinkAdapter.Update(currentRecord.ABABABAA5546);
+			return currentRecord.theLinkRow.BBBABAAA22;
 		}
 		
 		private int CreateRelease(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
@@ -957,391 +957,391 @@ namespace ZalveRo
 		private int CreateHost(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (HostAdapter == null) HostAdapter = BABAABBB2647("tHost");
-			BBABAAAA302.AABBBAAB5573 = new tHostDataSet.tHostDataTable();
-			BBABAAAA302.theHostRow = BBABAAAA302.AABBBAAB5573.NewtHostRow();
+			currentRecord.AABBBAAB5573 = new tHostDataSet.tHostDataTable();
+			currentRecord.theHostRow = currentRecord.AABBBAAB5573.NewtHostRow();
 
-			BBABAAAA302.theHostRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theHostRow.BBBABAAB4373 = 0;
-			BBABAAAA302.theHostRow.BABBAAAB6221 = "";
-			BBABAAAA302.theHostRow.BABBAAAA6222 = "";
-			BBABAAAA302.theHostRow.BABABBBB6223 = "";
-			BBABAAAA302.theHostRow.BABABBBA6224 = "";
-			BBABAAAA302.theHostRow.BABABBAB6225 = "";
-			BBABAAAA302.theHostRow.BABABBAA6226 = "";
-			BBABAAAA302.theHostRow.BABABABB6227 = 0;
-			BBABAAAA302.theHostRow.BABABABA6228 = 0;
-			BBABAAAA302.theHostRow.BABABAAB6229 = false;
-			BBABAAAA302.theHostRow.BABABAAA6230 = false;
-			BBABAAAA302.theHostRow.BABAABBB6231 = false;
-			BBABAAAA302.theHostRow.BABAABBA6232 = false;
-			BBABAAAA302.theHostRow.BABAABAB6233 = "";
-			BBABAAAA302.theHostRow.BABAABAA6234 = "";
-			BBABAAAA302.theHostRow.BABAAABB6235 = "";
-			BBABAAAA302.theHostRow.BABAAABA6236 = "";
-			BBABAAAA302.theHostRow.ConnectionBatchDownload = false;
-			BBABAAAA302.theHostRow.EndNote_ConnectionName = "";
-			BBABAAAA302.theHostRow.ABBABAAB149 = 0;
-			BBABAAAA302.theHostRow.ABBABAAA150 = 0;
+			currentRecord.theHostRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theHostRow.BBBABAAB4373 = 0;
+			currentRecord.theHostRow.BABBAAAB6221 = "";
+			currentRecord.theHostRow.BABBAAAA6222 = "";
+			currentRecord.theHostRow.BABABBBB6223 = "";
+			currentRecord.theHostRow.BABABBBA6224 = "";
+			currentRecord.theHostRow.BABABBAB6225 = "";
+			currentRecord.theHostRow.BABABBAA6226 = "";
+			currentRecord.theHostRow.BABABABB6227 = 0;
+			currentRecord.theHostRow.BABABABA6228 = 0;
+			currentRecord.theHostRow.BABABAAB6229 = false;
+			currentRecord.theHostRow.BABABAAA6230 = false;
+			currentRecord.theHostRow.BABAABBB6231 = false;
+			currentRecord.theHostRow.BABAABBA6232 = false;
+			currentRecord.theHostRow.BABAABAB6233 = "";
+			currentRecord.theHostRow.BABAABAA6234 = "";
+			currentRecord.theHostRow.BABAAABB6235 = "";
+			currentRecord.theHostRow.BABAAABA6236 = "";
+			currentRecord.theHostRow.ConnectionBatchDownload = false;
+			currentRecord.theHostRow.EndNote_ConnectionName = "";
+			currentRecord.theHostRow.ABBABAAB149 = 0;
+			currentRecord.theHostRow.ABBABAAA150 = 0;
 			
-			BBABAAAA302.AABBBAAB5573.AddtHostRow(BBABAAAA302.theHostRow);
-			HostAdapter.Update(BBABAAAA302.AABBBAAB5573);
-			return BBABAAAA302.theHostRow.BBBABAAA22;
+			currentRecord.AABBBAAB5573.AddtHostRow(currentRecord.theHostRow);
+			HostAdapter.Update(currentRecord.AABBBAAB5573);
+			return currentRecord.theHostRow.BBBABAAA22;
 		}
 		
 		private int CreateImportFilter(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ImportFilterAdapter == null) ImportFilterAdapter = BABAABBB2647("tImportFilter");
-			BBABAAAA302.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable();
-			BBABAAAA302.theImportFilterRow = BBABAAAA302.AABBBAAA5574.NewtImportFilterRow();
+			currentRecord.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable();
+			currentRecord.theImportFilterRow = currentRecord.AABBBAAA5574.NewtImportFilterRow();
 
-			BBABAAAA302.theImportFilterRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theImportFilterRow.BasedUpon = "";
-			BBABAAAA302.theImportFilterRow.Category = "";
-			BBABAAAA302.theImportFilterRow.Comments = "";
-			BBABAAAA302.theImportFilterRow.Limitations = "";
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameOrder = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_InterpretFirstNamesAs = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetween = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetweenOtherValue = "";
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNames = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = "";
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = false;
-			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameOrder = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_InterpretFirstNamesAs = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetween = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetweenOtherValue = "";
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNames = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = "";
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = false;
-			BBABAAAA302.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = 0;
-			BBABAAAA302.theImportFilterRow.ParsingOfSource_JournalArticleSourceTag = "";
-			BBABAAAA302.theImportFilterRow.ParsingOfSource_UseSmartParsing = false;
-			BBABAAAA302.theImportFilterRow.ParsingOfSource_ImportSourceIntoItemID = 0;
-			BBABAAAA302.theImportFilterRow.MARCRecord_ProcessDataFileAsMARCRecord = false;
-			BBABAAAA302.theImportFilterRow.MARCRecord_MARCSubfieldDelimeter = "";
-			BBABAAAA302.theImportFilterRow.MARCRecord_DataStartsInColumn = 0;
-			BBABAAAA302.theImportFilterRow.MARCRecord_Import001TagsAsAccessionNumbers = false;
-			BBABAAAA302.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisData = false;
-			BBABAAAA302.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisFieldDesignator = false;
-			BBABAAAA302.theImportFilterRow.RecordLayout_SmartRecordIdentification = false;
-			BBABAAAA302.theImportFilterRow.RecordLayout_BlankLineSeparatesRecords = false;
-			BBABAAAA302.theImportFilterRow.RecordLayout_UsesTags = false;
-			BBABAAAA302.theImportFilterRow.RecordLayout_FirstTagString = "";
-			BBABAAAA302.theImportFilterRow.RecordLayout_LastTagString = "";
-			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordEndsWith = false;
-			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordEndsWithString = "";
-			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordStartsWith = false;
-			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordStartsWithString = "";
-			BBABAAAA302.theImportFilterRow.ABBABAAB6037 = 0;
-			BBABAAAA302.theImportFilterRow.DefaultReferenceType_VendorIdentificationTag = "";
-			BBABAAAA302.theImportFilterRow.DefaultReferenceType_VendorIdentificationText = "";
-			BBABAAAA302.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationTag = "";
-			BBABAAAA302.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationText = "";
-			BBABAAAA302.theImportFilterRow.ContinuationLines_IgnoreIndents = false;
-			BBABAAAA302.theImportFilterRow.ContinuationLines_ContinuationMustBeIndented = false;
-			BBABAAAA302.theImportFilterRow.ContinuationLines_SmartIndentIdentification = false;
-			BBABAAAA302.theImportFilterRow.ContinuationLines_IndentedSpaceCount = 0;
-			BBABAAAA302.theImportFilterRow.ContinuationLines_ExceptionSet = "";
-			BBABAAAA302.theImportFilterRow.ABBABAAB149 = 0;
-			BBABAAAA302.theImportFilterRow.ABBABAAA150 = 0;
+			currentRecord.theImportFilterRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theImportFilterRow.BasedUpon = "";
+			currentRecord.theImportFilterRow.Category = "";
+			currentRecord.theImportFilterRow.Comments = "";
+			currentRecord.theImportFilterRow.Limitations = "";
+			currentRecord.theImportFilterRow.ParsingOfAuthor_NameOrder = 0;
+			currentRecord.theImportFilterRow.ParsingOfAuthor_InterpretFirstNamesAs = 0;
+			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetween = 0;
+			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetweenOtherValue = "";
+			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNames = 0;
+			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = "";
+			currentRecord.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = false;
+			currentRecord.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = 0;
+			currentRecord.theImportFilterRow.ParsingOfEditor_NameOrder = 0;
+			currentRecord.theImportFilterRow.ParsingOfEditor_InterpretFirstNamesAs = 0;
+			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetween = 0;
+			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetweenOtherValue = "";
+			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNames = 0;
+			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = "";
+			currentRecord.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = false;
+			currentRecord.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = 0;
+			currentRecord.theImportFilterRow.ParsingOfSource_JournalArticleSourceTag = "";
+			currentRecord.theImportFilterRow.ParsingOfSource_UseSmartParsing = false;
+			currentRecord.theImportFilterRow.ParsingOfSource_ImportSourceIntoItemID = 0;
+			currentRecord.theImportFilterRow.MARCRecord_ProcessDataFileAsMARCRecord = false;
+			currentRecord.theImportFilterRow.MARCRecord_MARCSubfieldDelimeter = "";
+			currentRecord.theImportFilterRow.MARCRecord_DataStartsInColumn = 0;
+			currentRecord.theImportFilterRow.MARCRecord_Import001TagsAsAccessionNumbers = false;
+			currentRecord.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisData = false;
+			currentRecord.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisFieldDesignator = false;
+			currentRecord.theImportFilterRow.RecordLayout_SmartRecordIdentification = false;
+			currentRecord.theImportFilterRow.RecordLayout_BlankLineSeparatesRecords = false;
+			currentRecord.theImportFilterRow.RecordLayout_UsesTags = false;
+			currentRecord.theImportFilterRow.RecordLayout_FirstTagString = "";
+			currentRecord.theImportFilterRow.RecordLayout_LastTagString = "";
+			currentRecord.theImportFilterRow.RecordLayout_EachRecordEndsWith = false;
+			currentRecord.theImportFilterRow.RecordLayout_EachRecordEndsWithString = "";
+			currentRecord.theImportFilterRow.RecordLayout_EachRecordStartsWith = false;
+			currentRecord.theImportFilterRow.RecordLayout_EachRecordStartsWithString = "";
+			currentRecord.theImportFilterRow.ABBABAAB6037 = 0;
+			currentRecord.theImportFilterRow.DefaultReferenceType_VendorIdentificationTag = "";
+			currentRecord.theImportFilterRow.DefaultReferenceType_VendorIdentificationText = "";
+			currentRecord.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationTag = "";
+			currentRecord.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationText = "";
+			currentRecord.theImportFilterRow.ContinuationLines_IgnoreIndents = false;
+			currentRecord.theImportFilterRow.ContinuationLines_ContinuationMustBeIndented = false;
+			currentRecord.theImportFilterRow.ContinuationLines_SmartIndentIdentification = false;
+			currentRecord.theImportFilterRow.ContinuationLines_IndentedSpaceCount = 0;
+			currentRecord.theImportFilterRow.ContinuationLines_ExceptionSet = "";
+			currentRecord.theImportFilterRow.ABBABAAB149 = 0;
+			currentRecord.theImportFilterRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBAAA5574.AddtImportFilterRow(BBABAAAA302.theImportFilterRow);
-			ImportFilterAdapter.Update(BBABAAAA302.AABBBAAA5574);
-			return BBABAAAA302.theImportFilterRow.BBBABAAA22;
+			currentRecord.AABBBAAA5574.AddtImportFilterRow(currentRecord.theImportFilterRow);
+			ImportFilterAdapter.Update(currentRecord.AABBBAAA5574);
+			return currentRecord.theImportFilterRow.BBBABAAA22;
 		}
 		
 		private int CreateBibliographyStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (BibliographyStyleAdapter == null) BibliographyStyleAdapter = BABAABBB2647("tBibliographyStyle");
-			BBABAAAA302.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
-			BBABAAAA302.theBibliographyStyleRow = BBABAAAA302.AABBABBA5576.NewtBibliographyStyleRow();
+			currentRecord.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
+			currentRecord.theBibliographyStyleRow = currentRecord.AABBABBA5576.NewtBibliographyStyleRow();
 
-			BBABAAAA302.theBibliographyStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
-			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
-			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_InitialsType = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
-			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
-			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_CapitalisationType = 0;
-			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_InitialsType = 0;
-			BBABAAAA302.theBibliographyStyleRow.Layout_StartEachReferenceWith = "";
-			BBABAAAA302.theBibliographyStyleRow.Layout_EndEachReferenceWith = "";
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderType = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = 0;
-			BBABAAAA302.theBibliographyStyleRow.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = false;
-			BBABAAAA302.theBibliographyStyleRow.TitleCapitalisationType = 0;
-			BBABAAAA302.theBibliographyStyleRow.Layout_HangingIndentType = 0;
-			BBABAAAA302.theBibliographyStyleRow.OriginalID = 0;
-			BBABAAAA302.theBibliographyStyleRow.SourceID = 0;
+			currentRecord.theBibliographyStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
+			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
+			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
+			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
+			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
+			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
+			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
+			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
+			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_InitialsType = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
+			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
+			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
+			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
+			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
+			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
+			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
+			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_CapitalisationType = 0;
+			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_InitialsType = 0;
+			currentRecord.theBibliographyStyleRow.Layout_StartEachReferenceWith = "";
+			currentRecord.theBibliographyStyleRow.Layout_EndEachReferenceWith = "";
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderType = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = 0;
+			currentRecord.theBibliographyStyleRow.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = false;
+			currentRecord.theBibliographyStyleRow.TitleCapitalisationType = 0;
+			currentRecord.theBibliographyStyleRow.Layout_HangingIndentType = 0;
+			currentRecord.theBibliographyStyleRow.OriginalID = 0;
+			currentRecord.theBibliographyStyleRow.SourceID = 0;
 
-			BBABAAAA302.AABBABBA5576.AddtBibliographyStyleRow(BBABAAAA302.theBibliographyStyleRow);
-			BibliographyStyleAdapter.Update(BBABAAAA302.AABBABBA5576);
-			return BBABAAAA302.theBibliographyStyleRow.BBBABAAA22;
+			currentRecord.AABBABBA5576.AddtBibliographyStyleRow(currentRecord.theBibliographyStyleRow);
+			BibliographyStyleAdapter.Update(currentRecord.AABBABBA5576);
+			return currentRecord.theBibliographyStyleRow.BBBABAAA22;
 		}
 		
 		private int CreateCitationStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (CitationStyleAdapter == null) CitationStyleAdapter = BABAABBB2647("tCitationStyle");
-			BBABAAAA302.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable();
-			BBABAAAA302.theCitationStyleRow = BBABAAAA302.AABBAABB5579.NewtCitationStyleRow();
+			currentRecord.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable();
+			currentRecord.theCitationStyleRow = currentRecord.AABBAABB5579.NewtCitationStyleRow();
 
-			BBABAAAA302.theCitationStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theCitationStyleRow.ABBABABB147 = 0;
-			BBABAAAA302.theCitationStyleRow.ABBABABA148 = "";
-			BBABAAAA302.theCitationStyleRow.Year_Format_UseTwoDigitYears = false;
-			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullName = false;
-			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = 0;
-			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = false;
-			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = false;
-			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = 0;
-			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYear = false;
-			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYearType = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentType = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = "";
-			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = false;
-			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_InitialsType = 0;
-			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = false;
-			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = false;
-			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = false;
-			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = "";
-			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = false;
-			BBABAAAA302.theCitationStyleRow.Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = false;
-			BBABAAAA302.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = false;
-			BBABAAAA302.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = "";
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderType = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01AlphaOrderType = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02AlphaOrderType = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03AlphaOrderType = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04AlphaOrderType = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = 0;
-			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05AlphaOrderType = 0;
-			BBABAAAA302.theCitationStyleRow.ABBABAAB149 = 0;
-			BBABAAAA302.theCitationStyleRow.ABBABAAA150 = 0;
+			currentRecord.theCitationStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theCitationStyleRow.ABBABABB147 = 0;
+			currentRecord.theCitationStyleRow.ABBABABA148 = "";
+			currentRecord.theCitationStyleRow.Year_Format_UseTwoDigitYears = false;
+			currentRecord.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullName = false;
+			currentRecord.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = 0;
+			currentRecord.theCitationStyleRow.AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = false;
+			currentRecord.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = false;
+			currentRecord.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = 0;
+			currentRecord.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYear = false;
+			currentRecord.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYearType = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
+			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentType = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = 0;
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = "";
+			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = false;
+			currentRecord.theCitationStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
+			currentRecord.theCitationStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
+			currentRecord.theCitationStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
+			currentRecord.theCitationStyleRow.AuthorName_NameFormat_InitialsType = 0;
+			currentRecord.theCitationStyleRow.AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = false;
+			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = false;
+			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = false;
+			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = "";
+			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = false;
+			currentRecord.theCitationStyleRow.Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = false;
+			currentRecord.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = false;
+			currentRecord.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = "";
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderType = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01AlphaOrderType = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02AlphaOrderType = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03AlphaOrderType = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04AlphaOrderType = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = 0;
+			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05AlphaOrderType = 0;
+			currentRecord.theCitationStyleRow.ABBABAAB149 = 0;
+			currentRecord.theCitationStyleRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBAABB5579.AddtCitationStyleRow(BBABAAAA302.theCitationStyleRow);
-			CitationStyleAdapter.Update(BBABAAAA302.AABBAABB5579);
-			return BBABAAAA302.theCitationStyleRow.BBBABAAA22;
+			currentRecord.AABBAABB5579.AddtCitationStyleRow(currentRecord.theCitationStyleRow);
+			CitationStyleAdapter.Update(currentRecord.AABBAABB5579);
+			return currentRecord.theCitationStyleRow.BBBABAAA22;
 		}
 		
 		private int CreateFootnoteStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FootnoteStyleAdapter == null) FootnoteStyleAdapter = BABAABBB2647("tFootnoteStyle");
-			BBABAAAA302.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
-			BBABAAAA302.theFootnoteStyleRow = BBABAAAA302.AABBABAA5578.NewtFootnoteStyleRow();
+			currentRecord.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+			currentRecord.theFootnoteStyleRow = currentRecord.AABBABAA5578.NewtFootnoteStyleRow();
 
-			BBABAAAA302.theFootnoteStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theFootnoteStyleRow.AABAAAAB4573 = "";
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
-			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
-			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_InitialsType = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
-			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
-			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_CapitalisationType = 0;
-			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_InitialsType = 0;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = false;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = false;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = false;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = false;
-			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
-			BBABAAAA302.theFootnoteStyleRow.TitleCapitalisation = 0;
-			BBABAAAA302.theFootnoteStyleRow.ABBABAAA150 = 0;
-			BBABAAAA302.theFootnoteStyleRow.ABBABAAB149 = 0;
+			currentRecord.theFootnoteStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theFootnoteStyleRow.AABAAAAB4573 = "";
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
+			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
+			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
+			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
+			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
+			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
+			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
+			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
+			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_InitialsType = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
+			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
+			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
+			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
+			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
+			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
+			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
+			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_CapitalisationType = 0;
+			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_InitialsType = 0;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = false;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = false;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = false;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = false;
+			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
+			currentRecord.theFootnoteStyleRow.TitleCapitalisation = 0;
+			currentRecord.theFootnoteStyleRow.ABBABAAA150 = 0;
+			currentRecord.theFootnoteStyleRow.ABBABAAB149 = 0;
 
-			BBABAAAA302.AABBABAA5578.AddtFootnoteStyleRow(BBABAAAA302.theFootnoteStyleRow);
-			FootnoteStyleAdapter.Update(BBABAAAA302.AABBABAA5578);
-			return BBABAAAA302.theFootnoteStyleRow.BBBABAAA22;
+			currentRecord.AABBABAA5578.AddtFootnoteStyleRow(currentRecord.theFootnoteStyleRow);
+			FootnoteStyleAdapter.Update(currentRecord.AABBABAA5578);
+			return currentRecord.theFootnoteStyleRow.BBBABAAA22;
 		}
 		private int CreateOutputStyleSet(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OutputStyleSetAdapter == null) OutputStyleSetAdapter = BABAABBB2647("tOutputStyleSet");
-			BBABAAAA302.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
-			BBABAAAA302.theOutputStyleSetRow = BBABAAAA302.AABBAABA5580.NewtOutputStyleSetRow();
+			currentRecord.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
+			currentRecord.theOutputStyleSetRow = currentRecord.AABBAABA5580.NewtOutputStyleSetRow();
 
-			BBABAAAA302.theOutputStyleSetRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theOutputStyleSetRow.ABBABBAA146 = 0;
-			BBABAAAA302.theOutputStyleSetRow.AABBAABB2507 = 0;
-			BBABAAAA302.theOutputStyleSetRow.AABBAABA2508 = 0;
-			BBABAAAA302.theOutputStyleSetRow.AABBAAAB2509 = 0;
-			BBABAAAA302.theOutputStyleSetRow.AABBAAAA2510 = "";
-			BBABAAAA302.theOutputStyleSetRow.AABABBBB2511 = "";
-			BBABAAAA302.theOutputStyleSetRow.AABABBAB2513 = 0;
-			BBABAAAA302.theOutputStyleSetRow.AABABBAA2514 = "";
-			BBABAAAA302.theOutputStyleSetRow.PageNumberFormat = 0;
-			BBABAAAA302.theOutputStyleSetRow.JournalNameFormat = 0;
-			BBABAAAA302.theOutputStyleSetRow.JournalName_AbbreviateJournalArticlesOnly = false;
-			BBABAAAA302.theOutputStyleSetRow.JournalName_RemovePeriods = false;
-			BBABAAAA302.theOutputStyleSetRow.BBAAAABB4155 = 0;
-			BBABAAAA302.theOutputStyleSetRow.AABABABB2515 = false;
-			BBABAAAA302.theOutputStyleSetRow.Comments = "";
-			BBABAAAA302.theOutputStyleSetRow.AABABBBA2512 = "";
-			BBABAAAA302.theOutputStyleSetRow.ABBABAAA150 = 0;
-			BBABAAAA302.theOutputStyleSetRow.ABBABAAB149 = 0;
+			currentRecord.theOutputStyleSetRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theOutputStyleSetRow.ABBABBAA146 = 0;
+			currentRecord.theOutputStyleSetRow.AABBAABB2507 = 0;
+			currentRecord.theOutputStyleSetRow.AABBAABA2508 = 0;
+			currentRecord.theOutputStyleSetRow.AABBAAAB2509 = 0;
+			currentRecord.theOutputStyleSetRow.AABBAAAA2510 = "";
+			currentRecord.theOutputStyleSetRow.AABABBBB2511 = "";
+			currentRecord.theOutputStyleSetRow.AABABBAB2513 = 0;
+			currentRecord.theOutputStyleSetRow.AABABBAA2514 = "";
+			currentRecord.theOutputStyleSetRow.PageNumberFormat = 0;
+			currentRecord.theOutputStyleSetRow.JournalNameFormat = 0;
+			currentRecord.theOutputStyleSetRow.JournalName_AbbreviateJournalArticlesOnly = false;
+			currentRecord.theOutputStyleSetRow.JournalName_RemovePeriods = false;
+			currentRecord.theOutputStyleSetRow.BBAAAABB4155 = 0;
+			currentRecord.theOutputStyleSetRow.AABABABB2515 = false;
+			currentRecord.theOutputStyleSetRow.Comments = "";
+			currentRecord.theOutputStyleSetRow.AABABBBA2512 = "";
+			currentRecord.theOutputStyleSetRow.ABBABAAA150 = 0;
+			currentRecord.theOutputStyleSetRow.ABBABAAB149 = 0;
 
-			BBABAAAA302.AABBAABA5580.AddtOutputStyleSetRow(BBABAAAA302.theOutputStyleSetRow);
-			OutputStyleSetAdapter.Update(BBABAAAA302.AABBAABA5580);
-			return BBABAAAA302.theOutputStyleSetRow.BBBABAAA22;
+			currentRecord.AABBAABA5580.AddtOutputStyleSetRow(currentRecord.theOutputStyleSetRow);
+			OutputStyleSetAdapter.Update(currentRecord.AABBAABA5580);
+			return currentRecord.theOutputStyleSetRow.BBBABAAA22;
 		}
 
 		private int CreateFigureAndTableStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FigureAndTableStyleAdapter == null) FigureAndTableStyleAdapter = BABAABBB2647("tFigureAndTableStyle");
-			BBABAAAA302.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
-			BBABAAAA302.theFigureAndTableStyleRow = BBABAAAA302.AABBABAB5577.NewtFigureAndTableStyleRow();
+			currentRecord.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
+			currentRecord.theFigureAndTableStyleRow = currentRecord.AABBABAB5577.NewtFigureAndTableStyleRow();
 
-			BBABAAAA302.theFigureAndTableStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theFigureAndTableStyleRow.BAABBABA4708 = 0;
-			BBABAAAA302.theFigureAndTableStyleRow.AAABBBAA4578 = 0;
-			BBABAAAA302.theFigureAndTableStyleRow.FigureCaption_PlaceLabelAndCaptionOnSeparateLines = false;
-			BBABAAAA302.theFigureAndTableStyleRow.AAABBABB4579 = 0;
-			BBABAAAA302.theFigureAndTableStyleRow.AAABBABA4580 = 0;
-			BBABAAAA302.theFigureAndTableStyleRow.TableCaption_PlaceLabelAndCaptionOnSeparateLines = false;
-			BBABAAAA302.theFigureAndTableStyleRow.Separation_Image_AboveAndBelowType = 0;
-			BBABAAAA302.theFigureAndTableStyleRow.Separation_WhenAtEnd_SeparateEachWithAPageBreak = false;
-			BBABAAAA302.theFigureAndTableStyleRow.Separation_WhenAtEnd_AboveAndBelowType = 0;
-			BBABAAAA302.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheLabel = false;
-			BBABAAAA302.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheCaption = false;
-			BBABAAAA302.theFigureAndTableStyleRow.ABBABAAA150 = 0;
-			BBABAAAA302.theFigureAndTableStyleRow.ABBABAAB149 = 0;
+			currentRecord.theFigureAndTableStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theFigureAndTableStyleRow.BAABBABA4708 = 0;
+			currentRecord.theFigureAndTableStyleRow.AAABBBAA4578 = 0;
+			currentRecord.theFigureAndTableStyleRow.FigureCaption_PlaceLabelAndCaptionOnSeparateLines = false;
+			currentRecord.theFigureAndTableStyleRow.AAABBABB4579 = 0;
+			currentRecord.theFigureAndTableStyleRow.AAABBABA4580 = 0;
+			currentRecord.theFigureAndTableStyleRow.TableCaption_PlaceLabelAndCaptionOnSeparateLines = false;
+			currentRecord.theFigureAndTableStyleRow.Separation_Image_AboveAndBelowType = 0;
+			currentRecord.theFigureAndTableStyleRow.Separation_WhenAtEnd_SeparateEachWithAPageBreak = false;
+			currentRecord.theFigureAndTableStyleRow.Separation_WhenAtEnd_AboveAndBelowType = 0;
+			currentRecord.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheLabel = false;
+			currentRecord.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheCaption = false;
+			currentRecord.theFigureAndTableStyleRow.ABBABAAA150 = 0;
+			currentRecord.theFigureAndTableStyleRow.ABBABAAB149 = 0;
 
-			BBABAAAA302.AABBABAB5577.AddtFigureAndTableStyleRow(BBABAAAA302.theFigureAndTableStyleRow);
-			FigureAndTableStyleAdapter.Update(BBABAAAA302.AABBABAB5577);
-			return BBABAAAA302.theFigureAndTableStyleRow.BBBABAAA22;
+			currentRecord.AABBABAB5577.AddtFigureAndTableStyleRow(currentRecord.theFigureAndTableStyleRow);
+			FigureAndTableStyleAdapter.Update(currentRecord.AABBABAB5577);
+			return currentRecord.theFigureAndTableStyleRow.BBBABAAA22;
 		}
 		
 		private int CreateEditingForField(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (EditingForFieldAdapter == null) EditingForFieldAdapter = BABAABBB2647("tEditingForField");
-			BBABAAAA302.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
-			BBABAAAA302.theEditingForFieldRow = BBABAAAA302.AABBABBB5575.NewtEditingForFieldRow();
+			currentRecord.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
+			currentRecord.theEditingForFieldRow = currentRecord.AABBABBB5575.NewtEditingForFieldRow();
 
-			BBABAAAA302.theEditingForFieldRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theEditingForFieldRow.BBBABAAB4373 = 0;
-			BBABAAAA302.theEditingForFieldRow.BBBABAAA4374 = 0;
-			BBABAAAA302.theEditingForFieldRow.BBBAABBB4375 = 0;
-			BBABAAAA302.theEditingForFieldRow.BBBAABBA4376 = "";
-			BBABAAAA302.theEditingForFieldRow.ABBABAAB149 = 0;
-			BBABAAAA302.theEditingForFieldRow.ABBABAAA150 = 0;
+			currentRecord.theEditingForFieldRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theEditingForFieldRow.BBBABAAB4373 = 0;
+			currentRecord.theEditingForFieldRow.BBBABAAA4374 = 0;
+			currentRecord.theEditingForFieldRow.BBBAABBB4375 = 0;
+			currentRecord.theEditingForFieldRow.BBBAABBA4376 = "";
+			currentRecord.theEditingForFieldRow.ABBABAAB149 = 0;
+			currentRecord.theEditingForFieldRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBABBB5575.AddtEditingForFieldRow(BBABAAAA302.theEditingForFieldRow);
-			EditingForFieldAdapter.Update(BBABAAAA302.AABBABBB5575);
-			return BBABAAAA302.theEditingForFieldRow.BBBABAAA22;
+			currentRecord.AABBABBB5575.AddtEditingForFieldRow(currentRecord.theEditingForFieldRow);
+			EditingForFieldAdapter.Update(currentRecord.AABBABBB5575);
+			return currentRecord.theEditingForFieldRow.BBBABAAA22;
 		}
 		
 		private int CreateSearchAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (SearchAttributeAdapter == null) SearchAttributeAdapter = BABAABBB2647("tSearchAttribute");
-			BBABAAAA302.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
-			BBABAAAA302.theSearchAttributeRow = BBABAAAA302.AABBBABA5572.NewtSearchAttributeRow();
+			currentRecord.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
+			currentRecord.theSearchAttributeRow = currentRecord.AABBBABA5572.NewtSearchAttributeRow();
 
-			BBABAAAA302.theSearchAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			BBABAAAA302.theSearchAttributeRow.Z39_50Use = 1016;
-			BBABAAAA302.theSearchAttributeRow.Z39_50Relation = 0;
-			BBABAAAA302.theSearchAttributeRow.Z39_50Position = 0;
-			BBABAAAA302.theSearchAttributeRow.Z39_50Structure = 0;
-			BBABAAAA302.theSearchAttributeRow.Z39_50Truncation = 0;
-			BBABAAAA302.theSearchAttributeRow.Z39_50Completeness = 0;
-			BBABAAAA302.theSearchAttributeRow.ABBABAAB149 = 0;
-			BBABAAAA302.theSearchAttributeRow.ABBABAAA150 = 0;
+			currentRecord.theSearchAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theSearchAttributeRow.Z39_50Use = 1016;
+			currentRecord.theSearchAttributeRow.Z39_50Relation = 0;
+			currentRecord.theSearchAttributeRow.Z39_50Position = 0;
+			currentRecord.theSearchAttributeRow.Z39_50Structure = 0;
+			currentRecord.theSearchAttributeRow.Z39_50Truncation = 0;
+			currentRecord.theSearchAttributeRow.Z39_50Completeness = 0;
+			currentRecord.theSearchAttributeRow.ABBABAAB149 = 0;
+			currentRecord.theSearchAttributeRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.AABBBABA5572.AddtSearchAttributeRow(BBABAAAA302.theSearchAttributeRow);
-			SearchAttributeAdapter.Update(BBABAAAA302.AABBBABA5572);
-			return BBABAAAA302.theSearchAttributeRow.BBBABAAA22;
+			currentRecord.AABBBABA5572.AddtSearchAttributeRow(currentRecord.theSearchAttributeRow);
+			SearchAttributeAdapter.Update(currentRecord.AABBBABA5572);
+			return currentRecord.theSearchAttributeRow.BBBABAAA22;
 		}
 		
 		private int CreateTemplate(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
@@ -1383,17 +1383,17 @@ namespace ZalveRo
 			int returnValue = 0;
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
-			BBABAAAA302.theReferenceAttributesTable = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
+			currentRecord.theReferenceAttributesTable = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
 			int viewSetRows = 0;
 			// The view is read again on each call, not cached, so the children follow the view's
 			// current contents.
 			if (ReferenceAttributesViewAdapter == null) ReferenceAttributesViewAdapter = BABAABBB2647("vReferenceAttributes");
 			ReferenceAttributesViewAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributes";
-			viewSetRows = ReferenceAttributesViewAdapter.Fill(BBABAAAA302.theReferenceAttributesTable);
+			viewSetRows = ReferenceAttributesViewAdapter.Fill(currentRecord.theReferenceAttributesTable);
 			// If the view has no rows, the reference is created with no children and only the
 			// assert reports it.
 			System.Diagnostics.Trace.Assert(viewSetRows > 0, "theReferenceAttributesView is empty", "This should not happen");
-			foreach (vReferenceAttributesDataSet.ABAAABAB4537 ReferenceAttributesViewRow in BBABAAAA302.theReferenceAttributesTable)
+			foreach (vReferenceAttributesDataSet.ABAAABAB4537 ReferenceAttributesViewRow in currentRecord.theReferenceAttributesTable)
 			{
 				CurrentStereotypeID = ReferenceAttributesViewRow.BBBAABAA26;
 				// Children are created with an empty name. CreateItemRecord skips the name check
@@ -1436,21 +1436,21 @@ namespace ZalveRo
 		private int CreateModel(ShapeKind inItemTypeID, string inName, string inDocumentation)
 		{
 			if (ModelAdapter == null) ModelAdapter = BABAABBB2647("tModel");
-			BBABAAAA302.ABABBBAB5537 = new tModelDataSet.tModelDataTable();
-			BBABAAAA302.theModelRow = BBABAAAA302.ABABBBAB5537.NewtModelRow();
+			currentRecord.ABABBBAB5537 = new tModelDataSet.tModelDataTable();
+			currentRecord.theModelRow = currentRecord.ABABBBAB5537.NewtModelRow();
 
-			BBABAAAA302.theModelRow.ABAAAAAB3773 = "";
-			BBABAAAA302.theModelRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, 0, 1, 0, inName, true, inDocumentation, false);
+			currentRecord.theModelRow.ABAAAAAB3773 = "";
+			currentRecord.theModelRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, 0, 1, 0, inName, true, inDocumentation, false);
 
-			BBABAAAA302.theModelRow.ABBABAAB149 = 0;
-			BBABAAAA302.theModelRow.ABBABAAA150 = 0;
+			currentRecord.theModelRow.ABBABAAB149 = 0;
+			currentRecord.theModelRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABABBBAB5537.AddtModelRow(BBABAAAA302.theModelRow);
-			ModelAdapter.Update(BBABAAAA302.ABABBBAB5537);
+			currentRecord.ABABBBAB5537.AddtModelRow(currentRecord.theModelRow);
+			ModelAdapter.Update(currentRecord.ABABBBAB5537);
 			// The model key is read back after Update, so it is only set if the adapter refreshes
 			// the row.
-			LastModelID = BBABAAAA302.theModelRow.ABBBAAAB6029;
-			return BBABAAAA302.theModelRow.BBBABAAA22;
+			LastModelID = currentRecord.theModelRow.ABBBAAAB6029;
+			return currentRecord.theModelRow.BBBABAAA22;
 		}
 		
 		private void ReloadStereotypeView()
@@ -1469,7 +1469,7 @@ namespace ZalveRo
 
 			// The stereotype view is loaded on first use because the image lookup below depends on
 			// it.
-			if (BBABAAAA302.ABBBABBA5512 == null)
+			if (currentRecord.ABBBABBA5512 == null)
 			{
 				ReloadStereotypeView();
 			}
@@ -1480,8 +1480,8 @@ namespace ZalveRo
 				System.Diagnostics.Trace.Assert(inName.Trim() != "", "inName is empty", "The inName should always have a value and never be empty.");
 			}
 			// A fresh table is used on each call, so Update inserts only this one row.
-			BBABAAAA302.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
-			tItemDataSet.tItemRow theItemRow = BBABAAAA302.ABBBAAAA5518.NewtItemRow();
+			currentRecord.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
+			tItemDataSet.tItemRow theItemRow = currentRecord.ABBBAAAA5518.NewtItemRow();
 
 			theItemRow.BBBAABBA24 = (ushort)inItemTypeID;
 			theItemRow.BBBAABAA26 = CurrentStereotypeID;
@@ -1504,8 +1504,8 @@ namespace ZalveRo
 			// CurrentStereotypeID supplies the image. If none matches, the image ID stays 0.
 			if (inImageID == 0)
 			{
-				System.Diagnostics.Trace.Assert(this.BBABAAAA302.ABBBABBA5512.Rows.Count > 0, "empty view", "theStereotypeView is not full");
-				foreach (vStereotypeDataSet.BABBABBB5959 theStereotypeRow in BBABAAAA302.ABBBABBA5512)
+				System.Diagnostics.Trace.Assert(this.currentRecord.ABBBABBA5512.Rows.Count > 0, "empty view", "theStereotypeView is not full");
+				foreach (vStereotypeDataSet.BABBABBB5959 theStereotypeRow in currentRecord.ABBBABBA5512)
 				{
 					if (CurrentStereotypeID == theStereotypeRow.BBBAABAA26)
 					{
@@ -1600,8 +1600,8 @@ namespace ZalveRo
 			theItemRow.ABBABAAB149 = 0;
 			theItemRow.ABBABAAA150 = 0;
 
-			BBABAAAA302.ABBBAAAA5518.AddtItemRow(theItemRow);
-			ItemAdapter.Update(BBABAAAA302.ABBBAAAA5518);
+			currentRecord.ABBBAAAA5518.AddtItemRow(theItemRow);
+			ItemAdapter.Update(currentRecord.ABBBAAAA5518);
 			
 			// This must run after Update, because the thumbnail's file name and parent link need
 			// the new ItemID.
@@ -1638,15 +1638,15 @@ namespace ZalveRo
 		{
 			// Both lookups are loaded only when null. An empty but non-null table is not reloaded
 			// here.
-			if (BBABAAAA302.ABBBABAB5513 == null)
+			if (currentRecord.ABBBABAB5513 == null)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
 			}
-			if (BBABAAAA302.AABBAAAB5581 == null)
+			if (currentRecord.AABBAAAB5581 == null)
 			{
 				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
 			}
 			// Names are cut to 100 characters and documentation to 3000. For example, a
 			// 120-character name keeps its first 100 characters.

@@ -50,7 +50,7 @@ namespace ZalveRo
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BAAABABB4211: 
                 {
-                    BBABAAAA302.theComponentTable = inSendTableInstruction.theComponentTable ;
+                    currentRecord.theComponentTable = inSendTableInstruction.theComponentTable ;
                     break;
                 }
             }

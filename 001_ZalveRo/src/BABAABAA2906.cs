@@ -174,22 +174,22 @@ namespace ZalveRo
                 //these are command types that subclasses of FieldSet should recognize:
                 case ZalveRo.BABBBAAA4166.BABBAABA4172:
                 {
-                    BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523 ;
+                    currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523 ;
                     break;
                 }
                 case ZalveRo.BABBBAAA4166.BAABAAAB4205:
                 {
-                    BBABAAAA302.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535 ;
+                    currentRecord.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535 ;
                     break;
                 }
                 case ZalveRo.BABBBAAA4166.BAABAAAA4206:
                 {
-                    BBABAAAA302.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536 ;
+                    currentRecord.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536 ;
                     break;
                 }
                 case ZalveRo.BABBBAAA4166.AABBBBAB4289:
                 {
-                    BBABAAAA302.AAAABAAB5621 = inSendTableInstruction.AAAABAAB5621 ;
+                    currentRecord.AAAABAAB5621 = inSendTableInstruction.AAAABAAB5621 ;
                     break;
                 }
             }
@@ -206,20 +206,20 @@ namespace ZalveRo
             // The fill request is expected to come back through BABAABBA344 before the next line
             // reads the header table.
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAB4205,"",0,new EventArgs());
-            this.Field_HeaderItemID.AAAABBAB5873(BBABAAAA302.ABABBBBB5535) ;
+            this.Field_HeaderItemID.AAAABBAB5873(currentRecord.ABABBBBB5535) ;
             this.Field_HeaderItemID.AAAABBBA5872();
             // The handler is added only here, and this method runs once, so it is never added
             // twice.
             this.Field_HeaderItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAA4206,"",0,new EventArgs());
-            this.Field_FooterItemID.AAAABBAB5873(BBABAAAA302.ABABBBBA5536) ;
+            this.Field_FooterItemID.AAAABBAB5873(currentRecord.ABABBBBA5536) ;
             this.Field_FooterItemID.AAAABBBA5872();
             this.Field_FooterItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             // The diagram type list is filled but, unlike header and footer, gets no browser
             // handler, which fits this field being disabled.
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.AABBBBAB4289,"",0,new EventArgs());
-            this.Field_DiagramType.AAAABBAB5873(BBABAAAA302.AAAABAAB5621) ;
+            this.Field_DiagramType.AAAABBAB5873(currentRecord.AAAABAAB5621) ;
 
         }
 
@@ -243,8 +243,8 @@ namespace ZalveRo
             this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BABBAABA4172,AAABBAAA1510,AAABBAAB1509,new EventArgs());
             // Exactly one row is expected for the ID. If the count is zero the loop below sets
             // nothing and the fields keep their previous values.
-            System.Diagnostics.Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
-            foreach ( ZalveRo.tDiagramDataSet.BBAAABBA3896 drx in BBABAAAA302.ABABAABB4523 )
+            System.Diagnostics.Trace.Assert(currentRecord.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
+            foreach ( ZalveRo.tDiagramDataSet.BBAAABBA3896 drx in currentRecord.ABABAABB4523 )
             {
                 this.Field_AlphaOrderDisplay.SetValue(drx.BBAAAAAA3902,inAllowEdit);
                 this.Field_FooterItemID.SetValue(drx.BBAAAABA3900,inAllowEdit);

@@ -59,7 +59,7 @@ namespace ZalveRo
                 case ZalveRo.BABBBAAA4166.BAAABAAA4214: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    BBABAAAA302.theDocumentTable = inSendTableInstruction.theDocumentTable ;
+                    currentRecord.theDocumentTable = inSendTableInstruction.theDocumentTable ;
                     break;
                 }
             }

@@ -81,25 +81,25 @@ namespace ZalveRo
 			string inGraphicLocation,
 			string inStyleSheetLocation)
 		{
-			BBABBAAA294=inConfigurationAppSettings;
-			BBABABBB295=inResourceManager;
-			BBABABBA296=inCultureInfo;
+			appSettingsReader=inConfigurationAppSettings;
+			resourceManager=inResourceManager;
+			cultureInfo=inCultureInfo;
 			theStyleSheetLocation=inStyleSheetLocation;
 			theHTMLPageGenerator=new BAAABABB371(inConfigurationAppSettings,
 				inResourceManager,inCultureInfo,inGraphicLocation,inStyleSheetLocation);
 			theHTMLPageGenerator.RenderTo +=new ZalveRo.BAAABABB371.RenderToHandler(theHTMLPageGenerator_RenderTo);
 			theHTMLPageGenerator.SelectInBrowser +=new ZalveRo.BAAABABB371.SelectInBrowserHandler(theHTMLPageGenerator_SelectInBrowser);
 			theHTMLPageGenerator.FillTable +=new ZalveRo.BAAABABB371.FillTableHandler(theHTMLPageGenerator_FillTable);
-			if(BBABABBB295.GetString("GlossaryCaption",BBABABBA296)!=null)
+			if(resourceManager.GetString("GlossaryCaption",cultureInfo)!=null)
 			{
-			 theGlossaryCaption=BBABABBB295.GetString("GlossaryCaption",BBABABBA296);
+			 theGlossaryCaption=resourceManager.GetString("GlossaryCaption",cultureInfo);
 			}
 			// The age is measured against the executable's last-write time and rounded to whole
 			// days.
 			theDaysSinceBuild=System.Convert.ToInt32(System.DateTime.Now.Subtract(System.IO.File.GetLastWriteTime(System.Reflection.Assembly.GetExecutingAssembly().Location)).TotalDays);
 			// If the "YourName" setting is missing or cannot be read, the evaluation name is used.
 			try{
-	 			theRegisteredName= (string) BBABBAAA294.GetValue("YourName",typeof(System.String)); 
+	 			theRegisteredName= (string) appSettingsReader.GetValue("YourName",typeof(System.String)); 
 	 		}
 	 		catch(System.Exception inException)
 	 		{
@@ -142,17 +142,17 @@ namespace ZalveRo
 				{
 					case	BABBBAAA4166.BABBABAA4170		:	
 					{
-						BBABAAAA302.BAAAABAB5497=inSendTableInstruction.BAAAABAB5497;
+						currentRecord.BAAAABAB5497=inSendTableInstruction.BAAAABAB5497;
 						break;
 					}
 					case	BABBBAAA4166.BABAAABB4187		:	
 					{
-						BBABAAAA302.ABBBABBA5512=inSendTableInstruction.ABBBABBA5512;
+						currentRecord.ABBBABBA5512=inSendTableInstruction.ABBBABBA5512;
 						break;
 					}
 					case	BABBBAAA4166.BABAAAAA4190		:	
 					{
-						BBABAAAA302.ABBABBAB5521=inSendTableInstruction.ABBABBAB5521;
+						currentRecord.ABBABBAB5521=inSendTableInstruction.ABBABBAB5521;
 						break;
 					}
 					
@@ -166,7 +166,7 @@ namespace ZalveRo
 		
 		public void BAABBBBA4448()
 		{
-			System.Diagnostics.Process.Start(BBABABAA298);
+			System.Diagnostics.Process.Start(settingValue);
 		}
 
 
@@ -210,14 +210,14 @@ namespace ZalveRo
 
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeSiteIndex";
-			BBABABAA298=theFileName+ ".SI";
+			settingValue=theFileName+ ".SI";
 
-			if(System.IO.File.Exists(BBABABAA298) == true)
+			if(System.IO.File.Exists(settingValue) == true)
 			{
-				System.IO.File.Delete(BBABABAA298);
+				System.IO.File.Delete(settingValue);
 			}
 
-			theStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
+			theStreamWriter= 	System.IO.File.CreateText(settingValue);
 
 			theStreamWriter.WriteLine( "<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
 			theStreamWriter.WriteLine("     <sitemapindex xmlns=\"http://www.google.com/schemas/sitemap/0.84\">");
@@ -226,7 +226,7 @@ namespace ZalveRo
 			
 			// Rows are sorted by ItemType so that rows with the same type are adjacent. The change
 			// detection below depends on that ordering.
-			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 	
 			tContentDataSet.AAABAABA5100 theRow;
 			System.Collections.IEnumerator myEnumerator=theDataRowCollection.GetEnumerator();
@@ -270,13 +270,13 @@ namespace ZalveRo
 					}
 					theCurrentStereotype=theContentRow.ABAABABB3763.Trim();
 
-					BBABABAA298=inLaunchPath+"\\gsm_"+md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml";
+					settingValue=inLaunchPath+"\\gsm_"+md_TangoMiscLibrary.AAAABBBA3312(theCurrentStereotype).Replace(" ","_").Trim()+ ".xml";
 
-					if(System.IO.File.Exists(BBABABAA298) == true)
+					if(System.IO.File.Exists(settingValue) == true)
 					{
-						System.IO.File.Delete(BBABABAA298);
+						System.IO.File.Delete(settingValue);
 					}
-					theContentSitemapStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
+					theContentSitemapStreamWriter= 	System.IO.File.CreateText(settingValue);
 					theContentSitemapStreamWriter.WriteLine( "<?xml version=\"1.0\" encoding=\"UTF-8\"?>") ;
 					theContentSitemapStreamWriter.WriteLine("     <urlset xmlns=\"http://www.google.com/schemas/sitemap/0.84\">");
 				}
@@ -298,15 +298,15 @@ namespace ZalveRo
 
 		public void BAABBABB4451(ZalveRo .SendInstruction inTangoInstruction)
 		{
-			BBABAAAA302.AABBBABB5571= new tHyperlinkDataSet.tHyperlinkDataTable();
+			currentRecord.AABBBABB5571= new tHyperlinkDataSet.tHyperlinkDataTable();
 			// This method only handles instructions of kind 7.
 			System.Diagnostics.Trace.Assert(inTangoInstruction.BBBBABBA5896==7,"You are handling a publish for non HTML instruction","This should never happen");		
-			BBABAAAA302.AABBBBAA5570=new ZalveRo.tContentDataSet.tContentDataTable();
+			currentRecord.AABBBBAA5570=new ZalveRo.tContentDataSet.tContentDataTable();
 			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAAAA4190,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBABBAB5521.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
+			System.Diagnostics.Trace.Assert(currentRecord.ABBABBAB5521.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
 			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAABB4187,"",0,System.EventArgs.Empty);
 			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABBABAA4170,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(BBABAAAA302.BAAAABAB5497.Rows.Count>0,"BAAAABAB5497 is empty","It should be full here");
+			System.Diagnostics.Trace.Assert(currentRecord.BAAAABAB5497.Rows.Count>0,"BAAAABAB5497 is empty","It should be full here");
 			BAABBBAA354=inTangoInstruction;
 			PageNumber=0;
 			string theLaunchPath=BAABBBAA354.BBAABAAA5942;
@@ -353,7 +353,7 @@ namespace ZalveRo
 
 				OnNeedTreeLocked(this,true,System.EventArgs.Empty);
 				FillContentTable(ABAABABA4020,"","");
-				theHTMLPageGenerator.AABAAAAA478(BBABAAAA302.AABBBBAA5570);
+				theHTMLPageGenerator.AABAAAAA478(currentRecord.AABBBBAA5570);
 				inTangoInstruction.BBABAAAA5934=theSharedImagesPath;
 				// Two passes over the tree are required: the first creates every folder, the
 				// second writes pages, so every folder exists before any page is written into it.
@@ -362,11 +362,11 @@ namespace ZalveRo
 				OnNeedTreeLocked(this,false,System.EventArgs.Empty);
 				// The content table is replaced with the generator's copy, so rows changed during
 				// page generation are the ones used by the glossary and help files.
-				BBABAAAA302.AABBBBAA5570=theHTMLPageGenerator.AAABBBBB479();
+				currentRecord.AABBBBAA5570=theHTMLPageGenerator.AAABBBBB479();
 				string theTempHeading="";
 				// Works out the letter each row is grouped under for the glossary. A title like
 				// "[x] Name" is grouped under the first character after "] ".
-				foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
+				foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.AABBBBAA5570)
 				{
 					theTempHeading=md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Trim());
 					// Substring(0,1) throws on an empty heading, so every item title must be
@@ -401,7 +401,7 @@ namespace ZalveRo
 					CreateHelpIndex(theLaunchPath);
 					CreateHelpContents( theLaunchPath,ABAABABA4020);
 				}
-				// Sitemaps come last, so BBABABAA298 ends up holding the last sitemap path
+				// Sitemaps come last, so settingValue ends up holding the last sitemap path
 				// written.
 				CreateSitemaps(theLaunchPath,ABAABABA4020,"http://www.sitepublisher.example/ZalveRo");
 					
@@ -426,7 +426,7 @@ namespace ZalveRo
 			// a root.
 			if(theLastContentRow==null)
 			{
-				theLastContentRow= BBABAAAA302.AABBBBAA5570.NewtContentRow();
+				theLastContentRow= currentRecord.AABBBBAA5570.NewtContentRow();
 				theLastContentRow.AAAABBBA5104=s;
 				theLastContentRow.AAAABBAA5106="0";
 				theIsRoot=true;
@@ -438,7 +438,7 @@ namespace ZalveRo
 			}
 			// PageNumber gives each row its position in depth-first order. It is reset to 0 before
 			// each publish.
-			theContentRow=BBABAAAA302.AABBBBAA5570.NewtContentRow();
+			theContentRow=currentRecord.AABBBBAA5570.NewtContentRow();
 			
 			
 			PageNumber=PageNumber+1;
@@ -483,7 +483,7 @@ namespace ZalveRo
 			theContentRow.ABBABAAA150=0;
 			int theImageIndex=theStartingTreeNode.ImageIndex;
 			theContentRow.ABAABABB3763="";
-			if(BBABAAAA302.BAAAABAB5497==null)
+			if(currentRecord.BAAAABAB5497==null)
 			{
 				theContentRow.ABAABABB3763="";
 			}
@@ -491,7 +491,7 @@ namespace ZalveRo
 			{
 				// The item type is found by matching the node's ImageIndex. If nothing matches,
 				// ABAABABB3763 stays "".
-				foreach(vItemTypeDataSet.AABAAABA2780 theItemTypeRow in BBABAAAA302.BAAAABAB5497)
+				foreach(vItemTypeDataSet.AABAAABA2780 theItemTypeRow in currentRecord.BAAAABAB5497)
 				{
 					if(theItemTypeRow.BBBAABBA24==theImageIndex)
 					{
@@ -502,7 +502,7 @@ namespace ZalveRo
 			}
 			theContentRow.BABABABA84="";
 			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ShapeKind)theImageIndex);
-			BBABAAAA302.AABBBBAA5570.AddtContentRow(theContentRow);
+			currentRecord.AABBBBAA5570.AddtContentRow(theContentRow);
 			theLastContentRow=theContentRow;
 			if(theStartingTreeNode.Nodes.Count>0)
 			{
@@ -537,14 +537,14 @@ namespace ZalveRo
 			string line="";
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeHelp";
-			BBABABAA298=theFileName+ ".HHC";
+			settingValue=theFileName+ ".HHC";
 
-			if(System.IO.File.Exists(BBABABAA298) == true)
+			if(System.IO.File.Exists(settingValue) == true)
 			{
-				System.IO.File.Delete(BBABABAA298);
+				System.IO.File.Delete(settingValue);
 			}
 
-			theStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
+			theStreamWriter= 	System.IO.File.CreateText(settingValue);
 			
 			line="<!DOCTYPE HTML PUBLIC \"-//IETF//DTD HTML//EN\">\r\n"+
 				"<HTML>\r\n"+
@@ -570,7 +570,7 @@ namespace ZalveRo
 			theStreamWriter.WriteLine(GetContentsEntry(theStartingTreeNode,""));
 			string theCurrentStereotype="";
 			
-			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 			
 			tContentDataSet.AAABAABA5100 theRow;
 
@@ -595,7 +595,7 @@ namespace ZalveRo
 			
 			// The rows sorted by letter are also the rows written to Content.xml below, so that
 			// file follows StartsWithLetter order.
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -627,15 +627,15 @@ namespace ZalveRo
 
 
 			//Create ContentSchema File
-			BBABABAA298=theFileName+ "ContentSchema.XML";
+			settingValue=theFileName+ "ContentSchema.XML";
 
-			if(System.IO.File.Exists(BBABABAA298) == true)
+			if(System.IO.File.Exists(settingValue) == true)
 			{
-				System.IO.File.Delete(BBABABAA298);
+				System.IO.File.Delete(settingValue);
 			}
 
 
-			System.IO.FileStream fs=new System.IO.FileStream(BBABABAA298,System.IO.FileMode.Create);
+			System.IO.FileStream fs=new System.IO.FileStream(settingValue,System.IO.FileMode.Create);
 				
 			System.Xml.XmlTextWriter w= new System.Xml.XmlTextWriter(fs,System.Text.Encoding.Unicode);
 
@@ -647,7 +647,7 @@ namespace ZalveRo
 		
 
 			//Create Content Data File
-			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",BBABAAAA302.AABBBBAA5570.Columns.Count,theDataRowCollection,BBABAAAA302.AABBBBAA5570.Columns);
+			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",currentRecord.AABBBBAA5570.Columns.Count,theDataRowCollection,currentRecord.AABBBBAA5570.Columns);
 		}//end void
 		
 		private string GetGlossaryContentsEntry()
@@ -820,14 +820,14 @@ namespace ZalveRo
 			char zeroCharacter='0';
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeHelp";
-			BBABABAA298=theFileName+ ".HHK";
+			settingValue=theFileName+ ".HHK";
 
-			if(System.IO.File.Exists(BBABABAA298) == true)
+			if(System.IO.File.Exists(settingValue) == true)
 			{
-				System.IO.File.Delete(BBABABAA298);
+				System.IO.File.Delete(settingValue);
 			}
 
-			theStreamWriter= 	System.IO.File.CreateText(BBABABAA298);
+			theStreamWriter= 	System.IO.File.CreateText(settingValue);
 			line="<!DOCTYPE HTML PUBLIC \"-//IETF//DTD HTML//EN\">\r\n"+
 				"<HTML>\r\n"+
 				"<HEAD>\r\n"+
@@ -840,7 +840,7 @@ namespace ZalveRo
 			line="<UL>";				
 			theStreamWriter.WriteLine(line);//heading
 
-			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.AABBBBAA5570)
 			{
 				theParameterLocal="<param name=\"Local\" value=\"" + theRow.BABABABB83 + "\">";
 				theParameter="<param name=\"URL\" value=\""+ theRow.BABABABB83 + "\">";
@@ -953,14 +953,14 @@ namespace ZalveRo
 		{
 			string theFileName;
 			theFileName=inLaunchPath+"\\"+"ShapeHelp";
-			BBABABAA298=theFileName+ ".HHP";
+			settingValue=theFileName+ ".HHP";
 
-			if(System.IO.File.Exists(BBABABAA298) == true)
+			if(System.IO.File.Exists(settingValue) == true)
 			{
-				System.IO.File.Delete(BBABABAA298);
+				System.IO.File.Delete(settingValue);
 			}
 
-			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(BBABABAA298);
+			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(settingValue);
 
 			theCompiledFileName = BAABBBAA354.BBAABABB5939;
 			theHelpTitle = BAABBBAA354.BBAABABA5940;
@@ -994,7 +994,7 @@ namespace ZalveRo
 				);
 
 			r.Append("[FILES]\r\n");
-			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.AABBBBAA5570)
 			{
 				// Every row is listed, including rows whose page may not have been created.
 				r.Append(theRow.BABABABB83 + NewLine);
@@ -1023,7 +1023,7 @@ namespace ZalveRo
 			string theTempStereotypeLinks="";
 			string theTempStartLetterLinks="";
 			
-			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			
 			
 			//get unique stereotypes
@@ -1040,7 +1040,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
 				theRow=(tContentDataSet.AAABAABA5100)theDataRow;
@@ -1064,7 +1064,7 @@ namespace ZalveRo
 			//create main table
 			CreateListPage(inLaunchPath,theGlossaryCaption,"glossary","",BindingMode.AAAABBAA1778,theTempTables);
 
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			tContentDataSet.AAABAABA5100  theContentRow;
 			theCurrentStereotype="";
 			//loop through all stereotypes
@@ -1082,7 +1082,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			theTempFirstCharcter="";
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -1147,11 +1147,11 @@ namespace ZalveRo
 			System.Data.DataRow[] theDataRowCollection=null;
 			if(inFilter=="")
 			{
-				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
 			}
 			else
 			{
-				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=currentRecord.AABBBBAA5570.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
 
 			}
 			tContentDataSet.AAABAABA5100 theContentRow;
@@ -1214,13 +1214,13 @@ namespace ZalveRo
 			theTableString.Append(BodyEnd);
 			theTableString.Append(HtmlEnd);
 
-			BBABABAA298=theFileName+".HTML";
-			if(System.IO.File.Exists(BBABABAA298))
+			settingValue=theFileName+".HTML";
+			if(System.IO.File.Exists(settingValue))
 			{
-				System.IO.File.Delete(BBABABAA298);
+				System.IO.File.Delete(settingValue);
 			}
 
-			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(BBABABAA298);
+			System.IO.StreamWriter theStreamWriter=System.IO.File.CreateText(settingValue);
 			theStreamWriter.WriteLine(theTableString);
 			theStreamWriter.Close();
 
@@ -1233,7 +1233,7 @@ namespace ZalveRo
 		private void CheckContents(string inLaunchPath)
 		{
 			string FQFileName="";
-			foreach(tContentDataSet.AAABAABA5100 theContentRow in BBABAAAA302.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theContentRow in currentRecord.AABBBBAA5570)
 			{
 				FQFileName=inLaunchPath+"\\"+theContentRow.BABABABB83;
 				if(!System.IO.File.Exists(FQFileName))
@@ -1250,19 +1250,19 @@ namespace ZalveRo
 		private string CreateItemPage(SendInstruction inTangoInstruction,System.Windows.Forms.TreeNode inTreeNode,string theParentDirectory,string inStringItemID,string inExtra,string inParentHierarchy,bool inIncludeLevelUp)
 		{
 			theParentDirectory=theParentDirectory +"\\"+ inStringItemID.Trim();
-			BBABABAA298=theParentDirectory+".HTML";
+			settingValue=theParentDirectory+".HTML";
 
-			if(System.IO.File.Exists(BBABABAA298) == true)
+			if(System.IO.File.Exists(settingValue) == true)
 			{
-				System.IO.File.Delete(BBABABAA298);
+				System.IO.File.Delete(settingValue);
 			}
-			System.IO.StreamWriter theFileOut =System.IO.File.CreateText(BBABABAA298);
+			System.IO.StreamWriter theFileOut =System.IO.File.CreateText(settingValue);
 			theFileOut.WriteLine(theHTMLPageGenerator.AAABBBBA480(inTangoInstruction,inStringItemID,inExtra,theParentDirectory,theRootItemId,BindingMode.AAAABBAA1778,inIncludeLevelUp));
 
 			theFileOut.Close();
 			theResultRow=theResultDataSetTable.NewtResultSetRow();
 			theResultRow.BABABBAA82=inTreeNode.Text.Trim();
-			theResultRow.BABABABB83=BBABABAA298;
+			theResultRow.BABABABB83=settingValue;
 			theResultRow.BABABABA84="";
 			theResultRow.BABABAAB85="";
 			theResultRow.BABABAAA86=0;
@@ -1281,7 +1281,7 @@ namespace ZalveRo
 			string theConvertedItemIDString =theStartingTreeNode.Tag.ToString();
 			string theWorkString="";
 			tContentDataSet.AAABAABA5100  theContentRow;
-			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=currentRecord.AABBBBAA5570.GetEnumerator();
 			while ( myEnumerator.MoveNext())
 			{
 				theContentRow=(tContentDataSet.AAABAABA5100)myEnumerator.Current;
@@ -1373,7 +1373,7 @@ namespace ZalveRo
 		private string GetItemLink(string inItemIDString,string inExtra,bool inUseinExtra)
 		{
 			string theResultString="";
-			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=currentRecord.AABBBBAA5570.GetEnumerator();
 			while ( myEnumerator.MoveNext()){
 				tContentDataSet.AAABAABA5100 theContentRow =(tContentDataSet.AAABAABA5100)myEnumerator.Current;
 				if(theContentRow.BBBABAAA22 ==inItemIDString)

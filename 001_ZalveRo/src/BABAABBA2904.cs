@@ -59,7 +59,7 @@ namespace ZalveRo
                 case ZalveRo.BABBBAAA4166.BAAAABAB4217: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    BBABAAAA302.theGroupTable = inSendTableInstruction.theGroupTable ;
+                    currentRecord.theGroupTable = inSendTableInstruction.theGroupTable ;
                     break;
                 }
             }

@@ -181,8 +181,8 @@ namespace ZalveRo {
             AABAABBB215 = inZalveRoVersionType;
 
             // localization
-            BBABABBB295 = inResourceManager;
-            BBABABBA296 = inCultureInfo;
+            resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
 
             // designer
             m_GraphicLocation = inGraphicLocation;
@@ -194,17 +194,17 @@ namespace ZalveRo {
             // other
             AABABAAB213 = inWebBrowserStartCommand;
 
-            BBABBAAA294 = new AppSettingsReader();
+            appSettingsReader = new AppSettingsReader();
 
             // These strings are used to strip the stereotype placeholder from diagram names, so
             // they must be loaded before any diagram is opened.
-            m_StereotypeDelimiterLeft = BBABABBB295.GetString("StereotypeDelimeterCharacterLeft", BBABABBA296);
-            m_StereotypeDelimiterRight = BBABABBB295.GetString("StereotypeDelimeterCharacterRight", BBABABBA296);
+            m_StereotypeDelimiterLeft = resourceManager.GetString("StereotypeDelimeterCharacterLeft", cultureInfo);
+            m_StereotypeDelimiterRight = resourceManager.GetString("StereotypeDelimeterCharacterRight", cultureInfo);
 
             // Missing settings fall back to the given defaults: tabs at the bottom, and the tutor
             // loaded from the web.
-            m_DiagramTabsAtTop = BBBBAAAB269(BBABBAAA294, "DiagramTabsAtTop", false);
-            m_TutorViaInternet = BBBBAAAB269(BBABBAAA294, "TutorViaInternet", true);
+            m_DiagramTabsAtTop = BBBBAAAB269(appSettingsReader, "DiagramTabsAtTop", false);
+            m_TutorViaInternet = BBBBAAAB269(appSettingsReader, "TutorViaInternet", true);
 
             // The tab strings have to be loaded before InitializeLayout, because the tab pages
             // copy their text and tool tips while they are built.
@@ -230,16 +230,16 @@ namespace ZalveRo {
 		/// Loads the localized texts and tool tips of the tab pages.
 		/// </summary>
 		private void InitializeStrings() {
-m_HelperTabPageText = BBABABBB295.GetString("DesignerCompoundHelperTabPageText", BBABABBA296);
-m_HelperTabPageToolTip = BBABABBB295.GetString("DesignerCompoundHelperTabPageToolTip", BBABABBA296);
-m_DiagramTabPageText = BBABABBB295.GetString("DesignerCompoundDiagramTabPageText", BBABABBA296);
-m_DiagramTabPageToolTip = BBABABBB295.GetString("DesignerCompoundDiagramTabPageToolTip", BBABABBA296);
-m_ImageSourcerTabPageText = BBABABBB295.GetString("DesignerCompoundImageSourcerTabPageText", BBABABBA296);
-m_ImageSourcerTabPageToolTip = BBABABBB295.GetString("DesignerCompoundImageSourcerTabPageToolTip", BBABABBA296);
-m_ReferencerTabPageText = BBABABBB295.GetString("DesignerCompoundReferencerTabPageText", BBABABBA296);
-m_ReferencerTabPageToolTip = BBABABBB295.GetString("DesignerCompoundReferencerTabPageToolTip", BBABABBA296);
-m_WebBrowserTabPageText = BBABABBB295.GetString("DesignerCompoundWebBrowserTabPageText", BBABABBA296);
-m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTabPageToolTip", BBABABBA296);
+m_HelperTabPageText = resourceManager.GetString("DesignerCompoundHelperTabPageText", cultureInfo);
+m_HelperTabPageToolTip = resourceManager.GetString("DesignerCompoundHelperTabPageToolTip", cultureInfo);
+m_DiagramTabPageText = resourceManager.GetString("DesignerCompoundDiagramTabPageText", cultureInfo);
+m_DiagramTabPageToolTip = resourceManager.GetString("DesignerCompoundDiagramTabPageToolTip", cultureInfo);
+m_ImageSourcerTabPageText = resourceManager.GetString("DesignerCompoundImageSourcerTabPageText", cultureInfo);
+m_ImageSourcerTabPageToolTip = resourceManager.GetString("DesignerCompoundImageSourcerTabPageToolTip", cultureInfo);
+m_ReferencerTabPageText = resourceManager.GetString("DesignerCompoundReferencerTabPageText", cultureInfo);
+m_ReferencerTabPageToolTip = resourceManager.GetString("DesignerCompoundReferencerTabPageToolTip", cultureInfo);
+m_WebBrowserTabPageText = resourceManager.GetString("DesignerCompoundWebBrowserTabPageText", cultureInfo);
+m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrowserTabPageToolTip", cultureInfo);
         }
 
 		#endregion
@@ -263,7 +263,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             // theDisplayContextMenuItem
             // 
             theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
-            theDisplayContextMenuItem.Text = BBABABBB295.GetString("DCM_theDisplayContextMenuItemText", BBABABBA296);
+            theDisplayContextMenuItem.Text = resourceManager.GetString("DCM_theDisplayContextMenuItemText", cultureInfo);
             theDisplayContextMenuItem.Visible = false;
             theDisplayContextMenuItem.Click += new EventHandler(theDisplayContextMenuItem_Click);
             // 
@@ -575,9 +575,9 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             // The tutor is loaded from the web or from the local compiled help file, as set by the
             // TutorViaInternet setting.
             if (m_TutorViaInternet) {
-                theHelper = new Helper(BBABABBB295, BBABABBA296, "http://www.diagram-tutor.example/Tutor/24723/4448/4450.HTML");
+                theHelper = new Helper(resourceManager, cultureInfo, "http://www.diagram-tutor.example/Tutor/24723/4448/4450.HTML");
             } else {
-                theHelper = new Helper(BBABABBB295, BBABABBA296, "mk:@MSITStore:ShapeHelp.chm::/4448/44620.HTML");
+                theHelper = new Helper(resourceManager, cultureInfo, "mk:@MSITStore:ShapeHelp.chm::/4448/44620.HTML");
             }
             theHelper.AutoScroll = true;
             theHelper.Name = "theHelper";
@@ -633,7 +633,7 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             // 
             // theDesignerToolBar
             // 
-            theDesignerToolBar = new DesignerTool(BBABBAAA294, BBABABBB295, BBABABBA296);
+            theDesignerToolBar = new DesignerTool(appSettingsReader, resourceManager, cultureInfo);
             theDesignerToolBar.GradientColor1 = System.Drawing.SystemColors.ControlDark;
             theDesignerToolBar.GradientAngle = 90F;
             theDesignerToolBar.GradientColor2 = SystemColors.ControlLightLight;
@@ -817,10 +817,10 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
             theDiagrammer = new Designer(
                      AABAABBB215,
                     // configuration setting
-                    BBABBAAA294,
+                    appSettingsReader,
                     // localized strings
-                    BBABABBB295,
-                    BBABABBA296,
+                    resourceManager,
+                    cultureInfo,
                     // the path for graphics
                     m_GraphicLocation,
                     // the start of the full URL target within the help
@@ -1989,8 +1989,8 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         private void CreateInternetBrowser() {
             theInternetBrowser = new InternetBrowser(AABAABBB215,
                 // browser shortcuts
-                BBABABBB295,
-                BBABABBA296,
+                resourceManager,
+                cultureInfo,
                 "http://www.diagram-tutor.example",
                 m_GraphicLocation);
             theInternetBrowser.Anchor = AAABBAAB229;
@@ -2007,8 +2007,8 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void CreateImageSourcer() {
-            theImageSourcer = new ImageSourcer(BBABABBB295,
-                                         BBABABBA296,
+            theImageSourcer = new ImageSourcer(resourceManager,
+                                         cultureInfo,
                                          m_GraphicLocation);
             theImageSourcer.Anchor = AAABBAAB229;
             theImageSourcer.AutoScroll = true;
@@ -2026,8 +2026,8 @@ m_WebBrowserTabPageToolTip = BBABABBB295.GetString("DesignerCompoundWebBrowserTa
         }
 
         private void CreateReferenceSourcer() {
-            theReferenceSourcer = new ReferenceSourcer(BBABABBB295,
-                                            BBABABBA296);
+            theReferenceSourcer = new ReferenceSourcer(resourceManager,
+                                            cultureInfo);
             theReferenceSourcer.AutoScroll = true;
             theReferenceSourcer.Location = new System.Drawing.Point(0, 0);
             theReferenceSourcer.Name = "theReferenceSourcer";

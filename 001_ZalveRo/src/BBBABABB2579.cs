@@ -841,7 +841,7 @@ namespace ZalveRo {
 
         /// <summary>
         /// Callback for fill requests. It records load timing first, then stores the returned table
-        /// in the BBABAAAA302 slot that matches the instruction kind. A kind not listed here is
+        /// in the currentRecord slot that matches the instruction kind. A kind not listed here is
         /// timed but not stored, so any field reading that slot keeps its previous table.
         /// </summary>
         public void ReceiveTable(ControlRecord inSendTableInstruction) {
@@ -853,40 +853,40 @@ namespace ZalveRo {
                 case BABBBAAA4166.ABBABABA4244:
                     // The style record table itself, as opposed to a lookup list. AAAAABBB1527
                     // reads it right after its OnFillTable call.
-                    BBABAAAA302.AABBABBA5576 = inSendTableInstruction.AABBABBA5576;
+                    currentRecord.AABBABBA5576 = inSendTableInstruction.AABBABBA5576;
                     break;
                 case BABBBAAA4166.ABABBAAA4262:
-                    BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+                    currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
                     break;
                 case BABBBAAA4166.ABABABBB4263:
-                    BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+                    currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
                     break;
                 case BABBBAAA4166.ABABABAB4265:
-                    BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+                    currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
                     break;
                 case BABBBAAA4166.ABABABBA4264:
-                    BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+                    currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
                     break;
                 case BABBBAAA4166.ABABABAA4266:
-                    BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+                    currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
                     break;
                 case BABBBAAA4166.ABABAABB4267:
-                    BBABAAAA302.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
+                    currentRecord.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
                     break;
                 case BABBBAAA4166.ABBAAAAB4253:
-                    BBABAAAA302.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
+                    currentRecord.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
                     break;
                 case BABBBAAA4166.ABAABBBB4271:
-                    BBABAAAA302.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
+                    currentRecord.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
                     break;
                 case BABBBAAA4166.ABAABBBA4272:
-                    BBABAAAA302.AAABBAAB5605 = inSendTableInstruction.AAABBAAB5605;
+                    currentRecord.AAABBAAB5605 = inSendTableInstruction.AAABBAAB5605;
                     break;
                 case BABBBAAA4166.ABAABBAB4273:
-                    BBABAAAA302.AAABBABA5604 = inSendTableInstruction.AAABBABA5604;
+                    currentRecord.AAABBABA5604 = inSendTableInstruction.AAABBABA5604;
                     break;
                 case BABBBAAA4166.ABAABBAA4274:
-                    BBABAAAA302.AAABBAAA5606 = inSendTableInstruction.AAABBAAA5606;
+                    currentRecord.AAABBAAA5606 = inSendTableInstruction.AAABBAAA5606;
                     break;
             }
         }
@@ -894,7 +894,7 @@ namespace ZalveRo {
         /// <summary>
         /// Fills the item lists of all choice fields, one lookup table per step. Each OnFillTable
         /// call is expected to come back through BABAABBA344, which stores the table in
-        /// BBABAAAA302. The fields of that step then read the stored table. Swapping a fill call
+        /// currentRecord. The fields of that step then read the stored table. Swapping a fill call
         /// with the field calls that follow it would load those fields from the previous table, or
         /// from nothing.
         /// </summary>
@@ -907,58 +907,58 @@ namespace ZalveRo {
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
             // The author list and the editor list read the same appearance table, so one fill
             // serves both.
-            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
-            Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
+            Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
             // All four name format fields, for the first and other authors and editors, share one
             // table.
-            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-            Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-            Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+            Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+            Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
-            Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
+            Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
+            Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
-            Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+            Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+            Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new System.EventArgs());
-            Field_TitleCapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAAAA5598);
+            Field_TitleCapitalisationType.AAAABBAB5873(currentRecord.AABAAAAA5598);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new System.EventArgs());
-            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(BBABAAAA302.AAABBBBB5599);
+            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(currentRecord.AAABBBBB5599);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
             // The five search field selectors share one table, so they always offer the same
             // choices.
-            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
             // The five alpha order selectors share one table, filled once for all of them.
-            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.AAAABBAB5873(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBA4272, "", 0, new System.EventArgs());
-            Field_Layout_HangingIndentType.AAAABBAB5873(BBABAAAA302.AAABBAAB5605);
+            Field_Layout_HangingIndentType.AAAABBAB5873(currentRecord.AAABBAAB5605);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAB4273, "", 0, new System.EventArgs());
             // The sort order type field gets its list here, before any record loads. The "5" test
             // in SetSortOrderFieldsEnabled compares against the values this list provides.
-            Field_SortOrder_BibliographySortOrderType.AAAABBAB5873(BBABAAAA302.AAABBABA5604);
+            Field_SortOrder_BibliographySortOrderType.AAAABBAB5873(currentRecord.AAABBABA5604);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAA4274, "", 0, new System.EventArgs());
-            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.AAAABBAB5873(BBABAAAA302.AAABBAAA5606);
+            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.AAAABBAB5873(currentRecord.AAABBAAA5606);
         }
 
         /// <summary>
@@ -980,17 +980,17 @@ namespace ZalveRo {
             AAABBAAA1510 = ("ItemID = " 
                         + (AAABBAAB1509.ToString() + ""));
             // Asks for the style table filtered to this id. The answer arrives through
-            // BABAABBA344, which stores it in BBABAAAA302.AABBABBA5576 before the loop below reads
+            // BABAABBA344, which stores it in currentRecord.AABBABBA5576 before the loop below reads
             // it.
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBABABA4244, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
 
             // Exactly one row is expected for the id. Trace.Assert reports zero or several rows
             // but does not stop execution. With zero rows the loop below does nothing and the
             // fields keep their previous values.
-            System.Diagnostics.Trace.Assert((BBABAAAA302.AABBABBA5576.Count == 1), "BibliographyStyleTable should have a single record at this stage", "");
+            System.Diagnostics.Trace.Assert((currentRecord.AABBABBA5576.Count == 1), "BibliographyStyleTable should have a single record at this stage", "");
             // Every iteration writes the same set of fields, so the fields end up showing the
             // values of the row processed last.
-            foreach (tBibliographyStyleDataSet.tBibliographyStyleRow theRecord in BBABAAAA302.AABBABBA5576) {
+            foreach (tBibliographyStyleDataSet.tBibliographyStyleRow theRecord in currentRecord.AABBABBA5576) {
                 // The From, To, IfXorMore and ListFirstX columns are converted to decimal because
                 // the numeric field type takes a decimal value. The text, choice and check fields
                 // take the column value directly.

@@ -942,9 +942,9 @@ namespace ZalveRo
 		#endregion
 		
 		/// <summary>
-		/// Takes one reply from a fill request and stores its table in BBABAAAA302, choosing the
+		/// Takes one reply from a fill request and stores its table in currentRecord, choosing the
 		/// slot by the table kind in BAAAABBB5495. Load ticks are recorded for every reply, even
-		/// one whose kind matches no case. Such a reply changes nothing in BBABAAAA302.
+		/// one whose kind matches no case. Such a reply changes nothing in currentRecord.
 		/// </summary>
 		public void ReceiveTable( ControlRecord inSendTableInstruction )
 		{
@@ -955,37 +955,37 @@ namespace ZalveRo
 				// hold the option lists that FillAndLoad asks for.
 				case BABBBAAA4166.ABBABAAA4246:
 				{
-					BBABAAAA302.AABBABAA5578 = inSendTableInstruction.AABBABAA5578;
+					currentRecord.AABBABAA5578 = inSendTableInstruction.AABBABAA5578;
 					break;
 				}	
 				case BABBBAAA4166.ABABBAAA4262:
 				{
-					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+					currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
 				}	
 				case BABBBAAA4166.ABABABBB4263:
 				{
-					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+					currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
 				}	
 				case BABBBAAA4166.ABABABAB4265:
 				{
-					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+					currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
 				}	
 				case BABBBAAA4166.ABABABBA4264:
 				{
-					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+					currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
 				}	
 				case BABBBAAA4166.ABABABAA4266:
 				{
-					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+					currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
 				}	
 				case BABBBAAA4166.ABABAABB4267:
 				{
-					BBABAAAA302.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
+					currentRecord.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
 					break;
 				}	
 			}
@@ -993,7 +993,7 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Fills the option lists of every list control, one table kind at a time. Each control
-		/// reads BBABAAAA302 straight after its OnFillTable call. So the reply must already be
+		/// reads currentRecord straight after its OnFillTable call. So the reply must already be
 		/// stored through BABAABBA344 when OnFillTable returns. Otherwise the control gets the
 		/// previous table, or none.
 		/// </summary>
@@ -1006,32 +1006,32 @@ namespace ZalveRo
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new EventArgs() );
 			// Author and editor controls share one fetched table. Both must be loaded before the
 			// next OnFillTable replaces the slot's contents.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
-			Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(BBABAAAA302.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
+			Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new EventArgs() );
 			// One name-format table feeds all four name-format controls, for first and other
 			// authors and first and other editors.
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
-			Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+			Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+			Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
-			Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAABA5596);
+			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
+			Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
-			Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(BBABAAAA302.AABAAAAB5597);
+			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+			Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
 
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new EventArgs() );
-			Field_TitleCapitalisationType.AAAABBAB5873(BBABAAAA302.AABAAAAA5598);
+			Field_TitleCapitalisationType.AAAABBAB5873(currentRecord.AABAAAAA5598);
 
 			// Only the author list has a subsequent-handling control, so this table has a single
 			// consumer.
 			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new EventArgs() );
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(BBABAAAA302.AAABBBBB5599);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(currentRecord.AAABBBBB5599);
 		}
 	
 		/// <summary>
@@ -1053,8 +1053,8 @@ namespace ZalveRo
 			// the mirrored bools then keep the values of the previously loaded style, and
 			// UpdateRepeatedCitationsControls below acts on those stale bools. With several rows,
 			// the last row's values win.
-			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBABAA5578.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
-			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in BBABAAAA302.AABBABAA5578)
+			System.Diagnostics.Trace.Assert(currentRecord.AABBABAA5578.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
+			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in currentRecord.AABBABAA5578)
 			{
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);

@@ -42,19 +42,19 @@ namespace ZalveRo
 
 		public ColourSetter(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
 		{
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			InitializeComponent();
 			this.theWrapTypeComboBox.DataSource = Enum.GetValues(typeof(System.Drawing.Drawing2D.WrapMode));
 			// This runs after InitializeComponent so the designer's Checked state decides the
 			// first layout: single colour is shown and the dual and texture controls stay hidden.
 			UpdateVisibleControls();
-			this.theZalveRoImageAsTextureRadioButton.Text = BBABABBB295.GetString("ColourSetterUseImageAsTexture", BBABABBA296);
-			this.theDualColoursRadioButton.Text = BBABABBB295.GetString("ColourSetterUseDualColours", BBABABBA296);
-			this.theSingleColourRadioButton.Text = BBABABBB295.GetString("ColourSetterUseSingleColour", BBABABBA296);
-			this.theAngleLabel.Text = BBABABBB295.GetString("ColourSetterAngle", BBABABBA296);
-			this.theTextureZoomLabel.Text = BBABABBB295.GetString("ColourSetterTextureZoomPercentage", BBABABBA296);
+			this.theZalveRoImageAsTextureRadioButton.Text = resourceManager.GetString("ColourSetterUseImageAsTexture", cultureInfo);
+			this.theDualColoursRadioButton.Text = resourceManager.GetString("ColourSetterUseDualColours", cultureInfo);
+			this.theSingleColourRadioButton.Text = resourceManager.GetString("ColourSetterUseSingleColour", cultureInfo);
+			this.theAngleLabel.Text = resourceManager.GetString("ColourSetterAngle", cultureInfo);
+			this.theTextureZoomLabel.Text = resourceManager.GetString("ColourSetterTextureZoomPercentage", cultureInfo);
 			theSingleColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theFromColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
 			theToColourComboBox.ColourListProvider = new ColourListHandler(ColourLists.GetNamedColours);
@@ -368,17 +368,17 @@ namespace ZalveRo
 				case BABBBAAA4166.BAABABBA4200:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
-					BBABAAAA302.theImageIDTable = inSendTableInstruction.theImageIDTable;
+					currentRecord.theImageIDTable = inSendTableInstruction.theImageIDTable;
 					// The list is cleared first so that a repeated FieldComboBox delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
-					foreach (LookupDataSet.BABBABAA2890 lDSR in BBABAAAA302.theImageIDTable)
+					foreach (LookupDataSet.BABBABAA2890 lDSR in currentRecord.theImageIDTable)
 					{
 						theImageSelectorComboBox.Items.Add(lDSR.BABAAABA92.ToString().Trim());
 					}
 					// The tooltip shows the number of rows loaded. This lets a user check the list
 					// against the table.
-					AABAAAAA222.SetToolTip(theImageSelectorComboBox, BBABAAAA302.theImageIDTable.Count.ToString().Trim());
+					AABAAAAA222.SetToolTip(theImageSelectorComboBox, currentRecord.theImageIDTable.Count.ToString().Trim());
 					//the tool tip will be cleared when loading new data - we need to have 
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box
@@ -391,7 +391,7 @@ namespace ZalveRo
 					{
 						// This assignment is taken only when FillImageTable asked for it. Image
 						// tables that arrive at any other time are discarded.
-						BBABAAAA302.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
+						currentRecord.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
 						theFillingImageTable = false;
 					}
 					break;
@@ -407,7 +407,7 @@ namespace ZalveRo
 			// A fresh empty table replaces the old one before the request, so the null test in the
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
-			BBABAAAA302.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable();
+			currentRecord.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable();
 			this.OnFillTable(this, theCaller, BABBBAAA4166.BAABABBA4200, "", 0, new EventArgs());
 			#endregion
 			return true;
@@ -426,7 +426,7 @@ namespace ZalveRo
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
 			OnFillTable(this, theCaller, BABBBAAA4166.ABBBBBAB4225, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
-			if (BBABAAAA302.ABAABBAA5554.Count == 0)
+			if (currentRecord.ABAABBAA5554.Count == 0)
 			{
 				theImageFileName = "";
 			}
@@ -434,8 +434,8 @@ namespace ZalveRo
 			{
 				// Exactly one image row is expected per ItemID. If there are more, the loop below
 				// keeps the FileName of the last row.
-				System.Diagnostics.Trace.Assert((BBABAAAA302.ABAABBAA5554.Count == 1), "ImageTable should have a single record at this stage", "");
-				foreach (tImageDataSet.BABBABAA1610 lDICR in BBABAAAA302.ABAABBAA5554)
+				System.Diagnostics.Trace.Assert((currentRecord.ABAABBAA5554.Count == 1), "ImageTable should have a single record at this stage", "");
+				foreach (tImageDataSet.BABBABAA1610 lDICR in currentRecord.ABAABBAA5554)
 				{
 					// result should be just a single image in the rule - loop as no other way of getting single row
 					theImageFileName = lDICR.AABBBBBA192;
@@ -459,7 +459,7 @@ namespace ZalveRo
 			if (this.theImageSelectorComboBox.SelectedIndex != theLastSelectedIndex)
 			{
 				//fire the following alen=gorithm - safety for not filling the list therefore returning theImages as null
-				foreach (LookupDataSet.BABBABAA2890 lDICR in BBABAAAA302.theImageIDTable)
+				foreach (LookupDataSet.BABBABAA2890 lDICR in currentRecord.theImageIDTable)
 				{
 					// Rows are matched by trimmed description, and the first match wins. If two
 					// rows share a description, the ID of the first one is always used.
@@ -592,7 +592,7 @@ namespace ZalveRo
 					if (theImageID.ToString() != inString)
 					{
 						bool lFound = false;
-						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in BBABAAAA302.theImageIDTable)
+						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in currentRecord.theImageIDTable)
 						//must cycle round all the lCreortSelectedImage to the list of options, due to different lengths of filenames
 						//thereis no way to test multiple IDs at once.
 						{
@@ -684,7 +684,7 @@ namespace ZalveRo
 			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
-			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (BBABAAAA302.theImageIDTable == null))
+			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (currentRecord.theImageIDTable == null))
 			{
 				FillTable();
 			}

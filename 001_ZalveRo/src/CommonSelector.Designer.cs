@@ -26,8 +26,8 @@ namespace ZalveRo
         public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ComponentKind inConsumer)
         {
             this.ConsumerDesignation = inConsumer;
-            this.BBABABBB295 = inResourceManager;
-            this.BBABABBA296 = inCultureInfo;
+            this.resourceManager = inResourceManager;
+            this.cultureInfo = inCultureInfo;
 
             InitializeComponent();
 
@@ -65,7 +65,7 @@ namespace ZalveRo
             {
                 
                 case CommandType.GoToItemType:
-                    if (BBABAAAA302.theItemTypeLookup != null)
+                    if (currentRecord.theItemTypeLookup != null)
                     {
                         if (LastSelectedItemTypeID != Convert.ToInt32(inString))
                         {
@@ -74,7 +74,7 @@ namespace ZalveRo
                     }
                     break;
                 case CommandType.GoToStereotype:
-                    if (BBABAAAA302.theStereotypeLookup != null)
+                    if (currentRecord.theStereotypeLookup != null)
                     {
                         if (LastSelectedStereotypeID != Convert.ToInt32(inString))
                         {
@@ -96,8 +96,8 @@ namespace ZalveRo
             this.theItemTypeCombo.Name = "theItemTypeComboBox";
             this.theItemTypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theItemTypeCombo.TabIndex = 6;
-            this.theItemTypeCombo.Tag = BBABABBB295.GetString("ItemTypeCaption", BBABABBA296);
-            AABAAAAA222.SetToolTip(this.theItemTypeCombo, BBABABBB295.GetString("theItemTypeComboBoxTooltip", BBABABBA296));
+            this.theItemTypeCombo.Tag = resourceManager.GetString("ItemTypeCaption", cultureInfo);
+            AABAAAAA222.SetToolTip(this.theItemTypeCombo, resourceManager.GetString("theItemTypeComboBoxTooltip", cultureInfo));
             this.theItemTypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theItemTypeComboBox_UpdateRecord);
             this.theItemTypeCombo.Enter += new System.EventHandler(this.theItemTypeComboBox_Enter);
             this.theItemTypeCombo.AAAABBBA5872();
@@ -124,8 +124,8 @@ namespace ZalveRo
             this.theStereotypeCombo.Name = "theStereotypeComboBox";
             this.theStereotypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theStereotypeCombo.TabIndex = 7;
-            this.theStereotypeCombo.Tag = BBABABBB295.GetString("StereotypeCaption", BBABABBA296);
-            AABAAAAA222.SetToolTip(this.theStereotypeCombo, BBABABBB295.GetString("theStereotypeComboBoxTooltip", BBABABBA296));
+            this.theStereotypeCombo.Tag = resourceManager.GetString("StereotypeCaption", cultureInfo);
+            AABAAAAA222.SetToolTip(this.theStereotypeCombo, resourceManager.GetString("theStereotypeComboBoxTooltip", cultureInfo));
             this.theStereotypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theStereotypeComboBox_UpdateRecord);
             this.theStereotypeCombo.AAAABBBA5872();
 
@@ -170,10 +170,10 @@ namespace ZalveRo
             {
                 //theItemTypeLookup
                 case BABBBAAA4166.theItemTypeLookup:
-                    BBABAAAA302.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
+                    currentRecord.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
                     if (ConsumerDesignation == ComponentKind.theLoaderTop)
                     {
-                        foreach (LookupDataSet.BABBABAA2890 theRow in BBABAAAA302.theItemTypeLookup)
+                        foreach (LookupDataSet.BABBABAA2890 theRow in currentRecord.theItemTypeLookup)
                         {
                             if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.BABBAABA2892) ||
                                 (ushort)theRow.BABBAABA2892 == 17 ||
@@ -194,9 +194,9 @@ namespace ZalveRo
                     break;
                 //theStereotypeLookup
                 case BABBBAAA4166.theStereotypeLookup:
-                    BBABAAAA302.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
+                    currentRecord.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 
-                    System.Diagnostics.Trace.Assert(BBABAAAA302.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
+                    System.Diagnostics.Trace.Assert(currentRecord.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
                         "This should never happen");
                     break;
                 case BABBBAAA4166.None:
@@ -217,12 +217,12 @@ namespace ZalveRo
 
             OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theItemTypeLookup, "", 0, new System.EventArgs());
 
-            System.Diagnostics.Trace.Assert(BBABAAAA302.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
+            System.Diagnostics.Trace.Assert(currentRecord.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
                 "It should be full here");
 
             IsInitialFill = true;
 
-            this.theItemTypeCombo.AAAABBAB5873(BBABAAAA302.theItemTypeLookup);
+            this.theItemTypeCombo.AAAABBAB5873(currentRecord.theItemTypeLookup);
 
             IsInitialFill = false;
 
@@ -249,7 +249,7 @@ namespace ZalveRo
             OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theStereotypeLookup,
                 "tStereotype.ItemTypeID = " + inItemTypeIDString, 0, new System.EventArgs());
 
-            this.theStereotypeCombo.AAAABBAB5873(BBABAAAA302.theStereotypeLookup);
+            this.theStereotypeCombo.AAAABBAB5873(currentRecord.theStereotypeLookup);
 
             this.theStereotypeCombo.Enabled = true;
             this.theStereotypeCombo.Visible = true;

@@ -22,19 +22,19 @@ namespace ZalveRo
 	{
 		// Reading parameters from the App.Config file
 
-		protected System.Configuration.AppSettingsReader BBABBAAA294;
+		protected System.Configuration.AppSettingsReader appSettingsReader;
 
 		/// <summary>
 		/// Starts as an empty string rather than null, so string calls on it before the first read
 		/// do not throw.
 		/// </summary>
-		protected string BBABABAA298 = "";
+		protected string settingValue = "";
 
 		// Trace information
 
-		protected System.Resources.ResourceManager BBABABBB295;
+		protected System.Resources.ResourceManager resourceManager;
 
-		protected System.Globalization.CultureInfo BBABABBA296;
+		protected System.Globalization.CultureInfo cultureInfo;
 		protected System.IO.StreamWriter theTestLogStreamWriter;
 
 		// Variable to hold the maximum Item ID.
@@ -45,8 +45,8 @@ namespace ZalveRo
 
 		// Create a ControlRecord class that holds current record.
 
-		protected ControlRecord BBABAAAA302 = new ControlRecord();
-		protected ControlRecord BBABAAAB301 = new ControlRecord();
+		protected ControlRecord currentRecord = new ControlRecord();
+		protected ControlRecord secondaryRecord = new ControlRecord();
 
 		// Required designer variable.
 		private System.ComponentModel.IContainer components;

@@ -380,7 +380,7 @@ namespace ZalveRo
             case CommandType.AAAABABA4852:
                // Every row in the table is handled first, and the update below then runs once
                // rather than once per row.
-               foreach (tDiagramItemDataSet.tDiagramItemRow r in BBABAAAA302.AAAABBAA4082)
+               foreach (tDiagramItemDataSet.tDiagramItemRow r in currentRecord.AAAABBAA4082)
                SetRenderObjectFromItemDataTableRow(r);
                ABAAAABB699();
                break;

@@ -71,7 +71,7 @@ namespace ZalveRo
 
             int MyNumberDeleted = 0;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
             {
                 if (item.ABAAABBB183)
                 {
@@ -83,7 +83,7 @@ namespace ZalveRo
 
             // Restored items come back unselected, so the selection count can safely be reset to
             // zero below.
-            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in BBABAAAA302.AAAABABB4083)
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in currentRecord.AAAABABB4083)
             {
                 help.IsSelected = (ushort)0;
             }
@@ -127,7 +127,7 @@ namespace ZalveRo
 
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
             {
 
 
@@ -167,9 +167,9 @@ namespace ZalveRo
             // stay silent.
             if (BABABAAA2134)
             {
-                MessageBox.Show(BBABABBB295.GetString("DisplayFirstDeleteFromDiagramMessageText",
-                    BBABABBA296), BBABABBB295.GetString(
-                    "DisplayFirstDeleteFromDiagramMessageCaption", BBABABBA296));
+                MessageBox.Show(resourceManager.GetString("DisplayFirstDeleteFromDiagramMessageText",
+                    cultureInfo), resourceManager.GetString(
+                    "DisplayFirstDeleteFromDiagramMessageCaption", cultureInfo));
 
                 BABABAAA2134 = false;
 
@@ -187,7 +187,7 @@ namespace ZalveRo
         {
             bool reloadFlag = false;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
             {
 
                 if (item.BBBABAAA22 == inItemID)
@@ -279,7 +279,7 @@ namespace ZalveRo
 
 
             // Clear first so the fill below does not add to rows left from an earlier call.
-            BBABAAAA302.tAllSubChildren.Clear();
+            currentRecord.tAllSubChildren.Clear();
 
             // The filter is built by string concatenation from an int, so only a number can end up
             // in it.
@@ -287,7 +287,7 @@ namespace ZalveRo
 
 
 
-            foreach (DesignerDataSet.tAllSubChildrenRow item in BBABAAAA302.tAllSubChildren)
+            foreach (DesignerDataSet.tAllSubChildrenRow item in currentRecord.tAllSubChildren)
             {
 
                 // searchedForRowFlag is true only when the child's parent matches ABBBBABB2179,
@@ -376,7 +376,7 @@ namespace ZalveRo
 
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -439,7 +439,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -476,7 +476,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -508,7 +508,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -564,7 +564,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -580,7 +580,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -596,7 +596,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -630,7 +630,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -648,7 +648,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -666,7 +666,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -708,7 +708,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -725,7 +725,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -743,7 +743,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -782,7 +782,7 @@ namespace ZalveRo
             {
                 case BAAABBBB5231.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -799,7 +799,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -816,7 +816,7 @@ namespace ZalveRo
                     }
                 case BAAABBBB5231.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -854,7 +854,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -883,7 +883,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -927,7 +927,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -1016,10 +1016,10 @@ namespace ZalveRo
         protected virtual void OnSomeSelected(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e)
         {
             if (fg != null)
-                if (BBABAAAA302.AAAABBAA4082 != null)
+                if (currentRecord.AAAABBAA4082 != null)
                 {
                     vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                    foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                     {
                         helperitem = FindHelperRow(item.BBBABAAA22);
                         // Items that have no helper row are skipped here.

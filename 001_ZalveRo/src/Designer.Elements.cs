@@ -58,14 +58,14 @@ namespace ZalveRo
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
 				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.ABBBBBBA5504.Count > 0)
+				if (currentRecord.ABBBBBBA5504.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
 					DesignerDataSet.DiagramItemsForDataTable TheParentItems = new DesignerDataSet.DiagramItemsForDataTable();
 					DesignerDataSet.ABBAAABB5787 TheNewRowxx;
 					// The copy holds only two values per row: the diagram item that becomes the
 					// parent and the diagram that item sits on.
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in currentRecord.ABBBBBBA5504)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
 						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.DiagramItemID;
@@ -162,12 +162,12 @@ namespace ZalveRo
 			AAABAABA2284.Text = "[" + inMessage.Trim() + "] Adding Diagram Element... (" + inItemID.ToString().Trim() + ")";
 
 			// The table may not exist yet on a diagram that has never had items.
-			if (BBABAAAB301.AAAABBAA4082 == null)
+			if (secondaryRecord.AAAABBAA4082 == null)
 			{
-				BBABAAAB301.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
+				secondaryRecord.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
 			}
 
-			tDiagramItemDataSet.tDiagramItemRow TheRow = BBABAAAB301.AAAABBAA4082.NewtDiagramItemRow();
+			tDiagramItemDataSet.tDiagramItemRow TheRow = secondaryRecord.AAAABBAA4082.NewtDiagramItemRow();
 
 			// Every add depends on SetCurrents having been called first.
 			Trace.Assert(CurrentBrowserRow != null, "CurrentBrowserRow is null"
@@ -431,9 +431,9 @@ namespace ZalveRo
 
 			// The row is stored once so it gets its DiagramItemID. Placement below needs that ID
 			// to skip the row itself while it scans the diagram.
-			BBABAAAB301.AAAABBAA4082.AddtDiagramItemRow(TheRow);
-			BBABAAAB301.theFillMode = 2001;
-			OnUpdateTable(this, BBABAAAB301, new EventArgs());
+			secondaryRecord.AAAABBAA4082.AddtDiagramItemRow(TheRow);
+			secondaryRecord.theFillMode = 2001;
+			OnUpdateTable(this, secondaryRecord, new EventArgs());
 			BBBAABAB2329();
 			SetRenderObjectFromItemDataTableRow(TheRow);
 			SetBitMapValues(TheRow);
@@ -445,7 +445,7 @@ namespace ZalveRo
 			{
 				int NumberOfItemsOnCurrentDiagram = 0;
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in currentRecord.AAAABBAA4082)
 				{
 					if (!TheItemRow.ABAAABBB183 && (TheItemRow.DiagramItemID != TheRow.DiagramItemID))
 					{
@@ -503,11 +503,11 @@ namespace ZalveRo
 			SetRenderObjectFromItemDataTableRow(TheRow);
 
 			// Now: Update the diagram element with the new info...
-			BBABAAAB301.theFillMode = 2001;
-			OnUpdateTable(this, BBABAAAB301, new EventArgs());
+			secondaryRecord.theFillMode = 2001;
+			OnUpdateTable(this, secondaryRecord, new EventArgs());
 
 			// The working table and the saved table become the same object from here on.
-			BBABAAAA302.AAAABBAA4082 = BBABAAAB301.AAAABBAA4082;
+			currentRecord.AAAABBAA4082 = secondaryRecord.AAAABBAA4082;
 
 			ABABBAAA2214++;
 			BBBBABAB1801++;
@@ -520,7 +520,7 @@ namespace ZalveRo
 
 			TheRow.FlagRestore = false;
 
-			OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Count, false, new EventArgs());
+			OnDiagramHasItems(this, currentRecord.AAAABBAA4082.Count, false, new EventArgs());
 
 			//
 			// Take all the attributes and operations of the element and draw them on the diagram...
@@ -537,11 +537,11 @@ namespace ZalveRo
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
 				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
-				if (BBABAAAA302.ABBBBBBB5503.Count > 0)
+				if (currentRecord.ABBBBBBB5503.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
 					short ChildOperationCounter = 0;
-					foreach (tItemDataSet.tItemRow TheItemRow in BBABAAAA302.ABBBBBBB5503)
+					foreach (tItemDataSet.tItemRow TheItemRow in currentRecord.ABBBBBBB5503)
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
@@ -574,7 +574,7 @@ namespace ZalveRo
 					// element.
 					TheRow.ABBABBBB1679 = ChildAttributeCounter;                    //
 					TheRow.ABBABBBA1680 = ChildOperationCounter;					//
-				} // end of if (BBABAAAA302.ABBBBBBB5503.Count > 0)
+				} // end of if (currentRecord.ABBBBBBB5503.Count > 0)
 			} // end of if (AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 
 			// The diagram is marked as changed before the optional save below.
@@ -680,7 +680,7 @@ namespace ZalveRo
 		{
 			// The line counter must already be zero here, or the assert fires before it is
 			// cleared.
-			BBABAAAA302.AAAABBAA4082.Clear();
+			currentRecord.AAAABBAA4082.Clear();
 			BABBBBAB2369();
 			Trace.Assert(BBBBABBA1800 == 0, "Number of lines is not zero.", "");
 			// The placement start goes back to 100, 100, and every counter returns to zero.
@@ -702,9 +702,9 @@ namespace ZalveRo
 			bool thePleaseSaveIndicator = ABBBAABB2187 || ABBBAABA2188;
 			if (!thePleaseSaveIndicator)
 			{
-				if (BBABAAAA302.AAAABBAA4082 != null)
+				if (currentRecord.AAAABBAA4082 != null)
 				{
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.AAAABBAA4082)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in currentRecord.AAAABBAA4082)
 					{
 						if (!thePleaseSaveIndicator && TheRow.FlagRestore)
 						{
@@ -727,7 +727,7 @@ namespace ZalveRo
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
 				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
-				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.BAAAAAAA5502)
+				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in currentRecord.BAAAAAAA5502)
 				{
 					theProfileRow = TheProfileRow;
 				}
@@ -837,7 +837,7 @@ namespace ZalveRo
 		void SaveDiagramIfNeeded()
 		{
 			// A save needs all three: items on the diagram, a change, and a current diagram.
-			if ((BBABAAAA302.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
+			if ((currentRecord.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
 			{
 				BBBAAABB2331(false);
 			}
@@ -894,9 +894,9 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
-			Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
+			Trace.Assert(currentRecord.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
-			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in BBABAAAA302.ABABAABB4523)
+			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in currentRecord.ABABAABB4523)
 			{
 				ABABBABA2212 = (float)TheDiagramRow.ABABBABA2212;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;
@@ -914,8 +914,8 @@ namespace ZalveRo
 			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
-			Trace.Assert(BBABAAAA302.AAAABBAA4082.Rows.Count == BBABAAAA302.AAAABABB4083.Rows.Count
-				, BBABAAAA302.AAAABBAA4082.Rows.Count.ToString() + " != " + BBABAAAA302.AAAABABB4083.Rows.Count.ToString()
+			Trace.Assert(currentRecord.AAAABBAA4082.Rows.Count == currentRecord.AAAABABB4083.Rows.Count
+				, currentRecord.AAAABBAA4082.Rows.Count.ToString() + " != " + currentRecord.AAAABABB4083.Rows.Count.ToString()
 				, "This should not happen");
 			BABBBBAA2370();
 			if (BBBBABAB1801 > 0)

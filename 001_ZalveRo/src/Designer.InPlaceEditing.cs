@@ -25,7 +25,7 @@ namespace ZalveRo
 
 				this.AAABABAA2282.Tag = "";
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -44,7 +44,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in currentRecord.AAAABBAA4082)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{
@@ -94,7 +94,7 @@ namespace ZalveRo
 							BAABBAAA358 = (ShapeKind)HelperRow.BBBAABBA24;
 						}
 
-						foreach (vStereotypeDataSet.BABBABBB5959 r in BBABAAAA302.theStereotypeViewTable)
+						foreach (vStereotypeDataSet.BABBABBB5959 r in currentRecord.theStereotypeViewTable)
 						{
 							// Stereotype names are compared ignoring case and surrounding blanks;
 							// if none matches, Text stays as it was and Tag stays empty.
@@ -130,7 +130,7 @@ namespace ZalveRo
 			// add the stereotypes to the combo box
 			AAABABAA2282.Items.Clear();
 
-			foreach (vStereotypeDataSet.BABBABBB5959 StereotypeRow in BBABAAAA302.theStereotypeViewTable)
+			foreach (vStereotypeDataSet.BABBABBB5959 StereotypeRow in currentRecord.theStereotypeViewTable)
 			{
 				AAABABAA2282.Items.Add(StereotypeRow.BBBAAABB27.Trim());
 			}
@@ -195,7 +195,7 @@ namespace ZalveRo
 			ABBBBBBA2176 = false;
 			ABBBBBAB2177 = false;
 
-			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
 			{
 				if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.ItemID)
 				{
@@ -213,7 +213,7 @@ namespace ZalveRo
 
 					if (MessageBox.Show(_RestoreDeletedItemMessage, _RestoreDeletedItemMessageCaption, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+						foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
 						{
 							// set the todelete flag to true and an update flag to false always
 							// on the connectors a delete should cascade through
@@ -274,7 +274,7 @@ namespace ZalveRo
 		{
 			// select the item
 
-			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
 			{
 				if (DiagramItemsRow.BBBABAAA22 == inItemID)
 				{
@@ -321,7 +321,7 @@ namespace ZalveRo
 				ABBAABAB2201 = 0;
 				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -335,7 +335,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in currentRecord.AAAABBAA4082)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{

@@ -36,7 +36,7 @@ namespace ZalveRo
             {
                 SyncLineSeen();
 
-                if (BBABAAAA302.tDiagramCommitLogDataTable != null)
+                if (currentRecord.tDiagramCommitLogDataTable != null)
                 {
                     ClearCommitLog();
                 }
@@ -56,7 +56,7 @@ namespace ZalveRo
 
                 NumberOfLoadDiagram++;
 
-                if (BBABAAAA302.AAAABBAA4082 != null)
+                if (currentRecord.AAAABBAA4082 != null)
                 {
                     ResetAllDiagramTables(); // clearing the drawing board
                 }
@@ -72,7 +72,7 @@ namespace ZalveRo
                 ResetCanvas();
 
                 // first load the DiagramItems
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
                 {
                     // Adjust the Y if neccassary
                     if (ABBAABBA2200 == ShapeKind.AABBAABB3787)
@@ -88,7 +88,7 @@ namespace ZalveRo
                     TDiatemRow.FlagRestore = false;
                 }
 
-                OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Rows.Count, false, new EventArgs());
+                OnDiagramHasItems(this, currentRecord.AAAABBAA4082.Rows.Count, false, new EventArgs());
 
                 ABABBAAA2214 = 0;
                 BBAABABA2356();
@@ -141,7 +141,7 @@ namespace ZalveRo
             Console.WriteLine(inMessage);
             Console.WriteLine("");
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 Console.WriteLine("DiagramItemID: " + TDiatemRow.DiagramItemID.ToString());
                 Console.WriteLine("  Height: " + TDiatemRow.BAABBBAB1633.ToString());
@@ -164,7 +164,7 @@ namespace ZalveRo
 
                 #region Write this Designer's tDiagram to tDiagramCommitLog ...
 
-                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in BBABAAAA302.tDiagramCommitLogDataTable)
+                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in currentRecord.tDiagramCommitLogDataTable)
                 {
                     if (ABBBAABB2187 || TDiaclogRow.ScaleFactor != ABABBABA2212)
                     {
@@ -193,13 +193,13 @@ namespace ZalveRo
 
                 AAABAABA2284.Text = _UpdatingDiagramString;
 
-                BBABAAAB301.theFillMode = 200;
-                BBABAAAB301.tDiagramCommitLogDataTable = BBABAAAA302.tDiagramCommitLogDataTable;
-                OnUpdateTable(this, BBABAAAB301, new EventArgs());
+                secondaryRecord.theFillMode = 200;
+                secondaryRecord.tDiagramCommitLogDataTable = currentRecord.tDiagramCommitLogDataTable;
+                OnUpdateTable(this, secondaryRecord, new EventArgs());
 
-                BBABAAAB301.theFillMode = 2001;
-                BBABAAAB301.AAAABBAA4082 = BBABAAAA302.AAAABBAA4082;
-                OnUpdateTable(this, BBABAAAB301, new EventArgs());
+                secondaryRecord.theFillMode = 2001;
+                secondaryRecord.AAAABBAA4082 = currentRecord.AAAABBAA4082;
+                OnUpdateTable(this, secondaryRecord, new EventArgs());
 
                 #endregion
 
@@ -273,7 +273,7 @@ namespace ZalveRo
             int[] theUndoArray = new int[NumberSelected]; // we are going to write in this array..
             int theCounter = 0;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (temp.IsSelected == 1)
@@ -284,7 +284,7 @@ namespace ZalveRo
                     #region Synchronization between Parents and Childred
 
                     foreach (
-                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in BBABAAAA302.AAAABBAA4082.Rows
+                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in currentRecord.AAAABBAA4082.Rows
                         )
                     {
                         if (TDiatemParentRow.BABAABAB1625 == TDiatemRow.DiagramItemID)
@@ -313,7 +313,7 @@ namespace ZalveRo
             for (int i = 0; i < (theUndoArray.Length); i++)
             {
                 // find the index to this ID...
-                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
+                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in currentRecord.AAAABABB4083)
                 {
                     if (theUndoArray[i] == TempHelperRow.BBBABAAA22)
                     {
@@ -484,7 +484,7 @@ namespace ZalveRo
         private void SetFontName(string inFontName)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -500,7 +500,7 @@ namespace ZalveRo
         private void SetFontSize(byte inFontSize)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -520,7 +520,7 @@ namespace ZalveRo
         private void SetFontBold(bool inBold)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -540,7 +540,7 @@ namespace ZalveRo
         private void SetFontItalic(bool inItalic)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -560,7 +560,7 @@ namespace ZalveRo
         private void SetFontUnderline(bool inUnderline)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -580,7 +580,7 @@ namespace ZalveRo
         private void SetFontStrikeout(bool inStrikeout)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -660,7 +660,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -679,7 +679,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -699,7 +699,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -766,7 +766,7 @@ namespace ZalveRo
             ABBBABAB2185 = 0;
             ABBBABAA2186 = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 TempHelperRow = FindHelperRow(TDiatemRow.BBBABAAA22);
 
@@ -821,7 +821,7 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -886,7 +886,7 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -993,7 +993,7 @@ namespace ZalveRo
         /// <param name="inItemID"></param>
         private void BBAABBAA2354(int inItemID)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1021,7 +1021,7 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1042,7 +1042,7 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1069,7 +1069,7 @@ namespace ZalveRo
         {
             // deselect all
             bool selectedSomething = false;
-            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in currentRecord.AAAABABB4083)
             {
                 if (TempHelperRow.IsSelected == 1)
                 {

@@ -46,7 +46,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
             /// </summary>
             private void ReloadStereotypeView()
             {
-                BBABAAAA302.ABBBABBA5512.Clear();
+                currentRecord.ABBBABBA5512.Clear();
                 OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
             }
 
@@ -68,7 +68,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 
 	// We have to re-build the combo box list, in case a language-switch
 	// assignment has occured while the designer wasn't in focus.
-	if (BBABAAAA302.ABBBABBA5512 != null) ReloadStereotypeView();
+	if (currentRecord.ABBBABBA5512 != null) ReloadStereotypeView();
 
 	// A full export or copy first acts on the current selection so that nothing is drawn as
 	// selected.
@@ -95,7 +95,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		BABBBBBB2367(); // Center things between the partner box...
 
 		vDiagramItemHelperDataSet.vDiagramItemHelperRow FoundRow;
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 		{
 			// Only rows shown on the design and not references are laid out. The item currently
 			// being drawn as a selection box is skipped.
@@ -131,7 +131,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 			AAABAABA2284.Text = _CallingString;
 			ABABAAAB2221 = 0;
 			ABABAAAA2222 = 0;
-			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 			{
 				tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 				if (AABAAABA220.BBBBABAA266((ShapeKind) tempHelperRow.BBBAABBA24)) 
@@ -158,8 +158,8 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 	ABABBBBB2207 = // Put it in the picture box...
 		memberObject.BBBABAAB4117(
 		this.BABAAABA2140, 
-		BBABAAAA302.AAAABBAA4082, 
-		BBABAAAA302.AAAABABB4083,
+		currentRecord.AAAABBAA4082, 
+		currentRecord.AAAABABB4083,
 		SelectedOnly, // Only draw selected objects
 		ScreenDisplay, // Screen Display is separate from file writing
 		SaveToFile, // Are we saving to a file
@@ -253,7 +253,7 @@ private void BBAAABAB2361() // draw a box around item selected...
 	ABAAABBB2231 = 0;
 	ABAAABBA2232 = 0; // First Item...
 	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 
@@ -282,7 +282,7 @@ if (ABAABBBA2224 != 0)
 	ABAABBAB2225 = 0;
 	ABAABABB2227 = 0;
 	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 		if (!(tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 // Skip UI-only
@@ -349,7 +349,7 @@ private void BBAAAABB2363()
 		} // else YAtFirstClick
 		// ****** Determine if item should be selected (dragged-over)
 		vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 		{
 			tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			// Only items not yet selected are tested, so an item selected before the drag is never
@@ -470,7 +470,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 	{
 		// Only the first helper row owned by this item is examined, because of the break. Its name
 		// replaces the label only if it is longer.
-		foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow AssItrRow in BBABAAAA302.AAAABABB4083) 
+		foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow AssItrRow in currentRecord.AAAABABB4083) 
 		{
 			if (AssItrRow.BBBAABBB23 == theRow.BBBABAAA22) 
 			{
@@ -547,7 +547,7 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			theRow.ABBABBBB1679 = 0;
 			theRow.ABBABBBA1680 = 0;
-			foreach (tDiagramItemDataSet.tDiagramItemRow GroupAssociate in BBABAAAA302.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.tDiagramItemRow GroupAssociate in currentRecord.AAAABBAA4082) 
 			{
 				if (GroupAssociate.BABAABAB1625 == theRow.DiagramItemID) 
 				{
@@ -584,7 +584,7 @@ private void BABBBBBB2367()
 {
 // Recomputes the dimensions and the center points of the items.
 	int NewLocation = 0;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 	{
 		if (!itrRow.BABAABAA1626) 
 		{
@@ -637,7 +637,7 @@ theHelperRow.BBABBBBA32 = theLine.ABAABBAA1714;
 theHelperRow.BBABBBAA34 = theLine.ABAABABA1716;
 theHelperRow.BBABBABB35 = theLine.ABAABAAB1717;
 
-foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAAABBAA4082) 
+foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.AAAABBAA4082) 
 {
     // The line stores both end items by id. Each end is filled only once, and the loop stops when
     // both have been found.
@@ -817,7 +817,7 @@ private void BABBBBAB2369 ()
 {
 // Counts the rows flagged for display on the design.
 	BBBBABBA1800 = 0;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 	{
 		if (itrRow.BABAABAA1626) 
 		{
@@ -834,7 +834,7 @@ private void BABBBBAA2370()
 // *******************
 	BBBBABAB1801 = 0;
 	BBBBABAA1802 = 0;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082)
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082)
 	{
 		if (!itrRow.BABAABAA1626) 
 		{
@@ -866,9 +866,9 @@ else
 {
 	AABBBBAA2242 = 0;
 	AABBBABB2243 = 0;
-	if (BBABAAAA302.AAAABBAA4082 != null) 
+	if (currentRecord.AAAABBAA4082 != null) 
 	{
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 		{
 			// Only visible items, as well.
 			if (!itrRow.ABAAABBB183 && (!itrRow.BABAABAA1626 || itrRow.BABAABAA1626 && itrRow.ABBABABA1684)) 
@@ -950,7 +950,7 @@ if (ABABBBBA2208)
 	int ZMovedAmount = (int)((leftButtonAreaLeft - BABAAABB2139) / ABABBABA2212);
 	if (!(XMovedAmount == 0 & YMovedAmount == 0 & ZMovedAmount == 0)) 
 	{
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			if (HelperRow.IsSelected == 1) 

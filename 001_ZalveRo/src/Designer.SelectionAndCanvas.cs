@@ -25,7 +25,7 @@ namespace ZalveRo
 		private void UpdateSelection()
 		{
 			NumberSelected = 0;
-			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem in BBABAAAA302.AAAABABB4083)
+			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem in currentRecord.AAAABABB4083)
 			{
 				if (helperitem.IsSelected == 1)
 				{
@@ -76,7 +76,7 @@ namespace ZalveRo
 		/// </summary>
 		private void SaveStateInDiagramItemTable()
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
 			{
 				if (FindHelperRow(item.BBBABAAA22).IsSelected == 1)
 				{
@@ -107,7 +107,7 @@ namespace ZalveRo
 
 		private void FillDiagonalLine(bool inLong, bool inRender)
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
 			{
 				if (!item.BABAABAA1626 || FindHelperRow(item.BBBABAAA22).IsSelected != 1)
 				{
@@ -115,7 +115,7 @@ namespace ZalveRo
 				}
 				tDiagramItemDataSet.tDiagramItemRow fromRow = null;
 				tDiagramItemDataSet.tDiagramItemRow toRow = null;
-				foreach (tDiagramItemDataSet.tDiagramItemRow end in BBABAAAA302.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow end in currentRecord.AAAABBAA4082)
 				{
 					if (end.DiagramItemID == item.FromDiagramItemID) fromRow = end;
 					if (end.DiagramItemID == item.ToDiagramItemID) toRow = end;
@@ -185,7 +185,7 @@ namespace ZalveRo
 		/// </summary>
 		private void ClearCommitLog()
 		{
-			BBABAAAA302.tDiagramCommitLogDataTable.Clear();
+			currentRecord.tDiagramCommitLogDataTable.Clear();
 		}
 
 		/// <summary>
@@ -311,7 +311,7 @@ namespace ZalveRo
 
 		private void SetMyShapesHidden(bool inHidden)
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
 			{
 				if (oDiagramItem.DiagramItemID == overDiagramItemID || oDiagramItem.BABAABAB1625 == overDiagramItemID)
 				{
@@ -345,7 +345,7 @@ namespace ZalveRo
 		private void FillSelectedDiagramItemIDList(string inStart)
 		{
 			System.Text.StringBuilder names = new System.Text.StringBuilder(inStart == theSelectedDiagramItemIDList ? "" : inStart);
-			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in BBABAAAA302.AAAABABB4083)
+			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in currentRecord.AAAABABB4083)
 			{
 				if (oHelper.IsSelected == 1)
 				{
@@ -380,7 +380,7 @@ namespace ZalveRo
 		private void SelectItemsInBand(int inX1, int inY1, int inX2, int inY2)
 		{
 			Rectangle band = Rectangle.FromLTRB(Math.Min(inX1, inX2), Math.Min(inY1, inY2), Math.Max(inX1, inX2), Math.Max(inY1, inY2));
-			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
 			{
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				if (!oDiagramItem.ABAAABBB183 && oHelper.IsSelected == 0 && band.Contains(new Rectangle(oDiagramItem.X, oDiagramItem.Y, oDiagramItem.BAABBBAA1634, oDiagramItem.BAABBBAB1633)))
@@ -429,7 +429,7 @@ namespace ZalveRo
 		{
 			lastOverItemID = 0;
 			lastOverDiagramItemID = 0;
-			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
 			{
 				if (ZalveRo.PickingMethods.Picked(oDiagramItem, FindHelperRow(oDiagramItem.BBBABAAA22), MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246))
 				{
@@ -487,7 +487,7 @@ namespace ZalveRo
 		/// </summary>
 		private void SyncLineSeen()
 		{
-			if (BBABAAAA302.AAAABBAA4082 != null)
+			if (currentRecord.AAAABBAA4082 != null)
 			{
 				SaveDiagramIfNeeded();
 			}

@@ -16,7 +16,7 @@ namespace ZalveRo
 			if ( inCommandType == CommandType.ShowDiagram || inCommandType == CommandType.HideDiagram)
 			{
 
-				foreach( tDiagramDataSet.BBAAABBA3896 oDiagram in BBABAAAA302.ABABAABB4523 )
+				foreach( tDiagramDataSet.BBAAABBA3896 oDiagram in currentRecord.ABABAABB4523 )
 				{
 					oDiagram.ShowDiagram = (inCommandType == CommandType.ShowDiagram );
 					showInDiagram = oDiagram.ShowDiagram;
@@ -30,7 +30,7 @@ namespace ZalveRo
 			{
 				if ( NumberSelected > 0 )
 				{
-					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 						// Only selected items change. Show commands clear the same Hide flags that
@@ -80,7 +80,7 @@ namespace ZalveRo
 
 		private void HandleHideShapesAndLinks()
 		{
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 			{
 				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 				{
@@ -92,7 +92,7 @@ namespace ZalveRo
 
 		private void BBBBBBAB2305()
 		{
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 			{
 				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 				{
@@ -107,7 +107,7 @@ namespace ZalveRo
 			if ( NumberSelected > 0 )
 			{
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 				{
 					oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				}
@@ -121,7 +121,7 @@ namespace ZalveRo
 
 			int tmp = 0;
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Non-short-circuit & is used, so FindHelperRow is always called and oHelper is
@@ -160,7 +160,7 @@ namespace ZalveRo
 			int  FromItemID=0;
 			int  ToItemID = 0;
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in currentRecord.AAAABBAA4082 )		
 			{
 				if ( oDiagramLink.DiagramItemID == inFromDiagramItemID )
 				{
@@ -171,7 +171,7 @@ namespace ZalveRo
 				}
 			}
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in currentRecord.AAAABBAA4082 )		
 			{
 				if ( oDiagramLink.DiagramItemID == inToDiagramItemID )
 				{
@@ -185,18 +185,18 @@ namespace ZalveRo
 			// LinkNaming is created on first use and reused after that.
 			if ( linkNaming == null )
 			{
-				linkNaming = new NameGenerator(BBABABBB295, BBABABBA296);
+				linkNaming = new NameGenerator(resourceManager, cultureInfo);
 			}
 
 			// The item table is filled only when it is missing or empty, so NameLink always gets a
 			// loaded table.
-			if ( BBABAAAA302.BAAAABAB5497 == null || BBABAAAA302.BAAAABAB5497.Rows.Count == 0 )
+			if ( currentRecord.BAAAABAB5497 == null || currentRecord.BAAAABAB5497.Rows.Count == 0 )
 			{
 				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBABAA4170,"",0, new System.EventArgs());
 			}
 
 
-			newName = linkNaming.GeneratedName(inItemTypeID, FromItemID,ToItemID, FromName, ToName, BBABAAAA302.BAAAABAB5497);
+			newName = linkNaming.GeneratedName(inItemTypeID, FromItemID,ToItemID, FromName, ToName, currentRecord.BAAAABAB5497);
 
 			// The model is reloaded after the rename so the canvas shows the new name.
 			OnChangeItemName(this, inItemTypeID, inItemID, newName, new System.EventArgs());
@@ -207,7 +207,7 @@ namespace ZalveRo
 		private void BBBBBAAB2309()
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				if ( oDiagramItem.BABAABAA1626 & oHelper.IsSelected == 1 )		
@@ -245,7 +245,7 @@ namespace ZalveRo
 				// The item table is refilled with the children of the clicked item. A non-empty
 				// result means it has a child diagram to open.
 				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAABAA4186 , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
-				if ( BBABAAAA302.ABBBAAAA5518.Count > 0 )
+				if ( currentRecord.ABBBAAAA5518.Count > 0 )
 				{
 					showParentDesigner = true;
 				}
@@ -264,7 +264,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 				{
 					if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 					{
@@ -318,7 +318,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(editItemID !=0, "EditedItemID is zero", "theComboBox_Validated: This should never happen");
 			System.Diagnostics.Trace.Assert(editItemTypeID != ShapeKind.Unknown, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
 
-			foreach( vStereotypeDataSet.BABBABBB5959 oStereotype in BBABAAAA302.theStereotypeViewTable )
+			foreach( vStereotypeDataSet.BABBABBB5959 oStereotype in currentRecord.theStereotypeViewTable )
 			{
 				// A stereotype change is raised only when the chosen name matches a row whose id
 				// differs from the one kept in the Tag, so choosing the current stereotype raises
@@ -400,7 +400,7 @@ namespace ZalveRo
 			overItemID = 0;
 			overItemTypeID = ShapeKind.Unknown;
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Only the first item under the mouse is picked, in DiagItem order.
@@ -516,7 +516,7 @@ namespace ZalveRo
 				// of a line that is part of a multi-selection does not relink it.
 				if ( currentMode != DesignerMode.UserIsRelinking & NumberSelected == 1 )
 				{
-					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )
 					{
 						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.BABAABAA1626 )
 						{
@@ -701,7 +701,7 @@ namespace ZalveRo
 					// relink mode just ends.
 					if ( !(lastOverItemID == 0 | reLinkingItemID == lastOverItemID) )
 					{
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in currentRecord.AAAABBAA4082 )
 						{
 							if (oDiagramLink.DiagramItemID == reLinkingDiagramItemID )
 							{
@@ -754,7 +754,7 @@ namespace ZalveRo
 					if ( NumberSelected > 0)
 					{
 						doingRubberBand = false;
-						foreach( vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in BBABAAAA302.AAAABABB4083 )
+						foreach( vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in currentRecord.AAAABABB4083 )
 						{
 							if (oHelper.IsOver == 1 )
 							{
@@ -843,7 +843,7 @@ namespace ZalveRo
 					if ( e.KeyCode == Keys.Down )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, items that IsNotUsingThisItem returns true for never
@@ -862,7 +862,7 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Up  )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, an item that IsNotUsingThisItem returns true for
@@ -888,7 +888,7 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Left  )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// Package names in ClassView do not move sideways.
@@ -909,7 +909,7 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Right )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & (ShapeKind)oHelper.BBBAABBA24 == ShapeKind.PackageName) )

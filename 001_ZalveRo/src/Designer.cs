@@ -241,51 +241,51 @@ namespace ZalveRo {
 			// control. The measuring and painting code uses this handle, not one from the paint
 			// event.
 			BABAAABA2140 = base.CreateGraphics();
-			BBABBAAA294 = inConfigAppSettings;
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			appSettingsReader = inConfigAppSettings;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			graphicLocation = inGraphicLocation;
 			AABABAAB213 = inWebBrowserStartCommand;
 			positionY = inPositionY;
 			
-			// Must run before the resource lookups below, which read BBABABBB295 and BBABABBA296
+			// Must run before the resource lookups below, which read resourceManager and cultureInfo
 			// as set just above.
-			InitForm(AABAABBB215, BBABBAAA294, BBABABBB295, BBABABBA296);
+			InitForm(AABAABBB215, appSettingsReader, resourceManager, cultureInfo);
 			// To be able to call methods thru the memberobject structure.
-			memberObject = new AAABBBAA4066(BBABABBB295, BBABABBA296, graphicLocation);
+			memberObject = new AAABBBAA4066(resourceManager, cultureInfo, graphicLocation);
 
 			// Strings obtained from the resources necessary for string
 			// operations.
-			_GraphicsFileNoLongerExists = BBABABBB295.GetString(@"GraphicsFileNoLongerExists", BBABABBA296);
-			_FontNotSupported = BBABABBB295.GetString(@"FontNotSupported", BBABABBA296);
-			_DiagramsMayNotBePlacedString = BBABABBB295.GetString(@"DiagramsMayNotBePlacedString", BBABABBA296);
-			_RestoreDeletedItemMessage = BBABABBB295.GetString(@"RestoreDeletedItemMessage", BBABABBA296);
-			_RestoreDeletedItemMessageCaption = BBABABBB295.GetString(@"RestoreDeletedItemMessageCaption", BBABABBA296);
-			_RegenerateLinkNameMessage = BBABABBB295.GetString(@"RegenerateLinkNameMessage", BBABABBA296);
-			_RegenerateLinkNameMessageCaption = BBABABBB295.GetString(@"RegenerateLinkNameMessageCaption", BBABABBA296);
-			_StartingRelinkString = BBABABBB295.GetString(@"StartingRelinkString", BBABABBA296);
-			_LoadingDiagramString = BBABABBB295.GetString(@"LoadingDiagramString", BBABABBA296);
-			_ReloadingDiagramString = BBABABBB295.GetString(@"ReloadingDiagramString", BBABABBA296);
-			_SavingDiagramString = BBABABBB295.GetString(@"SavingDiagramString", BBABABBA296);
-			_UpdatingDiagramString = BBABABBB295.GetString(@"UpdatingDiagramString", BBABABBA296);
-			_DiagramItemsSavedString = BBABABBB295.GetString(@"DiagramItemsSavedString", BBABABBA296);
-			_DiagramNotChangedString = BBABABBB295.GetString(@"DiagramNotChangedString", BBABABBA296);
-			_TreeMustBeFilledToUseWhiteboardString = BBABABBB295.GetString(@"TreeMustBeFilledToUseWhiteboardString", BBABABBA296);
-			_LastString = BBABABBB295.GetString(@"LastString", BBABABBA296);
-			_LoadingPreviousDiagramString = BBABABBB295.GetString(@"LoadingPreviousDiagramString", BBABABBA296);
-			_PreviousString = BBABABBB295.GetString(@"PreviousString", BBABABBA296);
-			_SaveAsString = BBABABBB295.GetString(@"SaveAsString", BBABABBA296);
-			_CallingString = BBABABBB295.GetString(@"CallingString", BBABABBA296);
-			_DraggingString = BBABABBB295.GetString(@"DraggingString", BBABABBA296);
-			_AcquiringString = BBABABBB295.GetString(@"AcquiringString", BBABABBA296);
-			_DeterminingSelectionString = BBABABBB295.GetString(@"DeterminingSelectionstring", BBABABBA296);
-			_DesignerDiagramSavedString = BBABABBB295.GetString(@"DesignerDiagramSavedString", BBABABBA296);
-			_InsertDiagramItemChildrenString = BBABABBB295.GetString(@"InsertDiagramItemChildrenString", BBABABBA296);
-			_OnlySelectedString = BBABABBB295.GetString(@"OnlySelectedString", BBABABBA296);
-			_OnlySelectedMessage = BBABABBB295.GetString(@"OnlySelectedMessage", BBABABBA296);
-			_VersionCaption = BBABABBB295.GetString(@"VersionCaption", BBABABBA296);
-			_LastSaveCaption = BBABABBB295.GetString(@"LastSaveCaption", BBABABBA296);
-			BAAAABBB2167 = BBABABBB295.GetString(@"WhiteboardEmptyCaption", BBABABBA296);
+			_GraphicsFileNoLongerExists = resourceManager.GetString(@"GraphicsFileNoLongerExists", cultureInfo);
+			_FontNotSupported = resourceManager.GetString(@"FontNotSupported", cultureInfo);
+			_DiagramsMayNotBePlacedString = resourceManager.GetString(@"DiagramsMayNotBePlacedString", cultureInfo);
+			_RestoreDeletedItemMessage = resourceManager.GetString(@"RestoreDeletedItemMessage", cultureInfo);
+			_RestoreDeletedItemMessageCaption = resourceManager.GetString(@"RestoreDeletedItemMessageCaption", cultureInfo);
+			_RegenerateLinkNameMessage = resourceManager.GetString(@"RegenerateLinkNameMessage", cultureInfo);
+			_RegenerateLinkNameMessageCaption = resourceManager.GetString(@"RegenerateLinkNameMessageCaption", cultureInfo);
+			_StartingRelinkString = resourceManager.GetString(@"StartingRelinkString", cultureInfo);
+			_LoadingDiagramString = resourceManager.GetString(@"LoadingDiagramString", cultureInfo);
+			_ReloadingDiagramString = resourceManager.GetString(@"ReloadingDiagramString", cultureInfo);
+			_SavingDiagramString = resourceManager.GetString(@"SavingDiagramString", cultureInfo);
+			_UpdatingDiagramString = resourceManager.GetString(@"UpdatingDiagramString", cultureInfo);
+			_DiagramItemsSavedString = resourceManager.GetString(@"DiagramItemsSavedString", cultureInfo);
+			_DiagramNotChangedString = resourceManager.GetString(@"DiagramNotChangedString", cultureInfo);
+			_TreeMustBeFilledToUseWhiteboardString = resourceManager.GetString(@"TreeMustBeFilledToUseWhiteboardString", cultureInfo);
+			_LastString = resourceManager.GetString(@"LastString", cultureInfo);
+			_LoadingPreviousDiagramString = resourceManager.GetString(@"LoadingPreviousDiagramString", cultureInfo);
+			_PreviousString = resourceManager.GetString(@"PreviousString", cultureInfo);
+			_SaveAsString = resourceManager.GetString(@"SaveAsString", cultureInfo);
+			_CallingString = resourceManager.GetString(@"CallingString", cultureInfo);
+			_DraggingString = resourceManager.GetString(@"DraggingString", cultureInfo);
+			_AcquiringString = resourceManager.GetString(@"AcquiringString", cultureInfo);
+			_DeterminingSelectionString = resourceManager.GetString(@"DeterminingSelectionstring", cultureInfo);
+			_DesignerDiagramSavedString = resourceManager.GetString(@"DesignerDiagramSavedString", cultureInfo);
+			_InsertDiagramItemChildrenString = resourceManager.GetString(@"InsertDiagramItemChildrenString", cultureInfo);
+			_OnlySelectedString = resourceManager.GetString(@"OnlySelectedString", cultureInfo);
+			_OnlySelectedMessage = resourceManager.GetString(@"OnlySelectedMessage", cultureInfo);
+			_VersionCaption = resourceManager.GetString(@"VersionCaption", cultureInfo);
+			_LastSaveCaption = resourceManager.GetString(@"LastSaveCaption", cultureInfo);
+			BAAAABBB2167 = resourceManager.GetString(@"WhiteboardEmptyCaption", cultureInfo);
 			// Assigned a second time here; thumbnailFolder is built from it as a subfolder beneath
 			// graphicLocation.
 			graphicLocation = inGraphicLocation;
@@ -295,7 +295,7 @@ namespace ZalveRo {
 
 			// Points the shared instruction target at this designer's target, the same value
 			// ProcessSendTableInstruction asserts against.
-			BBABAAAB301.BAAABAAA5494 = ABABAAAA430;
+			secondaryRecord.BAAABAAA5494 = ABABAAAA430;
 			base.SetStyle(0, true);
 			// The key-capturing text box is shrunk to nothing so it gets key events without being
 			// seen. It is also white on white with no border.
@@ -511,53 +511,53 @@ namespace ZalveRo {
 			// by RecordLoadTicks even when the assert fires.
 			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABABAAAA430, "The designer has received a SendTableInstruction which is for something else.", "");
 			
-			// Each case replaces one table reference on BBABAAAA302 with the one carried by the
+			// Each case replaces one table reference on currentRecord with the one carried by the
 			// instruction. Unknown kinds are ignored without error.
 			switch (inSendTableInstruction.BAAAABBB5495) {	
 				case BABBBAAA4166.BABBAABA4172:				
-					BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
+					currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
 				break;				
 				case BABBBAAA4166.CoordintatesToParent:
-					BBABAAAA302.tAllSubChildren = inSendTableInstruction.tAllSubChildren;
+					currentRecord.tAllSubChildren = inSendTableInstruction.tAllSubChildren;
 					break;
 				case BABBBAAA4166.DiagramCommitLog:
-					BBABAAAA302.tDiagramCommitLogDataTable = inSendTableInstruction.tDiagramCommitLogDataTable;
+					currentRecord.tDiagramCommitLogDataTable = inSendTableInstruction.tDiagramCommitLogDataTable;
 					break;
 				case BABBBAAA4166.BABBAAAB4173:				
-					BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
+					currentRecord.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
 					break;				
 				case BABBBAAA4166.BABABAAB4181:
-					BBABAAAA302.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;				
+					currentRecord.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;				
 				break;				
 				case BABBBAAA4166.BABBAAAA4174:				
-					BBABAAAA302.ABBBBBBA5504 = inSendTableInstruction.ABBBBBBA5504;				
+					currentRecord.ABBBBBBA5504 = inSendTableInstruction.ABBBBBBA5504;				
 					break;				
 				case BABBBAAA4166.BABABBBB4175:				
-					BBABAAAA302.ABBBBBBB5503 = inSendTableInstruction.ABBBBBBB5503;				
+					currentRecord.ABBBBBBB5503 = inSendTableInstruction.ABBBBBBB5503;				
 					break;				
 				case BABBBAAA4166.BABABBBA4176:				
-					BBABAAAA302.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
+					currentRecord.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
 					break;				
 				case BABBBAAA4166.BABABBAB4177:				
-					BBABAAAA302.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
+					currentRecord.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
 					break;				
 				case BABBBAAA4166.BABABBAA4178:
-					BBABAAAA302.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;				
+					currentRecord.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;				
 					break;				
 				case BABBBAAA4166.BABABABB4179:
-					BBABAAAA302.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
+					currentRecord.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
 					break;				
 				case BABBBAAA4166.BABABABA4180:
-					BBABAAAA302.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
+					currentRecord.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
 					break;				
 				case BABBBAAA4166.BABBABAA4170:
-					BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;				
+					currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;				
 					break;				
 				case BABBBAAA4166.BABAABAA4186:
-					BBABAAAA302.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
+					currentRecord.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 					break;
 				case BABBBAAA4166.BABAAABB4187:				
-					BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+					currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					
 					break;
 				default:

@@ -123,12 +123,12 @@ namespace ZalveRo
 			)
 		{
 			// Set up the private / protected module links that we have received
-			BBABABBB295 		= inResourceManager;
+			resourceManager 		= inResourceManager;
 			// Both the resource manager and the culture must be assigned before the next two
 			// calls, because DesignerTool_InitializeComponent reads them to set the preset colour
 			// menu texts.
-			BBABABBA296				= inCultureInfo;
-			BBABBAAA294	= inConfigAppSettings;
+			cultureInfo				= inCultureInfo;
+			appSettingsReader	= inConfigAppSettings;
 			
 			// This call is needed by the Windows.Forms Designer.
 			InitializeComponent					();
@@ -138,71 +138,71 @@ namespace ZalveRo
 			DesignerTool_InitializeComponent				();
 			
 			// Configure the context menu
-			ConfigureContextMenus (theContextMenu, BBABBAAA294, BBABABBB295, BBABABBA296);
+			ConfigureContextMenus (theContextMenu, appSettingsReader, resourceManager, cultureInfo);
 
 			// The button texts come from the resource manager for the given culture.
 			// ResourceManager.GetString returns null for a missing key, which leaves the button
 			// with no text.
-			theNewItemToolBarButton.Text = BBABABBB295.GetString("DT_theNewItemToolBarButtonText", BBABABBA296);
-			theNewItemToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theNewItemToolBarButtonToolTipText", BBABABBA296);
-			this.theNewLinkToolBarButton.Text = BBABABBB295.GetString("DT_theNewLinkToolBarButtonText", BBABABBA296);
-			this.theLastDiagramToolBarButton.Text = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonText", BBABABBA296);
-			this.theLastDiagramToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", BBABABBA296);
-			this.theSaveToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSaveToolBarButtonToolTipText", BBABABBA296);
-			this.thePrintToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePrintToolBarButtonToolTipText", BBABABBA296);
-			this.theCutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCutToolBarButtonToolTipText", BBABABBA296);
-			this.theCopyToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theCopyToolBarButtonToolTipText", BBABABBA296);
-			this.thePasteToolBarButton.ToolTipText = BBABABBB295.GetString("DT_thePasteToolBarButtonToolTipText", BBABABBA296);
-			this.theSelectAlltoolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSelectAlltoolBarButtonToolTipText", BBABABBA296);
-			this.theFindToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFindToolBarButtonToolTipText", BBABABBA296);
-			this.theLocateHereToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLocateHereToolBarButtonToolTipText", BBABABBA296);
-			this.theZoomToSelectionToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", BBABABBA296);
-			this.theZoomToToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomToToolBarButtonToolTipText", BBABABBA296);
-			this.theZoomToLastSaveMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLastSaveMenuItemText", BBABABBA296);
-			this.theZoomToTinyMenuItem.Text = BBABABBB295.GetString("DT_theZoomToTinyMenuItemText", BBABABBA296);
-			this.theZoom10MenuItem.Text = BBABABBB295.GetString("DT_theZoom10MenuItemText", BBABABBA296);
-			this.theZoom20MenuItem.Text = BBABABBB295.GetString("DT_theZoom20MenuItemText", BBABABBA296);
-			this.theZoom30MenuItem.Text = BBABABBB295.GetString("DT_theZoom30MenuItemText", BBABABBA296);
-			this.theZoom40MenuItem.Text = BBABABBB295.GetString("DT_theZoom40MenuItemText", BBABABBA296);
-			this.theSmallMenuItem.Text = BBABABBB295.GetString("DT_theSmallMenuItemText", BBABABBA296);
-			this.theZoom50MenuItem.Text = BBABABBB295.GetString("DT_theZoom50MenuItemText", BBABABBA296);
-			this.theZoom60MenuItem.Text = BBABABBB295.GetString("DT_theZoom60MenuItemText", BBABABBA296);
-			this.theZoom70MenuItem.Text = BBABABBB295.GetString("DT_theZoom70MenuItemText", BBABABBA296);
-			this.theZoom80MenuItem.Text = BBABABBB295.GetString("DT_theZoom80MenuItemText", BBABABBA296);
-			this.theZoom90MenuItem.Text = BBABABBB295.GetString("DT_theZoom90MenuItemText", BBABABBA296);
-			this.theZoomToOneMenuItem.Text = BBABABBB295.GetString("DT_theZoomToOneMenuItemText", BBABABBA296);
-			this.theZoomToLargeMenuItem.Text = BBABABBB295.GetString("DT_theZoomToLargeMenuItemText", BBABABBA296);
-			this.theZoom200MenuItem.Text = BBABABBB295.GetString("DT_theZoom200MenuItemText", BBABABBA296);
-			this.theZoom300MenuItem.Text = BBABABBB295.GetString("DT_theZoom300MenuItemText", BBABABBA296);
-			this.theZoom400MenuItem.Text = BBABABBB295.GetString("DT_theZoom400MenuItemText", BBABABBA296);
-			this.theZoom500MenuItem.Text = BBABABBB295.GetString("DT_theZoom500MenuItemText", BBABABBA296);
-			this.theZoomInToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomInToolBarButtonToolTipText", BBABABBA296);
-			this.theZoomOutToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theZoomOutToolBarButtonToolTipText", BBABABBA296);
-			this.theFitInWindowToolBarButton.Text = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonText", BBABABBA296);
-			this.theFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFitInWindowToolBarButtonToolTipText", BBABABBA296);
-			this.theUndoFitInWindowToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", BBABABBA296);
-			this.theFontToolBarButton.Text = BBABABBB295.GetString("DT_theFontToolBarButtonText", BBABABBA296);
-			this.theFontToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFontToolBarButtonToolTipText", BBABABBA296);
-			this.theTextToolBarButton.Text = BBABABBB295.GetString("DT_theTextToolBarButtonText", BBABABBA296);
-			this.theTextToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theTextToolBarButtonToolTipText", BBABABBA296);
-			this.theLineToolBarButton.Text = BBABABBB295.GetString("DT_theLineToolBarButtonText", BBABABBA296);
-			this.theLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineToolBarButtonToolTipText", BBABABBA296);
-			this.theLineAsFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theLineAsFillToolBarButtonToolTipText", BBABABBA296);
-			this.theFillToolBarButton.Text = BBABABBB295.GetString("DT_theFillToolBarButtonText", BBABABBA296);
-			this.theFillToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillToolBarButtonToolTipText", BBABABBA296);
-			this.theFillAsLineToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theFillAsLineToolBarButtonToolTipText", BBABABBA296);
-			this.theSuppressAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", BBABABBA296);
-			this.theSuppressOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", BBABABBA296);
-			this.theShowAttributesToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowAttributesToolBarButtonToolTipText", BBABABBA296);
-			this.theShowOperationsToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theShowOperationsToolBarButtonToolTipText", BBABABBA296);
-			this.theAlignTopToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignTopToolBarButtonToolTipText", BBABABBA296);
-			this.theAlignBottomToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignBottomToolBarButtonToolTipText", BBABABBA296);
-			this.theAlignLeftToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignLeftToolBarButtonToolTipText", BBABABBA296);
-			this.theAlignRightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignRightToolBarButtonToolTipText", BBABABBA296);
-			this.theAlignHorizontalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", BBABABBA296);
-			this.theAlignVerticalCentresToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", BBABABBA296);
-			this.theSameWidthToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameWidthToolBarButtonToolTipText", BBABABBA296);
-			this.theSameHeightToolBarButton.ToolTipText = BBABABBB295.GetString("DT_theSameHeightToolBarButtonToolTipText", BBABABBA296);
+			theNewItemToolBarButton.Text = resourceManager.GetString("DT_theNewItemToolBarButtonText", cultureInfo);
+			theNewItemToolBarButton.ToolTipText = resourceManager.GetString("DT_theNewItemToolBarButtonToolTipText", cultureInfo);
+			this.theNewLinkToolBarButton.Text = resourceManager.GetString("DT_theNewLinkToolBarButtonText", cultureInfo);
+			this.theLastDiagramToolBarButton.Text = resourceManager.GetString("DT_thePreviousDiagramToolBarButtonText", cultureInfo);
+			this.theLastDiagramToolBarButton.ToolTipText = resourceManager.GetString("DT_thePreviousDiagramToolBarButtonToolTipText", cultureInfo);
+			this.theSaveToolBarButton.ToolTipText = resourceManager.GetString("DT_theSaveToolBarButtonToolTipText", cultureInfo);
+			this.thePrintToolBarButton.ToolTipText = resourceManager.GetString("DT_thePrintToolBarButtonToolTipText", cultureInfo);
+			this.theCutToolBarButton.ToolTipText = resourceManager.GetString("DT_theCutToolBarButtonToolTipText", cultureInfo);
+			this.theCopyToolBarButton.ToolTipText = resourceManager.GetString("DT_theCopyToolBarButtonToolTipText", cultureInfo);
+			this.thePasteToolBarButton.ToolTipText = resourceManager.GetString("DT_thePasteToolBarButtonToolTipText", cultureInfo);
+			this.theSelectAlltoolBarButton.ToolTipText = resourceManager.GetString("DT_theSelectAlltoolBarButtonToolTipText", cultureInfo);
+			this.theFindToolBarButton.ToolTipText = resourceManager.GetString("DT_theFindToolBarButtonToolTipText", cultureInfo);
+			this.theLocateHereToolBarButton.ToolTipText = resourceManager.GetString("DT_theLocateHereToolBarButtonToolTipText", cultureInfo);
+			this.theZoomToSelectionToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomToSelectionToolBarButtonToolTipText", cultureInfo);
+			this.theZoomToToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomToToolBarButtonToolTipText", cultureInfo);
+			this.theZoomToLastSaveMenuItem.Text = resourceManager.GetString("DT_theZoomToLastSaveMenuItemText", cultureInfo);
+			this.theZoomToTinyMenuItem.Text = resourceManager.GetString("DT_theZoomToTinyMenuItemText", cultureInfo);
+			this.theZoom10MenuItem.Text = resourceManager.GetString("DT_theZoom10MenuItemText", cultureInfo);
+			this.theZoom20MenuItem.Text = resourceManager.GetString("DT_theZoom20MenuItemText", cultureInfo);
+			this.theZoom30MenuItem.Text = resourceManager.GetString("DT_theZoom30MenuItemText", cultureInfo);
+			this.theZoom40MenuItem.Text = resourceManager.GetString("DT_theZoom40MenuItemText", cultureInfo);
+			this.theSmallMenuItem.Text = resourceManager.GetString("DT_theSmallMenuItemText", cultureInfo);
+			this.theZoom50MenuItem.Text = resourceManager.GetString("DT_theZoom50MenuItemText", cultureInfo);
+			this.theZoom60MenuItem.Text = resourceManager.GetString("DT_theZoom60MenuItemText", cultureInfo);
+			this.theZoom70MenuItem.Text = resourceManager.GetString("DT_theZoom70MenuItemText", cultureInfo);
+			this.theZoom80MenuItem.Text = resourceManager.GetString("DT_theZoom80MenuItemText", cultureInfo);
+			this.theZoom90MenuItem.Text = resourceManager.GetString("DT_theZoom90MenuItemText", cultureInfo);
+			this.theZoomToOneMenuItem.Text = resourceManager.GetString("DT_theZoomToOneMenuItemText", cultureInfo);
+			this.theZoomToLargeMenuItem.Text = resourceManager.GetString("DT_theZoomToLargeMenuItemText", cultureInfo);
+			this.theZoom200MenuItem.Text = resourceManager.GetString("DT_theZoom200MenuItemText", cultureInfo);
+			this.theZoom300MenuItem.Text = resourceManager.GetString("DT_theZoom300MenuItemText", cultureInfo);
+			this.theZoom400MenuItem.Text = resourceManager.GetString("DT_theZoom400MenuItemText", cultureInfo);
+			this.theZoom500MenuItem.Text = resourceManager.GetString("DT_theZoom500MenuItemText", cultureInfo);
+			this.theZoomInToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomInToolBarButtonToolTipText", cultureInfo);
+			this.theZoomOutToolBarButton.ToolTipText = resourceManager.GetString("DT_theZoomOutToolBarButtonToolTipText", cultureInfo);
+			this.theFitInWindowToolBarButton.Text = resourceManager.GetString("DT_theFitInWindowToolBarButtonText", cultureInfo);
+			this.theFitInWindowToolBarButton.ToolTipText = resourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", cultureInfo);
+			this.theUndoFitInWindowToolBarButton.ToolTipText = resourceManager.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText", cultureInfo);
+			this.theFontToolBarButton.Text = resourceManager.GetString("DT_theFontToolBarButtonText", cultureInfo);
+			this.theFontToolBarButton.ToolTipText = resourceManager.GetString("DT_theFontToolBarButtonToolTipText", cultureInfo);
+			this.theTextToolBarButton.Text = resourceManager.GetString("DT_theTextToolBarButtonText", cultureInfo);
+			this.theTextToolBarButton.ToolTipText = resourceManager.GetString("DT_theTextToolBarButtonToolTipText", cultureInfo);
+			this.theLineToolBarButton.Text = resourceManager.GetString("DT_theLineToolBarButtonText", cultureInfo);
+			this.theLineToolBarButton.ToolTipText = resourceManager.GetString("DT_theLineToolBarButtonToolTipText", cultureInfo);
+			this.theLineAsFillToolBarButton.ToolTipText = resourceManager.GetString("DT_theLineAsFillToolBarButtonToolTipText", cultureInfo);
+			this.theFillToolBarButton.Text = resourceManager.GetString("DT_theFillToolBarButtonText", cultureInfo);
+			this.theFillToolBarButton.ToolTipText = resourceManager.GetString("DT_theFillToolBarButtonToolTipText", cultureInfo);
+			this.theFillAsLineToolBarButton.ToolTipText = resourceManager.GetString("DT_theFillAsLineToolBarButtonToolTipText", cultureInfo);
+			this.theSuppressAttributesToolBarButton.ToolTipText = resourceManager.GetString("DT_theSuppressAttributesToolBarButtonToolTipText", cultureInfo);
+			this.theSuppressOperationsToolBarButton.ToolTipText = resourceManager.GetString("DT_theSuppressOperationsToolBarButtonToolTipText", cultureInfo);
+			this.theShowAttributesToolBarButton.ToolTipText = resourceManager.GetString("DT_theShowAttributesToolBarButtonToolTipText", cultureInfo);
+			this.theShowOperationsToolBarButton.ToolTipText = resourceManager.GetString("DT_theShowOperationsToolBarButtonToolTipText", cultureInfo);
+			this.theAlignTopToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignTopToolBarButtonToolTipText", cultureInfo);
+			this.theAlignBottomToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignBottomToolBarButtonToolTipText", cultureInfo);
+			this.theAlignLeftToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignLeftToolBarButtonToolTipText", cultureInfo);
+			this.theAlignRightToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignRightToolBarButtonToolTipText", cultureInfo);
+			this.theAlignHorizontalCentresToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignHorizontalCentresToolBarButtonToolTipText", cultureInfo);
+			this.theAlignVerticalCentresToolBarButton.ToolTipText = resourceManager.GetString("DT_theAlignVerticalCentresToolBarButtonToolTipText", cultureInfo);
+			this.theSameWidthToolBarButton.ToolTipText = resourceManager.GetString("DT_theSameWidthToolBarButtonToolTipText", cultureInfo);
+			this.theSameHeightToolBarButton.ToolTipText = resourceManager.GetString("DT_theSameHeightToolBarButtonToolTipText", cultureInfo);
 
 			// Setup button images
 			
@@ -304,12 +304,12 @@ namespace ZalveRo
 			this.theLastDiagramToolBarButton.Enabled = false;
 			
 			// Useful Current values
-			DT_SameItemTypeAsLastText		= BBABABBB295.GetString("DT_SameItemTypeAsLastText"		,BBABABBA296);
+			DT_SameItemTypeAsLastText		= resourceManager.GetString("DT_SameItemTypeAsLastText"		,cultureInfo);
 			// These strings are the prompt text and caption shown when a last item or link type
 			// has been recorded.
-			DT_SameItemTypeAsLastCaption	= BBABABBB295.GetString("DT_SameItemTypeAsLastCaption"	,BBABABBA296);
-			DT_SameLinkTypeAsLastText		= BBABABBB295.GetString("DT_SameLinkTypeAsLastText"		,BBABABBA296);
-			DT_SameLinkTypeAsLastCaption	= BBABABBB295.GetString("DT_SameLinkTypeAsLastCaption"	,BBABABBA296);
+			DT_SameItemTypeAsLastCaption	= resourceManager.GetString("DT_SameItemTypeAsLastCaption"	,cultureInfo);
+			DT_SameLinkTypeAsLastText		= resourceManager.GetString("DT_SameLinkTypeAsLastText"		,cultureInfo);
+			DT_SameLinkTypeAsLastCaption	= resourceManager.GetString("DT_SameLinkTypeAsLastCaption"	,cultureInfo);
 
 			// Set the text colour of the labelled buttons
 			
@@ -498,37 +498,37 @@ namespace ZalveRo
 			this.thePreSetsToolBarButton.Image			= BBBABABA276("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
 			this.thePreSetsToolBarButton.ImageTransparentColor = Color.White;
 			// 
-			this.theYellowMenuItem.Text	= BBABABBB295.GetString("DCM_theYellowMenuItemText" , BBABABBA296);
+			this.theYellowMenuItem.Text	= resourceManager.GetString("DCM_theYellowMenuItemText" , cultureInfo);
 			this.theYellowMenuItem.Click +=				new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.MouseHover +=			new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
 			this.theYellowMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theBlueMenuItem.Text	= BBABABBB295.GetString("DCM_theBlueMenuItemText" , BBABABBA296);
+			this.theBlueMenuItem.Text	= resourceManager.GetString("DCM_theBlueMenuItemText" , cultureInfo);
 			this.theBlueMenuItem.Click +=				new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.MouseHover +=			new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
 			this.theBlueMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreenMenuItem.Text	= BBABABBB295.GetString("DCM_theGreenMenuItemText" , BBABABBA296);
+			this.theGreenMenuItem.Text	= resourceManager.GetString("DCM_theGreenMenuItemText" , cultureInfo);
 			this.theGreenMenuItem.Click +=				new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.MouseHover +=			new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
 			this.theGreenMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.theGreyMenuItem.Text	= BBABABBB295.GetString("DCM_theGreyMenuItemText" , BBABABBA296);
+			this.theGreyMenuItem.Text	= resourceManager.GetString("DCM_theGreyMenuItemText" , cultureInfo);
 			this.theGreyMenuItem.Click +=				new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.MouseHover +=			new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
 			this.theGreyMenuItem.ImageTransparentColor = Color.White;
 			// 
-			this.thePurpleMenuItem.Text	= BBABABBB295.GetString("DCM_thePurpleMenuItemText" , BBABABBA296);
+			this.thePurpleMenuItem.Text	= resourceManager.GetString("DCM_thePurpleMenuItemText" , cultureInfo);
 			this.thePurpleMenuItem.Click +=				new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.MouseHover +=			new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.Image					= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
 			this.thePurpleMenuItem.ImageTransparentColor	= Color.White;
 			// 
-			this.theOrangeMenuItem.Text	= BBABABBB295.GetString("DCM_theOrangeMenuItemText" , BBABABBA296);
+			this.theOrangeMenuItem.Text	= resourceManager.GetString("DCM_theOrangeMenuItemText" , cultureInfo);
 			this.theOrangeMenuItem.Click +=				new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.MouseHover +=			new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.Image					= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");

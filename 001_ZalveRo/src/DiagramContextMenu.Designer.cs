@@ -3,7 +3,7 @@ namespace ZalveRo {
         protected void BABBAABB2123() {
             this.theNewItemMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) (((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift)
                         | System.Windows.Forms.Keys.I)));
-            this.theNewItemMenuItem.Text = BBABABBB295.GetString("DCM_theNewItemMenuItemText", BBABABBA296);
+            this.theNewItemMenuItem.Text = resourceManager.GetString("DCM_theNewItemMenuItemText", cultureInfo);
             this.theNewItemMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             this.theNewItemMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             this.theNewItemMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -23,17 +23,17 @@ namespace ZalveRo {
                     theBPMNSwimlaneMenuItem,
                     theBPMNSeparatorMenuItem2,
                     theBPMNOffPageConnector});
-            this.theBPMLMenuItem.Text = BBABABBB295.GetString("DCM_theBPMLMenuItemText", BBABABBA296);
+            this.theBPMLMenuItem.Text = resourceManager.GetString("DCM_theBPMLMenuItemText", cultureInfo);
             this.theBusinessMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     theBenefitMenuItem,
                     theRequirementMenuItem,
                     theRoleMenuItem});
-            this.theBusinessMenuItem.Text = BBABABBB295.GetString("DCM_theBusinessMenuItemText", BBABABBA296);
+            this.theBusinessMenuItem.Text = resourceManager.GetString("DCM_theBusinessMenuItemText", cultureInfo);
             // 
             // theBenefitMenuItem
             // 
             this.theBenefitMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B)));
-            this.theBenefitMenuItem.Text = BBABABBB295.GetString("DCM_theBenefitMenuItemText", BBABABBA296);
+            this.theBenefitMenuItem.Text = resourceManager.GetString("DCM_theBenefitMenuItemText", cultureInfo);
             this.theBenefitMenuItem.Click += new System.EventHandler(this.theBenefitMenuItem_Click);
             this.theBenefitMenuItem.Image = GetCommandTypeImage(CommandType.Benefit);
             this.theBenefitMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -41,7 +41,7 @@ namespace ZalveRo {
             // theRequirementMenuItem
             // 
             this.theRequirementMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R)));
-            this.theRequirementMenuItem.Text = BBABABBB295.GetString("DCM_theRequirementMenuItemText", BBABABBA296);
+            this.theRequirementMenuItem.Text = resourceManager.GetString("DCM_theRequirementMenuItemText", cultureInfo);
             this.theRequirementMenuItem.Click += new System.EventHandler(this.theRequirementMenuItem_Click);
             this.theRequirementMenuItem.Image = GetCommandTypeImage(CommandType.Requirement);
             this.theRequirementMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -49,20 +49,20 @@ namespace ZalveRo {
             // theRoleMenuItem
             // 
             this.theRoleMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right)));
-            this.theRoleMenuItem.Text = BBABABBB295.GetString("DCM_theRoleMenuItemText", BBABABBA296);
+            this.theRoleMenuItem.Text = resourceManager.GetString("DCM_theRoleMenuItemText", cultureInfo);
             this.theRoleMenuItem.Click += new System.EventHandler(this.theRoleMenuItem_Click);
             this.theRoleMenuItem.Image = GetCommandTypeImage(CommandType.Role);
             this.theRoleMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theLearningMenuItem
             // 
-            this.theLearningMenuItem.Text = BBABABBB295.GetString("DCM_theLearningMenuItemText", BBABABBA296);
+            this.theLearningMenuItem.Text = resourceManager.GetString("DCM_theLearningMenuItemText", cultureInfo);
             this.theLearningMenuItem.Enabled = false;
             this.theLearningMenuItem.Visible = false;
             // 
             // theUMLMenuItem
             // 
-            this.theUMLMenuItem.Text = BBABABBB295.GetString("DCM_theUMLMenuItemText", BBABABBA296);
+            this.theUMLMenuItem.Text = resourceManager.GetString("DCM_theUMLMenuItemText", cultureInfo);
             // 
             // theZalveRoMenuItem
             // 
@@ -75,7 +75,7 @@ namespace ZalveRo {
                     theThingMenuItem,
                     theTourMenuItem,
                     theURLMenuItem});
-            this.theZalveRoMenuItem.Text = BBABABBB295.GetString("DCM_theZalveRoMenuItemText", BBABABBA296);
+            this.theZalveRoMenuItem.Text = resourceManager.GetString("DCM_theZalveRoMenuItemText", cultureInfo);
             this.theZalveRoMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
             this.theZalveRoMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
@@ -87,7 +87,7 @@ namespace ZalveRo {
             // 
             // theDocumentMenuItem
             // 
-            this.theDocumentMenuItem.Text = BBABABBB295.GetString("DCM_theDocumentMenuItemText", BBABABBA296);
+            this.theDocumentMenuItem.Text = resourceManager.GetString("DCM_theDocumentMenuItemText", cultureInfo);
             this.theDocumentMenuItem.Click += new System.EventHandler(this.theDocumentMenuItem_Click);
             this.theDocumentMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Up)));
             this.theDocumentMenuItem.Image = GetCommandTypeImage(CommandType.Document);
@@ -95,7 +95,7 @@ namespace ZalveRo {
             // 
             // theFolderMenuItem
             // 
-            this.theFolderMenuItem.Text = BBABABBB295.GetString("DCM_theFolderMenuItemText", BBABABBA296);
+            this.theFolderMenuItem.Text = resourceManager.GetString("DCM_theFolderMenuItemText", cultureInfo);
             this.theFolderMenuItem.Click += new System.EventHandler(this.theFolderMenuItem_Click);
             this.theFolderMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Insert)));
             this.theFolderMenuItem.Image = GetCommandTypeImage(CommandType.Folder);
@@ -103,14 +103,14 @@ namespace ZalveRo {
             // 
             // theOwnerMenuItem
             // 
-            this.theOwnerMenuItem.Text = BBABABBB295.GetString("DCM_theOwnerMenuItemText", BBABABBA296);
+            this.theOwnerMenuItem.Text = resourceManager.GetString("DCM_theOwnerMenuItemText", cultureInfo);
             this.theOwnerMenuItem.Click += new System.EventHandler(this.theOwnerMenuItem_Click);
             this.theOwnerMenuItem.Image = GetCommandTypeImage(CommandType.Owner);
             this.theOwnerMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // thePersonMenuItem
             // 
-            this.thePersonMenuItem.Text = BBABABBB295.GetString("DCM_thePersonMenuItemText", BBABABBA296);
+            this.thePersonMenuItem.Text = resourceManager.GetString("DCM_thePersonMenuItemText", cultureInfo);
             this.thePersonMenuItem.Click += new System.EventHandler(this.thePersonMenuItem_Click);
             this.thePersonMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Left)));
             this.thePersonMenuItem.Image = GetCommandTypeImage(CommandType.Person);
@@ -118,21 +118,21 @@ namespace ZalveRo {
             // 
             // theTextBoxMenuItem
             // 
-            this.theTextBoxMenuItem.Text = BBABABBB295.GetString("DCM_theTextBoxMenuItemText", BBABABBA296);
+            this.theTextBoxMenuItem.Text = resourceManager.GetString("DCM_theTextBoxMenuItemText", cultureInfo);
             this.theTextBoxMenuItem.Click += new System.EventHandler(this.theTextBoxMenuItem_Click);
             this.theTextBoxMenuItem.Image = GetCommandTypeImage(CommandType.TextBox);
             this.theTextBoxMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theTourMenuItem
             // 
-            this.theTourMenuItem.Text = BBABABBB295.GetString("DCM_theTourMenuItemText", BBABABBA296);
+            this.theTourMenuItem.Text = resourceManager.GetString("DCM_theTourMenuItemText", cultureInfo);
             this.theTourMenuItem.Click += new System.EventHandler(this.theTourMenuItem_Click);
             this.theTourMenuItem.Image = GetCommandTypeImage(CommandType.Tour);
             this.theTourMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theThingMenuItem
             // 
-            this.theThingMenuItem.Text = BBABABBB295.GetString("DCM_theThingMenuItemText", BBABABBA296);
+            this.theThingMenuItem.Text = resourceManager.GetString("DCM_theThingMenuItemText", cultureInfo);
             this.theThingMenuItem.Click += new System.EventHandler(this.theThingMenuItem_Click);
             this.theThingMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Insert;
             this.theThingMenuItem.Image = GetCommandTypeImage(CommandType.Thing);
@@ -140,7 +140,7 @@ namespace ZalveRo {
             // 
             // theURLMenuItem
             // 
-            this.theURLMenuItem.Text = BBABABBB295.GetString("DCM_theURLMenuItemText", BBABABBA296);
+            this.theURLMenuItem.Text = resourceManager.GetString("DCM_theURLMenuItemText", cultureInfo);
             this.theURLMenuItem.Click += new System.EventHandler(this.theURLMenuItem_Click);
             this.theURLMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Down)));
             this.theURLMenuItem.Image = GetCommandTypeImage(CommandType.URL);
@@ -526,14 +526,14 @@ namespace ZalveRo {
             // 
             // theActionMenuItem
             // 
-            this.theActionMenuItem.Text = BBABABBB295.GetString("DCM_theActionMenuItemText", BBABABBA296);
+            this.theActionMenuItem.Text = resourceManager.GetString("DCM_theActionMenuItemText", cultureInfo);
             this.theActionMenuItem.Click += new System.EventHandler(this.theActionMenuItem_Click);
             this.theActionMenuItem.Image = GetCommandTypeImage(CommandType.Action);
             this.theActionMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theActivityMenuItem
             // 
-            this.theActivityMenuItem.Text = BBABABBB295.GetString("DCM_theActivityMenuItemText", BBABABBA296);
+            this.theActivityMenuItem.Text = resourceManager.GetString("DCM_theActivityMenuItemText", cultureInfo);
             this.theActivityMenuItem.Click += new System.EventHandler(this.theActivityMenuItem_Click);
             this.theActivityMenuItem.Image = GetCommandTypeImage(CommandType.Activity);
             this.theActivityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -541,14 +541,14 @@ namespace ZalveRo {
             // theActorMenuItem
             // 
             this.theActorMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F1)));
-            this.theActorMenuItem.Text = BBABABBB295.GetString("DCM_theActorMenuItemText", BBABABBA296);
+            this.theActorMenuItem.Text = resourceManager.GetString("DCM_theActorMenuItemText", cultureInfo);
             this.theActorMenuItem.Click += new System.EventHandler(this.theActorMenuItem_Click);
             this.theActorMenuItem.Image = GetCommandTypeImage(CommandType.Actor);
             this.theActorMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theAssociationClassMenuItem
             // 
-            this.theAssociationClassMenuItem.Text = BBABABBB295.GetString("DCM_theAssociationClassMenuItemText", BBABABBA296);
+            this.theAssociationClassMenuItem.Text = resourceManager.GetString("DCM_theAssociationClassMenuItemText", cultureInfo);
             this.theAssociationClassMenuItem.Click += new System.EventHandler(this.theAssociationClassMenuItem_Click);
             this.theAssociationClassMenuItem.Image = GetCommandTypeImage(CommandType.AssociationClass);
             this.theAssociationClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -556,49 +556,49 @@ namespace ZalveRo {
             // theClassMenuItem
             // 
             this.theClassMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F2)));
-            this.theClassMenuItem.Text = BBABABBB295.GetString("DCM_theClassMenuItemText", BBABABBA296);
+            this.theClassMenuItem.Text = resourceManager.GetString("DCM_theClassMenuItemText", cultureInfo);
             this.theClassMenuItem.Click += new System.EventHandler(this.theClassMenuItem_Click);
             this.theClassMenuItem.Image = GetCommandTypeImage(CommandType.Class);
             this.theClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theClassUtilityMenuItem
             // 
-            this.theClassUtilityMenuItem.Text = BBABABBB295.GetString("DCM_theClassUtilityMenuItemText", BBABABBA296);
+            this.theClassUtilityMenuItem.Text = resourceManager.GetString("DCM_theClassUtilityMenuItemText", cultureInfo);
             this.theClassUtilityMenuItem.Click += new System.EventHandler(this.theClassUtilityMenuItem_Click);
             this.theClassUtilityMenuItem.Image = GetCommandTypeImage(CommandType.ClassUtility);
             this.theClassUtilityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theInstantiatedClassMenuItem
             // 
-            this.theInstantiatedClassMenuItem.Text = BBABABBB295.GetString("DCM_theInstantiatedClassMenuItemText", BBABABBA296);
+            this.theInstantiatedClassMenuItem.Text = resourceManager.GetString("DCM_theInstantiatedClassMenuItemText", cultureInfo);
             this.theInstantiatedClassMenuItem.Click += new System.EventHandler(this.theInstantiatedClassMenuItem_Click);
             this.theInstantiatedClassMenuItem.Image = GetCommandTypeImage(CommandType.InstantiatedClass);
             this.theInstantiatedClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theInstantiatedClassUtilityMenuItem
             // 
-            this.theInstantiatedClassUtilityMenuItem.Text = BBABABBB295.GetString("DCM_theInstantiatedClassUtilityMenuItemText", BBABABBA296);
+            this.theInstantiatedClassUtilityMenuItem.Text = resourceManager.GetString("DCM_theInstantiatedClassUtilityMenuItemText", cultureInfo);
             this.theInstantiatedClassUtilityMenuItem.Click += new System.EventHandler(this.theInstantiatedClassUtilityMenuItem_Click);
             this.theInstantiatedClassUtilityMenuItem.Image = GetCommandTypeImage(CommandType.InstantiatedClassUtility);
             this.theInstantiatedClassUtilityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theInterfaceMenuItem
             // 
-            this.theInterfaceMenuItem.Text = BBABABBB295.GetString("DCM_theInterfaceMenuItemText", BBABABBA296);
+            this.theInterfaceMenuItem.Text = resourceManager.GetString("DCM_theInterfaceMenuItemText", cultureInfo);
             this.theInterfaceMenuItem.Click += new System.EventHandler(this.theInterfaceMenuItem_Click);
             this.theInterfaceMenuItem.Image = GetCommandTypeImage(CommandType.Interface);
             this.theInterfaceMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theNoteMenuItem
             // 
-            this.theNoteMenuItem.Text = BBABABBB295.GetString("DCM_theNoteMenuItemText", BBABABBA296);
+            this.theNoteMenuItem.Text = resourceManager.GetString("DCM_theNoteMenuItemText", cultureInfo);
             this.theNoteMenuItem.Click += new System.EventHandler(this.theNoteMenuItem_Click);
             this.theNoteMenuItem.Image = GetCommandTypeImage(CommandType.Note);
             this.theNoteMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theObjectMenuItem
             // 
-            this.theObjectMenuItem.Text = BBABABBB295.GetString("DCM_theObjectMenuItemText", BBABABBA296);
+            this.theObjectMenuItem.Text = resourceManager.GetString("DCM_theObjectMenuItemText", cultureInfo);
             this.theObjectMenuItem.Click += new System.EventHandler(this.theObjectMenuItem_Click);
             this.theObjectMenuItem.Image = GetCommandTypeImage(CommandType.Object);
             this.theObjectMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -606,35 +606,35 @@ namespace ZalveRo {
             // thePackageMenuItem
             // 
             this.thePackageMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F3)));
-            this.thePackageMenuItem.Text = BBABABBB295.GetString("DCM_thePackageMenuItemText", BBABABBA296);
+            this.thePackageMenuItem.Text = resourceManager.GetString("DCM_thePackageMenuItemText", cultureInfo);
             this.thePackageMenuItem.Click += new System.EventHandler(this.thePackageMenuItem_Click);
             this.thePackageMenuItem.Image = GetCommandTypeImage(CommandType.Package);
             this.thePackageMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theParameterisedClassMenuItem
             // 
-            this.theParameterisedClassMenuItem.Text = BBABABBB295.GetString("DCM_theParameterisedClassMenuItemText", BBABABBA296);
+            this.theParameterisedClassMenuItem.Text = resourceManager.GetString("DCM_theParameterisedClassMenuItemText", cultureInfo);
             this.theParameterisedClassMenuItem.Click += new System.EventHandler(this.theParameterisedClassMenuItem_Click);
             this.theParameterisedClassMenuItem.Image = GetCommandTypeImage(CommandType.ParameterisedClass);
             this.theParameterisedClassMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theParameterisedClassUtilityMenuItem
             // 
-            this.theParameterisedClassUtilityMenuItem.Text = BBABABBB295.GetString("DCM_theParameterisedClassUtilityMenuItemText", BBABABBA296);
+            this.theParameterisedClassUtilityMenuItem.Text = resourceManager.GetString("DCM_theParameterisedClassUtilityMenuItemText", cultureInfo);
             this.theParameterisedClassUtilityMenuItem.Click += new System.EventHandler(this.theParameterisedClassUtilityMenuItem_Click);
             this.theParameterisedClassUtilityMenuItem.Image = GetCommandTypeImage(CommandType.ParameterisedClassUtility);
             this.theParameterisedClassUtilityMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theStateMenuItem
             // 
-            this.theStateMenuItem.Text = BBABABBB295.GetString("DCM_theStateMenuItemText", BBABABBA296);
+            this.theStateMenuItem.Text = resourceManager.GetString("DCM_theStateMenuItemText", cultureInfo);
             this.theStateMenuItem.Click += new System.EventHandler(this.theStateMenuItem_Click);
             this.theStateMenuItem.Image = GetCommandTypeImage(CommandType.State);
             this.theStateMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             // 
             // theSwimlaneMenuItem
             // 
-            this.theSwimlaneMenuItem.Text = BBABABBB295.GetString("DCM_theSwimlaneMenuItemText", BBABABBA296);
+            this.theSwimlaneMenuItem.Text = resourceManager.GetString("DCM_theSwimlaneMenuItemText", cultureInfo);
             this.theSwimlaneMenuItem.Click += new System.EventHandler(this.theSwimlaneMenuItem_Click);
             this.theSwimlaneMenuItem.Image = GetCommandTypeImage(CommandType.Swimlane);
             this.theSwimlaneMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -642,7 +642,7 @@ namespace ZalveRo {
             // theUseCaseMenuItem
             // 
             this.theUseCaseMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F5)));
-            this.theUseCaseMenuItem.Text = BBABABBB295.GetString("DCM_theUseCaseMenuItemText", BBABABBA296);
+            this.theUseCaseMenuItem.Text = resourceManager.GetString("DCM_theUseCaseMenuItemText", cultureInfo);
             this.theUseCaseMenuItem.Click += new System.EventHandler(this.theUseCaseMenuItem_Click);
             this.theUseCaseMenuItem.Image = GetCommandTypeImage(CommandType.UseCase);
             this.theUseCaseMenuItem.ImageTransparentColor = System.Drawing.Color.White;

@@ -44,18 +44,18 @@ namespace ZalveRo
 			// The captions of the top-level groups and of the general, business and UML shapes
 			// come from the resource lookup under their DCM_ keys, with the same second argument
 			// each time. Each key must exist in every localized resource set.
-			AAAAABAA2042.Text = BBABABBB295.GetString("DCM_theBPMLMenuItemText", BBABABBA296);
+			AAAAABAA2042.Text = resourceManager.GetString("DCM_theBPMLMenuItemText", cultureInfo);
 			AAAAAABB2043.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				BBBAAAAA2078,
 				AAABABBB2023,
 				BBABBBBB2079
 			});
-			AAAAAABB2043.Text = BBABABBB295.GetString("DCM_theBusinessMenuItemText", BBABABBA296);
+			AAAAAABB2043.Text = resourceManager.GetString("DCM_theBusinessMenuItemText", cultureInfo);
 			// Ctrl+B and Ctrl+R are bound to the benefit and requirement shapes in the business
 			// menu.
 			BBBAAAAA2078.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B;
-			BBBAAAAA2078.Text = BBABABBB295.GetString("DCM_theBenefitMenuItemText", BBABABBA296);
+			BBBAAAAA2078.Text = resourceManager.GetString("DCM_theBenefitMenuItemText", cultureInfo);
 			BBBAAAAA2078.Click += new System.EventHandler(theBenefitMenuItem_Click);
 			BBBAAAAA2078.Image = BBBABABB275(ShapeKind.ABBAABAA3738);
 			// White is drawn as transparent, so the white background of each bitmap blends into
@@ -63,22 +63,22 @@ namespace ZalveRo
 			// icon also disappears.
 			BBBAAAAA2078.ImageTransparentColor = System.Drawing.Color.White;
 			AAABABBB2023.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
-			AAABABBB2023.Text = BBABABBB295.GetString("DCM_theRequirementMenuItemText", BBABABBA296);
+			AAABABBB2023.Text = resourceManager.GetString("DCM_theRequirementMenuItemText", cultureInfo);
 			AAABABBB2023.Click += new System.EventHandler(theRequirementMenuItem_Click);
 			AAABABBB2023.Image = BBBABABB275(ShapeKind.AABBABBA3784);
 			AAABABBB2023.ImageTransparentColor = System.Drawing.Color.White;
 			BBABBBBB2079.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right;
-			BBABBBBB2079.Text = BBABABBB295.GetString("DCM_theRoleMenuItemText", BBABABBA296);
+			BBABBBBB2079.Text = resourceManager.GetString("DCM_theRoleMenuItemText", cultureInfo);
 			BBABBBBB2079.Click += new System.EventHandler(theRoleMenuItem_Click);
 			BBABBBBB2079.Image = BBBABABB275(ShapeKind.AABBABAA3786);
 			BBABBBBB2079.ImageTransparentColor = System.Drawing.Color.White;
-			AAAAAABA2044.Text = BBABABBB295.GetString("DCM_theLearningMenuItemText", BBABABBA296);
+			AAAAAABA2044.Text = resourceManager.GetString("DCM_theLearningMenuItemText", cultureInfo);
 			// The learning entry is always disabled and hidden, whatever the diagram mode, because
 			// the mode check further down never touches it. Its caption is still localized, so
 			// turning it on later only needs these two flags changed.
 			AAAAAABA2044.Enabled = false;
 			AAAAAABA2044.Visible = false;
-			AAAAAAAB2045.Text = BBABABBB295.GetString("DCM_theUMLMenuItemText", BBABABBA296);
+			AAAAAAAB2045.Text = resourceManager.GetString("DCM_theUMLMenuItemText", cultureInfo);
 			AAAAAAAA2046.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				AABAAABA2012,
@@ -90,7 +90,7 @@ namespace ZalveRo
 				AAAABBBB2031,
 				AAABAABB2027
 			});
-			AAAAAAAA2046.Text = BBABABBB295.GetString("DCM_theZalveRoMenuItemText", BBABABBA296);
+			AAAAAAAA2046.Text = resourceManager.GetString("DCM_theZalveRoMenuItemText", cultureInfo);
 			// This icon is loaded by an embedded resource name rather than from the image class
 			// used elsewhere. The name has to match the resource's namespace-qualified path
 			// exactly, or no image is found.
@@ -98,7 +98,7 @@ namespace ZalveRo
 			AAAAAAAA2046.ImageTransparentColor = System.Drawing.Color.White;
 			// This item is switched off here whatever the diagram mode.
 			ABABAAAA1966.Enabled = false;
-			AABAAABA2012.Text = BBABABBB295.GetString("DCM_theDocumentMenuItemText", BBABABBA296);
+			AABAAABA2012.Text = resourceManager.GetString("DCM_theDocumentMenuItemText", cultureInfo);
 			AABAAABA2012.Click += new System.EventHandler(theDocumentMenuItem_Click);
 			// The Alt+arrow shortcuts are split across menus. Up and Down belong here and on the
 			// URL entry, Left belongs to the person entry, and Right to the role entry in the
@@ -106,29 +106,29 @@ namespace ZalveRo
 			AABAAABA2012.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Up;
 			AABAAABA2012.Image = BBBABABB275(ShapeKind.Document);
 			AABAAABA2012.ImageTransparentColor = System.Drawing.Color.White;
-			AABAAAAB2013.Text = BBABABBB295.GetString("DCM_theFolderMenuItemText", BBABABBA296);
+			AABAAAAB2013.Text = resourceManager.GetString("DCM_theFolderMenuItemText", cultureInfo);
 			AABAAAAB2013.Click += new System.EventHandler(theFolderMenuItem_Click);
 			AABAAAAB2013.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Insert;
 			AABAAAAB2013.Image = BBBABABB275(ShapeKind.BBBBBBAA3842);
 			AABAAAAB2013.ImageTransparentColor = System.Drawing.Color.White;
-			AAABAAAB2029.Text = BBABABBB295.GetString("DCM_theOwnerMenuItemText", BBABABBA296);
+			AAABAAAB2029.Text = resourceManager.GetString("DCM_theOwnerMenuItemText", cultureInfo);
 			AAABAAAB2029.Click += new System.EventHandler(theOwnerMenuItem_Click);
 			AAABAAAB2029.Image = BBBABABB275(ShapeKind.ABAAAAAB3773);
 			AAABAAAB2029.ImageTransparentColor = System.Drawing.Color.White;
-			AAABAAAA2030.Text = BBABABBB295.GetString("DCM_thePersonMenuItemText", BBABABBA296);
+			AAABAAAA2030.Text = resourceManager.GetString("DCM_thePersonMenuItemText", cultureInfo);
 			AAABAAAA2030.Click += new System.EventHandler(thePersonMenuItem_Click);
 			AAABAAAA2030.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Left;
 			AAABAAAA2030.Image = BBBABABB275(ShapeKind.AABBBBAA3778);
 			AAABAAAA2030.ImageTransparentColor = System.Drawing.Color.White;
-			AAABABAA2026.Text = BBABABBB295.GetString("DCM_theTextBoxMenuItemText", BBABABBA296);
+			AAABABAA2026.Text = resourceManager.GetString("DCM_theTextBoxMenuItemText", cultureInfo);
 			AAABABAA2026.Click += new System.EventHandler(theTextBoxMenuItem_Click);
 			AAABABAA2026.Image = BBBABABB275(ShapeKind.TextBox);
 			AAABABAA2026.ImageTransparentColor = System.Drawing.Color.White;
-			AAAABBBB2031.Text = BBABABBB295.GetString("DCM_theTourMenuItemText", BBABABBA296);
+			AAAABBBB2031.Text = resourceManager.GetString("DCM_theTourMenuItemText", cultureInfo);
 			AAAABBBB2031.Click += new System.EventHandler(theTourMenuItem_Click);
 			AAAABBBB2031.Image = BBBABABB275(ShapeKind.AABABBAB3793);
 			AAAABBBB2031.ImageTransparentColor = System.Drawing.Color.White;
-			AABAAAAA2014.Text = BBABABBB295.GetString("DCM_theThingMenuItemText", BBABABBA296);
+			AABAAAAA2014.Text = resourceManager.GetString("DCM_theThingMenuItemText", cultureInfo);
 			AABAAAAA2014.Click += new System.EventHandler(theThingMenuItem_Click);
 			// A bare Insert key with no modifier places this shape. The folder entry uses
 			// Ctrl+Insert, so the two differ only by the modifier. Reusing either combination on
@@ -136,7 +136,7 @@ namespace ZalveRo
 			AABAAAAA2014.ShortcutKeys = System.Windows.Forms.Keys.Insert;
 			AABAAAAA2014.Image = BBBABABB275(ShapeKind.BBBBBBAB3841);
 			AABAAAAA2014.ImageTransparentColor = System.Drawing.Color.White;
-			AAABAABB2027.Text = BBABABBB295.GetString("DCM_theURLMenuItemText", BBABABBA296);
+			AAABAABB2027.Text = resourceManager.GetString("DCM_theURLMenuItemText", cultureInfo);
 			AAABAABB2027.Click += new System.EventHandler(theURLMenuItem_Click);
 			AAABAABB2027.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Down;
 			AAABAABB2027.Image = BBBABABB275(ShapeKind.AABABAAB3797);
@@ -427,71 +427,71 @@ namespace ZalveRo
 			// Each UML shape follows the same pattern: a localized caption, a click handler, an
 			// icon and a transparent white background. A missing handler leaves the entry visible
 			// but without any effect when clicked.
-			AABABAAA2006.Text = BBABABBB295.GetString("DCM_theActionMenuItemText", BBABABBA296);
+			AABABAAA2006.Text = resourceManager.GetString("DCM_theActionMenuItemText", cultureInfo);
 			AABABAAA2006.Click += new System.EventHandler(theActionMenuItem_Click);
 			AABABAAA2006.Image = BBBABABB275(ShapeKind.BABBAAAB77);
 			AABABAAA2006.ImageTransparentColor = System.Drawing.Color.White;
-			AABAABBB2007.Text = BBABABBB295.GetString("DCM_theActivityMenuItemText", BBABABBA296);
+			AABAABBB2007.Text = resourceManager.GetString("DCM_theActivityMenuItemText", cultureInfo);
 			AABAABBB2007.Click += new System.EventHandler(theActivityMenuItem_Click);
 			AABAABBB2007.Image = BBBABABB275(ShapeKind.AAAABABB3315);
 			AABAABBB2007.ImageTransparentColor = System.Drawing.Color.White;
-			AABAABBA2008.Text = BBABABBB295.GetString("DCM_theActorMenuItemText", BBABABBA296);
+			AABAABBA2008.Text = resourceManager.GetString("DCM_theActorMenuItemText", cultureInfo);
 			AABAABBA2008.Click += new System.EventHandler(theActorMenuItem_Click);
 			AABAABBA2008.Image = BBBABABB275(ShapeKind.ABBABBAA3730);
 			AABAABBA2008.ImageTransparentColor = System.Drawing.Color.White;
-			AABAABAB2009.Text = BBABABBB295.GetString("DCM_theAssociationClassMenuItemText", BBABABBA296);
+			AABAABAB2009.Text = resourceManager.GetString("DCM_theAssociationClassMenuItemText", cultureInfo);
 			AABAABAB2009.Click += new System.EventHandler(theAssociationClassMenuItem_Click);
 			AABAABAB2009.Image = BBBABABB275(ShapeKind.ABBAABBB3735);
 			AABAABAB2009.ImageTransparentColor = System.Drawing.Color.White;
-			AABAABAA2010.Text = BBABABBB295.GetString("DCM_theClassMenuItemText", BBABABBA296);
+			AABAABAA2010.Text = resourceManager.GetString("DCM_theClassMenuItemText", cultureInfo);
 			AABAABAA2010.Click += new System.EventHandler(theClassMenuItem_Click);
 			AABAABAA2010.Image = BBBABABB275(ShapeKind.ABBAAABA3740);
 			AABAABAA2010.ImageTransparentColor = System.Drawing.Color.White;
-			AABAAABB2011.Text = BBABABBB295.GetString("DCM_theClassUtilityMenuItemText", BBABABBA296);
+			AABAAABB2011.Text = resourceManager.GetString("DCM_theClassUtilityMenuItemText", cultureInfo);
 			AABAAABB2011.Click += new System.EventHandler(theClassUtilityMenuItem_Click);
 			AABAAABB2011.Image = BBBABABB275(ShapeKind.ABABBBBB3743);
 			AABAAABB2011.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBBBB2015.Text = BBABABBB295.GetString("DCM_theInstantiatedClassMenuItemText", BBABABBA296);
+			AAABBBBB2015.Text = resourceManager.GetString("DCM_theInstantiatedClassMenuItemText", cultureInfo);
 			AAABBBBB2015.Click += new System.EventHandler(theInstantiatedClassMenuItem_Click);
 			AAABBBBB2015.Image = BBBABABB275(ShapeKind.ABAABBBA3760);
 			AAABBBBB2015.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBBBA2016.Text = BBABABBB295.GetString("DCM_theInstantiatedClassUtilityMenuItemText", BBABABBA296);
+			AAABBBBA2016.Text = resourceManager.GetString("DCM_theInstantiatedClassUtilityMenuItemText", cultureInfo);
 			AAABBBBA2016.Click += new System.EventHandler(theInstantiatedClassUtilityMenuItem_Click);
 			AAABBBBA2016.Image = BBBABABB275(ShapeKind.ABAABBAB3761);
 			AAABBBBA2016.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBBAB2017.Text = BBABABBB295.GetString("DCM_theInterfaceMenuItemText", BBABABBA296);
+			AAABBBAB2017.Text = resourceManager.GetString("DCM_theInterfaceMenuItemText", cultureInfo);
 			AAABBBAB2017.Click += new System.EventHandler(theInterfaceMenuItem_Click);
 			AAABBBAB2017.Image = BBBABABB275(ShapeKind.ABAABBAA3762);
 			AAABBBAB2017.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBBAA2018.Text = BBABABBB295.GetString("DCM_theNoteMenuItemText", BBABABBA296);
+			AAABBBAA2018.Text = resourceManager.GetString("DCM_theNoteMenuItemText", cultureInfo);
 			AAABBBAA2018.Click += new System.EventHandler(theNoteMenuItem_Click);
 			AAABBBAA2018.Image = BBBABABB275(ShapeKind.Note);
 			AAABBBAA2018.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBABB2019.Text = BBABABBB295.GetString("DCM_theObjectMenuItemText", BBABABBA296);
+			AAABBABB2019.Text = resourceManager.GetString("DCM_theObjectMenuItemText", cultureInfo);
 			AAABBABB2019.Click += new System.EventHandler(theObjectMenuItem_Click);
 			AAABBABB2019.Image = BBBABABB275(ShapeKind.Object);
 			AAABBABB2019.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBABA2020.Text = BBABABBB295.GetString("DCM_thePackageMenuItemText", BBABABBA296);
+			AAABBABA2020.Text = resourceManager.GetString("DCM_thePackageMenuItemText", cultureInfo);
 			AAABBABA2020.Click += new System.EventHandler(thePackageMenuItem_Click);
 			AAABBABA2020.Image = BBBABABB275(ShapeKind.ABAAAAAA3774);
 			AAABBABA2020.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBAAB2021.Text = BBABABBB295.GetString("DCM_theParameterisedClassMenuItemText", BBABABBA296);
+			AAABBAAB2021.Text = resourceManager.GetString("DCM_theParameterisedClassMenuItemText", cultureInfo);
 			AAABBAAB2021.Click += new System.EventHandler(theParameterisedClassMenuItem_Click);
 			AAABBAAB2021.Image = BBBABABB275(ShapeKind.AABBBBBA3776);
 			AAABBAAB2021.ImageTransparentColor = System.Drawing.Color.White;
-			AAABBAAA2022.Text = BBABABBB295.GetString("DCM_theParameterisedClassUtilityMenuItemText", BBABABBA296);
+			AAABBAAA2022.Text = resourceManager.GetString("DCM_theParameterisedClassUtilityMenuItemText", cultureInfo);
 			AAABBAAA2022.Click += new System.EventHandler(theParameterisedClassUtilityMenuItem_Click);
 			AAABBAAA2022.Image = BBBABABB275(ShapeKind.AABBBBAB3777);
 			AAABBAAA2022.ImageTransparentColor = System.Drawing.Color.White;
-			AAABABBA2024.Text = BBABABBB295.GetString("DCM_theStateMenuItemText", BBABABBA296);
+			AAABABBA2024.Text = resourceManager.GetString("DCM_theStateMenuItemText", cultureInfo);
 			AAABABBA2024.Click += new System.EventHandler(theStateMenuItem_Click);
 			AAABABBA2024.Image = BBBABABB275(ShapeKind.State);
 			AAABABBA2024.ImageTransparentColor = System.Drawing.Color.White;
-			AAABABAB2025.Text = BBABABBB295.GetString("DCM_theSwimlaneMenuItemText", BBABABBA296);
+			AAABABAB2025.Text = resourceManager.GetString("DCM_theSwimlaneMenuItemText", cultureInfo);
 			AAABABAB2025.Click += new System.EventHandler(theSwimlaneMenuItem_Click);
 			AAABABAB2025.Image = BBBABABB275(ShapeKind.AABABBBA3792);
 			AAABABAB2025.ImageTransparentColor = System.Drawing.Color.White;
-			AAABAABA2028.Text = BBABABBB295.GetString("DCM_theUseCaseMenuItemText", BBABABBA296);
+			AAABAABA2028.Text = resourceManager.GetString("DCM_theUseCaseMenuItemText", cultureInfo);
 			AAABAABA2028.Click += new System.EventHandler(theUseCaseMenuItem_Click);
 			AAABAABA2028.Image = BBBABABB275(ShapeKind.AABABAAA3798);
 			AAABAABA2028.ImageTransparentColor = System.Drawing.Color.White;

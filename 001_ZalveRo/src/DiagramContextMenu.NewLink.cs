@@ -29,7 +29,7 @@ namespace ZalveRo
 		protected void BABBABAA2122()
 		{
 			BAAAAAAB1917.ShortcutKeys = Keys.Control | Keys.Shift | Keys.L;
-			BAAAAAAB1917.Text = BBABABBB295.GetString("DCM_theNewLinkMenuItemText", BBABABBA296);
+			BAAAAAAB1917.Text = resourceManager.GetString("DCM_theNewLinkMenuItemText", cultureInfo);
 			BAAAAAAB1917.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp");
 			BAAAAAAB1917.ImageTransparentColor = System.Drawing.Color.White;
 			BAAAAAAB1917.DropDown = BBBBAAAA1806;

@@ -43,7 +43,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.ABBABABB4243:
-					BBABAAAA302.AABBABBB5575 = inSendTableInstruction.AABBABBB5575;
+					currentRecord.AABBABBB5575 = inSendTableInstruction.AABBABBB5575;
 					break;
 			}
 		}
@@ -57,8 +57,8 @@ namespace ZalveRo
 			AAABBAAB1509 = inItemID;
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			OnFillTable(this, fillTables, BABBBAAA4166.ABBABABB4243, AAABBAAA1510, AAABBAAB1509, new EventArgs());
-			Trace.Assert(BBABAAAA302.AABBABBB5575.Rows.Count == 1, "tEditingForField should have a single record at this stage", "");
-			foreach (tEditingForFieldDataSet.BBBABBAA4370 row in BBABAAAA302.AABBABBB5575)
+			Trace.Assert(currentRecord.AABBABBB5575.Rows.Count == 1, "tEditingForField should have a single record at this stage", "");
+			foreach (tEditingForFieldDataSet.BBBABBAA4370 row in currentRecord.AABBABBB5575)
 			{
 				Field_BBBAABBA4376.FillData(row.BBBAABBA4376, inAllowEdit);
 			}

@@ -22,8 +22,8 @@ namespace ZalveRo
 
 		public ExtractorForExcel(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inConnectionString)
 		{
-			BBABABBB295			=	inResourceManager;
-			BBABABBA296				=	inCultureInfo;
+			resourceManager			=	inResourceManager;
+			cultureInfo				=	inCultureInfo;
 			// Set before InitializeComponent for the same reason as in the Word extractor: the
 			// adapters already hold sqlConnection1.
 			GraphicLocation				=	inConnectionString;				//	This must be passed incorrectly , Exctractor.cs
@@ -34,8 +34,8 @@ namespace ZalveRo
 
 			theSenderControls	=	new SenderControlsForExcel
 			(
-				BBABABBB295,
-				BBABABBA296
+				resourceManager,
+				cultureInfo
 			);
 
 

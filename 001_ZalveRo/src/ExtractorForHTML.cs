@@ -37,9 +37,9 @@ namespace ZalveRo
 			string					inWebBrowserStartCommand,
 			bool					inDisplayCompleteMessage)
 		{
-			BBABBAAA294	=	inConfigurationAppSettings;
-			BBABABBB295			=	inResourceManager;
-			BBABABBA296				=	inCultureInfo;
+			appSettingsReader	=	inConfigurationAppSettings;
+			resourceManager			=	inResourceManager;
+			cultureInfo				=	inCultureInfo;
 			StereotypeImageLocation		=	inGraphicLocation;
 			StyleSheetLocation			=	inStyleSheetLocation;
 			AABABAAB213		=	inWebBrowserStartCommand;
@@ -56,9 +56,9 @@ namespace ZalveRo
 
 			theSenderControls			=	new SenderControlsForHTML
 			(
-				BBABBAAA294,
-				BBABABBB295,
-				BBABABBA296,
+				appSettingsReader,
+				resourceManager,
+				cultureInfo,
 				AABABAAB213,
 				inDisplayCompleteMessage
 			);
@@ -84,9 +84,9 @@ namespace ZalveRo
 			// assignments must come first.
 			theDriver								=	new ABestPracticeMethodologyDriverForHTML
 			(
-				BBABBAAA294,
-				BBABABBB295,
-				BBABABBA296,
+				appSettingsReader,
+				resourceManager,
+				cultureInfo,
 				StereotypeImageLocation,
 				StyleSheetLocation
 			);

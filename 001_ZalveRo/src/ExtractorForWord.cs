@@ -32,9 +32,9 @@ namespace ZalveRo
 			CultureInfo				inCultureInfo,
 			string					inConnectionString)
 		{
-			BBABBAAA294	=	inConfigurationAppSettings;
-			BBABABBB295		=	inResourceManager;
-			BBABABBA296				=	inCultureInfo;
+			appSettingsReader	=	inConfigurationAppSettings;
+			resourceManager		=	inResourceManager;
+			cultureInfo				=	inCultureInfo;
 			GraphicLocation				=	inConnectionString;				//	This must be passed incorrectly , Exctractor.cs
 
 			this.sqlConnection1.ConnectionString = GraphicLocation;
@@ -45,9 +45,9 @@ namespace ZalveRo
 			// whatever the designer creates.
 			theSenderControls	=	new SenderControlsForMicrosoftWord
 			(
-				BBABBAAA294,
-				BBABABBB295,
-				BBABABBA296
+				appSettingsReader,
+				resourceManager,
+				cultureInfo
 			);
 
 

@@ -339,19 +339,19 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case BABBBAAA4166.ABBABAAB4245:
-                    BBABAAAA302.AABBABAB5577 = inSendTableInstruction.AABBABAB5577;
+                    currentRecord.AABBABAB5577 = inSendTableInstruction.AABBABAB5577;
                     break;
 
                 case BABBBAAA4166.ABABBBBB4255:
-                    BBABAAAA302.theLookupTable26 = inSendTableInstruction.theLookupTable26;
+                    currentRecord.theLookupTable26 = inSendTableInstruction.theLookupTable26;
                     break;
 
                 case BABBBAAA4166.ABABBBBA4256:
-                    BBABAAAA302.theLookupTable27 = inSendTableInstruction.theLookupTable27;
+                    currentRecord.theLookupTable27 = inSendTableInstruction.theLookupTable27;
                     break;
 
                 case BABBBAAA4166.ABABBBAB4257:
-                    BBABAAAA302.theLookupTable28 = inSendTableInstruction.theLookupTable28;
+                    currentRecord.theLookupTable28 = inSendTableInstruction.theLookupTable28;
                     break;
 
                 default:
@@ -373,16 +373,16 @@ namespace ZalveRo
             // The next lines read theDataTables straight after this call, so the requested table
             // has to arrive through ReceiveTableResult before OnFillTable returns.
             OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBB4255, "", 0, new EventArgs());
-            Field_FigurePlacementType.AAAABBAB5873(BBABAAAA302.theLookupTable26);
-            Field_TablePlacementType.AAAABBAB5873(BBABAAAA302.theLookupTable26);
+            Field_FigurePlacementType.AAAABBAB5873(currentRecord.theLookupTable26);
+            Field_TablePlacementType.AAAABBAB5873(currentRecord.theLookupTable26);
 
             OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBA4256, "", 0, new EventArgs());
-            Field_FigureCaptionPlaceType.AAAABBAB5873(BBABAAAA302.theLookupTable27);
-            Field_TableCaptionPlaceType.AAAABBAB5873(BBABAAAA302.theLookupTable27);
+            Field_FigureCaptionPlaceType.AAAABBAB5873(currentRecord.theLookupTable27);
+            Field_TableCaptionPlaceType.AAAABBAB5873(currentRecord.theLookupTable27);
 
             OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBAB4257, "", 0, new EventArgs());
-            Field_Separation_WhenAtEnd_AboveAndBelowType.AAAABBAB5873(BBABAAAA302.theLookupTable28);
-            Field_Separation_Image_AboveAndBelowType.AAAABBAB5873(BBABAAAA302.theLookupTable28);
+            Field_Separation_WhenAtEnd_AboveAndBelowType.AAAABBAB5873(currentRecord.theLookupTable28);
+            Field_Separation_Image_AboveAndBelowType.AAAABBAB5873(currentRecord.theLookupTable28);
         } //end of void FillAndLoad()
 
         /// <summary>
@@ -406,9 +406,9 @@ namespace ZalveRo
             // Only the assert checks the count. With no matching row the loop below does nothing
             // and the fields keep their earlier values. With several rows each is loaded in turn
             // and the last one wins.
-            System.Diagnostics.Trace.Assert(BBABAAAA302.AABBABAB5577.Count == 1, "FigureAndTableStyleTable should have a single record at this stage", "");
+            System.Diagnostics.Trace.Assert(currentRecord.AABBABAB5577.Count == 1, "FigureAndTableStyleTable should have a single record at this stage", "");
 
-            foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in BBABAAAA302.AABBABAB5577)
+            foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in currentRecord.AABBABAB5577)
             {
                 Field_FigurePlacementType.SetValue(theRow.FigurePlacementType, inAllowEdit);
                 Field_FigureCaptionPlaceType.SetValue(theRow.FigureCaptionPlaceType, inAllowEdit);

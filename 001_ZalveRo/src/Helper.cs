@@ -29,8 +29,8 @@ namespace ZalveRo
 			System.Globalization.CultureInfo inCultureInfo ,
 			string inuriString)
 		{
-			BBABABBB295 = inResourceManager;
-			BBABABBA296= inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo= inCultureInfo;
 			InitializeComponent();
 
             theHomeToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
@@ -52,7 +52,7 @@ namespace ZalveRo
 
             // Marks this panel's table instructions with the Helper source, which SendSchemaRow
             // asserts on when an instruction comes back.
-            BBABAAAA302.BAAABAAA5494 = theHelperSource;
+            currentRecord.BAAABAAA5494 = theHelperSource;
 			// Replaces the field's default home page with the caller's address; new Uri throws
 			// UriFormatException on a relative or malformed string and ArgumentNullException on
 			// null, so construction fails.
@@ -81,7 +81,7 @@ namespace ZalveRo
 		/// </summary>
 		protected void InitializeHelperSettings()
 		{
-			theNewToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNew", BBABABBA296);
+			theNewToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayNew", cultureInfo);
 		}
 
 		protected override void Dispose( bool disposing )

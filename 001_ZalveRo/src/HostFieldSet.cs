@@ -341,16 +341,16 @@ namespace ZalveRo
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.ABABBBAA4258:
-					BBABAAAA302.theLookupTable29 = inSendTableInstruction.theLookupTable29;
+					currentRecord.theLookupTable29 = inSendTableInstruction.theLookupTable29;
 					break;
 				case BABBBAAA4166.ABABBABB4259:
-					BBABAAAA302.theLookupTable31 = inSendTableInstruction.theLookupTable31;
+					currentRecord.theLookupTable31 = inSendTableInstruction.theLookupTable31;
 					break;
 				case BABBBAAA4166.ABABBABA4260:
-					BBABAAAA302.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
+					currentRecord.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
 				case BABBBAAA4166.ABBABBAB4241:
-					BBABAAAA302.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
+					currentRecord.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
 			}
 		}
@@ -367,15 +367,15 @@ namespace ZalveRo
 			// source is read from theDataSet only after ReceiveTable has stored the table the fill
 			// sends back.
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBBAA4258, "", 0, new System.EventArgs());
-			Field_ImportFilterID.AAAABBAB5873(BBABAAAA302.theLookupTable29);
+			Field_ImportFilterID.AAAABBAB5873(currentRecord.theLookupTable29);
 			Field_ImportFilterID.AAAABBBA5872();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
 			Field_ImportFilterID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABB4259, "", 0, new System.EventArgs());
-			Field_ConnectionText.AAAABBAB5873(BBABAAAA302.theLookupTable31);
+			Field_ConnectionText.AAAABBAB5873(currentRecord.theLookupTable31);
 			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs());
-			Field_ConnectionRecordSyntax.AAAABBAB5873(BBABAAAA302.AABAABBA5592);
+			Field_ConnectionRecordSyntax.AAAABBAB5873(currentRecord.AABAABBA5592);
 		}
 		/// <summary>
 		/// Loads the host record with the given ItemID into every field and always returns true;
@@ -395,8 +395,8 @@ namespace ZalveRo
 			// rows matching theFilterString; the assert only traces a failure, so with zero rows
 			// the loop below shows nothing and the fields keep their previous values, and with
 			// several rows each later row overwrites the fields.
-			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBBAAB5573.Count == 1, "HostTable should have a single record at this stage", "");
-			foreach(tHostDataSet.BABBABAA6218 RecordWantedHost in BBABAAAA302.AABBBAAB5573)
+			System.Diagnostics.Trace.Assert(currentRecord.AABBBAAB5573.Count == 1, "HostTable should have a single record at this stage", "");
+			foreach(tHostDataSet.BABBABAA6218 RecordWantedHost in currentRecord.AABBBAAB5573)
 			{
 				Field_ImportFilterID.SetValue(RecordWantedHost.ImportFilterID, inAllowEdit);
 				Field_ConnectionServer.FillData(RecordWantedHost.ConnectionServer, inAllowEdit);

@@ -72,25 +72,25 @@ namespace ZalveRo
 		/// </summary>
 		public ImageSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
 		{
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			icSourceImagePath = inGraphicLocation;
-			icXMLFileWriter = new XMLFileWriter(BBABABBB295, BBABABBA296, icSourceImagePath);
+			icXMLFileWriter = new XMLFileWriter(resourceManager, cultureInfo, icSourceImagePath);
 			// These four texts are both the combo box items and the values
 			// theSourceFromButton_Click compares against. They must stay the same strings or no
 			// source will match.
-			HideZalveRoString = BBABABBB295.GetString("FromClipboardString", BBABABBA296);
-			GenerateNameString = BBABABBB295.GetString("FromDesktopString", BBABABBA296);
-			FullScreenString = BBABABBB295.GetString("FromImageFileString", BBABABBA296);
-			LastSelectionString = BBABABBB295.GetString("FromLastSelectionString", BBABABBA296);
+			HideZalveRoString = resourceManager.GetString("FromClipboardString", cultureInfo);
+			GenerateNameString = resourceManager.GetString("FromDesktopString", cultureInfo);
+			FullScreenString = resourceManager.GetString("FromImageFileString", cultureInfo);
+			LastSelectionString = resourceManager.GetString("FromLastSelectionString", cultureInfo);
 			System.Diagnostics.Trace.Assert(HideZalveRoString != null, "FromClipboardString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(GenerateNameString != null, "FromDesktopString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(FullScreenString != null, "FromImageFileString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(LastSelectionString != null, "FromLastSelectionString is null", "This should not happen");
-			SelectedPortionString = BBABABBB295.GetString("SelectedPortionSavedAsString", BBABABBA296);
-			PathOfGraphicsFile = BBABABBB295.GetString("GraphicsFileLocationWarningString", BBABABBA296);
-			CreateImageString = BBABABBB295.GetString("UnableToCreateImageString", BBABABBA296);
-			ClipboardDoesNotContainGraphicString = BBABABBB295.GetString("ClipboardWithoutGraphicString", BBABABBA296);
+			SelectedPortionString = resourceManager.GetString("SelectedPortionSavedAsString", cultureInfo);
+			PathOfGraphicsFile = resourceManager.GetString("GraphicsFileLocationWarningString", cultureInfo);
+			CreateImageString = resourceManager.GetString("UnableToCreateImageString", cultureInfo);
+			ClipboardDoesNotContainGraphicString = resourceManager.GetString("ClipboardWithoutGraphicString", cultureInfo);
 			System.Diagnostics.Trace.Assert(SelectedPortionString != null, "SelectedPortionSavedAsString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(PathOfGraphicsFile != null, "GraphicsFileLocationWarningString is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(CreateImageString != null, "UnableToCreateImageString is null", "This should not happen");
@@ -160,7 +160,7 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 			// Marks which table instructions belong to this panel. wSendTableInstruction asserts
 			// against the same value.
-			BBABAAAA302.BAAABAAA5494 = wTopTable;
+			currentRecord.BAAABAAA5494 = wTopTable;
 		}
 		protected override void Dispose( bool disposing )
 		{
@@ -243,13 +243,13 @@ namespace ZalveRo
 			// shares this menu.
 			theContextMenu.Items.AddRange(new ToolStripItem[] { this.theSourceFromClipboardMenuItem,this.theSourceFromDesktopMenuItem,this.toolStripMenuItem2,this.theCreateImageMenuItem});
 			theSourceFromClipboardMenuItem.ShortcutKeys = Keys.Control | Keys.V;
-			theSourceFromClipboardMenuItem.Text = BBABABBB295.GetString("theSourceFromClipboardMenuItemText", BBABABBA296);
+			theSourceFromClipboardMenuItem.Text = resourceManager.GetString("theSourceFromClipboardMenuItemText", cultureInfo);
 			theSourceFromClipboardMenuItem.Click += new System.EventHandler(theSourceFromClipboardMenuItem_Click);
 			theSourceFromDesktopMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.D;
-			theSourceFromDesktopMenuItem.Text = BBABABBB295.GetString("theSourceFromDesktopMenuItemText", BBABABBA296);
+			theSourceFromDesktopMenuItem.Text = resourceManager.GetString("theSourceFromDesktopMenuItemText", cultureInfo);
 			theSourceFromDesktopMenuItem.Click += new System.EventHandler(theSourceFromDesktopMenuItem_Click);
 			theCreateImageMenuItem.ShortcutKeys = Keys.Insert;
-			theCreateImageMenuItem.Text = BBABABBB295.GetString("theCreateImageMenuItemText", BBABABBA296);
+			theCreateImageMenuItem.Text = resourceManager.GetString("theCreateImageMenuItemText", cultureInfo);
 			// The create item starts disabled until CommandType.EnableCreate arrives.
 			theCreateImageMenuItem.Enabled = icCreateable;
 			theCreateImageMenuItem.Click += new System.EventHandler(theCreateImageMenuItem_Click);
@@ -264,8 +264,8 @@ namespace ZalveRo
 			theCreateButton.Size = new System.Drawing.Size(300, 24);
 			theCreateButton.TabIndex = 5;
 			theCreateButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			theCreateButton.Text = BBABABBB295.GetString("theCreateButtonText", BBABABBA296);
-			this.AABAAAAA222.SetToolTip(this.theCreateButton, BBABABBB295.GetString("theCreateButtonTooltip", BBABABBA296));
+			theCreateButton.Text = resourceManager.GetString("theCreateButtonText", cultureInfo);
+			this.AABAAAAA222.SetToolTip(this.theCreateButton, resourceManager.GetString("theCreateButtonTooltip", cultureInfo));
 			theCreateButton.Click += new System.EventHandler(theCreateButton_Click);
 		}
 		private void InitializeClearButton()
@@ -280,8 +280,8 @@ namespace ZalveRo
 			theClearButton.Size = new System.Drawing.Size(88, 24);
 			theClearButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			theClearButton.TabIndex = 6;
-			theClearButton.Text = BBABABBB295.GetString("theClearButtonText", BBABABBA296);
-			this.AABAAAAA222.SetToolTip(this.theClearButton, BBABABBB295.GetString("theClearButtonTooltip", BBABABBA296));
+			theClearButton.Text = resourceManager.GetString("theClearButtonText", cultureInfo);
+			this.AABAAAAA222.SetToolTip(this.theClearButton, resourceManager.GetString("theClearButtonTooltip", cultureInfo));
 			theClearButton.Click += new System.EventHandler(theClearButton_Click);
 		}
 		private void InitializeHideZalveRoCheckBox()
@@ -295,9 +295,9 @@ namespace ZalveRo
 			theHideZalveRoCheckBox.Name = "theHideZalveRoCheckBox";
 			theHideZalveRoCheckBox.Size = new System.Drawing.Size(100, 29);
 			theHideZalveRoCheckBox.TabIndex = 2;
-			theHideZalveRoCheckBox.Text = BBABABBB295.GetString("theHideZalveRoCheckBoxText", BBABABBA296);
+			theHideZalveRoCheckBox.Text = resourceManager.GetString("theHideZalveRoCheckBoxText", cultureInfo);
 			theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-			this.AABAAAAA222.SetToolTip(this.theHideZalveRoCheckBox, this.BBABABBB295.GetString("theHideZalveRoCheckBoxToolTip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theHideZalveRoCheckBox, this.resourceManager.GetString("theHideZalveRoCheckBoxToolTip", this.cultureInfo));
 		}
 		private void theHideZalveRoCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
@@ -316,7 +316,7 @@ namespace ZalveRo
 			this.theSourceGroupBox.Size = new System.Drawing.Size(520, 48);
 			this.theSourceGroupBox.TabIndex = 0;
 			this.theSourceGroupBox.TabStop = false;
-			this.theSourceGroupBox.Text = BBABABBB295.GetString("theSourceGroupBoxText", BBABABBA296);
+			this.theSourceGroupBox.Text = resourceManager.GetString("theSourceGroupBoxText", cultureInfo);
 			this.theSourceGroupBox.ForeColor = Color.White;
 			this.theSourceGroupBox.Controls.Add(this.theSourceFromButton);
 			this.theSourceGroupBox.Controls.Add(this.theSourceFromComboBox);
@@ -331,7 +331,7 @@ namespace ZalveRo
 			theSourceFromButton.Size = new System.Drawing.Size(100, 24);
 			theSourceFromButton.TabIndex = 5;
 			theSourceFromButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			theSourceFromButton.Text = BBABABBB295.GetString("theSourceFromButtonText", BBABABBA296);
+			theSourceFromButton.Text = resourceManager.GetString("theSourceFromButtonText", cultureInfo);
 			theSourceFromButton.AutoSize = true;
 			theSourceFromButton.Click += new System.EventHandler(theSourceFromButton_Click);
 		}
@@ -366,7 +366,7 @@ namespace ZalveRo
 			this.theCreateGroupBox.Size = new System.Drawing.Size(520, 48);
 			this.theCreateGroupBox.TabIndex = 3;
 			this.theCreateGroupBox.TabStop = false;
-			this.theCreateGroupBox.Text = this.BBABABBB295.GetString("theCreateGroupBoxText", this.BBABABBA296);
+			this.theCreateGroupBox.Text = this.resourceManager.GetString("theCreateGroupBoxText", this.cultureInfo);
 			this.theCreateGroupBox.ForeColor = Color.White;
 			// The create group and the tab control stay hidden until LoadImage has shown an image.
 			this.theCreateGroupBox.Visible = false;
@@ -383,8 +383,8 @@ namespace ZalveRo
 			this.theSaveSelectedPortionAsJPEGButton.Size = new System.Drawing.Size(112, 24);
 			this.theSaveSelectedPortionAsJPEGButton.TabIndex = 7;
 			this.theSaveSelectedPortionAsJPEGButton.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.theSaveSelectedPortionAsJPEGButton.Text = this.BBABABBB295.GetString("theSaveSelectedPortionAsJPEGButtonText", this.BBABABBA296);
-			this.AABAAAAA222.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, BBABABBB295.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", BBABABBA296));
+			this.theSaveSelectedPortionAsJPEGButton.Text = this.resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonText", this.cultureInfo);
+			this.AABAAAAA222.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", cultureInfo));
 			this.theSaveSelectedPortionAsJPEGButton.Click += new System.EventHandler(this.theSaveSelectedPortionAsJPEGButton_Click);
 		}
 		private void InitializeGenerateNameCheckBox()
@@ -396,8 +396,8 @@ namespace ZalveRo
 			this.theGenerateNameCheckBox.Size = new System.Drawing.Size(80, 16);
 			this.theGenerateNameCheckBox.TabIndex = 0;
 			this.theGenerateNameCheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.theGenerateNameCheckBox.Text = BBABABBB295.GetString("theGenerateNameCheckBoxText", BBABABBA296);
-			this.AABAAAAA222.SetToolTip(this.theGenerateNameCheckBox, BBABABBB295.GetString("theGenerateNameCheckBoxTooltip", BBABABBA296));
+			this.theGenerateNameCheckBox.Text = resourceManager.GetString("theGenerateNameCheckBoxText", cultureInfo);
+			this.AABAAAAA222.SetToolTip(this.theGenerateNameCheckBox, resourceManager.GetString("theGenerateNameCheckBoxTooltip", cultureInfo));
 			this.theGenerateNameCheckBox.CheckStateChanged += new System.EventHandler(this.theGenerateNameCheckBox_CheckStateChanged);
 		}
 		private void theGenerateNameCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -434,8 +434,8 @@ namespace ZalveRo
 			this.theSourceImagePage.Name = "theSourceImagePage";
 			this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theSourceImagePage.TabIndex = 0;
-			this.theSourceImagePage.Text = BBABABBB295.GetString("theSourceImagePageText", BBABABBA296);
-			this.AABAAAAA222.SetToolTip(this.theSourceImagePage, this.BBABABBB295.GetString("theSourceImagePageTextTooltip", this.BBABABBA296));
+			this.theSourceImagePage.Text = resourceManager.GetString("theSourceImagePageText", cultureInfo);
+			this.AABAAAAA222.SetToolTip(this.theSourceImagePage, this.resourceManager.GetString("theSourceImagePageTextTooltip", this.cultureInfo));
 			this.theSourceImagePage.Controls.Add(this.theVerticalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theHorizontalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theImageSelector);
@@ -487,7 +487,7 @@ namespace ZalveRo
 			this.theImageSelector.Name = "theImageSelector";
 			this.theImageSelector.Size = new System.Drawing.Size(478, 268);
 			this.theImageSelector.TabIndex = 0;
-			this.AABAAAAA222.SetToolTip(this.theImageSelector, this.BBABABBB295.GetString("theImageSelectorTooltip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theImageSelector, this.resourceManager.GetString("theImageSelectorTooltip", this.cultureInfo));
 			this.theImageSelector.SelectedBitmapEvent += new PictureBoxWithSelector.SelectedBitmap(this.theImageSelector_SelectedBitmap);
 		}
 		private void InitializeCreationImagePage()
@@ -499,8 +499,8 @@ namespace ZalveRo
 			this.theCreationImagePage.Name = "theCreationImagePage";
 			this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theCreationImagePage.TabIndex = 1;
-			this.theCreationImagePage.Text = BBABABBB295.GetString("theCreationImagePageText", BBABABBA296);
-			this.AABAAAAA222.SetToolTip(this.theCreationImagePage, this.BBABABBB295.GetString("theCreationImagePageTextTooltip", this.BBABABBA296));
+			this.theCreationImagePage.Text = resourceManager.GetString("theCreationImagePageText", cultureInfo);
+			this.AABAAAAA222.SetToolTip(this.theCreationImagePage, this.resourceManager.GetString("theCreationImagePageTextTooltip", this.cultureInfo));
 			this.theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
 		}
 		private void InitializeImagePictureBox()
@@ -515,7 +515,7 @@ namespace ZalveRo
 			this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
 			this.theImagePictureBox.TabIndex = 21;
 			this.theImagePictureBox.TabStop = false;
-			this.AABAAAAA222.SetToolTip(this.theImagePictureBox, this.BBABABBB295.GetString("theImagePictureBoxTooltip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.theImagePictureBox, this.resourceManager.GetString("theImagePictureBoxTooltip", this.cultureInfo));
 			this.theImagePictureBox.Visible = false;
 			this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
 		}
@@ -533,9 +533,9 @@ namespace ZalveRo
 			this.thePortionGroupBox.Size = new System.Drawing.Size(520, 424);
 			this.thePortionGroupBox.TabIndex = 1;
 			this.thePortionGroupBox.TabStop = false;
-			this.thePortionGroupBox.Text = this.BBABABBB295.GetString("thePortionGroupBoxText", this.BBABABBA296);
+			this.thePortionGroupBox.Text = this.resourceManager.GetString("thePortionGroupBoxText", this.cultureInfo);
 			this.thePortionGroupBox.ForeColor = Color.White;
-			this.AABAAAAA222.SetToolTip(this.thePortionGroupBox, this.BBABABBB295.GetString("thePortionGroupBoxTooltip", this.BBABABBA296));
+			this.AABAAAAA222.SetToolTip(this.thePortionGroupBox, this.resourceManager.GetString("thePortionGroupBoxTooltip", this.cultureInfo));
 		}
 		public void wSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
@@ -546,7 +546,7 @@ namespace ZalveRo
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.UsageTable:
-					this.BBABAAAA302.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;
+					this.currentRecord.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;
 					break;
 			}
 		}
@@ -678,7 +678,7 @@ namespace ZalveRo
 		private void CreateImageFromSelection()
 		{
 			// An empty result means nothing was saved, and nothing is announced.
-			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.BBABABBB295, this.BBABABBA296, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
 				// The comparison ignores case. The cuts below assume the graphics folder is the
@@ -884,7 +884,7 @@ namespace ZalveRo
 		private void SaveSelectedPortion()
 		{
 			// Saves only. The returned name is not used, so no image item is announced.
-			icXMLFileWriter.wSaveAsJPEGFile(this.BBABABBB295, this.BBABABBA296, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 		}
 		private void theSaveSelectedPortionAsJPEGButton_Click(object sender, System.EventArgs e)
 		{
@@ -894,7 +894,7 @@ namespace ZalveRo
 		{
 			// The same save, followed by the same path checks as CreateImageFromSelection. Here
 			// the relative name goes to OnAdjustPathOfImage instead of OnCreateImage.
-			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.BBABABBB295, this.BBABABBA296, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
+			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
 				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);

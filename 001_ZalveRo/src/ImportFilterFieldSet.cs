@@ -954,30 +954,30 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Each case stores only the DataTable that matches the instruction's target, so other
-			// tables already held in BBABAAAA302 stay as they were. An action with no case here
+			// tables already held in currentRecord stay as they were. An action with no case here
 			// is ignored after its timestamp has been recorded.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.MyColumnInformation:
-					this.BBABAAAA302.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
+					this.currentRecord.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
 					break;
 				case BABBBAAA4166.ImportFilter:
-					this.BBABAAAA302.AABBBAAA5574 = inSendTableInstruction.AABBBAAA5574;
+					this.currentRecord.AABBBAAA5574 = inSendTableInstruction.AABBBAAA5574;
 					break;
 				case BABBBAAA4166.DataTypes:
-					this.BBABAAAA302.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
+					this.currentRecord.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
 					break;
 				case BABBBAAA4166.UserPreferences:
-					this.BBABAAAA302.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
+					this.currentRecord.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
 					break;
 				case BABBBAAA4166.DeleteRow:
-					this.BBABAAAA302.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
+					this.currentRecord.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
 					break;
 				case BABBBAAA4166.ABBAABAB4249:
-					this.BBABAAAA302.theLookupTable20 = inSendTableInstruction.theLookupTable20;
+					this.currentRecord.theLookupTable20 = inSendTableInstruction.theLookupTable20;
 					break;
 				case BABBBAAA4166.ABBAAAAA4254:
-					this.BBABAAAA302.theLookupTable25 = inSendTableInstruction.theLookupTable25;
+					this.currentRecord.theLookupTable25 = inSendTableInstruction.theLookupTable25;
 					break;
 			}
 		}
@@ -985,7 +985,7 @@ namespace ZalveRo
 		/// <summary>
 		/// This fills each combo box from its lookup table in a fixed sequence. Each OnFillTable
 		/// call must come before the loads that read the table it fills, because the loads take
-		/// whatever BBABAAAA302 holds at that moment.
+		/// whatever currentRecord holds at that moment.
 		/// </summary>
 		public void FillAndLoad()
 		{
@@ -999,40 +999,40 @@ namespace ZalveRo
 			
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAABAB4249, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(BBABAAAA302.theLookupTable20);
-			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(BBABAAAA302.theLookupTable20);
+			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(currentRecord.theLookupTable20);
+			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(currentRecord.theLookupTable20);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DataTypes, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_InterpretFirstNamesAs.AAAABBAB5873(BBABAAAA302.DataTypeParametersDataTable);
-			Field_ParsingOfEditor_InterpretFirstNamesAs.AAAABBAB5873(BBABAAAA302.DataTypeParametersDataTable);
+			Field_ParsingOfAuthor_InterpretFirstNamesAs.AAAABBAB5873(currentRecord.DataTypeParametersDataTable);
+			Field_ParsingOfEditor_InterpretFirstNamesAs.AAAABBAB5873(currentRecord.DataTypeParametersDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.UserPreferences, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameSeparatorsBetween.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
-			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsBetween.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(BBABAAAA302.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsBetween.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsBetween.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.MyColumnInformation, "", 0, new EventArgs());
 
-			Field_ParsingOfSource_ImportSourceIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.AAAABBAB5873(this.currentRecord.MyColumnInformationDataTable);
 			// The "import into" combos require a selection and open the shared browser picker. The
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
 			Field_ParsingOfSource_ImportSourceIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAAABBAB5873(this.currentRecord.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAAABBAB5873(this.BBABAAAA302.MyColumnInformationDataTable);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAAABBAB5873(this.currentRecord.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
 
 			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAAAAA4254, "", 0, new EventArgs());
 
-			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.BBABAAAA302.theLookupTable25);
+			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.currentRecord.theLookupTable25);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
 			Field_DefaultReferenceTypeItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
@@ -1059,10 +1059,10 @@ namespace ZalveRo
 			// Filtering on "ItemID = n" is expected to return exactly one import filter row. The
 			// loop below still runs once per row, so zero rows leaves every field untouched, and
 			// several rows leave the fields showing whichever row comes last.
-			Trace.Assert(BBABAAAA302.AABBBAAA5574.Count == 1, "ImportFilterTable should have a single record at this stage", "");
+			Trace.Assert(currentRecord.AABBBAAA5574.Count == 1, "ImportFilterTable should have a single record at this stage", "");
 
 
-			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in BBABAAAA302.AABBBAAA5574)
+			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in currentRecord.AABBBAAA5574)
 			{
 				Field_BasedUpon.FillData(ThisRow.BasedUpon, inAllowEdit);
 

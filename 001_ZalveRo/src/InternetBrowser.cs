@@ -102,26 +102,26 @@ namespace ZalveRo
         /// </summary>
         public InternetBrowser(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inuriString, string inGraphicLocation)
         {
-            BBABABBB295 = inResourceManager;
-            BBABABBA296 = inCultureInfo;
+            resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
             AABAABBB215 = inZalveRoVersionType;
 			theGraphicLocation = inGraphicLocation;
 			theThumbnailFolder = theGraphicLocation + "\\DiagramThumbnails";
              
             // If the "YourName" setting is missing or unreadable, the evaluation name is kept.
             // That name also decides the start page further down.
-            BBABBAAA294 = new AppSettingsReader();
+            appSettingsReader = new AppSettingsReader();
             try
             {
-                theUserName = (string)BBABBAAA294.GetValue("YourName", typeof(string));
+                theUserName = (string)appSettingsReader.GetValue("YourName", typeof(string));
             }
             catch (Exception e)
             {
                 System.Console.WriteLine(e.Message);
                 theUserName = "ZalveRo Evaluation";
             }
-            theIncludeWebAddressQuestionMessageString = BBABABBB295.GetString("IncludeURLQuestionMessage", BBABABBA296);
-            theIncludeWebAddressQuestionCaptionString = BBABABBB295.GetString("IncludeURLQuestionCaption", BBABABBA296);
+            theIncludeWebAddressQuestionMessageString = resourceManager.GetString("IncludeURLQuestionMessage", cultureInfo);
+            theIncludeWebAddressQuestionCaptionString = resourceManager.GetString("IncludeURLQuestionCaption", cultureInfo);
             
             InitializeHelperSettings();
 
@@ -142,15 +142,15 @@ namespace ZalveRo
             // DisplayContextMenu.
             theDisplayIBContextMenuItem.ShortcutKeys = Keys.F9;
             theDisplayIBContextMenuItem.ShowShortcutKeys = true;
-            theDisplayIBContextMenuItem.Text = BBABABBB295.GetString("DCM_theDisplayContextMenuItemText", BBABABBA296);
+            theDisplayIBContextMenuItem.Text = resourceManager.GetString("DCM_theDisplayContextMenuItemText", cultureInfo);
             theDisplayIBContextMenuItem.Visible = false;
             theDisplayIBContextMenuItem.Click += new EventHandler(theDisplayIBContextMenuItem_Click);
 
-            theAmazoncomToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionAmazonThis", BBABABBA296);
-            theebayToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionEbayThis", BBABABBA296);
-            theGoogleToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionGoogleThis", BBABABBA296);
-            theMSNToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMSNThis", BBABABBA296);
-            theYahooToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionYahooThis", BBABABBA296);
+            theAmazoncomToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionAmazonThis", cultureInfo);
+            theebayToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionEbayThis", cultureInfo);
+            theGoogleToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionGoogleThis", cultureInfo);
+            theMSNToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMSNThis", cultureInfo);
+            theYahooToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionYahooThis", cultureInfo);
             
             theSelectedTextToListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
             theSelectedTextToListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -174,45 +174,45 @@ namespace ZalveRo
 
             // Each search string keeps its "" default when the resource is absent, so a missing
             // entry simply leaves that part out of the built URL.
-            if (BBABABBB295.GetString("GooglePreString", BBABABBA296) != null)
+            if (resourceManager.GetString("GooglePreString", cultureInfo) != null)
             { 
-                theGooglePreString = BBABABBB295.GetString("GooglePreString", BBABABBA296);
+                theGooglePreString = resourceManager.GetString("GooglePreString", cultureInfo);
             }
-            if (BBABABBB295.GetString("GooglePostString", BBABABBA296) != null)
+            if (resourceManager.GetString("GooglePostString", cultureInfo) != null)
             {
-                theGooglePostString = BBABABBB295.GetString("GooglePostString", BBABABBA296);
+                theGooglePostString = resourceManager.GetString("GooglePostString", cultureInfo);
             }
-            if (BBABABBB295.GetString("ebayPreString", BBABABBA296) != null)
+            if (resourceManager.GetString("ebayPreString", cultureInfo) != null)
             {
-                theebayPreString = BBABABBB295.GetString("ebayPreString", BBABABBA296);
+                theebayPreString = resourceManager.GetString("ebayPreString", cultureInfo);
             }
-            if (BBABABBB295.GetString("ebayPostString", BBABABBA296) != null)
+            if (resourceManager.GetString("ebayPostString", cultureInfo) != null)
             {
-                theebayPostString = BBABABBB295.GetString("ebayPostString", BBABABBA296);
+                theebayPostString = resourceManager.GetString("ebayPostString", cultureInfo);
             }
-            if (BBABABBB295.GetString("AmazonPreString", BBABABBA296) != null)
+            if (resourceManager.GetString("AmazonPreString", cultureInfo) != null)
             {
-                theAmazonPreString = BBABABBB295.GetString("AmazonPreString", BBABABBA296);
+                theAmazonPreString = resourceManager.GetString("AmazonPreString", cultureInfo);
             }
-            if (BBABABBB295.GetString("AmazonPostString", BBABABBA296) != null)
+            if (resourceManager.GetString("AmazonPostString", cultureInfo) != null)
             {
-                theAmazonPostString = BBABABBB295.GetString("AmazonPostString", BBABABBA296);
+                theAmazonPostString = resourceManager.GetString("AmazonPostString", cultureInfo);
             }
-            if (BBABABBB295.GetString("YahooPreString", BBABABBA296) != null)
+            if (resourceManager.GetString("YahooPreString", cultureInfo) != null)
             {
-                theYahooPreString = BBABABBB295.GetString("YahooPreString", BBABABBA296);
+                theYahooPreString = resourceManager.GetString("YahooPreString", cultureInfo);
             }
-            if (BBABABBB295.GetString("YahooPostString", BBABABBA296) != null)
+            if (resourceManager.GetString("YahooPostString", cultureInfo) != null)
             {
-                theYahooPostString = BBABABBB295.GetString("YahooPostString", BBABABBA296);
+                theYahooPostString = resourceManager.GetString("YahooPostString", cultureInfo);
             }
-            if (BBABABBB295.GetString("MSNPreString", BBABABBA296) != null)
+            if (resourceManager.GetString("MSNPreString", cultureInfo) != null)
             {
-                theMSNPreString = BBABABBB295.GetString("MSNPreString", BBABABBA296);
+                theMSNPreString = resourceManager.GetString("MSNPreString", cultureInfo);
             }
-            if (BBABABBB295.GetString("MSNPostString", BBABABBA296) != null)
+            if (resourceManager.GetString("MSNPostString", cultureInfo) != null)
             {
-                theMSNPostString = BBABABBB295.GetString("MSNPostString", BBABABBA296);
+                theMSNPostString = resourceManager.GetString("MSNPostString", cultureInfo);
             }
 
 
@@ -245,7 +245,7 @@ namespace ZalveRo
             this.ResumeLayout(false);
 
            
-		      BBABAAAA302.BAAABAAA5494 = theWLSattus;
+		      currentRecord.BAAABAAA5494 = theWLSattus;
             
             // Under the evaluation name the start page is the purchase page. Otherwise it is the
             // address passed in, which must be an absolute URI or new Uri throws here.

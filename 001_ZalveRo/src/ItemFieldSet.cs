@@ -174,7 +174,7 @@ namespace ZalveRo
 			AABAABBB215 = inVersionType;
 			IstrImagePath = inGraphicLocation;
 			// This must run before the HandleFieldSet_ methods. Each child panel is constructed
-			// with BBABABBB295 and its culture.
+			// with resourceManager and its culture.
 			AAABABAA1514(inResourceManager, inCultureInfo);
 
 			// This call is required by the Windows.Forms Form Designer.
@@ -453,7 +453,7 @@ namespace ZalveRo
 			// Every kind-specific panel is wired the same way. Fill requests, field updates,
 			// record clicks and action indications are all forwarded upward through the Common_
 			// handlers of this panel.
-			theActionFieldSet = new ACTIONFieldSet(BBABABBB295, BBABABBA296);
+			theActionFieldSet = new ACTIONFieldSet(resourceManager, cultureInfo);
 			theActionFieldSet.Anchor = AnchorFieldSet;
 			((ACTIONFieldSet)theActionFieldSet).AutoScroll = true;
 			theActionFieldSet.Location = theItemFieldSetLocation;
@@ -471,7 +471,7 @@ namespace ZalveRo
 		}		
 		private void HandleFieldSet_theActorFieldSet()
 		{
-			theActorFieldSet = new ActorFieldSet(BBABABBB295, BBABABBA296);
+			theActorFieldSet = new ActorFieldSet(resourceManager, cultureInfo);
 			theActorFieldSet.Anchor = AnchorFieldSet;
 			((ActorFieldSet)theActorFieldSet).AutoScroll = true;
 			theActorFieldSet.Location = theItemFieldSetLocation;
@@ -488,7 +488,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theArgumentFieldSet()
 		{
-			theArgumentFieldSet = new ARGUMENTFieldSet(BBABABBB295, BBABABBA296);
+			theArgumentFieldSet = new ARGUMENTFieldSet(resourceManager, cultureInfo);
 			theArgumentFieldSet.Anchor = AnchorFieldSet;
 			((ARGUMENTFieldSet)theArgumentFieldSet).AutoScroll = true;
 			theArgumentFieldSet.Location = theItemFieldSetLocation;
@@ -505,7 +505,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theClassFieldSet()
 		{
-			theClassFieldSet = new ABBBBBBB6271(BBABABBB295, BBABABBA296);
+			theClassFieldSet = new ABBBBBBB6271(resourceManager, cultureInfo);
 			theClassFieldSet.Anchor = AnchorFieldSet;
 			theClassFieldSet.AutoScroll = true;
 			theClassFieldSet.Location = theItemFieldSetLocation;
@@ -521,7 +521,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theComponentFieldSet()
 		{
-			theComponentFieldSet = new BABAAABB2907(BBABABBB295, BBABABBA296);
+			theComponentFieldSet = new BABAAABB2907(resourceManager, cultureInfo);
 			theComponentFieldSet.Anchor = AnchorFieldSet;
 			theComponentFieldSet.AutoScroll = true;
 			theComponentFieldSet.Location = theItemFieldSetLocation;
@@ -538,7 +538,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDeviceFieldSet()
 		{
-			theDeviceFieldSet = new AAAABABA5364(BBABABBB295, BBABABBA296);
+			theDeviceFieldSet = new AAAABABA5364(resourceManager, cultureInfo);
 			theDeviceFieldSet.Anchor = AnchorFieldSet;
 			theDeviceFieldSet.AutoScroll = true;
 			theDeviceFieldSet.Location = theItemFieldSetLocation;
@@ -555,7 +555,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDiscussionFieldSet()
 		{
-			theDiscussionFieldSet = new ABABBBBA6048(BBABABBB295, BBABABBA296);
+			theDiscussionFieldSet = new ABABBBBA6048(resourceManager, cultureInfo);
 			theDiscussionFieldSet.Anchor = AnchorFieldSet;
 			theDiscussionFieldSet.AutoScroll = true;
 			theDiscussionFieldSet.Location = theItemFieldSetLocation;
@@ -572,7 +572,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDocumentFieldSet()
 		{
-			theDocumentFieldSet = new BABAABAB2905(BBABABBB295, BBABABBA296);
+			theDocumentFieldSet = new BABAABAB2905(resourceManager, cultureInfo);
 			theDocumentFieldSet.Anchor = AnchorFieldSet;
 			theDocumentFieldSet.AutoScroll = true;
 			theDocumentFieldSet.Location = theItemFieldSetLocation;
@@ -589,7 +589,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDocumentHistoryFieldSet()
 		{
-			theDocumentHistoryFieldSet = new DOCUMENTHISTORYFieldSet(BBABABBB295, BBABABBA296);
+			theDocumentHistoryFieldSet = new DOCUMENTHISTORYFieldSet(resourceManager, cultureInfo);
 			theDocumentHistoryFieldSet.Anchor = AnchorFieldSet;
 			theDocumentHistoryFieldSet.AutoScroll = true;
 			theDocumentHistoryFieldSet.Location = theItemFieldSetLocation;
@@ -606,7 +606,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDocumentTypeFieldSet()
 		{
-			theDocumentTypeFieldSet = new DOCUMENTTYPEFieldSet(BBABABBB295, BBABABBA296);
+			theDocumentTypeFieldSet = new DOCUMENTTYPEFieldSet(resourceManager, cultureInfo);
 			theDocumentTypeFieldSet.Anchor = AnchorFieldSet;
 			theDocumentTypeFieldSet.AutoScroll = true;
 			theDocumentTypeFieldSet.Location = theItemFieldSetLocation;
@@ -623,7 +623,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theGroupFieldSet()
 		{
-			theGroupFieldSet = new BABAABBA2904(BBABABBB295, BBABABBA296);
+			theGroupFieldSet = new BABAABBA2904(resourceManager, cultureInfo);
 			theGroupFieldSet.Anchor = AnchorFieldSet;
 			theGroupFieldSet.AutoScroll = true;
 			theGroupFieldSet.Location = theItemFieldSetLocation;
@@ -640,7 +640,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theObjectFieldSet()
 		{
-			theObjectFieldSet = new OBJECTFieldSet(BBABABBB295, BBABABBA296);
+			theObjectFieldSet = new OBJECTFieldSet(resourceManager, cultureInfo);
 			theObjectFieldSet.Anchor = AnchorFieldSet;
 			theObjectFieldSet.AutoScroll = true;
 			theObjectFieldSet.Location = theItemFieldSetLocation;
@@ -657,7 +657,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theObjectFlowFieldSet()
 		{
-			theObjectFlowFieldSet = new AAAAAABA4604(BBABABBB295, BBABABBA296);
+			theObjectFlowFieldSet = new AAAAAABA4604(resourceManager, cultureInfo);
 			theObjectFlowFieldSet.Anchor = AnchorFieldSet;
 			theObjectFlowFieldSet.AutoScroll = true;
 			theObjectFlowFieldSet.Location = theItemFieldSetLocation;
@@ -674,7 +674,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theProcessFieldSet()
 		{
-			theProcessFieldSet = new BAAAAAAA6270(BBABABBB295, BBABABBA296);
+			theProcessFieldSet = new BAAAAAAA6270(resourceManager, cultureInfo);
 			theProcessFieldSet.Anchor = AnchorFieldSet;
 			theProcessFieldSet.AutoScroll = true;
 			theProcessFieldSet.Location = theItemFieldSetLocation;
@@ -691,7 +691,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theProfileFieldSet()
 		{
-			theProfileFieldSet = new PROFILEFieldSet(BBABABBB295, BBABABBA296);
+			theProfileFieldSet = new PROFILEFieldSet(resourceManager, cultureInfo);
 			theProfileFieldSet.Anchor = AnchorFieldSet;
 			theProfileFieldSet.AutoScroll = true;
 			theProfileFieldSet.Location = theItemFieldSetLocation;
@@ -708,7 +708,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theProjectFieldSet()
 		{
-			theProjectFieldSet = new ABABBBAB6049(BBABABBB295, BBABABBA296);
+			theProjectFieldSet = new ABABBBAB6049(resourceManager, cultureInfo);
 			theProjectFieldSet.Anchor = AnchorFieldSet;
 			theProjectFieldSet.AutoScroll = true;
 			theProjectFieldSet.Location = theItemFieldSetLocation;
@@ -725,7 +725,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theRoleFieldSet()
 		{
-			theRoleFieldSet = new ROLEFieldSet(BBABABBB295, BBABABBA296);
+			theRoleFieldSet = new ROLEFieldSet(resourceManager, cultureInfo);
 			theRoleFieldSet.Anchor = AnchorFieldSet;
 			theRoleFieldSet.AutoScroll = true;
 			theRoleFieldSet.Location = theItemFieldSetLocation;
@@ -742,7 +742,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theViewFieldSet()
 		{
-			theViewFieldSet = new VIEWFieldSet(BBABABBB295, BBABABBA296);
+			theViewFieldSet = new VIEWFieldSet(resourceManager, cultureInfo);
 			theViewFieldSet.Anchor = AnchorFieldSet;
 			theViewFieldSet.AutoScroll = true;
 			theViewFieldSet.Location = theItemFieldSetLocation;
@@ -759,7 +759,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theProcessorFieldSet()
 		{
-			theProcessorFieldSet = new PROCESSORFieldSet(BBABABBB295, BBABABBA296);
+			theProcessorFieldSet = new PROCESSORFieldSet(resourceManager, cultureInfo);
 			theProcessorFieldSet.Anchor = AnchorFieldSet;
 			theProcessorFieldSet.AutoScroll = true;
 			theProcessorFieldSet.Location = theItemFieldSetLocation;
@@ -776,7 +776,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theLinkFieldSet()
 		{
-			theLinkFieldSet = new LINKFieldSet(BBABABBB295, BBABABBA296);
+			theLinkFieldSet = new LINKFieldSet(resourceManager, cultureInfo);
 			theLinkFieldSet.Anchor = AnchorFieldSet;
 			theLinkFieldSet.AutoScroll = true;
 			theLinkFieldSet.Location = theItemFieldSetLocation;
@@ -793,7 +793,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theItemTypeFieldSet()
 		{
-			theItemTypeFieldSet = new ItemTypeFieldSet(BBABABBB295, BBABABBA296);
+			theItemTypeFieldSet = new ItemTypeFieldSet(resourceManager, cultureInfo);
 			theItemTypeFieldSet.Anchor = AnchorFieldSet;
 			((ItemTypeFieldSet)theItemTypeFieldSet).AutoScroll = true;
 			theItemTypeFieldSet.Location = theItemFieldSetLocation;
@@ -816,7 +816,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDiagramFieldSet()
 		{
-			theDiagramFieldSet = new BABAABAA2906(BBABABBB295, BBABABBA296);
+			theDiagramFieldSet = new BABAABAA2906(resourceManager, cultureInfo);
 			theDiagramFieldSet.Anchor = AnchorFieldSet;
 			((BABAABAA2906)theDiagramFieldSet).AutoScroll = true;
 			theDiagramFieldSet.Location = theItemFieldSetLocation;
@@ -833,7 +833,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theAttributeFieldSet()
 		{
-			theAttributeFieldSet = new AAAAAAAB4605(BBABABBB295, BBABABBA296);
+			theAttributeFieldSet = new AAAAAAAB4605(resourceManager, cultureInfo);
 			theAttributeFieldSet.Anchor = AnchorFieldSet;
 			((AAAAAAAB4605)theAttributeFieldSet).AutoScroll = true;
 			// Only the attribute panel gets its own background colour.
@@ -852,7 +852,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_thePackageFieldSet()
 		{
-			thePackageFieldSet = new PackageFieldSet(BBABABBB295, BBABABBA296);
+			thePackageFieldSet = new PackageFieldSet(resourceManager, cultureInfo);
 			thePackageFieldSet.Anchor = AnchorFieldSet;
 			// The package panel does not set AutoScroll here, unlike the other panels.
 			thePackageFieldSet.Location = theItemFieldSetLocation;
@@ -869,7 +869,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theOperationFieldSet()
 		{
-			theOperationFieldSet = new OperationFieldSet(BBABABBB295, BBABABBA296);
+			theOperationFieldSet = new OperationFieldSet(resourceManager, cultureInfo);
 			((OperationFieldSet)theOperationFieldSet).AutoScroll = true;
 			theOperationFieldSet.Anchor = AnchorFieldSet;
 			theOperationFieldSet.Location = theItemFieldSetLocation;
@@ -886,7 +886,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theUseCaseFieldSet()
 		{
-			theUseCaseFieldSet = new UseCaseFieldSet(BBABABBB295, BBABABBA296);
+			theUseCaseFieldSet = new UseCaseFieldSet(resourceManager, cultureInfo);
 			theUseCaseFieldSet.Anchor = AnchorFieldSet;
 			((UseCaseFieldSet)theUseCaseFieldSet).AutoScroll = true;
 			theUseCaseFieldSet.Location = theItemFieldSetLocation;
@@ -903,7 +903,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theModelFieldSet()
 		{
-			theModelFieldSet = new MODELFieldSet(BBABABBB295, BBABABBA296);
+			theModelFieldSet = new MODELFieldSet(resourceManager, cultureInfo);
 			theModelFieldSet.Anchor = AnchorFieldSet;
 			((MODELFieldSet)theModelFieldSet).AutoScroll = true;
 			theModelFieldSet.Location = theItemFieldSetLocation;
@@ -920,7 +920,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theStereotypeFieldSet()
 		{
-			theStereotypeFieldSet = new StereotypeFieldSet(BBABABBB295, BBABABBA296);
+			theStereotypeFieldSet = new StereotypeFieldSet(resourceManager, cultureInfo);
 			theStereotypeFieldSet.Anchor = AnchorFieldSet;
 			((StereotypeFieldSet)theStereotypeFieldSet).AutoScroll = true;
 			theStereotypeFieldSet.Location = theItemFieldSetLocation;
@@ -943,7 +943,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theRequirementFieldSet()
 		{
-			theRequirementFieldSet = new RequirementFieldSet(BBABABBB295, BBABABBA296);
+			theRequirementFieldSet = new RequirementFieldSet(resourceManager, cultureInfo);
 			theRequirementFieldSet.Anchor = AnchorFieldSet;
 			((RequirementFieldSet)theRequirementFieldSet).AutoScroll = true;
 			theRequirementFieldSet.Location = theItemFieldSetLocation;
@@ -961,7 +961,7 @@ namespace ZalveRo
 		private void HandleFieldSet_theImageFieldSet()
 		{
 			// The only panel given the image folder, which it needs to reach image files.
-			theImageFieldSet = new ABBAAAAB6045(BBABABBB295, BBABABBA296, IstrImagePath);
+			theImageFieldSet = new ABBAAAAB6045(resourceManager, cultureInfo, IstrImagePath);
 			theImageFieldSet.Anchor = AnchorFieldSet;
 			((ABBAAAAB6045)theImageFieldSet).AutoScroll = true;
 			theImageFieldSet.Location = theItemFieldSetLocation;
@@ -978,7 +978,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theReferenceFieldSet()
 		{
-			theReferenceFieldSet = new AAAAAABA5116(BBABABBB295, BBABABBA296);
+			theReferenceFieldSet = new AAAAAABA5116(resourceManager, cultureInfo);
 			theReferenceFieldSet.Anchor = AnchorFieldSet;
 			((AAAAAABA5116)theReferenceFieldSet).AutoScroll = true;
 			// Uses the higher location, y = 95, unlike every other kind panel at y = 165.
@@ -996,7 +996,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theSearchAttributeFieldSet()
 		{
-			theSearchAttributeFieldSet = new SearchAttributeFieldSet(BBABABBB295, BBABABBA296);
+			theSearchAttributeFieldSet = new SearchAttributeFieldSet(resourceManager, cultureInfo);
 			theSearchAttributeFieldSet.Anchor = AnchorFieldSet;
 			((SearchAttributeFieldSet)theSearchAttributeFieldSet).AutoScroll = true;
 			theSearchAttributeFieldSet.Location = theItemFieldSetLocation;
@@ -1013,7 +1013,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theHostFieldSet()
 		{
-			theHostFieldSet = new HostFieldSet(BBABABBB295, BBABABBA296);
+			theHostFieldSet = new HostFieldSet(resourceManager, cultureInfo);
 			theHostFieldSet.Anchor = AnchorFieldSet;
 			((HostFieldSet)theHostFieldSet).AutoScroll = true;
 			theHostFieldSet.Location = theItemFieldSetLocation;
@@ -1030,7 +1030,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theImportFilterFieldSet()
 		{
-			theImportFilterFieldSet = new ImportFilterFieldSet(BBABABBB295, BBABABBA296);
+			theImportFilterFieldSet = new ImportFilterFieldSet(resourceManager, cultureInfo);
 			theImportFilterFieldSet.Anchor = AnchorFieldSet;
 			((ImportFilterFieldSet)theImportFilterFieldSet).AutoScroll = true;
 			theImportFilterFieldSet.Location = theItemFieldSetLocation;
@@ -1047,7 +1047,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theEditingForFieldFieldSet()
 		{
-			theEditingForFieldFieldSet = new EDITINGFORFIELDFieldSet(BBABABBB295, BBABABBA296);
+			theEditingForFieldFieldSet = new EDITINGFORFIELDFieldSet(resourceManager, cultureInfo);
 			theEditingForFieldFieldSet.Anchor = AnchorFieldSet;
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).AutoScroll = true;
 			theEditingForFieldFieldSet.Location = theItemFieldSetLocation;
@@ -1064,7 +1064,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theBibliographyStyleFieldSet()
 		{
-			theBibliographyStyleFieldSet = new BBBABABB2579(BBABABBB295, BBABABBA296);
+			theBibliographyStyleFieldSet = new BBBABABB2579(resourceManager, cultureInfo);
 			theBibliographyStyleFieldSet.Anchor = AnchorFieldSet;
 			((BBBABABB2579)theBibliographyStyleFieldSet).AutoScroll = true;
 			theBibliographyStyleFieldSet.Location = theItemFieldSetLocation;
@@ -1081,7 +1081,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theFigureAndTableStyleFieldSet()
 		{
-			theFigureAndTableStyleFieldSet = new FigureAndTableStyleFieldSet(BBABABBB295, BBABABBA296);
+			theFigureAndTableStyleFieldSet = new FigureAndTableStyleFieldSet(resourceManager, cultureInfo);
 			theFigureAndTableStyleFieldSet.Anchor = AnchorFieldSet;
 			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).AutoScroll = true;
 			theFigureAndTableStyleFieldSet.Location = theItemFieldSetLocation;
@@ -1098,7 +1098,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theFootnoteStyleFieldSet()
 		{
-			theFootnoteStyleFieldSet = new BBBBBBAA2818(BBABABBB295, BBABABBA296);
+			theFootnoteStyleFieldSet = new BBBBBBAA2818(resourceManager, cultureInfo);
 			theFootnoteStyleFieldSet.Anchor = AnchorFieldSet;
 			((BBBBBBAA2818)theFootnoteStyleFieldSet).AutoScroll = true;
 			theFootnoteStyleFieldSet.Location = theItemFieldSetLocation;
@@ -1115,7 +1115,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theCitationStyleFieldSet()
 		{
-			theCitationStyleFieldSet = new AAAABAAB5365(BBABABBB295, BBABABBA296);
+			theCitationStyleFieldSet = new AAAABAAB5365(resourceManager, cultureInfo);
 			theCitationStyleFieldSet.Anchor = AnchorFieldSet;
 			((AAAABAAB5365)theCitationStyleFieldSet).AutoScroll = true;
 			theCitationStyleFieldSet.Location = theItemFieldSetLocation;
@@ -1132,7 +1132,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theOutputStyleSetFieldSet()
 		{
-			theOutputStyleSetFieldSet = new OutputStyleSetFieldSet(BBABABBB295, BBABABBA296);
+			theOutputStyleSetFieldSet = new OutputStyleSetFieldSet(resourceManager, cultureInfo);
 			theOutputStyleSetFieldSet.Anchor = AnchorFieldSet;
 			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).AutoScroll = true;
 			theOutputStyleSetFieldSet.Location = theItemFieldSetLocation;
@@ -1561,7 +1561,7 @@ namespace ZalveRo
 				0,
 				new System.EventArgs()
 			);
-			Field_ImageID.AAAABBAB5873(BBABAAAA302.theImageIDTable);
+			Field_ImageID.AAAABBAB5873(currentRecord.theImageIDTable);
 		}
 
 		/// <summary>
@@ -1583,9 +1583,9 @@ namespace ZalveRo
 			);
 			// An empty visibility table is treated as an error. Every visibility lookup needs at
 			// least one entry.
-			System.Diagnostics.Trace.Assert(BBABAAAA302.theVisibilityIDTable.Count > 0, "", "");
+			System.Diagnostics.Trace.Assert(currentRecord.theVisibilityIDTable.Count > 0, "", "");
 			// Populate lookup controls
-			Field_VisibilityID.AAAABBAB5873(BBABAAAA302.theVisibilityIDTable);
+			Field_VisibilityID.AAAABBAB5873(currentRecord.theVisibilityIDTable);
 			//
 			// handle the lookups
 			//
@@ -1649,7 +1649,7 @@ namespace ZalveRo
 			if 
 			(
 				inItemType != IenumItemType 
-				| (System.Object)BBABAAAA302.theStereotypeLookup == null
+				| (System.Object)currentRecord.theStereotypeLookup == null
 			)
 			{
 				IenumItemType = inItemType;
@@ -1877,7 +1877,7 @@ namespace ZalveRo
 				{
 					inMessage = inMessage + "'";
 				}
-				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("NameSizeLimitCaption", BBABABBA296));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("NameSizeLimitCaption", cultureInfo));
 			}
 			AAABABAB1513(sender, "Name", inMessage, true, true, e);
 		}
@@ -1928,16 +1928,16 @@ namespace ZalveRo
 					switch(inSendTableInstruction.BAAAABBB5495) 
 					{
 						case BABBBAAA4166.FillItemTypeIDTables:
-							BBABAAAA302.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;
+							currentRecord.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;
 							break;
 						case BABBBAAA4166.theStereotypeLookup:
-							BBABAAAA302.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
+							currentRecord.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 							break;
 						case BABBBAAA4166.BAABABBA4200:
-							BBABAAAA302.theImageIDTable = inSendTableInstruction.theImageIDTable;
+							currentRecord.theImageIDTable = inSendTableInstruction.theImageIDTable;
 							break;
 						case BABBBAAA4166.BAABABBB4199:
-							BBABAAAA302.theVisibilityIDTable = inSendTableInstruction.theVisibilityIDTable;
+							currentRecord.theVisibilityIDTable = inSendTableInstruction.theVisibilityIDTable;
 							break;
 					}
 					break;
@@ -2093,7 +2093,7 @@ namespace ZalveRo
 				);
 			// This reads the list that ReceiveTable stores under FillStereotypeIDTables. If the
 			// reply has not arrived yet, this reads the previous list.
-			Field_StereotypeID.AAAABBAB5873(BBABAAAA302.theStereotypeLookup);
+			Field_StereotypeID.AAAABBAB5873(currentRecord.theStereotypeLookup);
 		}
 	}
 }

@@ -213,7 +213,7 @@ namespace ZalveRo
 				switch (inSendTableInstruction.BAAAABBB5495)
 				{
 					case BABBBAAA4166.BABAABAA4186:
-						BBABAAAA302.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
+						currentRecord.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
 						inSendTableInstruction.BAAABAAA5494 = ComponentKind.ItemFieldSet;
@@ -221,19 +221,19 @@ namespace ZalveRo
 						break;
 
 					case BABBBAAA4166.BABBABAA4170:
-						BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
+						currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 						break;
 
 					case BABBBAAA4166.BAABBBBB4191:
-						BBABAAAA302.theListerTable2 = inSendTableInstruction.theListerTable2;
+						currentRecord.theListerTable2 = inSendTableInstruction.theListerTable2;
 						break;
 
 					case BABBBAAA4166.BAABBBBA4192:
-						BBABAAAA302.theListerTable3 = inSendTableInstruction.theListerTable3;
+						currentRecord.theListerTable3 = inSendTableInstruction.theListerTable3;
 						break;
 
 					case BABBBAAA4166.ABABBAAB4261:
-						BBABAAAA302.theListerTable4 = inSendTableInstruction.theListerTable4;
+						currentRecord.theListerTable4 = inSendTableInstruction.theListerTable4;
 						break;
 
 					// Painter image and texture lists arrive here because Painter_FillTable asks
@@ -347,8 +347,8 @@ namespace ZalveRo
 			AABAABBB215 = inVersionType;
 			GraphicLocation = inGraphicLocation;
 
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 
 			ConnectionString = inConnectionString;
 
@@ -381,7 +381,7 @@ namespace ZalveRo
 			this.theItemPanel = new System.Windows.Forms.StatusBarPanel();
 			this.theCreateAndChangeDates = new System.Windows.Forms.StatusBarPanel();
 			this.theIDPanel = new System.Windows.Forms.StatusBarPanel();
-			this.thePainter = new ColourSetter(BBABABBB295, BBABABBA296, GraphicLocation);
+			this.thePainter = new ColourSetter(resourceManager, cultureInfo, GraphicLocation);
 			this.theTabControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.theItemPanel)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.theCreateAndChangeDates)).BeginInit();
@@ -416,13 +416,13 @@ namespace ZalveRo
 			// theNextInTreeMenuItem
 			//
 			this.theNextInTreeMenuItem.Index = 0;
-			this.theNextInTreeMenuItem.Text = BBABABBB295.GetString("theNextInTreeMenuItemText", BBABABBA296);
+			this.theNextInTreeMenuItem.Text = resourceManager.GetString("theNextInTreeMenuItemText", cultureInfo);
 			this.theNextInTreeMenuItem.Click += new System.EventHandler(this.theNextInTreeMenuItem_Click);
 			//
 			// thePriorInTreeMenuItem
 			//
 			this.thePriorInTreeMenuItem.Index = 1;
-			this.thePriorInTreeMenuItem.Text = BBABABBB295.GetString("thePriorInTreeMenuItemText", BBABABBA296);
+			this.thePriorInTreeMenuItem.Text = resourceManager.GetString("thePriorInTreeMenuItemText", cultureInfo);
 			this.thePriorInTreeMenuItem.Click += new System.EventHandler(this.thePriorInTreeMenuItem_Click);
 			//
 			// PageGeneral
@@ -435,8 +435,8 @@ namespace ZalveRo
 			this.PageGeneral.Name = "PageGeneral";
 			this.PageGeneral.Size = new System.Drawing.Size(524, 0);
 			this.PageGeneral.TabIndex = 0;
-			this.PageGeneral.Text = BBABABBB295.GetString("PageGeneralText", BBABABBA296);
-			this.PageGeneral.ToolTipText = BBABABBB295.GetString("PageGeneralToolTipText", BBABABBA296);
+			this.PageGeneral.Text = resourceManager.GetString("PageGeneralText", cultureInfo);
+			this.PageGeneral.ToolTipText = resourceManager.GetString("PageGeneralToolTipText", cultureInfo);
 			//
 			// theTabControlImageList
 			//
@@ -453,7 +453,7 @@ namespace ZalveRo
 			this.PageComponents.Name = "PageComponents";
 			this.PageComponents.Size = new System.Drawing.Size(524, 21);
 			this.PageComponents.TabIndex = 8;
-			this.PageComponents.Text = BBABABBB295.GetString("PageComponentsText", BBABABBA296);
+			this.PageComponents.Text = resourceManager.GetString("PageComponentsText", cultureInfo);
 			//
 			// PageNested
 			//
@@ -464,7 +464,7 @@ namespace ZalveRo
 			this.PageNested.Name = "PageNested";
 			this.PageNested.Size = new System.Drawing.Size(524, 21);
 			this.PageNested.TabIndex = 7;
-			this.PageNested.Text = BBABABBB295.GetString("PageNestedText", BBABABBA296);
+			this.PageNested.Text = resourceManager.GetString("PageNestedText", cultureInfo);
 			//
 			// PageAttributes
 			//
@@ -475,8 +475,8 @@ namespace ZalveRo
 			this.PageAttributes.Name = "PageAttributes";
 			this.PageAttributes.Size = new System.Drawing.Size(524, 21);
 			this.PageAttributes.TabIndex = 6;
-			this.PageAttributes.Text = BBABABBB295.GetString("PageAttributesText", BBABABBA296);
-			this.PageAttributes.ToolTipText = BBABABBB295.GetString("PageAttributesToolTipText", BBABABBA296);
+			this.PageAttributes.Text = resourceManager.GetString("PageAttributesText", cultureInfo);
+			this.PageAttributes.ToolTipText = resourceManager.GetString("PageAttributesToolTipText", cultureInfo);
 			//
 			// PageLinkedTo
 			//
@@ -487,8 +487,8 @@ namespace ZalveRo
 			this.PageLinkedTo.Name = "PageLinkedTo";
 			this.PageLinkedTo.Size = new System.Drawing.Size(524, 21);
 			this.PageLinkedTo.TabIndex = 10;
-			this.PageLinkedTo.Text = BBABABBB295.GetString("PageLinkedToText", BBABABBA296);
-			this.PageLinkedTo.ToolTipText = BBABABBB295.GetString("PageLinkedToToolTipText", BBABABBA296);
+			this.PageLinkedTo.Text = resourceManager.GetString("PageLinkedToText", cultureInfo);
+			this.PageLinkedTo.ToolTipText = resourceManager.GetString("PageLinkedToToolTipText", cultureInfo);
 			//
 			// PageFormalArguments
 			//
@@ -500,8 +500,8 @@ namespace ZalveRo
 			this.PageFormalArguments.Name = "PageFormalArguments";
 			this.PageFormalArguments.Size = new System.Drawing.Size(524, 21);
 			this.PageFormalArguments.TabIndex = 4;
-			this.PageFormalArguments.Text = BBABABBB295.GetString("PageFormalArgumentsText", BBABABBA296);
-			this.PageFormalArguments.ToolTipText = BBABABBB295.GetString("PageFormalArgumentsToolTipText", BBABABBA296);
+			this.PageFormalArguments.Text = resourceManager.GetString("PageFormalArgumentsText", cultureInfo);
+			this.PageFormalArguments.ToolTipText = resourceManager.GetString("PageFormalArgumentsToolTipText", cultureInfo);
 			//
 			// PageOperations
 			//
@@ -512,8 +512,8 @@ namespace ZalveRo
 			this.PageOperations.Name = "PageOperations";
 			this.PageOperations.Size = new System.Drawing.Size(524, 21);
 			this.PageOperations.TabIndex = 5;
-			this.PageOperations.Text = BBABABBB295.GetString("PageOperationsText", BBABABBA296);
-			this.PageOperations.ToolTipText = BBABABBB295.GetString("PageOperationsToolTipText", BBABABBA296);
+			this.PageOperations.Text = resourceManager.GetString("PageOperationsText", cultureInfo);
+			this.PageOperations.ToolTipText = resourceManager.GetString("PageOperationsToolTipText", cultureInfo);
 			//
 			// PageAppears
 			//
@@ -524,8 +524,8 @@ namespace ZalveRo
 			this.PageAppears.Name = "PageAppears";
 			this.PageAppears.Size = new System.Drawing.Size(524, 21);
 			this.PageAppears.TabIndex = 9;
-			this.PageAppears.Text = BBABABBB295.GetString("PageAppearsText", BBABABBA296);
-			this.PageAppears.ToolTipText = BBABABBB295.GetString("PageAppearsToolTipText", BBABABBA296);
+			this.PageAppears.Text = resourceManager.GetString("PageAppearsText", cultureInfo);
+			this.PageAppears.ToolTipText = resourceManager.GetString("PageAppearsToolTipText", cultureInfo);
 			//
 			// PageImageUsed
 			//
@@ -536,8 +536,8 @@ namespace ZalveRo
 			this.PageImageUsed.Name = "PageImageUsed";
 			this.PageImageUsed.Size = new System.Drawing.Size(524, 21);
 			this.PageImageUsed.TabIndex = 10;
-			this.PageImageUsed.Text = BBABABBB295.GetString("PageImageUsed", BBABABBA296);
-			this.PageImageUsed.ToolTipText = BBABABBB295.GetString("PageImageUsedToolTipText", BBABABBA296);
+			this.PageImageUsed.Text = resourceManager.GetString("PageImageUsed", cultureInfo);
+			this.PageImageUsed.ToolTipText = resourceManager.GetString("PageImageUsedToolTipText", cultureInfo);
 			//
 			// PageColours
 			//
@@ -548,8 +548,8 @@ namespace ZalveRo
 			this.PageColours.Name = "PageColours";
 			this.PageColours.Size = new System.Drawing.Size(524, 21);
 			this.PageColours.TabIndex = 11;
-			this.PageColours.Text = BBABABBB295.GetString("PageColours", BBABABBA296);
-			this.PageColours.ToolTipText = BBABABBB295.GetString("PageColoursToolTipText", BBABABBA296);
+			this.PageColours.Text = resourceManager.GetString("PageColours", cultureInfo);
+			this.PageColours.ToolTipText = resourceManager.GetString("PageColoursToolTipText", cultureInfo);
 			//
 			// theAttributeVisibilityImageList
 			//
@@ -589,7 +589,7 @@ namespace ZalveRo
 			//
 			this.theItemPanel.Alignment = System.Windows.Forms.HorizontalAlignment.Center;
 			this.theItemPanel.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
-			this.theItemPanel.Text = BBABABBB295.GetString("theItemPanelText", BBABABBA296);
+			this.theItemPanel.Text = resourceManager.GetString("theItemPanelText", cultureInfo);
 			this.theItemPanel.Width = 416;
 			//
 			// theCreateAndChangeDates
@@ -637,11 +637,11 @@ namespace ZalveRo
 
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
-			BBABAAAA302.BAAABAAA5494 = ComponentKind.ItemSheet;
+			currentRecord.BAAABAAA5494 = ComponentKind.ItemSheet;
 			AAABABBB1511("tItem");
 
 			// theItemFieldSet
-			theItemFieldSet = new ItemFieldSet(AABAABBB215, BBABABBB295, BBABABBA296, GraphicLocation);
+			theItemFieldSet = new ItemFieldSet(AABAABBB215, resourceManager, cultureInfo, GraphicLocation);
 			theItemFieldSet.Dock = System.Windows.Forms.DockStyle.Fill;
 			theItemFieldSet.Location = new System.Drawing.Point(8, 31);
 			theItemFieldSet.Size = new System.Drawing.Size(520, 393);
@@ -677,7 +677,7 @@ namespace ZalveRo
 			KFixedSizeOfTabbedItemsSheet = theItemFieldSet.Height;
 
 			// theAppearsListerTree
-			theAppearsListerTree = new ListerTree(BBABABBB295, BBABABBA296);
+			theAppearsListerTree = new ListerTree(resourceManager, cultureInfo);
 			theAppearsListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The tree stays disabled while it is wired and parented, then is enabled below.
 			theAppearsListerTree.Enabled = false;
@@ -700,7 +700,7 @@ namespace ZalveRo
 			theAppearsListerTree.Visible = true;
 
 			// theLinkToListerTree
-			theLinkToListerTree = new ListerTree(BBABABBB295, BBABABBA296);
+			theLinkToListerTree = new ListerTree(resourceManager, cultureInfo);
 			theLinkToListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theLinkToListerTree.Enabled = false;
 			theLinkToListerTree.Location = new System.Drawing.Point(3, 16);
@@ -721,7 +721,7 @@ namespace ZalveRo
 			theLinkToListerTree.Visible = true;
 
 			// theImageUsedListerTree
-			theImageUsedListerTree = new ListerTree(BBABABBB295, BBABABBA296);
+			theImageUsedListerTree = new ListerTree(resourceManager, cultureInfo);
 			theImageUsedListerTree.Dock = System.Windows.Forms.DockStyle.Fill;
 			theImageUsedListerTree.Enabled = false;
 			theImageUsedListerTree.Location = new System.Drawing.Point(3, 16);
@@ -742,7 +742,7 @@ namespace ZalveRo
 			theImageUsedListerTree.Visible = true;
 
 			// The localized caption for the root node of the links list.
-			LinksText = BBABABBB295.GetString("LinksText", BBABABBA296);
+			LinksText = resourceManager.GetString("LinksText", cultureInfo);
 
 			// thePainter
 			thePainter.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -851,9 +851,9 @@ namespace ZalveRo
 
 			theAppearsListerTree.BBBBAABA1548();
 			// With no rows, the lister stays empty after ClearLister.
-			if (BBABAAAA302.theListerTable2.Rows.Count > 0)
+			if (currentRecord.theListerTable2.Rows.Count > 0)
 			{
-				theAppearsListerTree.BBBBABAA1546(theAppearsTreeNode, 4, BBABAAAA302.theListerTable2);
+				theAppearsListerTree.BBBBABAA1546(theAppearsTreeNode, 4, currentRecord.theListerTable2);
 			}
 
 			AppearsLoaded = true;
@@ -870,9 +870,9 @@ namespace ZalveRo
 			theLinkToTreeNode.Tag = this.PageLinkedTo.Text + " " + System.DateTime.Now.Ticks.ToString();	
 
 			theLinkToListerTree.BBBBAABA1548();
-			if (BBABAAAA302.theListerTable3.Rows.Count > 0)
+			if (currentRecord.theListerTable3.Rows.Count > 0)
 			{
-				theLinkToListerTree.BBBBABAA1546(theLinkToTreeNode, 5, BBABAAAA302.theListerTable3);
+				theLinkToListerTree.BBBBABAA1546(theLinkToTreeNode, 5, currentRecord.theListerTable3);
 			}
 
 			LinkToLoaded = true;
@@ -889,9 +889,9 @@ namespace ZalveRo
 			theImageUsedTreeNode.Tag = "Used By " + System.DateTime.Now.Ticks.ToString();	
 
 			theImageUsedListerTree.BBBBAABA1548();
-			if (BBABAAAA302.theListerTable4.Rows.Count > 0)
+			if (currentRecord.theListerTable4.Rows.Count > 0)
 			{
-				theImageUsedListerTree.BBBBABAA1546(theImageUsedTreeNode, 6, BBABAAAA302.theListerTable4);
+				theImageUsedListerTree.BBBBABAA1546(theImageUsedTreeNode, 6, currentRecord.theListerTable4);
 			}
 
 		} // HandleImageUsed
@@ -904,7 +904,7 @@ namespace ZalveRo
 			IsTabbedItemSheetCurrentlyUpFront = true;
 
 			// The table is expected to hold only the current item, as loaded by HandleFields.
-			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in BBABAAAA302.ABBBAAAA5518)
+			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in currentRecord.ABBBAAAA5518)
 			{
 				// The second argument picks the row of controls: 1 line, 2 fill, 3 text. Fill type
 				// values 1, 2 and 3 select single colour, gradient and texture, each sent as
@@ -978,7 +978,7 @@ namespace ZalveRo
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
 			// the sheet keeps showing the previous item and CurrentItemRow stays as it was.
-			if (BBABAAAA302.ABBBAAAA5518.Count == 0)
+			if (currentRecord.ABBBAAAA5518.Count == 0)
 			{
 				System.Windows.Forms.MessageBox.Show("Item with ID of " + inItemID.ToString().Trim() + " does not exist within the database");
 				return;
@@ -986,9 +986,9 @@ namespace ZalveRo
 			
 			// Exactly one row is expected. With more, the loop below leaves the last row as
 			// current.
-			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBAAAA5518.Count == 1, "Not a single item record with ItemID of :" + inItemID.ToString().Trim(), "Meaning: a sync issue exists where a request for a missing itemID can occur.");
+			System.Diagnostics.Trace.Assert(currentRecord.ABBBAAAA5518.Count == 1, "Not a single item record with ItemID of :" + inItemID.ToString().Trim(), "Meaning: a sync issue exists where a request for a missing itemID can occur.");
 
-			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in BBABAAAA302.ABBBAAAA5518 )
+			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in currentRecord.ABBBAAAA5518 )
 			{
 				CurrentItemRow = IdThisTablesCurrenTtItemRow;
 				AAABBAAB1509 = IdThisTablesCurrenTtItemRow.BBBABAAA22;
@@ -1001,18 +1001,18 @@ namespace ZalveRo
 				this.theCreateAndChangeDates.ToolTipText = IdThisTablesCurrenTtItemRow.Created.ToString().Trim() + " - " + IdThisTablesCurrenTtItemRow.BBBABBBA3856.ToString().Trim();
 			}
 
-			// The item type view is fetched once, then kept in BBABAAAA302 for later items.
-			if (BBABAAAA302.BAAAABAB5497 == null)
+			// The item type view is fetched once, then kept in currentRecord for later items.
+			if (currentRecord.BAAAABAB5497 == null)
 			{
 				OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BABBABAA4170, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
 
-			System.Diagnostics.Trace.Assert( !(BBABAAAA302.BAAAABAB5497 == null), "BAAAABAB5497 is null", "This should not happen");
-			System.Diagnostics.Trace.Assert(!(BBABAAAA302.BAAAABAB5497.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
+			System.Diagnostics.Trace.Assert( !(currentRecord.BAAAABAB5497 == null), "BAAAABAB5497 is null", "This should not happen");
+			System.Diagnostics.Trace.Assert(!(currentRecord.BAAAABAB5497.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
 
-			foreach (vItemTypeDataSet.AABAAABA2780 IdThisTablesCurrenTtItemRow in BBABAAAA302.BAAAABAB5497 )
+			foreach (vItemTypeDataSet.AABAAABA2780 IdThisTablesCurrenTtItemRow in currentRecord.BAAAABAB5497 )
 			{
 				// Both sides are compared as ushort, so the ToolType value must match the stored
 				// ItemTypeKey in its low 16 bits.

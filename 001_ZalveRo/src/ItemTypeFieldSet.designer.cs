@@ -319,16 +319,16 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case ZalveRo.BABBBAAA4166.BAAABBAA4210:
-                    this.BBABAAAA302.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
+                    this.currentRecord.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
                     break;
                 case ZalveRo.BABBBAAA4166.ABBBBBAA4226:
-                    this.BBABAAAA302.ABAABABB5555 = inSendTableInstruction.ABAABABB5555;
+                    this.currentRecord.ABAABABB5555 = inSendTableInstruction.ABAABABB5555;
                     break;
                 case ZalveRo.BABBBAAA4166.BAABAAAB4205:
-                    this.BBABAAAA302.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535;
+                    this.currentRecord.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535;
                     break;
                 case ZalveRo.BABBBAAA4166.BAABAAAA4206:
-                    this.BBABAAAA302.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536;
+                    this.currentRecord.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536;
                     break;
             }
         }
@@ -336,40 +336,40 @@ namespace ZalveRo
         public void FillAndLoad()
         {
             this.FilledAndLoadedOnce = true;
-            if (this.BBABAAAA302.ABABBBBB5535 == null)
+            if (this.currentRecord.ABABBBBB5535 == null)
             {
-                this.BBABAAAA302.ABABBBBB5535 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.currentRecord.ABABBBBB5535 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.BBABAAAA302.ABABBBBB5535.Clear();
+                this.currentRecord.ABABBBBB5535.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAB4205, "", 0, new System.EventArgs());
-            this.Field_DefaultHeaderItemID.AAAABBAB5873(this.BBABAAAA302.ABABBBBB5535);
+            this.Field_DefaultHeaderItemID.AAAABBAB5873(this.currentRecord.ABABBBBB5535);
             this.Field_DefaultHeaderItemID.AAAABBBA5872();
             this.Field_DefaultHeaderItemID.AAABAAAB5869 += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
-            if (this.BBABAAAA302.ABABBBBA5536 == null)
+            if (this.currentRecord.ABABBBBA5536 == null)
             {
-                this.BBABAAAA302.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.currentRecord.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.BBABAAAA302.ABABBBBA5536.Clear();
+                this.currentRecord.ABABBBBA5536.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAA4206, "", 0, new System.EventArgs());
-            this.Field_DefaultFooterItemID.AAAABBAB5873(this.BBABAAAA302.ABABBBBA5536);
+            this.Field_DefaultFooterItemID.AAAABBAB5873(this.currentRecord.ABABBBBA5536);
             this.Field_DefaultFooterItemID.AAAABBBA5872();
             this.Field_DefaultFooterItemID.AAABAAAB5869 += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
-            if (this.BBABAAAA302.ABAABABB5555 == null)
+            if (this.currentRecord.ABAABABB5555 == null)
             {
-                this.BBABAAAA302.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.currentRecord.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.BBABAAAA302.ABAABABB5555.Clear();
+                this.currentRecord.ABAABABB5555.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.ABBBBBAA4226, "", 0, new System.EventArgs());
-            this.Field_ItemTypeClassificationID.AAAABBAB5873(this.BBABAAAA302.ABAABABB5555);
+            this.Field_ItemTypeClassificationID.AAAABBAB5873(this.currentRecord.ABAABABB5555);
         }
         
         public bool Load(int inItemID, bool inAllowEdit)
@@ -380,17 +380,17 @@ namespace ZalveRo
             }
             this.AAABBAAB1509 = inItemID;
             this.AAABBAAA1510 = ("ItemID = " + this.AAABBAAB1509);
-            if (this.BBABAAAA302.ABABABAB5545 == null)
+            if (this.currentRecord.ABABABAB5545 == null)
             {
-                this.BBABAAAA302.ABABABAB5545 = new ZalveRo.tItemTypeDataSet.tItemTypeDataTable();
+                this.currentRecord.ABABABAB5545 = new ZalveRo.tItemTypeDataSet.tItemTypeDataTable();
             }
             else
             {
-                this.BBABAAAA302.ABABABAB5545.Clear();
+                this.currentRecord.ABABABAB5545.Clear();
             }
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAAABBAA4210, this.AAABBAAA1510, this.AAABBAAB1509, new System.EventArgs());
-            System.Diagnostics.Trace.Assert((this.BBABAAAA302.ABABABAB5545.Count == 1), "ABABABAB5545 should have a single record at this stage", "");
-            foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.BBABAAAA302.ABABABAB5545)
+            System.Diagnostics.Trace.Assert((this.currentRecord.ABABABAB5545.Count == 1), "ABABABAB5545 should have a single record at this stage", "");
+            foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.currentRecord.ABABABAB5545)
             {
                 this.Field_Container.SetValue(theItemTypeRow.Container, inAllowEdit);
                 this.Field_CreateDocumentation.FillData(theItemTypeRow.CreateDocumentation, inAllowEdit);

@@ -21,8 +21,8 @@ namespace ZalveRo
 		{
 			// These must be set before any GetString call below, because every caption comes from
 			// this manager and culture. A missing key yields null text.
-			this.BBABABBB295 = inResourceManager;
-			this.BBABABBA296 = inCultureInfo;
+			this.resourceManager = inResourceManager;
+			this.cultureInfo = inCultureInfo;
 
 			InitializeComponent();
 
@@ -73,7 +73,7 @@ namespace ZalveRo
 
 			// theContextMenu DisplayContextMenu
 			this.theDisplayContextMenuMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F9;
-			this.theDisplayContextMenuMenuItem.Text = this.BBABABBB295.GetString("theDisplayContextMenuMenuItemText", this.BBABABBA296);
+			this.theDisplayContextMenuMenuItem.Text = this.resourceManager.GetString("theDisplayContextMenuMenuItemText", this.cultureInfo);
 			this.theDisplayContextMenuMenuItem.Visible = false;
 			this.theDisplayContextMenuMenuItem.Click += new System.EventHandler(this.theDisplayContextMenuMenuItem_Click);
             
@@ -81,21 +81,21 @@ namespace ZalveRo
 			// theContextMenu Place menuitem
 			// 
 			this.thePlaceMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F2;
-			this.thePlaceMenuItem.Text = this.BBABABBB295.GetString("thePlaceMenuItemText", this.BBABABBA296);
+			this.thePlaceMenuItem.Text = this.resourceManager.GetString("thePlaceMenuItemText", this.cultureInfo);
 			this.thePlaceMenuItem.Click += new System.EventHandler(this.thePlaceMenuItem_Click);
 
-			this.theCollapseToMenuItem.Text = this.BBABABBB295.GetString("theCollapseToMenuItemText", this.BBABABBA296);
+			this.theCollapseToMenuItem.Text = this.resourceManager.GetString("theCollapseToMenuItemText", this.cultureInfo);
 			this.theCollapseToMenuItem.Click += new System.EventHandler(this.theCollapseToMenuItem_Click);
-			this.theExpandFromMenuItem.Text = this.BBABABBB295.GetString("theExpandFromMenuItemText", this.BBABABBA296);
+			this.theExpandFromMenuItem.Text = this.resourceManager.GetString("theExpandFromMenuItemText", this.cultureInfo);
 			this.theExpandFromMenuItem.Click += new System.EventHandler(this.theExpandFromMenuItem_Click);
-			this.theRemoveThisMenuItem.Text = this.BBABABBB295.GetString("theRemoveThisMenuItemText", this.BBABABBA296);
+			this.theRemoveThisMenuItem.Text = this.resourceManager.GetString("theRemoveThisMenuItemText", this.cultureInfo);
 			this.theRemoveThisMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Delete;
 			this.theRemoveThisMenuItem.Click += new System.EventHandler(this.theRemoveThisMenuItem_Click);
-			this.theClearAllMenuItem.Text = this.BBABABBB295.GetString("theClearAllMenuItemText", this.BBABABBA296);
+			this.theClearAllMenuItem.Text = this.resourceManager.GetString("theClearAllMenuItemText", this.cultureInfo);
 			this.theClearAllMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Delete));
 			this.theClearAllMenuItem.Click += new System.EventHandler(this.theClearAllMenuItem_Click);
 
-			this.theFillFlipperMenuItem.Text = this.BBABABBB295.GetString("theFillFlipperMenuItemText", this.BBABABBA296);
+			this.theFillFlipperMenuItem.Text = this.resourceManager.GetString("theFillFlipperMenuItemText", this.cultureInfo);
 			this.theFillFlipperMenuItem.Click += new System.EventHandler(this.theFillFlipperMenuItem_Click);
 			this.theFillFlipperMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F));
 
@@ -205,34 +205,34 @@ namespace ZalveRo
 			// grouped by name tag for 4 to 6. Sources 1, 2 and 3 keep only rows whose id appears
 			// in a snapshot. With theCriteriaTreeNode null, rows hang straight under the new node
 			// and the result group is left out.
-			System.Windows.Forms.TreeNode newItem = new TreeNode (BBABABBB295.GetString("theSearchNodeText", BBABABBA296));
+			System.Windows.Forms.TreeNode newItem = new TreeNode (resourceManager.GetString("theSearchNodeText", cultureInfo));
 			// Grouping nodes get their caption plus the tick count as Tag, while item nodes get
 			// the bare row id.
 			newItem.Tag = newItem.Text + " " + System.DateTime.Now.Ticks.ToString ();
 			newItem.Text = newItem.Text + " [" +  System.DateTime.Now.ToString () + "]";
-			System.Windows.Forms.TreeNode theDiagramNode = new TreeNode (BBABABBB295.GetString("theDiagramNodeText", BBABABBA296));
+			System.Windows.Forms.TreeNode theDiagramNode = new TreeNode (resourceManager.GetString("theDiagramNodeText", cultureInfo));
 			theDiagramNode.Tag = theDiagramNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-			System.Windows.Forms.TreeNode theResultNode = new TreeNode (BBABABBB295.GetString("theResultNodeText", BBABABBA296));
+			System.Windows.Forms.TreeNode theResultNode = new TreeNode (resourceManager.GetString("theResultNodeText", cultureInfo));
 			theResultNode.Tag = theResultNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
 
 			if (inSourceValue == 0 | inSourceValue == 4 | inSourceValue == 5 | inSourceValue == 6)
 			{
 				// Search results 
-				System.Windows.Forms.TreeNode theFromNode = new TreeNode(BBABABBB295.GetString("theFromNodeText", BBABABBA296));
+				System.Windows.Forms.TreeNode theFromNode = new TreeNode(resourceManager.GetString("theFromNodeText", cultureInfo));
 				theFromNode.Tag = theFromNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theToNode = new TreeNode(BBABABBB295.GetString("theToNodeText", BBABABBA296));
+				System.Windows.Forms.TreeNode theToNode = new TreeNode(resourceManager.GetString("theToNodeText", cultureInfo));
 				theToNode.Tag = theToNode + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theUsedByNode = new TreeNode(BBABABBB295.GetString("theUsedByNodeText", BBABABBA296));
+				System.Windows.Forms.TreeNode theUsedByNode = new TreeNode(resourceManager.GetString("theUsedByNodeText", cultureInfo));
 				theUsedByNode.Tag = theUsedByNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theAppearsNode = new TreeNode(BBABABBB295.GetString("theAppearsNodeText", BBABABBA296));
+				System.Windows.Forms.TreeNode theAppearsNode = new TreeNode(resourceManager.GetString("theAppearsNodeText", cultureInfo));
 				theAppearsNode.Tag = theToNode + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theNameNode = new TreeNode(BBABABBB295.GetString("theNameNodeText", BBABABBA296));
+				System.Windows.Forms.TreeNode theNameNode = new TreeNode(resourceManager.GetString("theNameNodeText", cultureInfo));
 				theNameNode.Tag = theNameNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
-				System.Windows.Forms.TreeNode theDocumentationNode = new TreeNode(BBABABBB295.GetString("theDocumentationNodeText", BBABABBA296));
+				System.Windows.Forms.TreeNode theDocumentationNode = new TreeNode(resourceManager.GetString("theDocumentationNodeText", cultureInfo));
 				theDocumentationNode.Tag = theDocumentationNode.Text + " " + System.DateTime.Now.Ticks.ToString ();
 
 				// The count covers every row in the table, whichever group it ends up in.
-				theResultNode.Text = BBABABBB295.GetString("theResultNodeText", BBABABBA296) + " (" + BAAAABBB5495.Count.ToString().Trim() + ")";
+				theResultNode.Text = resourceManager.GetString("theResultNodeText", cultureInfo) + " (" + BAAAABBB5495.Count.ToString().Trim() + ")";
 
 				foreach (ListerDataSet.BAABAAAA3950 itemRow in BAAAABBB5495)
 				{
@@ -333,7 +333,7 @@ namespace ZalveRo
 				string nodeText;
 
 					// Set up for a wired in title for the TreeViewPane
-				nodeText = BBABABBB295.GetString("EmptyCaption", BBABABBA296);
+				nodeText = resourceManager.GetString("EmptyCaption", cultureInfo);
 
 				// Cleared first so a snapshot left by an earlier call is never searched; only a
 				// snapshot set during this switch counts.
@@ -348,12 +348,12 @@ namespace ZalveRo
 						// e.g. through BAABBBBB351. If none arrives, the empty caption chosen here
 						// is shown.
 						OnAskForFlipper (this, new System.EventArgs ());
-						nodeText = BBABABBB295.GetString("FlipperIsEmptyCaption", BBABABBA296);
+						nodeText = resourceManager.GetString("FlipperIsEmptyCaption", cultureInfo);
 						break;
 					} // 2
 					case 3: 
 					{
-						nodeText = BBABABBB295.GetString("NoSearchResultsCaption", BBABABBA296);
+						nodeText = resourceManager.GetString("NoSearchResultsCaption", cultureInfo);
 						// Ignore the search result node, and any search nodes
 						// Take cloned copy of the existing tree
 						if (theTreeView.TopNode != null) 
@@ -367,7 +367,7 @@ namespace ZalveRo
 					case 1:
 					{
 						OnAskForTree (this, new System.EventArgs ());
-						nodeText = BBABABBB295.GetString("TreeIsEmptyCaption", BBABABBA296);
+						nodeText = resourceManager.GetString("TreeIsEmptyCaption", cultureInfo);
 						break;
 					} // 1
 				} // switch inSourceValue
@@ -406,15 +406,15 @@ namespace ZalveRo
 					// 10 rows give "<ResultCaption> (3) <CheckedCaption> (10) <now>".
 					if (theResultNode.Nodes.Count > 0)
 					{
-						theResultNode.Text = BBABABBB295.GetString("ResultCaption", BBABABBA296) + " (" + 
+						theResultNode.Text = resourceManager.GetString("ResultCaption", cultureInfo) + " (" + 
 							found.ToString ().Trim () + ") " +
-							BBABABBB295.GetString("CheckedCaption", BBABABBA296) + " (" + 
+							resourceManager.GetString("CheckedCaption", cultureInfo) + " (" + 
 							BAAAABBB5495.Count.ToString ().Trim () + ") " +
 							System.DateTime.Now.ToString ().Trim ();
 					}
 					else
 					{
-						theResultNode.Text = BBABABBB295.GetString("ResultNoneFoundCaption", BBABABBA296);
+						theResultNode.Text = resourceManager.GetString("ResultNoneFoundCaption", cultureInfo);
 					}
 					theResultNode.ImageIndex = 0;
 					theResultNode.SelectedImageIndex = 0;

@@ -37,8 +37,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Keep the inputs for eventual use
 			/////////////////////////////////////////////////////////////
-			this.BBABABBB295      = inResourceManager;
-			this.BBABABBA296          = inCultureInfo;
+			this.resourceManager      = inResourceManager;
+			this.cultureInfo          = inCultureInfo;
 			/////////////////////////////////////////////////////////////
 			// This call is required by the Win Form Designer
 			/////////////////////////////////////////////////////////////
@@ -47,8 +47,8 @@ namespace ZalveRo
 			/////////////////////////////////////////////////////////////
 			// Initializationbefore the event handlers are connected
 			/////////////////////////////////////////////////////////////
-			theLoaderBottom = new LoaderBottom(BBABABBB295, BBABABBA296);
-			theLoaderTop    = new LoaderTop(BBABABBB295, BBABABBA296);
+			theLoaderBottom = new LoaderBottom(resourceManager, cultureInfo);
+			theLoaderTop    = new LoaderTop(resourceManager, cultureInfo);
 			///////////////////////////////////////////////////////////
 			// Start collecting Suspended
 			///////////////////////////////////////////////////////////
@@ -248,7 +248,7 @@ namespace ZalveRo
 			theSplitter.TabStop = false;
 			// The tooltip text is looked up with the culture passed to the constructor, so it
 			// follows the same language as the two areas.
-			AABAAAAA222.SetToolTip(this.theSplitter, BBABABBB295.GetString("LoaderSplitterTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(this.theSplitter, resourceManager.GetString("LoaderSplitterTooltip", cultureInfo));
 		}
 		/// //////////////////////////////////////////////////////////
 		// End: HandleSplitter

@@ -52,8 +52,8 @@ namespace ZalveRo
 		private ToolStripMenuItem theDisplayScratchPadContextMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theDeselectAllMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theCreateNowMenuItem = new ToolStripMenuItem();
-		protected System.Resources.ResourceManager BBABABBB295;
-		protected System.Globalization.CultureInfo BBABABBA296;
+		protected System.Resources.ResourceManager resourceManager;
+		protected System.Globalization.CultureInfo cultureInfo;
 		private NavigatorDataSet.AABABABB1747 theLineListRow;
 		private DoubleBufferedTabControl theTabControl;
 		private System.Windows.Forms.TabPage theAsLinesTabPage;
@@ -65,8 +65,8 @@ namespace ZalveRo
 		private System.Windows.Forms.ProgressBar theProgressBar;
 		public LoaderBottom(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			InitializeComponent();
 			theTabControl = new DoubleBufferedTabControl();
 			theFullClipboardTabPage = new System.Windows.Forms.TabPage();
@@ -303,7 +303,7 @@ namespace ZalveRo
 			this.theAsLinesTabPage.Name = "theAsLinesTabPage";
 			this.theAsLinesTabPage.Size = new System.Drawing.Size(333, 133);
 			this.theAsLinesTabPage.TabIndex = 0;
-			this.theAsLinesTabPage.Text = BBABABBB295.GetString("theAsLinesTabPageText", BBABABBA296);
+			this.theAsLinesTabPage.Text = resourceManager.GetString("theAsLinesTabPageText", cultureInfo);
 		}
 
 		private void InitializeFullClipboardTabPage()
@@ -313,8 +313,8 @@ namespace ZalveRo
 			this.theFullClipboardTabPage.Name = "theFullClipboardTabPage";
 			this.theFullClipboardTabPage.Size = new System.Drawing.Size(333, 133);
 			this.theFullClipboardTabPage.TabIndex = 3;
-			this.theFullClipboardTabPage.Text = BBABABBB295.GetString("theFullClipboardTabPageText", BBABABBA296);
-			this.theFullClipboardTabPage.ToolTipText = BBABABBB295.GetString("theFullClipboardTabPageToolTip", BBABABBA296);
+			this.theFullClipboardTabPage.Text = resourceManager.GetString("theFullClipboardTabPageText", cultureInfo);
+			this.theFullClipboardTabPage.ToolTipText = resourceManager.GetString("theFullClipboardTabPageToolTip", cultureInfo);
 		}
 
 		private void InitializeScratchPad()
@@ -355,73 +355,73 @@ namespace ZalveRo
 			//theCreateNowMenuItem
 			//
 			this.theCreateNowMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D1)));
-			this.theCreateNowMenuItem.Text = BBABABBB295.GetString("theCreateNowMenuItemText", BBABABBA296);
+			this.theCreateNowMenuItem.Text = resourceManager.GetString("theCreateNowMenuItemText", cultureInfo);
 			this.theCreateNowMenuItem.Click += new System.EventHandler(this.theCreateNowToolStripMenuItem_Click);
 			//
 			//theMoveSelectedTextToNameMenuItem
 			//
 			this.theMoveSelectedTextToNameMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D2)));
-			this.theMoveSelectedTextToNameMenuItem.Text = BBABABBB295.GetString("theMoveSelectedTextToNameMenuItemText", BBABABBA296);
+			this.theMoveSelectedTextToNameMenuItem.Text = resourceManager.GetString("theMoveSelectedTextToNameMenuItemText", cultureInfo);
 			this.theMoveSelectedTextToNameMenuItem.Click += new System.EventHandler(this.theMoveSelectedTextToNameToolStripMenuItem_Click);
 			//
 			//theMoveSelectedTextToDocumentationMenuItem
 			//
 			this.theMoveSelectedTextToDocumentationMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D3)));
-			this.theMoveSelectedTextToDocumentationMenuItem.Text = BBABABBB295.GetString("theMoveSelectedTextToDocumentationMenuItemText", BBABABBA296);
+			this.theMoveSelectedTextToDocumentationMenuItem.Text = resourceManager.GetString("theMoveSelectedTextToDocumentationMenuItemText", cultureInfo);
 			this.theMoveSelectedTextToDocumentationMenuItem.Click += new System.EventHandler(this.theMoveSelectedTextToDocumentationToolStripMenuItem_Click);
 			//
 			//theCopySelectedTextToNameMenuItem
 			//
 			this.theCopySelectedTextToNameMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D4)));
-			this.theCopySelectedTextToNameMenuItem.Text = BBABABBB295.GetString("theCopySelectedTextToNameMenuItemText", BBABABBA296);
+			this.theCopySelectedTextToNameMenuItem.Text = resourceManager.GetString("theCopySelectedTextToNameMenuItemText", cultureInfo);
 			this.theCopySelectedTextToNameMenuItem.Click += new System.EventHandler(this.theCopySelectedTextToNameToolStripMenuItem_Click);
 			//
 			//theCopySelectedTextToDocumentationMenuItem
 			//
 			this.theCopySelectedTextToDocumentationMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D5)));
-			this.theCopySelectedTextToDocumentationMenuItem.Text = BBABABBB295.GetString("theCopySelectedTextToDocumentationMenuItemText", BBABABBA296);
+			this.theCopySelectedTextToDocumentationMenuItem.Text = resourceManager.GetString("theCopySelectedTextToDocumentationMenuItemText", cultureInfo);
 			this.theCopySelectedTextToDocumentationMenuItem.Click += new System.EventHandler(this.theCopySelectedTextToDocumentationToolStripMenuItem_Click);
 			//
 			//theCreateUsingMenuItem
 			//
 			this.theCreateUsingMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D6)));
-			this.theCreateUsingMenuItem.Text = BBABABBB295.GetString("theCreateUsingMenuItemText", BBABABBA296);
+			this.theCreateUsingMenuItem.Text = resourceManager.GetString("theCreateUsingMenuItemText", cultureInfo);
 			this.theCreateUsingMenuItem.Click += new System.EventHandler(this.theCreateUsingToolStripMenuItem_Click);
 			//
 			//theMoveSelectedToTopOfScratchPadMenuItem
 			//
 			this.theMoveSelectedToTopOfScratchPadMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D7)));
-			this.theMoveSelectedToTopOfScratchPadMenuItem.Text = BBABABBB295.GetString("theMoveSelectedToTopOfScratchPadText", BBABABBA296);
+			this.theMoveSelectedToTopOfScratchPadMenuItem.Text = resourceManager.GetString("theMoveSelectedToTopOfScratchPadText", cultureInfo);
 			this.theMoveSelectedToTopOfScratchPadMenuItem.Click += new System.EventHandler(this.theMoveSelectedToTopOfScratchPad_Click);
 			//
 			//theMoveSelectedToBottomOfScratchPadMenuItem
 			//
 			this.theMoveSelectedToBottomOfScratchPadMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D8)));
-			this.theMoveSelectedToBottomOfScratchPadMenuItem.Text = BBABABBB295.GetString("theMoveSelectedToBottomOfScratchPadText", BBABABBA296);
+			this.theMoveSelectedToBottomOfScratchPadMenuItem.Text = resourceManager.GetString("theMoveSelectedToBottomOfScratchPadText", cultureInfo);
 			this.theMoveSelectedToBottomOfScratchPadMenuItem.Click += new System.EventHandler(this.theMoveSelectedToBottomOfScratchPad_Click);
 			//
 			//theCutToolMenuItem
 			//
 			this.theCutMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
-			this.theCutMenuItem.Text = BBABABBB295.GetString("theCutMenuItemText", BBABABBA296);
+			this.theCutMenuItem.Text = resourceManager.GetString("theCutMenuItemText", cultureInfo);
 			this.theCutMenuItem.Click += new System.EventHandler(this.theCutToolStripMenuItem_Click);
 			//
 			//theCopyMenuItem
 			//
 			this.theCopyMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
-			this.theCopyMenuItem.Text = BBABABBB295.GetString("theCopyMenuItemText", BBABABBA296);
+			this.theCopyMenuItem.Text = resourceManager.GetString("theCopyMenuItemText", cultureInfo);
 			this.theCopyMenuItem.Click += new System.EventHandler(this.theCopyToolStripMenuItem_Click);
 			//
 			//thePasteMenuItem
 			//
 			this.thePasteMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
-			this.thePasteMenuItem.Text = BBABABBB295.GetString("thePasteMenuItemText", BBABABBA296);
+			this.thePasteMenuItem.Text = resourceManager.GetString("thePasteMenuItemText", cultureInfo);
 			this.thePasteMenuItem.Click += new System.EventHandler(this.thePasteToolStripMenuItem_Click);
 			//
 			//theAllSelectMenuItem
 			//
 			this.theAllSelectMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
-			this.theAllSelectMenuItem.Text = BBABABBB295.GetString("theAllSelectMenuItemText", BBABABBA296);
+			this.theAllSelectMenuItem.Text = resourceManager.GetString("theAllSelectMenuItemText", cultureInfo);
 			this.theAllSelectMenuItem.Click += new System.EventHandler(this.theAllSelectToolStripMenuItem_Click);
 		}
 
@@ -436,59 +436,59 @@ namespace ZalveRo
 			//theDisplayLinesContextMenuItem
 			//
 			this.theDisplayLinesContextMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F9;
-			this.theDisplayLinesContextMenuItem.Text = BBABABBB295.GetString("theDisplayLinesContextMenuItemText", BBABABBA296);
+			this.theDisplayLinesContextMenuItem.Text = resourceManager.GetString("theDisplayLinesContextMenuItemText", cultureInfo);
 			this.theDisplayLinesContextMenuItem.Visible = false;
 			this.theDisplayLinesContextMenuItem.Click += new System.EventHandler(this.theDisplayLinesContextMenuStripItem_Click);
 			//
 			//theMultiSelectMenuItem
 			//
-			this.theMultiSelectMenuItem.Text = BBABABBB295.GetString("theMultiSelectMenuItemText", BBABABBA296);
+			this.theMultiSelectMenuItem.Text = resourceManager.GetString("theMultiSelectMenuItemText", cultureInfo);
 			this.theMultiSelectMenuItem.Click += new System.EventHandler(this.theMultiSelectToolStripMenuItem_Click);
 			//
 			//theSelectAllMenuItem
 			//
 			this.theSelectAllMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
-			this.theSelectAllMenuItem.Text = BBABABBB295.GetString("theSelectAllMenuItemText", BBABABBA296);
+			this.theSelectAllMenuItem.Text = resourceManager.GetString("theSelectAllMenuItemText", cultureInfo);
 			this.theSelectAllMenuItem.Click += new System.EventHandler(this.theSelectAllToolStripMenuItem_Click);
 			//
 			//theSelectFromHereUpMenuItem
 			//
 			this.theSelectFromHereUpMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.U)));
-			this.theSelectFromHereUpMenuItem.Text = BBABABBB295.GetString("theSelectFromHereUpMenuItemText", BBABABBA296);
+			this.theSelectFromHereUpMenuItem.Text = resourceManager.GetString("theSelectFromHereUpMenuItemText", cultureInfo);
             this.theSelectFromHereUpMenuItem.Click += new System.EventHandler(this.theSelectFromHereUpToolStripMenuItem_Click);
 			//
 			//theSelectFromHereDownMenuItem
 			//
 			this.theSelectFromHereDownMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D)));
-			this.theSelectFromHereDownMenuItem.Text = BBABABBB295.GetString("theSelectFromHereDownMenuItemText", BBABABBA296);
+			this.theSelectFromHereDownMenuItem.Text = resourceManager.GetString("theSelectFromHereDownMenuItemText", cultureInfo);
 			this.theSelectFromHereDownMenuItem.Click += new System.EventHandler(this.theSelectFromHereDownToolStripMenuItem_Click);
 			//
 			//theDeselectAllMenuItem
 			//
-			this.theDeselectAllMenuItem.Text = BBABABBB295.GetString("theDeselectAllMenuItemText", BBABABBA296);
+			this.theDeselectAllMenuItem.Text = resourceManager.GetString("theDeselectAllMenuItemText", cultureInfo);
 			this.theDeselectAllMenuItem.Click += new System.EventHandler(this.theDeselectAllToolStripMenuItem_Click);
 			//
 			//theClearAllLinesMenuItem
 			//
 			this.theClearAllLinesMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Delete)));
-			this.theClearAllLinesMenuItem.Text = BBABABBB295.GetString("theClearAllLinesMenuItemText", BBABABBA296);
+			this.theClearAllLinesMenuItem.Text = resourceManager.GetString("theClearAllLinesMenuItemText", cultureInfo);
 			this.theClearAllLinesMenuItem.Click += new System.EventHandler(this.theClearAllLinesToolStripMenuItem_Click);
 			//
 			//theClearSelectionMenuItem
 			//
-			this.theClearSelectionMenuItem.Text = BBABABBB295.GetString("theClearSelectionMenuItemText", BBABABBA296);
+			this.theClearSelectionMenuItem.Text = resourceManager.GetString("theClearSelectionMenuItemText", cultureInfo);
 			this.theClearSelectionMenuItem.Click += new System.EventHandler(this.theClearSelectionToolStripMenuItem_Click);
 			//
 			//theClearMenuItem
 			//
 			this.theClearMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete)));
-			this.theClearMenuItem.Text = BBABABBB295.GetString("theClearMenuItemText", BBABABBA296);
+			this.theClearMenuItem.Text = resourceManager.GetString("theClearMenuItemText", cultureInfo);
 			this.theClearMenuItem.Click += new System.EventHandler(this.theClearToolStripMenuItem_Click);
 			//
 			//theCreateMenuItem
 			//
 			this.theCreateMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Insert)));
-			this.theCreateMenuItem.Text = BBABABBB295.GetString("theCreateMenuItemText", BBABABBA296);
+			this.theCreateMenuItem.Text = resourceManager.GetString("theCreateMenuItemText", cultureInfo);
 			this.theCreateMenuItem.Click += new System.EventHandler(this.theCreateToolStripMenuItem_Click);
 		}
 
@@ -523,7 +523,7 @@ namespace ZalveRo
 
 		private void InitializeLineColumnHeader()
 		{
-			this.theLineColumnHeader.Text = BBABABBB295.GetString("ClipboardLineColumnHeaderText", BBABABBA296);
+			this.theLineColumnHeader.Text = resourceManager.GetString("ClipboardLineColumnHeaderText", cultureInfo);
 			this.theLineColumnHeader.Width = 300;
 		}
 
@@ -538,7 +538,7 @@ namespace ZalveRo
 			theFillFromClipboardButton.Name = "theFillFromClipboardButton";
 			theFillFromClipboardButton.Size = new System.Drawing.Size(161, 24);
 			theFillFromClipboardButton.TabIndex = 3;
-			theFillFromClipboardButton.Text = BBABABBB295.GetString("theFillFromClipboardButtonText", BBABABBA296);
+			theFillFromClipboardButton.Text = resourceManager.GetString("theFillFromClipboardButtonText", cultureInfo);
 			theFillFromClipboardButton.Click += new System.EventHandler(this.theFillFromClipboardButton_Click);
 		}
 
@@ -642,7 +642,7 @@ namespace ZalveRo
 
 		private void UpdateLineColumnHeaderText()
 		{
-			theLineColumnHeader.Text = BBABABBB295.GetString("ClipboardLineColumnHeaderText", BBABABBA296) + " [" + theLineListView.Items.Count.ToString().Trim() + "]";
+			theLineColumnHeader.Text = resourceManager.GetString("ClipboardLineColumnHeaderText", cultureInfo) + " [" + theLineListView.Items.Count.ToString().Trim() + "]";
 		}
 
 		private bool ProcessPhraseText(string inString)
@@ -689,7 +689,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("ClipboardIsEmptyString", BBABABBA296));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("ClipboardIsEmptyString", cultureInfo));
 			}
 		}
 
@@ -796,7 +796,7 @@ namespace ZalveRo
 
 		private void theClearSelectionToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("theClearSelectionMenuItemMessage", BBABABBA296), BBABABBB295.GetString("theClearSelectionMenuItemMessageCaption", BBABABBA296), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+			if (System.Windows.Forms.MessageBox.Show(resourceManager.GetString("theClearSelectionMenuItemMessage", cultureInfo), resourceManager.GetString("theClearSelectionMenuItemMessageCaption", cultureInfo), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
 				OnIndicateAction(this, CommandType.BBABAABA4908, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}
@@ -1038,7 +1038,7 @@ namespace ZalveRo
 
 		private void theClearAllLinesToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if (System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("theClearAllLinesMenuItemMessage", BBABABBA296), BBABABBB295.GetString("theClearAllLinesMenuItemMessageCaption", BBABABBA296), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+			if (System.Windows.Forms.MessageBox.Show(resourceManager.GetString("theClearAllLinesMenuItemMessage", cultureInfo), resourceManager.GetString("theClearAllLinesMenuItemMessageCaption", cultureInfo), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
 				OnIndicateAction(this, CommandType.BBABAABB4907, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}

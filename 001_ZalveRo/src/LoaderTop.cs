@@ -26,8 +26,8 @@ namespace ZalveRo
 			
 		public LoaderTop(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 
 			InitializeComponent();
 
@@ -52,7 +52,7 @@ namespace ZalveRo
 
 			// Marks the table instruction as belonging to this panel; PassItemForFillingTables
 			// asserts this same consumer value.
-			BBABAAAA302.BAAABAAA5494 = ComponentKind.theLoaderTop;
+			currentRecord.BAAABAAA5494 = ComponentKind.theLoaderTop;
 		}
 
 		#region Dispose
@@ -170,7 +170,7 @@ namespace ZalveRo
 			thePlaceCheckBox.Name			= "thePlaceCheckBox";
 			thePlaceCheckBox.Size			= new System.Drawing.Size(96, 24);
 			thePlaceCheckBox.TabIndex		= 0;
-			thePlaceCheckBox.Text			= BBABABBB295.GetString("Place", BBABABBA296);
+			thePlaceCheckBox.Text			= resourceManager.GetString("Place", cultureInfo);
 			thePlaceCheckBox.TextAlign		= ContentAlignment.MiddleRight;
 			// Starts checked, so new items are placed unless the user unchecks the box.
 			thePlaceCheckBox.Checked		= true;
@@ -228,7 +228,7 @@ namespace ZalveRo
 			theCreateItemButton.Name			= "theCreateItemButton";
 			theCreateItemButton.Size			= new System.Drawing.Size(248, 32);
 			theCreateItemButton.TabIndex		= 2;
-			theCreateItemButton.Text			= BBABABBB295.GetString("CreateItemButtonText", BBABABBA296);
+			theCreateItemButton.Text			= resourceManager.GetString("CreateItemButtonText", cultureInfo);
 
 			theCreateItemButton.Click += new System.EventHandler(this.theCreateItemButton_Click);
 		}
@@ -243,7 +243,7 @@ namespace ZalveRo
 			theHandEnterGroupBox.Size		= new System.Drawing.Size(264, 208);
 			theHandEnterGroupBox.TabIndex	= 4;
 			theHandEnterGroupBox.TabStop	= false;
-			theHandEnterGroupBox.Text		= BBABABBB295.GetString("HandEnterGroupBoxText", BBABABBA296);
+			theHandEnterGroupBox.Text		= resourceManager.GetString("HandEnterGroupBoxText", cultureInfo);
 
 			theHandEnterGroupBox.Controls.Add(theDocumentationTextBox);
 			theHandEnterGroupBox.Controls.Add(theNameTextBox);
@@ -253,9 +253,9 @@ namespace ZalveRo
 		
 		void AddTheCommonSelector()
 		{
-			// The selector is given the same consumer value as BBABAAAA302, so table
+			// The selector is given the same consumer value as currentRecord, so table
 			// fills it requests are routed back to this panel.
-			theCommonSelector					= new CommonSelector(BBABABBB295, BBABABBA296, ComponentKind.theLoaderTop);
+			theCommonSelector					= new CommonSelector(resourceManager, cultureInfo, ComponentKind.theLoaderTop);
 			theCommonSelector.Anchor			= theTopLeftRightAnchor;
 			theCommonSelector.Location			= new System.Drawing.Point(8, 8);
 			theCommonSelector.Name				= "theCommonSelector";

@@ -43,7 +43,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.BAAABBBA4208:
-					BBABAAAA302.ABABBBAB5537 = inSendTableInstruction.ABABBBAB5537;
+					currentRecord.ABABBBAB5537 = inSendTableInstruction.ABABBBAB5537;
 					break;
 			}
 		}
@@ -57,8 +57,8 @@ namespace ZalveRo
 			AAABBAAB1509 = inItemID;
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			OnFillTable(this, fillTables, BABBBAAA4166.BAAABBBA4208, AAABBAAA1510, AAABBAAB1509, new EventArgs());
-			Trace.Assert(BBABAAAA302.ABABBBAB5537.Rows.Count == 1, "tModel should have a single record at this stage", "");
-			foreach (tModelDataSet.ABBBAABB6027 row in BBABAAAA302.ABABBBAB5537)
+			Trace.Assert(currentRecord.ABABBBAB5537.Rows.Count == 1, "tModel should have a single record at this stage", "");
+			foreach (tModelDataSet.ABBBAABB6027 row in currentRecord.ABABBBAB5537)
 			{
 				Field_ABAAAAAB3773.FillData(row.ABAAAAAB3773, inAllowEdit);
 			}

@@ -77,9 +77,9 @@ namespace ZalveRo {
 		// CONSTRUCTOR
 		public Navigator(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
 			AABAABBB215 = inZalveRoVersionType;
-			BBABAAAA302.MoveTable = new tMoveDataSet.tMoveDataTable();
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			currentRecord.MoveTable = new tMoveDataSet.tMoveDataTable();
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			theStyleSheetLocation = inStyleSheetLocation;
 			theConnectionString = inConnectionString;
@@ -87,10 +87,10 @@ namespace ZalveRo {
 			AABABAAB213 = inWebBrowserStartCommand;
 			AABABAAA214 = inDisplayCompleteMessage;
 
-			BBABBAAA294 = new AppSettingsReader();
+			appSettingsReader = new AppSettingsReader();
 			// FlipperAtTop must be read before SetupFlipper runs, because it decides where the
 			// flipper is anchored.
-			theFlipperAtTop = BBBBAAAB269(BBABBAAA294, "FlipperAtTop", false);
+			theFlipperAtTop = BBBBAAAB269(appSettingsReader, "FlipperAtTop", false);
 
 			InitializeComponent();
 
@@ -106,13 +106,13 @@ namespace ZalveRo {
 			this.ContextMenuStrip = theContextMenuStrip;
 
 			theOpenTreeMenuItem.ShortcutKeys = Keys.Control | Keys.D1;
-			theOpenTreeMenuItem.Text = BBABABBB295.GetString("DCM_theOpenTreeMenuItemText", BBABABBA296);
+			theOpenTreeMenuItem.Text = resourceManager.GetString("DCM_theOpenTreeMenuItemText", cultureInfo);
 			theOpenTreeMenuItem.Click += new EventHandler(theOpenTreeMenuItem_Click);
 			theOpenTreeMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theOpenTreeMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenListerMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerMenuItem.Text = BBABABBB295.GetString("DCM_theOpenListerMenuItemText", BBABABBA296);
+			theOpenListerMenuItem.Text = resourceManager.GetString("DCM_theOpenListerMenuItemText", cultureInfo);
 			theOpenListerMenuItem.Click += new EventHandler(theOpenListerMenuItem_Click);
 			theOpenListerMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerMenuItem.ImageTransparentColor = Color.White;
@@ -125,32 +125,32 @@ namespace ZalveRo {
 				theOpenLoaderMenuItem.Visible = false;
 			} else {
 				theOpenLoaderMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-				theOpenLoaderMenuItem.Text = BBABABBB295.GetString("DCM_theOpenLoaderMenuItemText", BBABABBA296);
+				theOpenLoaderMenuItem.Text = resourceManager.GetString("DCM_theOpenLoaderMenuItemText", cultureInfo);
 				theOpenLoaderMenuItem.Click += new EventHandler(theOpenLoaderMenuItem_Click);
 				theOpenLoaderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 				theOpenLoaderMenuItem.ImageTransparentColor = Color.White;
 			}
 
 			theOpenItemSheetMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenItemSheetMenuItem.Text = BBABABBB295.GetString("DCM_theOpenItemSheetMenuItemText", BBABABBA296);
+			theOpenItemSheetMenuItem.Text = resourceManager.GetString("DCM_theOpenItemSheetMenuItemText", cultureInfo);
 			theOpenItemSheetMenuItem.Click += new EventHandler(theOpenItemSheetMenuItem_Click);
 			theOpenItemSheetMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenItemSheetMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenSenderMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderMenuItem.Text = BBABABBB295.GetString("DCM_theOpenSenderMenuItemText", BBABABBA296);
+			theOpenSenderMenuItem.Text = resourceManager.GetString("DCM_theOpenSenderMenuItemText", cultureInfo);
 			theOpenSenderMenuItem.Click += new EventHandler(theOpenSenderMenuItem_Click);
 			theOpenSenderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenPainterMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterMenuItem.Text = BBABABBB295.GetString("DCM_theOpenPainterMenuItemText", BBABABBA296);
+			theOpenPainterMenuItem.Text = resourceManager.GetString("DCM_theOpenPainterMenuItemText", cultureInfo);
 			theOpenPainterMenuItem.Click += new EventHandler(theOpenPainterMenuItem_Click);
 			theOpenPainterMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterMenuItem.ImageTransparentColor = Color.White;
 
 			theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuItem.Text = BBABABBB295.GetString("DCM_theDisplayContextMenuItemText", BBABABBA296);
+			theDisplayContextMenuItem.Text = resourceManager.GetString("DCM_theDisplayContextMenuItemText", cultureInfo);
 			theDisplayContextMenuItem.Visible = false;
 			theDisplayContextMenuItem.Click += new EventHandler(theDisplayContextMenuItem_Click);
 
@@ -187,10 +187,10 @@ namespace ZalveRo {
 			theLoadPartThenAllButton.Name = "theLoadPartThenAllButton";
 			theLoadPartThenAllButton.Size = new Size(408, 110);
 			theLoadPartThenAllButton.TabIndex = 1;
-			theLoadPartThenAllButton.Text = BBABABBB295.GetString("LoadPartThenAllButtonText", BBABABBA296);
+			theLoadPartThenAllButton.Text = resourceManager.GetString("LoadPartThenAllButtonText", cultureInfo);
 			theLoadPartThenAllButton.FlatStyle = FlatStyle.System;
 			theLoadPartThenAllButton.Click += new EventHandler(theLoadPartThenAll_Click);
-			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, BBABABBB295.GetString("LoadPartThenAllButtonToolTip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, resourceManager.GetString("LoadPartThenAllButtonToolTip", cultureInfo));
 			theLoadPartThenAllButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartThenAllButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartThenAllButton.UseVisualStyleBackColor = true;
@@ -200,10 +200,10 @@ namespace ZalveRo {
 			theLoadPartModelButton.Name = "theLoadPartModelButton";
 			theLoadPartModelButton.Size = new Size(408, 55);
 			theLoadPartModelButton.TabIndex = 2;
-			theLoadPartModelButton.Text = BBABABBB295.GetString("LoadPartModelButtonText", BBABABBA296);
+			theLoadPartModelButton.Text = resourceManager.GetString("LoadPartModelButtonText", cultureInfo);
 			theLoadPartModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadPartModelButton.Click += new EventHandler(theLoadPartModelButton_Click);
-			AABAAAAA222.SetToolTip(theLoadPartModelButton, BBABABBB295.GetString("LoadPartModelButtonToolTip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theLoadPartModelButton, resourceManager.GetString("LoadPartModelButtonToolTip", cultureInfo));
 			theLoadPartModelButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartModelButton.UseVisualStyleBackColor = true;
@@ -213,10 +213,10 @@ namespace ZalveRo {
 			theLoadEntireModelButton.Name = "theLoadEntireModelButton";
 			theLoadEntireModelButton.Size = new Size(408, 55);
 			theLoadEntireModelButton.TabIndex = 3;
-			theLoadEntireModelButton.Text = BBABABBB295.GetString("LoadEntireModelButtonText", BBABABBA296);
+			theLoadEntireModelButton.Text = resourceManager.GetString("LoadEntireModelButtonText", cultureInfo);
 			theLoadEntireModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadEntireModelButton.Click += new EventHandler(theLoadModelButton_Click);
-			AABAAAAA222.SetToolTip(theLoadEntireModelButton, BBABABBB295.GetString("LoadEntireModelButtonToolTip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theLoadEntireModelButton, resourceManager.GetString("LoadEntireModelButtonToolTip", cultureInfo));
 			theLoadEntireModelButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadEntireModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadEntireModelButton.UseVisualStyleBackColor = true;
@@ -342,7 +342,7 @@ namespace ZalveRo {
 			theTabControl.ResumeLayout(false);
 			ResumeLayout(false);
 
-			BBABAAAB301.BAAABAAA5494 = ComponentKind.theNavigator;
+			secondaryRecord.BAAABAAA5494 = ComponentKind.theNavigator;
 
 			theTabControl.Enabled = true;
 			theTabControl.SuspendLayout();
@@ -365,7 +365,7 @@ namespace ZalveRo {
 			SetupFlipper();
 
 			base.Controls.Add(theFlipper);
-			AABAAAAA222.SetToolTip(this, BBABABBB295.GetString("NavigatorTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(this, resourceManager.GetString("NavigatorTooltip", cultureInfo));
 
 			theTabControl.Alignment = TabAlignment.Top;
 
@@ -560,7 +560,7 @@ namespace ZalveRo {
 
 		private void SetupSender() {
 			Trace.Assert(AABABAAB213 != "", "_WebBrowserStartCommand is empty", "This should not happen");
-			theSender = new Sender(BBABBAAA294, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, theConnectionString, AABABAAB213, AABABAAA214);
+			theSender = new Sender(appSettingsReader, resourceManager, cultureInfo, theGraphicLocation, theStyleSheetLocation, theConnectionString, AABABAAB213, AABABAAA214);
 			theSenderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] {theSender});
 			theSender.BackColor = SystemColors.Control;
 			theSender.Dock = DockStyle.Fill;
@@ -580,12 +580,12 @@ namespace ZalveRo {
 			theSender.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			theSender.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 
-			theSenderTabPage.Text = BBABABBB295.GetString("NavigatorPageSenderText", BBABABBA296);
-			theSenderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSenderTooltip", BBABABBA296);
+			theSenderTabPage.Text = resourceManager.GetString("NavigatorPageSenderText", cultureInfo);
+			theSenderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageSenderTooltip", cultureInfo);
 		}
 
 		private void SetupTree() {
-			theTree = new Tree(AABAABBB215, BBABABBB295, BBABABBA296, theTestLogStreamWriter);
+			theTree = new Tree(AABAABBB215, resourceManager, cultureInfo, theTestLogStreamWriter);
 			theTreePage.Controls.AddRange(new System.Windows.Forms.Control[] { theTree });
 			theTreePage.Controls.Add(theSplitter);
 			theSplitter.Visible = false;
@@ -608,14 +608,14 @@ namespace ZalveRo {
 			theTree.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
 			theTree.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 
-			theTreePage.Text = BBABABBB295.GetString("NavigatorPageTreeText", BBABABBA296);
-			theTreePage.ToolTipText = BBABABBB295.GetString("NavigatorPageTreeTooltip", BBABABBA296);
+			theTreePage.Text = resourceManager.GetString("NavigatorPageTreeText", cultureInfo);
+			theTreePage.ToolTipText = resourceManager.GetString("NavigatorPageTreeTooltip", cultureInfo);
 
 			theTree.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 		}
 
 		private void SetupLoader() {
-			theLoader = new Loader(BBABABBB295, BBABABBA296);
+			theLoader = new Loader(resourceManager, cultureInfo);
 			theLoaderTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLoader });
 			theLoader.Dock = DockStyle.Fill;
 			theLoader.Name = "theLoader";
@@ -632,12 +632,12 @@ namespace ZalveRo {
 			theLoader.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theLoader.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			
-			theLoaderTabPage.Text = BBABABBB295.GetString("NavigatorPageLoaderText", BBABABBA296);
-			theLoaderTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageLoaderTooltip", BBABABBA296);
+			theLoaderTabPage.Text = resourceManager.GetString("NavigatorPageLoaderText", cultureInfo);
+			theLoaderTabPage.ToolTipText = resourceManager.GetString("NavigatorPageLoaderTooltip", cultureInfo);
 		}
 
 		private void SetupLister() {
-			theLister = new ZalveRoLister(AABAABBB215, BBABABBB295, BBABABBA296);
+			theLister = new ZalveRoLister(AABAABBB215, resourceManager, cultureInfo);
 			theListTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theLister });
 			theLister.Name = "theLister";
 			theLister.Size = new System.Drawing.Size(432, 491);
@@ -657,12 +657,12 @@ namespace ZalveRo {
 			theLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
 			theLister.AAAAABBB247 += new BBABBABA292(CommonSendURLRecord);
 
-			theListTabPage.Text = BBABABBB295.GetString("NavigatorPageListerText", BBABABBA296);
-			theListTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPageListerTooltip", BBABABBA296);
+			theListTabPage.Text = resourceManager.GetString("NavigatorPageListerText", cultureInfo);
+			theListTabPage.ToolTipText = resourceManager.GetString("NavigatorPageListerTooltip", cultureInfo);
 		}
 
 		private void SetupOnlineDatabaseLister() {
-			theOnlineDatabaseLister = new OnlineDatabaseLister(BBABBAAA294, BBABABBB295, BBABABBA296);
+			theOnlineDatabaseLister = new OnlineDatabaseLister(appSettingsReader, resourceManager, cultureInfo);
 			theOnlineDatabaseListerTabPage.Controls.Add(theOnlineDatabaseLister);
 			theOnlineDatabaseLister.Dock = DockStyle.Fill;
 			theOnlineDatabaseLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
@@ -671,13 +671,13 @@ namespace ZalveRo {
 			theOnlineDatabaseLister.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theOnlineDatabaseLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
 			theOnlineDatabaseListerTabPage.Name = "OnlineDatabaseListerTabPage";
-			theOnlineDatabaseListerTabPage.Text = BBABABBB295.GetString("theOnlineDatabaseListerTabPageText", BBABABBA296);
-			theOnlineDatabaseListerTabPage.ToolTipText = BBABABBB295.GetString("theOnlineDatabaseListerTabPageTooltip", BBABABBA296);
+			theOnlineDatabaseListerTabPage.Text = resourceManager.GetString("theOnlineDatabaseListerTabPageText", cultureInfo);
+			theOnlineDatabaseListerTabPage.ToolTipText = resourceManager.GetString("theOnlineDatabaseListerTabPageTooltip", cultureInfo);
 		}
 
 		private void SetupItemSheet() {
 			Trace.Assert(AABAABBB215 != AAAABAAB3317.Undefined, "ZalveRoVersionType has not been set", "Should not happen");
-			theItemSheet = new ItemSheet(AABAABBB215, BBABABBB295, BBABABBA296, theConnectionString, theGraphicLocation);
+			theItemSheet = new ItemSheet(AABAABBB215, resourceManager, cultureInfo, theConnectionString, theGraphicLocation);
 			theSheetPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSheet });
 			theItemSheet.Dock = DockStyle.Fill;
 			theItemSheet.DockPadding.All = 2;
@@ -702,12 +702,12 @@ namespace ZalveRo {
 			theItemSheet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theItemSheet.DoUpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
 
-			theSheetPage.Text = BBABABBB295.GetString("NavigatorPageSheetText", BBABABBA296);
-			theSheetPage.ToolTipText = BBABABBB295.GetString("NavigatorPageSheetTooltip", BBABABBA296);
+			theSheetPage.Text = resourceManager.GetString("NavigatorPageSheetText", cultureInfo);
+			theSheetPage.ToolTipText = resourceManager.GetString("NavigatorPageSheetTooltip", cultureInfo);
 		}
 
 		private void SetupFlipper() {
-			theFlipper = new Flipper(AABAABBB215, BBABABBB295, BBABABBA296);
+			theFlipper = new Flipper(AABAABBB215, resourceManager, cultureInfo);
 			if (theFlipperAtTop) {
 				theFlipper.Anchor = theTopLeftRightAnchor;	// 07/06/05
 				theFlipper.Location = new System.Drawing.Point(2, 2);
@@ -736,7 +736,7 @@ namespace ZalveRo {
 		}
 
 		private void SetupPainter() {
-			thePainter = new ColourSetter(BBABABBB295, BBABABBA296, theGraphicLocation);
+			thePainter = new ColourSetter(resourceManager, cultureInfo, theGraphicLocation);
 			thePainterTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { thePainter });
 			thePainter.Dock = DockStyle.Fill;
 			thePainter.Name = "thePainter";
@@ -748,8 +748,8 @@ namespace ZalveRo {
 			thePainter.IndicateAction += new IndicateActionEventHandler(thePainter_IndicateAction);
 			((ConsumerUserControl)thePainter).DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 		
-			thePainterTabPage.Text = BBABABBB295.GetString("NavigatorPagePainterText", BBABABBA296);
-			thePainterTabPage.ToolTipText = BBABABBB295.GetString("NavigatorPagePainterTooltip", BBABABBA296);
+			thePainterTabPage.Text = resourceManager.GetString("NavigatorPagePainterText", cultureInfo);
+			thePainterTabPage.ToolTipText = resourceManager.GetString("NavigatorPagePainterTooltip", cultureInfo);
 		}
 
 		private void SetupWizard() {
@@ -1019,7 +1019,7 @@ namespace ZalveRo {
 			// The counter is raised before each compare, so the first row matches position 1, the
 			// second row position 2, and so on: a step back from the last of 5 rows selects the
 			// fourth.
-			foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
+			foreach (tMoveDataSet.tMoveRow moveRow in currentRecord.MoveTable) {
 				NeededForCounting++;
 				if (NeededForCounting == theMovePosition) {
 					itemFound = true;
@@ -1048,7 +1048,7 @@ namespace ZalveRo {
 		public void MoveNext() {
 			// Forward steps are limited by the number of rows in the history, so theMovePosition
 			// never goes past MoveTable.Count.
-			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
+			if (theMovePosition < currentRecord.MoveTable.Count) {
 				theGoingNext = true;
 				NavigateMoves();
 			}
@@ -1058,9 +1058,9 @@ namespace ZalveRo {
 			#region Observation
 			// Summary:       Sender action for listbox2
 			#endregion			
-			BBABAAAB301.theFillMode = 100;
-			BBABAAAB301.MoveTable = BBABAAAA302.MoveTable;
-			OnUpdateTable(this, BBABAAAB301, new EventArgs());
+			secondaryRecord.theFillMode = 100;
+			secondaryRecord.MoveTable = currentRecord.MoveTable;
+			OnUpdateTable(this, secondaryRecord, new EventArgs());
 		}
 
 		/// <summary>
@@ -1086,10 +1086,10 @@ namespace ZalveRo {
 			// taking a new path. Every row past the current position is marked InAlternateFuture
 			// and pointed back at the current row, so those rows are kept in the table and not
 			// deleted.
-			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
+			if (theMovePosition < currentRecord.MoveTable.Count) {
 				// we have to set everything after NOW to "InAlternateFuture"
 				int Counter = 0;
-				foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
+				foreach (tMoveDataSet.tMoveRow moveRow in currentRecord.MoveTable) {
 					Counter++;
 					if (Counter > theMovePosition) {
 						moveRow.InAlternateFuture = true;	// InAlternateFuture - Yes
@@ -1098,7 +1098,7 @@ namespace ZalveRo {
 				}
 			}
 			// insert the new row
-			tMoveDataSet.tMoveRow tMoveRow = BBABAAAA302.MoveTable.NewtMoveRow();
+			tMoveDataSet.tMoveRow tMoveRow = currentRecord.MoveTable.NewtMoveRow();
 			theMoveCount++;
 			// PersistentID - autonumber anyway
 			tMoveRow.ItemID = inBrowserRow.ItemID;	// ItemID
@@ -1106,14 +1106,14 @@ namespace ZalveRo {
 			tMoveRow.Created = System.DateTime.Now;
 			tMoveRow.InAlternateFuture = false;	// InAlternateFuture
 			tMoveRow.PreviousPersistentIDTo = thePreviousPersistentID;	// PreviousPersistentIDTo
-			BBABAAAA302.MoveTable.AddtMoveRow(tMoveRow);
+			currentRecord.MoveTable.AddtMoveRow(tMoveRow);
 			// Only after AddtMoveRow has put the row in the table does PersistentID hold its
 			// generated value, so the row must be added before it is read. Reading it first would
 			// chain the next row to a value that is not the final one.
 			thePreviousPersistentID = tMoveRow.PersistentID;	// now we are there! :)    //    the next upcoming PreviousPersistentIDFrom is the ID of this and the coming row!
 			if (theShowMoveData) {
-				BBABAAAB301.theFillMode = 100;
-				OnUpdateTable(this, BBABAAAB301, new EventArgs());
+				secondaryRecord.theFillMode = 100;
+				OnUpdateTable(this, secondaryRecord, new EventArgs());
 			}
 			theMovePosition++;
 		}
@@ -1350,7 +1350,7 @@ namespace ZalveRo {
 			// 06/14/06
 			string theLoaderInitialItemType = "Thing";
 			try {
-				theLoaderInitialItemType = (string) BBABBAAA294.GetValue("LoaderInitialItemType", typeof(string));
+				theLoaderInitialItemType = (string) appSettingsReader.GetValue("LoaderInitialItemType", typeof(string));
 			} catch (Exception e) {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialItemType value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialItemType = "Thing";
@@ -1360,7 +1360,7 @@ namespace ZalveRo {
 			// 07/07/06
 			string theLoaderInitialStereotype = "";
 			try {
-				theLoaderInitialStereotype = (string) BBABBAAA294.GetValue("LoaderInitialStereotype", typeof(string));
+				theLoaderInitialStereotype = (string) appSettingsReader.GetValue("LoaderInitialStereotype", typeof(string));
 			} catch (Exception e) {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialStereotype value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialStereotype = "";
@@ -1546,8 +1546,8 @@ namespace ZalveRo {
 			// When the flipper holds no node, the sender falls back to the whole tree and tells
 			// the user with a message box.
 			if (theFlipper.theCurrentTreeNode == null) {
-				theFlipperEmptyMessage = BBABABBB295.GetString("FlipperIsEmptyUsingEntireTreeMessage", BBABABBA296);
-				theFlipperEmptyCaption = BBABABBB295.GetString("FlipperIsEmptyUsingEntireTreeCaption", BBABABBA296);
+				theFlipperEmptyMessage = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeMessage", cultureInfo);
+				theFlipperEmptyCaption = resourceManager.GetString("FlipperIsEmptyUsingEntireTreeCaption", cultureInfo);
 				MessageBox.Show(theFlipperEmptyMessage, theFlipperEmptyCaption);
 				theSender.FillFrom(theTree.GetTopTreeNode());
 			} else {

@@ -56,9 +56,9 @@ namespace ZalveRo
 		#region Constructors and Destructors
 		public OnlineDatabaseLister (System.Configuration.AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			BBABBAAA294 = inConfigurationAppSettings;
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			appSettingsReader = inConfigurationAppSettings;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			InitializeComponent ();
 			// The lists are bound after InitializeComponent, which creates them. Items appear in
 			// enum value order, and each list's Text is the member name, which is what the
@@ -78,16 +78,16 @@ namespace ZalveRo
 			this.Size = new System.Drawing.Size (376, 408);
 			theRecordParser = new RecordReader ();
 			theRecordParser.SendReferenceRecord += new RecordReader.SendReferenceRecordHandler (CommonSendReferenceRecord);
-			this.theSearchButton.Text = this.BBABABBB295.GetString ("SearchButtonText", this.BBABABBA296);
-			this.theStopButton.Text = this.BBABABBB295.GetString ("StopButtonText", this.BBABABBA296);
+			this.theSearchButton.Text = this.resourceManager.GetString ("SearchButtonText", this.cultureInfo);
+			this.theStopButton.Text = this.resourceManager.GetString ("StopButtonText", this.cultureInfo);
 			// These lookups overwrite the English defaults from the field initializers. The
 			// resource set passed in must carry every key, because GetString yields null for a
 			// missing one.
-			this.theCreatingConnectionText = this.BBABABBB295.GetString ("_CreatingConnection", this.BBABABBA296);
-			this.thePreparingQueryText = this.BBABABBB295.GetString ("_PrepareTheQuery", this.BBABABBA296);
-			this.theSearchingText = this.BBABABBB295.GetString ("_Searching", this.BBABABBA296);
-			this.theFoundRecordsText = this.BBABABBB295.GetString ("_FoundRecords", this.BBABABBA296);
-			this.theFetchingRecordText = this.BBABABBB295.GetString ("_FetchingRecord", this.BBABABBA296);
+			this.theCreatingConnectionText = this.resourceManager.GetString ("_CreatingConnection", this.cultureInfo);
+			this.thePreparingQueryText = this.resourceManager.GetString ("_PrepareTheQuery", this.cultureInfo);
+			this.theSearchingText = this.resourceManager.GetString ("_Searching", this.cultureInfo);
+			this.theFoundRecordsText = this.resourceManager.GetString ("_FoundRecords", this.cultureInfo);
+			this.theFetchingRecordText = this.resourceManager.GetString ("_FetchingRecord", this.cultureInfo);
 		}		
 		
 		protected override void Dispose (bool disposing)
@@ -495,8 +495,8 @@ namespace ZalveRo
 		}
 
 		/// <summary>
-		/// This stores the table named by the instruction into BBABAAAA302 and ignores any other
-		/// table kind. FillAndLoad and SetHost read BBABAAAA302 as soon as OnFillTable returns, so
+		/// This stores the table named by the instruction into currentRecord and ignores any other
+		/// table kind. FillAndLoad and SetHost read currentRecord as soon as OnFillTable returns, so
 		/// the table must have arrived here before that call returns.
 		/// </summary>
 		public void BABAABBA344 (ControlRecord inSendTableInstruction)
@@ -504,13 +504,13 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.ABBABBAB4241:
-					this.BBABAAAA302.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
+					this.currentRecord.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
 				case BABBBAAA4166.AABBBBBA4288:
-					this.BBABAAAA302.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
+					this.currentRecord.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
 					break;
 				case BABBBAAA4166.ABABBABA4260:
-					this.BBABAAAA302.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
+					this.currentRecord.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
 			}
 		}
@@ -520,14 +520,14 @@ namespace ZalveRo
 			// Each table is requested just before the field that shows it is loaded: the record
 			// syntax list first, then the hosts.
 			OnFillTable (this, theListerType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs ());
-			this.Field_ConnectionRecordSyntax.AAAABBAB5873 (this.BBABAAAA302.AABAABBA5592);
+			this.Field_ConnectionRecordSyntax.AAAABBAB5873 (this.currentRecord.AABAABBA5592);
 			OnFillTable (this, theListerType, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs ());
-			this.Field_HostSelector.AAAABBAB5873 (this.BBABAAAA302.AAAABABA5620);
+			this.Field_HostSelector.AAAABBAB5873 (this.currentRecord.AAAABABA5620);
 			this.Field_HostSelector.Visible = true;
 			this.Field_HostSelector.Enabled = true;
 			// Only the first host row is preselected; the loop breaks after one pass. If the host
 			// table is empty, nothing is preselected.
-			foreach (LookupDataSet.BABBABAA2890 row in this.BBABAAAA302.AAAABABA5620)
+			foreach (LookupDataSet.BABBABAA2890 row in this.currentRecord.AAAABABA5620)
 			{
 				this.Field_HostSelector.SetValue (row.BABBAABA2892, true);
 				break;
@@ -716,8 +716,8 @@ namespace ZalveRo
 			this.OnFillTable (this, theListerType, BABBBAAA4166.ABBABBAB4241, "HostID = " + inMessage, 0, new System.EventArgs ());
 			// Exactly one row is expected. If none comes back, theHostRow and the connection
 			// fields keep the previous host's values. If several come back, the last one wins.
-			System.Diagnostics.Trace.Assert (this.BBABAAAA302.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");
-			foreach (tHostDataSet.BABBABAA6218 row in this.BBABAAAA302.AABBBAAB5573)
+			System.Diagnostics.Trace.Assert (this.currentRecord.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");
+			foreach (tHostDataSet.BABBABAA6218 row in this.currentRecord.AABBBAAB5573)
 			{
 				this.theHostRow = row;
 				this.Field_ConnectionServerAddress.FillData (row.BABBAAAA6222, false);

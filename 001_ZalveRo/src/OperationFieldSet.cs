@@ -242,16 +242,16 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAAABBB5495)
             {
                 case BABBBAAA4166.BAAABBBB4207:
-                    BBABAAAA302.ABBAAAAA5534 = inSendTableInstruction.ABBAAAAA5534;
+                    currentRecord.ABBAAAAA5534 = inSendTableInstruction.ABBAAAAA5534;
                     return;
                 case BABBBAAA4166.BAABABAA4202:
-                    BBABAAAA302.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
+                    currentRecord.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
                     return;
                 case BABBBAAA4166.tQualification:
-                    BBABAAAA302.QualificationDataSet = inSendTableInstruction.QualificationDataSet;
+                    currentRecord.QualificationDataSet = inSendTableInstruction.QualificationDataSet;
                     return;
                 case BABBBAAA4166.BAABBABA4196:
-                    BBABAAAA302.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
+                    currentRecord.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
                     return;
             }
         }
@@ -267,9 +267,9 @@ namespace ZalveRo
             this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
             // The cache is read straight after the fill request, so the cache must already be
             // filled when OnFillTable returns.
-            this.Field_ConcurrencyID.AAAABBAB5873(BBABAAAA302.ABBABAAB5525);
+            this.Field_ConcurrencyID.AAAABBAB5873(currentRecord.ABBABAAB5525);
             this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-            this.Field_ReturnTypeClassificationID.AAAABBAB5873(BBABAAAA302.ABBAAABB5531);
+            this.Field_ReturnTypeClassificationID.AAAABBAB5873(currentRecord.ABBAAABB5531);
         }
 
         public bool Load(int inItemID, bool inAllowEdit)
@@ -284,12 +284,12 @@ namespace ZalveRo
             this.AAABBAAA1510 = "ItemID = " + this.AAABBAAB1509;
             // Cleared so the rows of a previously loaded record don't stay in the cache and affect
             // the single-row check.
-            BBABAAAA302.ABBAAAAA5534.Clear();
+            currentRecord.ABBAAAAA5534.Clear();
             this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAAABBBB4207, this.AAABBAAA1510, this.AAABBAAB1509, new System.EventArgs());
             // Trace.Assert reports a failed check but does not stop execution. With no row, the
             // loop leaves every field as it was.
-            Trace.Assert(BBABAAAA302.ABBAAAAA5534.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
-            foreach (tOperationDataSet.tOperationRow DataRow in BBABAAAA302.ABBAAAAA5534)
+            Trace.Assert(currentRecord.ABBAAAAA5534.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
+            foreach (tOperationDataSet.tOperationRow DataRow in currentRecord.ABBAAAAA5534)
             {
                 this.Field_ConcurrencyID.SetValue(DataRow.ConcurrencyID, inAllowEdit);
                 this.Field_Exceptions.FillData(DataRow.Exceptions, inAllowEdit);

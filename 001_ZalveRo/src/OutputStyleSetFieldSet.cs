@@ -333,28 +333,28 @@ RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAA
 // A table kind not listed here is ignored and nothing is stored.
 switch (inSendTableInstruction.BAAAABBB5495) {
 case BABBBAAA4166.ABBAABBA4248:
-BBABAAAA302.AABBAABA5580 = inSendTableInstruction.AABBAABA5580;
+currentRecord.AABBAABA5580 = inSendTableInstruction.AABBAABA5580;
 break;
 case BABBBAAA4166.ABAABABB4275:
-BBABAAAA302.AAABABBB5607 = inSendTableInstruction.AAABABBB5607;
+currentRecord.AAABABBB5607 = inSendTableInstruction.AAABABBB5607;
 break;
 case BABBBAAA4166.ABAABABA4276:
-BBABAAAA302.AAABABBA5608 = inSendTableInstruction.AAABABBA5608;
+currentRecord.AAABABBA5608 = inSendTableInstruction.AAABABBA5608;
 break;
 case BABBBAAA4166.ABAABAAB4277:
-BBABAAAA302.AAABABAB5609 = inSendTableInstruction.AAABABAB5609;
+currentRecord.AAABABAB5609 = inSendTableInstruction.AAABABAB5609;
 break;
 case BABBBAAA4166.ABAAABBB4279:
-BBABAAAA302.AAABABAA5610 = inSendTableInstruction.AAABABAA5610;
+currentRecord.AAABABAA5610 = inSendTableInstruction.AAABABAA5610;
 break;
 case BABBBAAA4166.ABAABAAA4278:
-BBABAAAA302.AAABAABB5611 = inSendTableInstruction.AAABAABB5611;
+currentRecord.AAABAABB5611 = inSendTableInstruction.AAABAABB5611;
 break;
 case BABBBAAA4166.ABAAABBA4280:
-BBABAAAA302.AAABAABA5612 = inSendTableInstruction.AAABAABA5612;
+currentRecord.AAABAABA5612 = inSendTableInstruction.AAABAABA5612;
 break;
 case BABBBAAA4166.ABAAABAB4281:
-BBABAAAA302.AAABAAAB5613 = inSendTableInstruction.AAABAAAB5613;
+currentRecord.AAABAAAB5613 = inSendTableInstruction.AAABAAAB5613;
 break;
 }
 }
@@ -366,19 +366,19 @@ this.FilledAndLoadedOnce = true;
 // Each fill is expected to arrive back through ReceiveTable before the next line runs, since the
 // next line reads the table that ReceiveTable stores.
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABB4275, "", 0, new EventArgs());
-this.Field_JournalNameFormatType.AAAABBAB5873(this.BBABAAAA302.AAABABBB5607);
+this.Field_JournalNameFormatType.AAAABBAB5873(this.currentRecord.AAABABBB5607);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABA4276, "", 0, new EventArgs());
-this.Field_PageNumberFormatType.AAAABBAB5873(this.BBABAAAA302.AAABABBA5608);
+this.Field_PageNumberFormatType.AAAABBAB5873(this.currentRecord.AAABABBA5608);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAB4277, "", 0, new EventArgs());
-this.Field_AnonymousWorkType.AAAABBAB5873(this.BBABAAAA302.AAABABAB5609);
+this.Field_AnonymousWorkType.AAAABBAB5873(this.currentRecord.AAABABAB5609);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBB4279, "", 0, new EventArgs());
-this.Field_BibliographyStyleID.AAAABBAB5873(this.BBABAAAA302.AAABABAA5610);
+this.Field_BibliographyStyleID.AAAABBAB5873(this.currentRecord.AAABABAA5610);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAA4278, "", 0, new EventArgs());
-this.Field_CitationStyleID.AAAABBAB5873(this.BBABAAAA302.AAABAABB5611);
+this.Field_CitationStyleID.AAAABBAB5873(this.currentRecord.AAABAABB5611);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBA4280, "", 0, new EventArgs());
-this.Field_FootnoteStyleID.AAAABBAB5873(this.BBABAAAA302.AAABAABA5612);
+this.Field_FootnoteStyleID.AAAABBAB5873(this.currentRecord.AAABAABA5612);
 this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABAB4281, "", 0, new EventArgs());
-this.Field_FigureAndTableStyleID.AAAABBAB5873(this.BBABAAAA302.AAABAAAB5613);
+this.Field_FigureAndTableStyleID.AAAABBAB5873(this.currentRecord.AAABAAAB5613);
 }
 /// <summary>
 /// Fills in the data into the tables and then loads it into the controls.
@@ -397,8 +397,8 @@ this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAABBA4248, this.AAABBAAA
 // The fill for this table is filtered on one ItemID, so exactly one row is expected. With zero
 // rows the loop below sets no field and the panel keeps the previous record's values. With more
 // than one row, the last row's values end up shown.
-System.Diagnostics.Trace.Assert(this.BBABAAAA302.AABBAABA5580.Count == 1, "OutputStyleSetTable should have a single record at this stage", "");
-foreach (tOutputStyleSetDataSet.AABBABBA2504 theRow in this.BBABAAAA302.AABBAABA5580) {
+System.Diagnostics.Trace.Assert(this.currentRecord.AABBAABA5580.Count == 1, "OutputStyleSetTable should have a single record at this stage", "");
+foreach (tOutputStyleSetDataSet.AABBABBA2504 theRow in this.currentRecord.AABBAABA5580) {
 // Fill Strings
 this.Field_BasedUpon.FillData(theRow.AABBAAAA2510, inAllowEdit);
 this.Field_Category.FillData(theRow.AABABBBB2511, inAllowEdit);

@@ -23,7 +23,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.BABABBAA4178:
-					BBABAAAA302.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;
+					currentRecord.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;
 					break;
 			}
 		}

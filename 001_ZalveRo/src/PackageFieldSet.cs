@@ -85,10 +85,10 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 			case BABBBAAA4166.BAAAAABA4220:
-				BBABAAAA302.ABABAABA5548 = inSendTableInstruction.ABABAABA5548;
+				currentRecord.ABABAABA5548 = inSendTableInstruction.ABABAABA5548;
 				break;
 			case BABBBAAA4166.ABBBBABB4227:
-				BBABAAAA302.ABAABABA5556 = inSendTableInstruction.ABAABABA5556;
+				currentRecord.ABAABABA5556 = inSendTableInstruction.ABAABABA5556;
 				break;
 			}
 		}
@@ -99,7 +99,7 @@ namespace ZalveRo
 			// Set first so that later calls to LoadRecord skip the fill.
 			FilledAndLoadedOnce = true;
 			OnFillTable(this,TheTableType, BABBBAAA4166.ABBBBABB4227, "", 0, new EventArgs());
-			Field_ProjectID.AAAABBAB5873(BBABAAAA302.ABAABABA5556);
+			Field_ProjectID.AAAABBAB5873(currentRecord.ABAABABA5556);
 			Field_ProjectID.AAAABBBA5872();
 			Field_ProjectID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 		}
@@ -119,10 +119,10 @@ namespace ZalveRo
 			OnFillTable(this, TheTableType, BABBBAAA4166.BAAAAABA4220, AAABBAAA1510, AAABBAAB1509, new EventArgs());
 			// load fields from record instantiated into ThePackageTable
 			// The record must be available from the events above, so this is not a problem here as it would be for other single row data
-			Trace.Assert(BBABAAAA302.ABABAABA5548.Count == 1,"ABABAABA5548 should have a single record at this stage","");
+			Trace.Assert(currentRecord.ABABAABA5548.Count == 1,"ABABAABA5548 should have a single record at this stage","");
 			// Exactly one row is expected. If more arrive, the last row's values stay in the
 			// fields; if none arrive, the fields keep their previous values.
-			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in BBABAAAA302.ABABAABA5548)
+			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in currentRecord.ABABAABA5548)
 			{
 				Field_ProjectID.SetValue(ThePackageRow.ABBBAAAB2445, inAllowEdit);
 				Field_GlobalSetting.SetValue(ThePackageRow.AABBBAAB2501, inAllowEdit);

@@ -31,8 +31,8 @@ namespace ZalveRo
 
 		public ReferenceSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			this.BBABABBB295 = inResourceManager;
-			this.BBABABBA296 = inCultureInfo;
+			this.resourceManager = inResourceManager;
+			this.cultureInfo = inCultureInfo;
 			//
 			// Required for Windows.Forms Class Composition Designer support
 			//
@@ -40,8 +40,8 @@ namespace ZalveRo
 
 			// The localized strings replace the English defaults; these lookups run after
 			// InitializeComponent, so the resource manager must already be assigned above.
-			theClearAllMessage = BBABABBB295.GetString("ClearAllReferencesMessage", BBABABBA296);
-			theClearAllCaption = BBABABBB295.GetString("ClearAllReferencesMessageCaption", BBABABBA296);
+			theClearAllMessage = resourceManager.GetString("ClearAllReferencesMessage", cultureInfo);
+			theClearAllCaption = resourceManager.GetString("ClearAllReferencesMessageCaption", cultureInfo);
 
 			SuspendLayout();
 
@@ -62,7 +62,7 @@ namespace ZalveRo
 
 			// Outgoing table instructions are addressed to this panel type, the same type checked
 			// when instructions are received.
-			BBABAAAA302.BAAABAAA5494 = thePanelType;
+			currentRecord.BAAABAAA5494 = thePanelType;
 		}
 
 		// Clean up any resources being used.
@@ -297,7 +297,7 @@ namespace ZalveRo
 			//
 			// This is the only behaviour we are currently interested in, receiving this.
 			//
-			BBABAAAA302.Content = inSendTableInstruction.Content;
+			currentRecord.Content = inSendTableInstruction.Content;
 		}
 
 		public void SetDefaultFocus()

@@ -612,18 +612,18 @@ namespace ZalveRo
             {
                 case BABBBAAA4166.ABBBABAA4234:
                     // Populate expects exactly one row here after asking for the record by its id.
-                    BBABAAAA302.ABAABAAA5558 = inSendTableInstruction.ABAABAAA5558; break; // Requirement
+                    currentRecord.ABAABAAA5558 = inSendTableInstruction.ABAABAAA5558; break; // Requirement
                 case BABBBAAA4166.ABBBBAAB4229:
-                    BBABAAAA302.ABAAABBB5559 = inSendTableInstruction.ABAAABBB5559; break; // RequirementType
+                    currentRecord.ABAAABBB5559 = inSendTableInstruction.ABAAABBB5559; break; // RequirementType
                 case BABBBAAA4166.ABBBBAAA4230:
-                    BBABAAAA302.ABAAABBA5560 = inSendTableInstruction.ABAAABBA5560; break; // GoCondition
+                    currentRecord.ABAAABBA5560 = inSendTableInstruction.ABAAABBA5560; break; // GoCondition
                 case BABBBAAA4166.ABBBABAB4233:
-                    BBABAAAA302.ABAAABAB5561 = inSendTableInstruction.ABAAABAB5561; break; // Document
+                    currentRecord.ABAAABAB5561 = inSendTableInstruction.ABAAABAB5561; break; // Document
                 case BABBBAAA4166.ABBBABBA4232:
-                    BBABAAAA302.ABAAABAA5562 = inSendTableInstruction.ABAAABAA5562; break; // Release
+                    currentRecord.ABAAABAA5562 = inSendTableInstruction.ABAAABAA5562; break; // Release
                 case BABBBAAA4166.ABBBABBB4231:
                     // A single table is used for all three expected time lookups.
-                    BBABAAAA302.ABAAAABB5563 = inSendTableInstruction.ABAAAABB5563; break; // ExpectedTime
+                    currentRecord.ABAAAABB5563 = inSendTableInstruction.ABAAAABB5563; break; // ExpectedTime
             }
         }
 
@@ -642,10 +642,10 @@ namespace ZalveRo
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAB4229, "", 0, new System.EventArgs());
             // Reads the table that OnFillTable has just delivered through ReceiveTable. Each
             // request must therefore come before the read that uses it.
-            Field_RequirementTypeID.AAAABBAB5873(BBABAAAA302.ABAAABBB5559);
+            Field_RequirementTypeID.AAAABBAB5873(currentRecord.ABAAABBB5559);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAA4230, "", 0, new System.EventArgs());
-            Field_GoConditionID.AAAABBAB5873(BBABAAAA302.ABAAABBA5560);
+            Field_GoConditionID.AAAABBAB5873(currentRecord.ABAAABBA5560);
             Field_GoConditionID.AAAABBBA5872();
             // Handlers are attached here and nowhere else. Calling FillAndLoad a second time would
             // attach each one twice.
@@ -654,26 +654,26 @@ namespace ZalveRo
             // One expected time table feeds testing, development and approval. The release table
             // below feeds both release fields in the same way.
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBB4231, "", 0, new System.EventArgs());
-            Field_TestingExpectedTimeID.AAAABBAB5873(BBABAAAA302.ABAAAABB5563);
+            Field_TestingExpectedTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
             Field_TestingExpectedTimeID.AAAABBBA5872();
             Field_TestingExpectedTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-            Field_DevelopmentExpectedTimeID.AAAABBAB5873(BBABAAAA302.ABAAAABB5563);
+            Field_DevelopmentExpectedTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
             Field_DevelopmentExpectedTimeID.AAAABBBA5872();
             Field_DevelopmentExpectedTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-            Field_ApprovalExpectTimeID.AAAABBAB5873(BBABAAAA302.ABAAAABB5563);
+            Field_ApprovalExpectTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
             Field_ApprovalExpectTimeID.AAAABBBA5872();
             Field_ApprovalExpectTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBA4232, "", 0, new System.EventArgs());
-            Field_DueInReleaseID.AAAABBAB5873(BBABAAAA302.ABAAABAA5562);
+            Field_DueInReleaseID.AAAABBAB5873(currentRecord.ABAAABAA5562);
             Field_DueInReleaseID.AAAABBBA5872();
             Field_DueInReleaseID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-            Field_PostPoneUntilReleaseID.AAAABBAB5873(BBABAAAA302.ABAAABAA5562);
+            Field_PostPoneUntilReleaseID.AAAABBAB5873(currentRecord.ABAAABAA5562);
             Field_PostPoneUntilReleaseID.AAAABBBA5872();
             Field_PostPoneUntilReleaseID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABAB4233, "", 0, new System.EventArgs());
-            Field_BookmarkDocumentID.AAAABBAB5873(BBABAAAA302.ABAAABAB5561);
+            Field_BookmarkDocumentID.AAAABBAB5873(currentRecord.ABAAABAB5561);
             Field_BookmarkDocumentID.AAAABBBA5872();
             Field_BookmarkDocumentID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
         }
@@ -694,8 +694,8 @@ namespace ZalveRo
             // Trace.Assert only reports a failure; execution carries on. With no rows the loop
             // does nothing and the fields keep their earlier values. With several rows, each row
             // overwrites the last and the final one wins.
-            System.Diagnostics.Trace.Assert(BBABAAAA302.ABAABAAA5558.Count == 1, "ABAABAAA5558 should have a single record at this stage", "");
-            foreach (tRequirementDataSet.AAAAABAB3321 inRow in BBABAAAA302.ABAABAAA5558) // PROTOTYPE
+            System.Diagnostics.Trace.Assert(currentRecord.ABAABAAA5558.Count == 1, "ABAABAAA5558 should have a single record at this stage", "");
+            foreach (tRequirementDataSet.AAAAABAB3321 inRow in currentRecord.ABAABAAA5558) // PROTOTYPE
             {
 				// set the values into the fields
                 Field_Flags.FillData(inRow.AABBBABB1475.ToString().Trim(), inAllowEdit);

@@ -39,25 +39,25 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.ABBABBBA4240: // dataset name: BrowseTable action name: FillByItemID
-					BBABAAAA302.AABBBABA5572 = inSendTableInstruction.AABBBABA5572;
+					currentRecord.AABBBABA5572 = inSendTableInstruction.AABBBABA5572;
 					break;
 				case BABBBAAA4166.ABAAABAA4282: // dataset name: Z39_50Use action name: Item
-					BBABAAAA302.AAABAAAA5614 = inSendTableInstruction.AAABAAAA5614;
+					currentRecord.AAABAAAA5614 = inSendTableInstruction.AAABAAAA5614;
 					break;
 				case BABBBAAA4166.ABAAAABB4283: // dataset name: Z39_50Relation action name: Item
-					BBABAAAA302.AAAABBBB5615 = inSendTableInstruction.AAAABBBB5615;
+					currentRecord.AAAABBBB5615 = inSendTableInstruction.AAAABBBB5615;
 					break;
 				case BABBBAAA4166.ABAAAABA4284: // dataset name: Z39_50Position action name: Item
-					BBABAAAA302.AAAABBBA5616 = inSendTableInstruction.AAAABBBA5616;
+					currentRecord.AAAABBBA5616 = inSendTableInstruction.AAAABBBA5616;
 					break;
 				case BABBBAAA4166.ABAAAAAB4285: // dataset name: Z39_50Structure action name: Item
-					BBABAAAA302.AAAABBAB5617 = inSendTableInstruction.AAAABBAB5617;
+					currentRecord.AAAABBAB5617 = inSendTableInstruction.AAAABBAB5617;
 					break;
 				case BABBBAAA4166.ABAAAAAA4286: // dataset name: Z39_50Truncation action name: Item
-					BBABAAAA302.AAAABBAA5618 = inSendTableInstruction.AAAABBAA5618;
+					currentRecord.AAAABBAA5618 = inSendTableInstruction.AAAABBAA5618;
 					break;
 				case BABBBAAA4166.AABBBBBB4287: // dataset name: Z39_50Completeness action name: Item
-					BBABAAAA302.AAAABABB5619 = inSendTableInstruction.AAAABABB5619;
+					currentRecord.AAAABABB5619 = inSendTableInstruction.AAAABABB5619;
 					break;
 			}
 		}
@@ -74,37 +74,37 @@ namespace ZalveRo
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Use.AAAABBAB5873(BBABAAAA302.AAABAAAA5614);
+			Field_Z39_50Use.AAAABBAB5873(currentRecord.AAABAAAA5614);
 
 			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAABB4283 /* Z39_50Relation.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Relation.AAAABBAB5873(BBABAAAA302.AAAABBBB5615);
+			Field_Z39_50Relation.AAAABBAB5873(currentRecord.AAAABBBB5615);
 
 			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAABA4284 /* Z39_50Position.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Position.AAAABBAB5873(BBABAAAA302.AAAABBBA5616);
+			Field_Z39_50Position.AAAABBAB5873(currentRecord.AAAABBBA5616);
 
 			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAAAB4285 /* Z39_50Structure.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Structure.AAAABBAB5873(BBABAAAA302.AAAABBAB5617);
+			Field_Z39_50Structure.AAAABBAB5873(currentRecord.AAAABBAB5617);
 
 			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAAAA4286 /* Z39_50Truncation.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Truncation.AAAABBAB5873(BBABAAAA302.AAAABBAA5618);
+			Field_Z39_50Truncation.AAAABBAB5873(currentRecord.AAAABBAA5618);
 
 			OnFillTable(this, fieldSetID, BABBBAAA4166.AABBBBBB4287 /* Z39_50Completeness.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Completeness.AAAABBAB5873(BBABAAAA302.AAAABABB5619);
+			Field_Z39_50Completeness.AAAABBAB5873(currentRecord.AAAABABB5619);
 
 		}
 
@@ -137,11 +137,11 @@ namespace ZalveRo
 
 			// here is where we call user control load methods, so by the time we
 			// move onto the next statement we know that the data has been loaded
-            System.Diagnostics.Trace.Assert(BBABAAAA302.AABBBABA5572.Count == 1, "SearchAttributeTable should have a single record at this stage");
+            System.Diagnostics.Trace.Assert(currentRecord.AABBBABA5572.Count == 1, "SearchAttributeTable should have a single record at this stage");
             // Only one row is expected. With no row the six fields keep whatever they showed
             // before, and with several rows the last one wins.
             foreach (tSearchAttributeDataSet.tSearchAttributeRow currentSearchAttributeRow in
-BBABAAAA302.AABBBABA5572)
+currentRecord.AABBBABA5572)
 			{
 				Field_Z39_50Use.SetValue(currentSearchAttributeRow.Z39_50Use, inAllowEdit);
 				Field_Z39_50Relation.SetValue(currentSearchAttributeRow.Z39_50Relation, inAllowEdit);

@@ -29,9 +29,9 @@ namespace ZalveRo
         public Sender(System.Configuration.AppSettingsReader inConfigurationAppSettings, System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, string inWebBrowserStartCommand, bool inDisplayCompleteMessage)
         {
             SuspendLayout();
-            BBABBAAA294 = inConfigurationAppSettings;
-            BBABABBB295 = inResourceManager;
-            BBABABBA296 = inCultureInfo;
+            appSettingsReader = inConfigurationAppSettings;
+            resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
             theStyleSheetLocation = inStyleSheetLocation;
             theConnectionString = inConnectionString;
@@ -166,7 +166,7 @@ namespace ZalveRo
             this.theTabControl.TabIndex = 0;
             // The tooltip text is looked up through the resource manager passed to the
             // constructor, in the culture passed with it.
-            this.AABAAAAA222.SetToolTip(this.theTabControl, BBABABBB295.GetString("SenderTabControlTooltip", BBABABBA296));
+            this.AABAAAAA222.SetToolTip(this.theTabControl, resourceManager.GetString("SenderTabControlTooltip", cultureInfo));
             this.theTabControl.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
         }// Sender.PrepareTheTab()
 
@@ -185,8 +185,8 @@ namespace ZalveRo
             this.theToWordTabPage.Name = "theToWordTabPage";
             this.theToWordTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToWordTabPage.TabIndex = 0;
-            this.theToWordTabPage.Text = BBABABBB295.GetString("theToWordTabPageText", BBABABBA296);
-            this.theToWordTabPage.ToolTipText = BBABABBB295.GetString("theToWordTabPageTooltip", BBABABBA296);
+            this.theToWordTabPage.Text = resourceManager.GetString("theToWordTabPageText", cultureInfo);
+            this.theToWordTabPage.ToolTipText = resourceManager.GetString("theToWordTabPageTooltip", cultureInfo);
         }
         private void PrepareTheToExcelTabPage()
         {
@@ -201,8 +201,8 @@ namespace ZalveRo
             this.theToExcelTabPage.Name = "theToExcelTabPage";
             this.theToExcelTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToExcelTabPage.TabIndex = 1;
-            this.theToExcelTabPage.Text = BBABABBB295.GetString("theToExcelTabPageText", BBABABBA296);
-            this.theToExcelTabPage.ToolTipText = BBABABBB295.GetString("theToExcelTabPageTooltip", BBABABBA296);
+            this.theToExcelTabPage.Text = resourceManager.GetString("theToExcelTabPageText", cultureInfo);
+            this.theToExcelTabPage.ToolTipText = resourceManager.GetString("theToExcelTabPageTooltip", cultureInfo);
         }
         private void PrepareTheToWebTabPage()
         {
@@ -216,8 +216,8 @@ namespace ZalveRo
             this.theToWebTabPage.Name = "theToWebTabPage";
             this.theToWebTabPage.Size = new System.Drawing.Size(367, 322);
             this.theToWebTabPage.TabIndex = 5;
-            this.theToWebTabPage.Text = BBABABBB295.GetString("theToWebTabPageText", BBABABBA296);
-            this.theToWebTabPage.ToolTipText = BBABABBB295.GetString("theToWebTabPageTooltip", BBABABBA296);
+            this.theToWebTabPage.Text = resourceManager.GetString("theToWebTabPageText", cultureInfo);
+            this.theToWebTabPage.ToolTipText = resourceManager.GetString("theToWebTabPageTooltip", cultureInfo);
         }
         private void PrepareTheToImageList()
         {
@@ -233,7 +233,7 @@ namespace ZalveRo
             // The word sender gets the application settings and connection string; the excel
             // sender below gets the connection string but no settings, and the web sender gets the
             // settings but no connection string.
-            theSenderForMicrosoftWord = new ZalveRo.ExtractorForWord(BBABBAAA294, BBABABBB295, BBABABBA296, theConnectionString);
+            theSenderForMicrosoftWord = new ZalveRo.ExtractorForWord(appSettingsReader, resourceManager, cultureInfo, theConnectionString);
             theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             theSenderForMicrosoftWord.TabIndex = 0;
             theSenderForMicrosoftWord.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
@@ -258,7 +258,7 @@ namespace ZalveRo
 
         private void HandleSenderForMicrosoftExcel()
         {
-            theSenderForMicrosoftExcel = new ZalveRo.ExtractorForExcel(BBABABBB295, BBABABBA296, theConnectionString);
+            theSenderForMicrosoftExcel = new ZalveRo.ExtractorForExcel(resourceManager, cultureInfo, theConnectionString);
             theSenderForMicrosoftExcel.Name = "theSenderForMicrosoftExcel";
             theSenderForMicrosoftExcel.TabIndex = 0;
             theSenderForMicrosoftExcel.AutoScroll = true;
@@ -280,7 +280,7 @@ namespace ZalveRo
         {
             // The web sender receives the browser start command and the completion-message flag
             // stored on the base class in the constructor.
-            theSenderForWeb = new ZalveRo.ExtractorForHTML(BBABBAAA294, BBABABBB295, BBABABBA296, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
+            theSenderForWeb = new ZalveRo.ExtractorForHTML(appSettingsReader, resourceManager, cultureInfo, theGraphicLocation, theStyleSheetLocation, AABABAAB213, AABABAAA214);
             theSenderForWeb.Name = "theSenderForWeb";
             theSenderForWeb.TabIndex = 0;
             theSenderForWeb.AutoScroll = true;

@@ -36,8 +36,8 @@ namespace ZalveRo
 			//
 			// Required for Windows Form Designer support
 			//
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 
 			InitializeComponent ();
 
@@ -200,8 +200,8 @@ namespace ZalveRo
 			theSendFlipperToMicrosoftExcelButton.Size = new System.Drawing.Size (230, 48);
 			theSendFlipperToMicrosoftExcelButton.TabIndex = 4;
 			theSendFlipperToMicrosoftExcelButton.Visible = true;
-			theSendFlipperToMicrosoftExcelButton.Text = BBABABBB295.GetString ("SendFlipperToMicrosoftExcelButtonText", BBABABBA296);
-			AABAAAAA222.SetToolTip (theSendFlipperToMicrosoftExcelButton, BBABABBB295.GetString ("SendFlipperToMicrosoftExcelButtonTooltip", BBABABBA296));
+			theSendFlipperToMicrosoftExcelButton.Text = resourceManager.GetString ("SendFlipperToMicrosoftExcelButtonText", cultureInfo);
+			AABAAAAA222.SetToolTip (theSendFlipperToMicrosoftExcelButton, resourceManager.GetString ("SendFlipperToMicrosoftExcelButtonTooltip", cultureInfo));
 			theSendFlipperToMicrosoftExcelButton.Click += new System.EventHandler (this.theSendFlipperToMicrosoftExcelButton_Click);
 		}
 
@@ -215,8 +215,8 @@ namespace ZalveRo
 			theSendDiagramToMicrosoftExcelButton.Name = "theSendDiagramToMicrosoftExcelButton";
 			theSendDiagramToMicrosoftExcelButton.Size = new System.Drawing.Size (230, 48);
 			theSendDiagramToMicrosoftExcelButton.TabIndex = 0;
-			theSendDiagramToMicrosoftExcelButton.Text = BBABABBB295.GetString ("SendDiagramToMicrosoftExcelButtonText", BBABABBA296);
-			AABAAAAA222.SetToolTip (theSendDiagramToMicrosoftExcelButton, BBABABBB295.GetString ("SendDiagramToMicrosoftExcelButtonTooltip", BBABABBA296));
+			theSendDiagramToMicrosoftExcelButton.Text = resourceManager.GetString ("SendDiagramToMicrosoftExcelButtonText", cultureInfo);
+			AABAAAAA222.SetToolTip (theSendDiagramToMicrosoftExcelButton, resourceManager.GetString ("SendDiagramToMicrosoftExcelButtonTooltip", cultureInfo));
 			theSendDiagramToMicrosoftExcelButton.Click += new System.EventHandler (this.theSendDiagramToMicrosoftExcelButton_Click);
 		}
 
@@ -236,7 +236,7 @@ namespace ZalveRo
 			this.theMatrixSpreadsheetGroupBox.Size = new System.Drawing.Size (242, 128);
 			this.theMatrixSpreadsheetGroupBox.TabIndex = 3;
 			this.theMatrixSpreadsheetGroupBox.TabStop = false;
-			this.theMatrixSpreadsheetGroupBox.Text = BBABABBB295.GetString ("MatrixSpreadsheetGroupBoxTextHover", BBABABBA296);
+			this.theMatrixSpreadsheetGroupBox.Text = resourceManager.GetString ("MatrixSpreadsheetGroupBoxTextHover", cultureInfo);
 			this.theMatrixSpreadsheetGroupBox.GradientStartColor = System.Drawing.Color.Gainsboro;
 			this.theMatrixSpreadsheetGroupBox.GradientEndColor = System.Drawing.Color.Ivory;
 			this.theMatrixSpreadsheetGroupBox.GradientAngle = 90f;
@@ -259,7 +259,7 @@ namespace ZalveRo
 			// This restores the full height and uses the full caption resource instead of the
 			// hover caption used while collapsed.
 			this.theMatrixSpreadsheetGroupBox.Height = 128;
-			this.theMatrixSpreadsheetGroupBox.Text = BBABABBB295.GetString ("MatrixSpreadsheetGroupBoxText", BBABABBA296);
+			this.theMatrixSpreadsheetGroupBox.Text = resourceManager.GetString ("MatrixSpreadsheetGroupBoxText", cultureInfo);
 		}
 
 		// -----------------------------------------------------------------------
@@ -272,7 +272,7 @@ namespace ZalveRo
 			this.theIncludeDocumentationForColumn.Name = "theIncludeDocumentationForColumn";
 			this.theIncludeDocumentationForColumn.Size = new System.Drawing.Size (208, 16);
 			this.theIncludeDocumentationForColumn.TabIndex = 3;
-			this.theIncludeDocumentationForColumn.Text = BBABABBB295.GetString ("theIncludeDocumentationForColumnText", BBABABBA296);
+			this.theIncludeDocumentationForColumn.Text = resourceManager.GetString ("theIncludeDocumentationForColumnText", cultureInfo);
 			// The handler is attached before Enabled is set, and setting Enabled does not change
 			// Checked, so no command is raised during setup.
 			this.theIncludeDocumentationForColumn.CheckedChanged += new System.EventHandler (this.theIncludeDocumentationForColumn_CheckedChanged);
@@ -289,7 +289,7 @@ namespace ZalveRo
 			this.theIncludeDocumentationForRows.Name = "theIncludeDocumentationForRows";
 			this.theIncludeDocumentationForRows.Size = new System.Drawing.Size (208, 16);
 			this.theIncludeDocumentationForRows.TabIndex = 2;
-			this.theIncludeDocumentationForRows.Text = BBABABBB295.GetString ("theIncludeDocumentationForRowsText", BBABABBA296);
+			this.theIncludeDocumentationForRows.Text = resourceManager.GetString ("theIncludeDocumentationForRowsText", cultureInfo);
 			// The handler is attached before Enabled is set, and setting Enabled does not change
 			// Checked, so no command is raised during setup.
 			this.theIncludeDocumentationForRows.CheckedChanged += new System.EventHandler (this.theIncludeDocumentationForRows_CheckedChanged);
@@ -322,7 +322,7 @@ namespace ZalveRo
 			this.theCreateMatrixButton.Name = "theCreateMatrixButton";
 			this.theCreateMatrixButton.Size = new System.Drawing.Size (138, 56);
 			this.theCreateMatrixButton.TabIndex = 0;
-			this.theCreateMatrixButton.Text = BBABABBB295.GetString ("CreateMatrixButtonText", BBABABBA296);
+			this.theCreateMatrixButton.Text = resourceManager.GetString ("CreateMatrixButtonText", cultureInfo);
 			this.theCreateMatrixButton.Click += new System.EventHandler (this.theCreateMatrixButton_Click);
 			this.theCreateMatrixButton.Enabled = false;
 		}
@@ -339,7 +339,7 @@ namespace ZalveRo
 			// The hyperlink option is added to the panel itself, not the matrix box, but it starts
 			// hidden.
 			this.theHyperlinkinMSExcel.Visible = false;
-			this.theHyperlinkinMSExcel.Text = BBABABBB295.GetString ("theHyperlinkinMSExcelText", BBABABBA296);
+			this.theHyperlinkinMSExcel.Text = resourceManager.GetString ("theHyperlinkinMSExcelText", cultureInfo);
 			this.theHyperlinkinMSExcel.CheckedChanged += new System.EventHandler (this.theHyperlinkinMSExcel_CheckedChanged);
 		}
 

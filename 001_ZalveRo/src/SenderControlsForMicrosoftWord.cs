@@ -28,9 +28,9 @@ namespace ZalveRo
         public SenderControlsForMicrosoftWord(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
             : base()
         {
-            BBABBAAA294 = inConfigurationAppSettings;
-            BBABABBB295 = inResourceManager;
-            BBABABBA296 = inCultureInfo;
+            appSettingsReader = inConfigurationAppSettings;
+            resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
 
             InitializeComponent();
 
@@ -317,7 +317,7 @@ namespace ZalveRo
             this.theCreateTableOfContentsAndIndexTableinWordButton.Name = "theCreateTableOfContentsAndIndexTableinWordButton";
             this.theCreateTableOfContentsAndIndexTableinWordButton.Size = new System.Drawing.Size(216, 24);
             this.theCreateTableOfContentsAndIndexTableinWordButton.TabIndex = 3;
-            this.theCreateTableOfContentsAndIndexTableinWordButton.Text = BBABABBB295.GetString("theCreateTableOfContentsAndIndexTableinWordButtonText", BBABABBA296);
+            this.theCreateTableOfContentsAndIndexTableinWordButton.Text = resourceManager.GetString("theCreateTableOfContentsAndIndexTableinWordButtonText", cultureInfo);
             this.theCreateTableOfContentsAndIndexTableinWordButton.Click += new System.EventHandler(this.theCreateTableOfContentsAndIndexTableinWordButton_Click);
         }
 
@@ -328,7 +328,7 @@ namespace ZalveRo
             this.theExtractDiagramToMSWordButton.Name = "theExtractDiagramToMSWordButton";
             this.theExtractDiagramToMSWordButton.Size = new System.Drawing.Size(202, 48);
             this.theExtractDiagramToMSWordButton.TabIndex = 0;
-            this.theExtractDiagramToMSWordButton.Text = BBABABBB295.GetString("theExtractDiagramToMSWordButtonText", BBABABBA296);
+            this.theExtractDiagramToMSWordButton.Text = resourceManager.GetString("theExtractDiagramToMSWordButtonText", cultureInfo);
             this.theExtractDiagramToMSWordButton.Click += new System.EventHandler(this.theExtractDiagramToMSWordButton_Click);
         }
 
@@ -339,9 +339,9 @@ namespace ZalveRo
             this.theFillExistingTableButton.Name = "theFillExistingTableButton";
             this.theFillExistingTableButton.Size = new System.Drawing.Size(188, 32);
             this.theFillExistingTableButton.TabIndex = 7;
-            this.theFillExistingTableButton.Text = BBABABBB295.GetString("theFillExistingTableButtonText", BBABABBA296);
+            this.theFillExistingTableButton.Text = resourceManager.GetString("theFillExistingTableButtonText", cultureInfo);
             // The tooltip text comes from its own resource key, separate from the button caption.
-            this.AABAAAAA222.SetToolTip(this.theFillExistingTableButton, BBABABBB295.GetString("theFillExistingTableButtonTooltip", BBABABBA296));
+            this.AABAAAAA222.SetToolTip(this.theFillExistingTableButton, resourceManager.GetString("theFillExistingTableButtonTooltip", cultureInfo));
             this.theFillExistingTableButton.Click += new System.EventHandler(this.theFillExistingTableButton_Click);
         }
 
@@ -352,7 +352,7 @@ namespace ZalveRo
             this.theForceMarginsButton.Name = "theForceMarginsButton";
             this.theForceMarginsButton.Size = new System.Drawing.Size(104, 32);
             this.theForceMarginsButton.TabIndex = 5;
-            this.theForceMarginsButton.Text = BBABABBB295.GetString("theForceMarginsButtonText", BBABABBA296);
+            this.theForceMarginsButton.Text = resourceManager.GetString("theForceMarginsButtonText", cultureInfo);
             this.theForceMarginsButton.Click += new System.EventHandler(this.theForceMarginsButton_Click);
         }
 
@@ -363,7 +363,7 @@ namespace ZalveRo
             this.theMakeLandscapeButton.Name = "theMakeLandscapeButton";
             this.theMakeLandscapeButton.Size = new System.Drawing.Size(104, 23);
             this.theMakeLandscapeButton.TabIndex = 4;
-            this.theMakeLandscapeButton.Text = BBABABBB295.GetString("theMakeLandscapeButtonText", BBABABBA296);
+            this.theMakeLandscapeButton.Text = resourceManager.GetString("theMakeLandscapeButtonText", cultureInfo);
             this.theMakeLandscapeButton.Click += new System.EventHandler(this.theMakeLandscapeButton_Click);
         }
 
@@ -374,7 +374,7 @@ namespace ZalveRo
             this.theMakePortraitButton.Name = "theMakePortraitButton";
             this.theMakePortraitButton.Size = new System.Drawing.Size(104, 23);
             this.theMakePortraitButton.TabIndex = 1;
-            this.theMakePortraitButton.Text = BBABABBB295.GetString("theMakePortraitButtonText", BBABABBA296);
+            this.theMakePortraitButton.Text = resourceManager.GetString("theMakePortraitButtonText", cultureInfo);
             this.theMakePortraitButton.Click += new System.EventHandler(this.theMakePortraitButton_Click);
         }
 
@@ -385,7 +385,7 @@ namespace ZalveRo
             this.thePageNumberOnButton.Name = "thePageNumberOnButton";
             this.thePageNumberOnButton.Size = new System.Drawing.Size(104, 32);
             this.thePageNumberOnButton.TabIndex = 2;
-            this.thePageNumberOnButton.Text = BBABABBB295.GetString("thePageNumberOnButtonText", BBABABBA296);
+            this.thePageNumberOnButton.Text = resourceManager.GetString("thePageNumberOnButtonText", cultureInfo);
             this.thePageNumberOnButton.Click += new System.EventHandler(this.thePageNumberOnButton_Click);
         }
 
@@ -396,134 +396,134 @@ namespace ZalveRo
             this.theAutoNumbering.Name = "theAutoNumbering";
             this.theAutoNumbering.Size = new System.Drawing.Size(206, 16);
             this.theAutoNumbering.TabIndex = 0;
-            this.theAutoNumbering.Text = BBABABBB295.GetString("theAutoNumberingText", BBABABBA296);
+            this.theAutoNumbering.Text = resourceManager.GetString("theAutoNumberingText", cultureInfo);
             // Saved-setting keys follow the pattern "MSWordSend" plus the control name. The third
             // argument is the default used when the key has no value.
-            this.theAutoNumbering.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheAutoNumbering", false);
+            this.theAutoNumbering.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheAutoNumbering", false);
             this.theAutoNumbering.CheckedChanged += new System.EventHandler(this.theAutoNumbering_CheckedChanged);
         }
 
         private void HandletheDiagramItemsInTable()
         {
             this.theDiagramItemsInTable.Anchor = theTopLeftRightAnchor;
-            this.theDiagramItemsInTable.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheDiagramItemsInTable", true);
+            this.theDiagramItemsInTable.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheDiagramItemsInTable", true);
             this.theDiagramItemsInTable.Location = new System.Drawing.Point(11, 200);
             this.theDiagramItemsInTable.Name = "theDiagramItemsInTable";
             this.theDiagramItemsInTable.Size = new System.Drawing.Size(202, 32);
             this.theDiagramItemsInTable.TabIndex = 9;
-            this.theDiagramItemsInTable.Text = BBABABBB295.GetString("theDiagramItemsInTableText", BBABABBA296);
+            this.theDiagramItemsInTable.Text = resourceManager.GetString("theDiagramItemsInTableText", cultureInfo);
             this.theDiagramItemsInTable.CheckedChanged += new System.EventHandler(this.theDiagramItemsInTable_CheckedChanged);
         }
 
         private void HandletheDiagramViaClipboard()
         {
             this.theDiagramViaClipboard.Anchor = theTopLeftRightAnchor;
-            this.theDiagramViaClipboard.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheDiagramViaClipboard", true);
+            this.theDiagramViaClipboard.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheDiagramViaClipboard", true);
             this.theDiagramViaClipboard.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theDiagramViaClipboard.Location = new System.Drawing.Point(24, 160);
             this.theDiagramViaClipboard.Name = "theDiagramViaClipboard";
             this.theDiagramViaClipboard.Size = new System.Drawing.Size(164, 15);
             this.theDiagramViaClipboard.TabIndex = 5;
-            this.theDiagramViaClipboard.Text = BBABABBB295.GetString("theDiagramViaClipboardText", BBABABBA296);
+            this.theDiagramViaClipboard.Text = resourceManager.GetString("theDiagramViaClipboardText", cultureInfo);
             this.theDiagramViaClipboard.CheckedChanged += new System.EventHandler(this.theDiagramViaClipboard_CheckedChanged);
         }
 
         private void HandletheExtraColumn()
         {
             this.theExtraColumn.Anchor = theTopLeftRightAnchor;
-            this.theExtraColumn.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheExtraColumn", false);
+            this.theExtraColumn.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheExtraColumn", false);
             this.theExtraColumn.Location = new System.Drawing.Point(9, 110);
             this.theExtraColumn.Name = "theExtraColumn";
             this.theExtraColumn.Size = new System.Drawing.Size(206, 17);
             this.theExtraColumn.TabIndex = 5;
-            this.theExtraColumn.Text = BBABABBB295.GetString("theExtraColumnText", BBABABBA296);
+            this.theExtraColumn.Text = resourceManager.GetString("theExtraColumnText", cultureInfo);
             this.theExtraColumn.CheckedChanged += new System.EventHandler(this.theExtraColumn_CheckedChanged);
         }
 
         private void HandletheHideWordDuring()
         {
             this.theHideWordDuring.Anchor = theTopLeftRightAnchor;
-            this.theHideWordDuring.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheHideWordDuring", false);
+            this.theHideWordDuring.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheHideWordDuring", false);
             this.theHideWordDuring.Location = new System.Drawing.Point(11, 296);
             this.theHideWordDuring.Name = "theHideWordDuring";
             this.theHideWordDuring.Size = new System.Drawing.Size(202, 16);
             this.theHideWordDuring.TabIndex = 1;
-            this.theHideWordDuring.Text = BBABABBB295.GetString("theHideWordDuringText", BBABABBA296);
+            this.theHideWordDuring.Text = resourceManager.GetString("theHideWordDuringText", cultureInfo);
             this.theHideWordDuring.CheckedChanged += new System.EventHandler(this.theHideWordDuring_CheckedChanged);
         }
 
         private void HandletheHyperlinkinMSWord()
         {
             this.theHyperlinkinMSWord.Anchor = theTopLeftRightAnchor;
-            this.theHyperlinkinMSWord.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheHyperlinkinMSWord", false);
+            this.theHyperlinkinMSWord.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheHyperlinkinMSWord", false);
             this.theHyperlinkinMSWord.Location = new System.Drawing.Point(9, 172);
             this.theHyperlinkinMSWord.Name = "theHyperlinkinMSWord";
             this.theHyperlinkinMSWord.Size = new System.Drawing.Size(202, 24);
             this.theHyperlinkinMSWord.TabIndex = 8;
-            this.theHyperlinkinMSWord.Text = BBABABBB295.GetString("theHyperlinkinMSWordText", BBABABBA296);
+            this.theHyperlinkinMSWord.Text = resourceManager.GetString("theHyperlinkinMSWordText", cultureInfo);
             this.theHyperlinkinMSWord.CheckedChanged += new System.EventHandler(this.theHyperlinkinMSWord_CheckedChanged);
         }
 
         private void HandletheIncludeDocumentation()
         {
             this.theIncludeDocumentation.Anchor = theTopLeftRightAnchor;
-            this.theIncludeDocumentation.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeDocumentation", true);
+            this.theIncludeDocumentation.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeDocumentation", true);
             this.theIncludeDocumentation.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeDocumentation.Location = new System.Drawing.Point(9, 24);
             this.theIncludeDocumentation.Name = "theIncludeDocumentation";
             this.theIncludeDocumentation.Size = new System.Drawing.Size(202, 16);
             this.theIncludeDocumentation.TabIndex = 1;
-            this.theIncludeDocumentation.Text = BBABABBB295.GetString("theIncludeDocumentationText", BBABABBA296);
+            this.theIncludeDocumentation.Text = resourceManager.GetString("theIncludeDocumentationText", cultureInfo);
             this.theIncludeDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeDocumentation_CheckedChanged);
         }
 
         private void HandletheIncludeGraphic()
         {
             this.theIncludeGraphic.Anchor = theTopLeftRightAnchor;
-            this.theIncludeGraphic.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeGraphic", true);
+            this.theIncludeGraphic.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeGraphic", true);
             this.theIncludeGraphic.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeGraphic.Location = new System.Drawing.Point(24, 112);
             this.theIncludeGraphic.Name = "theIncludeGraphic";
             this.theIncludeGraphic.Size = new System.Drawing.Size(180, 16);
             this.theIncludeGraphic.TabIndex = 3;
-            this.theIncludeGraphic.Text = BBABABBB295.GetString("theIncludeGraphicText", BBABABBA296);
+            this.theIncludeGraphic.Text = resourceManager.GetString("theIncludeGraphicText", cultureInfo);
             this.theIncludeGraphic.CheckedChanged += new System.EventHandler(this.theIncludeGraphic_CheckedChanged);
         }
 
         private void HandletheIncludeLinks()
         {
             this.theIncludeLinks.Anchor = theTopLeftRightAnchor;
-            this.theIncludeLinks.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeLinks", true);
+            this.theIncludeLinks.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeLinks", true);
             this.theIncludeLinks.Location = new System.Drawing.Point(24, 64);
             this.theIncludeLinks.Name = "theIncludeLinks";
             this.theIncludeLinks.Size = new System.Drawing.Size(172, 16);
             this.theIncludeLinks.TabIndex = 1;
-            this.theIncludeLinks.Text = BBABABBB295.GetString("theIncludeLinksText", BBABABBA296);
-            this.AABAAAAA222.SetToolTip(this.theIncludeLinks, BBABABBB295.GetString("theIncludeLinksTooltip", BBABABBA296));
+            this.theIncludeLinks.Text = resourceManager.GetString("theIncludeLinksText", cultureInfo);
+            this.AABAAAAA222.SetToolTip(this.theIncludeLinks, resourceManager.GetString("theIncludeLinksTooltip", cultureInfo));
             this.theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
         }
 
         private void HandletheIncludeParentinModel()
         {
             this.theIncludeParentinModel.Anchor = theTopLeftRightAnchor;
-            this.theIncludeParentinModel.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeParentinModel", false);
+            this.theIncludeParentinModel.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeParentinModel", false);
             this.theIncludeParentinModel.Location = new System.Drawing.Point(9, 67);
             this.theIncludeParentinModel.Name = "theIncludeParentinModel";
             this.theIncludeParentinModel.Size = new System.Drawing.Size(198, 16);
             this.theIncludeParentinModel.TabIndex = 3;
-            this.theIncludeParentinModel.Text = BBABABBB295.GetString("theIncludeParentinModelText", BBABABBA296);
+            this.theIncludeParentinModel.Text = resourceManager.GetString("theIncludeParentinModelText", cultureInfo);
             this.theIncludeParentinModel.CheckedChanged += new System.EventHandler(this.theIncludeParentinModel_CheckedChanged);
         }
 
         private void HandletheIncludePlaceinModel()
         {
             this.theIncludePlaceinModel.Anchor = theTopLeftRightAnchor;
-            this.theIncludePlaceinModel.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludePlaceinModel", false);
+            this.theIncludePlaceinModel.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludePlaceinModel", false);
             this.theIncludePlaceinModel.Location = new System.Drawing.Point(9, 44);
             this.theIncludePlaceinModel.Name = "theIncludePlaceinModel";
             this.theIncludePlaceinModel.Size = new System.Drawing.Size(202, 16);
             this.theIncludePlaceinModel.TabIndex = 2;
-            this.theIncludePlaceinModel.Text = BBABABBB295.GetString("theIncludePlaceinModelText", BBABABBA296);
+            this.theIncludePlaceinModel.Text = resourceManager.GetString("theIncludePlaceinModelText", cultureInfo);
             this.theIncludePlaceinModel.CheckedChanged += new System.EventHandler(this.theIncludePlaceinModel_CheckedChanged);
         }
 
@@ -534,72 +534,72 @@ namespace ZalveRo
             this.theIncludeStereotype.Name = "theIncludeStereotype";
             this.theIncludeStereotype.Size = new System.Drawing.Size(206, 16);
             this.theIncludeStereotype.TabIndex = 4;
-            this.theIncludeStereotype.Text = BBABABBB295.GetString("theIncludeStereotypeText", BBABABBA296);
-            this.theIncludeStereotype.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeStereotype", false);
+            this.theIncludeStereotype.Text = resourceManager.GetString("theIncludeStereotypeText", cultureInfo);
+            this.theIncludeStereotype.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeStereotype", false);
             this.theIncludeStereotype.CheckedChanged += new System.EventHandler(this.theIncludeStereotype_CheckedChanged);
         }
 
         private void HandletheIncludeTable()
         {
             this.theIncludeTable.Anchor = theTopLeftRightAnchor;
-            this.theIncludeTable.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheIncludeTable", true);
+            this.theIncludeTable.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeTable", true);
             this.theIncludeTable.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theIncludeTable.Location = new System.Drawing.Point(24, 88);
             this.theIncludeTable.Name = "theIncludeTable";
             this.theIncludeTable.Size = new System.Drawing.Size(180, 20);
             this.theIncludeTable.TabIndex = 2;
-            this.theIncludeTable.Text = BBABABBB295.GetString("theIncludeTableText", BBABABBA296);
+            this.theIncludeTable.Text = resourceManager.GetString("theIncludeTableText", cultureInfo);
             this.theIncludeTable.CheckedChanged += new System.EventHandler(this.theIncludeTable_CheckedChanged);
         }
 
         private void HandletheItemIDAsComment()
         {
             this.theItemIDAsComment.Anchor = theTopLeftRightAnchor;
-            this.theItemIDAsComment.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheItemIDAsComment", false);
+            this.theItemIDAsComment.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheItemIDAsComment", false);
             this.theItemIDAsComment.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theItemIDAsComment.Location = new System.Drawing.Point(9, 134);
             this.theItemIDAsComment.Name = "theItemIDAsComment";
             this.theItemIDAsComment.Size = new System.Drawing.Size(206, 16);
             this.theItemIDAsComment.TabIndex = 6;
-            this.theItemIDAsComment.Text = BBABABBB295.GetString("theItemIDAsCommentText", BBABABBA296);
+            this.theItemIDAsComment.Text = resourceManager.GetString("theItemIDAsCommentText", cultureInfo);
             this.theItemIDAsComment.CheckedChanged += new System.EventHandler(this.theItemIDAsComment_CheckedChanged);
         }
 
         private void HandletheMoveToEnd()
         {
             this.theMoveToEnd.Anchor = theTopLeftRightAnchor;
-            this.theMoveToEnd.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheMoveToEnd", true);
+            this.theMoveToEnd.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheMoveToEnd", true);
             this.theMoveToEnd.CheckState = System.Windows.Forms.CheckState.Checked;
             this.theMoveToEnd.Location = new System.Drawing.Point(11, 272);
             this.theMoveToEnd.Name = "theMoveToEnd";
             this.theMoveToEnd.Size = new System.Drawing.Size(184, 16);
             this.theMoveToEnd.TabIndex = 0;
-            this.theMoveToEnd.Text = BBABABBB295.GetString("theMoveToEndText", BBABABBA296);
+            this.theMoveToEnd.Text = resourceManager.GetString("theMoveToEndText", cultureInfo);
             this.theMoveToEnd.CheckedChanged += new System.EventHandler(this.theMoveToEnd_CheckedChanged);
         }
 
         private void HandletheNumbersInImage()
         {
             this.theNumbersInImage.Anchor = theTopLeftRightAnchor;
-            this.theNumbersInImage.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheNumbersInImage", false);
+            this.theNumbersInImage.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheNumbersInImage", false);
             this.theNumbersInImage.Location = new System.Drawing.Point(24, 184);
             this.theNumbersInImage.Name = "theNumbersInImage";
             this.theNumbersInImage.Size = new System.Drawing.Size(172, 16);
             this.theNumbersInImage.TabIndex = 6;
-            this.theNumbersInImage.Text = BBABABBB295.GetString("theNumbersInImageText", BBABABBA296);
+            this.theNumbersInImage.Text = resourceManager.GetString("theNumbersInImageText", cultureInfo);
             this.theNumbersInImage.CheckedChanged += new System.EventHandler(this.theNumbersInImage_CheckedChanged);
         }
 
         private void HandlethePageBreak()
         {
             this.thePageBreak.Anchor = theTopLeftRightAnchor;
-            this.thePageBreak.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendthePageBreak", true);
+            this.thePageBreak.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendthePageBreak", true);
             this.thePageBreak.CheckState = System.Windows.Forms.CheckState.Checked;
             this.thePageBreak.Location = new System.Drawing.Point(24, 136);
             this.thePageBreak.Name = "thePageBreak";
             this.thePageBreak.Size = new System.Drawing.Size(180, 17);
             this.thePageBreak.TabIndex = 4;
-            this.thePageBreak.Text = BBABABBB295.GetString("thePageBreakText", BBABABBA296);
+            this.thePageBreak.Text = resourceManager.GetString("thePageBreakText", cultureInfo);
             this.thePageBreak.CheckedChanged += new System.EventHandler(this.thePageBreak_CheckedChanged);
         }
 
@@ -608,25 +608,25 @@ namespace ZalveRo
             this.thePlaceDiagramHeaderInTable.Anchor = theTopLeftRightAnchor;
             this.thePlaceDiagramHeaderInTable.Checked = false;
             // The setting default here is true.
-            this.thePlaceDiagramHeaderInTable.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendthePlaceDiagramHeaderInTable", true);
+            this.thePlaceDiagramHeaderInTable.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendthePlaceDiagramHeaderInTable", true);
             this.thePlaceDiagramHeaderInTable.CheckState = System.Windows.Forms.CheckState.Checked;
             this.thePlaceDiagramHeaderInTable.Location = new System.Drawing.Point(11, 240);
             this.thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
             this.thePlaceDiagramHeaderInTable.Size = new System.Drawing.Size(202, 17);
             this.thePlaceDiagramHeaderInTable.TabIndex = 10;
-            this.thePlaceDiagramHeaderInTable.Text = BBABABBB295.GetString("thePlaceDiagramHeaderInTableText", BBABABBA296);
+            this.thePlaceDiagramHeaderInTable.Text = resourceManager.GetString("thePlaceDiagramHeaderInTableText", cultureInfo);
             this.thePlaceDiagramHeaderInTable.CheckedChanged += new System.EventHandler(this.thePlaceDiagramHeaderInTable_CheckedChanged);
         }
 
         private void HandletheShading()
         {
             this.theShading.Anchor = theTopLeftRightAnchor;
-            this.theShading.Checked = BBBBAAAB269(BBABBAAA294, "MSWordSendtheShading", false);
+            this.theShading.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheShading", false);
             this.theShading.Location = new System.Drawing.Point(9, 155);
             this.theShading.Name = "theShading";
             this.theShading.Size = new System.Drawing.Size(202, 17);
             this.theShading.TabIndex = 7;
-            this.theShading.Text = BBABABBB295.GetString("theShadingText", BBABABBA296);
+            this.theShading.Text = resourceManager.GetString("theShadingText", cultureInfo);
             this.theShading.CheckedChanged += new System.EventHandler(this.theShading_CheckedChanged);
         }
 
@@ -639,14 +639,14 @@ namespace ZalveRo
             // The item order matters. SendTangoWordInstruction passes the selected index, not the
             // text, so reordering these resource keys changes the meaning of each index sent.
             this.InsertAtPointUsingComboBox.Items.AddRange(new object[] {
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText001", BBABABBA296),  
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText002", BBABABBA296),  
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText003", BBABABBA296),  
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText004", BBABABBA296),  
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText005", BBABABBA296),  
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText006", BBABABBA296),  
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText007", BBABABBA296),  
-				BBABABBB295.GetString("InsertAtPointUsingComboBoxItemText008", BBABABBA296)});
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText001", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText002", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText003", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText004", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText005", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText006", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText007", cultureInfo),  
+				resourceManager.GetString("InsertAtPointUsingComboBoxItemText008", cultureInfo)});
             this.InsertAtPointUsingComboBox.Location = new System.Drawing.Point(8, 72);
             // Eight matches the number of items, so the whole list shows without scrolling.
             this.InsertAtPointUsingComboBox.MaxDropDownItems = 8;
@@ -667,7 +667,7 @@ namespace ZalveRo
             this.theSendToExistingTableGroupBox.TabStop = false;
             // The box starts collapsed. Its height is set to 96 above and then cut to 16 below,
             // and it uses the hover caption text until the mouse rests on it.
-            this.theSendToExistingTableGroupBox.Text = BBABABBB295.GetString("theSendToExistingTableGroupBoxTextHover", BBABABBA296);
+            this.theSendToExistingTableGroupBox.Text = resourceManager.GetString("theSendToExistingTableGroupBoxTextHover", cultureInfo);
             this.theSendToExistingTableGroupBox.HoverTopColor = System.Drawing.Color.Gainsboro;
             this.theSendToExistingTableGroupBox.HoverBottomColor = System.Drawing.Color.Ivory;
             // These are properties of ExpandingGroupBox. Their effect is defined by that class.
@@ -685,7 +685,7 @@ namespace ZalveRo
             // Hovering expands the box to its full 96-pixel height, which reveals the fill button
             // and combo box, and swaps in the normal caption.
             this.theSendToExistingTableGroupBox.Height = 96;
-            this.theSendToExistingTableGroupBox.Text = BBABABBB295.GetString("theSendToExistingTableGroupBoxText", BBABABBA296);
+            this.theSendToExistingTableGroupBox.Text = resourceManager.GetString("theSendToExistingTableGroupBoxText", cultureInfo);
         }
 
         private void HandlethetheWordTabControl()
@@ -718,7 +718,7 @@ namespace ZalveRo
             this.theDiagramToWordTabPage.Name = "theDiagramToWordTabPage";
             this.theDiagramToWordTabPage.Size = new System.Drawing.Size(224, 315);
             this.theDiagramToWordTabPage.TabIndex = 0;
-            this.theDiagramToWordTabPage.Text = BBABABBB295.GetString("theDiagramToWordTabPageText", BBABABBA296);
+            this.theDiagramToWordTabPage.Text = resourceManager.GetString("theDiagramToWordTabPageText", cultureInfo);
 
             this.theDiagramToWordTabPage.Controls.Add(this.theIncludeLinks);
             this.theDiagramToWordTabPage.Controls.Add(this.theNumbersInImage);
@@ -736,7 +736,7 @@ namespace ZalveRo
             this.theSettingsTabPage.Name = "theSettingsTabPage";
             this.theSettingsTabPage.Size = new System.Drawing.Size(224, 315);
             this.theSettingsTabPage.TabIndex = 2;
-            this.theSettingsTabPage.Text = BBABABBB295.GetString("theSettingsTabPageText", BBABABBA296);
+            this.theSettingsTabPage.Text = resourceManager.GetString("theSettingsTabPageText", cultureInfo);
             // Only the selected first page starts visible.
             this.theSettingsTabPage.Visible = false;
 

@@ -102,11 +102,11 @@ namespace ZalveRo
 				string inWebBrowserStartCommand, bool inDisplayCompleteMessage)
 		{
 			// save our local NOT global (like UserTalking) variables
-			this.BBABBAAA294 = inConfigurationAppSettings;
+			this.appSettingsReader = inConfigurationAppSettings;
 			// These are kept per instance and used by every Add method below, so they must be
 			// assigned before any control is built.
-			this.BBABABBB295 = inResourceManager;
-			this.BBABABBA296 = inCultureInfo;
+			this.resourceManager = inResourceManager;
+			this.cultureInfo = inCultureInfo;
 			this.AABABAAB213 = inWebBrowserStartCommand;
 			this.AABABAAA214 = inDisplayCompleteMessage;
 
@@ -330,7 +330,7 @@ namespace ZalveRo
 			theExtractToWebButton.Name = "theExtractToWebButton";
 			theExtractToWebButton.Size = new System.Drawing.Size(315, 48);
 			theExtractToWebButton.TabIndex = 0;
-			theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonText", BBABABBA296);
+			theExtractToWebButton.Text = resourceManager.GetString("theExtractToWebButtonText", cultureInfo);
 			theExtractToWebButton.Click += new System.EventHandler(this.theExtractToWebButton_Click);
 		}
 
@@ -342,12 +342,12 @@ namespace ZalveRo
 			theIncludeHyperlinksWithinDocumentation.Anchor = theTopLeftRightAnchor;
 			// Without a stored setting this box starts unchecked. The table-related boxes default
 			// to checked.
-			theIncludeHyperlinksWithinDocumentation.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeHyperlinksWithinDocumentation", false);
+			theIncludeHyperlinksWithinDocumentation.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeHyperlinksWithinDocumentation", false);
 			theIncludeHyperlinksWithinDocumentation.Location = new System.Drawing.Point(8, 192);
 			theIncludeHyperlinksWithinDocumentation.Name = "theIncludeHyperlinksWithinDocumentation";
 			theIncludeHyperlinksWithinDocumentation.Size = new System.Drawing.Size(304, 16);
 			theIncludeHyperlinksWithinDocumentation.TabIndex = 11;
-			theIncludeHyperlinksWithinDocumentation.Text = BBABABBB295.GetString("theIncludeHyperlinksWithinDocumentationText", BBABABBA296);
+			theIncludeHyperlinksWithinDocumentation.Text = resourceManager.GetString("theIncludeHyperlinksWithinDocumentationText", cultureInfo);
 			this.theIncludeHyperlinksWithinDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeHyperlinksWithinDocumentation_CheckedChanged);
 		}
 
@@ -357,13 +357,13 @@ namespace ZalveRo
 		private void AddTheIncludeToolbar_CheckedChanged()
 		{
 			theIncludeToolbar.Anchor = theTopLeftRightAnchor;
-			theIncludeToolbar.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeToolbar", false);
+			theIncludeToolbar.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeToolbar", false);
 			theIncludeToolbar.CheckState = System.Windows.Forms.CheckState.Checked;
 			theIncludeToolbar.Location = new System.Drawing.Point(8, 112);
 			theIncludeToolbar.Name = "theIncludeToolbar";
 			theIncludeToolbar.Size = new System.Drawing.Size(304, 16);
 			theIncludeToolbar.TabIndex = 6;
-			theIncludeToolbar.Text = BBABABBB295.GetString("theIncludeToolbarText", BBABABBA296);
+			theIncludeToolbar.Text = resourceManager.GetString("theIncludeToolbarText", cultureInfo);
 			this.theIncludeToolbar.CheckedChanged += new System.EventHandler(this.theIncludeToolbar_CheckedChanged);
 		}
 
@@ -373,12 +373,12 @@ namespace ZalveRo
 		private void AddTheIncludeOnlyItemsWithDocumentationInTables_CheckedChanged()
 		{
 			theIncludeOnlyItemsWithDocumentationInTables.Anchor = theTopLeftRightAnchor;
-			theIncludeOnlyItemsWithDocumentationInTables.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeOnlyItemsWithDocumentationInTables", true);
+			theIncludeOnlyItemsWithDocumentationInTables.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeOnlyItemsWithDocumentationInTables", true);
 			theIncludeOnlyItemsWithDocumentationInTables.Location = new System.Drawing.Point(8, 176);
 			theIncludeOnlyItemsWithDocumentationInTables.Name = "theIncludeOnlyItemsWithDocumentationInTables";
 			theIncludeOnlyItemsWithDocumentationInTables.Size = new System.Drawing.Size(304, 16);
 			theIncludeOnlyItemsWithDocumentationInTables.TabIndex = 10;
-			theIncludeOnlyItemsWithDocumentationInTables.Text = BBABABBB295.GetString("theIncludeOnlyItemsWithDocumentationInTablesText", BBABABBA296);
+			theIncludeOnlyItemsWithDocumentationInTables.Text = resourceManager.GetString("theIncludeOnlyItemsWithDocumentationInTablesText", cultureInfo);
 			this.theIncludeOnlyItemsWithDocumentationInTables.CheckedChanged += new System.EventHandler(this.theIncludeOnlyItemsWithDocumentationInTables_CheckedChanged);
 		}
 
@@ -388,12 +388,12 @@ namespace ZalveRo
 		private void AddTheTablesWithColumns_CheckChanged()
 		{
 			theTablesWithColumns.Anchor = theTopLeftRightAnchor;
-			theTablesWithColumns.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheTablesWithColumns", true);
+			theTablesWithColumns.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheTablesWithColumns", true);
 			theTablesWithColumns.Location = new System.Drawing.Point(8, 160);
 			theTablesWithColumns.Name = "theTablesWithColumns";
 			theTablesWithColumns.Size = new System.Drawing.Size(304, 16);
 			theTablesWithColumns.TabIndex = 9;
-			theTablesWithColumns.Text = BBABABBB295.GetString("theTablesWithColumnsText", BBABABBA296);
+			theTablesWithColumns.Text = resourceManager.GetString("theTablesWithColumnsText", cultureInfo);
 			this.theTablesWithColumns.CheckedChanged += new System.EventHandler(this.theTablesWithColumns_CheckChanged);
 		}
 
@@ -403,13 +403,13 @@ namespace ZalveRo
 		private void AddTheIncludeAppearsWithinTables_CheckedChanged()
 		{
 			theIncludeAppearsWithinTables.Anchor = theTopLeftRightAnchor;
-			theIncludeAppearsWithinTables.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeAppearsWithinTables", true);
+			theIncludeAppearsWithinTables.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeAppearsWithinTables", true);
 			theIncludeAppearsWithinTables.CheckState = System.Windows.Forms.CheckState.Checked;
 			theIncludeAppearsWithinTables.Location = new System.Drawing.Point(8, 128);
 			theIncludeAppearsWithinTables.Name = "theIncludeAppearsWithinTables";
 			theIncludeAppearsWithinTables.Size = new System.Drawing.Size(304, 16);
 			theIncludeAppearsWithinTables.TabIndex = 7;
-			theIncludeAppearsWithinTables.Text = BBABABBB295.GetString("theIncludeAppearsWithinTablesText", BBABABBA296);
+			theIncludeAppearsWithinTables.Text = resourceManager.GetString("theIncludeAppearsWithinTablesText", cultureInfo);
 			this.theIncludeAppearsWithinTables.CheckedChanged += new System.EventHandler(this.theIncludeAppearsWithinTables_CheckedChanged);
 		}
 
@@ -419,13 +419,13 @@ namespace ZalveRo
 		private void AddTheIncludeLinksFromAnToTables_CheckedChanged()
 		{
 			theIncludeLinksFromAnToTables.Anchor = theTopLeftRightAnchor;
-			theIncludeLinksFromAnToTables.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheIncludeLinksFromAnToTables", true);
+			theIncludeLinksFromAnToTables.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeLinksFromAnToTables", true);
 			theIncludeLinksFromAnToTables.CheckState = System.Windows.Forms.CheckState.Checked;
 			theIncludeLinksFromAnToTables.Location = new System.Drawing.Point(8, 144);
 			theIncludeLinksFromAnToTables.Name = "theIncludeLinksFromAnToTables";
 			theIncludeLinksFromAnToTables.Size = new System.Drawing.Size(304, 16);
 			theIncludeLinksFromAnToTables.TabIndex = 8;
-			theIncludeLinksFromAnToTables.Text = BBABABBB295.GetString("theIncludeLinksFromAnToTablesText", BBABABBA296);
+			theIncludeLinksFromAnToTables.Text = resourceManager.GetString("theIncludeLinksFromAnToTablesText", cultureInfo);
 			this.theIncludeLinksFromAnToTables.CheckedChanged += new System.EventHandler(this.theIncludeLinksFromAnToTables_CheckedChanged);
 		}
 
@@ -440,12 +440,12 @@ namespace ZalveRo
 			theMakeSnapShot.Name = "theMakeSnapShot";
 			theMakeSnapShot.Size = new System.Drawing.Size(304, 16);
 			theMakeSnapShot.TabIndex = 0;
-			theMakeSnapShot.Text = BBABABBB295.GetString("theMakeSnapShotText", BBABABBA296);
+			theMakeSnapShot.Text = resourceManager.GetString("theMakeSnapShotText", cultureInfo);
 			this.theMakeSnapShot.CheckedChanged += new System.EventHandler(this.theMakeSnapShot_CheckedChanged);
 			// Checked is assigned after the handler is attached, so a stored value that changes
 			// the state is reported through OnIndicateAction. CheckState was set to Checked above,
 			// so a stored true raises no event, and only a stored false is reported.
-			theMakeSnapShot.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheMakeSnapShot", false);     // must come after
+			theMakeSnapShot.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheMakeSnapShot", false);     // must come after
 		}
 
 		/// <summary>
@@ -459,11 +459,11 @@ namespace ZalveRo
 			theOpenShapeSnapShot.Name = "theOpenShapeSnapShot";
 			theOpenShapeSnapShot.Size = new System.Drawing.Size(304, 16);
 			theOpenShapeSnapShot.TabIndex = 5;
-			theOpenShapeSnapShot.Text = BBABABBB295.GetString("theOpenShapeSnapShotText", BBABABBA296);
+			theOpenShapeSnapShot.Text = resourceManager.GetString("theOpenShapeSnapShotText", cultureInfo);
 			this.theOpenShapeSnapShot.CheckedChanged += new System.EventHandler(this.theOpenShapeSnapShot_CheckedChanged);
 			// Same order as the make-snapshot box. The handler is attached first, and the stored
 			// value is applied afterwards, so a change from the preset Checked state is reported.
-			theOpenShapeSnapShot.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheOpenShapeSnapShot", false);    // must come after
+			theOpenShapeSnapShot.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheOpenShapeSnapShot", false);    // must come after
 		}
 
 		/// <summary>
@@ -475,12 +475,12 @@ namespace ZalveRo
 			theOpenWebSite.AutoSize = true;
 			theOpenWebSite.CheckAlign = System.Drawing.ContentAlignment.TopLeft;
 			// Opening the site after a send is on unless the setting turns it off.
-			theOpenWebSite.Checked = BBBBAAAB269(BBABBAAA294, "WebSendtheOpenWebSite", true);
+			theOpenWebSite.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheOpenWebSite", true);
 			theOpenWebSite.Location = new System.Drawing.Point(8, 60);
 			theOpenWebSite.Name = "theOpenWebSite";
 			theOpenWebSite.Size = new System.Drawing.Size(16, 200);
 			theOpenWebSite.TabIndex = 1;
-			theOpenWebSite.Text = BBABABBB295.GetString("theOpenWebSiteText", BBABABBA296);
+			theOpenWebSite.Text = resourceManager.GetString("theOpenWebSiteText", cultureInfo);
 			this.theOpenWebSite.CheckedChanged += new System.EventHandler(this.theOpenWebSite_CheckedChanged);
 		}
 
@@ -495,7 +495,7 @@ namespace ZalveRo
 			theShapeSnapShotGroupBox.Size = new System.Drawing.Size(320, 160);
 			theShapeSnapShotGroupBox.TabIndex = 16;
 			theShapeSnapShotGroupBox.TabStop = false;
-			theShapeSnapShotGroupBox.Text = BBABABBB295.GetString("theShapeSnapShotGroupBoxTextHover", BBABABBA296);
+			theShapeSnapShotGroupBox.Text = resourceManager.GetString("theShapeSnapShotGroupBoxTextHover", cultureInfo);
 			theShapeSnapShotGroupBox.GradientStartColor = Color.Gainsboro;
 			theShapeSnapShotGroupBox.GradientEndColor = Color.Ivory;
 			theShapeSnapShotGroupBox.GradientAngle = 90f;
@@ -522,7 +522,7 @@ namespace ZalveRo
 		{	
 			// bring in from the side
 			theShapeSnapShotGroupBox.Height = 160;
-			theShapeSnapShotGroupBox.Text = BBABABBB295.GetString("theShapeSnapShotGroupBoxText", BBABABBA296);
+			theShapeSnapShotGroupBox.Text = resourceManager.GetString("theShapeSnapShotGroupBoxText", cultureInfo);
 		}
 
 		/// <summary>
@@ -536,7 +536,7 @@ namespace ZalveRo
 			theWebSettingsGroupBox.Size = new System.Drawing.Size(320, 296);
 			theWebSettingsGroupBox.TabIndex = 17;
 			theWebSettingsGroupBox.TabStop = false;
-			theWebSettingsGroupBox.Text = BBABABBB295.GetString("theWebSettingsGroupBoxTextHover", BBABABBA296);
+			theWebSettingsGroupBox.Text = resourceManager.GetString("theWebSettingsGroupBoxTextHover", cultureInfo);
 			theWebSettingsGroupBox.GradientStartColor = Color.Gainsboro;
 			theWebSettingsGroupBox.GradientEndColor = Color.Ivory;
 			theWebSettingsGroupBox.GradientAngle = 90f;
@@ -569,7 +569,7 @@ namespace ZalveRo
 		{	
 			// bring in from the side
 			theWebSettingsGroupBox.Height = 296;
-			theWebSettingsGroupBox.Text = BBABABBB295.GetString("theWebSettingsGroupBoxText", BBABABBA296);
+			theWebSettingsGroupBox.Text = resourceManager.GetString("theWebSettingsGroupBoxText", cultureInfo);
 		}
 
 		/// <summary>
@@ -582,7 +582,7 @@ namespace ZalveRo
 			theEmailAddressForCommentsLabel.Name = "theEmailAddressForCommentsLabel";
 			theEmailAddressForCommentsLabel.Size = new System.Drawing.Size(304, 16);
 			theEmailAddressForCommentsLabel.TabIndex = 2;
-			theEmailAddressForCommentsLabel.Text = BBABABBB295.GetString("theEmailAddressForCommentsLabelText", BBABABBA296);
+			theEmailAddressForCommentsLabel.Text = resourceManager.GetString("theEmailAddressForCommentsLabelText", cultureInfo);
 		}
 
 		/// <summary>
@@ -595,7 +595,7 @@ namespace ZalveRo
 			theOnEveryPageAtBottomLabel.Name = "theOnEveryPageAtBottomLabel";
 			theOnEveryPageAtBottomLabel.Size = new System.Drawing.Size(304, 16);
 			theOnEveryPageAtBottomLabel.TabIndex = 12;
-			theOnEveryPageAtBottomLabel.Text = BBABABBB295.GetString("theOnEveryPageAtBottomLabelText", BBABABBA296);
+			theOnEveryPageAtBottomLabel.Text = resourceManager.GetString("theOnEveryPageAtBottomLabelText", cultureInfo);
 		}
 
 		/// <summary>
@@ -608,7 +608,7 @@ namespace ZalveRo
 			theOnEveryPageAtTopLabel.Name = "theOnEveryPageAtTopLabel";
 			theOnEveryPageAtTopLabel.Size = new System.Drawing.Size(304, 16);
 			theOnEveryPageAtTopLabel.TabIndex = 4;
-			theOnEveryPageAtTopLabel.Text = BBABABBB295.GetString("theOnEveryPageAtTopLabelText", BBABABBA296);
+			theOnEveryPageAtTopLabel.Text = resourceManager.GetString("theOnEveryPageAtTopLabelText", cultureInfo);
 		}
 
 		/// <summary>
@@ -621,7 +621,7 @@ namespace ZalveRo
 			theShapeSnapShotFileNameLabel.Name = "theShapeSnapShotFileNameLabel";
 			theShapeSnapShotFileNameLabel.Size = new System.Drawing.Size(304, 16);
 			theShapeSnapShotFileNameLabel.TabIndex = 1;
-			theShapeSnapShotFileNameLabel.Text = BBABABBB295.GetString("theShapeSnapShotFileNameLabelText", BBABABBA296);
+			theShapeSnapShotFileNameLabel.Text = resourceManager.GetString("theShapeSnapShotFileNameLabelText", cultureInfo);
 		}
 
 		/// <summary>
@@ -634,7 +634,7 @@ namespace ZalveRo
 			theShapeSnapShotTitleLabel.Name = "theShapeSnapShotTitleLabel";
 			theShapeSnapShotTitleLabel.Size = new System.Drawing.Size(304, 16);
 			theShapeSnapShotTitleLabel.TabIndex = 3;
-			theShapeSnapShotTitleLabel.Text = BBABABBB295.GetString("theShapeSnapShotTitleLabelText", BBABABBA296);
+			theShapeSnapShotTitleLabel.Text = resourceManager.GetString("theShapeSnapShotTitleLabelText", cultureInfo);
 		}
 
 		/// <summary>
@@ -648,7 +648,7 @@ namespace ZalveRo
 			theSendToLinkLabel.Size = new System.Drawing.Size(304, 16);
 			theSendToLinkLabel.TabIndex = 14;
 			theSendToLinkLabel.TabStop = true;
-			theSendToLinkLabel.Text = BBABABBB295.GetString("theSendToLinkLabelText", BBABABBA296);
+			theSendToLinkLabel.Text = resourceManager.GetString("theSendToLinkLabelText", cultureInfo);
 			this.theSendToLinkLabel.LinkClicked+=new LinkLabelLinkClickedEventHandler(theSendToLinkLabel_LinkClicked);
 		}
 
@@ -665,7 +665,7 @@ namespace ZalveRo
 			
 			// TextChanged is attached before Text is set, so the loaded value is reported to the
 			// host as SendToLaunchPointString when the panel is built.
-			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "WebSendToLaunchPoint", "c:\\temp");
+			string AppSettingsValue = BBBBAAAB269(appSettingsReader, "WebSendToLaunchPoint", "c:\\temp");
 
 			theSendToLaunchPoint.TextChanged += new System.EventHandler(this.theSendToLaunchPoint_TextChanged);
 
@@ -673,7 +673,7 @@ namespace ZalveRo
 			// of the default passed to GetAppSetting.
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theSendToLaunchPoint.Text = BBABABBB295.GetString("theSendToLaunchPointText", BBABABBA296);					
+				theSendToLaunchPoint.Text = resourceManager.GetString("theSendToLaunchPointText", cultureInfo);					
 			}
 			else
 			{
@@ -694,13 +694,13 @@ namespace ZalveRo
 			
 			// As with the launch point, TextChanged is attached before the text is loaded, so the
 			// initial address is reported to the host.
-			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "CommentToEmailAccount", "yourcontact@vendor.example");
+			string AppSettingsValue = BBBBAAAB269(appSettingsReader, "CommentToEmailAccount", "yourcontact@vendor.example");
 
 			theCommentToEmailAccount.TextChanged += new System.EventHandler(this.theCommentToEmailAccount_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theCommentToEmailAccount.Text = BBABABBB295.GetString("theCommentToEmailAccountText", BBABABBA296);						// from the satellite assembly
+				theCommentToEmailAccount.Text = resourceManager.GetString("theCommentToEmailAccountText", cultureInfo);						// from the satellite assembly
 			}
 			else
 			{
@@ -721,13 +721,13 @@ namespace ZalveRo
 			
 			// The stored value is loaded after the handler is attached, so the initial footer text
 			// is reported as OnEveryPageAtTop1String.
-			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "WebSendOnEveryPageAtBottom", "ZalveRo - Browser with a Brain");
+			string AppSettingsValue = BBBBAAAB269(appSettingsReader, "WebSendOnEveryPageAtBottom", "ZalveRo - Browser with a Brain");
 
 			theOnEveryPageAtBottom.TextChanged += new System.EventHandler(this.theOnEveryPageAtBottom_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theOnEveryPageAtBottom.Text = BBABABBB295.GetString("theOnEveryPageAtBottomText", BBABABBA296);					
+				theOnEveryPageAtBottom.Text = resourceManager.GetString("theOnEveryPageAtBottomText", cultureInfo);					
 			}
 			else
 			{
@@ -748,13 +748,13 @@ namespace ZalveRo
 			
 			// The initial header text is reported as OnEveryPageAtTop2String once it is loaded
 			// below.
-			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "WebSendOnEveryPageAtTop", "ZalveRo - Brwoser with a Brain");
+			string AppSettingsValue = BBBBAAAB269(appSettingsReader, "WebSendOnEveryPageAtTop", "ZalveRo - Brwoser with a Brain");
 
 			theOnEveryPageAtTop.TextChanged += new System.EventHandler(this.theOnEveryPageAtTop_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theOnEveryPageAtTop.Text = BBABABBB295.GetString("theOnEveryPageAtTopText", BBABABBA296);					
+				theOnEveryPageAtTop.Text = resourceManager.GetString("theOnEveryPageAtTopText", cultureInfo);					
 			}
 			else
 			{
@@ -773,13 +773,13 @@ namespace ZalveRo
 			theShapeSnapShotFileName.Size = new System.Drawing.Size(304, 20);
 			theShapeSnapShotFileName.TabIndex  = 2;
 			
-			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "ShapeSnapShotFileName", "ShapeSnapShot");
+			string AppSettingsValue = BBBBAAAB269(appSettingsReader, "ShapeSnapShotFileName", "ShapeSnapShot");
 
 			theShapeSnapShotFileName.TextChanged += new System.EventHandler(this.theShapeSnapShotFileName_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theShapeSnapShotFileName.Text = BBABABBB295.GetString("theShapeSnapShotFileNameText", BBABABBA296);		// from the satellite assembly
+				theShapeSnapShotFileName.Text = resourceManager.GetString("theShapeSnapShotFileNameText", cultureInfo);		// from the satellite assembly
 			}
 			else
 			{
@@ -818,13 +818,13 @@ namespace ZalveRo
 			
 			// The title is loaded after its handler is attached, so the starting title is reported
 			// to the host.
-			string AppSettingsValue = BBBBAAAB269(BBABBAAA294, "DefaultShapeSnapShotTitle", "ShapeSnapShotTitle");
+			string AppSettingsValue = BBBBAAAB269(appSettingsReader, "DefaultShapeSnapShotTitle", "ShapeSnapShotTitle");
 
 			theShapeSnapShotTitle.TextChanged += new System.EventHandler(this.theShapeSnapShotTitle_TextChanged);
 
 			if(AppSettingsValue==null || AppSettingsValue=="")
 			{
-				theShapeSnapShotTitle.Text = BBABABBB295.GetString("theShapeSnapShotTitleText", BBABABBA296);						
+				theShapeSnapShotTitle.Text = resourceManager.GetString("theShapeSnapShotTitleText", cultureInfo);						
 			}
 			else
 			{
@@ -860,7 +860,7 @@ namespace ZalveRo
             theExtractToWebButton.Tag = theExtractToWebButton.Text;
             // The current caption is kept in Tag and written back once the work finishes. Any code
             // added between here and the restore must leave Tag untouched.
-            theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonSendingText", BBABABBA296);                       // "Sending..."
+            theExtractToWebButton.Text = resourceManager.GetString("theExtractToWebButtonSendingText", cultureInfo);                       // "Sending..."
 
 			// we need this for making the call
             string FilePath = theSendToLaunchPoint.Text.ToString().Trim();
@@ -875,13 +875,13 @@ namespace ZalveRo
 			// build the snapshot
 			if(theMakeSnapShot.Checked)
 			{
-				theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonBuildingSnapShotText", BBABABBA296);			// "building SnapShot..."
+				theExtractToWebButton.Text = resourceManager.GetString("theExtractToWebButtonBuildingSnapShotText", cultureInfo);			// "building SnapShot..."
 				// DoEvents lets the new caption paint before WaitForExit blocks the UI thread
 				// until the compiler ends.
 				Application.DoEvents();
 
 				System.Diagnostics.Process process = new System.Diagnostics.Process();
-				process.StartInfo.FileName =  (string)BBABBAAA294.GetValue("HTMLHelpWorkshopEXE", typeof(string));
+				process.StartInfo.FileName =  (string)appSettingsReader.GetValue("HTMLHelpWorkshopEXE", typeof(string));
 				process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;			// begone!
                 // The folder is quoted so that spaces in it survive. For example, C:\temp\site
                 // gives the single argument "C:\temp\site\ShapeHelp".
@@ -914,7 +914,7 @@ namespace ZalveRo
 			// open the snapshot, my be refreshed by the site - send commands to open the site
 			if(theOpenShapeSnapShot.Checked && theMakeSnapShot.Checked)
 			{
-				theExtractToWebButton.Text = BBABABBB295.GetString("theExtractToWebButtonViewingSnapShotText", BBABABBA296);					// "viewing SnapShot..."
+				theExtractToWebButton.Text = resourceManager.GetString("theExtractToWebButtonViewingSnapShotText", cultureInfo);					// "viewing SnapShot..."
 				Application.DoEvents();
                 // The extension is appended here because EnsureEndsInChm keeps it out of the name
                 // box. For example, the name Help in C:\temp gives C:\temp\\Help.chm.
@@ -940,7 +940,7 @@ namespace ZalveRo
 			// The completion message appears only when the constructor was asked to show it.
 			if(AABABAAA214 == true)
 			{
-				MessageBox.Show(BBABABBB295.GetString("WebSendComplete", BBABABBA296));
+				MessageBox.Show(resourceManager.GetString("WebSendComplete", cultureInfo));
 			}
 			Application.DoEvents();
 		}

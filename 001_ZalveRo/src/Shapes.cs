@@ -111,10 +111,10 @@ namespace ZalveRo {
 		public void InitForm(AAAABAAB3317 inZalveRoVersionType, AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo) {
 			// Assigns the four values without checking them, so a null argument is kept as given;
 			// nothing else is set up here.
-			BBABABBB295 = inResourceManager;
-            BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
             AABAABBB215 = inZalveRoVersionType;
-            BBABBAAA294 = inConfigurationAppSettings;
+            appSettingsReader = inConfigurationAppSettings;
 		}
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace ZalveRo {
             {
                 // When the eShape table is null the event is not raised at all, even with
                 // subscribers attached, so listeners get no update for this call.
-                if ((BBABAAAA302.AAAABBAA4082 != null))
+                if ((currentRecord.AAAABBAA4082 != null))
                 {
                     // Go through each item in the shape family
                     vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow;
@@ -490,7 +490,7 @@ namespace ZalveRo {
                     // With an empty eShape table the incoming value passes through unchanged. For
                     // example, false with three shapes whose second is class-like makes three
                     // lookups, two IsClassLike calls, and raises true.
-                    foreach ( tDiagramItemDataSet.tDiagramItemRow a in BBABAAAA302.AAAABBAA4082 )
+                    foreach ( tDiagramItemDataSet.tDiagramItemRow a in currentRecord.AAAABBAA4082 )
                     {
                         // The lookup runs before the break test. One extra helper row is looked up
                         // after a class-like item is found, and the first row is looked up even
@@ -521,7 +521,7 @@ namespace ZalveRo {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TheReturnRow = null;
             // Linear scan where the first match wins when item_id repeats. OnDiagramHasItems calls
             // this once per shape, so the cost there grows with shapes times helper rows.
-            foreach ( vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow in BBABAAAA302.AAAABABB4083 )
+            foreach ( vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow in currentRecord.AAAABABB4083 )
             {
                 if (inItemID == aHelperRow.BBBABAAA22)
                 {

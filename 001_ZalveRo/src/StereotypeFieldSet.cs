@@ -121,14 +121,14 @@ namespace ZalveRo
                 case BABBBAAA4166.ABBBBBBA4224:
                     {
                         // fill-and-load:
-                        this.BBABAAAA302.theStereotypeTable
+                        this.currentRecord.theStereotypeTable
                             = inSendTableInstruction.theStereotypeTable;
                         break;
                     }
                 case BABBBAAA4166.theItemTypeLookup:
                     {
                         // just load:
-                        this.BBABAAAA302.theItemTypeLookup
+                        this.currentRecord.theItemTypeLookup
                             = inSendTableInstruction.theItemTypeLookup;
                         break;
                     }
@@ -147,7 +147,7 @@ namespace ZalveRo
                 , new EventArgs()
                 );
             this.Field_ItemTypeID.AAAABBAB5873(
-                this.BBABAAAA302.theItemTypeLookup
+                this.currentRecord.theItemTypeLookup
                 );
             return;
         }
@@ -169,13 +169,13 @@ namespace ZalveRo
                             , new EventArgs()
                             );
             Trace.Assert(
-                this.BBABAAAA302.theStereotypeTable.Count == 1
+                this.currentRecord.theStereotypeTable.Count == 1
                 , "theStereotypeTable should have a single record at this stage"
                 , ""
                 );
             foreach (
                 tStereotypeDataSet.tStereotypeRow
-                theRow in this.BBABAAAA302.theStereotypeTable)
+                theRow in this.currentRecord.theStereotypeTable)
             {
                 this.Field_ConfigurationElement.SetValue(
                     theRow.ConfigurationElement

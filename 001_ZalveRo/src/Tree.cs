@@ -274,14 +274,14 @@ namespace ZalveRo {
 
 		public Tree(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, StreamWriter inTestLogStreamWriter) {
 			AABAABBB215 = inZalveRoVersionType;
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			theTestLogStreamWriter = inTestLogStreamWriter;
 
-			theStereotypeDelimeterCharacterLeft = BBABABBB295.GetString("StereotypeDelimeterCharacterLeft", BBABABBA296);
-			theStereotypeDelimeterCharacterRight = BBABABBB295.GetString("StereotypeDelimeterCharacterRight", BBABABBA296);
-			theNewDiagramCaption = BBABABBB295.GetString("NewDiagram", BBABABBA296);
-			theIncludeNewDiagramCaption = BBABABBB295.GetString("IncludeNewDiagram", BBABABBA296);
+			theStereotypeDelimeterCharacterLeft = resourceManager.GetString("StereotypeDelimeterCharacterLeft", cultureInfo);
+			theStereotypeDelimeterCharacterRight = resourceManager.GetString("StereotypeDelimeterCharacterRight", cultureInfo);
+			theNewDiagramCaption = resourceManager.GetString("NewDiagram", cultureInfo);
+			theIncludeNewDiagramCaption = resourceManager.GetString("IncludeNewDiagram", cultureInfo);
 
 			InitializeComponent();
 			SuspendLayout();
@@ -332,7 +332,7 @@ namespace ZalveRo {
 
 			// theDisplayContextMenuToolStripMenuItem
 			theDisplayContextMenuToolStripMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayContextMenu", BBABABBA296);
+			theDisplayContextMenuToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayContextMenu", cultureInfo);
 			theDisplayContextMenuToolStripMenuItem.Visible = false;
 			theDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(theDisplayContextMenuToolStripMenuItem_Click);
 
@@ -340,18 +340,18 @@ namespace ZalveRo {
 
 			// thePlaceOnDiagramToolStripMenuItem
 			thePlaceOnDiagramToolStripMenuItem.ShortcutKeys = Keys.F2;
-			thePlaceOnDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayPlace", BBABABBA296);
+			thePlaceOnDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPlace", cultureInfo);
 			thePlaceOnDiagramToolStripMenuItem.Click += new System.EventHandler(thePlaceOnDiagramToolStripMenuItem_Click);
 
 			// theRenameToolStripMenuItem
-			theRenameToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRename", BBABABBA296);
+			theRenameToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRename", cultureInfo);
 			theRenameToolStripMenuItem.Click += new System.EventHandler(theRenameToolStripMenuItem_Click);
 
 			SetPropertiesOfNewToolStripMenuItems();
 
 			// theRecycleToolStripMenuItem
 			theRecycleToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Delete;
-			theRecycleToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRecycle", BBABABBA296);
+			theRecycleToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRecycle", cultureInfo);
 			theRecycleToolStripMenuItem.Click += new System.EventHandler(theRecycleToolStripMenuItem_Click);
 			theRecycleToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
 			theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -360,89 +360,89 @@ namespace ZalveRo {
 
 			// theMarkSpotToolStripMenuItem
 			theMarkSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F11;
-			theMarkSpotToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayMarkSpot", BBABABBA296);
+			theMarkSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMarkSpot", cultureInfo);
 			theMarkSpotToolStripMenuItem.Click += new System.EventHandler(theMarkSpotToolStripMenuItem_Click);
 
 			theGotoSpotToolStripMenuItem.Enabled = false;
 			theGotoSpotToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.F12;
-			theGotoSpotToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayGotoSpot", BBABABBA296);
+			theGotoSpotToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayGotoSpot", cultureInfo);
 			theGotoSpotToolStripMenuItem.Click += new System.EventHandler(theGotoSpotToolStripMenuItem_Click);
 
 			SetPropertiesOfLocateWithinToolStripMenuItems();
 
 			// theMakeArrowToolStripMenuItem
 			theMakeArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMakeArrowToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayMakeArrow", BBABABBA296);
+			theMakeArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayMakeArrow", cultureInfo);
 			theMakeArrowToolStripMenuItem.Click += new System.EventHandler(theMakeArrowToolStripMenuItem_Click);
 
 			theFireArrowToolStripMenuItem.Enabled = false;
 			theFireArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F;
-			theFireArrowToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFireArrow", BBABABBA296);
+			theFireArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFireArrow", cultureInfo);
 			theFireArrowToolStripMenuItem.Click += new System.EventHandler(theFireArrowToolStripMenuItem_Click);
 
 			theShowArrowToolStripMenuItem.Enabled = false;
 			theShowArrowToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.W;
-			theShowArrowToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayShowArrow", BBABABBA296);
+			theShowArrowToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowArrow", cultureInfo);
 			theShowArrowToolStripMenuItem.Click += new System.EventHandler(theSelectArrowToolStripMenuItem_Click);
 
 			theSetTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.T;
-			theSetTargetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySetTarget", BBABABBA296);
+			theSetTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySetTarget", cultureInfo);
 			theSetTargetToolStripMenuItem.Click += new System.EventHandler(theSetTargetToolStripMenuItem_Click);
 
 			theRelocateToTargetToolStripMenuItem.Enabled = false;
 			theRelocateToTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.R;
-			theRelocateToTargetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRelocateToTarget", BBABABBA296);
+			theRelocateToTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRelocateToTarget", cultureInfo);
 			theRelocateToTargetToolStripMenuItem.Click += new System.EventHandler(theRelocateToSameToolStripMenuItem_Click);
 
 			theShowTargetToolStripMenuItem.Enabled = false;
 			theShowTargetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.G;
-			theShowTargetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayShowTarget", BBABABBA296);
+			theShowTargetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayShowTarget", cultureInfo);
 			theShowTargetToolStripMenuItem.Click += new System.EventHandler(theSelectTargetToolStripMenuItem_Click);
 
-			theLoadEverythingToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLoadEveryThing", BBABABBA296);
+			theLoadEverythingToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadEveryThing", cultureInfo);
 			theLoadEverythingToolStripMenuItem.Click += new System.EventHandler(theLoadEverythingToolStripMenuItem_Click);
 
-			theLoadAsYouGoToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLoadAsYouGo", BBABABBA296);
+			theLoadAsYouGoToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoadAsYouGo", cultureInfo);
 			theLoadAsYouGoToolStripMenuItem.Click += new System.EventHandler(theLoadAsYouGoToolStripMenuItem_Click);
 
 			theRefreshToolStripMenuItem.ShortcutKeys = Keys.F5;
-			theRefreshToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayRefreshTree", BBABABBA296);
+			theRefreshToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRefreshTree", cultureInfo);
 			theRefreshToolStripMenuItem.Click += new System.EventHandler(theRefreshToolStripMenuItem_Click);
 
-			theCollapseToHereToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayCollapseTo", BBABABBA296);
+			theCollapseToHereToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollapseTo", cultureInfo);
 			theCollapseToHereToolStripMenuItem.Click += new System.EventHandler(theCollapseToHereToolStripMenuItem_Click);
 
-			theExpandFromToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayExpandFrom", BBABABBA296);
+			theExpandFromToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayExpandFrom", cultureInfo);
 			theExpandFromToolStripMenuItem.Click += new System.EventHandler(theExpandFromToolStripMenuItem_Click);
 
-			theFillFlipperToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFillFlipper", BBABABBA296);
+			theFillFlipperToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFillFlipper", cultureInfo);
 			theFillFlipperToolStripMenuItem.Click += new System.EventHandler(theFillFlipperToolStripMenuItem_Click);
 
 			// theAmazonThisToolStripMenuItem
-			theAmazonThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionAmazonThis", BBABABBA296);
+			theAmazonThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionAmazonThis", cultureInfo);
 			theAmazonThisToolStripMenuItem.Click += new System.EventHandler(theAmazonThisToolStripMenuItem_Click);
 			theAmazonThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.A;
 
 			// theEbayThisToolStripMenuItem
-			theEbayThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionEbayThis", BBABABBA296);
+			theEbayThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionEbayThis", cultureInfo);
 			theEbayThisToolStripMenuItem.Click += new System.EventHandler(theEbayThisToolStripMenuItem_Click);
 			theEbayThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.E;
 
 			// theGoogleThisToolStripMenuItem
-			theGoogleThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionGoogleThis", BBABABBA296);
+			theGoogleThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionGoogleThis", cultureInfo);
 			theGoogleThisToolStripMenuItem.Click += new System.EventHandler(theGoogleThisToolStripMenuItem_Click);
 			theGoogleThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.G;
 
-			theMSNThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMSNThis", BBABABBA296);
+			theMSNThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMSNThis", cultureInfo);
 			theMSNThisToolStripMenuItem.Click += new System.EventHandler(theMSNThisToolStripMenuItem_Click);
 			theMSNThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.M;
 
-			theYahooThisToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionYahooThis", BBABABBA296);
+			theYahooThisToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionYahooThis", cultureInfo);
 			theYahooThisToolStripMenuItem.Click += new System.EventHandler(theYahooThisToolStripMenuItem_Click);
 			theYahooThisToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Shift | Keys.Y;
 
 			theBPMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theBusinessProcessDiagramToolStripMenuItem });
-			theBPMLDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionBPMLDiagrams", BBABABBA296);
+			theBPMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBPMLDiagrams", cultureInfo);
 
 			// BPML diagrams show only in the DocDeployment and LearnDeployment editions; UML
 			// diagrams only in LearnDeployment.
@@ -455,23 +455,23 @@ namespace ZalveRo {
 			}
 
 			// theBusinessProcessDiagramToolStripMenuItem
-			theBusinessProcessDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionBusinessProcessDiagram", BBABABBA296);
+			theBusinessProcessDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", cultureInfo);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
 			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
-			theBusinessDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionBusinessDiagrams", BBABABBA296);
+			theBusinessDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessDiagrams", cultureInfo);
 			theBusinessDiagramsToolStripMenuItem.Enabled = false;
 			theBusinessDiagramsToolStripMenuItem.Visible = false;
 
 			// theLearningDiagramsToolStripMenuItem
-			theLearningDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionLearningDiagrams", BBABABBA296);
+			theLearningDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLearningDiagrams", cultureInfo);
 			theLearningDiagramsToolStripMenuItem.Enabled = false;
 			theLearningDiagramsToolStripMenuItem.Visible = false;
 
 			// theUMLDiagramsToolStripMenuItem
-			theUMLDiagramsToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionUMLDiagrams", BBABABBA296);
+			theUMLDiagramsToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionUMLDiagrams", cultureInfo);
 			theUMLDiagramsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewActivityDiagramToolStripMenuItem,
 																							theNewClassDiagramToolStripMenuItem,
 																							theNewCollaborationDiagramToolStripMenuItem,
@@ -490,18 +490,18 @@ namespace ZalveRo {
 			// theZalveRoDiagramToolStripMenuItem
 			theZalveRoDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramDefaultToolStripMenuItem,
 																							theMindMapDiagramToolStripMenuItem});
-			theZalveRoDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionZalveRoDiagram", BBABABBA296);
+			theZalveRoDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDiagram", cultureInfo);
 			theZalveRoDiagramToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			theZalveRoDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theZalveRoDiagramDefaultToolStripMenuItem
-			theZalveRoDiagramDefaultToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionZalveRoDefaultDiagram", BBABABBA296);
+			theZalveRoDiagramDefaultToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", cultureInfo);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
 			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ShapeKind.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
-			theMindMapDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMindMapDiagram", BBABABBA296);
+			theMindMapDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMindMapDiagram", cultureInfo);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
 			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -512,10 +512,10 @@ namespace ZalveRo {
 			Size = new System.Drawing.Size(304, 360);
 			ResumeLayout(false);
 
-			theRecyclingBinCaption = BBABABBB295.GetString("RecyclingBinCaption", BBABABBA296);
-			theTreeContainsCaption = BBABABBB295.GetString("TreeContainsCaption", BBABABBA296);
-			_LoadingCaption = BBABABBB295.GetString("LoadingCaption", BBABABBA296);
-			theChildNameBuilder = new NameGenerator(BBABABBB295, BBABABBA296);
+			theRecyclingBinCaption = resourceManager.GetString("RecyclingBinCaption", cultureInfo);
+			theTreeContainsCaption = resourceManager.GetString("TreeContainsCaption", cultureInfo);
+			_LoadingCaption = resourceManager.GetString("LoadingCaption", cultureInfo);
+			theChildNameBuilder = new NameGenerator(resourceManager, cultureInfo);
 			theTreeView.ImageList = theUniversalTreeNodeImageList;
 		}
 
@@ -527,7 +527,7 @@ namespace ZalveRo {
 
 		#region Designer generated code
 		private void InitializeComponent() {
-			System.Resources.ResourceManager BBABABBB295 = new System.Resources.ResourceManager(typeof(Tree));
+			System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager(typeof(Tree));
 			this.Name = "Tree";
 		}
 
@@ -574,39 +574,39 @@ namespace ZalveRo {
 																								theOpenPainterToolStripMenuItem,
 																								theOpenWizardToolStripMenuItem});
 			}
-			theOpenToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayOpen", BBABABBA296);
+			theOpenToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOpen", cultureInfo);
 
 			// theOpenListerToolStripMenuItem
 			theOpenListerToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
-			theOpenListerToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLister", BBABABBA296);
+			theOpenListerToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLister", cultureInfo);
 			theOpenListerToolStripMenuItem.Click += new System.EventHandler(theOpenListerToolStripMenuItem_Click);
 			theOpenListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenLoaderToolStripMenuItem
 			theOpenLoaderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
-			theOpenLoaderToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayLoader", BBABABBA296);
+			theOpenLoaderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoader", cultureInfo);
 			theOpenLoaderToolStripMenuItem.Click += new System.EventHandler(theOpenLoaderToolStripMenuItem_Click);
 			theOpenLoaderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 			theOpenLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSheetToolStripMenuItem
 			theOpenSheetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
-			theOpenSheetToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySheet", BBABABBA296);
+			theOpenSheetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySheet", cultureInfo);
 			theOpenSheetToolStripMenuItem.Click += new System.EventHandler(theOpenSheetToolStripMenuItem_Click);
 			theOpenSheetToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenSheetToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSenderToolStripMenuItem
 			theOpenSenderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
-			theOpenSenderToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySender", BBABABBA296);
+			theOpenSenderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySender", cultureInfo);
 			theOpenSenderToolStripMenuItem.Click += new System.EventHandler(theOpenSenderToolStripMenuItem_Click);
 			theOpenSenderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenPainterToolStripMenuItem
 			theOpenPainterToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
-			theOpenPainterToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayPainter", BBABABBA296);
+			theOpenPainterToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPainter", cultureInfo);
 			theOpenPainterToolStripMenuItem.Click += new System.EventHandler(theOpenPainterToolStripMenuItem_Click);
 			theOpenPainterToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -617,7 +617,7 @@ namespace ZalveRo {
 		}
 
 		private void SetPropertiesOfNewToolStripMenuItems() {
-			theNewToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNew", BBABABBA296);
+			theNewToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayNew", cultureInfo);
 			theNewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theNewDiagramToolStripMenuItem,
 																							theSeparator05,
 																							theNewAttributeToolStripMenuItem,
@@ -640,7 +640,7 @@ namespace ZalveRo {
 																							theSeparator15,
 																							theNewModelToolStripMenuItem});
 
-			theNewDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayDiagram", BBABABBA296);
+			theNewDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDiagram", cultureInfo);
 			theNewDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramToolStripMenuItem,
 																							theSeparator14,
 																							theBPMLDiagramsToolStripMenuItem,
@@ -648,124 +648,124 @@ namespace ZalveRo {
 																							theLearningDiagramsToolStripMenuItem,
 																							theUMLDiagramsToolStripMenuItem});
 
-			theNewActivityDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayActivityDiagram", BBABABBA296);
+			theNewActivityDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", cultureInfo);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
 			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewClassDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayClassDiagram", BBABABBA296);
+			theNewClassDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayClassDiagram", cultureInfo);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
 			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewCollaborationDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayCollaborationDiagram", BBABABBA296);
+			theNewCollaborationDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", cultureInfo);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
 			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewDeploymentDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayDeploymentDiagram", BBABABBA296);
+			theNewDeploymentDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", cultureInfo);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
 			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewSequenceDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplaySequenceDiagram", BBABABBA296);
+			theNewSequenceDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", cultureInfo);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
 			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewStatechartDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayStatechartDiagram", BBABABBA296);
+			theNewStatechartDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", cultureInfo);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
 			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewUseCaseDiagramToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayUseCaseDiagram", BBABABBA296);
+			theNewUseCaseDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", cultureInfo);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
 			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
-			theNewAttributeToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayAttribute", BBABABBA296);
+			theNewAttributeToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayAttribute", cultureInfo);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
 			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBAABBA3736);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
-			theNewOperationToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayOperation", BBABABBA296);
+			theNewOperationToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOperation", cultureInfo);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
 			theNewOperationToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAAABA3772);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewModelToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayModel", BBABABBA296);
+			theNewModelToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayModel", cultureInfo);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
 			theNewModelToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAABBB3767);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			thePackageToolStripMenuItem.Text = BBABABBB295.GetString("DCM_thePackageMenuItemText", BBABABBA296);
+			thePackageToolStripMenuItem.Text = resourceManager.GetString("DCM_thePackageMenuItemText", cultureInfo);
 			thePackageToolStripMenuItem.Click += new System.EventHandler(thePackageToolStripMenuItem_Click);
 			thePackageToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAAAAA3774);
 			thePackageToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theUseCaseToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theUseCaseMenuItemText", BBABABBA296);
+			theUseCaseToolStripMenuItem.Text = resourceManager.GetString("DCM_theUseCaseMenuItemText", cultureInfo);
 			theUseCaseToolStripMenuItem.Click += new System.EventHandler(theUseCaseToolStripMenuItem_Click);
 			theUseCaseToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABAAA3798);
 			theUseCaseToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theActorToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActorMenuItemText", BBABABBA296);
+			theActorToolStripMenuItem.Text = resourceManager.GetString("DCM_theActorMenuItemText", cultureInfo);
 			theActorToolStripMenuItem.Click += new System.EventHandler(theActorToolStripMenuItem_Click);
 			theActorToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBABBAA3730);
 			theActorToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theClassToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theClassMenuItemText", BBABABBA296);
+			theClassToolStripMenuItem.Text = resourceManager.GetString("DCM_theClassMenuItemText", cultureInfo);
 			theClassToolStripMenuItem.Click += new System.EventHandler(theClassToolStripMenuItem_Click);
 			theClassToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBAAABA3740);
 			theClassToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theRequirementToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theRequirementMenuItemText", BBABABBA296);
+			theRequirementToolStripMenuItem.Text = resourceManager.GetString("DCM_theRequirementMenuItemText", cultureInfo);
 			theRequirementToolStripMenuItem.Click += new System.EventHandler(theRequirementToolStripMenuItem_Click);
 			theRequirementToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABBABBA3784);
 			theRequirementToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewDocumentAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayFile", BBABABBA296);
+			theNewDocumentAttachmentToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFile", cultureInfo);
 			theNewDocumentAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewDocumentAttachmentToolStripMenuItem_Click);
 			theNewDocumentAttachmentToolStripMenuItem.Image = BBBABABB275(ShapeKind.Document);
 			theNewDocumentAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewURLAttachmentToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayURL", BBABABBA296);
+			theNewURLAttachmentToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayURL", cultureInfo);
 			theNewURLAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewURLAttachmentToolStripMenuItem_Click);
 			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABAAB3797);
 			theNewURLAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewNoteToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayNote", BBABABBA296);
+			theNewNoteToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayNote", cultureInfo);
 			theNewNoteToolStripMenuItem.Click += new System.EventHandler(theNewNoteToolStripMenuItem_Click);
 			theNewNoteToolStripMenuItem.Image = BBBABABB275(ShapeKind.Note);
 			theNewNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theNewTextNoteToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionDisplayText", BBABABBA296);
+			theNewTextNoteToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayText", cultureInfo);
 			theNewTextNoteToolStripMenuItem.Click += new System.EventHandler(theNewTextNoteToolStripMenuItem_Click);
 			theNewTextNoteToolStripMenuItem.Image = BBBABABB275(ShapeKind.TextBox);
 			theNewTextNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theActionToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActionMenuItemText", BBABABBA296);
+			theActionToolStripMenuItem.Text = resourceManager.GetString("DCM_theActionMenuItemText", cultureInfo);
 			theActionToolStripMenuItem.Click += new System.EventHandler(theActionToolStripMenuItem_Click);
 			theActionToolStripMenuItem.Image = BBBABABB275(ShapeKind.BABBAAAB77);
 			theActionToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theActivityToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theActivityMenuItemText", BBABABBA296);
+			theActivityToolStripMenuItem.Text = resourceManager.GetString("DCM_theActivityMenuItemText", cultureInfo);
 			theActivityToolStripMenuItem.Click += new System.EventHandler(theActivityToolStripMenuItem_Click);
 			theActivityToolStripMenuItem.Image = BBBABABB275(ShapeKind.AAAABABB3315);
 			theActivityToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theObjectToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theObjectMenuItemText", BBABABBA296);
+			theObjectToolStripMenuItem.Text = resourceManager.GetString("DCM_theObjectMenuItemText", cultureInfo);
 			theObjectToolStripMenuItem.Click += new System.EventHandler(theObjectToolStripMenuItem_Click);
 			theObjectToolStripMenuItem.Image = BBBABABB275(ShapeKind.Object);
 			theObjectToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theStateToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theStateMenuItemText", BBABABBA296);
+			theStateToolStripMenuItem.Text = resourceManager.GetString("DCM_theStateMenuItemText", cultureInfo);
 			theStateToolStripMenuItem.Click += new System.EventHandler(theStateToolStripMenuItem_Click);
 			theStateToolStripMenuItem.Image = BBBABABB275(ShapeKind.State);
 			theStateToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
-			theSwimlaneToolStripMenuItem.Text = BBABABBB295.GetString("DCM_theSwimlaneMenuItemText", BBABABBA296);
+			theSwimlaneToolStripMenuItem.Text = resourceManager.GetString("DCM_theSwimlaneMenuItemText", cultureInfo);
 			theSwimlaneToolStripMenuItem.Click += new System.EventHandler(theSwimlaneToolStripMenuItem_Click);
 			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABBBA3792);
 			theSwimlaneToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
@@ -784,7 +784,7 @@ namespace ZalveRo {
 																							theMoveTo09ToolStripMenuItem,
 																							theMoveTo10ToolStripMenuItem});
 			theMoveToToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.M;
-			theMoveToToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionMoveTo", BBABABBA296);
+			theMoveToToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMoveTo", cultureInfo);
 
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo01ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D1, theMoveTo01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theMoveTo02ToolStripMenuItem, Keys.Control | Keys.Shift | Keys.D2, theMoveTo02ToolStripMenuItem_Click);
@@ -821,7 +821,7 @@ namespace ZalveRo {
 																							theLocateWithin19ToolStripMenuItem,
 																							theLocateWithin20ToolStripMenuItem});
 			theLocateWithinToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.L;
-			theLocateWithinToolStripMenuItem.Text = BBABABBB295.GetString("MenuItemCaptionLocateWithin", BBABABBA296);
+			theLocateWithinToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionLocateWithin", cultureInfo);
 
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin01ToolStripMenuItem, Keys.Alt | Keys.D1, theLocateWithin01ToolStripMenuItem_Click);
 			SetPropertiesOfRecentToolStripMenuItem(theLocateWithin02ToolStripMenuItem, Keys.Alt | Keys.D2, theLocateWithin02ToolStripMenuItem_Click);
@@ -899,23 +899,23 @@ namespace ZalveRo {
 
 			switch (inSendTableInstruction.BAAAABBB5495) {
 				case BABBBAAA4166.BABAAABB4187:
-					BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+					currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					break;
 				case BABBBAAA4166.Browser:
-					BBABAAAA302.theBrowserTable = inSendTableInstruction.theBrowserTable;
-					BBABAAAA302.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+					currentRecord.theBrowserTable = inSendTableInstruction.theBrowserTable;
+					currentRecord.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
 					break;
 				case BABBBAAA4166.BrowserSingleRecord:
-					BBABAAAA302.theSecondBrowserTable = inSendTableInstruction.theSecondBrowserTable;
+					currentRecord.theSecondBrowserTable = inSendTableInstruction.theSecondBrowserTable;
 					break;
 				case BABBBAAA4166.ContainerType:
-					BBABAAAA302.theForceAcceptanceTable = inSendTableInstruction.theForceAcceptanceTable;
+					currentRecord.theForceAcceptanceTable = inSendTableInstruction.theForceAcceptanceTable;
 					break;
 				case BABBBAAA4166.BABBABAA4170:
-					BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
+					currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 					break;
 				case BABBBAAA4166.Count:
-					BBABAAAA302.BAAAAABA5500 = inSendTableInstruction.BAAAAABA5500;
+					currentRecord.BAAAAABA5500 = inSendTableInstruction.BAAAAABA5500;
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
 				case BABBBAAA4166.None:
@@ -931,7 +931,7 @@ namespace ZalveRo {
 		/// under it.
 		/// </summary>
 		public bool OnlyOneElement() {
-			return (BBABAAAA302.theBrowserTable.Count == 1);
+			return (currentRecord.theBrowserTable.Count == 1);
 		}
 
 		/// <summary>
@@ -940,12 +940,12 @@ namespace ZalveRo {
 		private void SetCountAndLoading() {
 			theLoadedItemCount = 0;
 			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
-			if (BBABAAAA302.BAAAAABA5500 == null) {
+			if (currentRecord.BAAAAABA5500 == null) {
 				return;
 			}
-			System.Diagnostics.Trace.Assert(BBABAAAA302.BAAAAABA5500.Count == 1, "A single count does not exist", "This should never happen");
+			System.Diagnostics.Trace.Assert(currentRecord.BAAAAABA5500.Count == 1, "A single count does not exist", "This should never happen");
 			// Exactly one row is expected; with several the last one wins.
-			foreach (TreeDataSet.CountRow currentCountRow in BBABAAAA302.BAAAAABA5500) {
+			foreach (TreeDataSet.CountRow currentCountRow in currentRecord.BAAAAABA5500) {
 				theItemCount = currentCountRow.ItemCount;
 			}
 			OnSendStatusAndProgress(this, "Clearing Number of Items", 0, 1, 0, theItemCount, new EventArgs());
@@ -972,12 +972,12 @@ namespace ZalveRo {
 			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABBABAA4170, "", 0, new EventArgs());
 			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
 
-			BBABAAAA302.theBrowserTable.Clear();
+			currentRecord.theBrowserTable.Clear();
 			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
 			Application.DoEvents();
 
-			if (BBABAAAA302.theBrowserTable.Count != 0) {
-				System.Diagnostics.Trace.Assert(BBABAAAA302.theBrowserTable.Count == 1,
+			if (currentRecord.theBrowserTable.Count != 0) {
+				System.Diagnostics.Trace.Assert(currentRecord.theBrowserTable.Count == 1,
 					"A single universe item record does not exist",
 					"");
 
@@ -985,7 +985,7 @@ namespace ZalveRo {
 				// hierarchy.
 				theTopTreeNode.Tag = 0;
 				theTopTreeNode.ImageIndex = 0;
-				foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
 					// Only the row with ItemID 0 becomes the top node; with no such row the tree
 					// stays empty even though Count was not zero.
 					if (currentUniverseItemRecord.ItemID == 0) {
@@ -1054,7 +1054,7 @@ namespace ZalveRo {
 		private bool FindIfContainedInItemType(ShapeKind inItemType) {
 			bool isContainerType = false;
 
-			foreach (TreeDataSet.vForceAcceptanceRow currentItemTypeRow in BBABAAAA302.theForceAcceptanceTable) {
+			foreach (TreeDataSet.vForceAcceptanceRow currentItemTypeRow in currentRecord.theForceAcceptanceTable) {
 				if (currentItemTypeRow.ItemTypeID == (ushort)inItemType) {
 					if (currentItemTypeRow.ForceAcceptance) {
 						isContainerType = true;
@@ -1090,7 +1090,7 @@ namespace ZalveRo {
 		public string FindParentNodeName() {
 			string ParentNodeName = "";
 			if (theTreeView.SelectedNode.Tag.GetHashCode() == 0) {
-				ParentNodeName = BBABABBB295.GetString("PleaseEnterCaption", BBABABBA296);
+				ParentNodeName = resourceManager.GetString("PleaseEnterCaption", cultureInfo);
 			} else {
 				ParentNodeName = theTreeView.SelectedNode.Parent.Text.Trim();
 			}
@@ -1112,7 +1112,7 @@ namespace ZalveRo {
 		public string FindChildNodeName(ShapeKind inItemType, int inFromItemID, int inToItemID) {
 			string FromItemNameString = "";
 			string ToItemNameString = "";
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
 				if (currentUniverseItemRecord.ItemID == inFromItemID) {
 					FromItemNameString = currentUniverseItemRecord.Name.ToString().Trim();
 				}
@@ -1120,7 +1120,7 @@ namespace ZalveRo {
 					ToItemNameString = currentUniverseItemRecord.Name.ToString().Trim();
 				}
 			}
-			return theChildNameBuilder.GeneratedName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, BBABAAAA302.BAAAABAB5497);
+			return theChildNameBuilder.GeneratedName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, currentRecord.BAAAABAB5497);
 		}
 
 		/// <summary>
@@ -1130,7 +1130,7 @@ namespace ZalveRo {
 		/// </summary>
 		public void AddNode(int inItemID, ShapeKind inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			bool classifierFound = false;
-			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = BBABAAAA302.theBrowserTable.NewvBrowserRow();
+			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = currentRecord.theBrowserTable.NewvBrowserRow();
 			targetItemBrowserRecord.Containable = FindIfContainedInItemType(inItemType);
 			targetItemBrowserRecord.ItemID = inItemID;
 			targetItemBrowserRecord.ItemTypeID = (ushort)inItemType;
@@ -1144,10 +1144,10 @@ namespace ZalveRo {
 				targetItemBrowserRecord.Name = FindChildNodeName(inItemType, inFromItemID, inToItemID);
 			}
 
-			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in BBABAAAA302.BAAAABAB5497) {
+			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in currentRecord.BAAAABAB5497) {
 				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
-					targetItemBrowserRecord.LoadedCaption = BBABABBB295.GetString("ShouldBeLoadedCaption", BBABABBA296);
+					targetItemBrowserRecord.LoadedCaption = resourceManager.GetString("ShouldBeLoadedCaption", cultureInfo);
 					targetItemBrowserRecord.ItemClassID = currentItemTypeRow.ItemClassID;
 					targetItemBrowserRecord.Container = currentItemTypeRow.Container;
 					classifierFound = true;
@@ -1159,14 +1159,14 @@ namespace ZalveRo {
 
 			targetItemBrowserRecord.InTreeView = 1;
 
-			if (BBABAAAA302.ABBBABBA5512 == null) {
+			if (currentRecord.ABBBABBA5512 == null) {
 				OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
 			}
 
 			targetItemBrowserRecord.StereotypeName = "";
-			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBABBA5512.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
+			System.Diagnostics.Trace.Assert(currentRecord.ABBBABBA5512.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
 
-			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in BBABAAAA302.ABBBABBA5512) {
+			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in currentRecord.ABBBABBA5512) {
 				if (currentStereotypeRow.BBBAABAA26 == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
 					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.BBBAAABB27;
@@ -1175,7 +1175,7 @@ namespace ZalveRo {
 				}
 			}
 
-			BBABAAAA302.theBrowserTable.Rows.Add(targetItemBrowserRecord);
+			currentRecord.theBrowserTable.Rows.Add(targetItemBrowserRecord);
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
@@ -1236,7 +1236,7 @@ namespace ZalveRo {
 					// Still not selected after a full load means the item is not in the table, so
 					// the user is told.
 					if (theTreeView.SelectedNode.Tag.GetHashCode() != inItemID) {
-						System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("ItemWithIDOfCaption", BBABABBA296) + ": " + inItemID.ToString().Trim() + " " + BBABABBB295.GetString("DoesNotExistInTreeCaption", BBABABBA296) + ".");
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("ItemWithIDOfCaption", cultureInfo) + ": " + inItemID.ToString().Trim() + " " + resourceManager.GetString("DoesNotExistInTreeCaption", cultureInfo) + ".");
 					}
 				}
 			}
@@ -1283,7 +1283,7 @@ namespace ZalveRo {
 		/// The number of loaded items of one item type.
 		/// </summary>
 		public int GetItemCount(ShapeKind inItemType) {
-			return BBABAAAA302.theBrowserTable.Select("ItemTypeID = " + ((int)inItemType).ToString()).Length;
+			return currentRecord.theBrowserTable.Select("ItemTypeID = " + ((int)inItemType).ToString()).Length;
 		}
 
 		/// <summary>
@@ -1305,7 +1305,7 @@ namespace ZalveRo {
 		private int FindFirstDiagramItemID(int inItemID) {
 			int returnValue = 0;
 
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
 				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ShapeKind)currentUniverseItemRecord.ItemTypeID)) {
 					returnValue = currentUniverseItemRecord.ItemID;
 					break;
@@ -1360,13 +1360,13 @@ namespace ZalveRo {
 
 				// LastFillResultFor_theBrowserTable is the row count the fill reported; zero means
 				// the item has no children and nothing is added.
-				if (BBABAAAA302.LastFillResultFor_theBrowserTable > 0) {
+				if (currentRecord.LastFillResultFor_theBrowserTable > 0) {
 					LoadChildNodes(e.Node);
 				}
 
 				// HasElements is raised at most once per Tree instance, the first time the browser
 				// table holds more than the single top row.
-				if ((!theHasElementsSent) && (BBABAAAA302.theBrowserTable.Count > 1)) {
+				if ((!theHasElementsSent) && (currentRecord.theBrowserTable.Count > 1)) {
 					OnHasElements(this, new EventArgs());
 					theHasElementsSent = true;
 				}
@@ -1376,7 +1376,7 @@ namespace ZalveRo {
 		private void AddDiagramNodes(TreeNode theNode, int inParentItemID) {
 			// Select with ParentItemID and InTreeView = 0 returns only rows of this parent not yet
 			// shown. CurrentRows skips deleted rows.
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
 				if (IsDiagram((ShapeKind)LocalUniverseTableRow.ItemTypeID)) {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
@@ -1394,21 +1394,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAAAA3774).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAAAA3774).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABBAABBA3736).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABBAABBA3736).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAABA3772).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAABA3772).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1419,7 +1419,7 @@ namespace ZalveRo {
 		/// pass but never shown.
 		/// </summary>
 		private void AddRemainingNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
 				if (LocalUniverseTableRow.Name.Trim() != "") {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
@@ -1463,7 +1463,7 @@ namespace ZalveRo {
 		/// After the nodes are cleared no browser row is shown in the tree any more.
 		/// </summary>
 		private void BindTreeNodesToTable() {
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
 				currentUniverseItemRecord.InTreeView = 0;
 			}
 		}
@@ -1528,7 +1528,7 @@ namespace ZalveRo {
 							// back to the text.
 							RenameNode(e.Node.Tag.GetHashCode(), (ShapeKind)e.Node.ImageIndex, e.Label.Trim(), e);
 							e.Node.Text = e.Label.Trim();
-							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 								if (LocalUniverseTableRow.ItemID == e.Node.Tag.GetHashCode()) {
 									LocalUniverseTableRow.Name = e.Label.Trim();
 									break;
@@ -1538,12 +1538,12 @@ namespace ZalveRo {
 						OfferNewDiagram((ShapeKind)e.Node.ImageIndex, e.Label.Trim());
 					} else {
 						e.CancelEdit = true;
-						System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("InvalidTreeNodeLabelCaption", BBABABBA296) + ".\n" + BBABABBB295.GetString("InvalidCharactersAreCaption", BBABABBA296) + ": '@','.', ',', '!'", BBABABBB295.GetString("TreeNodeLabelEditCaption", BBABABBA296));
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("InvalidCharactersAreCaption", cultureInfo) + ": '@','.', ',', '!'", resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
 						e.Node.BeginEdit();
 					}
 				} else {
 					e.CancelEdit = true;
-					System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("InvalidTreeNodeLabelCaption", BBABABBA296) + ".\n" + BBABABBB295.GetString("TheLabelCannotBeBlankCaption", BBABABBA296), BBABABBB295.GetString("TreeNodeLabelEditCaption", BBABABBA296));
+					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("TheLabelCannotBeBlankCaption", cultureInfo), resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
 					e.Node.BeginEdit();
 				}
 			}
@@ -1567,7 +1567,7 @@ namespace ZalveRo {
 
 			ExpandTreeNode(e.Node, e);
 			bool nodeFound = false;
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow2 in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow2 in currentRecord.theBrowserTable) {
 				if (LocalUniverseTableRow2.ItemID == e.Node.Tag.GetHashCode()) {
 					// Editing is blocked only on the recycle bin node itself.
 					allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
@@ -1607,8 +1607,8 @@ namespace ZalveRo {
 			if ((inNewParentTreeNode != null) && (inTreeNodeToRelocate.Parent != inNewParentTreeNode)) {
 				TreeNode OriginalParentTreeNode = inTreeNodeToRelocate.Parent;
 				if (inTreeNodeToRelocate.Parent == null) {
-					System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("CannotMovePastLastCaption", BBABABBA296),
-						BBABABBB295.GetString("SorryCaption", BBABABBA296));
+					System.Windows.Forms.MessageBox.Show(resourceManager.GetString("CannotMovePastLastCaption", cultureInfo),
+						resourceManager.GetString("SorryCaption", cultureInfo));
 					return;
 				}
 
@@ -1616,7 +1616,7 @@ namespace ZalveRo {
 				bool NewParentIsContainer = false;
 
 				// Find RelocateIsContainer
-				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 					if ((LocalUniverseTableRow.ItemID == inTreeNodeToRelocate.Tag.GetHashCode()) && (LocalUniverseTableRow.Containable)) {
 						RelocateIsContainer = true;
 					}
@@ -1624,7 +1624,7 @@ namespace ZalveRo {
 
 				// FindNewParentIsContainer
 				if (!RelocateIsContainer) {
-					foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+					foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 						if ((LocalUniverseTableRow.ItemID == inNewParentTreeNode.Tag.GetHashCode()) && (LocalUniverseTableRow.Container)) {
 							NewParentIsContainer = true;
 						}
@@ -1642,7 +1642,7 @@ namespace ZalveRo {
 					RelocateTreeNodeToNewParent(OriginalParentTreeNode, inNewParentTreeNode, inTreeNodeToRelocate);
 				} else {
 					System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.Trim() + "] "
-						+ BBABABBB295.GetString("CannotAcceptCaption", BBABABBA296) + " ["
+						+ resourceManager.GetString("CannotAcceptCaption", cultureInfo) + " ["
 						+ inTreeNodeToRelocate.Text.Trim() + "]");
 				}
 			}
@@ -1681,12 +1681,12 @@ namespace ZalveRo {
 		private void RelocateTreeNodeToNewParent(TreeNode OriginalParentTreeNode, TreeNode inNewParentTreeNode, TreeNode inTreeNodeToRelocate) {
 
 			if (inTreeNodeToRelocate == inNewParentTreeNode) {
-				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("AttemptToLocateWithinSelf", BBABABBA296) + ": " + inTreeNodeToRelocate.Text.Trim(), BBABABBB295.GetString("ItemRelocationNotPossible", BBABABBA296));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateWithinSelf", cultureInfo) + ": " + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
 				return;
 			}
 
 			if (FindIfWithinChild(inNewParentTreeNode, inTreeNodeToRelocate)) {
-				System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("AttemptToLocateParentItemWithinChild", BBABABBA296) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), BBABABBB295.GetString("ItemRelocationNotPossible", BBABABBA296));
+				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("AttemptToLocateParentItemWithinChild", cultureInfo) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), resourceManager.GetString("ItemRelocationNotPossible", cultureInfo));
 				return;
 			}
 
@@ -1722,7 +1722,7 @@ namespace ZalveRo {
 			bool allowEdit = false;
 			theDropNode = (TreeNode)e.Item;
 			if (!IsDiagram((ShapeKind)theDropNode.ImageIndex)) {
-				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 					if (LocalUniverseTableRow.ItemID == theDropNode.Tag.GetHashCode()) {
 						allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
 						OnNewbieNode(sender,
@@ -1746,7 +1746,7 @@ namespace ZalveRo {
 			int iOldCarrotNode = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			bool itemused = true;
 			int iNewCarrotNode = System.Convert.ToInt32(theTreeView.TopNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 				if (LocalUniverseTableRow.ItemID == iOldCarrotNode) {
 					itemused = false;
 				}
@@ -1768,7 +1768,7 @@ namespace ZalveRo {
 			int iOldCarrotNode = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			bool itemused = false;
 			int iNewCarrotNode = System.Convert.ToInt32(theTreeView.TopNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 				if (itemused) {
 					iNewCarrotNode = LocalUniverseTableRow.ItemID;
 					itemused = false;
@@ -1789,12 +1789,12 @@ namespace ZalveRo {
 		public void ReloadCurrentTreeNode() {
 			bool foundit = false;
 			int SelectedItemID = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 				if (!foundit && (LocalUniverseTableRow.ItemID == SelectedItemID)) {
 					OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
-					if (BBABAAAA302.theSecondBrowserTable.Rows.Count == 1) {
-						System.Diagnostics.Trace.Assert(BBABAAAA302.theSecondBrowserTable.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
-						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in BBABAAAA302.theSecondBrowserTable) {
+					if (currentRecord.theSecondBrowserTable.Rows.Count == 1) {
+						System.Diagnostics.Trace.Assert(currentRecord.theSecondBrowserTable.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
+						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in currentRecord.theSecondBrowserTable) {
 							LocalUniverseTableRow.Name = LocalUniverseTableOneItemRow.Name;
 							LocalUniverseTableRow.StereotypeID = LocalUniverseTableOneItemRow.StereotypeID;
 							LocalUniverseTableRow.StereotypeName = LocalUniverseTableOneItemRow.StereotypeName;
@@ -1806,7 +1806,7 @@ namespace ZalveRo {
 							FixupTreeNode(theTreeView.SelectedNode, LocalUniverseTableOneItemRow.StereotypeName, LocalUniverseTableOneItemRow.Name, SelectedItemID, LocalUniverseTableOneItemRow.ItemTypeID);
 						}
 					} else {
-						System.Windows.Forms.MessageBox.Show(BBABABBB295.GetString("UnableToUpdateNodeInTreeCaption", BBABABBA296));
+						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("UnableToUpdateNodeInTreeCaption", cultureInfo));
 					}
 					foundit = true;
 				}
@@ -1874,7 +1874,7 @@ namespace ZalveRo {
 			bool isContainer = false;
 			int parentItemID = 0;
 
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 				if (LocalUniverseTableRow.ItemID == inItemID) {
 					if (LocalUniverseTableRow.Container) {
 						parentItemID = LocalUniverseTableRow.ItemID;
@@ -2345,7 +2345,7 @@ namespace ZalveRo {
 				int SelectedItemID = theTreeView.SelectedNode.Tag.GetHashCode();
 				// This query refills the browser table through the Query source.
 				OnFillTable(this, ComponentKind.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
-				if (BBABAAAA302.LastFillResultFor_theBrowserTable == 0) {
+				if (currentRecord.LastFillResultFor_theBrowserTable == 0) {
 					ok = true;
 				}
 			} else {

@@ -439,11 +439,11 @@ namespace ZalveRo {
 			// theTables unchanged.
 			switch (inSendTableInstruction.BAAAABBB5495) {
 				case BABBBAAA4166.ABBBAAAB4237: {
-					BBABAAAA302.ABAAAAAA5566 = inSendTableInstruction.ABAAAAAA5566;
+					currentRecord.ABAAAAAA5566 = inSendTableInstruction.ABAAAAAA5566;
 					break;
 				}
 				case BABBBAAA4166.ABBBAABA4236: {
-					BBABAAAA302.theLookupTable19 = inSendTableInstruction.theLookupTable19;
+					currentRecord.theLookupTable19 = inSendTableInstruction.theLookupTable19;
 					break;
 				}
 			}
@@ -465,7 +465,7 @@ namespace ZalveRo {
 				"", 0,
 				new System.EventArgs()
 				);
-			Field_MainActorItemID.AAAABBAB5873(BBABAAAA302.theLookupTable19);
+			Field_MainActorItemID.AAAABBAB5873(currentRecord.theLookupTable19);
 			Field_MainActorItemID.AAAABBBA5872();
 			// Subscribed here rather than in InitializeComponent, so the link field raises
 			// SelectInBrowser only after its reference list is loaded.
@@ -498,10 +498,10 @@ namespace ZalveRo {
 				);
 
 			// Should only have one local record
-			System.Diagnostics.Trace.Assert(BBABAAAA302.ABAAAAAA5566.Count == 1, "theUseCase should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(currentRecord.ABAAAAAA5566.Count == 1, "theUseCase should have a single record at this stage", "");
 			// Each field gets the edit permission with its value, so a read-only load locks every
 			// field shown.
-			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in BBABAAAA302.ABAAAAAA5566) {
+			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in currentRecord.ABAAAAAA5566) {
 				// Interface to the Data record here
 				Field_Abstract.SetValue(DataRecord.ABABBBAB161, inAllowEdit);
 				Field_AlternateFlow01.FillData(DataRecord.AlternateFlow01, inAllowEdit);

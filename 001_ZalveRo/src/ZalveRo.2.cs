@@ -67,7 +67,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				case BABBBAAA4166.BAAAAABB4219:
-					BBABAAAA302.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
+					currentRecord.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
 					break;
 			}
 		}
@@ -233,15 +233,15 @@ namespace ZalveRo
 				case BABBBAAA4166.BAABAABA4204:
 					// The record table for the current item is filled by AAAAABBB1527 with a
 					// filter.
-					BBABAAAA302.ABBAAAAB5533 = inSendTableInstruction.ABBAAAAB5533;
+					currentRecord.ABBAAAAB5533 = inSendTableInstruction.ABBAAAAB5533;
 					break;
 				case BABBBAAA4166.BAABABAA4202:
 					// This is the list behind Field_ReturnTypeClassificationID.
-					BBABAAAA302.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
+					currentRecord.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
 					break;
 				case BABBBAAA4166.BAABAABB4203:
 					// This is the list behind Field_ContainmentID.
-					BBABAAAA302.ABBAAABA5532 = inSendTableInstruction.ABBAAABA5532;
+					currentRecord.ABBAAABA5532 = inSendTableInstruction.ABBAAABA5532;
 					break;
 			}
 		}
@@ -260,9 +260,9 @@ namespace ZalveRo
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABB4203, "", 0, new System.EventArgs());
 			// The table is read only after its fill, because BABAABBA344 swaps in the table
 			// carried by the instruction and does not copy into the old one.
-			Field_ContainmentID.AAAABBAB5873(BBABAAAA302.ABBAAABA5532);
+			Field_ContainmentID.AAAABBAB5873(currentRecord.ABBAAABA5532);
 			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-			Field_ReturnTypeClassificationID.AAAABBAB5873(BBABAAAA302.ABBAAABB5531);
+			Field_ReturnTypeClassificationID.AAAABBAB5873(currentRecord.ABBAAABB5531);
 		}
 
 		//-----------------------------------------------------------------------
@@ -280,7 +280,7 @@ namespace ZalveRo
 			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
 			// Rows from the previous item are cleared, so the count check and the loop below see
 			// only the rows for this item.
-			BBABAAAA302.ABBAAAAB5533.Clear();
+			currentRecord.ABBAAAAB5533.Clear();
 
 			//
 			// Fill
@@ -290,10 +290,10 @@ namespace ZalveRo
 			//
 			// There should be only 1 record at this stage, so copy it across
 			//
-			Trace.Assert(BBABAAAA302.ABBAAAAB5533.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
+			Trace.Assert(currentRecord.ABBAAAAB5533.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
 			// If the assertion is dismissed and execution goes on, zero rows leave every field as
 			// it was, and several rows leave the last one shown.
-			foreach (tAttributeDataSet.BBABABAB4393 Record in BBABAAAA302.ABBAAAAB5533)
+			foreach (tAttributeDataSet.BBABABAB4393 Record in currentRecord.ABBAAAAB5533)
 			{
 				Field_ReturnTypeClassificationID.SetValue(Record.AAAABBBB1775, inAllowEdit);				
 				Field_ContainmentID.SetValue(Record.AAAABBBA1776, inAllowEdit);

@@ -105,21 +105,21 @@ namespace ZalveRo
 		public ZalveRoLister(AAAABAAB3317 inVersionType, ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			AABAABBB215 = inVersionType;
-			BBABABBB295 = inResourceManager;
-			BBABABBA296 = inCultureInfo;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 			InitializeComponent();
-			theInsideOfEndsWithText = BBABABBB295.GetString("InsideOfEndsWithText", BBABABBA296);
-			theInsideOfSoundsLikeText = BBABABBB295.GetString("InsideOfSoundsLikeText", BBABABBA296);
-			theInsideOfWithinText = BBABABBB295.GetString("InsideOfWithinText", BBABABBA296);
-			theInsideOfOnlyText = BBABABBB295.GetString("InsideOfOnlyText", BBABABBA296);
-			theInsideOfStartsWithText = BBABABBB295.GetString("InsideOfStartsWithText", BBABABBA296);
-			theNameOnlyText = BBABABBB295.GetString("theNameOnlyText", BBABABBA296);
-			theDocumentationOnlyText = BBABABBB295.GetString("theDocumentationOnlyText", BBABABBA296);
-			theNameAndDocumentationText = BBABABBB295.GetString("theNameAndDocumentationText", BBABABBA296);
-			theSourceKnowledgeBaseText = BBABABBB295.GetString("theSourceKnowledgeBaseText", BBABABBA296);
-			theSourceTreeText = BBABABBB295.GetString("theSourceTreeText", BBABABBA296);
-			theSourceFlipperText = BBABABBB295.GetString("theSourceFlipperText", BBABABBA296);
-			theSourceSearchResultsText = BBABABBB295.GetString("theSourceSearchResultsText", BBABABBA296);
+			theInsideOfEndsWithText = resourceManager.GetString("InsideOfEndsWithText", cultureInfo);
+			theInsideOfSoundsLikeText = resourceManager.GetString("InsideOfSoundsLikeText", cultureInfo);
+			theInsideOfWithinText = resourceManager.GetString("InsideOfWithinText", cultureInfo);
+			theInsideOfOnlyText = resourceManager.GetString("InsideOfOnlyText", cultureInfo);
+			theInsideOfStartsWithText = resourceManager.GetString("InsideOfStartsWithText", cultureInfo);
+			theNameOnlyText = resourceManager.GetString("theNameOnlyText", cultureInfo);
+			theDocumentationOnlyText = resourceManager.GetString("theDocumentationOnlyText", cultureInfo);
+			theNameAndDocumentationText = resourceManager.GetString("theNameAndDocumentationText", cultureInfo);
+			theSourceKnowledgeBaseText = resourceManager.GetString("theSourceKnowledgeBaseText", cultureInfo);
+			theSourceTreeText = resourceManager.GetString("theSourceTreeText", cultureInfo);
+			theSourceFlipperText = resourceManager.GetString("theSourceFlipperText", cultureInfo);
+			theSourceSearchResultsText = resourceManager.GetString("theSourceSearchResultsText", cultureInfo);
 			// Layout is suspended while the child controls are built and added, and resumed once
 			// at the end.
 			SuspendLayout();
@@ -159,7 +159,7 @@ namespace ZalveRo
 			ResumeLayout(false);
 			// Marks the table kind this panel works with. SendTable asserts that incoming
 			// instructions carry the same value.
-			BBABAAAA302.BAAABAAA5494 = ComponentKind.BBAAABAA5434;
+			currentRecord.BAAABAAA5494 = ComponentKind.BBAAABAA5434;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -307,23 +307,23 @@ namespace ZalveRo
 			{
 				theFocusOnToolStripMenuItem
 			});
-			theSetFocusToSourceToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToSourceMenuItemText", BBABABBA296);
+			theSetFocusToSourceToolStripMenuItem.Text = resourceManager.GetString("SetFocusToSourceMenuItemText", cultureInfo);
 			theSetFocusToSourceToolStripMenuItem.Click += theSetFocusToSourceToolStripMenuItem_Click;
-			theSetFocusToItemTypeToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToItemTypeMenuItemText", BBABABBA296);
+			theSetFocusToItemTypeToolStripMenuItem.Text = resourceManager.GetString("SetFocusToItemTypeMenuItemText", cultureInfo);
 			theSetFocusToItemTypeToolStripMenuItem.Click += theSetFocusToItemTypeToolStripMenuItem_Click;
-			theSetFocusToStereotypeToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToStereotypeMenuItemText", BBABABBA296);
+			theSetFocusToStereotypeToolStripMenuItem.Text = resourceManager.GetString("SetFocusToStereotypeMenuItemText", cultureInfo);
 			theSetFocusToStereotypeToolStripMenuItem.Click += theSetFocusToStereotypeToolStripMenuItem_Click;
-			theSetFocusToLookForToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToLookForMenuItemText", BBABABBA296);
+			theSetFocusToLookForToolStripMenuItem.Text = resourceManager.GetString("SetFocusToLookForMenuItemText", cultureInfo);
 			theSetFocusToLookForToolStripMenuItem.Click += theSetFocusToLookForToolStripMenuItem_Click;
-			theSetFocusToWhereToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToWhereMenuItemText", BBABABBA296);
+			theSetFocusToWhereToolStripMenuItem.Text = resourceManager.GetString("SetFocusToWhereMenuItemText", cultureInfo);
 			theSetFocusToWhereToolStripMenuItem.Click += theSetFocusToWhereToolStripMenuItem_Click;
-			theSetFocusToInToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToInMenuItemText", BBABABBA296);
+			theSetFocusToInToolStripMenuItem.Text = resourceManager.GetString("SetFocusToInMenuItemText", cultureInfo);
 			theSetFocusToInToolStripMenuItem.Click += theSetFocusToInToolStripMenuItem_Click;
-			theSetFocusToPerformSearchToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToPerformSearchMenuItemText", BBABABBA296);
+			theSetFocusToPerformSearchToolStripMenuItem.Text = resourceManager.GetString("SetFocusToPerformSearchMenuItemText", cultureInfo);
 			theSetFocusToPerformSearchToolStripMenuItem.Click += theSetFocusToPerformSearchToolStripMenuItem_Click;
-			theSetFocusToSearchResultToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToSearchResultMenuItemText", BBABABBA296);
+			theSetFocusToSearchResultToolStripMenuItem.Text = resourceManager.GetString("SetFocusToSearchResultMenuItemText", cultureInfo);
 			theSetFocusToSearchResultToolStripMenuItem.Click += theSetFocusToSearchResultToolStripMenuItem_Click;
-			theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = BBABABBB295.GetString("SetFocusToClearPerformedSearchesMenuItemText", BBABABBA296);
+			theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = resourceManager.GetString("SetFocusToClearPerformedSearchesMenuItemText", cultureInfo);
 			theSetFocusToClearPerformedSearchesToolStripMenuItem.Click += theSetFocusToClearPerformedSearchesToolStripMenuItem_Click;
 			// ShortcutKeys is assigned twice. The later assignment below, Alt+Backspace, is the
 			// one in effect.
@@ -341,7 +341,7 @@ namespace ZalveRo
 				theSetFocusToClearPerformedSearchesToolStripMenuItem
 			});
 			theFocusOnToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.Back;
-			theFocusOnToolStripMenuItem.Text = BBABABBB295.GetString("FocusOnMenuItemText", BBABABBA296);
+			theFocusOnToolStripMenuItem.Text = resourceManager.GetString("FocusOnMenuItemText", cultureInfo);
 		}
 
 		private void InitializeClearButton()
@@ -356,9 +356,9 @@ namespace ZalveRo
 			theClearButton.Name = "theClearButton";
 			theClearButton.Size = new Size(370, 23);
 			theClearButton.TabIndex = 20;
-			theClearButton.Text = BBABABBB295.GetString("ClearPerformedSearchesText", BBABABBA296);
+			theClearButton.Text = resourceManager.GetString("ClearPerformedSearchesText", cultureInfo);
 			theClearButton.FlatStyle = FlatStyle.System;
-			AABAAAAA222.SetToolTip(theClearButton, BBABABBB295.GetString("ClearPerformedSearchesTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theClearButton, resourceManager.GetString("ClearPerformedSearchesTooltip", cultureInfo));
 			theClearButton.Click += theClearButton_Click;
 		}
 
@@ -366,7 +366,7 @@ namespace ZalveRo
 		{
 			// The results tree raises requests and messages, and each one is forwarded below under
 			// this panel as sender.
-			theFinderResultListerTree = new ListerTree(BBABABBB295, BBABABBA296);
+			theFinderResultListerTree = new ListerTree(resourceManager, cultureInfo);
 			theFinderResultListerTree.Dock = DockStyle.Fill;
 			theFinderResultListerTree.Enabled = false;
 			theFinderResultListerTree.Location = new Point(3, 16);
@@ -391,7 +391,7 @@ namespace ZalveRo
 			theLookForLabel.Name = "theLookForLabel";
 			theLookForLabel.Size = new Size(72, 16);
 			theLookForLabel.TabIndex = 0;
-			theLookForLabel.Text = BBABABBB295.GetString("LookForText", BBABABBA296);
+			theLookForLabel.Text = resourceManager.GetString("LookForText", cultureInfo);
 			theLookForLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
@@ -402,7 +402,7 @@ namespace ZalveRo
 			theLookHowLabel.Name = "theLookHowLabel";
 			theLookHowLabel.Size = new Size(64, 16);
 			theLookHowLabel.TabIndex = 3;
-			theLookHowLabel.Text = BBABABBB295.GetString("LookHowText", BBABABBA296);
+			theLookHowLabel.Text = resourceManager.GetString("LookHowText", cultureInfo);
 			theLookHowLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
@@ -413,7 +413,7 @@ namespace ZalveRo
 			theLookinLabel.Name = "theLookinLabel";
 			theLookinLabel.Size = new Size(72, 16);
 			theLookinLabel.TabIndex = 5;
-			theLookinLabel.Text = BBABABBB295.GetString("LookInText", BBABABBA296);
+			theLookinLabel.Text = resourceManager.GetString("LookInText", cultureInfo);
 			theLookinLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
@@ -424,7 +424,7 @@ namespace ZalveRo
 			theSourceLabel.Name = "theSourceLabel";
 			theSourceLabel.Size = new Size(72, 16);
 			theSourceLabel.TabIndex = 23;
-			theSourceLabel.Text = BBABABBB295.GetString("SourceText", BBABABBA296);
+			theSourceLabel.Text = resourceManager.GetString("SourceText", cultureInfo);
 			theSourceLabel.TextAlign = ContentAlignment.MiddleRight;
 		}
 
@@ -454,7 +454,7 @@ namespace ZalveRo
 			// what is shown.
 			theInsideOfComboBox.Text = theInsideOfOnlyText;
 			theInsideOfComboBox.SelectedIndexChanged += theInsideOfComboBox_SelectedIndexChanged;
-			AABAAAAA222.SetToolTip(theInsideOfComboBox, BBABABBB295.GetString("InsideOfTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theInsideOfComboBox, resourceManager.GetString("InsideOfTooltip", cultureInfo));
 		}
 
 		private void InitializeLookForComboBox()
@@ -468,7 +468,7 @@ namespace ZalveRo
 			theLookForComboBox.Size = new Size(280, 21);
 			theLookForComboBox.Sorted = true;
 			theLookForComboBox.TabIndex = 1;
-			AABAAAAA222.SetToolTip(theLookForComboBox, BBABABBB295.GetString("LookForComboBoxTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theLookForComboBox, resourceManager.GetString("LookForComboBoxTooltip", cultureInfo));
 			theLookForComboBox.KeyPress += theLookForComboBox_KeyPress;
 			theLookForComboBox.SelectedIndexChanged += theLookForComboBox_SelectedIndexChanged;
 		}
@@ -496,7 +496,7 @@ namespace ZalveRo
 			// The default must equal one of the three texts that FillResults checks, or no text
 			// clause is built.
 			theInComboBox.Text = theNameOnlyText;
-			AABAAAAA222.SetToolTip(theInComboBox, BBABABBB295.GetString("InComboBoxTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theInComboBox, resourceManager.GetString("InComboBoxTooltip", cultureInfo));
 			theInComboBox.SelectedIndexChanged += theInComboBox_SelectedIndexChanged;
 		}
 
@@ -509,9 +509,9 @@ namespace ZalveRo
 			theSearchButton.Name = "theSearchButton";
 			theSearchButton.Size = new Size(368, 24);
 			theSearchButton.TabIndex = 2;
-			theSearchButton.Text = BBABABBB295.GetString("SearchButtonText", BBABABBA296);
+			theSearchButton.Text = resourceManager.GetString("SearchButtonText", cultureInfo);
 			theSearchButton.FlatStyle = FlatStyle.System;
-			AABAAAAA222.SetToolTip(theSearchButton, BBABABBB295.GetString("SearchButtonTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theSearchButton, resourceManager.GetString("SearchButtonTooltip", cultureInfo));
 			theSearchButton.Click += theSearchButton_Click;
 		}
 
@@ -529,8 +529,8 @@ namespace ZalveRo
 			theResultsGroupBox.Size = new Size(376, 272);
 			theResultsGroupBox.TabIndex = 21;
 			theResultsGroupBox.TabStop = false;
-			theResultsGroupBox.Text = BBABABBB295.GetString("ResultsGroupBoxText", BBABABBA296);
-			AABAAAAA222.SetToolTip(theResultsGroupBox, BBABABBB295.GetString("ResultsGroupBoxTooltip", BBABABBA296));
+			theResultsGroupBox.Text = resourceManager.GetString("ResultsGroupBoxText", cultureInfo);
+			AABAAAAA222.SetToolTip(theResultsGroupBox, resourceManager.GetString("ResultsGroupBoxTooltip", cultureInfo));
 		}
 
 		private void InitializeSourceComboBox()
@@ -552,7 +552,7 @@ namespace ZalveRo
 			// The default source is the currently loaded tree.
 			theSourceComboBox.Text = theSourceTreeText;
 			theSourceComboBox.SelectedIndexChanged += theSourceComboBox_SelectedIndexChanged;
-			AABAAAAA222.SetToolTip(theSourceComboBox, BBABABBB295.GetString("SourceComboBoxTooltip", BBABABBA296));
+			AABAAAAA222.SetToolTip(theSourceComboBox, resourceManager.GetString("SourceComboBoxTooltip", cultureInfo));
 		}
 
 		private void theSourceComboBox_Validated(object sender, EventArgs e)
@@ -562,7 +562,7 @@ namespace ZalveRo
 
 		private void InitializeCommonSelector()
 		{
-			theCommonSelector = new CommonSelector(BBABABBB295, BBABABBA296, ComponentKind.BBAAABAA5434);
+			theCommonSelector = new CommonSelector(resourceManager, cultureInfo, ComponentKind.BBAAABAA5434);
 			theCommonSelector.Anchor = theTopLeftRightAnchor;
 			theCommonSelector.ContextMenuStrip = theContextMenuStrip;
 			theCommonSelector.Location = new Point(16, 32);
@@ -593,7 +593,7 @@ namespace ZalveRo
 			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
 			{
 				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-				BBABAAAA302.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
+				currentRecord.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
 			}
 			else
 			{
@@ -624,16 +624,16 @@ namespace ZalveRo
 			// it again reuses the loaded table.
 			if (ReloadItemTable)
 			{
-				OnSendStatusAndProgress(this, BBABABBB295.GetString("ReloadTheItemTableText", BBABABBA296), 0, 0, 0, 0, new EventArgs());
+				OnSendStatusAndProgress(this, resourceManager.GetString("ReloadTheItemTableText", cultureInfo), 0, 0, 0, 0, new EventArgs());
 				// The table is created on first use and cleared afterwards. This keeps the same
 				// instance that SendTable may already have stored.
-				if (BBABAAAA302.ABBBABAA5514 == null)
+				if (currentRecord.ABBBABAA5514 == null)
 				{
-					BBABAAAA302.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable();
+					currentRecord.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable();
 				}
 				else
 				{
-					BBABAAAA302.ABBBABAA5514.Clear();
+					currentRecord.ABBBABAA5514.Clear();
 				}
 				theWhereClauseToSend = "";
 				if (theLookForComboBox.Text.Trim() != "")
@@ -696,32 +696,32 @@ namespace ZalveRo
 				ReloadItemTable = false;
 			}
 			TreeNode theCriteriaNode = new TreeNode();
-			theCriteriaNode.Text = BBABABBB295.GetString("CriteriaCaption", BBABABBA296);
+			theCriteriaNode.Text = resourceManager.GetString("CriteriaCaption", cultureInfo);
 			// Tick counts are appended to each node's Tag so the criteria nodes of separate
 			// searches carry distinct tags even when their captions are equal.
 			theCriteriaNode.Tag = theCriteriaNode.Text + " " + DateTime.Now.Ticks;
 			if (theSourceComboBox.Text.Trim() != "")
 			{
-				TreeNode theSourceNode = new TreeNode(BBABABBB295.GetString("SourceCaption", BBABABBA296) + ": " + theSourceComboBox.Text.Trim());
-				theSourceNode.Tag = BBABABBB295.GetString("SourceCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				TreeNode theSourceNode = new TreeNode(resourceManager.GetString("SourceCaption", cultureInfo) + ": " + theSourceComboBox.Text.Trim());
+				theSourceNode.Tag = resourceManager.GetString("SourceCaption", cultureInfo) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theSourceNode);
 			}
 			if (theLookForComboBox.Text.Trim() != "")
 			{
-				TreeNode theLookForNode = new TreeNode(BBABABBB295.GetString("LookForCaption", BBABABBA296) + ": " + theLookForComboBox.Text.Trim());
-				theLookForNode.Tag = BBABABBB295.GetString("LookForCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				TreeNode theLookForNode = new TreeNode(resourceManager.GetString("LookForCaption", cultureInfo) + ": " + theLookForComboBox.Text.Trim());
+				theLookForNode.Tag = resourceManager.GetString("LookForCaption", cultureInfo) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theLookForNode);
 			}
 			if (itemTypeNameOf.Trim() != "")
 			{
-				TreeNode theItemTypeNode = new TreeNode(BBABABBB295.GetString("ItemTypeOfCaption", BBABABBA296) + ": " + itemTypeNameOf);
-				theItemTypeNode.Tag = BBABABBB295.GetString("ItemTypeCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				TreeNode theItemTypeNode = new TreeNode(resourceManager.GetString("ItemTypeOfCaption", cultureInfo) + ": " + itemTypeNameOf);
+				theItemTypeNode.Tag = resourceManager.GetString("ItemTypeCaption", cultureInfo) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theItemTypeNode);
 			}
 			if (stereotypeNameOf.Trim() != "")
 			{
-				TreeNode theStereotypeNode = new TreeNode(BBABABBB295.GetString("StereotypeOfCaption", BBABABBA296) + ": " + stereotypeNameOf);
-				theStereotypeNode.Tag = BBABABBB295.GetString("StereotypeCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+				TreeNode theStereotypeNode = new TreeNode(resourceManager.GetString("StereotypeOfCaption", cultureInfo) + ": " + stereotypeNameOf);
+				theStereotypeNode.Tag = resourceManager.GetString("StereotypeCaption", cultureInfo) + " " + DateTime.Now.Ticks;
 				theCriteriaNode.Nodes.Add(theStereotypeNode);
 			}
 			// The Where and In nodes are added only when there is text to look for, because
@@ -730,14 +730,14 @@ namespace ZalveRo
 			{
 				if (theInsideOfComboBox.Text.Trim() != "")
 				{
-					TreeNode theWhereNode = new TreeNode(BBABABBB295.GetString("WhereCaption", BBABABBA296) + ": " + theInsideOfComboBox.Text.Trim());
-					theWhereNode.Tag = BBABABBB295.GetString("WhereCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+					TreeNode theWhereNode = new TreeNode(resourceManager.GetString("WhereCaption", cultureInfo) + ": " + theInsideOfComboBox.Text.Trim());
+					theWhereNode.Tag = resourceManager.GetString("WhereCaption", cultureInfo) + " " + DateTime.Now.Ticks;
 					theCriteriaNode.Nodes.Add(theWhereNode);
 				}
 				if (theInComboBox.Text.Trim() != "")
 				{
-					TreeNode theInNode = new TreeNode(BBABABBB295.GetString("InCaption", BBABABBA296) + ": " + theInComboBox.Text.Trim());
-					theInNode.Tag = BBABABBB295.GetString("InCaption", BBABABBA296) + " " + DateTime.Now.Ticks;
+					TreeNode theInNode = new TreeNode(resourceManager.GetString("InCaption", cultureInfo) + ": " + theInComboBox.Text.Trim());
+					theInNode.Tag = resourceManager.GetString("InCaption", cultureInfo) + " " + DateTime.Now.Ticks;
 					theCriteriaNode.Nodes.Add(theInNode);
 				}
 			}
@@ -763,7 +763,7 @@ namespace ZalveRo
 			}
 			// The criteria tree, source number and loaded table are handed over together. The
 			// table is the shared one filled above, or the one from an earlier fill.
-			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, BBABAAAA302.ABBBABAA5514);
+			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, currentRecord.ABBBABAA5514);
 			// The results tree and Clear button start disabled and are first enabled here, once a
 			// search has produced results.
 			theFinderResultListerTree.Enabled = true;

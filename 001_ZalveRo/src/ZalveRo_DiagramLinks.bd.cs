@@ -35,10 +35,10 @@ namespace ZalveRo
 				BBABAAAB2093
 				}
 			);
-			BBABBBAB2081.Text = BBABABBB295.GetString("DCM_theBPMLLinkMenuItemText", BBABABBA296);
+			BBABBBAB2081.Text = resourceManager.GetString("DCM_theBPMLLinkMenuItemText", cultureInfo);
 
 			// These captions are fixed literals rather than lookups through GetString, so they
-			// stay the same whatever culture BBABABBA296 holds.
+			// stay the same whatever culture cultureInfo holds.
 			BBABBAAA2086.Text = "Association";
 			BBABBAAA2086.Click += new System.EventHandler(theBPMLLinkAssocationMenuItem_Click);
 			// Icons are loaded through BBBABABB275 from members of ShapeKind; each item gets
@@ -95,54 +95,54 @@ namespace ZalveRo
 				BBAAABBB2103
 				}
 			);
-			// Every caption from here on comes from BBABABBB295 with the culture BBABABBA296, so a
+			// Every caption from here on comes from resourceManager with the culture cultureInfo, so a
 			// renamed or missing resource key shows up only when the menu is built, not when the
 			// code compiles.
-			BBABBBAA2082.Text = BBABABBB295.GetString("DCM_theBusinessLinkMenuItemText", BBABABBA296);
+			BBABBBAA2082.Text = resourceManager.GetString("DCM_theBusinessLinkMenuItemText", cultureInfo);
 
 			// The resource keys keep their existing spelling; they have to match the resource file
 			// exactly, so correcting a key here alone breaks the lookup.
-			BBAABBBB2095.Text = BBABABBB295.GetString("DCM_theNewkLinkControlsMenuItemText", BBABABBA296);
+			BBAABBBB2095.Text = resourceManager.GetString("DCM_theNewkLinkControlsMenuItemText", cultureInfo);
 			BBAABBBB2095.Click += new System.EventHandler(theNewkLinkControlsMenuItem_Click);
 			BBAABBBB2095.Image = BBBABABB275(ShapeKind.AAABABAB3817);
 			BBAABBBB2095.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAABBBA2096.Text = BBABABBB295.GetString("DCM_theNewkLinkGovernsMenuItemText", BBABABBA296);
+			BBAABBBA2096.Text = resourceManager.GetString("DCM_theNewkLinkGovernsMenuItemText", cultureInfo);
 			BBAABBBA2096.Click += new System.EventHandler(theNewkLinkGovernsMenuItem_Click);
 			BBAABBBA2096.Image = BBBABABB275(ShapeKind.AAABABAA3818);
 			BBAABBBA2096.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAABBAB2097.Text = BBABABBB295.GetString("DCM_theNewkLinkHandlesMenuItemText", BBABABBA296);
+			BBAABBAB2097.Text = resourceManager.GetString("DCM_theNewkLinkHandlesMenuItemText", cultureInfo);
 			BBAABBAB2097.Click += new System.EventHandler(theNewkLinkHandlesMenuItem_Click);
 			BBAABBAB2097.Image = BBBABABB275(ShapeKind.AAABAABB3819);
 			BBAABBAB2097.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAABBAA2098.Text = BBABABBB295.GetString("DCM_theNewkLinkJuristrictionOverMenuItemText", BBABABBA296);
+			BBAABBAA2098.Text = resourceManager.GetString("DCM_theNewkLinkJuristrictionOverMenuItemText", cultureInfo);
 			BBAABBAA2098.Click += new System.EventHandler(theNewkLinkJuristrictionOverMenuItem_Click);
 			BBAABBAA2098.Image = BBBABABB275(ShapeKind.AAAABBBB3823);
 			BBAABBAA2098.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAABABB2099.Text = BBABABBB295.GetString("DCM_theNewkLinkOwnsMenuItemText", BBABABBA296);
+			BBAABABB2099.Text = resourceManager.GetString("DCM_theNewkLinkOwnsMenuItemText", cultureInfo);
 			BBAABABB2099.Click += new System.EventHandler(theNewkLinkOwnsMenuItem_Click);
 			BBAABABB2099.Image = BBBABABB275(ShapeKind.AAABAAAA3822);
 			BBAABABB2099.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAABABA2100.Text = BBABABBB295.GetString("DCM_theNewkLinkReportsToMenuItemText", BBABABBA296);
+			BBAABABA2100.Text = resourceManager.GetString("DCM_theNewkLinkReportsToMenuItemText", cultureInfo);
 			BBAABABA2100.Click += new System.EventHandler(theNewkLinkReportsToMenuItem_Click);
 			BBAABABA2100.Image = BBBABABB275(ShapeKind.AAAABBAB3825);
 			BBAABABA2100.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAABAAB2101.Text = BBABABBB295.GetString("DCM_theNewkLinkResponsibleForMenuItemText", BBABABBA296);
+			BBAABAAB2101.Text = resourceManager.GetString("DCM_theNewkLinkResponsibleForMenuItemText", cultureInfo);
 			BBAABAAB2101.Click += new System.EventHandler(theNewkLinkResponsibleForMenuItem_Click);
 			BBAABAAB2101.Image = BBBABABB275(ShapeKind.AAABAABA3820);
 			BBAABAAB2101.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAABAAA2102.Text = BBABABBB295.GetString("DCM_theNewkLinkSupervisesMenuItemText", BBABABBA296);
+			BBAABAAA2102.Text = resourceManager.GetString("DCM_theNewkLinkSupervisesMenuItemText", cultureInfo);
 			BBAABAAA2102.Click += new System.EventHandler(theNewkLinkSupervisesMenuItem_Click);
 			BBAABAAA2102.Image = BBBABABB275(ShapeKind.AAAABBBA3824);
 			BBAABAAA2102.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAAABBB2103.Text = BBABABBB295.GetString("DCM_theNewkLinkTransformsMenuItemText", BBABABBA296);
+			BBAAABBB2103.Text = resourceManager.GetString("DCM_theNewkLinkTransformsMenuItemText", cultureInfo);
 			BBAAABBB2103.Click += new System.EventHandler(theNewkLinkTransformsMenuItem_Click);
 			BBAAABBB2103.Image = BBBABABB275(ShapeKind.AAABAAAB3821);
 			BBAAABBB2103.ImageTransparentColor = System.Drawing.Color.White;
@@ -161,24 +161,24 @@ namespace ZalveRo
 				BABBBBBB2111
 				}
 			);
-			BBABBABB2083.Text = BBABABBB295.GetString("DCM_theLearningLinkMenuItemText", BBABABBA296);
+			BBABBABB2083.Text = resourceManager.GetString("DCM_theLearningLinkMenuItemText", cultureInfo);
 
-			BBAAABBA2104.Text = BBABABBB295.GetString("DCM_theNewLinkBecomesMenuItemText", BBABABBA296);
+			BBAAABBA2104.Text = resourceManager.GetString("DCM_theNewLinkBecomesMenuItemText", cultureInfo);
 			BBAAABBA2104.Click += new System.EventHandler(theNewLinkBecomesMenuItem_Click);
 			BBAAABBA2104.Image = BBBABABB275(ShapeKind.AAAABBAA3826);
 			BBAAABBA2104.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAAABAB2105.Text = BBABABBB295.GetString("DCM_theNewLinkFollowsMenuItemText", BBABABBA296);
+			BBAAABAB2105.Text = resourceManager.GetString("DCM_theNewLinkFollowsMenuItemText", cultureInfo);
 			BBAAABAB2105.Click += new System.EventHandler(theNewLinkFollowsMenuItem_Click);
 			BBAAABAB2105.Image = BBBABABB275(ShapeKind.AAAAABAB3833);
 			BBAAABAB2105.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAAABAA2106.Text = BBABABBB295.GetString("DCM_theNewLinkKnowsMenuItemText", BBABABBA296);
+			BBAAABAA2106.Text = resourceManager.GetString("DCM_theNewLinkKnowsMenuItemText", cultureInfo);
 			BBAAABAA2106.Click += new System.EventHandler(theNewLinkKnowsMenuItem_Click);
 			BBAAABAA2106.Image = BBBABABB275(ShapeKind.AAAABABA3828);
 			BBAAABAA2106.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAAAABB2107.Text = BBABABBB295.GetString("DCM_theNewLinkKnowsAboutMenuItemText", BBABABBA296);
+			BBAAAABB2107.Text = resourceManager.GetString("DCM_theNewLinkKnowsAboutMenuItemText", cultureInfo);
 			BBAAAABB2107.Click += new System.EventHandler(theNewLinkKnowsAboutMenuItem_Click);
 			BBAAAABB2107.Image = BBBABABB275(ShapeKind.AAAABAAB3829);
 			BBAAAABB2107.ImageTransparentColor = System.Drawing.Color.White;
@@ -188,29 +188,29 @@ namespace ZalveRo
 			// This entry is the only one with a shortcut; with Ctrl+L set, the key runs its Click
 			// handler even while the menu is closed, so Ctrl+L should not also be bound to another
 			// item.
-			BBAAAABA2108.Text = BBABABBB295.GetString("DCM_theNewLinkLinksTotMenuItemText", BBABABBA296);
+			BBAAAABA2108.Text = resourceManager.GetString("DCM_theNewLinkLinksTotMenuItemText", cultureInfo);
 			BBAAAABA2108.Click += new System.EventHandler(theNewLinkLinksTotMenuItem_Click);
 			BBAAAABA2108.Image = BBBABABB275(ShapeKind.AAAABAAA3830);
 			BBAAAABA2108.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAAAAAB2109.Text = BBABABBB295.GetString("DCM_theNewLinkRelatesTotMenuItemText", BBABABBA296);
+			BBAAAAAB2109.Text = resourceManager.GetString("DCM_theNewLinkRelatesTotMenuItemText", cultureInfo);
 			BBAAAAAB2109.Click += new System.EventHandler(theNewLinkRelatesTotMenuItem_Click);
 			BBAAAAAB2109.Image = BBBABABB275(ShapeKind.AAAAABBB3831);
 			BBAAAAAB2109.ImageTransparentColor = System.Drawing.Color.White;
 
-			BBAAAAAA2110.Text = BBABABBB295.GetString("DCM_theNewLinkThentMenuItemText", BBABABBA296);
+			BBAAAAAA2110.Text = resourceManager.GetString("DCM_theNewLinkThentMenuItemText", cultureInfo);
 			BBAAAAAA2110.Click += new System.EventHandler(theNewLinkThentMenuItem_Click);
 			BBAAAAAA2110.Image = BBBABABB275(ShapeKind.AAAAABBA3832);
 			BBAAAAAA2110.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBBBB2111.Text = BBABABBB295.GetString("DCM_theNewLinkTurnsIntotMenuItemText", BBABABBA296);
+			BABBBBBB2111.Text = resourceManager.GetString("DCM_theNewLinkTurnsIntotMenuItemText", cultureInfo);
 			BABBBBBB2111.Click += new System.EventHandler(theNewLinkTurnsIntotMenuItem_Click);
 			BABBBBBB2111.Image = BBBABABB275(ShapeKind.AAAABABB3827);
 			BABBBBBB2111.ImageTransparentColor = System.Drawing.Color.White;
 
 			// Here the caption is set before the children are added, unlike the other submenus;
 			// the two steps do not depend on each other, so their order has no effect.
-			BBABBABA2084.Text = BBABABBB295.GetString("DCM_theUMLLinkMenuItemText", BBABABBA296);
+			BBABBABA2084.Text = resourceManager.GetString("DCM_theUMLLinkMenuItemText", cultureInfo);
 			BBABBABA2084.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { 
 				AAAABBBA2032, 
 				AAAABBAB2033, 
@@ -228,52 +228,52 @@ namespace ZalveRo
 			// Items in this group use image members with both readable and BA-coded names; each
 			// Image argument has to stay paired with its own handler when items are moved or
 			// copied.
-			AAAABBBA2032.Text = BBABABBB295.GetString("DCM_theNewLinkAggregationMenuItemText", BBABABBA296);
+			AAAABBBA2032.Text = resourceManager.GetString("DCM_theNewLinkAggregationMenuItemText", cultureInfo);
 			AAAABBBA2032.Click += new System.EventHandler(theNewLinkAggregationMenuItem_Click);
 			AAAABBBA2032.Image = BBBABABB275(ShapeKind.ABBABABB3731);
 			AAAABBBA2032.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAABBAB2033.Text = BBABABBB295.GetString("DCM_theNewLinkAnchorMenuItemText", BBABABBA296);
+			AAAABBAB2033.Text = resourceManager.GetString("DCM_theNewLinkAnchorMenuItemText", cultureInfo);
 			AAAABBAB2033.Click += new System.EventHandler(theNewLinkAnchorMenuItem_Click);
 			AAAABBAB2033.Image = BBBABABB275(ShapeKind.ABBABABA3732);
 			AAAABBAB2033.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAABBAA2034.Text = BBABABBB295.GetString("DCM_theNewLinkAssociationMenuItemText", BBABABBA296);
+			AAAABBAA2034.Text = resourceManager.GetString("DCM_theNewLinkAssociationMenuItemText", cultureInfo);
 			AAAABBAA2034.Click += new System.EventHandler(theNewLinkAssociationMenuItem_Click);
 			AAAABBAA2034.Image = BBBABABB275(ShapeKind.ABBABAAA3734);
 			AAAABBAA2034.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAABABB2035.Text = BBABABBB295.GetString("DCM_theNewLinkCallMenuItemText", BBABABBA296);
+			AAAABABB2035.Text = resourceManager.GetString("DCM_theNewLinkCallMenuItemText", cultureInfo);
 			AAAABABB2035.Click += new System.EventHandler(theNewLinkCallMenuItem_Click);
 			AAAABABB2035.Image = BBBABABB275(ShapeKind.Call);
 			AAAABABB2035.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAABABA2036.Text = BBABABBB295.GetString("DCM_theNewLinkDependencyMenuItemText", BBABABBA296);
+			AAAABABA2036.Text = resourceManager.GetString("DCM_theNewLinkDependencyMenuItemText", cultureInfo);
 			AAAABABA2036.Click += new System.EventHandler(theNewLinkDependencyMenuItem_Click);
 			AAAABABA2036.Image = BBBABABB275(ShapeKind.ABABBAAB3749);
 			AAAABABA2036.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAABAAB2037.Text = BBABABBB295.GetString("DCM_theNewLinkGeneralisationMenuItemText", BBABABBA296);
+			AAAABAAB2037.Text = resourceManager.GetString("DCM_theNewLinkGeneralisationMenuItemText", cultureInfo);
 			AAAABAAB2037.Click += new System.EventHandler(theNewLinkGeneralisationMenuItem_Click);
 			AAAABAAB2037.Image = BBBABABB275(ShapeKind.ABABAAAA3758);
 			AAAABAAB2037.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAABAAA2038.Text = BBABABBB295.GetString("DCM_theNewLinkRealiseMenuItemText", BBABABBA296);
+			AAAABAAA2038.Text = resourceManager.GetString("DCM_theNewLinkRealiseMenuItemText", cultureInfo);
 			AAAABAAA2038.Click += new System.EventHandler(theNewLinkRealiseMenuItem_Click);
 			AAAABAAA2038.Image = BBBABABB275(ShapeKind.AABBBAAA3782);
 			AAAABAAA2038.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAAABBB2039.Text = BBABABBB295.GetString("DCM_theNewLinkTransitionMenuItemText", BBABABBA296);
+			AAAAABBB2039.Text = resourceManager.GetString("DCM_theNewLinkTransitionMenuItemText", cultureInfo);
 			AAAAABBB2039.Click += new System.EventHandler(theNewLinkTransitionMenuItem_Click);
 			AAAAABBB2039.Image = BBBABABB275(ShapeKind.AABABBAA3794);
 			AAAAABBB2039.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAAABBA2040.Text = BBABABBB295.GetString("DCM_theNewLinkUnidirectionalAggregationMenuItemText", BBABABBA296);
+			AAAAABBA2040.Text = resourceManager.GetString("DCM_theNewLinkUnidirectionalAggregationMenuItemText", cultureInfo);
 			AAAAABBA2040.Click += new System.EventHandler(theNewLinkUnidirectionalAggregationMenuItem_Click);
 			AAAAABBA2040.Image = BBBABABB275(ShapeKind.AABABABB3795);
 			AAAAABBA2040.ImageTransparentColor = System.Drawing.Color.White;
 
-			AAAAABAB2041.Text = BBABABBB295.GetString("DCM_theNewLinkUnidirectionalAssociationMenuItemText", BBABABBA296);
+			AAAAABAB2041.Text = resourceManager.GetString("DCM_theNewLinkUnidirectionalAssociationMenuItemText", cultureInfo);
 			AAAAABAB2041.Click += new System.EventHandler(theNewLinkUnidirectionalAssociationMenuItem_Click);
 			AAAAABAB2041.Image = BBBABABB275(ShapeKind.AABABABA3796);
 			AAAAABAB2041.ImageTransparentColor = System.Drawing.Color.White;
@@ -295,7 +295,7 @@ namespace ZalveRo
 			// AABABAAB2005 does not appear in any of the menus built here; it is switched off when
 			// this method runs, and any later code that needs it active has to enable it again.
 			AABABAAB2005.Enabled = false;
-			BBABBAAB2085.Text = BBABABBB295.GetString("DCM_theZalveRoLinkMenuItemText", BBABABBA296);
+			BBABBAAB2085.Text = resourceManager.GetString("DCM_theZalveRoLinkMenuItemText", cultureInfo);
 			// This icon is loaded through BBBABABA276 from an embedded resource path, not through
 			// BBBABABB275. The string has to match the manifest resource name exactly, which is
 			// the namespace plus the folder path, or the image cannot be found.
@@ -304,37 +304,37 @@ namespace ZalveRo
 			// itself does not create a link.
 			BBABBAAB2085.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBBBA2112.Text = BBABABBB295.GetString("DCM_theNewLinkAreSiblingsMenuItemText", BBABABBA296);
+			BABBBBBA2112.Text = resourceManager.GetString("DCM_theNewLinkAreSiblingsMenuItemText", cultureInfo);
 			BABBBBBA2112.Click += new System.EventHandler(theNewLinkAreSiblingsMenuItem_Click);
 			BABBBBBA2112.Image = BBBABABB275(ShapeKind.AAAAAABB3835);
 			BABBBBBA2112.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBBAB2113.Text = BBABABBB295.GetString("DCM_theNewLinkContainsMenuItemText", BBABABBA296);
+			BABBBBAB2113.Text = resourceManager.GetString("DCM_theNewLinkContainsMenuItemText", cultureInfo);
 			BABBBBAB2113.Click += new System.EventHandler(theNewLinkContainsMenuItem_Click);
 			BABBBBAB2113.Image = BBBABABB275(ShapeKind.Contains);
 			BABBBBAB2113.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBBAA2114.Text = BBABABBB295.GetString("DCM_theNewLinkDependsOnMenuItemText", BBABABBA296);
+			BABBBBAA2114.Text = resourceManager.GetString("DCM_theNewLinkDependsOnMenuItemText", cultureInfo);
 			BABBBBAA2114.Click += new System.EventHandler(theNewLinkDependsOnMenuItem_Click);
 			BABBBBAA2114.Image = BBBABABB275(ShapeKind.AAAAAAAA3838);
 			BABBBBAA2114.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBABB2115.Text = BBABABBB295.GetString("DCM_theNewLinkIsAParentOfMenuItemText", BBABABBA296);
+			BABBBABB2115.Text = resourceManager.GetString("DCM_theNewLinkIsAParentOfMenuItemText", cultureInfo);
 			BABBBABB2115.Click += new System.EventHandler(theNewLinkIsAParentOfMenuItem_Click);
 			BABBBABB2115.Image = BBBABABB275(ShapeKind.AAAAAABA3836);
 			BABBBABB2115.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBABA2116.Text = BBABABBB295.GetString("DCM_theNewLinkIsAIsAPartOfMenuItemText", BBABABBA296);
+			BABBBABA2116.Text = resourceManager.GetString("DCM_theNewLinkIsAIsAPartOfMenuItemText", cultureInfo);
 			BABBBABA2116.Click += new System.EventHandler(theNewLinkIsAIsAPartOfMenuItem_Click);
 			BABBBABA2116.Image = BBBABABB275(ShapeKind.BBBBBBBB3839);
 			BABBBABA2116.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBAAB2117.Text = BBABABBB295.GetString("DCM_theNewLinkIsAIsATypeOfMenuItemText", BBABABBA296);
+			BABBBAAB2117.Text = resourceManager.GetString("DCM_theNewLinkIsAIsATypeOfMenuItemText", cultureInfo);
 			BABBBAAB2117.Click += new System.EventHandler(theNewLinkIsAIsATypeOfMenuItem_Click);
 			BABBBAAB2117.Image = BBBABABB275(ShapeKind.AAAAAAAB3837);
 			BABBBAAB2117.ImageTransparentColor = System.Drawing.Color.White;
 
-			BABBBAAA2118.Text = BBABABBB295.GetString("DCM_theNewLinkRequiresMenuItemText", BBABABBA296);
+			BABBBAAA2118.Text = resourceManager.GetString("DCM_theNewLinkRequiresMenuItemText", cultureInfo);
 			BABBBAAA2118.Click += new System.EventHandler(theNewLinkRequiresMenuItem_Click);
 			BABBBAAA2118.Image = BBBABABB275(ShapeKind.AAAAABAA3834);
 			BABBBAAA2118.ImageTransparentColor = System.Drawing.Color.White;
