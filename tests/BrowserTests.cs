@@ -65,7 +65,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		tree.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		controller.BBAABBAA1330 += (s, table, e) => { tree.ReceiveTable(table); return true; };
 		tree.RunCommand += (s, instruction, e) => controller.ABABABBA6056(instruction);
-		tree.AAABABAB233 += (s, text, value, step, minimum, maximum, e) => { itemCount = maximum; return true; };
+		tree.SendStatusAndProgress += (s, text, value, step, minimum, maximum, e) => { itemCount = maximum; return true; };
 		form = new Form();
 		form.Controls.Add(tree);
 		form.Show();

@@ -88,7 +88,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public Canvas() : base(AAAABAAB3317.Most_Fun, null, new ResourceManager("ZalveRo.Resource", typeof(Designer).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), "", 0) { }
 		public tDiagramItemDataSet.tDiagramItemDataTable Items => currentRecord.AAAABBAA4082;
 		public int DiagramItemID => ABBBBABB2179;
-		public float Zoom => (float)typeof(ZalveRo.Designer).GetField("ABABBABA2212", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
+		public float Zoom => (float)typeof(ZalveRo.Designer).GetField("zoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
 		public bool Selected(int itemID) => currentRecord.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
 		// The middle of a link between its ends as the designer lays them out from its shapes' measured sizes.
@@ -217,7 +217,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var designer = Open(300);
 		var clerk = designer.Row(301);
 
-		designer.Drag(new System.Drawing.Point(5, 5), new System.Drawing.Point(60, 40), new System.Drawing.Point(clerk.X + clerk.BAABBBAA1634 + 5, clerk.Y + clerk.BAABBBAB1633 + 5));
+		designer.Drag(new System.Drawing.Point(5, 5), new System.Drawing.Point(60, 40), new System.Drawing.Point(clerk.X + clerk.DiagramItemWidth + 5, clerk.Y + clerk.DiagramItemHeight + 5));
 
 		Assert.True(designer.Selected(301));
 		Assert.False(designer.Selected(302));
@@ -344,7 +344,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.Drop("Till", new System.Drawing.Point(150, 120));
 
 		// The new shape, as wide as its measured text, is centred across the mouse.
-		Assert.Equal((150 - designer.Row(303).BAABBBAA1634 / 2) + ",120", designer.Row(303).X + "," + designer.Row(303).Y);
+		Assert.Equal((150 - designer.Row(303).DiagramItemWidth / 2) + ",120", designer.Row(303).X + "," + designer.Row(303).Y);
 	}
 
 	[Fact]

@@ -219,7 +219,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			Answer(() => navigator.SelectItem(form, 11, EventArgs.Empty));
 			Answer(() => Command(form, CommandType.SelectedTabPageForSheet));
 			var fieldSet = Of<ItemFieldSet>(Of<ItemSheet>(navigator, "theItemSheet"), "theItemFieldSet");
-			Assert.Equal(11, Of<int>(fieldSet, "AAABBAAB1509"));
+			Assert.Equal(11, Of<int>(fieldSet, "CurrentItemID"));
 			Assert.NotEmpty(Of<ControlRecord>(fieldSet, "currentRecord").theVisibilityIDTable);
 		}
 		finally { form.Dispose(); }

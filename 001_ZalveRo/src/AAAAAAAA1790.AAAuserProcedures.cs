@@ -47,7 +47,7 @@ namespace ZalveRo
             BBBABBBB1807.Click += new System.EventHandler(thePreviousDiagramMenuItem_Click);
             // The resource names are full manifest names, so they must match the project folder
             // path of each bitmap exactly.
-            BBBABBBB1807.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp");
+            BBBABBBB1807.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp");
             // White pixels in the bitmap are drawn as transparent. Every icon in this menu relies
             // on a white background for this.
             BBBABBBB1807.ImageTransparentColor = System.Drawing.Color.White;
@@ -63,13 +63,13 @@ namespace ZalveRo
             BBBABBAB1809.ShowShortcutKeys = true;
             BBBABBAB1809.Text = resourceManager.GetString("DCM_theOpenTreeMenuItemText", cultureInfo);
             BBBABBAB1809.Click += new System.EventHandler(theOpenTreeMenuItem_Click);
-            BBBABBAB1809.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+            BBBABBAB1809.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
             BBBABBAB1809.ImageTransparentColor = System.Drawing.Color.White;
 
             BBBABBAA1810.ShortcutKeys = (Keys.Control | Keys.D2);
             BBBABBAA1810.Text = resourceManager.GetString("DCM_theOpenListerMenuItemText", cultureInfo);
             BBBABBAA1810.Click += new System.EventHandler(theOpenListerMenuItem_Click);
-            BBBABBAA1810.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+            BBBABBAA1810.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
             BBBABBAA1810.ImageTransparentColor = System.Drawing.Color.White;
             // In Sneaky_Peek mode, the loader item stays in the Open list but is made inert. It
             // gets no shortcut, no click handler and no icon, so Ctrl+3 triggers nothing from this
@@ -86,31 +86,31 @@ namespace ZalveRo
                 theOpenLoaderMenuItem.ShortcutKeys = (Keys.Control | Keys.D3);
                 theOpenLoaderMenuItem.Text = resourceManager.GetString("DCM_theOpenLoaderMenuItemText", cultureInfo);
                 theOpenLoaderMenuItem.Click += new System.EventHandler(theOpenLoaderMenuItem_Click);
-                theOpenLoaderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+                theOpenLoaderMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
                 theOpenLoaderMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             }
 
             BBBABABB1811.ShortcutKeys = (Keys.Control | Keys.D4);
             BBBABABB1811.Text = resourceManager.GetString("DCM_theOpenItemSheetMenuItemText", cultureInfo);
             BBBABABB1811.Click += new System.EventHandler(theOpenItemSheetMenuItem_Click);
-            BBBABABB1811.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+            BBBABABB1811.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
             BBBABABB1811.ImageTransparentColor = System.Drawing.Color.White;
 
             theOpenSenderMenuItem.ShortcutKeys = (Keys.Control | Keys.D5);
             theOpenSenderMenuItem.Text = resourceManager.GetString("DCM_theOpenSenderMenuItemText", cultureInfo);
             theOpenSenderMenuItem.Click += new System.EventHandler(theOpenSenderMenuItem_Click);
-            theOpenSenderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
+            theOpenSenderMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
             theOpenSenderMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
             BBBABABA1812.ShortcutKeys = (Keys.Control | Keys.D6);
             BBBABABA1812.Text = resourceManager.GetString("DCM_theOpenPainterMenuItemText", cultureInfo);
             BBBABABA1812.Click += new System.EventHandler(theOpenPainterMenuItem_Click);
-            BBBABABA1812.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
+            BBBABABA1812.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
             BBBABABA1812.ImageTransparentColor = System.Drawing.Color.White;
 
             BBBABAAB1813.ShortcutKeys = (Keys.Control | Keys.D7);
             BBBABAAB1813.Text = resourceManager.GetString("DCM_theOpenWizardMenuItemText", cultureInfo);
-            BBBABAAB1813.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Wizard.bmp");
+            BBBABAAB1813.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Wizard.bmp");
             BBBABAAB1813.ImageTransparentColor = System.Drawing.Color.White;
             // The wizard item has a caption, a shortcut and an icon but no click handler. It is
             // also hidden and disabled, so Ctrl+7 does nothing here.
@@ -130,7 +130,7 @@ namespace ZalveRo
             BBBAABBA1816.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L)));
             BBBAABBA1816.Text = resourceManager.GetString("DCM_theRelocateToHereMenuItemText", cultureInfo);
             BBBAABBA1816.Click += new System.EventHandler(theRelocateToHereMenuItem_Click);
-            BBBAABBA1816.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp");
+            BBBAABBA1816.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp");
             BBBAABBA1816.ImageTransparentColor = System.Drawing.Color.White;
 
             BBBAABAB1817.ShortcutKeys = (Keys.F4);
@@ -149,7 +149,7 @@ namespace ZalveRo
             BBBAAABA1820.Text = resourceManager.GetString("DCM_theSelectAllMenuItemText", cultureInfo);
             BBBAAABA1820.Visible = false;
             BBBAAABA1820.Click += new System.EventHandler(theSelectAllMenuItem_Click);
-            BBBAAABA1820.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp");
+            BBBAAABA1820.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp");
             BBBAAABA1820.ImageTransparentColor = System.Drawing.Color.White;
 
             // There are six colour presets. Each preset's caption, icon and handler are set in the
@@ -157,7 +157,7 @@ namespace ZalveRo
             BBBAAAAB1821.DropDownItems.AddRange(new ToolStripItem[] {BABBAAAB589,BABBAAAA590,BABABBBB591,
                              BABABBBA592,BABABBAB593,BABABBAA594});
             BBBAAAAB1821.Text = resourceManager.GetString("DCM_thePreSetMenuItemText", cultureInfo);
-            BBBAAAAB1821.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
+            BBBAAAAB1821.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
             BBBAAAAB1821.ImageTransparentColor = System.Drawing.Color.White;
 
             BABBAAAB589.Text = resourceManager.GetString("DCM_theYellowMenuItemText", cultureInfo);
@@ -166,37 +166,37 @@ namespace ZalveRo
             // pointer on it. The handler may run several times for a single hover-then-click, so
             // it has to tolerate repeated calls.
             BABBAAAB589.MouseHover += new System.EventHandler(theYellowMenuItem_Click);
-            BABBAAAB589.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
+            BABBAAAB589.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
             BABBAAAB589.ImageTransparentColor = System.Drawing.Color.White;
 
             BABBAAAA590.Text = resourceManager.GetString("DCM_theBlueMenuItemText", cultureInfo);
             BABBAAAA590.Click += new System.EventHandler(theBlueMenuItem_Click);
             BABBAAAA590.MouseHover += new System.EventHandler(theBlueMenuItem_Click);
-            BABBAAAA590.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
+            BABBAAAA590.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
             BABBAAAA590.ImageTransparentColor = System.Drawing.Color.White;
 
             BABABBBB591.Text = resourceManager.GetString("DCM_theGreenMenuItemText", cultureInfo);
             BABABBBB591.Click += new System.EventHandler(theGreenMenuItem_Click);
             BABABBBB591.MouseHover += new System.EventHandler(theGreenMenuItem_Click);
-            BABABBBB591.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
+            BABABBBB591.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
             BABABBBB591.ImageTransparentColor = System.Drawing.Color.White;
 
             BABABBBA592.Text = resourceManager.GetString("DCM_theGreyMenuItemText", cultureInfo);
             BABABBBA592.Click += new System.EventHandler(theGreyMenuItem_Click);
             BABABBBA592.MouseHover += new System.EventHandler(theGreyMenuItem_Click);
-            BABABBBA592.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
+            BABABBBA592.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
             BABABBBA592.ImageTransparentColor = System.Drawing.Color.White;
 
             BABABBAB593.Text = resourceManager.GetString("DCM_thePurpleMenuItemText", cultureInfo);
             BABABBAB593.Click += new System.EventHandler(thePurpleMenuItem_Click);
             BABABBAB593.MouseHover += new System.EventHandler(thePurpleMenuItem_Click);
-            BABABBAB593.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
+            BABABBAB593.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
             BABABBAB593.ImageTransparentColor = System.Drawing.Color.White;
 
             BABABBAA594.Text = resourceManager.GetString("DCM_theOrangeMenuItemText", cultureInfo);
             BABABBAA594.Click += new System.EventHandler(theOrangeMenuItem_Click);
             BABABBAA594.MouseHover += new System.EventHandler(theOrangeMenuItem_Click);
-            BABABBAA594.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
+            BABABBAA594.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
             BABABBAA594.ImageTransparentColor = System.Drawing.Color.White;
 
             // The Show and Hide submenus mirror each other in the same order: images, names,
@@ -247,22 +247,22 @@ namespace ZalveRo
 
             BBABBBBB1823.Text = resourceManager.GetString("DCM_theFillColourMenuItemText", cultureInfo);
             BBABBBBB1823.Click += new System.EventHandler(theFillColourMenuItem_Click);
-            BBABBBBB1823.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp");
+            BBABBBBB1823.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp");
             BBABBBBB1823.ImageTransparentColor = System.Drawing.Color.White;
 
             BBABBBBA1824.Text = resourceManager.GetString("DCM_theLineColourMenuItemText", cultureInfo);
             BBABBBBA1824.Click += new System.EventHandler(theLineColourMenuItem_Click);
-            BBABBBBA1824.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp");
+            BBABBBBA1824.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp");
             BBABBBBA1824.ImageTransparentColor = System.Drawing.Color.White;
 
             BBABBBAB1825.Text = resourceManager.GetString("DCM_theTextColourMenuItemText", cultureInfo);
             BBABBBAB1825.Click += new System.EventHandler(theTextColourMenuItem_Click);
-            BBABBBAB1825.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp");
+            BBABBBAB1825.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp");
             BBABBBAB1825.ImageTransparentColor = System.Drawing.Color.White;
 
             theFontMenuItem.Text = resourceManager.GetString("DCM_theFontMenuItemText", cultureInfo);
             theFontMenuItem.Click += new System.EventHandler(theFontMenuItem_Click);
-            theFontMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp");
+            theFontMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp");
             theFontMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
             // Transparency is a nested submenu with separate On and Off items, not a single
@@ -279,22 +279,22 @@ namespace ZalveRo
             // height and width entries are set up here.
             BBABABBA1832.Text = resourceManager.GetString("DCM_theSameAsFillColourMenuItemText", cultureInfo);
             BBABABBA1832.Click += new System.EventHandler(theSameAsFillColourMenuItem_Click);
-            BBABABBA1832.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp");
+            BBABABBA1832.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp");
             BBABABBA1832.ImageTransparentColor = System.Drawing.Color.White;
 
             BBABABAB1833.Text = resourceManager.GetString("DCM_theSameAsLineColourMenuItemText", cultureInfo);
             BBABABAB1833.Click += new System.EventHandler(theSameAsLineColourMenuItem_Click);
-            BBABABAB1833.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp");
+            BBABABAB1833.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp");
             BBABABAB1833.ImageTransparentColor = System.Drawing.Color.White;
 
             BBABAABB1835.Text = resourceManager.GetString("DCM_theSameHeightsMenuItemText", cultureInfo);
             BBABAABB1835.Click += new System.EventHandler(theSameHeightsMenuItem_Click);
-            BBABAABB1835.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp");
+            BBABAABB1835.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp");
             BBABAABB1835.ImageTransparentColor = System.Drawing.Color.White;
 
             BBABAABA1836.Text = resourceManager.GetString("DCM_theSameWidthsMenuItemText", cultureInfo);
             BBABAABA1836.Click += new System.EventHandler(theSameWidthsMenuItem_Click);
-            BBABAABA1836.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp");
+            BBABAABA1836.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp");
             BBABAABA1836.ImageTransparentColor = System.Drawing.Color.White;
 
             // The alignment submenu holds seven items. Six of them get a caption, handler and icon
@@ -305,32 +305,32 @@ namespace ZalveRo
 
             BBABAAAA1838.Text = resourceManager.GetString("DCM_theAlignTopsMenuItemText", cultureInfo);
             BBABAAAA1838.Click += new System.EventHandler(theAlignTopsMenuItem_Click);
-            BBABAAAA1838.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp");
+            BBABAAAA1838.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp");
             BBABAAAA1838.ImageTransparentColor = System.Drawing.Color.White;
 
             BBAABBBB1839.Text = resourceManager.GetString("DCM_theAlignBottomsMenuItemText", cultureInfo);
             BBAABBBB1839.Click += new System.EventHandler(theAlignBottomsMenuItem_Click);
-            BBAABBBB1839.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp");
+            BBAABBBB1839.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp");
             BBAABBBB1839.ImageTransparentColor = System.Drawing.Color.White;
 
             BBAABBBA1840.Text = resourceManager.GetString("DCM_theAlignLeftsMenuItemText", cultureInfo);
             BBAABBBA1840.Click += new System.EventHandler(theAlignLeftsMenuItem_Click);
-            BBAABBBA1840.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp");
+            BBAABBBA1840.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp");
             BBAABBBA1840.ImageTransparentColor = System.Drawing.Color.White;
 
             BBAABBAB1841.Text = resourceManager.GetString("DCM_theAlignRightsMenuItemText", cultureInfo);
             BBAABBAB1841.Click += new System.EventHandler(theAlignRightsMenuItem_Click);
-            BBAABBAB1841.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp");
+            BBAABBAB1841.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp");
             BBAABBAB1841.ImageTransparentColor = System.Drawing.Color.White;
 
             BBAABABB1843.Text = resourceManager.GetString("DCM_theHorizontalCentreMenuItemText", cultureInfo);
             BBAABABB1843.Click += new System.EventHandler(theHorizontalCentreMenuItem_Click);
-            BBAABABB1843.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp");
+            BBAABABB1843.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp");
             BBAABABB1843.ImageTransparentColor = System.Drawing.Color.White;
 
             BBAABABA1844.Text = resourceManager.GetString("DCM_theVerticalCentresMenuItemText", cultureInfo);
             BBAABABA1844.Click += new System.EventHandler(theVerticalCentresMenuItem_Click);
-            BBAABABA1844.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp");
+            BBAABABA1844.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp");
             BBAABABA1844.ImageTransparentColor = System.Drawing.Color.White;
 
             BBAABAAB1845.DropDownItems.AddRange(new ToolStripItem[] {BBAABAAA1846,BBAAABBB1847,BBAAABBA1848,BBAAABAB1849,BBAAABAA1850});
@@ -370,7 +370,7 @@ namespace ZalveRo
             // Open list.
             BABBBBBB1855.DropDownItems.AddRange(new ToolStripItem[] {BABBBBBA1856,BABBBBAB1857,theSendToWebMenuItem});
             BABBBBBB1855.Text = resourceManager.GetString("DCM_theExtractToMenuItemText", cultureInfo);
-            BABBBBBB1855.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
+            BABBBBBB1855.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
             BABBBBBB1855.ImageTransparentColor = System.Drawing.Color.White;
 
 
@@ -422,7 +422,7 @@ namespace ZalveRo
             BABABABA1876.Text = resourceManager.GetString("DCM_theSaveMenuItem", cultureInfo);
             BABABABA1876.Visible = false;
             BABABABA1876.Click += new System.EventHandler(theSaveMenuItem_Click);
-            BABABABA1876.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp");
+            BABABABA1876.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp");
             BABABABA1876.ImageTransparentColor = System.Drawing.Color.White;
 
             // The web search captions use resource keys without the DCM_ prefix.

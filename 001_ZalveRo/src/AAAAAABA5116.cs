@@ -187,7 +187,7 @@ namespace ZalveRo {
 		public void ReceiveTable (ControlRecord inSendTableInstruction) {
 			RecordLoadTicks (inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
-			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.ABBBBABA4228) {
+			if (inSendTableInstruction.BAAAABBB5495 == FillTableType.ABBBBABA4228) {
 				currentRecord.ABAABAAB5557 = inSendTableInstruction.ABAABAAB5557;
 			}
 		}
@@ -212,7 +212,7 @@ namespace ZalveRo {
 			inFieldtextBox.Enabled = true;
 			inFieldtextBox.Anchor = theTopLeftRightAnchor;
 			
-			inFieldtextBox.ABBAABBB3223 += new Field.ABBAABAA3226 (theFieldTextBox_UpdateRecord);
+			inFieldtextBox.UpdateRecord += new Field.UpdateRecordEventHandler (theFieldTextBox_UpdateRecord);
 			inFieldtextBox.IndicateAction += new AABABBAB209.IndicateActionEventHandler (Common_IndicateAction);
 			
 			// The add order matters. Later code reaches the boxes as base.Controls[0..59], so the
@@ -243,14 +243,14 @@ namespace ZalveRo {
 				FillAndLoad ();
 			}
 
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// The filter text is built from the item ID, so item 42 gives "ItemID = 42".
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			FilterClause = "ItemID = " + CurrentItemID;
 
 			// This request is expected to come back through BABAABBA344 with the same ABBBBABA4228
 			// kind. That call is what replaces currentRecord.ABAABAAB5557, which the loop below
 			// reads.
-			OnFillTable (this, theControlType, BABBBAAA4166.ABBBBABA4228, AAABBAAA1510, AAABBAAB1509, new EventArgs());
+			OnFillTable (this, theControlType, FillTableType.ABBBBABA4228, FilterClause, CurrentItemID, new EventArgs());
 
 			// An empty attribute set only trips this assert. The loop then adds nothing, and the
 			// cleanup below hides all 60 boxes.
@@ -502,7 +502,7 @@ namespace ZalveRo {
 							theUpdateInstruction.ABABBBAA3234 = aReferenceRecord.BBAABBAB4401.Trim ();
 							theUpdateInstruction.FieldValue = inUpdateValue;
 							// The row filter uses the record's own BBBABAAA22 value, not
-							// AAABBAAB1509.
+							// CurrentItemID.
 							theUpdateInstruction.KeyFieldName = "ItemID = " + aReferenceRecord.BBBABAAA22.ToString().Trim();
 							OnUpdateField (this, theUpdateInstruction, true, true, new EventArgs());
 							// Only leaves the record loop. The outer loop keeps scanning the

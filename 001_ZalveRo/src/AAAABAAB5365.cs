@@ -8,7 +8,7 @@ namespace ZalveRo {
 /// <summary>
 /// Panel that edits a single citation style record across tabs for sort order, author names, author
 /// lists, numbering and ambiguous citations. Controls are loaded from one row of
-/// currentRecord.AABBAABB5579, and each edit is passed on by column name through AAABABAB1513.
+/// currentRecord.AABBAABB5579, and each edit is passed on by column name through UpdateField.
 /// </summary>
 public class AAAABAAB5365 : BaseFieldSetControl
 	{
@@ -86,7 +86,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 
 		/// <summary>
 		/// AAABABAA1514 takes the resource manager and culture before InitializeComponent creates
-		/// the controls. AAABABBB1511 gets the "tCitationStyle" name only once the controls exist.
+		/// the controls. SetTableName gets the "tCitationStyle" name only once the controls exist.
 		/// </summary>
 		public AAAABAAB5365(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
@@ -99,7 +99,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 
 			// This name string is fixed. Changing it changes the name this panel is known by to
 			// the code that receives it.
-			AAABABBB1511("tCitationStyle");
+			SetTableName("tCitationStyle");
 		}
 
 		/// <summary>
@@ -243,8 +243,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderType.Size = new System.Drawing.Size(376, 24);
 			this.Field_SortOrder_CitationSortOrderType.TabIndex = 24;
 			this.Field_SortOrder_CitationSortOrderType.Tag = "Order";
-			this.Field_SortOrder_CitationSortOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderType_UpdateRecord);
-			this.Field_SortOrder_CitationSortOrderType.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_SortOrder_CitationSortOrderType_ChangedValue);
+			this.Field_SortOrder_CitationSortOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderType_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderType.ChangedValue += new Field.FieldChangedValueDelegate(this.Field_SortOrder_CitationSortOrderType_ChangedValue);
 			// 
 			// theCitationSortOrderGroupBox
 			// 
@@ -292,7 +292,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.Size = new System.Drawing.Size(344, 40);
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.TabIndex = 8;
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.Tag = "Do not omit authors from Citations with Suffixes";
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord);
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord);
 			// 
 			// Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith
 			// 
@@ -301,7 +301,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.Size = new System.Drawing.Size(152, 40);
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.TabIndex = 7;
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.Tag = "Separate these Citations With";
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord);
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord);
 			// 
 			// Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors
 			// 
@@ -312,8 +312,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Size = new System.Drawing.Size(368, 24);
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.TabIndex = 6;
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Tag = "Omit repeated Authors";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, "For example: Jones 2001, 2005");
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, "For example: Jones 2001, 2005");
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName
 			// 
@@ -324,7 +324,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.Size = new System.Drawing.Size(368, 32);
 			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.TabIndex = 4;
 			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.Tag = "Use initials only for Primary Authors with Same Name";
-			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord);
+			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_FirstAuthorNameFormatType
 			// 
@@ -335,7 +335,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.TabIndex = 0;
 			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.Tag = "First Author";
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_InitialsType
 			// 
@@ -346,7 +346,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_NameFormat_InitialsType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_InitialsType.TabIndex = 3;
 			this.Field_AuthorName_NameFormat_InitialsType.Tag = "Initials";
-			this.Field_AuthorName_NameFormat_InitialsType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_InitialsType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_InitialsType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_InitialsType_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_CapitalisationType
 			// 
@@ -357,7 +357,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_NameFormat_CapitalisationType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_CapitalisationType.TabIndex = 2;
 			this.Field_AuthorName_NameFormat_CapitalisationType.Tag = "Capitalisation";
-			this.Field_AuthorName_NameFormat_CapitalisationType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_CapitalisationType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_OtherAuthorsNameFormatType
 			// 
@@ -368,7 +368,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.TabIndex = 1;
 			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Tag = "Other Authors";
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord);
 			// 
 			// theConsecutiveCitationsSameAuthorGroupBox
 			// 
@@ -393,7 +393,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.Size = new System.Drawing.Size(288, 29);
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.TabIndex = 0;
 			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.Tag = "";
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord);
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord);
 			// 
 			// theAuthorListsPage
 			// 
@@ -444,7 +444,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.TabIndex = 21;
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.Tag = "Name Handling";
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX
 			// 
@@ -454,7 +454,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX.Size = new System.Drawing.Size(192, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX.TabIndex = 20;
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX.Tag = "List First Y";
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore
 			// 
@@ -464,7 +464,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore.Size = new System.Drawing.Size(192, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore.TabIndex = 22;
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore.Tag = "More than X";
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith
 			// 
@@ -476,7 +476,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith.Size = new System.Drawing.Size(248, 29);
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith.TabIndex = 23;
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith.Tag = "Abbreviate to";
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic
 			// 
@@ -486,7 +486,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic.TabIndex = 24;
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic.Tag = "Italic";
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast
 			// 
@@ -498,8 +498,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.TabIndex = 9;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.Tag = "Before Last";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, "Second Author Range Before Last");
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, "Second Author Range Before Last");
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween
 			// 
@@ -511,8 +511,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.TabIndex = 8;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Tag = "Between";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, "Second Author Range Between");
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, "Second Author Range Between");
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceType
 			// 
@@ -523,7 +523,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.TabIndex = 11;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Tag = "Name Handling";
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore
 			// 
@@ -533,8 +533,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Size = new System.Drawing.Size(192, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.TabIndex = 12;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Tag = "More than X";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, "If more than this...");
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, "If more than this...");
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom
 			// 
@@ -544,8 +544,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.TabIndex = 6;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Tag = "From";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, "From Second Author Range");
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, "From Second Author Range");
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith
 			// 
@@ -557,7 +557,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Size = new System.Drawing.Size(248, 29);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.TabIndex = 13;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Tag = "Abbreviate to";
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic
 			// 
@@ -567,7 +567,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.TabIndex = 14;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Tag = "Italic";
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo
 			// 
@@ -577,8 +577,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.TabIndex = 7;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Tag = "To";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo, "To Second Author Range");
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo, "To Second Author Range");
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast
 			// 
@@ -590,8 +590,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.TabIndex = 4;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Tag = "Before Last";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, "First Author Range Before Last");
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, "First Author Range Before Last");
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween
 			// 
@@ -603,7 +603,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.TabIndex = 3;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Tag = "Between";
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord);
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom
 			// 
@@ -613,8 +613,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.TabIndex = 1;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Tag = "From";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, "From First Author Range");
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, "From First Author Range");
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo
 			// 
@@ -624,8 +624,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.TabIndex = 2;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Tag = "To";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo, "To First Author Range");
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo, "To First Author Range");
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord);
 			// 
 			// theAbbreviatedAuthorListFirstAppearanceGroupBox
 			// 
@@ -647,8 +647,8 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.Size = new System.Drawing.Size(192, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.TabIndex = 0;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.Tag = "List First Y";
-			this.AABAAAAA222.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, "Only list the first...");
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, "Only list the first...");
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord);
 			// 
 			// theAuthorSeparatorsSecondRangeGroupBox
 			// 
@@ -694,7 +694,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations.Size = new System.Drawing.Size(360, 56);
 			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations.TabIndex = 29;
 			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations.Tag = "Use Numbered ranges for consecutive citations";
-			this.AABAAAAA222.SetToolTip(this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations, "For example: 1-3");
+			this.theToolTip.SetToolTip(this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations, "For example: 1-3");
 			// 
 			// theAllReferencesGroupBox
 			// 
@@ -764,7 +764,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AmbiguousCitations_AddALetterAfterTheYearType.Size = new System.Drawing.Size(336, 24);
 			this.Field_AmbiguousCitations_AddALetterAfterTheYearType.TabIndex = 30;
 			this.Field_AmbiguousCitations_AddALetterAfterTheYearType.Tag = "Letter Format";
-			this.Field_AmbiguousCitations_AddALetterAfterTheYearType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AmbiguousCitations_AddALetterAfterTheYearType_UpdateRecord);
+			this.Field_AmbiguousCitations_AddALetterAfterTheYearType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AmbiguousCitations_AddALetterAfterTheYearType_UpdateRecord);
 			// 
 			// Field_AmbiguousCitations_AddALetterAfterTheYear
 			// 
@@ -775,7 +775,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AmbiguousCitations_AddALetterAfterTheYear.Size = new System.Drawing.Size(376, 40);
 			this.Field_AmbiguousCitations_AddALetterAfterTheYear.TabIndex = 31;
 			this.Field_AmbiguousCitations_AddALetterAfterTheYear.Tag = "Add a Letter After the Year";
-			this.Field_AmbiguousCitations_AddALetterAfterTheYear.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AmbiguousCitations_AddALetterAfterTheYear_UpdateRecord);
+			this.Field_AmbiguousCitations_AddALetterAfterTheYear.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AmbiguousCitations_AddALetterAfterTheYear_UpdateRecord);
 			// 
 			// Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType
 			// 
@@ -786,7 +786,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.Size = new System.Drawing.Size(336, 24);
 			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.TabIndex = 28;
 			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.Tag = "Title Format";
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType_UpdateRecord);
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType_UpdateRecord);
 			// 
 			// Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor
 			// 
@@ -797,7 +797,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor.Size = new System.Drawing.Size(336, 40);
 			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor.TabIndex = 29;
 			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor.Tag = "Add the Title for Different Works by the Same Author";
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor_UpdateRecord);
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor_UpdateRecord);
 			// 
 			// Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique
 			// 
@@ -808,7 +808,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique.Size = new System.Drawing.Size(376, 32);
 			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique.TabIndex = 27;
 			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique.Tag = "Add More Authors Until the Citation is Unique";
-			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique_UpdateRecord);
+			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique_UpdateRecord);
 			// 
 			// Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType
 			// 
@@ -819,7 +819,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.Size = new System.Drawing.Size(336, 24);
 			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.TabIndex = 25;
 			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.Tag = "Name Format";
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType_UpdateRecord);
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType_UpdateRecord);
 			// 
 			// Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName
 			// 
@@ -830,7 +830,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName.Size = new System.Drawing.Size(376, 32);
 			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName.TabIndex = 26;
 			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName.Tag = "Include the Author Initials or Full Name in Citation";
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName_UpdateRecord);
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID
 			// 
@@ -841,7 +841,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.TabIndex = 20;
 			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.Tag = "Sort Order 5";
-			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID
 			// 
@@ -852,7 +852,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.TabIndex = 18;
 			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.Tag = "Sort Order 4";
-			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID
 			// 
@@ -863,7 +863,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.TabIndex = 16;
 			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.Tag = "Sort Order 3";
-			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID
 			// 
@@ -874,7 +874,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.TabIndex = 14;
 			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.Tag = "Sort Order 2";
-			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID
 			// 
@@ -885,7 +885,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.TabIndex = 12;
 			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.Tag = "Sort Order 1";
-			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType
 			// 
@@ -895,7 +895,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.Size = new System.Drawing.Size(160, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.TabIndex = 21;
 			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.Tag = "";
-			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType
 			// 
@@ -905,7 +905,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.Size = new System.Drawing.Size(160, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.TabIndex = 19;
 			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.Tag = "";
-			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType
 			// 
@@ -915,7 +915,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.Size = new System.Drawing.Size(160, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.TabIndex = 17;
 			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.Tag = "";
-			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType
 			// 
@@ -925,7 +925,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.Size = new System.Drawing.Size(160, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.TabIndex = 15;
 			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.Tag = "";
-			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType_UpdateRecord);
 			// 
 			// Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType
 			// 
@@ -935,7 +935,7 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.Size = new System.Drawing.Size(160, 24);
 			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.TabIndex = 13;
 			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.Tag = "";
-			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType_UpdateRecord);
+			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType_UpdateRecord);
 			// 
 			// CitationStyleFieldSet
 			// 
@@ -975,39 +975,39 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			switch (inSendTableInstruction.BAAAABBB5495) {
 				// The style record itself. AAAAABBB1527 asks for it with an item filter and
 				// expects this table to hold exactly one row afterwards.
-				case BABBBAAA4166.ABBAABBB4247:
+				case FillTableType.ABBAABBB4247:
 					currentRecord.AABBAABB5579 = inSendTableInstruction.AABBAABB5579;
 					break;
-				case BABBBAAA4166.ABABBAAA4262:
+				case FillTableType.ABABBAAA4262:
 					currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
-				case BABBBAAA4166.ABABABBB4263:
+				case FillTableType.ABABABBB4263:
 					currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
-				case BABBBAAA4166.ABABABAB4265:
+				case FillTableType.ABABABAB4265:
 					currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
-				case BABBBAAA4166.ABABABBA4264:
+				case FillTableType.ABABABBA4264:
 					currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
-				case BABBBAAA4166.ABABABAA4266:
+				case FillTableType.ABABABAA4266:
 					currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
-				case BABBBAAA4166.ABABAABA4268:
+				case FillTableType.ABABAABA4268:
 					currentRecord.AAABBBBA5600 = inSendTableInstruction.AAABBBBA5600;
 					break;
-				case BABBBAAA4166.ABABAAAB4269:
+				case FillTableType.ABABAAAB4269:
 					currentRecord.AAABBBAB5601 = inSendTableInstruction.AAABBBAB5601;
 					break;
-				case BABBBAAA4166.ABABAAAA4270:
+				case FillTableType.ABABAAAA4270:
 					currentRecord.AAABBBAA5602 = inSendTableInstruction.AAABBBAA5602;
 					break;
 				// One search field table feeds all five "Sort Order" field pickers in FillAndLoad.
-				case BABBBAAA4166.ABBAAAAB4253:
+				case FillTableType.ABBAAAAB4253:
 					currentRecord.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
 					break;
 				// One alpha order table feeds all five sort direction pickers in FillAndLoad.
-				case BABBBAAA4166.ABAABBBB4271:
+				case FillTableType.ABAABBBB4271:
 					currentRecord.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
 					break;
 				} // End Select 
@@ -1029,54 +1029,54 @@ public class AAAABAAB5365 : BaseFieldSetControl
 			//
 			// Setting Up Combo Boxes 
 			//
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
+			OnFillTable(this, theFieldSetKind, FillTableType.ABABBAAA4262, "", 0, new System.EventArgs());
 			// Each list is bound straight after its OnFillTable call, because binding reads the
 			// currentRecord member for that kind. Binding before the fill would show whatever the
 			// member held before, possibly nothing.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
 			// The first and subsequent appearance pickers share one table, so both lists always
 			// hold the same choices.
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.AAAABBAB5873(currentRecord.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
 
 			// One name format table serves both the first author and the other authors pickers.
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABABABBB4263, "", 0, new System.EventArgs());
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABABABBA4264, "", 0, new System.EventArgs());
+			Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
 
 			// The initials table also feeds the ambiguous citation name format picker, so a change
 			// to that table shows up on both tabs.
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
-			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABABABAB4265, "", 0, new System.EventArgs());
+			Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
+			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
 
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAABA4268, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.AAAABBAB5873(currentRecord.AAABBBBA5600);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABABAABA4268, "", 0, new System.EventArgs());
+			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBBA5600);
 
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAB4269, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddALetterAfterTheYearType.AAAABBAB5873(currentRecord.AAABBBAB5601);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABABAAAB4269, "", 0, new System.EventArgs());
+			Field_AmbiguousCitations_AddALetterAfterTheYearType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBAB5601);
 
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAA4270, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderType.AAAABBAB5873(currentRecord.AAABBBAA5602);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABABAAAA4270, "", 0, new System.EventArgs());
+			Field_SortOrder_CitationSortOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBAA5602);
 
 			// All five "Sort Order n" pickers are bound to the same table, so the same field can
 			// be picked at more than one level.
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABBAAAAB4253, "", 0, new System.EventArgs());
+			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
 
 			// The five direction pickers share one table, bound in the same 01 to 05 order as the
 			// field pickers.
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+			OnFillTable(this, theFieldSetKind, FillTableType.ABAABBBB4271, "", 0, new System.EventArgs());
+			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
 		} 
 		#endregion FillAndLoad 
 
@@ -1088,13 +1088,13 @@ public class AAAABAAB5365 : BaseFieldSetControl
 		public bool Load(int inItemID, bool inAllowEdit) {
 			// Check Whether Fill Has Been Done.  If Not Fill Table First 
 			if (FilledAndLoadedOnce == false) FillAndLoad();
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// The filter is built by plain concatenation. For inItemID 42 it reads "ItemID = 42".
 			// Only an int reaches it, so the text is always a number.
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			FilterClause = "ItemID = " + CurrentItemID;
 			// The item ID goes as both the filter text and the numeric argument. The reply is
 			// expected to replace AABBAABB5579 with the matching rows only.
-			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAABBB4247, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
+			OnFillTable(this, theFieldSetKind, FillTableType.ABBAABBB4247, FilterClause, CurrentItemID, new System.EventArgs());
 			// Must be only 1 record at this stage 
 			System.Diagnostics.Trace.Assert(currentRecord.AABBAABB5579.Count == 1, "CitationStyleTable should have a single record at this stage", "");
 			// Get Values For Whole Table 
@@ -1166,109 +1166,109 @@ public class AAAABAAB5365 : BaseFieldSetControl
 		/// false flags are the same for every field on this panel.
 		/// </summary>
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentIfXorMore", inMessage, false, false, e);
+			UpdateField(sender, "AbbreviatedAuthorList_SubsequentIfXorMore", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentListFirstX", inMessage, false, false, e);
+			UpdateField(sender, "AbbreviatedAuthorList_SubsequentListFirstX", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWith", inMessage, false, false, e);
+			UpdateField(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWith", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", inMessage, false, false, e);
+			UpdateField(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullName", inMessage, false, false, e);
+			UpdateField(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullName", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullNameType", inMessage, false, false, e);
+			UpdateField(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullNameType", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique", inMessage, false, false, e);
+			UpdateField(sender, "AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor", inMessage, false, false, e);
+			UpdateField(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType", inMessage, false, false, e);
+			UpdateField(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddALetterAfterTheYear_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AmbiguousCitations_AddALetterAfterTheYear", inMessage, false, false, e);
+			UpdateField(sender, "AmbiguousCitations_AddALetterAfterTheYear", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddALetterAfterTheYearType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AmbiguousCitations_AddALetterAfterTheYearType", inMessage, false, false, e);
+			UpdateField(sender, "AmbiguousCitations_AddALetterAfterTheYearType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, false, false, e);
 		} 
 		/// <summary>
 		/// Fires as the user changes the sort order type, so the dependent levels switch on or off
@@ -1328,48 +1328,48 @@ public class AAAABAAB5365 : BaseFieldSetControl
 		/// call during load.
 		/// </summary>
 		private void Field_SortOrder_CitationSortOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderType", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderType", inMessage, false, false, e);
 		} 
 		/// <summary>
 		/// The five levels each write their own numbered column, so the 01 to 05 suffix in the
 		/// column name must follow the control.
 		/// </summary>
 		private void Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOtherGlobalSearchOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
 		} 
 		/// <summary>
 		/// Direction columns are numbered like the search field columns. Level n pairs
 		/// SearchFieldItemID n with AlphaOrderType n.
 		/// </summary>
 		private void Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
+			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
 		} 
 		#endregion Populate Table 
 		#endregion Record Methods 

@@ -56,7 +56,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tProgress
-				case BABBBAAA4166.BAAABABA4212:
+				case FillTableType.BAAABABA4212:
 					currentRecord.theDeviceTable = inSendTableInstruction.theDeviceTable;
 					break;
 			}

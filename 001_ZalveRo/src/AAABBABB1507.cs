@@ -14,8 +14,8 @@ namespace ZalveRo
 	public class BaseFieldSetControl : ConsumerUserControl
 	{
 		// The item shown and the filter that selects its record.
-		protected int AAABBAAB1509;
-		protected string AAABBAAA1510 = "";
+		protected int CurrentItemID;
+		protected string FilterClause = "";
 
 		// True once the field set's lists have been filled.
 		protected bool FilledAndLoadedOnce = false;
@@ -34,7 +34,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Names the table this field set edits.
 		/// </summary>
-		protected void AAABABBB1511(string inTableName)
+		protected void SetTableName(string inTableName)
 		{
 			tableName = inTableName;
 		}
@@ -51,11 +51,11 @@ namespace ZalveRo
 		/// Hands an edited field up as an update of this field set's table, for the record of the
 		/// item shown.
 		/// </summary>
-		protected void AAABABAB1513(object sender, string inFieldName, string inValue, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, EventArgs e)
+		protected void UpdateField(object sender, string inFieldName, string inValue, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, EventArgs e)
 		{
 			FieldUpdateInstruction theUpdateInstruction = new FieldUpdateInstruction();
 			theUpdateInstruction.TableName = tableName;
-			theUpdateInstruction.KeyFieldName = AAABBAAA1510;
+			theUpdateInstruction.KeyFieldName = FilterClause;
 			theUpdateInstruction.ABABBBAA3234 = inFieldName;
 			theUpdateInstruction.FieldValue = inValue;
 			Common_UpdateField(sender, theUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode, e);

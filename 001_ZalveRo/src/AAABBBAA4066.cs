@@ -67,8 +67,8 @@ namespace ZalveRo
 			int bottom = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
 			{
-				right = Math.Max(right, row.X + row.BAABBBAA1634);
-				bottom = Math.Max(bottom, row.Y + row.BAABBBAB1633);
+				right = Math.Max(right, row.X + row.DiagramItemWidth);
+				bottom = Math.Max(bottom, row.Y + row.DiagramItemHeight);
 			}
 			int width = Math.Max((int)(right * scale) + 2 * margin + 1, inScreenDisplay ? inWidth : 1);
 			int height = Math.Max((int)(bottom * scale) + 2 * margin + 1, inScreenDisplay ? inHeight : 1);
@@ -133,7 +133,7 @@ namespace ZalveRo
 			foreach (tDiagramItemDataSet.tDiagramItemRow row in inDiagramItems)
 			{
 				if ((row.FromDiagramItemID != 0 && row.ToDiagramItemID != 0) || row.ABAAABBB183) continue;
-				RectangleF box = new RectangleF(inMargin + row.X * inScale, inMargin + row.Y * inScale, row.BAABBBAA1634 * inScale, row.BAABBBAB1633 * inScale);
+				RectangleF box = new RectangleF(inMargin + row.X * inScale, inMargin + row.Y * inScale, row.DiagramItemWidth * inScale, row.DiagramItemHeight * inScale);
 				if (row.BAAABBAA1650)
 					using (Brush fillBrush = BrushOf(row.BAAABABB1651, FillColour(row, false), FillColour(row, true), row.BAAAAABA1660, box))
 						inCanvas.FillRectangle(fillBrush, box);
@@ -201,7 +201,7 @@ namespace ZalveRo
 
 		private static PointF Centre(tDiagramItemDataSet.tDiagramItemRow inRow, float inScale, int inMargin)
 		{
-			return new PointF(inMargin + (inRow.X + inRow.BAABBBAA1634 / 2F) * inScale, inMargin + (inRow.Y + inRow.BAABBBAB1633 / 2F) * inScale);
+			return new PointF(inMargin + (inRow.X + inRow.DiagramItemWidth / 2F) * inScale, inMargin + (inRow.Y + inRow.DiagramItemHeight / 2F) * inScale);
 		}
 
 		private static tDiagramItemDataSet.tDiagramItemRow FindRow(tDiagramItemDataSet.tDiagramItemDataTable inDiagramItems, int inDiagramItemID)

@@ -33,7 +33,7 @@ namespace ZalveRo
 		protected Int64 AABAABAA218;
 		protected Int64 AABAAABB219;
 
-		protected ToolTip AABAAAAA222;
+		protected ToolTip theToolTip;
 
 		// Classifies commands, item types and consumers for the subclasses.
 		protected CommandClasses AABAAABA220 = new CommandClasses();
@@ -56,7 +56,7 @@ namespace ZalveRo
 		public AABABBAB209()
 		{
 			components = new System.ComponentModel.Container();
-			AABAAAAA222 = new ToolTip(components);
+			theToolTip = new ToolTip(components);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -86,7 +86,7 @@ namespace ZalveRo
 		/// <summary>
 		/// An embedded image by its resource name, or a blank one when the assembly holds none.
 		/// </summary>
-		protected Bitmap BBBABABA276(string inResourceName)
+		protected Bitmap LoadEmbeddedBitmap(string inResourceName)
 		{
 			System.IO.Stream stream = typeof(AABABBAB209).Assembly.GetManifestResourceStream(inResourceName);
 			return stream == null ? new Bitmap(16, 16) : new Bitmap(stream);
@@ -106,7 +106,7 @@ namespace ZalveRo
 		/// </summary>
 		protected Bitmap BBBABABB275(ShapeKind inItemType)
 		{
-			return BBBABABA276("ZalveRo.Graphics.Images.ItemTypes." + inItemType.ToString() + ".bmp");
+			return LoadEmbeddedBitmap("ZalveRo.Graphics.Images.ItemTypes." + inItemType.ToString() + ".bmp");
 		}
 
 		/// <summary>
@@ -184,10 +184,10 @@ namespace ZalveRo
 			}
 		}
 
-		public event BBBABAAB277 AAABABBA232;
-		public event BBBABAAA278 AAABABAB233;
+		public event BBBABAAB277 ShowStatusAndProgress;
+		public event BBBABAAA278 SendStatusAndProgress;
 		public event BBBAABBB279 AAABABAA234;
-		public event BBBAABBA280 AAABAABB235;
+		public event BBBAABBA280 NeedTreeNode;
 		public event ClickedRecordEventHandler ClickedRecord;
 		public event AskForFlipperEventHandler AskForFlipper;
 		public event AskForTreeEventHandler AskForTree;
@@ -201,12 +201,12 @@ namespace ZalveRo
 
 		protected virtual bool OnShowStatusAndProgress(object sender, bool inVisible, EventArgs e)
 		{
-			return AAABABBA232 != null && AAABABBA232(this, inVisible, e);
+			return ShowStatusAndProgress != null && ShowStatusAndProgress(this, inVisible, e);
 		}
 
 		protected virtual bool OnSendStatusAndProgress(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarStep, int ProgressBarMinimum, int ProgressBarMaximum, EventArgs e)
 		{
-			return AAABABAB233 != null && AAABABAB233(this, StatusBarText, ProgressBarValue, ProgressBarStep, ProgressBarMinimum, ProgressBarMaximum, e);
+			return SendStatusAndProgress != null && SendStatusAndProgress(this, StatusBarText, ProgressBarValue, ProgressBarStep, ProgressBarMinimum, ProgressBarMaximum, e);
 		}
 
 		protected virtual bool OnOpenPage(object sender, int inPage, EventArgs e)
@@ -216,7 +216,7 @@ namespace ZalveRo
 
 		protected virtual bool OnNeedTreeNode(object sender, bool inFullTree, EventArgs e)
 		{
-			return AAABAABB235 != null && AAABAABB235(this, inFullTree, e);
+			return NeedTreeNode != null && NeedTreeNode(this, inFullTree, e);
 		}
 
 		protected virtual bool OnSelectInBrowser(object sender, int inItemID, string inLastSelectedItemName, EventArgs e)
@@ -316,7 +316,7 @@ namespace ZalveRo
 		/// Records how long the last fill took, from AABAABBA216 (stamped when the fill was asked
 		/// for), and with theShowLoadTicks traces it with the consumer and table.
 		/// </summary>
-		protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
+		protected void RecordLoadTicks(ComponentKind inConsumer, FillTableType inFillTable)
 		{
 			if (theShowLoadTicks)
 			{

@@ -74,13 +74,13 @@ namespace ZalveRo
 				
 					//Figure the normal stuff
 					r = (int)((theRow.X * inScaleFactor));
-					s = (int)(((theRow.X + theRow.BAABBBAA1634) * inScaleFactor));
+					s = (int)(((theRow.X + theRow.DiagramItemWidth) * inScaleFactor));
 					t = (int)(((theRow.Y) * inScaleFactor));
 					
 					x = 0;
 
 						// The body height depends on the item type: a multiple of ABABBAAA1702 for
-						// this group, a single one for types 17 and 15, and BAABBBAB1633
+						// this group, a single one for types 17 and 15, and DiagramItemHeight
 						// otherwise.
 						if (itemTypeInfo.BBBBABAA266((ShapeKind)theHelperRow.BBBAABBA24))
 						{
@@ -103,7 +103,7 @@ namespace ZalveRo
 						}
 						else
 						{
-							x = (int)(((theRow.Y + theRow.BAABBBAB1633) * inScaleFactor));
+							x = (int)(((theRow.Y + theRow.DiagramItemHeight) * inScaleFactor));
 						}
 					//Does it have a bit map that the value is true for whether or not to draw?
 					if (((theHelperRow.BitMap != "") & theRow.ABBABAAB1685))
@@ -274,7 +274,7 @@ namespace ZalveRo
 				} else {
 					//Figure the normal stuff
 					r = (int)((theRow.X * inScaleFactor));
-					s = (int)(((theRow.X + theRow.BAABBBAA1634) * inScaleFactor));
+					s = (int)(((theRow.X + theRow.DiagramItemWidth) * inScaleFactor));
 					t = (int)(((theRow.Y) * inScaleFactor));
 					
 					x = 0;
@@ -298,7 +298,7 @@ namespace ZalveRo
 					}
 					else
 					{
-						x = (int)(((theRow.Y + theRow.BAABBBAB1633) * inScaleFactor));
+						x = (int)(((theRow.Y + theRow.DiagramItemHeight) * inScaleFactor));
 					}
 					// The body box is tested first, and the bitmap or state box is tried only on a
 					// miss, so a click on either area counts as a hit.

@@ -99,13 +99,13 @@ namespace ZalveRo
 			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ComponentKind.ABABBAAB6053,
 				"The Controller has received a SendTableInstruction which is for something else.", "" );
 #endif
-			BABBBAAA4166 fillTableType = inSendTableInstruction.BAAAABBB5495;
+			FillTableType fillTableType = inSendTableInstruction.BAAAABBB5495;
 			switch ( fillTableType )
 			{
 				default:
 					break;
 
-				case BABBBAAA4166.ABBABBBB4239:
+				case FillTableType.ABBABBBB4239:
 					currentRecord.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
 					break;
 			}
@@ -121,7 +121,7 @@ namespace ZalveRo
 		/// <param name="inFillTableType"></param>
 		/// <param name="inWhereClause"></param>
 		/// <param name="inItemID"></param>
-		public void BBAABABB1331( ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
+		public void BBAABABB1331( ComponentKind inConsumer, FillTableType inFillTableType, string inWhereClause, int inItemID )
 		{
 			dataConsumer.BBAABABB1331( inConsumer, inFillTableType, inWhereClause, inItemID );
 		}
@@ -182,8 +182,8 @@ namespace ZalveRo
 			foreach( tDiagramItemDataSet.tDiagramItemRow diagramItem in inSendTableInstruction.AAAABBAA4082 )
 			{
 				System.Console.WriteLine( "DiagramItemID: " + diagramItem.DiagramItemID.ToString() );
-				System.Console.WriteLine( "  Height: " + diagramItem.BAABBBAB1633.ToString() );
-				System.Console.WriteLine( "   Width: " + diagramItem.BAABBBAA1634.ToString() );
+				System.Console.WriteLine( "  Height: " + diagramItem.DiagramItemHeight.ToString() );
+				System.Console.WriteLine( "   Width: " + diagramItem.DiagramItemWidth.ToString() );
 				System.Console.WriteLine( "" );
 			}
 		}

@@ -56,7 +56,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tRequirements
-				case BABBBAAA4166.BAAABAAB4213:
+				case FillTableType.BAAABAAB4213:
 					currentRecord.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
 					break;
 			}

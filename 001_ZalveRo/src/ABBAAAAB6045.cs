@@ -38,7 +38,7 @@ namespace ZalveRo
 			theGraphicLocation = inGraphicLocation;
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			AAABABBB1511("tImage");
+			SetTableName("tImage");
 		}
 
 		/// <summary>
@@ -79,7 +79,7 @@ namespace ZalveRo
 			this.Field_ImageFileLocation.Size = new Size(272, 64);
 			this.Field_ImageFileLocation.TabIndex = 9;
 			this.Field_ImageFileLocation.Tag = "Path (location, file and extension)";
-			this.Field_ImageFileLocation.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ImageFileLocation_UpdateRecord);
+			this.Field_ImageFileLocation.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ImageFileLocation_UpdateRecord);
 			// 
 			// thePictureBox
 			// 
@@ -104,7 +104,7 @@ namespace ZalveRo
 			this.theButton.Size = new Size(24, 64);
 			this.theButton.TabIndex = 11;
 			this.theButton.Text = "...";
-			this.AABAAAAA222.SetToolTip(this.theButton, "Find File");
+			this.theToolTip.SetToolTip(this.theButton, "Find File");
 			this.theButton.Click += new System.EventHandler(this.theButton_Click);
 			// 
 			// theOpenFileDialog
@@ -131,7 +131,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tImage
-				case BABBBAAA4166.ABBBBBAB4225:
+				case FillTableType.ABBBBBAB4225:
 					currentRecord.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
 					break;
 			}
@@ -140,11 +140,11 @@ namespace ZalveRo
 		{
 			this.SuspendLayout();
 
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// Exactly one image row is expected per item, and the assertion message includes the
 			// actual count.
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;	// can only be one image made for each entity
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBBAB4225, AAABBAAA1510, AAABBAAB1509,  new System.EventArgs());
+			FilterClause = "ItemID = " + CurrentItemID;	// can only be one image made for each entity
+			OnFillTable(this, theFieldSetType, FillTableType.ABBBBBAB4225, FilterClause, CurrentItemID,  new System.EventArgs());
 
 			Trace.Assert(this.currentRecord.ABAABBAA5554.Count == 1, 
 				AAABABBA1512() + " should have a single record at this stage: " + 
@@ -183,7 +183,7 @@ namespace ZalveRo
 		}
 		private void Field_ImageFileLocation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ImageFileLocation", inMessage, true, true, e);
+			UpdateField(sender, "ImageFileLocation", inMessage, true, true, e);
 			
 			// The preview is refreshed from the new text straight away, even if the file does not
 			// exist, in which case it is hidden.
@@ -222,7 +222,7 @@ namespace ZalveRo
 					
 					// The value is wrapped in single quotes, unlike the typed path in the handler
 					// above.
-					AAABABAB1513(sender, "ImageFileLocation", "'" + theImageFileLocation + "'", true, true, new System.EventArgs());
+					UpdateField(sender, "ImageFileLocation", "'" + theImageFileLocation + "'", true, true, new System.EventArgs());
 
 					ShowImage();
 				}

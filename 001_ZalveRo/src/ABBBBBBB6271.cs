@@ -31,7 +31,7 @@ namespace ZalveRo
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			AAABABBB1511("tClass");
+			SetTableName("tClass");
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace ZalveRo
 			this.Field_ClassTypeID.Size = new Size(288, 24);
 			this.Field_ClassTypeID.TabIndex = 0;
 			this.Field_ClassTypeID.Tag = "Class Type";
-			this.Field_ClassTypeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ClassTypeID_UpdateRecord);
+			this.Field_ClassTypeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ClassTypeID_UpdateRecord);
 			// 
 			// Field_SpaceSetting
 			// 
@@ -86,7 +86,7 @@ namespace ZalveRo
 			this.Field_SpaceSetting.Size = new Size(288, 24);
 			this.Field_SpaceSetting.TabIndex = 1;
 			this.Field_SpaceSetting.Tag = "Space";
-			this.Field_SpaceSetting.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SpaceSetting_UpdateRecord);
+			this.Field_SpaceSetting.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SpaceSetting_UpdateRecord);
 			// 
 			// Field_MultiplicityID
 			// 
@@ -97,7 +97,7 @@ namespace ZalveRo
 			this.Field_MultiplicityID.Size = new Size(288, 24);
 			this.Field_MultiplicityID.TabIndex = 2;
 			this.Field_MultiplicityID.Tag = "Multiplicity";
-			this.Field_MultiplicityID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MultiplicityID_UpdateRecord);
+			this.Field_MultiplicityID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MultiplicityID_UpdateRecord);
 			// 
 			// Field_ConcurrencyID
 			// 
@@ -108,7 +108,7 @@ namespace ZalveRo
 			this.Field_ConcurrencyID.Size = new Size(288, 24);
 			this.Field_ConcurrencyID.TabIndex = 3;
 			this.Field_ConcurrencyID.Tag = "Concurrency";
-			this.Field_ConcurrencyID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConcurrencyID_UpdateRecord);
+			this.Field_ConcurrencyID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConcurrencyID_UpdateRecord);
 			// 
 			// Field_Abstract
 			// 
@@ -117,7 +117,7 @@ namespace ZalveRo
 			this.Field_Abstract.Size = new Size(128, 16);
 			this.Field_Abstract.TabIndex = 4;
 			this.Field_Abstract.Tag = "Abstract";
-			this.Field_Abstract.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Abstract_UpdateRecord);
+			this.Field_Abstract.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Abstract_UpdateRecord);
 			// 
 			// Field_ShowInherited
 			// 
@@ -126,7 +126,7 @@ namespace ZalveRo
 			this.Field_ShowInherited.Size = new Size(128, 16);
 			this.Field_ShowInherited.TabIndex = 5;
 			this.Field_ShowInherited.Tag = "Show Inherited";
-			this.Field_ShowInherited.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ShowInherited_UpdateRecord);
+			this.Field_ShowInherited.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ShowInherited_UpdateRecord);
 			// 
 			// Field_Persistent
 			// 
@@ -135,7 +135,7 @@ namespace ZalveRo
 			this.Field_Persistent.Size = new Size(128, 16);
 			this.Field_Persistent.TabIndex = 6;
 			this.Field_Persistent.Tag = "Persistent";
-			this.Field_Persistent.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Persistent_UpdateRecord);
+			this.Field_Persistent.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Persistent_UpdateRecord);
 			// 
 			// ClassFieldSet
 			// 
@@ -161,20 +161,20 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				//	tClass
-				case BABBBAAA4166.BAABBAAB4197:
+				case FillTableType.BAABBAAB4197:
 					currentRecord.ABBABAAA5526 = inSendTableInstruction.ABBABAAA5526;
 					break;
 				
 				//	tClassType
-				case BABBBAAA4166.BAABBBAA4194:
+				case FillTableType.BAABBBAA4194:
 					currentRecord.ABBABABB5523 = inSendTableInstruction.ABBABABB5523;
 					break;
 					//	tMultiplicity
-				case BABBBAAA4166.BAABBABB4195:
+				case FillTableType.BAABBABB4195:
 					currentRecord.ABBABABA5524 = inSendTableInstruction.ABBABABA5524;
 					break;
 					//	tConcurrency
-				case BABBBAAA4166.BAABBABA4196:
+				case FillTableType.BAABBABA4196:
 					currentRecord.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
 					break;
 			}
@@ -187,14 +187,14 @@ namespace ZalveRo
 
 			// Each OnFillTable call has to come before the matching combo load, because
 			// BABAABBA344 stores the table that the next line reads.
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBBAA4194, "", 0, new System.EventArgs());
-			Field_ClassTypeID.AAAABBAB5873(currentRecord.ABBABABB5523);
+			OnFillTable(this, theFieldSetType, FillTableType.BAABBBAA4194, "", 0, new System.EventArgs());
+			Field_ClassTypeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABABB5523);
 
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABB4195, "", 0, new System.EventArgs());
-			Field_MultiplicityID.AAAABBAB5873(currentRecord.ABBABABA5524);
+			OnFillTable(this, theFieldSetType, FillTableType.BAABBABB4195, "", 0, new System.EventArgs());
+			Field_MultiplicityID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABABA5524);
 
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
-			Field_ConcurrencyID.AAAABBAB5873(currentRecord.ABBABAAB5525);
+			OnFillTable(this, theFieldSetType, FillTableType.BAABBABA4196, "", 0, new System.EventArgs());
+			Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABAAB5525);
 		}
 		public bool Load(int inItemID, bool inAllowEdit)
 		{
@@ -205,11 +205,11 @@ namespace ZalveRo
 				this.FillAndLoad();
 			}
 
-			AAABBAAB1509 = inItemID;
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			CurrentItemID = inItemID;
+			FilterClause = "ItemID = " + CurrentItemID;
 			// The filter is written as "ItemID = <id>" and sent with the id itself. For example,
 			// id 42 gives "ItemID = 42".
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBAAB4197, AAABBAAA1510, AAABBAAB1509,  new System.EventArgs());
+			OnFillTable(this, theFieldSetType, FillTableType.BAABBAAB4197, FilterClause, CurrentItemID,  new System.EventArgs());
 
 			// Opening a class needs exactly one row for the item. A count of zero or more than one
 			// trips the assertion, and the loop below would then fill nothing or overwrite the
@@ -241,37 +241,37 @@ namespace ZalveRo
 		{
 			// Each handler sends the database column name together with the field's new text. The
 			// two false flags are the opposite of those the image path sends.
-			AAABABAB1513(sender, "ClassTypeID", inMessage, false, false, e);
+			UpdateField(sender, "ClassTypeID", inMessage, false, false, e);
 		}
 
 		private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "MultiplicityID", inMessage, false, false, e);
+			UpdateField(sender, "MultiplicityID", inMessage, false, false, e);
 		}
 
 		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConcurrencyID", inMessage, false, false, e);
+			UpdateField(sender, "ConcurrencyID", inMessage, false, false, e);
 		}
 
 		private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "SpaceSetting", inMessage, false, false, e);
+			UpdateField(sender, "SpaceSetting", inMessage, false, false, e);
 		}
 
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "Abstract", inMessage, false, false, e);
+			UpdateField(sender, "Abstract", inMessage, false, false, e);
 		}
 
 		private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ShowInherited", inMessage, false, false, e);
+			UpdateField(sender, "ShowInherited", inMessage, false, false, e);
 		}
 		
 		private void Field_Persistent_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "Persistent", inMessage, false, false, e);
+			UpdateField(sender, "Persistent", inMessage, false, false, e);
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace ZalveRo
 			AAABABAA1514 ( inResourceManager, inCultureInfo ); 
 			InitializeComponent2();
 			// Every field change is saved against this table through CommonFieldEvent.
-			AAABABBB1511 ( "tActor" );
+			SetTableName ( "tActor" );
 		}
 
 		protected override void Dispose( bool disposing ) 
@@ -70,7 +70,7 @@ namespace ZalveRo
 			this.Field_Persistent.Size = new System.Drawing.Size(128, 16);
 			this.Field_Persistent.TabIndex = 13;
 			this.Field_Persistent.Tag = "Persistent";
-			this.Field_Persistent.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Persistent_UpdateRecord);
+			this.Field_Persistent.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Persistent_UpdateRecord);
 			// 
 			// Field_ShowInherited
 			// 
@@ -79,7 +79,7 @@ namespace ZalveRo
 			this.Field_ShowInherited.Size = new System.Drawing.Size(128, 16);
 			this.Field_ShowInherited.TabIndex = 12;
 			this.Field_ShowInherited.Tag = "Show Inherited";
-			this.Field_ShowInherited.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ShowInherited_UpdateRecord);
+			this.Field_ShowInherited.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ShowInherited_UpdateRecord);
 			// 
 			// Field_Abstract
 			// 
@@ -88,7 +88,7 @@ namespace ZalveRo
 			this.Field_Abstract.Size = new System.Drawing.Size(128, 16);
 			this.Field_Abstract.TabIndex = 11;
 			this.Field_Abstract.Tag = "Abstract";
-			this.Field_Abstract.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Abstract_UpdateRecord);
+			this.Field_Abstract.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Abstract_UpdateRecord);
 			// 
 			// Field_ConcurrencyID
 			// 
@@ -98,7 +98,7 @@ namespace ZalveRo
 			this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ConcurrencyID.TabIndex = 10;
 			this.Field_ConcurrencyID.Tag = "Concurrency";
-			this.Field_ConcurrencyID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConcurrencyID_UpdateRecord);
+			this.Field_ConcurrencyID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConcurrencyID_UpdateRecord);
 			// 
 			// Field_MultiplicityID
 			// 
@@ -108,7 +108,7 @@ namespace ZalveRo
 			this.Field_MultiplicityID.Size = new System.Drawing.Size(288, 24);
 			this.Field_MultiplicityID.TabIndex = 9;
 			this.Field_MultiplicityID.Tag = "Multiplicity";
-			this.Field_MultiplicityID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MultiplicityID_UpdateRecord);
+			this.Field_MultiplicityID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MultiplicityID_UpdateRecord);
 			// 
 			// Field_SpaceSetting
 			// 
@@ -118,7 +118,7 @@ namespace ZalveRo
 			this.Field_SpaceSetting.Size = new System.Drawing.Size(288, 24);
 			this.Field_SpaceSetting.TabIndex = 8;
 			this.Field_SpaceSetting.Tag = "Space";
-			this.Field_SpaceSetting.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SpaceSetting_UpdateRecord);
+			this.Field_SpaceSetting.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SpaceSetting_UpdateRecord);
 			// Only the space field forwards IndicateAction to the shared handler; the other fields
 			// do not raise it here.
 			this.Field_SpaceSetting.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
@@ -131,7 +131,7 @@ namespace ZalveRo
 			this.Field_ClassTypeID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ClassTypeID.TabIndex = 7;
 			this.Field_ClassTypeID.Tag = "Class Type";
-			this.Field_ClassTypeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ClassTypeID_UpdateRecord);
+			this.Field_ClassTypeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ClassTypeID_UpdateRecord);
 			// 
 			// ActorFieldSet
 			// 
@@ -159,16 +159,16 @@ namespace ZalveRo
 
 			switch ( inSendTableInstruction.BAAAABBB5495 ) 
 			{
-				case BABBBAAA4166.BAABBAAA4198:
+				case FillTableType.BAABBAAA4198:
 					currentRecord.theActorTable = inSendTableInstruction.theActorTable ; 
 					break ;
-				case BABBBAAA4166.BAABBBAA4194:
+				case FillTableType.BAABBBAA4194:
 					currentRecord.ABBABABB5523 = inSendTableInstruction.ABBABABB5523 ; 
 					break ;
-				case BABBBAAA4166.BAABBABB4195:
+				case FillTableType.BAABBABB4195:
 					currentRecord.ABBABABA5524 = inSendTableInstruction.ABBABABA5524 ; 
 					break ;
-				case BABBBAAA4166.BAABBABA4196:
+				case FillTableType.BAABBABA4196:
 					currentRecord.ABBABAAB5525  = inSendTableInstruction.ABBABAAB5525 ; 
 					break ;
 			}
@@ -183,16 +183,16 @@ namespace ZalveRo
 			//because of the way the typed data sets handle the lookup tables like ClassType (store id and name - mimick a lookup table) 
 			//they need to be filled before the master data row fill [and the reference between them resoklved] takes places.
 			//Hence the 1,2 3 fill sequence.
-			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBBAA4194, "", 0, new EventArgs() ) ;
+			OnFillTable ( this, fillTables, FillTableType.BAABBBAA4194, "", 0, new EventArgs() ) ;
 			// Each fillComboBox reads the shared table only after the matching OnFillTable call
 			// has replaced it, so each fill must stay directly before its combo box load.
-			Field_ClassTypeID.AAAABBAB5873 ( currentRecord.ABBABABB5523 );
+			Field_ClassTypeID.LoadTheseItemsInTheComboBoxToBeChosen ( currentRecord.ABBABABB5523 );
 
-			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABB4195, "", 0, new EventArgs() ) ;
-			Field_MultiplicityID.AAAABBAB5873 ( currentRecord.ABBABABA5524 );
+			OnFillTable ( this, fillTables, FillTableType.BAABBABB4195, "", 0, new EventArgs() ) ;
+			Field_MultiplicityID.LoadTheseItemsInTheComboBoxToBeChosen ( currentRecord.ABBABABA5524 );
 
-			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABA4196, "", 0, new EventArgs() ) ;
-			Field_ConcurrencyID.AAAABBAB5873 ( currentRecord.ABBABAAB5525 );
+			OnFillTable ( this, fillTables, FillTableType.BAABBABA4196, "", 0, new EventArgs() ) ;
+			Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen ( currentRecord.ABBABAAB5525 );
 		}
 
 		/// <summary>
@@ -209,15 +209,15 @@ namespace ZalveRo
 				FillAndLoad() ; 
 			}
 
-			AAABBAAB1509 = inItemID ;
+			CurrentItemID = inItemID ;
 
 			// The filter is built by concatenating an int, so it is always a plain number
 			// comparison; it is kept in HoldSQLWhereClause and passed on with the fill request.
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509 ;
+			FilterClause = "ItemID = " + CurrentItemID ;
 
 			// OnFillTable is expected to answer synchronously by calling LoadReconciliationTable,
 			// which replaces currentRecord.theActorTable before the assert below reads it.
-			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBAAA4198, AAABBAAA1510, AAABBAAB1509, new EventArgs() ) ; // filterString
+			OnFillTable ( this, fillTables, FillTableType.BAABBAAA4198, FilterClause, CurrentItemID, new EventArgs() ) ; // filterString
 
 			// The actor query filters on a single ItemID, so exactly one row is expected; the loop
 			// below pushes every row it finds into the fields, so with duplicates the last row's
@@ -244,37 +244,37 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ClassTypeID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513( sender, "ClassTypeID", inMessage, false, false, e);
+			UpdateField( sender, "ClassTypeID", inMessage, false, false, e);
 		}
 
 		private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513( sender, "MultiplicityID", inMessage, false, false, e);
+			UpdateField( sender, "MultiplicityID", inMessage, false, false, e);
 		}
 
 		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513( sender, "ConcurrencyID", inMessage, false, false, e);
+			UpdateField( sender, "ConcurrencyID", inMessage, false, false, e);
 		}
 
 		private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513( sender, "SpaceSetting", inMessage, false, false, e);
+			UpdateField( sender, "SpaceSetting", inMessage, false, false, e);
 		}
 
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513( sender, "Abstract", inMessage, false, false, e);
+			UpdateField( sender, "Abstract", inMessage, false, false, e);
 		}
 
 		private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513( sender, "ShowInherited", inMessage, false, false, e);
+			UpdateField( sender, "ShowInherited", inMessage, false, false, e);
 		}
 
 		private void Field_Persistent_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513( sender, "Persistent", inMessage, false, false, e);
+			UpdateField( sender, "Persistent", inMessage, false, false, e);
 		}	
 	}
 }

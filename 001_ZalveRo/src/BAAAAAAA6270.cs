@@ -54,7 +54,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tInformationFlow
-				case BABBBAAA4166.BAAAAAAB4221:
+				case FillTableType.BAAAAAAB4221:
 					currentRecord.theProcessTable = inSendTableInstruction.theProcessTable;
 					break;
 			}

@@ -4,7 +4,7 @@ namespace ZalveRo
 	/// Which colour of a shape is meant: its fill, its lines or outline, its text. No file defines it, so it is written from its callers.
 	/// The designer's readable Outline, Fill and Lines are its numbered line (1), fill (2) and text (3) targets.
 	/// </summary>
-	public enum BAAABBBB5231
+	public enum ColourType
 	{
 		BAAABBAA5234 = 0,
 		BAAABBAB5233 = 1,

@@ -118,16 +118,16 @@ namespace ZalveRo
 
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case BABBBAAA4166.BABBAABA4172:
+                case FillTableType.BABBAABA4172:
                     currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
                     break;
-                case BABBBAAA4166.BABBAAAB4173:
+                case FillTableType.BABBAAAB4173:
                     currentRecord.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
                     break;
-                case BABBBAAA4166.BABABAAB4181:
+                case FillTableType.BABABAAB4181:
                     currentRecord.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
                     break;
-                case BABBBAAA4166.BABAAAAA4190:
+                case FillTableType.BABAAAAA4190:
                     currentRecord.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
                     break;
             }
@@ -159,7 +159,7 @@ namespace ZalveRo
 
 
         //******************************
-        private void Common_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+        private void Common_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
         //******************************   
         {
             theDatabase.BBAABABB1331(inConsumer, inTable, inWhereClause, inItemID);
@@ -225,12 +225,12 @@ namespace ZalveRo
             }
             // The fill does not return rows; they arrive through the SendTableSet event, which
             // stores the table into currentRecord before this method reads it.
-            theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
+            theDatabase.BBAABABB1331(consumer, FillTableType.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
             // Only one diagram row is expected; if several match, the last one's zoom and version
             // settings win, and if none match the earlier values stay.
             foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in currentRecord.ABABAABB4523)
             {
-                zoom = (float)ADOtDiagram.ABABBABA2212;
+                zoom = (float)ADOtDiagram.zoom;
                 showVersion = ADOtDiagram.BABBABAA3914;
                 SetVersionText(ADOtDiagram.BABBBBAB3905.ToString().Trim(), ADOtDiagram.BABBBBAA3906.ToString().Trim(), ADOtDiagram.BABBABBA3912.ToString().Trim());
             }
@@ -243,7 +243,7 @@ namespace ZalveRo
             {
                 currentRecord.AAAABBAA4082.Clear();
             }
-            theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
+            theDatabase.BBAABABB1331(consumer, FillTableType.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
             if (currentRecord.AAAABABB4083 == null)
             {
                 currentRecord.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
@@ -252,7 +252,7 @@ namespace ZalveRo
             {
                 currentRecord.AAAABABB4083.Clear();
             }
-            theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
+            theDatabase.BBAABABB1331(consumer, FillTableType.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
             foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in currentRecord.AAAABBAA4082)
             {
@@ -264,14 +264,14 @@ namespace ZalveRo
                     // Each item contributes the larger of its right edge (X plus width) and its
                     // ABABBBAB1697 value. For example X 100 and width 50 give 150, which beats an
                     // ABABBBAB1697 of 120.
-                    if (ADOtDiagramItem.X + ADOtDiagramItem.BAABBBAA1634 > ADOtDiagramItem.ABABBBAB1697)
+                    if (ADOtDiagramItem.X + ADOtDiagramItem.DiagramItemWidth > ADOtDiagramItem.ABABBBAB1697)
                     {
                         // maxWidth and maxHeight are fields that are never reset here, so a later
                         // render in the same instance starts from the previous diagram's extent
                         // and can only grow.
-                        if (ADOtDiagramItem.X + ADOtDiagramItem.BAABBBAA1634 > maxWidth)
+                        if (ADOtDiagramItem.X + ADOtDiagramItem.DiagramItemWidth > maxWidth)
                         {
-                            maxWidth = ADOtDiagramItem.X + ADOtDiagramItem.BAABBBAA1634;
+                            maxWidth = ADOtDiagramItem.X + ADOtDiagramItem.DiagramItemWidth;
                         }
                     }
                     else if (ADOtDiagramItem.ABABBBAB1697 > maxWidth)
@@ -281,11 +281,11 @@ namespace ZalveRo
 
                     // Height follows the same rule as width, using Y plus height against
                     // ABABBABB1699.
-                    if (ADOtDiagramItem.Y + ADOtDiagramItem.BAABBBAB1633 > ADOtDiagramItem.ABABBABB1699)
+                    if (ADOtDiagramItem.Y + ADOtDiagramItem.DiagramItemHeight > ADOtDiagramItem.ABABBABB1699)
                     {
-                        if (ADOtDiagramItem.Y + ADOtDiagramItem.BAABBBAB1633 > maxHeight)
+                        if (ADOtDiagramItem.Y + ADOtDiagramItem.DiagramItemHeight > maxHeight)
                         {
-                            maxHeight = ADOtDiagramItem.Y + ADOtDiagramItem.BAABBBAB1633;
+                            maxHeight = ADOtDiagramItem.Y + ADOtDiagramItem.DiagramItemHeight;
                         }
                     }
                     else if (ADOtDiagramItem.ABABBABB1699 > maxHeight)
@@ -382,7 +382,7 @@ namespace ZalveRo
             return returnValue;
         }
 	    //********************************************************
-	    protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
+	    protected void RecordLoadTicks(ComponentKind inConsumer, FillTableType inFillTable)
 	    //********************************************************
 	    {
 		    // Elapsed ticks are measured from AABAABBA216, which this method never sets, so the
@@ -407,11 +407,11 @@ namespace ZalveRo
 			    }		
 				
 			    // What is my table ?
-			    foreach(String aNum in Enum.GetNames (typeof(BABBBAAA4166)))
+			    foreach(String aNum in Enum.GetNames (typeof(FillTableType)))
 			    {
 				    if(tableName == "")
 				    {
-					    if (inFillTable == (BABBBAAA4166)Enum.Parse(typeof(BABBBAAA4166), aNum))
+					    if (inFillTable == (FillTableType)Enum.Parse(typeof(FillTableType), aNum))
 					    {
 						    tableName = aNum;
 					    }

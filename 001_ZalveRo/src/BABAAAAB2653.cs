@@ -180,13 +180,13 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-			case BABBBAAA4166.BABAAABB4187:
+			case FillTableType.BABAAABB4187:
 				currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 				break;
-			case BABBBAAA4166.ABBABBBB4239:
+			case FillTableType.ABBABBBB4239:
 				currentRecord.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
 				break;
-			case BABBBAAA4166.AABBBBAA4290:
+			case FillTableType.AABBBBAA4290:
 				currentRecord.ABBBABAB5513 = inSendTableInstruction.ABBBABAB5513;
 				break;
 			}
@@ -238,7 +238,7 @@ namespace ZalveRo
 			// reads it straight away.
 			if (currentRecord.ABBBABAB5513 == null)
 			{
-				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
+				OnFillTable(this, InstructionTarget, FillTableType.AABBBBAA4290, "", 0, new System.EventArgs());
 				System.Diagnostics.Trace.Assert(currentRecord.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
 			}
 			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in currentRecord.ABBBABAB5513)
@@ -823,7 +823,7 @@ namespace ZalveRo
 			}
 			if (currentRecord.AABBAAAB5581.Count == 0)
 			{
-				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
+				OnFillTable(this, InstructionTarget, FillTableType.ABBABBBB4239, "", 0, new System.EventArgs());
 				System.Diagnostics.Trace.Assert(currentRecord.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
 			}			
 			// inForceRefresh is true so listeners reload images once the link is written.
@@ -850,7 +850,7 @@ namespace ZalveRo
 			currentRecord.theDiagramRow.BBAAAAAB3901 = 0;
 			currentRecord.theDiagramRow.AAABBAAB2277 = 0;
 			currentRecord.theDiagramRow.AAABBABA2276 = 0;
-			currentRecord.theDiagramRow.ABABBABA2212 = 1;
+			currentRecord.theDiagramRow.zoom = 1;
 			currentRecord.theDiagramRow.BBAAAAAA3902 = false;
 			currentRecord.theDiagramRow.BABBBBBB3903 = true;
 			currentRecord.theDiagramRow.BABAAABB1627 = false;
@@ -880,7 +880,7 @@ namespace ZalveRo
 			commitLogRow.ItemIDofDiagram = currentRecord.theDiagramRow.BBBABAAA22;
 			commitLogRow.DiagramVersion = currentRecord.theDiagramRow.BABBBBAA3906;
 			commitLogRow.SaveTime = currentRecord.theDiagramRow.BABBABBA3912;
-			commitLogRow.ScaleFactor = (double)currentRecord.theDiagramRow.ABABBABA2212;
+			commitLogRow.ScaleFactor = (double)currentRecord.theDiagramRow.zoom;
 			commitLogRow.IncrementNeeded = true;
 			currentRecord.tDiagramCommitLogDataTable.Rows.Add(commitLogRow);
 			BABAABBB2647("tDiagramCommitLog").Update(currentRecord.tDiagramCommitLogDataTable);
@@ -1455,7 +1455,7 @@ namespace ZalveRo
 		
 		private void ReloadStereotypeView()
 		{
-			OnFillTable(this, InstructionTarget, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
+			OnFillTable(this, InstructionTarget, FillTableType.BABAAABB4187, "", 0, new System.EventArgs());
 		}
 
 		
@@ -1640,12 +1640,12 @@ namespace ZalveRo
 			// here.
 			if (currentRecord.ABBBABAB5513 == null)
 			{
-				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
+				OnFillTable(this, InstructionTarget, FillTableType.AABBBBAA4290, "", 0, new System.EventArgs());
 				System.Diagnostics.Trace.Assert(currentRecord.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
 			}
 			if (currentRecord.AABBAAAB5581 == null)
 			{
-				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
+				OnFillTable(this, InstructionTarget, FillTableType.ABBABBBB4239, "", 0, new System.EventArgs());
 				System.Diagnostics.Trace.Assert(currentRecord.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
 			}
 			// Names are cut to 100 characters and documentation to 3000. For example, a

@@ -48,7 +48,7 @@ namespace ZalveRo
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.BABBBAAA4166.BAAABABB4211: 
+                case ZalveRo.FillTableType.BAAABABB4211: 
                 {
                     currentRecord.theComponentTable = inSendTableInstruction.theComponentTable ;
                     break;

@@ -42,7 +42,7 @@ namespace ZalveRo
             InitializeComponent();
             // Runs after InitializeComponent, so the fields already exist when the base uses this
             // name.
-            AAABABBB1511("tDiagram");
+            SetTableName("tDiagram");
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace ZalveRo
             this.Field_FooterItemID.Size = new System.Drawing.Size(288, 24);
             this.Field_FooterItemID.TabIndex = 2;
             this.Field_FooterItemID.Tag = "Footer";
-            this.Field_FooterItemID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_FooterItemID_UpdateRecord);
+            this.Field_FooterItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FooterItemID_UpdateRecord);
             // 
             // Field_HeaderItemID
             // 
@@ -89,7 +89,7 @@ namespace ZalveRo
             this.Field_HeaderItemID.Size = new System.Drawing.Size(288, 24);
             this.Field_HeaderItemID.TabIndex = 1;
             this.Field_HeaderItemID.Tag = "Header";
-            this.Field_HeaderItemID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_HeaderItemID_UpdateRecord);
+            this.Field_HeaderItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_HeaderItemID_UpdateRecord);
             // 
             // Field_VerticalScrollBar
             // 
@@ -100,7 +100,7 @@ namespace ZalveRo
             this.Field_VerticalScrollBar.Size = new System.Drawing.Size(288, 24);
             this.Field_VerticalScrollBar.TabIndex = 4;
             this.Field_VerticalScrollBar.Tag = "Vertical Scroll";
-            this.AABAAAAA222.SetToolTip(this.Field_VerticalScrollBar, "Default placement of vertical scroll bar for this diagram");
+            this.theToolTip.SetToolTip(this.Field_VerticalScrollBar, "Default placement of vertical scroll bar for this diagram");
             this.Field_VerticalScrollBar.Leave += new System.EventHandler(this.Field_VerticalScrollBar_Leave);
             // 
             // Field_HorizontalScrollBar
@@ -112,7 +112,7 @@ namespace ZalveRo
             this.Field_HorizontalScrollBar.Size = new System.Drawing.Size(288, 24);
             this.Field_HorizontalScrollBar.TabIndex = 5;
             this.Field_HorizontalScrollBar.Tag = "Horizontal Scroll";
-            this.AABAAAAA222.SetToolTip(this.Field_HorizontalScrollBar, "Default placement of horizontal scroll bar for this diagram");
+            this.theToolTip.SetToolTip(this.Field_HorizontalScrollBar, "Default placement of horizontal scroll bar for this diagram");
             this.Field_HorizontalScrollBar.Leave += new System.EventHandler(this.Field_HorizontalScrollBar_Leave);
             // 
             // Field_ScaleFactor
@@ -124,7 +124,7 @@ namespace ZalveRo
             this.Field_ScaleFactor.Size = new System.Drawing.Size(288, 24);
             this.Field_ScaleFactor.TabIndex = 6;
             this.Field_ScaleFactor.Tag = "Scale Factor";
-            this.AABAAAAA222.SetToolTip(this.Field_ScaleFactor, "Default scale factor for this diagram");
+            this.theToolTip.SetToolTip(this.Field_ScaleFactor, "Default scale factor for this diagram");
             this.Field_ScaleFactor.Leave += new System.EventHandler(this.Field_ScaleFactor_Leave);
             // 
             // Field_AlphaOrderDisplay
@@ -134,7 +134,7 @@ namespace ZalveRo
             this.Field_AlphaOrderDisplay.Size = new System.Drawing.Size(128, 32);
             this.Field_AlphaOrderDisplay.TabIndex = 3;
             this.Field_AlphaOrderDisplay.Tag = "Alpha Order Display";
-            this.Field_AlphaOrderDisplay.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_AlphaOrderDisplay_UpdateRecord);
+            this.Field_AlphaOrderDisplay.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_AlphaOrderDisplay_UpdateRecord);
             // 
             // Field_DiagramType
             // 
@@ -146,7 +146,7 @@ namespace ZalveRo
             this.Field_DiagramType.Size = new System.Drawing.Size(288, 24);
             this.Field_DiagramType.TabIndex = 0;
             this.Field_DiagramType.Tag = "Diagram Type";
-            this.Field_DiagramType.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_DiagramType_UpdateRecord);
+            this.Field_DiagramType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_DiagramType_UpdateRecord);
             this.Controls.Add(this.Field_DiagramType);
             this.Controls.Add(this.Field_ScaleFactor);
             this.Controls.Add(this.Field_HorizontalScrollBar);
@@ -172,22 +172,22 @@ namespace ZalveRo
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.BABBBAAA4166.BABBAABA4172:
+                case ZalveRo.FillTableType.BABBAABA4172:
                 {
                     currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523 ;
                     break;
                 }
-                case ZalveRo.BABBBAAA4166.BAABAAAB4205:
+                case ZalveRo.FillTableType.BAABAAAB4205:
                 {
                     currentRecord.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535 ;
                     break;
                 }
-                case ZalveRo.BABBBAAA4166.BAABAAAA4206:
+                case ZalveRo.FillTableType.BAABAAAA4206:
                 {
                     currentRecord.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536 ;
                     break;
                 }
-                case ZalveRo.BABBBAAA4166.AABBBBAB4289:
+                case ZalveRo.FillTableType.AABBBBAB4289:
                 {
                     currentRecord.AAAABAAB5621 = inSendTableInstruction.AAAABAAB5621 ;
                     break;
@@ -205,21 +205,21 @@ namespace ZalveRo
             this.FilledAndLoadedOnce = true ;
             // The fill request is expected to come back through BABAABBA344 before the next line
             // reads the header table.
-            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAB4205,"",0,new EventArgs());
-            this.Field_HeaderItemID.AAAABBAB5873(currentRecord.ABABBBBB5535) ;
+            this.OnFillTable(this,tableType,ZalveRo.FillTableType.BAABAAAB4205,"",0,new EventArgs());
+            this.Field_HeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABABBBBB5535) ;
             this.Field_HeaderItemID.AAAABBBA5872();
             // The handler is added only here, and this method runs once, so it is never added
             // twice.
-            this.Field_HeaderItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_HeaderItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             
-            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAA4206,"",0,new EventArgs());
-            this.Field_FooterItemID.AAAABBAB5873(currentRecord.ABABBBBA5536) ;
+            this.OnFillTable(this,tableType,ZalveRo.FillTableType.BAABAAAA4206,"",0,new EventArgs());
+            this.Field_FooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABABBBBA5536) ;
             this.Field_FooterItemID.AAAABBBA5872();
-            this.Field_FooterItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_FooterItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
             // The diagram type list is filled but, unlike header and footer, gets no browser
             // handler, which fits this field being disabled.
-            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.AABBBBAB4289,"",0,new EventArgs());
-            this.Field_DiagramType.AAAABBAB5873(currentRecord.AAAABAAB5621) ;
+            this.OnFillTable(this,tableType,ZalveRo.FillTableType.AABBBBAB4289,"",0,new EventArgs());
+            this.Field_DiagramType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAAABAAB5621) ;
 
         }
 
@@ -236,11 +236,11 @@ namespace ZalveRo
             if ( this.FilledAndLoadedOnce == false )
                 FillAndLoad() ;
             
-            AAABBAAB1509 = inItemID ;
+            CurrentItemID = inItemID ;
             // Filter text for the fill request; for example, ID 42 gives "ItemID = 42".
-            AAABBAAA1510 = "ItemID = " + AAABBAAB1509 ;
+            FilterClause = "ItemID = " + CurrentItemID ;
             
-            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BABBAABA4172,AAABBAAA1510,AAABBAAB1509,new EventArgs());
+            this.OnFillTable(this,tableType,ZalveRo.FillTableType.BABBAABA4172,FilterClause,CurrentItemID,new EventArgs());
             // Exactly one row is expected for the ID. If the count is zero the loop below sets
             // nothing and the fields keep their previous values.
             System.Diagnostics.Trace.Assert(currentRecord.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
@@ -251,7 +251,7 @@ namespace ZalveRo
                 this.Field_HeaderItemID.SetValue(drx.BBAAAABB3899,inAllowEdit);
                 this.Field_DiagramType.SetValue(drx.BBBABAAB1557,inAllowEdit);
                 this.Field_HorizontalScrollBar.SetValue(drx.AAABBABA2276,inAllowEdit);
-                this.Field_ScaleFactor.SetValue(drx.ABABBABA2212,inAllowEdit);
+                this.Field_ScaleFactor.SetValue(drx.zoom,inAllowEdit);
                 this.Field_VerticalScrollBar.SetValue(drx.AAABBAAB2277,inAllowEdit);
 
 
@@ -262,15 +262,15 @@ namespace ZalveRo
 
         private void Field_HeaderItemID_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            AAABABAB1513(sender,"HeaderItemID",inMessage,false,false,e) ;
+            UpdateField(sender,"HeaderItemID",inMessage,false,false,e) ;
         }
         private void Field_FooterItemID_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            AAABABAB1513(sender,"FooterItemID",inMessage,false,false,e) ;
+            UpdateField(sender,"FooterItemID",inMessage,false,false,e) ;
         }
         private void Field_AlphaOrderDisplay_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            AAABABAB1513(sender,"AlphaOrderDisplay",inMessage,false,false,e) ;
+            UpdateField(sender,"AlphaOrderDisplay",inMessage,false,false,e) ;
         }
         /// <summary>
         /// The scroll bar and scale fields save when focus leaves them, not on each change, so a
@@ -279,19 +279,19 @@ namespace ZalveRo
         private void Field_VerticalScrollBar_Leave( object sender, EventArgs e )
         {
             // The value is read from the field itself because this event carries no message.
-            AAABABAB1513(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValueText()  ,false,false,e) ;
+            UpdateField(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValueText()  ,false,false,e) ;
         }
         private void Field_HorizontalScrollBar_Leave( object sender, EventArgs e )
         {
-            AAABABAB1513(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValueText()  ,false,false,e) ;
+            UpdateField(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValueText()  ,false,false,e) ;
         }
         private void Field_ScaleFactor_Leave( object sender, EventArgs e )
         {
-            AAABABAB1513(sender,"ScaleFactor",this.Field_ScaleFactor.GetValueText()  ,false,false,e) ;
+            UpdateField(sender,"ScaleFactor",this.Field_ScaleFactor.GetValueText()  ,false,false,e) ;
         }
         private void Field_DiagramType_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            AAABABAB1513(sender,"DiagramType",inMessage,false,false,e) ;
+            UpdateField(sender,"DiagramType",inMessage,false,false,e) ;
         }
     }
 }

@@ -56,7 +56,7 @@ namespace ZalveRo
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.BABBBAAA4166.BAAABAAA4214: 
+                case ZalveRo.FillTableType.BAAABAAA4214: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
                     currentRecord.theDocumentTable = inSendTableInstruction.theDocumentTable ;

@@ -140,17 +140,17 @@ namespace ZalveRo
 				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
 				switch(inSendTableInstruction.BAAAABBB5495)
 				{
-					case	BABBBAAA4166.BABBABAA4170		:	
+					case	FillTableType.BABBABAA4170		:	
 					{
 						currentRecord.BAAAABAB5497=inSendTableInstruction.BAAAABAB5497;
 						break;
 					}
-					case	BABBBAAA4166.BABAAABB4187		:	
+					case	FillTableType.BABAAABB4187		:	
 					{
 						currentRecord.ABBBABBA5512=inSendTableInstruction.ABBBABBA5512;
 						break;
 					}
-					case	BABBBAAA4166.BABAAAAA4190		:	
+					case	FillTableType.BABAAAAA4190		:	
 					{
 						currentRecord.ABBABBAB5521=inSendTableInstruction.ABBABBAB5521;
 						break;
@@ -302,10 +302,10 @@ namespace ZalveRo
 			// This method only handles instructions of kind 7.
 			System.Diagnostics.Trace.Assert(inTangoInstruction.BBBBABBA5896==7,"You are handling a publish for non HTML instruction","This should never happen");		
 			currentRecord.AABBBBAA5570=new ZalveRo.tContentDataSet.tContentDataTable();
-			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAAAA4190,"",0,System.EventArgs.Empty);
+			OnFillTable(this,BAAABAAA5494,FillTableType.BABAAAAA4190,"",0,System.EventArgs.Empty);
 			System.Diagnostics.Trace.Assert(currentRecord.ABBABBAB5521.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
-			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAABB4187,"",0,System.EventArgs.Empty);
-			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABBABAA4170,"",0,System.EventArgs.Empty);
+			OnFillTable(this,BAAABAAA5494,FillTableType.BABAAABB4187,"",0,System.EventArgs.Empty);
+			OnFillTable(this,BAAABAAA5494,FillTableType.BABBABAA4170,"",0,System.EventArgs.Empty);
 			System.Diagnostics.Trace.Assert(currentRecord.BAAAABAB5497.Rows.Count>0,"BAAAABAB5497 is empty","It should be full here");
 			BAABBBAA354=inTangoInstruction;
 			PageNumber=0;
@@ -1428,7 +1428,7 @@ namespace ZalveRo
 			private void theHTMLPageGenerator_FillTable(
 				object sender ,
 				ComponentKind inConsumer ,
-				BABBBAAA4166 inTable ,
+				FillTableType inTable ,
 				string inWhereClause ,
 				int inItemID,
 				System.EventArgs e)

@@ -689,7 +689,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             theDiagramTabControl.Enabled = false;
             theDiagramTabControl.ContextMenuStrip = theDisplayContextMenu;
 
-            AABAAAAA222.SetToolTip(theDiagramTabControl, "this._DesignerCompoundDiagramTabPageToolTip");
+            theToolTip.SetToolTip(theDiagramTabControl, "this._DesignerCompoundDiagramTabPageToolTip");
             theDiagramTabControl.SelectedIndexChanged += new System.EventHandler(theDiagramTabControl_SelectedIndexChanged);
             theDiagramTabPage.Controls.Add(theDiagramTabControl);
             theDiagramTabPage.Controls.Add(theDiagrammer);
@@ -784,7 +784,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
 
             theDesignerTabControl.Dock = DockStyle.Fill;
             theDesignerTabControl.Font = theTabFont;
-            AABAAAAA222.SetToolTip(theDesignerTabControl, m_DiagramTabPageToolTip);
+            theToolTip.SetToolTip(theDesignerTabControl, m_DiagramTabPageToolTip);
             theDesignerTabControl.SelectedIndexChanged += new System.EventHandler(theDesignerTabControl_SelectedIndexChanged);
 
             // The reference picker is created and placed only for the same two version types whose
@@ -1736,7 +1736,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
 
         private void theDiagrammer_FillTable(Object sender,
                         ComponentKind inConsumer,
-                        BABBBAAA4166 inTable,
+                        FillTableType inTable,
                         String inWhereClause,
                         int inItemID,
                         System.EventArgs e)

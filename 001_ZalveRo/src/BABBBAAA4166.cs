@@ -5,7 +5,7 @@ namespace ZalveRo
 	/// defines it, so it is written from its callers. The numbered members keep their numbers' order
 	/// after BAAAABBA2424 = 0; the named members that readable callers use follow from 200.
 	/// </summary>
-	public enum BABBBAAA4166 : ushort
+	public enum FillTableType : ushort
 	{
 		BAAAABBA2424 = 0,
 		Browser = 1,

@@ -160,7 +160,7 @@ namespace ZalveRo {
             InitializeComponent();
             // "tBibliographyStyle" names the table that the UpdateRecord handlers below write
             // their column changes to.
-            AAABABBB1511("tBibliographyStyle");
+            SetTableName("tBibliographyStyle");
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace ZalveRo {
         /// <summary>
         /// Designer layout. Every page and every group box is suspended before controls are added
         /// and resumed at the end, so the tab control lays out only once. Each field's Tag holds
-        /// its caption text, and each field's ABBAABBB3223 event is wired to its UpdateRecord
+        /// its caption text, and each field's UpdateRecord event is wired to its UpdateRecord
         /// handler.
         /// </summary>
         private void InitializeComponent() {
@@ -306,92 +306,92 @@ namespace ZalveRo {
             this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.Size = new System.Drawing.Size(384, 32);
             this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.TabIndex = 12;
             this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.Tag = "Global";
-            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.Location = new System.Drawing.Point(16, 152);
             this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.Name = "Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID";
             this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.TabIndex = 10;
             this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.Tag = "Sort Order 5";
-            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.Location = new System.Drawing.Point(16, 128);
             this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.Name = "Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID";
             this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.TabIndex = 8;
             this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.Tag = "Sort Order 4";
-            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.Location = new System.Drawing.Point(16, 104);
             this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.Name = "Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID";
             this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.TabIndex = 6;
             this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.Tag = "Sort Order 3";
-            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.Location = new System.Drawing.Point(16, 80);
             this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.Name = "Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID";
             this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.TabIndex = 4;
             this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.Tag = "Sort Order 2";
-            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.Location = new System.Drawing.Point(16, 56);
             this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.Name = "Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID";
             this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.TabIndex = 2;
             this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.Tag = "Sort Order 1";
-            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID_UpdateRecord);
             this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.Location = new System.Drawing.Point(16, 264);
             this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.Name = "Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor";
             this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.Size = new System.Drawing.Size(376, 40);
             this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.TabIndex = 13;
             this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.Tag = "Sort edited works after original works by same author";
-            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor_UpdateRecord);
+            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_SortOrder_BibliographySortOrderType.Location = new System.Drawing.Point(16, 8);
             this.Field_SortOrder_BibliographySortOrderType.Name = "Field_SortOrder_BibliographySortOrderType";
             this.Field_SortOrder_BibliographySortOrderType.Size = new System.Drawing.Size(384, 40);
             this.Field_SortOrder_BibliographySortOrderType.TabIndex = 0;
             this.Field_SortOrder_BibliographySortOrderType.Tag = "Order";
-            this.Field_SortOrder_BibliographySortOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderType_UpdateRecord);
-            this.Field_SortOrder_BibliographySortOrderType.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_SortOrder_BibliographySortOrderType_ChangedValue);
+            this.Field_SortOrder_BibliographySortOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderType_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderType.ChangedValue += new Field.FieldChangedValueDelegate(this.Field_SortOrder_BibliographySortOrderType_ChangedValue);
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Location = new System.Drawing.Point(240, 152);
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Name = "Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType";
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.TabIndex = 11;
             this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.Tag = "";
-            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.Location = new System.Drawing.Point(240, 128);
             this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.Name = "Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType";
             this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.TabIndex = 9;
             this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.Tag = "";
-            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.Location = new System.Drawing.Point(240, 104);
             this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.Name = "Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType";
             this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.TabIndex = 7;
             this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.Tag = "";
-            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.Location = new System.Drawing.Point(240, 80);
             this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.Name = "Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType";
             this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.TabIndex = 5;
             this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.Tag = "";
-            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType_UpdateRecord);
             this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.Location = new System.Drawing.Point(240, 56);
             this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.Name = "Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType";
             this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.TabIndex = 3;
             this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.Tag = "";
-            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType_UpdateRecord);
+            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType_UpdateRecord);
             this.theLayoutPage.Controls.Add(this.Field_Layout_EndEachReferenceWith);
             this.theLayoutPage.Controls.Add(this.Field_Layout_HangingIndentType);
             this.theLayoutPage.Controls.Add(this.Field_Layout_StartEachReferenceWith);
@@ -407,14 +407,14 @@ namespace ZalveRo {
             this.Field_Layout_EndEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_EndEachReferenceWith.TabIndex = 1;
             this.Field_Layout_EndEachReferenceWith.Tag = "End each reference with";
-            this.Field_Layout_EndEachReferenceWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Layout_EndEachReferenceWith_UpdateRecord);
+            this.Field_Layout_EndEachReferenceWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Layout_EndEachReferenceWith_UpdateRecord);
             this.Field_Layout_HangingIndentType.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             this.Field_Layout_HangingIndentType.Location = new System.Drawing.Point(16, 256);
             this.Field_Layout_HangingIndentType.Name = "Field_Layout_HangingIndentType";
             this.Field_Layout_HangingIndentType.Size = new System.Drawing.Size(376, 45);
             this.Field_Layout_HangingIndentType.TabIndex = 2;
             this.Field_Layout_HangingIndentType.Tag = "Hanging Indent";
-            this.Field_Layout_HangingIndentType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Layout_HangingIndentType_UpdateRecord);
+            this.Field_Layout_HangingIndentType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Layout_HangingIndentType_UpdateRecord);
             this.Field_Layout_StartEachReferenceWith.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_Layout_StartEachReferenceWith.AutoScroll = true;
             this.Field_Layout_StartEachReferenceWith.Location = new System.Drawing.Point(16, 8);
@@ -422,7 +422,7 @@ namespace ZalveRo {
             this.Field_Layout_StartEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_StartEachReferenceWith.TabIndex = 0;
             this.Field_Layout_StartEachReferenceWith.Tag = "Start each reference with";
-            this.Field_Layout_StartEachReferenceWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Layout_StartEachReferenceWith_UpdateRecord);
+            this.Field_Layout_StartEachReferenceWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Layout_StartEachReferenceWith_UpdateRecord);
             this.theEditorListsPage.Controls.Add(this.Field_EditorLists_AbbreviatedEditorList_AppearanceType);
             this.theEditorListsPage.Controls.Add(this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore);
             this.theEditorListsPage.Controls.Add(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith);
@@ -449,14 +449,14 @@ namespace ZalveRo {
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.Size = new System.Drawing.Size(376, 24);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.TabIndex = 21;
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.Tag = "Name Handling";
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord);
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.AutoScroll = true;
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.Location = new System.Drawing.Point(16, 176);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.Name = "Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore";
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.TabIndex = 22;
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.Tag = "More than X";
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord);
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.AutoScroll = true;
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.Location = new System.Drawing.Point(16, 208);
@@ -464,14 +464,14 @@ namespace ZalveRo {
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.TabIndex = 23;
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.Tag = "Abbreviate to";
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord);
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.Location = new System.Drawing.Point(264, 216);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.Name = "Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic";
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.TabIndex = 24;
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.Tag = "Italic";
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord);
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord);
             this.theAbbreviatedEditorListGroupBox.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.theAbbreviatedEditorListGroupBox.Controls.Add(this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX);
             this.theAbbreviatedEditorListGroupBox.Location = new System.Drawing.Point(0, 128);
@@ -486,7 +486,7 @@ namespace ZalveRo {
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.TabIndex = 0;
             this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.Tag = "List First Y";
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord);
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.AutoScroll = true;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.Location = new System.Drawing.Point(184, 104);
@@ -494,7 +494,7 @@ namespace ZalveRo {
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.TabIndex = 19;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.Tag = "Before Last";
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.AutoScroll = true;
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.Location = new System.Drawing.Point(184, 80);
@@ -502,21 +502,21 @@ namespace ZalveRo {
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.TabIndex = 18;
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.Tag = "Between";
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.AutoScroll = true;
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.Location = new System.Drawing.Point(16, 80);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.Name = "Field_EditorLists_EditorSeparator_NoEditorsSecondFrom";
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.TabIndex = 16;
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.Tag = "From";
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.AutoScroll = true;
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.Location = new System.Drawing.Point(16, 104);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.Name = "Field_EditorLists_EditorSeparator_NoEditorsSecondTo";
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.TabIndex = 17;
             this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.Tag = "To";
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord);
             this.theEditorSeparatorsSecondRangeGroupBox.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.theEditorSeparatorsSecondRangeGroupBox.Location = new System.Drawing.Point(0, 64);
             this.theEditorSeparatorsSecondRangeGroupBox.Name = "theEditorSeparatorsSecondRangeGroupBox";
@@ -531,7 +531,7 @@ namespace ZalveRo {
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.TabIndex = 14;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.Tag = "Before Last";
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.AutoScroll = true;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.Location = new System.Drawing.Point(184, 16);
@@ -539,21 +539,21 @@ namespace ZalveRo {
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.TabIndex = 13;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.Tag = "Between";
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.AutoScroll = true;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.Location = new System.Drawing.Point(16, 16);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.Name = "Field_EditorLists_EditorSeparator_NoEditorsFirstFrom";
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.TabIndex = 11;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.Tag = "From";
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.AutoScroll = true;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.Location = new System.Drawing.Point(16, 40);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.Name = "Field_EditorLists_EditorSeparator_NoEditorsFirstTo";
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.TabIndex = 12;
             this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.Tag = "To";
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord);
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord);
             this.theEditorSeparatorsFirstRangeGroupBox.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.theEditorSeparatorsFirstRangeGroupBox.Location = new System.Drawing.Point(0, 0);
             this.theEditorSeparatorsFirstRangeGroupBox.Name = "theEditorSeparatorsFirstRangeGroupBox";
@@ -592,15 +592,15 @@ namespace ZalveRo {
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.Size = new System.Drawing.Size(376, 29);
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.TabIndex = 17;
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.Tag = "Repeat Replace";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, "Replace repeated authors with...");
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, "Replace repeated authors with...");
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord);
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.Location = new System.Drawing.Point(16, 248);
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.Name = "Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType";
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.Size = new System.Drawing.Size(376, 24);
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.TabIndex = 16;
             this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.Tag = "Handling";
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord);
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord);
             this.theForSequentWorksBySameAuthorGroupBox.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.theForSequentWorksBySameAuthorGroupBox.Location = new System.Drawing.Point(0, 232);
             this.theForSequentWorksBySameAuthorGroupBox.Name = "theForSequentWorksBySameAuthorGroupBox";
@@ -615,8 +615,8 @@ namespace ZalveRo {
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.TabIndex = 9;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.Tag = "Before Last";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, "Second Author Range Before Last");
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, "Second Author Range Before Last");
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.AutoScroll = true;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Location = new System.Drawing.Point(184, 80);
@@ -624,31 +624,31 @@ namespace ZalveRo {
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.TabIndex = 8;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Tag = "Between";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, "Second Author Range Between");
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, "Second Author Range Between");
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Location = new System.Drawing.Point(16, 144);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Name = "Field_AuthorLists_AbbreviatedAuthorList_AppearanceType";
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Size = new System.Drawing.Size(376, 24);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.TabIndex = 11;
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Tag = "Name Handling";
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord);
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.AutoScroll = true;
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Location = new System.Drawing.Point(16, 176);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Name = "Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore";
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.TabIndex = 12;
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Tag = "More than X";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, "If more than this...");
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, "If more than this...");
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.AutoScroll = true;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Location = new System.Drawing.Point(16, 80);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Name = "Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom";
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.TabIndex = 6;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Tag = "From";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, "From Second Author Range");
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, "From Second Author Range");
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.AutoScroll = true;
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Location = new System.Drawing.Point(16, 208);
@@ -656,22 +656,22 @@ namespace ZalveRo {
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.TabIndex = 13;
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Tag = "Abbreviate to";
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord);
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Location = new System.Drawing.Point(264, 216);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Name = "Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic";
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.TabIndex = 14;
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Tag = "Italic";
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord);
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.AutoScroll = true;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Location = new System.Drawing.Point(16, 104);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Name = "Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo";
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.TabIndex = 7;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Tag = "To";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo, "To Second Author Range");
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo, "To Second Author Range");
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.AutoScroll = true;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Location = new System.Drawing.Point(184, 40);
@@ -679,8 +679,8 @@ namespace ZalveRo {
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.TabIndex = 4;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Tag = "Before Last";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, "First Author Range Before Last");
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, "First Author Range Before Last");
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.AutoScroll = true;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Location = new System.Drawing.Point(184, 16);
@@ -688,23 +688,23 @@ namespace ZalveRo {
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.TabIndex = 3;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Tag = "Between";
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord);
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.AutoScroll = true;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Location = new System.Drawing.Point(16, 16);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Name = "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom";
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.TabIndex = 1;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Tag = "From";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, "From First Author Range");
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, "From First Author Range");
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.AutoScroll = true;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Location = new System.Drawing.Point(16, 40);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Name = "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo";
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.TabIndex = 2;
             this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Tag = "To";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo, "To First Author Range");
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo, "To First Author Range");
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord);
             this.theAbbreviatedAuthorListGroupBox.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.theAbbreviatedAuthorListGroupBox.Controls.Add(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX);
             this.theAbbreviatedAuthorListGroupBox.Location = new System.Drawing.Point(0, 128);
@@ -719,8 +719,8 @@ namespace ZalveRo {
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.TabIndex = 0;
             this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.Tag = "List First Y";
-            AABAAAAA222.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, "Only list the first...");
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, "Only list the first...");
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord);
             this.theAuthorSeparatorsSecondRangeGroupBox.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.theAuthorSeparatorsSecondRangeGroupBox.Location = new System.Drawing.Point(0, 64);
             this.theAuthorSeparatorsSecondRangeGroupBox.Name = "theAuthorSeparatorsSecondRangeGroupBox";
@@ -750,28 +750,28 @@ namespace ZalveRo {
             this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.TabIndex = 0;
             this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.Tag = "First Author";
-            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord);
+            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord);
             this.Field_AuthorName_NameFormat_InitialsType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorName_NameFormat_InitialsType.Location = new System.Drawing.Point(16, 112);
             this.Field_AuthorName_NameFormat_InitialsType.Name = "Field_AuthorName_NameFormat_InitialsType";
             this.Field_AuthorName_NameFormat_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_AuthorName_NameFormat_InitialsType.TabIndex = 3;
             this.Field_AuthorName_NameFormat_InitialsType.Tag = "Initials";
-            this.Field_AuthorName_NameFormat_InitialsType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_InitialsType_UpdateRecord);
+            this.Field_AuthorName_NameFormat_InitialsType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_InitialsType_UpdateRecord);
             this.Field_AuthorName_NameFormat_CapitalisationType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorName_NameFormat_CapitalisationType.Location = new System.Drawing.Point(16, 80);
             this.Field_AuthorName_NameFormat_CapitalisationType.Name = "Field_AuthorName_NameFormat_CapitalisationType";
             this.Field_AuthorName_NameFormat_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_AuthorName_NameFormat_CapitalisationType.TabIndex = 2;
             this.Field_AuthorName_NameFormat_CapitalisationType.Tag = "Capitalisation";
-            this.Field_AuthorName_NameFormat_CapitalisationType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord);
+            this.Field_AuthorName_NameFormat_CapitalisationType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord);
             this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Location = new System.Drawing.Point(16, 48);
             this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Name = "Field_AuthorName_NameFormat_OtherAuthorsNameFormatType";
             this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.TabIndex = 1;
             this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Tag = "Other Authors";
-            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord);
+            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord);
             this.theEditorNamePage.Controls.Add(this.Field_EditorName_NameFormat_FirstEditorNameFormatType);
             this.theEditorNamePage.Controls.Add(this.Field_EditorName_NameFormat_InitialsType);
             this.theEditorNamePage.Controls.Add(this.Field_EditorName_NameFormat_CapitalisationType);
@@ -787,28 +787,28 @@ namespace ZalveRo {
             this.Field_EditorName_NameFormat_FirstEditorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_EditorName_NameFormat_FirstEditorNameFormatType.TabIndex = 0;
             this.Field_EditorName_NameFormat_FirstEditorNameFormatType.Tag = "First Editor";
-            this.Field_EditorName_NameFormat_FirstEditorNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord);
+            this.Field_EditorName_NameFormat_FirstEditorNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord);
             this.Field_EditorName_NameFormat_InitialsType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_EditorName_NameFormat_InitialsType.Location = new System.Drawing.Point(16, 112);
             this.Field_EditorName_NameFormat_InitialsType.Name = "Field_EditorName_NameFormat_InitialsType";
             this.Field_EditorName_NameFormat_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_EditorName_NameFormat_InitialsType.TabIndex = 3;
             this.Field_EditorName_NameFormat_InitialsType.Tag = "Initials";
-            this.Field_EditorName_NameFormat_InitialsType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_InitialsType_UpdateRecord);
+            this.Field_EditorName_NameFormat_InitialsType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_InitialsType_UpdateRecord);
             this.Field_EditorName_NameFormat_CapitalisationType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_EditorName_NameFormat_CapitalisationType.Location = new System.Drawing.Point(16, 80);
             this.Field_EditorName_NameFormat_CapitalisationType.Name = "Field_EditorName_NameFormat_CapitalisationType";
             this.Field_EditorName_NameFormat_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_EditorName_NameFormat_CapitalisationType.TabIndex = 2;
             this.Field_EditorName_NameFormat_CapitalisationType.Tag = "Capitalisation";
-            this.Field_EditorName_NameFormat_CapitalisationType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_CapitalisationType_UpdateRecord);
+            this.Field_EditorName_NameFormat_CapitalisationType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_CapitalisationType_UpdateRecord);
             this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.Anchor = (System.Windows.Forms.AnchorStyles.Top | (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.Location = new System.Drawing.Point(16, 48);
             this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.Name = "Field_EditorName_NameFormat_OtherEditorsNameFormatType";
             this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.TabIndex = 1;
             this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.Tag = "Other Editor";
-            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord);
+            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord);
             this.theTitleCapitalisationPage.Controls.Add(this.Field_TitleCapitalisationType);
             this.theTitleCapitalisationPage.Location = new System.Drawing.Point(4, 22);
             this.theTitleCapitalisationPage.Name = "theTitleCapitalisationPage";
@@ -821,7 +821,7 @@ namespace ZalveRo {
             this.Field_TitleCapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_TitleCapitalisationType.TabIndex = 1;
             this.Field_TitleCapitalisationType.Tag = "Title Handling";
-            this.Field_TitleCapitalisationType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TitleCapitalisationType_UpdateRecord);
+            this.Field_TitleCapitalisationType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_TitleCapitalisationType_UpdateRecord);
             this.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
             this.Controls.Add(this.theTabControl);
             this.Name = "BibliographyStyleFieldSet";
@@ -850,42 +850,42 @@ namespace ZalveRo {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
             switch (inSendTableInstruction.BAAAABBB5495) {
-                case BABBBAAA4166.ABBABABA4244:
+                case FillTableType.ABBABABA4244:
                     // The style record table itself, as opposed to a lookup list. AAAAABBB1527
                     // reads it right after its OnFillTable call.
                     currentRecord.AABBABBA5576 = inSendTableInstruction.AABBABBA5576;
                     break;
-                case BABBBAAA4166.ABABBAAA4262:
+                case FillTableType.ABABBAAA4262:
                     currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
                     break;
-                case BABBBAAA4166.ABABABBB4263:
+                case FillTableType.ABABABBB4263:
                     currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
                     break;
-                case BABBBAAA4166.ABABABAB4265:
+                case FillTableType.ABABABAB4265:
                     currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
                     break;
-                case BABBBAAA4166.ABABABBA4264:
+                case FillTableType.ABABABBA4264:
                     currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
                     break;
-                case BABBBAAA4166.ABABABAA4266:
+                case FillTableType.ABABABAA4266:
                     currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
                     break;
-                case BABBBAAA4166.ABABAABB4267:
+                case FillTableType.ABABAABB4267:
                     currentRecord.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
                     break;
-                case BABBBAAA4166.ABBAAAAB4253:
+                case FillTableType.ABBAAAAB4253:
                     currentRecord.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
                     break;
-                case BABBBAAA4166.ABAABBBB4271:
+                case FillTableType.ABAABBBB4271:
                     currentRecord.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
                     break;
-                case BABBBAAA4166.ABAABBBA4272:
+                case FillTableType.ABAABBBA4272:
                     currentRecord.AAABBAAB5605 = inSendTableInstruction.AAABBAAB5605;
                     break;
-                case BABBBAAA4166.ABAABBAB4273:
+                case FillTableType.ABAABBAB4273:
                     currentRecord.AAABBABA5604 = inSendTableInstruction.AAABBABA5604;
                     break;
-                case BABBBAAA4166.ABAABBAA4274:
+                case FillTableType.ABAABBAA4274:
                     currentRecord.AAABBAAA5606 = inSendTableInstruction.AAABBAAA5606;
                     break;
             }
@@ -904,61 +904,61 @@ namespace ZalveRo {
             FilledAndLoadedOnce = true;
 
             // The empty filter and the id 0 ask for the whole lookup table, not one record.
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, FillTableType.ABABBAAA4262, "", 0, new System.EventArgs());
             // The author list and the editor list read the same appearance table, so one fill
             // serves both.
-            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
-            Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
+            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
+            Field_EditorLists_AbbreviatedEditorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, FillTableType.ABABABBB4263, "", 0, new System.EventArgs());
             // All four name format fields, for the first and other authors and editors, share one
             // table.
-            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-            Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-            Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+            Field_EditorName_NameFormat_FirstEditorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+            Field_EditorName_NameFormat_OtherEditorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
-            Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
+            OnFillTable(this, theFieldSetType, FillTableType.ABABABBA4264, "", 0, new System.EventArgs());
+            Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
+            Field_EditorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
-            Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+            OnFillTable(this, theFieldSetType, FillTableType.ABABABAB4265, "", 0, new System.EventArgs());
+            Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
+            Field_EditorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new System.EventArgs());
-            Field_TitleCapitalisationType.AAAABBAB5873(currentRecord.AABAAAAA5598);
+            OnFillTable(this, theFieldSetType, FillTableType.ABABABAA4266, "", 0, new System.EventArgs());
+            Field_TitleCapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAA5598);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new System.EventArgs());
-            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(currentRecord.AAABBBBB5599);
+            OnFillTable(this, theFieldSetType, FillTableType.ABABAABB4267, "", 0, new System.EventArgs());
+            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBBB5599);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, FillTableType.ABBAAAAB4253, "", 0, new System.EventArgs());
             // The five search field selectors share one table, so they always offer the same
             // choices.
-            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.AAAABBAB5873(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, FillTableType.ABAABBBB4271, "", 0, new System.EventArgs());
             // The five alpha order selectors share one table, filled once for all of them.
-            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.AAAABBAB5873(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBA4272, "", 0, new System.EventArgs());
-            Field_Layout_HangingIndentType.AAAABBAB5873(currentRecord.AAABBAAB5605);
+            OnFillTable(this, theFieldSetType, FillTableType.ABAABBBA4272, "", 0, new System.EventArgs());
+            Field_Layout_HangingIndentType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBAAB5605);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAB4273, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, FillTableType.ABAABBAB4273, "", 0, new System.EventArgs());
             // The sort order type field gets its list here, before any record loads. The "5" test
             // in SetSortOrderFieldsEnabled compares against the values this list provides.
-            Field_SortOrder_BibliographySortOrderType.AAAABBAB5873(currentRecord.AAABBABA5604);
+            Field_SortOrder_BibliographySortOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABA5604);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAA4274, "", 0, new System.EventArgs());
-            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.AAAABBAB5873(currentRecord.AAABBAAA5606);
+            OnFillTable(this, theFieldSetType, FillTableType.ABAABBAA4274, "", 0, new System.EventArgs());
+            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBAAA5606);
         }
 
         /// <summary>
@@ -974,15 +974,15 @@ namespace ZalveRo {
                 FillAndLoad();
             }
 
-            AAABBAAB1509 = inItemID;
+            CurrentItemID = inItemID;
             // The filter has the form "ItemID = 42" for an inItemID of 42. The id is an int
             // formatted with ToString, so the filter holds only digits and an optional minus sign.
-            AAABBAAA1510 = ("ItemID = " 
-                        + (AAABBAAB1509.ToString() + ""));
+            FilterClause = ("ItemID = " 
+                        + (CurrentItemID.ToString() + ""));
             // Asks for the style table filtered to this id. The answer arrives through
             // BABAABBA344, which stores it in currentRecord.AABBABBA5576 before the loop below reads
             // it.
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBABABA4244, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, FillTableType.ABBABABA4244, FilterClause, CurrentItemID, new System.EventArgs());
 
             // Exactly one row is expected for the id. Trace.Assert reports zero or several rows
             // but does not stop execution. With zero rows the loop below does nothing and the
@@ -1064,169 +1064,169 @@ namespace ZalveRo {
         }
 
         /// <summary>
-        /// Each UpdateRecord handler forwards a changed value to AAABABAB1513 under the name of the
+        /// Each UpdateRecord handler forwards a changed value to UpdateField under the name of the
         /// column it belongs to. The string must match the column name exactly. The load code reads
         /// the same columns through typed properties, so renaming a column means changing both
         /// places.
         /// </summary>
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
+            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
+            UpdateField(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
+            UpdateField(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+            UpdateField(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
+            UpdateField(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
+            UpdateField(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
+            UpdateField(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+            UpdateField(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
+            UpdateField(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
         }
 
         private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "TitleCapitalisationType", inMessage, false, false, e);
+            UpdateField(sender, "TitleCapitalisationType", inMessage, false, false, e);
         }
 
         private void Field_Layout_StartEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "Layout_StartEachReferenceWith", inMessage, false, false, e);
+            UpdateField(sender, "Layout_StartEachReferenceWith", inMessage, false, false, e);
         }
 
         private void Field_Layout_EndEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "Layout_EndEachReferenceWith", inMessage, false, false, e);
+            UpdateField(sender, "Layout_EndEachReferenceWith", inMessage, false, false, e);
         }
 
         private void Field_Layout_HangingIndentType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "Layout_HangingIndentType", inMessage, false, false, e);
+            UpdateField(sender, "Layout_HangingIndentType", inMessage, false, false, e);
         }
 
         /// <summary>
@@ -1234,55 +1234,55 @@ namespace ZalveRo {
         /// the ChangedValue handler.
         /// </summary>
         private void Field_SortOrder_BibliographySortOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderType", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            AAABABAB1513(sender, "SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor", inMessage, false, false, e);
+            UpdateField(sender, "SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor", inMessage, false, false, e);
         }
 
         /// <summary>

@@ -89,7 +89,7 @@ namespace ZalveRo
 
 		/// <summary>
 		/// The base setup runs before InitializeComponent because the designer code calls
-		/// AABAAAAA222.SetToolTip, and AABAAAAA222 is never created in InitializeComponent, so it
+		/// theToolTip.SetToolTip, and theToolTip is never created in InitializeComponent, so it
 		/// must already exist when that code runs.
 		/// </summary>
 		public BBBBBBAA2818( System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo )
@@ -101,7 +101,7 @@ namespace ZalveRo
 			InitializeComponent();
 			// This runs only after InitializeComponent, so every Field control exists before the
 			// set is tied to the "tFootnoteStyle" table.
-			AAABABBB1511( "tFootnoteStyle" );
+			SetTableName( "tFootnoteStyle" );
 
 
 		}
@@ -253,7 +253,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.TabIndex = 12;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Tag = "No Special Handling";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle
 			// 
@@ -262,7 +262,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle.Size = new System.Drawing.Size(264, 16);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle.TabIndex = 11;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle.Tag = "Replace only the Secondary Title";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith
 			// 
@@ -271,8 +271,8 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.TabIndex = 9;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.Tag = "Replace Repeated With";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord);
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ChangedValue += new Field.FieldChangedValueDelegate(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling
 			// 
@@ -281,7 +281,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.TabIndex = 7;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Tag = "No Special Handling";
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData
 			// 
@@ -290,7 +290,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.TabIndex = 6;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.Tag = "Omit repeated data";
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith
 			// 
@@ -299,9 +299,9 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.TabIndex = 4;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.Tag = "Replace Repeated With";
-			this.AABAAAAA222.SetToolTip( this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith, "Replace repeated data with" );
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord);
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
+			this.theToolTip.SetToolTip( this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith, "Replace repeated data with" );
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith.ChangedValue += new Field.FieldChangedValueDelegate(Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_ChangedValue);
 			// 
 			// Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle
 			// 
@@ -311,7 +311,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle.Size = new System.Drawing.Size(336, 16);
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle.TabIndex = 2;
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle.Tag = "Include the Title/Short Title";
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle_UpdateRecord);
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText
 			// 
@@ -322,7 +322,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.Size = new System.Drawing.Size(200, 29);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.TabIndex = 10;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.Tag = "With Text";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText
 			// 
@@ -333,7 +333,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.Size = new System.Drawing.Size(192, 29);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.TabIndex = 5;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.Tag = "With Text";
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference
 			// 
@@ -343,8 +343,8 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.Size = new System.Drawing.Size(376, 16);
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.TabIndex = 1;
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.Tag = "Use the Short Form of the Reference";
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord);
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.ABBAABBA3224 += new Field.FieldChangedValueDelegate(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_ChangedValue);
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord);
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.ChangedValue += new Field.FieldChangedValueDelegate(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_ChangedValue);
 			// 
 			// theIfAReferenceRepeatsGroupBox
 			// 
@@ -407,7 +407,7 @@ namespace ZalveRo
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.Size = new System.Drawing.Size(376, 24);
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.TabIndex = 21;
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.Tag = "Name Handling";
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord);
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord);
 			// 
 			// Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore
 			// 
@@ -417,7 +417,7 @@ namespace ZalveRo
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.Size = new System.Drawing.Size(192, 24);
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.TabIndex = 22;
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.Tag = "More than X";
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord);
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord);
 			// 
 			// Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith
 			// 
@@ -428,7 +428,7 @@ namespace ZalveRo
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.Size = new System.Drawing.Size(248, 29);
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.TabIndex = 23;
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.Tag = "Abbreviate to";
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord);
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord);
 			// 
 			// Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic
 			// 
@@ -438,7 +438,7 @@ namespace ZalveRo
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.TabIndex = 24;
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.Tag = "Italic";
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord);
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord);
 			// 
 			// theAbbreviatedEditorListGroupBox
 			// 
@@ -459,7 +459,7 @@ namespace ZalveRo
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.Size = new System.Drawing.Size(192, 24);
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.TabIndex = 0;
 			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.Tag = "List First Y";
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord);
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord);
 			// 
 			// Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast
 			// 
@@ -470,7 +470,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.TabIndex = 19;
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.Tag = "Before Last";
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord);
 			// 
 			// Field_EditorLists_EditorSeparator_NoEditorsSecondBetween
 			// 
@@ -481,7 +481,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.TabIndex = 18;
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.Tag = "Between";
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord);
 			// 
 			// Field_EditorLists_EditorSeparator_NoEditorsSecondFrom
 			// 
@@ -491,7 +491,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.TabIndex = 16;
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.Tag = "From";
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord);
 			// 
 			// Field_EditorLists_EditorSeparator_NoEditorsSecondTo
 			// 
@@ -501,7 +501,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.TabIndex = 17;
 			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.Tag = "To";
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord);
 			// 
 			// theEditorSeparatorsSecondRangeGroupBox
 			// 
@@ -522,7 +522,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.TabIndex = 14;
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.Tag = "Before Last";
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord);
 			// 
 			// Field_EditorLists_EditorSeparator_NoEditorsFirstBetween
 			// 
@@ -533,7 +533,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.TabIndex = 13;
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.Tag = "Between";
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord);
 			// 
 			// Field_EditorLists_EditorSeparator_NoEditorsFirstFrom
 			// 
@@ -543,7 +543,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.TabIndex = 11;
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.Tag = "From";
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord);
 			// 
 			// Field_EditorLists_EditorSeparator_NoEditorsFirstTo
 			// 
@@ -553,7 +553,7 @@ namespace ZalveRo
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.TabIndex = 12;
 			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.Tag = "To";
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord);
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord);
 			// 
 			// theEditorSeparatorsFirstRangeGroupBox
 			// 
@@ -600,8 +600,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.Size = new System.Drawing.Size(376, 29);
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.TabIndex = 17;
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.Tag = "Repeat Replace";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, "Replace repeated authors with..." );
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText, "Replace repeated authors with..." );
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType
 			// 
@@ -611,7 +611,7 @@ namespace ZalveRo
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.TabIndex = 16;
 			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.Tag = "Handling";
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord);
 			// 
 			// theForSequentWorksBySameAuthorGroupBox
 			// 
@@ -632,8 +632,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.TabIndex = 9;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.Tag = "Before Last";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, "Second Author Range Before Last" );
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast, "Second Author Range Before Last" );
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween
 			// 
@@ -644,8 +644,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.TabIndex = 8;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.Tag = "Between";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, "Second Author Range Between" );
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween, "Second Author Range Between" );
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceType
 			// 
@@ -655,7 +655,7 @@ namespace ZalveRo
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.TabIndex = 11;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.Tag = "Name Handling";
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore
 			// 
@@ -665,8 +665,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Size = new System.Drawing.Size(192, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.TabIndex = 12;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.Tag = "More than X";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, "If more than this..." );
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore, "If more than this..." );
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom
 			// 
@@ -676,8 +676,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.TabIndex = 6;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.Tag = "From";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, "From Second Author Range" );
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom, "From Second Author Range" );
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith
 			// 
@@ -688,7 +688,7 @@ namespace ZalveRo
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Size = new System.Drawing.Size(248, 29);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.TabIndex = 13;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.Tag = "Abbreviate to";
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord);
 			// 
 			// Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic
 			// 
@@ -698,7 +698,7 @@ namespace ZalveRo
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.TabIndex = 14;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.Tag = "Italic";
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord);
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo
 			// 
@@ -708,8 +708,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.TabIndex = 7;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.Tag = "To";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo, "To Second Author Range" );
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo, "To Second Author Range" );
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast
 			// 
@@ -720,8 +720,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.TabIndex = 4;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.Tag = "Before Last";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, "First Author Range Before Last" );
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast, "First Author Range Before Last" );
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween
 			// 
@@ -732,7 +732,7 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.TabIndex = 3;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.Tag = "Between";
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord);
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom
 			// 
@@ -742,8 +742,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.TabIndex = 1;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.Tag = "From";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, "From First Author Range" );
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, "From First Author Range" );
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord);
 			// 
 			// Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo
 			// 
@@ -753,8 +753,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.TabIndex = 2;
 			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.Tag = "To";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo, "To First Author Range" );
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo, "To First Author Range" );
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord);
 			// 
 			// theAbbreviatedAuthorListGroupBox
 			// 
@@ -775,8 +775,8 @@ namespace ZalveRo
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.Size = new System.Drawing.Size(192, 24);
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.TabIndex = 0;
 			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.Tag = "List First Y";
-			this.AABAAAAA222.SetToolTip( this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, "Only list the first..." );
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord);
+			this.theToolTip.SetToolTip( this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX, "Only list the first..." );
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord);
 			// 
 			// theAuthorSeparatorsSecondRangeGroupBox
 			// 
@@ -818,7 +818,7 @@ namespace ZalveRo
 			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.TabIndex = 0;
 			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.Tag = "First Author";
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_InitialsType
 			// 
@@ -828,7 +828,7 @@ namespace ZalveRo
 			this.Field_AuthorName_NameFormat_InitialsType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_InitialsType.TabIndex = 3;
 			this.Field_AuthorName_NameFormat_InitialsType.Tag = "Initials";
-			this.Field_AuthorName_NameFormat_InitialsType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_InitialsType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_InitialsType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_InitialsType_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_CapitalisationType
 			// 
@@ -838,7 +838,7 @@ namespace ZalveRo
 			this.Field_AuthorName_NameFormat_CapitalisationType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_CapitalisationType.TabIndex = 2;
 			this.Field_AuthorName_NameFormat_CapitalisationType.Tag = "Capitalisation";
-			this.Field_AuthorName_NameFormat_CapitalisationType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_CapitalisationType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord);
 			// 
 			// Field_AuthorName_NameFormat_OtherAuthorsNameFormatType
 			// 
@@ -848,7 +848,7 @@ namespace ZalveRo
 			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.TabIndex = 1;
 			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.Tag = "Other Authors";
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord);
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord);
 			// 
 			// theEditorNamePage
 			// 
@@ -870,7 +870,7 @@ namespace ZalveRo
 			this.Field_EditorName_NameFormat_FirstEditorNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_EditorName_NameFormat_FirstEditorNameFormatType.TabIndex = 0;
 			this.Field_EditorName_NameFormat_FirstEditorNameFormatType.Tag = "First Editor";
-			this.Field_EditorName_NameFormat_FirstEditorNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord);
+			this.Field_EditorName_NameFormat_FirstEditorNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord);
 			// 
 			// Field_EditorName_NameFormat_InitialsType
 			// 
@@ -880,7 +880,7 @@ namespace ZalveRo
 			this.Field_EditorName_NameFormat_InitialsType.Size = new System.Drawing.Size(376, 24);
 			this.Field_EditorName_NameFormat_InitialsType.TabIndex = 3;
 			this.Field_EditorName_NameFormat_InitialsType.Tag = "Initials";
-			this.Field_EditorName_NameFormat_InitialsType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_InitialsType_UpdateRecord);
+			this.Field_EditorName_NameFormat_InitialsType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_InitialsType_UpdateRecord);
 			// 
 			// Field_EditorName_NameFormat_CapitalisationType
 			// 
@@ -890,7 +890,7 @@ namespace ZalveRo
 			this.Field_EditorName_NameFormat_CapitalisationType.Size = new System.Drawing.Size(376, 24);
 			this.Field_EditorName_NameFormat_CapitalisationType.TabIndex = 2;
 			this.Field_EditorName_NameFormat_CapitalisationType.Tag = "Capitalisation";
-			this.Field_EditorName_NameFormat_CapitalisationType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_CapitalisationType_UpdateRecord);
+			this.Field_EditorName_NameFormat_CapitalisationType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_CapitalisationType_UpdateRecord);
 			// 
 			// Field_EditorName_NameFormat_OtherEditorsNameFormatType
 			// 
@@ -900,7 +900,7 @@ namespace ZalveRo
 			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.TabIndex = 1;
 			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.Tag = "Other Editor";
-			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord);
+			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord);
 			// 
 			// theTitleCapitalisationPage
 			// 
@@ -919,7 +919,7 @@ namespace ZalveRo
 			this.Field_TitleCapitalisationType.Size = new System.Drawing.Size(376, 24);
 			this.Field_TitleCapitalisationType.TabIndex = 1;
 			this.Field_TitleCapitalisationType.Tag = "Title Handling";
-			this.Field_TitleCapitalisationType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TitleCapitalisationType_UpdateRecord);
+			this.Field_TitleCapitalisationType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_TitleCapitalisationType_UpdateRecord);
 			// 
 			// FootnoteStyleFieldSet
 			// 
@@ -953,37 +953,37 @@ namespace ZalveRo
 			{
 				// This is the style record itself, which AAAAABBB1527 asks for. The other cases
 				// hold the option lists that FillAndLoad asks for.
-				case BABBBAAA4166.ABBABAAA4246:
+				case FillTableType.ABBABAAA4246:
 				{
 					currentRecord.AABBABAA5578 = inSendTableInstruction.AABBABAA5578;
 					break;
 				}	
-				case BABBBAAA4166.ABABBAAA4262:
+				case FillTableType.ABABBAAA4262:
 				{
 					currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
 				}	
-				case BABBBAAA4166.ABABABBB4263:
+				case FillTableType.ABABABBB4263:
 				{
 					currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
 				}	
-				case BABBBAAA4166.ABABABAB4265:
+				case FillTableType.ABABABAB4265:
 				{
 					currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
 				}	
-				case BABBBAAA4166.ABABABBA4264:
+				case FillTableType.ABABABBA4264:
 				{
 					currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
 				}	
-				case BABBBAAA4166.ABABABAA4266:
+				case FillTableType.ABABABAA4266:
 				{
 					currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
 				}	
-				case BABBBAAA4166.ABABAABB4267:
+				case FillTableType.ABABAABB4267:
 				{
 					currentRecord.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
 					break;
@@ -1003,35 +1003,35 @@ namespace ZalveRo
 			// start a second fill. If a fill throws, the flag stays true and the lists are not
 			// filled again for the life of this control.
 			FilledAndLoadedOnce = true;
-			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new EventArgs() );
+			OnFillTable( this, theFieldSetType, FillTableType.ABABBAAA4262, "", 0, new EventArgs() );
 			// Author and editor controls share one fetched table. Both must be loaded before the
 			// next OnFillTable replaces the slot's contents.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
-			Field_EditorLists_AbbreviatedEditorList_AppearanceType.AAAABBAB5873(currentRecord.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
+			Field_EditorLists_AbbreviatedEditorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
 
-			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new EventArgs() );
+			OnFillTable( this, theFieldSetType, FillTableType.ABABABBB4263, "", 0, new EventArgs() );
 			// One name-format table feeds all four name-format controls, for first and other
 			// authors and first and other editors.
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			Field_EditorName_NameFormat_FirstEditorNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
-			Field_EditorName_NameFormat_OtherEditorsNameFormatType.AAAABBAB5873(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+			Field_EditorName_NameFormat_FirstEditorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+			Field_EditorName_NameFormat_OtherEditorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
 
-			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
-			Field_EditorName_NameFormat_CapitalisationType.AAAABBAB5873(currentRecord.AABAAABA5596);
+			OnFillTable( this, theFieldSetType, FillTableType.ABABABBA4264, "", 0, new EventArgs() );
+			Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
+			Field_EditorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
 
-			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
-			Field_EditorName_NameFormat_InitialsType.AAAABBAB5873(currentRecord.AABAAAAB5597);
+			OnFillTable( this, theFieldSetType, FillTableType.ABABABAB4265, "", 0, new EventArgs() );
+			Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
+			Field_EditorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
 
-			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new EventArgs() );
-			Field_TitleCapitalisationType.AAAABBAB5873(currentRecord.AABAAAAA5598);
+			OnFillTable( this, theFieldSetType, FillTableType.ABABABAA4266, "", 0, new EventArgs() );
+			Field_TitleCapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAA5598);
 
 			// Only the author list has a subsequent-handling control, so this table has a single
 			// consumer.
-			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new EventArgs() );
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.AAAABBAB5873(currentRecord.AAABBBBB5599);
+			OnFillTable( this, theFieldSetType, FillTableType.ABABAABB4267, "", 0, new EventArgs() );
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBBB5599);
 		}
 	
 		/// <summary>
@@ -1043,11 +1043,11 @@ namespace ZalveRo
 		{
 			if ( FilledAndLoadedOnce == false )
 				FillAndLoad();
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// This builds the row filter sent with the fill request. For example, inItemID 42
 			// gives "ItemID = 42".
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABBABAAA4246, AAABBAAA1510, AAABBAAB1509, new EventArgs() );
+			FilterClause = "ItemID = " + CurrentItemID;
+			OnFillTable( this, theFieldSetType, FillTableType.ABBABAAA4246, FilterClause, CurrentItemID, new EventArgs() );
 
 			// Exactly one row is expected. With zero rows the loop does nothing. The controls and
 			// the mirrored bools then keep the values of the previously loaded style, and
@@ -1143,185 +1143,185 @@ namespace ZalveRo
 		}
 	
 		/// <summary>
-		/// Each UpdateRecord handler passes the new value to AAABABAB1513 under the record's column
+		/// Each UpdateRecord handler passes the new value to UpdateField under the record's column
 		/// name. The string must equal the row property name used in AAAAABBB1527, or the edit is
 		/// saved under a different column than the one it was loaded from.
 		/// </summary>
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
+			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
+			UpdateField(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
 		}	
 
 		private void Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
+			UpdateField(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
+			UpdateField(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_EditorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+			UpdateField(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
 		}	
 		private void Field_EditorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
+			UpdateField(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
 		}	
 		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
 		}		
 
 		private void Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
 		}		
 		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
 		}		
 
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
 		}		
 
 		private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "TitleCapitalisationType", inMessage, false, false, e);
+			UpdateField(sender, "TitleCapitalisationType", inMessage, false, false, e);
 		}		
 
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference", inMessage, false, false, e);
 		}	
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle", inMessage, false, false, e);
 		}	
 
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
 		}	
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
 		}	
 		/// <summary>
 		/// Besides saving, the repeated-citation option handlers refresh the mirrored bool and the
@@ -1331,14 +1331,14 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData", inMessage, false, false, e);
 			// Only "1" counts as set. Any other message, including null or empty, clears the flag.
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
@@ -1347,23 +1347,23 @@ namespace ZalveRo
 		{
 			// Both this handler and the ChangedValue handler update the same bool, each with its
 			// own encoding. Whichever runs last decides the enabled state.
-			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
 		}	
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle", inMessage, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
+			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	

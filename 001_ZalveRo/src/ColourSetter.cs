@@ -241,7 +241,7 @@ namespace ZalveRo
 			this.theAngleNumericUpDown.Size = new System.Drawing.Size(56, 20);
 			this.theAngleNumericUpDown.TabIndex = 6;
 			this.theAngleNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.AABAAAAA222.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
+			this.theToolTip.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
 			this.theAngleNumericUpDown.Visible = false;
 			this.theAngleNumericUpDown.ValueChanged += new System.EventHandler(this.theAngleNumericUpDown_ValueChanged);
 			// 
@@ -278,7 +278,7 @@ namespace ZalveRo
 			this.theTextureNumericUpAndDown.Size = new System.Drawing.Size(56, 20);
 			this.theTextureNumericUpAndDown.TabIndex = 10;
 			this.theTextureNumericUpAndDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.AABAAAAA222.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
+			this.theToolTip.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
 			this.theTextureNumericUpAndDown.Value = new System.Decimal(new int[] {
 																															 100,
 																															 0,
@@ -365,7 +365,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 				//if using a case I believe it is more tidy to have the largest resultant block under the first case statement
 			{
-				case BABBBAAA4166.BAABABBA4200:
+				case FillTableType.BAABABBA4200:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
 					currentRecord.theImageIDTable = inSendTableInstruction.theImageIDTable;
@@ -378,12 +378,12 @@ namespace ZalveRo
 					}
 					// The tooltip shows the number of rows loaded. This lets a user check the list
 					// against the table.
-					AABAAAAA222.SetToolTip(theImageSelectorComboBox, currentRecord.theImageIDTable.Count.ToString().Trim());
+					theToolTip.SetToolTip(theImageSelectorComboBox, currentRecord.theImageIDTable.Count.ToString().Trim());
 					//the tool tip will be cleared when loading new data - we need to have 
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box
 					break;
-				case BABBBAAA4166.ABBBBBAB4225:
+				case FillTableType.ABBBBBAB4225:
 					//leave this as an if statement as theImageList does not always need to be filled
 					//e.g. it is only populated on a shape by shape basis, if a shape does not have
 					//an image for a seleciton box then theImageList will not be filled
@@ -408,7 +408,7 @@ namespace ZalveRo
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
 			currentRecord.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable();
-			this.OnFillTable(this, theCaller, BABBBAAA4166.BAABABBA4200, "", 0, new EventArgs());
+			this.OnFillTable(this, theCaller, FillTableType.BAABABBA4200, "", 0, new EventArgs());
 			#endregion
 			return true;
 		}
@@ -424,7 +424,7 @@ namespace ZalveRo
 			theFillingImageTable = true;
 			// The count check below reads ABAABBAA5554 straight after this call. It therefore
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
-			OnFillTable(this, theCaller, BABBBAAA4166.ABBBBBAB4225, theFilter, theImageID, new EventArgs());
+			OnFillTable(this, theCaller, FillTableType.ABBBBBAB4225, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
 			if (currentRecord.ABAABBAA5554.Count == 0)
 			{

@@ -97,12 +97,12 @@ namespace ZalveRo
             this.theItemTypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theItemTypeCombo.TabIndex = 6;
             this.theItemTypeCombo.Tag = resourceManager.GetString("ItemTypeCaption", cultureInfo);
-            AABAAAAA222.SetToolTip(this.theItemTypeCombo, resourceManager.GetString("theItemTypeComboBoxTooltip", cultureInfo));
-            this.theItemTypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theItemTypeComboBox_UpdateRecord);
+            theToolTip.SetToolTip(this.theItemTypeCombo, resourceManager.GetString("theItemTypeComboBoxTooltip", cultureInfo));
+            this.theItemTypeCombo.UpdateRecord += new Field.UpdateRecordEventHandler(this.theItemTypeComboBox_UpdateRecord);
             this.theItemTypeCombo.Enter += new System.EventHandler(this.theItemTypeComboBox_Enter);
             this.theItemTypeCombo.AAAABBBA5872();
 
-            this.theItemTypeCombo.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
+            this.theItemTypeCombo.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
         }
 
         private void theItemTypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
@@ -125,11 +125,11 @@ namespace ZalveRo
             this.theStereotypeCombo.Size = new System.Drawing.Size(264, 21);
             this.theStereotypeCombo.TabIndex = 7;
             this.theStereotypeCombo.Tag = resourceManager.GetString("StereotypeCaption", cultureInfo);
-            AABAAAAA222.SetToolTip(this.theStereotypeCombo, resourceManager.GetString("theStereotypeComboBoxTooltip", cultureInfo));
-            this.theStereotypeCombo.ABBAABBB3223 += new Field.ABBAABAA3226(this.theStereotypeComboBox_UpdateRecord);
+            theToolTip.SetToolTip(this.theStereotypeCombo, resourceManager.GetString("theStereotypeComboBoxTooltip", cultureInfo));
+            this.theStereotypeCombo.UpdateRecord += new Field.UpdateRecordEventHandler(this.theStereotypeComboBox_UpdateRecord);
             this.theStereotypeCombo.AAAABBBA5872();
 
-            this.theStereotypeCombo.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
+            this.theStereotypeCombo.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
         }
 
         //--------------
@@ -169,7 +169,7 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAAABBB5495)
             {
                 //theItemTypeLookup
-                case BABBBAAA4166.theItemTypeLookup:
+                case FillTableType.theItemTypeLookup:
                     currentRecord.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
                     if (ConsumerDesignation == ComponentKind.theLoaderTop)
                     {
@@ -193,14 +193,14 @@ namespace ZalveRo
 
                     break;
                 //theStereotypeLookup
-                case BABBBAAA4166.theStereotypeLookup:
+                case FillTableType.theStereotypeLookup:
                     currentRecord.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 
                     System.Diagnostics.Trace.Assert(currentRecord.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
                         "This should never happen");
                     break;
-                case BABBBAAA4166.None:
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.None,
+                case FillTableType.None:
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != FillTableType.None,
                         this.Name.ToString() + " received an unknown FillTableType", "This should never happen");
                     break;
             }
@@ -215,14 +215,14 @@ namespace ZalveRo
             this.theItemTypeCombo.Enabled = false;
             this.theItemTypeCombo.Visible = false;
 
-            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theItemTypeLookup, "", 0, new System.EventArgs());
+            OnFillTable(this, ConsumerDesignation, FillTableType.theItemTypeLookup, "", 0, new System.EventArgs());
 
             System.Diagnostics.Trace.Assert(currentRecord.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
                 "It should be full here");
 
             IsInitialFill = true;
 
-            this.theItemTypeCombo.AAAABBAB5873(currentRecord.theItemTypeLookup);
+            this.theItemTypeCombo.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theItemTypeLookup);
 
             IsInitialFill = false;
 
@@ -246,10 +246,10 @@ namespace ZalveRo
                 CommonSelector_Fill();
             }
 
-            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theStereotypeLookup,
+            OnFillTable(this, ConsumerDesignation, FillTableType.theStereotypeLookup,
                 "tStereotype.ItemTypeID = " + inItemTypeIDString, 0, new System.EventArgs());
 
-            this.theStereotypeCombo.AAAABBAB5873(currentRecord.theStereotypeLookup);
+            this.theStereotypeCombo.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theStereotypeLookup);
 
             this.theStereotypeCombo.Enabled = true;
             this.theStereotypeCombo.Visible = true;

@@ -123,7 +123,7 @@ namespace ZalveRo
 		}
 
 
-		protected virtual void OnFillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected virtual void OnFillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 			// The timing fields only change when a handler is attached, so a fill with no listener
 			// leaves them untouched.
@@ -145,7 +145,7 @@ namespace ZalveRo
 			}
 		}
 
-		protected void Common_FillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected void Common_FillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 
 			// Any sender given here is replaced by this control before the event is raised.
@@ -612,7 +612,7 @@ namespace ZalveRo
 
 		public delegate void RunCommandEventHandler(object sender, ZalveRo.RunCommandInstruction inRunCommandInstruction, System.EventArgs e);
 
-		public delegate void FillTableEventHandler(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
+		public delegate void FillTableEventHandler(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e);
 
 		// Event to ask for the tree to be locked (true) or unlocked (false) while it is read
 

@@ -274,42 +274,42 @@ namespace ZalveRo
                // Each colour preset makes four calls. There are two calls for each of two targets,
                // and within each pair the last argument is false and then true. Keep this order
                // and pairing when adding presets.
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 192, 192, 0, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 255, 128, true, true);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 192, 192, 0, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 255, 128, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 192, 192, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 255, 255, 128, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 192, 192, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 255, 255, 128, true, true);
                break;
             case CommandType.AAABBAAB4837:
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 0, 128, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 128, 255, true, true);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 0, 128, 255, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 171, 222, 252, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 0, 0, 128, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 0, 128, 255, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 0, 128, 255, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 171, 222, 252, true, true);
                break;
             case CommandType.AAABBAAA4838:
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 138, 0, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 230, 0, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 0, 138, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 0, 230, 0, true, true);
                // This preset uses a different first argument for its second target, taking its
                // values from the named LimeGreen and YellowGreen colours.
-               BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.LimeGreen.R, System.Drawing.Color.LimeGreen.G, System.Drawing.Color.LimeGreen.B, true, false);
-               BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, 255, System.Drawing.Color.YellowGreen.R, System.Drawing.Color.YellowGreen.G, System.Drawing.Color.YellowGreen.B, true, true);
+               BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBAB5233, 255, System.Drawing.Color.LimeGreen.R, System.Drawing.Color.LimeGreen.G, System.Drawing.Color.LimeGreen.B, true, false);
+               BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBAB5233, 255, System.Drawing.Color.YellowGreen.R, System.Drawing.Color.YellowGreen.G, System.Drawing.Color.YellowGreen.B, true, true);
                break;
             case CommandType.AAABABBB4839:
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 0, 0, 160, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 128, 128, 255, true, true);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 128, 128, 255, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 217, 217, 255, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 0, 0, 160, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 128, 128, 255, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 128, 128, 255, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 217, 217, 255, true, true);
                break;
             case CommandType.AAABABBA4840:
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 128, 64, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 255, 255, 0, true, true);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 128, 0, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 255, 188, 121, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 255, 128, 64, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 255, 255, 0, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 255, 128, 0, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 255, 188, 121, true, true);
                break;
             case CommandType.AAABABAB4841:
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 128, 128, 128, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBBA5232, 255, 192, 192, 192, true, true);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 192, 192, 192, true, false);
-               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.BAAABBAB5233, 255, 223, 223, 223, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 128, 128, 128, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBBA5232, 255, 192, 192, 192, true, true);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 192, 192, 192, true, false);
+               BABABBBA2384(ColourFillType.Dual_Colour_Gradient, ColourType.BAAABBAB5233, 255, 223, 223, 223, true, true);
                break;
             case CommandType.AAABABAA4842:
                // 128 and 255 are the only two fixed values offered here.
@@ -399,7 +399,7 @@ namespace ZalveRo
                HandleShowOrHide(inCommandType);
                break;
             case CommandType.BAAAAAAB4989:
-               DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
+               DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, zoom);
                break;
             case CommandType.DesignerSetFontName:
                // The FontFamily constructor throws ArgumentException when no installed font has
@@ -434,67 +434,67 @@ namespace ZalveRo
                // inString holds a packed ARGB integer in decimal. Color.FromArgb splits it into
                // bytes, so "-16777216" (0xFF000000) gives A=255, R=0, G=0, B=0. A non-numeric
                // string throws FormatException.
-               BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAA5234, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BAAAAAAA5648, ColourType.BAAABBAA5234, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABBBBBBB4991:
-               BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBBA5232, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BAAAAAAA5648, ColourType.BAAABBBA5232, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABBBBBBA4992:
-               BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAB5233, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+               BABABBBA2384(ColourFillType.BAAAAAAA5648, ColourType.BAAABBAB5233, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                break;
             case CommandType.ABABAABB5035:
                // inX chooses which of three targets receives the colour (1, 2 or 3). Any other
                // value does nothing.
                if (inX == 1)
                {
-                  BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                  BABABBBA2384(ColourFillType.BAAAAAAA5648, ColourType.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BAAAAAAA5648, ColourType.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(ColourFillType.BAAAAAAA5648, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BAAAAAAA5648, ColourType.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                }
                break;
             case CommandType.ABABAABA5036:
                if (inX == 1)
                {
-                  BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                  BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, false);
                   }
                }
                break;
             case CommandType.ABABAAAB5037:
                if (inX == 1)
                {
-                  BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                  BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBBA5232, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBAB5233, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBBA2384(ColourFillType.BBAAABBB5649, BAAABBBB5231.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
+                     BABABBBA2384(ColourFillType.BBAAABBB5649, ColourType.BAAABBAA5234, Color.FromArgb(Convert.ToInt32(inString)).A, Color.FromArgb(Convert.ToInt32(inString)).R, Color.FromArgb(Convert.ToInt32(inString)).G, Color.FromArgb(Convert.ToInt32(inString)).B, true, true);
                   }
                }
                break;
@@ -503,18 +503,18 @@ namespace ZalveRo
                {
                   // The cast to short keeps only the low 16 bits. For example, "70000" becomes
                   // 4464 (70000 - 65536), and "40000" becomes -25536.
-                  BABABBAB2385(BAAABBBB5231.BAAABBBA5232, (short)Convert.ToInt32(inString), true);
+                  BABABBAB2385(ColourType.BAAABBBA5232, (short)Convert.ToInt32(inString), true);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABBAB2385(BAAABBBB5231.BAAABBAB5233, (short)Convert.ToInt32(inString), true);
+                     BABABBAB2385(ColourType.BAAABBAB5233, (short)Convert.ToInt32(inString), true);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABBAB2385(BAAABBBB5231.BAAABBAA5234, (short)Convert.ToInt32(inString), true);
+                     BABABBAB2385(ColourType.BAAABBAA5234, (short)Convert.ToInt32(inString), true);
                   }
                }
                break;
@@ -526,18 +526,18 @@ namespace ZalveRo
                {
                   if (inX == 1)
                   {
-                     BABABBAA2386(BAAABBBB5231.BAAABBBA5232, Convert.ToByte(inString), true);
+                     BABABBAA2386(ColourType.BAAABBBA5232, Convert.ToByte(inString), true);
                   }
                   else
                   {
                      if (inX == 2)
                      {
-                        BABABBAA2386(BAAABBBB5231.BAAABBAB5233, Convert.ToByte(inString), true);
+                        BABABBAA2386(ColourType.BAAABBAB5233, Convert.ToByte(inString), true);
                      }
                      else
                      {
                         if (inX == 3)
-                        BABABBAA2386(BAAABBBB5231.BAAABBAA5234, Convert.ToByte(inString), true);
+                        BABABBAA2386(ColourType.BAAABBAA5234, Convert.ToByte(inString), true);
                      }
                   }
                }
@@ -547,36 +547,36 @@ namespace ZalveRo
                {
                   // Unlike the case above, there is no range check here. A value such as "300"
                   // throws OverflowException from Convert.ToByte instead of being ignored.
-                  BABABABB2387(BAAABBBB5231.BAAABBBA5232, Convert.ToByte(inString), true);
+                  BABABABB2387(ColourType.BAAABBBA5232, Convert.ToByte(inString), true);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABABB2387(BAAABBBB5231.BAAABBAB5233, Convert.ToByte(inString), true);
+                     BABABABB2387(ColourType.BAAABBAB5233, Convert.ToByte(inString), true);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABABB2387(BAAABBBB5231.BAAABBAA5234, Convert.ToByte(inString), true);
+                     BABABABB2387(ColourType.BAAABBAA5234, Convert.ToByte(inString), true);
                   }
                }
                break;
             case CommandType.ABAABBAB5041:
                if (inX == 1)
                {
-                  BABABABA2388(BAAABBBB5231.BAAABBBA5232, Convert.ToInt32(inString), true);
+                  BABABABA2388(ColourType.BAAABBBA5232, Convert.ToInt32(inString), true);
                }
                else
                {
                   if (inX == 2)
                   {
-                     BABABABA2388(BAAABBBB5231.BAAABBAB5233, Convert.ToInt32(inString), true);
+                     BABABABA2388(ColourType.BAAABBAB5233, Convert.ToInt32(inString), true);
                   }
                   else
                   {
                      if (inX == 3)
-                     BABABABA2388(BAAABBBB5231.BAAABBAA5234, Convert.ToInt32(inString), true);
+                     BABABABA2388(ColourType.BAAABBAA5234, Convert.ToInt32(inString), true);
                   }
                }
                break;

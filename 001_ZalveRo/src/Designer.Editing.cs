@@ -23,9 +23,9 @@ namespace ZalveRo
             // offsets are both available to later drawing.
             previousSelectedId = AABBBAAA2246;
 
-            // The offset is the scroll value times 30 times the zoom value ABABBABA2212, truncated
+            // The offset is the scroll value times 30 times the zoom value zoom, truncated
             // to int. For example, a value of 4 at zoom 1.5 gives 4 * 30 * 1.5 = 180.
-            AABBBAAA2246 = (int)((float)((ScrollBar)VerticalScrollBar).Value * 30 * ABABBABA2212);
+            AABBBAAA2246 = (int)((float)((ScrollBar)VerticalScrollBar).Value * 30 * zoom);
 
             // Listeners get the raw scroll bar value, not the scaled pixel offset.
             OnIndicateAction(this, CommandType.MoveDocumentVertically, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)VerticalScrollBar).Value, "", new System.EventArgs());
@@ -36,7 +36,7 @@ namespace ZalveRo
             {
                 // BABAAAAB2141 is set before DrawOn, so the draw sees it on this pass.
                 BABAAAAB2141 = true;
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
         private void HorizontalScrollBar_ValueChanged(object sender, System.EventArgs e)
@@ -46,14 +46,14 @@ namespace ZalveRo
             keyPressCount = AABBABBB2247;
 
             // For example, a value of 10 at zoom 0.5 gives 10 * 30 * 0.5 = 150 pixels.
-            AABBABBB2247 = (int)((float)((ScrollBar)HorizontalScrollBar).Value * 30 * ABABBABA2212);
+            AABBABBB2247 = (int)((float)((ScrollBar)HorizontalScrollBar).Value * 30 * zoom);
 
             OnIndicateAction(this, CommandType.MoveDocumentHorizontally, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)HorizontalScrollBar).Value, "", new System.EventArgs());
 
             if ((ABBABBAB2193))
             {
                 BABAAAAB2141 = true;
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
 
@@ -94,7 +94,7 @@ namespace ZalveRo
             {
 
 
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
 
             }
 
@@ -156,7 +156,7 @@ namespace ZalveRo
 
             if (!(ABBBAABB2187 == false))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
 
 
@@ -224,7 +224,7 @@ namespace ZalveRo
 
             // This call differs from the screen redraw calls in its flags and in the requested
             // output type.
-            DrawOn(base.CreateGraphics(), AllSelection, false, false, true, false, false, "", inRenderAs, false, false, ABABBABA2212);
+            DrawOn(base.CreateGraphics(), AllSelection, false, false, true, false, false, "", inRenderAs, false, false, zoom);
 
 
 
@@ -248,7 +248,7 @@ namespace ZalveRo
 
 
 
-            DrawOn(base.CreateGraphics(), AllSelection, true, true, false, false, false, "", inRenderAs, true, false, ABABBABA2212);
+            DrawOn(base.CreateGraphics(), AllSelection, true, true, false, false, false, "", inRenderAs, true, false, zoom);
 
 
             if (theProfileRow.SendReportsToOperatingSystemFlag == true)
@@ -283,7 +283,7 @@ namespace ZalveRo
 
             // The filter is built by string concatenation from an int, so only a number can end up
             // in it.
-            OnFillTable(this, ABABAAAA430, BABBBAAA4166.CoordintatesToParent, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new System.EventArgs());
+            OnFillTable(this, ABABAAAA430, FillTableType.CoordintatesToParent, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new System.EventArgs());
 
 
 
@@ -386,12 +386,12 @@ namespace ZalveRo
                         {
                             case (int)SetType.Width:
                                 {
-                                    item.BAABBBAA1634 = inWidth;
+                                    item.DiagramItemWidth = inWidth;
                                     break;
                                 }
                             case (int)SetType.Height:
                                 {
-                                    item.BAABBBAB1633 = inHeight;
+                                    item.DiagramItemHeight = inHeight;
                                     break;
                                 }
                             case (int)SetType.X:
@@ -414,7 +414,7 @@ namespace ZalveRo
 
 
                 }
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
         /// <summary>
@@ -431,13 +431,13 @@ namespace ZalveRo
         /// inTo picks between the gradient end ("Extra"/"To") fields and the start fields. The
         /// colour type is set either way.
         /// </summary>
-        private void BABABBBA2384(ColourFillType inColourFillType, BAAABBBB5231 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inRender, bool inTo)
+        private void BABABBBA2384(ColourFillType inColourFillType, ColourType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inRender, bool inTo)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case BAAABBBB5231.Outline:
+                case ColourType.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -474,7 +474,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Lines:
+                case ColourType.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -506,7 +506,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Fill:
+                case ColourType.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -547,7 +547,7 @@ namespace ZalveRo
             // never cleared here, a value left from an earlier edit also counts.
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
 
 
@@ -556,13 +556,13 @@ namespace ZalveRo
         /// Sets the gradient angle for one part (outline, lines or fill) of each selected item.
         /// Other colour types leave the items unchanged.
         /// </summary>
-        private void BABABBAB2385(BAAABBBB5231 inColorType, short inAngle, bool inRender)
+        private void BABABBAB2385(ColourType inColorType, short inAngle, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case BAAABBBB5231.Outline:
+                case ColourType.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -578,7 +578,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Lines:
+                case ColourType.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -594,7 +594,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Fill:
+                case ColourType.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -616,19 +616,19 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
         /// <summary>
         /// Setting a zoom factor also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void BABABBAA2386(BAAABBBB5231 inColorType, byte inZoomFactor, bool inRender)
+        private void BABABBAA2386(ColourType inColorType, byte inZoomFactor, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case BAAABBBB5231.Outline:
+                case ColourType.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -646,7 +646,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Lines:
+                case ColourType.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -664,7 +664,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Fill:
+                case ColourType.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -690,7 +690,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
 
 
@@ -700,13 +700,13 @@ namespace ZalveRo
         /// <summary>
         /// Setting a wrap mode also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void BABABABB2387(BAAABBBB5231 inColorType, byte inWrapMode, bool inRender)
+        private void BABABABB2387(ColourType inColorType, byte inWrapMode, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case BAAABBBB5231.Outline:
+                case ColourType.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -723,7 +723,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Lines:
+                case ColourType.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -741,7 +741,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Fill:
+                case ColourType.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -768,19 +768,19 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
         /// <summary>
         /// Setting a zoom image also switches that part of each selected item to ZoomingGradient.
         /// </summary>
-        private void BABABABA2388(BAAABBBB5231 inColorType, int inImageItemID, bool inRender)
+        private void BABABABA2388(ColourType inColorType, int inImageItemID, bool inRender)
         {
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
             switch (inColorType)
             {
-                case BAAABBBB5231.Outline:
+                case ColourType.Outline:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -797,7 +797,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Lines:
+                case ColourType.Lines:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -814,7 +814,7 @@ namespace ZalveRo
                         }
                         break;
                     }
-                case BAAABBBB5231.Fill:
+                case ColourType.Fill:
                     {
                         foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
                         {
@@ -839,7 +839,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
 
@@ -865,7 +865,7 @@ namespace ZalveRo
                     }
                 }
 
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
 
         }
@@ -902,7 +902,7 @@ namespace ZalveRo
                     }
 
                 }
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
 
             }
 
@@ -970,7 +970,7 @@ namespace ZalveRo
         private void theEditBox_VisibleChanged(object sender, EventArgs e)
         {
             // Selection movement is enabled only while the edit box is hidden.
-            MoveSelection(!AAABABAB2281.Visible);
+            MoveSelection(!theEditBox.Visible);
         }
 
 
@@ -981,7 +981,7 @@ namespace ZalveRo
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                AAABABAB2281.Visible = false;
+                theEditBox.Visible = false;
                 base.Focus();
             }
             else
@@ -994,7 +994,7 @@ namespace ZalveRo
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                AAABABAA2282.Visible = false;
+                theComboBox.Visible = false;
                 base.Focus();
             }
         }

@@ -57,7 +57,7 @@ namespace ZalveRo
 				// Attributes and operations belong to a parent item that may be shown on several
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
-				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
+				OnFillTable(this, ABABAAAA430, FillTableType.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
 				if (currentRecord.ABBBBBBA5504.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
@@ -159,7 +159,7 @@ namespace ZalveRo
 			Init_ResetSchmetics();
 			// The bracketed message tells which parent a copy is being added for; it is empty for
 			// a plain add.
-			AAABAABA2284.Text = "[" + inMessage.Trim() + "] Adding Diagram Element... (" + inItemID.ToString().Trim() + ")";
+			theStatusBarPanelToUse.Text = "[" + inMessage.Trim() + "] Adding Diagram Element... (" + inItemID.ToString().Trim() + ")";
 
 			// The table may not exist yet on a diagram that has never had items.
 			if (secondaryRecord.AAAABBAA4082 == null)
@@ -219,8 +219,8 @@ namespace ZalveRo
 				// The mouse position is in screen units and is divided by the zoom to get diagram
 				// units; at zoom 2.0, a mouse X of 300 stores 150. A zoom of zero would make this
 				// division fail.
-				TheRow.X = (int)(ABABABAB2217 / ABABBABA2212);
-				TheRow.Y = (int)(ABABABAA2218 / ABABBABA2212);
+				TheRow.X = (int)(ABABABAB2217 / zoom);
+				TheRow.Y = (int)(ABABABAA2218 / zoom);
 				TheRow.BBBBABAB521 = 0;
 			}
 			else
@@ -318,8 +318,8 @@ namespace ZalveRo
 			TheRow.BABAAAAA1630 = 0;
 			TheRow.BAABBBBB1631 = 0;
 			TheRow.BAABBBBA1632 = 0;
-			TheRow.BAABBBAB1633 = 0;
-			TheRow.BAABBBAA1634 = 0;
+			TheRow.DiagramItemHeight = 0;
+			TheRow.DiagramItemWidth = 0;
 			TheRow.BAABBABB1635 = 0;
 			TheRow.BAABBABA1636 = true;
 			TheRow.BAAABBAA1650 = true;
@@ -401,8 +401,8 @@ namespace ZalveRo
 
 			TheRow.ABABBABA1700 = 0;					//
 			TheRow.ABABBAAB1701 = 0;					//
-			TheRow.BAABBBAB1633 = 0;					//
-			TheRow.BAABBBAA1634 = 0;					//
+			TheRow.DiagramItemHeight = 0;					//
+			TheRow.DiagramItemWidth = 0;					//
 			TheRow.ABBABAAB149 = 0;						//
 			TheRow.ABBABAAA150 = 0;						//
 
@@ -460,11 +460,11 @@ namespace ZalveRo
 						}
 
 						// Figure out if this element is the lowest
-						if ((TheItemRow.Y + TheItemRow.BAABBBAB1633) > BABAAABB603)
+						if ((TheItemRow.Y + TheItemRow.DiagramItemHeight) > BABAAABB603)
 						{
 							// The next free line is the bottom of the lowest item plus the margin;
 							// an item at Y 40 that is 60 high gives Y 100.
-							BABAAABB603 = TheItemRow.Y + TheItemRow.BAABBBAB1633 + TheRow.ABABBABA1700;
+							BABAAABB603 = TheItemRow.Y + TheItemRow.DiagramItemHeight + TheRow.ABABBABA1700;
 						}
 					}
 				}
@@ -487,7 +487,7 @@ namespace ZalveRo
 			{
 				// A positioned drop centres the element on the drop X by taking off half of this
 				// width.
-				TheRow.X = X - (TheRow.BAABBBAA1634 / 2);
+				TheRow.X = X - (TheRow.DiagramItemWidth / 2);
 				// On a diagram of type AABBAABB3787, elements that pass BBBBABAA266 all share one
 				// stored Y, so they line up in a row.
 				if ((ABBAABBA2200 == ShapeKind.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
@@ -527,7 +527,7 @@ namespace ZalveRo
 			//
 			if (AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 			{
-				AAABAABA2284.Text = "Determining children...";
+				theStatusBarPanelToUse.Text = "Determining children...";
 
 				// The children hang from this new diagram item, so its saved ID must be known
 				// before they are added.
@@ -536,7 +536,7 @@ namespace ZalveRo
 
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
-				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
+				OnFillTable(this, ABABAAAA430, FillTableType.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
 				if (currentRecord.ABBBBBBB5503.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
@@ -588,12 +588,12 @@ namespace ZalveRo
 				}
 				if (PleaseRender)
 				{
-					DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
+					DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, zoom);
 				}
 			}
 			SelectItem(inItemID, true);
 
-			AAABAABA2284.Text = BAAAABBB2167;
+			theStatusBarPanelToUse.Text = BAAAABBB2167;
 		}
 
 		///<summary>
@@ -726,7 +726,7 @@ namespace ZalveRo
 			{
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
-				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
+				OnFillTable(this, ABABAAAA430, FillTableType.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
 				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in currentRecord.BAAAAAAA5502)
 				{
 					theProfileRow = TheProfileRow;
@@ -891,19 +891,19 @@ namespace ZalveRo
 		///</summary>
 		void LoadDiagramHeader()
 		{
-			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, FillTableType.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
 			Trace.Assert(currentRecord.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
 			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in currentRecord.ABABAABB4523)
 			{
-				ABABBABA2212 = (float)TheDiagramRow.ABABBABA2212;
+				zoom = (float)TheDiagramRow.zoom;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;
 				SetDiagramVersionText(TheDiagramRow.BABBBBAB3905.ToString().Trim(), TheDiagramRow.BABBBBAA3906.ToString().Trim(), TheDiagramRow.BABBABBA3912.ToString().Trim());
 			}
 			// The zoom that was read is also kept as the second zoom value.
-			ABABBAAB2213 = ABABBABA2212;
+			ABABBAAB2213 = zoom;
 		}
 
 		///<summary>
@@ -911,7 +911,7 @@ namespace ZalveRo
 		///</summary>
 		void LoadDiagramItems()
 		{
-			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, FillTableType.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
 			Trace.Assert(currentRecord.AAAABBAA4082.Rows.Count == currentRecord.AAAABABB4083.Rows.Count

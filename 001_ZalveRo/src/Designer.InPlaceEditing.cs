@@ -23,7 +23,7 @@ namespace ZalveRo
 				ABBAABAB2201 = 0;
 				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
 
-				this.AAABABAA2282.Tag = "";
+				this.theComboBox.Tag = "";
 
 				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
 				{
@@ -39,8 +39,8 @@ namespace ZalveRo
 						// previous value.
 						if ((int)HelperRow.BBBAABBA24 == 15 | (int)HelperRow.BBBAABBA24 == 17) // fork and join
 						{
-							this.AAABABAA2282.Left = DiagramItemsRow.X + ABAAABAA2234;
-							this.AAABABAA2282.Top = DiagramItemsRow.Y;
+							this.theComboBox.Left = DiagramItemsRow.X + ABAAABAA2234;
+							this.theComboBox.Top = DiagramItemsRow.Y;
 
 							// find the parent and set the width accordingly
 
@@ -48,41 +48,41 @@ namespace ZalveRo
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{
-									this.AAABABAA2282.Width = ParentRow.BAABBBAA1634 - ABAAABAA2234 * 2;
+									this.theComboBox.Width = ParentRow.DiagramItemWidth - ABAAABAA2234 * 2;
 									break;
 								}
 							}
 						}
 						else
 						{
-							this.AAABABAA2282.Left = DiagramItemsRow.X + ABAAABAA2234;
-							this.AAABABAA2282.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702 / 2;
-							this.AAABABAA2282.Width = DiagramItemsRow.BAABBBAA1634 - ABAAABAA2234 * 2;
+							this.theComboBox.Left = DiagramItemsRow.X + ABAAABAA2234;
+							this.theComboBox.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702 / 2;
+							this.theComboBox.Width = DiagramItemsRow.DiagramItemWidth - ABAAABAA2234 * 2;
 
 						}
 
 						// Item coordinates are in diagram units; multiplying by the zoom factor
 						// and subtracting the scroll offsets turns them into control coordinates.
 						// Example: X 200, zoom 1.5, offset 100 gives Left 200.
-						this.AAABABAA2282.Left = (int)(this.AAABABAA2282.Left * ABABBABA2212 - AABBABBB2247);
-						this.AAABABAA2282.Top = (int)(this.AAABABAA2282.Top * ABABBABA2212 - AABBBAAA2246);
-						this.AAABABAA2282.BackColor = System.Drawing.Color.FromArgb(DiagramItemsRow.BAAABABA1652, DiagramItemsRow.BAAABAAB1653, DiagramItemsRow.BAAABAAA1654, DiagramItemsRow.BAAAABBB1655);
-						this.AAABABAA2282.ForeColor = System.Drawing.Color.FromArgb(DiagramItemsRow.ABBBBBAB1665, DiagramItemsRow.ABBBBBAA1666, DiagramItemsRow.ABBBBABB1667, DiagramItemsRow.ABBBBABA1668);
+						this.theComboBox.Left = (int)(this.theComboBox.Left * zoom - AABBABBB2247);
+						this.theComboBox.Top = (int)(this.theComboBox.Top * zoom - AABBBAAA2246);
+						this.theComboBox.BackColor = System.Drawing.Color.FromArgb(DiagramItemsRow.BAAABABA1652, DiagramItemsRow.BAAABAAB1653, DiagramItemsRow.BAAABAAA1654, DiagramItemsRow.BAAAABBB1655);
+						this.theComboBox.ForeColor = System.Drawing.Color.FromArgb(DiagramItemsRow.ABBBBBAB1665, DiagramItemsRow.ABBBBBAA1666, DiagramItemsRow.ABBBBABB1667, DiagramItemsRow.ABBBBABA1668);
 
 						// do the font in two lines else the width doesn't always get changed for some reason.
 
-						if (ABABBABA2212 > 1)
+						if (zoom > 1)
 						{
 							// Zoom above 1 scales the font size and then the already set width by
 							// the same factor; at zoom 1 or below the stored font size and
 							// unscaled width are kept, so the editor never shrinks below its
 							// normal size.
-							AAABABAA2282.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((int)(DiagramItemsRow.FontSize * ABABBABA2212)), this.GetFontStyle(DiagramItemsRow));
-							AAABABAA2282.Width = (int)(AAABABAA2282.Width * ABABBABA2212);
+							theComboBox.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((int)(DiagramItemsRow.FontSize * zoom)), this.GetFontStyle(DiagramItemsRow));
+							theComboBox.Width = (int)(theComboBox.Width * zoom);
 						}
 						else
 						{
-							AAABABAA2282.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((float)(DiagramItemsRow.FontSize)), this.GetFontStyle(DiagramItemsRow));
+							theComboBox.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((float)(DiagramItemsRow.FontSize)), this.GetFontStyle(DiagramItemsRow));
 						}
 			
 
@@ -100,14 +100,14 @@ namespace ZalveRo
 							// if none matches, Text stays as it was and Tag stays empty.
 							if (r.BBBAAABB27.ToUpper().Trim() == HelperRow.BBBAAABB27.ToUpper().Trim())
 							{
-								AAABABAA2282.Text = r.BBBAAABB27.Trim();
-								AAABABAA2282.Tag = r.BBBAABAA26;
+								theComboBox.Text = r.BBBAAABB27.Trim();
+								theComboBox.Tag = r.BBBAABAA26;
 								break;
 							}
 						}
 
-						AAABABAA2282.Visible = true;
-						AAABABAA2282.Focus();
+						theComboBox.Visible = true;
+						theComboBox.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
 						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;
@@ -125,14 +125,14 @@ namespace ZalveRo
 		/// </summary>
 		private void FillStereotypeComboBox(ShapeKind inItemType)
 		{
-			OnFillTable(this, ABABAAAA430, (BABBBAAA4166)(ushort)107, "ItemTypeID = " + System.Convert.ToInt32(inItemType).ToString(), 0, new System.EventArgs());
+			OnFillTable(this, ABABAAAA430, (FillTableType)(ushort)107, "ItemTypeID = " + System.Convert.ToInt32(inItemType).ToString(), 0, new System.EventArgs());
 
 			// add the stereotypes to the combo box
-			AAABABAA2282.Items.Clear();
+			theComboBox.Items.Clear();
 
 			foreach (vStereotypeDataSet.BABBABBB5959 StereotypeRow in currentRecord.theStereotypeViewTable)
 			{
-				AAABABAA2282.Items.Add(StereotypeRow.BBBAAABB27.Trim());
+				theComboBox.Items.Add(StereotypeRow.BBBAAABB27.Trim());
 			}
 
 		}
@@ -157,11 +157,11 @@ namespace ZalveRo
 
 				if (!(HelperRow.BBBAAABB27 == ""))
 				{
-					int Left = (int)((theRow.X + ABAAABAA2234) * ABABBABA2212 - AABBABBB2247); // allow some spacing on the left side of the box
-					int Right = (int)((theRow.X + theRow.BAABBBAA1634 - ABAAABAA2234) * ABABBABA2212 - AABBABBB2247); // allow some spacing on the right side of the box
+					int Left = (int)((theRow.X + ABAAABAA2234) * zoom - AABBABBB2247); // allow some spacing on the left side of the box
+					int Right = (int)((theRow.X + theRow.DiagramItemWidth - ABAAABAA2234) * zoom - AABBABBB2247); // allow some spacing on the right side of the box
 
-					int MiddleY = (int)((theRow.Y + theRow.ABABBAAA1702 / 2) * ABABBABA2212 - AABBBAAA2246);
-					int BottomY = (int)((theRow.Y + (int)(theRow.ABABBAAA1702 * 1.5)) * ABABBABA2212 - AABBBAAA2246);
+					int MiddleY = (int)((theRow.Y + theRow.ABABBAAA1702 / 2) * zoom - AABBBAAA2246);
+					int BottomY = (int)((theRow.Y + (int)(theRow.ABABBAAA1702 * 1.5)) * zoom - AABBBAAA2246);
 
 					if (MouseX >= Left & MouseX <= Right & MouseY >= MiddleY & MouseY <= BottomY)
 					{
@@ -257,8 +257,8 @@ namespace ZalveRo
 			{
 				// Inverse of the diagram-to-screen mapping: add the scroll offset, then divide by
 				// the zoom. Example: mouse X 150, offset 50, zoom 2 gives diagram X 50.
-				DiffX = (int)((MouseX + AABBABBB2247) / ABABBABA2212);
-				DiffY = (int)((MouseY + AABBBAAA2246) / ABABBABA2212);
+				DiffX = (int)((MouseX + AABBABBB2247) / zoom);
+				DiffY = (int)((MouseY + AABBBAAA2246) / zoom);
 			}
 
 			AddDiagramElement1(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ShapeKind)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
@@ -330,8 +330,8 @@ namespace ZalveRo
 					{
 						if ((int)HelperRow.BBBAABBA24 == 15 | (int)HelperRow.BBBAABBA24 == 17) // fork and join
 						{
-							this.AAABABAB2281.Left = DiagramItemsRow.X + ABAAABAA2234;
-							this.AAABABAB2281.Top = DiagramItemsRow.Y;
+							this.theEditBox.Left = DiagramItemsRow.X + ABAAABAA2234;
+							this.theEditBox.Top = DiagramItemsRow.Y;
 
 							// find the parent and set the width accordingly
 
@@ -339,17 +339,17 @@ namespace ZalveRo
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{
-									this.AAABABAB2281.Width = ParentRow.BAABBBAA1634 - ABAAABAA2234 * 2;
+									this.theEditBox.Width = ParentRow.DiagramItemWidth - ABAAABAA2234 * 2;
 									break;
 								}
 							}
 						}
 						else if (AABAAABA220.BBBBAABB267((ShapeKind)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
 						{
-							this.AAABABAB2281.Left = DiagramItemsRow.X;
-							this.AAABABAB2281.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702;
+							this.theEditBox.Left = DiagramItemsRow.X;
+							this.theEditBox.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702;
 
-							this.AAABABAB2281.Width = DiagramItemsRow.BAABBBAA1634;
+							this.theEditBox.Width = DiagramItemsRow.DiagramItemWidth;
 						}
 						else
 						{
@@ -358,44 +358,44 @@ namespace ZalveRo
 							// IsInStereotypeRegion.
 							if (DiagramItemsRow.ABBABABB1683 & HelperRow.BBBAAABB27 != "")
 							{ // connectors with stereotypes
-								this.AAABABAB2281.Left = DiagramItemsRow.X + ABAAABAA2234;
-								this.AAABABAB2281.Top = DiagramItemsRow.Y + (DiagramItemsRow.ABABBAAA1702 + DiagramItemsRow.ABABBAAA1702 / 2);
+								this.theEditBox.Left = DiagramItemsRow.X + ABAAABAA2234;
+								this.theEditBox.Top = DiagramItemsRow.Y + (DiagramItemsRow.ABABBAAA1702 + DiagramItemsRow.ABABBAAA1702 / 2);
 							}
 							else
 							{
-								this.AAABABAB2281.Left = DiagramItemsRow.X + ABAAABAA2234;
-								this.AAABABAB2281.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702 / 2;
+								this.theEditBox.Left = DiagramItemsRow.X + ABAAABAA2234;
+								this.theEditBox.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702 / 2;
 							}
 
-							this.AAABABAB2281.Width = DiagramItemsRow.BAABBBAA1634 - ABAAABAA2234 * 2;
+							this.theEditBox.Width = DiagramItemsRow.DiagramItemWidth - ABAAABAA2234 * 2;
 						}
 
-						this.AAABABAB2281.Left = (int)(this.AAABABAB2281.Left * ABABBABA2212 - AABBABBB2247);
-						this.AAABABAB2281.Top = (int)(this.AAABABAB2281.Top * ABABBABA2212 - AABBBAAA2246);
+						this.theEditBox.Left = (int)(this.theEditBox.Left * zoom - AABBABBB2247);
+						this.theEditBox.Top = (int)(this.theEditBox.Top * zoom - AABBBAAA2246);
 
 						// Alpha is forced to 255 here; a black background gets white text so the
 						// name stays readable.
-						AAABABAB2281.BackColor = System.Drawing.Color.FromArgb(255, DiagramItemsRow.BAAABAAB1653, DiagramItemsRow.BAAABAAA1654, DiagramItemsRow.BAAAABBB1655);
-						AAABABAB2281.ForeColor = System.Drawing.Color.FromArgb(255, DiagramItemsRow.ABBBBBAA1666, DiagramItemsRow.ABBBBABB1667, DiagramItemsRow.ABBBBABA1668);
-						if (AAABABAB2281.BackColor == System.Drawing.Color.Black)
-							AAABABAB2281.ForeColor = System.Drawing.Color.White;
+						theEditBox.BackColor = System.Drawing.Color.FromArgb(255, DiagramItemsRow.BAAABAAB1653, DiagramItemsRow.BAAABAAA1654, DiagramItemsRow.BAAAABBB1655);
+						theEditBox.ForeColor = System.Drawing.Color.FromArgb(255, DiagramItemsRow.ABBBBBAA1666, DiagramItemsRow.ABBBBABB1667, DiagramItemsRow.ABBBBABA1668);
+						if (theEditBox.BackColor == System.Drawing.Color.Black)
+							theEditBox.ForeColor = System.Drawing.Color.White;
 
 						// do the font in two lines else the width doesn't always get changed for some reason.
 
-						if (ABABBABA2212 > 1)
+						if (zoom > 1)
 						{
-							AAABABAB2281.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((int)(DiagramItemsRow.FontSize * ABABBABA2212)), this.GetFontStyle(DiagramItemsRow));
-							AAABABAB2281.Width = (int)(AAABABAB2281.Width * ABABBABA2212);
+							theEditBox.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((int)(DiagramItemsRow.FontSize * zoom)), this.GetFontStyle(DiagramItemsRow));
+							theEditBox.Width = (int)(theEditBox.Width * zoom);
 						}
 						else
 						{
-							AAABABAB2281.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((float)(DiagramItemsRow.FontSize)), this.GetFontStyle(DiagramItemsRow));
+							theEditBox.Font = new System.Drawing.Font(DiagramItemsRow.Font, ((float)(DiagramItemsRow.FontSize)), this.GetFontStyle(DiagramItemsRow));
 						}
 
-						AAABABAB2281.Text = HelperRow.Name;
-						AAABABAB2281.Visible = true;
+						theEditBox.Text = HelperRow.Name;
+						theEditBox.Visible = true;
 
-						AAABABAB2281.Focus();
+						theEditBox.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
 						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;

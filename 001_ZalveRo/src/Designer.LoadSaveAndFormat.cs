@@ -42,15 +42,15 @@ namespace ZalveRo
                 }
 
                 #region Update StatusText
-                AAABAABA2284.Text = "|" + inItemID.ToString().Trim() + "| ";
+                theStatusBarPanelToUse.Text = "|" + inItemID.ToString().Trim() + "| ";
 
                 if (inLoadMessage.Trim() == "")
                 {
-                    AAABAABA2284.Text = AAABAABA2284.Text + _LoadingDiagramString;
+                    theStatusBarPanelToUse.Text = theStatusBarPanelToUse.Text + _LoadingDiagramString;
                 }
                 else
                 {
-                    AAABAABA2284.Text = (AAABAABA2284.Text + "[" + inLoadMessage.Trim() + "] " + _LoadingDiagramString);
+                    theStatusBarPanelToUse.Text = (theStatusBarPanelToUse.Text + "[" + inLoadMessage.Trim() + "] " + _LoadingDiagramString);
                 }
                 #endregion
 
@@ -94,9 +94,9 @@ namespace ZalveRo
                 BBAABABA2356();
 
                 DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false,
-                         ABABBABA2212);
+                         zoom);
 
-                AAABAABA2284.Text = BAAAABBB2167;
+                theStatusBarPanelToUse.Text = BAAAABBB2167;
                 ABBBAABB2187 = false;
             }
 
@@ -124,7 +124,7 @@ namespace ZalveRo
         /// </summary>
         private void BBBAABAB2329()
         {
-            this.OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABAAB4181,
+            this.OnFillTable(this, ABABAAAA430, FillTableType.BABABAAB4181,
                              "ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(),
                              0, new EventArgs()
                 );
@@ -144,8 +144,8 @@ namespace ZalveRo
             foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
             {
                 Console.WriteLine("DiagramItemID: " + TDiatemRow.DiagramItemID.ToString());
-                Console.WriteLine("  Height: " + TDiatemRow.BAABBBAB1633.ToString());
-                Console.WriteLine("   Width: " + TDiatemRow.BAABBBAA1634.ToString());
+                Console.WriteLine("  Height: " + TDiatemRow.DiagramItemHeight.ToString());
+                Console.WriteLine("   Width: " + TDiatemRow.DiagramItemWidth.ToString());
                 Console.WriteLine("");
             }
         }
@@ -158,17 +158,17 @@ namespace ZalveRo
         {
             if (HasAnyDiagramItemsButNoCurrentDiagram())
             {
-                ABABBAAB2213 = ABABBABA2212;
+                ABABBAAB2213 = zoom;
 
-                AAABAABA2284.Text = _SavingDiagramString;
+                theStatusBarPanelToUse.Text = _SavingDiagramString;
 
                 #region Write this Designer's tDiagram to tDiagramCommitLog ...
 
                 foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in currentRecord.tDiagramCommitLogDataTable)
                 {
-                    if (ABBBAABB2187 || TDiaclogRow.ScaleFactor != ABABBABA2212)
+                    if (ABBBAABB2187 || TDiaclogRow.ScaleFactor != zoom)
                     {
-                        TDiaclogRow.ScaleFactor = ABABBABA2212;
+                        TDiaclogRow.ScaleFactor = zoom;
                         TDiaclogRow.SaveTime = DateTime.Now; // setting the time...
 
                         if (TDiaclogRow.IncrementNeeded)
@@ -191,7 +191,7 @@ namespace ZalveRo
 
                 #region Pass the commit log and the diagram items on for update ...
 
-                AAABAABA2284.Text = _UpdatingDiagramString;
+                theStatusBarPanelToUse.Text = _UpdatingDiagramString;
 
                 secondaryRecord.theFillMode = 200;
                 secondaryRecord.tDiagramCommitLogDataTable = currentRecord.tDiagramCommitLogDataTable;
@@ -227,7 +227,7 @@ namespace ZalveRo
 
                 DrawOn(base.CreateGraphics(), false, false, true, false, false, false,
                               BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
-                              BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
+                              BBAAABAA4666.BABBBABB4163, false, false, zoom);
 
                 OnIndicateAction(this, CommandType.WaitCursor, ShapeKind.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
 
@@ -237,7 +237,7 @@ namespace ZalveRo
             }
             else
             {
-                AAABAABA2284.Text = _DiagramNotChangedString;
+                theStatusBarPanelToUse.Text = _DiagramNotChangedString;
             }
 
             ABBBAABB2187 = false;
@@ -249,7 +249,7 @@ namespace ZalveRo
         /// </summary>
         public void ReloadCurrentDiagram()
         {
-            AAABAABA2284.Text = _ReloadingDiagramString;
+            theStatusBarPanelToUse.Text = _ReloadingDiagramString;
 
             // check to see that it is not clearing the ItemIDofCurrentDiagram
             Trace.Assert((ABBBBABB2179 != 0), "The ItemIDofCurrentDiagram is invalid at:" + ABBBBABB2179.ToString().Trim(), "Somewhere something is calling this without knowing of the ItemIDofCurrentDiagram.");
@@ -342,7 +342,7 @@ namespace ZalveRo
             {
                 int theLastItemID = BAABABBB359;
 
-                AAABAABA2284.Text = _LoadingPreviousDiagramString;
+                theStatusBarPanelToUse.Text = _LoadingPreviousDiagramString;
 
                 // check to see that it is not clearing the ItemIDofCurrentDiagram
                 Trace.Assert((BAABABBB359 != 0), "The BAABABBB359 is invalid at:" + BAABABBB359.ToString().Trim(), "Somewhere something is calling this without knowing of the BAABABBB359.");
@@ -455,12 +455,12 @@ namespace ZalveRo
             {
                 ABBBAABB2187 = true;
 
-                AAABAABA2284.Text = "Setting Line and Fill...";
+                theStatusBarPanelToUse.Text = "Setting Line and Fill...";
 
                 bool CTAGAtomSelectedOnCanvas = false;
 
 				BABABBBA2384(ColourFillType.Single_Colour,
-												BAAABBBB5231.Fill,
+												ColourType.Fill,
                                                      theFillColor.A,
                                                      theFillColor.R,
                                                      theFillColor.G,
@@ -469,7 +469,7 @@ namespace ZalveRo
                                                      false);
 
 				BABABBBA2384(ColourFillType.Single_Colour, 
-				                 BAAABBBB5231.Lines, 
+				                 ColourType.Lines, 
                                  theLineColor.A, 
                                  theLineColor.R,
                                  theLineColor.G, 
@@ -477,7 +477,7 @@ namespace ZalveRo
                                  true, 
                                  CTAGAtomSelectedOnCanvas);
 
-                AAABAABA2284.Text = BAAAABBB2167;
+                theStatusBarPanelToUse.Text = BAAAABBB2167;
             }
         }
 
@@ -670,7 +670,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
 
@@ -689,7 +689,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
 
@@ -709,7 +709,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
 
@@ -777,9 +777,9 @@ namespace ZalveRo
                         ABBBBABA2180 = TDiatemRow.X;
                     }
                     
-                    if (TDiatemRow.X + TDiatemRow.BAABBBAA1634 > ABBBBAAB2181)
+                    if (TDiatemRow.X + TDiatemRow.DiagramItemWidth > ABBBBAAB2181)
                     {
-                        ABBBBAAB2181 = TDiatemRow.X + TDiatemRow.BAABBBAA1634;
+                        ABBBBAAB2181 = TDiatemRow.X + TDiatemRow.DiagramItemWidth;
                     }
 
                     if (TDiatemRow.Y < ABBBBAAA2182)
@@ -787,7 +787,7 @@ namespace ZalveRo
                         ABBBBAAA2182 = TDiatemRow.Y;
                     }
 
-                    if (TDiatemRow.Y + TDiatemRow.BAABBBAB1633 > ABBBABBB2183)
+                    if (TDiatemRow.Y + TDiatemRow.DiagramItemHeight > ABBBABBB2183)
                     {
                         ABBBABBB2183 = TDiatemRow.Y;
                     }
@@ -799,14 +799,14 @@ namespace ZalveRo
                     }
 
                     // Let's learn the Maximum Width and Maximum Height...
-                    if (TDiatemRow.BAABBBAA1634 > ABBBABAB2185)
+                    if (TDiatemRow.DiagramItemWidth > ABBBABAB2185)
                     {
-                        ABBBABAB2185 = TDiatemRow.BAABBBAA1634;
+                        ABBBABAB2185 = TDiatemRow.DiagramItemWidth;
                     }
 
-                    if (TDiatemRow.BAABBBAB1633 > ABBBABAA2186)
+                    if (TDiatemRow.DiagramItemHeight > ABBBABAA2186)
                     {
-                        ABBBABAA2186 = TDiatemRow.BAABBBAB1633;
+                        ABBBABAA2186 = TDiatemRow.DiagramItemHeight;
                     }
                 }
             }
@@ -832,36 +832,36 @@ namespace ZalveRo
                             case 101: // store the bounds
                                 TDiatemRow.FixX = TDiatemRow.X;
                                 TDiatemRow.FixY = TDiatemRow.Y;
-                                TDiatemRow.FixWidth = TDiatemRow.BAABBBAA1634;
-                                TDiatemRow.FixHeight = TDiatemRow.BAABBBAB1633;
+                                TDiatemRow.FixWidth = TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.FixHeight = TDiatemRow.DiagramItemHeight;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 100: // restore the bounds
                                 TDiatemRow.X = TDiatemRow.FixX;
                                 TDiatemRow.Y = TDiatemRow.FixY;
-                                TDiatemRow.BAABBBAA1634 = TDiatemRow.FixWidth;
-                                TDiatemRow.BAABBBAB1633 = TDiatemRow.FixHeight;
+                                TDiatemRow.DiagramItemWidth = TDiatemRow.FixWidth;
+                                TDiatemRow.DiagramItemHeight = TDiatemRow.FixHeight;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 1: // Make them all the same WIDTH
-                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
-                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
+                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 2: // Make them all the same HEIGHT
-                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
-                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
+                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
+                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 0: // Make them all the same WIDTH and HEIGHT
-                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
-                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
-                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
-                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
+                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
+                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
+                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -872,7 +872,7 @@ namespace ZalveRo
                         }
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
 
@@ -921,7 +921,7 @@ namespace ZalveRo
                                 break;
 
                             case 2: // make them all right alignment
-                                TDiatemRow.X = ABBBBAAB2181 - TDiatemRow.BAABBBAA1634;
+                                TDiatemRow.X = ABBBBAAB2181 - TDiatemRow.DiagramItemWidth;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -936,7 +936,7 @@ namespace ZalveRo
                                 break;
 
                             case 5: // make them all centered
-                                TDiatemRow.X = ABBBBABA2180 + ABBBABAB2185 / 2 - TDiatemRow.BAABBBAA1634 / 2;
+                                TDiatemRow.X = ABBBBABA2180 + ABBBABAB2185 / 2 - TDiatemRow.DiagramItemWidth / 2;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -946,14 +946,14 @@ namespace ZalveRo
                                 break;
 
                             case 7: // the Same Width Alignment type         
-                                TDiatemRow.OriginalWidth = TDiatemRow.BAABBBAA1634;
-                                TDiatemRow.BAABBBAA1634 = ABBBABAB2185;
+                                TDiatemRow.OriginalWidth = TDiatemRow.DiagramItemWidth;
+                                TDiatemRow.DiagramItemWidth = ABBBABAB2185;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
                             case 8: // the Same Height Alignment type
-                                TDiatemRow.OriginalHeight = TDiatemRow.BAABBBAB1633;
-                                TDiatemRow.BAABBBAB1633 = ABBBABAA2186;
+                                TDiatemRow.OriginalHeight = TDiatemRow.DiagramItemHeight;
+                                TDiatemRow.DiagramItemHeight = ABBBABAA2186;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 
@@ -965,7 +965,7 @@ namespace ZalveRo
                     }
                 }
 
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
             }
         }
  
@@ -1087,7 +1087,7 @@ namespace ZalveRo
         private void BBAABAAB2357(bool inSetting)
         {
             isEditingText = inSetting;
-            this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+            this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
         }
         #endregion
     }

@@ -23,7 +23,7 @@ public void BBAABAAA2358(bool inSetting)
 {
 	hasDragStarted = inSetting;
 	// Repaint on screen at the current zoom after the setting changes.
-	DrawOn(this.CreateGraphics() , false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
+	DrawOn(this.CreateGraphics() , false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, zoom);
 } 
 #endregion
 
@@ -47,7 +47,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
             private void ReloadStereotypeView()
             {
                 currentRecord.ABBBABBA5512.Clear();
-                OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
+                OnFillTable(this, ABABAAAA430, FillTableType.BABAAABB4187, "", 0, new EventArgs());
             }
 
             /// <summary>
@@ -64,7 +64,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 {
 	// A scale of zero means use the current zoom. This also keeps the later divisions by scale
 	// from dividing by zero.
-	if (inScaleFactor == 0) inScaleFactor = ABABBABA2212;
+	if (inScaleFactor == 0) inScaleFactor = zoom;
 
 	// We have to re-build the combo box list, in case a language-switch
 	// assignment has occured while the designer wasn't in focus.
@@ -121,14 +121,14 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 	switch (ABBAABBB2199) 
 	{
 		case BABABBAA1362.BABABABA1364:
-			AAABAABA2284.Text = _AcquiringString;
+			theStatusBarPanelToUse.Text = _AcquiringString;
 			BBAAABAA2362();
 			break;
 		case BABABBAA1362.BABABAAA1366:
 			BBAAABAB2361();
 			break;
 		case BABABBAA1362.BABABAAB1365:
-			AAABAABA2284.Text = _CallingString;
+			theStatusBarPanelToUse.Text = _CallingString;
 			ABABAAAB2221 = 0;
 			ABABAAAA2222 = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
@@ -239,7 +239,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 				AABBBAAB2245 + 1);
 		} // if !SaveToClipboard
 	} // else
-	AAABAABA2284.Text = BAAAABBB2167;
+	theStatusBarPanelToUse.Text = BAAAABBB2167;
 } // BBAAABBA2360
 
 private void BBAAABAB2361() // draw a box around item selected...
@@ -263,7 +263,7 @@ private void BBAAABAB2361() // draw a box around item selected...
 			&& !(itrRow.BBBABAAA22 == ABAABABA2228)) // Skip Connections
 		{
 			if ((ABBAABBA2200 == ShapeKind.AABBAABB3787) & AAAABAAA2294(itrRow) |
-				(ABBAABBA2200 != ShapeKind.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
+				(ABBAABBA2200 != ShapeKind.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, AABBABBB2247, AABBBAAA2246)) 
 			{
 				ABAAABBB2231 = itrRow.BBBABAAA22;
 				ABAAABBA2232 = itrRow.DiagramItemID;
@@ -290,7 +290,7 @@ if (ABAABBBA2224 != 0)
 			& !(itrRow.BBBABAAA22 == ABAABBBA2224) // Skip me
 			& ABAABBAB2225 == 0) 
 		{ // Second item's not selected...
-			if (AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246)) 
+			if (AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, AABBABBB2247, AABBBAAA2246)) 
 			{
 				ABAABBAB2225 = itrRow.BBBABAAA22;
 				ABAABABB2227 = itrRow.DiagramItemID;
@@ -300,8 +300,8 @@ if (ABAABBBA2224 != 0)
 
 	// Convert the mouse position from screen pixels to diagram units: add the scroll offset, then
 	// divide by the zoom. Example: mouse 150, offset 50, zoom 2 gives 100.
-	AAAABBAB2289 = (int) ((MouseX + AABBABBB2247) / ABABBABA2212);
-	AAAABBAA2290 = (int) ((MouseY + AABBBAAA2246) / ABABBABA2212);
+	AAAABBAB2289 = (int) ((MouseX + AABBABBB2247) / zoom);
+	AAAABBAA2290 = (int) ((MouseY + AABBBAAA2246) / zoom);
 	BABABABB2131 = MouseX;
 	BABABABA2132 = MouseY;
 } // if FirstCutoffItem
@@ -309,7 +309,7 @@ if (ABAABBBA2224 != 0)
 
 private void BBAAAABB2363() 
 {
-	AAABAABA2284.Text = _DeterminingSelectionString;
+	theStatusBarPanelToUse.Text = _DeterminingSelectionString;
 	int SizeWidth;
 	int SizeHeight; // The location of the picturebox matches the real world space...
 	int BeginX;
@@ -317,8 +317,8 @@ private void BBAAAABB2363()
 
 	// The current mouse point in diagram units, worked out the same way as the connection target
 	// point. The two size variables are reused below for other values.
-	SizeWidth = (int) ((MouseX + AABBABBB2247) / ABABBABA2212);
-	SizeHeight = (int) ((MouseY + AABBBAAA2246) / ABABBABA2212);
+	SizeWidth = (int) ((MouseX + AABBABBB2247) / zoom);
+	SizeHeight = (int) ((MouseY + AABBBAAA2246) / zoom);
 	// The band's width and height are the absolute distance from the first click, so dragging left
 	// or up still gives a positive size.
 	AAABAAAB2285 = (int) System.Math.Abs(AAABBBAA2274 - SizeWidth);
@@ -359,9 +359,9 @@ private void BBAAAABB2363()
 				// These locals are reused as the item's bounds on the horizontal and vertical
 				// axes. An item is selected only if it lies entirely inside the band.
 				BeginX = itrRow.X;
-				BeginY = itrRow.X + itrRow.BAABBBAA1634;
+				BeginY = itrRow.X + itrRow.DiagramItemWidth;
 				SizeHeight = itrRow.Y;
-				SizeWidth = itrRow.Y + itrRow.BAABBBAB1633;
+				SizeWidth = itrRow.Y + itrRow.DiagramItemHeight;
 				if (AAAABBBB2287 <= BeginX && AAAABBBB2287 + AAABAAAB2285 >= BeginY 
 					&& AAAABBBA2288 <= SizeHeight && AAAABBBA2288 + AAABAAAA2286 >= SizeWidth) 
 				{
@@ -452,7 +452,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 	string TheName = "";
 	// Keep the width from before measuring, so a change can be detected at the end and the row
 	// marked as overridden.
-	theRow.ABABABBB1703 = theRow.BAABBBAA1634;
+	theRow.ABABABBB1703 = theRow.DiagramItemWidth;
 
 	vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow = FindHelperRow(theRow.BBBABAAA22);
 	// For view-specific rules...
@@ -494,9 +494,9 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 	MeasuredSize = System.Windows.Forms.TextRenderer.MeasureText(TheName, TheDrawFont);
 			// Width is the measured text plus padding on both sides. Example: text 60 wide with
 			// padding 4 gives 68. Any change flags the paint box for a resize.
-			if ((int) (MeasuredSize.Width + ABAAABAA2234 * 2) != theRow.BAABBBAA1634) 
+			if ((int) (MeasuredSize.Width + ABAAABAA2234 * 2) != theRow.DiagramItemWidth) 
 			{
-				theRow.BAABBBAA1634 = (int) (MeasuredSize.Width + ABAAABAA2234 * 2);
+				theRow.DiagramItemWidth = (int) (MeasuredSize.Width + ABAAABAA2234 * 2);
 				ABBBAABB2187 = true;
 			} // if ShowWidth != MeasuredSize.Width
 			// One extra pixel is added so the measured text height is never clipped.
@@ -506,13 +506,13 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 				ABBBAABB2187 = true;
 			} // if ShowHeight != MeasuredSize.Height
 			// A lower bound of 10 keeps empty or very short labels from collapsing to nothing.
-			if (theRow.BAABBBAA1634 < 10) 
+			if (theRow.DiagramItemWidth < 10) 
 			{
-				theRow.BAABBBAA1634 = 10;
+				theRow.DiagramItemWidth = 10;
 				ABBBAABB2187 = true;
 			} // if ShowWidth != MeasuredSize.Width
 
-			if (theRow.BAABBBAA1634 != theRow.ABABABBB1703) 
+			if (theRow.DiagramItemWidth != theRow.ABABABBB1703) 
 			{
 				theRow.FlagRestore = true; // some modified override...
 			} // if ShowWidth != theRow.ABABABBB1703
@@ -521,7 +521,7 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow) 
 {
 	// Keep the height from before sizing, so the final comparison can detect a change.
-	theRow.ABABABBA1704 = theRow.BAABBBAB1633;
+	theRow.ABABABBA1704 = theRow.DiagramItemHeight;
 
 	if (!theRow.BABAABAA1626) 
 	{
@@ -572,9 +572,9 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 	} // if not shown on design
 
 	// Height is the line height times the line count. Example: line 15 by 3 lines gives 45.
-	if (theRow.BAABBBAB1633 != (theRow.ABABBAAA1702 * theRow.ABBBAAAA1678)) 
+	if (theRow.DiagramItemHeight != (theRow.ABABBAAA1702 * theRow.ABBBAAAA1678)) 
 	{ // Use the MODIFIED override to size of height calc...
-		theRow.BAABBBAB1633 = (theRow.ABABBAAA1702 * theRow.ABBBAAAA1678);
+		theRow.DiagramItemHeight = (theRow.ABABBAAA1702 * theRow.ABBBAAAA1678);
 		theRow.FlagRestore = true; // some modified override...
 		ABBBAABB2187 = true; // PaintBoxGoingToResize
 	} // if
@@ -593,22 +593,22 @@ private void BABBBBBB2367()
 			BBAAAAAA2366(itrRow);
 			// The horizontal centre uses integer division, so an odd width rounds down. Example: X
 			// 10, width 25 gives 22.
-			itrRow.ABAAABBB1719 = itrRow.X + itrRow.BAABBBAA1634 / 2;
+			itrRow.ABAAABBB1719 = itrRow.X + itrRow.DiagramItemWidth / 2;
 			if (FindRowHelper.BitMap.ToString().Trim() != "" && itrRow.ABBABAAB1685) 
 			{
 				// When a bitmap or header section is present, the vertical centre is the middle of
 				// the area below it, not of the whole item.
-				NewLocation = itrRow.ABABBBAA1698 + (itrRow.Y + itrRow.BAABBBAB1633 
+				NewLocation = itrRow.ABABBBAA1698 + (itrRow.Y + itrRow.DiagramItemHeight 
 					- itrRow.ABABBBAA1698) / 2;
 			}
 			else if (itrRow.ABBAAABB1691 && itrRow.ABBAAAAB1693 != 0) 
 			{
-				NewLocation = itrRow.ABBAAAAB1693 + (itrRow.Y + itrRow.BAABBBAB1633
+				NewLocation = itrRow.ABBAAAAB1693 + (itrRow.Y + itrRow.DiagramItemHeight
 					- itrRow.ABBAAAAB1693) / 2;
 			}
 			else 
 			{
-				NewLocation = itrRow.Y + itrRow.BAABBBAB1633 / 2;
+				NewLocation = itrRow.Y + itrRow.DiagramItemHeight / 2;
 			} // else
 			// The resize flag is raised only when the centre actually moved, to avoid needless
 			// repaints.
@@ -645,9 +645,9 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
     {
 	    // The effective width is the larger of the item width and the alternative width, when that
 	    // option is set.
-	    if ((!FindObjectItrRow.ABBABAAB1685) || (FindObjectItrRow.BAABBBAA1634 > FindObjectItrRow.ABABBAAB1701)) 
+	    if ((!FindObjectItrRow.ABBABAAB1685) || (FindObjectItrRow.DiagramItemWidth > FindObjectItrRow.ABABBAAB1701)) 
 	    {
-		    theLine.ABABABAA1706 = FindObjectItrRow.BAABBBAA1634;
+		    theLine.ABABABAA1706 = FindObjectItrRow.DiagramItemWidth;
 	    }
 	    else 
 	    {
@@ -656,17 +656,17 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 
 	    if (FindObjectItrRow.ABABBBAA1698 > 0 && FindObjectItrRow.ABBABAAB1685) 
 	    {
-		    theLine.ABABAABB1707 = FindObjectItrRow.Y + FindObjectItrRow.BAABBBAB1633
+		    theLine.ABABAABB1707 = FindObjectItrRow.Y + FindObjectItrRow.DiagramItemHeight
 			    - FindObjectItrRow.ABABBBAA1698;
 	    }
 	    else if (FindObjectItrRow.ABBAAABB1691) 
 	    {
-		    theLine.ABABAABB1707 = FindObjectItrRow.Y + FindObjectItrRow.BAABBBAB1633
+		    theLine.ABABAABB1707 = FindObjectItrRow.Y + FindObjectItrRow.DiagramItemHeight
 			    - FindObjectItrRow.ABBAAAAB1693;
 	    }
 	    else 
 	    {
-		    theLine.ABABAABB1707 = FindObjectItrRow.BAABBBAB1633;
+		    theLine.ABABAABB1707 = FindObjectItrRow.DiagramItemHeight;
 	    } // else
 	
 	    theLine.ABAABBAB1713 = FindObjectItrRow.ABAAABBB1719;
@@ -685,9 +685,9 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 
 	if (!SecondFound && theLine.ToDiagramItemID == FindObjectItrRow.DiagramItemID) 
 	{
-	    if ((!FindObjectItrRow.ABBABAAB1685) || (FindObjectItrRow.BAABBBAA1634 > FindObjectItrRow.ABABBAAB1701)) 
+	    if ((!FindObjectItrRow.ABBABAAB1685) || (FindObjectItrRow.DiagramItemWidth > FindObjectItrRow.ABABBAAB1701)) 
 	    {
-		    theLine.ABABAAAB1709 = FindObjectItrRow.BAABBBAA1634;
+		    theLine.ABABAAAB1709 = FindObjectItrRow.DiagramItemWidth;
 	    }
 	    else 
 	    {
@@ -695,17 +695,17 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 	    }
 	    if (FindObjectItrRow.ABABBBAA1698 > 0 && FindObjectItrRow.ABBABAAB1685) 
 	    {
-		    theLine.ABABAAAA1710 = FindObjectItrRow.Y + FindObjectItrRow.BAABBBAB1633
+		    theLine.ABABAAAA1710 = FindObjectItrRow.Y + FindObjectItrRow.DiagramItemHeight
 			    - FindObjectItrRow.ABABBBAA1698;
 	    }
 	    else if (FindObjectItrRow.ABBAAABB1691) 
 	    {
-		    theLine.ABABAAAA1710 = FindObjectItrRow.Y + FindObjectItrRow.BAABBBAB1633
+		    theLine.ABABAAAA1710 = FindObjectItrRow.Y + FindObjectItrRow.DiagramItemHeight
 			    - FindObjectItrRow.ABBAAAAB1693;
 	    }
 	    else 
 	    {
-		    theLine.ABABAAAA1710 = FindObjectItrRow.BAABBBAB1633;
+		    theLine.ABABAAAA1710 = FindObjectItrRow.DiagramItemHeight;
 	    } // else
 	    theLine.ABAABABA1716 = FindObjectItrRow.ABAAABBB1719;
 	    if ((ushort) theHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAAAB3789) 
@@ -790,7 +790,7 @@ if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ShapeKind.AABBAAAB3789)
 				// Midpoint minus half the label width centres the label. Example: ends at 100 and
 				// 200 with label width 40 give 150 - 20 = 130, plus the margin.
 				int DiffTest = (SecondTest - FirstTest) / 2;
-				int NumberToSubtract = theLine.BAABBBAA1634 / 2;
+				int NumberToSubtract = theLine.DiagramItemWidth / 2;
 				theLine.X = (FirstTest + DiffTest) - NumberToSubtract 
 					+ ABAAAABB2235 * 2;
 			}
@@ -799,7 +799,7 @@ if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ShapeKind.AABBAAAB3789)
 				int FirstTest = theLine.ABAABBAB1713;
 				int SecondTest = theLine.ABAABABA1716;
 				int DiffTest = (SecondTest - FirstTest) / 2;
-				int NumberToSubtract = theLine.BAABBBAA1634 / 2;
+				int NumberToSubtract = theLine.DiagramItemWidth / 2;
 				theLine.X = FirstTest + DiffTest - NumberToSubtract 
 					+ ABAAAABB2235 * 2;
 			}
@@ -875,11 +875,11 @@ else
 			{
 				// Each item counts by whichever is larger: the right edge of its box or its stored
 				// ceiling value.
-				if (itrRow.X + itrRow.BAABBBAA1634 > itrRow.ABABBBAB1697) 
+				if (itrRow.X + itrRow.DiagramItemWidth > itrRow.ABABBBAB1697) 
 				{
-					if (itrRow.X + itrRow.BAABBBAA1634 > AABBBBAA2242) 
+					if (itrRow.X + itrRow.DiagramItemWidth > AABBBBAA2242) 
 					{
-						AABBBBAA2242 = itrRow.X + itrRow.BAABBBAA1634;
+						AABBBBAA2242 = itrRow.X + itrRow.DiagramItemWidth;
 					} // if
 				} // if
 				else 
@@ -889,11 +889,11 @@ else
 						AABBBBAA2242 = itrRow.ABABBBAB1697;
 					} // if
 				} // else Line DrawX1ValCeilingValue...
-				if (itrRow.Y + itrRow.BAABBBAB1633 > itrRow.ABABBABB1699) 
+				if (itrRow.Y + itrRow.DiagramItemHeight > itrRow.ABABBABB1699) 
 				{
-					if (itrRow.Y + itrRow.BAABBBAB1633 > AABBBABB2243) 
+					if (itrRow.Y + itrRow.DiagramItemHeight > AABBBABB2243) 
 					{
-						AABBBABB2243 = itrRow.Y + itrRow.BAABBBAB1633;
+						AABBBABB2243 = itrRow.Y + itrRow.DiagramItemHeight;
 					} // if
 				} // if
 				else 
@@ -933,21 +933,21 @@ bool moveWasMade = false;
 if (!ABABBBBA2208) 
 {
 	 
-int XMovedAmount = System.Math.Abs((int) ((AABAAABA2268 - MouseX) / ABABBABA2212));
-int YMovedAmount = System.Math.Abs((int) ((AABAAAAB2269 - MouseY) / ABABBABA2212));
-int ZMovedAmount = System.Math.Abs((int) ((AABAAAAA2270 - BABAAABB2139) / ABABBABA2212));
+int XMovedAmount = System.Math.Abs((int) ((AABAAABA2268 - MouseX) / zoom));
+int YMovedAmount = System.Math.Abs((int) ((AABAAAAB2269 - MouseY) / zoom));
+int ZMovedAmount = System.Math.Abs((int) ((AABAAAAA2270 - BABAAABB2139) / zoom));
 ABABBBBA2208 = (XMovedAmount > 0 | YMovedAmount > 0 | ZMovedAmount > 0);
 } // if ItemsJustMoved
 
 if (ABABBBBA2208) 
 {
 	ABBBAABB2187 = true; // Impacts ContentSize the most...
-	AAABAABA2284.Text = _DraggingString;
+	theStatusBarPanelToUse.Text = _DraggingString;
 	// Movement is measured from the previous mouse point, not the press point, so items move by
 	// the change since the last paint.
-	int XMovedAmount = (int)((previousMouseX - MouseX) / ABABBABA2212);
-	int YMovedAmount = (int)((previousMouseY - MouseY) / ABABBABA2212);
-	int ZMovedAmount = (int)((leftButtonAreaLeft - BABAAABB2139) / ABABBABA2212);
+	int XMovedAmount = (int)((previousMouseX - MouseX) / zoom);
+	int YMovedAmount = (int)((previousMouseY - MouseY) / zoom);
+	int ZMovedAmount = (int)((leftButtonAreaLeft - BABAAABB2139) / zoom);
 	if (!(XMovedAmount == 0 & YMovedAmount == 0 & ZMovedAmount == 0)) 
 	{
 		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
@@ -1004,17 +1004,17 @@ return (moveWasMade);
         #region Form Event Handing Code related to Designer
 private void BABBBAAB2373() 
 {
-float PreviousScale = ABABBABA2212;
-ABABBABA2212 = (float)(ABABBABA2212 * ABBAAAAA2206);
+float PreviousScale = zoom;
+zoom = (float)(zoom * ABBAAAAA2206);
 // Zoom in is multiplied by the step factor, with a floor of 0.1. The redraw comes first and the
 // changed flag is set after it.
-if (ABABBABA2212 < 0.1) 
+if (zoom < 0.1) 
 {
-    ABABBABA2212 = (float)0.1; // Minimum zoom value...
+    zoom = (float)0.1; // Minimum zoom value...
 }
 DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
-    BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
-if (ABABBABA2212 != PreviousScale)
+    BBAAABAA4666.BABBBABB4163, false, false, zoom);
+if (zoom != PreviousScale)
 {
     ABBBAABA2188 = true;
 }
@@ -1031,11 +1031,11 @@ if (inScaleTo < BAAAAABB2171)
 {
     inScaleTo = BAAAAABB2171;
 }
-float PreviousScale = ABABBABA2212;
-ABABBABA2212 = inScaleTo;
+float PreviousScale = zoom;
+zoom = inScaleTo;
 DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
-    BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
-if (ABABBABA2212 != PreviousScale)
+    BBAAABAA4666.BABBBABB4163, false, false, zoom);
+if (zoom != PreviousScale)
 {
 ABBBAABA2188 = true;
 }
@@ -1043,17 +1043,17 @@ ABBBAABA2188 = true;
 
 private void BABBABBB2375() 
 {
-float PreviousScale = ABABBABA2212;
-ABABBABA2212 = (float)(ABABBABA2212 / ABBAAAAA2206);
+float PreviousScale = zoom;
+zoom = (float)(zoom / ABBAAAAA2206);
 // The cap is applied to the truncated value, so scales below 5, such as 4.9, pass through
 // unchanged.
-if (((int) ABABBABA2212) > 4) 
+if (((int) zoom) > 4) 
 {
-ABABBABA2212 = (float) 4;
+zoom = (float) 4;
 } // if
 DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
-    BBAAABAA4666.BABBBABB4163, false, false, ABABBABA2212);
-if (ABABBABA2212 != PreviousScale)
+    BBAAABAA4666.BABBBABB4163, false, false, zoom);
+if (zoom != PreviousScale)
 {
 ABBBAABA2188 = true;
 }

@@ -63,10 +63,10 @@ namespace ZalveRo
 		/// </summary>
 		private void HandleEditBoxTyping()
 		{
-			int textWidth = TextRenderer.MeasureText(AAABABAB2281.Text + "W", AAABABAB2281.Font).Width;
-			if (textWidth > AAABABAB2281.Width)
+			int textWidth = TextRenderer.MeasureText(theEditBox.Text + "W", theEditBox.Font).Width;
+			if (textWidth > theEditBox.Width)
 			{
-				AAABABAB2281.Width = textWidth;
+				theEditBox.Width = textWidth;
 			}
 		}
 
@@ -124,16 +124,16 @@ namespace ZalveRo
 				{
 					continue;
 				}
-				item.ABAABBAB1713 = inLong ? fromRow.X : fromRow.X + fromRow.BAABBBAA1634;
-				item.ABAABBAA1714 = inLong ? fromRow.Y : fromRow.Y + fromRow.BAABBBAB1633;
-				item.ABAABABA1716 = inLong ? toRow.X + toRow.BAABBBAA1634 : toRow.X;
-				item.ABAABAAB1717 = inLong ? toRow.Y + toRow.BAABBBAB1633 : toRow.Y;
+				item.ABAABBAB1713 = inLong ? fromRow.X : fromRow.X + fromRow.DiagramItemWidth;
+				item.ABAABBAA1714 = inLong ? fromRow.Y : fromRow.Y + fromRow.DiagramItemHeight;
+				item.ABAABABA1716 = inLong ? toRow.X + toRow.DiagramItemWidth : toRow.X;
+				item.ABAABAAB1717 = inLong ? toRow.Y + toRow.DiagramItemHeight : toRow.Y;
 				item.FlagRestore = true;
 				ABBBAABB2187 = true;
 			}
 			if (inRender)
 			{
-				DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+				DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace ZalveRo
 		/// </summary>
 		private void HitTestToolTip()
 		{
-			AABAAAAA222.SetToolTip(this, LastSelectedName);
+			theToolTip.SetToolTip(this, LastSelectedName);
 		}
 
 		/// <summary>
@@ -177,7 +177,7 @@ namespace ZalveRo
 		private void DenoteSelectedAtoms()
 		{
 			BABBAAAA2126();
-			DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+			DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
 		}
 
 		/// <summary>
@@ -208,7 +208,7 @@ namespace ZalveRo
 			SetDiagramType();
 			LoadDiagramHeader();
 			LoadDiagramItems();
-			OnFillTable(this, ABABAAAA430, BABBBAAA4166.DiagramCommitLog, "tDiagramCommitLog.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, FillTableType.DiagramCommitLog, "tDiagramCommitLog.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 		}
 
 		/// <summary>
@@ -290,7 +290,7 @@ namespace ZalveRo
 		private void HandleShowOrHideDiagram(string inDiagramName, string inDiagramType, string inFolderName)
 		{
 			ABBBAABB2187 = true;
-			AAABAABA2284.Text = inFolderName + @"\" + inDiagramName + " (" + inDiagramType + ")";
+			theStatusBarPanelToUse.Text = inFolderName + @"\" + inDiagramName + " (" + inDiagramType + ")";
 		}
 
 		/// <summary>
@@ -336,7 +336,7 @@ namespace ZalveRo
 		/// </summary>
 		private void UpdateStatusBar()
 		{
-			AAABAABA2284.Text = NumberSelected.ToString() + ": " + LastSelectedName;
+			theStatusBarPanelToUse.Text = NumberSelected.ToString() + ": " + LastSelectedName;
 		}
 
 		/// <summary>
@@ -383,7 +383,7 @@ namespace ZalveRo
 			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
 			{
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
-				if (!oDiagramItem.ABAAABBB183 && oHelper.IsSelected == 0 && band.Contains(new Rectangle(oDiagramItem.X, oDiagramItem.Y, oDiagramItem.BAABBBAA1634, oDiagramItem.BAABBBAB1633)))
+				if (!oDiagramItem.ABAAABBB183 && oHelper.IsSelected == 0 && band.Contains(new Rectangle(oDiagramItem.X, oDiagramItem.Y, oDiagramItem.DiagramItemWidth, oDiagramItem.DiagramItemHeight)))
 				{
 					oHelper.IsSelected = 1;
 					AddToHistorical(oDiagramItem.BBBABAAA22, oDiagramItem.DiagramItemID, oHelper.Name);
@@ -431,7 +431,7 @@ namespace ZalveRo
 			lastOverDiagramItemID = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
 			{
-				if (ZalveRo.PickingMethods.Picked(oDiagramItem, FindHelperRow(oDiagramItem.BBBABAAA22), MouseX, MouseY, ABABBABA2212, AABBABBB2247, AABBBAAA2246))
+				if (ZalveRo.PickingMethods.Picked(oDiagramItem, FindHelperRow(oDiagramItem.BBBABAAA22), MouseX, MouseY, zoom, AABBABBB2247, AABBBAAA2246))
 				{
 					lastOverItemID = oDiagramItem.BBBABAAA22;
 					lastOverDiagramItemID = oDiagramItem.DiagramItemID;
@@ -465,7 +465,7 @@ namespace ZalveRo
 			reLinkingItemTypeID = ShapeKind.Unknown;
 			pickedLineEnd = 0;
 			Cursor = Cursors.Default;
-			AAABAABA2284.Text = BAAAABBB2167;
+			theStatusBarPanelToUse.Text = BAAAABBB2167;
 		}
 
 		/// <summary>

@@ -74,7 +74,7 @@ namespace ZalveRo
 			}
 
 			// The canvas is always redrawn, even when nothing was selected.
-			DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, ABABBABA2212);
+			DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, zoom);
 
 		}
 
@@ -111,7 +111,7 @@ namespace ZalveRo
 				{
 					oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				}
-				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, ABABBABA2212);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, zoom);
 			}
 
 		}
@@ -135,7 +135,7 @@ namespace ZalveRo
 					oDiagramItem.FromDiagramItemID = oDiagramItem.ToDiagramItemID;
 					oDiagramItem.ToDiagramItemID = tmp;
 					
-					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, ABABBABA2212);
+					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, zoom);
 					// The prompt comes after the redraw, so the user sees the reversed line before
 					// deciding whether it gets a new name.
 					DialogResult myDialogResult = MessageBox.Show(_RegenerateLinkNameMessage, _RegenerateLinkNameMessageCaption , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -192,7 +192,7 @@ namespace ZalveRo
 			// loaded table.
 			if ( currentRecord.BAAAABAB5497 == null || currentRecord.BAAAABAB5497.Rows.Count == 0 )
 			{
-				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBABAA4170,"",0, new System.EventArgs());
+				OnFillTable(this, ABABAAAA430, FillTableType.BABBABAA4170,"",0, new System.EventArgs());
 			}
 
 
@@ -244,7 +244,7 @@ namespace ZalveRo
 			{
 				// The item table is refilled with the children of the clicked item. A non-empty
 				// result means it has a child diagram to open.
-				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAABAA4186 , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
+				OnFillTable(this, ABABAAAA430, FillTableType.BABAABAA4186 , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
 				if ( currentRecord.ABBBAAAA5518.Count > 0 )
 				{
 					showParentDesigner = true;
@@ -297,13 +297,13 @@ namespace ZalveRo
 
 				// Names are cut to 100 characters before saving; the user is told after the text
 				// has already been cut.
-				if ( AAABABAB2281.Text.Length > 100 )
+				if ( theEditBox.Text.Length > 100 )
 				{
-					AAABABAB2281.Text = AAABABAB2281.Text.Substring(0, 100);
+					theEditBox.Text = theEditBox.Text.Substring(0, 100);
 					MessageBox.Show("Name may only be up to 100 characters.");
 				}
 
-				OnChangeItemName(this,editItemTypeID, editItemID,AAABABAB2281.Text.ToString().Trim(), e);
+				OnChangeItemName(this,editItemTypeID, editItemID,theEditBox.Text.ToString().Trim(), e);
 				ReloadCurrentDiagram();
 				// The edit state is cleared so a later Validated event does not rename the item
 				// again.
@@ -323,7 +323,7 @@ namespace ZalveRo
 				// A stereotype change is raised only when the chosen name matches a row whose id
 				// differs from the one kept in the Tag, so choosing the current stereotype raises
 				// nothing.
-				if(oStereotype.BBBAAABB27 == Convert.ToString(AAABABAA2282.Text) && oStereotype.BBBAABAA26!= System.Convert.ToInt16(AAABABAA2282.Tag))
+				if(oStereotype.BBBAAABB27 == Convert.ToString(theComboBox.Text) && oStereotype.BBBAABAA26!= System.Convert.ToInt16(theComboBox.Tag))
 				{
 					stereoID = oStereotype.BBBAABAA26;
 					OnChangeItemStereotype(this, editItemTypeID, editItemID, stereoID, oStereotype.BBBAAABB27, e);
@@ -343,12 +343,12 @@ namespace ZalveRo
 				System.Diagnostics.Trace.Assert(theRow.BABAABAA1626, "OverLinkEnd called for non line" , "This should not happen");
 				// Screen coordinates become logical diagram coordinates: add the scroll offset,
 				// then divide by zoom. E.g. MouseX 120, offset 80 and zoom 2 give x = 100.
-				int x  = (int)((MouseX + AABBABBB2247)/ABABBABA2212);
-				int y = (int)((MouseY + AABBBAAA2246)/ABABBABA2212);
+				int x  = (int)((MouseX + AABBABBB2247)/zoom);
+				int y = (int)((MouseY + AABBBAAA2246)/zoom);
 				// The grab tolerance is 6 screen pixels at any zoom, so it is 3 logical units at
 				// zoom 2 and 12 at zoom 0.5.
-				int buffer_x  = (int)(6/ABABBABA2212);
-				int buffer_y = (int)(6/ABABBABA2212);
+				int buffer_x  = (int)(6/zoom);
+				int buffer_y = (int)(6/zoom);
 
 				// The From end is tested first; if both ends lie within tolerance (a very short
 				// line), the From end wins because the To test also needs !pickedEnd.
@@ -373,7 +373,7 @@ namespace ZalveRo
 
 				if ( pickedEnd )
 				{
-					AAABAABA2284.Text = _StartingRelinkString;
+					theStatusBarPanelToUse.Text = _StartingRelinkString;
 					this.Cursor = Cursors.Help;
 					// Lets get into re-link mode
 					currentMode = DesignerMode.UserIsRelinking;
@@ -404,7 +404,7 @@ namespace ZalveRo
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Only the first item under the mouse is picked, in DiagItem order.
-				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, ABABBABA2212, AABBABBB2247,AABBBAAA2246 ) )
+				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, zoom, AABBABBB2247,AABBBAAA2246 ) )
 				{
 					picked = true;
 					overItemID = oDiagramItem.BBBABAAA22;
@@ -446,7 +446,7 @@ namespace ZalveRo
 					if ( currentMode != DesignerMode.UserIsCreatingCall )
 					{
 						currentMode = DesignerMode.UserIsCreatingCall;
-						linkMouseDownX = oDiagramItem.X + oDiagramItem.BAABBBAA1634/2;
+						linkMouseDownX = oDiagramItem.X + oDiagramItem.DiagramItemWidth/2;
 						linkMouseDownY = MouseY;
 						linkMouseDownItemID = oDiagramItem.BBBABAAA22;
 						linkMouseDownDiagramItemID = oDiagramItem.DiagramItemID;
@@ -477,8 +477,8 @@ namespace ZalveRo
 			// but keeps the Y of the first press.
 			if (currentMode == DesignerMode.UserIsCreatingCall && linkMouseUpItemID == 0 )
 			{
-				lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
-				lineYStartPoint  = (int)((linkMouseDownY + AABBBAAA2246) /ABABBABA2212);
+				lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
+				lineYStartPoint  = (int)((linkMouseDownY + AABBBAAA2246) /zoom);
 				invalidateScreen = true;
 			}
 			else if ( !picked )
@@ -490,8 +490,8 @@ namespace ZalveRo
 				}
 				// Lets get into rubberband select mode.
 				currentMode = DesignerMode.UserSelecting;
-				lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
-				lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /ABABBABA2212);
+				lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
+				lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /zoom);
 
 
 				if ( startNumberSelected != NumberSelected )
@@ -507,8 +507,8 @@ namespace ZalveRo
 					linkFromItemID = lastMouseUpItemID;
 					linkFromDiagramItemID = lastMouseUpDiagramItemID;
 
-					lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
-					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /ABABBABA2212);
+					lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
+					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /zoom);
 					invalidateScreen = true;
 
 				}
@@ -531,8 +531,8 @@ namespace ZalveRo
 					reLinkingItemID = lastMouseUpItemID;
 					reLinkingDiagramItemID = lastMouseUpDiagramItemID;
 
-					lineXStartPoint = (int)((MouseX + AABBABBB2247) /ABABBABA2212);
-					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /ABABBABA2212);
+					lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
+					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /zoom);
 					invalidateScreen = true;
 				}
 
@@ -549,8 +549,8 @@ namespace ZalveRo
 
 		private void InitDesigner_MouseDown()
 		{
-			MouseDownX = (int)((MouseX + AABBABBB2247) / ABABBABA2212);
-			MouseDownY = (int)((MouseY + AABBBAAA2246) / ABABBABA2212);
+			MouseDownX = (int)((MouseX + AABBABBB2247) / zoom);
+			MouseDownY = (int)((MouseY + AABBBAAA2246) / zoom);
 			MouseDownZ = 0;
 		}
 
@@ -565,12 +565,12 @@ namespace ZalveRo
 			keyIsDown = true;
 			
 			// Hide the Link Focus Box and the Name Focus Box, after they have been clikced on and opened
-			AAABABAB2281.Visible = false;
+			theEditBox.Visible = false;
 			
 			// keyIsDown was set to true just above, so this block always runs.
 			if ( keyIsDown )	
 			{
-				AAABABAA2282.Visible = false;
+				theComboBox.Visible = false;
 				MouseX = e.X;
 				MouseY = e.Y;
 				BABAAABB2139 = 0 ;
@@ -690,7 +690,7 @@ namespace ZalveRo
 					{
 						currentMode = DesignerMode.UserCanViewViewColumn;
 						DontUseLine();
-						DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+						DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
 
 					}
 					break;
@@ -773,14 +773,14 @@ namespace ZalveRo
 					if ( currentMode == DesignerMode.UserSelecting )
 					{
 						currentMode = DesignerMode.UserCanViewViewColumn;
-						ii = (int)( ( MouseX + AABBABBB2247  )/ABABBABA2212);
-						jj  =(int)( ( MouseY + AABBBAAA2246  ) /ABABBABA2212);
+						ii = (int)( ( MouseX + AABBABBB2247  )/zoom);
+						jj  =(int)( ( MouseY + AABBBAAA2246  ) /zoom);
 						// The canvas is redrawn only when the rubber band covered some area; a
 						// click without dragging needs no redraw.
 						if ( !(lineXStartPoint == ii) | !(lineYStartPoint == jj) )
 						{
 							SelectItemsInBand(lineXStartPoint, lineYStartPoint, ii, jj);
-							DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+							DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
 						}
 					}
 					else 
@@ -799,7 +799,7 @@ namespace ZalveRo
 			if ( BBBBABAB1801 > 0 ) // we need lines and shape to paint properly Paint
 			{
 				theGraphics = e.Graphics;
-				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false, false, ABABBABA2212);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false, false, zoom);
 			}
 		}
 
@@ -808,7 +808,7 @@ namespace ZalveRo
 		{
 			if ( BBBBABAB1801 > 0 )
 			{
-				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
 			}
 		}
 
@@ -922,7 +922,7 @@ namespace ZalveRo
 						}
 					}
 					// ReDrawMe
-					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, ABABBABA2212);
+					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
 				}
 			} 
 

@@ -18,9 +18,9 @@ namespace ZalveRo {
 		private System.Windows.Forms.MenuItem menuItem5;
 		private System.Windows.Forms.StatusBarPanel theStatusBarPanelCovered;
 		private System.Windows.Forms.ProgressBar theProgressBar;
-		private System.Windows.Forms.TextBox AAABABAB2281;
-		private System.Windows.Forms.ComboBox AAABABAA2282;
-		private System.Windows.Forms.StatusBarPanel AAABAABA2284;
+		private System.Windows.Forms.TextBox theEditBox;
+		private System.Windows.Forms.ComboBox theComboBox;
+		private System.Windows.Forms.StatusBarPanel theStatusBarPanelToUse;
 		#region Declarations
 		/// <summary>
 		/// Field defaults are one-shot state: each first* flag starts true and is cleared once the
@@ -137,7 +137,7 @@ namespace ZalveRo {
 		/// <summary>
 		/// zoomFactor multiplies item coordinates to get screen pixels; 1 means unscaled.
 		/// </summary>
-		private float ABABBABA2212 = 1;
+		private float zoom = 1;
 		private float ABABBAAB2213 = 1;
 		private uint ABABBAAA2214 = 0;
 		private uint NumberOfLoadDiagram = 0;
@@ -336,7 +336,7 @@ namespace ZalveRo {
 			((System.Windows.Forms.Control)theDesignerController).ContextMenuStrip = this.ContextMenuStrip;
 
 			// Status text stays on this prompt until it is replaced by other code.
-			AAABAABA2284.Text = _TreeMustBeFilledToUseWhiteboardString;
+			theStatusBarPanelToUse.Text = _TreeMustBeFilledToUseWhiteboardString;
 		}
 		protected override void Dispose(bool disposing) {
 			if (disposing) {
@@ -354,12 +354,12 @@ namespace ZalveRo {
 			this.theDesignerController = new System.Windows.Forms.TextBox();
 			this.theStatusBar = new System.Windows.Forms.StatusBar();
 			this.theStatusBarPanelCovered = new System.Windows.Forms.StatusBarPanel();
-			this.AAABAABA2284 = new System.Windows.Forms.StatusBarPanel();
+			this.theStatusBarPanelToUse = new System.Windows.Forms.StatusBarPanel();
 			this.theProgressBar = new System.Windows.Forms.ProgressBar();
-			this.AAABABAA2282 = new System.Windows.Forms.ComboBox();
-			this.AAABABAB2281 = new System.Windows.Forms.TextBox();
+			this.theComboBox = new System.Windows.Forms.ComboBox();
+			this.theEditBox = new System.Windows.Forms.TextBox();
 			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelCovered)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.AAABAABA2284)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelToUse)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// HorizontalScrollBar
@@ -408,7 +408,7 @@ namespace ZalveRo {
 			this.theStatusBar.Name = "theStatusBar";
 			this.theStatusBar.Panels.AddRange(new System.Windows.Forms.StatusBarPanel[] {
 																						this.theStatusBarPanelCovered,
-																						this.AAABAABA2284});
+																						this.theStatusBarPanelToUse});
 			this.theStatusBar.ShowPanels = true;
 			this.theStatusBar.Size = new System.Drawing.Size(292, 22);
 			this.theStatusBar.SizingGrip = false;
@@ -421,10 +421,10 @@ namespace ZalveRo {
 			// 
 			// theStatusBarPanelToUse
 			// 
-			this.AAABAABA2284.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
-			this.AAABAABA2284.Name = "AAABAABA2284";
-			this.AAABAABA2284.Text = @"AAABAABA2284";
-			this.AAABAABA2284.Width = 52;
+			this.theStatusBarPanelToUse.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring;
+			this.theStatusBarPanelToUse.Name = "theStatusBarPanelToUse";
+			this.theStatusBarPanelToUse.Text = @"theStatusBarPanelToUse";
+			this.theStatusBarPanelToUse.Width = 52;
 			// 
 			// theProgressBar
 			// 
@@ -436,29 +436,29 @@ namespace ZalveRo {
 			// 
 			// theComboBox
 			// 
-			this.AAABABAA2282.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.AAABABAA2282.DropDownWidth = 200;
-			this.AAABABAA2282.Location = new System.Drawing.Point(131, 247);
-			this.AAABABAA2282.MaxDropDownItems = 30;
-			this.AAABABAA2282.Name = "AAABABAA2282";
-			this.AAABABAA2282.Size = new System.Drawing.Size(63, 21);
-			this.AAABABAA2282.TabIndex = 6;
-			this.AAABABAA2282.Visible = false;
-			this.AAABABAA2282.Validated += new System.EventHandler(this.theComboBox_Validated);
-			this.AAABABAA2282.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theComboBox_KeyPress);
+			this.theComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.theComboBox.DropDownWidth = 200;
+			this.theComboBox.Location = new System.Drawing.Point(131, 247);
+			this.theComboBox.MaxDropDownItems = 30;
+			this.theComboBox.Name = "theComboBox";
+			this.theComboBox.Size = new System.Drawing.Size(63, 21);
+			this.theComboBox.TabIndex = 6;
+			this.theComboBox.Visible = false;
+			this.theComboBox.Validated += new System.EventHandler(this.theComboBox_Validated);
+			this.theComboBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theComboBox_KeyPress);
 			// 
 			// theEditBox
 			// 
-			this.AAABABAB2281.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.AAABABAB2281.Font = new System.Drawing.Font(@"Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.AAABABAB2281.Location = new System.Drawing.Point(22, 252);
-			this.AAABABAB2281.Name = "AAABABAB2281";
-			this.AAABABAB2281.Size = new System.Drawing.Size(56, 15);
-			this.AAABABAB2281.TabIndex = 5;
-			this.AAABABAB2281.Visible = false;
-			this.AAABABAB2281.VisibleChanged += new System.EventHandler(this.theEditBox_VisibleChanged);
-			this.AAABABAB2281.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theEditBox_KeyPress);
-			this.AAABABAB2281.Validated += new System.EventHandler(this.theEditBox_Validated);
+			this.theEditBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.theEditBox.Font = new System.Drawing.Font(@"Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.theEditBox.Location = new System.Drawing.Point(22, 252);
+			this.theEditBox.Name = "theEditBox";
+			this.theEditBox.Size = new System.Drawing.Size(56, 15);
+			this.theEditBox.TabIndex = 5;
+			this.theEditBox.Visible = false;
+			this.theEditBox.VisibleChanged += new System.EventHandler(this.theEditBox_VisibleChanged);
+			this.theEditBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.theEditBox_KeyPress);
+			this.theEditBox.Validated += new System.EventHandler(this.theEditBox_Validated);
 			// 
 			// Designer
 			// 
@@ -467,8 +467,8 @@ namespace ZalveRo {
 			this.CausesValidation = false;
 			this.AAAAABBA248 = System.Drawing.Color.White;
 			this.AAAAABAB249 = System.Drawing.Color.White;
-			this.Controls.Add(this.AAABABAA2282);
-			this.Controls.Add(this.AAABABAB2281);
+			this.Controls.Add(this.theComboBox);
+			this.Controls.Add(this.theEditBox);
 			this.Controls.Add(this.theProgressBar);
 			this.Controls.Add(this.theStatusBar);
 			this.Controls.Add(this.VerticalScrollBar);
@@ -490,7 +490,7 @@ namespace ZalveRo {
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Designer_KeyDown);
 			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Designer_MouseMove);
 			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelCovered)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.AAABAABA2284)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.theStatusBarPanelToUse)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
@@ -514,49 +514,49 @@ namespace ZalveRo {
 			// Each case replaces one table reference on currentRecord with the one carried by the
 			// instruction. Unknown kinds are ignored without error.
 			switch (inSendTableInstruction.BAAAABBB5495) {	
-				case BABBBAAA4166.BABBAABA4172:				
+				case FillTableType.BABBAABA4172:				
 					currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
 				break;				
-				case BABBBAAA4166.CoordintatesToParent:
+				case FillTableType.CoordintatesToParent:
 					currentRecord.tAllSubChildren = inSendTableInstruction.tAllSubChildren;
 					break;
-				case BABBBAAA4166.DiagramCommitLog:
+				case FillTableType.DiagramCommitLog:
 					currentRecord.tDiagramCommitLogDataTable = inSendTableInstruction.tDiagramCommitLogDataTable;
 					break;
-				case BABBBAAA4166.BABBAAAB4173:				
+				case FillTableType.BABBAAAB4173:				
 					currentRecord.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
 					break;				
-				case BABBBAAA4166.BABABAAB4181:
+				case FillTableType.BABABAAB4181:
 					currentRecord.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;				
 				break;				
-				case BABBBAAA4166.BABBAAAA4174:				
+				case FillTableType.BABBAAAA4174:				
 					currentRecord.ABBBBBBA5504 = inSendTableInstruction.ABBBBBBA5504;				
 					break;				
-				case BABBBAAA4166.BABABBBB4175:				
+				case FillTableType.BABABBBB4175:				
 					currentRecord.ABBBBBBB5503 = inSendTableInstruction.ABBBBBBB5503;				
 					break;				
-				case BABBBAAA4166.BABABBBA4176:				
+				case FillTableType.BABABBBA4176:				
 					currentRecord.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
 					break;				
-				case BABBBAAA4166.BABABBAB4177:				
+				case FillTableType.BABABBAB4177:				
 					currentRecord.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
 					break;				
-				case BABBBAAA4166.BABABBAA4178:
+				case FillTableType.BABABBAA4178:
 					currentRecord.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;				
 					break;				
-				case BABBBAAA4166.BABABABB4179:
+				case FillTableType.BABABABB4179:
 					currentRecord.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
 					break;				
-				case BABBBAAA4166.BABABABA4180:
+				case FillTableType.BABABABA4180:
 					currentRecord.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
 					break;				
-				case BABBBAAA4166.BABBABAA4170:
+				case FillTableType.BABBABAA4170:
 					currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;				
 					break;				
-				case BABBBAAA4166.BABAABAA4186:
+				case FillTableType.BABAABAA4186:
 					currentRecord.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 					break;
-				case BABBBAAA4166.BABAAABB4187:				
+				case FillTableType.BABAAABB4187:				
 					currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					
 					break;
@@ -652,18 +652,18 @@ namespace ZalveRo {
 		private bool AAAABAAA2294(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			bool returnValue = false;
-			// Box is the connector strip under the item: centred on X + half of BAABBBAA1634,
+			// Box is the connector strip under the item: centred on X + half of DiagramItemWidth,
 			// about connectorWidth wide in unscaled units, then scaled by zoomFactor. Example with
-			// zoomFactor 1, X 100, BAABBBAA1634 80, connectorWidth 5: left = 100 + 40 - 4 = 136.
-			int leftValue	= (int) ((theRow.X + (theRow.BAABBBAA1634 / 2) - ((connectorWidth / ABABBABA2212) - 1)) * ABABBABA2212);
+			// zoomFactor 1, X 100, DiagramItemWidth 80, connectorWidth 5: left = 100 + 40 - 4 = 136.
+			int leftValue	= (int) ((theRow.X + (theRow.DiagramItemWidth / 2) - ((connectorWidth / zoom) - 1)) * zoom);
 			// leftValue is already scaled, yet it is divided and multiplied again here, so the
 			// width grows with zoom. With zoomFactor 1 and left 136: right = 136 + 5 + 2 = 143.
-			int rightValue = (int) ((leftValue + (connectorWidth / ABABBABA2212) + 2) * ABABBABA2212);
-			// Top is the item's bottom edge, Y plus BAABBBAB1633, scaled to screen pixels.
-			int topValue = (int) ((theRow.Y + theRow.BAABBBAB1633) * ABABBABA2212);
+			int rightValue = (int) ((leftValue + (connectorWidth / zoom) + 2) * zoom);
+			// Top is the item's bottom edge, Y plus DiagramItemHeight, scaled to screen pixels.
+			int topValue = (int) ((theRow.Y + theRow.DiagramItemHeight) * zoom);
 			// Dividing and multiplying by zoomFactor cancels out, so the strip reaches down to the
 			// bottom of the control at any zoom.
-			int bottomValue	= (int) ((this.Height / ABABBABA2212) * ABABBABA2212);
+			int bottomValue	= (int) ((this.Height / zoom) * zoom);
 			// All four bounds are inclusive and compared with the last position stored by the
 			// mouse-move handler, not with a position passed in.
 			if((MouseX >= leftValue && MouseX <= rightValue) && (MouseY >= topValue && MouseY <= bottomValue))

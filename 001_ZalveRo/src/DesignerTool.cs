@@ -206,41 +206,41 @@ namespace ZalveRo
 
 			// Setup button images
 			
-			this.theSaveToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp"			);
-			this.thePrintToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp"			);
-			this.theCutToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp"				);
-			this.theCopyToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp"				);
-			this.thePasteToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp"			);
-			this.theSelectAlltoolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp"		);
-			this.theFindToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Search.bmp"			);
-			this.theLocateHereToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp"		);
-			this.theZoomToSelectionToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
-			this.theZoomToToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
-			this.theZoomInToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomIn.bmp"			);
-			this.theZoomOutToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomOut.bmp"			);
-			this.theFitInWindowToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FitInWindow.bmp"		);
-			this.theUndoFitInWindowToolBarButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_UndoFitInWindow.bmp");
-			this.theFontToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp"				);
-			this.theTextToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp"				);
-			this.theLineToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp"	);
-			this.theFillToolBarButton.Image		= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp"				);
-			this.theSuppressAttributesToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressAttributes.bmp"	);
-			this.theSuppressOperationsToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressOperations.bmp"	);
-			this.theShowAttributesToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ShowAttributes.bmp"		);
-			this.theShowOperationsToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_ShowOperations.bmp"		);
-			this.theAlignTopToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp"		);
-			this.theAlignBottomToolBarButton.Image= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp"	);
-			this.theAlignLeftToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp"	);
-			this.theAlignRightToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp"	);
-			this.theAlignHorizontalCentresToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp"	);
-			this.theAlignVerticalCentresToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp"	);
-			this.theSameWidthToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp"		);
-			this.theSameHeightToolBarButton.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp"		);
-			this.theLastDiagramToolBarButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp"	);
-			this.theLineAsFillToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp"		);
-			this.theFillAsLineToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp"		);
-			this.theNewItemToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp"			);
-			this.theNewLinkToolBarButton.Image	= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp"			);
+			this.theSaveToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp"			);
+			this.thePrintToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp"			);
+			this.theCutToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp"				);
+			this.theCopyToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp"				);
+			this.thePasteToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp"			);
+			this.theSelectAlltoolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp"		);
+			this.theFindToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Search.bmp"			);
+			this.theLocateHereToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp"		);
+			this.theZoomToSelectionToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
+			this.theZoomToToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp"			);
+			this.theZoomInToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomIn.bmp"			);
+			this.theZoomOutToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomOut.bmp"			);
+			this.theFitInWindowToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FitInWindow.bmp"		);
+			this.theUndoFitInWindowToolBarButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_UndoFitInWindow.bmp");
+			this.theFontToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp"				);
+			this.theTextToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp"				);
+			this.theLineToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp"	);
+			this.theFillToolBarButton.Image		= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp"				);
+			this.theSuppressAttributesToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressAttributes.bmp"	);
+			this.theSuppressOperationsToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressOperations.bmp"	);
+			this.theShowAttributesToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ShowAttributes.bmp"		);
+			this.theShowOperationsToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_ShowOperations.bmp"		);
+			this.theAlignTopToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp"		);
+			this.theAlignBottomToolBarButton.Image= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp"	);
+			this.theAlignLeftToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp"	);
+			this.theAlignRightToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp"	);
+			this.theAlignHorizontalCentresToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp"	);
+			this.theAlignVerticalCentresToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp"	);
+			this.theSameWidthToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp"		);
+			this.theSameHeightToolBarButton.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp"		);
+			this.theLastDiagramToolBarButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp"	);
+			this.theLineAsFillToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp"		);
+			this.theFillAsLineToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp"		);
+			this.theNewItemToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp"			);
+			this.theNewLinkToolBarButton.Image	= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp"			);
 
 			// The button bitmaps use white as their background, so white pixels are drawn
 			// transparent. Any white inside an icon will also show through.
@@ -495,43 +495,43 @@ namespace ZalveRo
          																		 this.theGreyMenuItem,
          																		 this.thePurpleMenuItem,
          																		 this.theOrangeMenuItem});
-			this.thePreSetsToolBarButton.Image			= BBBABABA276("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
+			this.thePreSetsToolBarButton.Image			= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
 			this.thePreSetsToolBarButton.ImageTransparentColor = Color.White;
 			// 
 			this.theYellowMenuItem.Text	= resourceManager.GetString("DCM_theYellowMenuItemText" , cultureInfo);
 			this.theYellowMenuItem.Click +=				new System.EventHandler(theYellowMenuItem_Click);
 			this.theYellowMenuItem.MouseHover +=			new System.EventHandler(theYellowMenuItem_Click);
-			this.theYellowMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
+			this.theYellowMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
 			this.theYellowMenuItem.ImageTransparentColor = Color.White;
 			// 
 			this.theBlueMenuItem.Text	= resourceManager.GetString("DCM_theBlueMenuItemText" , cultureInfo);
 			this.theBlueMenuItem.Click +=				new System.EventHandler(theBlueMenuItem_Click);
 			this.theBlueMenuItem.MouseHover +=			new System.EventHandler(theBlueMenuItem_Click);
-			this.theBlueMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
+			this.theBlueMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
 			this.theBlueMenuItem.ImageTransparentColor = Color.White;
 			// 
 			this.theGreenMenuItem.Text	= resourceManager.GetString("DCM_theGreenMenuItemText" , cultureInfo);
 			this.theGreenMenuItem.Click +=				new System.EventHandler(theGreenMenuItem_Click);
 			this.theGreenMenuItem.MouseHover +=			new System.EventHandler(theGreenMenuItem_Click);
-			this.theGreenMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
+			this.theGreenMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
 			this.theGreenMenuItem.ImageTransparentColor = Color.White;
 			// 
 			this.theGreyMenuItem.Text	= resourceManager.GetString("DCM_theGreyMenuItemText" , cultureInfo);
 			this.theGreyMenuItem.Click +=				new System.EventHandler(theGreyMenuItem_Click);
 			this.theGreyMenuItem.MouseHover +=			new System.EventHandler(theGreyMenuItem_Click);
-			this.theGreyMenuItem.Image				= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
+			this.theGreyMenuItem.Image				= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
 			this.theGreyMenuItem.ImageTransparentColor = Color.White;
 			// 
 			this.thePurpleMenuItem.Text	= resourceManager.GetString("DCM_thePurpleMenuItemText" , cultureInfo);
 			this.thePurpleMenuItem.Click +=				new System.EventHandler(thePurpleMenuItem_Click);
 			this.thePurpleMenuItem.MouseHover +=			new System.EventHandler(thePurpleMenuItem_Click);
-			this.thePurpleMenuItem.Image					= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
+			this.thePurpleMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
 			this.thePurpleMenuItem.ImageTransparentColor	= Color.White;
 			// 
 			this.theOrangeMenuItem.Text	= resourceManager.GetString("DCM_theOrangeMenuItemText" , cultureInfo);
 			this.theOrangeMenuItem.Click +=				new System.EventHandler(theOrangeMenuItem_Click);
 			this.theOrangeMenuItem.MouseHover +=			new System.EventHandler(theOrangeMenuItem_Click);
-			this.theOrangeMenuItem.Image					= BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
+			this.theOrangeMenuItem.Image					= LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
 			this.theOrangeMenuItem.ImageTransparentColor	= Color.White;
 			
 			// Hide the undo undo fit in window button

@@ -4,7 +4,7 @@ namespace ZalveRo {
             this.theNewItemMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) (((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift)
                         | System.Windows.Forms.Keys.I)));
             this.theNewItemMenuItem.Text = resourceManager.GetString("DCM_theNewItemMenuItemText", cultureInfo);
-            this.theNewItemMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
+            this.theNewItemMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             this.theNewItemMenuItem.ImageTransparentColor = System.Drawing.Color.White;
             this.theNewItemMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                     theZalveRoMenuItem,
@@ -76,7 +76,7 @@ namespace ZalveRo {
                     theTourMenuItem,
                     theURLMenuItem});
             this.theZalveRoMenuItem.Text = resourceManager.GetString("DCM_theZalveRoMenuItemText", cultureInfo);
-            this.theZalveRoMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+            this.theZalveRoMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
             this.theZalveRoMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
             // 

@@ -94,7 +94,7 @@ namespace ZalveRo
 			// This icon is loaded by an embedded resource name rather than from the image class
 			// used elsewhere. The name has to match the resource's namespace-qualified path
 			// exactly, or no image is found.
-			AAAAAAAA2046.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+			AAAAAAAA2046.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			AAAAAAAA2046.ImageTransparentColor = System.Drawing.Color.White;
 			// This item is switched off here whatever the diagram mode.
 			ABABAAAA1966.Enabled = false;

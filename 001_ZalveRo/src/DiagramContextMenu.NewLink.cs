@@ -20,7 +20,7 @@ namespace ZalveRo
 		/// </summary>
 		protected System.Drawing.Bitmap GetCommandTypeImage(CommandType inCommandType)
 		{
-			return BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_" + inCommandType.ToString() + ".bmp");
+			return LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_" + inCommandType.ToString() + ".bmp");
 		}
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace ZalveRo
 		{
 			BAAAAAAB1917.ShortcutKeys = Keys.Control | Keys.Shift | Keys.L;
 			BAAAAAAB1917.Text = resourceManager.GetString("DCM_theNewLinkMenuItemText", cultureInfo);
-			BAAAAAAB1917.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp");
+			BAAAAAAB1917.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp");
 			BAAAAAAB1917.ImageTransparentColor = System.Drawing.Color.White;
 			BAAAAAAB1917.DropDown = BBBBAAAA1806;
 		}

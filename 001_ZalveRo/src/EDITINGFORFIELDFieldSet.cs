@@ -29,9 +29,9 @@ namespace ZalveRo
 			Field_BBBAABBA4376.Size = new System.Drawing.Size(288, 48);
 			Field_BBBAABBA4376.TabIndex = 0;
 			Field_BBBAABBA4376.Tag = "Field";
-			Field_BBBAABBA4376.ABBAABBB3223 += new Field.ABBAABAA3226(Field_BBBAABBA4376_UpdateRecord);
+			Field_BBBAABBA4376.UpdateRecord += new Field.UpdateRecordEventHandler(Field_BBBAABBA4376_UpdateRecord);
 			Controls.Add(Field_BBBAABBA4376);
-			AAABABBB1511("tEditingForField");
+			SetTableName("tEditingForField");
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.ABBABABB4243:
+				case FillTableType.ABBABABB4243:
 					currentRecord.AABBABBB5575 = inSendTableInstruction.AABBABBB5575;
 					break;
 			}
@@ -54,9 +54,9 @@ namespace ZalveRo
 		/// </summary>
 		public bool Load(int inItemID, bool inAllowEdit)
 		{
-			AAABBAAB1509 = inItemID;
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-			OnFillTable(this, fillTables, BABBBAAA4166.ABBABABB4243, AAABBAAA1510, AAABBAAB1509, new EventArgs());
+			CurrentItemID = inItemID;
+			FilterClause = "ItemID = " + CurrentItemID;
+			OnFillTable(this, fillTables, FillTableType.ABBABABB4243, FilterClause, CurrentItemID, new EventArgs());
 			Trace.Assert(currentRecord.AABBABBB5575.Rows.Count == 1, "tEditingForField should have a single record at this stage", "");
 			foreach (tEditingForFieldDataSet.BBBABBAA4370 row in currentRecord.AABBABBB5575)
 			{
@@ -67,7 +67,7 @@ namespace ZalveRo
 
 		private void Field_BBBAABBA4376_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513(sender, "BBBAABBA4376", inMessage, false, false, e);
+			UpdateField(sender, "BBBAABBA4376", inMessage, false, false, e);
 		}
 	}
 }

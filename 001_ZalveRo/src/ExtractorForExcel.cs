@@ -68,13 +68,13 @@ namespace ZalveRo
 			// Created after the controls, so the Fill handlers can always reach a non-null
 			// theDriver.
 			theDriver											=	new ABestPracticeMethodologyDriverForExcel();
-			theDriver.AAABABAB233						+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
-			theDriver.AAABABBA232						+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.SendStatusAndProgress						+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
+			theDriver.ShowStatusAndProgress						+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
 			theDriver.ABAABAAA4022				+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
 			theDriver.ABAABAAB4021						+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo								+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.RenderToEventHandler(this.theDriver_RenderTo);
 			theDriver.ClickedRecord							+=	new AABABBAB209.ClickedRecordEventHandler(this.theDriver_SelectInBrowser);
-			theDriver.AAABAABB235								+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
+			theDriver.NeedTreeNode								+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked							+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
 			theDriver.DoFillTable									+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.FillTableEventHandler(this.Common_FillTable);
 

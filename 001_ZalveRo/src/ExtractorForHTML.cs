@@ -90,11 +90,11 @@ namespace ZalveRo
 				StereotypeImageLocation,
 				StyleSheetLocation
 			);
-			theDriver.AAABABAB233			+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
-			theDriver.AAABABBA232			+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.SendStatusAndProgress			+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
+			theDriver.ShowStatusAndProgress			+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.RenderToEventHandler(this.theDriver_RenderTo);
 			theDriver.ClickedRecord					+=	new AABABBAB209.ClickedRecordEventHandler(this.theDriver_SelectInBrowser);
-			theDriver.AAABAABB235						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
+			theDriver.NeedTreeNode						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked					+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
 			theDriver.DoFillTable							+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.FillTableEventHandler(this.Common_FillTable);
 

@@ -83,13 +83,13 @@ namespace ZalveRo
 			// The driver is created last; each Fill and Provide handler it fires calls back into
 			// theDriver, so the field must already be set before any event can arrive.
 			theDriver									=	new ABestPracticeMethodologyDriver();
-			theDriver.AAABABAB233				+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
-			theDriver.AAABABBA232				+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.SendStatusAndProgress				+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
+			theDriver.ShowStatusAndProgress				+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
 			theDriver.ABAABAAA4022		+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
 			theDriver.ABAABAAB4021				+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriver.RenderToEventHandler(this.theDriver_RenderTo);
 			theDriver.ClickedRecord					+=	new AABABBAB209.ClickedRecordEventHandler(this.theDriver_SelectInBrowser);
-			theDriver.AAABAABB235						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
+			theDriver.NeedTreeNode						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);
 			theDriver.NeedTreeLocked					+=	new ZalveRo.ABestPracticeMethodologyDriver.NeedTreeLockedEventHandler(this.theDriver_NeedTreeLocked);
 			theDriver.DoFillTable							+=	new ZalveRo.ABestPracticeMethodologyDriver.FillTableEventHandler(this.Common_FillTable);
 		}

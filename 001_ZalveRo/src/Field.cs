@@ -23,28 +23,28 @@ namespace ZalveRo
 		}
 
 		// Raised when a new value is committed; inMessage is the value as the record takes it.
-		public event ABBAABAA3226 ABBAABBB3223;
+		public event UpdateRecordEventHandler UpdateRecord;
 
 		// Raised on every change of the value.
-		public event FieldChangedValueDelegate ABBAABBA3224;
+		public event FieldChangedValueDelegate ChangedValue;
 
 		protected virtual void OnUpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			if (ABBAABBB3223 != null)
+			if (UpdateRecord != null)
 			{
-				ABBAABBB3223(this, inMessage, e);
+				UpdateRecord(this, inMessage, e);
 			}
 		}
 
 		protected virtual void OnChangedValue(object sender, string inMessage, EventArgs e)
 		{
-			if (ABBAABBA3224 != null)
+			if (ChangedValue != null)
 			{
-				ABBAABBA3224(this, inMessage, e);
+				ChangedValue(this, inMessage, e);
 			}
 		}
 
-		public delegate void ABBAABAA3226(object sender, string inMessage, EventArgs e);
+		public delegate void UpdateRecordEventHandler(object sender, string inMessage, EventArgs e);
 
 		public delegate void FieldChangedValueDelegate(object sender, string inMessage, EventArgs e);
 	}

@@ -47,7 +47,7 @@ namespace ZalveRo
             this.theLinkLabel.Name = "theLinkLabel";
             this.theLinkLabel.Size = new System.Drawing.Size(96, 16);
             this.theLinkLabel.Text = "Field Name goes here";
-            this.AABAAAAA222.SetToolTip(this.theLinkLabel, "");
+            this.theToolTip.SetToolTip(this.theLinkLabel, "");
             this.theLinkLabel.Visible = false;
             // 
             // theCheckBox
@@ -69,7 +69,7 @@ namespace ZalveRo
             this.Controls.Add(this.theControl);
             this.Name = "FieldCheckBox";
             this.Size = new System.Drawing.Size(120, 16);
-            this.AABAAAAA222.SetToolTip(this, "");
+            this.theToolTip.SetToolTip(this, "");
             this.Load += new System.EventHandler(this.FieldCheckBox_Load);
             this.Leave += new System.EventHandler(this.theControl_Validated);
             this.Controls.SetChildIndex(this.theLinkLabel, 0);

@@ -114,7 +114,7 @@ namespace ZalveRo
 			// 
 			this.Name = "FieldComboBox";
 
-			this.AABAAAAA222.SetToolTip(this, "");
+			this.theToolTip.SetToolTip(this, "");
 		}
 		#endregion
 
@@ -138,7 +138,7 @@ namespace ZalveRo
 
 			this.theLinkLabel.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
 
-			this.AABAAAAA222.SetToolTip(this.theLinkLabel, "-->");
+			this.theToolTip.SetToolTip(this.theLinkLabel, "-->");
 		}
 		/// <summary>
 		/// Takes picks from the list only: no free text can be typed in.
@@ -147,7 +147,7 @@ namespace ZalveRo
 		{
 			this.theControl.DropDownStyle = ComboBoxStyle.DropDownList;
 		}
-		public bool AAAABBAB5873(LookupDataSet.tForFieldComboBoxDataTable inTable)
+		public bool LoadTheseItemsInTheComboBoxToBeChosen(LookupDataSet.tForFieldComboBoxDataTable inTable)
 		{
 			Trace.Assert(!(inTable == null), "Table passed in was null", "Should not happen");
 
@@ -194,7 +194,7 @@ namespace ZalveRo
 
 			// The tooltip shows how many live items were loaded, e.g. "12" for 12 non-deleted
 			// rows.
-			AABAAAAA222.SetToolTip(this.theControl, itemCount.ToString().Trim());
+			theToolTip.SetToolTip(this.theControl, itemCount.ToString().Trim());
 			
 			return true;
 		}
@@ -515,13 +515,13 @@ namespace ZalveRo
 		{
 		}
 		
-		public event AAAABABA5876 AAABAAAB5869;
+		public event AAAABABA5876 SelectInBrowser;
 		private void theControl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Changes made while SetValue runs are ignored.
 			if (isSettingValue == false)
 			{
-				// Nothing is reported while itemCount is zero. Only AAAABBAB5873 sets itemCount, so
+				// Nothing is reported while itemCount is zero. Only LoadTheseItemsInTheComboBoxToBeChosen sets itemCount, so
 				// free-text mode reports nothing unless rows were loaded earlier.
 				if (itemCount > 0)
 				{
@@ -571,9 +571,9 @@ namespace ZalveRo
 		}
 		protected virtual bool OnHyperLinkTo(object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)		
 		{
-			if(AAABAAAB5869 != null)
+			if(SelectInBrowser != null)
 			{
-				AAABAAAB5869(this, inItemID, inLastSelectedItemName, e);
+				SelectInBrowser(this, inItemID, inLastSelectedItemName, e);
 			}
 
 			return true;

@@ -57,7 +57,7 @@ namespace ZalveRo
             // This call is required by the Windows.Forms Designer.
             InitializeComponent();
 
-            AAABABBB1511("tFigureAndTableStyle");
+            SetTableName("tFigureAndTableStyle");
 
         } //end of FigureAndTableStyleFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) constructor
 
@@ -132,7 +132,7 @@ namespace ZalveRo
             this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Size = new System.Drawing.Size(364, 24);
             this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.TabIndex = 3;
             this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
             // 
             // Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines
             // 
@@ -142,7 +142,7 @@ namespace ZalveRo
             this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Size = new System.Drawing.Size(364, 16);
             this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.TabIndex = 7;
             this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord);
             // 
             // Field_TableCaptionPlaceType
             // 
@@ -152,7 +152,7 @@ namespace ZalveRo
             this.Field_TableCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_TableCaptionPlaceType.TabIndex = 6;
             this.Field_TableCaptionPlaceType.Tag = "Table Caption Placement";
-            this.Field_TableCaptionPlaceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TableCaptionPlaceType_UpdateRecord);
+            this.Field_TableCaptionPlaceType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_TableCaptionPlaceType_UpdateRecord);
             // 
             // Field_TablePlacementType
             // 
@@ -162,7 +162,7 @@ namespace ZalveRo
             this.Field_TablePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_TablePlacementType.TabIndex = 5;
             this.Field_TablePlacementType.Tag = "Table Placement";
-            this.Field_TablePlacementType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TablePlacementType_UpdateRecord);
+            this.Field_TablePlacementType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_TablePlacementType_UpdateRecord);
             // 
             // Field_FigureCaptionPlaceType
             // 
@@ -172,7 +172,7 @@ namespace ZalveRo
             this.Field_FigureCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigureCaptionPlaceType.TabIndex = 2;
             this.Field_FigureCaptionPlaceType.Tag = "Figure Caption Placement";
-            this.Field_FigureCaptionPlaceType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FigureCaptionPlaceType_UpdateRecord);
+            this.Field_FigureCaptionPlaceType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_FigureCaptionPlaceType_UpdateRecord);
             // 
             // Field_FigurePlacementType
             // 
@@ -182,7 +182,7 @@ namespace ZalveRo
             this.Field_FigurePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigurePlacementType.TabIndex = 1;
             this.Field_FigurePlacementType.Tag = "Figure Placement";
-            this.Field_FigurePlacementType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FigurePlacementType_UpdateRecord);
+            this.Field_FigurePlacementType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_FigurePlacementType_UpdateRecord);
             // 
             // theForFiguresGroupBox
             // 
@@ -228,7 +228,7 @@ namespace ZalveRo
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Size = new System.Drawing.Size(360, 16);
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.TabIndex = 7;
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.Tag = "Place a period after the caption";
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord);
             // 
             // Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel
             // 
@@ -238,7 +238,7 @@ namespace ZalveRo
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Size = new System.Drawing.Size(360, 16);
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.TabIndex = 6;
             this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.Tag = "Place a period after the label";
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord);
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord);
             // 
             // Field_Separation_WhenAtEnd_AboveAndBelowType
             // 
@@ -248,8 +248,8 @@ namespace ZalveRo
             this.Field_Separation_WhenAtEnd_AboveAndBelowType.Size = new System.Drawing.Size(360, 56);
             this.Field_Separation_WhenAtEnd_AboveAndBelowType.TabIndex = 4;
             this.Field_Separation_WhenAtEnd_AboveAndBelowType.Tag = "Blank lines either side";
-            this.AABAAAAA222.SetToolTip(this.Field_Separation_WhenAtEnd_AboveAndBelowType, "Place blank lines either side of figures and tables");
-            this.Field_Separation_WhenAtEnd_AboveAndBelowType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_Separation_WhenAtEnd_AboveAndBelowType, "Place blank lines either side of figures and tables");
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord);
             // 
             // Field_Separation_Image_AboveAndBelowType
             // 
@@ -259,7 +259,7 @@ namespace ZalveRo
             this.Field_Separation_Image_AboveAndBelowType.Size = new System.Drawing.Size(360, 56);
             this.Field_Separation_Image_AboveAndBelowType.TabIndex = 1;
             this.Field_Separation_Image_AboveAndBelowType.Tag = "Image Separation Above and Below";
-            this.Field_Separation_Image_AboveAndBelowType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Separation_Image_AboveAndBelowType_UpdateRecord);
+            this.Field_Separation_Image_AboveAndBelowType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Separation_Image_AboveAndBelowType_UpdateRecord);
             // 
             // Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak
             // 
@@ -269,7 +269,7 @@ namespace ZalveRo
             this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Size = new System.Drawing.Size(360, 16);
             this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.TabIndex = 3;
             this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.Tag = "Page break separation";
-            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord);
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord);
             // 
             // theCaptionPunctuationGroupBox
             // 
@@ -338,19 +338,19 @@ namespace ZalveRo
 
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case BABBBAAA4166.ABBABAAB4245:
+                case FillTableType.ABBABAAB4245:
                     currentRecord.AABBABAB5577 = inSendTableInstruction.AABBABAB5577;
                     break;
 
-                case BABBBAAA4166.ABABBBBB4255:
+                case FillTableType.ABABBBBB4255:
                     currentRecord.theLookupTable26 = inSendTableInstruction.theLookupTable26;
                     break;
 
-                case BABBBAAA4166.ABABBBBA4256:
+                case FillTableType.ABABBBBA4256:
                     currentRecord.theLookupTable27 = inSendTableInstruction.theLookupTable27;
                     break;
 
-                case BABBBAAA4166.ABABBBAB4257:
+                case FillTableType.ABABBBAB4257:
                     currentRecord.theLookupTable28 = inSendTableInstruction.theLookupTable28;
                     break;
 
@@ -372,17 +372,17 @@ namespace ZalveRo
 
             // The next lines read theDataTables straight after this call, so the requested table
             // has to arrive through ReceiveTableResult before OnFillTable returns.
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBB4255, "", 0, new EventArgs());
-            Field_FigurePlacementType.AAAABBAB5873(currentRecord.theLookupTable26);
-            Field_TablePlacementType.AAAABBAB5873(currentRecord.theLookupTable26);
+            OnFillTable(this, theTablesPrefix, FillTableType.ABABBBBB4255, "", 0, new EventArgs());
+            Field_FigurePlacementType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable26);
+            Field_TablePlacementType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable26);
 
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBA4256, "", 0, new EventArgs());
-            Field_FigureCaptionPlaceType.AAAABBAB5873(currentRecord.theLookupTable27);
-            Field_TableCaptionPlaceType.AAAABBAB5873(currentRecord.theLookupTable27);
+            OnFillTable(this, theTablesPrefix, FillTableType.ABABBBBA4256, "", 0, new EventArgs());
+            Field_FigureCaptionPlaceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable27);
+            Field_TableCaptionPlaceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable27);
 
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBAB4257, "", 0, new EventArgs());
-            Field_Separation_WhenAtEnd_AboveAndBelowType.AAAABBAB5873(currentRecord.theLookupTable28);
-            Field_Separation_Image_AboveAndBelowType.AAAABBAB5873(currentRecord.theLookupTable28);
+            OnFillTable(this, theTablesPrefix, FillTableType.ABABBBAB4257, "", 0, new EventArgs());
+            Field_Separation_WhenAtEnd_AboveAndBelowType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable28);
+            Field_Separation_Image_AboveAndBelowType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable28);
         } //end of void FillAndLoad()
 
         /// <summary>
@@ -398,10 +398,10 @@ namespace ZalveRo
                 FillAndLoad();
             }
 
-            AAABBAAB1509 = inItemID;
+            CurrentItemID = inItemID;
             // The ItemID is an int, so the filter reads like "ItemID = 7".
-            AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABBABAAB4245, AAABBAAA1510, AAABBAAB1509, new EventArgs());
+            FilterClause = "ItemID = " + CurrentItemID;
+            OnFillTable(this, theTablesPrefix, FillTableType.ABBABAAB4245, FilterClause, CurrentItemID, new EventArgs());
 
             // Only the assert checks the count. With no matching row the loop below does nothing
             // and the fields keep their earlier values. With several rows each is loaded in turn
@@ -435,57 +435,57 @@ namespace ZalveRo
         /// </summary>
         private void Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "FigurePlacementType", inMessage, false, false, e);
+            UpdateField(sender, "FigurePlacementType", inMessage, false, false, e);
         } //end of Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "FigureCaptionPlaceType", inMessage, false, false, e);
+            UpdateField(sender, "FigureCaptionPlaceType", inMessage, false, false, e);
         } //end of Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "TablePlacementType", inMessage, false, false, e);
+            UpdateField(sender, "TablePlacementType", inMessage, false, false, e);
         } //end of Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "TableCaptionPlaceType", inMessage, false, false, e);
+            UpdateField(sender, "TableCaptionPlaceType", inMessage, false, false, e);
         } //end of Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "TableCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+            UpdateField(sender, "TableCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
         } //end of Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "Separation_Image_AboveAndBelowType", inMessage, false, false, e);
+            UpdateField(sender, "Separation_Image_AboveAndBelowType", inMessage, false, false, e);
         } //end of Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "Separation_WhenAtEnd_AboveAndBelowType", inMessage, false, false, e);
+            UpdateField(sender, "Separation_WhenAtEnd_AboveAndBelowType", inMessage, false, false, e);
         } //end of Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "CaptionPunctuation_PlaceAPeriodAfterTheLabel", inMessage, false, false, e);
+            UpdateField(sender, "CaptionPunctuation_PlaceAPeriodAfterTheLabel", inMessage, false, false, e);
         } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "CaptionPunctuation_PlaceAPeriodAfterTheCaption", inMessage, false, false, e);
+            UpdateField(sender, "CaptionPunctuation_PlaceAPeriodAfterTheCaption", inMessage, false, false, e);
         } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+            UpdateField(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
         } //end of Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            AAABABAB1513(sender, "Separation_WhenAtEnd_SeparateEachWithAPageBreak", inMessage, false, false, e);
+            UpdateField(sender, "Separation_WhenAtEnd_SeparateEachWithAPageBreak", inMessage, false, false, e);
         } //end of Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord(object sender, string inMessage, EventArgs e)
         #endregion
 	} //end of public class FigureAndTableStyleFieldSet : Field_BaseUserControl

@@ -312,7 +312,7 @@ namespace ZalveRo
 			this.thePriorMenuItem.Text = this.theResourceManager.GetString("FlipperPriorMenuItemText", this.theCultureInfo);
 			this.thePriorMenuItem.Enabled = false;
 			this.thePriorMenuItem.Click += new System.EventHandler(this.thePriorToolStripMenuItem_Click);
-			this.thePriorMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
+			this.thePriorMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
 			this.thePriorMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theCurrentFlipperPointMenuItem
@@ -320,7 +320,7 @@ namespace ZalveRo
 			this.theCurrentFlipperPointMenuItem.Text = this.theResourceManager.GetString("FlipperCurrentFlipperPointMenuItemText", this.theCultureInfo);
 			this.theCurrentFlipperPointMenuItem.Enabled = false;
 			this.theCurrentFlipperPointMenuItem.Click += new System.EventHandler(this.theCurrentFlipperPointToolStripMenuItem_Click);
-			this.theCurrentFlipperPointMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
+			this.theCurrentFlipperPointMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
 			this.theCurrentFlipperPointMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theNextMenuItem
@@ -329,7 +329,7 @@ namespace ZalveRo
 			this.theNextMenuItem.Text = this.theResourceManager.GetString("FlipperNextMenuItemText", this.theCultureInfo);
 			this.theNextMenuItem.Enabled = false;
 			this.theNextMenuItem.Click += new System.EventHandler(this.theNextToolStripMenuItem_Click);
-			this.theNextMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
+			this.theNextMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
 			this.theNextMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 			// 
 			// theTrackBar
@@ -408,7 +408,7 @@ namespace ZalveRo
 			this.theFillFlipperButton.Size = new System.Drawing.Size(48, 32);
 			this.theFillFlipperButton.TabIndex = 0;
 			this.theFillFlipperButton.Text = this.theResourceManager.GetString("FlipperFillFlipperButtonText", this.theCultureInfo);
-			this.AABAAAAA222.SetToolTip(this.theFillFlipperButton, this.theResourceManager.GetString("FlipperFillFlipperButtonToolTip", this.theCultureInfo));
+			this.theToolTip.SetToolTip(this.theFillFlipperButton, this.theResourceManager.GetString("FlipperFillFlipperButtonToolTip", this.theCultureInfo));
 			this.theFillFlipperButton.ContextMenuStrip = this.theContextMenuStrip;
 			this.theFillFlipperButton.Click += new System.EventHandler(this.theFillFlipperButton_Click);
 			// 
@@ -792,7 +792,7 @@ namespace ZalveRo
 		{
 			// Float division keeps half seconds. For example, 500 ms shows as 0.5.
 			float f = this.theTimer.Interval / 1000f;
-			AABAAAAA222.SetToolTip(thePlayPauseButton, theResourceManager.GetString("FlipperFlipInterval", theCultureInfo) + " " + f.ToString().Trim() + " " + theResourceManager.GetString("FlipperSeconds", theCultureInfo));
+			theToolTip.SetToolTip(thePlayPauseButton, theResourceManager.GetString("FlipperFlipInterval", theCultureInfo) + " " + f.ToString().Trim() + " " + theResourceManager.GetString("FlipperSeconds", theCultureInfo));
 		}
 
 		/// <summary>
@@ -807,7 +807,7 @@ namespace ZalveRo
 			string strWork = this.theTrackBar.Value.ToString().Trim() + "|" + this.intTrackBarMaximum.ToString().Trim() + " [" + ((string)theResourceManager.GetString("FlipperLoopTime", theCultureInfo)).ToString() + " " + f.ToString().Trim() + " " + ((string)theResourceManager.GetString("FlipperSeconds", theCultureInfo)).ToString() + "] ";
 			if (theTreeThatIsClonedFrom != null)
 				strWork += this.theTreeThatIsClonedFrom.Text.Trim();
-			AABAAAAA222.SetToolTip(this.theTrackBar, strWork);
+			theToolTip.SetToolTip(this.theTrackBar, strWork);
 			AdjustIntervalTooltip();
 		}
 

@@ -33,11 +33,11 @@ namespace ZalveRo
 			cultureInfo= inCultureInfo;
 			InitializeComponent();
 
-            theHomeToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
-            theForwardToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
-            theBackToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
-            theRefreshToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
-            theStopToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
+            theHomeToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
+            theForwardToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
+            theBackToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
+            theRefreshToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
+            theStopToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
 
             theHomeToolStripButton.ImageTransparentColor = System.Drawing.Color.White;
             theForwardToolStripButton.ImageTransparentColor = System.Drawing.Color.White;
@@ -127,7 +127,7 @@ namespace ZalveRo
             this.theToolStrip.Name = "theToolStrip";
             this.theToolStrip.Size = new System.Drawing.Size(672, 19);
             this.theToolStrip.TabIndex = 3;
-            this.AABAAAAA222.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
+            this.theToolTip.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
             // 
             // theBackToolStripButton
             // 

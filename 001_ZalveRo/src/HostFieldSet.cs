@@ -46,7 +46,7 @@ namespace ZalveRo
 			InitializeComponent();
 			// The table name is set after the controls exist, naming the table that every
 			// UpdateField call writes to.
-			AAABABBB1511("tHost");
+			SetTableName("tHost");
 		}
 
 		protected override void Dispose( bool disposing )
@@ -125,7 +125,7 @@ namespace ZalveRo
 			this.Field_ConnectionPortIdentifier.Size = new System.Drawing.Size(176, 29);
 			this.Field_ConnectionPortIdentifier.TabIndex = 8;
 			this.Field_ConnectionPortIdentifier.Tag = "Port Identifier";
-			this.Field_ConnectionPortIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionPortIdentifier_UpdateRecord);
+			this.Field_ConnectionPortIdentifier.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionPortIdentifier_UpdateRecord);
 			// 
 			// Field_ConnectionText
 			// 
@@ -135,7 +135,7 @@ namespace ZalveRo
 			this.Field_ConnectionText.Size = new System.Drawing.Size(384, 32);
 			this.Field_ConnectionText.TabIndex = 7;
 			this.Field_ConnectionText.Tag = "Text";
-			this.Field_ConnectionText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionText_UpdateRecord);
+			this.Field_ConnectionText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionText_UpdateRecord);
 			// 
 			// Field_ConnectionRecordSyntax
 			// 
@@ -145,7 +145,7 @@ namespace ZalveRo
 			this.Field_ConnectionRecordSyntax.Size = new System.Drawing.Size(384, 32);
 			this.Field_ConnectionRecordSyntax.TabIndex = 6;
 			this.Field_ConnectionRecordSyntax.Tag = "Record Syntax";
-			this.Field_ConnectionRecordSyntax.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionRecordSyntax_UpdateRecord);
+			this.Field_ConnectionRecordSyntax.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionRecordSyntax_UpdateRecord);
 			// 
 			// Field_ConnectionElementSet
 			// 
@@ -156,7 +156,7 @@ namespace ZalveRo
 			this.Field_ConnectionElementSet.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionElementSet.TabIndex = 5;
 			this.Field_ConnectionElementSet.Tag = "Element Set";
-			this.Field_ConnectionElementSet.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionElementSet_UpdateRecord);
+			this.Field_ConnectionElementSet.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionElementSet_UpdateRecord);
 			// 
 			// Field_ConnectionBatchDownload
 			// 
@@ -166,7 +166,7 @@ namespace ZalveRo
 			this.Field_ConnectionBatchDownload.Size = new System.Drawing.Size(192, 16);
 			this.Field_ConnectionBatchDownload.TabIndex = 9;
 			this.Field_ConnectionBatchDownload.Tag = "Batch Download";
-			this.Field_ConnectionBatchDownload.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionBatchDownload_UpdateRecord);
+			this.Field_ConnectionBatchDownload.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionBatchDownload_UpdateRecord);
 			// 
 			// Field_ImportFilterID
 			// 
@@ -176,7 +176,7 @@ namespace ZalveRo
 			this.Field_ImportFilterID.Size = new System.Drawing.Size(384, 40);
 			this.Field_ImportFilterID.TabIndex = 0;
 			this.Field_ImportFilterID.Tag = "Import Filter";
-			this.Field_ImportFilterID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ImportFilterID_UpdateRecord);
+			this.Field_ImportFilterID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ImportFilterID_UpdateRecord);
 			// 
 			// Field_ConnectionDatabaseName
 			// 
@@ -187,7 +187,7 @@ namespace ZalveRo
 			this.Field_ConnectionDatabaseName.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionDatabaseName.TabIndex = 4;
 			this.Field_ConnectionDatabaseName.Tag = "Database Name";
-			this.Field_ConnectionDatabaseName.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionDatabaseName_UpdateRecord);
+			this.Field_ConnectionDatabaseName.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionDatabaseName_UpdateRecord);
 			// 
 			// Field_ConnectionDatabase
 			// 
@@ -198,7 +198,7 @@ namespace ZalveRo
 			this.Field_ConnectionDatabase.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionDatabase.TabIndex = 3;
 			this.Field_ConnectionDatabase.Tag = "Database";
-			this.Field_ConnectionDatabase.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionDatabase_UpdateRecord);
+			this.Field_ConnectionDatabase.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionDatabase_UpdateRecord);
 			// 
 			// Field_ConnectionServerAddress
 			// 
@@ -209,7 +209,7 @@ namespace ZalveRo
 			this.Field_ConnectionServerAddress.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionServerAddress.TabIndex = 2;
 			this.Field_ConnectionServerAddress.Tag = "Server Address";
-			this.Field_ConnectionServerAddress.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionServerAddress_UpdateRecord);
+			this.Field_ConnectionServerAddress.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionServerAddress_UpdateRecord);
 			// 
 			// Field_ConnectionServer
 			// 
@@ -220,7 +220,7 @@ namespace ZalveRo
 			this.Field_ConnectionServer.Size = new System.Drawing.Size(384, 29);
 			this.Field_ConnectionServer.TabIndex = 1;
 			this.Field_ConnectionServer.Tag = "Connection Server";
-			this.Field_ConnectionServer.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionServer_UpdateRecord);
+			this.Field_ConnectionServer.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionServer_UpdateRecord);
 			// 
 			// theLoginInformationPage
 			// 
@@ -247,7 +247,7 @@ namespace ZalveRo
 			this.Field_ConnectionCustomString.Size = new System.Drawing.Size(272, 40);
 			this.Field_ConnectionCustomString.TabIndex = 7;
 			this.Field_ConnectionCustomString.Tag = "Custom";
-			this.Field_ConnectionCustomString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionCustomString_UpdateRecord);
+			this.Field_ConnectionCustomString.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionCustomString_UpdateRecord);
 			// 
 			// Field_ConnectionUseCustom
 			// 
@@ -256,7 +256,7 @@ namespace ZalveRo
 			this.Field_ConnectionUseCustom.Size = new System.Drawing.Size(88, 56);
 			this.Field_ConnectionUseCustom.TabIndex = 6;
 			this.Field_ConnectionUseCustom.Tag = "Use Custom";
-			this.Field_ConnectionUseCustom.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUseCustom_UpdateRecord);
+			this.Field_ConnectionUseCustom.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionUseCustom_UpdateRecord);
 			// 
 			// Field_ConnectionGroupIdentifier
 			// 
@@ -267,7 +267,7 @@ namespace ZalveRo
 			this.Field_ConnectionGroupIdentifier.Size = new System.Drawing.Size(272, 40);
 			this.Field_ConnectionGroupIdentifier.TabIndex = 5;
 			this.Field_ConnectionGroupIdentifier.Tag = "Group ID";
-			this.Field_ConnectionGroupIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionGroupIdentifier_UpdateRecord);
+			this.Field_ConnectionGroupIdentifier.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionGroupIdentifier_UpdateRecord);
 			// 
 			// Field_ConnectionUseGroupIdentifier
 			// 
@@ -276,7 +276,7 @@ namespace ZalveRo
 			this.Field_ConnectionUseGroupIdentifier.Size = new System.Drawing.Size(88, 56);
 			this.Field_ConnectionUseGroupIdentifier.TabIndex = 4;
 			this.Field_ConnectionUseGroupIdentifier.Tag = "Use Group ID";
-			this.Field_ConnectionUseGroupIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUseGroupIdentifier_UpdateRecord);
+			this.Field_ConnectionUseGroupIdentifier.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionUseGroupIdentifier_UpdateRecord);
 			// 
 			// Field_ConnectionPasswordString
 			// 
@@ -287,7 +287,7 @@ namespace ZalveRo
 			this.Field_ConnectionPasswordString.Size = new System.Drawing.Size(272, 40);
 			this.Field_ConnectionPasswordString.TabIndex = 3;
 			this.Field_ConnectionPasswordString.Tag = "Password";
-			this.Field_ConnectionPasswordString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionPasswordString_UpdateRecord);
+			this.Field_ConnectionPasswordString.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionPasswordString_UpdateRecord);
 			// 
 			// Field_ConnectionUsePassword
 			// 
@@ -296,7 +296,7 @@ namespace ZalveRo
 			this.Field_ConnectionUsePassword.Size = new System.Drawing.Size(88, 24);
 			this.Field_ConnectionUsePassword.TabIndex = 2;
 			this.Field_ConnectionUsePassword.Tag = "Use Password";
-			this.Field_ConnectionUsePassword.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUsePassword_UpdateRecord);
+			this.Field_ConnectionUsePassword.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionUsePassword_UpdateRecord);
 			// 
 			// Field_ConnectionUserIdentifierString
 			// 
@@ -307,7 +307,7 @@ namespace ZalveRo
 			this.Field_ConnectionUserIdentifierString.Size = new System.Drawing.Size(272, 48);
 			this.Field_ConnectionUserIdentifierString.TabIndex = 1;
 			this.Field_ConnectionUserIdentifierString.Tag = "User ID";
-			this.Field_ConnectionUserIdentifierString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUserIdentifierString_UpdateRecord);
+			this.Field_ConnectionUserIdentifierString.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionUserIdentifierString_UpdateRecord);
 			// 
 			// Field_ConnectionUseUserIdentifier
 			// 
@@ -316,7 +316,7 @@ namespace ZalveRo
 			this.Field_ConnectionUseUserIdentifier.Size = new System.Drawing.Size(88, 48);
 			this.Field_ConnectionUseUserIdentifier.TabIndex = 0;
 			this.Field_ConnectionUseUserIdentifier.Tag = "Use User ID";
-			this.Field_ConnectionUseUserIdentifier.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConnectionUseUserIdentifier_UpdateRecord);
+			this.Field_ConnectionUseUserIdentifier.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConnectionUseUserIdentifier_UpdateRecord);
 			// 
 			// HostFieldSet
 			// 
@@ -340,16 +340,16 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.ABABBBAA4258:
+				case FillTableType.ABABBBAA4258:
 					currentRecord.theLookupTable29 = inSendTableInstruction.theLookupTable29;
 					break;
-				case BABBBAAA4166.ABABBABB4259:
+				case FillTableType.ABABBABB4259:
 					currentRecord.theLookupTable31 = inSendTableInstruction.theLookupTable31;
 					break;
-				case BABBBAAA4166.ABABBABA4260:
+				case FillTableType.ABABBABA4260:
 					currentRecord.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
-				case BABBBAAA4166.ABBABBAB4241:
+				case FillTableType.ABBABBAB4241:
 					currentRecord.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
 			}
@@ -366,16 +366,16 @@ namespace ZalveRo
 			// Each OnFillTable call must come before the matching SetDataSource, because the data
 			// source is read from theDataSet only after ReceiveTable has stored the table the fill
 			// sends back.
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBBAA4258, "", 0, new System.EventArgs());
-			Field_ImportFilterID.AAAABBAB5873(currentRecord.theLookupTable29);
+			OnFillTable(this, theFieldSetType, FillTableType.ABABBBAA4258, "", 0, new System.EventArgs());
+			Field_ImportFilterID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable29);
 			Field_ImportFilterID.AAAABBBA5872();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
-			Field_ImportFilterID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABB4259, "", 0, new System.EventArgs());
-			Field_ConnectionText.AAAABBAB5873(currentRecord.theLookupTable31);
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs());
-			Field_ConnectionRecordSyntax.AAAABBAB5873(currentRecord.AABAABBA5592);
+			Field_ImportFilterID.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+			OnFillTable(this, theFieldSetType, FillTableType.ABABBABB4259, "", 0, new System.EventArgs());
+			Field_ConnectionText.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable31);
+			OnFillTable(this, theFieldSetType, FillTableType.ABABBABA4260, "", 0, new System.EventArgs());
+			Field_ConnectionRecordSyntax.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABBA5592);
 		}
 		/// <summary>
 		/// Loads the host record with the given ItemID into every field and always returns true;
@@ -387,10 +387,10 @@ namespace ZalveRo
 			{
 				FillAndLoad();
 			}
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// Example: an inItemID of 42 gives the filter "ItemID = 42".
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBABBAB4241, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
+			FilterClause = "ItemID = " + CurrentItemID;
+			OnFillTable(this, theFieldSetType, FillTableType.ABBABBAB4241, FilterClause, CurrentItemID, new System.EventArgs());
 			// OnFillTable is expected to have replaced tHost through ReceiveTable with only the
 			// rows matching theFilterString; the assert only traces a failure, so with zero rows
 			// the loop below shows nothing and the fields keep their previous values, and with
@@ -426,92 +426,92 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ConnectionServer_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionServer", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionServer", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionServerAddress_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionServerAddress", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionServerAddress", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionDatabase_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionDatabase", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionDatabase", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionDatabaseName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionDatabaseName", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionDatabaseName", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionElementSet_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionElementSet", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionElementSet", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionRecordSyntax_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionRecordSyntax", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionRecordSyntax", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionText", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionText", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionPortIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionPortIdentifier", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionPortIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionBatchDownload_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionBatchDownload", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionBatchDownload", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseUserIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionUseUserIdentifier", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionUseUserIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUsePassword_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionUsePassword", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionUsePassword", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionUseGroupIdentifier", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionUseGroupIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseCustom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionUseCustom", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionUseCustom", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUserIdentifierString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionUserIdentifierString", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionUserIdentifierString", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionPasswordString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionPasswordString", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionPasswordString", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionGroupIdentifier", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionGroupIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionCustomString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ConnectionCustomString", inMessage, false, false, e);
+			UpdateField(sender, "ConnectionCustomString", inMessage, false, false, e);
 		}
 
 		private void Field_ImportFilterID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ImportFilterID", inMessage, false, false, e);
+			UpdateField(sender, "ImportFilterID", inMessage, false, false, e);
 		}
 	}
 }

@@ -84,9 +84,9 @@ namespace ZalveRo
 		{
 			this.theImageSelectorController = new System.Windows.Forms.TextBox();
 			this.SuspendLayout();
-			this.AABAAAAA222.AutoPopDelay = 5000;
-			this.AABAAAAA222.InitialDelay = 500;
-			this.AABAAAAA222.ReshowDelay = 100;
+			this.theToolTip.AutoPopDelay = 5000;
+			this.theToolTip.InitialDelay = 500;
+			this.theToolTip.ReshowDelay = 100;
 			this.theImageSelectorController.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.theImageSelectorController.Location = new System.Drawing.Point(8, 8);
 			this.theImageSelectorController.Name = "theImageSelectorController";
@@ -101,7 +101,7 @@ namespace ZalveRo
 			this.DoubleBuffered = true;
 			this.Name = "ImageSelector";
 			this.Size = new System.Drawing.Size(240, 120);
-			this.AABAAAAA222.SetToolTip(this, "Select here");
+			this.theToolTip.SetToolTip(this, "Select here");
 			this.Paint += new System.Windows.Forms.PaintEventHandler(this.ImageSelector_Paint);
 			this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseUp);
 			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseMove);

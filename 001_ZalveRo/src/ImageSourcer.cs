@@ -265,7 +265,7 @@ namespace ZalveRo
 			theCreateButton.TabIndex = 5;
 			theCreateButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			theCreateButton.Text = resourceManager.GetString("theCreateButtonText", cultureInfo);
-			this.AABAAAAA222.SetToolTip(this.theCreateButton, resourceManager.GetString("theCreateButtonTooltip", cultureInfo));
+			this.theToolTip.SetToolTip(this.theCreateButton, resourceManager.GetString("theCreateButtonTooltip", cultureInfo));
 			theCreateButton.Click += new System.EventHandler(theCreateButton_Click);
 		}
 		private void InitializeClearButton()
@@ -281,7 +281,7 @@ namespace ZalveRo
 			theClearButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			theClearButton.TabIndex = 6;
 			theClearButton.Text = resourceManager.GetString("theClearButtonText", cultureInfo);
-			this.AABAAAAA222.SetToolTip(this.theClearButton, resourceManager.GetString("theClearButtonTooltip", cultureInfo));
+			this.theToolTip.SetToolTip(this.theClearButton, resourceManager.GetString("theClearButtonTooltip", cultureInfo));
 			theClearButton.Click += new System.EventHandler(theClearButton_Click);
 		}
 		private void InitializeHideZalveRoCheckBox()
@@ -297,7 +297,7 @@ namespace ZalveRo
 			theHideZalveRoCheckBox.TabIndex = 2;
 			theHideZalveRoCheckBox.Text = resourceManager.GetString("theHideZalveRoCheckBoxText", cultureInfo);
 			theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-			this.AABAAAAA222.SetToolTip(this.theHideZalveRoCheckBox, this.resourceManager.GetString("theHideZalveRoCheckBoxToolTip", this.cultureInfo));
+			this.theToolTip.SetToolTip(this.theHideZalveRoCheckBox, this.resourceManager.GetString("theHideZalveRoCheckBoxToolTip", this.cultureInfo));
 		}
 		private void theHideZalveRoCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
@@ -384,7 +384,7 @@ namespace ZalveRo
 			this.theSaveSelectedPortionAsJPEGButton.TabIndex = 7;
 			this.theSaveSelectedPortionAsJPEGButton.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.theSaveSelectedPortionAsJPEGButton.Text = this.resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonText", this.cultureInfo);
-			this.AABAAAAA222.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", cultureInfo));
+			this.theToolTip.SetToolTip(this.theSaveSelectedPortionAsJPEGButton, resourceManager.GetString("theSaveSelectedPortionAsJPEGButtonTooltip", cultureInfo));
 			this.theSaveSelectedPortionAsJPEGButton.Click += new System.EventHandler(this.theSaveSelectedPortionAsJPEGButton_Click);
 		}
 		private void InitializeGenerateNameCheckBox()
@@ -397,7 +397,7 @@ namespace ZalveRo
 			this.theGenerateNameCheckBox.TabIndex = 0;
 			this.theGenerateNameCheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.theGenerateNameCheckBox.Text = resourceManager.GetString("theGenerateNameCheckBoxText", cultureInfo);
-			this.AABAAAAA222.SetToolTip(this.theGenerateNameCheckBox, resourceManager.GetString("theGenerateNameCheckBoxTooltip", cultureInfo));
+			this.theToolTip.SetToolTip(this.theGenerateNameCheckBox, resourceManager.GetString("theGenerateNameCheckBoxTooltip", cultureInfo));
 			this.theGenerateNameCheckBox.CheckStateChanged += new System.EventHandler(this.theGenerateNameCheckBox_CheckStateChanged);
 		}
 		private void theGenerateNameCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -435,7 +435,7 @@ namespace ZalveRo
 			this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theSourceImagePage.TabIndex = 0;
 			this.theSourceImagePage.Text = resourceManager.GetString("theSourceImagePageText", cultureInfo);
-			this.AABAAAAA222.SetToolTip(this.theSourceImagePage, this.resourceManager.GetString("theSourceImagePageTextTooltip", this.cultureInfo));
+			this.theToolTip.SetToolTip(this.theSourceImagePage, this.resourceManager.GetString("theSourceImagePageTextTooltip", this.cultureInfo));
 			this.theSourceImagePage.Controls.Add(this.theVerticalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theHorizontalScrollBar);
 			this.theSourceImagePage.Controls.Add(this.theImageSelector);
@@ -487,7 +487,7 @@ namespace ZalveRo
 			this.theImageSelector.Name = "theImageSelector";
 			this.theImageSelector.Size = new System.Drawing.Size(478, 268);
 			this.theImageSelector.TabIndex = 0;
-			this.AABAAAAA222.SetToolTip(this.theImageSelector, this.resourceManager.GetString("theImageSelectorTooltip", this.cultureInfo));
+			this.theToolTip.SetToolTip(this.theImageSelector, this.resourceManager.GetString("theImageSelectorTooltip", this.cultureInfo));
 			this.theImageSelector.SelectedBitmapEvent += new PictureBoxWithSelector.SelectedBitmap(this.theImageSelector_SelectedBitmap);
 		}
 		private void InitializeCreationImagePage()
@@ -500,7 +500,7 @@ namespace ZalveRo
 			this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
 			this.theCreationImagePage.TabIndex = 1;
 			this.theCreationImagePage.Text = resourceManager.GetString("theCreationImagePageText", cultureInfo);
-			this.AABAAAAA222.SetToolTip(this.theCreationImagePage, this.resourceManager.GetString("theCreationImagePageTextTooltip", this.cultureInfo));
+			this.theToolTip.SetToolTip(this.theCreationImagePage, this.resourceManager.GetString("theCreationImagePageTextTooltip", this.cultureInfo));
 			this.theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
 		}
 		private void InitializeImagePictureBox()
@@ -515,7 +515,7 @@ namespace ZalveRo
 			this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
 			this.theImagePictureBox.TabIndex = 21;
 			this.theImagePictureBox.TabStop = false;
-			this.AABAAAAA222.SetToolTip(this.theImagePictureBox, this.resourceManager.GetString("theImagePictureBoxTooltip", this.cultureInfo));
+			this.theToolTip.SetToolTip(this.theImagePictureBox, this.resourceManager.GetString("theImagePictureBoxTooltip", this.cultureInfo));
 			this.theImagePictureBox.Visible = false;
 			this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
 		}
@@ -535,7 +535,7 @@ namespace ZalveRo
 			this.thePortionGroupBox.TabStop = false;
 			this.thePortionGroupBox.Text = this.resourceManager.GetString("thePortionGroupBoxText", this.cultureInfo);
 			this.thePortionGroupBox.ForeColor = Color.White;
-			this.AABAAAAA222.SetToolTip(this.thePortionGroupBox, this.resourceManager.GetString("thePortionGroupBoxTooltip", this.cultureInfo));
+			this.theToolTip.SetToolTip(this.thePortionGroupBox, this.resourceManager.GetString("thePortionGroupBoxTooltip", this.cultureInfo));
 		}
 		public void wSendTableInstruction(ControlRecord inSendTableInstruction)
 		{
@@ -545,7 +545,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == this.wTopTable, "The image sourcer has received a SendTableInstruction which is for something else.", "");
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.UsageTable:
+				case FillTableType.UsageTable:
 					this.currentRecord.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;
 					break;
 			}

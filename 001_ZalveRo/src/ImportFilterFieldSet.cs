@@ -93,7 +93,7 @@ namespace ZalveRo
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 
-			AAABABBB1511("tImportFilter");
+			SetTableName("tImportFilter");
 		}
 
 		/// <summary> 
@@ -236,8 +236,8 @@ namespace ZalveRo
 			this.Field_Limitations.Size = new System.Drawing.Size(408, 64);
 			this.Field_Limitations.TabIndex = 10;
 			this.Field_Limitations.Tag = "Limitations";
-			this.AABAAAAA222.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
-			this.Field_Limitations.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Limitations_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
+			this.Field_Limitations.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Limitations_UpdateRecord);
 			// 
 			// Field_Comments
 			// 
@@ -248,8 +248,8 @@ namespace ZalveRo
 			this.Field_Comments.Size = new System.Drawing.Size(408, 64);
 			this.Field_Comments.TabIndex = 9;
 			this.Field_Comments.Tag = "Comments";
-			this.AABAAAAA222.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
-			this.Field_Comments.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Comments_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
+			this.Field_Comments.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Comments_UpdateRecord);
 			// 
 			// Field_Category
 			// 
@@ -260,8 +260,8 @@ namespace ZalveRo
 			this.Field_Category.Size = new System.Drawing.Size(408, 64);
 			this.Field_Category.TabIndex = 8;
 			this.Field_Category.Tag = "Category";
-			this.AABAAAAA222.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
-			this.Field_Category.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Category_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
+			this.Field_Category.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Category_UpdateRecord);
 			// 
 			// Field_BasedUpon
 			// 
@@ -272,8 +272,8 @@ namespace ZalveRo
 			this.Field_BasedUpon.Size = new System.Drawing.Size(408, 64);
 			this.Field_BasedUpon.TabIndex = 7;
 			this.Field_BasedUpon.Tag = "Based Upon";
-			this.AABAAAAA222.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
-			this.Field_BasedUpon.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BasedUpon_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
+			this.Field_BasedUpon.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BasedUpon_UpdateRecord);
 			// 
 			// theContinuationLinesPage
 			// 
@@ -295,7 +295,7 @@ namespace ZalveRo
 			this.Field_ContinuationLines_IndentedSpaceCount.Size = new System.Drawing.Size(216, 56);
 			this.Field_ContinuationLines_IndentedSpaceCount.TabIndex = 4;
 			this.Field_ContinuationLines_IndentedSpaceCount.Tag = "Indented this number of spaces";
-			this.Field_ContinuationLines_IndentedSpaceCount.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ContinuationLines_IndentedSpaceCount_UpdateRecord);
+			this.Field_ContinuationLines_IndentedSpaceCount.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ContinuationLines_IndentedSpaceCount_UpdateRecord);
 			// 
 			// Field_ContinuationLines_SmartIndentIdentification
 			// 
@@ -305,8 +305,8 @@ namespace ZalveRo
 			this.Field_ContinuationLines_SmartIndentIdentification.Size = new System.Drawing.Size(200, 48);
 			this.Field_ContinuationLines_SmartIndentIdentification.TabIndex = 3;
 			this.Field_ContinuationLines_SmartIndentIdentification.Tag = "Smart Indent Identification";
-			this.Field_ContinuationLines_SmartIndentIdentification.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_SmartIndentIdentification_UpdateRecord);
-			this.Field_ContinuationLines_SmartIndentIdentification.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ContinuationLines_SmartIndentIdentification_ChangedValue);
+			this.Field_ContinuationLines_SmartIndentIdentification.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ContinuationLines_SmartIndentIdentification_UpdateRecord);
+			this.Field_ContinuationLines_SmartIndentIdentification.ChangedValue += new Field.FieldChangedValueDelegate(Field_ContinuationLines_SmartIndentIdentification_ChangedValue);
 			// 
 			// Field_ContinuationLines_ContinuationMustBeIndented
 			// 
@@ -316,8 +316,8 @@ namespace ZalveRo
 			this.Field_ContinuationLines_ContinuationMustBeIndented.Size = new System.Drawing.Size(384, 24);
 			this.Field_ContinuationLines_ContinuationMustBeIndented.TabIndex = 2;
 			this.Field_ContinuationLines_ContinuationMustBeIndented.Tag = "Continuation Lines must be indented";
-			this.Field_ContinuationLines_ContinuationMustBeIndented.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord);
-			this.Field_ContinuationLines_ContinuationMustBeIndented.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ContinuationLines_ContinuationMustBeIndented_ChangedValue);
+			this.Field_ContinuationLines_ContinuationMustBeIndented.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord);
+			this.Field_ContinuationLines_ContinuationMustBeIndented.ChangedValue += new Field.FieldChangedValueDelegate(Field_ContinuationLines_ContinuationMustBeIndented_ChangedValue);
 			// 
 			// Field_ContinuationLines_IgnoreIndents
 			// 
@@ -327,9 +327,9 @@ namespace ZalveRo
 			this.Field_ContinuationLines_IgnoreIndents.Size = new System.Drawing.Size(384, 24);
 			this.Field_ContinuationLines_IgnoreIndents.TabIndex = 1;
 			this.Field_ContinuationLines_IgnoreIndents.Tag = "Ignore Indents";
-			this.AABAAAAA222.SetToolTip(this.Field_ContinuationLines_IgnoreIndents, "Untagged lines are always a continuation of preceding");
-			this.Field_ContinuationLines_IgnoreIndents.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContinuationLines_IgnoreIndents_UpdateRecord);
-			this.Field_ContinuationLines_IgnoreIndents.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ContinuationLines_IgnoreIndents_ChangedValue);
+			this.theToolTip.SetToolTip(this.Field_ContinuationLines_IgnoreIndents, "Untagged lines are always a continuation of preceding");
+			this.Field_ContinuationLines_IgnoreIndents.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ContinuationLines_IgnoreIndents_UpdateRecord);
+			this.Field_ContinuationLines_IgnoreIndents.ChangedValue += new Field.FieldChangedValueDelegate(Field_ContinuationLines_IgnoreIndents_ChangedValue);
 			// 
 			// theDefaultReferenceTypePage
 			// 
@@ -354,8 +354,8 @@ namespace ZalveRo
 			this.Field_DefaultReferenceTypeItemID.Size = new System.Drawing.Size(392, 48);
 			this.Field_DefaultReferenceTypeItemID.TabIndex = 0;
 			this.Field_DefaultReferenceTypeItemID.Tag = "Default Reference Type";
-			this.AABAAAAA222.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
-			this.Field_DefaultReferenceTypeItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
+			this.Field_DefaultReferenceTypeItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_DatabaseIdentificationTag
 			// 
@@ -366,7 +366,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_DatabaseIdentificationTag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_DatabaseIdentificationTag.TabIndex = 5;
 			this.Field_DefaultReferenceType_DatabaseIdentificationTag.Tag = "Database Id. Tag";
-			this.Field_DefaultReferenceType_DatabaseIdentificationTag.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_DatabaseIdentificationTag_UpdateRecord);
+			this.Field_DefaultReferenceType_DatabaseIdentificationTag.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultReferenceType_DatabaseIdentificationTag_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_DatabaseIdentificationText
 			// 
@@ -377,7 +377,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_DatabaseIdentificationText.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_DatabaseIdentificationText.TabIndex = 6;
 			this.Field_DefaultReferenceType_DatabaseIdentificationText.Tag = "Database Id. Text";
-			this.Field_DefaultReferenceType_DatabaseIdentificationText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_DatabaseIdentificationText_UpdateRecord);
+			this.Field_DefaultReferenceType_DatabaseIdentificationText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultReferenceType_DatabaseIdentificationText_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_VendorIdentificationTag
 			// 
@@ -388,7 +388,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_VendorIdentificationTag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_VendorIdentificationTag.TabIndex = 2;
 			this.Field_DefaultReferenceType_VendorIdentificationTag.Tag = "Vendor Id. Tag";
-			this.Field_DefaultReferenceType_VendorIdentificationTag.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_VendorIdentificationTag_UpdateRecord);
+			this.Field_DefaultReferenceType_VendorIdentificationTag.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultReferenceType_VendorIdentificationTag_UpdateRecord);
 			// 
 			// Field_DefaultReferenceType_VendorIdentificationText
 			// 
@@ -399,7 +399,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceType_VendorIdentificationText.Size = new System.Drawing.Size(360, 31);
 			this.Field_DefaultReferenceType_VendorIdentificationText.TabIndex = 3;
 			this.Field_DefaultReferenceType_VendorIdentificationText.Tag = "Vendor Id. Text";
-			this.Field_DefaultReferenceType_VendorIdentificationText.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultReferenceType_VendorIdentificationText_UpdateRecord);
+			this.Field_DefaultReferenceType_VendorIdentificationText.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultReferenceType_VendorIdentificationText_UpdateRecord);
 			// 
 			// theVendorIdentificationGroupBox
 			// 
@@ -410,7 +410,7 @@ namespace ZalveRo
 			this.theVendorIdentificationGroupBox.TabIndex = 1;
 			this.theVendorIdentificationGroupBox.TabStop = false;
 			this.theVendorIdentificationGroupBox.Text = "Vendor Identification";
-			this.AABAAAAA222.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
+			this.theToolTip.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
 			// 
 			// theDatabaseIdentificationGroupBox
 			// 
@@ -448,8 +448,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordStartsWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RecordLayout_EachRecordStartsWithString.TabIndex = 6;
 			this.Field_RecordLayout_EachRecordStartsWithString.Tag = "[<";
-			this.AABAAAAA222.SetToolTip(this.Field_RecordLayout_EachRecordStartsWithString, "Use # for a numeric value");
-			this.Field_RecordLayout_EachRecordStartsWithString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_EachRecordStartsWithString_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_RecordLayout_EachRecordStartsWithString, "Use # for a numeric value");
+			this.Field_RecordLayout_EachRecordStartsWithString.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RecordLayout_EachRecordStartsWithString_UpdateRecord);
 			// 
 			// Field_RecordLayout_EachRecordEndsWithString
 			// 
@@ -460,8 +460,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordEndsWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RecordLayout_EachRecordEndsWithString.TabIndex = 8;
 			this.Field_RecordLayout_EachRecordEndsWithString.Tag = ">]";
-			this.AABAAAAA222.SetToolTip(this.Field_RecordLayout_EachRecordEndsWithString, "Use this for the Separator between Editors");
-			this.Field_RecordLayout_EachRecordEndsWithString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_EachRecordEndsWithString_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_RecordLayout_EachRecordEndsWithString, "Use this for the Separator between Editors");
+			this.Field_RecordLayout_EachRecordEndsWithString.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RecordLayout_EachRecordEndsWithString_UpdateRecord);
 			// 
 			// Field_RecordLayout_LastTagString
 			// 
@@ -472,7 +472,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_LastTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_LastTagString.TabIndex = 4;
 			this.Field_RecordLayout_LastTagString.Tag = "and/or Last Tag";
-			this.Field_RecordLayout_LastTagString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_LastTagString_UpdateRecord);
+			this.Field_RecordLayout_LastTagString.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RecordLayout_LastTagString_UpdateRecord);
 			// 
 			// Field_RecordLayout_FirstTagString
 			// 
@@ -483,7 +483,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_FirstTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_FirstTagString.TabIndex = 3;
 			this.Field_RecordLayout_FirstTagString.Tag = "First Tag";
-			this.Field_RecordLayout_FirstTagString.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RecordLayout_FirstTagString_UpdateRecord);
+			this.Field_RecordLayout_FirstTagString.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RecordLayout_FirstTagString_UpdateRecord);
 			// 
 			// Field_RecordLayout_EachRecordStartsWith
 			// 
@@ -492,8 +492,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordStartsWith.Size = new System.Drawing.Size(112, 32);
 			this.Field_RecordLayout_EachRecordStartsWith.TabIndex = 5;
 			this.Field_RecordLayout_EachRecordStartsWith.Tag = "Each Record Starts with";
-			this.Field_RecordLayout_EachRecordStartsWith.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_EachRecordStartsWith_UpdateRecord);
-			this.Field_RecordLayout_EachRecordStartsWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordStartsWith_ChangedValue);
+			this.Field_RecordLayout_EachRecordStartsWith.UpdateRecord += new Field.UpdateRecordEventHandler(Field_RecordLayout_EachRecordStartsWith_UpdateRecord);
+			this.Field_RecordLayout_EachRecordStartsWith.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordStartsWith_ChangedValue);
 			// 
 			// Field_RecordLayout_EachRecordEndsWith
 			// 
@@ -502,8 +502,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_EachRecordEndsWith.Size = new System.Drawing.Size(112, 40);
 			this.Field_RecordLayout_EachRecordEndsWith.TabIndex = 7;
 			this.Field_RecordLayout_EachRecordEndsWith.Tag = "Each Record ends with";
-			this.Field_RecordLayout_EachRecordEndsWith.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_EachRecordEndsWith_UpdateRecord);
-			this.Field_RecordLayout_EachRecordEndsWith.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordEndsWith_ChangedValue);
+			this.Field_RecordLayout_EachRecordEndsWith.UpdateRecord += new Field.UpdateRecordEventHandler(Field_RecordLayout_EachRecordEndsWith_UpdateRecord);
+			this.Field_RecordLayout_EachRecordEndsWith.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_EachRecordEndsWith_ChangedValue);
 			// 
 			// Field_RecordLayout_UsesTags
 			// 
@@ -512,8 +512,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_UsesTags.Size = new System.Drawing.Size(112, 16);
 			this.Field_RecordLayout_UsesTags.TabIndex = 2;
 			this.Field_RecordLayout_UsesTags.Tag = "First Tag";
-			this.Field_RecordLayout_UsesTags.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_UsesTags_UpdateRecord);
-			this.Field_RecordLayout_UsesTags.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_UsesTags_ChangedValue);
+			this.Field_RecordLayout_UsesTags.UpdateRecord += new Field.UpdateRecordEventHandler(Field_RecordLayout_UsesTags_UpdateRecord);
+			this.Field_RecordLayout_UsesTags.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_UsesTags_ChangedValue);
 			// 
 			// Field_RecordLayout_BlankLineSeparatesRecords
 			// 
@@ -522,8 +522,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_BlankLineSeparatesRecords.Size = new System.Drawing.Size(224, 16);
 			this.Field_RecordLayout_BlankLineSeparatesRecords.TabIndex = 1;
 			this.Field_RecordLayout_BlankLineSeparatesRecords.Tag = "Blank line separates records";
-			this.AABAAAAA222.SetToolTip(this.Field_RecordLayout_BlankLineSeparatesRecords, "Does a blank line separate the records?");
-			this.Field_RecordLayout_BlankLineSeparatesRecords.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_BlankLineSeparatesRecords_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_RecordLayout_BlankLineSeparatesRecords, "Does a blank line separate the records?");
+			this.Field_RecordLayout_BlankLineSeparatesRecords.UpdateRecord += new Field.UpdateRecordEventHandler(Field_RecordLayout_BlankLineSeparatesRecords_UpdateRecord);
 			// 
 			// Field_RecordLayout_SmartRecordIdentification
 			// 
@@ -532,8 +532,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_SmartRecordIdentification.Size = new System.Drawing.Size(224, 16);
 			this.Field_RecordLayout_SmartRecordIdentification.TabIndex = 0;
 			this.Field_RecordLayout_SmartRecordIdentification.Tag = "Smart Record Identification";
-			this.Field_RecordLayout_SmartRecordIdentification.ABBAABBB3223 += new Field.ABBAABAA3226(Field_RecordLayout_SmartRecordIdentification_UpdateRecord);
-			this.Field_RecordLayout_SmartRecordIdentification.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_RecordLayout_SmartRecordIdentification_ChangedValue);
+			this.Field_RecordLayout_SmartRecordIdentification.UpdateRecord += new Field.UpdateRecordEventHandler(Field_RecordLayout_SmartRecordIdentification_UpdateRecord);
+			this.Field_RecordLayout_SmartRecordIdentification.ChangedValue += new Field.FieldChangedValueDelegate(Field_RecordLayout_SmartRecordIdentification_ChangedValue);
 			// 
 			// theEditorParsingPage
 			// 
@@ -561,8 +561,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.Size = new System.Drawing.Size(376, 32);
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.TabIndex = 32;
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.Tag = "If Other Value";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue
 			// 
@@ -573,8 +573,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.TabIndex = 31;
 			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.Tag = "If Other Value";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Editors");
-			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Editors");
+			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID
 			// 
@@ -584,8 +584,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.TabIndex = 30;
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.Tag = "Import Into";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID, "Import into which field?");
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID, "Import into which field?");
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames
 			// 
@@ -595,9 +595,9 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.Size = new System.Drawing.Size(392, 40);
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.TabIndex = 29;
 			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.Tag = "Separators Between Last & First Names";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord);
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_ChangedValue);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord);
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_NameSeparatorsBetween
 			// 
@@ -607,9 +607,9 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.Size = new System.Drawing.Size(392, 40);
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.TabIndex = 28;
 			this.Field_ParsingOfEditor_NameSeparatorsBetween.Tag = "Separators Between Editors";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetween, "How are the Editors separated?");
-			this.Field_ParsingOfEditor_NameSeparatorsBetween.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord);
-			this.Field_ParsingOfEditor_NameSeparatorsBetween.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_NameSeparatorsBetween, "How are the Editors separated?");
+			this.Field_ParsingOfEditor_NameSeparatorsBetween.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord);
+			this.Field_ParsingOfEditor_NameSeparatorsBetween.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard
 			// 
@@ -618,9 +618,9 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.Size = new System.Drawing.Size(112, 16);
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.TabIndex = 27;
 			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.Tag = "Discard";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard, "Discard Parenthetical Data in Editor Field?");
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord);
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_ChangedValue);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard, "Discard Parenthetical Data in Editor Field?");
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord);
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_ChangedValue);
 			// 
 			// Field_ParsingOfEditor_InterpretFirstNamesAs
 			// 
@@ -630,8 +630,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_InterpretFirstNamesAs.Size = new System.Drawing.Size(392, 40);
 			this.Field_ParsingOfEditor_InterpretFirstNamesAs.TabIndex = 26;
 			this.Field_ParsingOfEditor_InterpretFirstNamesAs.Tag = "Interpret First Name as";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
-			this.Field_ParsingOfEditor_InterpretFirstNamesAs.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_InterpretFirstNamesAs_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
+			this.Field_ParsingOfEditor_InterpretFirstNamesAs.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfEditor_InterpretFirstNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameOrder
 			// 
@@ -641,8 +641,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfEditor_NameOrder.TabIndex = 25;
 			this.Field_ParsingOfEditor_NameOrder.Tag = "Name Order";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
-			this.Field_ParsingOfEditor_NameOrder.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
+			this.Field_ParsingOfEditor_NameOrder.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
 			// 
 			// theEditorGroupBox
 			// 
@@ -680,8 +680,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.TabIndex = 23;
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.Tag = "If Other Value";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, "Use this for the Separator between Last and First");
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue
 			// 
@@ -692,8 +692,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.TabIndex = 22;
 			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.Tag = "If Other Value";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Authors");
-			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue, "Use this for the Separator between Authors");
+			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID
 			// 
@@ -703,8 +703,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.TabIndex = 21;
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.Tag = "Import Into";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID, "Import into which field?");
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID, "Import into which field?");
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames
 			// 
@@ -714,9 +714,9 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.Size = new System.Drawing.Size(392, 48);
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.TabIndex = 20;
 			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.Tag = "Separators Between Last & First Names";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord);
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_ChangedValue);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames, "How are the Last and First Names separated?");
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord);
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_NameSeparatorsBetween
 			// 
@@ -726,9 +726,9 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.Size = new System.Drawing.Size(392, 32);
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.TabIndex = 18;
 			this.Field_ParsingOfAuthor_NameSeparatorsBetween.Tag = "Separators Between Authors";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetween, "How are the Authors separated?");
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord);
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsBetween_ChangedValue);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_NameSeparatorsBetween, "How are the Authors separated?");
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord);
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_NameSeparatorsBetween_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard
 			// 
@@ -737,9 +737,9 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.Size = new System.Drawing.Size(112, 16);
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.TabIndex = 17;
 			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.Tag = "Discard";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard, "Discard Parenthetical Data in Author Field?");
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord);
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_ChangedValue);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard, "Discard Parenthetical Data in Author Field?");
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord);
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_ChangedValue);
 			// 
 			// Field_ParsingOfAuthor_InterpretFirstNamesAs
 			// 
@@ -749,8 +749,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.Size = new System.Drawing.Size(392, 48);
 			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.TabIndex = 16;
 			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.Tag = "Interpret First Name as";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
-			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_InterpretFirstNamesAs_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_InterpretFirstNamesAs, "How should the First Name be interpreted?");
+			this.Field_ParsingOfAuthor_InterpretFirstNamesAs.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfAuthor_InterpretFirstNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameOrder
 			// 
@@ -760,8 +760,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfAuthor_NameOrder.TabIndex = 14;
 			this.Field_ParsingOfAuthor_NameOrder.Tag = "Name Order";
-			this.AABAAAAA222.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
-			this.Field_ParsingOfAuthor_NameOrder.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
+			this.Field_ParsingOfAuthor_NameOrder.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
 			// 
 			// theAuthorEditorGroupBox
 			// 
@@ -804,8 +804,8 @@ namespace ZalveRo
 			this.Field_ParsingOfSource_UseSmartParsing.Size = new System.Drawing.Size(360, 42);
 			this.Field_ParsingOfSource_UseSmartParsing.TabIndex = 18;
 			this.Field_ParsingOfSource_UseSmartParsing.Tag = "Use Smart Parsing";
-			this.Field_ParsingOfSource_UseSmartParsing.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfSource_UseSmartParsing_UpdateRecord);
-			this.Field_ParsingOfSource_UseSmartParsing.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_ParsingOfSource_UseSmartParsing_ChangedValue);
+			this.Field_ParsingOfSource_UseSmartParsing.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfSource_UseSmartParsing_UpdateRecord);
+			this.Field_ParsingOfSource_UseSmartParsing.ChangedValue += new Field.FieldChangedValueDelegate(Field_ParsingOfSource_UseSmartParsing_ChangedValue);
 			// 
 			// Field_ParsingOfSource_ImportSourceIntoItemID
 			// 
@@ -815,7 +815,7 @@ namespace ZalveRo
 			this.Field_ParsingOfSource_ImportSourceIntoItemID.Size = new System.Drawing.Size(368, 40);
 			this.Field_ParsingOfSource_ImportSourceIntoItemID.TabIndex = 16;
 			this.Field_ParsingOfSource_ImportSourceIntoItemID.Tag = "Or...Import source into";
-			this.Field_ParsingOfSource_ImportSourceIntoItemID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfSource_ImportSourceIntoItemID_UpdateRecord);
+			this.Field_ParsingOfSource_ImportSourceIntoItemID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfSource_ImportSourceIntoItemID_UpdateRecord);
 			// 
 			// Field_ParsingOfSource_JournalArticleSourceTag
 			// 
@@ -825,7 +825,7 @@ namespace ZalveRo
 			this.Field_ParsingOfSource_JournalArticleSourceTag.Size = new System.Drawing.Size(392, 56);
 			this.Field_ParsingOfSource_JournalArticleSourceTag.TabIndex = 15;
 			this.Field_ParsingOfSource_JournalArticleSourceTag.Tag = "Journal Article Source Tag";
-			this.Field_ParsingOfSource_JournalArticleSourceTag.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ParsingOfSource_JournalArticleSourceTag_UpdateRecord);
+			this.Field_ParsingOfSource_JournalArticleSourceTag.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ParsingOfSource_JournalArticleSourceTag_UpdateRecord);
 			// 
 			// theMARCRecordsPage
 			// 
@@ -849,8 +849,8 @@ namespace ZalveRo
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.Size = new System.Drawing.Size(376, 16);
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.TabIndex = 21;
 			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.Tag = "Process data file as a MARC Record";
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ABBAABBB3223 += new Field.ABBAABAA3226(Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord);
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ABBAABBA3224 += new Field.FieldChangedValueDelegate(Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue);
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.UpdateRecord += new Field.UpdateRecordEventHandler(Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord);
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord.ChangedValue += new Field.FieldChangedValueDelegate(Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue);
 			// 
 			// Field_MARCRecord_Import001TagsAsAccessionNumbers
 			// 
@@ -860,7 +860,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.Size = new System.Drawing.Size(328, 16);
 			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.TabIndex = 20;
 			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.Tag = "Import \"001\" tag as Accession Numbers";
-			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.ABBAABBB3223 += new Field.ABBAABAA3226(Field_MARCRecord_Import001TagsAsAccessionNumbers_UpdateRecord);
+			this.Field_MARCRecord_Import001TagsAsAccessionNumbers.UpdateRecord += new Field.UpdateRecordEventHandler(Field_MARCRecord_Import001TagsAsAccessionNumbers_UpdateRecord);
 			// 
 			// Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator
 			// 
@@ -870,8 +870,8 @@ namespace ZalveRo
 			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.TabIndex = 18;
 			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.Tag = "First character is field designator";
-			this.AABAAAAA222.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator, "For example:");
-			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator, "For example:");
+			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator_UpdateRecord);
 			// 
 			// Field_MARCRecord_DataStartsInColumn
 			// 
@@ -882,7 +882,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_DataStartsInColumn.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCRecord_DataStartsInColumn.TabIndex = 9;
 			this.Field_MARCRecord_DataStartsInColumn.Tag = "Data Starts in Column";
-			this.Field_MARCRecord_DataStartsInColumn.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
+			this.Field_MARCRecord_DataStartsInColumn.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
 			// 
 			// Field_MARCRecord_MARCSubfieldDelimeter
 			// 
@@ -893,7 +893,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_MARCSubfieldDelimeter.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCRecord_MARCSubfieldDelimeter.TabIndex = 8;
 			this.Field_MARCRecord_MARCSubfieldDelimeter.Tag = "MARC subfield delimiter";
-			this.Field_MARCRecord_MARCSubfieldDelimeter.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MARCRecord_MARCSubfieldDelimeter_UpdateRecord);
+			this.Field_MARCRecord_MARCSubfieldDelimeter.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MARCRecord_MARCSubfieldDelimeter_UpdateRecord);
 			// 
 			// theMARCGroupBox
 			// 
@@ -914,8 +914,8 @@ namespace ZalveRo
 			this.Field_MARCRecord_FirstField_FirstCharacterisData.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCRecord_FirstField_FirstCharacterisData.TabIndex = 19;
 			this.Field_MARCRecord_FirstField_FirstCharacterisData.Tag = "First Character is Data";
-			this.AABAAAAA222.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisData, "For example: ");
-			this.Field_MARCRecord_FirstField_FirstCharacterisData.ABBAABBB3223 += new Field.ABBAABAA3226(Field_MARCRecord_FirstField_FirstCharacterisData_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_MARCRecord_FirstField_FirstCharacterisData, "For example: ");
+			this.Field_MARCRecord_FirstField_FirstCharacterisData.UpdateRecord += new Field.UpdateRecordEventHandler(Field_MARCRecord_FirstField_FirstCharacterisData_UpdateRecord);
 			// 
 			// theFieldEditingPage
 			// 
@@ -958,25 +958,25 @@ namespace ZalveRo
 			// is ignored after its timestamp has been recorded.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.MyColumnInformation:
+				case FillTableType.MyColumnInformation:
 					this.currentRecord.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
 					break;
-				case BABBBAAA4166.ImportFilter:
+				case FillTableType.ImportFilter:
 					this.currentRecord.AABBBAAA5574 = inSendTableInstruction.AABBBAAA5574;
 					break;
-				case BABBBAAA4166.DataTypes:
+				case FillTableType.DataTypes:
 					this.currentRecord.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
 					break;
-				case BABBBAAA4166.UserPreferences:
+				case FillTableType.UserPreferences:
 					this.currentRecord.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
 					break;
-				case BABBBAAA4166.DeleteRow:
+				case FillTableType.DeleteRow:
 					this.currentRecord.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
 					break;
-				case BABBBAAA4166.ABBAABAB4249:
+				case FillTableType.ABBAABAB4249:
 					this.currentRecord.theLookupTable20 = inSendTableInstruction.theLookupTable20;
 					break;
-				case BABBBAAA4166.ABBAAAAA4254:
+				case FillTableType.ABBAAAAA4254:
 					this.currentRecord.theLookupTable25 = inSendTableInstruction.theLookupTable25;
 					break;
 			}
@@ -997,47 +997,47 @@ namespace ZalveRo
 			// value is loaded into it.
 			Field_MARCRecord_DataStartsInColumn.SetRange(0, 255);
 			
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAABAB4249, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, FillTableType.ABBAABAB4249, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameOrder.AAAABBAB5873(currentRecord.theLookupTable20);
-			Field_ParsingOfEditor_NameOrder.AAAABBAB5873(currentRecord.theLookupTable20);
+			Field_ParsingOfAuthor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable20);
+			Field_ParsingOfEditor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable20);
 
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DataTypes, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, FillTableType.DataTypes, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_InterpretFirstNamesAs.AAAABBAB5873(currentRecord.DataTypeParametersDataTable);
-			Field_ParsingOfEditor_InterpretFirstNamesAs.AAAABBAB5873(currentRecord.DataTypeParametersDataTable);
+			Field_ParsingOfAuthor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.DataTypeParametersDataTable);
+			Field_ParsingOfEditor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.DataTypeParametersDataTable);
 
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.UserPreferences, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, FillTableType.UserPreferences, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameSeparatorsBetween.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
-			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsBetween.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.AAAABBAB5873(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
 
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.MyColumnInformation, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, FillTableType.MyColumnInformation, "", 0, new EventArgs());
 
-			Field_ParsingOfSource_ImportSourceIntoItemID.AAAABBAB5873(this.currentRecord.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
 			// The "import into" combos require a selection and open the shared browser picker. The
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfSource_ImportSourceIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAAABBAB5873(this.currentRecord.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAAABBAB5873(this.currentRecord.MyColumnInformationDataTable);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
 
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAAAAA4254, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, FillTableType.ABBAAAAA4254, "", 0, new EventArgs());
 
-			Field_DefaultReferenceTypeItemID.AAAABBAB5873(this.currentRecord.theLookupTable25);
+			Field_DefaultReferenceTypeItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.theLookupTable25);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
-			Field_DefaultReferenceTypeItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_DefaultReferenceTypeItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
 			// The DeleteRow table is requested last. Nothing in this method reads it afterwards.
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DeleteRow, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, FillTableType.DeleteRow, "", 0, new EventArgs());
 
 		}
 
@@ -1052,10 +1052,10 @@ namespace ZalveRo
 
 			// The key and filter string are stored on the instance before the fill, so later
 			// record updates through the base class can refer to them.
-			AAABBAAB1509 = inItemID;
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			CurrentItemID = inItemID;
+			FilterClause = "ItemID = " + CurrentItemID;
 
-			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ImportFilter, AAABBAAA1510, AAABBAAB1509, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, FillTableType.ImportFilter, FilterClause, CurrentItemID, new EventArgs());
 			// Filtering on "ItemID = n" is expected to return exactly one import filter row. The
 			// loop below still runs once per row, so zero rows leaves every field untouched, and
 			// several rows leave the fields showing whichever row comes last.
@@ -1250,32 +1250,32 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_BasedUpon_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "BasedUpon", inMessage, false, false, e);
+			UpdateField(sender, "BasedUpon", inMessage, false, false, e);
 		}
 
 		private void Field_Category_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "Category", inMessage, false, false, e);
+			UpdateField(sender, "Category", inMessage, false, false, e);
 		}
 
 		private void Field_Comments_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "Comments", inMessage, false, false, e);
+			UpdateField(sender, "Comments", inMessage, false, false, e);
 		}
 
 		private void Field_Limitations_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "Limitations", inMessage, false, false, e);
+			UpdateField(sender, "Limitations", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfAuthor_NameOrder", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_NameOrder", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_InterpretFirstNamesAs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfAuthor_InterpretFirstNamesAs", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_InterpretFirstNamesAs", inMessage, false, false, e);
 		}
 
 		/// <summary>
@@ -1285,33 +1285,33 @@ namespace ZalveRo
 		private void Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
 			MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue, inMessage);
-			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsBetween", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsBetween", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
 			MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, inMessage);
-			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID", inMessage, false, false, e);
 		}
 
 		private void theTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1330,12 +1330,12 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_NameOrder", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_NameOrder", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_InterpretFirstNamesAs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_InterpretFirstNamesAs", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_InterpretFirstNamesAs", inMessage, false, false, e);
 		}
 
 		/// <summary>
@@ -1344,17 +1344,17 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsBetween", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_NameSeparatorsBetween", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1369,17 +1369,17 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldDiscard", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldDiscard", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1389,32 +1389,32 @@ namespace ZalveRo
 
 		private void Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "MARCRecord_ProcessDataFileAsMARCRecord", inMessage, false, false, e);
+			UpdateField(sender, "MARCRecord_ProcessDataFileAsMARCRecord", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_MARCSubfieldDelimeter_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "MARCRecord_MARCSubfieldDelimeter", inMessage, false, false, e);
+			UpdateField(sender, "MARCRecord_MARCSubfieldDelimeter", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_DataStartsInColumn_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "MARCRecord_DataStartsInColumn", inMessage, false, false, e);
+			UpdateField(sender, "MARCRecord_DataStartsInColumn", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_Import001TagsAsAccessionNumbers_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "MARCRecord_Import001TagsAsAccessionNumbers", inMessage, false, false, e);
+			UpdateField(sender, "MARCRecord_Import001TagsAsAccessionNumbers", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_FirstField_FirstCharacterisData_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "MARCRecord_FirstField_FirstCharacterisData", inMessage, false, false, e);
+			UpdateField(sender, "MARCRecord_FirstField_FirstCharacterisData", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "MARCRecord_FirstField_FirstCharacterisFieldDesignator", inMessage, false, false, e);
+			UpdateField(sender, "MARCRecord_FirstField_FirstCharacterisFieldDesignator", inMessage, false, false, e);
 		}
 
 		private void theSourceParsingGroupBox_Enter(object sender, System.EventArgs e)
@@ -1423,17 +1423,17 @@ namespace ZalveRo
 
 		private void Field_ParsingOfSource_JournalArticleSourceTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfSource_JournalArticleSourceTag", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfSource_JournalArticleSourceTag", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_ImportSourceIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfSource_ImportSourceIntoItemID", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfSource_ImportSourceIntoItemID", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_UseSmartParsing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ParsingOfSource_UseSmartParsing", inMessage, false, false, e);
+			UpdateField(sender, "ParsingOfSource_UseSmartParsing", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_UseSmartParsing_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1453,22 +1453,22 @@ namespace ZalveRo
 
 		private void Field_ContinuationLines_IgnoreIndents_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ContinuationLines_IgnoreIndents", inMessage, false, false, e);
+			UpdateField(sender, "ContinuationLines_IgnoreIndents", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ContinuationLines_ContinuationMustBeIndented", inMessage, false, false, e);
+			UpdateField(sender, "ContinuationLines_ContinuationMustBeIndented", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_SmartIndentIdentification_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ContinuationLines_SmartIndentIdentification", inMessage, false, false, e);
+			UpdateField(sender, "ContinuationLines_SmartIndentIdentification", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_IndentedSpaceCount_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ContinuationLines_IndentedSpaceCount", inMessage, false, false, e);
+			UpdateField(sender, "ContinuationLines_IndentedSpaceCount", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_IgnoreIndents_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1486,47 +1486,47 @@ namespace ZalveRo
 
 		private void Field_RecordLayout_SmartRecordIdentification_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_SmartRecordIdentification", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_SmartRecordIdentification", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_BlankLineSeparatesRecords_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_BlankLineSeparatesRecords", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_BlankLineSeparatesRecords", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_UsesTags_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_UsesTags", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_UsesTags", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_FirstTagString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_FirstTagString", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_FirstTagString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_LastTagString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_LastTagString", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_LastTagString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordStartsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_EachRecordStartsWith", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_EachRecordStartsWith", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordEndsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_EachRecordEndsWith", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_EachRecordEndsWith", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordStartsWithString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_EachRecordStartsWithString", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_EachRecordStartsWithString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordEndsWithString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "RecordLayout_EachRecordEndsWithString", inMessage, false, false, e);
+			UpdateField(sender, "RecordLayout_EachRecordEndsWithString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_SmartRecordIdentification_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1553,27 +1553,27 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_DefaultReferenceTypeItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "DefaultReferenceTypeItemID", inMessage, false, false, e);
+			UpdateField(sender, "DefaultReferenceTypeItemID", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_VendorIdentificationTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "DefaultReferenceType_VendorIdentificationTag", inMessage, false, false, e);
+			UpdateField(sender, "DefaultReferenceType_VendorIdentificationTag", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_VendorIdentificationText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "DefaultReferenceType_VendorIdentificationText", inMessage, false, false, e);
+			UpdateField(sender, "DefaultReferenceType_VendorIdentificationText", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_DatabaseIdentificationTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "DefaultReferenceType_DatabaseIdentificationTag", inMessage, false, false, e);
+			UpdateField(sender, "DefaultReferenceType_DatabaseIdentificationTag", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_DatabaseIdentificationText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "DefaultReferenceType_DatabaseIdentificationText", inMessage, false, false, e);
+			UpdateField(sender, "DefaultReferenceType_DatabaseIdentificationText", inMessage, false, false, e);
 		}
 	}
 }

@@ -152,11 +152,11 @@ namespace ZalveRo
             theMSNToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMSNThis", cultureInfo);
             theYahooToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionYahooThis", cultureInfo);
             
-            theSelectedTextToListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+            theSelectedTextToListerToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
             theSelectedTextToListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
-            theSelectedTextToLoaderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+            theSelectedTextToLoaderToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
             theSelectedTextToLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
-            theSelectedTextToSheetStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+            theSelectedTextToSheetStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
             theSelectedTextToSheetStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 
@@ -216,11 +216,11 @@ namespace ZalveRo
             }
 
 
-            theHomeToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
-            theForwardToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
-            theBackToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
-            theRefreshToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
-            theStopToolStripButton.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
+            theHomeToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
+            theForwardToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
+            theBackToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
+            theRefreshToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
+            theStopToolStripButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
 
             theHomeToolStripButton.ImageTransparentColor = System.Drawing.Color.White;
             theForwardToolStripButton.ImageTransparentColor = System.Drawing.Color.White;

@@ -274,7 +274,7 @@ namespace ZalveRo
 
 			// This runs after every child exists. Common_ShowHideFieldSets with NotSet hides all
 			// kind-specific panels, so nothing extra shows before the first Load.
-			AAABABBB1511("tItem");
+			SetTableName("tItem");
 			Common_ShowHideFieldSets(ShapeKind.NotSet);
 
 			this.ResumeLayout(false);
@@ -348,8 +348,8 @@ namespace ZalveRo
 			Field_Name.Size = new System.Drawing.Size(IintItemFieldSetWidth, 82);
 			Field_Name.TabIndex = 0;
 			Field_Name.Tag = "Name";
-			AABAAAAA222.SetToolTip(Field_Name, "Name for the item");
-			Field_Name.ABBAABBB3223 += new Field.ABBAABAA3226(Field_Name_UpdateRecord);
+			theToolTip.SetToolTip(Field_Name, "Name for the item");
+			Field_Name.UpdateRecord += new Field.UpdateRecordEventHandler(Field_Name_UpdateRecord);
 			Field_Name.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			Controls.Add(Field_Name);
 		}
@@ -366,7 +366,7 @@ namespace ZalveRo
 			Field_Deleted.TabIndex = 2;
 			Field_Deleted.Tag = "Deleted?";
 			Field_Deleted.Visible = false;
-			AABAAAAA222.SetToolTip(Field_Deleted, "Is the item deleted?");
+			theToolTip.SetToolTip(Field_Deleted, "Is the item deleted?");
 			Controls.Add(Field_Deleted);
 		}
 		private void HandleField_AllowLoading()
@@ -379,7 +379,7 @@ namespace ZalveRo
 			Field_AllowLoading.Size = new System.Drawing.Size(115, 15);
 			Field_AllowLoading.TabIndex = 3;
 			Field_AllowLoading.Tag = "Allow Loading?";
-			AABAAAAA222.SetToolTip(Field_AllowLoading, "Does the item allow loading?");
+			theToolTip.SetToolTip(Field_AllowLoading, "Does the item allow loading?");
 			Field_AllowLoading.Visible = false;
 			Controls.Add(Field_AllowLoading);
 		}
@@ -393,8 +393,8 @@ namespace ZalveRo
 			Field_VisibilityID.Size = new System.Drawing.Size(IintItemFieldSetWidth, 21);
 			Field_VisibilityID.TabIndex = 4;
 			Field_VisibilityID.Tag = "Visibility";
-			AABAAAAA222.SetToolTip(Field_VisibilityID, "Visibility for the item");
-			Field_VisibilityID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_VisibilityID_UpdateRecord);
+			theToolTip.SetToolTip(Field_VisibilityID, "Visibility for the item");
+			Field_VisibilityID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_VisibilityID_UpdateRecord);
 
 			Controls.Add(Field_VisibilityID);
 		}
@@ -407,12 +407,12 @@ namespace ZalveRo
 			Field_StereotypeID.Size = new System.Drawing.Size(IintItemFieldSetWidth, 27);
 			Field_StereotypeID.TabIndex = 1;
 			Field_StereotypeID.Tag = "Type";
-			AABAAAAA222.SetToolTip(Field_StereotypeID, "Type for the item");
-			Field_StereotypeID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_StereotypeID_UpdateRecord);
+			theToolTip.SetToolTip(Field_StereotypeID, "Type for the item");
+			Field_StereotypeID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_StereotypeID_UpdateRecord);
 			// The type and image lookups get a clickable label. A click selects the referenced
 			// record in the browser through Common_SelectInBrowser.
 			Field_StereotypeID.AAAABBBA5872();
-			Field_StereotypeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_StereotypeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 			Controls.Add(Field_StereotypeID);
 		}
 		private void HandleField_ImageID()
@@ -424,10 +424,10 @@ namespace ZalveRo
 			Field_ImageID.Size = new System.Drawing.Size(IintItemFieldSetWidth, 28);
 			Field_ImageID.TabIndex = 5;
 			Field_ImageID.Tag = "Image";
-			AABAAAAA222.SetToolTip(Field_ImageID, "Image for the item");
-			Field_ImageID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ImageID_UpdateRecord);
+			theToolTip.SetToolTip(Field_ImageID, "Image for the item");
+			Field_ImageID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ImageID_UpdateRecord);
 			Field_ImageID.AAAABBBA5872();
-			Field_ImageID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ImageID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 			Controls.Add(Field_ImageID);
 		}
 
@@ -442,8 +442,8 @@ namespace ZalveRo
 			Field_Documentation.Size = new System.Drawing.Size(IintItemFieldSetWidth, 360);
 			Field_Documentation.TabIndex = 5;
 			Field_Documentation.Tag = "Documentation";
-			AABAAAAA222.SetToolTip(Field_Documentation, "Documentation for the item");
-			Field_Documentation.ABBAABBB3223 += new Field.ABBAABAA3226(Field_Documentation_UpdateRecord);
+			theToolTip.SetToolTip(Field_Documentation, "Documentation for the item");
+			Field_Documentation.UpdateRecord += new Field.UpdateRecordEventHandler(Field_Documentation_UpdateRecord);
 			Field_Documentation.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			Controls.Add(Field_Documentation);
 		}
@@ -465,7 +465,7 @@ namespace ZalveRo
 			theActionFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theActionFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theActionFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theActionFieldSet, "Action specific fields");
+			theToolTip.SetToolTip(theActionFieldSet, "Action specific fields");
 			Controls.Add(theActionFieldSet);
 
 		}		
@@ -483,7 +483,7 @@ namespace ZalveRo
 			theActorFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theActorFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theActorFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theActorFieldSet, "Actor specific fields");
+			theToolTip.SetToolTip(theActorFieldSet, "Actor specific fields");
 			Controls.Add(theActorFieldSet);
 		}
 		private void HandleFieldSet_theArgumentFieldSet()
@@ -500,7 +500,7 @@ namespace ZalveRo
 			theArgumentFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theArgumentFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theArgumentFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theArgumentFieldSet, "Argument specific fields");
+			theToolTip.SetToolTip(theArgumentFieldSet, "Argument specific fields");
 			Controls.Add(theArgumentFieldSet);
 		}
 		private void HandleFieldSet_theClassFieldSet()
@@ -516,7 +516,7 @@ namespace ZalveRo
 			theClassFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theClassFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theClassFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theClassFieldSet, "Class specific fields");
+			theToolTip.SetToolTip(theClassFieldSet, "Class specific fields");
 			Controls.Add(theClassFieldSet);
 		}
 		private void HandleFieldSet_theComponentFieldSet()
@@ -533,7 +533,7 @@ namespace ZalveRo
 			theComponentFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theComponentFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theComponentFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theComponentFieldSet, "Component specific fields");
+			theToolTip.SetToolTip(theComponentFieldSet, "Component specific fields");
 			Controls.Add(theComponentFieldSet);
 		}
 		private void HandleFieldSet_theDeviceFieldSet()
@@ -550,7 +550,7 @@ namespace ZalveRo
 			theDeviceFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDeviceFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDeviceFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theDeviceFieldSet, "Device specific fields");
+			theToolTip.SetToolTip(theDeviceFieldSet, "Device specific fields");
 			Controls.Add(theDeviceFieldSet);
 		}
 		private void HandleFieldSet_theDiscussionFieldSet()
@@ -567,7 +567,7 @@ namespace ZalveRo
 			theDiscussionFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDiscussionFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDiscussionFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theDiscussionFieldSet, "Discussion specific fields");
+			theToolTip.SetToolTip(theDiscussionFieldSet, "Discussion specific fields");
 			Controls.Add(theDiscussionFieldSet);
 		}
 		private void HandleFieldSet_theDocumentFieldSet()
@@ -584,7 +584,7 @@ namespace ZalveRo
 			theDocumentFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDocumentFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDocumentFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theDocumentFieldSet, "Document specific fields");
+			theToolTip.SetToolTip(theDocumentFieldSet, "Document specific fields");
 			Controls.Add(theDocumentFieldSet);
 		}
 		private void HandleFieldSet_theDocumentHistoryFieldSet()
@@ -601,7 +601,7 @@ namespace ZalveRo
 			theDocumentHistoryFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDocumentHistoryFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDocumentHistoryFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theDocumentHistoryFieldSet, "DocumentHistory specific fields");
+			theToolTip.SetToolTip(theDocumentHistoryFieldSet, "DocumentHistory specific fields");
 			Controls.Add(theDocumentHistoryFieldSet);
 		}
 		private void HandleFieldSet_theDocumentTypeFieldSet()
@@ -618,7 +618,7 @@ namespace ZalveRo
 			theDocumentTypeFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDocumentTypeFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDocumentTypeFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theDocumentTypeFieldSet, "DocumentType specific fields");
+			theToolTip.SetToolTip(theDocumentTypeFieldSet, "DocumentType specific fields");
 			Controls.Add(theDocumentTypeFieldSet);
 		}
 		private void HandleFieldSet_theGroupFieldSet()
@@ -635,7 +635,7 @@ namespace ZalveRo
 			theGroupFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theGroupFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theGroupFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theGroupFieldSet, "Group specific fields");
+			theToolTip.SetToolTip(theGroupFieldSet, "Group specific fields");
 			Controls.Add(theGroupFieldSet);
 		}
 		private void HandleFieldSet_theObjectFieldSet()
@@ -652,7 +652,7 @@ namespace ZalveRo
 			theObjectFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theObjectFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theObjectFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theObjectFieldSet, "Object specific fields");
+			theToolTip.SetToolTip(theObjectFieldSet, "Object specific fields");
 			Controls.Add(theObjectFieldSet);
 		}
 		private void HandleFieldSet_theObjectFlowFieldSet()
@@ -669,7 +669,7 @@ namespace ZalveRo
 			theObjectFlowFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theObjectFlowFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theObjectFlowFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theObjectFlowFieldSet, "ObjectFlow specific fields");
+			theToolTip.SetToolTip(theObjectFlowFieldSet, "ObjectFlow specific fields");
 			Controls.Add(theObjectFlowFieldSet);
 		}
 		private void HandleFieldSet_theProcessFieldSet()
@@ -686,7 +686,7 @@ namespace ZalveRo
 			theProcessFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProcessFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProcessFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theProcessFieldSet, "Process specific fields");
+			theToolTip.SetToolTip(theProcessFieldSet, "Process specific fields");
 			Controls.Add(theProcessFieldSet);
 		}
 		private void HandleFieldSet_theProfileFieldSet()
@@ -703,7 +703,7 @@ namespace ZalveRo
 			theProfileFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProfileFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProfileFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theProfileFieldSet, "Profile specific fields");
+			theToolTip.SetToolTip(theProfileFieldSet, "Profile specific fields");
 			Controls.Add(theProfileFieldSet);
 		}
 		private void HandleFieldSet_theProjectFieldSet()
@@ -720,7 +720,7 @@ namespace ZalveRo
 			theProjectFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProjectFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProjectFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theProjectFieldSet, "Project specific fields");
+			theToolTip.SetToolTip(theProjectFieldSet, "Project specific fields");
 			Controls.Add(theProjectFieldSet);
 		}
 		private void HandleFieldSet_theRoleFieldSet()
@@ -737,7 +737,7 @@ namespace ZalveRo
 			theRoleFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theRoleFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theRoleFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theRoleFieldSet, "Role specific fields");
+			theToolTip.SetToolTip(theRoleFieldSet, "Role specific fields");
 			Controls.Add(theRoleFieldSet);
 		}
 		private void HandleFieldSet_theViewFieldSet()
@@ -754,7 +754,7 @@ namespace ZalveRo
 			theViewFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theViewFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theViewFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theViewFieldSet, "View specific fields");
+			theToolTip.SetToolTip(theViewFieldSet, "View specific fields");
 			Controls.Add(theViewFieldSet);
 		}
 		private void HandleFieldSet_theProcessorFieldSet()
@@ -771,7 +771,7 @@ namespace ZalveRo
 			theProcessorFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theProcessorFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theProcessorFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theProcessorFieldSet, "Processor specific fields");
+			theToolTip.SetToolTip(theProcessorFieldSet, "Processor specific fields");
 			Controls.Add(theProcessorFieldSet);
 		}
 		private void HandleFieldSet_theLinkFieldSet()
@@ -788,7 +788,7 @@ namespace ZalveRo
 			theLinkFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theLinkFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theLinkFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theLinkFieldSet, "Link specific fields");
+			theToolTip.SetToolTip(theLinkFieldSet, "Link specific fields");
 			Controls.Add(theLinkFieldSet);
 		}
 		private void HandleFieldSet_theItemTypeFieldSet()
@@ -805,7 +805,7 @@ namespace ZalveRo
 			theItemTypeFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theItemTypeFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theItemTypeFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theItemTypeFieldSet, "Item Type specific fields");
+			theToolTip.SetToolTip(theItemTypeFieldSet, "Item Type specific fields");
 			Controls.Add(theItemTypeFieldSet);			
 			// The Sneaky_Peek version disables this panel as soon as it is created. Load keeps it
 			// disabled.
@@ -828,7 +828,7 @@ namespace ZalveRo
 			theDiagramFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theDiagramFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theDiagramFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theDiagramFieldSet, "Diagram specific fields");
+			theToolTip.SetToolTip(theDiagramFieldSet, "Diagram specific fields");
 			Controls.Add(theDiagramFieldSet);
 		}
 		private void HandleFieldSet_theAttributeFieldSet()
@@ -847,7 +847,7 @@ namespace ZalveRo
 			theAttributeFieldSet.DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			theAttributeFieldSet.ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			theAttributeFieldSet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theAttributeFieldSet, "Attribute specific fields");
+			theToolTip.SetToolTip(theAttributeFieldSet, "Attribute specific fields");
 			Controls.Add(theAttributeFieldSet);
 		}
 		private void HandleFieldSet_thePackageFieldSet()
@@ -864,7 +864,7 @@ namespace ZalveRo
 			((PackageFieldSet)thePackageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((PackageFieldSet)thePackageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((PackageFieldSet)thePackageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(thePackageFieldSet, "Package specific fields");
+			theToolTip.SetToolTip(thePackageFieldSet, "Package specific fields");
 			Controls.Add(thePackageFieldSet);
 		}
 		private void HandleFieldSet_theOperationFieldSet()
@@ -881,7 +881,7 @@ namespace ZalveRo
 			((OperationFieldSet)theOperationFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((OperationFieldSet)theOperationFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((OperationFieldSet)theOperationFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theOperationFieldSet, "Operation specific information");
+			theToolTip.SetToolTip(theOperationFieldSet, "Operation specific information");
 			Controls.Add(theOperationFieldSet);
 		}
 		private void HandleFieldSet_theUseCaseFieldSet()
@@ -898,7 +898,7 @@ namespace ZalveRo
 			((UseCaseFieldSet)theUseCaseFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((UseCaseFieldSet)theUseCaseFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((UseCaseFieldSet)theUseCaseFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theUseCaseFieldSet, "Use Case specific information");
+			theToolTip.SetToolTip(theUseCaseFieldSet, "Use Case specific information");
 			Controls.Add(theUseCaseFieldSet);
 		}
 		private void HandleFieldSet_theModelFieldSet()
@@ -915,7 +915,7 @@ namespace ZalveRo
 			((MODELFieldSet)theModelFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((MODELFieldSet)theModelFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((MODELFieldSet)theModelFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theModelFieldSet, "Model Specific Fields");
+			theToolTip.SetToolTip(theModelFieldSet, "Model Specific Fields");
 			Controls.Add(theModelFieldSet);
 		}
 		private void HandleFieldSet_theStereotypeFieldSet()
@@ -932,7 +932,7 @@ namespace ZalveRo
 			((StereotypeFieldSet)theStereotypeFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((StereotypeFieldSet)theStereotypeFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((StereotypeFieldSet)theStereotypeFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theStereotypeFieldSet, "Stereotype Specific Fields");
+			theToolTip.SetToolTip(theStereotypeFieldSet, "Stereotype Specific Fields");
 			Controls.Add(theStereotypeFieldSet);
 			// The stereotype panel is disabled at creation in the Sneaky_Peek version, like the
 			// item type panel.
@@ -955,7 +955,7 @@ namespace ZalveRo
 			((RequirementFieldSet)theRequirementFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((RequirementFieldSet)theRequirementFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((RequirementFieldSet)theRequirementFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theRequirementFieldSet, "Requirement Specific Fields");
+			theToolTip.SetToolTip(theRequirementFieldSet, "Requirement Specific Fields");
 			Controls.Add(theRequirementFieldSet);
 		}		
 		private void HandleFieldSet_theImageFieldSet()
@@ -973,7 +973,7 @@ namespace ZalveRo
 			((ABBAAAAB6045)theImageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((ABBAAAAB6045)theImageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((ABBAAAAB6045)theImageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theImageFieldSet, "Image specific fields");
+			theToolTip.SetToolTip(theImageFieldSet, "Image specific fields");
 			Controls.Add(theImageFieldSet);
 		}
 		private void HandleFieldSet_theReferenceFieldSet()
@@ -991,7 +991,7 @@ namespace ZalveRo
 			((AAAAAABA5116)theReferenceFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((AAAAAABA5116)theReferenceFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((AAAAAABA5116)theReferenceFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theReferenceFieldSet, "Reference specific fields");
+			theToolTip.SetToolTip(theReferenceFieldSet, "Reference specific fields");
 			Controls.Add(theReferenceFieldSet);
 		}
 		private void HandleFieldSet_theSearchAttributeFieldSet()
@@ -1008,7 +1008,7 @@ namespace ZalveRo
 			((SearchAttributeFieldSet)theSearchAttributeFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((SearchAttributeFieldSet)theSearchAttributeFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((SearchAttributeFieldSet)theSearchAttributeFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theSearchAttributeFieldSet, "SearchAttribute specific fields");
+			theToolTip.SetToolTip(theSearchAttributeFieldSet, "SearchAttribute specific fields");
 			Controls.Add(theSearchAttributeFieldSet);
 		}
 		private void HandleFieldSet_theHostFieldSet()
@@ -1025,7 +1025,7 @@ namespace ZalveRo
 			((HostFieldSet)theHostFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((HostFieldSet)theHostFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((HostFieldSet)theHostFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theHostFieldSet, "Host specific fields");
+			theToolTip.SetToolTip(theHostFieldSet, "Host specific fields");
 			Controls.Add(theHostFieldSet);
 		}
 		private void HandleFieldSet_theImportFilterFieldSet()
@@ -1042,7 +1042,7 @@ namespace ZalveRo
 			((ImportFilterFieldSet)theImportFilterFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((ImportFilterFieldSet)theImportFilterFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((ImportFilterFieldSet)theImportFilterFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theImportFilterFieldSet, "ImportFilter specific fields");
+			theToolTip.SetToolTip(theImportFilterFieldSet, "ImportFilter specific fields");
 			Controls.Add(theImportFilterFieldSet);
 		}
 		private void HandleFieldSet_theEditingForFieldFieldSet()
@@ -1059,7 +1059,7 @@ namespace ZalveRo
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((EDITINGFORFIELDFieldSet)theEditingForFieldFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theEditingForFieldFieldSet, "EditingForField specific fields");
+			theToolTip.SetToolTip(theEditingForFieldFieldSet, "EditingForField specific fields");
 			Controls.Add(theEditingForFieldFieldSet);
 		}
 		private void HandleFieldSet_theBibliographyStyleFieldSet()
@@ -1076,7 +1076,7 @@ namespace ZalveRo
 			((BBBABABB2579)theBibliographyStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((BBBABABB2579)theBibliographyStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((BBBABABB2579)theBibliographyStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theBibliographyStyleFieldSet, "BibliographyStyle specific fields");
+			theToolTip.SetToolTip(theBibliographyStyleFieldSet, "BibliographyStyle specific fields");
 			Controls.Add(theBibliographyStyleFieldSet);
 		}
 		private void HandleFieldSet_theFigureAndTableStyleFieldSet()
@@ -1093,7 +1093,7 @@ namespace ZalveRo
 			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((FigureAndTableStyleFieldSet)theFigureAndTableStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theFigureAndTableStyleFieldSet, "FigureAndTableStyle specific fields");
+			theToolTip.SetToolTip(theFigureAndTableStyleFieldSet, "FigureAndTableStyle specific fields");
 			Controls.Add(theFigureAndTableStyleFieldSet);
 		}
 		private void HandleFieldSet_theFootnoteStyleFieldSet()
@@ -1110,7 +1110,7 @@ namespace ZalveRo
 			((BBBBBBAA2818)theFootnoteStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((BBBBBBAA2818)theFootnoteStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((BBBBBBAA2818)theFootnoteStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theFootnoteStyleFieldSet, "FootnoteStyle specific fields");
+			theToolTip.SetToolTip(theFootnoteStyleFieldSet, "FootnoteStyle specific fields");
 			Controls.Add(theFootnoteStyleFieldSet);
 		}
 		private void HandleFieldSet_theCitationStyleFieldSet()
@@ -1127,7 +1127,7 @@ namespace ZalveRo
 			((AAAABAAB5365)theCitationStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((AAAABAAB5365)theCitationStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((AAAABAAB5365)theCitationStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theCitationStyleFieldSet, "CitationStyle specific fields");
+			theToolTip.SetToolTip(theCitationStyleFieldSet, "CitationStyle specific fields");
 			Controls.Add(theCitationStyleFieldSet);
 		}
 		private void HandleFieldSet_theOutputStyleSetFieldSet()
@@ -1144,7 +1144,7 @@ namespace ZalveRo
 			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
 			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
 			((OutputStyleSetFieldSet)theOutputStyleSetFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
-			AABAAAAA222.SetToolTip(theOutputStyleSetFieldSet, "OutputStyleSet specific fields");
+			theToolTip.SetToolTip(theOutputStyleSetFieldSet, "OutputStyleSet specific fields");
 			Controls.Add(theOutputStyleSetFieldSet);
 		}
 
@@ -1556,12 +1556,12 @@ namespace ZalveRo
 			(
 				this,
 				IenumSenderType,
-				BABBBAAA4166.BAABABBA4200,
+				FillTableType.BAABABBA4200,
 				"",
 				0,
 				new System.EventArgs()
 			);
-			Field_ImageID.AAAABBAB5873(currentRecord.theImageIDTable);
+			Field_ImageID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theImageIDTable);
 		}
 
 		/// <summary>
@@ -1576,7 +1576,7 @@ namespace ZalveRo
 			(
 				this,
 				IenumSenderType,
-				BABBBAAA4166.BAABABBB4199,
+				FillTableType.BAABABBB4199,
 				"",
 				0,
 				new System.EventArgs()
@@ -1585,7 +1585,7 @@ namespace ZalveRo
 			// least one entry.
 			System.Diagnostics.Trace.Assert(currentRecord.theVisibilityIDTable.Count > 0, "", "");
 			// Populate lookup controls
-			Field_VisibilityID.AAAABBAB5873(currentRecord.theVisibilityIDTable);
+			Field_VisibilityID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theVisibilityIDTable);
 			//
 			// handle the lookups
 			//
@@ -1620,9 +1620,9 @@ namespace ZalveRo
 			// requesting, so this cannot recur.
 			if (!FilledAndLoadedOnce) FillAndLoad();
 
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// For an item id of 42 the caption reads "ItemID = 42".
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			FilterClause = "ItemID = " + CurrentItemID;
 
 			Field_Name.FillData(inName, inAllowEdit);
 			Field_Deleted.SetValue(inDeleted, inAllowEdit);
@@ -1879,22 +1879,22 @@ namespace ZalveRo
 				}
 				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("NameSizeLimitCaption", cultureInfo));
 			}
-			AAABABAB1513(sender, "Name", inMessage, true, true, e);
+			UpdateField(sender, "Name", inMessage, true, true, e);
 		}
 
 		private void Field_StereotypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "StereotypeID", inMessage, true, true, e);
+			UpdateField(sender, "StereotypeID", inMessage, true, true, e);
 		}
 
 		private void Field_VisibilityID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "VisibilityID", inMessage, true, true, e);
+			UpdateField(sender, "VisibilityID", inMessage, true, true, e);
 		}
 
 		private void Field_ImageID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			AAABABAB1513(sender, "ImageID", inMessage, true, true, e);		
+			UpdateField(sender, "ImageID", inMessage, true, true, e);		
 		}
 
 		/// <summary>
@@ -1908,7 +1908,7 @@ namespace ZalveRo
 				inMessage = inMessage.Substring(0, 3000);
 				System.Windows.Forms.MessageBox.Show("Documentation may only be up to 3000 characters.");
 			}
-			AAABABAB1513(sender, "Documentation", inMessage, true, true, e);		
+			UpdateField(sender, "Documentation", inMessage, true, true, e);		
 		}
 
 		/// <summary>
@@ -1927,16 +1927,16 @@ namespace ZalveRo
 					// with this sender type are ignored.
 					switch(inSendTableInstruction.BAAAABBB5495) 
 					{
-						case BABBBAAA4166.FillItemTypeIDTables:
+						case FillTableType.FillItemTypeIDTables:
 							currentRecord.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;
 							break;
-						case BABBBAAA4166.theStereotypeLookup:
+						case FillTableType.theStereotypeLookup:
 							currentRecord.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 							break;
-						case BABBBAAA4166.BAABABBA4200:
+						case FillTableType.BAABABBA4200:
 							currentRecord.theImageIDTable = inSendTableInstruction.theImageIDTable;
 							break;
-						case BABBBAAA4166.BAABABBB4199:
+						case FillTableType.BAABABBB4199:
 							currentRecord.theVisibilityIDTable = inSendTableInstruction.theVisibilityIDTable;
 							break;
 					}
@@ -2086,14 +2086,14 @@ namespace ZalveRo
 				(
 					this,
 					IenumSenderType,
-					BABBBAAA4166.theStereotypeLookup,
+					FillTableType.theStereotypeLookup,
 					"tStereotype.ItemTypeID = " + System.Convert.ToInt32(IenumItemType).ToString(),
 					0,
 					new System.EventArgs()
 				);
 			// This reads the list that ReceiveTable stores under FillStereotypeIDTables. If the
 			// reply has not arrived yet, this reads the previous list.
-			Field_StereotypeID.AAAABBAB5873(currentRecord.theStereotypeLookup);
+			Field_StereotypeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theStereotypeLookup);
 		}
 	}
 }

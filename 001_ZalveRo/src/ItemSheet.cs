@@ -212,7 +212,7 @@ namespace ZalveRo
 
 				switch (inSendTableInstruction.BAAAABBB5495)
 				{
-					case BABBBAAA4166.BABAABAA4186:
+					case FillTableType.BABAABAA4186:
 						currentRecord.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
@@ -220,36 +220,36 @@ namespace ZalveRo
 						theItemFieldSet.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case BABBBAAA4166.BABBABAA4170:
+					case FillTableType.BABBABAA4170:
 						currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 						break;
 
-					case BABBBAAA4166.BAABBBBB4191:
+					case FillTableType.BAABBBBB4191:
 						currentRecord.theListerTable2 = inSendTableInstruction.theListerTable2;
 						break;
 
-					case BABBBAAA4166.BAABBBBA4192:
+					case FillTableType.BAABBBBA4192:
 						currentRecord.theListerTable3 = inSendTableInstruction.theListerTable3;
 						break;
 
-					case BABBBAAA4166.ABABBAAB4261:
+					case FillTableType.ABABBAAB4261:
 						currentRecord.theListerTable4 = inSendTableInstruction.theListerTable4;
 						break;
 
 					// Painter image and texture lists arrive here because Painter_FillTable asks
 					// for them under the ItemSheet consumer.
-					case BABBBAAA4166.BAABABBA4200:
+					case FillTableType.BAABABBA4200:
 						thePainter.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case BABBBAAA4166.ABBBBBAB4225:
+					case FillTableType.ABBBBBAB4225:
 						thePainter.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case BABBBAAA4166.Unknown:
+					case FillTableType.Unknown:
 						// Within this case the condition is always false, so reaching it always
 						// reports the assertion.
-						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
+						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.BAAAABBB5495 == FillTableType.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
 						break;
 				} // switch
 
@@ -638,7 +638,7 @@ namespace ZalveRo
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
 			currentRecord.BAAABAAA5494 = ComponentKind.ItemSheet;
-			AAABABBB1511("tItem");
+			SetTableName("tItem");
 
 			// theItemFieldSet
 			theItemFieldSet = new ItemFieldSet(AABAABBB215, resourceManager, cultureInfo, GraphicLocation);
@@ -765,7 +765,7 @@ namespace ZalveRo
 		/// Requests from the painter are re-sent as ItemSheet requests. The results come back
 		/// through SendTable, which hands the painter tables on to thePainter.
 		/// </summary>
-		private void Painter_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
+		private void Painter_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
 			OnFillTable(this, ComponentKind.ItemSheet, inTable, inWhereClause, inItemID, e);
 		}
@@ -842,7 +842,7 @@ namespace ZalveRo
 			// The where clause carries the ID and the trimmed name separated by "[|]", e.g. item
 			// 42 named "Pump" gives "42[|]Pump". The view is read straight after OnFillTable, so
 			// it must already have arrived through SendTable when that call returns.
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BAABBBBB4191, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BAABBBBB4191, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theAppearsTreeNode = new System.Windows.Forms.TreeNode("Appears on...");
 
@@ -863,7 +863,7 @@ namespace ZalveRo
 		{
 			System.Diagnostics.Trace.Assert(!LinkToLoaded, "Handle Linked To has been called for this item", "Non Optimal");
 					
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BAABBBBA4192, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BAABBBBA4192, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theLinkToTreeNode = new System.Windows.Forms.TreeNode(LinksText);
 
@@ -882,7 +882,7 @@ namespace ZalveRo
 		{
 			// The where clause is the bare item ID. As with the other lists, the view is read
 			// right after the request, so it must have been delivered by then.
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ABABBAAB4261, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.ABABBAAB4261, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theImageUsedTreeNode = new System.Windows.Forms.TreeNode("Image Used By");
 
@@ -971,9 +971,9 @@ namespace ZalveRo
 			this.theItemIDComboBox.Text = inItemID.ToString().Trim(); 
 			ItemIDComboBeingLoaded = false;
 			// The same ID filter is kept in FilterClause for later requests from this control.
-			this.AAABBAAA1510 = "ItemID = " + inItemID.ToString().Trim();
+			this.FilterClause = "ItemID = " + inItemID.ToString().Trim();
 			
-			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BABAABAA4186, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
+			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BABAABAA4186, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
 
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
@@ -991,7 +991,7 @@ namespace ZalveRo
 			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in currentRecord.ABBBAAAA5518 )
 			{
 				CurrentItemRow = IdThisTablesCurrenTtItemRow;
-				AAABBAAB1509 = IdThisTablesCurrenTtItemRow.BBBABAAA22;
+				CurrentItemID = IdThisTablesCurrenTtItemRow.BBBABAAA22;
 				CurrentItemName = IdThisTablesCurrenTtItemRow.Name.Trim();
 
 				// Only the dates are subtracted, so the bracket counts calendar days whatever the
@@ -1004,7 +1004,7 @@ namespace ZalveRo
 			// The item type view is fetched once, then kept in currentRecord for later items.
 			if (currentRecord.BAAAABAB5497 == null)
 			{
-				OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BABBABAA4170, "", inItemID, new System.EventArgs() );
+				OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BABBABAA4170, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
@@ -1360,21 +1360,21 @@ namespace ZalveRo
 			// the current item. HandleFields clears the flags for each new item.
 			if ((this.theTabControl.SelectedTab == PageAppears) && (!AppearsLoaded)) 
 			{
-				HandleAppears(AAABBAAB1509);
+				HandleAppears(CurrentItemID);
 			}
 			if ((this.theTabControl.SelectedTab == PageLinkedTo) && (!LinkToLoaded)) 
 			{
-				HandleLinkTo(AAABBAAB1509);
+				HandleLinkTo(CurrentItemID);
 			}
 			if ((this.theTabControl.SelectedTab == PageImageUsed) && (!LinkToLoaded)) 
 			{
-				HandleImageUsed(AAABBAAB1509);
+				HandleImageUsed(CurrentItemID);
 			}
 			// Colours are re-read from the item table every time this tab is selected; there is no
 			// loaded flag for them.
 			if (this.theTabControl.SelectedTab == PageColours) 
 			{
-				HandleColorsAndEffects(AAABBAAB1509);
+				HandleColorsAndEffects(CurrentItemID);
 			}
 		}
 
@@ -1412,61 +1412,61 @@ namespace ZalveRo
 		}
 		// these have been included to indicate what the components are, rather than passing throufgh to the parent, which conceeds the original event SOURCE - tabbeditemsheet, now instead the components are echoed
 
-		private void SetColour(ColourFillType inColourFillType, BAAABBBB5231 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inTo)
+		private void SetColour(ColourFillType inColourFillType, ColourType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, bool inTo)
 		{
 			switch (inColorType)
 			{
-				case BAAABBBB5231.Fill:
-					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+				case ColourType.Fill:
+					UpdateField(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						AAABABAB1513(this, "FillColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "FillColourRto", inRed.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "FillColourGto", inGreen.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "FillColourBto", inBlue.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourRto", inRed.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourGto", inGreen.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						AAABABAB1513(this, "FillColourA", inAlpha.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "FillColourR", inRed.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "FillColourG", inGreen.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "FillColourB", inBlue.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourA", inAlpha.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourR", inRed.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourG", inGreen.ToString(), false, false, new EventArgs());
+						UpdateField(this, "FillColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 
-				case BAAABBBB5231.Line:
-					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+				case ColourType.Line:
+					UpdateField(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						AAABABAB1513(this, "LineColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "LineColourRto", inRed.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "LineColourGto", inGreen.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "LineColourBto", inBlue.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourRto", inRed.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourGto", inGreen.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						AAABABAB1513(this, "LineColourA", inAlpha.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "LineColourR", inRed.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "LineColourG", inGreen.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "LineColourB", inBlue.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourA", inAlpha.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourR", inRed.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourG", inGreen.ToString(), false, false, new EventArgs());
+						UpdateField(this, "LineColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 
-				case BAAABBBB5231.Text:
-					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+				case ColourType.Text:
+					UpdateField(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						AAABABAB1513(this, "TextColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "TextColourRto", inRed.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "TextColourGto", inGreen.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "TextColourBto", inBlue.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourRto", inRed.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourGto", inGreen.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						AAABABAB1513(this, "TextColourA", inAlpha.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "TextColourR", inRed.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "TextColourG", inGreen.ToString(), false, false, new EventArgs());
-						AAABABAB1513(this, "TextColourB", inBlue.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourA", inAlpha.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourR", inRed.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourG", inGreen.ToString(), false, false, new EventArgs());
+						UpdateField(this, "TextColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 			} // switch
@@ -1475,20 +1475,20 @@ namespace ZalveRo
 		/// <summary>
 		/// Only the angle is written; the fill type is left as it is.
 		/// </summary>
-		private void SetGradientAngle(BAAABBBB5231 inColorType, short inAngle)
+		private void SetGradientAngle(ColourType inColorType, short inAngle)
 		{
 			switch (inColorType)
 			{
-				case BAAABBBB5231.Fill:
-					AAABABAB1513(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+				case ColourType.Fill:
+					UpdateField(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Line:
-					AAABABAB1513(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+				case ColourType.Line:
+					UpdateField(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Text:
-					AAABABAB1513(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+				case ColourType.Text:
+					UpdateField(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetGradientAngle
@@ -1497,23 +1497,23 @@ namespace ZalveRo
 		/// Setting a texture property also switches that colour to Textured_By_Image, so each call
 		/// makes two updates.
 		/// </summary>
-		private void SetTextureZoomFactor(BAAABBBB5231 inColorType, byte inZoomFactor)
+		private void SetTextureZoomFactor(ColourType inColorType, byte inZoomFactor)
 		{
 			switch (inColorType)
 			{
-				case BAAABBBB5231.Fill:
-					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+				case ColourType.Fill:
+					UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Line:
-					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+				case ColourType.Line:
+					UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Text:
-					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+				case ColourType.Text:
+					UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureZoomFactor
@@ -1522,23 +1522,23 @@ namespace ZalveRo
 		/// As with the zoom factor, the fill type is switched to Textured_By_Image along with the
 		/// value.
 		/// </summary>
-		private void SetTextureWrapType(BAAABBBB5231 inColorType, byte inWrapMode)
+		private void SetTextureWrapType(ColourType inColorType, byte inWrapMode)
 		{
 			switch (inColorType)
 			{
-				case BAAABBBB5231.Fill:
-					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+				case ColourType.Fill:
+					UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Line:
-					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+				case ColourType.Line:
+					UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Text:
-					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+				case ColourType.Text:
+					UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureWrapType
@@ -1547,23 +1547,23 @@ namespace ZalveRo
 		/// As with the zoom factor, the fill type is switched to Textured_By_Image along with the
 		/// image ID.
 		/// </summary>
-		private void SetTextureImageID(BAAABBBB5231 inColorType, int inImageItemID)
+		private void SetTextureImageID(ColourType inColorType, int inImageItemID)
 		{
 			switch (inColorType)
 			{
-				case BAAABBBB5231.Fill:
-					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+				case ColourType.Fill:
+					UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Line:
-					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+				case ColourType.Line:
+					UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
-				case BAAABBBB5231.Text:
-					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					AAABABAB1513(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+				case ColourType.Text:
+					UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					UpdateField(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureImageID
@@ -1588,51 +1588,51 @@ namespace ZalveRo
 						case CommandType.ColourSetterSingleColour: // FillTypeFieldChange|flat
 							if (inX == 1)
 							{
-								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 
 						case CommandType.ColourSetterDualColours: // FillTypeFieldChange|gradient
 							if (inX == 1)
 							{
-								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 
 						case CommandType.ColourSetterImageAsTexture: // FillTypeFieldChange|texture
 							if (inX == 1)
 							{
-								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 
@@ -1643,17 +1643,17 @@ namespace ZalveRo
 							{
 								// inString carries a packed ARGB Int32 as decimal text. For
 								// example, "-16776961" splits into A=255, R=0, G=0, B=255.
-								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Single_Colour, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Single_Colour, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							break;
 
@@ -1662,17 +1662,17 @@ namespace ZalveRo
 						case CommandType.ColourSetterFromColour: // gradient FromButton
 							if (inX == 1)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
+								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, false);
 							} // if
 							break;
 						
@@ -1680,17 +1680,17 @@ namespace ZalveRo
 						case CommandType.ColourSetterToColour: // gradient ToButton
 							if (inX == 1)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Line, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Fill, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetColour(ColourFillType.Dual_Colour_Gradient, BAAABBBB5231.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
+								SetColour(ColourFillType.Dual_Colour_Gradient, ColourType.Text, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).A, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).R, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).G, System.Drawing.Color.FromArgb(System.Convert.ToInt32(inString)).B, true);
 							} // if
 							break;
 
@@ -1698,17 +1698,17 @@ namespace ZalveRo
 							if (inX == 1)
 							{
 								// The cast keeps only the low 16 bits, e.g. 70000 becomes 4464.
-								SetGradientAngle(BAAABBBB5231.Line, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(ColourType.Line, (short)System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetGradientAngle(BAAABBBB5231.Fill, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(ColourType.Fill, (short)System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetGradientAngle(BAAABBBB5231.Text, (short)System.Convert.ToInt32(inString));
+								SetGradientAngle(ColourType.Text, (short)System.Convert.ToInt32(inString));
 							} // if
 								
 							break;
@@ -1720,17 +1720,17 @@ namespace ZalveRo
 							{
 								if (inX == 1)
 								{
-									SetTextureZoomFactor(BAAABBBB5231.Line, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(ColourType.Line, System.Convert.ToByte(inString));
 								} // if
 								else 
 									if (inX == 2)
 								{
-									SetTextureZoomFactor(BAAABBBB5231.Fill, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(ColourType.Fill, System.Convert.ToByte(inString));
 								} // if
 								else 
 									if (inX == 3)
 								{
-									SetTextureZoomFactor(BAAABBBB5231.Text, System.Convert.ToByte(inString));
+									SetTextureZoomFactor(ColourType.Text, System.Convert.ToByte(inString));
 								} // if
 							} // if
 							
@@ -1741,17 +1741,17 @@ namespace ZalveRo
 							{
 								// inString must hold a value from 0 to 255 here; Convert.ToByte
 								// throws outside that range.
-								SetTextureWrapType(BAAABBBB5231.Line, System.Convert.ToByte(inString));
+								SetTextureWrapType(ColourType.Line, System.Convert.ToByte(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetTextureWrapType(BAAABBBB5231.Fill, System.Convert.ToByte(inString));
+								SetTextureWrapType(ColourType.Fill, System.Convert.ToByte(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetTextureWrapType(BAAABBBB5231.Text, System.Convert.ToByte(inString));
+								SetTextureWrapType(ColourType.Text, System.Convert.ToByte(inString));
 							} // if
 
 							break;
@@ -1760,17 +1760,17 @@ namespace ZalveRo
 							if (inX == 1)
 							{
 								// inString must parse as an Int32.
-								SetTextureImageID(BAAABBBB5231.Line, System.Convert.ToInt32(inString));
+								SetTextureImageID(ColourType.Line, System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 2)
 							{
-								SetTextureImageID(BAAABBBB5231.Fill, System.Convert.ToInt32(inString));
+								SetTextureImageID(ColourType.Fill, System.Convert.ToInt32(inString));
 							} // if
 							else 
 								if (inX == 3)
 							{
-								SetTextureImageID(BAAABBBB5231.Text, System.Convert.ToInt32(inString));
+								SetTextureImageID(ColourType.Text, System.Convert.ToInt32(inString));
 							} // if
 							break;
 

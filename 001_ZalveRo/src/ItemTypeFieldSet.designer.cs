@@ -38,7 +38,7 @@ namespace ZalveRo
 		{
             this.AAABABAA1514(inResourceManager, inCultureInfo);
             this.InitializeComponent();
-            this.AAABABBB1511("tItemType");
+            this.SetTableName("tItemType");
         }
         #region Component Designer generated code
         /// <summary> 
@@ -93,7 +93,7 @@ namespace ZalveRo
             this.Field_ItemTypeClassificationID.Size = new System.Drawing.Size(288, 40);
             this.Field_ItemTypeClassificationID.TabIndex = 8;
             this.Field_ItemTypeClassificationID.Tag = "Item Type Classification";
-            this.Field_ItemTypeClassificationID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ItemTypeClassifcationID_UpdateRecord);
+            this.Field_ItemTypeClassificationID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ItemTypeClassifcationID_UpdateRecord);
             // 
             // Field_DefaultHeaderItemID
             // 
@@ -104,7 +104,7 @@ namespace ZalveRo
             this.Field_DefaultHeaderItemID.Size = new System.Drawing.Size(288, 24);
             this.Field_DefaultHeaderItemID.TabIndex = 9;
             this.Field_DefaultHeaderItemID.Tag = "Default Header";
-            this.Field_DefaultHeaderItemID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_DefaultHeaderItemID_UpdateRecord);
+            this.Field_DefaultHeaderItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_DefaultHeaderItemID_UpdateRecord);
             // 
             // Field_DefaultFooterItemID
             // 
@@ -115,7 +115,7 @@ namespace ZalveRo
             this.Field_DefaultFooterItemID.Size = new System.Drawing.Size(288, 24);
             this.Field_DefaultFooterItemID.TabIndex = 10;
             this.Field_DefaultFooterItemID.Tag = "Default Footer";
-            this.Field_DefaultFooterItemID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_DefaultFooterItemID_UpdateRecord);
+            this.Field_DefaultFooterItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_DefaultFooterItemID_UpdateRecord);
             // 
             // Field_Container
             // 
@@ -124,8 +124,8 @@ namespace ZalveRo
             this.Field_Container.Size = new System.Drawing.Size(128, 16);
             this.Field_Container.TabIndex = 13;
             this.Field_Container.Tag = "Container";
-            this.AABAAAAA222.SetToolTip(this.Field_Container, "Is this item type a container for others?");
-            this.Field_Container.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_Container_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_Container, "Is this item type a container for others?");
+            this.Field_Container.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Container_UpdateRecord);
             // 
             // Field_Name
             // 
@@ -136,7 +136,7 @@ namespace ZalveRo
             this.Field_Name.Size = new System.Drawing.Size(288, 24);
             this.Field_Name.TabIndex = 12;
             this.Field_Name.Tag = "Display Name";
-            this.Field_Name.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_Name_UpdateRecord);
+            this.Field_Name.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Name_UpdateRecord);
             // 
             // Field_CreateString
             // 
@@ -147,8 +147,8 @@ namespace ZalveRo
             this.Field_CreateString.Size = new System.Drawing.Size(288, 24);
             this.Field_CreateString.TabIndex = 14;
             this.Field_CreateString.Tag = "Creation Name";
-            this.AABAAAAA222.SetToolTip(this.Field_CreateString, "The text which fills the name field during creation");
-            this.Field_CreateString.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_CreateString_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_CreateString, "The text which fills the name field during creation");
+            this.Field_CreateString.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_CreateString_UpdateRecord);
             // 
             // Field_CreateDocumentation
             // 
@@ -159,8 +159,8 @@ namespace ZalveRo
             this.Field_CreateDocumentation.Size = new System.Drawing.Size(288, 32);
             this.Field_CreateDocumentation.TabIndex = 15;
             this.Field_CreateDocumentation.Tag = "Creation Documentation";
-            this.AABAAAAA222.SetToolTip(this.Field_CreateDocumentation, "The text which fills the documentation field during creation");
-            this.Field_CreateDocumentation.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_CreateDocumentation_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_CreateDocumentation, "The text which fills the documentation field during creation");
+            this.Field_CreateDocumentation.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_CreateDocumentation_UpdateRecord);
             // 
             // Field_ShowGeneralTabPage
             // 
@@ -169,8 +169,8 @@ namespace ZalveRo
             this.Field_ShowGeneralTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowGeneralTabPage.TabIndex = 16;
             this.Field_ShowGeneralTabPage.Tag = "General";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowGeneralTabPage, "Show the general tab on the sheet for items of this type");
-            this.Field_ShowGeneralTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowGeneralTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowGeneralTabPage, "Show the general tab on the sheet for items of this type");
+            this.Field_ShowGeneralTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowGeneralTabPage_UpdateRecord);
             // 
             // Field_ShowAttributesTabPage
             // 
@@ -179,8 +179,8 @@ namespace ZalveRo
             this.Field_ShowAttributesTabPage.Size = new System.Drawing.Size(128, 17);
             this.Field_ShowAttributesTabPage.TabIndex = 17;
             this.Field_ShowAttributesTabPage.Tag = "Attributes";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowAttributesTabPage, "Show the attributes tab on the sheet for items of this type");
-            this.Field_ShowAttributesTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowAttributesTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowAttributesTabPage, "Show the attributes tab on the sheet for items of this type");
+            this.Field_ShowAttributesTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowAttributesTabPage_UpdateRecord);
             // 
             // Field_ShowOperationsTabPage
             // 
@@ -189,8 +189,8 @@ namespace ZalveRo
             this.Field_ShowOperationsTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowOperationsTabPage.TabIndex = 18;
             this.Field_ShowOperationsTabPage.Tag = "Operations";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowOperationsTabPage, "Show the operations tab on the sheet for items of this type");
-            this.Field_ShowOperationsTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowOperationsTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowOperationsTabPage, "Show the operations tab on the sheet for items of this type");
+            this.Field_ShowOperationsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowOperationsTabPage_UpdateRecord);
             // 
             // Field_ShowFormalArgumentsTabPage
             // 
@@ -199,8 +199,8 @@ namespace ZalveRo
             this.Field_ShowFormalArgumentsTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowFormalArgumentsTabPage.TabIndex = 19;
             this.Field_ShowFormalArgumentsTabPage.Tag = "Formal Arguments";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowFormalArgumentsTabPage, "Show the formal arguments tab on the sheet for items of this type");
-            this.Field_ShowFormalArgumentsTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowFormalArgumentsTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowFormalArgumentsTabPage, "Show the formal arguments tab on the sheet for items of this type");
+            this.Field_ShowFormalArgumentsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowFormalArgumentsTabPage_UpdateRecord);
             // 
             // Field_ShowDiagramsTabPage
             // 
@@ -209,8 +209,8 @@ namespace ZalveRo
             this.Field_ShowDiagramsTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowDiagramsTabPage.TabIndex = 20;
             this.Field_ShowDiagramsTabPage.Tag = "Diagrams";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowDiagramsTabPage, "Show the diagrams tab on the sheet for items of this type");
-            this.Field_ShowDiagramsTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowDiagramsTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowDiagramsTabPage, "Show the diagrams tab on the sheet for items of this type");
+            this.Field_ShowDiagramsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowDiagramsTabPage_UpdateRecord);
             // 
             // Field_ShowFilesTabPage
             // 
@@ -219,8 +219,8 @@ namespace ZalveRo
             this.Field_ShowFilesTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowFilesTabPage.TabIndex = 21;
             this.Field_ShowFilesTabPage.Tag = "Files";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowFilesTabPage, "Show the files tab on the sheet for items of this type");
-            this.Field_ShowFilesTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowFilesTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowFilesTabPage, "Show the files tab on the sheet for items of this type");
+            this.Field_ShowFilesTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowFilesTabPage_UpdateRecord);
             // 
             // Field_ShowNestedTabPage
             // 
@@ -229,8 +229,8 @@ namespace ZalveRo
             this.Field_ShowNestedTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowNestedTabPage.TabIndex = 22;
             this.Field_ShowNestedTabPage.Tag = "Nested";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowNestedTabPage, "Show the nested tab on the sheet for items of this type");
-            this.Field_ShowNestedTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowNestedTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowNestedTabPage, "Show the nested tab on the sheet for items of this type");
+            this.Field_ShowNestedTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowNestedTabPage_UpdateRecord);
             // 
             // Field_ShowComponentsTabPage
             // 
@@ -239,8 +239,8 @@ namespace ZalveRo
             this.Field_ShowComponentsTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowComponentsTabPage.TabIndex = 23;
             this.Field_ShowComponentsTabPage.Tag = "Components";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowComponentsTabPage, "Show the components tab on the sheet for items of this type");
-            this.Field_ShowComponentsTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowComponentsTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowComponentsTabPage, "Show the components tab on the sheet for items of this type");
+            this.Field_ShowComponentsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowComponentsTabPage_UpdateRecord);
             // 
             // Field_ShowAppearsTabPage
             // 
@@ -249,8 +249,8 @@ namespace ZalveRo
             this.Field_ShowAppearsTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowAppearsTabPage.TabIndex = 24;
             this.Field_ShowAppearsTabPage.Tag = "Appears";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowAppearsTabPage, "Show the appears tab on the sheet for items of this type");
-            this.Field_ShowAppearsTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowAppearsTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowAppearsTabPage, "Show the appears tab on the sheet for items of this type");
+            this.Field_ShowAppearsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowAppearsTabPage_UpdateRecord);
             // 
             // Field_ShowLinkedToTabPage
             // 
@@ -259,8 +259,8 @@ namespace ZalveRo
             this.Field_ShowLinkedToTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowLinkedToTabPage.TabIndex = 25;
             this.Field_ShowLinkedToTabPage.Tag = "Linked To";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowLinkedToTabPage, "Show the linked to tab on the sheet for items of this type");
-            this.Field_ShowLinkedToTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowLinkedToTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowLinkedToTabPage, "Show the linked to tab on the sheet for items of this type");
+            this.Field_ShowLinkedToTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowLinkedToTabPage_UpdateRecord);
             // 
             // theSheetGroupBox
             // 
@@ -287,8 +287,8 @@ namespace ZalveRo
             this.Field_ShowColoursTabPage.Size = new System.Drawing.Size(128, 16);
             this.Field_ShowColoursTabPage.TabIndex = 26;
             this.Field_ShowColoursTabPage.Tag = "Colours Page";
-            this.AABAAAAA222.SetToolTip(this.Field_ShowColoursTabPage, "Show the colours tab on the sheet for items of this type");
-            this.Field_ShowColoursTabPage.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_ShowColoursTabPage_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ShowColoursTabPage, "Show the colours tab on the sheet for items of this type");
+            this.Field_ShowColoursTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_ShowColoursTabPage_UpdateRecord);
             // 
             // ItemTypeFieldSet
             // 
@@ -318,16 +318,16 @@ namespace ZalveRo
             this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case ZalveRo.BABBBAAA4166.BAAABBAA4210:
+                case ZalveRo.FillTableType.BAAABBAA4210:
                     this.currentRecord.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
                     break;
-                case ZalveRo.BABBBAAA4166.ABBBBBAA4226:
+                case ZalveRo.FillTableType.ABBBBBAA4226:
                     this.currentRecord.ABAABABB5555 = inSendTableInstruction.ABAABABB5555;
                     break;
-                case ZalveRo.BABBBAAA4166.BAABAAAB4205:
+                case ZalveRo.FillTableType.BAABAAAB4205:
                     this.currentRecord.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535;
                     break;
-                case ZalveRo.BABBBAAA4166.BAABAAAA4206:
+                case ZalveRo.FillTableType.BAABAAAA4206:
                     this.currentRecord.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536;
                     break;
             }
@@ -344,10 +344,10 @@ namespace ZalveRo
             {
                 this.currentRecord.ABABBBBB5535.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAB4205, "", 0, new System.EventArgs());
-            this.Field_DefaultHeaderItemID.AAAABBAB5873(this.currentRecord.ABABBBBB5535);
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAABAAAB4205, "", 0, new System.EventArgs());
+            this.Field_DefaultHeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABABBBBB5535);
             this.Field_DefaultHeaderItemID.AAAABBBA5872();
-            this.Field_DefaultHeaderItemID.AAABAAAB5869 += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultHeaderItemID.SelectInBrowser += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
             if (this.currentRecord.ABABBBBA5536 == null)
             {
                 this.currentRecord.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
@@ -356,10 +356,10 @@ namespace ZalveRo
             {
                 this.currentRecord.ABABBBBA5536.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAA4206, "", 0, new System.EventArgs());
-            this.Field_DefaultFooterItemID.AAAABBAB5873(this.currentRecord.ABABBBBA5536);
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAABAAAA4206, "", 0, new System.EventArgs());
+            this.Field_DefaultFooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABABBBBA5536);
             this.Field_DefaultFooterItemID.AAAABBBA5872();
-            this.Field_DefaultFooterItemID.AAABAAAB5869 += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultFooterItemID.SelectInBrowser += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
             if (this.currentRecord.ABAABABB5555 == null)
             {
                 this.currentRecord.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
@@ -368,8 +368,8 @@ namespace ZalveRo
             {
                 this.currentRecord.ABAABABB5555.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.ABBBBBAA4226, "", 0, new System.EventArgs());
-            this.Field_ItemTypeClassificationID.AAAABBAB5873(this.currentRecord.ABAABABB5555);
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.ABBBBBAA4226, "", 0, new System.EventArgs());
+            this.Field_ItemTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABAABABB5555);
         }
         
         public bool Load(int inItemID, bool inAllowEdit)
@@ -378,8 +378,8 @@ namespace ZalveRo
             {
                 this.FillAndLoad();
             }
-            this.AAABBAAB1509 = inItemID;
-            this.AAABBAAA1510 = ("ItemID = " + this.AAABBAAB1509);
+            this.CurrentItemID = inItemID;
+            this.FilterClause = ("ItemID = " + this.CurrentItemID);
             if (this.currentRecord.ABABABAB5545 == null)
             {
                 this.currentRecord.ABABABAB5545 = new ZalveRo.tItemTypeDataSet.tItemTypeDataTable();
@@ -388,7 +388,7 @@ namespace ZalveRo
             {
                 this.currentRecord.ABABABAB5545.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAAABBAA4210, this.AAABBAAA1510, this.AAABBAAB1509, new System.EventArgs());
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAAABBAA4210, this.FilterClause, this.CurrentItemID, new System.EventArgs());
             System.Diagnostics.Trace.Assert((this.currentRecord.ABABABAB5545.Count == 1), "ABABABAB5545 should have a single record at this stage", "");
             foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.currentRecord.ABABABAB5545)
             {
@@ -416,92 +416,92 @@ namespace ZalveRo
         
         private void Field_ItemTypeClassifcationID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ItemTypeClassificationID", inMessage, false, false, e);
+            this.UpdateField(sender, "ItemTypeClassificationID", inMessage, false, false, e);
         }
         
         private void Field_DefaultHeaderItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "DefaultHeaderItemID", inMessage, false, false, e);
+            this.UpdateField(sender, "DefaultHeaderItemID", inMessage, false, false, e);
         }
         
         private void Field_DefaultFooterItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "DefaultFooterItemID", inMessage, false, false, e);
+            this.UpdateField(sender, "DefaultFooterItemID", inMessage, false, false, e);
         }
         
         private void Field_Name_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "Name", inMessage, false, false, e);
+            this.UpdateField(sender, "Name", inMessage, false, false, e);
         }
         
         private void Field_CreateString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "CreateString", inMessage, false, false, e);
+            this.UpdateField(sender, "CreateString", inMessage, false, false, e);
         }
         
         private void Field_CreateDocumentation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "CreateDocumentation", inMessage, false, false, e);
+            this.UpdateField(sender, "CreateDocumentation", inMessage, false, false, e);
         }
         
         private void Field_Container_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "Container", inMessage, false, false, e);
+            this.UpdateField(sender, "Container", inMessage, false, false, e);
         }
         
         private void Field_ShowGeneralTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowGeneralTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowGeneralTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowAttributesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowAttributesTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowAttributesTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowOperationsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowOperationsTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowOperationsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowFormalArgumentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowFormalArgumentsTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowFormalArgumentsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowDiagramsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowDiagramsTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowDiagramsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowFilesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowFilesTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowFilesTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowNestedTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowNestedTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowNestedTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowComponentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowComponentsTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowComponentsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowAppearsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowAppearsTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowAppearsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowLinkedToTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowLinkedToTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowLinkedToTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowColoursTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.AAABABAB1513(sender, "ShowColoursTabPage", inMessage, false, false, e);
+            this.UpdateField(sender, "ShowColoursTabPage", inMessage, false, false, e);
         }
 	}
 }

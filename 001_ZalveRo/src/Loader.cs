@@ -194,8 +194,8 @@ namespace ZalveRo
 			theLoaderBottom.IndicateAction                         += new IndicateActionEventHandler(Common_IndicateAction);
 			theLoaderBottom.AAAABABB243                       += new BBABBBBA288(theLoaderBottom_ForceDiagramSave);
 			theLoaderBottom.AAAABBAA242                     += new BBABBBBB287(theLoaderBottom_PreventDiagramSave);
-			theLoaderBottom.AAABABAB233                  += new BBBABAAA278(theLoaderBottom_SendStatusAndProgress);
-			theLoaderBottom.AAABABBA232                  += new BBBABAAB277(theLoaderBottom_ShowStatusAndProgress);
+			theLoaderBottom.SendStatusAndProgress                  += new BBBABAAA278(theLoaderBottom_SendStatusAndProgress);
+			theLoaderBottom.ShowStatusAndProgress                  += new BBBABAAB277(theLoaderBottom_ShowStatusAndProgress);
 			theLoaderBottom.CreateUsing                            += new LoaderBottom.ABAABBAA4018(theLoaderBottom_CreateUsing);
 			theLoaderBottom.ABBAABAB3993                              += new LoaderBottom.ABAABBAB4017(theLoaderBottom_FillField);
 		}
@@ -248,7 +248,7 @@ namespace ZalveRo
 			theSplitter.TabStop = false;
 			// The tooltip text is looked up with the culture passed to the constructor, so it
 			// follows the same language as the two areas.
-			AABAAAAA222.SetToolTip(this.theSplitter, resourceManager.GetString("LoaderSplitterTooltip", cultureInfo));
+			theToolTip.SetToolTip(this.theSplitter, resourceManager.GetString("LoaderSplitterTooltip", cultureInfo));
 		}
 		/// //////////////////////////////////////////////////////////
 		// End: HandleSplitter

@@ -410,7 +410,7 @@ namespace ZalveRo
 			}
 		}
 
-		void theCommonSelector_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
+		void theCommonSelector_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
 			OnFillTable(this, inConsumer, inTable, inWhereClause, inItemID, e);
 		}

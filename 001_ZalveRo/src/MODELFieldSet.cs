@@ -29,9 +29,9 @@ namespace ZalveRo
 			Field_ABAAAAAB3773.Size = new System.Drawing.Size(288, 48);
 			Field_ABAAAAAB3773.TabIndex = 0;
 			Field_ABAAAAAB3773.Tag = "Model";
-			Field_ABAAAAAB3773.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ABAAAAAB3773_UpdateRecord);
+			Field_ABAAAAAB3773.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ABAAAAAB3773_UpdateRecord);
 			Controls.Add(Field_ABAAAAAB3773);
-			AAABABBB1511("tModel");
+			SetTableName("tModel");
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.BAAABBBA4208:
+				case FillTableType.BAAABBBA4208:
 					currentRecord.ABABBBAB5537 = inSendTableInstruction.ABABBBAB5537;
 					break;
 			}
@@ -54,9 +54,9 @@ namespace ZalveRo
 		/// </summary>
 		public bool Load(int inItemID, bool inAllowEdit)
 		{
-			AAABBAAB1509 = inItemID;
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-			OnFillTable(this, fillTables, BABBBAAA4166.BAAABBBA4208, AAABBAAA1510, AAABBAAB1509, new EventArgs());
+			CurrentItemID = inItemID;
+			FilterClause = "ItemID = " + CurrentItemID;
+			OnFillTable(this, fillTables, FillTableType.BAAABBBA4208, FilterClause, CurrentItemID, new EventArgs());
 			Trace.Assert(currentRecord.ABABBBAB5537.Rows.Count == 1, "tModel should have a single record at this stage", "");
 			foreach (tModelDataSet.ABBBAABB6027 row in currentRecord.ABABBBAB5537)
 			{
@@ -67,7 +67,7 @@ namespace ZalveRo
 
 		private void Field_ABAAAAAB3773_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513(sender, "ABAAAAAB3773", inMessage, false, false, e);
+			UpdateField(sender, "ABAAAAAB3773", inMessage, false, false, e);
 		}
 	}
 }

@@ -108,13 +108,13 @@ namespace ZalveRo {
 			theOpenTreeMenuItem.ShortcutKeys = Keys.Control | Keys.D1;
 			theOpenTreeMenuItem.Text = resourceManager.GetString("DCM_theOpenTreeMenuItemText", cultureInfo);
 			theOpenTreeMenuItem.Click += new EventHandler(theOpenTreeMenuItem_Click);
-			theOpenTreeMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theOpenTreeMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theOpenTreeMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenListerMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
 			theOpenListerMenuItem.Text = resourceManager.GetString("DCM_theOpenListerMenuItemText", cultureInfo);
 			theOpenListerMenuItem.Click += new EventHandler(theOpenListerMenuItem_Click);
-			theOpenListerMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+			theOpenListerMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerMenuItem.ImageTransparentColor = Color.White;
 
 			// In the Sneaky_Peek version the loader menu item stays in the menu, hidden and
@@ -127,26 +127,26 @@ namespace ZalveRo {
 				theOpenLoaderMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
 				theOpenLoaderMenuItem.Text = resourceManager.GetString("DCM_theOpenLoaderMenuItemText", cultureInfo);
 				theOpenLoaderMenuItem.Click += new EventHandler(theOpenLoaderMenuItem_Click);
-				theOpenLoaderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+				theOpenLoaderMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 				theOpenLoaderMenuItem.ImageTransparentColor = Color.White;
 			}
 
 			theOpenItemSheetMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
 			theOpenItemSheetMenuItem.Text = resourceManager.GetString("DCM_theOpenItemSheetMenuItemText", cultureInfo);
 			theOpenItemSheetMenuItem.Click += new EventHandler(theOpenItemSheetMenuItem_Click);
-			theOpenItemSheetMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+			theOpenItemSheetMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenItemSheetMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenSenderMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
 			theOpenSenderMenuItem.Text = resourceManager.GetString("DCM_theOpenSenderMenuItemText", cultureInfo);
 			theOpenSenderMenuItem.Click += new EventHandler(theOpenSenderMenuItem_Click);
-			theOpenSenderMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
+			theOpenSenderMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderMenuItem.ImageTransparentColor = Color.White;
 
 			theOpenPainterMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
 			theOpenPainterMenuItem.Text = resourceManager.GetString("DCM_theOpenPainterMenuItemText", cultureInfo);
 			theOpenPainterMenuItem.Click += new EventHandler(theOpenPainterMenuItem_Click);
-			theOpenPainterMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
+			theOpenPainterMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterMenuItem.ImageTransparentColor = Color.White;
 
 			theDisplayContextMenuItem.ShortcutKeys = Keys.F9;
@@ -159,14 +159,14 @@ namespace ZalveRo {
 
 			// image list
 			theImageList.ImageSize = new Size(16, 16);
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp"));
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp"));
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp"));
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp"));
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
-			theImageList.Images.Add(BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Lister.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sender.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Loader.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp"));
+			theImageList.Images.Add(LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Painter.bmp"));
 			theImageList.TransparentColor = Color.White;
 
 			// tree page
@@ -190,8 +190,8 @@ namespace ZalveRo {
 			theLoadPartThenAllButton.Text = resourceManager.GetString("LoadPartThenAllButtonText", cultureInfo);
 			theLoadPartThenAllButton.FlatStyle = FlatStyle.System;
 			theLoadPartThenAllButton.Click += new EventHandler(theLoadPartThenAll_Click);
-			AABAAAAA222.SetToolTip(theLoadPartThenAllButton, resourceManager.GetString("LoadPartThenAllButtonToolTip", cultureInfo));
-			theLoadPartThenAllButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theToolTip.SetToolTip(theLoadPartThenAllButton, resourceManager.GetString("LoadPartThenAllButtonToolTip", cultureInfo));
+			theLoadPartThenAllButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartThenAllButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartThenAllButton.UseVisualStyleBackColor = true;
 
@@ -203,8 +203,8 @@ namespace ZalveRo {
 			theLoadPartModelButton.Text = resourceManager.GetString("LoadPartModelButtonText", cultureInfo);
 			theLoadPartModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadPartModelButton.Click += new EventHandler(theLoadPartModelButton_Click);
-			AABAAAAA222.SetToolTip(theLoadPartModelButton, resourceManager.GetString("LoadPartModelButtonToolTip", cultureInfo));
-			theLoadPartModelButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theToolTip.SetToolTip(theLoadPartModelButton, resourceManager.GetString("LoadPartModelButtonToolTip", cultureInfo));
+			theLoadPartModelButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadPartModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadPartModelButton.UseVisualStyleBackColor = true;
 
@@ -216,8 +216,8 @@ namespace ZalveRo {
 			theLoadEntireModelButton.Text = resourceManager.GetString("LoadEntireModelButtonText", cultureInfo);
 			theLoadEntireModelButton.FlatStyle = FlatStyle.Flat;
 			theLoadEntireModelButton.Click += new EventHandler(theLoadModelButton_Click);
-			AABAAAAA222.SetToolTip(theLoadEntireModelButton, resourceManager.GetString("LoadEntireModelButtonToolTip", cultureInfo));
-			theLoadEntireModelButton.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
+			theToolTip.SetToolTip(theLoadEntireModelButton, resourceManager.GetString("LoadEntireModelButtonToolTip", cultureInfo));
+			theLoadEntireModelButton.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
 			theLoadEntireModelButton.ImageAlign = ContentAlignment.MiddleLeft;
 			theLoadEntireModelButton.UseVisualStyleBackColor = true;
 
@@ -365,7 +365,7 @@ namespace ZalveRo {
 			SetupFlipper();
 
 			base.Controls.Add(theFlipper);
-			AABAAAAA222.SetToolTip(this, resourceManager.GetString("NavigatorTooltip", cultureInfo));
+			theToolTip.SetToolTip(this, resourceManager.GetString("NavigatorTooltip", cultureInfo));
 
 			theTabControl.Alignment = TabAlignment.Top;
 
@@ -572,12 +572,12 @@ namespace ZalveRo {
 			theSender.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(theSender_BubbleMessage);
 			theSender.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theSender.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(theSender_NeedTreeLocked);
-			theSender.AAABAABB235 += new BBBAABBA280(theSender_NeedTreeNode);
+			theSender.NeedTreeNode += new BBBAABBA280(theSender_NeedTreeNode);
 			theSender.RenderTo += new ConsumerUserControl.RenderToEventHandler(theSender_RenderTo);
 			theSender.SaveSendInstruction += new Sender.SaveSendInstructionHandler(CommonSaveSendInstruction);
 			theSender.ClickedRecord += new ClickedRecordEventHandler(theSender_SelectInBrowser);
-			theSender.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theSender.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theSender.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theSender.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			theSender.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 
 			theSenderTabPage.Text = resourceManager.GetString("NavigatorPageSenderText", cultureInfo);
@@ -605,8 +605,8 @@ namespace ZalveRo {
 			theTree.AAABABAA234 += new BBBAABBB279(theTreeControl_OpenPage);
 			theTree.NewbieNode += new Tree.NewbieNodeHandler(theTreeControl_NewbieNode);	// Instruction for Tango
 			theTree.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
-			theTree.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theTree.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theTree.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theTree.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 
 			theTreePage.Text = resourceManager.GetString("NavigatorPageTreeText", cultureInfo);
 			theTreePage.ToolTipText = resourceManager.GetString("NavigatorPageTreeTooltip", cultureInfo);
@@ -627,8 +627,8 @@ namespace ZalveRo {
 			theLoader.AAAABABB243 += new BBABBBBA288(Common_ForceDiagramSave);
 			theLoader.AAAABBAA242 += new BBABBBBB287(Common_PreventDiagramSave);
 			theLoader.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
-			theLoader.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theLoader.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theLoader.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theLoader.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			theLoader.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theLoader.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			
@@ -651,8 +651,8 @@ namespace ZalveRo {
 			theLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theLister.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
 			theLister.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
-			theLister.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theLister.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theLister.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theLister.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			theLister.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
 			theLister.AAAAABBB247 += new BBABBABA292(CommonSendURLRecord);
@@ -666,8 +666,8 @@ namespace ZalveRo {
 			theOnlineDatabaseListerTabPage.Controls.Add(theOnlineDatabaseLister);
 			theOnlineDatabaseLister.Dock = DockStyle.Fill;
 			theOnlineDatabaseLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
-			theOnlineDatabaseLister.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theOnlineDatabaseLister.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theOnlineDatabaseLister.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theOnlineDatabaseLister.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			theOnlineDatabaseLister.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theOnlineDatabaseLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
 			theOnlineDatabaseListerTabPage.Name = "OnlineDatabaseListerTabPage";
@@ -696,8 +696,8 @@ namespace ZalveRo {
 			theItemSheet.ReloadCurrentDiagram  += new ItemSheet.RefreshCurrentDiagramHandler(theItemSheet_ReloadCurrentDiagram);
 			theItemSheet.ReloadCurrentTreeNode += new ItemSheet.ReloadCurrentTreeNodeHandler(theItemSheet_ReloadCurrentTreeNode);	// Update Cardinality
 			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeEventHandler(CommonNavigator_SelectThisNode);
-			theItemSheet.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theItemSheet.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theItemSheet.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theItemSheet.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			theItemSheet.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			theItemSheet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theItemSheet.DoUpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
@@ -725,11 +725,11 @@ namespace ZalveRo {
 			theFlipper.AutoSendToWord += new Flipper.AutoSendToWordEventHandler(theFlipper_AutoSendToWord);
 			theFlipper.AutoSendToExcel += new Flipper.AutoSendToExcelEventHandler(theFlipper_AutoSendToExcel);
 			theFlipper.FillFlipper += new FillFlipperHandler(Common_FillFlipper);
-			theFlipper.AAABAABB235 += new BBBAABBA280(theFlipper_NeedTreeNode);
+			theFlipper.NeedTreeNode += new BBBAABBA280(theFlipper_NeedTreeNode);
 			theFlipper.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(theFlipper_NeedTreeLocked);
 			theFlipper.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
-			theFlipper.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theFlipper.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theFlipper.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			theFlipper.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			theFlipper.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			
 			theFlipper.AlertPlayMode += new Flipper.AlertPlayModeEventHandler(theFlipper_PlayModeChanged);
@@ -743,8 +743,8 @@ namespace ZalveRo {
 			thePainter.Size = new System.Drawing.Size(432, 491);
 			thePainter.TabIndex = 0;
 
-			thePainter.AAABABAB233 += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			thePainter.AAABABBA232 += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			thePainter.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
+			thePainter.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
 			thePainter.IndicateAction += new IndicateActionEventHandler(thePainter_IndicateAction);
 			((ConsumerUserControl)thePainter).DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 		

@@ -294,8 +294,8 @@ namespace ZalveRo
 			this.Field_HostSelector.Size = new System.Drawing.Size (448, 24);
 			this.Field_HostSelector.TabIndex = 0;
 			this.Field_HostSelector.Tag = "Connect to Host";
-			this.Field_HostSelector.ABBAABBB3223 += new Field.ABBAABAA3226 (this.Field_HostSelector_UpdateRecord);
-			this.Field_HostSelector.ABBAABBA3224 += new Field.FieldChangedValueDelegate (this.Field_HostSelector_ChangedValue);
+			this.Field_HostSelector.UpdateRecord += new Field.UpdateRecordEventHandler (this.Field_HostSelector_UpdateRecord);
+			this.Field_HostSelector.ChangedValue += new Field.FieldChangedValueDelegate (this.Field_HostSelector_ChangedValue);
 			// 
 			// Field_ConnectionPortIdentifier
 			// 
@@ -503,13 +503,13 @@ namespace ZalveRo
 		{
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.ABBABBAB4241:
+				case FillTableType.ABBABBAB4241:
 					this.currentRecord.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
-				case BABBBAAA4166.AABBBBBA4288:
+				case FillTableType.AABBBBBA4288:
 					this.currentRecord.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
 					break;
-				case BABBBAAA4166.ABABBABA4260:
+				case FillTableType.ABABBABA4260:
 					this.currentRecord.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
 			}
@@ -519,10 +519,10 @@ namespace ZalveRo
 			this.FilledAndLoadedOnce = true;
 			// Each table is requested just before the field that shows it is loaded: the record
 			// syntax list first, then the hosts.
-			OnFillTable (this, theListerType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs ());
-			this.Field_ConnectionRecordSyntax.AAAABBAB5873 (this.currentRecord.AABAABBA5592);
-			OnFillTable (this, theListerType, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs ());
-			this.Field_HostSelector.AAAABBAB5873 (this.currentRecord.AAAABABA5620);
+			OnFillTable (this, theListerType, FillTableType.ABABBABA4260, "", 0, new System.EventArgs ());
+			this.Field_ConnectionRecordSyntax.LoadTheseItemsInTheComboBoxToBeChosen (this.currentRecord.AABAABBA5592);
+			OnFillTable (this, theListerType, FillTableType.AABBBBBA4288, "", 0, new System.EventArgs ());
+			this.Field_HostSelector.LoadTheseItemsInTheComboBoxToBeChosen (this.currentRecord.AAAABABA5620);
 			this.Field_HostSelector.Visible = true;
 			this.Field_HostSelector.Enabled = true;
 			// Only the first host row is preselected; the loop breaks after one pass. If the host
@@ -533,7 +533,7 @@ namespace ZalveRo
 				break;
 			}
 			this.Field_HostSelector.AAAABBBA5872 ();
-			this.Field_HostSelector.AAABAAAB5869 += new FieldComboBox.AAAABABA5876 (this.OnlineDatabaseLister_SelectInBrowser);
+			this.Field_HostSelector.SelectInBrowser += new FieldComboBox.AAAABABA5876 (this.OnlineDatabaseLister_SelectInBrowser);
 		}
 
 		public bool OnlineDatabaseLister_SelectInBrowser (object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
@@ -713,7 +713,7 @@ namespace ZalveRo
 		private void SetHost (string inMessage)
 		{
 			// inMessage is used as the HostID value in the filter text.
-			this.OnFillTable (this, theListerType, BABBBAAA4166.ABBABBAB4241, "HostID = " + inMessage, 0, new System.EventArgs ());
+			this.OnFillTable (this, theListerType, FillTableType.ABBABBAB4241, "HostID = " + inMessage, 0, new System.EventArgs ());
 			// Exactly one row is expected. If none comes back, theHostRow and the connection
 			// fields keep the previous host's values. If several come back, the last one wins.
 			System.Diagnostics.Trace.Assert (this.currentRecord.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");

@@ -34,7 +34,7 @@ namespace ZalveRo
         {
             AAABABAA1514(inResourceManager, inCultureInfo);
             this.InitializeComponent();
-            this.AAABABBB1511("tOperation");
+            this.SetTableName("tOperation");
         }
 
         protected override void Dispose(bool disposing)
@@ -75,8 +75,8 @@ namespace ZalveRo
             this.Field_ReturnType.Size = new Size(288, 44);
             this.Field_ReturnType.TabIndex = 3;
             this.Field_ReturnType.Tag = "Return Type";
-            this.AABAAAAA222.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
-            this.Field_ReturnType.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ReturnType_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
+            this.Field_ReturnType.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ReturnType_UpdateRecord);
             this.Field_ReturnType.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -89,8 +89,8 @@ namespace ZalveRo
             this.Field_Protocol.Size = new Size(288, 44);
             this.Field_Protocol.TabIndex = 4;
             this.Field_Protocol.Tag = "Protocol";
-            this.AABAAAAA222.SetToolTip(this.Field_Protocol, "Protocol for the operation");
-            this.Field_Protocol.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Protocol_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_Protocol, "Protocol for the operation");
+            this.Field_Protocol.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Protocol_UpdateRecord);
             this.Field_Protocol.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -103,8 +103,8 @@ namespace ZalveRo
             this.Field_Qualifications.Size = new Size(288, 44);
             this.Field_Qualifications.TabIndex = 5;
             this.Field_Qualifications.Tag = "Qualifications";
-            this.AABAAAAA222.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
-            this.Field_Qualifications.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Qualifications_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
+            this.Field_Qualifications.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Qualifications_UpdateRecord);
             this.Field_Qualifications.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -117,8 +117,8 @@ namespace ZalveRo
             this.Field_Exceptions.Size = new Size(288, 44);
             this.Field_Exceptions.TabIndex = 6;
             this.Field_Exceptions.Tag = "Exceptions";
-            this.AABAAAAA222.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
-            this.Field_Exceptions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Exceptions_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
+            this.Field_Exceptions.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Exceptions_UpdateRecord);
             this.Field_Exceptions.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -131,8 +131,8 @@ namespace ZalveRo
             this.Field_OperationSize.Size = new Size(288, 44);
             this.Field_OperationSize.TabIndex = 7;
             this.Field_OperationSize.Tag = "Size";
-            this.AABAAAAA222.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
-            this.Field_OperationSize.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_OperationSize_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
+            this.Field_OperationSize.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_OperationSize_UpdateRecord);
             this.Field_OperationSize.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -145,8 +145,8 @@ namespace ZalveRo
             this.Field_OperationTime.Size = new Size(288, 44);
             this.Field_OperationTime.TabIndex = 8;
             this.Field_OperationTime.Tag = "Time";
-            this.AABAAAAA222.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
-            this.Field_OperationTime.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_OperationTime_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
+            this.Field_OperationTime.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_OperationTime_UpdateRecord);
             this.Field_OperationTime.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -159,8 +159,8 @@ namespace ZalveRo
             this.Field_PreConditions.Size = new Size(288, 44);
             this.Field_PreConditions.TabIndex = 9;
             this.Field_PreConditions.Tag = "Pre Conditions";
-            this.AABAAAAA222.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
-            this.Field_PreConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PreConditions_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
+            this.Field_PreConditions.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PreConditions_UpdateRecord);
             this.Field_PreConditions.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -173,8 +173,8 @@ namespace ZalveRo
             this.Field_Semantics.Size = new Size(288, 44);
             this.Field_Semantics.TabIndex = 10;
             this.Field_Semantics.Tag = "Semantics";
-            this.AABAAAAA222.SetToolTip(this.Field_Semantics, "Semantics for the operation");
-            this.Field_Semantics.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Semantics_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_Semantics, "Semantics for the operation");
+            this.Field_Semantics.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Semantics_UpdateRecord);
             this.Field_Semantics.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -187,8 +187,8 @@ namespace ZalveRo
             this.Field_PostConditions.Size = new Size(288, 44);
             this.Field_PostConditions.TabIndex = 11;
             this.Field_PostConditions.Tag = "Post Conditions";
-            this.AABAAAAA222.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
-            this.Field_PostConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PostConditions_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
+            this.Field_PostConditions.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PostConditions_UpdateRecord);
             this.Field_PostConditions.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
             // 
@@ -201,7 +201,7 @@ namespace ZalveRo
             this.Field_ConcurrencyID.Size = new Size(288, 24);
             this.Field_ConcurrencyID.TabIndex = 2;
             this.Field_ConcurrencyID.Tag = "Concurrency";
-            this.Field_ConcurrencyID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConcurrencyID_UpdateRecord);
+            this.Field_ConcurrencyID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConcurrencyID_UpdateRecord);
             // 
             // Field_ReturnTypeClassificationID
             // 
@@ -212,7 +212,7 @@ namespace ZalveRo
             this.Field_ReturnTypeClassificationID.Size = new Size(288, 28);
             this.Field_ReturnTypeClassificationID.TabIndex = 1;
             this.Field_ReturnTypeClassificationID.Tag = "Return Type Classification";
-            this.Field_ReturnTypeClassificationID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ReturnTypeClassificationID_UpdateRecord);
+            this.Field_ReturnTypeClassificationID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ReturnTypeClassificationID_UpdateRecord);
             // 
             // OperationFieldSet
             // 
@@ -241,16 +241,16 @@ namespace ZalveRo
             this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case BABBBAAA4166.BAAABBBB4207:
+                case FillTableType.BAAABBBB4207:
                     currentRecord.ABBAAAAA5534 = inSendTableInstruction.ABBAAAAA5534;
                     return;
-                case BABBBAAA4166.BAABABAA4202:
+                case FillTableType.BAABABAA4202:
                     currentRecord.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
                     return;
-                case BABBBAAA4166.tQualification:
+                case FillTableType.tQualification:
                     currentRecord.QualificationDataSet = inSendTableInstruction.QualificationDataSet;
                     return;
-                case BABBBAAA4166.BAABBABA4196:
+                case FillTableType.BAABBABA4196:
                     currentRecord.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
                     return;
             }
@@ -264,12 +264,12 @@ namespace ZalveRo
             //
             // Populate static lookups.
             //
-            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
+            this.OnFillTable(this, this.fieldSetType, FillTableType.BAABBABA4196, "", 0, new System.EventArgs());
             // The cache is read straight after the fill request, so the cache must already be
             // filled when OnFillTable returns.
-            this.Field_ConcurrencyID.AAAABBAB5873(currentRecord.ABBABAAB5525);
-            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-            this.Field_ReturnTypeClassificationID.AAAABBAB5873(currentRecord.ABBAAABB5531);
+            this.Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABAAB5525);
+            this.OnFillTable(this, this.fieldSetType, FillTableType.BAABABAA4202, "", 0, new System.EventArgs());
+            this.Field_ReturnTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBAAABB5531);
         }
 
         public bool Load(int inItemID, bool inAllowEdit)
@@ -279,13 +279,13 @@ namespace ZalveRo
             if (!this.FilledAndLoadedOnce)
                 this.FillAndLoad();
 
-            this.AAABBAAB1509 = inItemID;
+            this.CurrentItemID = inItemID;
             // For ItemID 42 this gives the filter "ItemID = 42".
-            this.AAABBAAA1510 = "ItemID = " + this.AAABBAAB1509;
+            this.FilterClause = "ItemID = " + this.CurrentItemID;
             // Cleared so the rows of a previously loaded record don't stay in the cache and affect
             // the single-row check.
             currentRecord.ABBAAAAA5534.Clear();
-            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAAABBBB4207, this.AAABBAAA1510, this.AAABBAAB1509, new System.EventArgs());
+            this.OnFillTable(this, this.fieldSetType, FillTableType.BAAABBBB4207, this.FilterClause, this.CurrentItemID, new System.EventArgs());
             // Trace.Assert reports a failed check but does not stop execution. With no row, the
             // loop leaves every field as it was.
             Trace.Assert(currentRecord.ABBAAAAA5534.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
@@ -312,57 +312,57 @@ namespace ZalveRo
         /// </summary>
         private void Field_ReturnTypeClassificationID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
+            UpdateField(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
         }
 
         private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "ConcurrencyID", inMessage, false, false, e);
+            UpdateField(sender, "ConcurrencyID", inMessage, false, false, e);
         }
 
         private void Field_ReturnType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "ReturnType", inMessage, false, false, e);
+            UpdateField(sender, "ReturnType", inMessage, false, false, e);
         }
 
         private void Field_Protocol_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "Protocol", inMessage, false, false, e);
+            UpdateField(sender, "Protocol", inMessage, false, false, e);
         }
 
         private void Field_Qualifications_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "Qualifications", inMessage, false, false, e);
+            UpdateField(sender, "Qualifications", inMessage, false, false, e);
         }
 
         private void Field_Exceptions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "Exceptions", inMessage, false, false, e);
+            UpdateField(sender, "Exceptions", inMessage, false, false, e);
         }
 
         private void Field_OperationSize_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "OperationSize", inMessage, false, false, e);
+            UpdateField(sender, "OperationSize", inMessage, false, false, e);
         }
 
         private void Field_OperationTime_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "OperationTime", inMessage, false, false, e);
+            UpdateField(sender, "OperationTime", inMessage, false, false, e);
         }
 
         private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "PreConditions", inMessage, false, false, e);
+            UpdateField(sender, "PreConditions", inMessage, false, false, e);
         }
 
         private void Field_Semantics_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "Semantics", inMessage, false, false, e);
+            UpdateField(sender, "Semantics", inMessage, false, false, e);
         }
 
         private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            AAABABAB1513(sender, "PostConditions", inMessage, false, false, e);
+            UpdateField(sender, "PostConditions", inMessage, false, false, e);
         }
     }
 }

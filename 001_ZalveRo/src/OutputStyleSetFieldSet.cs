@@ -44,7 +44,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     public OutputStyleSetFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo){
     AAABABAA1514(inResourceManager, inCultureInfo);
     InitializeComponent();
-    AAABABBB1511("tOutputStyleSet");}
+    SetTableName("tOutputStyleSet");}
     /// <summary>
     /// Child components are released only when disposing is true. The base class is always
     /// disposed.
@@ -115,8 +115,8 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_Limitations.Size = new System.Drawing.Size(408, 64);
     this.Field_Limitations.TabIndex = 3;
     this.Field_Limitations.Tag = "Limitations";
-    this.AABAAAAA222.SetToolTip(this.Field_Limitations, "What are the Limitations of this Output Style?");
-    this.Field_Limitations.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_Limitations_UpdateRecord);
+    this.theToolTip.SetToolTip(this.Field_Limitations, "What are the Limitations of this Output Style?");
+    this.Field_Limitations.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Limitations_UpdateRecord);
     // 
     // Field_Comments
     // 
@@ -127,8 +127,8 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_Comments.Size = new System.Drawing.Size(408, 64);
     this.Field_Comments.TabIndex = 2;
     this.Field_Comments.Tag = "Comments";
-    this.AABAAAAA222.SetToolTip(this.Field_Comments, "What are the comments for this Output Style?");
-    this.Field_Comments.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_Comments_UpdateRecord);
+    this.theToolTip.SetToolTip(this.Field_Comments, "What are the comments for this Output Style?");
+    this.Field_Comments.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Comments_UpdateRecord);
     // 
     // Field_Category
     // 
@@ -139,8 +139,8 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_Category.Size = new System.Drawing.Size(408, 64);
     this.Field_Category.TabIndex = 1;
     this.Field_Category.Tag = "Category";
-    this.AABAAAAA222.SetToolTip(this.Field_Category, "In which Category does this Output Style fit?");
-    this.Field_Category.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_Category_UpdateRecord);
+    this.theToolTip.SetToolTip(this.Field_Category, "In which Category does this Output Style fit?");
+    this.Field_Category.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_Category_UpdateRecord);
     // 
     // Field_BasedUpon
     // 
@@ -151,8 +151,8 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_BasedUpon.Size = new System.Drawing.Size(408, 64);
     this.Field_BasedUpon.TabIndex = 0;
     this.Field_BasedUpon.Tag = "Based Upon";
-    this.AABAAAAA222.SetToolTip(this.Field_BasedUpon, "Upon what is this Output Style based?");
-    this.Field_BasedUpon.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_BasedUpon_UpdateRecord);
+    this.theToolTip.SetToolTip(this.Field_BasedUpon, "Upon what is this Output Style based?");
+    this.Field_BasedUpon.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_BasedUpon_UpdateRecord);
     // 
     // theStylesPage
     // 
@@ -174,7 +174,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_BibliographyStyleID.Size = new System.Drawing.Size(392, 48);
     this.Field_BibliographyStyleID.TabIndex = 4;
     this.Field_BibliographyStyleID.Tag = "Bibliography Style";
-    this.Field_BibliographyStyleID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_BibliographyStyleID_UpdateRecord);
+    this.Field_BibliographyStyleID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_BibliographyStyleID_UpdateRecord);
     // 
     // Field_FootnoteStyleID
     // 
@@ -184,7 +184,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_FootnoteStyleID.Size = new System.Drawing.Size(392, 48);
     this.Field_FootnoteStyleID.TabIndex = 3;
     this.Field_FootnoteStyleID.Tag = "Footnote Style";
-    this.Field_FootnoteStyleID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_FootnoteStyleID_UpdateRecord);
+    this.Field_FootnoteStyleID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FootnoteStyleID_UpdateRecord);
     // 
     // Field_FigureAndTableStyleID
     // 
@@ -194,7 +194,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_FigureAndTableStyleID.Size = new System.Drawing.Size(392, 48);
     this.Field_FigureAndTableStyleID.TabIndex = 2;
     this.Field_FigureAndTableStyleID.Tag = "Figure and Table Style";
-    this.Field_FigureAndTableStyleID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_FigureAndTableStyleID_UpdateRecord);
+    this.Field_FigureAndTableStyleID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FigureAndTableStyleID_UpdateRecord);
     // 
     // Field_CitationStyleID
     // 
@@ -204,7 +204,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_CitationStyleID.Size = new System.Drawing.Size(392, 48);
     this.Field_CitationStyleID.TabIndex = 1;
     this.Field_CitationStyleID.Tag = "Citation Style";
-    this.Field_CitationStyleID.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_CitationStyleID_UpdateRecord);
+    this.Field_CitationStyleID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_CitationStyleID_UpdateRecord);
     // 
     // theExtrasPage
     // 
@@ -232,7 +232,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_AnonymousWorkInsertText.Size = new System.Drawing.Size(392, 32);
     this.Field_AnonymousWorkInsertText.TabIndex = 8;
     this.Field_AnonymousWorkInsertText.Tag = "Insert Text";
-    this.Field_AnonymousWorkInsertText.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_AnonymousWorkInsertText_UpdateRecord);
+    this.Field_AnonymousWorkInsertText.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_AnonymousWorkInsertText_UpdateRecord);
     // 
     // Field_AnonymousWorkType
     // 
@@ -242,8 +242,8 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_AnonymousWorkType.Size = new System.Drawing.Size(392, 48);
     this.Field_AnonymousWorkType.TabIndex = 7;
     this.Field_AnonymousWorkType.Tag = "Anon. Handling";
-    this.Field_AnonymousWorkType.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_AnonymousWorkType_UpdateRecord);
-    this.Field_AnonymousWorkType.ABBAABBA3224 += new ZalveRo.Field.FieldChangedValueDelegate(this.Field_AnonymousWorkType_ChangedValue);
+    this.Field_AnonymousWorkType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_AnonymousWorkType_UpdateRecord);
+    this.Field_AnonymousWorkType.ChangedValue += new ZalveRo.Field.FieldChangedValueDelegate(this.Field_AnonymousWorkType_ChangedValue);
     // 
     // Field_JournalName_RemovePeriods
     // 
@@ -253,7 +253,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_JournalName_RemovePeriods.Size = new System.Drawing.Size(376, 32);
     this.Field_JournalName_RemovePeriods.TabIndex = 3;
     this.Field_JournalName_RemovePeriods.Tag = "Remove Periods";
-    this.Field_JournalName_RemovePeriods.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_JournalName_RemovePeriods_UpdateRecord);
+    this.Field_JournalName_RemovePeriods.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_JournalName_RemovePeriods_UpdateRecord);
     // 
     // Field_JournalName_AbbreviateJournalArticlesOnly
     // 
@@ -263,7 +263,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_JournalName_AbbreviateJournalArticlesOnly.Size = new System.Drawing.Size(376, 32);
     this.Field_JournalName_AbbreviateJournalArticlesOnly.TabIndex = 2;
     this.Field_JournalName_AbbreviateJournalArticlesOnly.Tag = "Abbreviate Journal Articles Only";
-    this.Field_JournalName_AbbreviateJournalArticlesOnly.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_JournalName_AbbreviateJournalArticlesOnly_UpdateRecord);
+    this.Field_JournalName_AbbreviateJournalArticlesOnly.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_JournalName_AbbreviateJournalArticlesOnly_UpdateRecord);
     // 
     // Field_PageNumberFormatType
     // 
@@ -273,7 +273,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_PageNumberFormatType.Size = new System.Drawing.Size(392, 40);
     this.Field_PageNumberFormatType.TabIndex = 5;
     this.Field_PageNumberFormatType.Tag = "Page Number Format";
-    this.Field_PageNumberFormatType.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_PageNumberFormatType_UpdateRecord);
+    this.Field_PageNumberFormatType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_PageNumberFormatType_UpdateRecord);
     // 
     // Field_JournalNameFormatType
     // 
@@ -283,7 +283,7 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     this.Field_JournalNameFormatType.Size = new System.Drawing.Size(392, 48);
     this.Field_JournalNameFormatType.TabIndex = 1;
     this.Field_JournalNameFormatType.Tag = "Journal Name Format";
-    this.Field_JournalNameFormatType.ABBAABBB3223 += new ZalveRo.Field.ABBAABAA3226(this.Field_JournalNameFormatType_UpdateRecord);
+    this.Field_JournalNameFormatType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_JournalNameFormatType_UpdateRecord);
     // 
     // theAnonymousWorksHandlingGroupBox
     // 
@@ -332,28 +332,28 @@ public void ReceiveTable(ControlRecord inSendTableInstruction){
 RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 // A table kind not listed here is ignored and nothing is stored.
 switch (inSendTableInstruction.BAAAABBB5495) {
-case BABBBAAA4166.ABBAABBA4248:
+case FillTableType.ABBAABBA4248:
 currentRecord.AABBAABA5580 = inSendTableInstruction.AABBAABA5580;
 break;
-case BABBBAAA4166.ABAABABB4275:
+case FillTableType.ABAABABB4275:
 currentRecord.AAABABBB5607 = inSendTableInstruction.AAABABBB5607;
 break;
-case BABBBAAA4166.ABAABABA4276:
+case FillTableType.ABAABABA4276:
 currentRecord.AAABABBA5608 = inSendTableInstruction.AAABABBA5608;
 break;
-case BABBBAAA4166.ABAABAAB4277:
+case FillTableType.ABAABAAB4277:
 currentRecord.AAABABAB5609 = inSendTableInstruction.AAABABAB5609;
 break;
-case BABBBAAA4166.ABAAABBB4279:
+case FillTableType.ABAAABBB4279:
 currentRecord.AAABABAA5610 = inSendTableInstruction.AAABABAA5610;
 break;
-case BABBBAAA4166.ABAABAAA4278:
+case FillTableType.ABAABAAA4278:
 currentRecord.AAABAABB5611 = inSendTableInstruction.AAABAABB5611;
 break;
-case BABBBAAA4166.ABAAABBA4280:
+case FillTableType.ABAAABBA4280:
 currentRecord.AAABAABA5612 = inSendTableInstruction.AAABAABA5612;
 break;
-case BABBBAAA4166.ABAAABAB4281:
+case FillTableType.ABAAABAB4281:
 currentRecord.AAABAAAB5613 = inSendTableInstruction.AAABAAAB5613;
 break;
 }
@@ -365,20 +365,20 @@ public void FillAndLoad(){
 this.FilledAndLoadedOnce = true;
 // Each fill is expected to arrive back through ReceiveTable before the next line runs, since the
 // next line reads the table that ReceiveTable stores.
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABB4275, "", 0, new EventArgs());
-this.Field_JournalNameFormatType.AAAABBAB5873(this.currentRecord.AAABABBB5607);
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABA4276, "", 0, new EventArgs());
-this.Field_PageNumberFormatType.AAAABBAB5873(this.currentRecord.AAABABBA5608);
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAB4277, "", 0, new EventArgs());
-this.Field_AnonymousWorkType.AAAABBAB5873(this.currentRecord.AAABABAB5609);
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBB4279, "", 0, new EventArgs());
-this.Field_BibliographyStyleID.AAAABBAB5873(this.currentRecord.AAABABAA5610);
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAA4278, "", 0, new EventArgs());
-this.Field_CitationStyleID.AAAABBAB5873(this.currentRecord.AAABAABB5611);
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBA4280, "", 0, new EventArgs());
-this.Field_FootnoteStyleID.AAAABBAB5873(this.currentRecord.AAABAABA5612);
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABAB4281, "", 0, new EventArgs());
-this.Field_FigureAndTableStyleID.AAAABBAB5873(this.currentRecord.AAABAAAB5613);
+this.OnFillTable(this, theFieldSetType, FillTableType.ABAABABB4275, "", 0, new EventArgs());
+this.Field_JournalNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABBB5607);
+this.OnFillTable(this, theFieldSetType, FillTableType.ABAABABA4276, "", 0, new EventArgs());
+this.Field_PageNumberFormatType.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABBA5608);
+this.OnFillTable(this, theFieldSetType, FillTableType.ABAABAAB4277, "", 0, new EventArgs());
+this.Field_AnonymousWorkType.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABAB5609);
+this.OnFillTable(this, theFieldSetType, FillTableType.ABAAABBB4279, "", 0, new EventArgs());
+this.Field_BibliographyStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABAA5610);
+this.OnFillTable(this, theFieldSetType, FillTableType.ABAABAAA4278, "", 0, new EventArgs());
+this.Field_CitationStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABAABB5611);
+this.OnFillTable(this, theFieldSetType, FillTableType.ABAAABBA4280, "", 0, new EventArgs());
+this.Field_FootnoteStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABAABA5612);
+this.OnFillTable(this, theFieldSetType, FillTableType.ABAAABAB4281, "", 0, new EventArgs());
+this.Field_FigureAndTableStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABAAAB5613);
 }
 /// <summary>
 /// Fills in the data into the tables and then loads it into the controls.
@@ -390,10 +390,10 @@ if (!this.FilledAndLoadedOnce) {
 this.FillAndLoad();
 }
 // Here's where we insert/update the ItemID value to all the tables
-this.AAABBAAB1509 = inItemID;
+this.CurrentItemID = inItemID;
 // Builds the filter text for the fill, e.g. item 42 gives "ItemID = 42".
-this.AAABBAAA1510 = "ItemID = " + this.AAABBAAB1509.ToString();
-this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAABBA4248, this.AAABBAAA1510, this.AAABBAAB1509, new EventArgs());
+this.FilterClause = "ItemID = " + this.CurrentItemID.ToString();
+this.OnFillTable(this, theFieldSetType, FillTableType.ABBAABBA4248, this.FilterClause, this.CurrentItemID, new EventArgs());
 // The fill for this table is filtered on one ItemID, so exactly one row is expected. With zero
 // rows the loop below sets no field and the panel keeps the previous record's values. With more
 // than one row, the last row's values end up shown.
@@ -426,46 +426,46 @@ return true;
 /// in the right column.
 /// </summary>
 private void Field_BasedUpon_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "BasedUpon", inMessage, false, false, e);
+this.UpdateField(sender, "BasedUpon", inMessage, false, false, e);
 }
 private void Field_Category_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "Category", inMessage, false, false, e);
+this.UpdateField(sender, "Category", inMessage, false, false, e);
 }
 private void Field_Comments_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "Comments", inMessage, false, false, e);
+this.UpdateField(sender, "Comments", inMessage, false, false, e);
 }
 private void Field_Limitations_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "Limitations", inMessage, false, false, e);
+this.UpdateField(sender, "Limitations", inMessage, false, false, e);
 }
 private void Field_CitationStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "CitationStyleID", inMessage, false, false, e);
+this.UpdateField(sender, "CitationStyleID", inMessage, false, false, e);
 }
 private void Field_FigureAndTableStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "FigureAndTableStyleID", inMessage, false, false, e);
+this.UpdateField(sender, "FigureAndTableStyleID", inMessage, false, false, e);
 }
 private void Field_FootnoteStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "FootnoteStyleID", inMessage, false, false, e);
+this.UpdateField(sender, "FootnoteStyleID", inMessage, false, false, e);
 }
 private void Field_BibliographyStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "BibliographyStyleID", inMessage, false, false, e);
+this.UpdateField(sender, "BibliographyStyleID", inMessage, false, false, e);
 }
 private void Field_JournalNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "JournalNameFormatType", inMessage, false, false, e);
+this.UpdateField(sender, "JournalNameFormatType", inMessage, false, false, e);
 }
 private void Field_JournalName_AbbreviateJournalArticlesOnly_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "JournalName_AbbreviateJournalArticlesOnly", inMessage, false, false, e);
+this.UpdateField(sender, "JournalName_AbbreviateJournalArticlesOnly", inMessage, false, false, e);
 }
 private void Field_JournalName_RemovePeriods_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "JournalName_RemovePeriods", inMessage, false, false, e);
+this.UpdateField(sender, "JournalName_RemovePeriods", inMessage, false, false, e);
 }
 private void Field_PageNumberFormatType_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "PageNumberFormatType", inMessage, false, false, e);
+this.UpdateField(sender, "PageNumberFormatType", inMessage, false, false, e);
 }
 private void Field_AnonymousWorkType_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "AnonymousWorkType", inMessage, false, false, e);
+this.UpdateField(sender, "AnonymousWorkType", inMessage, false, false, e);
 }
 private void Field_AnonymousWorkInsertText_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.AAABABAB1513(sender, "AnonymousWorkInsertText", inMessage, false, false, e);
+this.UpdateField(sender, "AnonymousWorkInsertText", inMessage, false, false, e);
 }
 /// <summary>
 /// This runs when the value changes, not only when it is saved, so the insert-text field is enabled

@@ -22,7 +22,7 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.BABABBAA4178:
+				case FillTableType.BABABBAA4178:
 					currentRecord.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;
 					break;
 			}

@@ -21,7 +21,7 @@ namespace ZalveRo
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			AAABABBB1511("tPackage");
+			SetTableName("tPackage");
 		}
 
 		protected override void Dispose(bool disposing)
@@ -51,8 +51,8 @@ namespace ZalveRo
 			this.Field_GlobalSetting.Size = new System.Drawing.Size(128, 16);
 			this.Field_GlobalSetting.TabIndex = 13;
 			this.Field_GlobalSetting.Tag = "Global Setting";
-			this.AABAAAAA222.SetToolTip(this.Field_GlobalSetting, "Is the project global?");
-			this.Field_GlobalSetting.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_GlobalSetting_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_GlobalSetting, "Is the project global?");
+			this.Field_GlobalSetting.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_GlobalSetting_UpdateRecord);
 			// 
 			// Field_ProjectID
 			// 
@@ -62,8 +62,8 @@ namespace ZalveRo
 			this.Field_ProjectID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ProjectID.TabIndex = 12;
 			this.Field_ProjectID.Tag = "Project";
-			this.AABAAAAA222.SetToolTip(this.Field_ProjectID, "Project for the package");
-			this.Field_ProjectID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ProjectID_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ProjectID, "Project for the package");
+			this.Field_ProjectID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ProjectID_UpdateRecord);
 			// 
 			// PackageFieldSet
 			// 
@@ -84,10 +84,10 @@ namespace ZalveRo
 			// is recorded.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-			case BABBBAAA4166.BAAAAABA4220:
+			case FillTableType.BAAAAABA4220:
 				currentRecord.ABABAABA5548 = inSendTableInstruction.ABABAABA5548;
 				break;
-			case BABBBAAA4166.ABBBBABB4227:
+			case FillTableType.ABBBBABB4227:
 				currentRecord.ABAABABA5556 = inSendTableInstruction.ABAABABA5556;
 				break;
 			}
@@ -98,10 +98,10 @@ namespace ZalveRo
 		{
 			// Set first so that later calls to LoadRecord skip the fill.
 			FilledAndLoadedOnce = true;
-			OnFillTable(this,TheTableType, BABBBAAA4166.ABBBBABB4227, "", 0, new EventArgs());
-			Field_ProjectID.AAAABBAB5873(currentRecord.ABAABABA5556);
+			OnFillTable(this,TheTableType, FillTableType.ABBBBABB4227, "", 0, new EventArgs());
+			Field_ProjectID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAABABA5556);
 			Field_ProjectID.AAAABBBA5872();
-			Field_ProjectID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ProjectID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 		}
 
 		public bool Load(int inItemID, bool inAllowEdit)
@@ -113,10 +113,10 @@ namespace ZalveRo
 				// its choices when the record's value is set. This happens only on the first load.
 				FillAndLoad();
 			} 
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// Filter for the requested row. For example, item 42 gives "ItemID = 42".
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
-			OnFillTable(this, TheTableType, BABBBAAA4166.BAAAAABA4220, AAABBAAA1510, AAABBAAB1509, new EventArgs());
+			FilterClause = "ItemID = " + CurrentItemID;
+			OnFillTable(this, TheTableType, FillTableType.BAAAAABA4220, FilterClause, CurrentItemID, new EventArgs());
 			// load fields from record instantiated into ThePackageTable
 			// The record must be available from the events above, so this is not a problem here as it would be for other single row data
 			Trace.Assert(currentRecord.ABABAABA5548.Count == 1,"ABABAABA5548 should have a single record at this stage","");
@@ -134,12 +134,12 @@ namespace ZalveRo
 		private void  Field_ProjectID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
 			// The column name passed here identifies which record field changed.
-			AAABABAB1513(sender, "ProjectID", inMessage, false, false, e);
+			UpdateField(sender, "ProjectID", inMessage, false, false, e);
 		}
 
 		private void Field_GlobalSetting_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			AAABABAB1513(sender, "GlobalSetting", inMessage, false, false, e);
+			UpdateField(sender, "GlobalSetting", inMessage, false, false, e);
 		}
 	}
 }

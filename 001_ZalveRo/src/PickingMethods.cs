@@ -29,7 +29,7 @@ namespace ZalveRo
 				int bottom = System.Math.Max(inRow.ABAABBAA1714, inRow.ABAABAAB1717) + tolerance;
 				return x >= left && x <= right && y >= top && y <= bottom;
 			}
-			return x >= inRow.X && x <= inRow.X + inRow.BAABBBAA1634 && y >= inRow.Y && y <= inRow.Y + inRow.BAABBBAB1633;
+			return x >= inRow.X && x <= inRow.X + inRow.DiagramItemWidth && y >= inRow.Y && y <= inRow.Y + inRow.DiagramItemHeight;
 		}
 	}
 }

@@ -290,7 +290,7 @@ namespace ZalveRo
 			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
 			// Only Refresh instructions copy their content; every other behaviour is ignored after
 			// its load time is recorded.
-			if(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.Refresh)
+			if(inSendTableInstruction.BAAAABBB5495 != FillTableType.Refresh)
 			{
 				return;
 			}

@@ -83,7 +83,7 @@ namespace ZalveRo
             InitializeComponent();
             // Table that every update handler below writes to. The column names in those handlers
             // must belong to this table.
-            AAABABBB1511("tRequirement");                     // PROTOTYPE table name
+            SetTableName("tRequirement");                     // PROTOTYPE table name
         }
 
         // PROTOTYPE
@@ -186,8 +186,8 @@ namespace ZalveRo
             this.Field_ReasonFor.Size = new System.Drawing.Size(392, 79);
             this.Field_ReasonFor.TabIndex = 26;
             this.Field_ReasonFor.Tag = "Reason For";
-            AABAAAAA222.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
-            this.Field_ReasonFor.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ReasonFor_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
+            this.Field_ReasonFor.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ReasonFor_UpdateRecord);
             this.Field_ReasonFor.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theGoConditionComboBox
@@ -199,7 +199,7 @@ namespace ZalveRo
             this.Field_GoConditionID.Size = new System.Drawing.Size(392, 40);
             this.Field_GoConditionID.TabIndex = 25;
             this.Field_GoConditionID.Tag = "Go Condition";
-            this.Field_GoConditionID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_GoConditionID_UpdateRecord);
+            this.Field_GoConditionID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_GoConditionID_UpdateRecord);
             // 
             // theRequirementTypeComboBox
             // 
@@ -210,7 +210,7 @@ namespace ZalveRo
             this.Field_RequirementTypeID.Size = new System.Drawing.Size(392, 40);
             this.Field_RequirementTypeID.TabIndex = 24;
             this.Field_RequirementTypeID.Tag = "Requirement Type";
-            this.Field_RequirementTypeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RequirementTypeID_UpdateRecord);
+            this.Field_RequirementTypeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RequirementTypeID_UpdateRecord);
             // 
             // theMethodOfImplementationTextBox
             // 
@@ -222,8 +222,8 @@ namespace ZalveRo
             this.Field_MethodOfImplementation.Size = new System.Drawing.Size(392, 56);
             this.Field_MethodOfImplementation.TabIndex = 16;
             this.Field_MethodOfImplementation.Tag = "Method of Implementation";
-            AABAAAAA222.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
-            this.Field_MethodOfImplementation.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MethodOfImplementation_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
+            this.Field_MethodOfImplementation.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MethodOfImplementation_UpdateRecord);
             this.Field_MethodOfImplementation.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theTracingTabPage
@@ -249,8 +249,8 @@ namespace ZalveRo
             this.Field_Flags.Size = new System.Drawing.Size(384, 24);
             this.Field_Flags.TabIndex = 15;
             this.Field_Flags.Tag = "Flags";
-            AABAAAAA222.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
-            this.Field_Flags.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Flags_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
+            this.Field_Flags.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Flags_UpdateRecord);
             this.Field_Flags.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theSuspectDateTimeTextField
@@ -262,8 +262,8 @@ namespace ZalveRo
             this.Field_SuspectDateTime.Size = new System.Drawing.Size(384, 24);
             this.Field_SuspectDateTime.TabIndex = 14;
             this.Field_SuspectDateTime.Tag = "Suspect Date Time Stamp";
-            AABAAAAA222.SetToolTip(this.Field_SuspectDateTime, "When the requirement became suspect");
-            this.Field_SuspectDateTime.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_SuspectDateTime_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_SuspectDateTime, "When the requirement became suspect");
+            this.Field_SuspectDateTime.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SuspectDateTime_UpdateRecord);
             // 
             // theIsUnambiguousCheckBox
             // 
@@ -272,7 +272,7 @@ namespace ZalveRo
             this.Field_IsUnambiguous.Size = new System.Drawing.Size(128, 16);
             this.Field_IsUnambiguous.TabIndex = 13;
             this.Field_IsUnambiguous.Tag = "Is Unambiguous";
-            this.Field_IsUnambiguous.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_IsUnambiguous_UpdateRecord);
+            this.Field_IsUnambiguous.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_IsUnambiguous_UpdateRecord);
             // 
             // theIsTraceableCheckBox
             // 
@@ -281,7 +281,7 @@ namespace ZalveRo
             this.Field_IsTraceable.Size = new System.Drawing.Size(128, 16);
             this.Field_IsTraceable.TabIndex = 12;
             this.Field_IsTraceable.Tag = "Is Traceable";
-            this.Field_IsTraceable.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_IsTraceable_UpdateRecord);
+            this.Field_IsTraceable.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_IsTraceable_UpdateRecord);
             // 
             // theIsVerifiableCheckBox
             // 
@@ -290,7 +290,7 @@ namespace ZalveRo
             this.Field_IsVerifiable.Size = new System.Drawing.Size(128, 16);
             this.Field_IsVerifiable.TabIndex = 11;
             this.Field_IsVerifiable.Tag = "Is Verifiable";
-            this.Field_IsVerifiable.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_IsVerifiable_UpdateRecord);
+            this.Field_IsVerifiable.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_IsVerifiable_UpdateRecord);
             // 
             // theImpactOfDoingTabPage
             // 
@@ -314,7 +314,7 @@ namespace ZalveRo
             this.Field_CustomerImpactOfDoing.Size = new System.Drawing.Size(394, 56);
             this.Field_CustomerImpactOfDoing.TabIndex = 20;
             this.Field_CustomerImpactOfDoing.Tag = "Customer Impact of Doing";
-            this.Field_CustomerImpactOfDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_CustomerImpactOfDoing_UpdateRecord);
+            this.Field_CustomerImpactOfDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_CustomerImpactOfDoing_UpdateRecord);
             this.Field_CustomerImpactOfDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theProjectImpactOfDoingTextBox
@@ -327,7 +327,7 @@ namespace ZalveRo
             this.Field_ProjectImpactOfDoing.Size = new System.Drawing.Size(394, 56);
             this.Field_ProjectImpactOfDoing.TabIndex = 19;
             this.Field_ProjectImpactOfDoing.Tag = "Project Impact of Doing";
-            this.Field_ProjectImpactOfDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ProjectImpactOfDoing_UpdateRecord);
+            this.Field_ProjectImpactOfDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ProjectImpactOfDoing_UpdateRecord);
             this.Field_ProjectImpactOfDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theBusinessImpactOfDoingTextBox
@@ -340,7 +340,7 @@ namespace ZalveRo
             this.Field_BusinessImpactOfDoing.Size = new System.Drawing.Size(394, 56);
             this.Field_BusinessImpactOfDoing.TabIndex = 18;
             this.Field_BusinessImpactOfDoing.Tag = "Business Impact of Doing";
-            this.Field_BusinessImpactOfDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BusinessImpactOfDoing_UpdateRecord);
+            this.Field_BusinessImpactOfDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BusinessImpactOfDoing_UpdateRecord);
             this.Field_BusinessImpactOfDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theImpactOfNotDoingTabPage
@@ -364,7 +364,7 @@ namespace ZalveRo
             this.Field_CustomerImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
             this.Field_CustomerImpactOfNotDoing.TabIndex = 16;
             this.Field_CustomerImpactOfNotDoing.Tag = "Customer Impact of Not Doing";
-            this.Field_CustomerImpactOfNotDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_CustomerImpactOfNotDoing_UpdateRecord);
+            this.Field_CustomerImpactOfNotDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_CustomerImpactOfNotDoing_UpdateRecord);
             // 
             // theProjectImpactOfNotDoingTextBox
             // 
@@ -376,7 +376,7 @@ namespace ZalveRo
             this.Field_ProjectImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
             this.Field_ProjectImpactOfNotDoing.TabIndex = 15;
             this.Field_ProjectImpactOfNotDoing.Tag = "Project Impact of Not Doing";
-            this.Field_ProjectImpactOfNotDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ProjectImpactOfNotDoing_UpdateRecord);
+            this.Field_ProjectImpactOfNotDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ProjectImpactOfNotDoing_UpdateRecord);
             this.Field_ProjectImpactOfNotDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theBusinessImpactOfNotDoingTextBox
@@ -389,7 +389,7 @@ namespace ZalveRo
             this.Field_BusinessImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
             this.Field_BusinessImpactOfNotDoing.TabIndex = 14;
             this.Field_BusinessImpactOfNotDoing.Tag = "Business Impact of Not Doing";
-            this.Field_BusinessImpactOfNotDoing.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BusinessImpactOfNotDoing_UpdateRecord);
+            this.Field_BusinessImpactOfNotDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BusinessImpactOfNotDoing_UpdateRecord);
             this.Field_BusinessImpactOfNotDoing.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theScheduldingTabPage
@@ -417,7 +417,7 @@ namespace ZalveRo
             this.Field_TestingExpectedTimeID.Size = new System.Drawing.Size(385, 40);
             this.Field_TestingExpectedTimeID.TabIndex = 29;
             this.Field_TestingExpectedTimeID.Tag = "Expected Time for Testing";
-            this.Field_TestingExpectedTimeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_TestingExpectedTimeID_UpdateRecord);
+            this.Field_TestingExpectedTimeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_TestingExpectedTimeID_UpdateRecord);
             // 
             // theDevelopmentExpectedDurationComboBox
             // 
@@ -428,7 +428,7 @@ namespace ZalveRo
             this.Field_DevelopmentExpectedTimeID.Size = new System.Drawing.Size(385, 40);
             this.Field_DevelopmentExpectedTimeID.TabIndex = 28;
             this.Field_DevelopmentExpectedTimeID.Tag = "Expected Development Time";
-            this.Field_DevelopmentExpectedTimeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DevelopmentExpectedTimeID_UpdateRecord);
+            this.Field_DevelopmentExpectedTimeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DevelopmentExpectedTimeID_UpdateRecord);
             // 
             // theApprovalExpectedDurationComboBox
             // 
@@ -439,7 +439,7 @@ namespace ZalveRo
             this.Field_ApprovalExpectTimeID.Size = new System.Drawing.Size(385, 40);
             this.Field_ApprovalExpectTimeID.TabIndex = 27;
             this.Field_ApprovalExpectTimeID.Tag = "Expected Time for Approval";
-            this.Field_ApprovalExpectTimeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ApprovalExpectTimeID_UpdateRecord);
+            this.Field_ApprovalExpectTimeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ApprovalExpectTimeID_UpdateRecord);
             // 
             // theDueInReleaseComboBox
             // 
@@ -450,7 +450,7 @@ namespace ZalveRo
             this.Field_DueInReleaseID.Size = new System.Drawing.Size(385, 40);
             this.Field_DueInReleaseID.TabIndex = 26;
             this.Field_DueInReleaseID.Tag = "Due in Release";
-            this.Field_DueInReleaseID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DueInReleaseID_UpdateRecord);
+            this.Field_DueInReleaseID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DueInReleaseID_UpdateRecord);
             // 
             // thePostPoneUntilReleaseComboBox
             // 
@@ -461,7 +461,7 @@ namespace ZalveRo
             this.Field_PostPoneUntilReleaseID.Size = new System.Drawing.Size(385, 40);
             this.Field_PostPoneUntilReleaseID.TabIndex = 25;
             this.Field_PostPoneUntilReleaseID.Tag = "Post pone until release";
-            this.Field_PostPoneUntilReleaseID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PostPoneUntilReleaseID_UpdateRecord);
+            this.Field_PostPoneUntilReleaseID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PostPoneUntilReleaseID_UpdateRecord);
             // 
             // thePostPoneCheckBox
             // 
@@ -470,7 +470,7 @@ namespace ZalveRo
             this.Field_PostPone.Size = new System.Drawing.Size(128, 16);
             this.Field_PostPone.TabIndex = 24;
             this.Field_PostPone.Tag = "Post Pone";
-            this.Field_PostPone.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PostPone_UpdateRecord);
+            this.Field_PostPone.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PostPone_UpdateRecord);
             // 
             // theNegotiableCheckBox
             // 
@@ -479,7 +479,7 @@ namespace ZalveRo
             this.Field_Negotiable.Size = new System.Drawing.Size(128, 16);
             this.Field_Negotiable.TabIndex = 23;
             this.Field_Negotiable.Tag = "Negotiable";
-            this.Field_Negotiable.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Negotiable_UpdateRecord);
+            this.Field_Negotiable.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Negotiable_UpdateRecord);
             // 
             // theReferencingTabPage
             // 
@@ -505,8 +505,8 @@ namespace ZalveRo
             this.Field_LongTagNumber.Size = new System.Drawing.Size(400, 24);
             this.Field_LongTagNumber.TabIndex = 35;
             this.Field_LongTagNumber.Tag = "Long Tag Number";
-            AABAAAAA222.SetToolTip(this.Field_LongTagNumber, "What is the long tag number?");
-            this.Field_LongTagNumber.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_LongTagNumber_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_LongTagNumber, "What is the long tag number?");
+            this.Field_LongTagNumber.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_LongTagNumber_UpdateRecord);
             // 
             // theDocumentPositionTextField
             // 
@@ -517,7 +517,7 @@ namespace ZalveRo
             this.Field_DocumentPosition.Size = new System.Drawing.Size(400, 24);
             this.Field_DocumentPosition.TabIndex = 34;
             this.Field_DocumentPosition.Tag = "Document Position";
-            this.Field_DocumentPosition.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DocumentPosition_UpdateRecord);
+            this.Field_DocumentPosition.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DocumentPosition_UpdateRecord);
             // 
             // theBookmarkNameTextField
             // 
@@ -528,8 +528,8 @@ namespace ZalveRo
             this.Field_BookmarkName.Size = new System.Drawing.Size(400, 24);
             this.Field_BookmarkName.TabIndex = 33;
             this.Field_BookmarkName.Tag = "Bookmark Name";
-            AABAAAAA222.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
-            this.Field_BookmarkName.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BookmarkName_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
+            this.Field_BookmarkName.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BookmarkName_UpdateRecord);
             this.Field_BookmarkName.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theLastChildTagTextField
@@ -541,8 +541,8 @@ namespace ZalveRo
             this.Field_LastChildTag.Size = new System.Drawing.Size(400, 24);
             this.Field_LastChildTag.TabIndex = 32;
             this.Field_LastChildTag.Tag = "Last Child Tag";
-            AABAAAAA222.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
-            this.Field_LastChildTag.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_LastChildTag_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
+            this.Field_LastChildTag.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_LastChildTag_UpdateRecord);
             this.Field_LastChildTag.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theRequirementPrefixTextField
@@ -554,8 +554,8 @@ namespace ZalveRo
             this.Field_RequirementPrefix.Size = new System.Drawing.Size(400, 24);
             this.Field_RequirementPrefix.TabIndex = 31;
             this.Field_RequirementPrefix.Tag = "Requirement Prefix";
-            AABAAAAA222.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
-            this.Field_RequirementPrefix.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_RequirementPrefix_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
+            this.Field_RequirementPrefix.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RequirementPrefix_UpdateRecord);
             this.Field_RequirementPrefix.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // theBookmarkDocumentComboBox
@@ -567,7 +567,7 @@ namespace ZalveRo
             this.Field_BookmarkDocumentID.Size = new System.Drawing.Size(400, 40);
             this.Field_BookmarkDocumentID.TabIndex = 15;
             this.Field_BookmarkDocumentID.Tag = "Bookmark Document";
-            this.Field_BookmarkDocumentID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_BookmarkDocumentID_UpdateRecord);
+            this.Field_BookmarkDocumentID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BookmarkDocumentID_UpdateRecord);
             // 
             // theImpactOfDelayTextBox
             // 
@@ -579,8 +579,8 @@ namespace ZalveRo
             this.Field_ImpactOfDelay.Size = new System.Drawing.Size(408, 64);
             this.Field_ImpactOfDelay.TabIndex = 6;
             this.Field_ImpactOfDelay.Tag = "Impact of Delay";
-            AABAAAAA222.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
-            this.Field_ImpactOfDelay.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ImpactOfDelay_UpdateRecord);
+            theToolTip.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
+            this.Field_ImpactOfDelay.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ImpactOfDelay_UpdateRecord);
             this.Field_ImpactOfDelay.IndicateAction += new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
             // 
             // RequirementFieldSet
@@ -610,18 +610,18 @@ namespace ZalveRo
             // no case is ignored.
             switch (inSendTableInstruction.BAAAABBB5495) // PROTOTYPE
             {
-                case BABBBAAA4166.ABBBABAA4234:
+                case FillTableType.ABBBABAA4234:
                     // Populate expects exactly one row here after asking for the record by its id.
                     currentRecord.ABAABAAA5558 = inSendTableInstruction.ABAABAAA5558; break; // Requirement
-                case BABBBAAA4166.ABBBBAAB4229:
+                case FillTableType.ABBBBAAB4229:
                     currentRecord.ABAAABBB5559 = inSendTableInstruction.ABAAABBB5559; break; // RequirementType
-                case BABBBAAA4166.ABBBBAAA4230:
+                case FillTableType.ABBBBAAA4230:
                     currentRecord.ABAAABBA5560 = inSendTableInstruction.ABAAABBA5560; break; // GoCondition
-                case BABBBAAA4166.ABBBABAB4233:
+                case FillTableType.ABBBABAB4233:
                     currentRecord.ABAAABAB5561 = inSendTableInstruction.ABAAABAB5561; break; // Document
-                case BABBBAAA4166.ABBBABBA4232:
+                case FillTableType.ABBBABBA4232:
                     currentRecord.ABAAABAA5562 = inSendTableInstruction.ABAAABAA5562; break; // Release
-                case BABBBAAA4166.ABBBABBB4231:
+                case FillTableType.ABBBABBB4231:
                     // A single table is used for all three expected time lookups.
                     currentRecord.ABAAAABB5563 = inSendTableInstruction.ABAAAABB5563; break; // ExpectedTime
             }
@@ -639,43 +639,43 @@ namespace ZalveRo
             FilledAndLoadedOnce = true;
 			// Load look up data comboboxes before populating the main data source
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAB4229, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, FillTableType.ABBBBAAB4229, "", 0, new System.EventArgs());
             // Reads the table that OnFillTable has just delivered through ReceiveTable. Each
             // request must therefore come before the read that uses it.
-            Field_RequirementTypeID.AAAABBAB5873(currentRecord.ABAAABBB5559);
+            Field_RequirementTypeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABBB5559);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAA4230, "", 0, new System.EventArgs());
-            Field_GoConditionID.AAAABBAB5873(currentRecord.ABAAABBA5560);
+            OnFillTable(this, theFieldSetType, FillTableType.ABBBBAAA4230, "", 0, new System.EventArgs());
+            Field_GoConditionID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABBA5560);
             Field_GoConditionID.AAAABBBA5872();
             // Handlers are attached here and nowhere else. Calling FillAndLoad a second time would
             // attach each one twice.
-            Field_GoConditionID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_GoConditionID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
             // One expected time table feeds testing, development and approval. The release table
             // below feeds both release fields in the same way.
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBB4231, "", 0, new System.EventArgs());
-            Field_TestingExpectedTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
+            OnFillTable(this, theFieldSetType, FillTableType.ABBBABBB4231, "", 0, new System.EventArgs());
+            Field_TestingExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
             Field_TestingExpectedTimeID.AAAABBBA5872();
-            Field_TestingExpectedTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-            Field_DevelopmentExpectedTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
+            Field_TestingExpectedTimeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_DevelopmentExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
             Field_DevelopmentExpectedTimeID.AAAABBBA5872();
-            Field_DevelopmentExpectedTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-            Field_ApprovalExpectTimeID.AAAABBAB5873(currentRecord.ABAAAABB5563);
+            Field_DevelopmentExpectedTimeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_ApprovalExpectTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
             Field_ApprovalExpectTimeID.AAAABBBA5872();
-            Field_ApprovalExpectTimeID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_ApprovalExpectTimeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBA4232, "", 0, new System.EventArgs());
-            Field_DueInReleaseID.AAAABBAB5873(currentRecord.ABAAABAA5562);
+            OnFillTable(this, theFieldSetType, FillTableType.ABBBABBA4232, "", 0, new System.EventArgs());
+            Field_DueInReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAA5562);
             Field_DueInReleaseID.AAAABBBA5872();
-            Field_DueInReleaseID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
-            Field_PostPoneUntilReleaseID.AAAABBAB5873(currentRecord.ABAAABAA5562);
+            Field_DueInReleaseID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_PostPoneUntilReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAA5562);
             Field_PostPoneUntilReleaseID.AAAABBBA5872();
-            Field_PostPoneUntilReleaseID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_PostPoneUntilReleaseID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
 
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABAB4233, "", 0, new System.EventArgs());
-            Field_BookmarkDocumentID.AAAABBAB5873(currentRecord.ABAAABAB5561);
+            OnFillTable(this, theFieldSetType, FillTableType.ABBBABAB4233, "", 0, new System.EventArgs());
+            Field_BookmarkDocumentID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAB5561);
             Field_BookmarkDocumentID.AAAABBBA5872();
-            Field_BookmarkDocumentID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_BookmarkDocumentID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
         }
 
         // PROTOTYPE
@@ -687,10 +687,10 @@ namespace ZalveRo
             // Lookup lists must be loaded before the row, so that the stored ids can be matched to
             // list entries.
             if (!FilledAndLoadedOnce) { FillAndLoad(); }
-            AAABBAAB1509 = inItemID;
+            CurrentItemID = inItemID;
             // Filter text for the record request. Id 42 gives "ItemID = 42".
-            AAABBAAA1510 = "ItemID = " + AAABBAAB1509; // PROTOTYPE important field to search on
-            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABAA4234, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
+            FilterClause = "ItemID = " + CurrentItemID; // PROTOTYPE important field to search on
+            OnFillTable(this, theFieldSetType, FillTableType.ABBBABAA4234, FilterClause, CurrentItemID, new System.EventArgs());
             // Trace.Assert only reports a failure; execution carries on. With no rows the loop
             // does nothing and the fields keep their earlier values. With several rows, each row
             // overwrites the last and the final one wins.
@@ -742,147 +742,147 @@ namespace ZalveRo
 		{
             // Each handler passes the column name as a fixed string, and it must match the stored
             // column. Renaming a field does not rename the column.
-            AAABABAB1513(sender, "ImpactOfDelay", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "ImpactOfDelay", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_RequirementTypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "RequirementTypeID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "RequirementTypeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_GoConditionID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "GoConditionID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "GoConditionID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_MethodOfImplementation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "MethodOfImplementation", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "MethodOfImplementation", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ReasonFor_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "ReasonFor", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "ReasonFor", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_SuspectDateTime_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "SuspectDateTime", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "SuspectDateTime", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_Flags_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "Flags", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "Flags", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_IsUnambiguous_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "IsUnambiguous", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "IsUnambiguous", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_IsTraceable_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "IsTraceable", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "IsTraceable", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_IsVerifiable_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "IsVerifiable", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "IsVerifiable", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BookmarkDocumentID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "BookmarkDocumentID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "BookmarkDocumentID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_RequirementPrefix_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "RequirementPrefix", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "RequirementPrefix", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_LastChildTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "LastChildTag", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "LastChildTag", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BookmarkName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "BookmarkName", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "BookmarkName", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_DocumentPosition_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "DocumentPosition", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "DocumentPosition", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_LongTagNumber_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "LongTagNumber", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "LongTagNumber", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_Negotiable_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "Negotiable", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "Negotiable", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_PostPone_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "PostPone", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "PostPone", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_PostPoneUntilReleaseID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "PostPoneUntilReleaseID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "PostPoneUntilReleaseID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_DueInReleaseID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "DueInReleaseID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "DueInReleaseID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ApprovalExpectTimeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "ApprovalExpectTimeID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "ApprovalExpectTimeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_DevelopmentExpectedTimeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "DevelopmentExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "DevelopmentExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_TestingExpectedTimeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "TestingExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "TestingExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BusinessImpactOfDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "BusinessImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "BusinessImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ProjectImpactOfDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "ProjectImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "ProjectImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_CustomerImpactOfDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "CustomerImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "CustomerImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BusinessImpactOfNotDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "BusinessImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "BusinessImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ProjectImpactOfNotDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "ProjectImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "ProjectImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_CustomerImpactOfNotDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            AAABABAB1513(sender, "CustomerImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
+            UpdateField(sender, "CustomerImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
         }
         #endregion
 

@@ -45,7 +45,7 @@ namespace ZalveRo
 			this.Field_Z39_50Use.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Use.TabIndex = 2;
 			this.Field_Z39_50Use.Tag = "Use";
-			this.Field_Z39_50Use.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Z39_50Use_UpdateRecord);
+			this.Field_Z39_50Use.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Z39_50Use_UpdateRecord);
 			// 
 			// Field_Z39_50Relation
 			// 
@@ -56,7 +56,7 @@ namespace ZalveRo
 			this.Field_Z39_50Relation.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Relation.TabIndex = 3;
 			this.Field_Z39_50Relation.Tag = "Relation";
-			this.Field_Z39_50Relation.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Z39_50Relation_UpdateRecord);
+			this.Field_Z39_50Relation.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Z39_50Relation_UpdateRecord);
 			// 
 			// Field_Z39_50Position
 			// 
@@ -67,7 +67,7 @@ namespace ZalveRo
 			this.Field_Z39_50Position.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Position.TabIndex = 4;
 			this.Field_Z39_50Position.Tag = "Position";
-			this.Field_Z39_50Position.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Z39_50Position_UpdateRecord);
+			this.Field_Z39_50Position.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Z39_50Position_UpdateRecord);
 			// 
 			// Field_Z39_50Structure
 			// 
@@ -78,7 +78,7 @@ namespace ZalveRo
 			this.Field_Z39_50Structure.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Structure.TabIndex = 5;
 			this.Field_Z39_50Structure.Tag = "Structure";
-			this.Field_Z39_50Structure.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Z39_50Structure_UpdateRecord);
+			this.Field_Z39_50Structure.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Z39_50Structure_UpdateRecord);
 			// 
 			// Field_Z39_50Truncation
 			// 
@@ -89,7 +89,7 @@ namespace ZalveRo
 			this.Field_Z39_50Truncation.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Truncation.TabIndex = 6;
 			this.Field_Z39_50Truncation.Tag = "Truncation";
-			this.Field_Z39_50Truncation.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Z39_50Truncation_UpdateRecord);
+			this.Field_Z39_50Truncation.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Z39_50Truncation_UpdateRecord);
 			// 
 			// Field_Z39_50Completeness
 			// 
@@ -100,7 +100,7 @@ namespace ZalveRo
 			this.Field_Z39_50Completeness.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Completeness.TabIndex = 7;
 			this.Field_Z39_50Completeness.Tag = "Completeness";
-			this.Field_Z39_50Completeness.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Z39_50Completeness_UpdateRecord);
+			this.Field_Z39_50Completeness.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Z39_50Completeness_UpdateRecord);
 			// 
 			// SearchAttributeFieldSet
 			// 

@@ -166,7 +166,7 @@ namespace ZalveRo
             this.theTabControl.TabIndex = 0;
             // The tooltip text is looked up through the resource manager passed to the
             // constructor, in the culture passed with it.
-            this.AABAAAAA222.SetToolTip(this.theTabControl, resourceManager.GetString("SenderTabControlTooltip", cultureInfo));
+            this.theToolTip.SetToolTip(this.theTabControl, resourceManager.GetString("SenderTabControlTooltip", cultureInfo));
             this.theTabControl.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
         }// Sender.PrepareTheTab()
 
@@ -236,14 +236,14 @@ namespace ZalveRo
             theSenderForMicrosoftWord = new ZalveRo.ExtractorForWord(appSettingsReader, resourceManager, cultureInfo, theConnectionString);
             theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             theSenderForMicrosoftWord.TabIndex = 0;
-            theSenderForMicrosoftWord.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForMicrosoftWord.AAABABBA232 += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForMicrosoftWord.SendStatusAndProgress += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
+            theSenderForMicrosoftWord.ShowStatusAndProgress += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
             // This render handler is attached twice for the word sender (here and below), so each
             // render request from that sender calls CommonRenderTo twice.
             theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
             theSenderForMicrosoftWord.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForMicrosoftWord.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
-            theSenderForMicrosoftWord.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
+            theSenderForMicrosoftWord.NeedTreeNode += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForMicrosoftWord.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(CommonNeedTreeLocked);
             theSenderForMicrosoftWord.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(CommonSelectInBrowser);
             theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
@@ -264,11 +264,11 @@ namespace ZalveRo
             theSenderForMicrosoftExcel.AutoScroll = true;
             this.theToExcelTabPage.Controls.Add(theSenderForMicrosoftExcel);
             theSenderForMicrosoftExcel.Dock = System.Windows.Forms.DockStyle.Fill;
-            theSenderForMicrosoftExcel.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForMicrosoftExcel.AAABABBA232 += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForMicrosoftExcel.SendStatusAndProgress += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
+            theSenderForMicrosoftExcel.ShowStatusAndProgress += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
             theSenderForMicrosoftExcel.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForMicrosoftExcel.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
-            theSenderForMicrosoftExcel.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
+            theSenderForMicrosoftExcel.NeedTreeNode += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForMicrosoftExcel.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(CommonNeedTreeLocked);
             theSenderForMicrosoftExcel.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(CommonSelectInBrowser);
             theSenderForMicrosoftExcel.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
@@ -286,11 +286,11 @@ namespace ZalveRo
             theSenderForWeb.AutoScroll = true;
             this.theToWebTabPage.Controls.Add(theSenderForWeb);
             theSenderForWeb.Dock = System.Windows.Forms.DockStyle.Fill;
-            theSenderForWeb.AAABABAB233 += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForWeb.AAABABBA232 += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForWeb.SendStatusAndProgress += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
+            theSenderForWeb.ShowStatusAndProgress += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
             theSenderForWeb.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForWeb.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
-            theSenderForWeb.AAABAABB235 += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
+            theSenderForWeb.NeedTreeNode += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
             theSenderForWeb.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(CommonNeedTreeLocked);
             theSenderForWeb.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(CommonSelectInBrowser);
             theSenderForWeb.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);

@@ -201,7 +201,7 @@ namespace ZalveRo
 			theSendFlipperToMicrosoftExcelButton.TabIndex = 4;
 			theSendFlipperToMicrosoftExcelButton.Visible = true;
 			theSendFlipperToMicrosoftExcelButton.Text = resourceManager.GetString ("SendFlipperToMicrosoftExcelButtonText", cultureInfo);
-			AABAAAAA222.SetToolTip (theSendFlipperToMicrosoftExcelButton, resourceManager.GetString ("SendFlipperToMicrosoftExcelButtonTooltip", cultureInfo));
+			theToolTip.SetToolTip (theSendFlipperToMicrosoftExcelButton, resourceManager.GetString ("SendFlipperToMicrosoftExcelButtonTooltip", cultureInfo));
 			theSendFlipperToMicrosoftExcelButton.Click += new System.EventHandler (this.theSendFlipperToMicrosoftExcelButton_Click);
 		}
 
@@ -216,7 +216,7 @@ namespace ZalveRo
 			theSendDiagramToMicrosoftExcelButton.Size = new System.Drawing.Size (230, 48);
 			theSendDiagramToMicrosoftExcelButton.TabIndex = 0;
 			theSendDiagramToMicrosoftExcelButton.Text = resourceManager.GetString ("SendDiagramToMicrosoftExcelButtonText", cultureInfo);
-			AABAAAAA222.SetToolTip (theSendDiagramToMicrosoftExcelButton, resourceManager.GetString ("SendDiagramToMicrosoftExcelButtonTooltip", cultureInfo));
+			theToolTip.SetToolTip (theSendDiagramToMicrosoftExcelButton, resourceManager.GetString ("SendDiagramToMicrosoftExcelButtonTooltip", cultureInfo));
 			theSendDiagramToMicrosoftExcelButton.Click += new System.EventHandler (this.theSendDiagramToMicrosoftExcelButton_Click);
 		}
 

@@ -341,7 +341,7 @@ namespace ZalveRo
             this.theFillExistingTableButton.TabIndex = 7;
             this.theFillExistingTableButton.Text = resourceManager.GetString("theFillExistingTableButtonText", cultureInfo);
             // The tooltip text comes from its own resource key, separate from the button caption.
-            this.AABAAAAA222.SetToolTip(this.theFillExistingTableButton, resourceManager.GetString("theFillExistingTableButtonTooltip", cultureInfo));
+            this.theToolTip.SetToolTip(this.theFillExistingTableButton, resourceManager.GetString("theFillExistingTableButtonTooltip", cultureInfo));
             this.theFillExistingTableButton.Click += new System.EventHandler(this.theFillExistingTableButton_Click);
         }
 
@@ -499,7 +499,7 @@ namespace ZalveRo
             this.theIncludeLinks.Size = new System.Drawing.Size(172, 16);
             this.theIncludeLinks.TabIndex = 1;
             this.theIncludeLinks.Text = resourceManager.GetString("theIncludeLinksText", cultureInfo);
-            this.AABAAAAA222.SetToolTip(this.theIncludeLinks, resourceManager.GetString("theIncludeLinksTooltip", cultureInfo));
+            this.theToolTip.SetToolTip(this.theIncludeLinks, resourceManager.GetString("theIncludeLinksTooltip", cultureInfo));
             this.theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
         }
 

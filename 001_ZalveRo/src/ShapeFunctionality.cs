@@ -487,21 +487,21 @@ namespace ZalveRo
             // of the same table discards the earlier rows.
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case BABBBAAA4166.BABBABAA4170:
+                case FillTableType.BABBABAA4170:
                     theLookupTables.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
                     break;
-                case BABBBAAA4166.BABAAABB4187:
+                case FillTableType.BABAAABB4187:
                     theLookupTables.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
                     System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Item Type does not have a single stereotype", "This should never happen");
                     break;
-                case BABBBAAA4166.AABBBBBA4288:
+                case FillTableType.AABBBBBA4288:
                     theLookupTables.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
                     System.Diagnostics.Trace.Assert(theLookupTables.AAAABABA5620.Rows.Count > 0, "There are no host", "This should never happen");
                     break;
-                case BABBBAAA4166.BAAAABBA2424:
+                case FillTableType.BAAAABBA2424:
                     // This case is the undefined table type, so the assert always fails when it is
                     // reached.
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != FillTableType.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
                     break;
             }
             // Only the local parameter is cleared. The caller's instance and the table now held in
@@ -724,7 +724,7 @@ namespace ZalveRo
 			TriggerInternalUseEvent(CommandType.BABABBBA4944);
 			theLookupTables.AAAABABA5620 = new LookupDataSet.tForFieldComboBoxDataTable();
 
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.AABBBBBA4288, "", 0, new System.EventArgs());
 
 			System.Diagnostics.Trace.Assert(theLookupTables.AAAABABA5620.Rows.Count  > 0, "Empty theHostLookup", "Should not happen");
 			
@@ -1193,8 +1193,8 @@ namespace ZalveRo
 				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.BAAAABBA2424) 
 				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.AAABBBBB3807);
 
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABBABAA4170, XWhereClause, 0, new System.EventArgs());
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABBABAA4170, XWhereClause, 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABAAABB4187, "", 0, new System.EventArgs());
 
 			System.Diagnostics.Trace.Assert(theLookupTables.BAAAABAB5497.Rows.Count  > 0, "Empty BAAAABAB5497", "Should not happen");
 			System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
@@ -1261,8 +1261,8 @@ namespace ZalveRo
 			theLookupTables.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
 			theLookupTables.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable();
 
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABBABAA4170, "", 0, new System.EventArgs());
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABBABAA4170, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABAAABB4187, "", 0, new System.EventArgs());
 
 			System.Diagnostics.Trace.Assert(theLookupTables.BAAAABAB5497.Rows.Count > 0, "Empty BAAAABAB5497", "Should not happen");
 			System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
@@ -2574,7 +2574,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Handle FillTable commands from underlying components
 		/// </summary>
-		private void Common_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		private void Common_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 			theController.BBAABABB1331(inConsumer, inTable, inWhereClause, inItemID);
 		}
@@ -2643,7 +2643,7 @@ namespace ZalveRo
                         // Only this one table type is shared. It is sent to the navigator
                         // re-addressed to the web sender, then the consumer is set back so the
                         // caller sees its instance unchanged.
-                        if (BABBBAAA4166.BABBAAAB4173 != inSendTableInstruction.BAAAABBB5495) break;
+                        if (FillTableType.BABBAAAB4173 != inSendTableInstruction.BAAAABBB5495) break;
                         inSendTableInstruction.BAAABAAA5494 = ComponentKind.theSenderForWeb;
                         theNavigator.ReceiveTable(inSendTableInstruction, false);
                         inSendTableInstruction.BAAABAAA5494 = ComponentKind.BBABAAAB3117;

@@ -95,21 +95,21 @@ namespace ZalveRo
             // These are manifest resource names, so each must match the default namespace, the
             // folder path and the file name of the embedded bitmap. Splitter As Last, Using Help
             // and ZalveRo on the Web get no image.
-            thePrintMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
-            thePageSetupMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_PageSetup.bmp");
-            theCloseMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
-            theCutMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
-            theCopyMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
-            thePasteMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
-            theBackMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Back.bmp");
-            theForwardMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Forward.bmp");
-            theToTheMiddleMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Middle.bmp");
-            theFarRightMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarRight.bmp");
-            theFarLeftMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarLeft.bmp");
-            theContentsandIndexMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_Index.bmp");
-            theSearchforHelpOnMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_SearchForHelp.bmp");
-            theExtendedHelpMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_TechnicalSupport.bmp");
-            theAboutZalveRoMenuItem.Image = BBBABABA276(@"ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+            thePrintMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
+            thePageSetupMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_PageSetup.bmp");
+            theCloseMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
+            theCutMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
+            theCopyMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
+            thePasteMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
+            theBackMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Back.bmp");
+            theForwardMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Forward.bmp");
+            theToTheMiddleMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Middle.bmp");
+            theFarRightMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarRight.bmp");
+            theFarLeftMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_FarLeft.bmp");
+            theContentsandIndexMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_Index.bmp");
+            theSearchforHelpOnMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_SearchForHelp.bmp");
+            theExtendedHelpMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_TechnicalSupport.bmp");
+            theAboutZalveRoMenuItem.Image = LoadEmbeddedBitmap(@"ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 
             // White pixels in each bitmap are drawn as transparent, so the bitmaps need a pure
             // white background. Using Help and ZalveRo on the Web get this setting too, although

@@ -25,7 +25,7 @@ namespace ZalveRo
 
             InitializeComponent();
             
-            AAABABBB1511("tStereotype");
+            SetTableName("tStereotype");
         }
         protected override void Dispose( bool disposing )
 		{
@@ -51,8 +51,8 @@ namespace ZalveRo
             this.Field_ConfigurationElement.Size = new System.Drawing.Size(128, 32);
             this.Field_ConfigurationElement.TabIndex = 9;
             this.Field_ConfigurationElement.Tag = "Configuration Element";
-            this.AABAAAAA222.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
-            this.Field_ConfigurationElement.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ConfigurationElement_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
+            this.Field_ConfigurationElement.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ConfigurationElement_UpdateRecord);
             // 
             // Field_PureUML
             // 
@@ -61,7 +61,7 @@ namespace ZalveRo
             this.Field_PureUML.Size = new System.Drawing.Size(128, 16);
             this.Field_PureUML.TabIndex = 8;
             this.Field_PureUML.Tag = "Pure UML";
-            this.Field_PureUML.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PureUML_UpdateRecord);
+            this.Field_PureUML.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PureUML_UpdateRecord);
             // 
             // Field_DefaultStereotype
             // 
@@ -70,8 +70,8 @@ namespace ZalveRo
             this.Field_DefaultStereotype.Size = new System.Drawing.Size(128, 32);
             this.Field_DefaultStereotype.TabIndex = 10;
             this.Field_DefaultStereotype.Tag = "Default Stereotype";
-            this.AABAAAAA222.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
-            this.Field_DefaultStereotype.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_DefaultStereotype_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
+            this.Field_DefaultStereotype.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DefaultStereotype_UpdateRecord);
             // 
             // Field_ItemTypeID
             // 
@@ -82,8 +82,8 @@ namespace ZalveRo
             this.Field_ItemTypeID.Size = new System.Drawing.Size(288, 24);
             this.Field_ItemTypeID.TabIndex = 7;
             this.Field_ItemTypeID.Tag = "Item Type";
-            this.AABAAAAA222.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
-            this.Field_ItemTypeID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ItemTypeID_UpdateRecord);
+            this.theToolTip.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
+            this.Field_ItemTypeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ItemTypeID_UpdateRecord);
             // 
             // StereotypeFieldSet
             // 
@@ -118,14 +118,14 @@ namespace ZalveRo
                 );
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case BABBBAAA4166.ABBBBBBA4224:
+                case FillTableType.ABBBBBBA4224:
                     {
                         // fill-and-load:
                         this.currentRecord.theStereotypeTable
                             = inSendTableInstruction.theStereotypeTable;
                         break;
                     }
-                case BABBBAAA4166.theItemTypeLookup:
+                case FillTableType.theItemTypeLookup:
                     {
                         // just load:
                         this.currentRecord.theItemTypeLookup
@@ -141,12 +141,12 @@ namespace ZalveRo
             OnFillTable(
                 this
                 , ThisFieldSetType
-                , BABBBAAA4166.theItemTypeLookup
+                , FillTableType.theItemTypeLookup
                 , ""
                 , 0
                 , new EventArgs()
                 );
-            this.Field_ItemTypeID.AAAABBAB5873(
+            this.Field_ItemTypeID.LoadTheseItemsInTheComboBoxToBeChosen(
                 this.currentRecord.theItemTypeLookup
                 );
             return;
@@ -158,14 +158,14 @@ namespace ZalveRo
         {
             if (!FilledAndLoadedOnce) FillAndLoad();
 
-            AAABBAAB1509 = inItemID;
-            AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+            CurrentItemID = inItemID;
+            FilterClause = "ItemID = " + CurrentItemID;
             OnFillTable(
                             this
                             , ThisFieldSetType
-                            , BABBBAAA4166.ABBBBBBA4224
-                            , AAABBAAA1510
-                            , AAABBAAB1509
+                            , FillTableType.ABBBBBBA4224
+                            , FilterClause
+                            , CurrentItemID
                             , new EventArgs()
                             );
             Trace.Assert(
@@ -203,21 +203,21 @@ namespace ZalveRo
             , EventArgs e
             )
         {
-            AAABABAB1513(sender, "ItemTypeID", inMessage, false, false, e);
+            UpdateField(sender, "ItemTypeID", inMessage, false, false, e);
         }
         private void Field_PureUML_UpdateRecord(object sender
             , string inMessage, EventArgs e) {
-            AAABABAB1513(sender, "PureUML", inMessage, false, false, e);
+            UpdateField(sender, "PureUML", inMessage, false, false, e);
         }
         private void Field_ConfigurationElement_UpdateRecord(object sender
             , string inMessage, EventArgs e) {
-            AAABABAB1513(sender, "ConfigurationElement", inMessage, false, false, e);
+            UpdateField(sender, "ConfigurationElement", inMessage, false, false, e);
         }
 
         private void Field_DefaultStereotype_UpdateRecord(object sender
             , string inMessage, EventArgs e)
         {
-            AAABABAB1513(
+            UpdateField(
                 sender
                 , "DefaultStereotype"
                 , inMessage

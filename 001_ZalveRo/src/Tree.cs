@@ -353,7 +353,7 @@ namespace ZalveRo {
 			theRecycleToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Delete;
 			theRecycleToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayRecycle", cultureInfo);
 			theRecycleToolStripMenuItem.Click += new System.EventHandler(theRecycleToolStripMenuItem_Click);
-			theRecycleToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
+			theRecycleToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
 			theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			SetPropertiesOfMoveToToolStripMenuItems();
@@ -491,7 +491,7 @@ namespace ZalveRo {
 			theZalveRoDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { theZalveRoDiagramDefaultToolStripMenuItem,
 																							theMindMapDiagramToolStripMenuItem});
 			theZalveRoDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDiagram", cultureInfo);
-			theZalveRoDiagramToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+			theZalveRoDiagramToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			theZalveRoDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theZalveRoDiagramDefaultToolStripMenuItem
@@ -580,35 +580,35 @@ namespace ZalveRo {
 			theOpenListerToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D2;
 			theOpenListerToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLister", cultureInfo);
 			theOpenListerToolStripMenuItem.Click += new System.EventHandler(theOpenListerToolStripMenuItem_Click);
-			theOpenListerToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
+			theOpenListerToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
 			theOpenListerToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenLoaderToolStripMenuItem
 			theOpenLoaderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D3;
 			theOpenLoaderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayLoader", cultureInfo);
 			theOpenLoaderToolStripMenuItem.Click += new System.EventHandler(theOpenLoaderToolStripMenuItem_Click);
-			theOpenLoaderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
+			theOpenLoaderToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Loader.bmp");
 			theOpenLoaderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSheetToolStripMenuItem
 			theOpenSheetToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D4;
 			theOpenSheetToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySheet", cultureInfo);
 			theOpenSheetToolStripMenuItem.Click += new System.EventHandler(theOpenSheetToolStripMenuItem_Click);
-			theOpenSheetToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+			theOpenSheetToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
 			theOpenSheetToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenSenderToolStripMenuItem
 			theOpenSenderToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D5;
 			theOpenSenderToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySender", cultureInfo);
 			theOpenSenderToolStripMenuItem.Click += new System.EventHandler(theOpenSenderToolStripMenuItem_Click);
-			theOpenSenderToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
+			theOpenSenderToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
 			theOpenSenderToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenPainterToolStripMenuItem
 			theOpenPainterToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.D6;
 			theOpenPainterToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayPainter", cultureInfo);
 			theOpenPainterToolStripMenuItem.Click += new System.EventHandler(theOpenPainterToolStripMenuItem_Click);
-			theOpenPainterToolStripMenuItem.Image = BBBABABA276("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
+			theOpenPainterToolStripMenuItem.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
 			theOpenPainterToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theOpenWizardToolStripMenuItem
@@ -898,28 +898,28 @@ namespace ZalveRo {
 				"");
 
 			switch (inSendTableInstruction.BAAAABBB5495) {
-				case BABBBAAA4166.BABAAABB4187:
+				case FillTableType.BABAAABB4187:
 					currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					break;
-				case BABBBAAA4166.Browser:
+				case FillTableType.Browser:
 					currentRecord.theBrowserTable = inSendTableInstruction.theBrowserTable;
 					currentRecord.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
 					break;
-				case BABBBAAA4166.BrowserSingleRecord:
+				case FillTableType.BrowserSingleRecord:
 					currentRecord.theSecondBrowserTable = inSendTableInstruction.theSecondBrowserTable;
 					break;
-				case BABBBAAA4166.ContainerType:
+				case FillTableType.ContainerType:
 					currentRecord.theForceAcceptanceTable = inSendTableInstruction.theForceAcceptanceTable;
 					break;
-				case BABBBAAA4166.BABBABAA4170:
+				case FillTableType.BABBABAA4170:
 					currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 					break;
-				case BABBBAAA4166.Count:
+				case FillTableType.Count:
 					currentRecord.BAAAAABA5500 = inSendTableInstruction.BAAAAABA5500;
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
-				case BABBBAAA4166.None:
-					System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.None,
+				case FillTableType.None:
+					System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != FillTableType.None,
 						"The tree has received an unknown FillTableType",
 						"This should never happen");
 					break;
@@ -939,7 +939,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void SetCountAndLoading() {
 			theLoadedItemCount = 0;
-			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.Count, "", 0, new EventArgs());
 			if (currentRecord.BAAAAABA5500 == null) {
 				return;
 			}
@@ -969,11 +969,11 @@ namespace ZalveRo {
 
 			SetCountAndLoading();
 
-			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABBABAA4170, "", 0, new EventArgs());
-			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.BABBABAA4170, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.ContainerType, "", 0, new EventArgs());
 
 			currentRecord.theBrowserTable.Clear();
-			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.Browser, "SPVBrowserTopNode", 0, new EventArgs());
 			Application.DoEvents();
 
 			if (currentRecord.theBrowserTable.Count != 0) {
@@ -1160,7 +1160,7 @@ namespace ZalveRo {
 			targetItemBrowserRecord.InTreeView = 1;
 
 			if (currentRecord.ABBBABBA5512 == null) {
-				OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
+				OnFillTable(this, ComponentKind.TreeContainer, FillTableType.BABAAABB4187, "", 0, new EventArgs());
 			}
 
 			targetItemBrowserRecord.StereotypeName = "";
@@ -1353,7 +1353,7 @@ namespace ZalveRo {
 
 				OnFillTable(this,
 					ComponentKind.TreeContainer,
-					BABBBAAA4166.Browser,
+					FillTableType.Browser,
 					"spvBrowser " + itemID.ToString(),
 					itemID,
 					new EventArgs());
@@ -1791,7 +1791,7 @@ namespace ZalveRo {
 			int SelectedItemID = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
 				if (!foundit && (LocalUniverseTableRow.ItemID == SelectedItemID)) {
-					OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
+					OnFillTable(this, ComponentKind.TreeContainer, FillTableType.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
 					if (currentRecord.theSecondBrowserTable.Rows.Count == 1) {
 						System.Diagnostics.Trace.Assert(currentRecord.theSecondBrowserTable.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
 						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in currentRecord.theSecondBrowserTable) {
@@ -2344,7 +2344,7 @@ namespace ZalveRo {
 			if (inFirstBornOnly) {
 				int SelectedItemID = theTreeView.SelectedNode.Tag.GetHashCode();
 				// This query refills the browser table through the Query source.
-				OnFillTable(this, ComponentKind.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
+				OnFillTable(this, ComponentKind.Query, FillTableType.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
 				if (currentRecord.LastFillResultFor_theBrowserTable == 0) {
 					ok = true;
 				}

@@ -62,8 +62,8 @@ namespace ZalveRo {
 			this.Field_MainActorItemID.Size = new System.Drawing.Size(296, 26);
 			this.Field_MainActorItemID.TabIndex = 7;
 			this.Field_MainActorItemID.Tag = "Main Actor";
-			this.AABAAAAA222.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
-			this.Field_MainActorItemID.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_MainActorItemID_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
+			this.Field_MainActorItemID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MainActorItemID_UpdateRecord);
 			// 
 			// Field_PreConditions
 			//
@@ -73,8 +73,8 @@ namespace ZalveRo {
 			this.Field_PreConditions.Size = new System.Drawing.Size(292, 211);
 			this.Field_PreConditions.TabIndex = 9;
 			this.Field_PreConditions.Tag = "Pre Conditions";
-			this.AABAAAAA222.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
-			this.Field_PreConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PreConditions_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
+			this.Field_PreConditions.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PreConditions_UpdateRecord);
 			// 
 			// Field_PostConditions
 			//
@@ -84,8 +84,8 @@ namespace ZalveRo {
 			this.Field_PostConditions.Size = new System.Drawing.Size(292, 211);
 			this.Field_PostConditions.TabIndex = 12;
 			this.Field_PostConditions.Tag = "Post Conditions";
-			this.AABAAAAA222.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
-			this.Field_PostConditions.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_PostConditions_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
+			this.Field_PostConditions.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PostConditions_UpdateRecord);
 			// 
 			// Field_CostToProvide
 			//
@@ -95,7 +95,7 @@ namespace ZalveRo {
 			this.Field_CostToProvide.Size = new System.Drawing.Size(280, 24);
 			this.Field_CostToProvide.TabIndex = 23;
 			this.Field_CostToProvide.Tag = "Cost To Provide";
-			this.AABAAAAA222.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
+			this.theToolTip.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
 			this.Field_CostToProvide.Leave += new System.EventHandler(this.Field_CostToProvide_Leave);
 			// 
 			// Field_CostToConsume
@@ -106,7 +106,7 @@ namespace ZalveRo {
 			this.Field_CostToConsume.Size = new System.Drawing.Size(280, 24);
 			this.Field_CostToConsume.TabIndex = 22;
 			this.Field_CostToConsume.Tag = "Cost to Consume";
-			this.AABAAAAA222.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
+			this.theToolTip.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
 			this.Field_CostToConsume.Leave += new System.EventHandler(this.Field_CostToConsume_Leave);
 			// 
 			// Field_StartsWhen
@@ -117,8 +117,8 @@ namespace ZalveRo {
 			this.Field_StartsWhen.Size = new System.Drawing.Size(292, 211);
 			this.Field_StartsWhen.TabIndex = 10;
 			this.Field_StartsWhen.Tag = "Starts When";
-			this.AABAAAAA222.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
-			this.Field_StartsWhen.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_StartsWhen_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
+			this.Field_StartsWhen.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_StartsWhen_UpdateRecord);
 			// 
 			// Field_FinishesWhen
 			//
@@ -128,8 +128,8 @@ namespace ZalveRo {
 			this.Field_FinishesWhen.Size = new System.Drawing.Size(292, 211);
 			this.Field_FinishesWhen.TabIndex = 11;
 			this.Field_FinishesWhen.Tag = "Finishes When";
-			this.AABAAAAA222.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
-			this.Field_FinishesWhen.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_FinishesWhen_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
+			this.Field_FinishesWhen.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_FinishesWhen_UpdateRecord);
 			// 
 			// Field_NormalFlow
 			//
@@ -139,8 +139,8 @@ namespace ZalveRo {
 			this.Field_NormalFlow.Size = new System.Drawing.Size(284, 185);
 			this.Field_NormalFlow.TabIndex = 12;
 			this.Field_NormalFlow.Tag = "Normal Flow";
-			this.AABAAAAA222.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
-			this.Field_NormalFlow.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_NormalFlow_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
+			this.Field_NormalFlow.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_NormalFlow_UpdateRecord);
 			// 
 			// Field_Abstract
 			//
@@ -149,8 +149,8 @@ namespace ZalveRo {
 			this.Field_Abstract.Size = new System.Drawing.Size(88, 16);
 			this.Field_Abstract.TabIndex = 24;
 			this.Field_Abstract.Tag = "Is Abstract";
-			this.AABAAAAA222.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
-			this.Field_Abstract.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Abstract_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
+			this.Field_Abstract.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Abstract_UpdateRecord);
 			// 
 			// Field_AsIs
 			//
@@ -159,8 +159,8 @@ namespace ZalveRo {
 			this.Field_AsIs.Size = new System.Drawing.Size(88, 16);
 			this.Field_AsIs.TabIndex = 25;
 			this.Field_AsIs.Tag = "As Is";
-			this.AABAAAAA222.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
-			this.Field_AsIs.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AsIs_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
+			this.Field_AsIs.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AsIs_UpdateRecord);
 			// 
 			// Field_ToBe
 			//
@@ -169,8 +169,8 @@ namespace ZalveRo {
 			this.Field_ToBe.Size = new System.Drawing.Size(88, 16);
 			this.Field_ToBe.TabIndex = 26;
 			this.Field_ToBe.Tag = "To Be";
-			this.AABAAAAA222.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
-			this.Field_ToBe.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_ToBe_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
+			this.Field_ToBe.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ToBe_UpdateRecord);
 			// 
 			// Field_Rank
 			//
@@ -181,8 +181,8 @@ namespace ZalveRo {
 			this.Field_Rank.Size = new System.Drawing.Size(165, 136);
 			this.Field_Rank.TabIndex = 27;
 			this.Field_Rank.Tag = "Rank";
-			this.AABAAAAA222.SetToolTip(this.Field_Rank, "Ranking for this use case");
-			this.Field_Rank.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_Rank_UpdateRecord);
+			this.theToolTip.SetToolTip(this.Field_Rank, "Ranking for this use case");
+			this.Field_Rank.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Rank_UpdateRecord);
 			// 
 			// theTabControl
 			//
@@ -270,7 +270,7 @@ namespace ZalveRo {
 			this.Field_AlternateFlow01.Size = new System.Drawing.Size(284, 185);
 			this.Field_AlternateFlow01.TabIndex = 0;
 			this.Field_AlternateFlow01.Tag = "Alternate Flow 1";
-			this.Field_AlternateFlow01.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AlternateFlow01_UpdateRecord);
+			this.Field_AlternateFlow01.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AlternateFlow01_UpdateRecord);
 			// 
 			// theAlt2Page
 			//
@@ -289,7 +289,7 @@ namespace ZalveRo {
 			this.Field_AlternateFlow02.Size = new System.Drawing.Size(284, 185);
 			this.Field_AlternateFlow02.TabIndex = 0;
 			this.Field_AlternateFlow02.Tag = "Alternate Flow 2";
-			this.Field_AlternateFlow02.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AlternateFlow02_UpdateRecord);
+			this.Field_AlternateFlow02.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AlternateFlow02_UpdateRecord);
 			// 
 			// theAlt3Page
 			//
@@ -308,7 +308,7 @@ namespace ZalveRo {
 			this.Field_AlternateFlow03.Size = new System.Drawing.Size(284, 185);
 			this.Field_AlternateFlow03.TabIndex = 0;
 			this.Field_AlternateFlow03.Tag = "Alternate Flow 3";
-			this.Field_AlternateFlow03.ABBAABBB3223 += new Field.ABBAABAA3226(this.Field_AlternateFlow03_UpdateRecord);
+			this.Field_AlternateFlow03.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_AlternateFlow03_UpdateRecord);
 			// 
 			// theFinishPage
 			//
@@ -421,7 +421,7 @@ namespace ZalveRo {
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// Registers "tUseCase" as this page's table before any record is loaded.
-			AAABABBB1511("tUseCase");
+			SetTableName("tUseCase");
 		}
 
 
@@ -438,11 +438,11 @@ namespace ZalveRo {
 			// Only PerformQuery and PerformUpdate replace a table; any other event code leaves
 			// theTables unchanged.
 			switch (inSendTableInstruction.BAAAABBB5495) {
-				case BABBBAAA4166.ABBBAAAB4237: {
+				case FillTableType.ABBBAAAB4237: {
 					currentRecord.ABAAAAAA5566 = inSendTableInstruction.ABAAAAAA5566;
 					break;
 				}
-				case BABBBAAA4166.ABBBAABA4236: {
+				case FillTableType.ABBBAABA4236: {
 					currentRecord.theLookupTable19 = inSendTableInstruction.theLookupTable19;
 					break;
 				}
@@ -461,15 +461,15 @@ namespace ZalveRo {
 			// so this call must come first.
 			OnFillTable(this,
 				thisDataset,
-				BABBBAAA4166.ABBBAABA4236,
+				FillTableType.ABBBAABA4236,
 				"", 0,
 				new System.EventArgs()
 				);
-			Field_MainActorItemID.AAAABBAB5873(currentRecord.theLookupTable19);
+			Field_MainActorItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable19);
 			Field_MainActorItemID.AAAABBBA5872();
 			// Subscribed here rather than in InitializeComponent, so the link field raises
 			// SelectInBrowser only after its reference list is loaded.
-			Field_MainActorItemID.AAABAAAB5869 += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+			Field_MainActorItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
 		}
 		///-------------------------------------------------------------------------------
 		/// <summary>
@@ -485,15 +485,15 @@ namespace ZalveRo {
 				FillAndLoad();
 			}
 			// The filter is built from the number, e.g. item 42 gives "ItemID = 42".
-			AAABBAAB1509 = inItemID;
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			CurrentItemID = inItemID;
+			FilterClause = "ItemID = " + CurrentItemID;
 
 			// PerformQuery is the event Instruction answers by replacing theTables.tUseCase, which
 			// the loop below reads.
 			OnFillTable(this,
 				thisDataset,
-				BABBBAAA4166.ABBBAAAB4237,
-				AAABBAAA1510, AAABBAAB1509,
+				FillTableType.ABBBAAAB4237,
+				FilterClause, CurrentItemID,
 				new System.EventArgs()
 				);
 
@@ -530,10 +530,10 @@ namespace ZalveRo {
 		/// the string here, because nothing ties it to the typed row.
 		/// </summary>
 		private void Field_Rank_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "Rank", inMessage, false, false, e);
+			UpdateField(sender, "Rank", inMessage, false, false, e);
 		}
 		private void Field_MainActorItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "MainActorItemID", inMessage, false, false, e);
+			UpdateField(sender, "MainActorItemID", inMessage, false, false, e);
 		}
 		/// <summary>
 		/// The cost fields save whenever focus leaves them, not through UpdateRecord, so a save
@@ -541,43 +541,43 @@ namespace ZalveRo {
 		/// a message.
 		/// </summary>
 		private void Field_CostToConsume_Leave(object sender, System.EventArgs e) {
-			AAABABAB1513(sender, "CostToConsume", Field_CostToConsume.GetValueText(), false, false, e);
+			UpdateField(sender, "CostToConsume", Field_CostToConsume.GetValueText(), false, false, e);
 		}
 		private void Field_CostToProvide_Leave(object sender, System.EventArgs e) {
-			AAABABAB1513(sender, "CostToProvide", Field_CostToProvide.GetValueText(), false, false, e);
+			UpdateField(sender, "CostToProvide", Field_CostToProvide.GetValueText(), false, false, e);
 		}
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "Abstract", inMessage, false, false, e);
+			UpdateField(sender, "Abstract", inMessage, false, false, e);
 		}
 		private void Field_AsIs_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AsIs", inMessage, false, false, e);
+			UpdateField(sender, "AsIs", inMessage, false, false, e);
 		}
 		private void Field_ToBe_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "ToBe", inMessage, false, false, e);
+			UpdateField(sender, "ToBe", inMessage, false, false, e);
 		}
 		private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "PreConditions", inMessage, false, false, e);
+			UpdateField(sender, "PreConditions", inMessage, false, false, e);
 		}
 		private void Field_StartsWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "StartsWhen", inMessage, false, false, e);
+			UpdateField(sender, "StartsWhen", inMessage, false, false, e);
 		}
 		private void Field_NormalFlow_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "NormalFlow", inMessage, false, false, e);
+			UpdateField(sender, "NormalFlow", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow01_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AlternateFlow01", inMessage, false, false, e);
+			UpdateField(sender, "AlternateFlow01", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow02_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AlternateFlow02", inMessage, false, false, e);
+			UpdateField(sender, "AlternateFlow02", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow03_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "AlternateFlow03", inMessage, false, false, e);
+			UpdateField(sender, "AlternateFlow03", inMessage, false, false, e);
 		}
 		private void Field_FinishesWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "FinishesWhen", inMessage, false, false, e);
+			UpdateField(sender, "FinishesWhen", inMessage, false, false, e);
 		}
 		private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			AAABABAB1513(sender, "PostConditions", inMessage, false, false, e);
+			UpdateField(sender, "PostConditions", inMessage, false, false, e);
 		}
 		#endregion
 	}

@@ -66,7 +66,7 @@ namespace ZalveRo
 			// Only this one table kind is stored; any other instruction is just timed.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.BAAAAABB4219:
+				case FillTableType.BAAAAABB4219:
 					currentRecord.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
 					break;
 			}
@@ -80,7 +80,7 @@ namespace ZalveRo
 	//===========================================================================
 	{
 		/// <summary>
-		/// Each field raises ABBAABBB3223 on edit, and that event is routed to the matching
+		/// Each field raises UpdateRecord on edit, and that event is routed to the matching
 		/// _UpdateRecord handler below. ReturnType and InitialValue also send IndicateAction to
 		/// Common_IndicateAction.
 		/// </summary>
@@ -111,7 +111,7 @@ namespace ZalveRo
 			//
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			AAABABBB1511("tAttribute");
+			SetTableName("tAttribute");
 		}
 
 		//-----------------------------------------------------------------------
@@ -144,7 +144,7 @@ namespace ZalveRo
 			Field_Derived.Size = new System.Drawing.Size(128, 16);
 			Field_Derived.TabIndex = 17;
 			Field_Derived.Tag = "Derived";
-			Field_Derived.ABBAABBB3223 += new Field.ABBAABAA3226(Field_Derived_UpdateRecord);
+			Field_Derived.UpdateRecord += new Field.UpdateRecordEventHandler(Field_Derived_UpdateRecord);
 
 			//
 			// Field_Static
@@ -155,7 +155,7 @@ namespace ZalveRo
 			Field_Static.Size = new System.Drawing.Size(128, 16);
 			Field_Static.TabIndex = 16;
 			Field_Static.Tag = "Static";
-			Field_Static.ABBAABBB3223 += new Field.ABBAABAA3226(Field_Static_UpdateRecord);
+			Field_Static.UpdateRecord += new Field.UpdateRecordEventHandler(Field_Static_UpdateRecord);
 
 			//
 			// Field_ReturnTypeClassificationID
@@ -166,7 +166,7 @@ namespace ZalveRo
 			Field_ReturnTypeClassificationID.Size = new System.Drawing.Size(288, 28);
 			Field_ReturnTypeClassificationID.TabIndex = 15;
 			Field_ReturnTypeClassificationID.Tag = "Return Type Classification";
-			Field_ReturnTypeClassificationID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ReturnTypeClassificationID_UpdateRecord);
+			Field_ReturnTypeClassificationID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ReturnTypeClassificationID_UpdateRecord);
 
 			//
 			// Field_ReturnType
@@ -177,7 +177,7 @@ namespace ZalveRo
 			Field_ReturnType.Size = new System.Drawing.Size(288, 44);
 			Field_ReturnType.TabIndex = 14;
 			Field_ReturnType.Tag = "Return Type";
-			Field_ReturnType.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ReturnType_UpdateRecord);
+			Field_ReturnType.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ReturnType_UpdateRecord);
 			Field_ReturnType.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
 			//
@@ -189,7 +189,7 @@ namespace ZalveRo
 			Field_ContainmentID.Size = new System.Drawing.Size(288, 24);
 			Field_ContainmentID.TabIndex = 18;
 			Field_ContainmentID.Tag = "Containment";
-			Field_ContainmentID.ABBAABBB3223 += new Field.ABBAABAA3226(Field_ContainmentID_UpdateRecord);
+			Field_ContainmentID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ContainmentID_UpdateRecord);
 
 			//
 			// Field_InitialValue
@@ -200,7 +200,7 @@ namespace ZalveRo
 			Field_InitialValue.Size = new System.Drawing.Size(288, 48);
 			Field_InitialValue.TabIndex = 19;
 			Field_InitialValue.Tag = "Initial Value";
-			Field_InitialValue.ABBAABBB3223 += new Field.ABBAABAA3226(Field_InitialValue_UpdateRecord);
+			Field_InitialValue.UpdateRecord += new Field.UpdateRecordEventHandler(Field_InitialValue_UpdateRecord);
 			Field_InitialValue.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
 
 			//
@@ -230,16 +230,16 @@ namespace ZalveRo
 			// recorded for every instruction first.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case BABBBAAA4166.BAABAABA4204:
+				case FillTableType.BAABAABA4204:
 					// The record table for the current item is filled by AAAAABBB1527 with a
 					// filter.
 					currentRecord.ABBAAAAB5533 = inSendTableInstruction.ABBAAAAB5533;
 					break;
-				case BABBBAAA4166.BAABABAA4202:
+				case FillTableType.BAABABAA4202:
 					// This is the list behind Field_ReturnTypeClassificationID.
 					currentRecord.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
 					break;
-				case BABBBAAA4166.BAABAABB4203:
+				case FillTableType.BAABAABB4203:
 					// This is the list behind Field_ContainmentID.
 					currentRecord.ABBAAABA5532 = inSendTableInstruction.ABBAAABA5532;
 					break;
@@ -257,12 +257,12 @@ namespace ZalveRo
 			//
 			// Fill
 			//
-			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABB4203, "", 0, new System.EventArgs());
+			OnFillTable(this, FieldSetType, FillTableType.BAABAABB4203, "", 0, new System.EventArgs());
 			// The table is read only after its fill, because BABAABBA344 swaps in the table
 			// carried by the instruction and does not copy into the old one.
-			Field_ContainmentID.AAAABBAB5873(currentRecord.ABBAAABA5532);
-			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
-			Field_ReturnTypeClassificationID.AAAABBAB5873(currentRecord.ABBAAABB5531);
+			Field_ContainmentID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBAAABA5532);
+			OnFillTable(this, FieldSetType, FillTableType.BAABABAA4202, "", 0, new System.EventArgs());
+			Field_ReturnTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBAAABB5531);
 		}
 
 		//-----------------------------------------------------------------------
@@ -274,10 +274,10 @@ namespace ZalveRo
 			// fields.
 			if (!FilledAndLoadedOnce) FillAndLoad();
 
-			AAABBAAB1509 = inItemID;
+			CurrentItemID = inItemID;
 			// This is the filter for the fill; for example, item 42 gives "ItemID = 42". The item
 			// ID is also passed on its own with it.
-			AAABBAAA1510 = "ItemID = " + AAABBAAB1509;
+			FilterClause = "ItemID = " + CurrentItemID;
 			// Rows from the previous item are cleared, so the count check and the loop below see
 			// only the rows for this item.
 			currentRecord.ABBAAAAB5533.Clear();
@@ -285,7 +285,7 @@ namespace ZalveRo
 			//
 			// Fill
 			//
-			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABA4204, AAABBAAA1510, AAABBAAB1509, new System.EventArgs());
+			OnFillTable(this, FieldSetType, FillTableType.BAABAABA4204, FilterClause, CurrentItemID, new System.EventArgs());
 
 			//
 			// There should be only 1 record at this stage, so copy it across
@@ -314,42 +314,42 @@ namespace ZalveRo
 			// The handlers differ only in the name passed. It is the code name, which is not the
 			// same as the display Tag, for example "ReturnTypeClassificationID" against "Return
 			// Type Classification".
-			AAABABAB1513(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
+			UpdateField(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_ContainmentID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			AAABABAB1513(sender, "ContainmentID", inMessage, false, false, e);
+			UpdateField(sender, "ContainmentID", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_ReturnType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			AAABABAB1513(sender, "ReturnType", inMessage, false, false, e);
+			UpdateField(sender, "ReturnType", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_InitialValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			AAABABAB1513(sender, "InitialValue", inMessage, false, false, e);
+			UpdateField(sender, "InitialValue", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_Static_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			AAABABAB1513(sender, "Static", inMessage, false, false, e);
+			UpdateField(sender, "Static", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_Derived_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			AAABABAB1513(sender, "Derived", inMessage, false, false, e);
+			UpdateField(sender, "Derived", inMessage, false, false, e);
 		}
 		#endregion Field UpdateRecord
 

@@ -358,7 +358,7 @@ namespace ZalveRo
 			theClearButton.TabIndex = 20;
 			theClearButton.Text = resourceManager.GetString("ClearPerformedSearchesText", cultureInfo);
 			theClearButton.FlatStyle = FlatStyle.System;
-			AABAAAAA222.SetToolTip(theClearButton, resourceManager.GetString("ClearPerformedSearchesTooltip", cultureInfo));
+			theToolTip.SetToolTip(theClearButton, resourceManager.GetString("ClearPerformedSearchesTooltip", cultureInfo));
 			theClearButton.Click += theClearButton_Click;
 		}
 
@@ -454,7 +454,7 @@ namespace ZalveRo
 			// what is shown.
 			theInsideOfComboBox.Text = theInsideOfOnlyText;
 			theInsideOfComboBox.SelectedIndexChanged += theInsideOfComboBox_SelectedIndexChanged;
-			AABAAAAA222.SetToolTip(theInsideOfComboBox, resourceManager.GetString("InsideOfTooltip", cultureInfo));
+			theToolTip.SetToolTip(theInsideOfComboBox, resourceManager.GetString("InsideOfTooltip", cultureInfo));
 		}
 
 		private void InitializeLookForComboBox()
@@ -468,7 +468,7 @@ namespace ZalveRo
 			theLookForComboBox.Size = new Size(280, 21);
 			theLookForComboBox.Sorted = true;
 			theLookForComboBox.TabIndex = 1;
-			AABAAAAA222.SetToolTip(theLookForComboBox, resourceManager.GetString("LookForComboBoxTooltip", cultureInfo));
+			theToolTip.SetToolTip(theLookForComboBox, resourceManager.GetString("LookForComboBoxTooltip", cultureInfo));
 			theLookForComboBox.KeyPress += theLookForComboBox_KeyPress;
 			theLookForComboBox.SelectedIndexChanged += theLookForComboBox_SelectedIndexChanged;
 		}
@@ -496,7 +496,7 @@ namespace ZalveRo
 			// The default must equal one of the three texts that FillResults checks, or no text
 			// clause is built.
 			theInComboBox.Text = theNameOnlyText;
-			AABAAAAA222.SetToolTip(theInComboBox, resourceManager.GetString("InComboBoxTooltip", cultureInfo));
+			theToolTip.SetToolTip(theInComboBox, resourceManager.GetString("InComboBoxTooltip", cultureInfo));
 			theInComboBox.SelectedIndexChanged += theInComboBox_SelectedIndexChanged;
 		}
 
@@ -511,7 +511,7 @@ namespace ZalveRo
 			theSearchButton.TabIndex = 2;
 			theSearchButton.Text = resourceManager.GetString("SearchButtonText", cultureInfo);
 			theSearchButton.FlatStyle = FlatStyle.System;
-			AABAAAAA222.SetToolTip(theSearchButton, resourceManager.GetString("SearchButtonTooltip", cultureInfo));
+			theToolTip.SetToolTip(theSearchButton, resourceManager.GetString("SearchButtonTooltip", cultureInfo));
 			theSearchButton.Click += theSearchButton_Click;
 		}
 
@@ -530,7 +530,7 @@ namespace ZalveRo
 			theResultsGroupBox.TabIndex = 21;
 			theResultsGroupBox.TabStop = false;
 			theResultsGroupBox.Text = resourceManager.GetString("ResultsGroupBoxText", cultureInfo);
-			AABAAAAA222.SetToolTip(theResultsGroupBox, resourceManager.GetString("ResultsGroupBoxTooltip", cultureInfo));
+			theToolTip.SetToolTip(theResultsGroupBox, resourceManager.GetString("ResultsGroupBoxTooltip", cultureInfo));
 		}
 
 		private void InitializeSourceComboBox()
@@ -552,7 +552,7 @@ namespace ZalveRo
 			// The default source is the currently loaded tree.
 			theSourceComboBox.Text = theSourceTreeText;
 			theSourceComboBox.SelectedIndexChanged += theSourceComboBox_SelectedIndexChanged;
-			AABAAAAA222.SetToolTip(theSourceComboBox, resourceManager.GetString("SourceComboBoxTooltip", cultureInfo));
+			theToolTip.SetToolTip(theSourceComboBox, resourceManager.GetString("SourceComboBoxTooltip", cultureInfo));
 		}
 
 		private void theSourceComboBox_Validated(object sender, EventArgs e)
@@ -590,7 +590,7 @@ namespace ZalveRo
 			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
 			// One table kind is recorded and stored as the panel's item table. All others are
 			// passed to the common selector.
-			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
+			if (inSendTableInstruction.BAAAABBB5495 == FillTableType.BABABAAA4182)
 			{
 				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 				currentRecord.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
@@ -692,7 +692,7 @@ namespace ZalveRo
 				}
 				// Ask for the table with the built where clause. An empty clause is still sent
 				// when no text, type or stereotype was given.
-				OnFillTable(this, ComponentKind.BBAAABAA5434, BABBBAAA4166.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
+				OnFillTable(this, ComponentKind.BBAAABAA5434, FillTableType.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
 				ReloadItemTable = false;
 			}
 			TreeNode theCriteriaNode = new TreeNode();

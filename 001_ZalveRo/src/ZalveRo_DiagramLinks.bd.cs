@@ -296,10 +296,10 @@ namespace ZalveRo
 			// this method runs, and any later code that needs it active has to enable it again.
 			AABABAAB2005.Enabled = false;
 			BBABBAAB2085.Text = resourceManager.GetString("DCM_theZalveRoLinkMenuItemText", cultureInfo);
-			// This icon is loaded through BBBABABA276 from an embedded resource path, not through
+			// This icon is loaded through LoadEmbeddedBitmap from an embedded resource path, not through
 			// BBBABABB275. The string has to match the manifest resource name exactly, which is
 			// the namespace plus the folder path, or the image cannot be found.
-			BBABBAAB2085.Image = BBBABABA276("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+			BBABBAAB2085.Image = LoadEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
 			// This item has no Click handler; it only opens its submenu, so clicking the parent by
 			// itself does not create a link.
 			BBABBAAB2085.ImageTransparentColor = System.Drawing.Color.White;

@@ -190,7 +190,7 @@ namespace ZalveRo
 				set { this["AlphaOrderDisplay"] = value; }
 			}
 
-			public decimal ABABBABA2212
+			public decimal zoom
 			{
 				get { return (decimal)this["Zoom"]; }
 				set { this["Zoom"] = value; }

@@ -241,13 +241,13 @@ namespace ZalveRo
 				set { this["Y"] = value; }
 			}
 
-			public int BAABBBAA1634
+			public int DiagramItemWidth
 			{
 				get { return (int)this["Width"]; }
 				set { this["Width"] = value; }
 			}
 
-			public int BAABBBAB1633
+			public int DiagramItemHeight
 			{
 				get { return (int)this["Height"]; }
 				set { this["Height"] = value; }
