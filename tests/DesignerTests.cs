@@ -324,7 +324,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		form.Controls.Add(designer);
 		form.Show();
 
-		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, stub, BBAAABAA4666.Nothing, false, false, 1);
+		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, stub, RenderAs.Nothing, false, false, 1);
 
 		Assert.True(File.Exists(stub + ".jpg") && File.Exists(stub + "tn.jpg"));
 	}
@@ -370,7 +370,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		designer.BABABBAB337(CommandType.SelectAll, ShapeKind.Unknown, 0, 0, 0, 0, "");
 		designer.BABABBAB337(CommandType.DesignerSetFillColor, ShapeKind.Unknown, 0, 0, 0, 0, orange.ToArgb().ToString());
-		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, file, BBAAABAA4666.Nothing, false, false, 1);
+		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, file, RenderAs.Nothing, false, false, 1);
 
 		using (var picture = new System.Drawing.Bitmap(file))
 			Assert.Equal(orange.ToArgb(), picture.GetPixel(14, 24).ToArgb());
@@ -386,7 +386,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		{
 			string file = Path.Combine(Path.GetTempPath(), "LinkName" + Guid.NewGuid().ToString("N") + ".png");
 			designer.Row(391).BAABBABA1636 = shown == 1;
-			designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, file, BBAAABAA4666.Nothing, false, false, 1);
+			designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, file, RenderAs.Nothing, false, false, 1);
 			using (var picture = new System.Drawing.Bitmap(file))
 				for (int x = 0; x < picture.Width; x++)
 					for (int y = 0; y < picture.Height; y++)

@@ -68,7 +68,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	{
 		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name) VALUES ('Order'); SELECT @@IDENTITY"));
 		Scalar("INSERT INTO tClass (ItemID, ClassTypeID, SpaceSetting) VALUES (" + item + ", 2, 'wide')");
-		var fieldSet = new ABBBBBBB6271(resources, CultureInfo.InvariantCulture);
+		var fieldSet = new CLASSFieldSet(resources, CultureInfo.InvariantCulture);
 		Join(fieldSet, fieldSet.ReceiveTable);
 
 		fieldSet.Load(item, true);
@@ -127,14 +127,14 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		var useCase = new UseCaseFieldSet(resources, culture); Show(useCase, useCase.ReceiveTable, i => useCase.Load(i, true), "tUseCase");
 		var stereotype = new StereotypeFieldSet(resources, culture); Show(stereotype, stereotype.ReceiveTable, i => stereotype.Load(i, true), "tStereotype");
 		var search = new SearchAttributeFieldSet(resources, culture); Show(search, search.ReceiveTable, i => search.Load(i, true), "tSearchAttribute");
-		var citation = new AAAABAAB5365(resources, culture); Show(citation, citation.ReceiveTable, i => citation.Load(i, true), "tCitationStyle");
-		var footnote = new BBBBBBAA2818(resources, culture); Show(footnote, footnote.ReceiveTable, i => footnote.Load(i, true), "tFootnoteStyle");
-		var bibliography = new BBBABABB2579(resources, culture); Show(bibliography, bibliography.ReceiveTable, i => bibliography.Load(i, true), "tBibliographyStyle");
+		var citation = new CITATIONSTYLEFieldSet(resources, culture); Show(citation, citation.ReceiveTable, i => citation.Load(i, true), "tCitationStyle");
+		var footnote = new FOOTNOTESTYLEFieldSet(resources, culture); Show(footnote, footnote.ReceiveTable, i => footnote.Load(i, true), "tFootnoteStyle");
+		var bibliography = new BIBLIOGRAPHYSTYLEFieldSet(resources, culture); Show(bibliography, bibliography.ReceiveTable, i => bibliography.Load(i, true), "tBibliographyStyle");
 		var outputStyles = new OutputStyleSetFieldSet(resources, culture); Show(outputStyles, outputStyles.ReceiveTable, i => outputStyles.Load(i, true), "tOutputStyleSet");
 		var itemType = new ItemTypeFieldSet(resources, culture); Show(itemType, itemType.ReceiveTable, i => itemType.Load(i, true), "tItemType", ", ItemTypeClassificationID", ", 2");
 		var package = new PackageFieldSet(resources, culture); Show(package, package.ReceiveTable, i => package.Load(i, true), "tPackage");
-		var attribute = new AAAAAAAB4605(resources, culture); Show(attribute, attribute.ReceiveTable, i => attribute.Load(i, true), "tAttribute");
-		var diagram = new BABAABAA2906(resources, culture); Show(diagram, diagram.ReceiveTable, i => diagram.Load(i, true), "tDiagram");
+		var attribute = new ATTRIBUTEFieldSet(resources, culture); Show(attribute, attribute.ReceiveTable, i => attribute.Load(i, true), "tAttribute");
+		var diagram = new DIAGRAMFieldSet(resources, culture); Show(diagram, diagram.ReceiveTable, i => diagram.Load(i, true), "tDiagram");
 		var requirement = new RequirementFieldSet(resources, culture); Show(requirement, requirement.ReceiveTable, i => requirement.Load(i, true), "tRequirement", ", SuspectDateTime", ", '2026-01-02'");
 
 		Assert.Equal("0..*", Inner(actor, "Field_MultiplicityID", typeof(ComboBox)).Text);
@@ -330,7 +330,7 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	public void DiagramFieldSetSavesItsScaleFactorWhenLeft()
 	{
 		int item = NewItem("tDiagram");
-		var diagram = new BABAABAA2906(resources, CultureInfo.InvariantCulture);
+		var diagram = new DIAGRAMFieldSet(resources, CultureInfo.InvariantCulture);
 		Join(diagram, diagram.ReceiveTable);
 		diagram.Load(item, true);
 

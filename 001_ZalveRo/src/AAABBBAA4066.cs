@@ -47,10 +47,10 @@ namespace ZalveRo
 			vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inHelperRows,
 			bool inSelectedOnly, bool inScreenDisplay, bool inSaveToFile, bool inSaveToClipboard,
 			bool inRenderWithItemID, bool inRenderWithAutoNumbering,
-			string inFileName, BBAAABAA4666 inRenderAs, bool inAskForFileName, bool inWithBorder,
+			string inFileName, RenderAs inRenderAs, bool inAskForFileName, bool inWithBorder,
 			int inWidth, int inHeight, int inFirstTopCutoffItem, int inFirstTopCutoffItemRowID,
 			int inFinalPictureWidth, int inFinalPictureHeight, int inBottomRightCutoffWidth, int inBottomRightCutoffHeight,
-			bool inDisableShading, float inScaleFactor, BABABBAA1362 inPositionFunction, bool inSecondLocation,
+			bool inDisableShading, float inScaleFactor, SelectionTypes inPositionFunction, bool inSecondLocation,
 			int inAreaX, int inAreaY, int inAreaWidth, int inAreaHeight,
 			int inFirstPassCutoffItem, int inSecondPassCutoffItem, ShapeKind inLinkStartItemType,
 			int inLinkFromX, int inLinkFromY, int inLinkToX, int inLinkToY, int inDraggingCutoffItem,
@@ -79,7 +79,7 @@ namespace ZalveRo
 			{
 				canvas.Clear(Color.White);
 				Draw(canvas, inDiagramItems, inHelperRows, scale, margin, inRenderWithItemID, inRenderWithAutoNumbering);
-				if (inPositionFunction != BABABBAA1362.BABABABB1363 && inAreaWidth != 0 && inAreaHeight != 0)
+				if (inPositionFunction != SelectionTypes.BABABABB1363 && inAreaWidth != 0 && inAreaHeight != 0)
 					canvas.DrawRectangle(theBandPen, Math.Min(inAreaX, inAreaX + inAreaWidth), Math.Min(inAreaY, inAreaY + inAreaHeight), Math.Abs(inAreaWidth), Math.Abs(inAreaHeight));
 				if (inWithBorder)
 					canvas.DrawRectangle(theLinePen, 0, 0, width - 1, height - 1);
@@ -101,7 +101,7 @@ namespace ZalveRo
 					SaveToFile(picture, fileName.Replace('\\', Path.DirectorySeparatorChar), inRenderAs);
 			}
 			if (inSaveToClipboard)
-				Clipboard.SetImage(inRenderAs == BBAAABAA4666.BBAAAABB4667 ? Thumbnail(picture) : new Bitmap(picture)); // a copy: the designer frees the picture at its next drawing
+				Clipboard.SetImage(inRenderAs == RenderAs.BBAAAABB4667 ? Thumbnail(picture) : new Bitmap(picture)); // a copy: the designer frees the picture at its next drawing
 			return picture;
 		}
 
@@ -161,17 +161,17 @@ namespace ZalveRo
 		/// goes to the file and, for a name without extension (the save's "DiagramThumbnails\42")
 		/// or for Both, its thumbnail beside it with "tn" added: 42.jpg and 42tn.jpg.
 		/// </summary>
-		private void SaveToFile(Bitmap inPicture, string inFileName, BBAAABAA4666 inRenderAs)
+		private void SaveToFile(Bitmap inPicture, string inFileName, RenderAs inRenderAs)
 		{
 			string extension = Path.GetExtension(inFileName) == "" ? ".jpg" : Path.GetExtension(inFileName);
 			string stub = Path.GetExtension(inFileName) == "" ? inFileName : inFileName.Substring(0, inFileName.Length - extension.Length);
-			if (inRenderAs == BBAAABAA4666.BBAAAABB4667)
+			if (inRenderAs == RenderAs.BBAAAABB4667)
 			{
 				Thumbnail(inPicture).Save(stub + extension, FormatOf(extension));
 				return;
 			}
 			inPicture.Save(stub + extension, FormatOf(extension));
-			if (Path.GetExtension(inFileName) == "" || inRenderAs == BBAAABAA4666.Both)
+			if (Path.GetExtension(inFileName) == "" || inRenderAs == RenderAs.Both)
 				Thumbnail(inPicture).Save(stub + "tn" + extension, FormatOf(extension));
 		}
 

@@ -184,16 +184,16 @@ namespace ZalveRo
 			}
 		}
 
-		public event BBBABAAB277 ShowStatusAndProgress;
-		public event BBBABAAA278 SendStatusAndProgress;
+		public event ShowStatusAndProgressEventHandler ShowStatusAndProgress;
+		public event SendStatusAndProgressEventHandler SendStatusAndProgress;
 		public event BBBAABBB279 AAABABAA234;
 		public event BBBAABBA280 NeedTreeNode;
 		public event ClickedRecordEventHandler ClickedRecord;
 		public event AskForFlipperEventHandler AskForFlipper;
 		public event AskForTreeEventHandler AskForTree;
 		public event BBBAAAAA286 AAAABBAB241;
-		public event BBABBBBB287 AAAABBAA242;
-		public event BBABBBBA288 AAAABABB243;
+		public event PreventDiagramSaveEventHandler AAAABBAA242;
+		public event ForceDiagramSaveEventHandler AAAABABB243;
 		public event BBABBBAB289 AAAABABA244;
 		public event IndicateActionEventHandler IndicateAction;
 		public event BBABBABB291 AAAABAAA246;
@@ -352,16 +352,16 @@ namespace ZalveRo
 			return OnSendURLRecord(this, inTitle, inURL, inSnippet, e);
 		}
 
-		public delegate bool BBBABAAB277(object sender, bool inVisible, EventArgs e);
-		public delegate bool BBBABAAA278(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarStep, int ProgressBarMinimum, int ProgressBarMaximum, EventArgs e);
+		public delegate bool ShowStatusAndProgressEventHandler(object sender, bool inVisible, EventArgs e);
+		public delegate bool SendStatusAndProgressEventHandler(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarStep, int ProgressBarMinimum, int ProgressBarMaximum, EventArgs e);
 		public delegate bool BBBAABBB279(object sender, int inPage, EventArgs e);
 		public delegate bool BBBAABBA280(object sender, bool inFullTree, EventArgs e);
 		public delegate bool ClickedRecordEventHandler(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);
 		public delegate bool AskForFlipperEventHandler(object sender, EventArgs e);
 		public delegate bool AskForTreeEventHandler(object sender, EventArgs e);
 		public delegate bool BBBAAAAA286(object sender, int inWidth, EventArgs e);
-		public delegate bool BBABBBBB287(object sender, EventArgs e);
-		public delegate bool BBABBBBA288(object sender, EventArgs e);
+		public delegate bool PreventDiagramSaveEventHandler(object sender, EventArgs e);
+		public delegate bool ForceDiagramSaveEventHandler(object sender, EventArgs e);
 		public delegate bool BBABBBAB289(object sender, EventArgs e);
 		public delegate bool IndicateActionEventHandler(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
 		public delegate bool BBABBABB291(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e);

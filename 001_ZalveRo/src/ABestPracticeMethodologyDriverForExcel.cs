@@ -329,8 +329,8 @@ namespace ZalveRo {
     }
   }
 
-  public class BBABBABA2596: AABABBAB209 {
-    public BBABBABA2596(){
+  public class SenderControlsBase: AABABBAB209 {
+    public SenderControlsBase(){
       InitializeComponent();
     }
     public delegate void BAAABBBA368(object sender, SendInstruction BBABAAAB301, EventArgs e);

@@ -734,7 +734,7 @@ namespace ZalveRo
                                             "",
                                             0, new System.EventArgs());
                                     }
-                                    foreach(vStereotypeDataSet.BABBABBB5959 theStereotypeRow in
+                                    foreach(vStereotypeDataSet.vStereotypeRow theStereotypeRow in
                                         theSendTableInstruction.ABBBABBA5512)
                                     {
                                         if(theStereotypeRow.BBBAABAA26 == theRow.BBBAABAA26)
@@ -774,7 +774,7 @@ namespace ZalveRo
                         "ItemIDofDiagram = " + inStringItemID.ToString().Trim(),
                         0, new System.EventArgs());
 
-                    foreach (tDiagramDataSet.BBAAABBA3896 theDiagramRow in theSendTableInstruction.ABABAABB4523)
+                    foreach (tDiagramDataSet.tDiagramRow theDiagramRow in theSendTableInstruction.ABABAABB4523)
                     {
                         // The font size comes from the last diagram row, and it scales the hotspot
                         // shapes below.

@@ -190,7 +190,7 @@ namespace ZalveRo
 		    bool RenderSourceLinks = false;
 		    bool RenderAttributeTypeLayers = true;
 		    bool RenderAttributeHasLayer = false;
-		    BBAAABAA4666 RenderTo = BBAAABAA4666.Both;
+		    RenderAs RenderTo = RenderAs.Both;
 		    bool RenderAppearsInVariableInsteadOfCommentIfAvailable = false;
 		    int RenderPadding = 0;
 		    int RenderPaddingX = 0;
@@ -228,7 +228,7 @@ namespace ZalveRo
             theDatabase.BBAABABB1331(consumer, FillTableType.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
             // Only one diagram row is expected; if several match, the last one's zoom and version
             // settings win, and if none match the earlier values stay.
-            foreach (tDiagramDataSet.BBAAABBA3896 ADOtDiagram in currentRecord.ABABAABB4523)
+            foreach (tDiagramDataSet.tDiagramRow ADOtDiagram in currentRecord.ABABAABB4523)
             {
                 zoom = (float)ADOtDiagram.zoom;
                 showVersion = ADOtDiagram.BABBABAA3914;
@@ -326,7 +326,7 @@ namespace ZalveRo
                                     maxHeight,
                                     RenderWithFooter,
                                     zoom,
-                                    BABABBAA1362.BABABABB1363, false,
+                                    SelectionTypes.BABABABB1363, false,
                                     0, 0, 0, 0, 0, 0,
                                     ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0,
                                     ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, 0,

@@ -1505,7 +1505,7 @@ namespace ZalveRo
 			if (inImageID == 0)
 			{
 				System.Diagnostics.Trace.Assert(this.currentRecord.ABBBABBA5512.Rows.Count > 0, "empty view", "theStereotypeView is not full");
-				foreach (vStereotypeDataSet.BABBABBB5959 theStereotypeRow in currentRecord.ABBBABBA5512)
+				foreach (vStereotypeDataSet.vStereotypeRow theStereotypeRow in currentRecord.ABBBABBA5512)
 				{
 					if (CurrentStereotypeID == theStereotypeRow.BBBAABAA26)
 					{
@@ -1676,7 +1676,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				foreach (vItemTypeDataSet.AABAAABA2780 DefaultForItemTypeViewRow in ItemTypeTable)
+				foreach (vItemTypeDataSet.vItemTypeRow DefaultForItemTypeViewRow in ItemTypeTable)
 				{
 					if ((ushort)inItemTypeID == DefaultForItemTypeViewRow.BBBAABBA24)
 					{

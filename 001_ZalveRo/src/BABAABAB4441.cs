@@ -491,7 +491,7 @@ namespace ZalveRo
 			{
 				// The item type is found by matching the node's ImageIndex. If nothing matches,
 				// ABAABABB3763 stays "".
-				foreach(vItemTypeDataSet.AABAAABA2780 theItemTypeRow in currentRecord.BAAAABAB5497)
+				foreach(vItemTypeDataSet.vItemTypeRow theItemTypeRow in currentRecord.BAAAABAB5497)
 				{
 					if(theItemTypeRow.BBBAABBA24==theImageIndex)
 					{

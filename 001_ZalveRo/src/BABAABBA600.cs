@@ -16,11 +16,11 @@ using Word = Microsoft.Office.Interop.Word;
 namespace ZalveRo {
     public class BABAABBA600 : AAAABBBA496 {
 		#region   
-        public delegate void AABBBBAA706(object	sender,
+        public delegate void NumberSelectedEventHandler(object	sender,
                                  uint inNumberSelected,
                                  bool SomeClassLikeSelected,
                                  EventArgs e);
-        public event AABBBBAA706 ABABBAAA678;
+        public event NumberSelectedEventHandler ABABBAAA678;
         protected virtual void OnSomeSelected(object sender,
                                       uint inNumberSelected,
                                       bool SomeClassLikeSelected,
@@ -826,7 +826,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                     // the start of the full URL target within the help
                     AABABAAB213,
                     theDesignerTabControl.Height);
-            theDiagrammer.AAAABABB2291 += new ZalveRo.Designer.BABAABAB2393(theDiagrammer_InformXZY);
+            theDiagrammer.AAAABABB2291 += new ZalveRo.Designer.PositionEventHandler(theDiagrammer_InformXZY);
 
             theDiagrammer.AllowDrop = true;
             theDiagrammer.Location = new System.Drawing.Point(0, 57);
@@ -868,11 +868,11 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             theDiagrammer.AAABABAA234 += new AABABBAB209.BBBAABBB279(theDiagrammer_OpenPage);
             theDiagrammer.PreviousDiagramPossible += new AAAABBBA496.PreviousDiagramPossibleEventHandler(theDiagrammer_PreviousDiagramPossible);
             theDiagrammer.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(theDiagrammer_SelectInBrowser);
-            theDiagrammer.ABABBAAA678 += new ZalveRo.Designer.AABBBBAA706(theDiagrammer_SomeSelected);
+            theDiagrammer.ABABBAAA678 += new ZalveRo.Designer.NumberSelectedEventHandler(theDiagrammer_SomeSelected);
             theDiagrammer.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(
              theDiagrammer_UpdateTable);
             theDiagrammer.IndicateAction += new AABABBAB209.IndicateActionEventHandler(Common_IndicateAction);
-            theDiagrammer.HandledContextMenu += new DiagramContextMenu.BABABBAB2129(
+            theDiagrammer.HandledContextMenu += new DiagramContextMenu.HandledContextMenuEventHandler(
              theDiagrammer_HandleContextMenu);
         }
 
@@ -1059,7 +1059,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                                 inRenderWithItemID,
                                 inRenderWithAutoNumbering,
                                 inFileName,
-                                BBAAABAA4666.Both,
+                                RenderAs.Both,
                                 false,
                                 inWithBorder,
           0F);
@@ -1074,7 +1074,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                                 inRenderWithItemID,
                                 inRenderWithAutoNumbering,
                                 inFileName,
-                                BBAAABAA4666.Both,
+                                RenderAs.Both,
                                 false,
                                 inWithBorder,
           1F);

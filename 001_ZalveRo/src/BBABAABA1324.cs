@@ -88,7 +88,7 @@ namespace ZalveRo
 			if (connection.State == ConnectionState.Open)
 			{
 				string query = "" ;
-				LookupDataSet.BABBABAA2890 row ;
+				LookupDataSet.tForFieldComboBoxRow row ;
 				dataAdapter.SelectCommand = new SqlCommand () ;
 				dataAdapter.SelectCommand.Connection = connection ;
 				dataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text ;

@@ -372,7 +372,7 @@ namespace ZalveRo
 					// The list is cleared first so that a repeated FieldComboBox delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
-					foreach (LookupDataSet.BABBABAA2890 lDSR in currentRecord.theImageIDTable)
+					foreach (LookupDataSet.tForFieldComboBoxRow lDSR in currentRecord.theImageIDTable)
 					{
 						theImageSelectorComboBox.Items.Add(lDSR.BABAAABA92.ToString().Trim());
 					}
@@ -435,7 +435,7 @@ namespace ZalveRo
 				// Exactly one image row is expected per ItemID. If there are more, the loop below
 				// keeps the FileName of the last row.
 				System.Diagnostics.Trace.Assert((currentRecord.ABAABBAA5554.Count == 1), "ImageTable should have a single record at this stage", "");
-				foreach (tImageDataSet.BABBABAA1610 lDICR in currentRecord.ABAABBAA5554)
+				foreach (tImageDataSet.tImageRow lDICR in currentRecord.ABAABBAA5554)
 				{
 					// result should be just a single image in the rule - loop as no other way of getting single row
 					theImageFileName = lDICR.AABBBBBA192;
@@ -459,7 +459,7 @@ namespace ZalveRo
 			if (this.theImageSelectorComboBox.SelectedIndex != theLastSelectedIndex)
 			{
 				//fire the following alen=gorithm - safety for not filling the list therefore returning theImages as null
-				foreach (LookupDataSet.BABBABAA2890 lDICR in currentRecord.theImageIDTable)
+				foreach (LookupDataSet.tForFieldComboBoxRow lDICR in currentRecord.theImageIDTable)
 				{
 					// Rows are matched by trimmed description, and the first match wins. If two
 					// rows share a description, the ID of the first one is always used.
@@ -592,7 +592,7 @@ namespace ZalveRo
 					if (theImageID.ToString() != inString)
 					{
 						bool lFound = false;
-						foreach (LookupDataSet.BABBABAA2890 lCreortSelectedImage in currentRecord.theImageIDTable)
+						foreach (LookupDataSet.tForFieldComboBoxRow lCreortSelectedImage in currentRecord.theImageIDTable)
 						//must cycle round all the lCreortSelectedImage to the list of options, due to different lengths of filenames
 						//thereis no way to test multiple IDs at once.
 						{

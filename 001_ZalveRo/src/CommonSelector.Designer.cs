@@ -102,7 +102,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Enter += new System.EventHandler(this.theItemTypeComboBox_Enter);
             this.theItemTypeCombo.AAAABBBA5872();
 
-            this.theItemTypeCombo.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
+            this.theItemTypeCombo.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.CommonSelector_SelectInBrowser);
         }
 
         private void theItemTypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
@@ -129,7 +129,7 @@ namespace ZalveRo
             this.theStereotypeCombo.UpdateRecord += new Field.UpdateRecordEventHandler(this.theStereotypeComboBox_UpdateRecord);
             this.theStereotypeCombo.AAAABBBA5872();
 
-            this.theStereotypeCombo.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.CommonSelector_SelectInBrowser);
+            this.theStereotypeCombo.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.CommonSelector_SelectInBrowser);
         }
 
         //--------------
@@ -173,7 +173,7 @@ namespace ZalveRo
                     currentRecord.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
                     if (ConsumerDesignation == ComponentKind.theLoaderTop)
                     {
-                        foreach (LookupDataSet.BABBABAA2890 theRow in currentRecord.theItemTypeLookup)
+                        foreach (LookupDataSet.tForFieldComboBoxRow theRow in currentRecord.theItemTypeLookup)
                         {
                             if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.BABBAABA2892) ||
                                 (ushort)theRow.BABBAABA2892 == 17 ||

@@ -143,10 +143,10 @@ namespace ZalveRo
 		// Current DataRows
 
 		public tRequirementDataSet.AAAAABAB3321 theRequirementRow;
-		public tImageDataSet.BABBABAA1610 theImageRow;
+		public tImageDataSet.tImageRow theImageRow;
 		public tStereotypeDataSet.tStereotypeRow theStereotypeRow;
 		public tModelDataSet.ABBBAABB6027 theModelRow;
-		public tDiagramDataSet.BBAAABBA3896 theDiagramRow;
+		public tDiagramDataSet.tDiagramRow theDiagramRow;
 		public tLinkDataSet.BBBBBABB4355 theLinkRow;
 		public tClassDataSet.AABBABAA1482 theClassRow;
 		public tAttributeDataSet.BBABABAB4393 theAttributeRow;
@@ -158,7 +158,7 @@ namespace ZalveRo
 		public tSendDataSet.BBABBAAA5670 theSendRow;
 		public tBenefitDataSet.ABBBBAAA5766 theBenefitRow;
 		public tSearchAttributeDataSet.tSearchAttributeRow theSearchAttributeRow;
-		public tHostDataSet.BABBABAA6218 theHostRow;
+		public tHostDataSet.tHostRow theHostRow;
 		public tImportFilterDataSet.ImportFilterDataRow theImportFilterRow;
 		public tEditingForFieldDataSet.BBBABBAA4370 theEditingForFieldRow;
 		public tBibliographyStyleDataSet.tBibliographyStyleRow theBibliographyStyleRow;

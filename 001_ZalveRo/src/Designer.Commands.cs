@@ -61,7 +61,7 @@ namespace ZalveRo
                BBAABAAA2358(ABBBBBAA2178);
                break;
             case CommandType.BABBAABB2379:
-               BABBAABB2379(BBAAABAA4666.BABBBABB4163);
+               BABBAABB2379(RenderAs.BABBBABB4163);
                break;
             case CommandType.Refresh:
                Refresh();
@@ -335,7 +335,7 @@ namespace ZalveRo
                BABABAAB2389(5);
                break;
             case CommandType.ABABABBA4776:
-               BABBAABB2379(BBAAABAA4666.BBAAAABB4667);
+               BABBAABB2379(RenderAs.BBAAAABB4667);
                break;
             case CommandType.BBBBBABB2307:
                BBBBBABB2307();
@@ -366,10 +366,10 @@ namespace ZalveRo
                HandleHideMultiplicity();
                break;
             case CommandType.BABBABAA2378:
-               BABBABAA2378(BBAAABAA4666.BABBBABB4163);
+               BABBABAA2378(RenderAs.BABBBABB4163);
                break;
             case CommandType.AAAABABB4851:
-               BABBABAA2378(BBAAABAA4666.BBAAAABB4667);
+               BABBABAA2378(RenderAs.BBAAAABB4667);
                break;
             case CommandType.ReloadDiagram:
                ReloadCurrentDiagram();
@@ -399,7 +399,7 @@ namespace ZalveRo
                HandleShowOrHide(inCommandType);
                break;
             case CommandType.BAAAAAAB4989:
-               DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, zoom);
+               DrawOn(CreateGraphics(), false, true, false, false, false, false, "", RenderAs.BABBBABB4163, false, false, zoom);
                break;
             case CommandType.DesignerSetFontName:
                // The FontFamily constructor throws ArgumentException when no installed font has

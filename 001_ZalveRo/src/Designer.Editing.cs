@@ -36,7 +36,7 @@ namespace ZalveRo
             {
                 // BABAAAAB2141 is set before DrawOn, so the draw sees it on this pass.
                 BABAAAAB2141 = true;
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
         private void HorizontalScrollBar_ValueChanged(object sender, System.EventArgs e)
@@ -53,7 +53,7 @@ namespace ZalveRo
             if ((ABBABBAB2193))
             {
                 BABAAAAB2141 = true;
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
 
@@ -94,7 +94,7 @@ namespace ZalveRo
             {
 
 
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
 
             }
 
@@ -156,7 +156,7 @@ namespace ZalveRo
 
             if (!(ABBBAABB2187 == false))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
 
 
@@ -209,7 +209,7 @@ namespace ZalveRo
         /// When items are selected, the user is asked whether to use the selection or the whole
         /// diagram. A "No" answer, or having nothing selected, leaves AllSelection false.
         /// </summary>
-        public void BABBABAA2378(BBAAABAA4666 inRenderAs)
+        public void BABBABAA2378(RenderAs inRenderAs)
         {
             bool AllSelection = false;
 
@@ -235,7 +235,7 @@ namespace ZalveRo
         /// Like RenderDiagramAs, but asks DrawOn for a report as well. Afterwards it either raises
         /// a bubble message or shows a message box, depending on the profile setting.
         /// </summary>
-        public void BABBAABB2379(BBAAABAA4666 inRenderAs)
+        public void BABBAABB2379(RenderAs inRenderAs)
         {
             bool AllSelection = false;
 
@@ -414,7 +414,7 @@ namespace ZalveRo
 
 
                 }
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
         /// <summary>
@@ -547,7 +547,7 @@ namespace ZalveRo
             // never cleared here, a value left from an earlier edit also counts.
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
 
 
@@ -616,7 +616,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
         /// <summary>
@@ -690,7 +690,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
 
 
@@ -768,7 +768,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
         /// <summary>
@@ -839,7 +839,7 @@ namespace ZalveRo
 
             if ((inRender && ABBBAABB2187))
             {
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
 
@@ -865,7 +865,7 @@ namespace ZalveRo
                     }
                 }
 
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
 
         }
@@ -902,7 +902,7 @@ namespace ZalveRo
                     }
 
                 }
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
 
             }
 
@@ -1001,10 +1001,10 @@ namespace ZalveRo
 
 
         #region Events
-        public delegate void AABBBBAA706(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e);
-        public delegate bool BABAABAB2393(object sender, int inX, int inY, int inZ, System.EventArgs e);
+        public delegate void NumberSelectedEventHandler(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e);
+        public delegate bool PositionEventHandler(object sender, int inX, int inY, int inZ, System.EventArgs e);
 
-        public event AABBBBAA706 ABABBAAA678
+        public event NumberSelectedEventHandler ABABBAAA678
         {
             add { fg += value; }
             remove { fg -= value; }
@@ -1048,7 +1048,7 @@ namespace ZalveRo
 
         }
 
-        public event BABAABAB2393 AAAABABB2291
+        public event PositionEventHandler AAAABABB2291
         {
             add { fh += value; }
             remove { fh -= value; }

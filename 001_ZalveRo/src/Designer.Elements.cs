@@ -209,7 +209,7 @@ namespace ZalveRo
 				TheRow.ToDiagramItemID = inToDiagramItemID;
 				BBBBABBA1800++;
 			}
-			else if ((ABBAABBB2199 == BABABBAA1362.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
+			else if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				// A link is being drawn between two diagram items: place it where the mouse was
 				TheRow.BABAABAA1626 = true;
@@ -369,7 +369,7 @@ namespace ZalveRo
 
 			// For a link drawn with the mouse, the points start at the placed position, so this
 			// test must stay the same as the one that set X and Y above.
-			if ((ABBAABBB2199 == BABABBAA1362.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
+			if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				TheRow.ABAABBAB1713 = TheRow.X;
 				TheRow.ABAABBAA1714 = TheRow.Y;
@@ -588,7 +588,7 @@ namespace ZalveRo
 				}
 				if (PleaseRender)
 				{
-					DrawOn(CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, zoom);
+					DrawOn(CreateGraphics(), false, true, false, false, false, false, "", RenderAs.BABBBABB4163, false, false, zoom);
 				}
 			}
 			SelectItem(inItemID, true);
@@ -601,7 +601,7 @@ namespace ZalveRo
 		///</summary>
 		void BBBBAABB2315(ShapeKind AcquireLinkStartItemTypeID)
 		{
-			ABBAABBB2199 = BABABBAA1362.BABABABA1364;
+			ABBAABBB2199 = SelectionTypes.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
 
 			// LINES: Clear out the last acquired relation information
@@ -638,7 +638,7 @@ namespace ZalveRo
 			DontUseLine();
 			currentMode = DesignerMode.UserCanViewViewColumn;
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
+			ABBAABBB2199 = SelectionTypes.BABABABB1363;
 			ABAABBBA2224 = 0;
 			ABAABBAB2225 = 0;
 			ABAABBAA2226 = 0;
@@ -652,7 +652,7 @@ namespace ZalveRo
 		void AcquireLink_ResetItem()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
+			ABBAABBB2199 = SelectionTypes.BABABABB1363;
 			ABAABABA2228 = 0;
 			ABAABAAB2229 = 0;
 			ABAABAAA2230 = ShapeKind.BAAAABBA2424;
@@ -664,7 +664,7 @@ namespace ZalveRo
 		void AcquireLink_ResetPointToPoint()
 		{
 			Cursor = Cursors.Hand;
-			ABBAABBB2199 = BABABBAA1362.BABABABB1363;
+			ABBAABBB2199 = SelectionTypes.BABABABB1363;
 			ABABAABB2219 = 0;
 			ABABAABA2220 = 0;
 			ABABAAAB2221 = 0;
@@ -896,7 +896,7 @@ namespace ZalveRo
 			// value.
 			Trace.Assert(currentRecord.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
-			foreach (tDiagramDataSet.BBAAABBA3896 TheDiagramRow in currentRecord.ABABAABB4523)
+			foreach (tDiagramDataSet.tDiagramRow TheDiagramRow in currentRecord.ABABAABB4523)
 			{
 				zoom = (float)TheDiagramRow.zoom;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;

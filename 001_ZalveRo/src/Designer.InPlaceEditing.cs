@@ -94,7 +94,7 @@ namespace ZalveRo
 							BAABBAAA358 = (ShapeKind)HelperRow.BBBAABBA24;
 						}
 
-						foreach (vStereotypeDataSet.BABBABBB5959 r in currentRecord.theStereotypeViewTable)
+						foreach (vStereotypeDataSet.vStereotypeRow r in currentRecord.theStereotypeViewTable)
 						{
 							// Stereotype names are compared ignoring case and surrounding blanks;
 							// if none matches, Text stays as it was and Tag stays empty.
@@ -130,7 +130,7 @@ namespace ZalveRo
 			// add the stereotypes to the combo box
 			theComboBox.Items.Clear();
 
-			foreach (vStereotypeDataSet.BABBABBB5959 StereotypeRow in currentRecord.theStereotypeViewTable)
+			foreach (vStereotypeDataSet.vStereotypeRow StereotypeRow in currentRecord.theStereotypeViewTable)
 			{
 				theComboBox.Items.Add(StereotypeRow.BBBAAABB27.Trim());
 			}

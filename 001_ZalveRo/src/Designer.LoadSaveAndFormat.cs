@@ -93,7 +93,7 @@ namespace ZalveRo
                 ABABBAAA2214 = 0;
                 BBAABABA2356();
 
-                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false,
+                DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false,
                          zoom);
 
                 theStatusBarPanelToUse.Text = BAAAABBB2167;
@@ -227,7 +227,7 @@ namespace ZalveRo
 
                 DrawOn(base.CreateGraphics(), false, false, true, false, false, false,
                               BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
-                              BBAAABAA4666.BABBBABB4163, false, false, zoom);
+                              RenderAs.BABBBABB4163, false, false, zoom);
 
                 OnIndicateAction(this, CommandType.WaitCursor, ShapeKind.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
 
@@ -670,7 +670,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
 
@@ -689,7 +689,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
 
@@ -709,7 +709,7 @@ namespace ZalveRo
                         this.CommitRowToDataset(TDiatemRow);
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
 
@@ -872,7 +872,7 @@ namespace ZalveRo
                         }
                     }
                 }
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
 
@@ -965,7 +965,7 @@ namespace ZalveRo
                     }
                 }
 
-                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+                this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
             }
         }
  
@@ -1087,7 +1087,7 @@ namespace ZalveRo
         private void BBAABAAB2357(bool inSetting)
         {
             isEditingText = inSetting;
-            this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+            this.DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
         }
         #endregion
     }

@@ -23,7 +23,7 @@ public void BBAABAAA2358(bool inSetting)
 {
 	hasDragStarted = inSetting;
 	// Repaint on screen at the current zoom after the setting changes.
-	DrawOn(this.CreateGraphics() , false, true, false, false, false, false, "", BBAAABAA4666.BABBBABB4163, false, false, zoom);
+	DrawOn(this.CreateGraphics() , false, true, false, false, false, false, "", RenderAs.BABBBABB4163, false, false, zoom);
 } 
 #endregion
 
@@ -60,7 +60,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
     bool SaveToClipboard, // Are we saving to the clipboard
     bool RenderWithItemID, // Render with the ID tag info
     bool RenderWithAutoNumbering, // Render with auto-numbering info
-    string inFileName, BBAAABAA4666 inRenderAs, bool AskForFileName, bool inWithBorder, float inScaleFactor) 
+    string inFileName, RenderAs inRenderAs, bool AskForFileName, bool inWithBorder, float inScaleFactor) 
 {
 	// A scale of zero means use the current zoom. This also keeps the later divisions by scale
 	// from dividing by zero.
@@ -100,7 +100,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 			// Only rows shown on the design and not references are laid out. The item currently
 			// being drawn as a selection box is skipped.
 			if (itrRow.BABAABAA1626 && !(itrRow.ABAAABBB183) 
-				&& !(ABBAABBB2199 == BABABBAA1362.BABABAAA1366 && itrRow.DiagramItemID == ABAABAAB2229))
+				&& !(ABBAABBB2199 == SelectionTypes.BABABAAA1366 && itrRow.DiagramItemID == ABAABAAB2229))
 			{
 				FoundRow = FindHelperRow(itrRow.BBBABAAA22);
 				if (!SelectedOnly || FoundRow.IsSelected == 1) 
@@ -114,20 +114,20 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		} // foreach
 
 		// Reset the Connection place
-		if (ABBAABBB2199 != BABABBAA1362.BABAABBB1367) BABBBBBB2367();
+		if (ABBAABBB2199 != SelectionTypes.BABAABBB1367) BABBBBBB2367();
 	} // if TotalNumberObjects
 
 	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
 	switch (ABBAABBB2199) 
 	{
-		case BABABBAA1362.BABABABA1364:
+		case SelectionTypes.BABABABA1364:
 			theStatusBarPanelToUse.Text = _AcquiringString;
 			BBAAABAA2362();
 			break;
-		case BABABBAA1362.BABABAAA1366:
+		case SelectionTypes.BABABAAA1366:
 			BBAAABAB2361();
 			break;
-		case BABABBAA1362.BABABAAB1365:
+		case SelectionTypes.BABABAAB1365:
 			theStatusBarPanelToUse.Text = _CallingString;
 			ABABAAAB2221 = 0;
 			ABABAAAA2222 = 0;
@@ -144,7 +144,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 				} // if
 			} // foreach
 			break;
-		case BABABBAA1362.BABAABBB1367:
+		case SelectionTypes.BABAABBB1367:
 			BBAAAABB2363();
 			break;
 	} // switch ABBAABBB2199
@@ -180,7 +180,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		AABBBABB2243, // BottomRightCutoffHeightSize
 		false, // DisableShading
 		inScaleFactor, // Scale Factor
-		ABBAABBB2199, // BABABBAA1362 - Position Functions
+		ABBAABBB2199, // SelectionTypes - Position Functions
 		mouseButtonDown, // Second Loc used in BABABABA
 		AAAABBBB2287, // Begin X position of area in BABAAAAA
 		AAAABBBA2288, // Begin Y position of area in BABAAAAA
@@ -1013,7 +1013,7 @@ if (zoom < 0.1)
     zoom = (float)0.1; // Minimum zoom value...
 }
 DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
-    BBAAABAA4666.BABBBABB4163, false, false, zoom);
+    RenderAs.BABBBABB4163, false, false, zoom);
 if (zoom != PreviousScale)
 {
     ABBBAABA2188 = true;
@@ -1034,7 +1034,7 @@ if (inScaleTo < BAAAAABB2171)
 float PreviousScale = zoom;
 zoom = inScaleTo;
 DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
-    BBAAABAA4666.BABBBABB4163, false, false, zoom);
+    RenderAs.BABBBABB4163, false, false, zoom);
 if (zoom != PreviousScale)
 {
 ABBBAABA2188 = true;
@@ -1052,7 +1052,7 @@ if (((int) zoom) > 4)
 zoom = (float) 4;
 } // if
 DrawOn(this.CreateGraphics(), false, true, false, false, false, false, "", 
-    BBAAABAA4666.BABBBABB4163, false, false, zoom);
+    RenderAs.BABBBABB4163, false, false, zoom);
 if (zoom != PreviousScale)
 {
 ABBBAABA2188 = true;

@@ -133,7 +133,7 @@ namespace ZalveRo
 			}
 			if (inRender)
 			{
-				DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+				DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace ZalveRo
 		private void DenoteSelectedAtoms()
 		{
 			BABBAAAA2126();
-			DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", BBAAABAA4666.Nothing, false, false, zoom);
+			DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false, zoom);
 		}
 
 		/// <summary>

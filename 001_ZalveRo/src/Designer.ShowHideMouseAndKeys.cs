@@ -16,7 +16,7 @@ namespace ZalveRo
 			if ( inCommandType == CommandType.ShowDiagram || inCommandType == CommandType.HideDiagram)
 			{
 
-				foreach( tDiagramDataSet.BBAAABBA3896 oDiagram in currentRecord.ABABAABB4523 )
+				foreach( tDiagramDataSet.tDiagramRow oDiagram in currentRecord.ABABAABB4523 )
 				{
 					oDiagram.ShowDiagram = (inCommandType == CommandType.ShowDiagram );
 					showInDiagram = oDiagram.ShowDiagram;
@@ -74,7 +74,7 @@ namespace ZalveRo
 			}
 
 			// The canvas is always redrawn, even when nothing was selected.
-			DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, zoom);
+			DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing,false,false, zoom);
 
 		}
 
@@ -111,7 +111,7 @@ namespace ZalveRo
 				{
 					oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				}
-				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, zoom);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing,false,false, zoom);
 			}
 
 		}
@@ -135,7 +135,7 @@ namespace ZalveRo
 					oDiagramItem.FromDiagramItemID = oDiagramItem.ToDiagramItemID;
 					oDiagramItem.ToDiagramItemID = tmp;
 					
-					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false,false, zoom);
+					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing,false,false, zoom);
 					// The prompt comes after the redraw, so the user sees the reversed line before
 					// deciding whether it gets a new name.
 					DialogResult myDialogResult = MessageBox.Show(_RegenerateLinkNameMessage, _RegenerateLinkNameMessageCaption , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -318,7 +318,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(editItemID !=0, "EditedItemID is zero", "theComboBox_Validated: This should never happen");
 			System.Diagnostics.Trace.Assert(editItemTypeID != ShapeKind.Unknown, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
 
-			foreach( vStereotypeDataSet.BABBABBB5959 oStereotype in currentRecord.theStereotypeViewTable )
+			foreach( vStereotypeDataSet.vStereotypeRow oStereotype in currentRecord.theStereotypeViewTable )
 			{
 				// A stereotype change is raised only when the chosen name matches a row whose id
 				// differs from the one kept in the Tag, so choosing the current stereotype raises
@@ -690,7 +690,7 @@ namespace ZalveRo
 					{
 						currentMode = DesignerMode.UserCanViewViewColumn;
 						DontUseLine();
-						DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
+						DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing, false, false, zoom);
 
 					}
 					break;
@@ -780,7 +780,7 @@ namespace ZalveRo
 						if ( !(lineXStartPoint == ii) | !(lineYStartPoint == jj) )
 						{
 							SelectItemsInBand(lineXStartPoint, lineYStartPoint, ii, jj);
-							DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
+							DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing, false, false, zoom);
 						}
 					}
 					else 
@@ -799,7 +799,7 @@ namespace ZalveRo
 			if ( BBBBABAB1801 > 0 ) // we need lines and shape to paint properly Paint
 			{
 				theGraphics = e.Graphics;
-				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing,false, false, zoom);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing,false, false, zoom);
 			}
 		}
 
@@ -808,7 +808,7 @@ namespace ZalveRo
 		{
 			if ( BBBBABAB1801 > 0 )
 			{
-				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
+				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing, false, false, zoom);
 			}
 		}
 
@@ -922,7 +922,7 @@ namespace ZalveRo
 						}
 					}
 					// ReDrawMe
-					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.BBAAABAA4666.Nothing, false, false, zoom);
+					DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing, false, false, zoom);
 				}
 			} 
 

@@ -121,7 +121,7 @@ namespace ZalveRo {
 		private System.Drawing.Brush darkGrayBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGray);
 		private System.Drawing.Pen darkGrayPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 2F);
 		private ShapeKind BAABBAAA358;
-		private BABABBAA1362 ABBAABBB2199;
+		private SelectionTypes ABBAABBB2199;
 		private ShapeKind ABBAABBA2200;
 		private int ABBAABAB2201;
 		private ShapeKind ABBAABAA2202;
@@ -228,8 +228,8 @@ namespace ZalveRo {
 		private int AAAABBAB2289;
 		private int AAAABBAA2290;
 
-		private Designer.AABBBBAA706 fg;
-		private Designer.BABAABAB2393 fh;
+		private Designer.NumberSelectedEventHandler fg;
+		private Designer.PositionEventHandler fh;
 		#endregion
 			
 
@@ -619,23 +619,23 @@ namespace ZalveRo {
 					} else {
 						// Dragging.
 						switch (ABBAABBB2199) {
-							case BABABBAA1362.BABABABB1363:								
+							case SelectionTypes.BABABABB1363:								
 								break;
 							// This mode waits to see whether a press becomes a drag. It survives
 							// only while the button stays down; releasing drops back to the idle
 							// mode with no redraw.
-							case BABABBAA1362.BABAABBB1367:
+							case SelectionTypes.BABAABBB1367:
 								// If the button is still pressed, let it continue because
 								// a could_drag mode is pending.
 								if (mouseButtonDown) {
 									needToRedrawDesigner = true;
 								} else {
-									ABBAABBB2199 = BABABBAA1362.BABABABB1363;
+									ABBAABBB2199 = SelectionTypes.BABABABB1363;
 								}
 								break;
-							case BABABBAA1362.BABABABA1364: // Node drag.
-							case BABABBAA1362.BABABAAA1366: // Single range drag.
-							case BABABBAA1362.BABABAAB1365: // Connector drag.
+							case SelectionTypes.BABABABA1364: // Node drag.
+							case SelectionTypes.BABABAAA1366: // Single range drag.
+							case SelectionTypes.BABABAAB1365: // Connector drag.
 								// Real drags repaint only while the button is held. A move after
 								// release leaves the mode unchanged and does not redraw.
 								needToRedrawDesigner = mouseButtonDown;

@@ -108,7 +108,7 @@ namespace ZalveRo
 		/// inNumberLinesSelected.
 		/// </summary>
 		
-		public event BABABBAB2129 HandledContextMenu;
+		public event HandledContextMenuEventHandler HandledContextMenu;
 		
 		/// <summary>
 		/// Raises HandledContextMenu with the arguments unchanged, except that the sender is always

@@ -1243,7 +1243,7 @@ namespace ZalveRo
         // ShadingProtected.
         // End
 
-        // BABABBAB2129
+        // HandledContextMenuEventHandler
         // <summary>
         // Received a result on Show Details, Show Activities, and other options.
         // </summary>
@@ -1259,7 +1259,7 @@ namespace ZalveRo
         // <param name="inAllowEdit">bool inAllowEdit.</param>
         // <param name="e">EventArgs e.</param>
         // <returns>void - Nothing.</returns>
-        public delegate void BABABBAB2129(object sender,
+        public delegate void HandledContextMenuEventHandler(object sender,
             uint inNumberSelected,
             uint inNumberOfLines,
             uint inNumberOfItems, 

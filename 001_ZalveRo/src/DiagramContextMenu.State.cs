@@ -25,6 +25,6 @@ namespace ZalveRo
         protected int BAABBAAB357 = 0;
         protected uint BBBBAABB1803;
         protected int BBBBAABA1804 = 0;
-		private BABABBAB2129 fl;
+		private HandledContextMenuEventHandler fl;
 	}
 }

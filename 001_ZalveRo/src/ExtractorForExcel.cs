@@ -48,7 +48,7 @@ namespace ZalveRo
 			theSenderControls.Size						=	new Size((int)330, (int)500);
 			theSenderControls.TabIndex					=	0;
 			theSenderControls.AutoScroll				=	true;
-			theSenderControls.BAABAAAA366		+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.BAABAAAA366		+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
 			theSenderControls.IndicateAction						+=	new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 
 
@@ -68,8 +68,8 @@ namespace ZalveRo
 			// Created after the controls, so the Fill handlers can always reach a non-null
 			// theDriver.
 			theDriver											=	new ABestPracticeMethodologyDriverForExcel();
-			theDriver.SendStatusAndProgress						+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
-			theDriver.ShowStatusAndProgress						+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.SendStatusAndProgress						+=	new AABABBAB209.SendStatusAndProgressEventHandler(this.theDriver_SendStatusAndProgress);
+			theDriver.ShowStatusAndProgress						+=	new AABABBAB209.ShowStatusAndProgressEventHandler(this.theDriver_ShowStatusAndProgress);
 			theDriver.ABAABAAA4022				+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
 			theDriver.ABAABAAB4021						+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo								+=	new ZalveRo.ABestPracticeMethodologyDriverForExcel.RenderToEventHandler(this.theDriver_RenderTo);

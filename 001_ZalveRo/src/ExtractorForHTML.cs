@@ -78,7 +78,7 @@ namespace ZalveRo
 			this.AutoScroll							=	true;
 			this.Controls.Add(theSenderControls);
 
-			theSenderControls.BAABAAAA366	+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.BAABAAAA366	+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
 
 			// The driver gets the image and stylesheet locations stored just above, so those
 			// assignments must come first.
@@ -90,8 +90,8 @@ namespace ZalveRo
 				StereotypeImageLocation,
 				StyleSheetLocation
 			);
-			theDriver.SendStatusAndProgress			+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
-			theDriver.ShowStatusAndProgress			+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.SendStatusAndProgress			+=	new AABABBAB209.SendStatusAndProgressEventHandler(this.theDriver_SendStatusAndProgress);
+			theDriver.ShowStatusAndProgress			+=	new AABABBAB209.ShowStatusAndProgressEventHandler(this.theDriver_ShowStatusAndProgress);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriverForHTML.RenderToEventHandler(this.theDriver_RenderTo);
 			theDriver.ClickedRecord					+=	new AABABBAB209.ClickedRecordEventHandler(this.theDriver_SelectInBrowser);
 			theDriver.NeedTreeNode						+=	new AABABBAB209.BBBAABBA280(this.theDriver_NeedTreeNode);

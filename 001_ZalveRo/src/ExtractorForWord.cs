@@ -67,7 +67,7 @@ namespace ZalveRo
 
 			// The handlers are attached before the control is added, so no instruction raised once
 			// it is shown is missed.
-			theSenderControls.BAABAAAA366	+=	new BBABBABA2596.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.BAABAAAA366	+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
 			theSenderControls.IndicateAction			+=	new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 
 			AutoScroll									=	true;
@@ -83,8 +83,8 @@ namespace ZalveRo
 			// The driver is created last; each Fill and Provide handler it fires calls back into
 			// theDriver, so the field must already be set before any event can arrive.
 			theDriver									=	new ABestPracticeMethodologyDriver();
-			theDriver.SendStatusAndProgress				+=	new AABABBAB209.BBBABAAA278(this.theDriver_SendStatusAndProgress);
-			theDriver.ShowStatusAndProgress				+=	new AABABBAB209.BBBABAAB277(this.theDriver_ShowStatusAndProgress);
+			theDriver.SendStatusAndProgress				+=	new AABABBAB209.SendStatusAndProgressEventHandler(this.theDriver_SendStatusAndProgress);
+			theDriver.ShowStatusAndProgress				+=	new AABABBAB209.ShowStatusAndProgressEventHandler(this.theDriver_ShowStatusAndProgress);
 			theDriver.ABAABAAA4022		+=	new ABAABABB4019.ABAAAABA4028(this.theDriver_FillDiagramItemForWordTable);
 			theDriver.ABAABAAB4021				+=	new ABAABABB4019.ABAAAABB4027(this.theDriver_FillDiagramHeaderTable);
 			theDriver.RenderTo						+=	new ZalveRo.ABestPracticeMethodologyDriver.RenderToEventHandler(this.theDriver_RenderTo);

@@ -160,7 +160,7 @@ namespace ZalveRo
 
 			// The rows are counted first so itemIds can be sized exactly. Deleted rows are skipped
 			// in both loops, so combo index i and itemIds row i always refer to the same row.
-			foreach (LookupDataSet.BABBABAA2890 row in inTable)
+			foreach (LookupDataSet.tForFieldComboBoxRow row in inTable)
 			{
 				if (row.RowState == DataRowState.Deleted)
 				{
@@ -176,7 +176,7 @@ namespace ZalveRo
 
 			rowIndex = 0;
 
-			foreach (LookupDataSet.BABBABAA2890 row in inTable)
+			foreach (LookupDataSet.tForFieldComboBoxRow row in inTable)
 			{
 				if (row.RowState == DataRowState.Deleted)
 				{
@@ -515,7 +515,7 @@ namespace ZalveRo
 		{
 		}
 		
-		public event AAAABABA5876 SelectInBrowser;
+		public event HyperLinkToEventHandler SelectInBrowser;
 		private void theControl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Changes made while SetValue runs are ignored.
@@ -578,7 +578,7 @@ namespace ZalveRo
 
 			return true;
 		}
-		public delegate bool AAAABABA5876(Object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e);
+		public delegate bool HyperLinkToEventHandler(Object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e);
 
 		private void theLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{

@@ -371,7 +371,7 @@ namespace ZalveRo
 			Field_ImportFilterID.AAAABBBA5872();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
-			Field_ImportFilterID.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+			Field_ImportFilterID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
 			OnFillTable(this, theFieldSetType, FillTableType.ABABBABB4259, "", 0, new System.EventArgs());
 			Field_ConnectionText.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable31);
 			OnFillTable(this, theFieldSetType, FillTableType.ABABBABA4260, "", 0, new System.EventArgs());
@@ -396,7 +396,7 @@ namespace ZalveRo
 			// the loop below shows nothing and the fields keep their previous values, and with
 			// several rows each later row overwrites the fields.
 			System.Diagnostics.Trace.Assert(currentRecord.AABBBAAB5573.Count == 1, "HostTable should have a single record at this stage", "");
-			foreach(tHostDataSet.BABBABAA6218 RecordWantedHost in currentRecord.AABBBAAB5573)
+			foreach(tHostDataSet.tHostRow RecordWantedHost in currentRecord.AABBBAAB5573)
 			{
 				Field_ImportFilterID.SetValue(RecordWantedHost.ImportFilterID, inAllowEdit);
 				Field_ConnectionServer.FillData(RecordWantedHost.ConnectionServer, inAllowEdit);

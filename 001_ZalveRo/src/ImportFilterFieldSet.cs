@@ -1021,20 +1021,20 @@ namespace ZalveRo
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfSource_ImportSourceIntoItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfSource_ImportSourceIntoItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
 
 			OnFillTable(this, ActiveTableActionFor, FillTableType.ABBAAAAA4254, "", 0, new EventArgs());
 
 			Field_DefaultReferenceTypeItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.theLookupTable25);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
-			Field_DefaultReferenceTypeItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_DefaultReferenceTypeItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
 			// The DeleteRow table is requested last. Nothing in this method reads it afterwards.
 			OnFillTable(this, ActiveTableActionFor, FillTableType.DeleteRow, "", 0, new EventArgs());

@@ -50,27 +50,27 @@ namespace ZalveRo
 			theActorFieldSet;
 		private ARGUMENTFieldSet 
 			theArgumentFieldSet;
-		private AAAAAAAB4605 
+		private ATTRIBUTEFieldSet 
 			theAttributeFieldSet;
-		private ABBBBBBB6271 
+		private CLASSFieldSet 
 			theClassFieldSet;
-		private BABAAABB2907 
+		private COMPONENTFieldSet 
 			theComponentFieldSet;
-		private AAAABABA5364 
+		private DEVICEFieldSet 
 			theDeviceFieldSet;
-		private BABAABAA2906 
+		private DIAGRAMFieldSet 
 			theDiagramFieldSet;
-		private ABABBBBA6048 
+		private DISCUSSIONFieldSet 
 			theDiscussionFieldSet;
-		private BABAABAB2905 
+		private DOCUMENTFieldSet 
 			theDocumentFieldSet;
 		private DOCUMENTHISTORYFieldSet 
 			theDocumentHistoryFieldSet;
 		private DOCUMENTTYPEFieldSet 
 			theDocumentTypeFieldSet;
-		private BABAABBA2904 
+		private GROUPFieldSet 
 			theGroupFieldSet;
-		private ABBAAAAB6045 
+		private IMAGEFieldSet 
 			theImageFieldSet;
 		private ItemTypeFieldSet 
 			theItemTypeFieldSet;
@@ -80,21 +80,21 @@ namespace ZalveRo
 			theModelFieldSet;
 		private OBJECTFieldSet 
 			theObjectFieldSet;
-		private AAAAAABA4604 
+		private OBJECTFLOWFieldSet 
 			theObjectFlowFieldSet;
 		private OperationFieldSet 
 			theOperationFieldSet;
 		private PackageFieldSet 
 			thePackageFieldSet;
-		private BAAAAAAA6270 
+		private PROCESSFieldSet 
 			theProcessFieldSet;
 		private PROCESSORFieldSet 
 			theProcessorFieldSet;
 		private PROFILEFieldSet 
 			theProfileFieldSet;
-		private ABABBBAB6049 
+		private PROJECTFieldSet 
 			theProjectFieldSet;
-		private AAAAAABA5116 
+		private REFERENCEFieldSet 
 			theReferenceFieldSet;
 		private RequirementFieldSet 
 			theRequirementFieldSet;
@@ -115,13 +115,13 @@ namespace ZalveRo
 			theImportFilterFieldSet;
 		private EDITINGFORFIELDFieldSet 
 			theEditingForFieldFieldSet;
-		private BBBABABB2579 
+		private BIBLIOGRAPHYSTYLEFieldSet 
 			theBibliographyStyleFieldSet;
 		private FigureAndTableStyleFieldSet 
 			theFigureAndTableStyleFieldSet;
-		private BBBBBBAA2818 
+		private FOOTNOTESTYLEFieldSet 
 			theFootnoteStyleFieldSet;
-		private AAAABAAB5365 
+		private CITATIONSTYLEFieldSet 
 			theCitationStyleFieldSet;
 		private OutputStyleSetFieldSet 
 			theOutputStyleSetFieldSet;
@@ -412,7 +412,7 @@ namespace ZalveRo
 			// The type and image lookups get a clickable label. A click selects the referenced
 			// record in the browser through Common_SelectInBrowser.
 			Field_StereotypeID.AAAABBBA5872();
-			Field_StereotypeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_StereotypeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 			Controls.Add(Field_StereotypeID);
 		}
 		private void HandleField_ImageID()
@@ -427,7 +427,7 @@ namespace ZalveRo
 			theToolTip.SetToolTip(Field_ImageID, "Image for the item");
 			Field_ImageID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ImageID_UpdateRecord);
 			Field_ImageID.AAAABBBA5872();
-			Field_ImageID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ImageID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 			Controls.Add(Field_ImageID);
 		}
 
@@ -505,7 +505,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theClassFieldSet()
 		{
-			theClassFieldSet = new ABBBBBBB6271(resourceManager, cultureInfo);
+			theClassFieldSet = new CLASSFieldSet(resourceManager, cultureInfo);
 			theClassFieldSet.Anchor = AnchorFieldSet;
 			theClassFieldSet.AutoScroll = true;
 			theClassFieldSet.Location = theItemFieldSetLocation;
@@ -521,7 +521,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theComponentFieldSet()
 		{
-			theComponentFieldSet = new BABAAABB2907(resourceManager, cultureInfo);
+			theComponentFieldSet = new COMPONENTFieldSet(resourceManager, cultureInfo);
 			theComponentFieldSet.Anchor = AnchorFieldSet;
 			theComponentFieldSet.AutoScroll = true;
 			theComponentFieldSet.Location = theItemFieldSetLocation;
@@ -538,7 +538,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDeviceFieldSet()
 		{
-			theDeviceFieldSet = new AAAABABA5364(resourceManager, cultureInfo);
+			theDeviceFieldSet = new DEVICEFieldSet(resourceManager, cultureInfo);
 			theDeviceFieldSet.Anchor = AnchorFieldSet;
 			theDeviceFieldSet.AutoScroll = true;
 			theDeviceFieldSet.Location = theItemFieldSetLocation;
@@ -555,7 +555,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDiscussionFieldSet()
 		{
-			theDiscussionFieldSet = new ABABBBBA6048(resourceManager, cultureInfo);
+			theDiscussionFieldSet = new DISCUSSIONFieldSet(resourceManager, cultureInfo);
 			theDiscussionFieldSet.Anchor = AnchorFieldSet;
 			theDiscussionFieldSet.AutoScroll = true;
 			theDiscussionFieldSet.Location = theItemFieldSetLocation;
@@ -572,7 +572,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDocumentFieldSet()
 		{
-			theDocumentFieldSet = new BABAABAB2905(resourceManager, cultureInfo);
+			theDocumentFieldSet = new DOCUMENTFieldSet(resourceManager, cultureInfo);
 			theDocumentFieldSet.Anchor = AnchorFieldSet;
 			theDocumentFieldSet.AutoScroll = true;
 			theDocumentFieldSet.Location = theItemFieldSetLocation;
@@ -623,7 +623,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theGroupFieldSet()
 		{
-			theGroupFieldSet = new BABAABBA2904(resourceManager, cultureInfo);
+			theGroupFieldSet = new GROUPFieldSet(resourceManager, cultureInfo);
 			theGroupFieldSet.Anchor = AnchorFieldSet;
 			theGroupFieldSet.AutoScroll = true;
 			theGroupFieldSet.Location = theItemFieldSetLocation;
@@ -657,7 +657,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theObjectFlowFieldSet()
 		{
-			theObjectFlowFieldSet = new AAAAAABA4604(resourceManager, cultureInfo);
+			theObjectFlowFieldSet = new OBJECTFLOWFieldSet(resourceManager, cultureInfo);
 			theObjectFlowFieldSet.Anchor = AnchorFieldSet;
 			theObjectFlowFieldSet.AutoScroll = true;
 			theObjectFlowFieldSet.Location = theItemFieldSetLocation;
@@ -674,7 +674,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theProcessFieldSet()
 		{
-			theProcessFieldSet = new BAAAAAAA6270(resourceManager, cultureInfo);
+			theProcessFieldSet = new PROCESSFieldSet(resourceManager, cultureInfo);
 			theProcessFieldSet.Anchor = AnchorFieldSet;
 			theProcessFieldSet.AutoScroll = true;
 			theProcessFieldSet.Location = theItemFieldSetLocation;
@@ -708,7 +708,7 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theProjectFieldSet()
 		{
-			theProjectFieldSet = new ABABBBAB6049(resourceManager, cultureInfo);
+			theProjectFieldSet = new PROJECTFieldSet(resourceManager, cultureInfo);
 			theProjectFieldSet.Anchor = AnchorFieldSet;
 			theProjectFieldSet.AutoScroll = true;
 			theProjectFieldSet.Location = theItemFieldSetLocation;
@@ -816,9 +816,9 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theDiagramFieldSet()
 		{
-			theDiagramFieldSet = new BABAABAA2906(resourceManager, cultureInfo);
+			theDiagramFieldSet = new DIAGRAMFieldSet(resourceManager, cultureInfo);
 			theDiagramFieldSet.Anchor = AnchorFieldSet;
-			((BABAABAA2906)theDiagramFieldSet).AutoScroll = true;
+			((DIAGRAMFieldSet)theDiagramFieldSet).AutoScroll = true;
 			theDiagramFieldSet.Location = theItemFieldSetLocation;
 			theDiagramFieldSet.Name = "theDiagramFieldSet";
 			theDiagramFieldSet.Size = theItemFieldSetSize;
@@ -833,9 +833,9 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theAttributeFieldSet()
 		{
-			theAttributeFieldSet = new AAAAAAAB4605(resourceManager, cultureInfo);
+			theAttributeFieldSet = new ATTRIBUTEFieldSet(resourceManager, cultureInfo);
 			theAttributeFieldSet.Anchor = AnchorFieldSet;
-			((AAAAAAAB4605)theAttributeFieldSet).AutoScroll = true;
+			((ATTRIBUTEFieldSet)theAttributeFieldSet).AutoScroll = true;
 			// Only the attribute panel gets its own background colour.
 			theAttributeFieldSet.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(255)), ((System.Byte)(192)));
 			theAttributeFieldSet.Location = theItemFieldSetLocation;
@@ -961,36 +961,36 @@ namespace ZalveRo
 		private void HandleFieldSet_theImageFieldSet()
 		{
 			// The only panel given the image folder, which it needs to reach image files.
-			theImageFieldSet = new ABBAAAAB6045(resourceManager, cultureInfo, IstrImagePath);
+			theImageFieldSet = new IMAGEFieldSet(resourceManager, cultureInfo, IstrImagePath);
 			theImageFieldSet.Anchor = AnchorFieldSet;
-			((ABBAAAAB6045)theImageFieldSet).AutoScroll = true;
+			((IMAGEFieldSet)theImageFieldSet).AutoScroll = true;
 			theImageFieldSet.Location = theItemFieldSetLocation;
 			theImageFieldSet.Name = "theImageFieldSet";
 			theImageFieldSet.Size = theItemFieldSetSize;
 			theImageFieldSet.TabIndex = 17;
 			theImageFieldSet.Tag = "tImage";
-			((ABBAAAAB6045)theImageFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((ABBAAAAB6045)theImageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((ABBAAAAB6045)theImageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((ABBAAAAB6045)theImageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			((IMAGEFieldSet)theImageFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((IMAGEFieldSet)theImageFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((IMAGEFieldSet)theImageFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((IMAGEFieldSet)theImageFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theToolTip.SetToolTip(theImageFieldSet, "Image specific fields");
 			Controls.Add(theImageFieldSet);
 		}
 		private void HandleFieldSet_theReferenceFieldSet()
 		{
-			theReferenceFieldSet = new AAAAAABA5116(resourceManager, cultureInfo);
+			theReferenceFieldSet = new REFERENCEFieldSet(resourceManager, cultureInfo);
 			theReferenceFieldSet.Anchor = AnchorFieldSet;
-			((AAAAAABA5116)theReferenceFieldSet).AutoScroll = true;
+			((REFERENCEFieldSet)theReferenceFieldSet).AutoScroll = true;
 			// Uses the higher location, y = 95, unlike every other kind panel at y = 165.
 			theReferenceFieldSet.Location = theItemFieldSetLocationForReference;
 			theReferenceFieldSet.Name = "theReferenceFieldSet";
 			theReferenceFieldSet.Size = theItemFieldSetSize;
 			theReferenceFieldSet.TabIndex = 18;
 			theReferenceFieldSet.Tag = "tReference";
-			((AAAAAABA5116)theReferenceFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((AAAAAABA5116)theReferenceFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((AAAAAABA5116)theReferenceFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((AAAAAABA5116)theReferenceFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			((REFERENCEFieldSet)theReferenceFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((REFERENCEFieldSet)theReferenceFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((REFERENCEFieldSet)theReferenceFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((REFERENCEFieldSet)theReferenceFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theToolTip.SetToolTip(theReferenceFieldSet, "Reference specific fields");
 			Controls.Add(theReferenceFieldSet);
 		}
@@ -1064,18 +1064,18 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theBibliographyStyleFieldSet()
 		{
-			theBibliographyStyleFieldSet = new BBBABABB2579(resourceManager, cultureInfo);
+			theBibliographyStyleFieldSet = new BIBLIOGRAPHYSTYLEFieldSet(resourceManager, cultureInfo);
 			theBibliographyStyleFieldSet.Anchor = AnchorFieldSet;
-			((BBBABABB2579)theBibliographyStyleFieldSet).AutoScroll = true;
+			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).AutoScroll = true;
 			theBibliographyStyleFieldSet.Location = theItemFieldSetLocation;
 			theBibliographyStyleFieldSet.Name = "theBibliographyStyleFieldSet";
 			theBibliographyStyleFieldSet.Size = theItemFieldSetSize;
 			theBibliographyStyleFieldSet.TabIndex = 23;
 			theBibliographyStyleFieldSet.Tag = "tBibliographyStyle";
-			((BBBABABB2579)theBibliographyStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((BBBABABB2579)theBibliographyStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((BBBABABB2579)theBibliographyStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((BBBABABB2579)theBibliographyStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((BIBLIOGRAPHYSTYLEFieldSet)theBibliographyStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theToolTip.SetToolTip(theBibliographyStyleFieldSet, "BibliographyStyle specific fields");
 			Controls.Add(theBibliographyStyleFieldSet);
 		}
@@ -1098,35 +1098,35 @@ namespace ZalveRo
 		}
 		private void HandleFieldSet_theFootnoteStyleFieldSet()
 		{
-			theFootnoteStyleFieldSet = new BBBBBBAA2818(resourceManager, cultureInfo);
+			theFootnoteStyleFieldSet = new FOOTNOTESTYLEFieldSet(resourceManager, cultureInfo);
 			theFootnoteStyleFieldSet.Anchor = AnchorFieldSet;
-			((BBBBBBAA2818)theFootnoteStyleFieldSet).AutoScroll = true;
+			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).AutoScroll = true;
 			theFootnoteStyleFieldSet.Location = theItemFieldSetLocation;
 			theFootnoteStyleFieldSet.Name = "theFootnoteStyleFieldSet";
 			theFootnoteStyleFieldSet.Size = theItemFieldSetSize;
 			theFootnoteStyleFieldSet.TabIndex = 25;
 			theFootnoteStyleFieldSet.Tag = "tFootnoteStyle";
-			((BBBBBBAA2818)theFootnoteStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((BBBBBBAA2818)theFootnoteStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((BBBBBBAA2818)theFootnoteStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((BBBBBBAA2818)theFootnoteStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((FOOTNOTESTYLEFieldSet)theFootnoteStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theToolTip.SetToolTip(theFootnoteStyleFieldSet, "FootnoteStyle specific fields");
 			Controls.Add(theFootnoteStyleFieldSet);
 		}
 		private void HandleFieldSet_theCitationStyleFieldSet()
 		{
-			theCitationStyleFieldSet = new AAAABAAB5365(resourceManager, cultureInfo);
+			theCitationStyleFieldSet = new CITATIONSTYLEFieldSet(resourceManager, cultureInfo);
 			theCitationStyleFieldSet.Anchor = AnchorFieldSet;
-			((AAAABAAB5365)theCitationStyleFieldSet).AutoScroll = true;
+			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).AutoScroll = true;
 			theCitationStyleFieldSet.Location = theItemFieldSetLocation;
 			theCitationStyleFieldSet.Name = "theCitationStyleFieldSet";
 			theCitationStyleFieldSet.Size = theItemFieldSetSize;
 			theCitationStyleFieldSet.TabIndex = 26;
 			theCitationStyleFieldSet.Tag = "tCitationStyle";
-			((AAAABAAB5365)theCitationStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
-			((AAAABAAB5365)theCitationStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
-			((AAAABAAB5365)theCitationStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
-			((AAAABAAB5365)theCitationStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
+			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).DoFillTable += new BaseFieldSetControl.FillTableEventHandler(Common_FillTable);
+			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).DoUpdateField += new BaseFieldSetControl.UpdateFieldEventHandler(Common_UpdateField);
+			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).ClickedRecord += new ClickedRecordEventHandler(Common_SelectInBrowser);
+			((CITATIONSTYLEFieldSet)theCitationStyleFieldSet).IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theToolTip.SetToolTip(theCitationStyleFieldSet, "CitationStyle specific fields");
 			Controls.Add(theCitationStyleFieldSet);
 		}
@@ -1941,13 +1941,13 @@ namespace ZalveRo
 							break;
 					}
 					break;
-				case ComponentKind.AAAAAAAB4605:
+				case ComponentKind.ATTRIBUTEFieldSet:
 					theAttributeFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 				case ComponentKind.ActorFieldSet:
 					theActorFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ComponentKind.ABBBBBBB6271:
+				case ComponentKind.CLASSFieldSet:
 					theClassFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
 				case ComponentKind.ComponentFieldSet:
@@ -1956,7 +1956,7 @@ namespace ZalveRo
 				case ComponentKind.DeviceFieldSet:
 					theDeviceFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
-				case ComponentKind.BABAABAA2906:
+				case ComponentKind.DIAGRAMFieldSet:
 					theDiagramFieldSet.ReceiveTable(inSendTableInstruction);
 					break;					
 				case ComponentKind.DiscussionFieldSet:
@@ -2016,11 +2016,11 @@ namespace ZalveRo
 				case ComponentKind.AAAABAAB5877:
 					theRequirementFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ComponentKind.ABBAAAAB6045:
+				case ComponentKind.IMAGEFieldSet:
 					theImageFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 
-				case ComponentKind.AAAAAABA5116:
+				case ComponentKind.REFERENCEFieldSet:
 					theReferenceFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 				case ComponentKind.SearchAttributeFieldSet:
@@ -2035,16 +2035,16 @@ namespace ZalveRo
 				case ComponentKind.EditingForFieldFieldSet:
 					theEditingForFieldFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ComponentKind.BBBABABB2579:
+				case ComponentKind.BIBLIOGRAPHYSTYLEFieldSet:
 					theBibliographyStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 				case ComponentKind.FigureAndTableStyleFieldSet:
 					theFigureAndTableStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ComponentKind.BBBBBBAA2818:
+				case ComponentKind.FOOTNOTESTYLEFieldSet:
 					theFootnoteStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
-				case ComponentKind.AAAABAAB5365:
+				case ComponentKind.CITATIONSTYLEFieldSet:
 					theCitationStyleFieldSet.ReceiveTable(inSendTableInstruction);
 					break;
 				case ComponentKind.BABABBAB2897:

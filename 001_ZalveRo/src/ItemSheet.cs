@@ -1012,7 +1012,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert( !(currentRecord.BAAAABAB5497 == null), "BAAAABAB5497 is null", "This should not happen");
 			System.Diagnostics.Trace.Assert(!(currentRecord.BAAAABAB5497.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
 
-			foreach (vItemTypeDataSet.AABAAABA2780 IdThisTablesCurrenTtItemRow in currentRecord.BAAAABAB5497 )
+			foreach (vItemTypeDataSet.vItemTypeRow IdThisTablesCurrenTtItemRow in currentRecord.BAAAABAB5497 )
 			{
 				// Both sides are compared as ushort, so the ToolType value must match the stored
 				// ItemTypeKey in its low 16 bits.

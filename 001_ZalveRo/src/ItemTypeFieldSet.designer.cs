@@ -347,7 +347,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAABAAAB4205, "", 0, new System.EventArgs());
             this.Field_DefaultHeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABABBBBB5535);
             this.Field_DefaultHeaderItemID.AAAABBBA5872();
-            this.Field_DefaultHeaderItemID.SelectInBrowser += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultHeaderItemID.SelectInBrowser += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
             if (this.currentRecord.ABABBBBA5536 == null)
             {
                 this.currentRecord.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
@@ -359,7 +359,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAABAAAA4206, "", 0, new System.EventArgs());
             this.Field_DefaultFooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABABBBBA5536);
             this.Field_DefaultFooterItemID.AAAABBBA5872();
-            this.Field_DefaultFooterItemID.SelectInBrowser += new ZalveRo.FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+            this.Field_DefaultFooterItemID.SelectInBrowser += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
             if (this.currentRecord.ABAABABB5555 == null)
             {
                 this.currentRecord.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();

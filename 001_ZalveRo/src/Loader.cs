@@ -192,12 +192,12 @@ namespace ZalveRo
 			// And the event handling
 			/////////////////////////////////////////////////////////////
 			theLoaderBottom.IndicateAction                         += new IndicateActionEventHandler(Common_IndicateAction);
-			theLoaderBottom.AAAABABB243                       += new BBABBBBA288(theLoaderBottom_ForceDiagramSave);
-			theLoaderBottom.AAAABBAA242                     += new BBABBBBB287(theLoaderBottom_PreventDiagramSave);
-			theLoaderBottom.SendStatusAndProgress                  += new BBBABAAA278(theLoaderBottom_SendStatusAndProgress);
-			theLoaderBottom.ShowStatusAndProgress                  += new BBBABAAB277(theLoaderBottom_ShowStatusAndProgress);
-			theLoaderBottom.CreateUsing                            += new LoaderBottom.ABAABBAA4018(theLoaderBottom_CreateUsing);
-			theLoaderBottom.ABBAABAB3993                              += new LoaderBottom.ABAABBAB4017(theLoaderBottom_FillField);
+			theLoaderBottom.AAAABABB243                       += new ForceDiagramSaveEventHandler(theLoaderBottom_ForceDiagramSave);
+			theLoaderBottom.AAAABBAA242                     += new PreventDiagramSaveEventHandler(theLoaderBottom_PreventDiagramSave);
+			theLoaderBottom.SendStatusAndProgress                  += new SendStatusAndProgressEventHandler(theLoaderBottom_SendStatusAndProgress);
+			theLoaderBottom.ShowStatusAndProgress                  += new ShowStatusAndProgressEventHandler(theLoaderBottom_ShowStatusAndProgress);
+			theLoaderBottom.CreateUsing                            += new LoaderBottom.CreateUsingEventHandler(theLoaderBottom_CreateUsing);
+			theLoaderBottom.ABBAABAB3993                              += new LoaderBottom.FillFieldEventHandler(theLoaderBottom_FillField);
 		}
 		/// //////////////////////////////////////////////////////////
 		// End: HandleLoaderBottom

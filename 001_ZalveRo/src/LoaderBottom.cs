@@ -961,8 +961,8 @@ namespace ZalveRo
 		/// Raised to put text into a named field. The field names used here are "Name" and
 		/// "Documentation".
 		/// </summary>
-		public event ABAABBAB4017 ABBAABAB3993;
-		public delegate void ABAABBAB4017(object sender, string inFieldName, string inFillWith, System.EventArgs e);
+		public event FillFieldEventHandler ABBAABAB3993;
+		public delegate void FillFieldEventHandler(object sender, string inFieldName, string inFillWith, System.EventArgs e);
 		protected virtual void OnFillField(object sender, string inFieldName, string inFillWith, System.EventArgs e)
 		{
 			if (ABBAABAB3993 != null)
@@ -974,8 +974,8 @@ namespace ZalveRo
 		/// <summary>
 		/// Raised to create an item from the fields filled so far, so fields must be filled first.
 		/// </summary>
-		public event ABAABBAA4018 CreateUsing;
-		public delegate void ABAABBAA4018(object sender, System.EventArgs e);
+		public event CreateUsingEventHandler CreateUsing;
+		public delegate void CreateUsingEventHandler(object sender, System.EventArgs e);
 		protected virtual void OnCreateUsing(object sender, System.EventArgs e)
 		{
 			if (CreateUsing != null)

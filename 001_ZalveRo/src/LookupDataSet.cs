@@ -33,12 +33,12 @@ namespace ZalveRo
 				get { return Rows.Count; }
 			}
 
-			public BABBABAA2890 NewtForFieldComboBoxRow()
+			public tForFieldComboBoxRow NewtForFieldComboBoxRow()
 			{
-				return (BABBABAA2890)NewRow();
+				return (tForFieldComboBoxRow)NewRow();
 			}
 
-			public void AddtForFieldComboBoxRow(BABBABAA2890 row)
+			public void AddtForFieldComboBoxRow(tForFieldComboBoxRow row)
 			{
 				Rows.Add(row);
 			}
@@ -55,18 +55,18 @@ namespace ZalveRo
 
 			protected override Type GetRowType()
 			{
-				return typeof(BABBABAA2890);
+				return typeof(tForFieldComboBoxRow);
 			}
 
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 			{
-				return new BABBABAA2890(builder);
+				return new tForFieldComboBoxRow(builder);
 			}
 		}
 
-		public class BABBABAA2890 : DataRow
+		public class tForFieldComboBoxRow : DataRow
 		{
-			internal BABBABAA2890(DataRowBuilder builder) : base(builder)
+			internal tForFieldComboBoxRow(DataRowBuilder builder) : base(builder)
 			{
 			}
 

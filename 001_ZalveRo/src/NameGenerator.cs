@@ -80,7 +80,7 @@ public class NameGenerator : ComponentML {
 			string result = "";
 			// The first row whose type matches supplies the result. If a matching row yields an
 			// empty string, the scan moves on to later rows.
-			foreach ( vItemTypeDataSet.AABAAABA2780 itemTypeRow in inItemTypeView ) {
+			foreach ( vItemTypeDataSet.vItemTypeRow itemTypeRow in inItemTypeView ) {
 				// Both sides are cast to ushort, so only the low 16 bits of each type ID take part
 				// in the match.
 				if ( (ushort) itemTypeRow.BBBAABBA24 == (ushort) inRelationshipItemTypeID ) {

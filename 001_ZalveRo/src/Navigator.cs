@@ -576,8 +576,8 @@ namespace ZalveRo {
 			theSender.RenderTo += new ConsumerUserControl.RenderToEventHandler(theSender_RenderTo);
 			theSender.SaveSendInstruction += new Sender.SaveSendInstructionHandler(CommonSaveSendInstruction);
 			theSender.ClickedRecord += new ClickedRecordEventHandler(theSender_SelectInBrowser);
-			theSender.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theSender.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theSender.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			theSender.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 			theSender.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 
 			theSenderTabPage.Text = resourceManager.GetString("NavigatorPageSenderText", cultureInfo);
@@ -605,8 +605,8 @@ namespace ZalveRo {
 			theTree.AAABABAA234 += new BBBAABBB279(theTreeControl_OpenPage);
 			theTree.NewbieNode += new Tree.NewbieNodeHandler(theTreeControl_NewbieNode);	// Instruction for Tango
 			theTree.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
-			theTree.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theTree.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theTree.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			theTree.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 
 			theTreePage.Text = resourceManager.GetString("NavigatorPageTreeText", cultureInfo);
 			theTreePage.ToolTipText = resourceManager.GetString("NavigatorPageTreeTooltip", cultureInfo);
@@ -624,11 +624,11 @@ namespace ZalveRo {
 
 			theLoader.CreateNewItem += new Loader.CreateNewItemEventHandler(theLoader_CreateNewItem);
 			theLoader.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
-			theLoader.AAAABABB243 += new BBABBBBA288(Common_ForceDiagramSave);
-			theLoader.AAAABBAA242 += new BBABBBBB287(Common_PreventDiagramSave);
+			theLoader.AAAABABB243 += new ForceDiagramSaveEventHandler(Common_ForceDiagramSave);
+			theLoader.AAAABBAA242 += new PreventDiagramSaveEventHandler(Common_PreventDiagramSave);
 			theLoader.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
-			theLoader.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theLoader.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theLoader.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			theLoader.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 			theLoader.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theLoader.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			
@@ -651,8 +651,8 @@ namespace ZalveRo {
 			theLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theLister.JumpTo += new ConsumerUserControl.JumpToEventHandler(CommonNavigator_JumpTo);
 			theLister.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
-			theLister.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theLister.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theLister.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			theLister.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 			theLister.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
 			theLister.AAAAABBB247 += new BBABBABA292(CommonSendURLRecord);
@@ -666,8 +666,8 @@ namespace ZalveRo {
 			theOnlineDatabaseListerTabPage.Controls.Add(theOnlineDatabaseLister);
 			theOnlineDatabaseLister.Dock = DockStyle.Fill;
 			theOnlineDatabaseLister.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
-			theOnlineDatabaseLister.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theOnlineDatabaseLister.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theOnlineDatabaseLister.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			theOnlineDatabaseLister.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 			theOnlineDatabaseLister.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theOnlineDatabaseLister.AAAABAAA246 += new BBABBABB291(CommonSendReferenceRecord);
 			theOnlineDatabaseListerTabPage.Name = "OnlineDatabaseListerTabPage";
@@ -696,8 +696,8 @@ namespace ZalveRo {
 			theItemSheet.ReloadCurrentDiagram  += new ItemSheet.RefreshCurrentDiagramHandler(theItemSheet_ReloadCurrentDiagram);
 			theItemSheet.ReloadCurrentTreeNode += new ItemSheet.ReloadCurrentTreeNodeHandler(theItemSheet_ReloadCurrentTreeNode);	// Update Cardinality
 			theItemSheet.SelectThisNode += new ConsumerUserControl.SelectThisNodeEventHandler(CommonNavigator_SelectThisNode);
-			theItemSheet.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theItemSheet.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theItemSheet.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			theItemSheet.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 			theItemSheet.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
 			theItemSheet.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			theItemSheet.DoUpdateField += new ConsumerUserControl.UpdateFieldEventHandler(Common_UpdateField);
@@ -728,8 +728,8 @@ namespace ZalveRo {
 			theFlipper.NeedTreeNode += new BBBAABBA280(theFlipper_NeedTreeNode);
 			theFlipper.NeedTreeLocked += new ConsumerUserControl.NeedTreeLockedEventHandler(theFlipper_NeedTreeLocked);
 			theFlipper.ClickedRecord += new ClickedRecordEventHandler(CommonNavigator_SelectInBrowser);
-			theFlipper.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			theFlipper.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			theFlipper.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			theFlipper.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 			theFlipper.IndicateAction += new IndicateActionEventHandler(Common_IndicateAction);
 			
 			theFlipper.AlertPlayMode += new Flipper.AlertPlayModeEventHandler(theFlipper_PlayModeChanged);
@@ -743,8 +743,8 @@ namespace ZalveRo {
 			thePainter.Size = new System.Drawing.Size(432, 491);
 			thePainter.TabIndex = 0;
 
-			thePainter.SendStatusAndProgress += new BBBABAAA278(CommonNavigator_SendStatusAndProgress);
-			thePainter.ShowStatusAndProgress += new BBBABAAB277(CommonNavigator_ShowStatusAndProgress);
+			thePainter.SendStatusAndProgress += new SendStatusAndProgressEventHandler(CommonNavigator_SendStatusAndProgress);
+			thePainter.ShowStatusAndProgress += new ShowStatusAndProgressEventHandler(CommonNavigator_ShowStatusAndProgress);
 			thePainter.IndicateAction += new IndicateActionEventHandler(thePainter_IndicateAction);
 			((ConsumerUserControl)thePainter).DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 		

@@ -14,7 +14,7 @@ namespace ZalveRo
 		#region Private Member Definitions
 
 		private RecordReader theRecordParser;
-		private tHostDataSet.BABBABAA6218 theHostRow;
+		private tHostDataSet.tHostRow theHostRow;
 		private string theCreatingConnectionText = "Creating Connection";
 		private string thePreparingQueryText = "Preparing the Query";
 		private string theSearchingText = "Searching...";
@@ -527,13 +527,13 @@ namespace ZalveRo
 			this.Field_HostSelector.Enabled = true;
 			// Only the first host row is preselected; the loop breaks after one pass. If the host
 			// table is empty, nothing is preselected.
-			foreach (LookupDataSet.BABBABAA2890 row in this.currentRecord.AAAABABA5620)
+			foreach (LookupDataSet.tForFieldComboBoxRow row in this.currentRecord.AAAABABA5620)
 			{
 				this.Field_HostSelector.SetValue (row.BABBAABA2892, true);
 				break;
 			}
 			this.Field_HostSelector.AAAABBBA5872 ();
-			this.Field_HostSelector.SelectInBrowser += new FieldComboBox.AAAABABA5876 (this.OnlineDatabaseLister_SelectInBrowser);
+			this.Field_HostSelector.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler (this.OnlineDatabaseLister_SelectInBrowser);
 		}
 
 		public bool OnlineDatabaseLister_SelectInBrowser (object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
@@ -717,7 +717,7 @@ namespace ZalveRo
 			// Exactly one row is expected. If none comes back, theHostRow and the connection
 			// fields keep the previous host's values. If several come back, the last one wins.
 			System.Diagnostics.Trace.Assert (this.currentRecord.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");
-			foreach (tHostDataSet.BABBABAA6218 row in this.currentRecord.AABBBAAB5573)
+			foreach (tHostDataSet.tHostRow row in this.currentRecord.AABBBAAB5573)
 			{
 				this.theHostRow = row;
 				this.Field_ConnectionServerAddress.FillData (row.BABBAAAA6222, false);

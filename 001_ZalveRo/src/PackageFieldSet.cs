@@ -101,7 +101,7 @@ namespace ZalveRo
 			OnFillTable(this,TheTableType, FillTableType.ABBBBABB4227, "", 0, new EventArgs());
 			Field_ProjectID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAABABA5556);
 			Field_ProjectID.AAAABBBA5872();
-			Field_ProjectID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+			Field_ProjectID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 		}
 
 		public bool Load(int inItemID, bool inAllowEdit)

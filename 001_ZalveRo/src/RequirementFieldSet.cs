@@ -649,33 +649,33 @@ namespace ZalveRo
             Field_GoConditionID.AAAABBBA5872();
             // Handlers are attached here and nowhere else. Calling FillAndLoad a second time would
             // attach each one twice.
-            Field_GoConditionID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_GoConditionID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
             // One expected time table feeds testing, development and approval. The release table
             // below feeds both release fields in the same way.
             OnFillTable(this, theFieldSetType, FillTableType.ABBBABBB4231, "", 0, new System.EventArgs());
             Field_TestingExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
             Field_TestingExpectedTimeID.AAAABBBA5872();
-            Field_TestingExpectedTimeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_TestingExpectedTimeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
             Field_DevelopmentExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
             Field_DevelopmentExpectedTimeID.AAAABBBA5872();
-            Field_DevelopmentExpectedTimeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_DevelopmentExpectedTimeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
             Field_ApprovalExpectTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
             Field_ApprovalExpectTimeID.AAAABBBA5872();
-            Field_ApprovalExpectTimeID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_ApprovalExpectTimeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, FillTableType.ABBBABBA4232, "", 0, new System.EventArgs());
             Field_DueInReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAA5562);
             Field_DueInReleaseID.AAAABBBA5872();
-            Field_DueInReleaseID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_DueInReleaseID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
             Field_PostPoneUntilReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAA5562);
             Field_PostPoneUntilReleaseID.AAAABBBA5872();
-            Field_PostPoneUntilReleaseID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_PostPoneUntilReleaseID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
 
             OnFillTable(this, theFieldSetType, FillTableType.ABBBABAB4233, "", 0, new System.EventArgs());
             Field_BookmarkDocumentID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAB5561);
             Field_BookmarkDocumentID.AAAABBBA5872();
-            Field_BookmarkDocumentID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            Field_BookmarkDocumentID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
         }
 
         // PROTOTYPE

@@ -236,8 +236,8 @@ namespace ZalveRo
             theSenderForMicrosoftWord = new ZalveRo.ExtractorForWord(appSettingsReader, resourceManager, cultureInfo, theConnectionString);
             theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             theSenderForMicrosoftWord.TabIndex = 0;
-            theSenderForMicrosoftWord.SendStatusAndProgress += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForMicrosoftWord.ShowStatusAndProgress += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForMicrosoftWord.SendStatusAndProgress += new AABABBAB209.SendStatusAndProgressEventHandler(CommonSendStatusAndProgress);
+            theSenderForMicrosoftWord.ShowStatusAndProgress += new AABABBAB209.ShowStatusAndProgressEventHandler(CommonShowStatusAndProgress);
             // This render handler is attached twice for the word sender (here and below), so each
             // render request from that sender calls CommonRenderTo twice.
             theSenderForMicrosoftWord.RenderTo += new ConsumerUserControl.RenderToEventHandler(CommonRenderTo);
@@ -264,8 +264,8 @@ namespace ZalveRo
             theSenderForMicrosoftExcel.AutoScroll = true;
             this.theToExcelTabPage.Controls.Add(theSenderForMicrosoftExcel);
             theSenderForMicrosoftExcel.Dock = System.Windows.Forms.DockStyle.Fill;
-            theSenderForMicrosoftExcel.SendStatusAndProgress += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForMicrosoftExcel.ShowStatusAndProgress += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForMicrosoftExcel.SendStatusAndProgress += new AABABBAB209.SendStatusAndProgressEventHandler(CommonSendStatusAndProgress);
+            theSenderForMicrosoftExcel.ShowStatusAndProgress += new AABABBAB209.ShowStatusAndProgressEventHandler(CommonShowStatusAndProgress);
             theSenderForMicrosoftExcel.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForMicrosoftExcel.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForMicrosoftExcel.NeedTreeNode += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);
@@ -286,8 +286,8 @@ namespace ZalveRo
             theSenderForWeb.AutoScroll = true;
             this.theToWebTabPage.Controls.Add(theSenderForWeb);
             theSenderForWeb.Dock = System.Windows.Forms.DockStyle.Fill;
-            theSenderForWeb.SendStatusAndProgress += new AABABBAB209.BBBABAAA278(CommonSendStatusAndProgress);
-            theSenderForWeb.ShowStatusAndProgress += new AABABBAB209.BBBABAAB277(CommonShowStatusAndProgress);
+            theSenderForWeb.SendStatusAndProgress += new AABABBAB209.SendStatusAndProgressEventHandler(CommonSendStatusAndProgress);
+            theSenderForWeb.ShowStatusAndProgress += new AABABBAB209.ShowStatusAndProgressEventHandler(CommonShowStatusAndProgress);
             theSenderForWeb.BubbleMessage += new ConsumerUserControl.BubbleMessageEventHandler(Common_BubbleMessage);
             theSenderForWeb.SaveSendInstruction += new ExtractorFor.SaveSendInstructionEventHandler(CommonSaveSendInstruction);
             theSenderForWeb.NeedTreeNode += new AABABBAB209.BBBAABBA280(CommonNeedTreeNode);

@@ -14,7 +14,7 @@ namespace ZalveRo
 	/// only report a command outward, while PerformCommand applies incoming commands to the
 	/// controls and raises the instruction event.
 	/// </summary>
-	public sealed class SenderControlsForExcel : BBABBABA2596
+	public sealed class SenderControlsForExcel : SenderControlsBase
 	{
 		#region private variables
 

@@ -13,7 +13,7 @@ using System.Configuration;
 
 namespace ZalveRo
 {
-    public sealed class SenderControlsForMicrosoftWord : BBABBABA2596
+    public sealed class SenderControlsForMicrosoftWord : SenderControlsBase
     {
         // Required by the Win.Forms designer
         private System.ComponentModel.IContainer components;

@@ -22,7 +22,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for Sender. No real talent required here,automatic code only
 	/// </summary>
-	public sealed partial class SenderControlsForHTML : BBABBABA2596
+	public sealed partial class SenderControlsForHTML : SenderControlsBase
 	{
 		#region Automatically Generated Code
 		private System.ComponentModel.IContainer components;

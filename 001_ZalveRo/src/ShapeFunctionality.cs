@@ -733,7 +733,7 @@ namespace ZalveRo
 			TriggerInternalUseEvent(CommandType.OnlineDatabaseListerSetSearchTerm, "Knowledge");
 			TriggerInternalUseEvent(CommandType.OnlineDatabaseListerSetUse, "Title");
 
-			foreach (LookupDataSet.BABBABAA2890 theHost in theLookupTables.AAAABABA5620)
+			foreach (LookupDataSet.tForFieldComboBoxRow theHost in theLookupTables.AAAABABA5620)
 			{
 				TriggerInternalUseEvent(CommandType.OnlineDatabaseListerAddHost, theHost.BABBAABA2892.ToString());
 			}
@@ -1201,7 +1201,7 @@ namespace ZalveRo
 			
 			bool theAlternate = false;
 			
-			foreach (vItemTypeDataSet.AABAAABA2780 aItemType in theLookupTables.BAAAABAB5497)
+			foreach (vItemTypeDataSet.vItemTypeRow aItemType in theLookupTables.BAAAABAB5497)
 			{
 				System.Windows.Forms.Application.DoEvents();
 				
@@ -1214,7 +1214,7 @@ namespace ZalveRo
 				theAlternate = !theAlternate;
 				TriggerInternalUseEvent(CommandType.BBBAAABA4892, theAlternate.ToString());
 				TriggerInternalUseEvent(CommandType.BBBAAAAB4893);
-				foreach (vStereotypeDataSet.BABBABBB5959 theStereotype in theLookupTables.ABBBABBA5512)
+				foreach (vStereotypeDataSet.vStereotypeRow theStereotype in theLookupTables.ABBBABBA5512)
 				{
 					if (theStereotype.BBBAABBA24 == aItemType.BBBAABBA24)
 					{
@@ -1267,14 +1267,14 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(theLookupTables.BAAAABAB5497.Rows.Count > 0, "Empty BAAAABAB5497", "Should not happen");
 			System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
 
-			foreach (vItemTypeDataSet.AABAAABA2780 aItemType in theLookupTables.BAAAABAB5497)
+			foreach (vItemTypeDataSet.vItemTypeRow aItemType in theLookupTables.BAAAABAB5497)
 			{
 				System.Windows.Forms.Application.DoEvents();
 				
 				this.Show();
 				this.Focus();
 				TriggerInternalUseEvent(CommandType.ModelItemListerUpdateItemTypeID, aItemType.BBBAABBA24.ToString().Trim());
-				foreach (vStereotypeDataSet.BABBABBB5959 theStereotype in theLookupTables.ABBBABBA5512)
+				foreach (vStereotypeDataSet.vStereotypeRow theStereotype in theLookupTables.ABBBABBA5512)
 				{
 					if (theStereotype.BBBAABBA24 == aItemType.BBBAABBA24)
 					{
@@ -2018,11 +2018,11 @@ namespace ZalveRo
 			theNavigator.EmptyUniverse += new Navigator.EmptyUniverseHandler(theNavigator_EmptyUniverse);
 			theNavigator.DoFillTable += new ConsumerUserControl.FillTableEventHandler(Common_FillTable);
 			theNavigator.AAAABABA244 += new AABABBAB209.BBABBBAB289(Common_ForceMouseUp);
-			theNavigator.AAAABABB243 += new AABABBAB209.BBABBBBA288(Common_ForceDiagramSave);
+			theNavigator.AAAABABB243 += new AABABBAB209.ForceDiagramSaveEventHandler(Common_ForceDiagramSave);
 			theNavigator.HasElements += new Navigator.HasElementsHandler(theNavigator_HasElements);
 			theNavigator.NewbieNode += new Navigator.NewbieNodeHandler(theNavigator_NewbieNode);
 			theNavigator.AAABABAA234 += new AABABBAB209.BBBAABBB279(SetSelectedTabPage);
-			theNavigator.AAAABBAA242 += new AABABBAB209.BBABBBBB287(Common_PreventDiagramSave);
+			theNavigator.AAAABBAA242 += new AABABBAB209.PreventDiagramSaveEventHandler(Common_PreventDiagramSave);
 			theNavigator.ReloadCurrentDiagram += new Navigator.ReloadCurrentDiagramHandler(Common_ReloadCurrentDiagram);
 			theNavigator.RenderTo += new ConsumerUserControl.RenderToEventHandler(theNavigator_RenderTo);
 			theNavigator.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
@@ -2082,7 +2082,7 @@ namespace ZalveRo
             this.theDesigner.RunCommand += new ConsumerUserControl.RunCommandEventHandler(Common_RunCommand);
             this.theDesigner.ClickedRecord += new AABABBAB209.ClickedRecordEventHandler(this.theDesigner_SelectedItem);
             this.theDesigner.IndicateAction += new AABABBAB209.IndicateActionEventHandler(TriggerCommand);
-            this.theDesigner.ABABBAAA678 += new BABAABBA600.AABBBBAA706(this.theDesigner_SomeSelected);
+            this.theDesigner.ABABBAAA678 += new BABAABBA600.NumberSelectedEventHandler(this.theDesigner_SomeSelected);
             this.theDesigner.UpdateTable += new ConsumerUserControl.UpdateTableEventHandler(Common_UpdateTable);
         }
 		

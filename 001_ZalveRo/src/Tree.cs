@@ -1144,7 +1144,7 @@ namespace ZalveRo {
 				targetItemBrowserRecord.Name = FindChildNodeName(inItemType, inFromItemID, inToItemID);
 			}
 
-			foreach (vItemTypeDataSet.AABAAABA2780 currentItemTypeRow in currentRecord.BAAAABAB5497) {
+			foreach (vItemTypeDataSet.vItemTypeRow currentItemTypeRow in currentRecord.BAAAABAB5497) {
 				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
 					targetItemBrowserRecord.LoadedCaption = resourceManager.GetString("ShouldBeLoadedCaption", cultureInfo);
@@ -1166,7 +1166,7 @@ namespace ZalveRo {
 			targetItemBrowserRecord.StereotypeName = "";
 			System.Diagnostics.Trace.Assert(currentRecord.ABBBABBA5512.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
 
-			foreach (vStereotypeDataSet.BABBABBB5959 currentStereotypeRow in currentRecord.ABBBABBA5512) {
+			foreach (vStereotypeDataSet.vStereotypeRow currentStereotypeRow in currentRecord.ABBBABBA5512) {
 				if (currentStereotypeRow.BBBAABAA26 == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
 					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.BBBAAABB27;

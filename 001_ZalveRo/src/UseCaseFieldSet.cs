@@ -469,7 +469,7 @@ namespace ZalveRo {
 			Field_MainActorItemID.AAAABBBA5872();
 			// Subscribed here rather than in InitializeComponent, so the link field raises
 			// SelectInBrowser only after its reference list is loaded.
-			Field_MainActorItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(this.Common_SelectInBrowser);
+			Field_MainActorItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
 		}
 		///-------------------------------------------------------------------------------
 		/// <summary>

@@ -12,13 +12,13 @@ using System.Drawing.Printing;
 namespace ZalveRo
 {
 	//===========================================================================
-	public sealed class AAAAAABA4604 : BaseFieldSetControl
+	public sealed class OBJECTFLOWFieldSet : BaseFieldSetControl
 	//===========================================================================
 	{
 		private System.ComponentModel.IContainer	components;
 
 		//-----------------------------------------------------------------------
-		public AAAAAABA4604
+		public OBJECTFLOWFieldSet
 		//-----------------------------------------------------------------------
 		(
 			System.Resources.ResourceManager	inResourceManager, 
@@ -76,7 +76,7 @@ namespace ZalveRo
 	#region 4605 Attribute Field Set
 
 	//===========================================================================
-	public sealed class AAAAAAAB4605 : BaseFieldSetControl
+	public sealed class ATTRIBUTEFieldSet : BaseFieldSetControl
 	//===========================================================================
 	{
 		/// <summary>
@@ -94,12 +94,12 @@ namespace ZalveRo
 		/// <summary>
 		/// This passes with every OnFillTable call to say which field set is asking.
 		/// </summary>
-		private ComponentKind FieldSetType = ComponentKind.AAAAAAAB4605;
+		private ComponentKind FieldSetType = ComponentKind.ATTRIBUTEFieldSet;
 
 		private System.ComponentModel.IContainer	components;
 
 		//-----------------------------------------------------------------------
-		public AAAAAAAB4605
+		public ATTRIBUTEFieldSet
 		//-----------------------------------------------------------------------
 		(
 			System.Resources.ResourceManager	inResourceManager, 

@@ -69,12 +69,12 @@ namespace ZalveRo
 				get { return Rows.Count; }
 			}
 
-			public BBAAABBA3896 NewtDiagramRow()
+			public tDiagramRow NewtDiagramRow()
 			{
-				return (BBAAABBA3896)NewRow();
+				return (tDiagramRow)NewRow();
 			}
 
-			public void AddtDiagramRow(BBAAABBA3896 row)
+			public void AddtDiagramRow(tDiagramRow row)
 			{
 				Rows.Add(row);
 			}
@@ -91,18 +91,18 @@ namespace ZalveRo
 
 			protected override Type GetRowType()
 			{
-				return typeof(BBAAABBA3896);
+				return typeof(tDiagramRow);
 			}
 
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 			{
-				return new BBAAABBA3896(builder);
+				return new tDiagramRow(builder);
 			}
 		}
 
-		public class BBAAABBA3896 : DataRow
+		public class tDiagramRow : DataRow
 		{
-			internal BBAAABBA3896(DataRowBuilder builder) : base(builder)
+			internal tDiagramRow(DataRowBuilder builder) : base(builder)
 			{
 			}
 

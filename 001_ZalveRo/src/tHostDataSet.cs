@@ -59,12 +59,12 @@ namespace ZalveRo
 				get { return Rows.Count; }
 			}
 
-			public BABBABAA6218 NewtHostRow()
+			public tHostRow NewtHostRow()
 			{
-				return (BABBABAA6218)NewRow();
+				return (tHostRow)NewRow();
 			}
 
-			public void AddtHostRow(BABBABAA6218 row)
+			public void AddtHostRow(tHostRow row)
 			{
 				Rows.Add(row);
 			}
@@ -81,18 +81,18 @@ namespace ZalveRo
 
 			protected override Type GetRowType()
 			{
-				return typeof(BABBABAA6218);
+				return typeof(tHostRow);
 			}
 
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 			{
-				return new BABBABAA6218(builder);
+				return new tHostRow(builder);
 			}
 		}
 
-		public class BABBABAA6218 : DataRow
+		public class tHostRow : DataRow
 		{
-			internal BABBABAA6218(DataRowBuilder builder) : base(builder)
+			internal tHostRow(DataRowBuilder builder) : base(builder)
 			{
 			}
 

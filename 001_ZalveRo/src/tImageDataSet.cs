@@ -39,12 +39,12 @@ namespace ZalveRo
 				get { return Rows.Count; }
 			}
 
-			public BABBABAA1610 NewtImageRow()
+			public tImageRow NewtImageRow()
 			{
-				return (BABBABAA1610)NewRow();
+				return (tImageRow)NewRow();
 			}
 
-			public void AddtImageRow(BABBABAA1610 row)
+			public void AddtImageRow(tImageRow row)
 			{
 				Rows.Add(row);
 			}
@@ -61,18 +61,18 @@ namespace ZalveRo
 
 			protected override Type GetRowType()
 			{
-				return typeof(BABBABAA1610);
+				return typeof(tImageRow);
 			}
 
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 			{
-				return new BABBABAA1610(builder);
+				return new tImageRow(builder);
 			}
 		}
 
-		public class BABBABAA1610 : DataRow
+		public class tImageRow : DataRow
 		{
-			internal BABBABAA1610(DataRowBuilder builder) : base(builder)
+			internal tImageRow(DataRowBuilder builder) : base(builder)
 			{
 			}
 

@@ -60,18 +60,18 @@ namespace ZalveRo
 
 			protected override Type GetRowType()
 			{
-				return typeof(AABAAABA2780);
+				return typeof(vItemTypeRow);
 			}
 
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 			{
-				return new AABAAABA2780(builder);
+				return new vItemTypeRow(builder);
 			}
 		}
 
-		public class AABAAABA2780 : DataRow
+		public class vItemTypeRow : DataRow
 		{
-			internal AABAAABA2780(DataRowBuilder builder) : base(builder)
+			internal vItemTypeRow(DataRowBuilder builder) : base(builder)
 			{
 			}
 

@@ -50,18 +50,18 @@ namespace ZalveRo
 
 			protected override Type GetRowType()
 			{
-				return typeof(BABBABBB5959);
+				return typeof(vStereotypeRow);
 			}
 
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 			{
-				return new BABBABBB5959(builder);
+				return new vStereotypeRow(builder);
 			}
 		}
 
-		public class BABBABBB5959 : DataRow
+		public class vStereotypeRow : DataRow
 		{
-			internal BABBABBB5959(DataRowBuilder builder) : base(builder)
+			internal vStereotypeRow(DataRowBuilder builder) : base(builder)
 			{
 			}
 

@@ -10,7 +10,7 @@ namespace ZalveRo {
 /// lists, numbering and ambiguous citations. Controls are loaded from one row of
 /// currentRecord.AABBAABB5579, and each edit is passed on by column name through UpdateField.
 /// </summary>
-public class AAAABAAB5365 : BaseFieldSetControl
+public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 	{
 		private System.Windows.Forms.TabControl theTabControl;
 		private System.Windows.Forms.TabPage theTemplatesPage;
@@ -81,14 +81,14 @@ public class AAAABAAB5365 : BaseFieldSetControl
 		/// Identifies this panel in every OnFillTable request, so the handler can tell which field
 		/// set is asking for data.
 		/// </summary>
-		private ComponentKind theFieldSetKind = ComponentKind.AAAABAAB5365;
+		private ComponentKind theFieldSetKind = ComponentKind.CITATIONSTYLEFieldSet;
 
 
 		/// <summary>
 		/// AAABABAA1514 takes the resource manager and culture before InitializeComponent creates
 		/// the controls. SetTableName gets the "tCitationStyle" name only once the controls exist.
 		/// </summary>
-		public AAAABAAB5365(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public CITATIONSTYLEFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 

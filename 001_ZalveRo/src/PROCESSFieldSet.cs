@@ -4,17 +4,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Globalization;
 
-
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for RequirementFieldSet.
+	/// Summary description for InformationFlowFieldSet.
 	/// </summary>
-	public sealed class ABABBBBA6048 : BaseFieldSetControl
+	public sealed class PROCESSFieldSet : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
-		
-		public ABABBBBA6048(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public PROCESSFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
@@ -43,21 +41,21 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			components = new System.ComponentModel.Container();
+			this.components = new System.ComponentModel.Container();
 		}
 		#endregion
-		
+
 		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
-			// requirements table is stored here.
+			// information flow table is stored here.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-					//	tRequirements
-				case FillTableType.BAAABAAB4213:
-					currentRecord.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
+					//	tInformationFlow
+				case FillTableType.BAAAAAAB4221:
+					currentRecord.theProcessTable = inSendTableInstruction.theProcessTable;
 					break;
 			}
 		}

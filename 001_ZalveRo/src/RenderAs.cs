@@ -3,7 +3,7 @@ namespace ZalveRo
 	/// <summary>
 	/// What a diagram is rendered as or to. No file defines it, so it is written from its callers.
 	/// </summary>
-	public enum BBAAABAA4666
+	public enum RenderAs
 	{
 		Nothing = 0,
 		BABBBABB4163 = 1,

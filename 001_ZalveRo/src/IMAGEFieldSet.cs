@@ -14,7 +14,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ImageFieldSet.
 	/// </summary>
-	public sealed class ABBAAAAB6045 : BaseFieldSetControl
+	public sealed class IMAGEFieldSet : BaseFieldSetControl
 	{
 		private FieldTextBox Field_ImageFileLocation;
 		private System.Windows.Forms.PictureBox thePictureBox;
@@ -23,7 +23,7 @@ namespace ZalveRo
 		private System.Windows.Forms.OpenFileDialog theOpenFileDialog;
 		private System.ComponentModel.IContainer components = null;
 
-		private ZalveRo.ComponentKind theFieldSetType = ZalveRo.ComponentKind.ABBAAAAB6045;
+		private ZalveRo.ComponentKind theFieldSetType = ZalveRo.ComponentKind.IMAGEFieldSet;
 
 		private string theGraphicLocation = "";
 		
@@ -31,7 +31,7 @@ namespace ZalveRo
 		
 		private string theImageFileLocation = "";
 
-		public ABBAAAAB6045(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
+		public IMAGEFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
 		{
 			// The graphic root must be stored before anything else, because every preview path and
 			// file picker directory is built from it.
@@ -150,7 +150,7 @@ namespace ZalveRo
 				AAABABBA1512() + " should have a single record at this stage: " + 
 				this.currentRecord.ABAABBAA5554.Count.ToString(), "");
 			
-			foreach (tImageDataSet.BABBABAA1610 aImageRow in this.currentRecord.ABAABBAA5554)
+			foreach (tImageDataSet.tImageRow aImageRow in this.currentRecord.ABAABBAA5554)
 			{
 				Field_ImageFileLocation.FillData(aImageRow.AABBBBBA192, inAllowEdit);
 				

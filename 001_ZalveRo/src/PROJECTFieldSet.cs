@@ -4,17 +4,20 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Globalization;
 
-
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for ProgressFieldSet.
+	/// Summary description for ProjectFieldSet.
 	/// </summary>
-	public sealed class AAAABABA5364 : BaseFieldSetControl
+	public sealed class PROJECTFieldSet : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		
-		public AAAABABA5364(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		/// <summary>
+		/// Sets up resources and culture before building the controls. This set has no fields of
+		/// its own, so its container is the only thing it needs to dispose.
+		/// </summary>
+		public PROJECTFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
@@ -25,6 +28,8 @@ namespace ZalveRo
 		/// </summary>
 		protected override void Dispose( bool disposing)
 		{
+			// Owned components are released only on an explicit dispose and not from a finalizer;
+			// the base class is always called afterwards.
 			if (disposing)
 			{
 				if (components != null)
@@ -38,29 +43,20 @@ namespace ZalveRo
 
 		#region Component Designer generated code
 		/// <summary>
-		/// Required method for Designer support - do not modify
-		/// the contents of this method with the code editor.
+		/// Required method for Designer support
 		/// </summary>
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
 		}
 		#endregion
-		
+
+		/// <summary>
+		/// Replies handed on by the item panel are timed; this set asks for no table of its own.
+		/// </summary>
 		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
-			// Load timing is recorded for every reply, including ones this set ignores. Only the
-			// progress table is stored here.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-			
-			switch (inSendTableInstruction.BAAAABBB5495)
-			{
-					//	tProgress
-				case FillTableType.BAAABABA4212:
-					currentRecord.theDeviceTable = inSendTableInstruction.theDeviceTable;
-					break;
-			}
-
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ClassFieldSet.
 	/// </summary>
-	public sealed class ABBBBBBB6271 : BaseFieldSetControl
+	public sealed class CLASSFieldSet : BaseFieldSetControl
 	{
 		private FieldComboBox Field_ClassTypeID;
 		private FieldTextBox Field_SpaceSetting;
@@ -22,12 +22,12 @@ namespace ZalveRo
 		private FieldCheckBox Field_Persistent;
 		private System.ComponentModel.IContainer components = null;
 
-		private ComponentKind theFieldSetType = ComponentKind.ABBBBBBB6271;
+		private ComponentKind theFieldSetType = ComponentKind.CLASSFieldSet;
 		
 		/// <summary>
 		/// The table name is registered after InitializeComponent, once the child fields exist.
 		/// </summary>
-		public ABBBBBBB6271(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public CLASSFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();

@@ -8,7 +8,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Description of FootnoteStyleFieldSet.
 	/// </summary>
-	public class BBBBBBAA2818 : BaseFieldSetControl 
+	public class FOOTNOTESTYLEFieldSet : BaseFieldSetControl 
 	{
 		private bool RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
 		private bool RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
@@ -85,14 +85,14 @@ namespace ZalveRo
 		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
 		private System.ComponentModel.IContainer components;
 
-		private ComponentKind theFieldSetType = ComponentKind.BBBBBBAA2818;
+		private ComponentKind theFieldSetType = ComponentKind.FOOTNOTESTYLEFieldSet;
 
 		/// <summary>
 		/// The base setup runs before InitializeComponent because the designer code calls
 		/// theToolTip.SetToolTip, and theToolTip is never created in InitializeComponent, so it
 		/// must already exist when that code runs.
 		/// </summary>
-		public BBBBBBAA2818( System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo )
+		public FOOTNOTESTYLEFieldSet( System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo )
 		{
 			AAABABAA1514( inResourceManager, inCultureInfo );
 			//

@@ -4,15 +4,17 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Globalization;
 
+
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for InformationFlowFieldSet.
+	/// Summary description for ProgressFieldSet.
 	/// </summary>
-	public sealed class BAAAAAAA6270 : BaseFieldSetControl
+	public sealed class DEVICEFieldSet : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
-		public BAAAAAAA6270(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		
+		public DEVICEFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
@@ -41,23 +43,24 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.components = new System.ComponentModel.Container();
+			components = new System.ComponentModel.Container();
 		}
 		#endregion
-
+		
 		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
 			// Load timing is recorded for every reply, including ones this set ignores. Only the
-			// information flow table is stored here.
+			// progress table is stored here.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-					//	tInformationFlow
-				case FillTableType.BAAAAAAB4221:
-					currentRecord.theProcessTable = inSendTableInstruction.theProcessTable;
+					//	tProgress
+				case FillTableType.BAAABABA4212:
+					currentRecord.theDeviceTable = inSendTableInstruction.theDeviceTable;
 					break;
 			}
+
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace ZalveRo
     using System.Windows.Forms;
     // END_NAMESPACE
 
-    public sealed class BABAABAA2906 : ZalveRo.BaseFieldSetControl
+    public sealed class DIAGRAMFieldSet : ZalveRo.BaseFieldSetControl
     {
         // START_DIM_FIELDS
         private ZalveRo.FieldComboBox  Field_FooterItemID;
@@ -27,10 +27,10 @@ namespace ZalveRo
         /// This table type is sent with every fill request so the handler can tell which panel is
         /// asking.
         /// </summary>
-        private ZalveRo.ComponentKind tableType = ComponentKind.BABAABAA2906;
+        private ZalveRo.ComponentKind tableType = ComponentKind.DIAGRAMFieldSet;
 
 
-        public BABAABAA2906(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
+        public DIAGRAMFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
         {
             //
             // Required for Windows Form Designer support
@@ -210,12 +210,12 @@ namespace ZalveRo
             this.Field_HeaderItemID.AAAABBBA5872();
             // The handler is added only here, and this method runs once, so it is never added
             // twice.
-            this.Field_HeaderItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_HeaderItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
             
             this.OnFillTable(this,tableType,ZalveRo.FillTableType.BAABAAAA4206,"",0,new EventArgs());
             this.Field_FooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABABBBBA5536) ;
             this.Field_FooterItemID.AAAABBBA5872();
-            this.Field_FooterItemID.SelectInBrowser += new FieldComboBox.AAAABABA5876(Common_SelectInBrowser);
+            this.Field_FooterItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
             // The diagram type list is filled but, unlike header and footer, gets no browser
             // handler, which fits this field being disabled.
             this.OnFillTable(this,tableType,ZalveRo.FillTableType.AABBBBAB4289,"",0,new EventArgs());
@@ -244,7 +244,7 @@ namespace ZalveRo
             // Exactly one row is expected for the ID. If the count is zero the loop below sets
             // nothing and the fields keep their previous values.
             System.Diagnostics.Trace.Assert(currentRecord.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
-            foreach ( ZalveRo.tDiagramDataSet.BBAAABBA3896 drx in currentRecord.ABABAABB4523 )
+            foreach ( ZalveRo.tDiagramDataSet.tDiagramRow drx in currentRecord.ABABAABB4523 )
             {
                 this.Field_AlphaOrderDisplay.SetValue(drx.BBAAAAAA3902,inAllowEdit);
                 this.Field_FooterItemID.SetValue(drx.BBAAAABA3900,inAllowEdit);

@@ -5,18 +5,14 @@ namespace ZalveRo
     using System.Windows.Forms;
     // END_NAMESPACE
 
-    public sealed class BABAABBA2904 : ZalveRo.BaseFieldSetControl
+    public sealed class COMPONENTFieldSet : ZalveRo.BaseFieldSetControl
     {
         /// <summary>
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Resources and culture are passed to the base before InitializeComponent, so anything the
-        /// base sets up from them already exists when the form is built.
-        /// </summary>
-        public BABAABBA2904(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
+        public COMPONENTFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
         {
             //
             // Required for Windows Form Designer support
@@ -48,18 +44,13 @@ namespace ZalveRo
 
         public void ReceiveTable( ZalveRo.ControlRecord inSendTableInstruction )
         {
-            // Load timing is recorded for every instruction, including command types this panel
-            // ignores.
             RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
-            // Only one command type is kept; any other instruction is dropped without error and
-            // leaves the held table unchanged.
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.FillTableType.BAAAABAB4217: 
+                case ZalveRo.FillTableType.BAAABABB4211: 
                 {
-                    // The table is held by reference as sent, replacing any earlier one.
-                    currentRecord.theGroupTable = inSendTableInstruction.theGroupTable ;
+                    currentRecord.theComponentTable = inSendTableInstruction.theComponentTable ;
                     break;
                 }
             }

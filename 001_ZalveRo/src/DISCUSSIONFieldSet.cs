@@ -4,20 +4,17 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Globalization;
 
+
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for ProjectFieldSet.
+	/// Summary description for RequirementFieldSet.
 	/// </summary>
-	public sealed class ABABBBAB6049 : BaseFieldSetControl
+	public sealed class DISCUSSIONFieldSet : BaseFieldSetControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		
-		/// <summary>
-		/// Sets up resources and culture before building the controls. This set has no fields of
-		/// its own, so its container is the only thing it needs to dispose.
-		/// </summary>
-		public ABABBBAB6049(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public DISCUSSIONFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
 			InitializeComponent();
@@ -28,8 +25,6 @@ namespace ZalveRo
 		/// </summary>
 		protected override void Dispose( bool disposing)
 		{
-			// Owned components are released only on an explicit dispose and not from a finalizer;
-			// the base class is always called afterwards.
 			if (disposing)
 			{
 				if (components != null)
@@ -43,20 +38,28 @@ namespace ZalveRo
 
 		#region Component Designer generated code
 		/// <summary>
-		/// Required method for Designer support
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
 		}
 		#endregion
-
-		/// <summary>
-		/// Replies handed on by the item panel are timed; this set asks for no table of its own.
-		/// </summary>
+		
 		public void ReceiveTable(ControlRecord inSendTableInstruction)
 		{
+			// Load timing is recorded for every reply, including ones this set ignores. Only the
+			// requirements table is stored here.
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
+			
+			switch (inSendTableInstruction.BAAAABBB5495)
+			{
+					//	tRequirements
+				case FillTableType.BAAABAAB4213:
+					currentRecord.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
+					break;
+			}
 		}
 	}
 }

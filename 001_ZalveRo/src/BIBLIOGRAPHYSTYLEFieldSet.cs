@@ -3,7 +3,7 @@ namespace ZalveRo {
     using System.Drawing;
     using System.Windows.Forms;
     
-    public class BBBABABB2579 : BaseFieldSetControl {
+    public class BIBLIOGRAPHYSTYLEFieldSet : BaseFieldSetControl {
         
         private System.Windows.Forms.TabControl theTabControl;
         
@@ -148,13 +148,13 @@ namespace ZalveRo {
         /// <summary>
         /// Passed with every fill request, so the callback side can tell which field set asked.
         /// </summary>
-        private ComponentKind theFieldSetType = ComponentKind.BBBABABB2579;
+        private ComponentKind theFieldSetType = ComponentKind.BIBLIOGRAPHYSTYLEFieldSet;
 
         /// <summary>
         /// Resources and culture are set before InitializeComponent, so they are available while
         /// controls are created. The table name is registered after the controls exist.
         /// </summary>
-        public BBBABABB2579(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
+        public BIBLIOGRAPHYSTYLEFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
             AAABABAA1514(inResourceManager, inCultureInfo);
 
             InitializeComponent();

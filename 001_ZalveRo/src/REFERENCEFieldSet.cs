@@ -9,14 +9,14 @@ namespace ZalveRo {
 	
 	using System.ComponentModel;
 	
-	public class AAAAAABA5116 : BaseFieldSetControl {
+	public class REFERENCEFieldSet : BaseFieldSetControl {
 		
 		private int theFieldCount;
 		private IContainer components;
 		/// <summary>
 		/// This tells OnFillTable which kind of control is asking for data.
 		/// </summary>
-		private ComponentKind theControlType = ComponentKind.AAAAAABA5116;
+		private ComponentKind theControlType = ComponentKind.REFERENCEFieldSet;
 		private System.Drawing.Size theFieldSize = new System.Drawing.Size(310, 28);
 		
 		private FieldTextBox theFieldTextBox001 = new FieldTextBox();
@@ -80,7 +80,7 @@ namespace ZalveRo {
 		private FieldTextBox theFieldTextBox059 = new FieldTextBox();
 		private FieldTextBox theFieldTextBox060 = new FieldTextBox();
 		
-		public AAAAAABA5116(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
+		public REFERENCEFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
 			AAABABAA1514 (inResourceManager, inCultureInfo);
 			
 			InitializeComponent();

@@ -5,14 +5,18 @@ namespace ZalveRo
     using System.Windows.Forms;
     // END_NAMESPACE
 
-    public sealed class BABAAABB2907 : ZalveRo.BaseFieldSetControl
+    public sealed class GROUPFieldSet : ZalveRo.BaseFieldSetControl
     {
         /// <summary>
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        public BABAAABB2907(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
+        /// <summary>
+        /// Resources and culture are passed to the base before InitializeComponent, so anything the
+        /// base sets up from them already exists when the form is built.
+        /// </summary>
+        public GROUPFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
         {
             //
             // Required for Windows Form Designer support
@@ -44,13 +48,18 @@ namespace ZalveRo
 
         public void ReceiveTable( ZalveRo.ControlRecord inSendTableInstruction )
         {
+            // Load timing is recorded for every instruction, including command types this panel
+            // ignores.
             RecordLoadTicks( inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495 );
+            // Only one command type is kept; any other instruction is dropped without error and
+            // leaves the held table unchanged.
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.FillTableType.BAAABABB4211: 
+                case ZalveRo.FillTableType.BAAAABAB4217: 
                 {
-                    currentRecord.theComponentTable = inSendTableInstruction.theComponentTable ;
+                    // The table is held by reference as sent, replacing any earlier one.
+                    currentRecord.theGroupTable = inSendTableInstruction.theGroupTable ;
                     break;
                 }
             }

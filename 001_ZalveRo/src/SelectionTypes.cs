@@ -3,7 +3,7 @@ namespace ZalveRo
 	/// <summary>
 	/// How items on a diagram are being selected. No file defines it, so it is written from its callers.
 	/// </summary>
-	public enum BABABBAA1362
+	public enum SelectionTypes
 	{
 		BABAABBB1367 = 0,
 		BABABAAA1366 = 1,

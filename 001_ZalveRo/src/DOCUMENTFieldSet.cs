@@ -5,7 +5,7 @@ namespace ZalveRo
     using System.Windows.Forms;
     // END_NAMESPACE
 
-    public sealed class BABAABAB2905 : ZalveRo.BaseFieldSetControl
+    public sealed class DOCUMENTFieldSet : ZalveRo.BaseFieldSetControl
     {
         /// <summary>
         /// Required designer variable.
@@ -16,7 +16,7 @@ namespace ZalveRo
         /// Resources and culture are passed to the base before InitializeComponent, so anything the
         /// base sets up from them already exists when the form is built.
         /// </summary>
-        public BABAABAB2905(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
+        public DOCUMENTFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) : base()
         {
             //
             // Required for Windows Form Designer support
