@@ -287,7 +287,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 0, 0, 0);
 		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { creator.SendTable(table); return true; };
 
 		creator.CreateAndPlace(ShapeKind.Benefit, 0, 102, "Lower Costs", "", "", 0, 0, 0, 0, false, 0, 0, 0, true);
 
@@ -307,7 +307,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		var navigator = new Navigator(AAAABAAB3317.Most_Fun, new ResourceManager("ZalveRo.Resource", typeof(Tree).Assembly), CultureInfo.InvariantCulture, data, data, sql.ConnectionString("ZalveRo"), null, "true", false);
 		navigator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-		controller.BBAABBAA1330 += (s, table, e) => { if (table.BAAABAAA5494 == ComponentKind.BBABAABB3115) creator.BABAABBA344(table); else navigator.ReceiveTable(table, false); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { if (table.BAAABAAA5494 == ComponentKind.BBABAABB3115) creator.SendTable(table); else navigator.ReceiveTable(table, false); return true; };
 		navigator.NewbieNode += (s, node, row, allowEdit, e) => { };
 		navigator.AskForCreateAndPlace += (s, type, x, y, z, e) => creator.CreateAndPlace(type, 0, navigator.ABBABBBA2960(type), "Remember", "", "", 0, 0, 0, 0, false, x, y, z, true);
 		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, edit, e) => navigator.AddTreeNode(itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram);

@@ -92,7 +92,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public bool Selected(int itemID) => currentRecord.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
 		// The middle of a link between its ends as the designer lays them out from its shapes' measured sizes.
-		public System.Drawing.Point Middle(int linkItemID) => new System.Drawing.Point((Row(linkItemID).ABAABBAB1713 + Row(linkItemID).ABAABABA1716) / 2, (Row(linkItemID).ABAABBAA1714 + Row(linkItemID).ABAABAAB1717) / 2);
+		public System.Drawing.Point Middle(int linkItemID) => new System.Drawing.Point((Row(linkItemID).FromX + Row(linkItemID).ToX) / 2, (Row(linkItemID).FromY + Row(linkItemID).ToY) / 2);
 		public ToolStripMenuItem AlignTopsItem => BBABAAAA1838;
 		public ToolStripMenuItem SwapLinkEndsItem => BBAAAABA1852;
 		public ToolStripMenuItem FillColourItem => BBABBBBB1823;
@@ -128,7 +128,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		var designer = new Canvas();
 		designer.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-		controller.BBAABBAA1330 += (s, table, e) => { designer.BABAABBA344(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { designer.SendTable(table); return true; };
 		designer.UpdateTable += (s, instruction, e) => controller.BABAABAA4698(instruction);
 		var browser = new vBrowserDataSet.vBrowserDataTable();
 		var current = browser.NewvBrowserRow();
@@ -307,7 +307,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	{
 		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 11, 11, 11);
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
-		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { creator.SendTable(table); return true; };
 		creator.DoFillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
 
 		int id = creator.CreateAndPlace(ShapeKind.AABAABBB3799, 0, 2, "Floor", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
@@ -430,7 +430,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var to = designer.Row(391);
 
 		designer.Drag(designer.Middle(391));
-		designer.Drag(new System.Drawing.Point(to.ABAABABA1716 - 4, to.ABAABAAB1717), new System.Drawing.Point(30, 30));
+		designer.Drag(new System.Drawing.Point(to.ToX - 4, to.ToY), new System.Drawing.Point(30, 30));
 
 		Assert.Equal(designer.Row(301).DiagramItemID, designer.Row(391).ToDiagramItemID);
 	}

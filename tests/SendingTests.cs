@@ -233,7 +233,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 	{
 		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 11, 11, 11);
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
-		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { creator.SendTable(table); return true; };
 		creator.DoFillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
 		return creator;
 	}

@@ -68,7 +68,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			var lister = new OnlineDatabaseLister(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			var references = new ReferenceSourcer(Resources, CultureInfo.InvariantCulture);
 			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			controller.BBAABBAA1330 += (s, table, e) => { lister.SendTable(table); return true; };
 			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) => { references.AddReference(attachment, author, year, title, url); return true; };
 			references.IndicateAction += (s, command, type, variation, itemID, x, y, z, text, e) => references.PerformCommand(command);
 
@@ -185,7 +185,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 	{
 		var creator = new BABAAAAB2653(sql.ConnectionString("ZalveRo"), 14, 11, 12, 11, 11, 11);
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
-		controller.BBAABBAA1330 += (s, table, e) => { creator.BABAABBA344(table); return true; };
+		controller.BBAABBAA1330 += (s, table, e) => { creator.SendTable(table); return true; };
 		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		string placed = null;
 		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, force, e) => placed = type + " " + place + " " + x + "," + y;
@@ -350,7 +350,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			var lister = new OnlineDatabaseLister(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			int found = 0;
 			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			controller.BBAABBAA1330 += (s, table, e) => { lister.SendTable(table); return true; };
 			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) => { found++; return true; };
 			var form = new Form();
 			form.Controls.Add(lister);
@@ -385,7 +385,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 			var lister = new OnlineDatabaseLister(new AppSettingsReader(), Resources, CultureInfo.InvariantCulture);
 			int found = 0;
 			lister.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
-			controller.BBAABBAA1330 += (s, table, e) => { lister.BABAABBA344(table); return true; };
+			controller.BBAABBAA1330 += (s, table, e) => { lister.SendTable(table); return true; };
 			lister.AAAABAAA246 += (s, attachment, author, year, title, url, e) =>
 			{
 				found++;

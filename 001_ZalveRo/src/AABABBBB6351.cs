@@ -31,21 +31,21 @@ namespace ZalveRo
 				int x = 0;
 				
 				//Determine if this is an arrow line
-				if (theRow.BABAABAA1626) {
+				if (theRow.IsLine) {
 					
 					//This is a straight line
-					if ((theRow.ABAABBAA1714 == theRow.ABAABAAB1717))
+					if ((theRow.FromY == theRow.ToY))
 					{
 						//This is the amount that the arrow offsets the line
 						int offsetAxis = 5;
 						
 						//This makes the rectangle shape out
-						r = (int)(theRow.ABAABBAB1713 * inScaleFactor);
+						r = (int)(theRow.FromX * inScaleFactor);
 						// The offset of 5 is subtracted after scaling, so it stays 5 screen pixels
 						// at every zoom level.
-						t = ((int)(theRow.ABAABBAA1714 * inScaleFactor)) - offsetAxis;
-						int Right = (int)(theRow.ABAABABA1716 * inScaleFactor);
-						x = ((int)(theRow.ABAABAAB1717 * inScaleFactor)) + offsetAxis;
+						t = ((int)(theRow.FromY * inScaleFactor)) - offsetAxis;
+						int Right = (int)(theRow.ToX * inScaleFactor);
+						x = ((int)(theRow.ToY * inScaleFactor)) + offsetAxis;
 						// The four corners run top left, bottom left, bottom right, top right,
 						// using the vertical values widened by the offset.
 						e = r + " , " + t + "," + r + " , " + x + "," + Right + " , " + x + "," + Right + " , " +t;
@@ -61,12 +61,12 @@ namespace ZalveRo
 						// Unlike the straight case, the offset of 10 is added before scaling, so
 						// the band widens with zoom; at scale 2 with X 100, Left is 180 and Right
 						// is 220.
-						Left = (int)((theRow.ABAABBAB1713 - arrowOffsetWidth) * inScaleFactor);
-						Right = (int)((theRow.ABAABBAB1713 + arrowOffsetWidth) * inScaleFactor);
-						t = (int)((theRow.ABAABBAA1714) * inScaleFactor); // This doesn't get arrowOffsetWidth because this is the height not width
-						Top = (int)((theRow.ABAABABA1716 - arrowOffsetWidth) * inScaleFactor);
-						Bottom = (int)((theRow.ABAABABA1716 + arrowOffsetWidth) * inScaleFactor);
-						x = (int)((theRow.ABAABAAB1717) * inScaleFactor); // This doesn't get arrowOffsetWidth because this is the height not width
+						Left = (int)((theRow.FromX - arrowOffsetWidth) * inScaleFactor);
+						Right = (int)((theRow.FromX + arrowOffsetWidth) * inScaleFactor);
+						t = (int)((theRow.FromY) * inScaleFactor); // This doesn't get arrowOffsetWidth because this is the height not width
+						Top = (int)((theRow.ToX - arrowOffsetWidth) * inScaleFactor);
+						Bottom = (int)((theRow.ToX + arrowOffsetWidth) * inScaleFactor);
+						x = (int)((theRow.ToY) * inScaleFactor); // This doesn't get arrowOffsetWidth because this is the height not width
 						//Build that out
 						e = (Left + " , " + t + "," + Right + " , " + t + "," + Bottom + " , " + x + "," + Top + " , " + x);
 					}
@@ -184,13 +184,13 @@ namespace ZalveRo
 				// against the shifted click point.
 				inX += inAdjustByX;
 				inY += inAdjustByY;
-				if (theRow.BABAABAA1626) {
+				if (theRow.IsLine) {
 					
 					//Do some simple vars here
-					int ArrowTextX1 = theRow.ABAABBAB1713;
-					int ArrowTextY1 = theRow.ABAABBAA1714;
-					int ArrowTextX2 = theRow.ABAABABA1716;
-					int ArrowTextY2 = theRow.ABAABAAB1717;
+					int ArrowTextX1 = theRow.FromX;
+					int ArrowTextY1 = theRow.FromY;
+					int ArrowTextX2 = theRow.ToX;
+					int ArrowTextY2 = theRow.ToY;
 					int YDiff = ArrowTextY2 - ArrowTextY1;
 					int XDiff = ArrowTextX2 - ArrowTextX1;
 					// A near-vertical or near-horizontal line gets a padded box instead, since a
@@ -210,22 +210,22 @@ namespace ZalveRo
 						// Endpoints can come in either order, so the smaller one becomes the left
 						// or top edge before the padding is added, keeping the box the right way
 						// round.
-						if (theRow.ABAABBAB1713 < theRow.ABAABABA1716) {
-							r = (int)(theRow.ABAABBAB1713 * inScaleFactor) - arrowWidth;
-							s = (int)(theRow.ABAABABA1716 * inScaleFactor) + arrowWidth;
+						if (theRow.FromX < theRow.ToX) {
+							r = (int)(theRow.FromX * inScaleFactor) - arrowWidth;
+							s = (int)(theRow.ToX * inScaleFactor) + arrowWidth;
 						} else {
-							r = (int)(theRow.ABAABABA1716 * inScaleFactor) - arrowWidth;
-							s = (int)(theRow.ABAABBAB1713 * inScaleFactor) + arrowWidth;
+							r = (int)(theRow.ToX * inScaleFactor) - arrowWidth;
+							s = (int)(theRow.FromX * inScaleFactor) + arrowWidth;
 							
 						}
 						System.Diagnostics.Trace.Assert((r < s), "Left is greater than right", "This should not happen");
 						
-						if (theRow.ABAABBAA1714 < theRow.ABAABAAB1717) {
-							t = (int)(theRow.ABAABBAA1714 * inScaleFactor) - arrowHeight;
-							x = (int)(theRow.ABAABAAB1717 * inScaleFactor) + arrowHeight;
+						if (theRow.FromY < theRow.ToY) {
+							t = (int)(theRow.FromY * inScaleFactor) - arrowHeight;
+							x = (int)(theRow.ToY * inScaleFactor) + arrowHeight;
 						} else {
-							t = (int)(theRow.ABAABAAB1717 * inScaleFactor) - arrowHeight;
-							x = (int)(theRow.ABAABBAA1714 * inScaleFactor) + arrowHeight;
+							t = (int)(theRow.ToY * inScaleFactor) - arrowHeight;
+							x = (int)(theRow.FromY * inScaleFactor) + arrowHeight;
 							
 						}
 						System.Diagnostics.Trace.Assert((t < x), "Bottom is less than top", "This should not happen");
@@ -254,12 +254,12 @@ namespace ZalveRo
 							int maxX;
 							// The X range test is done in unscaled units, like realX, so both
 							// sides of each comparison use the same units.
-							if (theRow.ABAABBAB1713 < theRow.ABAABABA1716) {
-								minX = theRow.ABAABBAB1713;
-								maxX = theRow.ABAABABA1716;
+							if (theRow.FromX < theRow.ToX) {
+								minX = theRow.FromX;
+								maxX = theRow.ToX;
 							} else {
-								minX = theRow.ABAABABA1716;
-								maxX = theRow.ABAABBAB1713;
+								minX = theRow.ToX;
+								maxX = theRow.FromX;
 							}
 							
 							bool inMaxMinX = (minX <= realX);

@@ -92,7 +92,7 @@ namespace ZalveRo
 		/// Instructions from Database
 		/// </summary>
 		/// <param name="inSendTableInstruction"></param>
-		public void BABAABBA344( ControlRecord inSendTableInstruction )
+		public void SendTable( ControlRecord inSendTableInstruction )
 		{
 			RecordLoadTicks( inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495 );
 #if TRACE
@@ -106,7 +106,7 @@ namespace ZalveRo
 					break;
 
 				case FillTableType.ABBABBBB4239:
-					currentRecord.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
+					currentRecord.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
 					break;
 			}
 		}

@@ -25,7 +25,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void AABABAAA4054() {
 
-			string fileName = Path.Combine(Path.GetTempPath(), "ZalveRo diagram " + BAABABBB359.ToString().Trim() + ".png");
+			string fileName = Path.Combine(Path.GetTempPath(), "ZalveRo diagram " + LastItemID.ToString().Trim() + ".png");
 			bool viaClipboard = BAABBBAA354.BBBBABBA5384;
 
 			OnRenderTo(this, !viaClipboard, viaClipboard, BAABBBAA354.BBBABBAA5394, BAABBBAA354.BBBABABA5396, fileName, true, new System.EventArgs());

@@ -22,7 +22,7 @@ namespace ZalveRo {
 		public ABestPracticeMethodologyDriver ()	{
 		}
 
-		public void BABAABBA344(ControlRecord inSendTableInstruction) {
+		public void SendTable(ControlRecord inSendTableInstruction) {
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494 , inSendTableInstruction.BAAAABBB5495);
 		}
 
@@ -125,7 +125,7 @@ namespace ZalveRo {
 			// The stored setting counts from zero, so a setting of 0 gives extract level 1, the
 			// simplest layout with only the name.
 			int extractLevel = BAABBBAA354.BBBAABBA5400 + 1;		// so labelled extract 1 is the simplest extract ...
-			OnFillDiagramItemForWordTable(this, BAABABBB359 , new System.EventArgs());
+			OnFillDiagramItemForWordTable(this, LastItemID , new System.EventArgs());
 
 			if (BAABBABA356.Count > 0) {
 				int progressMaximum = BAABBABA356.Count + 1;
@@ -757,7 +757,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void WriteItemBlocks() {
 
-			OnFillDiagramItemForWordTable(this , BAABABBB359 , new System.EventArgs());
+			OnFillDiagramItemForWordTable(this , LastItemID , new System.EventArgs());
 
 
 			if (BAABBABA356.Count > 0) {
@@ -846,7 +846,7 @@ namespace ZalveRo {
 			if (OpenWordDocument()) {							// associate application and document objects
 				if (wordDocument != null) {
 					if (wordApplication != null) {
-						if (BAABABBB359 != 0) {				// we have a context id
+						if (LastItemID != 0) {				// we have a context id
 
 							if (WriteDiagramHeader()) {
 
@@ -951,7 +951,7 @@ namespace ZalveRo {
 				columnCount++ ;
 			}
 
-			OnFillDiagramItemForWordTable(this , BAABABBB359 , new System.EventArgs());
+			OnFillDiagramItemForWordTable(this , LastItemID , new System.EventArgs());
 
 			if (BAABBABA356.Count > 0) {
 

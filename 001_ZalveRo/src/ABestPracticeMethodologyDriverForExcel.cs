@@ -35,7 +35,7 @@ namespace ZalveRo {
     private Microsoft.Office.Interop.Excel.Worksheet worksheet;
     public ABestPracticeMethodologyDriverForExcel(){
     }
-    public void BABAABBA344(ControlRecord inSendTableInstruction){
+    public void SendTable(ControlRecord inSendTableInstruction){
       base.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
     }
     public bool BAAABAAA4470(SendInstruction inInstruction){
@@ -52,7 +52,7 @@ namespace ZalveRo {
       this.OnSendStatusAndProgress(this,"Using tree...",0,0,0,0,new EventArgs());
       this.OnNeedTreeNode(this,true,new EventArgs());
       // The tree is expected to come from the OnNeedTreeNode handlers, which set ABAABABA4020
-      // through BAABBBBB351.
+      // through SelectTreeNodeSelectItemSelectUpdateFamily.
       Trace.Assert(ABAABABA4020!=null,"Tree is empty","This should not happen.");
       if(ABAABABA4020!=null){
         // The tree is locked before export so it cannot change while the recursive write walks it.
@@ -178,15 +178,15 @@ namespace ZalveRo {
       BAABBBAA354.BBBABABB5395=true;
       if(GainAccessToExcel()){
         Trace.Assert(excelApp!=null,"ExcelApp is null","MS Excel has not been correctly opened by ZalveRo");
-        // BAABABBB359 is set by BABAABAB345; zero means the diagram ID was never supplied, so
+        // LastItemID is set by BABAABAB345; zero means the diagram ID was never supplied, so
         // nothing is exported.
-        if(BAABABBB359!=0){
+        if(LastItemID!=0){
           // Now read tables into worksheet
           if (WriteDiagramHeaderSheet()){
             // The item table must be filled after the header sheet exists, because
             // WriteDiagramItemRows writes into the worksheet that WriteDiagramHeaderSheet just
             // created.
-            this.OnFillDiagramItemForWordTable(this,BAABABBB359,new EventArgs());
+            this.OnFillDiagramItemForWordTable(this,LastItemID,new EventArgs());
             WriteDiagramItemRows();
             result=true;
           }
@@ -334,15 +334,15 @@ namespace ZalveRo {
       InitializeComponent();
     }
     public delegate void BAAABBBA368(object sender, SendInstruction BBABAAAB301, EventArgs e);
-    public event BAAABBBA368 BAABAAAA366;
+    public event BAAABBBA368 TangoBubbleInstruction;
 
     protected virtual void OnTangoBubbleInstruction(object sender, SendInstruction BBABAAAB301,EventArgs e) {
       // With no subscribers the instruction is dropped without notice.
-      if ( BAABAAAA366 != null ) {
+      if ( TangoBubbleInstruction != null ) {
         // Every instruction raised must carry a non-zero instruction type; the assertion checks
         // this only when someone is subscribed.
         Trace.Assert(BBABAAAB301.BBBBABBA5896!=0,"Raising a TangoBubbleInstruction without a TangoInstructionType","");
-        BAABAAAA366(this,BBABAAAB301,e);
+        TangoBubbleInstruction(this,BBABAAAB301,e);
       }
     }
     protected override void Dispose( bool disposing) {
@@ -402,7 +402,7 @@ namespace ZalveRo {
     protected SendInstruction BAABBBAA354 = new SendInstruction();
     public int BAABBAAB357;
     protected ShapeKind BAABBAAA358;
-    protected int BAABABBB359;
+    protected int LastItemID;
     protected System.Windows.Forms.TreeNode ABAABABA4020;
 
     protected DriverDataSet.tDiagramHeaderDataTable BAABBABB355 = new DriverDataSet.tDiagramHeaderDataTable();
@@ -418,7 +418,7 @@ namespace ZalveRo {
       Trace.Assert(((ushort)BABBBAAB5189>=0),"inItemTypeID was not set","At this stage the value should have been set");
       BAABBAAB357=inItemID;
       BAABBAAA358=BABBBAAB5189;
-      BAABABBB359=inItemIDofDiagram;
+      LastItemID=inItemIDofDiagram;
     }
     protected bool ABAAABBA4024(ShapeKind BABBBAAB5189){
       // Should we build this element?

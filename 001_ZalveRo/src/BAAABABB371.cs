@@ -377,7 +377,7 @@ namespace ZalveRo
         /// Tables of other types keep whatever an earlier fill left there. Timing is recorded
         /// before the copy.
         /// </summary>
-        public void BABAABBA344(ControlRecord inSendTableInstruction)
+        public void SendTable(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             // The diagram-item table is handled first, and it returns early.

@@ -112,7 +112,7 @@ namespace ZalveRo
         /// Copies only the table that matches the instruction's table kind into currentRecord; other
         /// kinds are ignored.
         /// </summary>
-        public void BABAABBA344(ControlRecord inSendTableInstruction)
+        public void SendTable(ControlRecord inSendTableInstruction)
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
@@ -146,10 +146,10 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAA5494)
             {
                 case ComponentKind.BAAABABB371:
-                    theCommon.BABAABBA344(inSendTableInstruction);
+                    theCommon.SendTable(inSendTableInstruction);
                     break;
                 case ComponentKind.BAABABAB5225:
-                    BABAABBA344(inSendTableInstruction);
+                    SendTable(inSendTableInstruction);
                     break;
             }
 
@@ -258,7 +258,7 @@ namespace ZalveRo
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
                 if (!ADOtDiagramItem.ABAAABBB183 &
-                    (!ADOtDiagramItem.BABAABAA1626 | ((ADOtDiagramItem.BABAABAA1626) & ADOtDiagramItem.ABBABABA1684)))
+                    (!ADOtDiagramItem.IsLine | ((ADOtDiagramItem.IsLine) & ADOtDiagramItem.ABBABABA1684)))
                 {
 
                     // Each item contributes the larger of its right edge (X plus width) and its

@@ -142,7 +142,7 @@ namespace ZalveRo
 			BAABABAA362.ConnectionString = BABBABAA330;
 			InitializeComponent();
 			secondaryRecord.BAAABAAA5494 = ComponentKind.BBABAABB3115;
-			// Marks this control as the one that table instructions are meant for. BABAABBA344
+			// Marks this control as the one that table instructions are meant for. SendTable
 			// asserts on this value.
 			secondaryRecord.BAAABAAA5494 = InstructionTarget;
 			ImageUpdateAdapter = new System.Data.SqlClient.SqlDataAdapter();
@@ -172,7 +172,7 @@ namespace ZalveRo
 		/// slot: the stereotype view, the table fields, or the stereotype defaults. Instruction
 		/// kinds not listed here are ignored.
 		/// </summary>
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void SendTable(ControlRecord inSendTableInstruction)
 		{
 			// Timing is logged before the assert, so a wrongly routed instruction still shows up
 			// in the log.
@@ -184,10 +184,10 @@ namespace ZalveRo
 				currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 				break;
 			case FillTableType.ABBABBBB4239:
-				currentRecord.AABBAAAB5581 = inSendTableInstruction.AABBAAAB5581;
+				currentRecord.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
 				break;
 			case FillTableType.AABBBBAA4290:
-				currentRecord.ABBBABAB5513 = inSendTableInstruction.ABBBABAB5513;
+				currentRecord.theStereotypeDefaultsTable = inSendTableInstruction.theStereotypeDefaultsTable;
 				break;
 			}
 		}
@@ -234,14 +234,14 @@ namespace ZalveRo
 		{
 			int stereotypeID = 0;
 			// The defaults table is requested through OnFillTable only when it is missing. A
-			// listener must fill it synchronously by calling BABAABBA344, because the assert below
+			// listener must fill it synchronously by calling SendTable, because the assert below
 			// reads it straight away.
-			if (currentRecord.ABBBABAB5513 == null)
+			if (currentRecord.theStereotypeDefaultsTable == null)
 			{
 				OnFillTable(this, InstructionTarget, FillTableType.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
 			}
-			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in currentRecord.ABBBABAB5513)
+			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in currentRecord.theStereotypeDefaultsTable)
 			{
 				// The item type is compared as its ushort value, which is how it is stored in the
 				// row.
@@ -392,8 +392,8 @@ namespace ZalveRo
 		{
 			if (ImageAdapter == null) ImageAdapter = BABAABBB2647("tImage");
 			int returnValue = 0;
-			currentRecord.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
-			currentRecord.theImageRow = currentRecord.ABAABBAA5554.NewtImageRow();
+			currentRecord.theImageTable = new tImageDataSet.tImageDataTable();
+			currentRecord.theImageRow = currentRecord.theImageTable.NewtImageRow();
 			currentRecord.theImageRow.AABBBBBA192 = inFileName;
 			// Here returnValue is still 0, so the image row is first stored with ItemID 0 until
 			// the update below.
@@ -402,8 +402,8 @@ namespace ZalveRo
 			currentRecord.theImageRow.ABBABAAB149 = 0;
 			currentRecord.theImageRow.ABBABAAA150 = 0;
 
-			currentRecord.ABAABBAA5554.AddtImageRow(currentRecord.theImageRow);
-			ImageAdapter.Update(currentRecord.ABAABBAA5554);
+			currentRecord.theImageTable.AddtImageRow(currentRecord.theImageRow);
+			ImageAdapter.Update(currentRecord.theImageTable);
 
 			// The ImageID is read back from the row after Update, so the adapter's insert must
 			// refresh the key into the row.
@@ -817,14 +817,14 @@ namespace ZalveRo
 
 			// The table fields table is created if missing and filled only when it is empty. A
 			// listener must fill it during OnFillTable for the assert to hold.
-			if (currentRecord.AABBAAAB5581 == null)
+			if (currentRecord.theTableFieldsTable == null)
 			{
-				currentRecord.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable();
+				currentRecord.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable();
 			}
-			if (currentRecord.AABBAAAB5581.Count == 0)
+			if (currentRecord.theTableFieldsTable.Count == 0)
 			{
 				OnFillTable(this, InstructionTarget, FillTableType.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
 			}			
 			// inForceRefresh is true so listeners reload images once the link is written.
 			return CreateImage(ShapeKind.Image, DiagramThumbnailsFolderItemID, inItemID.ToString().Trim() + " Thumbnail", "DiagramThumbnails\\" + inItemID.ToString().Trim() + "tn.jpg", "", true, true);
@@ -1638,15 +1638,15 @@ namespace ZalveRo
 		{
 			// Both lookups are loaded only when null. An empty but non-null table is not reloaded
 			// here.
-			if (currentRecord.ABBBABAB5513 == null)
+			if (currentRecord.theStereotypeDefaultsTable == null)
 			{
 				OnFillTable(this, InstructionTarget, FillTableType.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.ABBBABAB5513.Count > 0, "ABBBABAB5513 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
 			}
-			if (currentRecord.AABBAAAB5581 == null)
+			if (currentRecord.theTableFieldsTable == null)
 			{
 				OnFillTable(this, InstructionTarget, FillTableType.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.AABBAAAB5581.Count > 0, "AABBAAAB5581 is empty", "This should never happen");
+				System.Diagnostics.Trace.Assert(currentRecord.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
 			}
 			// Names are cut to 100 characters and documentation to 3000. For example, a
 			// 120-character name keeps its first 100 characters.

@@ -129,11 +129,11 @@ namespace ZalveRo
 		/// Instructions for the page generator are passed through. Any other instruction stores its
 		/// table in the shared data, chosen by table kind.
 		/// </summary>
-		public void BABAABBA344(ControlRecord inSendTableInstruction)
+		public void SendTable(ControlRecord inSendTableInstruction)
 		{
 			if(inSendTableInstruction.BAAABAAA5494==ComponentKind.BAAABABB371)
 			{
-				theHTMLPageGenerator.BABAABBA344(inSendTableInstruction);
+				theHTMLPageGenerator.SendTable(inSendTableInstruction);
 			}
 			else
 			{

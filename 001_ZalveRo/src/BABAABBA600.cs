@@ -1032,9 +1032,9 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                             e);
         }
 
-        new public void BABAABBA344(ControlRecord inSendTableInstruction)
+        new public void SendTable(ControlRecord inSendTableInstruction)
         {
-            theDiagrammer.BABAABBA344(inSendTableInstruction);
+            theDiagrammer.SendTable(inSendTableInstruction);
         }
 
         public void ABAABABB691(System.Drawing.Graphics inGraphics,

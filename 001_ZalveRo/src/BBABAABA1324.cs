@@ -133,7 +133,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable20.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (NameOrderConsistency), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (NameOrderConsistency), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable20.AddtForFieldComboBoxRow (row) ;
 						}
@@ -148,7 +148,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable21.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (FootnoteFormat), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (FootnoteFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable21.AddtForFieldComboBoxRow (row) ;
 						}
@@ -163,7 +163,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable22.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ConnectorLineStyle), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (ConnectorLineStyle), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable22.AddtForFieldComboBoxRow (row) ;
 						}
@@ -178,7 +178,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable23.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (FillStyle), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (FillStyle), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable23.AddtForFieldComboBoxRow (row) ;
 						}
@@ -213,7 +213,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable26.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (NotePlacement), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (NotePlacement), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							
 							tableSet.theLookupTable26.AddtForFieldComboBoxRow (row) ;
@@ -230,7 +230,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable27.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CaptionPlacement), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (CaptionPlacement), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable27.AddtForFieldComboBoxRow (row) ;
 						}
@@ -245,7 +245,7 @@ namespace ZalveRo
 						{
 							itemCount++;
 							row = tableSet.theLookupTable28.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (LineCount), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (LineCount), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable28.AddtForFieldComboBoxRow (row) ;
 						}
@@ -285,7 +285,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AABAABBA5592.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABAAB1333), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (BBAABAAB1333), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAABBA5592.AddtForFieldComboBoxRow (row) ;
 						}
@@ -300,7 +300,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.theLookupTable31.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CharacterEncoding), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (CharacterEncoding), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.theLookupTable31.AddtForFieldComboBoxRow (row) ;
 						}
@@ -334,7 +334,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AABAABAA5594.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AuthorListing), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (AuthorListing), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAABAA5594.AddtForFieldComboBoxRow (row) ;
 						}
@@ -349,7 +349,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AABAAABB5595.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AuthorNameOrder), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (AuthorNameOrder), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAABB5595.AddtForFieldComboBoxRow (row) ;
 						}
@@ -364,7 +364,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AABAAABA5596.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CaseFormat), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (CaseFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAABA5596.AddtForFieldComboBoxRow (row) ;
 						}
@@ -379,7 +379,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AABAAAAB5597.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (InitialsFormat), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (InitialsFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAAAB5597.AddtForFieldComboBoxRow (row) ;
 						}
@@ -394,7 +394,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AABAAAAA5598.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (TitleCapitalisation), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (TitleCapitalisation), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AABAAAAA5598.AddtForFieldComboBoxRow (row) ;
 						}
@@ -408,7 +408,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBBB5599.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (RepeatedAuthorHandling), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (RepeatedAuthorHandling), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBBB5599.AddtForFieldComboBoxRow (row) ;
 						}
@@ -423,7 +423,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBBA5600.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (JournalTitleFormat), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (JournalTitleFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBBA5600.AddtForFieldComboBoxRow (row) ;
 						}
@@ -438,7 +438,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBAB5601.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (YearLetterFormat), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (YearLetterFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBAB5601.AddtForFieldComboBoxRow (row) ;
 						}
@@ -453,7 +453,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABBBAA5602.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (CitationSortOrder), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (CitationSortOrder), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBBAA5602.AddtForFieldComboBoxRow (row) ;
 						}
@@ -470,7 +470,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAABBABB5603.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (SortDirection), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (SortDirection), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAABBABB5603.AddtForFieldComboBoxRow (row) ;
 							}
@@ -486,7 +486,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABBAAB5605.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (IndentedParagraphs), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (IndentedParagraphs), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBAAB5605.AddtForFieldComboBoxRow (row) ;
 						}
@@ -501,7 +501,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABBABA5604.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ReferenceOrder), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (ReferenceOrder), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABBABA5604.AddtForFieldComboBoxRow (row) ;
 						}
@@ -519,7 +519,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAABBAAA5606.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (RuleListing), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (RuleListing), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAABBAAA5606.AddtForFieldComboBoxRow (row) ;
 							}
@@ -534,7 +534,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABABBB5607.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (JournalNameFormat), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (JournalNameFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABABBB5607.AddtForFieldComboBoxRow (row) ;
 						}
@@ -548,7 +548,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABABBA5608.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (PageNumberFormat), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (PageNumberFormat), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABABBA5608.AddtForFieldComboBoxRow (row) ;
 						}
@@ -562,7 +562,7 @@ namespace ZalveRo
 						{
 							itemCount++ ;
 							row = tableSet.AAABABAB5609.NewtForFieldComboBoxRow () ;
-							row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AnonymousAuthorHandling), name)) ;
+							row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (AnonymousAuthorHandling), name)) ;
 							row.BABAAABA92 = name.Replace ("_", " ") ;
 							tableSet.AAABABAB5609.AddtForFieldComboBoxRow (row) ;
 						}
@@ -620,7 +620,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAABAAAA5614.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (AABBBBBB6079), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (AABBBBBB6079), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAABAAAA5614.AddtForFieldComboBoxRow (row) ;
 							}
@@ -637,7 +637,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAAABBBB5615.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (ComparisonOperator), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (ComparisonOperator), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABBBB5615.AddtForFieldComboBoxRow (row) ;
 							}
@@ -654,7 +654,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAAABBBA5616.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (MatchPosition), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (MatchPosition), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABBBA5616.AddtForFieldComboBoxRow (row) ;
 							}
@@ -671,7 +671,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAAABBAB5617.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BAAAABAB3705), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (BAAAABAB3705), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABBAB5617.AddtForFieldComboBoxRow (row) ;
 							}
@@ -688,7 +688,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAAABBAA5618.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (BBABABBB4647), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (BBABABBB4647), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABBAA5618.AddtForFieldComboBoxRow (row) ;
 							}
@@ -705,7 +705,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAAABABB5619.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (SubfieldCompletion), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (SubfieldCompletion), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABABB5619.AddtForFieldComboBoxRow (row) ;
 							}
@@ -732,7 +732,7 @@ namespace ZalveRo
 							{
 								itemCount++ ;
 								row = tableSet.AAAABAAB5621.NewtForFieldComboBoxRow () ;
-								row.BABBAABA2892 = Convert.ToInt32 (System.Enum.Parse (typeof (DiagramLayout), name)) ;
+								row.ObjectTypeID = Convert.ToInt32 (System.Enum.Parse (typeof (DiagramLayout), name)) ;
 								row.BABAAABA92 = name.Replace ("_", " ") ;
 								tableSet.AAAABAAB5621.AddtForFieldComboBoxRow (row) ;
 							}
@@ -740,14 +740,14 @@ namespace ZalveRo
 						}
 					break;
 					case FillTableType.AABBBBAA4290	:
-						tableSet.ABBBABAB5513 = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
+						tableSet.theStereotypeDefaultsTable = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotypeDefaults WHERE " + inWhereClause;
 						
-						fillResult = dataAdapter.Fill (tableSet.ABBBABAB5513) ;
+						fillResult = dataAdapter.Fill (tableSet.theStereotypeDefaultsTable) ;
 					break;
 					
 					case FillTableType.Browser	:
@@ -1182,9 +1182,9 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.ABBAAAAA5534) ;
 					break ;
 					case FillTableType.ABBBBBAB4225	:
-						tableSet.ABAABBAA5554 = new tImageDataSet.tImageDataTable();
+						tableSet.theImageTable = new tImageDataSet.tImageDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImage WHERE " + inWhereClause ;
-						fillResult = dataAdapter.Fill (tableSet.ABAABBAA5554) ;
+						fillResult = dataAdapter.Fill (tableSet.theImageTable) ;
 					break ;
 					case FillTableType.ABBBBBAA4226	:
 						tableSet.ABAABABB5555 = new LookupDataSet.tForFieldComboBoxDataTable () ;
@@ -1300,14 +1300,14 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.AABBBAAA5574) ;
 					break ;
 					case FillTableType.ABBABBBB4239	:
-						tableSet.AABBAAAB5581 = new vTableFieldsDataSet.vTableFieldsDataTable () ;
+						tableSet.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable () ;
 						
 						if (inWhereClause == "")
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields";
 						else
 							dataAdapter.SelectCommand.CommandText = "SELECT * FROM vTableFields WHERE " + inWhereClause;
 						
-						fillResult = dataAdapter.Fill (tableSet.AABBAAAB5581) ;
+						fillResult = dataAdapter.Fill (tableSet.theTableFieldsTable) ;
 					break ;
 				}
 

@@ -893,7 +893,7 @@ namespace ZalveRo {
 
         /// <summary>
         /// Fills the item lists of all choice fields, one lookup table per step. Each OnFillTable
-        /// call is expected to come back through BABAABBA344, which stores the table in
+        /// call is expected to come back through SendTable, which stores the table in
         /// currentRecord. The fields of that step then read the stored table. Swapping a fill call
         /// with the field calls that follow it would load those fields from the previous table, or
         /// from nothing.
@@ -980,7 +980,7 @@ namespace ZalveRo {
             FilterClause = ("ItemID = " 
                         + (CurrentItemID.ToString() + ""));
             // Asks for the style table filtered to this id. The answer arrives through
-            // BABAABBA344, which stores it in currentRecord.AABBABBA5576 before the loop below reads
+            // SendTable, which stores it in currentRecord.AABBABBA5576 before the loop below reads
             // it.
             OnFillTable(this, theFieldSetType, FillTableType.ABBABABA4244, FilterClause, CurrentItemID, new System.EventArgs());
 

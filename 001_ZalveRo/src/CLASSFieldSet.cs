@@ -186,7 +186,7 @@ namespace ZalveRo
 			FilledAndLoadedOnce = true;
 
 			// Each OnFillTable call has to come before the matching combo load, because
-			// BABAABBA344 stores the table that the next line reads.
+			// SendTable stores the table that the next line reads.
 			OnFillTable(this, theFieldSetType, FillTableType.BAABBBAA4194, "", 0, new System.EventArgs());
 			Field_ClassTypeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABABB5523);
 

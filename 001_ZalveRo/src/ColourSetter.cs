@@ -391,7 +391,7 @@ namespace ZalveRo
 					{
 						// This assignment is taken only when FillImageTable asked for it. Image
 						// tables that arrive at any other time are discarded.
-						currentRecord.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
+						currentRecord.theImageTable = inSendTableInstruction.theImageTable;
 						theFillingImageTable = false;
 					}
 					break;
@@ -422,11 +422,11 @@ namespace ZalveRo
 			// The flag must be set before OnFillTable, because ReceiveTable stores an Image table
 			// only while it is true and then clears it.
 			theFillingImageTable = true;
-			// The count check below reads ABAABBAA5554 straight after this call. It therefore
+			// The count check below reads theImageTable straight after this call. It therefore
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
 			OnFillTable(this, theCaller, FillTableType.ABBBBBAB4225, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
-			if (currentRecord.ABAABBAA5554.Count == 0)
+			if (currentRecord.theImageTable.Count == 0)
 			{
 				theImageFileName = "";
 			}
@@ -434,8 +434,8 @@ namespace ZalveRo
 			{
 				// Exactly one image row is expected per ItemID. If there are more, the loop below
 				// keeps the FileName of the last row.
-				System.Diagnostics.Trace.Assert((currentRecord.ABAABBAA5554.Count == 1), "ImageTable should have a single record at this stage", "");
-				foreach (tImageDataSet.tImageRow lDICR in currentRecord.ABAABBAA5554)
+				System.Diagnostics.Trace.Assert((currentRecord.theImageTable.Count == 1), "ImageTable should have a single record at this stage", "");
+				foreach (tImageDataSet.tImageRow lDICR in currentRecord.theImageTable)
 				{
 					// result should be just a single image in the rule - loop as no other way of getting single row
 					theImageFileName = lDICR.AABBBBBA192;

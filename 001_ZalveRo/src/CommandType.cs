@@ -852,7 +852,7 @@ namespace ZalveRo
         BBAAABBB4919 = 34284,
         BBAABAAA4918 = 34285,
         BBAABAAB4917 = 34286,
-        BBAABABA2356 = 34287,
+        DeselectAll = 34287,
         BBAABABA4916 = 34288,
         BBAABABB2355 = 34289,
         BBAABABB4915 = 34290,

@@ -175,16 +175,16 @@ namespace ZalveRo
                     {
                         foreach (LookupDataSet.tForFieldComboBoxRow theRow in currentRecord.theItemTypeLookup)
                         {
-                            if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.BABBAABA2892) ||
-                                (ushort)theRow.BABBAABA2892 == 17 ||
-                                (ushort)theRow.BABBAABA2892 == 15 ||
-                                (ushort)theRow.BABBAABA2892 == 61 ||
-                                (ushort)theRow.BABBAABA2892 == 70 ||
-                                (ushort)theRow.BABBAABA2892 == 71 ||
-                                (ushort)theRow.BABBAABA2892 == 86 ||
-                                (ushort)theRow.BABBAABA2892 == 72 ||
-                                (ushort)theRow.BABBAABA2892 == 0 ||
-                                (ushort)theRow.BABBAABA2892 == 85)
+                            if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.ObjectTypeID) ||
+                                (ushort)theRow.ObjectTypeID == 17 ||
+                                (ushort)theRow.ObjectTypeID == 15 ||
+                                (ushort)theRow.ObjectTypeID == 61 ||
+                                (ushort)theRow.ObjectTypeID == 70 ||
+                                (ushort)theRow.ObjectTypeID == 71 ||
+                                (ushort)theRow.ObjectTypeID == 86 ||
+                                (ushort)theRow.ObjectTypeID == 72 ||
+                                (ushort)theRow.ObjectTypeID == 0 ||
+                                (ushort)theRow.ObjectTypeID == 85)
                             {
                                 theRow.Delete();
                             }

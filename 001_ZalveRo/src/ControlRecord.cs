@@ -58,7 +58,7 @@ namespace ZalveRo
 		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable AAAABABB4083;
 		public tItemListDataSet.vItemListDataTable ABBBABBB5511;
 		public vStereotypeDataSet.vStereotypeDataTable ABBBABBA5512;
-		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable ABBBABAB5513;
+		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable theStereotypeDefaultsTable;
 		public ListerDataSet.tItemForListerDataTable ABBBABAA5514;
 		public ListerDataSet.tItemForListerDataTable theListerTable2;
 		public ListerDataSet.tItemForListerDataTable theListerTable3;
@@ -100,7 +100,7 @@ namespace ZalveRo
 		public tObjectFlowDataSet.tObjectFlowDataTable theObjectFlowTable;
 		public tRoleDataSet.tRoleDataTable theRoleTable;
 		public tStereotypeDataSet.tStereotypeDataTable theStereotypeTable;
-		public tImageDataSet.tImageDataTable ABAABBAA5554;
+		public tImageDataSet.tImageDataTable theImageTable;
 		public LookupDataSet.tForFieldComboBoxDataTable ABAABABB5555;
 		public LookupDataSet.tForFieldComboBoxDataTable ABAABABA5556;
 		public AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable ABAABAAB5557;
@@ -134,7 +134,7 @@ namespace ZalveRo
 		public tFootnoteStyleDataSet.tFootnoteStyleDataTable AABBABAA5578;
 		public tCitationStyleDataSet.tCitationStyleDataTable AABBAABB5579;
 		public tOutputStyleSetDataSet.tOutputStyleSetDataTable AABBAABA5580;
-		public vTableFieldsDataSet.vTableFieldsDataTable AABBAAAB5581;
+		public vTableFieldsDataSet.vTableFieldsDataTable theTableFieldsTable;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable20;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable21;
 		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable22;

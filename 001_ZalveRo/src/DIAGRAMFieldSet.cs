@@ -203,7 +203,7 @@ namespace ZalveRo
         public void FillAndLoad()
         {
             this.FilledAndLoadedOnce = true ;
-            // The fill request is expected to come back through BABAABBA344 before the next line
+            // The fill request is expected to come back through SendTable before the next line
             // reads the header table.
             this.OnFillTable(this,tableType,ZalveRo.FillTableType.BAABAAAB4205,"",0,new EventArgs());
             this.Field_HeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABABBBBB5535) ;

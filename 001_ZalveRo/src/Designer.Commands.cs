@@ -222,8 +222,8 @@ namespace ZalveRo
                BABBBABA2372();
                ABAAAABB699();
                break;
-            case CommandType.BBAABABA2356:
-               BBAABABA2356();
+            case CommandType.DeselectAll:
+               DeselectAll();
                break;
             case CommandType.AABAABAB4825:
                // This only hides the context menu; it does not change the selection.

@@ -21,11 +21,11 @@ namespace ZalveRo
         {
             // Keep the previous vertical offset before it is overwritten, so the old and new
             // offsets are both available to later drawing.
-            previousSelectedId = AABBBAAA2246;
+            previousSelectedId = LogicalYOffset;
 
             // The offset is the scroll value times 30 times the zoom value zoom, truncated
             // to int. For example, a value of 4 at zoom 1.5 gives 4 * 30 * 1.5 = 180.
-            AABBBAAA2246 = (int)((float)((ScrollBar)VerticalScrollBar).Value * 30 * zoom);
+            LogicalYOffset = (int)((float)((ScrollBar)VerticalScrollBar).Value * 30 * zoom);
 
             // Listeners get the raw scroll bar value, not the scaled pixel offset.
             OnIndicateAction(this, CommandType.MoveDocumentVertically, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)VerticalScrollBar).Value, "", new System.EventArgs());
@@ -43,10 +43,10 @@ namespace ZalveRo
         {
             // Keep the previous horizontal offset before it is overwritten, in the same way as the
             // vertical handler.
-            keyPressCount = AABBABBB2247;
+            keyPressCount = LogicalXOffset;
 
             // For example, a value of 10 at zoom 0.5 gives 10 * 30 * 0.5 = 150 pixels.
-            AABBABBB2247 = (int)((float)((ScrollBar)HorizontalScrollBar).Value * 30 * zoom);
+            LogicalXOffset = (int)((float)((ScrollBar)HorizontalScrollBar).Value * 30 * zoom);
 
             OnIndicateAction(this, CommandType.MoveDocumentHorizontally, ABABBABB2211, 0, ABABBBAB2209, 0, 0, ((ScrollBar)HorizontalScrollBar).Value, "", new System.EventArgs());
 

@@ -28,7 +28,7 @@ namespace ZalveRo
 		///</summary>
 		public void ABAAABAA698()
 		{
-			BBAABABA2356();
+			DeselectAll();
 			AAAAABAA2298(true);
 		}
 
@@ -106,7 +106,7 @@ namespace ZalveRo
 			// to come first.
 			if (ForceEdit && !AABAAABA220.BBBBAABB267(inDiagramItemTypeID))
 			{
-				BBAABABA2356();
+				DeselectAll();
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow TheHelperRow = FindHelperRow(inItemID);
 				TheHelperRow.IsSelected = 1;
 				NumberSelected++;
@@ -189,7 +189,7 @@ namespace ZalveRo
 			// Any edit still in progress is finished before the new row is filled in.
 			if (NumberSelected > 0)
 			{
-				BBAABABA2356();
+				DeselectAll();
 			}
 			TheRow.BBBABAAB21 = inItemIDofDiagram;
 			TheRow.BBBABAAA22 = inItemID;
@@ -204,7 +204,7 @@ namespace ZalveRo
 			// a zero in either falls through to the link being drawn with the mouse.
 			if ((inFromItemID != 0) && (inToItemID != 0))
 			{
-				TheRow.BABAABAA1626 = true;
+				TheRow.IsLine = true;
 				TheRow.FromDiagramItemID = inFromDiagramItemID;
 				TheRow.ToDiagramItemID = inToDiagramItemID;
 				BBBBABBA1800++;
@@ -212,7 +212,7 @@ namespace ZalveRo
 			else if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
 				// A link is being drawn between two diagram items: place it where the mouse was
-				TheRow.BABAABAA1626 = true;
+				TheRow.IsLine = true;
 				TheRow.FromDiagramItemID = ABABAABA2220;
 				TheRow.ToDiagramItemID = ABABAAAA2222;
 				BBBBABBA1800++;
@@ -225,7 +225,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				TheRow.BABAABAA1626 = false;
+				TheRow.IsLine = false;
 				TheRow.FromDiagramItemID = 0;
 				TheRow.ToDiagramItemID = 0;
 			}
@@ -371,20 +371,20 @@ namespace ZalveRo
 			// test must stay the same as the one that set X and Y above.
 			if ((ABBAABBB2199 == SelectionTypes.BABABAAB1365) && (ABABAABB2219 != 0) && (ABABAAAB2221 != 0))
 			{
-				TheRow.ABAABBAB1713 = TheRow.X;
-				TheRow.ABAABBAA1714 = TheRow.Y;
+				TheRow.FromX = TheRow.X;
+				TheRow.FromY = TheRow.Y;
 				TheRow.ABAABABB1715 = 0;
-				TheRow.ABAABABA1716 = BABABABB2131;
-				TheRow.ABAABAAB1717 = TheRow.Y;
+				TheRow.ToX = BABABABB2131;
+				TheRow.ToY = TheRow.Y;
 				TheRow.ABAABAAA1718 = 0;
 			}
 			else
 			{
-				TheRow.ABAABBAB1713 = 0;
-				TheRow.ABAABBAA1714 = 0;
+				TheRow.FromX = 0;
+				TheRow.FromY = 0;
 				TheRow.ABAABABB1715 = 0;
-				TheRow.ABAABABA1716 = 0;
-				TheRow.ABAABAAB1717 = 0;
+				TheRow.ToX = 0;
+				TheRow.ToY = 0;
 				TheRow.ABAABAAA1718 = 0;
 			}
 
@@ -510,8 +510,8 @@ namespace ZalveRo
 			currentRecord.AAAABBAA4082 = secondaryRecord.AAAABBAA4082;
 
 			ABABBAAA2214++;
-			BBBBABAB1801++;
-			Trace.Assert(BBBBABAB1801 != 0, "NumberOfItems is zero or negative", "Meaning: NumberOfItems is being incorrectly decreased.");
+			NumberOfDiagramItems++;
+			Trace.Assert(NumberOfDiagramItems != 0, "NumberOfItems is zero or negative", "Meaning: NumberOfItems is being incorrectly decreased.");
 			Trace.Assert(ABABBAAA2214 != 0, "NumberOfAdded is zero or negative", "Meaning: NumberOfAdded is being incorrectly decreased.");
 
 			// Any link in progress ends with each add, so the next click starts a new selection.
@@ -688,7 +688,7 @@ namespace ZalveRo
 			BABAAABB603 = 100;
 			BBBBABAA1802 = 0;
 			ABABBAAA2214 = 0;
-			BBBBABAB1801 = 0;
+			NumberOfDiagramItems = 0;
 			BBBBABBA1800 = 0;
 		}
 
@@ -865,7 +865,7 @@ namespace ZalveRo
 			if (inItemID != ABBBBABB2179)
 			{
 				BAABBAAB357 = ABBBBABB2179;
-				BAABABBB359 = ABBBBABB2179;
+				LastItemID = ABBBBABB2179;
 				ABBBBABB2179 = inItemID;
 			}
 			Trace.Assert(ABBBBABB2179 > 0, "ItemIDofCurrentDiagram is zero or negative", "The ItemIDofCurrentDiagram has not been set correctly.");
@@ -918,7 +918,7 @@ namespace ZalveRo
 				, currentRecord.AAAABBAA4082.Rows.Count.ToString() + " != " + currentRecord.AAAABABB4083.Rows.Count.ToString()
 				, "This should not happen");
 			BABBBBAA2370();
-			if (BBBBABAB1801 > 0)
+			if (NumberOfDiagramItems > 0)
 			{
 				BABBBBAB2369();
 			}

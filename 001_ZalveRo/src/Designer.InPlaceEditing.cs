@@ -64,8 +64,8 @@ namespace ZalveRo
 						// Item coordinates are in diagram units; multiplying by the zoom factor
 						// and subtracting the scroll offsets turns them into control coordinates.
 						// Example: X 200, zoom 1.5, offset 100 gives Left 200.
-						this.theComboBox.Left = (int)(this.theComboBox.Left * zoom - AABBABBB2247);
-						this.theComboBox.Top = (int)(this.theComboBox.Top * zoom - AABBBAAA2246);
+						this.theComboBox.Left = (int)(this.theComboBox.Left * zoom - LogicalXOffset);
+						this.theComboBox.Top = (int)(this.theComboBox.Top * zoom - LogicalYOffset);
 						this.theComboBox.BackColor = System.Drawing.Color.FromArgb(DiagramItemsRow.BAAABABA1652, DiagramItemsRow.BAAABAAB1653, DiagramItemsRow.BAAABAAA1654, DiagramItemsRow.BAAAABBB1655);
 						this.theComboBox.ForeColor = System.Drawing.Color.FromArgb(DiagramItemsRow.ABBBBBAB1665, DiagramItemsRow.ABBBBBAA1666, DiagramItemsRow.ABBBBABB1667, DiagramItemsRow.ABBBBABA1668);
 
@@ -157,16 +157,16 @@ namespace ZalveRo
 
 				if (!(HelperRow.BBBAAABB27 == ""))
 				{
-					int Left = (int)((theRow.X + ABAAABAA2234) * zoom - AABBABBB2247); // allow some spacing on the left side of the box
-					int Right = (int)((theRow.X + theRow.DiagramItemWidth - ABAAABAA2234) * zoom - AABBABBB2247); // allow some spacing on the right side of the box
+					int Left = (int)((theRow.X + ABAAABAA2234) * zoom - LogicalXOffset); // allow some spacing on the left side of the box
+					int Right = (int)((theRow.X + theRow.DiagramItemWidth - ABAAABAA2234) * zoom - LogicalXOffset); // allow some spacing on the right side of the box
 
-					int MiddleY = (int)((theRow.Y + theRow.ABABBAAA1702 / 2) * zoom - AABBBAAA2246);
-					int BottomY = (int)((theRow.Y + (int)(theRow.ABABBAAA1702 * 1.5)) * zoom - AABBBAAA2246);
+					int MiddleY = (int)((theRow.Y + theRow.ABABBAAA1702 / 2) * zoom - LogicalYOffset);
+					int BottomY = (int)((theRow.Y + (int)(theRow.ABABBAAA1702 * 1.5)) * zoom - LogicalYOffset);
 
 					if (MouseX >= Left & MouseX <= Right & MouseY >= MiddleY & MouseY <= BottomY)
 					{
 						// Excluded when the first flag is set and the second is not.
-						if (!(theRow.BABAABAA1626 & !theRow.ABBABABA1684))
+						if (!(theRow.IsLine & !theRow.ABBABABA1684))
 						{
 							functionReturnValue = true;
 						}
@@ -257,8 +257,8 @@ namespace ZalveRo
 			{
 				// Inverse of the diagram-to-screen mapping: add the scroll offset, then divide by
 				// the zoom. Example: mouse X 150, offset 50, zoom 2 gives diagram X 50.
-				DiffX = (int)((MouseX + AABBABBB2247) / zoom);
-				DiffY = (int)((MouseY + AABBBAAA2246) / zoom);
+				DiffX = (int)((MouseX + LogicalXOffset) / zoom);
+				DiffY = (int)((MouseY + LogicalYOffset) / zoom);
 			}
 
 			AddDiagramElement1(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ShapeKind)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
@@ -370,8 +370,8 @@ namespace ZalveRo
 							this.theEditBox.Width = DiagramItemsRow.DiagramItemWidth - ABAAABAA2234 * 2;
 						}
 
-						this.theEditBox.Left = (int)(this.theEditBox.Left * zoom - AABBABBB2247);
-						this.theEditBox.Top = (int)(this.theEditBox.Top * zoom - AABBBAAA2246);
+						this.theEditBox.Left = (int)(this.theEditBox.Left * zoom - LogicalXOffset);
+						this.theEditBox.Top = (int)(this.theEditBox.Top * zoom - LogicalYOffset);
 
 						// Alpha is forced to 255 here; a black background gets white text so the
 						// name stays readable.

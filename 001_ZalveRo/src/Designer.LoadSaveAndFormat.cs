@@ -91,7 +91,7 @@ namespace ZalveRo
                 OnDiagramHasItems(this, currentRecord.AAAABBAA4082.Rows.Count, false, new EventArgs());
 
                 ABABBAAA2214 = 0;
-                BBAABABA2356();
+                DeselectAll();
 
                 DrawOn(base.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Nothing, false, false,
                          zoom);
@@ -207,7 +207,7 @@ namespace ZalveRo
 
                 if (NumberSelected > 0)
                 {
-                    BBAABABA2356();
+                    DeselectAll();
                     HitTestToolTip();
                 }
 
@@ -301,7 +301,7 @@ namespace ZalveRo
                 }
             }
 
-            BBAABABA2356();
+            DeselectAll();
 
             //vital. Refreshing the browser View.
             BBBAAABB2331(true);
@@ -335,17 +335,17 @@ namespace ZalveRo
         /// </summary>
         public void MoveToLastMenuItem_Click()
         {
-            if (BAABABBB359 == 0)
+            if (LastItemID == 0)
                 return;
 
-            if (BAABABBB359 != ABBBBABB2179)
+            if (LastItemID != ABBBBABB2179)
             {
-                int theLastItemID = BAABABBB359;
+                int theLastItemID = LastItemID;
 
                 theStatusBarPanelToUse.Text = _LoadingPreviousDiagramString;
 
                 // check to see that it is not clearing the ItemIDofCurrentDiagram
-                Trace.Assert((BAABABBB359 != 0), "The BAABABBB359 is invalid at:" + BAABABBB359.ToString().Trim(), "Somewhere something is calling this without knowing of the BAABABBB359.");
+                Trace.Assert((LastItemID != 0), "The LastItemID is invalid at:" + LastItemID.ToString().Trim(), "Somewhere something is calling this without knowing of the LastItemID.");
                 OnSelectInBrowser(this, theLastItemID, "", new EventArgs());
                 LoadTDiagram(theLastItemID, false, true, _PreviousString); // load the old one
             }
@@ -1065,7 +1065,7 @@ namespace ZalveRo
             this.HitTestToolTip();
         }
         
-        private bool BBAABABA2356()
+        private bool DeselectAll()
         {
             // deselect all
             bool selectedSomething = false;

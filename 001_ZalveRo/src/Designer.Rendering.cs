@@ -72,7 +72,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 
 	// A full export or copy first acts on the current selection so that nothing is drawn as
 	// selected.
-	if (!SelectedOnly & (SaveToClipboard || SaveToFile) & NumberSelected > 0) BBAABABA2356();
+	if (!SelectedOnly & (SaveToClipboard || SaveToFile) & NumberSelected > 0) DeselectAll();
 	Trace.Assert(NumberSelected >= 0, "NumberSelected is less than zero", "This should never happen"); 
 	if (NumberSelected > 0 && isSelecting) BABBBABA2372();
 
@@ -99,7 +99,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		{
 			// Only rows shown on the design and not references are laid out. The item currently
 			// being drawn as a selection box is skipped.
-			if (itrRow.BABAABAA1626 && !(itrRow.ABAAABBB183) 
+			if (itrRow.IsLine && !(itrRow.ABAAABBB183) 
 				&& !(ABBAABBB2199 == SelectionTypes.BABABAAA1366 && itrRow.DiagramItemID == ABAABAAB2229))
 			{
 				FoundRow = FindHelperRow(itrRow.BBBABAAA22);
@@ -203,16 +203,16 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		ABABABAA2218,
 		BAAAABAB2169, // Vperition list Drag Row Number
 		BAAAABBA2168,
-		AABBABBB2247,
-		AABBBAAA2246, // Cutaway variables for same layout (sometimes they needed as METAFILE conversion offsets)
+		LogicalXOffset,
+		LogicalYOffset, // Cutaway variables for same layout (sometimes they needed as METAFILE conversion offsets)
 		AABBBBBA2240, // AABBBBBA2240
 		AABBBBAB2241);
  
 	if (ScreenDisplay) 
 	{
 		// Figure out offset for module->item zooming...
-		ABBBAAAB2189 = -AABBABBB2247;
-		ABBBAAAA2190 = -AABBBAAA2246;
+		ABBBAAAB2189 = -LogicalXOffset;
+		ABBBAAAA2190 = -LogicalYOffset;
 		if (BABAAAAB2141) // RunPatternLoad - This, and the folowing only run
 		{ // when the designer is loaded.
 			BABAAAAB2141 = false;
@@ -263,7 +263,7 @@ private void BBAAABAB2361() // draw a box around item selected...
 			&& !(itrRow.BBBABAAA22 == ABAABABA2228)) // Skip Connections
 		{
 			if ((ABBAABBA2200 == ShapeKind.AABBAABB3787) & AAAABAAA2294(itrRow) |
-				(ABBAABBA2200 != ShapeKind.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, AABBABBB2247, AABBBAAA2246)) 
+				(ABBAABBA2200 != ShapeKind.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, LogicalXOffset, LogicalYOffset)) 
 			{
 				ABAAABBB2231 = itrRow.BBBABAAA22;
 				ABAAABBA2232 = itrRow.DiagramItemID;
@@ -290,7 +290,7 @@ if (ABAABBBA2224 != 0)
 			& !(itrRow.BBBABAAA22 == ABAABBBA2224) // Skip me
 			& ABAABBAB2225 == 0) 
 		{ // Second item's not selected...
-			if (AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, AABBABBB2247, AABBBAAA2246)) 
+			if (AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, LogicalXOffset, LogicalYOffset)) 
 			{
 				ABAABBAB2225 = itrRow.BBBABAAA22;
 				ABAABABB2227 = itrRow.DiagramItemID;
@@ -300,8 +300,8 @@ if (ABAABBBA2224 != 0)
 
 	// Convert the mouse position from screen pixels to diagram units: add the scroll offset, then
 	// divide by the zoom. Example: mouse 150, offset 50, zoom 2 gives 100.
-	AAAABBAB2289 = (int) ((MouseX + AABBABBB2247) / zoom);
-	AAAABBAA2290 = (int) ((MouseY + AABBBAAA2246) / zoom);
+	AAAABBAB2289 = (int) ((MouseX + LogicalXOffset) / zoom);
+	AAAABBAA2290 = (int) ((MouseY + LogicalYOffset) / zoom);
 	BABABABB2131 = MouseX;
 	BABABABA2132 = MouseY;
 } // if FirstCutoffItem
@@ -317,8 +317,8 @@ private void BBAAAABB2363()
 
 	// The current mouse point in diagram units, worked out the same way as the connection target
 	// point. The two size variables are reused below for other values.
-	SizeWidth = (int) ((MouseX + AABBABBB2247) / zoom);
-	SizeHeight = (int) ((MouseY + AABBBAAA2246) / zoom);
+	SizeWidth = (int) ((MouseX + LogicalXOffset) / zoom);
+	SizeHeight = (int) ((MouseY + LogicalYOffset) / zoom);
 	// The band's width and height are the absolute distance from the first click, so dragging left
 	// or up still gives a positive size.
 	AAABAAAB2285 = (int) System.Math.Abs(AAABBBAA2274 - SizeWidth);
@@ -523,7 +523,7 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 	// Keep the height from before sizing, so the final comparison can detect a change.
 	theRow.ABABABBA1704 = theRow.DiagramItemHeight;
 
-	if (!theRow.BABAABAA1626) 
+	if (!theRow.IsLine) 
 	{
 		vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow = FindHelperRow(theRow.BBBABAAA22);
 		if (theHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 
@@ -586,7 +586,7 @@ private void BABBBBBB2367()
 	int NewLocation = 0;
 	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 	{
-		if (!itrRow.BABAABAA1626) 
+		if (!itrRow.IsLine) 
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow FindRowHelper = FindHelperRow(itrRow.BBBABAAA22);
 			BBAAAAAB2365(itrRow);
@@ -632,10 +632,10 @@ private void BABBBBBA2368(tDiagramItemDataSet.tDiagramItemRow theLine,
 bool FirstFound = false;
 bool SecondFound = false;
 // Copy the previous end points onto the helper row before they are recomputed below.
-theHelperRow.BBABBBBB31 = theLine.ABAABBAB1713;
-theHelperRow.BBABBBBA32 = theLine.ABAABBAA1714;
-theHelperRow.BBABBBAA34 = theLine.ABAABABA1716;
-theHelperRow.BBABBABB35 = theLine.ABAABAAB1717;
+theHelperRow.BBABBBBB31 = theLine.FromX;
+theHelperRow.BBABBBBA32 = theLine.FromY;
+theHelperRow.BBABBBAA34 = theLine.ToX;
+theHelperRow.BBABBABB35 = theLine.ToY;
 
 foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.AAAABBAA4082) 
 {
@@ -669,16 +669,16 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 		    theLine.ABABAABB1707 = FindObjectItrRow.DiagramItemHeight;
 	    } // else
 	
-	    theLine.ABAABBAB1713 = FindObjectItrRow.ABAAABBB1719;
+	    theLine.FromX = FindObjectItrRow.ABAAABBB1719;
 	    // For this line kind, the end keeps the line's own Y, so the segment stays horizontal.
 	    if ((ushort) theHelperRow.BBBAABBA24 == 
 		    (ushort) ShapeKind.AABBAAAB3789) 
 	    {
-		    theLine.ABAABBAA1714 = theLine.Y;
+		    theLine.FromY = theLine.Y;
 	    }
 	    else 
 	    {
-		    theLine.ABAABBAA1714 = FindObjectItrRow.ABAAABBA1720;
+		    theLine.FromY = FindObjectItrRow.ABAAABBA1720;
 	    } // else
 	    FirstFound = true;
 	} // if firstitem
@@ -707,14 +707,14 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 	    {
 		    theLine.ABABAAAA1710 = FindObjectItrRow.DiagramItemHeight;
 	    } // else
-	    theLine.ABAABABA1716 = FindObjectItrRow.ABAAABBB1719;
+	    theLine.ToX = FindObjectItrRow.ABAAABBB1719;
 	    if ((ushort) theHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAAAB3789) 
 	    {
-		    theLine.ABAABAAB1717 = theLine.Y;
+		    theLine.ToY = theLine.Y;
 	    }
 	    else 
 	    {
-		    theLine.ABAABAAB1717 = FindObjectItrRow.ABAAABBA1720;
+		    theLine.ToY = FindObjectItrRow.ABAAABBA1720;
 	    } // else
 	    SecondFound = true;
     } // if secondfound...
@@ -730,42 +730,42 @@ if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ShapeKind.AABBAAAB3789)
 	// If the two items' vertical extents do not overlap, one item lies above the other. The ends
 	// are then trimmed on the top and bottom edges; otherwise they are trimmed on the left and
 	// right sides.
-	if (theLine.ABAABBAA1714 + theLine.ABABAABB1707 / 2
-		< theLine.ABAABAAB1717 - theLine.ABABAAAA1710 / 2 
-		| theLine.ABAABBAA1714 - theLine.ABABAABB1707 / 2 
-		> theLine.ABAABAAB1717 + theLine.ABABAAAA1710 / 2) 
+	if (theLine.FromY + theLine.ABABAABB1707 / 2
+		< theLine.ToY - theLine.ABABAAAA1710 / 2 
+		| theLine.FromY - theLine.ABABAABB1707 / 2 
+		> theLine.ToY + theLine.ABABAAAA1710 / 2) 
 	{
 		theLine.OnTop = true;
-		if (theLine.ABAABBAA1714 < theLine.ABAABAAB1717) 
+		if (theLine.FromY < theLine.ToY) 
 		{
-			theLine.ABAABBAA1714 = theLine.ABAABBAA1714 
+			theLine.FromY = theLine.FromY 
 				+ theLine.ABABAABB1707 / 2;
-			theLine.ABAABAAB1717 = theLine.ABAABAAB1717
+			theLine.ToY = theLine.ToY
 				- theLine.ABABAAAA1710 / 2;
 		}
 		else 
 		{
-			theLine.ABAABBAA1714 = theLine.ABAABBAA1714 
+			theLine.FromY = theLine.FromY 
 				- theLine.ABABAABB1707 / 2;
-			theLine.ABAABAAB1717 = theLine.ABAABAAB1717
+			theLine.ToY = theLine.ToY
 				+ theLine.ABABAAAA1710 / 2;
 		}
 	} // if cutoff from above or cutoff from below,
 	else 
 	{
 		theLine.OnTop = false;
-		if (theLine.ABAABBAB1713 < theLine.ABAABABA1716) 
+		if (theLine.FromX < theLine.ToX) 
 		{
-			theLine.ABAABBAB1713 = theLine.ABAABBAB1713
+			theLine.FromX = theLine.FromX
 				+ theLine.ABABABAA1706 / 2;
-			theLine.ABAABABA1716 = theLine.ABAABABA1716
+			theLine.ToX = theLine.ToX
 				- theLine.ABABAAAB1709 / 2;
 		}
 		else 
 		{
-			theLine.ABAABBAB1713 = theLine.ABAABBAB1713
+			theLine.FromX = theLine.FromX
 				- theLine.ABABABAA1706 / 2;
-			theLine.ABAABABA1716 = theLine.ABAABABA1716
+			theLine.ToX = theLine.ToX
 				+ theLine.ABABAAAB1709 / 2;
 		}
 	} // else not cutoff...
@@ -778,15 +778,15 @@ if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ShapeKind.AABBAAAB3789)
 		theLine.BAABBBBA1632 = theLine.BBBBABAB521;
 		if (theLine.OnTop) 
 		{
-			theLine.X = (theLine.ABAABBAB1713 + theLine.ABAABABA1716) / 2
+			theLine.X = (theLine.FromX + theLine.ToX) / 2
 				+ ABAAAABB2235 * 2;
 		}
 		else 
 		{
-			if (theLine.ABAABBAB1713 > theLine.ABAABABA1716) 
+			if (theLine.FromX > theLine.ToX) 
 			{
-				int FirstTest = theLine.ABAABABA1716;
-				int SecondTest = theLine.ABAABBAB1713;
+				int FirstTest = theLine.ToX;
+				int SecondTest = theLine.FromX;
 				// Midpoint minus half the label width centres the label. Example: ends at 100 and
 				// 200 with label width 40 give 150 - 20 = 130, plus the margin.
 				int DiffTest = (SecondTest - FirstTest) / 2;
@@ -796,15 +796,15 @@ if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ShapeKind.AABBAAAB3789)
 			}
 			else 
 			{
-				int FirstTest = theLine.ABAABBAB1713;
-				int SecondTest = theLine.ABAABABA1716;
+				int FirstTest = theLine.FromX;
+				int SecondTest = theLine.ToX;
 				int DiffTest = (SecondTest - FirstTest) / 2;
 				int NumberToSubtract = theLine.DiagramItemWidth / 2;
 				theLine.X = FirstTest + DiffTest - NumberToSubtract 
 					+ ABAAAABB2235 * 2;
 			}
 		}
-		theLine.Y = (theLine.ABAABBAA1714 + theLine.ABAABAAB1717) / 2
+		theLine.Y = (theLine.FromY + theLine.ToY) / 2
 			- theLine.ABABBAAA1702 * 2;
 		theLine.BBBBABAB521 = 0;
 	} // if IsAssociative
@@ -819,7 +819,7 @@ private void BABBBBAB2369 ()
 	BBBBABBA1800 = 0;
 	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 	{
-		if (itrRow.BABAABAA1626) 
+		if (itrRow.IsLine) 
 		{
 			BBBBABBA1800++;
 		} // if
@@ -832,13 +832,13 @@ private void BABBBBAA2370()
 // TotalNumberObjects is the total items listed in the list box...
 // TotalNumberObjectsWithOutReferences is the objects minus the safety ones etc..
 // *******************
-	BBBBABAB1801 = 0;
+	NumberOfDiagramItems = 0;
 	BBBBABAA1802 = 0;
 	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082)
 	{
-		if (!itrRow.BABAABAA1626) 
+		if (!itrRow.IsLine) 
 		{
-			BBBBABAB1801++;
+			NumberOfDiagramItems++;
 		}
 		if (itrRow.ABAAABBB183) 
 		{
@@ -871,7 +871,7 @@ else
 		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
 		{
 			// Only visible items, as well.
-			if (!itrRow.ABAAABBB183 && (!itrRow.BABAABAA1626 || itrRow.BABAABAA1626 && itrRow.ABBABABA1684)) 
+			if (!itrRow.ABAAABBB183 && (!itrRow.IsLine || itrRow.IsLine && itrRow.ABBABABA1684)) 
 			{
 				// Each item counts by whichever is larger: the right edge of its box or its stored
 				// ceiling value.

@@ -109,7 +109,7 @@ namespace ZalveRo
 		{
 			foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
 			{
-				if (!item.BABAABAA1626 || FindHelperRow(item.BBBABAAA22).IsSelected != 1)
+				if (!item.IsLine || FindHelperRow(item.BBBABAAA22).IsSelected != 1)
 				{
 					continue;
 				}
@@ -124,10 +124,10 @@ namespace ZalveRo
 				{
 					continue;
 				}
-				item.ABAABBAB1713 = inLong ? fromRow.X : fromRow.X + fromRow.DiagramItemWidth;
-				item.ABAABBAA1714 = inLong ? fromRow.Y : fromRow.Y + fromRow.DiagramItemHeight;
-				item.ABAABABA1716 = inLong ? toRow.X + toRow.DiagramItemWidth : toRow.X;
-				item.ABAABAAB1717 = inLong ? toRow.Y + toRow.DiagramItemHeight : toRow.Y;
+				item.FromX = inLong ? fromRow.X : fromRow.X + fromRow.DiagramItemWidth;
+				item.FromY = inLong ? fromRow.Y : fromRow.Y + fromRow.DiagramItemHeight;
+				item.ToX = inLong ? toRow.X + toRow.DiagramItemWidth : toRow.X;
+				item.ToY = inLong ? toRow.Y + toRow.DiagramItemHeight : toRow.Y;
 				item.FlagRestore = true;
 				ABBBAABB2187 = true;
 			}
@@ -152,7 +152,7 @@ namespace ZalveRo
 		/// </summary>
 		private int CurrentParentID
 		{
-			get { return BAABABBB359; }
+			get { return LastItemID; }
 		}
 
 		/// <summary>
@@ -230,8 +230,8 @@ namespace ZalveRo
 		{
 			VerticalScrollBar.Value = VerticalScrollBar.Minimum;
 			HorizontalScrollBar.Value = HorizontalScrollBar.Minimum;
-			AABBABBB2247 = 0;
-			AABBBAAA2246 = 0;
+			LogicalXOffset = 0;
+			LogicalYOffset = 0;
 			ResumeLayout();
 		}
 
@@ -399,7 +399,7 @@ namespace ZalveRo
 		/// </summary>
 		private bool lineAllowed(tDiagramItemDataSet.tDiagramItemRow inRow)
 		{
-			return !inRow.BABAABAA1626;
+			return !inRow.IsLine;
 		}
 
 		/// <summary>
@@ -431,7 +431,7 @@ namespace ZalveRo
 			lastOverDiagramItemID = 0;
 			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
 			{
-				if (ZalveRo.PickingMethods.Picked(oDiagramItem, FindHelperRow(oDiagramItem.BBBABAAA22), MouseX, MouseY, zoom, AABBABBB2247, AABBBAAA2246))
+				if (ZalveRo.PickingMethods.Picked(oDiagramItem, FindHelperRow(oDiagramItem.BBBABAAA22), MouseX, MouseY, zoom, LogicalXOffset, LogicalYOffset))
 				{
 					lastOverItemID = oDiagramItem.BBBABAAA22;
 					lastOverDiagramItemID = oDiagramItem.DiagramItemID;

@@ -126,7 +126,7 @@ namespace ZalveRo
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Non-short-circuit & is used, so FindHelperRow is always called and oHelper is
 				// read for every row, lines or not.
-				if ( oDiagramItem.BABAABAA1626 & oHelper.IsSelected == 1 )		
+				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
 				{
 					// Swapping the From and To ids reverses the direction of the line. Every
 					// selected line is swapped until the user answers Yes, which renames that line
@@ -210,7 +210,7 @@ namespace ZalveRo
 			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
-				if ( oDiagramItem.BABAABAA1626 & oHelper.IsSelected == 1 )		
+				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
 				{
 					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ShapeKind)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 					break;
@@ -338,13 +338,13 @@ namespace ZalveRo
 		private bool HandleOverLinkEnd(tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			bool pickedEnd = false;
-			if ( theRow.BABAABAA1626 )
+			if ( theRow.IsLine )
 			{
-				System.Diagnostics.Trace.Assert(theRow.BABAABAA1626, "OverLinkEnd called for non line" , "This should not happen");
+				System.Diagnostics.Trace.Assert(theRow.IsLine, "OverLinkEnd called for non line" , "This should not happen");
 				// Screen coordinates become logical diagram coordinates: add the scroll offset,
 				// then divide by zoom. E.g. MouseX 120, offset 80 and zoom 2 give x = 100.
-				int x  = (int)((MouseX + AABBABBB2247)/zoom);
-				int y = (int)((MouseY + AABBBAAA2246)/zoom);
+				int x  = (int)((MouseX + LogicalXOffset)/zoom);
+				int y = (int)((MouseY + LogicalYOffset)/zoom);
 				// The grab tolerance is 6 screen pixels at any zoom, so it is 3 logical units at
 				// zoom 2 and 12 at zoom 0.5.
 				int buffer_x  = (int)(6/zoom);
@@ -352,23 +352,23 @@ namespace ZalveRo
 
 				// The From end is tested first; if both ends lie within tolerance (a very short
 				// line), the From end wins because the To test also needs !pickedEnd.
-				if ( x>= theRow.ABAABBAB1713 - buffer_x & x <= theRow.ABAABBAB1713 + buffer_x & y >= theRow.ABAABBAA1714 - buffer_y & y <= theRow.ABAABBAA1714 + buffer_y )
+				if ( x>= theRow.FromX - buffer_x & x <= theRow.FromX + buffer_x & y >= theRow.FromY - buffer_y & y <= theRow.FromY + buffer_y )
 				{
 					// pickedLineEnd 1 means the From end is being moved, so the rubber line is
 					// anchored at the fixed To end; 2 is the reverse. Designer_MouseUp relies on
 					// these two values.
 					pickedEnd = true;
 					pickedLineEnd = 1;
-					lineXStartPoint = theRow.ABAABABA1716;
-					lineYStartPoint = theRow.ABAABAAB1717;
+					lineXStartPoint = theRow.ToX;
+					lineYStartPoint = theRow.ToY;
 				}
 
-				if ( !pickedEnd && x >= theRow.ABAABABA1716 - buffer_x & x <= theRow.ABAABABA1716 + buffer_x & y >= theRow.ABAABAAB1717 - buffer_y & y <= theRow.ABAABAAB1717 + buffer_y )
+				if ( !pickedEnd && x >= theRow.ToX - buffer_x & x <= theRow.ToX + buffer_x & y >= theRow.ToY - buffer_y & y <= theRow.ToY + buffer_y )
 				{
 					pickedEnd = true;
 					pickedLineEnd = 2;
-					lineXStartPoint = theRow.ABAABBAB1713;
-					lineYStartPoint = theRow.ABAABBAA1714;
+					lineXStartPoint = theRow.FromX;
+					lineYStartPoint = theRow.FromY;
 				}
 
 				if ( pickedEnd )
@@ -404,7 +404,7 @@ namespace ZalveRo
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Only the first item under the mouse is picked, in DiagItem order.
-				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, zoom, AABBABBB2247,AABBBAAA2246 ) )
+				if ( !picked && ZalveRo.PickingMethods.Picked(oDiagramItem,oHelper,MouseX,MouseY, zoom, LogicalXOffset,LogicalYOffset ) )
 				{
 					picked = true;
 					overItemID = oDiagramItem.BBBABAAA22;
@@ -470,15 +470,15 @@ namespace ZalveRo
 
 			if ( !picked && NumberSelected != 0)
 			{
-				BBAABABA2356();
+				DeselectAll();
 			}
 
 			// While a call is being made with no target yet, the rubber line starts at the mouse X
 			// but keeps the Y of the first press.
 			if (currentMode == DesignerMode.UserIsCreatingCall && linkMouseUpItemID == 0 )
 			{
-				lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
-				lineYStartPoint  = (int)((linkMouseDownY + AABBBAAA2246) /zoom);
+				lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+				lineYStartPoint  = (int)((linkMouseDownY + LogicalYOffset) /zoom);
 				invalidateScreen = true;
 			}
 			else if ( !picked )
@@ -486,12 +486,12 @@ namespace ZalveRo
 				OnSelectInBrowser(this, BrowserColumn, "" , new System.EventArgs()) ; // nothing is selected
 				if ( NumberSelected > 0 )
 				{
-					BBAABABA2356();
+					DeselectAll();
 				}
 				// Lets get into rubberband select mode.
 				currentMode = DesignerMode.UserSelecting;
-				lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
-				lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /zoom);
+				lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+				lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
 
 
 				if ( startNumberSelected != NumberSelected )
@@ -507,8 +507,8 @@ namespace ZalveRo
 					linkFromItemID = lastMouseUpItemID;
 					linkFromDiagramItemID = lastMouseUpDiagramItemID;
 
-					lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
-					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /zoom);
+					lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+					lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
 					invalidateScreen = true;
 
 				}
@@ -518,7 +518,7 @@ namespace ZalveRo
 				{
 					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )
 					{
-						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.BABAABAA1626 )
+						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.IsLine )
 						{
 							HandleOverLinkEnd(oDiagramItem);
 						}
@@ -531,8 +531,8 @@ namespace ZalveRo
 					reLinkingItemID = lastMouseUpItemID;
 					reLinkingDiagramItemID = lastMouseUpDiagramItemID;
 
-					lineXStartPoint = (int)((MouseX + AABBABBB2247) /zoom);
-					lineYStartPoint  = (int)((MouseY + AABBBAAA2246) /zoom);
+					lineXStartPoint = (int)((MouseX + LogicalXOffset) /zoom);
+					lineYStartPoint  = (int)((MouseY + LogicalYOffset) /zoom);
 					invalidateScreen = true;
 				}
 
@@ -549,8 +549,8 @@ namespace ZalveRo
 
 		private void InitDesigner_MouseDown()
 		{
-			MouseDownX = (int)((MouseX + AABBABBB2247) / zoom);
-			MouseDownY = (int)((MouseY + AABBBAAA2246) / zoom);
+			MouseDownX = (int)((MouseX + LogicalXOffset) / zoom);
+			MouseDownY = (int)((MouseY + LogicalYOffset) / zoom);
 			MouseDownZ = 0;
 		}
 
@@ -765,7 +765,7 @@ namespace ZalveRo
 						// but not at the end of a rubber-band selection.
 						if ( !picked &  currentMode != DesignerMode.UserSelecting)
 						{
-							BBAABABA2356();
+							DeselectAll();
 						}
 
 					
@@ -773,8 +773,8 @@ namespace ZalveRo
 					if ( currentMode == DesignerMode.UserSelecting )
 					{
 						currentMode = DesignerMode.UserCanViewViewColumn;
-						ii = (int)( ( MouseX + AABBABBB2247  )/zoom);
-						jj  =(int)( ( MouseY + AABBBAAA2246  ) /zoom);
+						ii = (int)( ( MouseX + LogicalXOffset  )/zoom);
+						jj  =(int)( ( MouseY + LogicalYOffset  ) /zoom);
 						// The canvas is redrawn only when the rubber band covered some area; a
 						// click without dragging needs no redraw.
 						if ( !(lineXStartPoint == ii) | !(lineYStartPoint == jj) )
@@ -796,7 +796,7 @@ namespace ZalveRo
 		private void Designer_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			// Painting is skipped when there are no diagram items.
-			if ( BBBBABAB1801 > 0 ) // we need lines and shape to paint properly Paint
+			if ( NumberOfDiagramItems > 0 ) // we need lines and shape to paint properly Paint
 			{
 				theGraphics = e.Graphics;
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing,false, false, zoom);
@@ -806,7 +806,7 @@ namespace ZalveRo
 
 		public void ABAAAABB699()
 		{
-			if ( BBBBABAB1801 > 0 )
+			if ( NumberOfDiagramItems > 0 )
 			{
 				DrawOn(this.CreateGraphics(),false,true,false,false,false, false, "cloned" , ZalveRo.RenderAs.Nothing, false, false, zoom);
 			}

@@ -178,8 +178,8 @@ namespace ZalveRo {
 		public int AABBBABB2243;
 		private int AABBBABA2244;
 		private int AABBBAAB2245;
-		private int AABBBAAA2246;
-		private int AABBABBB2247;
+		private int LogicalYOffset;
+		private int LogicalXOffset;
 		private int previousSelectedId;
 		private int keyPressCount;
 		private System.Drawing.SolidBrush blackBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
@@ -501,10 +501,10 @@ namespace ZalveRo {
 			BBBBBAAB1797 = inString;
 		}
 		public void SetLastItemIdOfDiagram(int inLastItemIDofDiagram) {
-			BAABABBB359 = inLastItemIDofDiagram;
+			LastItemID = inLastItemIDofDiagram;
 		}
 
-		public void BABAABBA344(ControlRecord inSendTableInstruction) {
+		public void SendTable(ControlRecord inSendTableInstruction) {
 
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			// Every instruction is recorded before this check, so a misrouted one is still counted

@@ -19,7 +19,7 @@ namespace ZalveRo
 			OnHandledContextMenu (this, 
 				NumberSelected, 
 				BBBBABBA1800, 
-				BBBBABAB1801, 
+				NumberOfDiagramItems, 
 				BBBBABAA1802,
 				BBBBAABB1803, 
 				BBBBAABA1804, 
@@ -34,7 +34,7 @@ namespace ZalveRo
 			// means exactly one, and "1 <" means two or more. With three items selected, for
 			// example, enabled and enableSomething are true and enableEditOne is false.
 			bool enableEdit = (0 < BBBBABBA1800);
-			bool enableToggle = (0 < BBBBABAB1801);
+			bool enableToggle = (0 < NumberOfDiagramItems);
 			bool enableToggleAndOpenForEdit = (0 < BBBBABAA1802);
 			bool enableEditOne = (1 == NumberSelected);
 			bool enableSelectionOptions = (1 == BBBBAABB1803);

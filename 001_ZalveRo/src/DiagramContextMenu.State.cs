@@ -13,14 +13,14 @@ namespace ZalveRo
 		/// Without an initializer this still starts at zero, like the explicitly set counters.
 		/// </summary>
 		protected int BBBBBAAA1798;
-        protected int BAABABBB359 = 0;
+        protected int LastItemID = 0;
         /// <summary>
         /// These unsigned totals cannot hold negatives; subtracting past zero wraps to a large
         /// value in the default unchecked context.
         /// </summary>
         protected uint NumberSelected = 0;
         protected uint BBBBABBA1800 = 0;
-        protected uint BBBBABAB1801 = 0;
+        protected uint NumberOfDiagramItems = 0;
         protected uint BBBBABAA1802 = 0;
         protected int BAABBAAB357 = 0;
         protected uint BBBBAABB1803;

@@ -48,7 +48,7 @@ namespace ZalveRo
 			theSenderControls.Size						=	new Size((int)330, (int)500);
 			theSenderControls.TabIndex					=	0;
 			theSenderControls.AutoScroll				=	true;
-			theSenderControls.BAABAAAA366		+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.TangoBubbleInstruction		+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
 			theSenderControls.IndicateAction						+=	new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 
 
@@ -116,9 +116,9 @@ namespace ZalveRo
 
 		#region ExtractorFor visible groups of services and events
 
-		public new void	BABAABBA344					(ControlRecord inSendTableInstruction)
+		public new void	SendTable					(ControlRecord inSendTableInstruction)
 		{
-			theDriver.BABAABBA344(inSendTableInstruction);
+			theDriver.SendTable(inSendTableInstruction);
 		}
 
 		#region ConsumerUserControl TangoBubbleInstructions
@@ -177,7 +177,7 @@ namespace ZalveRo
 		#endregion
 
 		#region ExtractorFor visible groups of services and events from above classes
-		public void		BAABBBBB351	(TreeNode				theTreeNode)
+		public void		SelectTreeNodeSelectItemSelectUpdateFamily	(TreeNode				theTreeNode)
 		{
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			// The Tag must be non-null; its hash code picks the menu item.

@@ -78,7 +78,7 @@ namespace ZalveRo
 			this.AutoScroll							=	true;
 			this.Controls.Add(theSenderControls);
 
-			theSenderControls.BAABAAAA366	+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.TangoBubbleInstruction	+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
 
 			// The driver gets the image and stylesheet locations stored just above, so those
 			// assignments must come first.
@@ -170,14 +170,14 @@ namespace ZalveRo
 
 
 
-		public void		BAABBBBB351	(TreeNode				theTreeNode)
+		public void		SelectTreeNodeSelectItemSelectUpdateFamily	(TreeNode				theTreeNode)
 		{
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			theSenderControls.Select_Menu_Item(theTreeNode.Tag.GetHashCode());
 		}
-		public new void	BABAABBA344					(ControlRecord inSendTableInstruction)
+		public new void	SendTable					(ControlRecord inSendTableInstruction)
 		{
-			theDriver.BABAABBA344(inSendTableInstruction);
+			theDriver.SendTable(inSendTableInstruction);
 		}
 
 		#region ConsumerUserControl TangoBubbleInstructions

@@ -67,7 +67,7 @@ namespace ZalveRo
 
 			// The handlers are attached before the control is added, so no instruction raised once
 			// it is shown is missed.
-			theSenderControls.BAABAAAA366	+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
+			theSenderControls.TangoBubbleInstruction	+=	new SenderControlsBase.BAAABBBA368(this.theSenderControls_TangoBubbleInstruction);
 			theSenderControls.IndicateAction			+=	new AABABBAB209.IndicateActionEventHandler(this.Common_IndicateAction);
 
 			AutoScroll									=	true;
@@ -228,7 +228,7 @@ namespace ZalveRo
 
 
 
-		public void		BAABBBBB351	(TreeNode				theTreeNode)
+		public void		SelectTreeNodeSelectItemSelectUpdateFamily	(TreeNode				theTreeNode)
 		{
 			theDriver.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 			// The menu item is chosen by the hash code of the node's Tag, so the Tag must be
@@ -240,9 +240,9 @@ namespace ZalveRo
 		/// Hides the base SendTable, so a call made through an ExtractorFor reference does not
 		/// reach this driver.
 		/// </summary>
-		public new void	BABAABBA344					(ControlRecord inSendTableInstruction)
+		public new void	SendTable					(ControlRecord inSendTableInstruction)
 		{
-			theDriver.BABAABBA344(inSendTableInstruction);
+			theDriver.SendTable(inSendTableInstruction);
 		}
 
 		/// <summary>

@@ -994,7 +994,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Fills the option lists of every list control, one table kind at a time. Each control
 		/// reads currentRecord straight after its OnFillTable call. So the reply must already be
-		/// stored through BABAABBA344 when OnFillTable returns. Otherwise the control gets the
+		/// stored through SendTable when OnFillTable returns. Otherwise the control gets the
 		/// previous table, or none.
 		/// </summary>
 		public void	FillAndLoad()

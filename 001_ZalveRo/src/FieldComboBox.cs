@@ -184,7 +184,7 @@ namespace ZalveRo
 				}
 				this.theControl.Items.Add(row.BABAAABA92);
 
-				itemIds[rowIndex, 0] = row.BABBAABA2892;
+				itemIds[rowIndex, 0] = row.ObjectTypeID;
 				itemIds[rowIndex, 1] = row.BABBAAAB2893;
 				
 				rowIndex++;

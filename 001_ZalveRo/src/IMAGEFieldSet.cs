@@ -132,7 +132,7 @@ namespace ZalveRo
 			{
 					//	tImage
 				case FillTableType.ABBBBBAB4225:
-					currentRecord.ABAABBAA5554 = inSendTableInstruction.ABAABBAA5554;
+					currentRecord.theImageTable = inSendTableInstruction.theImageTable;
 					break;
 			}
 		}
@@ -146,11 +146,11 @@ namespace ZalveRo
 			FilterClause = "ItemID = " + CurrentItemID;	// can only be one image made for each entity
 			OnFillTable(this, theFieldSetType, FillTableType.ABBBBBAB4225, FilterClause, CurrentItemID,  new System.EventArgs());
 
-			Trace.Assert(this.currentRecord.ABAABBAA5554.Count == 1, 
+			Trace.Assert(this.currentRecord.theImageTable.Count == 1, 
 				AAABABBA1512() + " should have a single record at this stage: " + 
-				this.currentRecord.ABAABBAA5554.Count.ToString(), "");
+				this.currentRecord.theImageTable.Count.ToString(), "");
 			
-			foreach (tImageDataSet.tImageRow aImageRow in this.currentRecord.ABAABBAA5554)
+			foreach (tImageDataSet.tImageRow aImageRow in this.currentRecord.theImageTable)
 			{
 				Field_ImageFileLocation.FillData(aImageRow.AABBBBBA192, inAllowEdit);
 				

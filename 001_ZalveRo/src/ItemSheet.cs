@@ -849,11 +849,11 @@ namespace ZalveRo
 			// The ticks make the node tag differ on every load.
 			theAppearsTreeNode.Tag = "Appears " + System.DateTime.Now.Ticks.ToString();	
 
-			theAppearsListerTree.BBBBAABA1548();
+			theAppearsListerTree.ClearLister();
 			// With no rows, the lister stays empty after ClearLister.
 			if (currentRecord.theListerTable2.Rows.Count > 0)
 			{
-				theAppearsListerTree.BBBBABAA1546(theAppearsTreeNode, 4, currentRecord.theListerTable2);
+				theAppearsListerTree.AddDataSetToListerTree(theAppearsTreeNode, 4, currentRecord.theListerTable2);
 			}
 
 			AppearsLoaded = true;
@@ -869,10 +869,10 @@ namespace ZalveRo
 
 			theLinkToTreeNode.Tag = this.PageLinkedTo.Text + " " + System.DateTime.Now.Ticks.ToString();	
 
-			theLinkToListerTree.BBBBAABA1548();
+			theLinkToListerTree.ClearLister();
 			if (currentRecord.theListerTable3.Rows.Count > 0)
 			{
-				theLinkToListerTree.BBBBABAA1546(theLinkToTreeNode, 5, currentRecord.theListerTable3);
+				theLinkToListerTree.AddDataSetToListerTree(theLinkToTreeNode, 5, currentRecord.theListerTable3);
 			}
 
 			LinkToLoaded = true;
@@ -888,10 +888,10 @@ namespace ZalveRo
 
 			theImageUsedTreeNode.Tag = "Used By " + System.DateTime.Now.Ticks.ToString();	
 
-			theImageUsedListerTree.BBBBAABA1548();
+			theImageUsedListerTree.ClearLister();
 			if (currentRecord.theListerTable4.Rows.Count > 0)
 			{
-				theImageUsedListerTree.BBBBABAA1546(theImageUsedTreeNode, 6, currentRecord.theListerTable4);
+				theImageUsedListerTree.AddDataSetToListerTree(theImageUsedTreeNode, 6, currentRecord.theListerTable4);
 			}
 
 		} // HandleImageUsed

@@ -187,7 +187,7 @@ namespace ZalveRo
 						if (theTreeView.SelectedNode != null) theTreeView.SelectedNode.Remove ();
 						break;
 					case (CommandType.BAAABBAA4978):
-						BBBBAABA1548 ();
+						ClearLister ();
 						break;
 					case (CommandType.BAAABABB4979):
 						// Passes the selected node, possibly null, to the listeners.
@@ -199,7 +199,7 @@ namespace ZalveRo
 			return true;
 		} // public bool BABABBAB337
 
-		public void BBBBABAA1546(System.Windows.Forms.TreeNode theCriteriaTreeNode, int inSourceValue, ListerDataSet.tItemForListerDataTable BAAAABBB5495)
+		public void AddDataSetToListerTree(System.Windows.Forms.TreeNode theCriteriaTreeNode, int inSourceValue, ListerDataSet.tItemForListerDataTable BAAAABBB5495)
 		{
 			// Adds one search as a new top-level node. Sources 0, 4, 5 and 6 list every table row,
 			// grouped by name tag for 4 to 6. Sources 1, 2 and 3 keep only rows whose id appears
@@ -345,7 +345,7 @@ namespace ZalveRo
 					case 2: 
 					{
 						// For 1 and 2 the snapshot has to be supplied while the event is handled,
-						// e.g. through BAABBBBB351. If none arrives, the empty caption chosen here
+						// e.g. through SelectTreeNodeSelectItemSelectUpdateFamily. If none arrives, the empty caption chosen here
 						// is shown.
 						OnAskForFlipper (this, new System.EventArgs ());
 						nodeText = resourceManager.GetString("FlipperIsEmptyCaption", cultureInfo);
@@ -448,7 +448,7 @@ namespace ZalveRo
 				theTreeView.SelectedNode = newItem;
 			}
 			theTreeView.SelectedNode.ExpandAll ();
-		} // public void BBBBABAA1546
+		} // public void AddDataSetToListerTree
 
 		/// <summary>
 		/// Depth-first search for LookFor among the node Tags, stopping at the first match. A
@@ -459,7 +459,7 @@ namespace ZalveRo
 		{
 			bool rtnValue = false;
 			// Convert.ToInt32 accepts both the string Tags and the boxed int Tags that
-			// BBBBABAA1546 sets.
+			// AddDataSetToListerTree sets.
 			if(treeNode.Tag != null && AABAAABA220.AAABAAAB3309(treeNode.Tag.ToString ()) && LookFor == Convert.ToInt32 (treeNode.Tag))
 			{
 				rtnValue = true;
@@ -477,7 +477,7 @@ namespace ZalveRo
 			return rtnValue;
 		} // IsInTree
 
-		public bool BAABBBBB351(System.Windows.Forms.TreeNode theTreeNode)
+		public bool SelectTreeNodeSelectItemSelectUpdateFamily(System.Windows.Forms.TreeNode theTreeNode)
 		{
 			if(theTreeNode == null)
 			{
@@ -490,7 +490,7 @@ namespace ZalveRo
 				theSnapshotNode = (TreeNode) theTreeNode.Clone ();
 			}
 			return true;
-		} // BAABBBBB351
+		} // SelectTreeNodeSelectItemSelectUpdateFamily
 
 #region Events
 		private void theTreeView_DoubleClick(object sender, System.EventArgs e)
@@ -563,11 +563,11 @@ namespace ZalveRo
 		} // theClearAllMenuItem_Click
 		
 		// Also called from OUTSIDE
-		public void BBBBAABA1548() 
+		public void ClearLister() 
 		{
 			theTreeView.Nodes.Clear ();
 			BBBBAAAA270();
-		} // BBBBAABA1548
+		} // ClearLister
 
 		private void theDisplayContextMenuMenuItem_Click (object Sender, System.EventArgs e)
 		{

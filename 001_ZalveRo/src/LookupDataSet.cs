@@ -76,7 +76,7 @@ namespace ZalveRo
 				set { this["theName"] = value; }
 			}
 
-			public int BABBAABA2892
+			public int ObjectTypeID
 			{
 				get { return (int)this["theID"]; }
 				set { this["theID"] = value; }

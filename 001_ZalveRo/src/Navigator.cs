@@ -829,7 +829,7 @@ namespace ZalveRo {
 						theLister.ReceiveTable(inSendTableInstruction);
 						break;
 					case ComponentKind.OnlineDatabaseLister :
-						theOnlineDatabaseLister.BABAABBA344(inSendTableInstruction);
+						theOnlineDatabaseLister.SendTable(inSendTableInstruction);
 						break;
 					case ComponentKind.theLoaderTop :
 						theLoader.ReceiveTable(inSendTableInstruction);

@@ -499,7 +499,7 @@ namespace ZalveRo
 		/// table kind. FillAndLoad and SetHost read currentRecord as soon as OnFillTable returns, so
 		/// the table must have arrived here before that call returns.
 		/// </summary>
-		public void BABAABBA344 (ControlRecord inSendTableInstruction)
+		public void SendTable (ControlRecord inSendTableInstruction)
 		{
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
@@ -529,7 +529,7 @@ namespace ZalveRo
 			// table is empty, nothing is preselected.
 			foreach (LookupDataSet.tForFieldComboBoxRow row in this.currentRecord.AAAABABA5620)
 			{
-				this.Field_HostSelector.SetValue (row.BABBAABA2892, true);
+				this.Field_HostSelector.SetValue (row.ObjectTypeID, true);
 				break;
 			}
 			this.Field_HostSelector.AAAABBBA5872 ();

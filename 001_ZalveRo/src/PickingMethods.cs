@@ -20,13 +20,13 @@ namespace ZalveRo
 			}
 			int x = (int)((inMouseX + inOffsetX) / inZoom);
 			int y = (int)((inMouseY + inOffsetY) / inZoom);
-			if (inRow.BABAABAA1626)
+			if (inRow.IsLine)
 			{
 				int tolerance = (int)(6 / inZoom);
-				int left = System.Math.Min(inRow.ABAABBAB1713, inRow.ABAABABA1716) - tolerance;
-				int right = System.Math.Max(inRow.ABAABBAB1713, inRow.ABAABABA1716) + tolerance;
-				int top = System.Math.Min(inRow.ABAABBAA1714, inRow.ABAABAAB1717) - tolerance;
-				int bottom = System.Math.Max(inRow.ABAABBAA1714, inRow.ABAABAAB1717) + tolerance;
+				int left = System.Math.Min(inRow.FromX, inRow.ToX) - tolerance;
+				int right = System.Math.Max(inRow.FromX, inRow.ToX) + tolerance;
+				int top = System.Math.Min(inRow.FromY, inRow.ToY) - tolerance;
+				int bottom = System.Math.Max(inRow.FromY, inRow.ToY) + tolerance;
 				return x >= left && x <= right && y >= top && y <= bottom;
 			}
 			return x >= inRow.X && x <= inRow.X + inRow.DiagramItemWidth && y >= inRow.Y && y <= inRow.Y + inRow.DiagramItemHeight;

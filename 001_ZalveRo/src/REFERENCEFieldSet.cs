@@ -247,7 +247,7 @@ namespace ZalveRo {
 			// The filter text is built from the item ID, so item 42 gives "ItemID = 42".
 			FilterClause = "ItemID = " + CurrentItemID;
 
-			// This request is expected to come back through BABAABBA344 with the same ABBBBABA4228
+			// This request is expected to come back through SendTable with the same ABBBBABA4228
 			// kind. That call is what replaces currentRecord.ABAABAAB5557, which the loop below
 			// reads.
 			OnFillTable (this, theControlType, FillTableType.ABBBBABA4228, FilterClause, CurrentItemID, new EventArgs());

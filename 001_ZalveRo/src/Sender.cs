@@ -308,10 +308,10 @@ namespace ZalveRo
             // Fill the Table that has to be sent off to the consumer //
             switch (inSendTableInstruction.BAAABAAA5494)
             {
-                case ComponentKind.theSenderForMicrosoftExcel: theSenderForMicrosoftExcel.BABAABBA344(inSendTableInstruction); break;
-                case ComponentKind.theSenderForWeb: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
-                case ComponentKind.ABAABAAA4534: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
-                case ComponentKind.BAAABABB371: theSenderForWeb.BABAABBA344(inSendTableInstruction); break;
+                case ComponentKind.theSenderForMicrosoftExcel: theSenderForMicrosoftExcel.SendTable(inSendTableInstruction); break;
+                case ComponentKind.theSenderForWeb: theSenderForWeb.SendTable(inSendTableInstruction); break;
+                case ComponentKind.ABAABAAA4534: theSenderForWeb.SendTable(inSendTableInstruction); break;
+                case ComponentKind.BAAABABB371: theSenderForWeb.SendTable(inSendTableInstruction); break;
                 case ComponentKind.theSenderForMicrosoftWord: break;
                 case ComponentKind.theSenderForMicrosoftProject: break;
                 case ComponentKind.theSenderForMicrosoftPowerPoint: break;
@@ -408,9 +408,9 @@ namespace ZalveRo
         public bool FillFrom(TreeNode theTreeNode)
         {
             // Every sender is told about the new node; the result is always true.
-            theSenderForWeb.BAABBBBB351(theTreeNode);
-            theSenderForMicrosoftExcel.BAABBBBB351(theTreeNode);
-            theSenderForMicrosoftWord.BAABBBBB351(theTreeNode);
+            theSenderForWeb.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
+            theSenderForMicrosoftExcel.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
+            theSenderForMicrosoftWord.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 
             return true;
         }// Sender.UpdateSelectedNode()

@@ -735,7 +735,7 @@ namespace ZalveRo
 
 			foreach (LookupDataSet.tForFieldComboBoxRow theHost in theLookupTables.AAAABABA5620)
 			{
-				TriggerInternalUseEvent(CommandType.OnlineDatabaseListerAddHost, theHost.BABBAABA2892.ToString());
+				TriggerInternalUseEvent(CommandType.OnlineDatabaseListerAddHost, theHost.ObjectTypeID.ToString());
 			}
 
 			for (int T = 1; T < 100; T++)
@@ -1102,7 +1102,7 @@ namespace ZalveRo
 			TriggerCommand(this, CommandType.Create, ShapeKind.BBBBBBAB3841, 0, 0, 0, 0, 0, "", new System.EventArgs()); 
 			Class = theLastCreatedItemID;
 
-			TriggerInternalUseEvent(CommandType.BBAABABA2356);
+			TriggerInternalUseEvent(CommandType.DeselectAll);
 			TriggerCommand(this, CommandType.BBAABBAA2354, ShapeKind.BAAAABBA2424, 0, Process, 0, 0, 0, "", new System.EventArgs());
 
 			for (int T= 0; T <= 100; T++)
@@ -1154,7 +1154,7 @@ namespace ZalveRo
 					TriggerCommand(this, CommandType.Create, ShapeKind.BBBBBBAB3841, 0, 0, 500, RootForLink, 0, "B " + theName, new System.EventArgs()); 
 					Target = theLastCreatedItemID;
 
-					TriggerInternalUseEvent(CommandType.BBAABABA2356);
+					TriggerInternalUseEvent(CommandType.DeselectAll);
 					TriggerCommand(this, CommandType.BBAABBAA2354, ShapeKind.BAAAABBA2424, 0, Source, 0, 0, 0, "", new System.EventArgs());
 					TriggerCommand(this, CommandType.BBAABBAA2354, ShapeKind.BAAAABBA2424, 0, Target, 0, 0, 0, "", new System.EventArgs());
 					TriggerCommand(this, CommandType.AABAAABB4827, theCurrentItemTypeID, 0, 0, 0, 0, 0, "", new System.EventArgs());
@@ -2633,13 +2633,13 @@ namespace ZalveRo
                         System.Windows.Forms.MessageBox.Show(theWarningControllerUnknownConsumer);
                         break;
                     case ComponentKind.BBABAABB3115:
-                        theCreator.BABAABBA344(inSendTableInstruction);
+                        theCreator.SendTable(inSendTableInstruction);
                         break;
                     case ComponentKind.ABABBAAB6053:
-                        theController.BABAABBA344(inSendTableInstruction);
+                        theController.SendTable(inSendTableInstruction);
                         break;
                     case ComponentKind.BBABAAAB3117:
-                        theDesigner.BABAABBA344(inSendTableInstruction);
+                        theDesigner.SendTable(inSendTableInstruction);
                         // Only this one table type is shared. It is sent to the navigator
                         // re-addressed to the web sender, then the consumer is set back so the
                         // caller sees its instance unchanged.

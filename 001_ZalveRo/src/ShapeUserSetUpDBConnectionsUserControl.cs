@@ -104,7 +104,7 @@ namespace ZalveRo
             System.Data.SqlClient.SqlDataAdapter returnDataAdapter = new System.Data.SqlClient.SqlDataAdapter();
 
             //Warn if there are no rows in this table.
-            System.Diagnostics.Trace.Assert(this.theUpdateTableInstruction.TableFieldsRows.Count > 0, "AABBAAAB5581 has not been loaded correctly.", "This should not happen");
+            System.Diagnostics.Trace.Assert(this.theUpdateTableInstruction.TableFieldsRows.Count > 0, "theTableFieldsTable has not been loaded correctly.", "This should not happen");
 
             //Loop through all of the rows, but only process the ones for this table.
             foreach (vTableFieldsDataSet.vTableFieldsRow oneTableFieldsRow in this.theUpdateTableInstruction.TableFieldsRows)

@@ -258,7 +258,7 @@ namespace ZalveRo
 			// Fill
 			//
 			OnFillTable(this, FieldSetType, FillTableType.BAABAABB4203, "", 0, new System.EventArgs());
-			// The table is read only after its fill, because BABAABBA344 swaps in the table
+			// The table is read only after its fill, because SendTable swaps in the table
 			// carried by the instruction and does not copy into the old one.
 			Field_ContainmentID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBAAABA5532);
 			OnFillTable(this, FieldSetType, FillTableType.BAABABAA4202, "", 0, new System.EventArgs());

@@ -192,7 +192,7 @@ namespace ZalveRo
 					PerformSearch();
 					break;
 				case CommandType.BBBBAAAA4878:
-					theFinderResultListerTree.BBBBAABA1548();
+					theFinderResultListerTree.ClearLister();
 					break;
 				case CommandType.BBBABBBB4879:
 					// Assign only when the text differs, so a value echoed back from this panel's
@@ -763,7 +763,7 @@ namespace ZalveRo
 			}
 			// The criteria tree, source number and loaded table are handed over together. The
 			// table is the shared one filled above, or the one from an earlier fill.
-			theFinderResultListerTree.BBBBABAA1546(theCriteriaNode, inSourceType, currentRecord.ABBBABAA5514);
+			theFinderResultListerTree.AddDataSetToListerTree(theCriteriaNode, inSourceType, currentRecord.ABBBABAA5514);
 			// The results tree and Clear button start disabled and are first enabled here, once a
 			// search has produced results.
 			theFinderResultListerTree.Enabled = true;
@@ -874,7 +874,7 @@ namespace ZalveRo
 
 		public bool FillFrom(TreeNode theTreeNode)
 		{
-			return theFinderResultListerTree.BAABBBBB351(theTreeNode);
+			return theFinderResultListerTree.SelectTreeNodeSelectItemSelectUpdateFamily(theTreeNode);
 		}
 
 		private void theSetFocusToSourceToolStripMenuItem_Click(object sender, EventArgs e)

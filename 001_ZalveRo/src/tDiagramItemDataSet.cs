@@ -271,7 +271,7 @@ namespace ZalveRo
 				set { this["Deleted"] = value; }
 			}
 
-			public bool BABAABAA1626
+			public bool IsLine
 			{
 				get { return (bool)this["LineOnly"]; }
 				set { this["LineOnly"] = value; }
@@ -373,25 +373,25 @@ namespace ZalveRo
 				set { this["CompartmentHeight"] = value; }
 			}
 
-			public int ABAABBAB1713
+			public int FromX
 			{
 				get { return (int)this["LineStartX"]; }
 				set { this["LineStartX"] = value; }
 			}
 
-			public int ABAABBAA1714
+			public int FromY
 			{
 				get { return (int)this["LineStartY"]; }
 				set { this["LineStartY"] = value; }
 			}
 
-			public int ABAABABA1716
+			public int ToX
 			{
 				get { return (int)this["LineEndX"]; }
 				set { this["LineEndX"] = value; }
 			}
 
-			public int ABAABAAB1717
+			public int ToY
 			{
 				get { return (int)this["LineEndY"]; }
 				set { this["LineEndY"] = value; }
