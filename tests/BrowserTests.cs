@@ -153,10 +153,10 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = NewTree();
 		tree.LoadTree(true);
 
-		Assert.Equal("Recycling Bin is linked to Diagram Thumbnails", tree.FindChildNodeName(ShapeKind.BasicLink, 1, 12));
-		Assert.Equal("Recycling Bin contains Diagram Thumbnails", tree.FindChildNodeName(ShapeKind.Containment, 1, 12));
+		Assert.Equal("Recycling Bin is linked to Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.BasicLink, 1, 12));
+		Assert.Equal("Recycling Bin contains Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.Containment, 1, 12));
 		// A Governs link as the diagram's link menu makes it (its numbered kind).
-		Assert.Equal("Recycling Bin governs Diagram Thumbnails", tree.FindChildNodeName(ShapeKind.AAABABAA3818, 1, 12));
+		Assert.Equal("Recycling Bin governs Diagram Thumbnails", tree.FindChildNodeName(ABBABBBA3728.AAABABAA3818, 1, 12));
 		form.Dispose();
 	}
 
@@ -204,8 +204,8 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		Tree tree = NewTree();
 		tree.LoadTree(false);
 
-		tree.RenameNode(102, ShapeKind.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
-		tree.ChangeStereotype(102, ShapeKind.ABAAAAAA3774, 317, "Renamed Package", EventArgs.Empty);
+		tree.RenameNode(102, ABBABBBA3728.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
+		tree.ChangeStereotype(102, ABBABBBA3728.ABAAAAAA3774, 317, "Renamed Package", EventArgs.Empty);
 		tree.RelocateItemToParentOf(103, 102);
 
 		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));
@@ -289,7 +289,7 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		creator.DoFillTable += (s, consumer, table, where, itemID, e) => controller.BBAABABB1331(consumer, table, where, itemID);
 		controller.BBAABBAA1330 += (s, table, e) => { creator.SendTable(table); return true; };
 
-		creator.CreateAndPlace(ShapeKind.Benefit, 0, 102, "Lower Costs", "", "", 0, 0, 0, 0, false, 0, 0, 0, true);
+		creator.CreateAndPlace(ABBABBBA3728.Benefit, 0, 102, "Lower Costs", "", "", 0, 0, 0, 0, false, 0, 0, 0, true);
 
 		int itemID = Convert.ToInt32(Scalar("SELECT ItemID FROM tItem WHERE Name = 'Lower Costs'"));
 		Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tBenefit WHERE ItemID = " + itemID)));

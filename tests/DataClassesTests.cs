@@ -40,9 +40,9 @@ public class DataClassesTests : IClassFixture<SqlServerFixture>
 		var controller = Controller();
 		controller.BBAABBAA1330 += (s, t, e) => { sent = t; return true; };
 
-		controller.BBAABABB1331(ComponentKind.ABABBAAB6053, FillTableType.BrowserSingleRecord, "ParentItemID = 0 AND ItemID > 0", 0);
+		controller.BBAABABB1331(ComponentKind.ABABBAAB6053, BABBBAAA4166.BrowserSingleRecord, "ParentItemID = 0 AND ItemID > 0", 0);
 
-		Assert.Equal(FillTableType.BrowserSingleRecord, sent.BAAAABBB5495);
+		Assert.Equal(BABBBAAA4166.BrowserSingleRecord, sent.BAAAABBB5495);
 		var names = sent.theSecondBrowserTable.Rows.Cast<DataRow>().Select(r => (string)r["Name"]).ToList();
 		Assert.Contains("Recycling Bin", names);
 		Assert.DoesNotContain("Universe", names);

@@ -53,7 +53,7 @@ public class DesignerMenuTests
 	{
 		var menu = new Menu();
 		CommandType command = CommandType.None;
-		ShapeKind type = ShapeKind.None;
+		ABBABBBA3728 type = ABBABBBA3728.None;
 		int x = 0, y = 0, z = 0;
 		string container = null;
 		menu.IndicateAction += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; z = inZ; container = text; return true; };
@@ -62,7 +62,7 @@ public class DesignerMenuTests
 		menu.ClassItem.PerformClick();
 
 		Assert.Equal(CommandType.Create, command);
-		Assert.Equal(ShapeKind.ABBAAABA3740, type);
+		Assert.Equal(ABBABBBA3728.ABBAAABA3740, type);
 		Assert.Equal((120, 80, 42, "Domain"), (x, y, z, container));
 	}
 
@@ -71,7 +71,7 @@ public class DesignerMenuTests
 	{
 		var menu = new Menu();
 		CommandType command = CommandType.None;
-		ShapeKind type = ShapeKind.None;
+		ABBABBBA3728 type = ABBABBBA3728.None;
 		int x = 0, y = 0;
 		menu.IndicateAction += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
 		menu.ClickedAt(35, 60, 0, "");
@@ -80,7 +80,7 @@ public class DesignerMenuTests
 		Assert.Same(menu.NewItemMenu, menu.UseCaseItem.OwnerItem.OwnerItem);
 		menu.UseCaseItem.PerformClick();
 
-		Assert.Equal((CommandType.Create, ShapeKind.AABABAAA3798, 35, 60), (command, type, x, y));
+		Assert.Equal((CommandType.Create, ABBABBBA3728.AABABAAA3798, 35, 60), (command, type, x, y));
 	}
 
 	[Fact]
@@ -88,7 +88,7 @@ public class DesignerMenuTests
 	{
 		var menu = new Menu();
 		CommandType command = CommandType.None;
-		ShapeKind type = ShapeKind.None;
+		ABBABBBA3728 type = ABBABBBA3728.None;
 		int x = 0, y = 0;
 		menu.IndicateAction += (s, c, t, v, id, inX, inY, inZ, text, e) => { command = c; type = t; x = inX; y = inY; return true; };
 		menu.ClickedAt(15, 25, 0, "");
@@ -97,7 +97,7 @@ public class DesignerMenuTests
 		Assert.True(Holds(menu.NewLinkMenu.DropDownItems, menu.AssociationLinkItem));
 		menu.AssociationLinkItem.PerformClick();
 
-		Assert.Equal((CommandType.CreateLink, ShapeKind.Association, 15, 25), (command, type, x, y));
+		Assert.Equal((CommandType.CreateLink, ABBABBBA3728.Association, 15, 25), (command, type, x, y));
 	}
 
 	[Fact]

@@ -86,10 +86,10 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	class Canvas : ZalveRo.Designer
 	{
 		public Canvas() : base(AAAABAAB3317.Most_Fun, null, new ResourceManager("ZalveRo.Resource", typeof(Designer).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), "", 0) { }
-		public tDiagramItemDataSet.tDiagramItemDataTable Items => currentRecord.AAAABBAA4082;
+		public tDiagramItemDataSet.tDiagramItemDataTable Items => BBABAAAA302.AAAABBAA4082;
 		public int DiagramItemID => ABBBBABB2179;
 		public float Zoom => (float)typeof(ZalveRo.Designer).GetField("zoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
-		public bool Selected(int itemID) => currentRecord.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
+		public bool Selected(int itemID) => BBABAAAA302.AAAABABB4083.Cast<vDiagramItemHelperDataSet.vDiagramItemHelperRow>().Single(r => r.BBBABAAA22 == itemID).IsSelected == 1;
 		public tDiagramItemDataSet.tDiagramItemRow Row(int itemID) => Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Single(r => r.BBBABAAA22 == itemID);
 		// The middle of a link between its ends as the designer lays them out from its shapes' measured sizes.
 		public System.Drawing.Point Middle(int linkItemID) => new System.Drawing.Point((Row(linkItemID).FromX + Row(linkItemID).ToX) / 2, (Row(linkItemID).FromY + Row(linkItemID).ToY) / 2);
@@ -159,7 +159,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	{
 		var designer = Open(310);
 
-		designer.ABAAABAB697(120, 90, 0, 303, (ShapeKind)408, 238, 12, 0, 0, 0, 0, 0, 0, false, false);
+		designer.ABAAABAB697(120, 90, 0, 303, (ABBABBBA3728)408, 238, 12, 0, 0, 0, 0, 0, 0, false, false);
 		designer.BBBAAABB2331(false);
 
 		Assert.Equal(new[] { 303 }, designer.Items.Cast<tDiagramItemDataSet.tDiagramItemRow>().Select(r => r.BBBABAAA22));
@@ -175,13 +175,13 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		typeof(ZalveRo.Designer).GetField("BABABAAA2134", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(designer, false);
 		string deleted = "SELECT COUNT(*) FROM tDiagramItem WHERE ItemIDofDiagram = 320 AND Deleted = 1";
 
-		designer.BABABBAB337(CommandType.SelectAll, ShapeKind.Unknown, 0, 0, 0, 0, "");
-		designer.BABABBAB337(CommandType.Delete, ShapeKind.Unknown, 0, 0, 0, 0, "");
-		designer.BABABBAB337(CommandType.Save, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Delete, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 		Assert.Equal(2, Convert.ToInt32(Scalar(deleted)));
 
-		designer.BABABBAB337(CommandType.AABAABBB4823, ShapeKind.Unknown, 0, 0, 0, 0, "");
-		designer.BABABBAB337(CommandType.Save, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.AABAABBB4823, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 		Assert.Equal(0, Convert.ToInt32(Scalar(deleted)));
 	}
 
@@ -191,7 +191,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var designer = Open(330);
 		int parentDiagramItemID = Convert.ToInt32(Scalar("SELECT DiagramItemID FROM tDiagramItem WHERE ItemIDofDiagram = 330 AND ItemID = 305"));
 
-		designer.ABAAABBA696(ShapeKind.ABBAABBA3736, 306, 0, 305, 0);
+		designer.ABAAABBA696(ABBABBBA3728.ABBAABBA3736, 306, 0, 305, 0);
 
 		Assert.Equal(parentDiagramItemID, Convert.ToInt32(Scalar("SELECT ParentDiagramItemID FROM tDiagramItem WHERE ItemIDofDiagram = 330 AND ItemID = 306")));
 	}
@@ -201,8 +201,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	{
 		var designer = Open(340);
 
-		designer.BABABBAB337(CommandType.AABBAABB4811, ShapeKind.Unknown, 0, 0, 0, 0, "");
-		designer.BABABBAB337(CommandType.Save, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.AABBAABB4811, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal(2.0, Convert.ToDouble(Scalar("SELECT ScaleFactor FROM tDiagramCommitLog WHERE ItemIDofDiagram = 340")));
 	}
@@ -230,7 +230,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		Routed(designer);
 		designer.Row(302).Y = 70;
 
-		designer.BABABBAB337(CommandType.SelectAll, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 		designer.AlignTopsItem.PerformClick();
 
 		Assert.Equal(20, designer.Row(302).Y);
@@ -254,9 +254,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 	{
 		var designer = Open(300);
 
-		for (int i = 0; i < 8; i++) designer.BABABBAB337(CommandType.ABABBABA4772, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		for (int i = 0; i < 8; i++) designer.BABABBAB337(CommandType.ABABBABA4772, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 		Assert.Equal(4f, designer.Zoom);
-		for (int i = 0; i < 20; i++) designer.BABABBAB337(CommandType.ABABBABB4771, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		for (int i = 0; i < 20; i++) designer.BABABBAB337(CommandType.ABABBABB4771, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 		Assert.Equal(0.1f, designer.Zoom);
 	}
 
@@ -294,8 +294,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		File.Delete(thumbnail);
 		var designer = Open(360);
 
-		designer.BABABBAB337(CommandType.AABBAABB4811, ShapeKind.Unknown, 0, 0, 0, 0, "");
-		designer.BABABBAB337(CommandType.Save, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.AABBAABB4811, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		using (var image = System.Drawing.Image.FromFile(picture))
 		using (var small = System.Drawing.Image.FromFile(thumbnail))
@@ -310,7 +310,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		controller.BBAABBAA1330 += (s, table, e) => { creator.SendTable(table); return true; };
 		creator.DoFillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
 
-		int id = creator.CreateAndPlace(ShapeKind.AABAABBB3799, 0, 2, "Floor", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+		int id = creator.CreateAndPlace(ABBABBBA3728.AABAABBB3799, 0, 2, "Floor", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
 
 		Assert.Equal("0 1 1", Scalar("SELECT CAST(DiagramVersion AS varchar) + ' ' + CAST(ScaleFactor AS varchar) + ' ' + CAST(IncrementNeeded AS varchar) FROM tDiagramCommitLog WHERE ItemIDofDiagram = " + id));
 	}
@@ -354,9 +354,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		Routed(designer);
 		designer.FillColourDialog.Color = System.Drawing.Color.FromArgb(255, 40, 160, 40);
 
-		designer.BABABBAB337(CommandType.SelectAll, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 		CyteLorDriver.Answer(DialogResult.OK, () => designer.FillColourItem.PerformClick());
-		designer.BABABBAB337(CommandType.Save, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.Save, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal("160 0", Scalar("SELECT CAST(FillColourG AS varchar) + ' ' + CAST(LineColourG AS varchar) FROM tDiagramItem WHERE ItemIDofDiagram = 300 AND ItemID = 301"));
 	}
@@ -368,8 +368,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		var designer = Open(360);
 		var orange = System.Drawing.Color.FromArgb(255, 200, 40, 0);
 
-		designer.BABABBAB337(CommandType.SelectAll, ShapeKind.Unknown, 0, 0, 0, 0, "");
-		designer.BABABBAB337(CommandType.DesignerSetFillColor, ShapeKind.Unknown, 0, 0, 0, 0, orange.ToArgb().ToString());
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.DesignerSetFillColor, ABBABBBA3728.Unknown, 0, 0, 0, 0, orange.ToArgb().ToString());
 		designer.DrawOn(designer.CreateGraphics(), false, false, true, false, false, false, file, RenderAs.Nothing, false, false, 1);
 
 		using (var picture = new System.Drawing.Bitmap(file))
@@ -417,7 +417,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.CreateNewLink += (s, type, from, to, fromDiagramItem, toDiagramItem, e) => { link[0] = from; link[1] = to; };
 
 		designer.Drag(new System.Drawing.Point(30, 30));
-		designer.BABABBAB337(CommandType.AABAAABA4828, (ShapeKind)456, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.AABAAABA4828, (ABBABBBA3728)456, 0, 0, 0, 0, "");
 		designer.Drag(new System.Drawing.Point(230, 30));
 
 		Assert.Equal(new[] { 301, 302 }, link);
@@ -455,7 +455,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.ChangeItemName += (s, type, itemID, text, e) => name = text;
 
 		designer.Drag(designer.Middle(381));
-		designer.BABABBAB337(CommandType.BBBBBAAB2309, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.BBBBBAAB2309, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal("Association", name);
 	}
@@ -473,8 +473,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.BABAABAB345(new TreeNode("Gate"), gate, true);
 		designer.LoadTDiagram(360, false, true, "");
 
-		designer.BABABBAB337(CommandType.SelectAll, ShapeKind.Unknown, 0, 0, 0, 0, "");
-		designer.BABABBAB337(CommandType.ABABBBAB4769, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.SelectAll, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.ABABBBAB4769, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.Equal(300, Convert.ToInt32(Scalar("SELECT ParentID FROM tDiagramItem WHERE ItemIDofDiagram = 360 AND ItemID = 302")));
 	}
@@ -487,7 +487,7 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.PreviousDiagramPossible += (s, e) => possible = true;
 
 		designer.LoadTDiagram(360, false, true, "");
-		designer.BABABBAB337(CommandType.PreviousDiagram, ShapeKind.Unknown, 0, 0, 0, 0, "");
+		designer.BABABBAB337(CommandType.PreviousDiagram, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");
 
 		Assert.True(possible);
 		Assert.Equal(300, designer.DiagramItemID);

@@ -183,13 +183,13 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	{
 		var sheet = new ItemSheet(AAAABAAB3317.Most_Fun, resources, CultureInfo.InvariantCulture, sql.ConnectionString("ZalveRo"), Path.GetTempPath());
 		Join(sheet, sheet.ReceiveTable);
-		sheet.ShowItem(item, ShapeKind.ABAAAAAA3774, true);
+		sheet.ShowItem(item, ABBABBBA3728.ABAAAAAA3774, true);
 		return sheet;
 	}
 
 	int NewPackage(string name, string documentation)
 	{
-		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, Documentation, ItemTypeID, Created, Updated) VALUES ('" + name + "', '" + documentation + "', " + (int)ShapeKind.ABAAAAAA3774 + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, Documentation, ItemTypeID, Created, Updated) VALUES ('" + name + "', '" + documentation + "', " + (int)ABBABBBA3728.ABAAAAAA3774 + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
 		Scalar("INSERT INTO tPackage (ItemID) VALUES (" + item + ")");
 		return item;
 	}
@@ -212,16 +212,16 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	{
 		int package = NewPackage("Billing", "");
 		int image = NewItem("tImage");
-		Scalar("UPDATE tItem SET ItemTypeID = " + (int)ShapeKind.Image + ", Created = '2026-12-01', Updated = '2026-12-03' WHERE ItemID = " + image);
+		Scalar("UPDATE tItem SET ItemTypeID = " + (int)ABBABBBA3728.Image + ", Created = '2026-12-01', Updated = '2026-12-03' WHERE ItemID = " + image);
 		var sheet = Sheet(image);
-		sheet.ShowItem(image, ShapeKind.Image, true);
+		sheet.ShowItem(image, ABBABBBA3728.Image, true);
 		var fieldSet = sheet.Controls.Find("theImageFieldSet", true)[0];
 		int height = fieldSet.Height;
 
 		for (int showing = 0; showing < 3; showing++)
 		{
-			sheet.ShowItem(package, ShapeKind.ABAAAAAA3774, true);
-			sheet.ShowItem(image, ShapeKind.Image, true);
+			sheet.ShowItem(package, ABBABBBA3728.ABAAAAAA3774, true);
+			sheet.ShowItem(image, ABBABBBA3728.Image, true);
 		}
 
 		Assert.Equal(height, fieldSet.Height);
@@ -243,8 +243,8 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	[Fact]
 	public void AStereotypePickedInTheItemSheetIsSavedToTheItem()
 	{
-		int subsystem = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, ItemTypeID, ImageID) SELECT 'Subsystem', " + (int)ShapeKind.Stereotype + ", ImageID FROM tItem WHERE ItemID = 2; SELECT @@IDENTITY"));
-		int stereotype = Convert.ToInt32(Scalar("INSERT INTO tStereotype (ItemID, ItemTypeID, Name) VALUES (" + subsystem + ", " + (int)ShapeKind.ABAAAAAA3774 + ", 'Subsystem'); SELECT @@IDENTITY"));
+		int subsystem = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, ItemTypeID, ImageID) SELECT 'Subsystem', " + (int)ABBABBBA3728.Stereotype + ", ImageID FROM tItem WHERE ItemID = 2; SELECT @@IDENTITY"));
+		int stereotype = Convert.ToInt32(Scalar("INSERT INTO tStereotype (ItemID, ItemTypeID, Name) VALUES (" + subsystem + ", " + (int)ABBABBBA3728.ABAAAAAA3774 + ", 'Subsystem'); SELECT @@IDENTITY"));
 		int item = NewPackage("Billing", "");
 		var sheet = Sheet(item);
 
@@ -296,22 +296,22 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 	// Each item type's field set as the item sheet shows it: a changed text or tick is saved to
 	// the column its handler names, in its type's row.
 	[Theory]
-	[InlineData(ShapeKind.AABABAAA3798, "tUseCase", "Field_PreConditions", "PreConditions", "Logged in")]
-	[InlineData(ShapeKind.ABBAABBA3736, "tAttribute", "Field_InitialValue", "InitialValue", "42")]
-	[InlineData(ShapeKind.ABAAAAAA3774, "tPackage", "Field_GlobalSetting", "GlobalSetting", "True")]
-	[InlineData(ShapeKind.AABBABBA3784, "tRequirement", "Field_ReasonFor", "ReasonFor", "Audit")]
-	[InlineData(ShapeKind.ItemType, "tItemType", "Field_CreateString", "CreateString", "New thing")]
-	[InlineData(ShapeKind.Stereotype, "tStereotype", "Field_PureUML", "PureUML", "True")]
-	[InlineData(ShapeKind.Image, "tImage", "Field_ImageFileLocation", "ImageFileLocation", "rose.png")]
-	[InlineData(ShapeKind.Host, "tHost", "Field_ConnectionDatabase", "ConnectionDatabase", "Books")]
-	[InlineData(ShapeKind.BibliographyStyle, "tBibliographyStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
-	[InlineData(ShapeKind.BibliographyStyle, "tBibliographyStyle", "Field_Layout_StartEachReferenceWith", "Layout_StartEachReferenceWith", "[")]
-	[InlineData(ShapeKind.FootnoteStyle, "tFootnoteStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
-	[InlineData(ShapeKind.CitationStyle, "tCitationStyle", "Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith", "AbbreviatedAuthorList_SubsequentAbbreviateWith", "et al.")]
-	[InlineData(ShapeKind.FigureAndTableStyle, "tFigureAndTableStyle", "Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel", "CaptionPunctuation_PlaceAPeriodAfterTheLabel", "True")]
-	[InlineData(ShapeKind.FigureAndTableStyle, "tFigureAndTableStyle", "Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak", "Separation_WhenAtEnd_SeparateEachWithAPageBreak", "True")]
-	[InlineData(ShapeKind.OutputStyleSet, "tOutputStyleSet", "Field_Comments", "Comments", "House style")]
-	public void EachItemTypesFieldSetInTheItemSheetSavesAChangedField(ShapeKind type, string table, string field, string column, string value)
+	[InlineData(ABBABBBA3728.AABABAAA3798, "tUseCase", "Field_PreConditions", "PreConditions", "Logged in")]
+	[InlineData(ABBABBBA3728.ABBAABBA3736, "tAttribute", "Field_InitialValue", "InitialValue", "42")]
+	[InlineData(ABBABBBA3728.ABAAAAAA3774, "tPackage", "Field_GlobalSetting", "GlobalSetting", "True")]
+	[InlineData(ABBABBBA3728.AABBABBA3784, "tRequirement", "Field_ReasonFor", "ReasonFor", "Audit")]
+	[InlineData(ABBABBBA3728.ItemType, "tItemType", "Field_CreateString", "CreateString", "New thing")]
+	[InlineData(ABBABBBA3728.Stereotype, "tStereotype", "Field_PureUML", "PureUML", "True")]
+	[InlineData(ABBABBBA3728.Image, "tImage", "Field_ImageFileLocation", "ImageFileLocation", "rose.png")]
+	[InlineData(ABBABBBA3728.Host, "tHost", "Field_ConnectionDatabase", "ConnectionDatabase", "Books")]
+	[InlineData(ABBABBBA3728.BibliographyStyle, "tBibliographyStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
+	[InlineData(ABBABBBA3728.BibliographyStyle, "tBibliographyStyle", "Field_Layout_StartEachReferenceWith", "Layout_StartEachReferenceWith", "[")]
+	[InlineData(ABBABBBA3728.FootnoteStyle, "tFootnoteStyle", "Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", "; ")]
+	[InlineData(ABBABBBA3728.CitationStyle, "tCitationStyle", "Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith", "AbbreviatedAuthorList_SubsequentAbbreviateWith", "et al.")]
+	[InlineData(ABBABBBA3728.FigureAndTableStyle, "tFigureAndTableStyle", "Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel", "CaptionPunctuation_PlaceAPeriodAfterTheLabel", "True")]
+	[InlineData(ABBABBBA3728.FigureAndTableStyle, "tFigureAndTableStyle", "Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak", "Separation_WhenAtEnd_SeparateEachWithAPageBreak", "True")]
+	[InlineData(ABBABBBA3728.OutputStyleSet, "tOutputStyleSet", "Field_Comments", "Comments", "House style")]
+	public void EachItemTypesFieldSetInTheItemSheetSavesAChangedField(ABBABBBA3728 type, string table, string field, string column, string value)
 	{
 		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, ItemTypeID, Created, Updated) VALUES ('Item', " + (int)type + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
 		Scalar("INSERT INTO " + table + " (ItemID) VALUES (" + item + ")");

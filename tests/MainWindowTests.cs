@@ -92,7 +92,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 	}
 
 	static void Command(ShapeFunctionality form, CommandType command) =>
-		form.TriggerCommand(form, command, ShapeKind.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
+		form.TriggerCommand(form, command, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
 
 	static void Click(ShapeFunctionality form, params string[] path)
 	{
@@ -158,7 +158,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			var navigator = Get<Navigator>(form, "theNavigator");
 			var raise = typeof(Navigator).GetMethod("OnCreateNewItem", BindingFlags.NonPublic | BindingFlags.Instance);
 			var captions = Answer(() => raise.Invoke(navigator,
-				new object[] { navigator, "Clerk", "", ShapeKind.ABBABBAA3730, 0, false, EventArgs.Empty }));
+				new object[] { navigator, "Clerk", "", ABBABBBA3728.ABBABBAA3730, 0, false, EventArgs.Empty }));
 			Assert.Contains("Evaluation expired", captions);
 			using (var connection = new SqlConnection(fixture.Sql.ConnectionString("ZalveRo")))
 			using (var count = new SqlCommand("SELECT COUNT(*) FROM tItem WHERE Name = 'Clerk'", connection))
@@ -220,7 +220,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			Answer(() => Command(form, CommandType.SelectedTabPageForSheet));
 			var fieldSet = Of<ItemFieldSet>(Of<ItemSheet>(navigator, "theItemSheet"), "theItemFieldSet");
 			Assert.Equal(11, Of<int>(fieldSet, "CurrentItemID"));
-			Assert.NotEmpty(Of<ControlRecord>(fieldSet, "currentRecord").theVisibilityIDTable);
+			Assert.NotEmpty(Of<ControlRecord>(fieldSet, "BBABAAAA302").theVisibilityIDTable);
 		}
 		finally { form.Dispose(); }
 	}
@@ -244,7 +244,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 		try
 		{
 			Answer(() => Command(form, CommandType.LoadPartThenAll));
-			Answer(() => form.TriggerCommand(form, CommandType.CreateDiagram, ShapeKind.BBBBBABB3843, 0, 0, 0, 0, 0, "Sketch", EventArgs.Empty));
+			Answer(() => form.TriggerCommand(form, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, 0, 0, 0, 0, "Sketch", EventArgs.Empty));
 			var tabs = Of<TabControl>(Get<BABAABBA600>(form, "theDesigner"), "theDiagramTabControl");
 			Assert.Contains("Sketch", tabs.SelectedTab.Text);
 		}
@@ -329,7 +329,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			// (Environment.Exit): its handler is run here without that last step.
 			var perform = typeof(ShapeFunctionality).GetMethod("PerformCommand", BindingFlags.NonPublic | BindingFlags.Instance);
 			int before = Get<int>(form, "theCommandSequenceNumber");
-			Answer(() => perform.Invoke(form, new object[] { CommandType.BAABAABA4716, ShapeKind.Root, 0, 0, 0, 0, 0, "" }));
+			Answer(() => perform.Invoke(form, new object[] { CommandType.BAABAABA4716, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "" }));
 			Assert.True(Get<bool>(form, "theExitRequested"));
 			Assert.Equal(CommandType.Save, Get<CommandType>(form, "theLastCommandType"));
 			Assert.Equal(before + 1, Get<int>(form, "theCommandSequenceNumber"));
@@ -405,13 +405,13 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 			var navigator = Get<Navigator>(form, "theNavigator");
 			var navigatorAngle = Of<NumericUpDown>(Of<ColourSetter>(navigator, "thePainter"), "theAngleNumericUpDown");
 			var sheetAngle = Of<NumericUpDown>(Of<ColourSetter>(Of<ItemSheet>(navigator, "theItemSheet"), "thePainter"), "theAngleNumericUpDown");
-			var messages = Messages(() => form.TriggerCommand(form, CommandType.ABABAAAA5038, ShapeKind.Root, 0, 0, 0, 0, 0, "45", EventArgs.Empty));
+			var messages = Messages(() => form.TriggerCommand(form, CommandType.ABABAAAA5038, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "45", EventArgs.Empty));
 			Assert.NotEqual(45m, navigatorAngle.Value);
 			Assert.NotEqual(45m, sheetAngle.Value);
-			messages.AddRange(Messages(() => form.TriggerCommand(form, CommandType.ColourSetterAngle, ShapeKind.Root, 0, 0, 0, 2, 0, "45", EventArgs.Empty)));
+			messages.AddRange(Messages(() => form.TriggerCommand(form, CommandType.ColourSetterAngle, ABBABBBA3728.Root, 0, 0, 0, 2, 0, "45", EventArgs.Empty)));
 			Assert.Equal(45m, navigatorAngle.Value);
 			Assert.NotEqual(45m, sheetAngle.Value);
-			messages.AddRange(Messages(() => form.TriggerCommand(form, CommandType.ABABAAAA5038, ShapeKind.Root, 0, 0, 0, 1, 0, "60", EventArgs.Empty)));
+			messages.AddRange(Messages(() => form.TriggerCommand(form, CommandType.ABABAAAA5038, ABBABBBA3728.Root, 0, 0, 0, 1, 0, "60", EventArgs.Empty)));
 			Assert.Equal(60m, sheetAngle.Value);
 			Assert.Equal(45m, navigatorAngle.Value);
 			Assert.Empty(messages);
@@ -434,7 +434,7 @@ public class MainWindowTests : IClassFixture<MainWindowFixture>
 		try
 		{
 			Answer(() => Command(form, CommandType.LoadPartThenAll));
-			Answer(() => form.TriggerCommand(form, CommandType.CreateDiagram, ShapeKind.BBBBBABB3843, 0, 0, 0, 0, 0, "Sketch", EventArgs.Empty));
+			Answer(() => form.TriggerCommand(form, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, 0, 0, 0, 0, "Sketch", EventArgs.Empty));
 			var designer = Get<BABAABBA600>(form, "theDesigner");
 			var tool = Of<DesignerTool>(designer, "theDesignerToolBar");
 			foreach (var (button, menu) in new[] { ("theNewItemToolBarButton", "BBBBAAAB1805"), ("theNewLinkToolBarButton", "BBBBAAAA1806") })

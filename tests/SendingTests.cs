@@ -46,7 +46,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		Environment.CurrentDirectory = workFolder = folder;
 		var sender = new Sender(new AppSettingsReader(), new ResourceManager("ZalveRo.Resource", typeof(Sender).Assembly), CultureInfo.InvariantCulture,
 			folder, styleSheets ?? folder, sql.ConnectionString("ZalveRo"), "browser", false);
-		sender.UpdateSelectedItem(DiagramID, ShapeKind.ClassDiagram, "Ordering");
+		sender.UpdateSelectedItem(DiagramID, ABBABBBA3728.ClassDiagram, "Ordering");
 		return sender;
 	}
 
@@ -241,7 +241,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 	[Fact]
 	public void CreatorCreatesARequirementWithItsItemAndTypeRows()
 	{
-		int id = Creator().CreateAndPlace(ShapeKind.AABBABBA3784, 0, 2, "Invoices are sent monthly", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+		int id = Creator().CreateAndPlace(ABBABBBA3728.AABBABBA3784, 0, 2, "Invoices are sent monthly", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
 
 		Assert.Equal("Invoices are sent monthly", Scalar("SELECT Name FROM tItem WHERE ItemID = " + id));
 		Assert.Equal(2, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = " + id)));
@@ -301,7 +301,7 @@ public class AutoSendTests : IClassFixture<MainWindowFixture>
 			CyteLorDriver.Answer(System.Windows.Forms.DialogResult.OK, () =>
 			{
 				form = new ShapeFunctionality(new string[0]);
-				form.TriggerCommand(form, CommandType.LoadPartThenAll, ShapeKind.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
+				form.TriggerCommand(form, CommandType.LoadPartThenAll, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
 				var navigator = (Navigator)Field(form, "theNavigator");
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theWordToggle")).Checked = true;
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theExcelToggle")).Checked = true;

@@ -190,7 +190,7 @@ public class ToolsTests : IClassFixture<SqlServerFixture>
 		string placed = null;
 		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, force, e) => placed = type + " " + place + " " + x + "," + y;
 
-		int id = creator.CreateAndPlace(ShapeKind.Image, 0, 12, "Portion Image", "Portion.jpg", "", 0, 0, 0, 0, true, 40, 60, 0, true);
+		int id = creator.CreateAndPlace(ABBABBBA3728.Image, 0, 12, "Portion Image", "Portion.jpg", "", 0, 0, 0, 0, true, 40, 60, 0, true);
 
 		Assert.Equal("Portion Image", Scalar("SELECT Name FROM tItem WHERE ItemID = " + id));
 		Assert.Equal("Portion.jpg", Scalar("SELECT ImageFileLocation FROM tImage WHERE ItemID = " + id));
@@ -453,10 +453,10 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 		{
 			System.Threading.Thread.Sleep(500);
 			var navigator = Get<Navigator>(form, "theNavigator");
-			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ShapeKind.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
+			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
 			navigator.theTabControl.SelectedTab = navigator.theTabControl.TabPages["OnlineDatabaseListerTabPage"];
 			var lister = navigator.theTabControl.SelectedTab.Controls.OfType<OnlineDatabaseLister>().Single();
-			var hosts = Child<FieldComboBox>(lister, "Field_HostSelector").Controls.OfType<ComboBox>().Single();
+			var hosts = Child<AABAAABB5851>(lister, "Field_HostSelector").Controls.OfType<ComboBox>().Single();
 			hosts.SelectedIndex = -1;
 			hosts.SelectedIndex = 0;
 			lister.Controls.OfType<TextBox>().Single().Text = "3";
@@ -488,7 +488,7 @@ public class ToolsInTheMainWindowTests : IClassFixture<MainWindowFixture>
 		try
 		{
 			var navigator = Get<Navigator>(form, "theNavigator");
-			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ShapeKind.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
+			CyteLorDriver.Answer(DialogResult.OK, () => form.TriggerCommand(form, CommandType.LoadEntireModel, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty));
 			navigator.SelectItem(form, 0, EventArgs.Empty);
 			var flipper = Get<Flipper>(navigator, "theFlipper");
 			var names = new List<string>();

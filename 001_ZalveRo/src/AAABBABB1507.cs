@@ -51,7 +51,7 @@ namespace ZalveRo
 		/// Hands an edited field up as an update of this field set's table, for the record of the
 		/// item shown.
 		/// </summary>
-		protected void UpdateField(object sender, string inFieldName, string inValue, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, EventArgs e)
+		protected void AAABABAB1513(object sender, string inFieldName, string inValue, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, EventArgs e)
 		{
 			FieldUpdateInstruction theUpdateInstruction = new FieldUpdateInstruction();
 			theUpdateInstruction.TableName = tableName;
@@ -73,7 +73,7 @@ namespace ZalveRo
 		/// The item types that share the class field set: those holding attributes and operations
 		/// as a class does.
 		/// </summary>
-		protected bool ItemTypeUsesSpecificFieldSet(ShapeKind inItemType)
+		protected bool ItemTypeUsesSpecificFieldSet(ABBABBBA3728 inItemType)
 		{
 			return IsClassLike(inItemType);
 		}
@@ -81,39 +81,39 @@ namespace ZalveRo
 		/// <summary>
 		/// The item types that carry a visibility: the class-like ones, attributes and operations.
 		/// </summary>
-		protected bool ItemTypeHasVisibilityField(ShapeKind inItemType)
+		protected bool ItemTypeHasVisibilityField(ABBABBBA3728 inItemType)
 		{
-			return IsClassLike(inItemType) || inItemType == ShapeKind.ABBAABBA3736 || inItemType == ShapeKind.ABAAAABA3772;
+			return IsClassLike(inItemType) || inItemType == ABBABBBA3728.ABBAABBA3736 || inItemType == ABBABBBA3728.ABAAAABA3772;
 		}
 
 		/// <summary>
 		/// The item types the item panel shows with the shared fields only, having no field set of
 		/// their own.
 		/// </summary>
-		protected bool ItemTypeHasNoSpecificFieldSet(ShapeKind inItemType)
+		protected bool ItemTypeHasNoSpecificFieldSet(ABBABBBA3728 inItemType)
 		{
 			switch (inItemType)
 			{
-				case ShapeKind.ABBABBAA3730:
-				case ShapeKind.ABBAABBA3736:
-				case ShapeKind.ABAAAAAA3774:
-				case ShapeKind.ABAAAABA3772:
-				case ShapeKind.AABABAAA3798:
-				case ShapeKind.ABAAABBB3767:
-				case ShapeKind.AABBABBA3784:
-				case ShapeKind.ItemType:
-				case ShapeKind.Stereotype:
-				case ShapeKind.Image:
-				case ShapeKind.Reference:
-				case ShapeKind.SearchAttribute:
-				case ShapeKind.Host:
-				case ShapeKind.ImportFilter:
-				case ShapeKind.EditingForField:
-				case ShapeKind.BibliographyStyle:
-				case ShapeKind.FigureAndTableStyle:
-				case ShapeKind.FootnoteStyle:
-				case ShapeKind.CitationStyle:
-				case ShapeKind.OutputStyleSet:
+				case ABBABBBA3728.ABBABBAA3730:
+				case ABBABBBA3728.ABBAABBA3736:
+				case ABBABBBA3728.ABAAAAAA3774:
+				case ABBABBBA3728.ABAAAABA3772:
+				case ABBABBBA3728.AABABAAA3798:
+				case ABBABBBA3728.ABAAABBB3767:
+				case ABBABBBA3728.AABBABBA3784:
+				case ABBABBBA3728.ItemType:
+				case ABBABBBA3728.Stereotype:
+				case ABBABBBA3728.Image:
+				case ABBABBBA3728.Reference:
+				case ABBABBBA3728.SearchAttribute:
+				case ABBABBBA3728.Host:
+				case ABBABBBA3728.ImportFilter:
+				case ABBABBBA3728.EditingForField:
+				case ABBABBBA3728.BibliographyStyle:
+				case ABBABBBA3728.FigureAndTableStyle:
+				case ABBABBBA3728.FootnoteStyle:
+				case ABBABBBA3728.CitationStyle:
+				case ABBABBBA3728.OutputStyleSet:
 					return false;
 				default:
 					return true;

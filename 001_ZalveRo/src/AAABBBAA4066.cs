@@ -52,9 +52,9 @@ namespace ZalveRo
 			int inFinalPictureWidth, int inFinalPictureHeight, int inBottomRightCutoffWidth, int inBottomRightCutoffHeight,
 			bool inDisableShading, float inScaleFactor, SelectionTypes inPositionFunction, bool inSecondLocation,
 			int inAreaX, int inAreaY, int inAreaWidth, int inAreaHeight,
-			int inFirstPassCutoffItem, int inSecondPassCutoffItem, ShapeKind inLinkStartItemType,
+			int inFirstPassCutoffItem, int inSecondPassCutoffItem, ABBABBBA3728 inLinkStartItemType,
 			int inLinkFromX, int inLinkFromY, int inLinkToX, int inLinkToY, int inDraggingCutoffItem,
-			ShapeKind inDraggingItemType, int inOffsetX, int inOffsetY, int inOffsetZ,
+			ABBABBBA3728 inDraggingItemType, int inOffsetX, int inOffsetY, int inOffsetZ,
 			int inConnectionCutoffRowID, int inConnectionX, int inConnectionY,
 			bool inShowVersion, string inVersionText,
 			int inCutawayX, int inCutawayY, int inCutawayWidth, int inCutawayHeight)

@@ -96,15 +96,15 @@ namespace ZalveRo
 		/// True for the item types drawn and handled as classes (class, association class, class
 		/// utility, interface and their instantiated and parameterised forms).
 		/// </summary>
-		protected bool IsClassLike(ShapeKind inItemType)
+		protected bool IsClassLike(ABBABBBA3728 inItemType)
 		{
-			return inItemType == ShapeKind.ABBAAABA3740 || inItemType == ShapeKind.ABBAABBB3735 || inItemType == ShapeKind.ABABBBBB3743 || inItemType == ShapeKind.ABAABBBA3760 || inItemType == ShapeKind.ABAABBAB3761 || inItemType == ShapeKind.ABAABBAA3762 || inItemType == ShapeKind.AABBBBBA3776 || inItemType == ShapeKind.AABBBBAB3777;
+			return inItemType == ABBABBBA3728.ABBAAABA3740 || inItemType == ABBABBBA3728.ABBAABBB3735 || inItemType == ABBABBBA3728.ABABBBBB3743 || inItemType == ABBABBBA3728.ABAABBBA3760 || inItemType == ABBABBBA3728.ABAABBAB3761 || inItemType == ABBABBBA3728.ABAABBAA3762 || inItemType == ABBABBBA3728.AABBBBBA3776 || inItemType == ABBABBBA3728.AABBBBAB3777;
 		}
 
 		/// <summary>
 		/// The image of an item type, embedded beside the command images.
 		/// </summary>
-		protected Bitmap BBBABABB275(ShapeKind inItemType)
+		protected Bitmap BBBABABB275(ABBABBBA3728 inItemType)
 		{
 			return LoadEmbeddedBitmap("ZalveRo.Graphics.Images.ItemTypes." + inItemType.ToString() + ".bmp");
 		}
@@ -258,7 +258,7 @@ namespace ZalveRo
 		/// Hands a command up to the host: the command, the item type it concerns, a variation, an
 		/// item ID, a position and a text. False when no host listens.
 		/// </summary>
-		protected virtual bool OnIndicateAction(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		protected virtual bool OnIndicateAction(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			return IndicateAction != null && IndicateAction(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
 		}
@@ -266,7 +266,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Passes a command raised by a child control (a field, a menu) up as this control's own.
 		/// </summary>
-		protected bool Common_IndicateAction(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		protected bool Common_IndicateAction(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			return OnIndicateAction(this, inCommand, inItemType, inItemVariation, inItemID, inX, inY, inZ, inString, e);
 		}
@@ -316,7 +316,7 @@ namespace ZalveRo
 		/// Records how long the last fill took, from AABAABBA216 (stamped when the fill was asked
 		/// for), and with theShowLoadTicks traces it with the consumer and table.
 		/// </summary>
-		protected void RecordLoadTicks(ComponentKind inConsumer, FillTableType inFillTable)
+		protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
 		{
 			if (theShowLoadTicks)
 			{
@@ -363,7 +363,7 @@ namespace ZalveRo
 		public delegate bool PreventDiagramSaveEventHandler(object sender, EventArgs e);
 		public delegate bool ForceDiagramSaveEventHandler(object sender, EventArgs e);
 		public delegate bool BBABBBAB289(object sender, EventArgs e);
-		public delegate bool IndicateActionEventHandler(object sender, CommandType inCommand, ShapeKind inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
+		public delegate bool IndicateActionEventHandler(object sender, CommandType inCommand, ABBABBBA3728 inItemType, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e);
 		public delegate bool BBABBABB291(object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL, EventArgs e);
 		public delegate bool FillFlipperHandler(object sender, EventArgs e);
 		public delegate bool BBABBABA292(object sender, string inTitle, string inURL, string inSnippet, EventArgs e);

@@ -82,7 +82,7 @@ namespace ZalveRo
 						// The body height depends on the item type: a multiple of ABABBAAA1702 for
 						// this group, a single one for types 17 and 15, and DiagramItemHeight
 						// otherwise.
-						if (itemTypeInfo.BBBBABAA266((ShapeKind)theHelperRow.BBBAABBA24))
+						if (itemTypeInfo.BBBBABAA266((ABBABBBA3728)theHelperRow.BBBAABBA24))
 						{
 							// The triple height applies only when the flag is set and BBBAAABB27
 							// holds text; otherwise it is double.
@@ -279,7 +279,7 @@ namespace ZalveRo
 					
 					x = 0;
 					
-					if (itemTypeInfo.BBBBABAA266((ShapeKind)theHelperRow.BBBAABBA24))
+					if (itemTypeInfo.BBBBABAA266((ABBABBBA3728)theHelperRow.BBBAABBA24))
 					{
 						if ((theRow.ABBABABB1683 & (theHelperRow.BBBAAABB27 != "")))
 						{

@@ -99,14 +99,14 @@ namespace ZalveRo
 			Trace.Assert( inSendTableInstruction.BAAABAAA5494 == ComponentKind.ABABBAAB6053,
 				"The Controller has received a SendTableInstruction which is for something else.", "" );
 #endif
-			FillTableType fillTableType = inSendTableInstruction.BAAAABBB5495;
+			BABBBAAA4166 fillTableType = inSendTableInstruction.BAAAABBB5495;
 			switch ( fillTableType )
 			{
 				default:
 					break;
 
-				case FillTableType.ABBABBBB4239:
-					currentRecord.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
+				case BABBBAAA4166.ABBABBBB4239:
+					BBABAAAA302.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
 					break;
 			}
 		}
@@ -121,7 +121,7 @@ namespace ZalveRo
 		/// <param name="inFillTableType"></param>
 		/// <param name="inWhereClause"></param>
 		/// <param name="inItemID"></param>
-		public void BBAABABB1331( ComponentKind inConsumer, FillTableType inFillTableType, string inWhereClause, int inItemID )
+		public void BBAABABB1331( ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID )
 		{
 			dataConsumer.BBAABABB1331( inConsumer, inFillTableType, inWhereClause, inItemID );
 		}

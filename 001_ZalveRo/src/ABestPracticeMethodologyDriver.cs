@@ -776,7 +776,7 @@ namespace ZalveRo {
 
 					itemCounter++;
 
-					if (ABAAABBA4024((ShapeKind)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
+					if (ABAAABBA4024((ABBABBBA3728)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
 						OnSendStatusAndProgress(this , "" , itemCounter , 1, 0 , progressMaximum , new System.EventArgs());
 
 						if (BAABBBAA354.BBBBBAAA5382) {					// want to number each block...
@@ -906,7 +906,7 @@ namespace ZalveRo {
 			if (OpenWordDocument()) {					// associate application and document objects
 				if (wordDocument != null) {
 					System.Diagnostics.Trace.Assert(wordApplication != null , "WordApp is null" , "MS Word has not been correctly opened by ZalveRo");
-					if (BAABBAAB357 != 0 || BAABBAAA358 == ShapeKind.ABAAAAAA3774 | BAABBAAA358 == ShapeKind.BBBBBBAA3842) {
+					if (BAABBAAB357 != 0 || BAABBAAA358 == ABBABBBA3728.ABAAAAAA3774 | BAABBAAA358 == ABBABBBA3728.BBBBBBAA3842) {
 						MessageBox.Show("Please Select a single Folder or UML Package in a diagram");
 					}
 				}
@@ -978,7 +978,7 @@ namespace ZalveRo {
 					int	itemCounter = 0;
 					foreach (DriverDataSet.ABAABABA180 item in BAABBABA356) {
 
-						if (ABAAABBA4024((ShapeKind)((ushort)item.BBBAABBA24))) {
+						if (ABAAABBA4024((ABBABBBA3728)((ushort)item.BBBAABBA24))) {
 
 							// only want items that are not the next levels down
 							itemCounter++;
@@ -1043,7 +1043,7 @@ namespace ZalveRo {
 					foreach (DriverDataSet.ABAABABA180 item in BAABBABA356) {
 
 
-						if (ABAAABBA4024((ShapeKind)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
+						if (ABAAABBA4024((ABBABBBA3728)((ushort)item.BBBAABBA24))) {							// only want items that are not the next levels down
 							blockCounter++;
 							OnSendStatusAndProgress(this , "" , blockCounter, 1, 0 , rowCount , new System.EventArgs());
 

@@ -237,7 +237,7 @@ namespace ZalveRo {
 
         foreach(DriverDataSet.ABAABABA180 aDiagramItemForWordRow in BAABBABA356){
           // Determine whether to add the row or not...
-          if(this.ABAAABBA4024((ShapeKind)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
+          if(this.ABAAABBA4024((ABBABBBA3728)(ushort)aDiagramItemForWordRow.BBBAABBA24)){
             // it does pass test ie. include this row in Word doc...
             currentRowNumber=currentRowNumber+1;
             this.OnSendStatusAndProgress(this,"",currentRowNumber,1,0,numberOfApplicableRows,new EventArgs());
@@ -401,7 +401,7 @@ namespace ZalveRo {
     }
     protected SendInstruction BAABBBAA354 = new SendInstruction();
     public int BAABBAAB357;
-    protected ShapeKind BAABBAAA358;
+    protected ABBABBBA3728 BAABBAAA358;
     protected int LastItemID;
     protected System.Windows.Forms.TreeNode ABAABABA4020;
 
@@ -413,14 +413,14 @@ namespace ZalveRo {
     public string ABAAABBB4023(){
       return BAABBAAB357.ToString().Trim();
     }
-    public void SetItemIDAndItemTypeAndItemName(int inItemID,ShapeKind BABBBAAB5189,int inItemIDofDiagram){
+    public void SetItemIDAndItemTypeAndItemName(int inItemID,ABBABBBA3728 BABBBAAB5189,int inItemIDofDiagram){
       // A ushort cast is never negative, so this assertion always passes.
       Trace.Assert(((ushort)BABBBAAB5189>=0),"inItemTypeID was not set","At this stage the value should have been set");
       BAABBAAB357=inItemID;
       BAABBAAA358=BABBBAAB5189;
       LastItemID=inItemIDofDiagram;
     }
-    protected bool ABAAABBA4024(ShapeKind BABBBAAB5189){
+    protected bool ABAAABBA4024(ABBABBBA3728 BABBBAAB5189){
       // Should we build this element?
       if(BAABBBAA354.BBBBAAAB5389){
         // When draw-all is set, every item type is included without asking BBBBAABB267.
@@ -439,7 +439,7 @@ namespace ZalveRo {
         // we have to count iteratively...
         int result=0;
         foreach(DriverDataSet.ABAABABA180 theRow in BAABBABA356){
-          if(!AABAAABA220.BBBBAABB267((ShapeKind)(ushort)theRow.BBBAABBA24)){
+          if(!AABAAABA220.BBBBAABB267((ABBABBBA3728)(ushort)theRow.BBBAABBA24)){
             result=result+1;
           }
         }

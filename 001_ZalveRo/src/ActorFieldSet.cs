@@ -10,13 +10,13 @@ namespace ZalveRo
 {
 	public sealed class ActorFieldSet : BaseFieldSetControl 
 	{
-		private FieldCheckBox   Field_Persistent;
-		private FieldCheckBox   Field_ShowInherited;
-		private FieldCheckBox   Field_Abstract;
-		private FieldComboBox   Field_ConcurrencyID;
-		private FieldComboBox   Field_MultiplicityID;
-		private FieldComboBox   Field_ClassTypeID;
-		private FieldNumericUpDown    Field_SpaceSetting;
+		private AAAAABAB4601   Field_Persistent;
+		private AAAAABAB4601   Field_ShowInherited;
+		private AAAAABAB4601   Field_Abstract;
+		private AABAAABB5851   Field_ConcurrencyID;
+		private AABAAABB5851   Field_MultiplicityID;
+		private AABAAABB5851   Field_ClassTypeID;
+		private ABBAAABA3228    Field_SpaceSetting;
 
 		private System.ComponentModel.IContainer components;
 
@@ -54,13 +54,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent2() 
 		{
-			this.Field_Persistent = new FieldCheckBox();
-			this.Field_ShowInherited = new FieldCheckBox();
-			this.Field_Abstract = new FieldCheckBox();
-			this.Field_ConcurrencyID = new FieldComboBox();
-			this.Field_MultiplicityID = new FieldComboBox();
-			this.Field_SpaceSetting = new FieldNumericUpDown();
-			this.Field_ClassTypeID = new FieldComboBox();
+			this.Field_Persistent = new AAAAABAB4601();
+			this.Field_ShowInherited = new AAAAABAB4601();
+			this.Field_Abstract = new AAAAABAB4601();
+			this.Field_ConcurrencyID = new AABAAABB5851();
+			this.Field_MultiplicityID = new AABAAABB5851();
+			this.Field_SpaceSetting = new ABBAAABA3228();
+			this.Field_ClassTypeID = new AABAAABB5851();
 			this.SuspendLayout();
 			// 
 			// Field_Persistent
@@ -159,17 +159,17 @@ namespace ZalveRo
 
 			switch ( inSendTableInstruction.BAAAABBB5495 ) 
 			{
-				case FillTableType.BAABBAAA4198:
-					currentRecord.theActorTable = inSendTableInstruction.theActorTable ; 
+				case BABBBAAA4166.BAABBAAA4198:
+					BBABAAAA302.theActorTable = inSendTableInstruction.theActorTable ; 
 					break ;
-				case FillTableType.BAABBBAA4194:
-					currentRecord.ABBABABB5523 = inSendTableInstruction.ABBABABB5523 ; 
+				case BABBBAAA4166.BAABBBAA4194:
+					BBABAAAA302.ABBABABB5523 = inSendTableInstruction.ABBABABB5523 ; 
 					break ;
-				case FillTableType.BAABBABB4195:
-					currentRecord.ABBABABA5524 = inSendTableInstruction.ABBABABA5524 ; 
+				case BABBBAAA4166.BAABBABB4195:
+					BBABAAAA302.ABBABABA5524 = inSendTableInstruction.ABBABABA5524 ; 
 					break ;
-				case FillTableType.BAABBABA4196:
-					currentRecord.ABBABAAB5525  = inSendTableInstruction.ABBABAAB5525 ; 
+				case BABBBAAA4166.BAABBABA4196:
+					BBABAAAA302.ABBABAAB5525  = inSendTableInstruction.ABBABAAB5525 ; 
 					break ;
 			}
 		}
@@ -183,16 +183,16 @@ namespace ZalveRo
 			//because of the way the typed data sets handle the lookup tables like ClassType (store id and name - mimick a lookup table) 
 			//they need to be filled before the master data row fill [and the reference between them resoklved] takes places.
 			//Hence the 1,2 3 fill sequence.
-			OnFillTable ( this, fillTables, FillTableType.BAABBBAA4194, "", 0, new EventArgs() ) ;
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBBAA4194, "", 0, new EventArgs() ) ;
 			// Each fillComboBox reads the shared table only after the matching OnFillTable call
 			// has replaced it, so each fill must stay directly before its combo box load.
-			Field_ClassTypeID.LoadTheseItemsInTheComboBoxToBeChosen ( currentRecord.ABBABABB5523 );
+			Field_ClassTypeID.LoadTheseItemsInTheComboBoxToBeChosen ( BBABAAAA302.ABBABABB5523 );
 
-			OnFillTable ( this, fillTables, FillTableType.BAABBABB4195, "", 0, new EventArgs() ) ;
-			Field_MultiplicityID.LoadTheseItemsInTheComboBoxToBeChosen ( currentRecord.ABBABABA5524 );
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABB4195, "", 0, new EventArgs() ) ;
+			Field_MultiplicityID.LoadTheseItemsInTheComboBoxToBeChosen ( BBABAAAA302.ABBABABA5524 );
 
-			OnFillTable ( this, fillTables, FillTableType.BAABBABA4196, "", 0, new EventArgs() ) ;
-			Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen ( currentRecord.ABBABAAB5525 );
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBABA4196, "", 0, new EventArgs() ) ;
+			Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen ( BBABAAAA302.ABBABAAB5525 );
 		}
 
 		/// <summary>
@@ -216,15 +216,15 @@ namespace ZalveRo
 			FilterClause = "ItemID = " + CurrentItemID ;
 
 			// OnFillTable is expected to answer synchronously by calling LoadReconciliationTable,
-			// which replaces currentRecord.theActorTable before the assert below reads it.
-			OnFillTable ( this, fillTables, FillTableType.BAABBAAA4198, FilterClause, CurrentItemID, new EventArgs() ) ; // filterString
+			// which replaces BBABAAAA302.theActorTable before the assert below reads it.
+			OnFillTable ( this, fillTables, BABBBAAA4166.BAABBAAA4198, FilterClause, CurrentItemID, new EventArgs() ) ; // filterString
 
 			// The actor query filters on a single ItemID, so exactly one row is expected; the loop
 			// below pushes every row it finds into the fields, so with duplicates the last row's
 			// values are the ones shown.
-			Trace.Assert ( currentRecord.theActorTable.Count == 1, "theActorTable should have a single record at this stage", "" ) ;
+			Trace.Assert ( BBABAAAA302.theActorTable.Count == 1, "theActorTable should have a single record at this stage", "" ) ;
 
-			foreach ( tActorDataSet.ActorRow row in currentRecord.theActorTable )
+			foreach ( tActorDataSet.ActorRow row in BBABAAAA302.theActorTable )
 			{
 				Field_Abstract.SetValue ( row.Abstract, inAllowEdit );
 				Field_ClassTypeID.SetValue ( row.ClassTypeID, inAllowEdit );
@@ -244,37 +244,37 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ClassTypeID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField( sender, "ClassTypeID", inMessage, false, false, e);
+			AAABABAB1513( sender, "ClassTypeID", inMessage, false, false, e);
 		}
 
 		private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField( sender, "MultiplicityID", inMessage, false, false, e);
+			AAABABAB1513( sender, "MultiplicityID", inMessage, false, false, e);
 		}
 
 		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField( sender, "ConcurrencyID", inMessage, false, false, e);
+			AAABABAB1513( sender, "ConcurrencyID", inMessage, false, false, e);
 		}
 
 		private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField( sender, "SpaceSetting", inMessage, false, false, e);
+			AAABABAB1513( sender, "SpaceSetting", inMessage, false, false, e);
 		}
 
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField( sender, "Abstract", inMessage, false, false, e);
+			AAABABAB1513( sender, "Abstract", inMessage, false, false, e);
 		}
 
 		private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField( sender, "ShowInherited", inMessage, false, false, e);
+			AAABABAB1513( sender, "ShowInherited", inMessage, false, false, e);
 		}
 
 		private void Field_Persistent_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField( sender, "Persistent", inMessage, false, false, e);
+			AAABABAB1513( sender, "Persistent", inMessage, false, false, e);
 		}	
 	}
 }

@@ -381,65 +381,65 @@ namespace ZalveRo
         {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             // The diagram-item table is handled first, and it returns early.
-            if(inSendTableInstruction.BAAAABBB5495 == FillTableType.BABBAAAB4173)
+            if(inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABBAAAB4173)
             {
                 theSendTableInstruction.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
                 return;
             }
             switch(inSendTableInstruction.BAAAABBB5495)
             {
-                case FillTableType.BABBAABA4172:
+                case BABBBAAA4166.BABBAABA4172:
                     {
                         theSendTableInstruction.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
                         break;
                     }
-                case FillTableType.BABAABBB4183:
+                case BABBBAAA4166.BABAABBB4183:
                     {
                         theSendTableInstruction.ABBBBAAB5509 = inSendTableInstruction.ABBBBAAB5509;
                         break;
                     }
-                case FillTableType.BABAABAB4185:
+                case BABBBAAA4166.BABAABAB4185:
                     {
                         theSendTableInstruction.ABBBABBB5511 = inSendTableInstruction.ABBBABBB5511;
                         break;
                     }
-                case FillTableType.BABAABBA4184:
+                case BABBBAAA4166.BABAABBA4184:
                     {
                         theSendTableInstruction.ABBBBAAA5510 = inSendTableInstruction.ABBBBAAA5510;
                         break;
                     }
-                case FillTableType.ABBBAAAA4238:
+                case BABBBAAA4166.ABBBAAAA4238:
                     {
                         theSendTableInstruction.AABBBBAB5569 = inSendTableInstruction.AABBBBAB5569;
                         break;
                     }
 
-                case FillTableType.BABABAAB4181:
+                case BABBBAAA4166.BABABAAB4181:
                     {
                         theSendTableInstruction.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
                         break;
                     }
-                case FillTableType.BABBABAA4170:
+                case BABBBAAA4166.BABBABAA4170:
                     {
                         theSendTableInstruction.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
                         break;
                     }
-                case FillTableType.BABAAABA4188:
+                case BABBBAAA4166.BABAAABA4188:
                     {
                         theSendTableInstruction.theAppearsTable = inSendTableInstruction.theAppearsTable;
                         break;
                     }
-                case FillTableType.BABAAAAB4189:
+                case BABBBAAA4166.BABAAAAB4189:
                     {
                         theSendTableInstruction.ABBABBBA5520 = inSendTableInstruction.ABBABBBA5520;
                         break;
                     }
-                case FillTableType.BABAAAAA4190:
+                case BABBBAAA4166.BABAAAAA4190:
                     {
                         theSendTableInstruction.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
                         break;
                     }
-                case FillTableType.BABAAABB4187:
+                case BABBBAAA4166.BABAAABB4187:
                     {
                         theSendTableInstruction.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
                         break;
@@ -494,7 +494,7 @@ namespace ZalveRo
                 Trace.Assert(theSendTableInstruction.AABBBBAA5570 != null, "Content Table has not been set", "This should not happen");
             }
 
-            ShapeKind thePrimaryConsumerType = ShapeKind.BAAAABBA2424;
+            ABBABBBA3728 thePrimaryConsumerType = ABBABBBA3728.BAAAABBA2424;
 
             string hrefString = "";
             string theSubTempDestination = "";
@@ -511,7 +511,7 @@ namespace ZalveRo
             theImageLocation = theTangoInstruction.BBABAAAA5934;
             
             OnFillTable(this,
-                theConsumerType, FillTableType.BABAABBA4184,
+                theConsumerType, BABBBAAA4166.BABAABBA4184,
                 "ItemID = " + inStringItemID,
                 0, new System.EventArgs());
                 
@@ -561,7 +561,7 @@ namespace ZalveRo
                 while (theMore)
                 {
                     OnFillTable(this,
-                        theConsumerType, FillTableType.ABBBAAAA4238,
+                        theConsumerType, BABBBAAA4166.ABBBAAAA4238,
                         "tItem.ItemID = " + theUpPolish,
                         0, new System.EventArgs());
 
@@ -617,7 +617,7 @@ namespace ZalveRo
             if(theValidationHelper.AAABAAAB3309(inStringItemID))
             {
                 OnFillTable(this,
-                    theConsumerType, FillTableType.BABAABBA4184,
+                    theConsumerType, BABBBAAA4166.BABAABBA4184,
                     "ItemID = " + inStringItemID,
                     0, new System.EventArgs());
 
@@ -626,7 +626,7 @@ namespace ZalveRo
                     string theImageURL = "";
                     foreach (vDriverForWebItemDataSet.BBBBBAAA3846 theRow in theSendTableInstruction.ABBBBAAA5510)
                     {
-                        thePrimaryConsumerType = (ShapeKind)theRow.BBBAABBA24;
+                        thePrimaryConsumerType = (ABBABBBA3728)theRow.BBBAABBA24;
                         theIsDiagram = theValidationHelper.IsMainShapeType(thePrimaryConsumerType);
 
                         // An image ID of 0 means the item has no image.
@@ -648,7 +648,7 @@ namespace ZalveRo
                             if(!copied)
                             {
                                 OnFillTable(this, theConsumerType, 
-                                    FillTableType.BABAAAAA4190,
+                                    BABBBAAA4166.BABAAAAA4190,
                                     "ImageID = " +  theRow.BABBAABA1612.ToString().Trim(),
                                     0, new System.EventArgs());
                             }
@@ -730,7 +730,7 @@ namespace ZalveRo
                                     {
                                         OnFillTable(this, 
                                             theConsumerType, 
-                                            FillTableType.BABAAABB4187,
+                                            BABBBAAA4166.BABAAABB4187,
                                             "",
                                             0, new System.EventArgs());
                                     }
@@ -764,13 +764,13 @@ namespace ZalveRo
 
                      OnFillTable(this,
                          theConsumerType,
-                         FillTableType.BABBAABA4172,
+                         BABBBAAA4166.BABBAABA4172,
                          "tDiagram.ItemID = " + inStringItemID,
                          0, new System.EventArgs());
 
                     OnFillTable(this,
                         theConsumerType,
-                        FillTableType.BABABAAB4181,
+                        BABBBAAA4166.BABABAAB4181,
                         "ItemIDofDiagram = " + inStringItemID.ToString().Trim(),
                         0, new System.EventArgs());
 
@@ -786,7 +786,7 @@ namespace ZalveRo
 
                     OnFillTable(this,
                         theConsumerType,
-                        FillTableType.BABBAAAB4173,
+                        BABBBAAA4166.BABBAAAB4173,
                         "ItemIDofDiagram = " + inStringItemID.ToString().Trim(),
                         0, new System.EventArgs());
                    
@@ -845,7 +845,7 @@ namespace ZalveRo
                 {
                     OnFillTable(this,
                         theConsumerType,
-                        FillTableType.BABAABAB4185,
+                        BABBBAAA4166.BABAABAB4185,
                         "ParentItemID = " + inStringItemID,
                         0, new System.EventArgs());
 
@@ -861,7 +861,7 @@ namespace ZalveRo
                     {
                         OnFillTable(this,
                             theConsumerType,
-                            FillTableType.BABAAABA4188,
+                            BABBBAAA4166.BABAAABA4188,
                             "ItemID=" + inStringItemID,
                             0, new System.EventArgs());
 
@@ -875,7 +875,7 @@ namespace ZalveRo
                     {
                         OnFillTable(this,
                             theConsumerType,
-                            FillTableType.BABAAAAB4189,
+                            BABBBAAA4166.BABAAAAB4189,
                             "ItemID=" + inStringItemID,
                             0, new System.EventArgs());
 
@@ -892,7 +892,7 @@ namespace ZalveRo
                         {
                             OnFillTable(this,
                                 theConsumerType,
-                                FillTableType.BABAAAAB4189,
+                                BABBBAAA4166.BABAAAAB4189,
                                 "ToItemID=" + inStringItemID,
                                 0, new System.EventArgs());
 
@@ -903,7 +903,7 @@ namespace ZalveRo
 
                             OnFillTable(this,
                                 theConsumerType,
-                                FillTableType.BABAAAAB4189,
+                                BABBBAAA4166.BABAAAAB4189,
                                 "FromItemID=" + inStringItemID,
                                 0, new System.EventArgs());
 
@@ -1933,7 +1933,7 @@ namespace ZalveRo
         /// </summary>
         protected virtual void OnFillTable(object sender, 
             ComponentKind inConsumer,
-            FillTableType inTable, string inWhereClause, int inItemID, EventArgs e)
+            BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
         {
             if(FillTable != null)
             {
@@ -1982,7 +1982,7 @@ namespace ZalveRo
         /// Writes the elapsed ticks and the enum names of the consumer and table to the trace, only
         /// when tick display is on.
         /// </summary>
-        protected void RecordLoadTicks(ComponentKind inConsumer, FillTableType inFillTable)
+        protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
         {
             if(theShowLoadTicks)
             {
@@ -1998,9 +1998,9 @@ namespace ZalveRo
                         BAAABAAA5494 = ename;
                     }
                 }
-                foreach (string ename in Enum.GetNames(typeof(FillTableType)))
+                foreach (string ename in Enum.GetNames(typeof(BABBBAAA4166)))
                 {
-                    if(BAAAABBB5495 == "" && inFillTable == (FillTableType)Enum.Parse(typeof(FillTableType), ename))
+                    if(BAAAABBB5495 == "" && inFillTable == (BABBBAAA4166)Enum.Parse(typeof(BABBBAAA4166), ename))
                     {
                         BAAAABBB5495 = ename;
                     }
@@ -2045,7 +2045,7 @@ namespace ZalveRo
         //Defines the method used to post back to whomever implements this delegate
         public delegate void FillTableHandler(object sender,
             ComponentKind inConsumer, 
-            FillTableType inTable, string inWhereClause, int inItemID, EventArgs e);
+            BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e);
 
         public delegate bool SelectInBrowserHandler(object sender, int inItemID, string inLastSelectedItemName, EventArgs e);
 

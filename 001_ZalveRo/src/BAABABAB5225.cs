@@ -30,7 +30,7 @@ namespace ZalveRo
 
 	    private string yourName = "ZalveRo Evaluation"; // ApplicationConfiguration YourName.
         private ComponentKind consumer = ComponentKind.BAABABAB5225;
-        protected ControlRecord currentRecord = new ControlRecord();
+        protected ControlRecord BBABAAAA302 = new ControlRecord();
         private ResourceManager resourceManager = new ResourceManager("ZalveRo.Resource", System.Reflection.Assembly.GetExecutingAssembly());
         private CultureInfo culture = new CultureInfo("en-AU");
         private AppSettingsReader appSettings = new AppSettingsReader();
@@ -109,7 +109,7 @@ namespace ZalveRo
         }
 
         /// <summary>
-        /// Copies only the table that matches the instruction's table kind into currentRecord; other
+        /// Copies only the table that matches the instruction's table kind into BBABAAAA302; other
         /// kinds are ignored.
         /// </summary>
         public void SendTable(ControlRecord inSendTableInstruction)
@@ -118,17 +118,17 @@ namespace ZalveRo
 
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case FillTableType.BABBAABA4172:
-                    currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
+                case BABBBAAA4166.BABBAABA4172:
+                    BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;
                     break;
-                case FillTableType.BABBAAAB4173:
-                    currentRecord.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
+                case BABBBAAA4166.BABBAAAB4173:
+                    BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
                     break;
-                case FillTableType.BABABAAB4181:
-                    currentRecord.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
+                case BABBBAAA4166.BABABAAB4181:
+                    BBABAAAA302.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;
                     break;
-                case FillTableType.BABAAAAA4190:
-                    currentRecord.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
+                case BABBBAAA4166.BABAAAAA4190:
+                    BBABAAAA302.ABBABBAB5521 = inSendTableInstruction.ABBABBAB5521;
                     break;
             }
 
@@ -159,7 +159,7 @@ namespace ZalveRo
 
 
         //******************************
-        private void Common_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
+        private void Common_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
         //******************************   
         {
             theDatabase.BBAABABB1331(inConsumer, inTable, inWhereClause, inItemID);
@@ -215,46 +215,46 @@ namespace ZalveRo
 
             // Each table is created on first use and cleared on later renders, so rows from a
             // previous diagram never mix into this one before the fill adds new rows.
-            if (currentRecord.ABABAABB4523 == null)
+            if (BBABAAAA302.ABABAABB4523 == null)
             {
-                currentRecord.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
+                BBABAAAA302.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
             }
             else
             {
-                currentRecord.ABABAABB4523.Clear();
+                BBABAAAA302.ABABAABB4523.Clear();
             }
             // The fill does not return rows; they arrive through the SendTableSet event, which
-            // stores the table into currentRecord before this method reads it.
-            theDatabase.BBAABABB1331(consumer, FillTableType.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
+            // stores the table into BBABAAAA302 before this method reads it.
+            theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + safeItemID, 0);
             // Only one diagram row is expected; if several match, the last one's zoom and version
             // settings win, and if none match the earlier values stay.
-            foreach (tDiagramDataSet.tDiagramRow ADOtDiagram in currentRecord.ABABAABB4523)
+            foreach (tDiagramDataSet.tDiagramRow ADOtDiagram in BBABAAAA302.ABABAABB4523)
             {
                 zoom = (float)ADOtDiagram.zoom;
                 showVersion = ADOtDiagram.BABBABAA3914;
                 SetVersionText(ADOtDiagram.BABBBBAB3905.ToString().Trim(), ADOtDiagram.BABBBBAA3906.ToString().Trim(), ADOtDiagram.BABBABBA3912.ToString().Trim());
             }
 
-            if (currentRecord.AAAABBAA4082 == null)
+            if (BBABAAAA302.AAAABBAA4082 == null)
             {
-                currentRecord.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
+                BBABAAAA302.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable();
             }
             else
             {
-                currentRecord.AAAABBAA4082.Clear();
+                BBABAAAA302.AAAABBAA4082.Clear();
             }
-            theDatabase.BBAABABB1331(consumer, FillTableType.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
-            if (currentRecord.AAAABABB4083 == null)
+            theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + safeItemID, 0);
+            if (BBABAAAA302.AAAABABB4083 == null)
             {
-                currentRecord.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                BBABAAAA302.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
             }
             else
             {
-                currentRecord.AAAABABB4083.Clear();
+                BBABAAAA302.AAAABABB4083.Clear();
             }
-            theDatabase.BBAABABB1331(consumer, FillTableType.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
+            theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.AAAABBAA4082)
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
                 if (!ADOtDiagramItem.ABAAABBB183 &
@@ -304,8 +304,8 @@ namespace ZalveRo
 
             // The output path uses the raw itemIDString, which passed the folder check above.
             theRenderer.BBBABAAB4117(null,
-                                    currentRecord.AAAABBAA4082,
-                                    currentRecord.AAAABABB4083,
+                                    BBABAAAA302.AAAABBAA4082,
+                                    BBABAAAA302.AAAABABB4083,
                                     RenderWithSource,
                                     RenderSourceLinks,
                                     RenderAttributeTypeLayers,
@@ -328,8 +328,8 @@ namespace ZalveRo
                                     zoom,
                                     SelectionTypes.BABABABB1363, false,
                                     0, 0, 0, 0, 0, 0,
-                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0,
-                                    ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
+                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0,
+                                    ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, 0,
                                     showVersion, versionText,
                                     0, 0, 0, 0
                                     );
@@ -382,7 +382,7 @@ namespace ZalveRo
             return returnValue;
         }
 	    //********************************************************
-	    protected void RecordLoadTicks(ComponentKind inConsumer, FillTableType inFillTable)
+	    protected void RecordLoadTicks(ComponentKind inConsumer, BABBBAAA4166 inFillTable)
 	    //********************************************************
 	    {
 		    // Elapsed ticks are measured from AABAABBA216, which this method never sets, so the
@@ -407,11 +407,11 @@ namespace ZalveRo
 			    }		
 				
 			    // What is my table ?
-			    foreach(String aNum in Enum.GetNames (typeof(FillTableType)))
+			    foreach(String aNum in Enum.GetNames (typeof(BABBBAAA4166)))
 			    {
 				    if(tableName == "")
 				    {
-					    if (inFillTable == (FillTableType)Enum.Parse(typeof(FillTableType), aNum))
+					    if (inFillTable == (BABBBAAA4166)Enum.Parse(typeof(BABBBAAA4166), aNum))
 					    {
 						    tableName = aNum;
 					    }

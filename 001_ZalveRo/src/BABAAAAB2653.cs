@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Creates every kind of item as rows in the database: one tItem row per item, plus, for most
 	/// types, one row in a type table keyed by the new item ID. It then tells listeners to place
-	/// the new node. All work runs through shared row fields on currentRecord and the
+	/// the new node. All work runs through shared row fields on BBABAAAA302 and the
 	/// CurrentStereotypeID field, so only one creation can be under way at a time.
 	/// </summary>
 	public class BABAAAAB2653:BABABABA2644
@@ -34,7 +34,7 @@ namespace ZalveRo
 		/// Carries everything a listener needs to show the new node. inPlaceMe asks the designer to
 		/// place it at x, y, z, and ForceEdit is passed through unchanged.
 		/// </summary>
-		public delegate void ABBAABBA2712(object sender, int inItemID, ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e);
+		public delegate void ABBAABBA2712(object sender, int inItemID, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e);
 		public event ABBAABBA2712 ABBABBAB2705;
 		
 		/// <summary>
@@ -180,14 +180,14 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBABAABB3115, "The creator has received a SendTableInstruction which is for something else.", "");
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-			case FillTableType.BABAAABB4187:
-				currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+			case BABBBAAA4166.BABAAABB4187:
+				BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 				break;
-			case FillTableType.ABBABBBB4239:
-				currentRecord.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
+			case BABBBAAA4166.ABBABBBB4239:
+				BBABAAAA302.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
 				break;
-			case FillTableType.AABBBBAA4290:
-				currentRecord.theStereotypeDefaultsTable = inSendTableInstruction.theStereotypeDefaultsTable;
+			case BABBBAAA4166.AABBBBAA4290:
+				BBABAAAA302.theStereotypeDefaultsTable = inSendTableInstruction.theStereotypeDefaultsTable;
 				break;
 			}
 		}
@@ -196,7 +196,7 @@ namespace ZalveRo
 		/// Public entry point. It creates the record, tells the designer about it, and returns the
 		/// new item ID.
 		/// </summary>
-		public int CreateAndPlace(ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit)
+		public int CreateAndPlace(ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit)
 		{
 			// For diagram types, a save is requested first, and the new diagram is never placed on
 			// a canvas.
@@ -230,18 +230,18 @@ namespace ZalveRo
 		/// does not throw. A 0 then flows into CreateItemRecord, where the image lookup finds no
 		/// match.
 		/// </summary>
-		private int GetDefaultStereotypeID(ShapeKind inItemTypeID)
+		private int GetDefaultStereotypeID(ABBABBBA3728 inItemTypeID)
 		{
 			int stereotypeID = 0;
 			// The defaults table is requested through OnFillTable only when it is missing. A
 			// listener must fill it synchronously by calling SendTable, because the assert below
 			// reads it straight away.
-			if (currentRecord.theStereotypeDefaultsTable == null)
+			if (BBABAAAA302.theStereotypeDefaultsTable == null)
 			{
-				OnFillTable(this, InstructionTarget, FillTableType.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
+				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
 			}
-			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in currentRecord.theStereotypeDefaultsTable)
+			foreach (vStereotypeDefaultsDataSet.AABAABBA2776 theStereotypeDefaultRow in BBABAAAA302.theStereotypeDefaultsTable)
 			{
 				// The item type is compared as its ushort value, which is how it is stored in the
 				// row.
@@ -265,55 +265,55 @@ namespace ZalveRo
 		{
 			if (SendAdapter == null) SendAdapter = BABAABBB2647("tSend");
 			int returnValue = 0;
-			currentRecord.theSendTable = new tSendDataSet.tSendDataTable();
-			currentRecord.theSendRow = currentRecord.theSendTable.NewtSendRow();
+			BBABAAAA302.theSendTable = new tSendDataSet.tSendDataTable();
+			BBABAAAA302.theSendRow = BBABAAAA302.theSendTable.NewtSendRow();
 			// The send row is created under the default Send stereotype whatever the caller
 			// passed.
-			CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Send);
+			CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Send);
 			switch(inSendInstruction.BBBBABBA5896)
 			{
 				case 3:
-					currentRecord.theSendRow.BBABABBA5672 = 2;
+					BBABAAAA302.theSendRow.BBABABBA5672 = 2;
 					break;
 				case 7:
-					currentRecord.theSendRow.BBABABBA5672 = 3;
+					BBABAAAA302.theSendRow.BBABABBA5672 = 3;
 					break;
 				case 2:
-					currentRecord.theSendRow.BBABABBA5672 = 1;
+					BBABAAAA302.theSendRow.BBABABBA5672 = 1;
 					break;
 			} 
-			returnValue = CreateItemRecord(ShapeKind.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theSendRow.BBBABAAA22 = returnValue;
-			currentRecord.theSendRow.BBABABBA5672 = 0;
-			currentRecord.theSendRow.BBABABAB5673 = inSendInstruction.BBBBBAAA5894;
-			currentRecord.theSendRow.ABBBAABB3211 = inSendInstruction.BBBBBAAA5382;
-			currentRecord.theSendRow.BAAAABAB3193 = inSendInstruction.BBBBABBA5384;
-			currentRecord.theSendRow.chkExtraColumn = inSendInstruction.theExtraColumn;
-			currentRecord.theSendRow.ABBBBAAA3206 = inSendInstruction.BBBBABAB5385;
-			currentRecord.theSendRow.ABBBBABB3203 = inSendInstruction.BBBBABAA5386;
-			currentRecord.theSendRow.ABBBBABA3204 = inSendInstruction.BBBBAABB5387;
-			currentRecord.theSendRow.BAAAAABB3195 = inSendInstruction.BBBBAABA5388;
-			currentRecord.theSendRow.ABBBAAAB3213 = inSendInstruction.BBBBAAAB5389;
-			currentRecord.theSendRow.ABBBABAB3209 = inSendInstruction.BBBBAAAA5390;
-			currentRecord.theSendRow.ABBBBAAB3205 = inSendInstruction.BBBABBBB5391;
-			currentRecord.theSendRow.ABBBAABA3212 = inSendInstruction.BBBABBBA5392;
-			currentRecord.theSendRow.BAAAAABA3196 = inSendInstruction.BBBABBAB5393;
-			currentRecord.theSendRow.ABBBABBA3208 = inSendInstruction.BBBABBAA5394;
-			currentRecord.theSendRow.ABBBABBB3207 = inSendInstruction.BBBABABB5395;
-			currentRecord.theSendRow.ABBBABAA3210 = inSendInstruction.BBBABABA5396;
-			currentRecord.theSendRow.BAAAABAA3194 = inSendInstruction.BBBABAAB5397;
-			currentRecord.theSendRow.ABBBBBAA3202 = inSendInstruction.BBBAABBB5399;
-			currentRecord.theSendRow.BBBBBBBB5631 = true;
+			returnValue = CreateItemRecord(ABBABBBA3728.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theSendRow.BBBABAAA22 = returnValue;
+			BBABAAAA302.theSendRow.BBABABBA5672 = 0;
+			BBABAAAA302.theSendRow.BBABABAB5673 = inSendInstruction.BBBBBAAA5894;
+			BBABAAAA302.theSendRow.ABBBAABB3211 = inSendInstruction.BBBBBAAA5382;
+			BBABAAAA302.theSendRow.BAAAABAB3193 = inSendInstruction.BBBBABBA5384;
+			BBABAAAA302.theSendRow.chkExtraColumn = inSendInstruction.theExtraColumn;
+			BBABAAAA302.theSendRow.ABBBBAAA3206 = inSendInstruction.BBBBABAB5385;
+			BBABAAAA302.theSendRow.ABBBBABB3203 = inSendInstruction.BBBBABAA5386;
+			BBABAAAA302.theSendRow.ABBBBABA3204 = inSendInstruction.BBBBAABB5387;
+			BBABAAAA302.theSendRow.BAAAAABB3195 = inSendInstruction.BBBBAABA5388;
+			BBABAAAA302.theSendRow.ABBBAAAB3213 = inSendInstruction.BBBBAAAB5389;
+			BBABAAAA302.theSendRow.ABBBABAB3209 = inSendInstruction.BBBBAAAA5390;
+			BBABAAAA302.theSendRow.ABBBBAAB3205 = inSendInstruction.BBBABBBB5391;
+			BBABAAAA302.theSendRow.ABBBAABA3212 = inSendInstruction.BBBABBBA5392;
+			BBABAAAA302.theSendRow.BAAAAABA3196 = inSendInstruction.BBBABBAB5393;
+			BBABAAAA302.theSendRow.ABBBABBA3208 = inSendInstruction.BBBABBAA5394;
+			BBABAAAA302.theSendRow.ABBBABBB3207 = inSendInstruction.BBBABABB5395;
+			BBABAAAA302.theSendRow.ABBBABAA3210 = inSendInstruction.BBBABABA5396;
+			BBABAAAA302.theSendRow.BAAAABAA3194 = inSendInstruction.BBBABAAB5397;
+			BBABAAAA302.theSendRow.ABBBBBAA3202 = inSendInstruction.BBBAABBB5399;
+			BBABAAAA302.theSendRow.BBBBBBBB5631 = true;
 			// Creator and second user fields are fixed to 1, and both timestamps use the local
 			// clock.
-			currentRecord.theSendRow.CreatedByUserID = 1;
-			currentRecord.theSendRow.BBABABAA5674 = 1;
-			currentRecord.theSendRow.Created = System.DateTime.Now;
-			currentRecord.theSendRow.BBABAABB5675 = System.DateTime.Now;
-			currentRecord.theSendRow.ABBABAAB149 = 0;
-			currentRecord.theSendRow.ABBABAAA150 = 0;
-			currentRecord.theSendTable.AddtSendRow(currentRecord.theSendRow);
-			SendAdapter.Update(currentRecord.theSendTable);
+			BBABAAAA302.theSendRow.CreatedByUserID = 1;
+			BBABAAAA302.theSendRow.BBABABAA5674 = 1;
+			BBABAAAA302.theSendRow.Created = System.DateTime.Now;
+			BBABAAAA302.theSendRow.BBABAABB5675 = System.DateTime.Now;
+			BBABAAAA302.theSendRow.ABBABAAB149 = 0;
+			BBABAAAA302.theSendRow.ABBABAAA150 = 0;
+			BBABAAAA302.theSendTable.AddtSendRow(BBABAAAA302.theSendRow);
+			SendAdapter.Update(BBABAAAA302.theSendTable);
 			return returnValue;
 		}
 		/// <summary>
@@ -363,7 +363,7 @@ namespace ZalveRo
 					returnValue = CreateSend(MySendItemID, inSendInstruction, Name, "Generated");
 					// The send is not placed by the designer (inPlaceMe is false), and it has no
 					// link ends or position.
-					OnInsertNode(this, returnValue, ShapeKind.Send, CurrentStereotypeID, MySendItemID, Name, 0, 0, 0, 0, false, 0, 0, 0, false, new System.EventArgs());
+					OnInsertNode(this, returnValue, ABBABBBA3728.Send, CurrentStereotypeID, MySendItemID, Name, 0, 0, 0, 0, false, 0, 0, 0, false, new System.EventArgs());
 					break;
 				case 0:
 					MessageBox.Show("TangoInstructionType.NotSet");
@@ -378,7 +378,7 @@ namespace ZalveRo
 		/// Used for types that need only a tItem row: visibility 1, no image, loading allowed, no
 		/// thumbnail.
 		/// </summary>
-		private int CreateItem(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateItem(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
@@ -388,35 +388,35 @@ namespace ZalveRo
 		/// it gets an ImageID, then the item is created with that ImageID, and then the image row
 		/// is updated with the new ItemID.
 		/// </summary>
-		private int CreateImage(ShapeKind inItemTypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, bool inForceRefresh, bool inReturnImageID)
+		private int CreateImage(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, bool inForceRefresh, bool inReturnImageID)
 		{
 			if (ImageAdapter == null) ImageAdapter = BABAABBB2647("tImage");
 			int returnValue = 0;
-			currentRecord.theImageTable = new tImageDataSet.tImageDataTable();
-			currentRecord.theImageRow = currentRecord.theImageTable.NewtImageRow();
-			currentRecord.theImageRow.AABBBBBA192 = inFileName;
+			BBABAAAA302.theImageTable = new tImageDataSet.tImageDataTable();
+			BBABAAAA302.theImageRow = BBABAAAA302.theImageTable.NewtImageRow();
+			BBABAAAA302.theImageRow.AABBBBBA192 = inFileName;
 			// Here returnValue is still 0, so the image row is first stored with ItemID 0 until
 			// the update below.
-			currentRecord.theImageRow.BBBABAAA22 = returnValue;
+			BBABAAAA302.theImageRow.BBBABAAA22 = returnValue;
 
-			currentRecord.theImageRow.ABBABAAB149 = 0;
-			currentRecord.theImageRow.ABBABAAA150 = 0;
+			BBABAAAA302.theImageRow.ABBABAAB149 = 0;
+			BBABAAAA302.theImageRow.ABBABAAA150 = 0;
 
-			currentRecord.theImageTable.AddtImageRow(currentRecord.theImageRow);
-			ImageAdapter.Update(currentRecord.theImageTable);
+			BBABAAAA302.theImageTable.AddtImageRow(BBABAAAA302.theImageRow);
+			ImageAdapter.Update(BBABAAAA302.theImageTable);
 
 			// The ImageID is read back from the row after Update, so the adapter's insert must
 			// refresh the key into the row.
-			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, currentRecord.theImageRow.BABBAABA1612, inName, true, inDocumentation, false);
+			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, BBABAAAA302.theImageRow.BABBAABA1612, inName, true, inDocumentation, false);
 
-			currentRecord.theImageRow.BBBABAAA22 = returnValue;
+			BBABAAAA302.theImageRow.BBBABAAA22 = returnValue;
 
 			// A direct parameterised UPDATE is used here rather than the adapter, because the
 			// row's ItemID is set only after the insert.
 			ImageUpdateAdapter.UpdateCommand.CommandText = "UPDATE [tImage] SET [ItemID] = @ItemID WHERE ImageID = @ImageID";
 			ImageUpdateAdapter.UpdateCommand.Parameters.Clear();
 			ImageUpdateAdapter.UpdateCommand.Parameters.AddWithValue("@ItemID", returnValue);
-			ImageUpdateAdapter.UpdateCommand.Parameters.AddWithValue("@ImageID", currentRecord.theImageRow.BABBAABA1612);
+			ImageUpdateAdapter.UpdateCommand.Parameters.AddWithValue("@ImageID", BBABAAAA302.theImageRow.BABBAABA1612);
 			// The connection is opened and closed here explicitly. If Open throws, the exception
 			// leaves the method before the try.
 			ImageUpdateAdapter.UpdateCommand.Connection.Open();
@@ -434,31 +434,31 @@ namespace ZalveRo
 			ImageUpdateAdapter.UpdateCommand.Connection.Close();
 
 			if (inForceRefresh) OnForceImageRefresh(this, new System.EventArgs());
-			if (inReturnImageID) return currentRecord.theImageRow.BABBAABA1612;
+			if (inReturnImageID) return BBABAAAA302.theImageRow.BABBAABA1612;
 			return returnValue;
 		}
 		/// <summary>
 		/// Creates a stereotype item and its tStereotype row, with the linked item type set to 0
 		/// and all flags false.
 		/// </summary>
-		private int CreateStereotype(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateStereotype(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (StereotypeAdapter == null) StereotypeAdapter = BABAABBB2647("tStereotype");
 			int returnValue = 0;
-			currentRecord.theStereotypeTable = new tStereotypeDataSet.tStereotypeDataTable();
-			currentRecord.theStereotypeRow = currentRecord.theStereotypeTable.NewtStereotypeRow();
+			BBABAAAA302.theStereotypeTable = new tStereotypeDataSet.tStereotypeDataTable();
+			BBABAAAA302.theStereotypeRow = BBABAAAA302.theStereotypeTable.NewtStereotypeRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theStereotypeRow.BBBABAAA22 = returnValue;
-			currentRecord.theStereotypeRow.DefaultStereotype = false;
-			currentRecord.theStereotypeRow.ConfigurationElement = false;
-			currentRecord.theStereotypeRow.ItemTypeID = 0;
-			currentRecord.theStereotypeRow.PureUML = false;
-			currentRecord.theStereotypeRow.ABBABAAB149 = 0;
-			currentRecord.theStereotypeRow.ABBABAAA150 = 0;
+			BBABAAAA302.theStereotypeRow.BBBABAAA22 = returnValue;
+			BBABAAAA302.theStereotypeRow.DefaultStereotype = false;
+			BBABAAAA302.theStereotypeRow.ConfigurationElement = false;
+			BBABAAAA302.theStereotypeRow.ItemTypeID = 0;
+			BBABAAAA302.theStereotypeRow.PureUML = false;
+			BBABAAAA302.theStereotypeRow.ABBABAAB149 = 0;
+			BBABAAAA302.theStereotypeRow.ABBABAAA150 = 0;
 
-			currentRecord.theStereotypeTable.AddtStereotypeRow(currentRecord.theStereotypeRow);
-			StereotypeAdapter.Update(currentRecord.theStereotypeTable);
+			BBABAAAA302.theStereotypeTable.AddtStereotypeRow(BBABAAAA302.theStereotypeRow);
+			StereotypeAdapter.Update(BBABAAAA302.theStereotypeTable);
 
 			return returnValue;
 		}
@@ -466,7 +466,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Only a tItem row is written. The tOwner adapter is created but not used here.
 		/// </summary>
-		private int CreateOwner(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateOwner(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OwnerAdapter == null) OwnerAdapter = BABAABBB2647("tOwner");
 			int returnValue = 0;
@@ -474,7 +474,7 @@ namespace ZalveRo
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			return returnValue;
 		}
-		private int CreateAction(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateAction(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActionAdapter == null) ActionAdapter = BABAABBB2647("tAction");
 			int returnValue = 0;
@@ -486,12 +486,12 @@ namespace ZalveRo
 		/// <summary>
 		/// Only a tItem row is written, as for the other single-row types below.
 		/// </summary>
-		private int CreateDocument(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateDocument(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (DocumentAdapter == null) DocumentAdapter = BABAABBB2647("tDocument");
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
-		private int CreateActivity(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateActivity(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActivityAdapter == null) ActivityAdapter = BABAABBB2647("tActivity");
 			int returnValue = 0;
@@ -500,7 +500,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateObject(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateObject(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ObjectAdapter == null) ObjectAdapter = BABAABBB2647("tObject");
 			int returnValue = 0;
@@ -509,7 +509,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateState(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateState(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (StateAdapter == null) StateAdapter = BABAABBB2647("tState");
 			int returnValue = 0;
@@ -518,7 +518,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateSwimlane(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateSwimlane(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (SwimlaneAdapter == null) SwimlaneAdapter = BABAABBB2647("tSwimlane");
 			int returnValue = 0;
@@ -531,275 +531,275 @@ namespace ZalveRo
 		/// Requirement defaults: numeric fields 0 except one field set to 1, text fields empty, and
 		/// both date fields set to the local time of creation.
 		/// </summary>
-		private int CreateRequirement(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateRequirement(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (RequirementAdapter == null) RequirementAdapter = BABAABBB2647("tRequirement");
 			int returnValue = 0;
-			currentRecord.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
-			currentRecord.theRequirementRow = currentRecord.ABAABAAA5558.NewtRequirementRow();
+			BBABAAAA302.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
+			BBABAAAA302.theRequirementRow = BBABAAAA302.ABAABAAA5558.NewtRequirementRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theRequirementRow.BBBABAAA22 = returnValue;
-			currentRecord.theRequirementRow.AAAAAABB3323 = 0;
-			currentRecord.theRequirementRow.ABABABBA1448 = 0;
-			currentRecord.theRequirementRow.ABBBBBAA130 = 1;
-			currentRecord.theRequirementRow.AAAAAABA3324 = 0;
-			currentRecord.theRequirementRow.AAAAAAAB3325 = 0;
-			currentRecord.theRequirementRow.AAAAAAAA3326 = 0;
-			currentRecord.theRequirementRow.BBBBBBBB3327 = 0;
-			currentRecord.theRequirementRow.BBBBBBBA3328 = 0;
-			currentRecord.theRequirementRow.BBBBBBAB3329 = 0;
-			currentRecord.theRequirementRow.Tag = 0;
-			currentRecord.theRequirementRow.BBBBBABB3331 = 0;
-			currentRecord.theRequirementRow.BBBBBABA3332 = "";
-			currentRecord.theRequirementRow.BBBBBAAB3333 = 0;
-			currentRecord.theRequirementRow.BBBBBAAA3334 = "";
-			currentRecord.theRequirementRow.BBBBABBB3335 = "";
-			currentRecord.theRequirementRow.ABBBBABB131 = "";
-			currentRecord.theRequirementRow.ABBBBABA132 = "";
-			currentRecord.theRequirementRow.ABBBBAAB133 = System.DateTime.Now;
-			currentRecord.theRequirementRow.ABBBBAAA134 = "";
-			currentRecord.theRequirementRow.BBBBABBA3336 = System.DateTime.Now;
-			currentRecord.theRequirementRow.BBBBABAB3337 = false;
-			currentRecord.theRequirementRow.BBBBABAA3338 = false;
-			currentRecord.theRequirementRow.BBBBAABB3339 = true;
-			currentRecord.theRequirementRow.AABBBABB1475 = 0;
-			currentRecord.theRequirementRow.BBBBAABA3340 = "";
-			currentRecord.theRequirementRow.BBBBAAAB3341 = "";
-			currentRecord.theRequirementRow.BBBBAAAA3342 = "";
-			currentRecord.theRequirementRow.BBBABBBB3343 = "";
-			currentRecord.theRequirementRow.BBBABBBA3344 = "";
-			currentRecord.theRequirementRow.BBBABBAB3345 = "";
-			currentRecord.theRequirementRow.BBBABBAA3346 = "";
-			currentRecord.theRequirementRow.BBBABABB3347 = "";
-			currentRecord.theRequirementRow.BBBABABA3348 = "";
-			currentRecord.theRequirementRow.BBBABAAB3349 = false;
-			currentRecord.theRequirementRow.BBBABAAA3350 = false;
-			currentRecord.theRequirementRow.BBBBBBAA3330 = 0;
-			currentRecord.theRequirementRow.ABBABAAB149 = 0;
-			currentRecord.theRequirementRow.ABBABAAA150 = 0;
+			BBABAAAA302.theRequirementRow.BBBABAAA22 = returnValue;
+			BBABAAAA302.theRequirementRow.AAAAAABB3323 = 0;
+			BBABAAAA302.theRequirementRow.ABABABBA1448 = 0;
+			BBABAAAA302.theRequirementRow.ABBBBBAA130 = 1;
+			BBABAAAA302.theRequirementRow.AAAAAABA3324 = 0;
+			BBABAAAA302.theRequirementRow.AAAAAAAB3325 = 0;
+			BBABAAAA302.theRequirementRow.AAAAAAAA3326 = 0;
+			BBABAAAA302.theRequirementRow.BBBBBBBB3327 = 0;
+			BBABAAAA302.theRequirementRow.BBBBBBBA3328 = 0;
+			BBABAAAA302.theRequirementRow.BBBBBBAB3329 = 0;
+			BBABAAAA302.theRequirementRow.Tag = 0;
+			BBABAAAA302.theRequirementRow.BBBBBABB3331 = 0;
+			BBABAAAA302.theRequirementRow.BBBBBABA3332 = "";
+			BBABAAAA302.theRequirementRow.BBBBBAAB3333 = 0;
+			BBABAAAA302.theRequirementRow.BBBBBAAA3334 = "";
+			BBABAAAA302.theRequirementRow.BBBBABBB3335 = "";
+			BBABAAAA302.theRequirementRow.ABBBBABB131 = "";
+			BBABAAAA302.theRequirementRow.ABBBBABA132 = "";
+			BBABAAAA302.theRequirementRow.ABBBBAAB133 = System.DateTime.Now;
+			BBABAAAA302.theRequirementRow.ABBBBAAA134 = "";
+			BBABAAAA302.theRequirementRow.BBBBABBA3336 = System.DateTime.Now;
+			BBABAAAA302.theRequirementRow.BBBBABAB3337 = false;
+			BBABAAAA302.theRequirementRow.BBBBABAA3338 = false;
+			BBABAAAA302.theRequirementRow.BBBBAABB3339 = true;
+			BBABAAAA302.theRequirementRow.AABBBABB1475 = 0;
+			BBABAAAA302.theRequirementRow.BBBBAABA3340 = "";
+			BBABAAAA302.theRequirementRow.BBBBAAAB3341 = "";
+			BBABAAAA302.theRequirementRow.BBBBAAAA3342 = "";
+			BBABAAAA302.theRequirementRow.BBBABBBB3343 = "";
+			BBABAAAA302.theRequirementRow.BBBABBBA3344 = "";
+			BBABAAAA302.theRequirementRow.BBBABBAB3345 = "";
+			BBABAAAA302.theRequirementRow.BBBABBAA3346 = "";
+			BBABAAAA302.theRequirementRow.BBBABABB3347 = "";
+			BBABAAAA302.theRequirementRow.BBBABABA3348 = "";
+			BBABAAAA302.theRequirementRow.BBBABAAB3349 = false;
+			BBABAAAA302.theRequirementRow.BBBABAAA3350 = false;
+			BBABAAAA302.theRequirementRow.BBBBBBAA3330 = 0;
+			BBABAAAA302.theRequirementRow.ABBABAAB149 = 0;
+			BBABAAAA302.theRequirementRow.ABBABAAA150 = 0;
 
-			currentRecord.ABAABAAA5558.AddtRequirementRow(currentRecord.theRequirementRow);
-			RequirementAdapter.Update(currentRecord.ABAABAAA5558);
+			BBABAAAA302.ABAABAAA5558.AddtRequirementRow(BBABAAAA302.theRequirementRow);
+			RequirementAdapter.Update(BBABAAAA302.ABAABAAA5558);
 			return returnValue;
 		}
 		
 		/// <summary>
 		/// Creates a benefit item plus a tBenefit row with every field zeroed or empty.
 		/// </summary>
-		private int CreateBenefit(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateBenefit(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (BenefitAdapter == null) BenefitAdapter = BABAABBB2647("tBenefit");
 			
 			int returnValue = 0;
-			currentRecord.AABBBBBA5568 = new tBenefitDataSet.tBenefitDataTable();
-			currentRecord.theBenefitRow = currentRecord.AABBBBBA5568.NewtBenefitRow();
+			BBABAAAA302.AABBBBBA5568 = new tBenefitDataSet.tBenefitDataTable();
+			BBABAAAA302.theBenefitRow = BBABAAAA302.AABBBBBA5568.NewtBenefitRow();
 
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theBenefitRow.BBBABAAA22 = returnValue;
-			currentRecord.theBenefitRow.ABBBABAB5769 = 0;
-			currentRecord.theBenefitRow.ABBBABAA5770 = 0;
-			currentRecord.theBenefitRow.ABBBAABB5771 = 0;
-			currentRecord.theBenefitRow.ABBBAABA5772 = "";
-			currentRecord.theBenefitRow.ABBBAAAB5773 = "";
-			currentRecord.theBenefitRow.ABBBAAAA5774 = "";
-			currentRecord.theBenefitRow.ABBABBBB5775 = "";
-			currentRecord.theBenefitRow.ABBABBBA5776 = "";
-			currentRecord.theBenefitRow.ABBABBAB5777 = "";
-			currentRecord.theBenefitRow.ABBABBAA5778 = "";
-			currentRecord.theBenefitRow.ABBABABB5779 = "";
-			currentRecord.theBenefitRow.ABBABAAB149 = 0;
-			currentRecord.theBenefitRow.ABBABAAA150 = 0;
+			BBABAAAA302.theBenefitRow.BBBABAAA22 = returnValue;
+			BBABAAAA302.theBenefitRow.ABBBABAB5769 = 0;
+			BBABAAAA302.theBenefitRow.ABBBABAA5770 = 0;
+			BBABAAAA302.theBenefitRow.ABBBAABB5771 = 0;
+			BBABAAAA302.theBenefitRow.ABBBAABA5772 = "";
+			BBABAAAA302.theBenefitRow.ABBBAAAB5773 = "";
+			BBABAAAA302.theBenefitRow.ABBBAAAA5774 = "";
+			BBABAAAA302.theBenefitRow.ABBABBBB5775 = "";
+			BBABAAAA302.theBenefitRow.ABBABBBA5776 = "";
+			BBABAAAA302.theBenefitRow.ABBABBAB5777 = "";
+			BBABAAAA302.theBenefitRow.ABBABBAA5778 = "";
+			BBABAAAA302.theBenefitRow.ABBABABB5779 = "";
+			BBABAAAA302.theBenefitRow.ABBABAAB149 = 0;
+			BBABAAAA302.theBenefitRow.ABBABAAA150 = 0;
 
-			currentRecord.AABBBBBA5568.AddtBenefitRow(currentRecord.theBenefitRow);
-			BenefitAdapter.Update(currentRecord.AABBBBBA5568);
+			BBABAAAA302.AABBBBBA5568.AddtBenefitRow(BBABAAAA302.theBenefitRow);
+			BenefitAdapter.Update(BBABAAAA302.AABBBBBA5568);
 			return returnValue;
 		}
 		/// <summary>
 		/// Serves several class-like item types; HandleCreation routes them all here with their own
 		/// type ID. The returned ID is the tItem ID stored in the class row.
 		/// </summary>
-		private int CreateClass(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateClass(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ClassAdapter == null) ClassAdapter = BABAABBB2647("tClass");
-			currentRecord.ABBABAAA5526 = new tClassDataSet.tClassDataTable();
-			currentRecord.theClassRow = currentRecord.ABBABAAA5526.NewtClassRow();
+			BBABAAAA302.ABBABAAA5526 = new tClassDataSet.tClassDataTable();
+			BBABAAAA302.theClassRow = BBABAAAA302.ABBABAAA5526.NewtClassRow();
 			
 			// The item row is written first so the type row can carry its ID. If that insert
 			// yields 0, the type row is still written with ID 0.
-			currentRecord.theClassRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theClassRow.ABBAAABA156 = 1;
-			currentRecord.theClassRow.ABBAAAAA158 = 1;
-			currentRecord.theClassRow.ABABBBBB159 = 1;
-			currentRecord.theClassRow.ABABBBBA160 = "";
-			currentRecord.theClassRow.ABABBBAB161 = false;
-			currentRecord.theClassRow.ABABBBAA162 = false;
-			currentRecord.theClassRow.ABABBABB163 = false;
-			currentRecord.theClassRow.ABBABAAB149 = 0;
-			currentRecord.theClassRow.ABBABAAA150 = 0;
+			BBABAAAA302.theClassRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theClassRow.ABBAAABA156 = 1;
+			BBABAAAA302.theClassRow.ABBAAAAA158 = 1;
+			BBABAAAA302.theClassRow.ABABBBBB159 = 1;
+			BBABAAAA302.theClassRow.ABABBBBA160 = "";
+			BBABAAAA302.theClassRow.ABABBBAB161 = false;
+			BBABAAAA302.theClassRow.ABABBBAA162 = false;
+			BBABAAAA302.theClassRow.ABABBABB163 = false;
+			BBABAAAA302.theClassRow.ABBABAAB149 = 0;
+			BBABAAAA302.theClassRow.ABBABAAA150 = 0;
 
-			currentRecord.ABBABAAA5526.AddtClassRow(currentRecord.theClassRow);
-			ClassAdapter.Update(currentRecord.ABBABAAA5526);
-			return currentRecord.theClassRow.BBBABAAA22;
+			BBABAAAA302.ABBABAAA5526.AddtClassRow(BBABAAAA302.theClassRow);
+			ClassAdapter.Update(BBABAAAA302.ABBABAAA5526);
+			return BBABAAAA302.theClassRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Attribute rows start with numeric fields 0, text empty and flags false.
 		/// </summary>
-		private int CreateAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (AttributeAdapter == null) AttributeAdapter = BABAABBB2647("tAttribute");
-			currentRecord.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
-			currentRecord.theAttributeRow = currentRecord.ABBAAAAB5533.NewtAttributeRow();
+			BBABAAAA302.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable();
+			BBABAAAA302.theAttributeRow = BBABAAAA302.ABBAAAAB5533.NewtAttributeRow();
 
-			currentRecord.theAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theAttributeRow.AAAABBBB1775 = 0;
-			currentRecord.theAttributeRow.AAAABBBA1776 = 0;
-			currentRecord.theAttributeRow.AAAABBAB1777 = "";
-			currentRecord.theAttributeRow.AAABAAAB1773 = "";
-			currentRecord.theAttributeRow.AAAABBAA1778 = false;
-			currentRecord.theAttributeRow.AAAABABB1779 = false;
-			currentRecord.theAttributeRow.ABBABAAB149 = 0;
-			currentRecord.theAttributeRow.ABBABAAA150 = 0;
+			BBABAAAA302.theAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theAttributeRow.AAAABBBB1775 = 0;
+			BBABAAAA302.theAttributeRow.AAAABBBA1776 = 0;
+			BBABAAAA302.theAttributeRow.AAAABBAB1777 = "";
+			BBABAAAA302.theAttributeRow.AAABAAAB1773 = "";
+			BBABAAAA302.theAttributeRow.AAAABBAA1778 = false;
+			BBABAAAA302.theAttributeRow.AAAABABB1779 = false;
+			BBABAAAA302.theAttributeRow.ABBABAAB149 = 0;
+			BBABAAAA302.theAttributeRow.ABBABAAA150 = 0;
 
-			currentRecord.ABBAAAAB5533.AddtAttributeRow(currentRecord.theAttributeRow);
-			AttributeAdapter.Update(currentRecord.ABBAAAAB5533);
-			return currentRecord.theAttributeRow.BBBABAAA22;
+			BBABAAAA302.ABBAAAAB5533.AddtAttributeRow(BBABAAAA302.theAttributeRow);
+			AttributeAdapter.Update(BBABAAAA302.ABBAAAAB5533);
+			return BBABAAAA302.theAttributeRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Operation rows start with two numeric fields set to 1 and every text field empty.
 		/// </summary>
-		private int CreateOperation(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateOperation(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OperationAdapter == null) OperationAdapter = BABAABBB2647("tOperation");
-			currentRecord.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable();
-			currentRecord.theOperationRow = currentRecord.ABBAAAAA5534.NewtOperationRow();
+			BBABAAAA302.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable();
+			BBABAAAA302.theOperationRow = BBABAAAA302.ABBAAAAA5534.NewtOperationRow();
 
-			currentRecord.theOperationRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theOperationRow.ReturnTypeClassificationID = 1;
-			currentRecord.theOperationRow.ConcurrencyID = 1;
-			currentRecord.theOperationRow.ReturnType = "";
-			currentRecord.theOperationRow.Protocol = "";
-			currentRecord.theOperationRow.Qualifications = "";
-			currentRecord.theOperationRow.Exceptions = "";
-			currentRecord.theOperationRow.OperationSize = "";
-			currentRecord.theOperationRow.OperationTime = "";
-			currentRecord.theOperationRow.PreConditions = "";
-			currentRecord.theOperationRow.PostConditions = "";
-			currentRecord.theOperationRow.Semantics = "";
-			currentRecord.theOperationRow.PostConditions = "";
-			currentRecord.theOperationRow.ABBABAAB149 = 0;
-			currentRecord.theOperationRow.ABBABAAA150 = 0;
+			BBABAAAA302.theOperationRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theOperationRow.ReturnTypeClassificationID = 1;
+			BBABAAAA302.theOperationRow.ConcurrencyID = 1;
+			BBABAAAA302.theOperationRow.ReturnType = "";
+			BBABAAAA302.theOperationRow.Protocol = "";
+			BBABAAAA302.theOperationRow.Qualifications = "";
+			BBABAAAA302.theOperationRow.Exceptions = "";
+			BBABAAAA302.theOperationRow.OperationSize = "";
+			BBABAAAA302.theOperationRow.OperationTime = "";
+			BBABAAAA302.theOperationRow.PreConditions = "";
+			BBABAAAA302.theOperationRow.PostConditions = "";
+			BBABAAAA302.theOperationRow.Semantics = "";
+			BBABAAAA302.theOperationRow.PostConditions = "";
+			BBABAAAA302.theOperationRow.ABBABAAB149 = 0;
+			BBABAAAA302.theOperationRow.ABBABAAA150 = 0;
 
-			currentRecord.ABBAAAAA5534.AddtOperationRow(currentRecord.theOperationRow);
-			OperationAdapter.Update(currentRecord.ABBAAAAA5534);
-			return currentRecord.theOperationRow.BBBABAAA22;
+			BBABAAAA302.ABBAAAAA5534.AddtOperationRow(BBABAAAA302.theOperationRow);
+			OperationAdapter.Update(BBABAAAA302.ABBAAAAA5534);
+			return BBABAAAA302.theOperationRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Actor rows start with the same defaults as class rows, plus one more field set to 1.
 		/// </summary>
-		private int CreateActor(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateActor(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ActorAdapter == null) ActorAdapter = BABAABBB2647("tActor");
-			currentRecord.theActorTable = new tActorDataSet.tActorDataTable();
-			currentRecord.theActorRow = currentRecord.theActorTable.NewtActorRow();
+			BBABAAAA302.theActorTable = new tActorDataSet.tActorDataTable();
+			BBABAAAA302.theActorRow = BBABAAAA302.theActorTable.NewtActorRow();
 
-			currentRecord.theActorRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theActorRow.ClassTypeID = 1;
-			currentRecord.theActorRow.ABBAAAAB157 = 1;
-			currentRecord.theActorRow.MultiplicityID = 1;
-			currentRecord.theActorRow.ConcurrencyID = 1;
-			currentRecord.theActorRow.SpaceSetting = 0;
-			currentRecord.theActorRow.Abstract = false;
-			currentRecord.theActorRow.ShowInherited = false;
-			currentRecord.theActorRow.Persistent = false;
-			currentRecord.theActorRow.ABBABAAB149 = 0;
-			currentRecord.theActorRow.ABBABAAA150 = 0;
+			BBABAAAA302.theActorRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theActorRow.ClassTypeID = 1;
+			BBABAAAA302.theActorRow.ABBAAAAB157 = 1;
+			BBABAAAA302.theActorRow.MultiplicityID = 1;
+			BBABAAAA302.theActorRow.ConcurrencyID = 1;
+			BBABAAAA302.theActorRow.SpaceSetting = 0;
+			BBABAAAA302.theActorRow.Abstract = false;
+			BBABAAAA302.theActorRow.ShowInherited = false;
+			BBABAAAA302.theActorRow.Persistent = false;
+			BBABAAAA302.theActorRow.ABBABAAB149 = 0;
+			BBABAAAA302.theActorRow.ABBABAAA150 = 0;
 
-			currentRecord.theActorTable.AddtActorRow(currentRecord.theActorRow);
-			ActorAdapter.Update(currentRecord.theActorTable);
-			return currentRecord.theActorRow.BBBABAAA22;
+			BBABAAAA302.theActorTable.AddtActorRow(BBABAAAA302.theActorRow);
+			ActorAdapter.Update(BBABAAAA302.theActorTable);
+			return BBABAAAA302.theActorRow.BBBABAAA22;
 		}
 		/// <summary>
 		/// Package rows start with 0 and false.
 		/// </summary>
-		private int CreatePackage(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreatePackage(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (PackageAdapter == null) PackageAdapter = BABAABBB2647("tPackage");
-			currentRecord.ABABAABA5548 = new tPackageDataSet.tPackageDataTable();
-			currentRecord.thePackageRow = currentRecord.ABABAABA5548.NewtPackageRow();
+			BBABAAAA302.ABABAABA5548 = new tPackageDataSet.tPackageDataTable();
+			BBABAAAA302.thePackageRow = BBABAAAA302.ABABAABA5548.NewtPackageRow();
 
-			currentRecord.thePackageRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.thePackageRow.ABBBAAAB2445 = 0;
-			currentRecord.thePackageRow.AABBBAAB2501 = false;
-			currentRecord.thePackageRow.ABBABAAB149 = 0;
-			currentRecord.thePackageRow.ABBABAAA150 = 0;
+			BBABAAAA302.thePackageRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.thePackageRow.ABBBAAAB2445 = 0;
+			BBABAAAA302.thePackageRow.AABBBAAB2501 = false;
+			BBABAAAA302.thePackageRow.ABBABAAB149 = 0;
+			BBABAAAA302.thePackageRow.ABBABAAA150 = 0;
 
-			currentRecord.ABABAABA5548.AddtPackageRow(currentRecord.thePackageRow);
-			PackageAdapter.Update(currentRecord.ABABAABA5548);
-			return currentRecord.thePackageRow.BBBABAAA22;
+			BBABAAAA302.ABABAABA5548.AddtPackageRow(BBABAAAA302.thePackageRow);
+			PackageAdapter.Update(BBABAAAA302.ABABAABA5548);
+			return BBABAAAA302.thePackageRow.BBBABAAA22;
 		}
 		
 		/// <summary>
 		/// Each new use case starts with UnknownUseCaseActorID in its actor field.
 		/// </summary>
-		private int CreateUseCase(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateUseCase(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (UseCaseAdapter == null) UseCaseAdapter = BABAABBB2647("tUseCase");
-			currentRecord.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable();
-			currentRecord.theUseCaseRow = currentRecord.ABAAAAAA5566.NewtUseCaseRow();
+			BBABAAAA302.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable();
+			BBABAAAA302.theUseCaseRow = BBABAAAA302.ABAAAAAA5566.NewtUseCaseRow();
 
-			currentRecord.theUseCaseRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theUseCaseRow.Rank = "";
-			currentRecord.theUseCaseRow.ABABBBAB161 = false;
-			currentRecord.theUseCaseRow.MainActorItemID = UnknownUseCaseActorID;
-			currentRecord.theUseCaseRow.Rank = "";
-			currentRecord.theUseCaseRow.ABABBBAB161 = false;
-			currentRecord.theUseCaseRow.AsIs = false;
-			currentRecord.theUseCaseRow.ToBe = false;
-			currentRecord.theUseCaseRow.CostToConsume = 0;
-			currentRecord.theUseCaseRow.CostToProvide = 0;
-			currentRecord.theUseCaseRow.PreConditions = "";
-			currentRecord.theUseCaseRow.BAABAABA1388 = "";
-			currentRecord.theUseCaseRow.BAABAAAB1389 = "";
-			currentRecord.theUseCaseRow.PostConditions = "";
-			currentRecord.theUseCaseRow.StartsWhen = "";
-			currentRecord.theUseCaseRow.NormalFlow = "";
-			currentRecord.theUseCaseRow.AlternateFlow01 = "";
-			currentRecord.theUseCaseRow.AlternateFlow02 = "";
-			currentRecord.theUseCaseRow.AlternateFlow03 = "";
-			currentRecord.theUseCaseRow.FinishesWhen = "";
-			currentRecord.theUseCaseRow.ABBABAAB149 = 0;
-			currentRecord.theUseCaseRow.ABBABAAA150 = 0;
-			currentRecord.ABAAAAAA5566.AddtUseCaseRow(currentRecord.theUseCaseRow);
+			BBABAAAA302.theUseCaseRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theUseCaseRow.Rank = "";
+			BBABAAAA302.theUseCaseRow.ABABBBAB161 = false;
+			BBABAAAA302.theUseCaseRow.MainActorItemID = UnknownUseCaseActorID;
+			BBABAAAA302.theUseCaseRow.Rank = "";
+			BBABAAAA302.theUseCaseRow.ABABBBAB161 = false;
+			BBABAAAA302.theUseCaseRow.AsIs = false;
+			BBABAAAA302.theUseCaseRow.ToBe = false;
+			BBABAAAA302.theUseCaseRow.CostToConsume = 0;
+			BBABAAAA302.theUseCaseRow.CostToProvide = 0;
+			BBABAAAA302.theUseCaseRow.PreConditions = "";
+			BBABAAAA302.theUseCaseRow.BAABAABA1388 = "";
+			BBABAAAA302.theUseCaseRow.BAABAAAB1389 = "";
+			BBABAAAA302.theUseCaseRow.PostConditions = "";
+			BBABAAAA302.theUseCaseRow.StartsWhen = "";
+			BBABAAAA302.theUseCaseRow.NormalFlow = "";
+			BBABAAAA302.theUseCaseRow.AlternateFlow01 = "";
+			BBABAAAA302.theUseCaseRow.AlternateFlow02 = "";
+			BBABAAAA302.theUseCaseRow.AlternateFlow03 = "";
+			BBABAAAA302.theUseCaseRow.FinishesWhen = "";
+			BBABAAAA302.theUseCaseRow.ABBABAAB149 = 0;
+			BBABAAAA302.theUseCaseRow.ABBABAAA150 = 0;
+			BBABAAAA302.ABAAAAAA5566.AddtUseCaseRow(BBABAAAA302.theUseCaseRow);
 
-			UseCaseAdapter.Update(currentRecord.ABAAAAAA5566);
-			return currentRecord.theUseCaseRow.BBBABAAA22;
+			UseCaseAdapter.Update(BBABAAAA302.ABAAAAAA5566);
+			return BBABAAAA302.theUseCaseRow.BBBABAAA22;
 		}
 		
 		/// <summary>
 		/// URL rows start with an empty text field.
 		/// </summary>
-		private int CreateURL(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateURL(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (URLAdapter == null) URLAdapter = BABAABBB2647("tURL");
-			currentRecord.AABBBBBB5567 = new tURLDataSet.tURLDataTable();
-			currentRecord.theURLRow = currentRecord.AABBBBBB5567.NewtURLRow();
+			BBABAAAA302.AABBBBBB5567 = new tURLDataSet.tURLDataTable();
+			BBABAAAA302.theURLRow = BBABAAAA302.AABBBBBB5567.NewtURLRow();
 
-			currentRecord.theURLRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theURLRow.BAABBAAA3174 = "";
-			currentRecord.theURLRow.ABBABAAB149 = 0;
-			currentRecord.theURLRow.ABBABAAA150 = 0;
+			BBABAAAA302.theURLRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theURLRow.BAABBAAA3174 = "";
+			BBABAAAA302.theURLRow.ABBABAAB149 = 0;
+			BBABAAAA302.theURLRow.ABBABAAA150 = 0;
 
-			currentRecord.AABBBBBB5567.AddtURLRow(currentRecord.theURLRow);
-			URLAdapter.Update(currentRecord.AABBBBBB5567);
-			return currentRecord.theURLRow.BBBABAAA22;
+			BBABAAAA302.AABBBBBB5567.AddtURLRow(BBABAAAA302.theURLRow);
+			URLAdapter.Update(BBABAAAA302.AABBBBBB5567);
+			return BBABAAAA302.theURLRow.BBBABAAA22;
 		}
 		
-		private int CreateTextBox(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateTextBox(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
-		private int CreateNote(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateNote(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			return CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 		}
@@ -813,21 +813,21 @@ namespace ZalveRo
 		{
 			// This overwrites CurrentStereotypeID with the Image default. Anything created after
 			// this call in the same operation uses that value.
-			CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Image);
+			CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Image);
 
 			// The table fields table is created if missing and filled only when it is empty. A
 			// listener must fill it during OnFillTable for the assert to hold.
-			if (currentRecord.theTableFieldsTable == null)
+			if (BBABAAAA302.theTableFieldsTable == null)
 			{
-				currentRecord.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable();
+				BBABAAAA302.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable();
 			}
-			if (currentRecord.theTableFieldsTable.Count == 0)
+			if (BBABAAAA302.theTableFieldsTable.Count == 0)
 			{
-				OnFillTable(this, InstructionTarget, FillTableType.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
+				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
 			}			
 			// inForceRefresh is true so listeners reload images once the link is written.
-			return CreateImage(ShapeKind.Image, DiagramThumbnailsFolderItemID, inItemID.ToString().Trim() + " Thumbnail", "DiagramThumbnails\\" + inItemID.ToString().Trim() + "tn.jpg", "", true, true);
+			return CreateImage(ABBABBBA3728.Image, DiagramThumbnailsFolderItemID, inItemID.ToString().Trim() + " Thumbnail", "DiagramThumbnails\\" + inItemID.ToString().Trim() + "tn.jpg", "", true, true);
 		}
 		
 		/// <summary>
@@ -835,92 +835,92 @@ namespace ZalveRo
 		/// CreateItemRecord also creates and links the thumbnail image before the tDiagram row is
 		/// added.
 		/// </summary>
-		private int CreateDiagram(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateDiagram(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 
 			if (DiagramAdapter == null) DiagramAdapter = BABAABBB2647("tDiagram");
-			currentRecord.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
-			currentRecord.theDiagramRow = currentRecord.ABABAABB4523.NewtDiagramRow();
+			BBABAAAA302.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable();
+			BBABAAAA302.theDiagramRow = BBABAAAA302.ABABAABB4523.NewtDiagramRow();
 
-			currentRecord.theDiagramRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, true);
+			BBABAAAA302.theDiagramRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, true);
 
-			currentRecord.theDiagramRow.BBBABAAB1557 = 0;
-			currentRecord.theDiagramRow.BBAAAABB3899 = 0;
-			currentRecord.theDiagramRow.BBAAAABA3900 = 0;
-			currentRecord.theDiagramRow.BBAAAAAB3901 = 0;
-			currentRecord.theDiagramRow.AAABBAAB2277 = 0;
-			currentRecord.theDiagramRow.AAABBABA2276 = 0;
-			currentRecord.theDiagramRow.zoom = 1;
-			currentRecord.theDiagramRow.BBAAAAAA3902 = false;
-			currentRecord.theDiagramRow.BABBBBBB3903 = true;
-			currentRecord.theDiagramRow.BABAAABB1627 = false;
-			currentRecord.theDiagramRow.BABBBBBA3904 = "No generated description";
-			currentRecord.theDiagramRow.BABBBBAB3905 = 0;
-			currentRecord.theDiagramRow.BABBBBAA3906 = 0;
-			currentRecord.theDiagramRow.BABBBABB3907 = true;
+			BBABAAAA302.theDiagramRow.BBBABAAB1557 = 0;
+			BBABAAAA302.theDiagramRow.BBAAAABB3899 = 0;
+			BBABAAAA302.theDiagramRow.BBAAAABA3900 = 0;
+			BBABAAAA302.theDiagramRow.BBAAAAAB3901 = 0;
+			BBABAAAA302.theDiagramRow.AAABBAAB2277 = 0;
+			BBABAAAA302.theDiagramRow.AAABBABA2276 = 0;
+			BBABAAAA302.theDiagramRow.zoom = 1;
+			BBABAAAA302.theDiagramRow.BBAAAAAA3902 = false;
+			BBABAAAA302.theDiagramRow.BABBBBBB3903 = true;
+			BBABAAAA302.theDiagramRow.BABAAABB1627 = false;
+			BBABAAAA302.theDiagramRow.BABBBBBA3904 = "No generated description";
+			BBABAAAA302.theDiagramRow.BABBBBAB3905 = 0;
+			BBABAAAA302.theDiagramRow.BABBBBAA3906 = 0;
+			BBABAAAA302.theDiagramRow.BABBBABB3907 = true;
 			// New diagrams take DefaultAuthorItemID as their author, and their language text is
 			// "English".
-			currentRecord.theDiagramRow.BABBBABA3908 = DefaultAuthorItemID;
-			currentRecord.theDiagramRow.BABBBAAB3909 = "English";
-			currentRecord.theDiagramRow.BABBBAAA3910 = "";
-			currentRecord.theDiagramRow.BABBABBB3911 = "";
-			currentRecord.theDiagramRow.BABBABBA3912 = System.DateTime.Now;
-			currentRecord.theDiagramRow.BABBABAB3913 = 0;
-			currentRecord.theDiagramRow.BABBABAA3914 = false;
-			currentRecord.theDiagramRow.ABBABAAB149 = 0;
-			currentRecord.theDiagramRow.ABBABAAA150 = 0;
+			BBABAAAA302.theDiagramRow.BABBBABA3908 = DefaultAuthorItemID;
+			BBABAAAA302.theDiagramRow.BABBBAAB3909 = "English";
+			BBABAAAA302.theDiagramRow.BABBBAAA3910 = "";
+			BBABAAAA302.theDiagramRow.BABBABBB3911 = "";
+			BBABAAAA302.theDiagramRow.BABBABBA3912 = System.DateTime.Now;
+			BBABAAAA302.theDiagramRow.BABBABAB3913 = 0;
+			BBABAAAA302.theDiagramRow.BABBABAA3914 = false;
+			BBABAAAA302.theDiagramRow.ABBABAAB149 = 0;
+			BBABAAAA302.theDiagramRow.ABBABAAA150 = 0;
 			
-			currentRecord.ABABAABB4523.AddtDiagramRow(currentRecord.theDiagramRow);
-			DiagramAdapter.Update(currentRecord.ABABAABB4523);
+			BBABAAAA302.ABABAABB4523.AddtDiagramRow(BBABAAAA302.theDiagramRow);
+			DiagramAdapter.Update(BBABAAAA302.ABABAABB4523);
 
 			// The diagram's commit log row, which the designer's save brings up to date: version,
 			// save time and zoom as the diagram starts, a new version at each save.
-			currentRecord.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable();
-			tDiagramDataSet.tDiagramCommitLogRow commitLogRow = (tDiagramDataSet.tDiagramCommitLogRow)currentRecord.tDiagramCommitLogDataTable.NewRow();
-			commitLogRow.ItemIDofDiagram = currentRecord.theDiagramRow.BBBABAAA22;
-			commitLogRow.DiagramVersion = currentRecord.theDiagramRow.BABBBBAA3906;
-			commitLogRow.SaveTime = currentRecord.theDiagramRow.BABBABBA3912;
-			commitLogRow.ScaleFactor = (double)currentRecord.theDiagramRow.zoom;
+			BBABAAAA302.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable();
+			tDiagramDataSet.tDiagramCommitLogRow commitLogRow = (tDiagramDataSet.tDiagramCommitLogRow)BBABAAAA302.tDiagramCommitLogDataTable.NewRow();
+			commitLogRow.ItemIDofDiagram = BBABAAAA302.theDiagramRow.BBBABAAA22;
+			commitLogRow.DiagramVersion = BBABAAAA302.theDiagramRow.BABBBBAA3906;
+			commitLogRow.SaveTime = BBABAAAA302.theDiagramRow.BABBABBA3912;
+			commitLogRow.ScaleFactor = (double)BBABAAAA302.theDiagramRow.zoom;
 			commitLogRow.IncrementNeeded = true;
-			currentRecord.tDiagramCommitLogDataTable.Rows.Add(commitLogRow);
-			BABAABBB2647("tDiagramCommitLog").Update(currentRecord.tDiagramCommitLogDataTable);
-			return currentRecord.theDiagramRow.BBBABAAA22;
+			BBABAAAA302.tDiagramCommitLogDataTable.Rows.Add(commitLogRow);
+			BABAABBB2647("tDiagramCommitLog").Update(BBABAAAA302.tDiagramCommitLogDataTable);
+			return BBABAAAA302.theDiagramRow.BBBABAAA22;
 		}
 
 		/// <summary>
 		/// Serves every link type. The from and to item IDs are stored on the link row.
 		/// </summary>
-		private int CreateLink(ShapeKind inItemTypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, string inDocumentation)
+		private int CreateLink(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, string inDocumentation)
 		{
 			if (LinkAdapter == null) LinkAdapter = BABAABBB2647("tLink");
-			currentRecord.ABABABAA5546 = new tLinkDataSet.tLinkDataTable();
-			currentRecord.theLinkRow = currentRecord.ABABABAA5546.NewtLinkRow();
+			BBABAAAA302.ABABABAA5546 = new tLinkDataSet.tLinkDataTable();
+			BBABAAAA302.theLinkRow = BBABAAAA302.ABABABAA5546.NewtLinkRow();
 
-			currentRecord.theLinkRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theLinkRow.BBBBBAAA4358 = inFromItemID;
-			currentRecord.theLinkRow.BBBBABBB4359 = inToItemID;
-			currentRecord.theLinkRow.BBBBABAB4361 = 0;
-			currentRecord.theLinkRow.BBBBABAA4362 = 0;
-			currentRecord.theLinkRow.BBBBABBA4360 = 0;
-			currentRecord.theLinkRow.BBBBBBBA4352 = 1;
-			currentRecord.theLinkRow.BBBBAABB4363 = "";
-			currentRecord.theLinkRow.AAAABABB1779 = false;
-			currentRecord.theLinkRow.BBBABBBB4367 = "";
-			currentRecord.theLinkRow.BBBBAAAB4365 = "";
-			currentRecord.theLinkRow.BBBBAABA4364 = "";
-			currentRecord.theLinkRow.BBBBAAAA4366 = "";
-			currentRecord.theLinkRow.TransitionSendArguments = "";
-			currentRecord.theLinkRow.TransitionSendTarget = "";
-			currentRecord.theLinkRow.TransitionSendEvent = "";
-			currentRecord.theLinkRow.ABBABAAB149 = 0;
-			currentRecord.theLinkRow.ABBABAAA150 = 0;
+			BBABAAAA302.theLinkRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theLinkRow.BBBBBAAA4358 = inFromItemID;
+			BBABAAAA302.theLinkRow.BBBBABBB4359 = inToItemID;
+			BBABAAAA302.theLinkRow.BBBBABAB4361 = 0;
+			BBABAAAA302.theLinkRow.BBBBABAA4362 = 0;
+			BBABAAAA302.theLinkRow.BBBBABBA4360 = 0;
+			BBABAAAA302.theLinkRow.BBBBBBBA4352 = 1;
+			BBABAAAA302.theLinkRow.BBBBAABB4363 = "";
+			BBABAAAA302.theLinkRow.AAAABABB1779 = false;
+			BBABAAAA302.theLinkRow.BBBABBBB4367 = "";
+			BBABAAAA302.theLinkRow.BBBBAAAB4365 = "";
+			BBABAAAA302.theLinkRow.BBBBAABA4364 = "";
+			BBABAAAA302.theLinkRow.BBBBAAAA4366 = "";
+			BBABAAAA302.theLinkRow.TransitionSendArguments = "";
+			BBABAAAA302.theLinkRow.TransitionSendTarget = "";
+			BBABAAAA302.theLinkRow.TransitionSendEvent = "";
+			BBABAAAA302.theLinkRow.ABBABAAB149 = 0;
+			BBABAAAA302.theLinkRow.ABBABAAA150 = 0;
 
-			currentRecord.ABABABAA5546.AddtLinkRow(currentRecord.theLinkRow);
-			LinkAdapter.Update(currentRecord.ABABABAA5546);
-			return currentRecord.theLinkRow.BBBABAAA22;
+			BBABAAAA302.ABABABAA5546.AddtLinkRow(BBABAAAA302.theLinkRow);
+			LinkAdapter.Update(BBABAAAA302.ABABABAA5546);
+			return BBABAAAA302.theLinkRow.BBBABAAA22;
 		}
 		
-		private int CreateRelease(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateRelease(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReleaseAdapter == null) ReleaseAdapter = BABAABBB2647("tRelease");
 			int returnValue = 0;
@@ -929,7 +929,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 
-		private int CreateUser(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateUser(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (UserAdapter == null) UserAdapter = BABAABBB2647("tUser");
 			int returnValue = 0;
@@ -937,7 +937,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 
-		private int CreateGroup(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateGroup(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (GroupAdapter == null) GroupAdapter = BABAABBB2647("tGroup");
 			int returnValue = 0;
@@ -945,7 +945,7 @@ namespace ZalveRo
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			return returnValue;
 		}
-		private int CreateGroupType(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateGroupType(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (GroupTypeAdapter == null) GroupTypeAdapter = BABAABBB2647("tGroupType");
 			int returnValue = 0;
@@ -954,397 +954,397 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateHost(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateHost(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (HostAdapter == null) HostAdapter = BABAABBB2647("tHost");
-			currentRecord.AABBBAAB5573 = new tHostDataSet.tHostDataTable();
-			currentRecord.theHostRow = currentRecord.AABBBAAB5573.NewtHostRow();
+			BBABAAAA302.AABBBAAB5573 = new tHostDataSet.tHostDataTable();
+			BBABAAAA302.theHostRow = BBABAAAA302.AABBBAAB5573.NewtHostRow();
 
-			currentRecord.theHostRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theHostRow.BBBABAAB4373 = 0;
-			currentRecord.theHostRow.BABBAAAB6221 = "";
-			currentRecord.theHostRow.BABBAAAA6222 = "";
-			currentRecord.theHostRow.BABABBBB6223 = "";
-			currentRecord.theHostRow.BABABBBA6224 = "";
-			currentRecord.theHostRow.BABABBAB6225 = "";
-			currentRecord.theHostRow.BABABBAA6226 = "";
-			currentRecord.theHostRow.BABABABB6227 = 0;
-			currentRecord.theHostRow.BABABABA6228 = 0;
-			currentRecord.theHostRow.BABABAAB6229 = false;
-			currentRecord.theHostRow.BABABAAA6230 = false;
-			currentRecord.theHostRow.BABAABBB6231 = false;
-			currentRecord.theHostRow.BABAABBA6232 = false;
-			currentRecord.theHostRow.BABAABAB6233 = "";
-			currentRecord.theHostRow.BABAABAA6234 = "";
-			currentRecord.theHostRow.BABAAABB6235 = "";
-			currentRecord.theHostRow.BABAAABA6236 = "";
-			currentRecord.theHostRow.ConnectionBatchDownload = false;
-			currentRecord.theHostRow.EndNote_ConnectionName = "";
-			currentRecord.theHostRow.ABBABAAB149 = 0;
-			currentRecord.theHostRow.ABBABAAA150 = 0;
+			BBABAAAA302.theHostRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theHostRow.BBBABAAB4373 = 0;
+			BBABAAAA302.theHostRow.BABBAAAB6221 = "";
+			BBABAAAA302.theHostRow.BABBAAAA6222 = "";
+			BBABAAAA302.theHostRow.BABABBBB6223 = "";
+			BBABAAAA302.theHostRow.BABABBBA6224 = "";
+			BBABAAAA302.theHostRow.BABABBAB6225 = "";
+			BBABAAAA302.theHostRow.BABABBAA6226 = "";
+			BBABAAAA302.theHostRow.BABABABB6227 = 0;
+			BBABAAAA302.theHostRow.BABABABA6228 = 0;
+			BBABAAAA302.theHostRow.BABABAAB6229 = false;
+			BBABAAAA302.theHostRow.BABABAAA6230 = false;
+			BBABAAAA302.theHostRow.BABAABBB6231 = false;
+			BBABAAAA302.theHostRow.BABAABBA6232 = false;
+			BBABAAAA302.theHostRow.BABAABAB6233 = "";
+			BBABAAAA302.theHostRow.BABAABAA6234 = "";
+			BBABAAAA302.theHostRow.BABAAABB6235 = "";
+			BBABAAAA302.theHostRow.BABAAABA6236 = "";
+			BBABAAAA302.theHostRow.ConnectionBatchDownload = false;
+			BBABAAAA302.theHostRow.EndNote_ConnectionName = "";
+			BBABAAAA302.theHostRow.ABBABAAB149 = 0;
+			BBABAAAA302.theHostRow.ABBABAAA150 = 0;
 			
-			currentRecord.AABBBAAB5573.AddtHostRow(currentRecord.theHostRow);
-			HostAdapter.Update(currentRecord.AABBBAAB5573);
-			return currentRecord.theHostRow.BBBABAAA22;
+			BBABAAAA302.AABBBAAB5573.AddtHostRow(BBABAAAA302.theHostRow);
+			HostAdapter.Update(BBABAAAA302.AABBBAAB5573);
+			return BBABAAAA302.theHostRow.BBBABAAA22;
 		}
 		
-		private int CreateImportFilter(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateImportFilter(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ImportFilterAdapter == null) ImportFilterAdapter = BABAABBB2647("tImportFilter");
-			currentRecord.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable();
-			currentRecord.theImportFilterRow = currentRecord.AABBBAAA5574.NewtImportFilterRow();
+			BBABAAAA302.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable();
+			BBABAAAA302.theImportFilterRow = BBABAAAA302.AABBBAAA5574.NewtImportFilterRow();
 
-			currentRecord.theImportFilterRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theImportFilterRow.BasedUpon = "";
-			currentRecord.theImportFilterRow.Category = "";
-			currentRecord.theImportFilterRow.Comments = "";
-			currentRecord.theImportFilterRow.Limitations = "";
-			currentRecord.theImportFilterRow.ParsingOfAuthor_NameOrder = 0;
-			currentRecord.theImportFilterRow.ParsingOfAuthor_InterpretFirstNamesAs = 0;
-			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetween = 0;
-			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetweenOtherValue = "";
-			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNames = 0;
-			currentRecord.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = "";
-			currentRecord.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = false;
-			currentRecord.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = 0;
-			currentRecord.theImportFilterRow.ParsingOfEditor_NameOrder = 0;
-			currentRecord.theImportFilterRow.ParsingOfEditor_InterpretFirstNamesAs = 0;
-			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetween = 0;
-			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetweenOtherValue = "";
-			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNames = 0;
-			currentRecord.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = "";
-			currentRecord.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = false;
-			currentRecord.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = 0;
-			currentRecord.theImportFilterRow.ParsingOfSource_JournalArticleSourceTag = "";
-			currentRecord.theImportFilterRow.ParsingOfSource_UseSmartParsing = false;
-			currentRecord.theImportFilterRow.ParsingOfSource_ImportSourceIntoItemID = 0;
-			currentRecord.theImportFilterRow.MARCRecord_ProcessDataFileAsMARCRecord = false;
-			currentRecord.theImportFilterRow.MARCRecord_MARCSubfieldDelimeter = "";
-			currentRecord.theImportFilterRow.MARCRecord_DataStartsInColumn = 0;
-			currentRecord.theImportFilterRow.MARCRecord_Import001TagsAsAccessionNumbers = false;
-			currentRecord.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisData = false;
-			currentRecord.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisFieldDesignator = false;
-			currentRecord.theImportFilterRow.RecordLayout_SmartRecordIdentification = false;
-			currentRecord.theImportFilterRow.RecordLayout_BlankLineSeparatesRecords = false;
-			currentRecord.theImportFilterRow.RecordLayout_UsesTags = false;
-			currentRecord.theImportFilterRow.RecordLayout_FirstTagString = "";
-			currentRecord.theImportFilterRow.RecordLayout_LastTagString = "";
-			currentRecord.theImportFilterRow.RecordLayout_EachRecordEndsWith = false;
-			currentRecord.theImportFilterRow.RecordLayout_EachRecordEndsWithString = "";
-			currentRecord.theImportFilterRow.RecordLayout_EachRecordStartsWith = false;
-			currentRecord.theImportFilterRow.RecordLayout_EachRecordStartsWithString = "";
-			currentRecord.theImportFilterRow.ABBABAAB6037 = 0;
-			currentRecord.theImportFilterRow.DefaultReferenceType_VendorIdentificationTag = "";
-			currentRecord.theImportFilterRow.DefaultReferenceType_VendorIdentificationText = "";
-			currentRecord.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationTag = "";
-			currentRecord.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationText = "";
-			currentRecord.theImportFilterRow.ContinuationLines_IgnoreIndents = false;
-			currentRecord.theImportFilterRow.ContinuationLines_ContinuationMustBeIndented = false;
-			currentRecord.theImportFilterRow.ContinuationLines_SmartIndentIdentification = false;
-			currentRecord.theImportFilterRow.ContinuationLines_IndentedSpaceCount = 0;
-			currentRecord.theImportFilterRow.ContinuationLines_ExceptionSet = "";
-			currentRecord.theImportFilterRow.ABBABAAB149 = 0;
-			currentRecord.theImportFilterRow.ABBABAAA150 = 0;
+			BBABAAAA302.theImportFilterRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theImportFilterRow.BasedUpon = "";
+			BBABAAAA302.theImportFilterRow.Category = "";
+			BBABAAAA302.theImportFilterRow.Comments = "";
+			BBABAAAA302.theImportFilterRow.Limitations = "";
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameOrder = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_InterpretFirstNamesAs = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetween = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsBetweenOtherValue = "";
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNames = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = "";
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = false;
+			BBABAAAA302.theImportFilterRow.ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameOrder = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_InterpretFirstNamesAs = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetween = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsBetweenOtherValue = "";
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNames = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = "";
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = false;
+			BBABAAAA302.theImportFilterRow.ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = 0;
+			BBABAAAA302.theImportFilterRow.ParsingOfSource_JournalArticleSourceTag = "";
+			BBABAAAA302.theImportFilterRow.ParsingOfSource_UseSmartParsing = false;
+			BBABAAAA302.theImportFilterRow.ParsingOfSource_ImportSourceIntoItemID = 0;
+			BBABAAAA302.theImportFilterRow.MARCRecord_ProcessDataFileAsMARCRecord = false;
+			BBABAAAA302.theImportFilterRow.MARCRecord_MARCSubfieldDelimeter = "";
+			BBABAAAA302.theImportFilterRow.MARCRecord_DataStartsInColumn = 0;
+			BBABAAAA302.theImportFilterRow.MARCRecord_Import001TagsAsAccessionNumbers = false;
+			BBABAAAA302.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisData = false;
+			BBABAAAA302.theImportFilterRow.MARCRecord_FirstField_FirstCharacterisFieldDesignator = false;
+			BBABAAAA302.theImportFilterRow.RecordLayout_SmartRecordIdentification = false;
+			BBABAAAA302.theImportFilterRow.RecordLayout_BlankLineSeparatesRecords = false;
+			BBABAAAA302.theImportFilterRow.RecordLayout_UsesTags = false;
+			BBABAAAA302.theImportFilterRow.RecordLayout_FirstTagString = "";
+			BBABAAAA302.theImportFilterRow.RecordLayout_LastTagString = "";
+			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordEndsWith = false;
+			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordEndsWithString = "";
+			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordStartsWith = false;
+			BBABAAAA302.theImportFilterRow.RecordLayout_EachRecordStartsWithString = "";
+			BBABAAAA302.theImportFilterRow.ABBABAAB6037 = 0;
+			BBABAAAA302.theImportFilterRow.DefaultReferenceType_VendorIdentificationTag = "";
+			BBABAAAA302.theImportFilterRow.DefaultReferenceType_VendorIdentificationText = "";
+			BBABAAAA302.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationTag = "";
+			BBABAAAA302.theImportFilterRow.DefaultReferenceType_DatabaseIdentificationText = "";
+			BBABAAAA302.theImportFilterRow.ContinuationLines_IgnoreIndents = false;
+			BBABAAAA302.theImportFilterRow.ContinuationLines_ContinuationMustBeIndented = false;
+			BBABAAAA302.theImportFilterRow.ContinuationLines_SmartIndentIdentification = false;
+			BBABAAAA302.theImportFilterRow.ContinuationLines_IndentedSpaceCount = 0;
+			BBABAAAA302.theImportFilterRow.ContinuationLines_ExceptionSet = "";
+			BBABAAAA302.theImportFilterRow.ABBABAAB149 = 0;
+			BBABAAAA302.theImportFilterRow.ABBABAAA150 = 0;
 
-			currentRecord.AABBBAAA5574.AddtImportFilterRow(currentRecord.theImportFilterRow);
-			ImportFilterAdapter.Update(currentRecord.AABBBAAA5574);
-			return currentRecord.theImportFilterRow.BBBABAAA22;
+			BBABAAAA302.AABBBAAA5574.AddtImportFilterRow(BBABAAAA302.theImportFilterRow);
+			ImportFilterAdapter.Update(BBABAAAA302.AABBBAAA5574);
+			return BBABAAAA302.theImportFilterRow.BBBABAAA22;
 		}
 		
-		private int CreateBibliographyStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateBibliographyStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (BibliographyStyleAdapter == null) BibliographyStyleAdapter = BABAABBB2647("tBibliographyStyle");
-			currentRecord.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
-			currentRecord.theBibliographyStyleRow = currentRecord.AABBABBA5576.NewtBibliographyStyleRow();
+			BBABAAAA302.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
+			BBABAAAA302.theBibliographyStyleRow = BBABAAAA302.AABBABBA5576.NewtBibliographyStyleRow();
 
-			currentRecord.theBibliographyStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
-			currentRecord.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
-			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
-			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
-			currentRecord.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
-			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
-			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
-			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
-			currentRecord.theBibliographyStyleRow.AuthorName_NameFormat_InitialsType = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
-			currentRecord.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
-			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
-			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
-			currentRecord.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
-			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
-			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
-			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_CapitalisationType = 0;
-			currentRecord.theBibliographyStyleRow.EditorName_NameFormat_InitialsType = 0;
-			currentRecord.theBibliographyStyleRow.Layout_StartEachReferenceWith = "";
-			currentRecord.theBibliographyStyleRow.Layout_EndEachReferenceWith = "";
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderType = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = 0;
-			currentRecord.theBibliographyStyleRow.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = false;
-			currentRecord.theBibliographyStyleRow.TitleCapitalisationType = 0;
-			currentRecord.theBibliographyStyleRow.Layout_HangingIndentType = 0;
-			currentRecord.theBibliographyStyleRow.OriginalID = 0;
-			currentRecord.theBibliographyStyleRow.SourceID = 0;
+			BBABAAAA302.theBibliographyStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
+			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
+			BBABAAAA302.theBibliographyStyleRow.AuthorName_NameFormat_InitialsType = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
+			BBABAAAA302.theBibliographyStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
+			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_CapitalisationType = 0;
+			BBABAAAA302.theBibliographyStyleRow.EditorName_NameFormat_InitialsType = 0;
+			BBABAAAA302.theBibliographyStyleRow.Layout_StartEachReferenceWith = "";
+			BBABAAAA302.theBibliographyStyleRow.Layout_EndEachReferenceWith = "";
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderType = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = 0;
+			BBABAAAA302.theBibliographyStyleRow.SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = false;
+			BBABAAAA302.theBibliographyStyleRow.TitleCapitalisationType = 0;
+			BBABAAAA302.theBibliographyStyleRow.Layout_HangingIndentType = 0;
+			BBABAAAA302.theBibliographyStyleRow.OriginalID = 0;
+			BBABAAAA302.theBibliographyStyleRow.SourceID = 0;
 
-			currentRecord.AABBABBA5576.AddtBibliographyStyleRow(currentRecord.theBibliographyStyleRow);
-			BibliographyStyleAdapter.Update(currentRecord.AABBABBA5576);
-			return currentRecord.theBibliographyStyleRow.BBBABAAA22;
+			BBABAAAA302.AABBABBA5576.AddtBibliographyStyleRow(BBABAAAA302.theBibliographyStyleRow);
+			BibliographyStyleAdapter.Update(BBABAAAA302.AABBABBA5576);
+			return BBABAAAA302.theBibliographyStyleRow.BBBABAAA22;
 		}
 		
-		private int CreateCitationStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateCitationStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (CitationStyleAdapter == null) CitationStyleAdapter = BABAABBB2647("tCitationStyle");
-			currentRecord.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable();
-			currentRecord.theCitationStyleRow = currentRecord.AABBAABB5579.NewtCitationStyleRow();
+			BBABAAAA302.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable();
+			BBABAAAA302.theCitationStyleRow = BBABAAAA302.AABBAABB5579.NewtCitationStyleRow();
 
-			currentRecord.theCitationStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theCitationStyleRow.ABBABABB147 = 0;
-			currentRecord.theCitationStyleRow.ABBABABA148 = "";
-			currentRecord.theCitationStyleRow.Year_Format_UseTwoDigitYears = false;
-			currentRecord.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullName = false;
-			currentRecord.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = 0;
-			currentRecord.theCitationStyleRow.AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = false;
-			currentRecord.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = false;
-			currentRecord.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = 0;
-			currentRecord.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYear = false;
-			currentRecord.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYearType = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
-			currentRecord.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentType = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = 0;
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = "";
-			currentRecord.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = false;
-			currentRecord.theCitationStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
-			currentRecord.theCitationStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
-			currentRecord.theCitationStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
-			currentRecord.theCitationStyleRow.AuthorName_NameFormat_InitialsType = 0;
-			currentRecord.theCitationStyleRow.AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = false;
-			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = false;
-			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = false;
-			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = "";
-			currentRecord.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = false;
-			currentRecord.theCitationStyleRow.Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = false;
-			currentRecord.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = false;
-			currentRecord.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = "";
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderType = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01AlphaOrderType = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02AlphaOrderType = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03AlphaOrderType = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04AlphaOrderType = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = 0;
-			currentRecord.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05AlphaOrderType = 0;
-			currentRecord.theCitationStyleRow.ABBABAAB149 = 0;
-			currentRecord.theCitationStyleRow.ABBABAAA150 = 0;
+			BBABAAAA302.theCitationStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theCitationStyleRow.ABBABABB147 = 0;
+			BBABAAAA302.theCitationStyleRow.ABBABABA148 = "";
+			BBABAAAA302.theCitationStyleRow.Year_Format_UseTwoDigitYears = false;
+			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullName = false;
+			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = 0;
+			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = false;
+			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = false;
+			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = 0;
+			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYear = false;
+			BBABAAAA302.theCitationStyleRow.AmbiguousCitations_AddALetterAfterTheYearType = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentType = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = "";
+			BBABAAAA302.theCitationStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = false;
+			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_InitialsType = 0;
+			BBABAAAA302.theCitationStyleRow.AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = false;
+			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = false;
+			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = false;
+			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = "";
+			BBABAAAA302.theCitationStyleRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = false;
+			BBABAAAA302.theCitationStyleRow.Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = false;
+			BBABAAAA302.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = false;
+			BBABAAAA302.theCitationStyleRow.Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = "";
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderType = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther01AlphaOrderType = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther02AlphaOrderType = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther03AlphaOrderType = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther04AlphaOrderType = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = 0;
+			BBABAAAA302.theCitationStyleRow.SortOrder_CitationSortOrderWhenOther05AlphaOrderType = 0;
+			BBABAAAA302.theCitationStyleRow.ABBABAAB149 = 0;
+			BBABAAAA302.theCitationStyleRow.ABBABAAA150 = 0;
 
-			currentRecord.AABBAABB5579.AddtCitationStyleRow(currentRecord.theCitationStyleRow);
-			CitationStyleAdapter.Update(currentRecord.AABBAABB5579);
-			return currentRecord.theCitationStyleRow.BBBABAAA22;
+			BBABAAAA302.AABBAABB5579.AddtCitationStyleRow(BBABAAAA302.theCitationStyleRow);
+			CitationStyleAdapter.Update(BBABAAAA302.AABBAABB5579);
+			return BBABAAAA302.theCitationStyleRow.BBBABAAA22;
 		}
 		
-		private int CreateFootnoteStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateFootnoteStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FootnoteStyleAdapter == null) FootnoteStyleAdapter = BABAABBB2647("tFootnoteStyle");
-			currentRecord.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
-			currentRecord.theFootnoteStyleRow = currentRecord.AABBABAA5578.NewtFootnoteStyleRow();
+			BBABAAAA302.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+			BBABAAAA302.theFootnoteStyleRow = BBABAAAA302.AABBABAA5578.NewtFootnoteStyleRow();
 
-			currentRecord.theFootnoteStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theFootnoteStyleRow.AABAAAAB4573 = "";
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
-			currentRecord.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
-			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
-			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
-			currentRecord.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
-			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
-			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
-			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
-			currentRecord.theFootnoteStyleRow.AuthorName_NameFormat_InitialsType = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
-			currentRecord.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
-			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
-			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
-			currentRecord.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
-			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
-			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
-			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_CapitalisationType = 0;
-			currentRecord.theFootnoteStyleRow.EditorName_NameFormat_InitialsType = 0;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = false;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = false;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = false;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = false;
-			currentRecord.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
-			currentRecord.theFootnoteStyleRow.TitleCapitalisation = 0;
-			currentRecord.theFootnoteStyleRow.ABBABAAA150 = 0;
-			currentRecord.theFootnoteStyleRow.ABBABAAB149 = 0;
+			BBABAAAA302.theFootnoteStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theFootnoteStyleRow.AABAAAAB4573 = "";
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstTo = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = "";
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = "";
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondTo = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = "";
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = "";
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceType = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = "";
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = false;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = "";
+			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_FirstAuthorNameFormatType = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_OtherAuthorsNameFormatType = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_CapitalisationType = 0;
+			BBABAAAA302.theFootnoteStyleRow.AuthorName_NameFormat_InitialsType = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFrom = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstTo = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBetween = "";
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = "";
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondFrom = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondTo = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsSecondBetween = "";
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = "";
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceType = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceListFirstX = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = "";
+			BBABAAAA302.theFootnoteStyleRow.EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = false;
+			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_FirstEditorNameFormatType = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_OtherEditorsNameFormatType = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_CapitalisationType = 0;
+			BBABAAAA302.theFootnoteStyleRow.EditorName_NameFormat_InitialsType = 0;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = false;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = false;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = false;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = false;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = "";
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = false;
+			BBABAAAA302.theFootnoteStyleRow.RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = false;
+			BBABAAAA302.theFootnoteStyleRow.TitleCapitalisation = 0;
+			BBABAAAA302.theFootnoteStyleRow.ABBABAAA150 = 0;
+			BBABAAAA302.theFootnoteStyleRow.ABBABAAB149 = 0;
 
-			currentRecord.AABBABAA5578.AddtFootnoteStyleRow(currentRecord.theFootnoteStyleRow);
-			FootnoteStyleAdapter.Update(currentRecord.AABBABAA5578);
-			return currentRecord.theFootnoteStyleRow.BBBABAAA22;
+			BBABAAAA302.AABBABAA5578.AddtFootnoteStyleRow(BBABAAAA302.theFootnoteStyleRow);
+			FootnoteStyleAdapter.Update(BBABAAAA302.AABBABAA5578);
+			return BBABAAAA302.theFootnoteStyleRow.BBBABAAA22;
 		}
-		private int CreateOutputStyleSet(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateOutputStyleSet(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (OutputStyleSetAdapter == null) OutputStyleSetAdapter = BABAABBB2647("tOutputStyleSet");
-			currentRecord.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
-			currentRecord.theOutputStyleSetRow = currentRecord.AABBAABA5580.NewtOutputStyleSetRow();
+			BBABAAAA302.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
+			BBABAAAA302.theOutputStyleSetRow = BBABAAAA302.AABBAABA5580.NewtOutputStyleSetRow();
 
-			currentRecord.theOutputStyleSetRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theOutputStyleSetRow.ABBABBAA146 = 0;
-			currentRecord.theOutputStyleSetRow.AABBAABB2507 = 0;
-			currentRecord.theOutputStyleSetRow.AABBAABA2508 = 0;
-			currentRecord.theOutputStyleSetRow.AABBAAAB2509 = 0;
-			currentRecord.theOutputStyleSetRow.AABBAAAA2510 = "";
-			currentRecord.theOutputStyleSetRow.AABABBBB2511 = "";
-			currentRecord.theOutputStyleSetRow.AABABBAB2513 = 0;
-			currentRecord.theOutputStyleSetRow.AABABBAA2514 = "";
-			currentRecord.theOutputStyleSetRow.PageNumberFormat = 0;
-			currentRecord.theOutputStyleSetRow.JournalNameFormat = 0;
-			currentRecord.theOutputStyleSetRow.JournalName_AbbreviateJournalArticlesOnly = false;
-			currentRecord.theOutputStyleSetRow.JournalName_RemovePeriods = false;
-			currentRecord.theOutputStyleSetRow.BBAAAABB4155 = 0;
-			currentRecord.theOutputStyleSetRow.AABABABB2515 = false;
-			currentRecord.theOutputStyleSetRow.Comments = "";
-			currentRecord.theOutputStyleSetRow.AABABBBA2512 = "";
-			currentRecord.theOutputStyleSetRow.ABBABAAA150 = 0;
-			currentRecord.theOutputStyleSetRow.ABBABAAB149 = 0;
+			BBABAAAA302.theOutputStyleSetRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theOutputStyleSetRow.ABBABBAA146 = 0;
+			BBABAAAA302.theOutputStyleSetRow.AABBAABB2507 = 0;
+			BBABAAAA302.theOutputStyleSetRow.AABBAABA2508 = 0;
+			BBABAAAA302.theOutputStyleSetRow.AABBAAAB2509 = 0;
+			BBABAAAA302.theOutputStyleSetRow.AABBAAAA2510 = "";
+			BBABAAAA302.theOutputStyleSetRow.AABABBBB2511 = "";
+			BBABAAAA302.theOutputStyleSetRow.AABABBAB2513 = 0;
+			BBABAAAA302.theOutputStyleSetRow.AABABBAA2514 = "";
+			BBABAAAA302.theOutputStyleSetRow.PageNumberFormat = 0;
+			BBABAAAA302.theOutputStyleSetRow.JournalNameFormat = 0;
+			BBABAAAA302.theOutputStyleSetRow.JournalName_AbbreviateJournalArticlesOnly = false;
+			BBABAAAA302.theOutputStyleSetRow.JournalName_RemovePeriods = false;
+			BBABAAAA302.theOutputStyleSetRow.BBAAAABB4155 = 0;
+			BBABAAAA302.theOutputStyleSetRow.AABABABB2515 = false;
+			BBABAAAA302.theOutputStyleSetRow.Comments = "";
+			BBABAAAA302.theOutputStyleSetRow.AABABBBA2512 = "";
+			BBABAAAA302.theOutputStyleSetRow.ABBABAAA150 = 0;
+			BBABAAAA302.theOutputStyleSetRow.ABBABAAB149 = 0;
 
-			currentRecord.AABBAABA5580.AddtOutputStyleSetRow(currentRecord.theOutputStyleSetRow);
-			OutputStyleSetAdapter.Update(currentRecord.AABBAABA5580);
-			return currentRecord.theOutputStyleSetRow.BBBABAAA22;
+			BBABAAAA302.AABBAABA5580.AddtOutputStyleSetRow(BBABAAAA302.theOutputStyleSetRow);
+			OutputStyleSetAdapter.Update(BBABAAAA302.AABBAABA5580);
+			return BBABAAAA302.theOutputStyleSetRow.BBBABAAA22;
 		}
 
-		private int CreateFigureAndTableStyle(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateFigureAndTableStyle(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (FigureAndTableStyleAdapter == null) FigureAndTableStyleAdapter = BABAABBB2647("tFigureAndTableStyle");
-			currentRecord.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
-			currentRecord.theFigureAndTableStyleRow = currentRecord.AABBABAB5577.NewtFigureAndTableStyleRow();
+			BBABAAAA302.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
+			BBABAAAA302.theFigureAndTableStyleRow = BBABAAAA302.AABBABAB5577.NewtFigureAndTableStyleRow();
 
-			currentRecord.theFigureAndTableStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theFigureAndTableStyleRow.BAABBABA4708 = 0;
-			currentRecord.theFigureAndTableStyleRow.AAABBBAA4578 = 0;
-			currentRecord.theFigureAndTableStyleRow.FigureCaption_PlaceLabelAndCaptionOnSeparateLines = false;
-			currentRecord.theFigureAndTableStyleRow.AAABBABB4579 = 0;
-			currentRecord.theFigureAndTableStyleRow.AAABBABA4580 = 0;
-			currentRecord.theFigureAndTableStyleRow.TableCaption_PlaceLabelAndCaptionOnSeparateLines = false;
-			currentRecord.theFigureAndTableStyleRow.Separation_Image_AboveAndBelowType = 0;
-			currentRecord.theFigureAndTableStyleRow.Separation_WhenAtEnd_SeparateEachWithAPageBreak = false;
-			currentRecord.theFigureAndTableStyleRow.Separation_WhenAtEnd_AboveAndBelowType = 0;
-			currentRecord.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheLabel = false;
-			currentRecord.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheCaption = false;
-			currentRecord.theFigureAndTableStyleRow.ABBABAAA150 = 0;
-			currentRecord.theFigureAndTableStyleRow.ABBABAAB149 = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theFigureAndTableStyleRow.BAABBABA4708 = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.AAABBBAA4578 = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.FigureCaption_PlaceLabelAndCaptionOnSeparateLines = false;
+			BBABAAAA302.theFigureAndTableStyleRow.AAABBABB4579 = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.AAABBABA4580 = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.TableCaption_PlaceLabelAndCaptionOnSeparateLines = false;
+			BBABAAAA302.theFigureAndTableStyleRow.Separation_Image_AboveAndBelowType = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.Separation_WhenAtEnd_SeparateEachWithAPageBreak = false;
+			BBABAAAA302.theFigureAndTableStyleRow.Separation_WhenAtEnd_AboveAndBelowType = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheLabel = false;
+			BBABAAAA302.theFigureAndTableStyleRow.CaptionPunctuation_PlaceAPeriodAfterTheCaption = false;
+			BBABAAAA302.theFigureAndTableStyleRow.ABBABAAA150 = 0;
+			BBABAAAA302.theFigureAndTableStyleRow.ABBABAAB149 = 0;
 
-			currentRecord.AABBABAB5577.AddtFigureAndTableStyleRow(currentRecord.theFigureAndTableStyleRow);
-			FigureAndTableStyleAdapter.Update(currentRecord.AABBABAB5577);
-			return currentRecord.theFigureAndTableStyleRow.BBBABAAA22;
+			BBABAAAA302.AABBABAB5577.AddtFigureAndTableStyleRow(BBABAAAA302.theFigureAndTableStyleRow);
+			FigureAndTableStyleAdapter.Update(BBABAAAA302.AABBABAB5577);
+			return BBABAAAA302.theFigureAndTableStyleRow.BBBABAAA22;
 		}
 		
-		private int CreateEditingForField(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateEditingForField(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (EditingForFieldAdapter == null) EditingForFieldAdapter = BABAABBB2647("tEditingForField");
-			currentRecord.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
-			currentRecord.theEditingForFieldRow = currentRecord.AABBABBB5575.NewtEditingForFieldRow();
+			BBABAAAA302.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
+			BBABAAAA302.theEditingForFieldRow = BBABAAAA302.AABBABBB5575.NewtEditingForFieldRow();
 
-			currentRecord.theEditingForFieldRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theEditingForFieldRow.BBBABAAB4373 = 0;
-			currentRecord.theEditingForFieldRow.BBBABAAA4374 = 0;
-			currentRecord.theEditingForFieldRow.BBBAABBB4375 = 0;
-			currentRecord.theEditingForFieldRow.BBBAABBA4376 = "";
-			currentRecord.theEditingForFieldRow.ABBABAAB149 = 0;
-			currentRecord.theEditingForFieldRow.ABBABAAA150 = 0;
+			BBABAAAA302.theEditingForFieldRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theEditingForFieldRow.BBBABAAB4373 = 0;
+			BBABAAAA302.theEditingForFieldRow.BBBABAAA4374 = 0;
+			BBABAAAA302.theEditingForFieldRow.BBBAABBB4375 = 0;
+			BBABAAAA302.theEditingForFieldRow.BBBAABBA4376 = "";
+			BBABAAAA302.theEditingForFieldRow.ABBABAAB149 = 0;
+			BBABAAAA302.theEditingForFieldRow.ABBABAAA150 = 0;
 
-			currentRecord.AABBABBB5575.AddtEditingForFieldRow(currentRecord.theEditingForFieldRow);
-			EditingForFieldAdapter.Update(currentRecord.AABBABBB5575);
-			return currentRecord.theEditingForFieldRow.BBBABAAA22;
+			BBABAAAA302.AABBABBB5575.AddtEditingForFieldRow(BBABAAAA302.theEditingForFieldRow);
+			EditingForFieldAdapter.Update(BBABAAAA302.AABBABBB5575);
+			return BBABAAAA302.theEditingForFieldRow.BBBABAAA22;
 		}
 		
-		private int CreateSearchAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateSearchAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (SearchAttributeAdapter == null) SearchAttributeAdapter = BABAABBB2647("tSearchAttribute");
-			currentRecord.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
-			currentRecord.theSearchAttributeRow = currentRecord.AABBBABA5572.NewtSearchAttributeRow();
+			BBABAAAA302.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
+			BBABAAAA302.theSearchAttributeRow = BBABAAAA302.AABBBABA5572.NewtSearchAttributeRow();
 
-			currentRecord.theSearchAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-			currentRecord.theSearchAttributeRow.Z39_50Use = 1016;
-			currentRecord.theSearchAttributeRow.Z39_50Relation = 0;
-			currentRecord.theSearchAttributeRow.Z39_50Position = 0;
-			currentRecord.theSearchAttributeRow.Z39_50Structure = 0;
-			currentRecord.theSearchAttributeRow.Z39_50Truncation = 0;
-			currentRecord.theSearchAttributeRow.Z39_50Completeness = 0;
-			currentRecord.theSearchAttributeRow.ABBABAAB149 = 0;
-			currentRecord.theSearchAttributeRow.ABBABAAA150 = 0;
+			BBABAAAA302.theSearchAttributeRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theSearchAttributeRow.Z39_50Use = 1016;
+			BBABAAAA302.theSearchAttributeRow.Z39_50Relation = 0;
+			BBABAAAA302.theSearchAttributeRow.Z39_50Position = 0;
+			BBABAAAA302.theSearchAttributeRow.Z39_50Structure = 0;
+			BBABAAAA302.theSearchAttributeRow.Z39_50Truncation = 0;
+			BBABAAAA302.theSearchAttributeRow.Z39_50Completeness = 0;
+			BBABAAAA302.theSearchAttributeRow.ABBABAAB149 = 0;
+			BBABAAAA302.theSearchAttributeRow.ABBABAAA150 = 0;
 
-			currentRecord.AABBBABA5572.AddtSearchAttributeRow(currentRecord.theSearchAttributeRow);
-			SearchAttributeAdapter.Update(currentRecord.AABBBABA5572);
-			return currentRecord.theSearchAttributeRow.BBBABAAA22;
+			BBABAAAA302.AABBBABA5572.AddtSearchAttributeRow(BBABAAAA302.theSearchAttributeRow);
+			SearchAttributeAdapter.Update(BBABAAAA302.AABBBABA5572);
+			return BBABAAAA302.theSearchAttributeRow.BBBABAAA22;
 		}
 		
-		private int CreateTemplate(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateTemplate(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (TemplateAdapter == null) TemplateAdapter = BABAABBB2647("tTemplate");
 			int returnValue = 0;
@@ -1356,7 +1356,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Writes only a tItem row, and no adapter is prepared.
 		/// </summary>
-		private int CreateImportFilterFieldTag(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateImportFilterFieldTag(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			int returnValue = 0;
 
@@ -1364,7 +1364,7 @@ namespace ZalveRo
 			return returnValue;
 		}
 		
-		private int CreateTour(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateTour(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (TourAdapter == null) TourAdapter = BABAABBB2647("tTour");
 			int returnValue = 0;
@@ -1377,34 +1377,34 @@ namespace ZalveRo
 		/// Creates a reference item, then one reference attribute child for every row of the
 		/// vReferenceAttributes view. Each child takes its stereotype from its view row.
 		/// </summary>
-		private int CreateReference(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReference(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceAdapter == null) ReferenceAdapter = BABAABBB2647("tReference");
 			int returnValue = 0;
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
-			currentRecord.theReferenceAttributesTable = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
+			BBABAAAA302.theReferenceAttributesTable = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
 			int viewSetRows = 0;
 			// The view is read again on each call, not cached, so the children follow the view's
 			// current contents.
 			if (ReferenceAttributesViewAdapter == null) ReferenceAttributesViewAdapter = BABAABBB2647("vReferenceAttributes");
 			ReferenceAttributesViewAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributes";
-			viewSetRows = ReferenceAttributesViewAdapter.Fill(currentRecord.theReferenceAttributesTable);
+			viewSetRows = ReferenceAttributesViewAdapter.Fill(BBABAAAA302.theReferenceAttributesTable);
 			// If the view has no rows, the reference is created with no children and only the
 			// assert reports it.
 			System.Diagnostics.Trace.Assert(viewSetRows > 0, "theReferenceAttributesView is empty", "This should not happen");
-			foreach (vReferenceAttributesDataSet.ABAAABAB4537 ReferenceAttributesViewRow in currentRecord.theReferenceAttributesTable)
+			foreach (vReferenceAttributesDataSet.ABAAABAB4537 ReferenceAttributesViewRow in BBABAAAA302.theReferenceAttributesTable)
 			{
 				CurrentStereotypeID = ReferenceAttributesViewRow.BBBAABAA26;
 				// Children are created with an empty name. CreateItemRecord skips the name check
 				// for exactly this type.
-				this.CreateReferenceAttribute(ShapeKind.AAABBBBB3807, returnValue, "", "");
+				this.CreateReferenceAttribute(ABBABBBA3728.AAABBBBB3807, returnValue, "", "");
 			}
 			return returnValue;
 
 		}
 		
-		private int CreateReferenceField(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReferenceField(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceFieldAdapter == null) ReferenceFieldAdapter = BABAABBB2647("tReferenceField");
 			int returnValue = 0;
@@ -1412,7 +1412,7 @@ namespace ZalveRo
 			returnValue = CreateItemRecord(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 			return returnValue;
 		}
-		private int CreateReferenceType(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReferenceType(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceTypeAdapter == null) ReferenceTypeAdapter = BABAABBB2647("tReferenceType");
 			int returnValue = 0;
@@ -1422,7 +1422,7 @@ namespace ZalveRo
 		}
 
 		
-		private int CreateReferenceAttribute(ShapeKind inItemTypeID, int inParentItemID, string inName, string inDocumentation)
+		private int CreateReferenceAttribute(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
 			if (ReferenceAttributeAdapter == null) ReferenceAttributeAdapter = BABAABBB2647("tReferenceAttribute");
 			int returnValue = 0;
@@ -1433,29 +1433,29 @@ namespace ZalveRo
 		/// <summary>
 		/// A model is a top-level item, so its parent ID is always 0.
 		/// </summary>
-		private int CreateModel(ShapeKind inItemTypeID, string inName, string inDocumentation)
+		private int CreateModel(ABBABBBA3728 inItemTypeID, string inName, string inDocumentation)
 		{
 			if (ModelAdapter == null) ModelAdapter = BABAABBB2647("tModel");
-			currentRecord.ABABBBAB5537 = new tModelDataSet.tModelDataTable();
-			currentRecord.theModelRow = currentRecord.ABABBBAB5537.NewtModelRow();
+			BBABAAAA302.ABABBBAB5537 = new tModelDataSet.tModelDataTable();
+			BBABAAAA302.theModelRow = BBABAAAA302.ABABBBAB5537.NewtModelRow();
 
-			currentRecord.theModelRow.ABAAAAAB3773 = "";
-			currentRecord.theModelRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, 0, 1, 0, inName, true, inDocumentation, false);
+			BBABAAAA302.theModelRow.ABAAAAAB3773 = "";
+			BBABAAAA302.theModelRow.BBBABAAA22 = CreateItemRecord(inItemTypeID, 0, 1, 0, inName, true, inDocumentation, false);
 
-			currentRecord.theModelRow.ABBABAAB149 = 0;
-			currentRecord.theModelRow.ABBABAAA150 = 0;
+			BBABAAAA302.theModelRow.ABBABAAB149 = 0;
+			BBABAAAA302.theModelRow.ABBABAAA150 = 0;
 
-			currentRecord.ABABBBAB5537.AddtModelRow(currentRecord.theModelRow);
-			ModelAdapter.Update(currentRecord.ABABBBAB5537);
+			BBABAAAA302.ABABBBAB5537.AddtModelRow(BBABAAAA302.theModelRow);
+			ModelAdapter.Update(BBABAAAA302.ABABBBAB5537);
 			// The model key is read back after Update, so it is only set if the adapter refreshes
 			// the row.
-			LastModelID = currentRecord.theModelRow.ABBBAAAB6029;
-			return currentRecord.theModelRow.BBBABAAA22;
+			LastModelID = BBABAAAA302.theModelRow.ABBBAAAB6029;
+			return BBABAAAA302.theModelRow.BBBABAAA22;
 		}
 		
 		private void ReloadStereotypeView()
 		{
-			OnFillTable(this, InstructionTarget, FillTableType.BABAAABB4187, "", 0, new System.EventArgs());
+			OnFillTable(this, InstructionTarget, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
 		}
 
 		
@@ -1463,25 +1463,25 @@ namespace ZalveRo
 		/// Writes one tItem row with fixed display defaults and returns its ItemID, read back after
 		/// the adapter Update.
 		/// </summary>
-		private int CreateItemRecord(ShapeKind inItemTypeID, int inParentItemID, int inVisibilityID, int inImageID, string inName, bool inAllowLoading, string inDocumentation, bool inImageThumbnail)
+		private int CreateItemRecord(ABBABBBA3728 inItemTypeID, int inParentItemID, int inVisibilityID, int inImageID, string inName, bool inAllowLoading, string inDocumentation, bool inImageThumbnail)
 		{
 			if (ItemAdapter == null) ItemAdapter = BABAABBB2647("tItem");
 
 			// The stereotype view is loaded on first use because the image lookup below depends on
 			// it.
-			if (currentRecord.ABBBABBA5512 == null)
+			if (BBABAAAA302.ABBBABBA5512 == null)
 			{
 				ReloadStereotypeView();
 			}
 			// Reference attribute items may have empty names, because CreateReference creates them
 			// that way. All other types must have a non-blank name.
-			if (inItemTypeID != ShapeKind.AAABBBBB3807)
+			if (inItemTypeID != ABBABBBA3728.AAABBBBB3807)
 			{
 				System.Diagnostics.Trace.Assert(inName.Trim() != "", "inName is empty", "The inName should always have a value and never be empty.");
 			}
 			// A fresh table is used on each call, so Update inserts only this one row.
-			currentRecord.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
-			tItemDataSet.tItemRow theItemRow = currentRecord.ABBBAAAA5518.NewtItemRow();
+			BBABAAAA302.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
+			tItemDataSet.tItemRow theItemRow = BBABAAAA302.ABBBAAAA5518.NewtItemRow();
 
 			theItemRow.BBBAABBA24 = (ushort)inItemTypeID;
 			theItemRow.BBBAABAA26 = CurrentStereotypeID;
@@ -1504,8 +1504,8 @@ namespace ZalveRo
 			// CurrentStereotypeID supplies the image. If none matches, the image ID stays 0.
 			if (inImageID == 0)
 			{
-				System.Diagnostics.Trace.Assert(this.currentRecord.ABBBABBA5512.Rows.Count > 0, "empty view", "theStereotypeView is not full");
-				foreach (vStereotypeDataSet.vStereotypeRow theStereotypeRow in currentRecord.ABBBABBA5512)
+				System.Diagnostics.Trace.Assert(this.BBABAAAA302.ABBBABBA5512.Rows.Count > 0, "empty view", "theStereotypeView is not full");
+				foreach (vStereotypeDataSet.vStereotypeRow theStereotypeRow in BBABAAAA302.ABBBABBA5512)
 				{
 					if (CurrentStereotypeID == theStereotypeRow.BBBAABAA26)
 					{
@@ -1600,8 +1600,8 @@ namespace ZalveRo
 			theItemRow.ABBABAAB149 = 0;
 			theItemRow.ABBABAAA150 = 0;
 
-			currentRecord.ABBBAAAA5518.AddtItemRow(theItemRow);
-			ItemAdapter.Update(currentRecord.ABBBAAAA5518);
+			BBABAAAA302.ABBBAAAA5518.AddtItemRow(theItemRow);
+			ItemAdapter.Update(BBABAAAA302.ABBBAAAA5518);
 			
 			// This must run after Update, because the thumbnail's file name and parent link need
 			// the new ItemID.
@@ -1634,19 +1634,19 @@ namespace ZalveRo
 		/// stereotype, and calls the Create method for the item type. Returns the new ItemID, or 0
 		/// for an unhandled type.
 		/// </summary>
-		private int HandleCreation(ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID)
+		private int HandleCreation(ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inFileName, string inDocumentation, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID)
 		{
 			// Both lookups are loaded only when null. An empty but non-null table is not reloaded
 			// here.
-			if (currentRecord.theStereotypeDefaultsTable == null)
+			if (BBABAAAA302.theStereotypeDefaultsTable == null)
 			{
-				OnFillTable(this, InstructionTarget, FillTableType.AABBBBAA4290, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
+				OnFillTable(this, InstructionTarget, BABBBAAA4166.AABBBBAA4290, "", 0, new System.EventArgs());
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theStereotypeDefaultsTable.Count > 0, "theStereotypeDefaultsTable is empty", "This should never happen");
 			}
-			if (currentRecord.theTableFieldsTable == null)
+			if (BBABAAAA302.theTableFieldsTable == null)
 			{
-				OnFillTable(this, InstructionTarget, FillTableType.ABBABBBB4239, "", 0, new System.EventArgs());
-				System.Diagnostics.Trace.Assert(currentRecord.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
+				OnFillTable(this, InstructionTarget, BABBBAAA4166.ABBABBBB4239, "", 0, new System.EventArgs());
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theTableFieldsTable.Count > 0, "theTableFieldsTable is empty", "This should never happen");
 			}
 			// Names are cut to 100 characters and documentation to 3000. For example, a
 			// 120-character name keeps its first 100 characters.
@@ -1690,1122 +1690,1122 @@ namespace ZalveRo
 			// CreateLink. The remaining types have their own Create methods.
 			switch(inItemTypeID)
 			{
-				case ShapeKind.BBBBBBAA3842:
+				case ABBABBBA3728.BBBBBBAA3842:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBAA3842);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBAA3842);
 					}
 					// These types get only a tItem row.
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BBBBBBAB3841:
+				case ABBABBBA3728.BBBBBBAB3841:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBAB3841);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBAB3841);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABBABB3747:
+				case ABBABBBA3728.ABABBABB3747:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBABB3747);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBABB3747);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABABBBB3791:
+				case ABBABBBA3728.AABABBBB3791:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBBB3791);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBBB3791);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBAAABB3739:
+				case ABBABBBA3728.ABBAAABB3739:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAAABB3739);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAAABB3739);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBABBB3783:
+				case ABBABBBA3728.AABBABBB3783:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABBB3783);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABBB3783);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABBABA3748:
+				case ABBABBBA3728.ABABBABA3748:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBABA3748);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBABA3748);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAABBBB3759:
+				case ABBABBBA3728.ABAABBBB3759:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBBB3759);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBBB3759);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABAABA3756:
+				case ABBABBBA3728.ABABAABA3756:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABAABA3756);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABAABA3756);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAAABBB3767:
+				case ABBABBBA3728.ABAAABBB3767:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAABBB3767);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAABBB3767);
 					}
 					// Models ignore inParentItemID and are always created at the top level.
 					returnValue = CreateModel(inItemTypeID, inName, documentation);
 					break;
-				case ShapeKind.Image:
+				case ABBABBBA3728.Image:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Image);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Image);
 					}
 					// Images created here return their ItemID and trigger an image refresh.
 					returnValue = CreateImage(inItemTypeID, inParentItemID, inName, inFileName, documentation, true, false);
 					break;
-				case ShapeKind.BABABABA84:
+				case ABBABBBA3728.BABABABA84:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BABABABA84);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BABABABA84);
 					}
 					returnValue = CreateStereotype(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BBBBBBBA3840:
+				case ABBABBBA3728.BBBBBBBA3840:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBBA3840);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBBA3840);
 					}
 					returnValue = CreateDiagram(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BBBBBABA3844:
+				case ABBABBBA3728.BBBBBABA3844:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBABA3844);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBABA3844);
 					}
 					returnValue = CreateDiagram(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBAAAAA3742:
+				case ABBABBBA3728.ABBAAAAA3742:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAAAAA3742);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAAAAA3742);
 					}
 					returnValue = CreateDiagram(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAAAAAA3774:
+				case ABBABBBA3728.ABAAAAAA3774:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAAAAA3774);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAAAAA3774);
 					}
 					returnValue = CreatePackage(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBAAABA3740:
+				case ABBABBBA3728.ABBAAABA3740:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAAABA3740);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAAABA3740);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBAABBA3736:
+				case ABBABBBA3728.ABBAABBA3736:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAABBA3736);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAABBA3736);
 					}
 					returnValue = CreateAttribute(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAAAABA3772:
+				case ABBABBBA3728.ABAAAABA3772:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAAABA3772);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAAABA3772);
 					}
 					returnValue = CreateOperation(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABABAAA3798:
+				case ABBABBBA3728.AABABAAA3798:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABAAA3798);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABAAA3798);
 					}
 					returnValue = CreateUseCase(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BBBBBABB3843:
+				case ABBABBBA3728.BBBBBABB3843:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBABB3843);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBABB3843);
 					}
 					// The type is passed as a literal equal to inItemTypeID, so the diagram keeps
 					// its own type.
-					returnValue = CreateDiagram(ShapeKind.BBBBBABB3843, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.BBBBBABB3843, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAABBB3799:
+				case ABBABBBA3728.AABAABBB3799:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABBB3799);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABBB3799);
 					}
-					returnValue = CreateDiagram(ShapeKind.AABAABBB3799, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.AABAABBB3799, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBAABB3787:
+				case ABBABBBA3728.AABBAABB3787:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAABB3787);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAABB3787);
 					}
-					returnValue = CreateDiagram(ShapeKind.AABBAABB3787, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.AABBAABB3787, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBAAAB3789:
+				case ABBABBBA3728.AABBAAAB3789:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAAAB3789);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAAAB3789);
 					}
-					returnValue = CreateDiagram(ShapeKind.AABBAAAB3789, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.AABBAAAB3789, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBABBAB3729:
+				case ABBABBBA3728.ABBABBAB3729:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABBAB3729);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABBAB3729);
 					}
-					returnValue = CreateDiagram(ShapeKind.ABBABBAB3729, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.ABBABBAB3729, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABBBBA3744:
+				case ABBABBBA3728.ABABBBBA3744:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBBBA3744);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBBBA3744);
 					}
-					returnValue = CreateDiagram(ShapeKind.ABABBBBA3744, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.ABABBBBA3744, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABBBAA3746:
+				case ABBABBBA3728.ABABBBAA3746:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBBAA3746);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBBAA3746);
 					}
-					returnValue = CreateDiagram(ShapeKind.ABABBBAA3746, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.ABABBBAA3746, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABBAAA3750:
+				case ABBABBBA3728.ABABBAAA3750:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBAAA3750);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBAAA3750);
 					}
-					returnValue = CreateDiagram(ShapeKind.ABABBAAA3750, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.ABABBAAA3750, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAAABAA3770:
+				case ABBABBBA3728.ABAAABAA3770:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAABAA3770);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAABAA3770);
 					}
-					returnValue = CreateDiagram(ShapeKind.ABAAABAA3770, inParentItemID, inName, documentation);
+					returnValue = CreateDiagram(ABBABBBA3728.ABAAABAA3770, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBBBBA3776:
+				case ABBABBBA3728.AABBBBBA3776:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBBBA3776);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBBBA3776);
 					}
-					returnValue = CreateClass(ShapeKind.AABBBBBA3776, inParentItemID, inName, documentation);
+					returnValue = CreateClass(ABBABBBA3728.AABBBBBA3776, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.TextBox:
+				case ABBABBBA3728.TextBox:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.TextBox);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.TextBox);
 					}
 					returnValue = CreateTextBox(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.Document:
+				case ABBABBBA3728.Document:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Document);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Document);
 					}
 					returnValue = CreateDocument(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.Note:
+				case ABBABBBA3728.Note:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Note);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Note);
 					}
 					returnValue = CreateNote(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAABBAA3762:
+				case ABBABBBA3728.ABAABBAA3762:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBAA3762);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBAA3762);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBABBAA3730:
+				case ABBABBBA3728.ABBABBAA3730:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABBAA3730);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABBAA3730);
 					}
 					returnValue = CreateActor(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBAABBB3735:
+				case ABBABBBA3728.ABBAABBB3735:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAABBB3735);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAABBB3735);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAABBBA3760:
+				case ABBABBBA3728.ABAABBBA3760:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBBA3760);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBBA3760);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABBBBB3743:
+				case ABBABBBA3728.ABABBBBB3743:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBBBB3743);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBBBB3743);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBBBAB3777:
+				case ABBABBBA3728.AABBBBAB3777:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBBAB3777);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBBAB3777);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAABBAB3761:
+				case ABBABBBA3728.ABAABBAB3761:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAABBAB3761);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAABBAB3761);
 					}
 					returnValue = CreateClass(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABABAAB3797:
+				case ABBABBBA3728.AABABAAB3797:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABAAB3797);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABAAB3797);
 					}
 					returnValue = CreateURL(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBABABB3731:
+				case ABBABBBA3728.ABBABABB3731:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABABB3731);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABABB3731);
 					}
 					// Link types also pass the from and to item IDs and the diagram item IDs.
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.ABBABABA3732:
+				case ABBABBBA3728.ABBABABA3732:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABABA3732);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABABA3732);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.ABBABAAA3734:
+				case ABBABBBA3728.ABBABAAA3734:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBABAAA3734);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBABAAA3734);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.Call:
+				case ABBABBBA3728.Call:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Call);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Call);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.ABABBAAB3749:
+				case ABBABBBA3728.ABABBAAB3749:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABBAAB3749);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABBAAB3749);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.ABABAAAA3758:
+				case ABBABBBA3728.ABABAAAA3758:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABAAAA3758);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABAAAA3758);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AABBBAAA3782:
+				case ABBABBBA3728.AABBBAAA3782:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBAAA3782);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBAAA3782);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AABABBAA3794:
+				case ABBABBBA3728.AABABBAA3794:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBAA3794);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBAA3794);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AABABABB3795:
+				case ABBABBBA3728.AABABABB3795:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABABB3795);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABABB3795);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AABABABA3796:
+				case ABBABBBA3728.AABABABA3796:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABABA3796);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABABA3796);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.ABAAAAAB3773:
+				case ABBABBBA3728.ABAAAAAB3773:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAAAAB3773);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAAAAB3773);
 					}
 					returnValue = CreateOwner(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BABBAAAB77:
+				case ABBABBBA3728.BABBAAAB77:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BABBAAAB77);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BABBAAAB77);
 					}
 					returnValue = CreateAction(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAAABABB3315:
+				case ABBABBBA3728.AAAABABB3315:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABABB3315);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABABB3315);
 					}
 					returnValue = CreateActivity(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.Object:
+				case ABBABBBA3728.Object:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Object);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Object);
 					}
 					returnValue = CreateObject(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.State:
+				case ABBABBBA3728.State:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.State);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.State);
 					}
 					returnValue = CreateState(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABABBBA3792:
+				case ABBABBBA3728.AABABBBA3792:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBBA3792);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBBA3792);
 					}
 					returnValue = CreateSwimlane(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBABBA3784:
+				case ABBABBBA3728.AABBABBA3784:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABBA3784);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABBA3784);
 					}
 					returnValue = CreateRequirement(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABBAABAA3738:
+				case ABBABBBA3728.ABBAABAA3738:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABBAABAA3738);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABBAABAA3738);
 					}
 					returnValue = CreateBenefit(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAABBA3800:
+				case ABBABBBA3728.AABAABBA3800:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABBA3800);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABBA3800);
 					}
 					returnValue = CreateRelease(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAABAB3801:
+				case ABBABBBA3728.AABAABAB3801:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABAB3801);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABAB3801);
 					}
 					returnValue = CreateUser(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.Group:
+				case ABBABBBA3728.Group:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Group);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Group);
 					}
 					returnValue = CreateGroup(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAABAA3802:
+				case ABBABBBA3728.AABAABAA3802:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAABAA3802);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAABAA3802);
 					}
 					returnValue = CreateGroupType(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.Host:
+				case ABBABBBA3728.Host:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Host);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Host);
 					}
 					returnValue = CreateHost(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAAABB3803:
+				case ABBABBBA3728.AABAAABB3803:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAABB3803);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAABB3803);
 					}
 					returnValue = CreateImportFilter(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAAABA3804:
+				case ABBABBBA3728.AABAAABA3804:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAABA3804);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAABA3804);
 					}
 					returnValue = CreateReference(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAAAAB3805:
+				case ABBABBBA3728.AABAAAAB3805:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAAAB3805);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAAAB3805);
 					}
 					returnValue = CreateReferenceField(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABAAAAA3806:
+				case ABBABBBA3728.AABAAAAA3806:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABAAAAA3806);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABAAAAA3806);
 					}
 					returnValue = CreateReferenceType(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBBBB3807:
+				case ABBABBBA3728.AAABBBBB3807:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBBB3807);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBBB3807);
 					}
 					returnValue = CreateReferenceAttribute(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBABB3811:
+				case ABBABBBA3728.AAABBABB3811:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBABB3811);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBABB3811);
 					}
 					returnValue = CreateBibliographyStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABABBB3815:
+				case ABBABBBA3728.AAABABBB3815:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABBB3815);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABBB3815);
 					}
 					returnValue = CreateCitationStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBBAA3810:
+				case ABBABBBA3728.AAABBBAA3810:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBAA3810);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBAA3810);
 					}
 					returnValue = CreateEditingForField(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBBBA3808:
+				case ABBABBBA3728.AAABBBBA3808:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBBA3808);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBBA3808);
 					}
 					returnValue = CreateSearchAttribute(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABABBA3816:
+				case ABBABBBA3728.AAABABBA3816:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABBA3816);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABBA3816);
 					}
 					returnValue = CreateTemplate(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBBAB3809:
+				case ABBABBBA3728.AAABBBAB3809:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBBAB3809);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBBAB3809);
 					}
 					returnValue = CreateImportFilterFieldTag(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBAAB3813:
+				case ABBABBBA3728.AAABBAAB3813:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBAAB3813);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBAAB3813);
 					}
 					returnValue = CreateFigureAndTableStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBAAA3814:
+				case ABBABBBA3728.AAABBAAA3814:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBAAA3814);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBAAA3814);
 					}
 					returnValue = CreateFootnoteStyle(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABBABA3812:
+				case ABBABBBA3728.AAABBABA3812:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABBABA3812);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABBABA3812);
 					}
 					returnValue = CreateOutputStyleSet(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABABBAB3793:
+				case ABBABBBA3728.AABABBAB3793:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABABBAB3793);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABABBAB3793);
 					}
 					returnValue = CreateTour(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AAABABAB3817:
+				case ABBABBBA3728.AAABABAB3817:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABAB3817);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABAB3817);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAABABAA3818:
+				case ABBABBBA3728.AAABABAA3818:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABABAA3818);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABABAA3818);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAABAABB3819:
+				case ABBABBBA3728.AAABAABB3819:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAABB3819);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAABB3819);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAABAABA3820:
+				case ABBABBBA3728.AAABAABA3820:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAABA3820);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAABA3820);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAABAAAB3821:
+				case ABBABBBA3728.AAABAAAB3821:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAAAB3821);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAAAB3821);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAABAAAA3822:
+				case ABBABBBA3728.AAABAAAA3822:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAABAAAA3822);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAABAAAA3822);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABBBB3823:
+				case ABBABBBA3728.AAAABBBB3823:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBBB3823);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBBB3823);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABBBA3824:
+				case ABBABBBA3728.AAAABBBA3824:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBBA3824);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBBA3824);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABBAB3825:
+				case ABBABBBA3728.AAAABBAB3825:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBAB3825);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBAB3825);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABBAA3826:
+				case ABBABBBA3728.AAAABBAA3826:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABBAA3826);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABBAA3826);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABABB3827:
+				case ABBABBBA3728.AAAABABB3827:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABABB3827);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABABB3827);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABABA3828:
+				case ABBABBBA3728.AAAABABA3828:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABABA3828);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABABA3828);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABAAB3829:
+				case ABBABBBA3728.AAAABAAB3829:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABAAB3829);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABAAB3829);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAABAAA3830:
+				case ABBABBBA3728.AAAABAAA3830:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAABAAA3830);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAABAAA3830);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAABBB3831:
+				case ABBABBBA3728.AAAAABBB3831:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABBB3831);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABBB3831);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAABBA3832:
+				case ABBABBBA3728.AAAAABBA3832:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABBA3832);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABBA3832);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAABAB3833:
+				case ABBABBBA3728.AAAAABAB3833:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABAB3833);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABAB3833);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAABAA3834:
+				case ABBABBBA3728.AAAAABAA3834:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAABAA3834);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAABAA3834);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAAABB3835:
+				case ABBABBBA3728.AAAAAABB3835:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAABB3835);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAABB3835);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAAABA3836:
+				case ABBABBBA3728.AAAAAABA3836:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAABA3836);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAABA3836);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAAAAB3837:
+				case ABBABBBA3728.AAAAAAAB3837:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAAAB3837);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAAAB3837);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.AAAAAAAA3838:
+				case ABBABBBA3728.AAAAAAAA3838:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AAAAAAAA3838);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AAAAAAAA3838);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BBBBBBBB3839:
+				case ABBABBBA3728.BBBBBBBB3839:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BBBBBBBB3839);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BBBBBBBB3839);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.Contains:
+				case ABBABBBA3728.Contains:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Contains);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Contains);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_NormalFlow:
+				case ABBABBBA3728.BPML_NormalFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_NormalFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_NormalFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_UncontrolledFlow:
+				case ABBABBBA3728.BPML_UncontrolledFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_UncontrolledFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_UncontrolledFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_ConditionalFlow:
+				case ABBABBBA3728.BPML_ConditionalFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ConditionalFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ConditionalFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_DefaultFlow:
+				case ABBABBBA3728.BPML_DefaultFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_DefaultFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_DefaultFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_MessageFlow:
+				case ABBABBBA3728.BPML_MessageFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_MessageFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_MessageFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_Association:
+				case ABBABBBA3728.BPML_Association:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Association);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Association);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_CompensationAssociation:
+				case ABBABBBA3728.BPML_CompensationAssociation:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_CompensationAssociation);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_CompensationAssociation);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_ExceptionFlow:
+				case ABBABBBA3728.BPML_ExceptionFlow:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ExceptionFlow);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ExceptionFlow);
 					}
 					returnValue = CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, documentation);
 					break;
-				case ShapeKind.BPML_Sub_Process:
+				case ABBABBBA3728.BPML_Sub_Process:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Sub_Process);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Sub_Process);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_Task:
+				case ABBABBBA3728.BPML_Task:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Task);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Task);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_Annotation:
+				case ABBABBBA3728.BPML_Annotation:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Annotation);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Annotation);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_DataObject:
+				case ABBABBBA3728.BPML_DataObject:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_DataObject);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_DataObject);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_Group:
+				case ABBABBBA3728.BPML_Group:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Group);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Group);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_Decision:
+				case ABBABBBA3728.BPML_Decision:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Decision);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Decision);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_ExclusiveXGateway:
+				case ABBABBBA3728.BPML_ExclusiveXGateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ExclusiveXGateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ExclusiveXGateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_ComplexGateway:
+				case ABBABBBA3728.BPML_ComplexGateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_ComplexGateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_ComplexGateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EventBasedGateway:
+				case ABBABBBA3728.BPML_EventBasedGateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EventBasedGateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EventBasedGateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateCompensation:
+				case ABBABBBA3728.BPML_IntermediateCompensation:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateCompensation);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateCompensation);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_CompensationEnd:
+				case ABBABBBA3728.BPML_CompensationEnd:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_CompensationEnd);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_CompensationEnd);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateError:
+				case ABBABBBA3728.BPML_IntermediateError:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateError);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateError);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EndError:
+				case ABBABBBA3728.BPML_EndError:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndError);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndError);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_LinkStart:
+				case ABBABBBA3728.BPML_LinkStart:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_LinkStart);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_LinkStart);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateLink:
+				case ABBABBBA3728.BPML_IntermediateLink:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateLink);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateLink);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EndLink:
+				case ABBABBBA3728.BPML_EndLink:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndLink);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndLink);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_StartMessage:
+				case ABBABBBA3728.BPML_StartMessage:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartMessage);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartMessage);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateMessage:
+				case ABBABBBA3728.BPML_IntermediateMessage:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateMessage);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateMessage);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_Inclusive_OR_Gateway:
+				case ABBABBBA3728.BPML_Inclusive_OR_Gateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Inclusive_OR_Gateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Inclusive_OR_Gateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_Parallel_AND_Gateway:
+				case ABBABBBA3728.BPML_Parallel_AND_Gateway:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_Parallel_AND_Gateway);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_Parallel_AND_Gateway);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_LaneSwimlane:
+				case ABBABBBA3728.BPML_LaneSwimlane:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_LaneSwimlane);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_LaneSwimlane);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_PoolSwimlane:
+				case ABBABBBA3728.BPML_PoolSwimlane:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_PoolSwimlane);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_PoolSwimlane);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_StartEvent:
+				case ABBABBBA3728.BPML_StartEvent:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartEvent);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartEvent);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateEvent:
+				case ABBABBBA3728.BPML_IntermediateEvent:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateEvent);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateEvent);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EndEvent:
+				case ABBABBBA3728.BPML_EndEvent:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndEvent);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndEvent);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateCancel:
+				case ABBABBBA3728.BPML_IntermediateCancel:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateCancel);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateCancel);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EndCancel:
+				case ABBABBBA3728.BPML_EndCancel:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndCancel);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndCancel);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EndMessage:
+				case ABBABBBA3728.BPML_EndMessage:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndMessage);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndMessage);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_StartMultiple:
+				case ABBABBBA3728.BPML_StartMultiple:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartMultiple);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartMultiple);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateMultiple:
+				case ABBABBBA3728.BPML_IntermediateMultiple:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateMultiple);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateMultiple);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EndMultiple:
+				case ABBABBBA3728.BPML_EndMultiple:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndMultiple);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndMultiple);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_StartRule:
+				case ABBABBBA3728.BPML_StartRule:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartRule);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartRule);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateRule:
+				case ABBABBBA3728.BPML_IntermediateRule:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateRule);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateRule);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_StartTimer:
+				case ABBABBBA3728.BPML_StartTimer:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_StartTimer);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_StartTimer);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_IntermediateTimer:
+				case ABBABBBA3728.BPML_IntermediateTimer:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_IntermediateTimer);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_IntermediateTimer);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_EndTerminate:
+				case ABBABBBA3728.BPML_EndTerminate:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_EndTerminate);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_EndTerminate);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.BPML_OffPageConnector:
+				case ABBABBBA3728.BPML_OffPageConnector:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.BPML_OffPageConnector);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.BPML_OffPageConnector);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABABBB3751:
+				case ABBABBBA3728.ABABABBB3751:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABABBB3751);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABABBB3751);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABABBA3752:
+				case ABBABBBA3728.ABABABBA3752:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABABBA3752);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABABBA3752);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABAAABBA3768:
+				case ABBABBBA3728.ABAAABBA3768:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABAAABBA3768);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABAAABBA3768);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.Process:
+				case ABBABBBA3728.Process:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.Process);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.Process);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBBABB3779:
+				case ABBABBBA3728.AABBBABB3779:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBABB3779);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBABB3779);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBABAB3785:
+				case ABBABBBA3728.AABBABAB3785:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABAB3785);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABAB3785);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBABAA3786:
+				case ABBABBBA3728.AABBABAA3786:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBABAA3786);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBABAA3786);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBAABA3788:
+				case ABBABBBA3728.AABBAABA3788:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAABA3788);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAABA3788);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBAAAA3790:
+				case ABBABBBA3728.AABBAAAA3790:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBAAAA3790);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBAAAA3790);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.ABABAAAB3757:
+				case ABBABBBA3728.ABABAAAB3757:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.ABABAAAB3757);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.ABABAAAB3757);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
-				case ShapeKind.AABBBBAA3778:
+				case ABBABBBA3728.AABBBBAA3778:
 					if (CurrentStereotypeID == 0)
 					{
-						CurrentStereotypeID = this.GetDefaultStereotypeID(ShapeKind.AABBBBAA3778);
+						CurrentStereotypeID = this.GetDefaultStereotypeID(ABBABBBA3728.AABBBBAA3778);
 					}
 					returnValue = CreateItem(inItemTypeID, inParentItemID, inName, documentation);
 					break;
@@ -2851,7 +2851,7 @@ namespace ZalveRo
 		/// <summary>
 		/// The sender argument is ignored, and this is always passed as the sender.
 		/// </summary>
-		protected virtual void OnInsertNode(object sender, int inItemID, ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e)
+		protected virtual void OnInsertNode(object sender, int inItemID, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e)
 		{
 			if (ABBABBAB2705 != null)
 			{

@@ -140,19 +140,19 @@ namespace ZalveRo
 				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494,inSendTableInstruction.BAAAABBB5495);
 				switch(inSendTableInstruction.BAAAABBB5495)
 				{
-					case	FillTableType.BABBABAA4170		:	
+					case	BABBBAAA4166.BABBABAA4170		:	
 					{
-						currentRecord.BAAAABAB5497=inSendTableInstruction.BAAAABAB5497;
+						BBABAAAA302.BAAAABAB5497=inSendTableInstruction.BAAAABAB5497;
 						break;
 					}
-					case	FillTableType.BABAAABB4187		:	
+					case	BABBBAAA4166.BABAAABB4187		:	
 					{
-						currentRecord.ABBBABBA5512=inSendTableInstruction.ABBBABBA5512;
+						BBABAAAA302.ABBBABBA5512=inSendTableInstruction.ABBBABBA5512;
 						break;
 					}
-					case	FillTableType.BABAAAAA4190		:	
+					case	BABBBAAA4166.BABAAAAA4190		:	
 					{
-						currentRecord.ABBABBAB5521=inSendTableInstruction.ABBABBAB5521;
+						BBABAAAA302.ABBABBAB5521=inSendTableInstruction.ABBABBAB5521;
 						break;
 					}
 					
@@ -226,7 +226,7 @@ namespace ZalveRo
 			
 			// Rows are sorted by ItemType so that rows with the same type are adjacent. The change
 			// detection below depends on that ordering.
-			System.Data.DataRow[] theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 	
 			tContentDataSet.AAABAABA5100 theRow;
 			System.Collections.IEnumerator myEnumerator=theDataRowCollection.GetEnumerator();
@@ -298,15 +298,15 @@ namespace ZalveRo
 
 		public void BAABBABB4451(ZalveRo .SendInstruction inTangoInstruction)
 		{
-			currentRecord.AABBBABB5571= new tHyperlinkDataSet.tHyperlinkDataTable();
+			BBABAAAA302.AABBBABB5571= new tHyperlinkDataSet.tHyperlinkDataTable();
 			// This method only handles instructions of kind 7.
 			System.Diagnostics.Trace.Assert(inTangoInstruction.BBBBABBA5896==7,"You are handling a publish for non HTML instruction","This should never happen");		
-			currentRecord.AABBBBAA5570=new ZalveRo.tContentDataSet.tContentDataTable();
-			OnFillTable(this,BAAABAAA5494,FillTableType.BABAAAAA4190,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(currentRecord.ABBABBAB5521.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
-			OnFillTable(this,BAAABAAA5494,FillTableType.BABAAABB4187,"",0,System.EventArgs.Empty);
-			OnFillTable(this,BAAABAAA5494,FillTableType.BABBABAA4170,"",0,System.EventArgs.Empty);
-			System.Diagnostics.Trace.Assert(currentRecord.BAAAABAB5497.Rows.Count>0,"BAAAABAB5497 is empty","It should be full here");
+			BBABAAAA302.AABBBBAA5570=new ZalveRo.tContentDataSet.tContentDataTable();
+			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAAAA4190,"",0,System.EventArgs.Empty);
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBABBAB5521.Rows.Count>0,"theImageExtendedView is empty","It should be full here");
+			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABAAABB4187,"",0,System.EventArgs.Empty);
+			OnFillTable(this,BAAABAAA5494,BABBBAAA4166.BABBABAA4170,"",0,System.EventArgs.Empty);
+			System.Diagnostics.Trace.Assert(BBABAAAA302.BAAAABAB5497.Rows.Count>0,"BAAAABAB5497 is empty","It should be full here");
 			BAABBBAA354=inTangoInstruction;
 			PageNumber=0;
 			string theLaunchPath=BAABBBAA354.BBAABAAA5942;
@@ -353,7 +353,7 @@ namespace ZalveRo
 
 				OnNeedTreeLocked(this,true,System.EventArgs.Empty);
 				FillContentTable(ABAABABA4020,"","");
-				theHTMLPageGenerator.AABAAAAA478(currentRecord.AABBBBAA5570);
+				theHTMLPageGenerator.AABAAAAA478(BBABAAAA302.AABBBBAA5570);
 				inTangoInstruction.BBABAAAA5934=theSharedImagesPath;
 				// Two passes over the tree are required: the first creates every folder, the
 				// second writes pages, so every folder exists before any page is written into it.
@@ -362,11 +362,11 @@ namespace ZalveRo
 				OnNeedTreeLocked(this,false,System.EventArgs.Empty);
 				// The content table is replaced with the generator's copy, so rows changed during
 				// page generation are the ones used by the glossary and help files.
-				currentRecord.AABBBBAA5570=theHTMLPageGenerator.AAABBBBB479();
+				BBABAAAA302.AABBBBAA5570=theHTMLPageGenerator.AAABBBBB479();
 				string theTempHeading="";
 				// Works out the letter each row is grouped under for the glossary. A title like
 				// "[x] Name" is grouped under the first character after "] ".
-				foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.AABBBBAA5570)
+				foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
 				{
 					theTempHeading=md_TangoMiscLibrary.AAAABBBA3312(theRow.BBBBBBAB3841.Trim());
 					// Substring(0,1) throws on an empty heading, so every item title must be
@@ -426,7 +426,7 @@ namespace ZalveRo
 			// a root.
 			if(theLastContentRow==null)
 			{
-				theLastContentRow= currentRecord.AABBBBAA5570.NewtContentRow();
+				theLastContentRow= BBABAAAA302.AABBBBAA5570.NewtContentRow();
 				theLastContentRow.AAAABBBA5104=s;
 				theLastContentRow.AAAABBAA5106="0";
 				theIsRoot=true;
@@ -438,7 +438,7 @@ namespace ZalveRo
 			}
 			// PageNumber gives each row its position in depth-first order. It is reset to 0 before
 			// each publish.
-			theContentRow=currentRecord.AABBBBAA5570.NewtContentRow();
+			theContentRow=BBABAAAA302.AABBBBAA5570.NewtContentRow();
 			
 			
 			PageNumber=PageNumber+1;
@@ -483,7 +483,7 @@ namespace ZalveRo
 			theContentRow.ABBABAAA150=0;
 			int theImageIndex=theStartingTreeNode.ImageIndex;
 			theContentRow.ABAABABB3763="";
-			if(currentRecord.BAAAABAB5497==null)
+			if(BBABAAAA302.BAAAABAB5497==null)
 			{
 				theContentRow.ABAABABB3763="";
 			}
@@ -491,7 +491,7 @@ namespace ZalveRo
 			{
 				// The item type is found by matching the node's ImageIndex. If nothing matches,
 				// ABAABABB3763 stays "".
-				foreach(vItemTypeDataSet.vItemTypeRow theItemTypeRow in currentRecord.BAAAABAB5497)
+				foreach(vItemTypeDataSet.vItemTypeRow theItemTypeRow in BBABAAAA302.BAAAABAB5497)
 				{
 					if(theItemTypeRow.BBBAABBA24==theImageIndex)
 					{
@@ -501,8 +501,8 @@ namespace ZalveRo
 				}
 			}
 			theContentRow.BABABABA84="";
-			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ShapeKind)theImageIndex);
-			currentRecord.AABBBBAA5570.AddtContentRow(theContentRow);
+			theContentRow.BBBBBABB3843=AABAAABA220.IsMainShapeType((ABBABBBA3728)theImageIndex);
+			BBABAAAA302.AABBBBAA5570.AddtContentRow(theContentRow);
 			theLastContentRow=theContentRow;
 			if(theStartingTreeNode.Nodes.Count>0)
 			{
@@ -570,7 +570,7 @@ namespace ZalveRo
 			theStreamWriter.WriteLine(GetContentsEntry(theStartingTreeNode,""));
 			string theCurrentStereotype="";
 			
-			System.Data.DataRow[] theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType,Stereotype",	System.Data.DataViewRowState.CurrentRows );
 			
 			tContentDataSet.AAABAABA5100 theRow;
 
@@ -595,7 +595,7 @@ namespace ZalveRo
 			
 			// The rows sorted by letter are also the rows written to Content.xml below, so that
 			// file follows StartsWithLetter order.
-			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -647,7 +647,7 @@ namespace ZalveRo
 		
 
 			//Create Content Data File
-			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",currentRecord.AABBBBAA5570.Columns.Count,theDataRowCollection,currentRecord.AABBBBAA5570.Columns);
+			WriteRowsAsXml(theFileName+"Content.xml","Contents for Send ","Content",BBABAAAA302.AABBBBAA5570.Columns.Count,theDataRowCollection,BBABAAAA302.AABBBBAA5570.Columns);
 		}//end void
 		
 		private string GetGlossaryContentsEntry()
@@ -840,7 +840,7 @@ namespace ZalveRo
 			line="<UL>";				
 			theStreamWriter.WriteLine(line);//heading
 
-			foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
 			{
 				theParameterLocal="<param name=\"Local\" value=\"" + theRow.BABABABB83 + "\">";
 				theParameter="<param name=\"URL\" value=\""+ theRow.BABABABB83 + "\">";
@@ -994,7 +994,7 @@ namespace ZalveRo
 				);
 
 			r.Append("[FILES]\r\n");
-			foreach(tContentDataSet.AAABAABA5100 theRow in currentRecord.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theRow in BBABAAAA302.AABBBBAA5570)
 			{
 				// Every row is listed, including rows whose page may not have been created.
 				r.Append(theRow.BABABABB83 + NewLine);
@@ -1023,7 +1023,7 @@ namespace ZalveRo
 			string theTempStereotypeLinks="";
 			string theTempStartLetterLinks="";
 			
-			System.Data.DataRow[] theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			System.Data.DataRow[] theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			
 			
 			//get unique stereotypes
@@ -1040,7 +1040,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
 				theRow=(tContentDataSet.AAABAABA5100)theDataRow;
@@ -1064,7 +1064,7 @@ namespace ZalveRo
 			//create main table
 			CreateListPage(inLaunchPath,theGlossaryCaption,"glossary","",BindingMode.AAAABBAA1778,theTempTables);
 
-			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"ItemType",	System.Data.DataViewRowState.CurrentRows );
 			tContentDataSet.AAABAABA5100  theContentRow;
 			theCurrentStereotype="";
 			//loop through all stereotypes
@@ -1082,7 +1082,7 @@ namespace ZalveRo
 				}
 			}
 			
-			theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
+			theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"StartsWithLetter",System.Data.DataViewRowState.CurrentRows );
 			theTempFirstCharcter="";
 			foreach(System.Data.DataRow theDataRow in theDataRowCollection)
 			{
@@ -1147,11 +1147,11 @@ namespace ZalveRo
 			System.Data.DataRow[] theDataRowCollection=null;
 			if(inFilter=="")
 			{
-				theDataRowCollection=currentRecord.AABBBBAA5570.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(null,"Thing",	System.Data.DataViewRowState.CurrentRows );
 			}
 			else
 			{
-				theDataRowCollection=currentRecord.AABBBBAA5570.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
+				theDataRowCollection=BBABAAAA302.AABBBBAA5570.Select(inFilter,"Thing",	System.Data.DataViewRowState.CurrentRows );
 
 			}
 			tContentDataSet.AAABAABA5100 theContentRow;
@@ -1233,12 +1233,12 @@ namespace ZalveRo
 		private void CheckContents(string inLaunchPath)
 		{
 			string FQFileName="";
-			foreach(tContentDataSet.AAABAABA5100 theContentRow in currentRecord.AABBBBAA5570)
+			foreach(tContentDataSet.AAABAABA5100 theContentRow in BBABAAAA302.AABBBBAA5570)
 			{
 				FQFileName=inLaunchPath+"\\"+theContentRow.BABABABB83;
 				if(!System.IO.File.Exists(FQFileName))
 				{
-					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ShapeKind.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
+					OnIndicateAction(this,ZalveRo .CommandType.BAABAABB4715,ABBABBBA3728.BAAAABBA2424,0,0,0,0,0,"DriverForWeb: CheckContents: NOT CREATED: "+FQFileName,System.EventArgs.Empty);
 				}
 			}
 		}
@@ -1281,7 +1281,7 @@ namespace ZalveRo
 			string theConvertedItemIDString =theStartingTreeNode.Tag.ToString();
 			string theWorkString="";
 			tContentDataSet.AAABAABA5100  theContentRow;
-			System.Collections.IEnumerator myEnumerator=currentRecord.AABBBBAA5570.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
 			while ( myEnumerator.MoveNext())
 			{
 				theContentRow=(tContentDataSet.AAABAABA5100)myEnumerator.Current;
@@ -1373,7 +1373,7 @@ namespace ZalveRo
 		private string GetItemLink(string inItemIDString,string inExtra,bool inUseinExtra)
 		{
 			string theResultString="";
-			System.Collections.IEnumerator myEnumerator=currentRecord.AABBBBAA5570.GetEnumerator();
+			System.Collections.IEnumerator myEnumerator=BBABAAAA302.AABBBBAA5570.GetEnumerator();
 			while ( myEnumerator.MoveNext()){
 				tContentDataSet.AAABAABA5100 theContentRow =(tContentDataSet.AAABAABA5100)myEnumerator.Current;
 				if(theContentRow.BBBABAAA22 ==inItemIDString)
@@ -1428,7 +1428,7 @@ namespace ZalveRo
 			private void theHTMLPageGenerator_FillTable(
 				object sender ,
 				ComponentKind inConsumer ,
-				FillTableType inTable ,
+				BABBBAAA4166 inTable ,
 				string inWhereClause ,
 				int inItemID,
 				System.EventArgs e)

@@ -440,7 +440,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ShapeKind.BAAAABBA2424,
+                         ABBABBBA3728.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -561,7 +561,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         {
             OnIndicateAction(this,
                          CommandType.DisplayContextMenu,
-                         ShapeKind.BAAAABBA2424,
+                         ABBABBBA3728.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -914,7 +914,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_ChangeItemStereotype(Object sender,
-                                                       ShapeKind inElementOrRelationshipType,
+                                                       ABBABBBA3728 inElementOrRelationshipType,
                                                        int inItemID,
                                                        int inStereotypeID,
                                                        String inName,
@@ -928,7 +928,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_ChangeItemName(Object sender,
-                                                 ShapeKind inElementOrRelationshipType,
+                                                 ABBABBBA3728 inElementOrRelationshipType,
                                                  int inItemID,
                                                  String inName,
                                                  System.EventArgs e) {
@@ -940,7 +940,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_AskForCreateAndPlace(Object sender,
-                                                       ShapeKind inElementOrRelationshipType,
+                                                       ABBABBBA3728 inElementOrRelationshipType,
                                                        int x,
                                                        int y,
                                                        int z,
@@ -1016,7 +1016,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDiagrammer_CreateNewLink(Object sender,
-                                                ShapeKind inElementOrRelationshipType,
+                                                ABBABBBA3728 inElementOrRelationshipType,
                                                  int SourceItemID,
                                                  int TargetItemID,
                                                  int SourceDiagramItemID,
@@ -1082,7 +1082,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         public bool ABAABABA692(int inItemID,
-                          ShapeKind inElementOrRelationshipType,
+                          ABBABBBA3728 inElementOrRelationshipType,
                           string inName)
         {
             bool found = false;
@@ -1185,7 +1185,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
             // flip to the drawing
             OnIndicateAction(this,
                  CommandType.GotoDesigner,
-                 ShapeKind.BAAAABBA2424,
+                 ABBABBBA3728.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1524,7 +1524,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                               inAllowEdit);
         }
 
-        new public void ABAAABBA696(ShapeKind inElementOrRelationshipType,
+        new public void ABAAABBA696(ABBABBBA3728 inElementOrRelationshipType,
                               int inItemID,
                               int inStereotypeID,
                               int inParentItemID,
@@ -1541,7 +1541,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                               int Y,
                               int Z,
                               int inItemID,
-                              ShapeKind inElementOrRelationshipType,
+                              ABBABBBA3728 inElementOrRelationshipType,
                               int inStereotypeID,
                               int inParentItemID,
                               int inParentDiagramItemID,
@@ -1579,7 +1579,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         new public bool BABABBAB337(CommandType inCommand,
-                        ShapeKind inElementOrRelationshipType,
+                        ABBABBBA3728 inElementOrRelationshipType,
                         int inItemID,
                         int inX,
                         int inY,
@@ -1660,7 +1660,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                                         {
                                             OnIndicateAction(this,
                                                    CommandType.Save,
-                                                   ShapeKind.BAAAABBA2424,
+                                                   ABBABBBA3728.BAAAABBA2424,
                                                    0,
                                                    0,
                                                    0,
@@ -1736,7 +1736,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
 
         private void theDiagrammer_FillTable(Object sender,
                         ComponentKind inConsumer,
-                        FillTableType inTable,
+                        BABBBAAA4166 inTable,
                         String inWhereClause,
                         int inItemID,
                         System.EventArgs e)
@@ -1782,7 +1782,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         }
 
         private void theDesignerItemTool_AskForCreateAndPlace(Object sender,
-                                                    ShapeKind inElementOrRelationshipType,
+                                                    ABBABBBA3728 inElementOrRelationshipType,
                                                     int x,
                                                     int y,
                                                     int z,
@@ -1859,7 +1859,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
         {
             OnIndicateAction(this,
                  CommandType.DiagramTabControlSelectionChanged,
-                 ShapeKind.BAAAABBA2424,
+                 ABBABBBA3728.BAAAABBA2424,
                  0,
                  0,
                  0,
@@ -1885,7 +1885,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                 {
                     OnIndicateAction(this,
                          CommandType.DesignerCompoundDrawingTabPage,
-                         ShapeKind.BAAAABBA2424,
+                         ABBABBBA3728.BAAAABBA2424,
                          0,
                          0,
                          0,
@@ -1900,7 +1900,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                     {
                         OnIndicateAction(this,
                              CommandType.DesignerCompoundImageSourcerTabPage,
-                             ShapeKind.BAAAABBA2424,
+                             ABBABBBA3728.BAAAABBA2424,
                              0,
                              0,
                              0,
@@ -1915,7 +1915,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                         {
                             OnIndicateAction(this,
                                  CommandType.DesignerCompoundReferencerTabPage,
-                                 ShapeKind.BAAAABBA2424,
+                                 ABBABBBA3728.BAAAABBA2424,
                                  0,
                                  0,
                                  0,
@@ -1930,7 +1930,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                             {
                                 OnIndicateAction(this,
                                      CommandType.DesignerCompoundHelperTabPage,
-                                     ShapeKind.BAAAABBA2424,
+                                     ABBABBBA3728.BAAAABBA2424,
                                      0,
                                      0,
                                      0,
@@ -1945,7 +1945,7 @@ m_WebBrowserTabPageToolTip = resourceManager.GetString("DesignerCompoundWebBrows
                                 {
                                     OnIndicateAction(this,
                                          CommandType.DesignerCompoundWebBrowserTabPage,
-                                         ShapeKind.BAAAABBA2424,
+                                         ABBABBBA3728.BAAAABBA2424,
                                          0,
                                          0,
                                          0,

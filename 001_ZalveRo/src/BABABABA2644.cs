@@ -22,25 +22,25 @@ namespace ZalveRo
 
 		/// <summary>
 		/// An adapter over one table, its commands generated from the table's vTableFields rows in
-		/// currentRecord.theTableFieldsTable (the creator fills them; rows still missing are read here): the
+		/// BBABAAAA302.theTableFieldsTable (the creator fills them; rows still missing are read here): the
 		/// first column is the identity key, the insert reads the new row back through @@IDENTITY.
 		/// </summary>
 		protected SqlDataAdapter BABAABBB2647(string inTableName)
 		{
 			string filter = "TABLE_NAME = '" + inTableName.Replace("'", "''") + "'";
-			if (currentRecord.theTableFieldsTable == null)
-				currentRecord.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable();
-			if (currentRecord.theTableFieldsTable.Select(filter).Length == 0)
+			if (BBABAAAA302.theTableFieldsTable == null)
+				BBABAAAA302.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable();
+			if (BBABAAAA302.theTableFieldsTable.Select(filter).Length == 0)
 			{
 				SqlDataAdapter fields = new SqlDataAdapter("SELECT * FROM vTableFields WHERE TABLE_NAME = @TableName", BAABABAA362);
 				fields.SelectCommand.Parameters.AddWithValue("@TableName", inTableName);
-				fields.Fill(currentRecord.theTableFieldsTable);
+				fields.Fill(BBABAAAA302.theTableFieldsTable);
 			}
 			string table = "[" + inTableName + "]", key = null, columns = "", values = "", sets = "";
 			SqlDataAdapter adapter = new SqlDataAdapter("SELECT * FROM " + table, BAABABAA362);
 			adapter.InsertCommand = new SqlCommand("", BAABABAA362);
 			adapter.UpdateCommand = new SqlCommand("", BAABABAA362);
-			foreach (vTableFieldsDataSet.vTableFieldsRow field in currentRecord.theTableFieldsTable.Select(filter, "ORDINAL_POSITION"))
+			foreach (vTableFieldsDataSet.vTableFieldsRow field in BBABAAAA302.theTableFieldsTable.Select(filter, "ORDINAL_POSITION"))
 			{
 				string column = field.COLUMN_NAME.Trim();
 				if (key == null)

@@ -5,7 +5,7 @@ namespace ZalveRo
 	/// defines it, so it is written from its callers. The numbered members keep their numbers' order
 	/// after BAAAABBA2424 = 0; the named members that readable callers use follow from 200.
 	/// </summary>
-	public enum FillTableType : ushort
+	public enum BABBBAAA4166 : ushort
 	{
 		BAAAABBA2424 = 0,
 		Browser = 1,
@@ -125,7 +125,7 @@ namespace ZalveRo
 		AABBBBBA4288 = 122,
 		AABBBBAB4289 = 123,
 		AABBBBAA4290 = 124,
-		FieldComboBox = 205,
+		AABAAABB5851 = 205,
 		Image = 207,
 		ImageUsedByView = 208,
 		ImportFilter = ABBABBAA4242,

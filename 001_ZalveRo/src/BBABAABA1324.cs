@@ -32,7 +32,7 @@ namespace ZalveRo
 			dataAdapter = new SqlDataAdapter () ;
 		}
 		
-		public void BBAABABB1331(ComponentKind inConsumer, FillTableType inFillTableType, string inWhereClause, int inItemID)
+		public void BBAABABB1331(ComponentKind inConsumer, BABBBAAA4166 inFillTableType, string inWhereClause, int inItemID)
 		{
 			bool firstOpenSucceeded = true;
 			
@@ -95,37 +95,37 @@ namespace ZalveRo
 				
 				switch (inFillTableType)
 				{
-					case FillTableType.ABBABABB4243	:
+					case BABBBAAA4166.ABBABABB4243	:
 						tableSet.AABBABBB5575 = new tEditingForFieldDataSet.tEditingForFieldDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tEditingForField WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBABBB5575) ;
 					break ;
-					case FillTableType.ABBABABA4244	:
+					case BABBBAAA4166.ABBABABA4244	:
 						tableSet.AABBABBA5576 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tBibliographyStyle WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBABBA5576) ;
 					break ;
-					case FillTableType.ABBABAAB4245	:
+					case BABBBAAA4166.ABBABAAB4245	:
 						tableSet.AABBABAB5577 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFigureAndTableStyle WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBABAB5577) ;
 					break ;
-					case FillTableType.ABBABAAA4246	:
+					case BABBBAAA4166.ABBABAAA4246	:
 						tableSet.AABBABAA5578 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tFootnoteStyle WHERE " + inWhereClause;
 						fillResult = dataAdapter.Fill (tableSet.AABBABAA5578) ;
 					break ;
-					case FillTableType.ABBAABBB4247	:
+					case BABBBAAA4166.ABBAABBB4247	:
 						tableSet.AABBAABB5579 = new tCitationStyleDataSet.tCitationStyleDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tCitationStyle WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBAABB5579) ;
 					break ;
-					case FillTableType.ABBAABBA4248	:
+					case BABBBAAA4166.ABBAABBA4248	:
 						tableSet.AABBAABA5580 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOutputStyleSet WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBAABA5580) ;
 					break ;
-					case FillTableType.ABBAABAB4249	:
+					case BABBBAAA4166.ABBAABAB4249	:
 						itemCount = 0 ;
 						tableSet.theLookupTable20 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -140,7 +140,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABBAABAA4250	:
+					case BABBBAAA4166.ABBAABAA4250	:
 						itemCount = 0 ;
 						tableSet.theLookupTable21 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -155,7 +155,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABBAAABB4251	:
+					case BABBBAAA4166.ABBAAABB4251	:
 						itemCount = 0 ;
 						tableSet.theLookupTable22 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -170,7 +170,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount ;
 					break ;
-					case FillTableType.ABBAAABA4252	:
+					case BABBBAAA4166.ABBAAABA4252	:
 						itemCount = 0 ;
 						tableSet.theLookupTable23 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
@@ -185,7 +185,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount ;
 					break ;
-					case FillTableType.ABBAAAAB4253	:
+					case BABBBAAA4166.ABBAAAAB4253	:
 						tableSet.AABABBAA5586 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
@@ -195,7 +195,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.AABABBAA5586) ;
 					break ;
-					case FillTableType.ABBAAAAA4254	:
+					case BABBBAAA4166.ABBAAAAA4254	:
 						tableSet.theLookupTable25 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
@@ -205,7 +205,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable25) ;
 					break ;
-					case FillTableType.ABABBBBB4255	:
+					case BABBBAAA4166.ABABBBBB4255	:
 						itemCount = 0 ;
 						tableSet.theLookupTable26 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -222,7 +222,7 @@ namespace ZalveRo
 						fillResult = itemCount;
 						
 					break;
-					case FillTableType.ABABBBBA4256	:
+					case BABBBAAA4166.ABABBBBA4256	:
 						itemCount = 0 ;
 						tableSet.theLookupTable27 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
@@ -237,7 +237,7 @@ namespace ZalveRo
 
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABBBAB4257	:
+					case BABBBAAA4166.ABABBBAB4257	:
 						itemCount = 0 ;
 						tableSet.theLookupTable28 = new LookupDataSet.tForFieldComboBoxDataTable ();
 
@@ -252,7 +252,7 @@ namespace ZalveRo
 
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABBBAA4258	:
+					case BABBBAAA4166.ABABBBAA4258	:
 						tableSet.theLookupTable29 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
@@ -262,22 +262,22 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable29) ;
 					break ;
-					case FillTableType.DataTypes	:
+					case BABBBAAA4166.DataTypes	:
 						tableSet.DataTypeParametersDataTable = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vFirstNameInterpretationLookup ORDER BY theID" ;
 						fillResult = dataAdapter.Fill (tableSet.DataTypeParametersDataTable) ;
 					break ;
-					case FillTableType.UserPreferences	:
+					case BABBBAAA4166.UserPreferences	:
 						tableSet.UserPreferencesDataTable = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vNameSeparatorLookup ORDER BY theID" ;
 						fillResult = dataAdapter.Fill (tableSet.UserPreferencesDataTable) ;
 					break ;
-					case FillTableType.MyColumnInformation	:
+					case BABBBAAA4166.MyColumnInformation	:
 						tableSet.MyColumnInformationDataTable = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vReferenceAttributeLookup ORDER BY theName" ;
 						fillResult = dataAdapter.Fill (tableSet.MyColumnInformationDataTable) ;
 					break ;
-					case FillTableType.ABABBABA4260	:
+					case BABBBAAA4166.ABABBABA4260	:
 						itemCount = 0 ;
 						tableSet.AABAABBA5592 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -292,7 +292,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABBABB4259	:
+					case BABBBAAA4166.ABABBABB4259	:
 						itemCount = 0 ;
 						tableSet.theLookupTable31 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -307,7 +307,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABBAAB4261	:
+					case BABBBAAA4166.ABABBAAB4261	:
 						tableSet.theListerTable4 = new ListerDataSet.tItemForListerDataTable () ;
 						query = " SELECT tItem.ItemID, tItem.ItemTypeID, 'Item: ' + tItem.Name As Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1" +
 								"\r\n\t\t\t\t\t\t\t\t\t\tFROM tItem INNER JOIN" +
@@ -326,7 +326,7 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandText = query ;
 						fillResult = dataAdapter.Fill (tableSet.theListerTable4) ;
 					break ;
-					case FillTableType.ABABBAAA4262	:
+					case BABBBAAA4166.ABABBAAA4262	:
 						itemCount = 0 ;
 						tableSet.AABAABAA5594 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -341,7 +341,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABABBB4263	:
+					case BABBBAAA4166.ABABABBB4263	:
 						itemCount = 0 ;
 						tableSet.AABAAABB5595 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
@@ -356,7 +356,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount ;
 					break ;
-					case FillTableType.ABABABBA4264	:
+					case BABBBAAA4166.ABABABBA4264	:
 						itemCount = 0 ;
 						tableSet.AABAAABA5596 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -371,7 +371,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABABAB4265	:
+					case BABBBAAA4166.ABABABAB4265	:
 						itemCount = 0 ;
 						tableSet.AABAAAAB5597 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -386,7 +386,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABABAA4266	:
+					case BABBBAAA4166.ABABABAA4266	:
 						itemCount = 0 ;
 						tableSet.AABAAAAA5598 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -400,7 +400,7 @@ namespace ZalveRo
 						}
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABAABB4267	:
+					case BABBBAAA4166.ABABAABB4267	:
 						itemCount = 0 ;
 						tableSet.AAABBBBB5599 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -415,7 +415,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABAABA4268	:
+					case BABBBAAA4166.ABABAABA4268	:
 						itemCount = 0 ;
 						tableSet.AAABBBBA5600 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -430,7 +430,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABAAAB4269	:
+					case BABBBAAA4166.ABABAAAB4269	:
 						itemCount = 0 ;
 						tableSet.AAABBBAB5601 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -445,7 +445,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABABAAAA4270	:
+					case BABBBAAA4166.ABABAAAA4270	:
 						itemCount = 0 ;
 						tableSet.AAABBBAA5602 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -460,7 +460,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABAABBBB4271	:
+					case BABBBAAA4166.ABAABBBB4271	:
 						if (null == tableSet.AAABBABB5603) //only want a fill if this is our first time
 						{
 							itemCount = 0 ;
@@ -478,7 +478,7 @@ namespace ZalveRo
 							fillResult = itemCount;
 						}
 					break;
-					case FillTableType.ABAABBBA4272	:
+					case BABBBAAA4166.ABAABBBA4272	:
 						itemCount = 0 ;
 						tableSet.AAABBAAB5605 = new LookupDataSet.tForFieldComboBoxDataTable ();
 				
@@ -493,7 +493,7 @@ namespace ZalveRo
 						
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABAABBAB4273	:
+					case BABBBAAA4166.ABAABBAB4273	:
 						itemCount = 0 ;
 						tableSet.AAABBABA5604 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -509,7 +509,7 @@ namespace ZalveRo
 						fillResult = itemCount;
 					break;
 
-					case FillTableType.ABAABBAA4274	:
+					case BABBBAAA4166.ABAABBAA4274	:
 						if (null == tableSet.AAABBAAA5606)
 						{
 							itemCount = 0 ;
@@ -526,7 +526,7 @@ namespace ZalveRo
 							fillResult = itemCount ;
 						}
 					break ;
-					case FillTableType.ABAABABB4275	:
+					case BABBBAAA4166.ABAABABB4275	:
 						itemCount = 0 ;
 						tableSet.AAABABBB5607 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -540,7 +540,7 @@ namespace ZalveRo
 						}
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABAABABA4276	:
+					case BABBBAAA4166.ABAABABA4276	:
 						itemCount = 0 ;
 						tableSet.AAABABBA5608 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -554,7 +554,7 @@ namespace ZalveRo
 						}
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABAABAAB4277	:
+					case BABBBAAA4166.ABAABAAB4277	:
 						itemCount = 0 ;
 						tableSet.AAABABAB5609 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
@@ -568,7 +568,7 @@ namespace ZalveRo
 						}
 						fillResult = itemCount;
 					break;
-					case FillTableType.ABAAABBB4279	:
+					case BABBBAAA4166.ABAAABBB4279	:
 						tableSet.AAABABAA5610 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
@@ -579,7 +579,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.AAABABAA5610);
 
 					break;
-					case FillTableType.ABAABAAA4278	:
+					case BABBBAAA4166.ABAABAAA4278	:
 						tableSet.AAABAABB5611 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
@@ -589,7 +589,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.AAABAABB5611) ;
 					break ;
-					case FillTableType.ABAAABBA4280	:
+					case BABBBAAA4166.ABAAABBA4280	:
 						tableSet.AAABAABA5612 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
@@ -599,7 +599,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.AAABAABA5612);
 					break ;
-					case FillTableType.ABAAABAB4281	:
+					case BABBBAAA4166.ABAAABAB4281	:
 						tableSet.AAABAAAB5613 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						
 						if (inWhereClause == "")
@@ -610,7 +610,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.AAABAAAB5613) ;
 
 					break ;
-					case FillTableType.ABAAABAA4282	:
+					case BABBBAAA4166.ABAAABAA4282	:
 						if (null == tableSet.AAABAAAA5614)
 						{
 							itemCount = 0 ;
@@ -627,7 +627,7 @@ namespace ZalveRo
 							fillResult = itemCount ;
 						}
 					break ;
-					case FillTableType.ABAAAABB4283	:
+					case BABBBAAA4166.ABAAAABB4283	:
 						if (null == tableSet.AAAABBBB5615)
 						{
 							itemCount = 0 ;
@@ -644,7 +644,7 @@ namespace ZalveRo
 							fillResult = itemCount ;
 						}
 					break ;
-					case FillTableType.ABAAAABA4284	:
+					case BABBBAAA4166.ABAAAABA4284	:
 						if (null == tableSet.AAAABBBA5616)
 						{
 							itemCount = 0 ;
@@ -661,7 +661,7 @@ namespace ZalveRo
 							fillResult = itemCount ;
 						}
 					break ;
-					case FillTableType.ABAAAAAB4285	:
+					case BABBBAAA4166.ABAAAAAB4285	:
 						if (null == tableSet.AAAABBAB5617)
 						{
 							itemCount = 0 ;
@@ -678,7 +678,7 @@ namespace ZalveRo
 							fillResult = itemCount;
 						}
 					break;
-					case FillTableType.ABAAAAAA4286	:
+					case BABBBAAA4166.ABAAAAAA4286	:
 						if (null == tableSet.AAAABBAA5618)
 						{
 							itemCount = 0 ;
@@ -695,7 +695,7 @@ namespace ZalveRo
 							fillResult = itemCount ;
 						}
 					break ;
-					case FillTableType.AABBBBBB4287	:
+					case BABBBAAA4166.AABBBBBB4287	:
 						if (null == tableSet.AAAABABB5619)
 						{
 							itemCount = 0 ;
@@ -712,7 +712,7 @@ namespace ZalveRo
 							fillResult = itemCount;
 						}
 					break;
-					case FillTableType.AABBBBBA4288	:
+					case BABBBAAA4166.AABBBBBA4288	:
 						tableSet.AAAABABA5620 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						
 						if (inWhereClause == "")
@@ -722,7 +722,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.AAAABABA5620) ;
 					break ;
-					case FillTableType.AABBBBAB4289	:
+					case BABBBAAA4166.AABBBBAB4289	:
 						if (null == tableSet.AAAABAAB5621)
 						{
 							itemCount = 0 ;
@@ -739,7 +739,7 @@ namespace ZalveRo
 							fillResult = itemCount;
 						}
 					break;
-					case FillTableType.AABBBBAA4290	:
+					case BABBBAAA4166.AABBBBAA4290	:
 						tableSet.theStereotypeDefaultsTable = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable () ;
 						
 						if (inWhereClause == "")
@@ -750,7 +750,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theStereotypeDefaultsTable) ;
 					break;
 					
-					case FillTableType.Browser	:
+					case BABBBAAA4166.Browser	:
 						if ("" == inWhereClause.Trim ())
 						{
 							dataAdapter.SelectCommand.CommandText = "SELECT vBrowser.* FROM vBrowser";
@@ -764,7 +764,7 @@ namespace ZalveRo
 						
 						tableSet.LastFillResultFor_theBrowserTable = fillResult;
 					break;
-					case FillTableType.BrowserSingleRecord	:
+					case BABBBAAA4166.BrowserSingleRecord	:
 						tableSet.theSecondBrowserTable.Clear();
 						
 						if ("" == inWhereClause.Trim ())
@@ -778,12 +778,12 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.theSecondBrowserTable);
 					break;
-					case FillTableType.ContainerType	:
+					case BABBBAAA4166.ContainerType	:
 						tableSet.theForceAcceptanceTable = new TreeDataSet.vForceAcceptanceDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT ItemTypeID, ForceAcceptance FROM vForceAcceptance";
 						fillResult = dataAdapter.Fill (tableSet.theForceAcceptanceTable) ;
 					break ;
-					case FillTableType.BABBABAA4170	:
+					case BABBBAAA4166.BABBABAA4170	:
 						if (tableSet.BAAAABAB5497 == null)
 						{
 							tableSet.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
@@ -844,7 +844,7 @@ namespace ZalveRo
 
 						fillResult = dataAdapter.Fill (tableSet.BAAAABAB5497) ;
 					break ;
-					case FillTableType.Count	:
+					case BABBBAAA4166.Count	:
 						if (null == tableSet.BAAAAABA5500)
 						{
 							tableSet.BAAAAABA5500 = new TreeDataSet.tNumberOfItemsDataTable () ;
@@ -858,17 +858,17 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.BAAAAABA5500) ;
 					break ;
-					case FillTableType.CoordintatesToParent :
+					case BABBBAAA4166.CoordintatesToParent :
 						tableSet.tAllSubChildren = new DesignerDataSet.tAllSubChildrenDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.DiagramItemID AS theID, tDiagramItem.ItemIDofDiagram AS theParentID, tDiagramItem.DiagramItemID AS theItemID FROM tDiagramItem WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.tAllSubChildren) ;
 					break ;
-					case FillTableType.DiagramCommitLog :
+					case BABBBAAA4166.DiagramCommitLog :
 						tableSet.tDiagramCommitLogDataTable = new tDiagramDataSet.tDiagramCommitLogDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tDiagramCommitLog WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.tDiagramCommitLogDataTable) ;
 					break ;
-					case FillTableType.BABBAABA4172	:
+					case BABBBAAA4166.BABBAABA4172	:
 						if (null == tableSet.ABABAABB4523)
 						{
 							tableSet.ABABAABB4523 = new tDiagramDataSet.tDiagramDataTable () ;
@@ -881,7 +881,7 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tDiagram WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABABAABB4523) ;
 					break ;
-					case FillTableType.BABAABBA4184	:
+					case BABBBAAA4166.BABAABBA4184	:
 						if (null == tableSet.ABBBBAAA5510)
 						{
 							tableSet.ABBBBAAA5510 = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable () ;
@@ -894,34 +894,34 @@ namespace ZalveRo
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemTableForDriverForWeb WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABBBBAAA5510) ;
 					break ;
-					case FillTableType.BABAABBB4183	:
+					case BABBBAAA4166.BABAABBB4183	:
 						tableSet.ABBBBAAB5509 = new tDiagramListDataSet.vDiagramListDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramList WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABBBBAAB5509) ;
 					break ;
-					case FillTableType.BABAABAB4185	:
+					case BABBBAAA4166.BABAABAB4185	:
 						tableSet.ABBBABBB5511 = new tItemListDataSet.vItemListDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vItemList WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABBBABBB5511) ;
 					break ;
-					case FillTableType.BABBAAAB4173	:
+					case BABBBAAA4166.BABBAAAB4173	:
 						tableSet.AAAABBAA4082 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem " +
 																 " WHERE " + inWhereClause + " ORDER BY tDiagramItem.Z";
 
 						fillResult = dataAdapter.Fill (tableSet.AAAABBAA4082) ;
 					break ;
-					case FillTableType.BABBAAAA4174	:
+					case BABBBAAA4166.BABBAAAA4174	:
 						tableSet.ABBBBBBA5504 = new tDiagramItemDataSet.tDiagramItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tDiagramItem.* FROM tDiagramItem WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABBBBBBA5504) ;
 					break ;
-					case FillTableType.BABABBBB4175	:
+					case BABBBAAA4166.BABABBBB4175	:
 						tableSet.ABBBBBBB5503 = new tItemDataSet.tItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.* FROM tItem WHERE (ParentItemID = 0)" ;
 						fillResult = dataAdapter.Fill (tableSet.ABBBBBBB5503) ;
 					break ;
-					case FillTableType.BABABBBA4176	:
+					case BABBBAAA4166.BABABBBA4176	:
 						tableSet.theNamesForItemAndStereotypeTable = new DesignerDataSet.tNamesForItemAndStereotypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.Name AS ItemName, tStereotype.Name AS StereotypeName, tItem.ItemID, tStereotype.StereotypeID " + 
 																 "FROM tItem INNER JOIN tStereotype ON tItem.StereotypeID = tStereotype.StereotypeID " +
@@ -929,22 +929,22 @@ namespace ZalveRo
 																 
 						fillResult = dataAdapter.Fill (tableSet.theNamesForItemAndStereotypeTable) ;
 					break ;
-					case FillTableType.BABABBAB4177	:
+					case BABBBAAA4166.BABABBAB4177	:
 						tableSet.theWhereDoIAppearTable = new DesignerDataSet.spWhereDoIAppearDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT DiagramItemID, ItemIDofDiagram, ItemID FROM tDiagramItem WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.theWhereDoIAppearTable) ;
 					break ;
-					case FillTableType.BABABBAA4178	:
+					case BABBBAAA4166.BABABBAA4178	:
 						tableSet.BAAAAAAA5502 = new tProfileDataSet.tProfileDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tProfile WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.BAAAAAAA5502) ;
 					break ;
-					case FillTableType.BABABABB4179	:
+					case BABBBAAA4166.BABABABB4179	:
 						tableSet.theStereotypeViewTable = new vStereotypeDataSet.vStereotypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vStereotype WHERE " + inWhereClause + " ORDER BY StereotypeName";
 						fillResult = dataAdapter.Fill (tableSet.theStereotypeViewTable);
 					break ;
-					case FillTableType.BABAAABB4187	:
+					case BABBBAAA4166.BABAAABB4187	:
 						tableSet.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable () ;
 						
 						if (inWhereClause == "")
@@ -954,7 +954,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.ABBBABBA5512) ;
 					break ;
-					case FillTableType.BABABABA4180	:
+					case BABBBAAA4166.BABABABA4180	:
 						tableSet.theDiagramsOfItemTable = new DesignerDataSet.tDiagramsOfItemDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.ParentItemID, tItem.Name, tItem.ItemID FROM tItem INNER JOIN tItemType ON tItem.ItemTypeID = tItemType.ItemTypeID " +
 																 "INNER JOIN tItemTypeClassification ON tItemType.ItemTypeClassificationID = tItemTypeClassification.ItemTypeClassificationID " +
@@ -962,13 +962,13 @@ namespace ZalveRo
 
 						fillResult = dataAdapter.Fill (tableSet.theDiagramsOfItemTable) ;
 					break ;
-					case FillTableType.BABABAAB4181	:
+					case BABBBAAA4166.BABABAAB4181	:
 						tableSet.AAAABABB4083 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM vDiagramItemHelper WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AAAABABB4083) ;
 					break ;
 
-					case FillTableType.BABAABAA4186	:
+					case BABBBAAA4166.BABAABAA4186	:
 						if (null == tableSet.ABBBAAAA5518)
 						{
 							tableSet.ABBBAAAA5518 = new tItemDataSet.tItemDataTable();
@@ -991,7 +991,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.ABBBAAAA5518);
 					break ;
 
-					case FillTableType.BABAAABA4188	:
+					case BABBBAAA4166.BABAAABA4188	:
 						tableSet.theAppearsTable = new vAppearsDataSet.vAppearsDataTable () ;
 						if ("" == inWhereClause.Trim ())
 						{
@@ -1004,7 +1004,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.theAppearsTable);
 					break ;
-					case FillTableType.BABAAAAB4189	:
+					case BABBBAAA4166.BABAAAAB4189	:
 						tableSet.ABBABBBA5520 = new vLinkDataSet.vLinkDataTable ();
 						
 						if ("" == inWhereClause.Trim ())
@@ -1019,7 +1019,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.ABBABBBA5520) ;
 
 					break ;
-					case FillTableType.BABABAAA4182	:
+					case BABBBAAA4166.BABABAAA4182	:
 						tableSet.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable () ;
 						
 						if ("" == inWhereClause.Trim ())
@@ -1033,7 +1033,7 @@ namespace ZalveRo
 						
 						fillResult = dataAdapter.Fill (tableSet.ABBBABAA5514);
 					break ;
-					case FillTableType.BAABBBBB4191	:
+					case BABBBAAA4166.BAABBBBB4191	:
 						tableSet.theListerTable2 = new ListerDataSet.tItemForListerDataTable();
 						query = 		"SELECT     tItem.ItemID, tItem.ItemTypeID, 'DIAG: ' + REPLACE(REPLACE(CAST(tDiagramItem.Deleted AS varchar), '1', '[x] '), '0', '') + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 " +
 										"FROM         tItem INNER JOIN " +
@@ -1065,7 +1065,7 @@ namespace ZalveRo
 						}
 						
 					break ;
-					case FillTableType.BAABBBBA4192	:
+					case BABBBAAA4166.BAABBBBA4192	:
 						tableSet.theListerTable3 =  new ListerDataSet.tItemForListerDataTable ();
 						query =	"SELECT tItem.ItemID, tItem.ItemTypeID, 'From: ' + tItem.Name AS Name, tItemType.Name AS ItemTypeName, tItemType.ItemTypeID AS Expr1 "+
 							            "FROM tItem INNER JOIN " +
@@ -1081,7 +1081,7 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.theListerTable3) ; 
 
 					break ;
-					case FillTableType.BABAAAAA4190	:
+					case BABBBAAA4166.BABAAAAA4190	:
 						tableSet.ABBABBAB5521 = new vImageExtendedDataSet.vImageExtendedDataTable ();
 						
 						if ("" == inWhereClause.Trim ())
@@ -1096,47 +1096,47 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.ABBABBAB5521) ;
 
 					break ;
-					case FillTableType.BAABBAAA4198	:
+					case BABBBAAA4166.BAABBAAA4198	:
 						tableSet.theActorTable = new tActorDataSet.tActorDataTable ();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tActor WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.theActorTable) ;
 					break ;
-					case FillTableType.BAABBAAB4197	:
+					case BABBBAAA4166.BAABBAAB4197	:
 						tableSet.ABBABAAA5526 = new tClassDataSet.tClassDataTable (); 
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tClass WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABBABAAA5526) ;
 					break ;
-					case FillTableType.BAABBBAA4194	:
+					case BABBBAAA4166.BAABBBAA4194	:
 						tableSet.ABBABABB5523 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfClassTypes]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABBABABB5523) ;
 					break ;				
-					case FillTableType.BAABBABA4196	:
+					case BABBBAAA4166.BAABBABA4196	:
 						tableSet.ABBABAAB5525 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfConcurrency]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABBABAAB5525) ;
 					break ;				
-					case FillTableType.BAABBABB4195	:
+					case BABBBAAA4166.BAABBABB4195	:
 						tableSet.ABBABABA5524 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfMultiplicity]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABBABABA5524) ;
 					break ;
-					case FillTableType.BAABABBB4199	:
+					case BABBBAAA4166.BAABABBB4199	:
 						tableSet.theVisibilityIDTable = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfVisibility]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.theVisibilityIDTable) ;
 					break ;
-					case FillTableType.BAABABBA4200	:
+					case BABBBAAA4166.BAABABBA4200	:
 						tableSet.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfImages]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.theImageIDTable) ;
 					break ;
-					case FillTableType.theStereotypeLookup	:
+					case BABBBAAA4166.theStereotypeLookup	:
 						tableSet.theStereotypeLookup = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "SELECT     tItem.Name AS theName, tStereotype.StereotypeID AS theID, tItem.ItemID as theItemID,tStereotype.ItemTypeID " +
 																 "FROM         tStereotype INNER JOIN " +
@@ -1144,131 +1144,131 @@ namespace ZalveRo
 																 "tImage ON tItem.ImageID = tImage.ImageID WHERE " + inWhereClause + " ORDER BY Name";
 						fillResult = dataAdapter.Fill (tableSet.theStereotypeLookup) ;
 					break ;
-					case FillTableType.BAABAABA4204	:
+					case BABBBAAA4166.BAABAABA4204	:
 						tableSet.ABBAAAAB5533 = new tAttributeDataSet.tAttributeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tAttribute WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABBAAAAB5533) ;
 					break ;
-					case FillTableType.BAABABAA4202	:
+					case BABBBAAA4166.BAABABAA4202	:
 						tableSet.ABBAAABB5531 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ReturnTypeClassificationID AS theID FROM tReturnTypeClassification ORDER BY Name" ;
 						fillResult = dataAdapter.Fill (tableSet.ABBAAABB5531) ;
 					break ;
-					case FillTableType.BAABAABB4203	:
+					case BABBBAAA4166.BAABAABB4203	:
 						tableSet.ABBAAABA5532 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ContainmentID AS theID FROM tContainment ORDER BY Name" ;
 						fillResult = dataAdapter.Fill (tableSet.ABBAAABA5532) ;
 					break ;
-					case FillTableType.BAABAAAB4205	:
+					case BABBBAAA4166.BAABAAAB4205	:
 						tableSet.ABABBBBB5535 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfHeaders]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABABBBBB5535) ;
 					break ;
-					case FillTableType.BAABAAAA4206	:
+					case BABBBAAA4166.BAABAAAA4206	:
 						tableSet.ABABBBBA5536 = new LookupDataSet.tForFieldComboBoxDataTable ();
 						dataAdapter.SelectCommand.CommandText = "[ListOfFooters]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABABBBBA5536) ;
 					break ;
-					case FillTableType.BAAABBBA4208	:
+					case BABBBAAA4166.BAAABBBA4208	:
 						tableSet.ABABBBAB5537 = new tModelDataSet.tModelDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tModel WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABABBBAB5537) ;
 					break ;
-					case FillTableType.BAAABBBB4207	:
+					case BABBBAAA4166.BAAABBBB4207	:
 						tableSet.ABBAAAAA5534 = new tOperationDataSet.tOperationDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tOperation WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABBAAAAA5534) ;
 					break ;
-					case FillTableType.ABBBBBAB4225	:
+					case BABBBAAA4166.ABBBBBAB4225	:
 						tableSet.theImageTable = new tImageDataSet.tImageDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImage WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.theImageTable) ;
 					break ;
-					case FillTableType.ABBBBBAA4226	:
+					case BABBBAAA4166.ABBBBBAA4226	:
 						tableSet.ABAABABB5555 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT Name AS theName, ItemTypeClassificationID AS theID FROM tItemTypeClassification ORDER BY Name" ;
 						fillResult = dataAdapter.Fill (tableSet.ABAABABB5555) ;
 					break ;
-					case FillTableType.BAAABBAA4210	:
+					case BABBBAAA4166.BAAABBAA4210	:
 						tableSet.ABABABAB5545 = new tItemTypeDataSet.tItemTypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tItemType WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABABABAB5545) ;
 					break ;
-					case FillTableType.BAAAAABA4220	:
+					case BABBBAAA4166.BAAAAABA4220	:
 						tableSet.ABABAABA5548 = new tPackageDataSet.tPackageDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tPackage WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABABAABA5548) ;
 					break ;
-					case FillTableType.ABBBBABB4227	:
+					case BABBBAAA4166.ABBBBABB4227	:
 						tableSet.ABAABABA5556 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfProjects]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAABABA5556) ;
 					break ;
-					case FillTableType.ABBBAAAB4237	:
+					case BABBBAAA4166.ABBBAAAB4237	:
 						tableSet.ABAAAAAA5566 = new tUseCaseDataSet.tUseCaseDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tUseCase WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAAAAA5566) ;
 					break ;
-					case FillTableType.ABBBAABA4236	:
+					case BABBBAAA4166.ABBBAABA4236	:
 						tableSet.theLookupTable19 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfActors]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;						
 						fillResult = dataAdapter.Fill (tableSet.theLookupTable19);
 					break ;
 					
-					case FillTableType.ABBBBAAB4229	:
+					case BABBBAAA4166.ABBBBAAB4229	:
 						tableSet.ABAAABBB5559 = new LookupDataSet.tForFieldComboBoxDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfRequirementTypes]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABBB5559) ;
 					break ;
-					case FillTableType.ABBBBAAA4230	:
+					case BABBBAAA4166.ABBBBAAA4230	:
 						tableSet.ABAAABBA5560 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfGoConditions]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABBA5560);
 					break ;
-					case FillTableType.ABBBABBB4231	:
+					case BABBBAAA4166.ABBBABBB4231	:
 						tableSet.ABAAAABB5563 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfExpectedTimes]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAAABB5563) ;
 					break ;
-					case FillTableType.ABBBABBA4232	:
+					case BABBBAAA4166.ABBBABBA4232	:
 						tableSet.ABAAABAA5562 = new LookupDataSet.tForFieldComboBoxDataTable() ;
 						dataAdapter.SelectCommand.CommandText = "[ListOfReleases]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABAA5562);
 					break ;
-					case FillTableType.ABBBABAB4233	:
+					case BABBBAAA4166.ABBBABAB4233	:
 						tableSet.ABAAABAB5561 = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfBookmarks]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.ABAAABAB5561);
 					break ;
-					case FillTableType.theItemTypeLookup	:
+					case BABBBAAA4166.theItemTypeLookup	:
 						tableSet.theItemTypeLookup = new LookupDataSet.tForFieldComboBoxDataTable();
 						dataAdapter.SelectCommand.CommandText = "[ListOfItemTypes]";
 						dataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure ;
 						fillResult = dataAdapter.Fill (tableSet.theItemTypeLookup) ;
 					break ;
-					case FillTableType.ABBBABAA4234	:
+					case BABBBAAA4166.ABBBABAA4234	:
 						tableSet.ABAABAAA5558 = new tRequirementDataSet.tRequirementDataTable();
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tRequirement WHERE " + inWhereClause;
 						fillResult = dataAdapter.Fill (tableSet.ABAABAAA5558) ;
 					break ;
 					
-					case FillTableType.ABBBBABA4228	:
+					case BABBBAAA4166.ABBBBABA4228	:
 						tableSet.ABAABAAB5557 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT tItem.ParentItemID AS AlsoLimitToItemID, vOrderedReferenceAttributes.LimitToItemID, tItem.ItemID, vOrderedReferenceAttributes.ReferenceAttributeName, tItem.Name FROM tItem LEFT OUTER JOIN vOrderedReferenceAttributes ON tItem.StereotypeID = vOrderedReferenceAttributes.StereotypeID " + 
 																				" WHERE (tItem.ParentItemID = " + inItemID.ToString() + ") AND (vOrderedReferenceAttributes.LimitToItemID = " + inItemID.ToString() + ")";
 						fillResult = dataAdapter.Fill (tableSet.ABAABAAB5557);
 					break;
 					
-					case FillTableType.ABBBAAAA4238	:
+					case BABBBAAA4166.ABBBAAAA4238	:
 						tableSet.AABBBBAB5569 = new tParentDataSet.tParentDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT        tItem.ItemID, tItem.ParentItemID, tItem_1.Name AS ParentItemName, tItemType.Name AS ItemTypeName, vStereotype.StereotypeName" +
 						"	FROM            tItem INNER JOIN " +
@@ -1279,27 +1279,27 @@ namespace ZalveRo
 						fillResult = dataAdapter.Fill (tableSet.AABBBBAB5569) ;
 					break ;
 					
-					case FillTableType.ABBBBBBA4224	:
+					case BABBBAAA4166.ABBBBBBA4224	:
 						tableSet.theStereotypeTable = new tStereotypeDataSet.tStereotypeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tStereotype WHERE " + inWhereClause;
 						fillResult = dataAdapter.Fill (tableSet.theStereotypeTable) ;
 					break ;
-					case FillTableType.ABBABBBA4240	:
+					case BABBBAAA4166.ABBABBBA4240	:
 						tableSet.AABBBABA5572 = new tSearchAttributeDataSet.tSearchAttributeDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tSearchAttribute WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBBABA5572) ;
 					break ;
-					case FillTableType.ABBABBAB4241	:
+					case BABBBAAA4166.ABBABBAB4241	:
 						tableSet.AABBBAAB5573 = new tHostDataSet.tHostDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tHost WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBBAAB5573) ;
 					break ;
-					case FillTableType.ABBABBAA4242	:
+					case BABBBAAA4166.ABBABBAA4242	:
 						tableSet.AABBBAAA5574 = new tImportFilterDataSet.tImportFilterDataTable () ;
 						dataAdapter.SelectCommand.CommandText = "SELECT * FROM tImportFilter WHERE " + inWhereClause ;
 						fillResult = dataAdapter.Fill (tableSet.AABBBAAA5574) ;
 					break ;
-					case FillTableType.ABBABBBB4239	:
+					case BABBBAAA4166.ABBABBBB4239	:
 						tableSet.theTableFieldsTable = new vTableFieldsDataSet.vTableFieldsDataTable () ;
 						
 						if (inWhereClause == "")

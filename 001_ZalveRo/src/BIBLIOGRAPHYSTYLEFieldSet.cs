@@ -19,31 +19,31 @@ namespace ZalveRo {
         
         private System.Windows.Forms.TabPage theTitleCapitalisationPage;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
         
-        private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+        private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
         
-        private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+        private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
         
-        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
         
-        private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+        private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
         
-        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
         
-        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
         
-        private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+        private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
         
@@ -53,95 +53,95 @@ namespace ZalveRo {
         
         private System.Windows.Forms.GroupBox theForSequentWorksBySameAuthorGroupBox;
         
-        private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
+        private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
         
-        private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
+        private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
         
-        private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
         
-        private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
         
-        private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
         
-        private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+        private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
         
-        private FieldComboBox Field_EditorName_NameFormat_FirstEditorNameFormatType;
+        private AABAAABB5851 Field_EditorName_NameFormat_FirstEditorNameFormatType;
         
-        private FieldComboBox Field_EditorName_NameFormat_InitialsType;
+        private AABAAABB5851 Field_EditorName_NameFormat_InitialsType;
         
-        private FieldComboBox Field_EditorName_NameFormat_CapitalisationType;
+        private AABAAABB5851 Field_EditorName_NameFormat_CapitalisationType;
         
-        private FieldComboBox Field_EditorName_NameFormat_OtherEditorsNameFormatType;
+        private AABAAABB5851 Field_EditorName_NameFormat_OtherEditorsNameFormatType;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsFirstRangeGroupBox;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
         
-        private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
+        private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
         
-        private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
+        private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
         
         private System.Windows.Forms.GroupBox theEditorSeparatorsSecondRangeGroupBox;
         
-        private FieldComboBox Field_EditorLists_AbbreviatedEditorList_AppearanceType;
+        private AABAAABB5851 Field_EditorLists_AbbreviatedEditorList_AppearanceType;
         
-        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
+        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
         
-        private FieldTextBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
+        private AABAABAA5850 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
         
-        private FieldCheckBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
+        private AAAAABAB4601 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
         
         private System.Windows.Forms.GroupBox theAbbreviatedEditorListGroupBox;
         
-        private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
+        private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
         
-        private FieldComboBox Field_TitleCapitalisationType;
+        private AABAAABB5851 Field_TitleCapitalisationType;
         
         private System.Windows.Forms.TabPage theLayoutPage;
         
         private System.Windows.Forms.TabPage theSortOrderPage;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType;
         
-        private FieldCheckBox Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
+        private AAAAABAB4601 Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor;
         
-        private FieldComboBox Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
+        private AABAAABB5851 Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder;
         
-        private FieldComboBox Field_Layout_HangingIndentType;
+        private AABAAABB5851 Field_Layout_HangingIndentType;
         
-        private FieldTextBox Field_Layout_StartEachReferenceWith;
+        private AABAABAA5850 Field_Layout_StartEachReferenceWith;
         
-        private FieldTextBox Field_Layout_EndEachReferenceWith;
+        private AABAABAA5850 Field_Layout_EndEachReferenceWith;
 
         private System.ComponentModel.IContainer components;
 
@@ -186,72 +186,72 @@ namespace ZalveRo {
             this.theTabControl = new System.Windows.Forms.TabControl();
             this.theTemplatesPage = new System.Windows.Forms.TabPage();
             this.theSortOrderPage = new System.Windows.Forms.TabPage();
-            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new FieldComboBox();
-            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new FieldCheckBox();
-            this.Field_SortOrder_BibliographySortOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new FieldComboBox();
-            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new FieldComboBox();
+            this.Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID = new AABAAABB5851();
+            this.Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor = new AAAAABAB4601();
+            this.Field_SortOrder_BibliographySortOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType = new AABAAABB5851();
+            this.Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType = new AABAAABB5851();
             this.theLayoutPage = new System.Windows.Forms.TabPage();
-            this.Field_Layout_EndEachReferenceWith = new FieldTextBox();
-            this.Field_Layout_HangingIndentType = new FieldComboBox();
-            this.Field_Layout_StartEachReferenceWith = new FieldTextBox();
+            this.Field_Layout_EndEachReferenceWith = new AABAABAA5850();
+            this.Field_Layout_HangingIndentType = new AABAAABB5851();
+            this.Field_Layout_StartEachReferenceWith = new AABAABAA5850();
             this.theEditorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new FieldComboBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new FieldNumericUpDown();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new FieldTextBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new AABAAABB5851();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new ABBAAABA3228();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new AABAABAA5850();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
             this.theAbbreviatedEditorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new FieldNumericUpDown();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new FieldNumericUpDown();
-            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new FieldNumericUpDown();
+            this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new ABBAAABA3228();
             this.theEditorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new FieldTextBox();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new FieldNumericUpDown();
-            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new FieldNumericUpDown();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new AABAABAA5850();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new ABBAAABA3228();
+            this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new ABBAAABA3228();
             this.theEditorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorListsPage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new FieldTextBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new FieldComboBox();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new AABAABAA5850();
+            this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new AABAAABB5851();
             this.theForSequentWorksBySameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new FieldComboBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new FieldNumericUpDown();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new FieldNumericUpDown();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new FieldNumericUpDown();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new FieldNumericUpDown();
-            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new FieldNumericUpDown();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new AABAAABB5851();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ABBAAABA3228();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ABBAAABA3228();
+            this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ABBAAABA3228();
             this.theAbbreviatedAuthorListGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new FieldNumericUpDown();
+            this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ABBAAABA3228();
             this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
             this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new FieldComboBox();
-            this.Field_AuthorName_NameFormat_InitialsType = new FieldComboBox();
-            this.Field_AuthorName_NameFormat_CapitalisationType = new FieldComboBox();
-            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new FieldComboBox();
+            this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_InitialsType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_CapitalisationType = new AABAAABB5851();
+            this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new AABAAABB5851();
             this.theEditorNamePage = new System.Windows.Forms.TabPage();
-            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new FieldComboBox();
-            this.Field_EditorName_NameFormat_InitialsType = new FieldComboBox();
-            this.Field_EditorName_NameFormat_CapitalisationType = new FieldComboBox();
-            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new FieldComboBox();
+            this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_InitialsType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_CapitalisationType = new AABAAABB5851();
+            this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new AABAAABB5851();
             this.theTitleCapitalisationPage = new System.Windows.Forms.TabPage();
-            this.Field_TitleCapitalisationType = new FieldComboBox();
+            this.Field_TitleCapitalisationType = new AABAAABB5851();
             this.theTabControl.SuspendLayout();
             this.theSortOrderPage.SuspendLayout();
             this.theLayoutPage.SuspendLayout();
@@ -841,7 +841,7 @@ namespace ZalveRo {
 
         /// <summary>
         /// Callback for fill requests. It records load timing first, then stores the returned table
-        /// in the currentRecord slot that matches the instruction kind. A kind not listed here is
+        /// in the BBABAAAA302 slot that matches the instruction kind. A kind not listed here is
         /// timed but not stored, so any field reading that slot keeps its previous table.
         /// </summary>
         public void ReceiveTable(ControlRecord inSendTableInstruction) {
@@ -850,43 +850,43 @@ namespace ZalveRo {
             RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
             switch (inSendTableInstruction.BAAAABBB5495) {
-                case FillTableType.ABBABABA4244:
+                case BABBBAAA4166.ABBABABA4244:
                     // The style record table itself, as opposed to a lookup list. AAAAABBB1527
                     // reads it right after its OnFillTable call.
-                    currentRecord.AABBABBA5576 = inSendTableInstruction.AABBABBA5576;
+                    BBABAAAA302.AABBABBA5576 = inSendTableInstruction.AABBABBA5576;
                     break;
-                case FillTableType.ABABBAAA4262:
-                    currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+                case BABBBAAA4166.ABABBAAA4262:
+                    BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
                     break;
-                case FillTableType.ABABABBB4263:
-                    currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+                case BABBBAAA4166.ABABABBB4263:
+                    BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
                     break;
-                case FillTableType.ABABABAB4265:
-                    currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+                case BABBBAAA4166.ABABABAB4265:
+                    BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
                     break;
-                case FillTableType.ABABABBA4264:
-                    currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+                case BABBBAAA4166.ABABABBA4264:
+                    BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
                     break;
-                case FillTableType.ABABABAA4266:
-                    currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+                case BABBBAAA4166.ABABABAA4266:
+                    BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
                     break;
-                case FillTableType.ABABAABB4267:
-                    currentRecord.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
+                case BABBBAAA4166.ABABAABB4267:
+                    BBABAAAA302.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
                     break;
-                case FillTableType.ABBAAAAB4253:
-                    currentRecord.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
+                case BABBBAAA4166.ABBAAAAB4253:
+                    BBABAAAA302.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
                     break;
-                case FillTableType.ABAABBBB4271:
-                    currentRecord.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
+                case BABBBAAA4166.ABAABBBB4271:
+                    BBABAAAA302.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
                     break;
-                case FillTableType.ABAABBBA4272:
-                    currentRecord.AAABBAAB5605 = inSendTableInstruction.AAABBAAB5605;
+                case BABBBAAA4166.ABAABBBA4272:
+                    BBABAAAA302.AAABBAAB5605 = inSendTableInstruction.AAABBAAB5605;
                     break;
-                case FillTableType.ABAABBAB4273:
-                    currentRecord.AAABBABA5604 = inSendTableInstruction.AAABBABA5604;
+                case BABBBAAA4166.ABAABBAB4273:
+                    BBABAAAA302.AAABBABA5604 = inSendTableInstruction.AAABBABA5604;
                     break;
-                case FillTableType.ABAABBAA4274:
-                    currentRecord.AAABBAAA5606 = inSendTableInstruction.AAABBAAA5606;
+                case BABBBAAA4166.ABAABBAA4274:
+                    BBABAAAA302.AAABBAAA5606 = inSendTableInstruction.AAABBAAA5606;
                     break;
             }
         }
@@ -894,7 +894,7 @@ namespace ZalveRo {
         /// <summary>
         /// Fills the item lists of all choice fields, one lookup table per step. Each OnFillTable
         /// call is expected to come back through SendTable, which stores the table in
-        /// currentRecord. The fields of that step then read the stored table. Swapping a fill call
+        /// BBABAAAA302. The fields of that step then read the stored table. Swapping a fill call
         /// with the field calls that follow it would load those fields from the previous table, or
         /// from nothing.
         /// </summary>
@@ -904,61 +904,61 @@ namespace ZalveRo {
             FilledAndLoadedOnce = true;
 
             // The empty filter and the id 0 ask for the whole lookup table, not one record.
-            OnFillTable(this, theFieldSetType, FillTableType.ABABBAAA4262, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
             // The author list and the editor list read the same appearance table, so one fill
             // serves both.
-            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
-            Field_EditorLists_AbbreviatedEditorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
+            Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAABAA5594);
+            Field_EditorLists_AbbreviatedEditorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAABAA5594);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABABABBB4263, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
             // All four name format fields, for the first and other authors and editors, share one
             // table.
-            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-            Field_EditorName_NameFormat_FirstEditorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-            Field_EditorName_NameFormat_OtherEditorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+            Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+            Field_EditorName_NameFormat_FirstEditorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+            Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+            Field_EditorName_NameFormat_OtherEditorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABABABBA4264, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
-            Field_EditorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
+            Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABA5596);
+            Field_EditorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABA5596);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABABABAB4265, "", 0, new System.EventArgs());
-            Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
-            Field_EditorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
+            Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAB5597);
+            Field_EditorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAB5597);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABABABAA4266, "", 0, new System.EventArgs());
-            Field_TitleCapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAA5598);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new System.EventArgs());
+            Field_TitleCapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAA5598);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABABAABB4267, "", 0, new System.EventArgs());
-            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBBB5599);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new System.EventArgs());
+            Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBBBB5599);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABBAAAAB4253, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
             // The five search field selectors share one table, so they always offer the same
             // choices.
-            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+            Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABAABBBB4271, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
             // The five alpha order selectors share one table, filled once for all of them.
-            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+            Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABAABBBA4272, "", 0, new System.EventArgs());
-            Field_Layout_HangingIndentType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBAAB5605);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBBA4272, "", 0, new System.EventArgs());
+            Field_Layout_HangingIndentType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBAAB5605);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABAABBAB4273, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAB4273, "", 0, new System.EventArgs());
             // The sort order type field gets its list here, before any record loads. The "5" test
             // in SetSortOrderFieldsEnabled compares against the values this list provides.
-            Field_SortOrder_BibliographySortOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABA5604);
+            Field_SortOrder_BibliographySortOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABA5604);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABAABBAA4274, "", 0, new System.EventArgs());
-            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBAAA5606);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABBAA4274, "", 0, new System.EventArgs());
+            Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBAAA5606);
         }
 
         /// <summary>
@@ -980,17 +980,17 @@ namespace ZalveRo {
             FilterClause = ("ItemID = " 
                         + (CurrentItemID.ToString() + ""));
             // Asks for the style table filtered to this id. The answer arrives through
-            // SendTable, which stores it in currentRecord.AABBABBA5576 before the loop below reads
+            // SendTable, which stores it in BBABAAAA302.AABBABBA5576 before the loop below reads
             // it.
-            OnFillTable(this, theFieldSetType, FillTableType.ABBABABA4244, FilterClause, CurrentItemID, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBABABA4244, FilterClause, CurrentItemID, new System.EventArgs());
 
             // Exactly one row is expected for the id. Trace.Assert reports zero or several rows
             // but does not stop execution. With zero rows the loop below does nothing and the
             // fields keep their previous values.
-            System.Diagnostics.Trace.Assert((currentRecord.AABBABBA5576.Count == 1), "BibliographyStyleTable should have a single record at this stage", "");
+            System.Diagnostics.Trace.Assert((BBABAAAA302.AABBABBA5576.Count == 1), "BibliographyStyleTable should have a single record at this stage", "");
             // Every iteration writes the same set of fields, so the fields end up showing the
             // values of the row processed last.
-            foreach (tBibliographyStyleDataSet.tBibliographyStyleRow theRecord in currentRecord.AABBABBA5576) {
+            foreach (tBibliographyStyleDataSet.tBibliographyStyleRow theRecord in BBABAAAA302.AABBABBA5576) {
                 // The From, To, IfXorMore and ListFirstX columns are converted to decimal because
                 // the numeric field type takes a decimal value. The text, choice and check fields
                 // take the column value directly.
@@ -1064,169 +1064,169 @@ namespace ZalveRo {
         }
 
         /// <summary>
-        /// Each UpdateRecord handler forwards a changed value to UpdateField under the name of the
+        /// Each UpdateRecord handler forwards a changed value to AAABABAB1513 under the name of the
         /// column it belongs to. The string must match the column name exactly. The load code reads
         /// the same columns through typed properties, so renaming a column means changing both
         /// places.
         /// </summary>
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
         }
 
         private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
         }
 
         private void Field_AuthorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
+            AAABABAB1513(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
         }
 
         private void Field_EditorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
         }
 
         private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+            AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
         }
 
         private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "TitleCapitalisationType", inMessage, false, false, e);
+            AAABABAB1513(sender, "TitleCapitalisationType", inMessage, false, false, e);
         }
 
         private void Field_Layout_StartEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "Layout_StartEachReferenceWith", inMessage, false, false, e);
+            AAABABAB1513(sender, "Layout_StartEachReferenceWith", inMessage, false, false, e);
         }
 
         private void Field_Layout_EndEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "Layout_EndEachReferenceWith", inMessage, false, false, e);
+            AAABABAB1513(sender, "Layout_EndEachReferenceWith", inMessage, false, false, e);
         }
 
         private void Field_Layout_HangingIndentType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "Layout_HangingIndentType", inMessage, false, false, e);
+            AAABABAB1513(sender, "Layout_HangingIndentType", inMessage, false, false, e);
         }
 
         /// <summary>
@@ -1234,55 +1234,55 @@ namespace ZalveRo {
         /// the ChangedValue handler.
         /// </summary>
         private void Field_SortOrder_BibliographySortOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderType", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther01AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther02AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther03AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther04AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_BibliographySortOrderWhenOther05AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_BibliographySortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_BibliographySortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
         }
 
         private void Field_SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            UpdateField(sender, "SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor", inMessage, false, false, e);
+            AAABABAB1513(sender, "SortOrder_SortEditedWorksAfterOriginalWorksByTheSameAuthor", inMessage, false, false, e);
         }
 
         /// <summary>

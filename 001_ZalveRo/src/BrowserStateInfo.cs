@@ -6,15 +6,15 @@ namespace ZalveRo
 	/// </summary>
 	public class BrowserStateInfo
 	{
-		public bool IsHiddenObjectType(ShapeKind inItemType)
+		public bool IsHiddenObjectType(ABBABBBA3728 inItemType)
 		{
 			switch (inItemType)
 			{
-				case ShapeKind.Unknown:
-				case ShapeKind.None:
-				case ShapeKind.NotSet:
-				case ShapeKind.Undefined:
-				case ShapeKind.AppInternal:
+				case ABBABBBA3728.Unknown:
+				case ABBABBBA3728.None:
+				case ABBABBBA3728.NotSet:
+				case ABBABBBA3728.Undefined:
+				case ABBABBBA3728.AppInternal:
 					return true;
 				default:
 					return false;

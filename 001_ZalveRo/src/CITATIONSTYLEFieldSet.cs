@@ -8,7 +8,7 @@ namespace ZalveRo {
 /// <summary>
 /// Panel that edits a single citation style record across tabs for sort order, author names, author
 /// lists, numbering and ambiguous citations. Controls are loaded from one row of
-/// currentRecord.AABBAABB5579, and each edit is passed on by column name through UpdateField.
+/// BBABAAAA302.AABBAABB5579, and each edit is passed on by column name through AAABABAB1513.
 /// </summary>
 public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 	{
@@ -16,65 +16,65 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 		private System.Windows.Forms.TabPage theTemplatesPage;
 		private System.Windows.Forms.TabPage theAuthorListsPage;
 		private System.Windows.Forms.TabPage theAuthorNamePage;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
-		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsSecondRangeGroupBox;
-		private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
-		private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
-		private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
-		private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
 		private System.Windows.Forms.TabPage theSortOrderPage;
 		private System.Windows.Forms.TabPage theAmbiguousCitationsPage;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListFirstAppearanceGroupBox;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListSubsequentAppearanceGroupBox;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentType;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith;
-		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic;
-		private FieldComboBox Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType;
-		private FieldCheckBox Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName;
-		private FieldCheckBox Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique;
-		private FieldComboBox Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType;
-		private FieldCheckBox Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor;
-		private FieldComboBox Field_AmbiguousCitations_AddALetterAfterTheYearType;
-		private FieldCheckBox Field_AmbiguousCitations_AddALetterAfterTheYear;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentType;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith;
+		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic;
+		private AABAAABB5851 Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType;
+		private AAAAABAB4601 Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName;
+		private AAAAABAB4601 Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique;
+		private AABAAABB5851 Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType;
+		private AAAAABAB4601 Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor;
+		private AABAAABB5851 Field_AmbiguousCitations_AddALetterAfterTheYearType;
+		private AAAAABAB4601 Field_AmbiguousCitations_AddALetterAfterTheYear;
 		private System.Windows.Forms.TabPage theNumberingPage;
-		private FieldCheckBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
+		private AAAAABAB4601 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
 		private System.Windows.Forms.GroupBox theAllReferencesGroupBox;
-		private FieldCheckBox Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations;
-		private FieldTextBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
+		private AAAAABAB4601 Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations;
+		private AABAABAA5850 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
 		private System.Windows.Forms.GroupBox theGroupedReferencesGroupBox;
 		private System.Windows.Forms.GroupBox theConsecutiveCitationsSameAuthorGroupBox;
-		private FieldCheckBox Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
-		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
-		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
-		private FieldCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
-		private FieldTextBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
+		private AAAAABAB4601 Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
+		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
+		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
+		private AAAAABAB4601 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
+		private AABAABAA5850 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
 		private System.Windows.Forms.GroupBox theCitationSortOrderGroupBox;
-		private FieldComboBox Field_SortOrder_CitationSortOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType;
-		private FieldComboBox Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType;
+		private AABAAABB5851 Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType;
 		private System.ComponentModel.IContainer components;
 		
 		/// <summary>
@@ -129,66 +129,66 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theTemplatesPage = new System.Windows.Forms.TabPage();
 			this.theSortOrderPage = new System.Windows.Forms.TabPage();
-			this.Field_SortOrder_CitationSortOrderType = new ZalveRo.FieldComboBox();
+			this.Field_SortOrder_CitationSortOrderType = new ZalveRo.AABAAABB5851();
 			this.theCitationSortOrderGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorName_NameFormat_InitialsType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorName_NameFormat_CapitalisationType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new ZalveRo.FieldComboBox();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorName_NameFormat_InitialsType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorName_NameFormat_CapitalisationType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new ZalveRo.AABAAABB5851();
 			this.theConsecutiveCitationsSameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new FieldTextBox();
+			this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new AABAABAA5850();
 			this.theAuthorListsPage = new System.Windows.Forms.TabPage();
 			this.theAbbreviatedAuthorListSubsequentAppearanceGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new ZalveRo.FieldComboBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new ZalveRo.FieldCheckBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ZalveRo.FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new ZalveRo.AABAAABB5851();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new ZalveRo.AAAAABAB4601();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ZalveRo.ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ZalveRo.ABBAAABA3228();
 			this.theAbbreviatedAuthorListFirstAppearanceGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ZalveRo.FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ZalveRo.ABBAAABA3228();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theNumberingPage = new System.Windows.Forms.TabPage();
-			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = new ZalveRo.FieldCheckBox();
+			this.Field_Numbering_AllReferences_UseNumberRangesForConsecutiveCitations = new ZalveRo.AAAAABAB4601();
 			this.theAllReferencesGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new FieldTextBox();
-			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ZalveRo.FieldCheckBox();
+			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new AABAABAA5850();
+			this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ZalveRo.AAAAABAB4601();
 			this.theGroupedReferencesGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAmbiguousCitationsPage = new System.Windows.Forms.TabPage();
-			this.Field_AmbiguousCitations_AddALetterAfterTheYearType = new ZalveRo.FieldComboBox();
-			this.Field_AmbiguousCitations_AddALetterAfterTheYear = new ZalveRo.FieldCheckBox();
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = new ZalveRo.FieldComboBox();
-			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = new ZalveRo.FieldCheckBox();
-			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = new ZalveRo.FieldCheckBox();
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = new ZalveRo.FieldComboBox();
-			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName = new ZalveRo.FieldCheckBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType = new ZalveRo.FieldComboBox();
-			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType = new ZalveRo.FieldComboBox();
+			this.Field_AmbiguousCitations_AddALetterAfterTheYearType = new ZalveRo.AABAAABB5851();
+			this.Field_AmbiguousCitations_AddALetterAfterTheYear = new ZalveRo.AAAAABAB4601();
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType = new ZalveRo.AABAAABB5851();
+			this.Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor = new ZalveRo.AAAAABAB4601();
+			this.Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique = new ZalveRo.AAAAABAB4601();
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType = new ZalveRo.AABAAABB5851();
+			this.Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName = new ZalveRo.AAAAABAB4601();
+			this.Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType = new ZalveRo.AABAAABB5851();
+			this.Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType = new ZalveRo.AABAAABB5851();
 			this.theTabControl.SuspendLayout();
 			this.theSortOrderPage.SuspendLayout();
 			this.theCitationSortOrderGroupBox.SuspendLayout();
@@ -961,7 +961,7 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 		#region Code Behind Methods - Load Ticks 
 		/// <summary>
 		/// Receives one table of data for this panel. Load ticks are recorded for every kind first,
-		/// then the payload is stored in the currentRecord member for that kind. A kind with no case
+		/// then the payload is stored in the BBABAAAA302 member for that kind. A kind with no case
 		/// here is recorded but its data is dropped, so each new lookup table needs its own case.
 		/// </summary>
 		public void ReceiveTable(ControlRecord inSendTableInstruction) {
@@ -975,40 +975,40 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 			switch (inSendTableInstruction.BAAAABBB5495) {
 				// The style record itself. AAAAABBB1527 asks for it with an item filter and
 				// expects this table to hold exactly one row afterwards.
-				case FillTableType.ABBAABBB4247:
-					currentRecord.AABBAABB5579 = inSendTableInstruction.AABBAABB5579;
+				case BABBBAAA4166.ABBAABBB4247:
+					BBABAAAA302.AABBAABB5579 = inSendTableInstruction.AABBAABB5579;
 					break;
-				case FillTableType.ABABBAAA4262:
-					currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+				case BABBBAAA4166.ABABBAAA4262:
+					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
-				case FillTableType.ABABABBB4263:
-					currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+				case BABBBAAA4166.ABABABBB4263:
+					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
-				case FillTableType.ABABABAB4265:
-					currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+				case BABBBAAA4166.ABABABAB4265:
+					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
-				case FillTableType.ABABABBA4264:
-					currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+				case BABBBAAA4166.ABABABBA4264:
+					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
-				case FillTableType.ABABABAA4266:
-					currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+				case BABBBAAA4166.ABABABAA4266:
+					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
-				case FillTableType.ABABAABA4268:
-					currentRecord.AAABBBBA5600 = inSendTableInstruction.AAABBBBA5600;
+				case BABBBAAA4166.ABABAABA4268:
+					BBABAAAA302.AAABBBBA5600 = inSendTableInstruction.AAABBBBA5600;
 					break;
-				case FillTableType.ABABAAAB4269:
-					currentRecord.AAABBBAB5601 = inSendTableInstruction.AAABBBAB5601;
+				case BABBBAAA4166.ABABAAAB4269:
+					BBABAAAA302.AAABBBAB5601 = inSendTableInstruction.AAABBBAB5601;
 					break;
-				case FillTableType.ABABAAAA4270:
-					currentRecord.AAABBBAA5602 = inSendTableInstruction.AAABBBAA5602;
+				case BABBBAAA4166.ABABAAAA4270:
+					BBABAAAA302.AAABBBAA5602 = inSendTableInstruction.AAABBBAA5602;
 					break;
 				// One search field table feeds all five "Sort Order" field pickers in FillAndLoad.
-				case FillTableType.ABBAAAAB4253:
-					currentRecord.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
+				case BABBBAAA4166.ABBAAAAB4253:
+					BBABAAAA302.AABABBAA5586 = inSendTableInstruction.AABABBAA5586;
 					break;
 				// One alpha order table feeds all five sort direction pickers in FillAndLoad.
-				case FillTableType.ABAABBBB4271:
-					currentRecord.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
+				case BABBBAAA4166.ABAABBBB4271:
+					BBABAAAA302.AAABBABB5603 = inSendTableInstruction.AAABBABB5603;
 					break;
 				} // End Select 
 			} //End Sub 
@@ -1029,54 +1029,54 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 			//
 			// Setting Up Combo Boxes 
 			//
-			OnFillTable(this, theFieldSetKind, FillTableType.ABABBAAA4262, "", 0, new System.EventArgs());
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABBAAA4262, "", 0, new System.EventArgs());
 			// Each list is bound straight after its OnFillTable call, because binding reads the
-			// currentRecord member for that kind. Binding before the fill would show whatever the
+			// BBABAAAA302 member for that kind. Binding before the fill would show whatever the
 			// member held before, possibly nothing.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAABAA5594);
 			// The first and subsequent appearance pickers share one table, so both lists always
 			// hold the same choices.
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAABAA5594);
 
 			// One name format table serves both the first author and the other authors pickers.
-			OnFillTable(this, theFieldSetKind, FillTableType.ABABABBB4263, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-			OnFillTable(this, theFieldSetKind, FillTableType.ABABABBA4264, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBB4263, "", 0, new System.EventArgs());
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABBA4264, "", 0, new System.EventArgs());
+			Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABA5596);
 
 			// The initials table also feeds the ambiguous citation name format picker, so a change
 			// to that table shows up on both tabs.
-			OnFillTable(this, theFieldSetKind, FillTableType.ABABABAB4265, "", 0, new System.EventArgs());
-			Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
-			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABABAB4265, "", 0, new System.EventArgs());
+			Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAB5597);
+			Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAB5597);
 
-			OnFillTable(this, theFieldSetKind, FillTableType.ABABAABA4268, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBBA5600);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAABA4268, "", 0, new System.EventArgs());
+			Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBBBA5600);
 
-			OnFillTable(this, theFieldSetKind, FillTableType.ABABAAAB4269, "", 0, new System.EventArgs());
-			Field_AmbiguousCitations_AddALetterAfterTheYearType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBAB5601);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAB4269, "", 0, new System.EventArgs());
+			Field_AmbiguousCitations_AddALetterAfterTheYearType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBBAB5601);
 
-			OnFillTable(this, theFieldSetKind, FillTableType.ABABAAAA4270, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBAA5602);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABABAAAA4270, "", 0, new System.EventArgs());
+			Field_SortOrder_CitationSortOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBBAA5602);
 
 			// All five "Sort Order n" pickers are bound to the same table, so the same field can
 			// be picked at more than one level.
-			OnFillTable(this, theFieldSetKind, FillTableType.ABBAAAAB4253, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
-			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABABBAA5586);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAAAAB4253, "", 0, new System.EventArgs());
+			Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
+			Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABABBAA5586);
 
 			// The five direction pickers share one table, bound in the same 01 to 05 order as the
 			// field pickers.
-			OnFillTable(this, theFieldSetKind, FillTableType.ABAABBBB4271, "", 0, new System.EventArgs());
-			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
-			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBABB5603);
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABAABBBB4271, "", 0, new System.EventArgs());
+			Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
+			Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBABB5603);
 		} 
 		#endregion FillAndLoad 
 
@@ -1094,11 +1094,11 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 			FilterClause = "ItemID = " + CurrentItemID;
 			// The item ID goes as both the filter text and the numeric argument. The reply is
 			// expected to replace AABBAABB5579 with the matching rows only.
-			OnFillTable(this, theFieldSetKind, FillTableType.ABBAABBB4247, FilterClause, CurrentItemID, new System.EventArgs());
+			OnFillTable(this, theFieldSetKind, BABBBAAA4166.ABBAABBB4247, FilterClause, CurrentItemID, new System.EventArgs());
 			// Must be only 1 record at this stage 
-			System.Diagnostics.Trace.Assert(currentRecord.AABBAABB5579.Count == 1, "CitationStyleTable should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBAABB5579.Count == 1, "CitationStyleTable should have a single record at this stage", "");
 			// Get Values For Whole Table 
-			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in currentRecord.AABBAABB5579) {
+			foreach (tCitationStyleDataSet.ABBABBBA144 InsertRecord in BBABAAAA302.AABBAABB5579) {
 				// Fields are loaded from the row in no required order, except the sort order group
 				// below.
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(InsertRecord.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
@@ -1166,109 +1166,109 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 		/// false flags are the same for every field on this panel.
 		/// </summary>
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AbbreviatedAuthorList_SubsequentIfXorMore", inMessage, false, false, e);
+			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentIfXorMore", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AbbreviatedAuthorList_SubsequentListFirstX", inMessage, false, false, e);
+			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentListFirstX", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWith", inMessage, false, false, e);
 		} 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", inMessage, false, false, e);
+			AAABABAB1513(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_IncludeAuthorInitialsOrFullName_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullName", inMessage, false, false, e);
+			AAABABAB1513(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullName", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_IncludeAuthorInitialsOrFullNameType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullNameType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AmbiguousCitations_IncludeAuthorInitialsOrFullNameType", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique", inMessage, false, false, e);
+			AAABABAB1513(sender, "AmbiguousCitations_AddMoreAuthorsUntilCitationIsUnique", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor", inMessage, false, false, e);
+			AAABABAB1513(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthor", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AmbiguousCitations_AddTitleForDifferentWorksBySameAuthorType", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddALetterAfterTheYear_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AmbiguousCitations_AddALetterAfterTheYear", inMessage, false, false, e);
+			AAABABAB1513(sender, "AmbiguousCitations_AddALetterAfterTheYear", inMessage, false, false, e);
 		} 
 		private void Field_AmbiguousCitations_AddALetterAfterTheYearType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AmbiguousCitations_AddALetterAfterTheYearType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AmbiguousCitations_AddALetterAfterTheYearType", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", inMessage, false, false, e);
 		} 
 		private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, false, false, e);
 		} 
 		/// <summary>
 		/// Fires as the user changes the sort order type, so the dependent levels switch on or off
@@ -1328,48 +1328,48 @@ public class CITATIONSTYLEFieldSet : BaseFieldSetControl
 		/// call during load.
 		/// </summary>
 		private void Field_SortOrder_CitationSortOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderType", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderType", inMessage, false, false, e);
 		} 
 		/// <summary>
 		/// The five levels each write their own numbered column, so the 01 to 05 suffix in the
 		/// column name must follow the control.
 		/// </summary>
 		private void Field_SortOrder_CitationSortOrderWhenOther01SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther01SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther02SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther02SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther03SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther03SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther04SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther04SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther05SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther05SearchFieldItemID", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOtherGlobalSearchOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOtherGlobalSearchOrder", inMessage, false, false, e);
 		} 
 		/// <summary>
 		/// Direction columns are numbered like the search field columns. Level n pairs
 		/// SearchFieldItemID n with AlphaOrderType n.
 		/// </summary>
 		private void Field_SortOrder_CitationSortOrderWhenOther01AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther01AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther02AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther02AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther03AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther03AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther04AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther04AlphaOrderType", inMessage, false, false, e);
 		} 
 		private void Field_SortOrder_CitationSortOrderWhenOther05AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "SortOrder_CitationSortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
+			AAABABAB1513(sender, "SortOrder_CitationSortOrderWhenOther05AlphaOrderType", inMessage, false, false, e);
 		} 
 		#endregion Populate Table 
 		#endregion Record Methods 

@@ -13,13 +13,13 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class CLASSFieldSet : BaseFieldSetControl
 	{
-		private FieldComboBox Field_ClassTypeID;
-		private FieldTextBox Field_SpaceSetting;
-		private FieldComboBox Field_MultiplicityID;
-		private FieldComboBox Field_ConcurrencyID;
-		private FieldCheckBox Field_Abstract;
-		private FieldCheckBox Field_ShowInherited;
-		private FieldCheckBox Field_Persistent;
+		private AABAAABB5851 Field_ClassTypeID;
+		private AABAABAA5850 Field_SpaceSetting;
+		private AABAAABB5851 Field_MultiplicityID;
+		private AABAAABB5851 Field_ConcurrencyID;
+		private AAAAABAB4601 Field_Abstract;
+		private AAAAABAB4601 Field_ShowInherited;
+		private AAAAABAB4601 Field_Persistent;
 		private System.ComponentModel.IContainer components = null;
 
 		private ComponentKind theFieldSetType = ComponentKind.CLASSFieldSet;
@@ -57,13 +57,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ClassTypeID = new FieldComboBox();
-			this.Field_SpaceSetting = new FieldTextBox();
-			this.Field_MultiplicityID = new FieldComboBox();
-			this.Field_ConcurrencyID = new FieldComboBox();
-			this.Field_Abstract = new FieldCheckBox();
-			this.Field_ShowInherited = new FieldCheckBox();
-			this.Field_Persistent = new FieldCheckBox();
+			this.Field_ClassTypeID = new AABAAABB5851();
+			this.Field_SpaceSetting = new AABAABAA5850();
+			this.Field_MultiplicityID = new AABAAABB5851();
+			this.Field_ConcurrencyID = new AABAAABB5851();
+			this.Field_Abstract = new AAAAABAB4601();
+			this.Field_ShowInherited = new AAAAABAB4601();
+			this.Field_Persistent = new AAAAABAB4601();
 			this.SuspendLayout();
 			// 
 			// Field_ClassTypeID
@@ -161,21 +161,21 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 				//	tClass
-				case FillTableType.BAABBAAB4197:
-					currentRecord.ABBABAAA5526 = inSendTableInstruction.ABBABAAA5526;
+				case BABBBAAA4166.BAABBAAB4197:
+					BBABAAAA302.ABBABAAA5526 = inSendTableInstruction.ABBABAAA5526;
 					break;
 				
 				//	tClassType
-				case FillTableType.BAABBBAA4194:
-					currentRecord.ABBABABB5523 = inSendTableInstruction.ABBABABB5523;
+				case BABBBAAA4166.BAABBBAA4194:
+					BBABAAAA302.ABBABABB5523 = inSendTableInstruction.ABBABABB5523;
 					break;
 					//	tMultiplicity
-				case FillTableType.BAABBABB4195:
-					currentRecord.ABBABABA5524 = inSendTableInstruction.ABBABABA5524;
+				case BABBBAAA4166.BAABBABB4195:
+					BBABAAAA302.ABBABABA5524 = inSendTableInstruction.ABBABABA5524;
 					break;
 					//	tConcurrency
-				case FillTableType.BAABBABA4196:
-					currentRecord.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
+				case BABBBAAA4166.BAABBABA4196:
+					BBABAAAA302.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
 					break;
 			}
 		}
@@ -187,14 +187,14 @@ namespace ZalveRo
 
 			// Each OnFillTable call has to come before the matching combo load, because
 			// SendTable stores the table that the next line reads.
-			OnFillTable(this, theFieldSetType, FillTableType.BAABBBAA4194, "", 0, new System.EventArgs());
-			Field_ClassTypeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABABB5523);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBBAA4194, "", 0, new System.EventArgs());
+			Field_ClassTypeID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABBABABB5523);
 
-			OnFillTable(this, theFieldSetType, FillTableType.BAABBABB4195, "", 0, new System.EventArgs());
-			Field_MultiplicityID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABABA5524);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABB4195, "", 0, new System.EventArgs());
+			Field_MultiplicityID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABBABABA5524);
 
-			OnFillTable(this, theFieldSetType, FillTableType.BAABBABA4196, "", 0, new System.EventArgs());
-			Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABAAB5525);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
+			Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABBABAAB5525);
 		}
 		public bool Load(int inItemID, bool inAllowEdit)
 		{
@@ -209,16 +209,16 @@ namespace ZalveRo
 			FilterClause = "ItemID = " + CurrentItemID;
 			// The filter is written as "ItemID = <id>" and sent with the id itself. For example,
 			// id 42 gives "ItemID = 42".
-			OnFillTable(this, theFieldSetType, FillTableType.BAABBAAB4197, FilterClause, CurrentItemID,  new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.BAABBAAB4197, FilterClause, CurrentItemID,  new System.EventArgs());
 
 			// Opening a class needs exactly one row for the item. A count of zero or more than one
 			// trips the assertion, and the loop below would then fill nothing or overwrite the
 			// fields again with each row.
-			Trace.Assert(this.currentRecord.ABBABAAA5526.Count == 1, 
+			Trace.Assert(this.BBABAAAA302.ABBABAAA5526.Count == 1, 
 				"ABBABAAA5526 should have a single record at this stage", 
 				"");
 
-			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.currentRecord.ABBABAAA5526)
+			foreach (tClassDataSet.AABBABAA1482 aClassRow in this.BBABAAAA302.ABBABAAA5526)
 			{
 				Field_Abstract.SetValue(aClassRow.ABABBBAB161, inAllowEdit);
 				
@@ -241,37 +241,37 @@ namespace ZalveRo
 		{
 			// Each handler sends the database column name together with the field's new text. The
 			// two false flags are the opposite of those the image path sends.
-			UpdateField(sender, "ClassTypeID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ClassTypeID", inMessage, false, false, e);
 		}
 
 		private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "MultiplicityID", inMessage, false, false, e);
+			AAABABAB1513(sender, "MultiplicityID", inMessage, false, false, e);
 		}
 
 		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConcurrencyID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConcurrencyID", inMessage, false, false, e);
 		}
 
 		private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "SpaceSetting", inMessage, false, false, e);
+			AAABABAB1513(sender, "SpaceSetting", inMessage, false, false, e);
 		}
 
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "Abstract", inMessage, false, false, e);
+			AAABABAB1513(sender, "Abstract", inMessage, false, false, e);
 		}
 
 		private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ShowInherited", inMessage, false, false, e);
+			AAABABAB1513(sender, "ShowInherited", inMessage, false, false, e);
 		}
 		
 		private void Field_Persistent_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "Persistent", inMessage, false, false, e);
+			AAABABAB1513(sender, "Persistent", inMessage, false, false, e);
 		}
 	}
 }

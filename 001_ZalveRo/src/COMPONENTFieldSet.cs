@@ -48,9 +48,9 @@ namespace ZalveRo
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.FillTableType.BAAABABB4211: 
+                case ZalveRo.BABBBAAA4166.BAAABABB4211: 
                 {
-                    currentRecord.theComponentTable = inSendTableInstruction.theComponentTable ;
+                    BBABAAAA302.theComponentTable = inSendTableInstruction.theComponentTable ;
                     break;
                 }
             }

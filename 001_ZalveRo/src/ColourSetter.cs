@@ -365,25 +365,25 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 				//if using a case I believe it is more tidy to have the largest resultant block under the first case statement
 			{
-				case FillTableType.BAABABBA4200:
+				case BABBBAAA4166.BAABABBA4200:
 					//code that should only be run when the form is first loaded - this will always
 					//be called after the ConstructProperty routine is run
-					currentRecord.theImageIDTable = inSendTableInstruction.theImageIDTable;
-					// The list is cleared first so that a repeated FieldComboBox delivery does not
+					BBABAAAA302.theImageIDTable = inSendTableInstruction.theImageIDTable;
+					// The list is cleared first so that a repeated AABAAABB5851 delivery does not
 					// duplicate entries.
 					theImageSelectorComboBox.Items.Clear();
-					foreach (LookupDataSet.tForFieldComboBoxRow lDSR in currentRecord.theImageIDTable)
+					foreach (LookupDataSet.tForFieldComboBoxRow lDSR in BBABAAAA302.theImageIDTable)
 					{
 						theImageSelectorComboBox.Items.Add(lDSR.BABAAABA92.ToString().Trim());
 					}
 					// The tooltip shows the number of rows loaded. This lets a user check the list
 					// against the table.
-					theToolTip.SetToolTip(theImageSelectorComboBox, currentRecord.theImageIDTable.Count.ToString().Trim());
+					theToolTip.SetToolTip(theImageSelectorComboBox, BBABAAAA302.theImageIDTable.Count.ToString().Trim());
 					//the tool tip will be cleared when loading new data - we need to have 
 					//the tip as a sanity check for redrawing the list every time we click the
 					//combo box
 					break;
-				case FillTableType.ABBBBBAB4225:
+				case BABBBAAA4166.ABBBBBAB4225:
 					//leave this as an if statement as theImageList does not always need to be filled
 					//e.g. it is only populated on a shape by shape basis, if a shape does not have
 					//an image for a seleciton box then theImageList will not be filled
@@ -391,7 +391,7 @@ namespace ZalveRo
 					{
 						// This assignment is taken only when FillImageTable asked for it. Image
 						// tables that arrive at any other time are discarded.
-						currentRecord.theImageTable = inSendTableInstruction.theImageTable;
+						BBABAAAA302.theImageTable = inSendTableInstruction.theImageTable;
 						theFillingImageTable = false;
 					}
 					break;
@@ -407,8 +407,8 @@ namespace ZalveRo
 			// A fresh empty table replaces the old one before the request, so the null test in the
 			// texture handler does not trigger a second load. The rows arrive later through
 			// ReceiveTable.
-			currentRecord.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable();
-			this.OnFillTable(this, theCaller, FillTableType.BAABABBA4200, "", 0, new EventArgs());
+			BBABAAAA302.theImageIDTable = new LookupDataSet.tForFieldComboBoxDataTable();
+			this.OnFillTable(this, theCaller, BABBBAAA4166.BAABABBA4200, "", 0, new EventArgs());
 			#endregion
 			return true;
 		}
@@ -424,9 +424,9 @@ namespace ZalveRo
 			theFillingImageTable = true;
 			// The count check below reads theImageTable straight after this call. It therefore
 			// depends on the host answering through ReceiveTable before OnFillTable returns.
-			OnFillTable(this, theCaller, FillTableType.ABBBBBAB4225, theFilter, theImageID, new EventArgs());
+			OnFillTable(this, theCaller, BABBBAAA4166.ABBBBBAB4225, theFilter, theImageID, new EventArgs());
 			//test we actually have an image for ths row
-			if (currentRecord.theImageTable.Count == 0)
+			if (BBABAAAA302.theImageTable.Count == 0)
 			{
 				theImageFileName = "";
 			}
@@ -434,8 +434,8 @@ namespace ZalveRo
 			{
 				// Exactly one image row is expected per ItemID. If there are more, the loop below
 				// keeps the FileName of the last row.
-				System.Diagnostics.Trace.Assert((currentRecord.theImageTable.Count == 1), "ImageTable should have a single record at this stage", "");
-				foreach (tImageDataSet.tImageRow lDICR in currentRecord.theImageTable)
+				System.Diagnostics.Trace.Assert((BBABAAAA302.theImageTable.Count == 1), "ImageTable should have a single record at this stage", "");
+				foreach (tImageDataSet.tImageRow lDICR in BBABAAAA302.theImageTable)
 				{
 					// result should be just a single image in the rule - loop as no other way of getting single row
 					theImageFileName = lDICR.AABBBBBA192;
@@ -459,7 +459,7 @@ namespace ZalveRo
 			if (this.theImageSelectorComboBox.SelectedIndex != theLastSelectedIndex)
 			{
 				//fire the following alen=gorithm - safety for not filling the list therefore returning theImages as null
-				foreach (LookupDataSet.tForFieldComboBoxRow lDICR in currentRecord.theImageIDTable)
+				foreach (LookupDataSet.tForFieldComboBoxRow lDICR in BBABAAAA302.theImageIDTable)
 				{
 					// Rows are matched by trimmed description, and the first match wins. If two
 					// rows share a description, the ID of the first one is always used.
@@ -592,7 +592,7 @@ namespace ZalveRo
 					if (theImageID.ToString() != inString)
 					{
 						bool lFound = false;
-						foreach (LookupDataSet.tForFieldComboBoxRow lCreortSelectedImage in currentRecord.theImageIDTable)
+						foreach (LookupDataSet.tForFieldComboBoxRow lCreortSelectedImage in BBABAAAA302.theImageIDTable)
 						//must cycle round all the lCreortSelectedImage to the list of options, due to different lengths of filenames
 						//thereis no way to test multiple IDs at once.
 						{
@@ -656,35 +656,35 @@ namespace ZalveRo
 		#region Events
 		private void theSingleColourRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSingleColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theSingleColourRadioButton.Checked.ToString(), new System.EventArgs());
 			//ugly - used to set the colour the same for single and dual - as it is not visible to the user simple to just recolour it
 			//the user sees it as only setting the SingleColour when no dual colour is set.
 			if (this.theSingleColourRadioButton.Checked == true)
 			{
 				// This reports the single combo's BackColor, not its selected colour name.
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theSingleColourComboBox.BackColor.ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theDualColoursRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterDualColours, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterDualColours, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theDualColoursRadioButton.Checked.ToString(), new System.EventArgs());
 			if (this.theDualColoursRadioButton.Checked == true)
 			{
 				// Turning on dual mode re-sends the from colour, the to colour and the angle
 				// together, so the host has a complete gradient even if none of them changed.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
 		private void theZalveRoImageAsTextureRadioButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterImageAsTexture, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theZalveRoImageAsTextureRadioButton.Checked.ToString(), new System.EventArgs());
 			// The image list is loaded lazily, the first time texture mode is turned on while no
 			// table exists yet.
-			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (currentRecord.theImageIDTable == null))
+			if ((this.theZalveRoImageAsTextureRadioButton.Checked == true) && (BBABAAAA302.theImageIDTable == null))
 			{
 				FillTable();
 			}
@@ -692,12 +692,12 @@ namespace ZalveRo
 
 		private void theAngleNumericUpDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theTextureNumericUpAndDown_ValueChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterTextureZoom, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theTextureNumericUpAndDown.Value.ToString(), new System.EventArgs());
 		}
 
 		private void theImageSelectorComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -705,14 +705,14 @@ namespace ZalveRo
 			FindSelectedImageID();
 			// theImageID can still hold the previous selection if FindSelectedImageID found no
 			// matching description.
-			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ShapeKind.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterSelectImage, ABBABBBA3728.ReloadImage, 0, 0, 0, 0, 0, this.theImageID.ToString(), new System.EventArgs());
 		}
 
 		private void theWrapTypeComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// The index is sent, not the name. PerformCommand turns it back into a TextureWrapType
 			// through Enum.Parse.
-			OnIndicateAction(this, CommandType.ColourSetterWrapType, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.ColourSetterWrapType, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theWrapTypeComboBox.SelectedIndex.ToString(), new System.EventArgs());
 		}
 		#endregion
 
@@ -745,7 +745,7 @@ namespace ZalveRo
 			// An empty colour name is not reported, so the host keeps the colour it had.
 			if (theSingleColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterSingleColourChoice, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theSingleColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
 			}
 		}
 
@@ -755,9 +755,9 @@ namespace ZalveRo
 			{
 				// A change to either end re-sends all three gradient values, in the same order as
 				// the dual radio handler.
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 
@@ -765,9 +765,9 @@ namespace ZalveRo
 		{
 			if (theToColourComboBox.SelectedColourName.Length > 0)
 			{
-				OnIndicateAction(this, CommandType.ColourSetterFromColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterToColour, ShapeKind.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
-				OnIndicateAction(this, CommandType.ColourSetterAngle, ShapeKind.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterFromColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theFromColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterToColour, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, Color.FromName(this.theToColourComboBox.Text).ToArgb().ToString(), new System.EventArgs());
+				OnIndicateAction(this, CommandType.ColourSetterAngle, ABBABBBA3728.Simple, 0, 0, 0, 0, 0, this.theAngleNumericUpDown.Value.ToString(), new System.EventArgs());
 			}
 		}
 		#endregion

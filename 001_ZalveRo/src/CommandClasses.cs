@@ -168,118 +168,118 @@ namespace ZalveRo {
 			// named.
 			return inConsumer == ComponentKind.PROJECTFieldSet || inConsumer == ComponentKind.BABAAABA2908 || inConsumer == ComponentKind.BABABBBB4687 || inConsumer == ComponentKind.ATTRIBUTEFieldSet || inConsumer == ComponentKind.CLASSFieldSet || inConsumer == ComponentKind.COMPONENTFieldSet || inConsumer == ComponentKind.DEVICEFieldSet || inConsumer == ComponentKind.DIAGRAMFieldSet || inConsumer == ComponentKind.DISCUSSIONFieldSet || inConsumer == ComponentKind.DOCUMENTFieldSet || inConsumer == ComponentKind.AAAAAAAB1789 || inConsumer == ComponentKind.AAAAABAB1529 || inConsumer == ComponentKind.GROUPFieldSet || inConsumer == ComponentKind.IMAGEFieldSet || inConsumer == ComponentKind.ABBAAABB5275 || inConsumer == ComponentKind.BBBBBBBA2816 || inConsumer == ComponentKind.BBBABBAA2578 || inConsumer == ComponentKind.BBBBBBBB2815 || inConsumer == ComponentKind.BABBAAAA4686 || inConsumer == ComponentKind.OBJECTFLOWFieldSet || inConsumer == ComponentKind.AAAAAABB4603 || inConsumer == ComponentKind.BBAAABBB4407 || inConsumer == ComponentKind.PROCESSFieldSet || inConsumer == ComponentKind.BAAAAAAB6269 || inConsumer == ComponentKind.BABABBBA2896 || inConsumer == ComponentKind.BABABBBB2895 || inConsumer == ComponentKind.REFERENCEFieldSet || inConsumer == ComponentKind.AAAABAAB5877 || inConsumer == ComponentKind.AAAAABBA1528 || inConsumer == ComponentKind.ABBAAABA6044 || inConsumer == ComponentKind.AAABAABB1515 || inConsumer == ComponentKind.BAAABABA3956 || inConsumer == ComponentKind.AAAAABAA4602 || inConsumer == ComponentKind.BBAAAABA5180 || inConsumer == ComponentKind.AAABAAAA3566 || inConsumer == ComponentKind.BAAABAAB3957 || inConsumer == ComponentKind.BIBLIOGRAPHYSTYLEFieldSet || inConsumer == ComponentKind.BBBBBABB3587 || inConsumer == ComponentKind.FOOTNOTESTYLEFieldSet || inConsumer == ComponentKind.CITATIONSTYLEFieldSet || inConsumer == ComponentKind.BABABBAB2897;
 		}
-		public bool IsMainShapeType(ShapeKind inShapeType) {
+		public bool IsMainShapeType(ABBABBBA3728 inShapeType) {
 			// The result is true only for the listed kinds and false for all others, including
 			// kinds the node or connector checks accept.
-			if (inShapeType == ShapeKind.BBBBBABB3843 || inShapeType == ShapeKind.ABBAAAAA3742 || inShapeType == ShapeKind.AABAABBB3799 || inShapeType == ShapeKind.AABBAABB3787 || inShapeType == ShapeKind.ABBABBAB3729 || inShapeType == ShapeKind.AABBAAAB3789 || inShapeType == ShapeKind.ABABBBBA3744 || inShapeType == ShapeKind.ABABBAAA3750 || inShapeType == ShapeKind.ABAAABAA3770 || inShapeType == ShapeKind.ABABBBAA3746 || inShapeType == ShapeKind.ABAAABAA3770 || inShapeType == ShapeKind.BBBBBBBA3840 || inShapeType == ShapeKind.BBBBBABA3844) {
+			if (inShapeType == ABBABBBA3728.BBBBBABB3843 || inShapeType == ABBABBBA3728.ABBAAAAA3742 || inShapeType == ABBABBBA3728.AABAABBB3799 || inShapeType == ABBABBBA3728.AABBAABB3787 || inShapeType == ABBABBBA3728.ABBABBAB3729 || inShapeType == ABBABBBA3728.AABBAAAB3789 || inShapeType == ABBABBBA3728.ABABBBBA3744 || inShapeType == ABBABBBA3728.ABABBAAA3750 || inShapeType == ABBABBBA3728.ABAAABAA3770 || inShapeType == ABBABBBA3728.ABABBBAA3746 || inShapeType == ABBABBBA3728.ABAAABAA3770 || inShapeType == ABBABBBA3728.BBBBBBBA3840 || inShapeType == ABBABBBA3728.BBBBBABA3844) {
 				return true;
 			}
 			return false;
 		}
-		public bool BBBBABAA266(ShapeKind inShapeType) {
+		public bool BBBBABAA266(ABBABBBA3728 inShapeType) {
 			// Every case breaks to the final return true, as does any value named in the default
 			// test. All other shape kinds return false.
 			switch (inShapeType) {
-				case ShapeKind.BABBAAAB77:
+				case ABBABBBA3728.BABBAAAB77:
 					break;
-				case ShapeKind.AAAABABB3315:
+				case ABBABBBA3728.AAAABABB3315:
 					break;
-				case ShapeKind.ABBABBAB3729:
+				case ABBABBBA3728.ABBABBAB3729:
 					break;
-				case ShapeKind.ABBABBAA3730:
+				case ABBABBBA3728.ABBABBAA3730:
 					break;
-				case ShapeKind.ABBABABB3731:
+				case ABBABBBA3728.ABBABABB3731:
 					break;
-				case ShapeKind.ABBABABA3732:
+				case ABBABBBA3728.ABBABABA3732:
 					break;
-				case ShapeKind.ABBABAAB3733:
+				case ABBABBBA3728.ABBABAAB3733:
 					break;
-				case ShapeKind.ABBABAAA3734:
+				case ABBABBBA3728.ABBABAAA3734:
 					break;
-				case ShapeKind.ABBAABBB3735:
+				case ABBABBBA3728.ABBAABBB3735:
 					break;
-				case ShapeKind.ABBAABBA3736:
+				case ABBABBBA3728.ABBAABBA3736:
 					break;
-				case ShapeKind.Call:
+				case ABBABBBA3728.Call:
 					break;
-				case ShapeKind.ABBAAABA3740:
+				case ABBABBBA3728.ABBAAABA3740:
 					break;
-				case ShapeKind.ABBAAAAB3741:
+				case ABBABBBA3728.ABBAAAAB3741:
 					break;
-				case ShapeKind.ABBAAAAA3742:
+				case ABBABBBA3728.ABBAAAAA3742:
 					break;
-				case ShapeKind.ABABBBBB3743:
+				case ABBABBBA3728.ABABBBBB3743:
 					break;
-				case ShapeKind.ABABBBBA3744:
+				case ABBABBBA3728.ABABBBBA3744:
 					break;
-				case ShapeKind.ABABBBAB3745:
+				case ABBABBBA3728.ABABBBAB3745:
 					break;
-				case ShapeKind.ABABBBAA3746:
+				case ABBABBBA3728.ABABBBAA3746:
 					break;
-				case ShapeKind.ABABBABB3747:
+				case ABBABBBA3728.ABABBABB3747:
 					break;
-				case ShapeKind.ABABBAAB3749:
+				case ABBABBBA3728.ABABBAAB3749:
 					break;
-				case ShapeKind.ABABBAAA3750:
+				case ABBABBBA3728.ABABBAAA3750:
 					break;
-				case ShapeKind.ABABABBB3751:
+				case ABBABBBA3728.ABABABBB3751:
 					break;
-				case ShapeKind.ABABABBA3752:
+				case ABBABBBA3728.ABABABBA3752:
 					break;
-				case ShapeKind.ABABAAAA3758:
+				case ABBABBBA3728.ABABAAAA3758:
 					break;
-				case ShapeKind.ABAABBBA3760:
+				case ABBABBBA3728.ABAABBBA3760:
 					break;
-				case ShapeKind.ABAABBAB3761:
+				case ABBABBBA3728.ABAABBAB3761:
 					break;
 				default:
 					// A shape kind absent from both the cases and this list is not a node shape.
-					if (inShapeType != ShapeKind.ABAABBAA3762 && inShapeType != ShapeKind.ABAAABBA3768 && inShapeType != ShapeKind.ABAAABAB3769 && inShapeType != ShapeKind.Note && inShapeType != ShapeKind.Object && inShapeType != ShapeKind.ABAAABAA3770 && inShapeType != ShapeKind.ABAAAABB3771 && inShapeType != ShapeKind.ABAAAABA3772 && inShapeType != ShapeKind.ABAAAAAA3774 && inShapeType != ShapeKind.AABBBBBB3775 && inShapeType != ShapeKind.AABBBBBA3776 && inShapeType != ShapeKind.AABBBBAB3777 && inShapeType != ShapeKind.AABBBABB3779 && inShapeType != ShapeKind.AABBBAAA3782 && inShapeType != ShapeKind.AABBAABB3787 && inShapeType != ShapeKind.State && inShapeType != ShapeKind.AABBAABA3788 && inShapeType != ShapeKind.AABBAAAB3789 && inShapeType != ShapeKind.AABBAAAA3790 && inShapeType != ShapeKind.AABABBBA3792 && inShapeType != ShapeKind.AABABBAA3794 && inShapeType != ShapeKind.AABABABB3795 && inShapeType != ShapeKind.AABABABA3796 && inShapeType != ShapeKind.AABABAAA3798 && inShapeType != ShapeKind.AABAABBB3799) {
+					if (inShapeType != ABBABBBA3728.ABAABBAA3762 && inShapeType != ABBABBBA3728.ABAAABBA3768 && inShapeType != ABBABBBA3728.ABAAABAB3769 && inShapeType != ABBABBBA3728.Note && inShapeType != ABBABBBA3728.Object && inShapeType != ABBABBBA3728.ABAAABAA3770 && inShapeType != ABBABBBA3728.ABAAAABB3771 && inShapeType != ABBABBBA3728.ABAAAABA3772 && inShapeType != ABBABBBA3728.ABAAAAAA3774 && inShapeType != ABBABBBA3728.AABBBBBB3775 && inShapeType != ABBABBBA3728.AABBBBBA3776 && inShapeType != ABBABBBA3728.AABBBBAB3777 && inShapeType != ABBABBBA3728.AABBBABB3779 && inShapeType != ABBABBBA3728.AABBBAAA3782 && inShapeType != ABBABBBA3728.AABBAABB3787 && inShapeType != ABBABBBA3728.State && inShapeType != ABBABBBA3728.AABBAABA3788 && inShapeType != ABBABBBA3728.AABBAAAB3789 && inShapeType != ABBABBBA3728.AABBAAAA3790 && inShapeType != ABBABBBA3728.AABABBBA3792 && inShapeType != ABBABBBA3728.AABABBAA3794 && inShapeType != ABBABBBA3728.AABABABB3795 && inShapeType != ABBABBBA3728.AABABABA3796 && inShapeType != ABBABBBA3728.AABABAAA3798 && inShapeType != ABBABBBA3728.AABAABBB3799) {
 						return false;
 					}
 					break;
 			}
 			return true;
 		}
-		public bool IsContainerShapeType(ShapeKind inShapeType) {
+		public bool IsContainerShapeType(ABBABBBA3728 inShapeType) {
 			// The cases and the two default-branch values are the container shapes, and all other
 			// kinds return false. The cases overlap the node-shape cases, so a container kind can
 			// also test as a node.
 			switch (inShapeType) {
-				case ShapeKind.ABBAAABA3740:
+				case ABBABBBA3728.ABBAAABA3740:
 					break;
-				case ShapeKind.ABBAABBB3735:
+				case ABBABBBA3728.ABBAABBB3735:
 					break;
-				case ShapeKind.ABABBBBB3743:
+				case ABBABBBA3728.ABABBBBB3743:
 					break;
-				case ShapeKind.ABAABBBA3760:
+				case ABBABBBA3728.ABAABBBA3760:
 					break;
-				case ShapeKind.ABAABBAB3761:
+				case ABBABBBA3728.ABAABBAB3761:
 					break;
 				default:
-					if (inShapeType != ShapeKind.AABBBBBA3776 && inShapeType != ShapeKind.AABBBBAB3777) {
+					if (inShapeType != ABBABBBA3728.AABBBBBA3776 && inShapeType != ABBABBBA3728.AABBBBAB3777) {
 						return false;
 					}
 					break;
 			}
 			return true;
 		}
-		public bool BBBBAABB267(ShapeKind inShapeType) {
+		public bool BBBBAABB267(ABBABBBA3728 inShapeType) {
 			// The cases and the default list together make up the connector kinds, including the
 			// BPML flow and association kinds. Some of these kinds are accepted by the node check
 			// as well, so the two checks are not exclusive.
 			switch (inShapeType) {
-				case ShapeKind.ABBABABB3731:
+				case ABBABBBA3728.ABBABABB3731:
 					break;
-				case ShapeKind.ABABBAAB3749:
+				case ABBABBBA3728.ABABBAAB3749:
 					break;
-				case ShapeKind.ABABAAAA3758:
+				case ABBABBBA3728.ABABAAAA3758:
 					break;
-				case ShapeKind.AABBBAAA3782:
+				case ABBABBBA3728.AABBBAAA3782:
 					break;
 				default:
 					// Any shape kind not named in the cases or this list returns false.
-					if (inShapeType != ShapeKind.AABABABB3795 && inShapeType != ShapeKind.ABBABAAA3734 && inShapeType != ShapeKind.AABABABA3796 && inShapeType != ShapeKind.AABABBAA3794 && inShapeType != ShapeKind.Call && inShapeType != ShapeKind.AAABABAB3817 && inShapeType != ShapeKind.AAABABAA3818 && inShapeType != ShapeKind.AAABAABB3819 && inShapeType != ShapeKind.AAABAABA3820 && inShapeType != ShapeKind.AAABAAAB3821 && inShapeType != ShapeKind.AAABAAAA3822 && inShapeType != ShapeKind.AAAABBBB3823 && inShapeType != ShapeKind.AAAABBBA3824 && inShapeType != ShapeKind.AAAABBAB3825 && inShapeType != ShapeKind.AAAABBAA3826 && inShapeType != ShapeKind.AAAABABB3827 && inShapeType != ShapeKind.AAAABABA3828 && inShapeType != ShapeKind.AAAABAAB3829 && inShapeType != ShapeKind.AAAABAAA3830 && inShapeType != ShapeKind.AAAAABBB3831 && inShapeType != ShapeKind.AAAAABBA3832 && inShapeType != ShapeKind.AAAAABAB3833 && inShapeType != ShapeKind.AAAAABAA3834 && inShapeType != ShapeKind.AAAAAABB3835 && inShapeType != ShapeKind.AAAAAABA3836 && inShapeType != ShapeKind.AAAAAAAB3837 && inShapeType != ShapeKind.AAAAAAAA3838 && inShapeType != ShapeKind.BBBBBBBB3839 && inShapeType != ShapeKind.Contains && inShapeType != ShapeKind.BPML_NormalFlow && inShapeType != ShapeKind.BPML_UncontrolledFlow && inShapeType != ShapeKind.BPML_ConditionalFlow && inShapeType != ShapeKind.BPML_DefaultFlow && inShapeType != ShapeKind.BPML_MessageFlow && inShapeType != ShapeKind.BPML_Association && inShapeType != ShapeKind.BPML_CompensationAssociation && inShapeType != ShapeKind.BPML_ExceptionFlow) {
+					if (inShapeType != ABBABBBA3728.AABABABB3795 && inShapeType != ABBABBBA3728.ABBABAAA3734 && inShapeType != ABBABBBA3728.AABABABA3796 && inShapeType != ABBABBBA3728.AABABBAA3794 && inShapeType != ABBABBBA3728.Call && inShapeType != ABBABBBA3728.AAABABAB3817 && inShapeType != ABBABBBA3728.AAABABAA3818 && inShapeType != ABBABBBA3728.AAABAABB3819 && inShapeType != ABBABBBA3728.AAABAABA3820 && inShapeType != ABBABBBA3728.AAABAAAB3821 && inShapeType != ABBABBBA3728.AAABAAAA3822 && inShapeType != ABBABBBA3728.AAAABBBB3823 && inShapeType != ABBABBBA3728.AAAABBBA3824 && inShapeType != ABBABBBA3728.AAAABBAB3825 && inShapeType != ABBABBBA3728.AAAABBAA3826 && inShapeType != ABBABBBA3728.AAAABABB3827 && inShapeType != ABBABBBA3728.AAAABABA3828 && inShapeType != ABBABBBA3728.AAAABAAB3829 && inShapeType != ABBABBBA3728.AAAABAAA3830 && inShapeType != ABBABBBA3728.AAAAABBB3831 && inShapeType != ABBABBBA3728.AAAAABBA3832 && inShapeType != ABBABBBA3728.AAAAABAB3833 && inShapeType != ABBABBBA3728.AAAAABAA3834 && inShapeType != ABBABBBA3728.AAAAAABB3835 && inShapeType != ABBABBBA3728.AAAAAABA3836 && inShapeType != ABBABBBA3728.AAAAAAAB3837 && inShapeType != ABBABBBA3728.AAAAAAAA3838 && inShapeType != ABBABBBA3728.BBBBBBBB3839 && inShapeType != ABBABBBA3728.Contains && inShapeType != ABBABBBA3728.BPML_NormalFlow && inShapeType != ABBABBBA3728.BPML_UncontrolledFlow && inShapeType != ABBABBBA3728.BPML_ConditionalFlow && inShapeType != ABBABBBA3728.BPML_DefaultFlow && inShapeType != ABBABBBA3728.BPML_MessageFlow && inShapeType != ABBABBBA3728.BPML_Association && inShapeType != ABBABBBA3728.BPML_CompensationAssociation && inShapeType != ABBABBBA3728.BPML_ExceptionFlow) {
 						return false;
 					}
 					break;

@@ -19,8 +19,8 @@ namespace ZalveRo
         private int LastSelectedItemTypeID;
         private int LastSelectedStereotypeID;
 
-        public FieldComboBox theItemTypeCombo;
-        public FieldComboBox theStereotypeCombo;
+        public AABAAABB5851 theItemTypeCombo;
+        public AABAAABB5851 theStereotypeCombo;
 
 
         public CommonSelector(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, ComponentKind inConsumer)
@@ -65,7 +65,7 @@ namespace ZalveRo
             {
                 
                 case CommandType.GoToItemType:
-                    if (currentRecord.theItemTypeLookup != null)
+                    if (BBABAAAA302.theItemTypeLookup != null)
                     {
                         if (LastSelectedItemTypeID != Convert.ToInt32(inString))
                         {
@@ -74,7 +74,7 @@ namespace ZalveRo
                     }
                     break;
                 case CommandType.GoToStereotype:
-                    if (currentRecord.theStereotypeLookup != null)
+                    if (BBABAAAA302.theStereotypeLookup != null)
                     {
                         if (LastSelectedStereotypeID != Convert.ToInt32(inString))
                         {
@@ -90,7 +90,7 @@ namespace ZalveRo
         private void InitializeComboBoxItemType()
         {
 
-            this.theItemTypeCombo = new FieldComboBox();
+            this.theItemTypeCombo = new AABAAABB5851();
             this.theItemTypeCombo.Anchor = theTopLeftRightAnchor;
             this.theItemTypeCombo.Location = new System.Drawing.Point(0, 0);
             this.theItemTypeCombo.Name = "theItemTypeComboBox";
@@ -102,7 +102,7 @@ namespace ZalveRo
             this.theItemTypeCombo.Enter += new System.EventHandler(this.theItemTypeComboBox_Enter);
             this.theItemTypeCombo.AAAABBBA5872();
 
-            this.theItemTypeCombo.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.CommonSelector_SelectInBrowser);
+            this.theItemTypeCombo.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(this.CommonSelector_SelectInBrowser);
         }
 
         private void theItemTypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
@@ -112,13 +112,13 @@ namespace ZalveRo
             {
                 FillTableStereotype(inMessage);
             }
-            OnIndicateAction(this, CommandType.ItemTypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.ItemTypeChanged, ABBABBBA3728.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         // theStereotypeCombo
         private void InitializeComboBoxStereotype()
         {
-            this.theStereotypeCombo = new FieldComboBox();
+            this.theStereotypeCombo = new AABAAABB5851();
             this.theStereotypeCombo.Anchor = theTopLeftRightAnchor;
             this.theStereotypeCombo.Location = new System.Drawing.Point(0, 24);
             this.theStereotypeCombo.Name = "theStereotypeComboBox";
@@ -129,7 +129,7 @@ namespace ZalveRo
             this.theStereotypeCombo.UpdateRecord += new Field.UpdateRecordEventHandler(this.theStereotypeComboBox_UpdateRecord);
             this.theStereotypeCombo.AAAABBBA5872();
 
-            this.theStereotypeCombo.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.CommonSelector_SelectInBrowser);
+            this.theStereotypeCombo.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(this.CommonSelector_SelectInBrowser);
         }
 
         //--------------
@@ -140,14 +140,14 @@ namespace ZalveRo
             int inItemID, string inLastSelectedItemName, System.EventArgs e)
         {
             OnSelectInBrowser(this, inItemID, inLastSelectedItemName, new System.EventArgs());
-            OnIndicateAction(this, CommandType.SelectInBrowser, ShapeKind.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectInBrowser, ABBABBBA3728.None, 0, 0, 0, 0, 0, "", new System.EventArgs());
             return true;
         }
 
         private void theStereotypeComboBox_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
             LastSelectedStereotypeID = Convert.ToInt32(inMessage);
-            OnIndicateAction(this, CommandType.StereotypeChanged, ShapeKind.None, 0, 0, 0, 0, 0, inMessage, e);
+            OnIndicateAction(this, CommandType.StereotypeChanged, ABBABBBA3728.None, 0, 0, 0, 0, 0, inMessage, e);
         }
 
         public void CommonSelector_ItemTypeFocus()
@@ -169,13 +169,13 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAAABBB5495)
             {
                 //theItemTypeLookup
-                case FillTableType.theItemTypeLookup:
-                    currentRecord.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
+                case BABBBAAA4166.theItemTypeLookup:
+                    BBABAAAA302.theItemTypeLookup = inSendTableInstruction.theItemTypeLookup;
                     if (ConsumerDesignation == ComponentKind.theLoaderTop)
                     {
-                        foreach (LookupDataSet.tForFieldComboBoxRow theRow in currentRecord.theItemTypeLookup)
+                        foreach (LookupDataSet.tForFieldComboBoxRow theRow in BBABAAAA302.theItemTypeLookup)
                         {
-                            if (BrowserState.IsHiddenObjectType((ShapeKind)(ushort)theRow.ObjectTypeID) ||
+                            if (BrowserState.IsHiddenObjectType((ABBABBBA3728)(ushort)theRow.ObjectTypeID) ||
                                 (ushort)theRow.ObjectTypeID == 17 ||
                                 (ushort)theRow.ObjectTypeID == 15 ||
                                 (ushort)theRow.ObjectTypeID == 61 ||
@@ -193,14 +193,14 @@ namespace ZalveRo
 
                     break;
                 //theStereotypeLookup
-                case FillTableType.theStereotypeLookup:
-                    currentRecord.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
+                case BABBBAAA4166.theStereotypeLookup:
+                    BBABAAAA302.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 
-                    System.Diagnostics.Trace.Assert(currentRecord.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
+                    System.Diagnostics.Trace.Assert(BBABAAAA302.theStereotypeLookup.Rows.Count > 0, "Item Type does not have a single stereotype",
                         "This should never happen");
                     break;
-                case FillTableType.None:
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != FillTableType.None,
+                case BABBBAAA4166.None:
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.None,
                         this.Name.ToString() + " received an unknown FillTableType", "This should never happen");
                     break;
             }
@@ -215,14 +215,14 @@ namespace ZalveRo
             this.theItemTypeCombo.Enabled = false;
             this.theItemTypeCombo.Visible = false;
 
-            OnFillTable(this, ConsumerDesignation, FillTableType.theItemTypeLookup, "", 0, new System.EventArgs());
+            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theItemTypeLookup, "", 0, new System.EventArgs());
 
-            System.Diagnostics.Trace.Assert(currentRecord.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
+            System.Diagnostics.Trace.Assert(BBABAAAA302.theItemTypeLookup.Rows.Count > 0, "theItemTypeLookup is empty",
                 "It should be full here");
 
             IsInitialFill = true;
 
-            this.theItemTypeCombo.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theItemTypeLookup);
+            this.theItemTypeCombo.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theItemTypeLookup);
 
             IsInitialFill = false;
 
@@ -246,10 +246,10 @@ namespace ZalveRo
                 CommonSelector_Fill();
             }
 
-            OnFillTable(this, ConsumerDesignation, FillTableType.theStereotypeLookup,
+            OnFillTable(this, ConsumerDesignation, BABBBAAA4166.theStereotypeLookup,
                 "tStereotype.ItemTypeID = " + inItemTypeIDString, 0, new System.EventArgs());
 
-            this.theStereotypeCombo.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theStereotypeLookup);
+            this.theStereotypeCombo.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theStereotypeLookup);
 
             this.theStereotypeCombo.Enabled = true;
             this.theStereotypeCombo.Visible = true;

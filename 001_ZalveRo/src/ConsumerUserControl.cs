@@ -45,7 +45,7 @@ namespace ZalveRo
 
 		// Create a ControlRecord class that holds current record.
 
-		protected ControlRecord currentRecord = new ControlRecord();
+		protected ControlRecord BBABAAAA302 = new ControlRecord();
 		protected ControlRecord secondaryRecord = new ControlRecord();
 
 		// Required designer variable.
@@ -123,7 +123,7 @@ namespace ZalveRo
 		}
 
 
-		protected virtual void OnFillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected virtual void OnFillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 			// The timing fields only change when a handler is attached, so a fill with no listener
 			// leaves them untouched.
@@ -145,7 +145,7 @@ namespace ZalveRo
 			}
 		}
 
-		protected void Common_FillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		protected void Common_FillTable(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 
 			// Any sender given here is replaced by this control before the event is raised.
@@ -515,22 +515,22 @@ namespace ZalveRo
 		/// <summary>
 		/// True for the diagram item types.
 		/// </summary>
-		protected bool IsDiagram(ZalveRo.ShapeKind inItemType)
+		protected bool IsDiagram(ZalveRo.ABBABBBA3728 inItemType)
 		{
 			switch (inItemType)
 			{
-				case ZalveRo.ShapeKind.Diagram:
-				case ZalveRo.ShapeKind.ActivityDiagram:
-				case ZalveRo.ShapeKind.BusinessProcessDiagram:
-				case ZalveRo.ShapeKind.ClassDiagram:
-				case ZalveRo.ShapeKind.CollaborationDiagram:
-				case ZalveRo.ShapeKind.DeploymentDiagram:
-				case ZalveRo.ShapeKind.MindMapDiagram:
-				case ZalveRo.ShapeKind.SequenceDiagram:
-				case ZalveRo.ShapeKind.StatechartDiagram:
-				case ZalveRo.ShapeKind.UseCaseDiagram:
-				case ZalveRo.ShapeKind.ABABBBAA3746:
-				case ZalveRo.ShapeKind.ABAAABAA3770:
+				case ZalveRo.ABBABBBA3728.Diagram:
+				case ZalveRo.ABBABBBA3728.ActivityDiagram:
+				case ZalveRo.ABBABBBA3728.BusinessProcessDiagram:
+				case ZalveRo.ABBABBBA3728.ClassDiagram:
+				case ZalveRo.ABBABBBA3728.CollaborationDiagram:
+				case ZalveRo.ABBABBBA3728.DeploymentDiagram:
+				case ZalveRo.ABBABBBA3728.MindMapDiagram:
+				case ZalveRo.ABBABBBA3728.SequenceDiagram:
+				case ZalveRo.ABBABBBA3728.StatechartDiagram:
+				case ZalveRo.ABBABBBA3728.UseCaseDiagram:
+				case ZalveRo.ABBABBBA3728.ABABBBAA3746:
+				case ZalveRo.ABBABBBA3728.ABAAABAA3770:
 					return true;
 				default:
 					return false;
@@ -540,18 +540,18 @@ namespace ZalveRo
 		/// <summary>
 		/// True for the item types that hold attributes and operations as a class does.
 		/// </summary>
-		protected bool IsClassLike(ZalveRo.ShapeKind inItemType)
+		protected bool IsClassLike(ZalveRo.ABBABBBA3728 inItemType)
 		{
 			switch (inItemType)
 			{
-				case ZalveRo.ShapeKind.ABBAAABA3740:
-				case ZalveRo.ShapeKind.ABBAABBB3735:
-				case ZalveRo.ShapeKind.ABABBBBB3743:
-				case ZalveRo.ShapeKind.ABAABBBA3760:
-				case ZalveRo.ShapeKind.ABAABBAB3761:
-				case ZalveRo.ShapeKind.AABBBBBA3776:
-				case ZalveRo.ShapeKind.AABBBBAB3777:
-				case ZalveRo.ShapeKind.ABAABBAA3762:
+				case ZalveRo.ABBABBBA3728.ABBAAABA3740:
+				case ZalveRo.ABBABBBA3728.ABBAABBB3735:
+				case ZalveRo.ABBABBBA3728.ABABBBBB3743:
+				case ZalveRo.ABBABBBA3728.ABAABBBA3760:
+				case ZalveRo.ABBABBBA3728.ABAABBAB3761:
+				case ZalveRo.ABBABBBA3728.AABBBBBA3776:
+				case ZalveRo.ABBABBBA3728.AABBBBAB3777:
+				case ZalveRo.ABBABBBA3728.ABAABBAA3762:
 					return true;
 				default:
 					return false;
@@ -571,13 +571,13 @@ namespace ZalveRo
 				{
 					theItemTypeImageList = new System.Windows.Forms.ImageList();
 					int highestItemTypeID = 0;
-					foreach (ZalveRo.ShapeKind itemType in Enum.GetValues(typeof(ZalveRo.ShapeKind)))
+					foreach (ZalveRo.ABBABBBA3728 itemType in Enum.GetValues(typeof(ZalveRo.ABBABBBA3728)))
 					{
 						highestItemTypeID = Math.Max(highestItemTypeID, (int)itemType);
 					}
 					for (int itemTypeID = 0; itemTypeID <= highestItemTypeID; itemTypeID++)
 					{
-						theItemTypeImageList.Images.Add(BBBABABB275((ZalveRo.ShapeKind)itemTypeID));
+						theItemTypeImageList.Images.Add(BBBABABB275((ZalveRo.ABBABBBA3728)itemTypeID));
 					}
 				}
 				return theItemTypeImageList;
@@ -612,7 +612,7 @@ namespace ZalveRo
 
 		public delegate void RunCommandEventHandler(object sender, ZalveRo.RunCommandInstruction inRunCommandInstruction, System.EventArgs e);
 
-		public delegate void FillTableEventHandler(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e);
+		public delegate void FillTableEventHandler(object sender, ZalveRo.ComponentKind inConsumer, ZalveRo.BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e);
 
 		// Event to ask for the tree to be locked (true) or unlocked (false) while it is read
 

@@ -20,7 +20,7 @@ namespace ZalveRo
 		// Adapter for the list of packages, classes, use cases to show to the user to relate them to a newly added item
 
 		public ZalveRo.ComponentKind BAAABAAA5494;
-		public ZalveRo.FillTableType BAAAABBB5495;
+		public ZalveRo.BABBBAAA4166 BAAAABBB5495;
 		public ushort theFillMode;
 		/// <summary>
 		/// The result of the most recent fill of theBrowserTable is kept here. It is zero until a

@@ -56,8 +56,8 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tProgress
-				case FillTableType.BAAABABA4212:
-					currentRecord.theDeviceTable = inSendTableInstruction.theDeviceTable;
+				case BABBBAAA4166.BAAABABA4212:
+					BBABAAAA302.theDeviceTable = inSendTableInstruction.theDeviceTable;
 					break;
 			}
 

@@ -10,13 +10,13 @@ namespace ZalveRo
     public sealed class DIAGRAMFieldSet : ZalveRo.BaseFieldSetControl
     {
         // START_DIM_FIELDS
-        private ZalveRo.FieldComboBox  Field_FooterItemID;
-        private ZalveRo.FieldComboBox  Field_HeaderItemID;
-        private ZalveRo.FieldCheckBox  Field_AlphaOrderDisplay;
-        private ZalveRo.FieldNumericUpDown  Field_VerticalScrollBar;
-        private ZalveRo.FieldNumericUpDown  Field_HorizontalScrollBar;
-        private ZalveRo.FieldNumericUpDown  Field_ScaleFactor;
-        private ZalveRo.FieldComboBox  Field_DiagramType;
+        private ZalveRo.AABAAABB5851  Field_FooterItemID;
+        private ZalveRo.AABAAABB5851  Field_HeaderItemID;
+        private ZalveRo.AAAAABAB4601  Field_AlphaOrderDisplay;
+        private ZalveRo.ABBAAABA3228  Field_VerticalScrollBar;
+        private ZalveRo.ABBAAABA3228  Field_HorizontalScrollBar;
+        private ZalveRo.ABBAAABA3228  Field_ScaleFactor;
+        private ZalveRo.AABAAABB5851  Field_DiagramType;
         // END_DIM_FIELDS
 
         /// <summary>
@@ -60,13 +60,13 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             // START_NEW_FIELDS
-            this.Field_FooterItemID = new ZalveRo.FieldComboBox();
-            this.Field_HeaderItemID = new ZalveRo.FieldComboBox();
-            this.Field_VerticalScrollBar = new ZalveRo.FieldNumericUpDown();
-            this.Field_HorizontalScrollBar = new ZalveRo.FieldNumericUpDown();
-            this.Field_ScaleFactor = new ZalveRo.FieldNumericUpDown();
-            this.Field_AlphaOrderDisplay = new ZalveRo.FieldCheckBox();
-            this.Field_DiagramType = new ZalveRo.FieldComboBox();
+            this.Field_FooterItemID = new ZalveRo.AABAAABB5851();
+            this.Field_HeaderItemID = new ZalveRo.AABAAABB5851();
+            this.Field_VerticalScrollBar = new ZalveRo.ABBAAABA3228();
+            this.Field_HorizontalScrollBar = new ZalveRo.ABBAAABA3228();
+            this.Field_ScaleFactor = new ZalveRo.ABBAAABA3228();
+            this.Field_AlphaOrderDisplay = new ZalveRo.AAAAABAB4601();
+            this.Field_DiagramType = new ZalveRo.AABAAABB5851();
             this.SuspendLayout();
             // 
             // Field_FooterItemID
@@ -172,24 +172,24 @@ namespace ZalveRo
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.FillTableType.BABBAABA4172:
+                case ZalveRo.BABBBAAA4166.BABBAABA4172:
                 {
-                    currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523 ;
+                    BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523 ;
                     break;
                 }
-                case ZalveRo.FillTableType.BAABAAAB4205:
+                case ZalveRo.BABBBAAA4166.BAABAAAB4205:
                 {
-                    currentRecord.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535 ;
+                    BBABAAAA302.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535 ;
                     break;
                 }
-                case ZalveRo.FillTableType.BAABAAAA4206:
+                case ZalveRo.BABBBAAA4166.BAABAAAA4206:
                 {
-                    currentRecord.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536 ;
+                    BBABAAAA302.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536 ;
                     break;
                 }
-                case ZalveRo.FillTableType.AABBBBAB4289:
+                case ZalveRo.BABBBAAA4166.AABBBBAB4289:
                 {
-                    currentRecord.AAAABAAB5621 = inSendTableInstruction.AAAABAAB5621 ;
+                    BBABAAAA302.AAAABAAB5621 = inSendTableInstruction.AAAABAAB5621 ;
                     break;
                 }
             }
@@ -205,21 +205,21 @@ namespace ZalveRo
             this.FilledAndLoadedOnce = true ;
             // The fill request is expected to come back through SendTable before the next line
             // reads the header table.
-            this.OnFillTable(this,tableType,ZalveRo.FillTableType.BAABAAAB4205,"",0,new EventArgs());
-            this.Field_HeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABABBBBB5535) ;
+            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAB4205,"",0,new EventArgs());
+            this.Field_HeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABABBBBB5535) ;
             this.Field_HeaderItemID.AAAABBBA5872();
             // The handler is added only here, and this method runs once, so it is never added
             // twice.
-            this.Field_HeaderItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            this.Field_HeaderItemID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
             
-            this.OnFillTable(this,tableType,ZalveRo.FillTableType.BAABAAAA4206,"",0,new EventArgs());
-            this.Field_FooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABABBBBA5536) ;
+            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BAABAAAA4206,"",0,new EventArgs());
+            this.Field_FooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABABBBBA5536) ;
             this.Field_FooterItemID.AAAABBBA5872();
-            this.Field_FooterItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            this.Field_FooterItemID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
             // The diagram type list is filled but, unlike header and footer, gets no browser
             // handler, which fits this field being disabled.
-            this.OnFillTable(this,tableType,ZalveRo.FillTableType.AABBBBAB4289,"",0,new EventArgs());
-            this.Field_DiagramType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAAABAAB5621) ;
+            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.AABBBBAB4289,"",0,new EventArgs());
+            this.Field_DiagramType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAAABAAB5621) ;
 
         }
 
@@ -240,11 +240,11 @@ namespace ZalveRo
             // Filter text for the fill request; for example, ID 42 gives "ItemID = 42".
             FilterClause = "ItemID = " + CurrentItemID ;
             
-            this.OnFillTable(this,tableType,ZalveRo.FillTableType.BABBAABA4172,FilterClause,CurrentItemID,new EventArgs());
+            this.OnFillTable(this,tableType,ZalveRo.BABBBAAA4166.BABBAABA4172,FilterClause,CurrentItemID,new EventArgs());
             // Exactly one row is expected for the ID. If the count is zero the loop below sets
             // nothing and the fields keep their previous values.
-            System.Diagnostics.Trace.Assert(currentRecord.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
-            foreach ( ZalveRo.tDiagramDataSet.tDiagramRow drx in currentRecord.ABABAABB4523 )
+            System.Diagnostics.Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1 , AAABABBA1512() + " should have a single record at this stage" , "" );
+            foreach ( ZalveRo.tDiagramDataSet.tDiagramRow drx in BBABAAAA302.ABABAABB4523 )
             {
                 this.Field_AlphaOrderDisplay.SetValue(drx.BBAAAAAA3902,inAllowEdit);
                 this.Field_FooterItemID.SetValue(drx.BBAAAABA3900,inAllowEdit);
@@ -262,15 +262,15 @@ namespace ZalveRo
 
         private void Field_HeaderItemID_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            UpdateField(sender,"HeaderItemID",inMessage,false,false,e) ;
+            AAABABAB1513(sender,"HeaderItemID",inMessage,false,false,e) ;
         }
         private void Field_FooterItemID_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            UpdateField(sender,"FooterItemID",inMessage,false,false,e) ;
+            AAABABAB1513(sender,"FooterItemID",inMessage,false,false,e) ;
         }
         private void Field_AlphaOrderDisplay_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            UpdateField(sender,"AlphaOrderDisplay",inMessage,false,false,e) ;
+            AAABABAB1513(sender,"AlphaOrderDisplay",inMessage,false,false,e) ;
         }
         /// <summary>
         /// The scroll bar and scale fields save when focus leaves them, not on each change, so a
@@ -279,19 +279,19 @@ namespace ZalveRo
         private void Field_VerticalScrollBar_Leave( object sender, EventArgs e )
         {
             // The value is read from the field itself because this event carries no message.
-            UpdateField(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValueText()  ,false,false,e) ;
+            AAABABAB1513(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValueText()  ,false,false,e) ;
         }
         private void Field_HorizontalScrollBar_Leave( object sender, EventArgs e )
         {
-            UpdateField(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValueText()  ,false,false,e) ;
+            AAABABAB1513(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValueText()  ,false,false,e) ;
         }
         private void Field_ScaleFactor_Leave( object sender, EventArgs e )
         {
-            UpdateField(sender,"ScaleFactor",this.Field_ScaleFactor.GetValueText()  ,false,false,e) ;
+            AAABABAB1513(sender,"ScaleFactor",this.Field_ScaleFactor.GetValueText()  ,false,false,e) ;
         }
         private void Field_DiagramType_UpdateRecord( object sender, string inMessage, EventArgs e )
         {
-            UpdateField(sender,"DiagramType",inMessage,false,false,e) ;
+            AAABABAB1513(sender,"DiagramType",inMessage,false,false,e) ;
         }
     }
 }

@@ -56,8 +56,8 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tRequirements
-				case FillTableType.BAAABAAB4213:
-					currentRecord.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
+				case BABBBAAA4166.BAAABAAB4213:
+					BBABAAAA302.theDiscussionTable = inSendTableInstruction.theDiscussionTable;
 					break;
 			}
 		}

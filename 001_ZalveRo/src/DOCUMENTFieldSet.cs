@@ -56,10 +56,10 @@ namespace ZalveRo
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.FillTableType.BAAABAAA4214: 
+                case ZalveRo.BABBBAAA4166.BAAABAAA4214: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    currentRecord.theDocumentTable = inSendTableInstruction.theDocumentTable ;
+                    BBABAAAA302.theDocumentTable = inSendTableInstruction.theDocumentTable ;
                     break;
                 }
             }

@@ -11,7 +11,7 @@ namespace ZalveRo
       /// command. The method always returns true, even for unhandled or ignored commands, so
       /// callers cannot use the result to tell whether anything happened.
       /// </summary>
-      public bool BABABBAB337(CommandType inCommandType, ShapeKind inItemType, int inItemID, int inX, int inY, int inZ, string inString)
+      public bool BABABBAB337(CommandType inCommandType, ABBABBBA3728 inItemType, int inItemID, int inX, int inY, int inZ, string inString)
       {
          // Used only by the font-name case.
          FontFamily fontFamily;
@@ -359,7 +359,7 @@ namespace ZalveRo
                webItemID = ABBBBABB2179;
                OnSelectInBrowser(this, webItemID, BBBBBAAB1797, new System.EventArgs());
                // Listeners are told about the web send before the extraction starts.
-               OnIndicateAction(this, CommandType.AAAAABAA4858, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, CommandType.DiagramSendToWeb.ToString(), new System.EventArgs());
+               OnIndicateAction(this, CommandType.AAAAABAA4858, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, CommandType.DiagramSendToWeb.ToString(), new System.EventArgs());
                OnExtractTo(this, webItemID, AABABABB2771.AABABAAA2774, new System.EventArgs());
                break;
             case CommandType.ABBABABA1684:
@@ -380,7 +380,7 @@ namespace ZalveRo
             case CommandType.AAAABABA4852:
                // Every row in the table is handled first, and the update below then runs once
                // rather than once per row.
-               foreach (tDiagramItemDataSet.tDiagramItemRow r in currentRecord.AAAABBAA4082)
+               foreach (tDiagramItemDataSet.tDiagramItemRow r in BBABAAAA302.AAAABBAA4082)
                SetRenderObjectFromItemDataTableRow(r);
                ABAAAABB699();
                break;

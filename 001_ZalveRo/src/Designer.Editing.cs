@@ -71,7 +71,7 @@ namespace ZalveRo
 
             int MyNumberDeleted = 0;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
             {
                 if (item.ABAAABBB183)
                 {
@@ -83,7 +83,7 @@ namespace ZalveRo
 
             // Restored items come back unselected, so the selection count can safely be reset to
             // zero below.
-            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in currentRecord.AAAABABB4083)
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow help in BBABAAAA302.AAAABABB4083)
             {
                 help.IsSelected = (ushort)0;
             }
@@ -127,7 +127,7 @@ namespace ZalveRo
 
 
             vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
             {
 
 
@@ -187,7 +187,7 @@ namespace ZalveRo
         {
             bool reloadFlag = false;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
             {
 
                 if (item.BBBABAAA22 == inItemID)
@@ -267,7 +267,7 @@ namespace ZalveRo
         /// <summary>
         /// Reloads the subchildren of inParentItemID and copies the edited item into each of them.
         /// </summary>
-        public void ABAAABBA696(ShapeKind inClassType, int inItemID, int theClassID, int inParentItemID, int inImageID)
+        public void ABAAABBA696(ABBABBBA3728 inClassType, int inItemID, int theClassID, int inParentItemID, int inImageID)
         {
             bool searchedForRowFlag = false;
 
@@ -279,15 +279,15 @@ namespace ZalveRo
 
 
             // Clear first so the fill below does not add to rows left from an earlier call.
-            currentRecord.tAllSubChildren.Clear();
+            BBABAAAA302.tAllSubChildren.Clear();
 
             // The filter is built by string concatenation from an int, so only a number can end up
             // in it.
-            OnFillTable(this, ABABAAAA430, FillTableType.CoordintatesToParent, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new System.EventArgs());
+            OnFillTable(this, ABABAAAA430, BABBBAAA4166.CoordintatesToParent, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new System.EventArgs());
 
 
 
-            foreach (DesignerDataSet.tAllSubChildrenRow item in currentRecord.tAllSubChildren)
+            foreach (DesignerDataSet.tAllSubChildrenRow item in BBABAAAA302.tAllSubChildren)
             {
 
                 // searchedForRowFlag is true only when the child's parent matches ABBBBABB2179,
@@ -376,7 +376,7 @@ namespace ZalveRo
 
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -439,7 +439,7 @@ namespace ZalveRo
             {
                 case ColourType.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -476,7 +476,7 @@ namespace ZalveRo
                     }
                 case ColourType.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -508,7 +508,7 @@ namespace ZalveRo
                     }
                 case ColourType.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -564,7 +564,7 @@ namespace ZalveRo
             {
                 case ColourType.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -580,7 +580,7 @@ namespace ZalveRo
                     }
                 case ColourType.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -596,7 +596,7 @@ namespace ZalveRo
                     }
                 case ColourType.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -630,7 +630,7 @@ namespace ZalveRo
             {
                 case ColourType.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -648,7 +648,7 @@ namespace ZalveRo
                     }
                 case ColourType.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -666,7 +666,7 @@ namespace ZalveRo
                     }
                 case ColourType.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -708,7 +708,7 @@ namespace ZalveRo
             {
                 case ColourType.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -725,7 +725,7 @@ namespace ZalveRo
                     }
                 case ColourType.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -743,7 +743,7 @@ namespace ZalveRo
                     }
                 case ColourType.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -782,7 +782,7 @@ namespace ZalveRo
             {
                 case ColourType.Outline:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -799,7 +799,7 @@ namespace ZalveRo
                     }
                 case ColourType.Lines:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -816,7 +816,7 @@ namespace ZalveRo
                     }
                 case ColourType.Fill:
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                         {
                             helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -854,7 +854,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -883,7 +883,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -927,7 +927,7 @@ namespace ZalveRo
             {
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                 {
                     helperitem = FindHelperRow(item.BBBABAAA22);
 
@@ -1016,10 +1016,10 @@ namespace ZalveRo
         protected virtual void OnSomeSelected(object sender, uint inNumberSelected, bool SomeClassLikeSelected, EventArgs e)
         {
             if (fg != null)
-                if (currentRecord.AAAABBAA4082 != null)
+                if (BBABAAAA302.AAAABBAA4082 != null)
                 {
                     vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem;
-                    foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
                     {
                         helperitem = FindHelperRow(item.BBBABAAA22);
                         // Items that have no helper row are skipped here.
@@ -1029,7 +1029,7 @@ namespace ZalveRo
                             // once. Otherwise the first selected class-like item sets it.
                             if ((!SomeClassLikeSelected) & ((ushort)helperitem.IsSelected == 1))
                             {
-                                SomeClassLikeSelected = IsClassLike((ShapeKind)helperitem.BBBAABBA24);
+                                SomeClassLikeSelected = IsClassLike((ABBABBBA3728)helperitem.BBBAABBA24);
                             }
                             if (SomeClassLikeSelected)
                             {

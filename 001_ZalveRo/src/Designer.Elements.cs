@@ -40,7 +40,7 @@ namespace ZalveRo
 			, int Y
 			, int inTheta
 			, int inItemID
-			, ShapeKind inDiagramItemTypeID
+			, ABBABBBA3728 inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -52,20 +52,20 @@ namespace ZalveRo
 			, bool PleaseRender
 			, bool ForceEdit)
 		{
-			if ((inDiagramItemTypeID == ShapeKind.ABBAABBA3736) || (inDiagramItemTypeID == ShapeKind.ABAAAABA3772))
+			if ((inDiagramItemTypeID == ABBABBBA3728.ABBAABBA3736) || (inDiagramItemTypeID == ABBABBBA3728.ABAAAABA3772))
 			{
 				// Attributes and operations belong to a parent item that may be shown on several
 				// diagrams, so the diagram items showing that parent are read first; each one gets
 				// its own copy of the new child.
-				OnFillTable(this, ABABAAAA430, FillTableType.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
-				if (currentRecord.ABBBBBBA5504.Count > 0)
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAA4174, "tDiagramItem.ItemID = " + inParentItemID.ToString().Trim(), 0, new EventArgs());
+				if (BBABAAAA302.ABBBBBBA5504.Count > 0)
 				{
 					// Copy the parent diagram items first, the recursive add refills the tables
 					DesignerDataSet.DiagramItemsForDataTable TheParentItems = new DesignerDataSet.DiagramItemsForDataTable();
 					DesignerDataSet.ABBAAABB5787 TheNewRowxx;
 					// The copy holds only two values per row: the diagram item that becomes the
 					// parent and the diagram that item sits on.
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in currentRecord.ABBBBBBA5504)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheDiagramItemRow in BBABAAAA302.ABBBBBBA5504)
 					{
 						TheNewRowxx = TheParentItems.NewDiagramItemsForRow();
 						TheNewRowxx.ABAAABBA184 = TheDiagramItemRow.DiagramItemID;
@@ -136,7 +136,7 @@ namespace ZalveRo
 			, int inTheta
 			, int inItemIDofDiagram
 			, int inItemID
-			, ShapeKind inDiagramItemTypeID
+			, ABBABBBA3728 inDiagramItemTypeID
 			, int inItemSubTypeID
 			, int inParentItemID
 			, int inParentDiagramItemID
@@ -155,7 +155,7 @@ namespace ZalveRo
 			{
 				BBBAAABB2331(false);
 			}
-			OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 			Init_ResetSchmetics();
 			// The bracketed message tells which parent a copy is being added for; it is empty for
 			// a plain add.
@@ -175,12 +175,12 @@ namespace ZalveRo
 
 			switch (inDiagramItemTypeID)
 			{
-				case ShapeKind.ABBAABBA3736:
+				case ABBABBBA3728.ABBAABBA3736:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the attrbute will not correctly display for a class like element");
 					break;
 
-				case ShapeKind.ABAAAABA3772:
+				case ABBABBBA3728.ABAAAABA3772:
 
 					Trace.Assert(inParentDiagramItemID > 0, "inParentDiagramItemID is zero or negative during AddDiagramElement", "Meaning: the operation will not correctly display for a class like element");
 					break;
@@ -296,7 +296,7 @@ namespace ZalveRo
 
 			// The profile flag is on only for element types that pass BBBBABAA266, and never on a
 			// diagram of type AABBAABB3787.
-			if ((ABBAABBA2200 != ShapeKind.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
+			if ((ABBAABBA2200 != ABBABBBA3728.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 			{
 				TheRow.ABBABBAB1681 = true;
 				TheRow.ABBABBAA1682 = true;
@@ -327,7 +327,7 @@ namespace ZalveRo
 			// Types that pass BBBBAABB267 lose the profile value of this flag and get false,
 			// except on a diagram of type AABBAABB3787. This overrides the value copied from the
 			// profile above.
-			if (AABAAABA220.BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ShapeKind.AABBAABB3787))
+			if (AABAAABA220.BBBBAABB267(inDiagramItemTypeID) && (ABBAABBA2200 != ABBABBBA3728.AABBAABB3787))
 			{
 				TheRow.ABBABABA1684 = false;
 			}
@@ -419,12 +419,12 @@ namespace ZalveRo
 			// is stored.
 			TheRow.BBBABAAB21 = inItemIDofDiagram;
 
-			if (inDiagramItemTypeID == ShapeKind.ABBAABBA3736)
+			if (inDiagramItemTypeID == ABBABBBA3728.ABBAABBA3736)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an attribute", "This should not happen");
 			}
 
-			if (inDiagramItemTypeID == ShapeKind.ABAAAABA3772)
+			if (inDiagramItemTypeID == ABBABBBA3728.ABAAAABA3772)
 			{
 				Trace.Assert(TheRow.BABAABAB1625 != 0, "ParentDiagramItemID is zero for an operation", "This should not happen");
 			}
@@ -445,7 +445,7 @@ namespace ZalveRo
 			{
 				int NumberOfItemsOnCurrentDiagram = 0;
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in currentRecord.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow TheItemRow in BBABAAAA302.AAAABBAA4082)
 				{
 					if (!TheItemRow.ABAAABBB183 && (TheItemRow.DiagramItemID != TheRow.DiagramItemID))
 					{
@@ -490,7 +490,7 @@ namespace ZalveRo
 				TheRow.X = X - (TheRow.DiagramItemWidth / 2);
 				// On a diagram of type AABBAABB3787, elements that pass BBBBABAA266 all share one
 				// stored Y, so they line up in a row.
-				if ((ABBAABBA2200 == ShapeKind.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
+				if ((ABBAABBA2200 == ABBABBBA3728.AABBAABB3787) && AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 				{
 					TheRow.Y = ABBAAABB2203;
 				}
@@ -507,7 +507,7 @@ namespace ZalveRo
 			OnUpdateTable(this, secondaryRecord, new EventArgs());
 
 			// The working table and the saved table become the same object from here on.
-			currentRecord.AAAABBAA4082 = secondaryRecord.AAAABBAA4082;
+			BBABAAAA302.AAAABBAA4082 = secondaryRecord.AAAABBAA4082;
 
 			ABABBAAA2214++;
 			NumberOfDiagramItems++;
@@ -520,7 +520,7 @@ namespace ZalveRo
 
 			TheRow.FlagRestore = false;
 
-			OnDiagramHasItems(this, currentRecord.AAAABBAA4082.Count, false, new EventArgs());
+			OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Count, false, new EventArgs());
 
 			//
 			// Take all the attributes and operations of the element and draw them on the diagram...
@@ -536,26 +536,26 @@ namespace ZalveRo
 
 				// This fill replaces the child list. Each recursive call runs its own fills, so
 				// this list is read only for the current element.
-				OnFillTable(this, ABABAAAA430, FillTableType.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
-				if (currentRecord.ABBBBBBB5503.Count > 0)
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBBB4175, "tItem.ParentItemID = " + inItemID.ToString().Trim(), 0, new EventArgs());
+				if (BBABAAAA302.ABBBBBBB5503.Count > 0)
 				{
 					short ChildAttributeCounter = 0;
 					short ChildOperationCounter = 0;
-					foreach (tItemDataSet.tItemRow TheItemRow in currentRecord.ABBBBBBB5503)
+					foreach (tItemDataSet.tItemRow TheItemRow in BBABAAAA302.ABBBBBBB5503)
 					{
 						// Only attributes and operations are drawn as children; other child items
 						// are skipped.
-						if (((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) || ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772))
+						if (((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABBAABBA3736) || ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABAAAABA3772))
 						{
-							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
-							if ((ShapeKind)TheItemRow.BBBAABBA24 == ShapeKind.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
+							if ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABBAABBA3736) { ChildAttributeCounter++; } // Add the attribute counter
+							if ((ABBABBBA3728)TheItemRow.BBBAABBA24 == ABBABBBA3728.ABAAAABA3772) { ChildOperationCounter++; } // Add the operation counter
 
 							// Each child is added with no position, so it is stacked below what is
 							// already on the diagram. Its own reload and render stay off.
 							AddDiagramElement1(0, 0, 0
 								, inItemIDofDiagram
 								, TheItemRow.BBBABAAA22
-								, (ShapeKind)TheItemRow.BBBAABBA24
+								, (ABBABBBA3728)TheItemRow.BBBAABBA24
 								, TheItemRow.BBBAABAA26
 								, inItemID
 								, mNewParentDiagramItemID
@@ -574,7 +574,7 @@ namespace ZalveRo
 					// element.
 					TheRow.ABBABBBB1679 = ChildAttributeCounter;                    //
 					TheRow.ABBABBBA1680 = ChildOperationCounter;					//
-				} // end of if (currentRecord.ABBBBBBB5503.Count > 0)
+				} // end of if (BBABAAAA302.ABBBBBBB5503.Count > 0)
 			} // end of if (AABAAABA220.BBBBABAA266(inDiagramItemTypeID))
 
 			// The diagram is marked as changed before the optional save below.
@@ -599,7 +599,7 @@ namespace ZalveRo
 		///<summary>
 		/// Starts acquiring a new link of the given type.  When two items are already selected the link is created at once.
 		///</summary>
-		void BBBBAABB2315(ShapeKind AcquireLinkStartItemTypeID)
+		void BBBBAABB2315(ABBABBBA3728 AcquireLinkStartItemTypeID)
 		{
 			ABBAABBB2199 = SelectionTypes.BABABABA1364;
 			ABAAABAB2233 = AcquireLinkStartItemTypeID;
@@ -643,7 +643,7 @@ namespace ZalveRo
 			ABAABBAB2225 = 0;
 			ABAABBAA2226 = 0;
 			ABAABABB2227 = 0;
-			ABAAABAB2233 = ShapeKind.BAAAABBA2424;
+			ABAAABAB2233 = ABBABBBA3728.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -655,7 +655,7 @@ namespace ZalveRo
 			ABBAABBB2199 = SelectionTypes.BABABABB1363;
 			ABAABABA2228 = 0;
 			ABAABAAB2229 = 0;
-			ABAABAAA2230 = ShapeKind.BAAAABBA2424;
+			ABAABAAA2230 = ABBABBBA3728.BAAAABBA2424;
 		}
 
 		///<summary>
@@ -680,7 +680,7 @@ namespace ZalveRo
 		{
 			// The line counter must already be zero here, or the assert fires before it is
 			// cleared.
-			currentRecord.AAAABBAA4082.Clear();
+			BBABAAAA302.AAAABBAA4082.Clear();
 			BABBBBAB2369();
 			Trace.Assert(BBBBABBA1800 == 0, "Number of lines is not zero.", "");
 			// The placement start goes back to 100, 100, and every counter returns to zero.
@@ -702,9 +702,9 @@ namespace ZalveRo
 			bool thePleaseSaveIndicator = ABBBAABB2187 || ABBBAABA2188;
 			if (!thePleaseSaveIndicator)
 			{
-				if (currentRecord.AAAABBAA4082 != null)
+				if (BBABAAAA302.AAAABBAA4082 != null)
 				{
-					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in currentRecord.AAAABBAA4082)
+					foreach (tDiagramItemDataSet.tDiagramItemRow TheRow in BBABAAAA302.AAAABBAA4082)
 					{
 						if (!thePleaseSaveIndicator && TheRow.FlagRestore)
 						{
@@ -726,8 +726,8 @@ namespace ZalveRo
 			{
 				// Only the profile with user ID 0 is read. When more than one row comes back, the
 				// last one wins.
-				OnFillTable(this, ABABAAAA430, FillTableType.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
-				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in currentRecord.BAAAAAAA5502)
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABBAA4178, "tProfile.UserID = 0", 0, new EventArgs());
+				foreach (tProfileDataSet.AAABABAB2793 TheProfileRow in BBABAAAA302.BAAAAAAA5502)
 				{
 					theProfileRow = TheProfileRow;
 				}
@@ -741,93 +741,93 @@ namespace ZalveRo
 		{
 			// The value is cast through ushort, so a value outside 0 to 65535 wraps before the
 			// enum cast.
-			ShapeKind TheCurrentBrowserRowItemTypeID =
-				(ShapeKind)(ushort)CurrentBrowserRow.ItemTypeID;
+			ABBABBBA3728 TheCurrentBrowserRowItemTypeID =
+				(ABBABBBA3728)(ushort)CurrentBrowserRow.ItemTypeID;
 
 			// A browser item that fails BBBBBABA264 leaves the diagram type as it was.
 			if (IsDiagram(TheCurrentBrowserRowItemTypeID))
 			{
 				switch (TheCurrentBrowserRowItemTypeID)
 				{
-					case ShapeKind.AABAABBB3799:
+					case ABBABBBA3728.AABAABBB3799:
 
-						ABBAABBA2200 = ShapeKind.AABAABBB3799;
-
-						break;
-
-					case ShapeKind.ABBAAAAA3742:
-
-						ABBAABBA2200 = ShapeKind.ABBAAAAA3742;
+						ABBAABBA2200 = ABBABBBA3728.AABAABBB3799;
 
 						break;
 
-					case ShapeKind.AABBAABB3787:
+					case ABBABBBA3728.ABBAAAAA3742:
 
-						ABBAABBA2200 = ShapeKind.AABBAABB3787;
-
-						break;
-
-					case ShapeKind.AABBAAAB3789:
-
-						ABBAABBA2200 = ShapeKind.AABBAAAB3789;
+						ABBAABBA2200 = ABBABBBA3728.ABBAAAAA3742;
 
 						break;
 
-					case ShapeKind.ABBABBAB3729:
+					case ABBABBBA3728.AABBAABB3787:
 
-						ABBAABBA2200 = ShapeKind.ABBABBAB3729;
-
-						break;
-
-					case ShapeKind.ABABBBBA3744:
-
-						ABBAABBA2200 = ShapeKind.ABABBBBA3744;
+						ABBAABBA2200 = ABBABBBA3728.AABBAABB3787;
 
 						break;
 
-					case ShapeKind.ABABBBAA3746:
+					case ABBABBBA3728.AABBAAAB3789:
 
-						ABBAABBA2200 = ShapeKind.ABABBBAA3746;
-
-						break;
-
-					case ShapeKind.ABABBAAA3750:
-
-						ABBAABBA2200 = ShapeKind.ABABBAAA3750;
+						ABBAABBA2200 = ABBABBBA3728.AABBAAAB3789;
 
 						break;
 
-					case ShapeKind.ABAAABAA3770:
+					case ABBABBBA3728.ABBABBAB3729:
 
-						ABBAABBA2200 = ShapeKind.ABAAABAA3770;
-
-						break;
-
-					case ShapeKind.BBBBBABB3843:
-
-						ABBAABBA2200 = ShapeKind.BBBBBABB3843;
+						ABBAABBA2200 = ABBABBBA3728.ABBABBAB3729;
 
 						break;
 
-					case ShapeKind.BBBBBBBA3840:
+					case ABBABBBA3728.ABABBBBA3744:
 
-						ABBAABBA2200 = ShapeKind.BBBBBBBA3840;
+						ABBAABBA2200 = ABBABBBA3728.ABABBBBA3744;
 
 						break;
 
-					case ShapeKind.BBBBBABA3844:
+					case ABBABBBA3728.ABABBBAA3746:
 
-						ABBAABBA2200 = ShapeKind.BBBBBABA3844;
+						ABBAABBA2200 = ABBABBBA3728.ABABBBAA3746;
+
+						break;
+
+					case ABBABBBA3728.ABABBAAA3750:
+
+						ABBAABBA2200 = ABBABBBA3728.ABABBAAA3750;
+
+						break;
+
+					case ABBABBBA3728.ABAAABAA3770:
+
+						ABBAABBA2200 = ABBABBBA3728.ABAAABAA3770;
+
+						break;
+
+					case ABBABBBA3728.BBBBBABB3843:
+
+						ABBAABBA2200 = ABBABBBA3728.BBBBBABB3843;
+
+						break;
+
+					case ABBABBBA3728.BBBBBBBA3840:
+
+						ABBAABBA2200 = ABBABBBA3728.BBBBBBBA3840;
+
+						break;
+
+					case ABBABBBA3728.BBBBBABA3844:
+
+						ABBAABBA2200 = ABBABBBA3728.BBBBBABA3844;
 
 						break;
 
 					default:
 
-						ABBAABBA2200 = ShapeKind.BAAAABBA2424;
+						ABBAABBA2200 = ABBABBBA3728.BAAAABBA2424;
 						break;
 				}
 
-				Trace.Assert(ABBAABBA2200 != ShapeKind.BAAAABBA2424, "Unknown diagram type", "Designer.LoadDiagram");
+				Trace.Assert(ABBAABBA2200 != ABBABBBA3728.BAAAABBA2424, "Unknown diagram type", "Designer.LoadDiagram");
 			}
 		}
 
@@ -837,7 +837,7 @@ namespace ZalveRo
 		void SaveDiagramIfNeeded()
 		{
 			// A save needs all three: items on the diagram, a change, and a current diagram.
-			if ((currentRecord.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
+			if ((BBABAAAA302.AAAABBAA4082.Count > 0) && HasAnyDiagramItemsButNoCurrentDiagram() && (ABBBBABB2179 != 0))
 			{
 				BBBAAABB2331(false);
 			}
@@ -891,12 +891,12 @@ namespace ZalveRo
 		///</summary>
 		void LoadDiagramHeader()
 		{
-			OnFillTable(this, ABABAAAA430, FillTableType.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAABA4172, "tDiagram.ItemID = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			// Exactly one diagram row is expected. When there is none, the zoom keeps its old
 			// value.
-			Trace.Assert(currentRecord.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
+			Trace.Assert(BBABAAAA302.ABABAABB4523.Count == 1, "Bad number of diagrams with ItemID of:" + ABBBBABB2179.ToString().Trim(), "");
 			ABBBAABA2188 = false;
-			foreach (tDiagramDataSet.tDiagramRow TheDiagramRow in currentRecord.ABABAABB4523)
+			foreach (tDiagramDataSet.tDiagramRow TheDiagramRow in BBABAAAA302.ABABAABB4523)
 			{
 				zoom = (float)TheDiagramRow.zoom;
 				BAAAABAB2169 = TheDiagramRow.BABBABAA3914;
@@ -911,11 +911,11 @@ namespace ZalveRo
 		///</summary>
 		void LoadDiagramItems()
 		{
-			OnFillTable(this, ABABAAAA430, FillTableType.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBAAAB4173, "tDiagramItem.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 			BBBAABAB2329();
 			// Each diagram item row must have a matching row in the second table, one for one.
-			Trace.Assert(currentRecord.AAAABBAA4082.Rows.Count == currentRecord.AAAABABB4083.Rows.Count
-				, currentRecord.AAAABBAA4082.Rows.Count.ToString() + " != " + currentRecord.AAAABABB4083.Rows.Count.ToString()
+			Trace.Assert(BBABAAAA302.AAAABBAA4082.Rows.Count == BBABAAAA302.AAAABABB4083.Rows.Count
+				, BBABAAAA302.AAAABBAA4082.Rows.Count.ToString() + " != " + BBABAAAA302.AAAABABB4083.Rows.Count.ToString()
 				, "This should not happen");
 			BABBBBAA2370();
 			if (NumberOfDiagramItems > 0)

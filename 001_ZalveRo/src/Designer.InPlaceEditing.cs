@@ -21,11 +21,11 @@ namespace ZalveRo
 			if (NumberSelected == 1)
 			{
 				ABBAABAB2201 = 0;
-				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
+				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
 
 				this.theComboBox.Tag = "";
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -44,7 +44,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in currentRecord.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.AAAABBAA4082)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{
@@ -88,13 +88,13 @@ namespace ZalveRo
 
 						// fill the combo box with the appropriate strings
 
-						if ((ShapeKind)HelperRow.BBBAABBA24 != BAABBAAA358)
+						if ((ABBABBBA3728)HelperRow.BBBAABBA24 != BAABBAAA358)
 						{
-							FillStereotypeComboBox((ShapeKind)HelperRow.BBBAABBA24);
-							BAABBAAA358 = (ShapeKind)HelperRow.BBBAABBA24;
+							FillStereotypeComboBox((ABBABBBA3728)HelperRow.BBBAABBA24);
+							BAABBAAA358 = (ABBABBBA3728)HelperRow.BBBAABBA24;
 						}
 
-						foreach (vStereotypeDataSet.vStereotypeRow r in currentRecord.theStereotypeViewTable)
+						foreach (vStereotypeDataSet.vStereotypeRow r in BBABAAAA302.theStereotypeViewTable)
 						{
 							// Stereotype names are compared ignoring case and surrounding blanks;
 							// if none matches, Text stays as it was and Tag stays empty.
@@ -110,7 +110,7 @@ namespace ZalveRo
 						theComboBox.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
-						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;
+						ABBAABAA2202 = (ABBABBBA3728)HelperRow.BBBAABBA24;
 
 
 						return;
@@ -123,14 +123,14 @@ namespace ZalveRo
 		/// Reloads the stereotype table for the given item type, then rebuilds the combo box items
 		/// from it, trimmed.
 		/// </summary>
-		private void FillStereotypeComboBox(ShapeKind inItemType)
+		private void FillStereotypeComboBox(ABBABBBA3728 inItemType)
 		{
-			OnFillTable(this, ABABAAAA430, (FillTableType)(ushort)107, "ItemTypeID = " + System.Convert.ToInt32(inItemType).ToString(), 0, new System.EventArgs());
+			OnFillTable(this, ABABAAAA430, (BABBBAAA4166)(ushort)107, "ItemTypeID = " + System.Convert.ToInt32(inItemType).ToString(), 0, new System.EventArgs());
 
 			// add the stereotypes to the combo box
 			theComboBox.Items.Clear();
 
-			foreach (vStereotypeDataSet.vStereotypeRow StereotypeRow in currentRecord.theStereotypeViewTable)
+			foreach (vStereotypeDataSet.vStereotypeRow StereotypeRow in BBABAAAA302.theStereotypeViewTable)
 			{
 				theComboBox.Items.Add(StereotypeRow.BBBAAABB27.Trim());
 			}
@@ -186,7 +186,7 @@ namespace ZalveRo
 			// move to a new position
 
 			// determine if this is a package
-			if (AABAAABA220.IsMainShapeType(((ShapeKind)CurrentBrowserRow.ItemTypeID)))
+			if (AABAAABA220.IsMainShapeType(((ABBABBBA3728)CurrentBrowserRow.ItemTypeID)))
 			{
 				MessageBox.Show(_DiagramsMayNotBePlacedString);
 				return;
@@ -195,7 +195,7 @@ namespace ZalveRo
 			ABBBBBBA2176 = false;
 			ABBBBBAB2177 = false;
 
-			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 			{
 				if (DiagramItemsRow.BBBABAAA22 == CurrentBrowserRow.ItemID)
 				{
@@ -213,7 +213,7 @@ namespace ZalveRo
 
 					if (MessageBox.Show(_RestoreDeletedItemMessage, _RestoreDeletedItemMessageCaption, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
+						foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 						{
 							// set the todelete flag to true and an update flag to false always
 							// on the connectors a delete should cascade through
@@ -261,7 +261,7 @@ namespace ZalveRo
 				DiffY = (int)((MouseY + LogicalYOffset) / zoom);
 			}
 
-			AddDiagramElement1(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ShapeKind)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
+			AddDiagramElement1(DiffX, DiffY, 0, ABBBBABB2179, CurrentBrowserRow.ItemID, (ABBABBBA3728)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID, CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.BBBAAAAB29, 0, 0, 0, 0, true, "Mouse Move", true);
 
 
 		}
@@ -274,7 +274,7 @@ namespace ZalveRo
 		{
 			// select the item
 
-			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 			{
 				if (DiagramItemsRow.BBBABAAA22 == inItemID)
 				{
@@ -319,9 +319,9 @@ namespace ZalveRo
 			if (NumberSelected == 1)
 			{
 				ABBAABAB2201 = 0;
-				ABBAABAA2202 = ShapeKind.BAAAABBA2424;
+				ABBAABAA2202 = ABBABBBA3728.BAAAABBA2424;
 
-				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in currentRecord.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow DiagramItemsRow in BBABAAAA302.AAAABBAA4082)
 				{
 
 					HelperRow = this.FindHelperRow(DiagramItemsRow.BBBABAAA22);
@@ -335,7 +335,7 @@ namespace ZalveRo
 
 							// find the parent and set the width accordingly
 
-							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in currentRecord.AAAABBAA4082)
+							foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BBABAAAA302.AAAABBAA4082)
 							{
 								if (HelperRow.BBBAABBB23 == ParentRow.BBBABAAA22)
 								{
@@ -344,7 +344,7 @@ namespace ZalveRo
 								}
 							}
 						}
-						else if (AABAAABA220.BBBBAABB267((ShapeKind)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
+						else if (AABAAABA220.BBBBAABB267((ABBABBBA3728)HelperRow.BBBAABBA24) & DiagramItemsRow.ABBABABA1684) // notes
 						{
 							this.theEditBox.Left = DiagramItemsRow.X;
 							this.theEditBox.Top = DiagramItemsRow.Y + DiagramItemsRow.ABABBAAA1702;
@@ -398,7 +398,7 @@ namespace ZalveRo
 						theEditBox.Focus();
 
 						ABBAABAB2201 = DiagramItemsRow.BBBABAAA22;
-						ABBAABAA2202 = (ShapeKind)HelperRow.BBBAABBA24;
+						ABBAABAA2202 = (ABBABBBA3728)HelperRow.BBBAABBA24;
 
 						break;
 					}

@@ -23,7 +23,7 @@ namespace ZalveRo
         /// <param name="ForceLoad"> Loads the diagram even when it is the one currently loaded </param>
         public void LoadTDiagram(int inItemID, bool ForceLoad, bool ResetScaleFactor, string inLoadMessage)
         {
-            OnIndicateAction(this, CommandType.BusySignal, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs());
+            OnIndicateAction(this, CommandType.BusySignal, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs());
 
             #region Reset Variable and clearing the drawingboard
 
@@ -36,7 +36,7 @@ namespace ZalveRo
             {
                 SyncLineSeen();
 
-                if (currentRecord.tDiagramCommitLogDataTable != null)
+                if (BBABAAAA302.tDiagramCommitLogDataTable != null)
                 {
                     ClearCommitLog();
                 }
@@ -56,7 +56,7 @@ namespace ZalveRo
 
                 NumberOfLoadDiagram++;
 
-                if (currentRecord.AAAABBAA4082 != null)
+                if (BBABAAAA302.AAAABBAA4082 != null)
                 {
                     ResetAllDiagramTables(); // clearing the drawing board
                 }
@@ -72,15 +72,15 @@ namespace ZalveRo
                 ResetCanvas();
 
                 // first load the DiagramItems
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     // Adjust the Y if neccassary
-                    if (ABBAABBA2200 == ShapeKind.AABBAABB3787)
+                    if (ABBAABBA2200 == ABBABBBA3728.AABBAABB3787)
                     {
                         vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRowForAlignment =
                             this.FindHelperRow(TDiatemRow.BBBABAAA22);
 
-                        if (AABAAABA220.IsContainerShapeType((ShapeKind)tempHelperRowForAlignment.BBBAABBA24))
+                        if (AABAAABA220.IsContainerShapeType((ABBABBBA3728)tempHelperRowForAlignment.BBBAABBA24))
                             TDiatemRow.Y = ABBAAABB2203;
                     }
 
@@ -88,7 +88,7 @@ namespace ZalveRo
                     TDiatemRow.FlagRestore = false;
                 }
 
-                OnDiagramHasItems(this, currentRecord.AAAABBAA4082.Rows.Count, false, new EventArgs());
+                OnDiagramHasItems(this, BBABAAAA302.AAAABBAA4082.Rows.Count, false, new EventArgs());
 
                 ABABBAAA2214 = 0;
                 DeselectAll();
@@ -104,18 +104,18 @@ namespace ZalveRo
 
             if (AutoSendToWord)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, ShapeKind.Unknown, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftWord, ABBABBBA3728.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
             if (AutoSendToExcel)
             {
-                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, ShapeKind.Unknown, 0, 0, 0,
+                OnIndicateAction(this, CommandType.DiagramSendToMicrosoftExcel, ABBABBBA3728.Unknown, 0, 0, 0,
                                0, 0, "", new EventArgs());
             }
 
             #endregion
 
-            OnIndicateAction(this, CommandType.DiagramLoaded, ShapeKind.Unknown, 0, inItemID, 0, 0, 0, "",
+            OnIndicateAction(this, CommandType.DiagramLoaded, ABBABBBA3728.Unknown, 0, inItemID, 0, 0, 0, "",
                            new EventArgs());
         }
 
@@ -124,7 +124,7 @@ namespace ZalveRo
         /// </summary>
         private void BBBAABAB2329()
         {
-            this.OnFillTable(this, ABABAAAA430, FillTableType.BABABAAB4181,
+            this.OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABABAAB4181,
                              "ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(),
                              0, new EventArgs()
                 );
@@ -141,7 +141,7 @@ namespace ZalveRo
             Console.WriteLine(inMessage);
             Console.WriteLine("");
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 Console.WriteLine("DiagramItemID: " + TDiatemRow.DiagramItemID.ToString());
                 Console.WriteLine("  Height: " + TDiatemRow.DiagramItemHeight.ToString());
@@ -164,7 +164,7 @@ namespace ZalveRo
 
                 #region Write this Designer's tDiagram to tDiagramCommitLog ...
 
-                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in currentRecord.tDiagramCommitLogDataTable)
+                foreach (tDiagramDataSet.tDiagramCommitLogRow TDiaclogRow in BBABAAAA302.tDiagramCommitLogDataTable)
                 {
                     if (ABBBAABB2187 || TDiaclogRow.ScaleFactor != zoom)
                     {
@@ -194,11 +194,11 @@ namespace ZalveRo
                 theStatusBarPanelToUse.Text = _UpdatingDiagramString;
 
                 secondaryRecord.theFillMode = 200;
-                secondaryRecord.tDiagramCommitLogDataTable = currentRecord.tDiagramCommitLogDataTable;
+                secondaryRecord.tDiagramCommitLogDataTable = BBABAAAA302.tDiagramCommitLogDataTable;
                 OnUpdateTable(this, secondaryRecord, new EventArgs());
 
                 secondaryRecord.theFillMode = 2001;
-                secondaryRecord.AAAABBAA4082 = currentRecord.AAAABBAA4082;
+                secondaryRecord.AAAABBAA4082 = BBABAAAA302.AAAABBAA4082;
                 OnUpdateTable(this, secondaryRecord, new EventArgs());
 
                 #endregion
@@ -223,13 +223,13 @@ namespace ZalveRo
                     ReloadCurrentDiagram();
                 }
 
-                OnIndicateAction(this, CommandType.WaitCursor, ShapeKind.Unknown, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "CLEAR", new EventArgs());
 
                 DrawOn(base.CreateGraphics(), false, false, true, false, false, false,
                               BAAAAAAA2174 + @"\" + ABBBBABB2179.ToString().Trim(),
                               RenderAs.BABBBABB4163, false, false, zoom);
 
-                OnIndicateAction(this, CommandType.WaitCursor, ShapeKind.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
+                OnIndicateAction(this, CommandType.WaitCursor, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "SET", new EventArgs());
 
                 OnBubbleMessage(this, "Diagram Saved. ", new EventArgs());
 
@@ -273,7 +273,7 @@ namespace ZalveRo
             int[] theUndoArray = new int[NumberSelected]; // we are going to write in this array..
             int theCounter = 0;
 
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow temp = FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (temp.IsSelected == 1)
@@ -284,7 +284,7 @@ namespace ZalveRo
                     #region Synchronization between Parents and Childred
 
                     foreach (
-                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in currentRecord.AAAABBAA4082.Rows
+                        tDiagramItemDataSet.tDiagramItemRow TDiatemParentRow in BBABAAAA302.AAAABBAA4082.Rows
                         )
                     {
                         if (TDiatemParentRow.BABAABAB1625 == TDiatemRow.DiagramItemID)
@@ -313,7 +313,7 @@ namespace ZalveRo
             for (int i = 0; i < (theUndoArray.Length); i++)
             {
                 // find the index to this ID...
-                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in currentRecord.AAAABABB4083)
+                foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
                 {
                     if (theUndoArray[i] == TempHelperRow.BBBABAAA22)
                     {
@@ -407,7 +407,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetFillColor, 
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         textColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -423,7 +423,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetBackgroundColor,
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         lineColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -439,7 +439,7 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this, 
                         CommandType.DesignerSetLineColor, 
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         backColorDialog.Color.ToArgb().ToString(),
                         new EventArgs());
@@ -484,7 +484,7 @@ namespace ZalveRo
         private void SetFontName(string inFontName)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -500,7 +500,7 @@ namespace ZalveRo
         private void SetFontSize(byte inFontSize)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -520,7 +520,7 @@ namespace ZalveRo
         private void SetFontBold(bool inBold)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -540,7 +540,7 @@ namespace ZalveRo
         private void SetFontItalic(bool inItalic)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -560,7 +560,7 @@ namespace ZalveRo
         private void SetFontUnderline(bool inUnderline)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -580,7 +580,7 @@ namespace ZalveRo
         private void SetFontStrikeout(bool inStrikeout)
         {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                 if (TempHelperRow.IsSelected == 1)
@@ -605,49 +605,49 @@ namespace ZalveRo
                 {
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontName,
-                        ShapeKind.Unknown,
+                        ABBABBBA3728.Unknown,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Name.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontSize,
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         Convert.ToInt16(theFontDialog.Font.Size).ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontBold,
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Bold.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontItalic,
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Italic.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontStrikeout,
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Strikeout.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.DesignerSetFontUnderline,
-                        ShapeKind.BAAAABBA2424,
+                        ABBABBBA3728.BAAAABBA2424,
                         0, 0, 0, 0, 0,
                         theFontDialog.Font.Underline.ToString(),
                         new EventArgs());
 
                     this.OnIndicateAction(this,
                         CommandType.FontRealign,
-                        ShapeKind.Unknown,
+                        ABBABBBA3728.Unknown,
                         0, 0, 0, 0, 0,
                         "",
                         new EventArgs());
@@ -660,7 +660,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -679,7 +679,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -699,7 +699,7 @@ namespace ZalveRo
             if (NumberSelected > 0)
             {
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -766,7 +766,7 @@ namespace ZalveRo
             ABBBABAB2185 = 0;
             ABBBABAA2186 = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 TempHelperRow = FindHelperRow(TDiatemRow.BBBABAAA22);
 
@@ -821,7 +821,7 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -886,7 +886,7 @@ namespace ZalveRo
 
                 vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+                foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
                 {
                     TempHelperRow = this.FindHelperRow(TDiatemRow.BBBABAAA22);
                     if (TempHelperRow.IsSelected == 1)
@@ -993,7 +993,7 @@ namespace ZalveRo
         /// <param name="inItemID"></param>
         private void BBAABBAA2354(int inItemID)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1021,7 +1021,7 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1042,7 +1042,7 @@ namespace ZalveRo
         {
             NumberSelected = 0;
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow;
-            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in currentRecord.AAAABBAA4082)
+            foreach (tDiagramItemDataSet.tDiagramItemRow TDiatemRow in BBABAAAA302.AAAABBAA4082)
             {
                 if (TDiatemRow.DisableCommit == false)
                 {
@@ -1069,7 +1069,7 @@ namespace ZalveRo
         {
             // deselect all
             bool selectedSomething = false;
-            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in currentRecord.AAAABABB4083)
+            foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow TempHelperRow in BBABAAAA302.AAAABABB4083)
             {
                 if (TempHelperRow.IsSelected == 1)
                 {

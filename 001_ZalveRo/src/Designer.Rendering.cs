@@ -46,8 +46,8 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
             /// </summary>
             private void ReloadStereotypeView()
             {
-                currentRecord.ABBBABBA5512.Clear();
-                OnFillTable(this, ABABAAAA430, FillTableType.BABAAABB4187, "", 0, new EventArgs());
+                BBABAAAA302.ABBBABBA5512.Clear();
+                OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
             }
 
             /// <summary>
@@ -68,7 +68,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 
 	// We have to re-build the combo box list, in case a language-switch
 	// assignment has occured while the designer wasn't in focus.
-	if (currentRecord.ABBBABBA5512 != null) ReloadStereotypeView();
+	if (BBABAAAA302.ABBBABBA5512 != null) ReloadStereotypeView();
 
 	// A full export or copy first acts on the current selection so that nothing is drawn as
 	// selected.
@@ -95,7 +95,7 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 		BABBBBBB2367(); // Center things between the partner box...
 
 		vDiagramItemHelperDataSet.vDiagramItemHelperRow FoundRow;
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			// Only rows shown on the design and not references are laid out. The item currently
 			// being drawn as a selection box is skipped.
@@ -131,10 +131,10 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 			theStatusBarPanelToUse.Text = _CallingString;
 			ABABAAAB2221 = 0;
 			ABABAAAA2222 = 0;
-			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 			{
 				tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
-				if (AABAAABA220.BBBBABAA266((ShapeKind) tempHelperRow.BBBAABBA24)) 
+				if (AABAAABA220.BBBBABAA266((ABBABBBA3728) tempHelperRow.BBBAABBA24)) 
 				{
 					if (ABABAAAB2221 == 0 && AAAABAAA2294(itrRow)) 
 					{
@@ -158,8 +158,8 @@ private void BBAAABBB2359 (int inPageWidth, int inPageHeight) // BBAAABBB2359
 	ABABBBBB2207 = // Put it in the picture box...
 		memberObject.BBBABAAB4117(
 		this.BABAAABA2140, 
-		currentRecord.AAAABBAA4082, 
-		currentRecord.AAAABABB4083,
+		BBABAAAA302.AAAABBAA4082, 
+		BBABAAAA302.AAAABABB4083,
 		SelectedOnly, // Only draw selected objects
 		ScreenDisplay, // Screen Display is separate from file writing
 		SaveToFile, // Are we saving to a file
@@ -253,17 +253,17 @@ private void BBAAABAB2361() // draw a box around item selected...
 	ABAAABBB2231 = 0;
 	ABAAABBA2232 = 0; // First Item...
 	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 
-		if ((!(tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 // Skip UI-only
-			| tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725)) // Skip Expanders...
+		if ((!(tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 // Skip UI-only
+			| tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725)) // Skip Expanders...
 			& ABAAABBB2231 == 0
 			&& !(itrRow.BBBABAAA22 == ABAABABA2228)) // Skip Connections
 		{
-			if ((ABBAABBA2200 == ShapeKind.AABBAABB3787) & AAAABAAA2294(itrRow) |
-				(ABBAABBA2200 != ShapeKind.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, LogicalXOffset, LogicalYOffset)) 
+			if ((ABBAABBA2200 == ABBABBBA3728.AABBAABB3787) & AAAABAAA2294(itrRow) |
+				(ABBAABBA2200 != ABBABBBA3728.AABBAABB3787) & AABAAAAB477.AABABABA6356(itrRow, tempHelperRow, MouseX, MouseY, zoom, LogicalXOffset, LogicalYOffset)) 
 			{
 				ABAAABBB2231 = itrRow.BBBABAAA22;
 				ABAAABBA2232 = itrRow.DiagramItemID;
@@ -282,11 +282,11 @@ if (ABAABBBA2224 != 0)
 	ABAABBAB2225 = 0;
 	ABAABABB2227 = 0;
 	vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
-		if (!(tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 // Skip UI-only
-			| tempHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725) // Skip Expanders...
+		if (!(tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 // Skip UI-only
+			| tempHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725) // Skip Expanders...
 			& !(itrRow.BBBABAAA22 == ABAABBBA2224) // Skip me
 			& ABAABBAB2225 == 0) 
 		{ // Second item's not selected...
@@ -349,7 +349,7 @@ private void BBAAAABB2363()
 		} // else YAtFirstClick
 		// ****** Determine if item should be selected (dragged-over)
 		vDiagramItemHelperDataSet.vDiagramItemHelperRow tempHelperRow;
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			tempHelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			// Only items not yet selected are tested, so an item selected before the drag is never
@@ -410,7 +410,7 @@ private FontStyle GetFontStyle(tDiagramItemDataSet.tDiagramItemRow theRow)
 	} // try
 	catch (Exception exc) 
 	{
-		OnIndicateAction(this, CommandType.Message, (ShapeKind) 0, 0, 
+		OnIndicateAction(this, CommandType.Message, (ABBABBBA3728) 0, 0, 
 			theRow.BBBABAAA22, theRow.X, theRow.Y, theRow.BBBBABAB521, 
 			exc.Message.ToString() + " " + theRow.BBBABAAB21.ToString(), new EventArgs());
 		FtFamily = FontFamily.GenericSansSerif;
@@ -466,16 +466,16 @@ private void BBAAAAAB2365(tDiagramItemDataSet.tDiagramItemRow theRow)
 		TheName = "« " + theHelperRow.BBBAAABB27.ToString().Trim() + " »";
 	} // else
 
-	if (theHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABBABBAB3729) 
+	if (theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABBABBAB3729) 
 	{
 		// Only the first helper row owned by this item is examined, because of the break. Its name
 		// replaces the label only if it is longer.
-		foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow AssItrRow in currentRecord.AAAABABB4083) 
+		foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow AssItrRow in BBABAAAA302.AAAABABB4083) 
 		{
 			if (AssItrRow.BBBAABBB23 == theRow.BBBABAAA22) 
 			{
-				if (AssItrRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 
-					| AssItrRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725)
+				if (AssItrRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 
+					| AssItrRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725)
 				{
 					if ((AssItrRow.Name.ToString().Trim().Length > TheName.Length)) 
 					{
@@ -526,8 +526,8 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 	if (!theRow.IsLine) 
 	{
 		vDiagramItemHelperDataSet.vDiagramItemHelperRow theHelperRow = FindHelperRow(theRow.BBBABAAA22);
-		if (theHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAABA3788 
-			| theHelperRow.BBBAABBA24 == (ushort) ShapeKind.ABAAAABA3725) 
+		if (theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAABA3788 
+			| theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.ABAAAABA3725) 
 		{
 			// Uses Name and Extends as collections...
 			theRow.ABBBAAAA1678 = (Int16) 1;
@@ -543,24 +543,24 @@ private void BBAAAAAA2366(tDiagramItemDataSet.tDiagramItemRow theRow)
 		} // if
 		// For grouping items, each attached associate of the matching kinds adds one counted line
 		// and one extra display line.
-		if (AABAAABA220.BBBBABAA266((ShapeKind) theHelperRow.BBBAABBA24)) 
+		if (AABAAABA220.BBBBABAA266((ABBABBBA3728) theHelperRow.BBBAABBA24)) 
 		{
 			theRow.ABBABBBB1679 = 0;
 			theRow.ABBABBBA1680 = 0;
-			foreach (tDiagramItemDataSet.tDiagramItemRow GroupAssociate in currentRecord.AAAABBAA4082) 
+			foreach (tDiagramItemDataSet.tDiagramItemRow GroupAssociate in BBABAAAA302.AAAABBAA4082) 
 			{
 				if (GroupAssociate.BABAABAB1625 == theRow.DiagramItemID) 
 				{
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRowForAssociations = FindHelperRow(GroupAssociate.BBBABAAA22);
 					if (theRow.ABBABBAB1681 && (ushort) FindHelperRowForAssociations.BBBAABBA24 == 
-							(ushort) ShapeKind.AABBAABA3788 
+							(ushort) ABBABBBA3728.AABBAABA3788 
 						&& GroupAssociate.ABBAABAB1689) 
 					{
 						theRow.ABBABBBB1679 += 1; // Add it to the grand total.
 						theRow.ABBBAAAA1678 += 1; // Add to the modified-override
 					} // if extends line...
 					if (theRow.ABBABBAA1682 && (ushort) FindHelperRowForAssociations.BBBAABBA24 == 
-							(ushort) ShapeKind.ABAAAABA3725 
+							(ushort) ABBABBBA3728.ABAAAABA3725 
 						&& GroupAssociate.ABBAABAB1689) 
 					{
 						theRow.ABBABBBA1680 += 1; // Add it to the grand total.
@@ -584,7 +584,7 @@ private void BABBBBBB2367()
 {
 // Recomputes the dimensions and the center points of the items.
 	int NewLocation = 0;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		if (!itrRow.IsLine) 
 		{
@@ -637,7 +637,7 @@ theHelperRow.BBABBBBA32 = theLine.FromY;
 theHelperRow.BBABBBAA34 = theLine.ToX;
 theHelperRow.BBABBABB35 = theLine.ToY;
 
-foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.AAAABBAA4082) 
+foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in BBABAAAA302.AAAABBAA4082) 
 {
     // The line stores both end items by id. Each end is filled only once, and the loop stops when
     // both have been found.
@@ -672,7 +672,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 	    theLine.FromX = FindObjectItrRow.ABAAABBB1719;
 	    // For this line kind, the end keeps the line's own Y, so the segment stays horizontal.
 	    if ((ushort) theHelperRow.BBBAABBA24 == 
-		    (ushort) ShapeKind.AABBAAAB3789) 
+		    (ushort) ABBABBBA3728.AABBAAAB3789) 
 	    {
 		    theLine.FromY = theLine.Y;
 	    }
@@ -708,7 +708,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 		    theLine.ABABAAAA1710 = FindObjectItrRow.DiagramItemHeight;
 	    } // else
 	    theLine.ToX = FindObjectItrRow.ABAAABBB1719;
-	    if ((ushort) theHelperRow.BBBAABBA24 == (ushort) ShapeKind.AABBAAAB3789) 
+	    if ((ushort) theHelperRow.BBBAABBA24 == (ushort) ABBABBBA3728.AABBAAAB3789) 
 	    {
 		    theLine.ToY = theLine.Y;
 	    }
@@ -725,7 +725,7 @@ foreach (tDiagramItemDataSet.tDiagramItemRow FindObjectItrRow in currentRecord.A
 } // foreach
 
 // Trim the line ends to the borders of the two associated items.
-if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ShapeKind.AABBAAAB3789) 
+if ((ushort) theHelperRow.BBBAABBA24 != (ushort) ABBABBBA3728.AABBAAAB3789) 
 { 
 	// If the two items' vertical extents do not overlap, one item lies above the other. The ends
 	// are then trimmed on the top and bottom edges; otherwise they are trimmed on the left and
@@ -817,7 +817,7 @@ private void BABBBBAB2369 ()
 {
 // Counts the rows flagged for display on the design.
 	BBBBABBA1800 = 0;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 	{
 		if (itrRow.IsLine) 
 		{
@@ -834,7 +834,7 @@ private void BABBBBAA2370()
 // *******************
 	NumberOfDiagramItems = 0;
 	BBBBABAA1802 = 0;
-	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082)
+	foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082)
 	{
 		if (!itrRow.IsLine) 
 		{
@@ -866,9 +866,9 @@ else
 {
 	AABBBBAA2242 = 0;
 	AABBBABB2243 = 0;
-	if (currentRecord.AAAABBAA4082 != null) 
+	if (BBABAAAA302.AAAABBAA4082 != null) 
 	{
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			// Only visible items, as well.
 			if (!itrRow.ABAAABBB183 && (!itrRow.IsLine || itrRow.IsLine && itrRow.ABBABABA1684)) 
@@ -950,7 +950,7 @@ if (ABABBBBA2208)
 	int ZMovedAmount = (int)((leftButtonAreaLeft - BABAAABB2139) / zoom);
 	if (!(XMovedAmount == 0 & YMovedAmount == 0 & ZMovedAmount == 0)) 
 	{
-		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in currentRecord.AAAABBAA4082) 
+		foreach (tDiagramItemDataSet.tDiagramItemRow itrRow in BBABAAAA302.AAAABBAA4082) 
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow HelperRow = FindHelperRow(itrRow.BBBABAAA22);
 			if (HelperRow.IsSelected == 1) 
@@ -968,9 +968,9 @@ if (ABABBBBA2208)
 				itrRow.X = itrRow.X - XMovedAmount;
 				// Don't move UI classes
 				// Don't allow move Class Headers beneath Header
-				if (!(ABBAABBA2200 == ShapeKind.AABBAABB3787 && 
-					(AABAAABA220.BBBBABAA266((ShapeKind) HelperRow.BBBAABBA24)
-					|| (AABAAABA220.BBBBAABB267((ShapeKind) HelperRow.BBBAABBA24)
+				if (!(ABBAABBA2200 == ABBABBBA3728.AABBAABB3787 && 
+					(AABAAABA220.BBBBABAA266((ABBABBBA3728) HelperRow.BBBAABBA24)
+					|| (AABAAABA220.BBBBAABB267((ABBABBBA3728) HelperRow.BBBAABBA24)
 					&& itrRow.Y - YMovedAmount < ABBAAABB2203 + defaultItemHeight))))
 				{
 					itrRow.Y = itrRow.Y - YMovedAmount;

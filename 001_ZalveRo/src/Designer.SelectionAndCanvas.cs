@@ -25,7 +25,7 @@ namespace ZalveRo
 		private void UpdateSelection()
 		{
 			NumberSelected = 0;
-			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem in currentRecord.AAAABABB4083)
+			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow helperitem in BBABAAAA302.AAAABABB4083)
 			{
 				if (helperitem.IsSelected == 1)
 				{
@@ -76,7 +76,7 @@ namespace ZalveRo
 		/// </summary>
 		private void SaveStateInDiagramItemTable()
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
 			{
 				if (FindHelperRow(item.BBBABAAA22).IsSelected == 1)
 				{
@@ -107,7 +107,7 @@ namespace ZalveRo
 
 		private void FillDiagonalLine(bool inLong, bool inRender)
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow item in currentRecord.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow item in BBABAAAA302.AAAABBAA4082)
 			{
 				if (!item.IsLine || FindHelperRow(item.BBBABAAA22).IsSelected != 1)
 				{
@@ -115,7 +115,7 @@ namespace ZalveRo
 				}
 				tDiagramItemDataSet.tDiagramItemRow fromRow = null;
 				tDiagramItemDataSet.tDiagramItemRow toRow = null;
-				foreach (tDiagramItemDataSet.tDiagramItemRow end in currentRecord.AAAABBAA4082)
+				foreach (tDiagramItemDataSet.tDiagramItemRow end in BBABAAAA302.AAAABBAA4082)
 				{
 					if (end.DiagramItemID == item.FromDiagramItemID) fromRow = end;
 					if (end.DiagramItemID == item.ToDiagramItemID) toRow = end;
@@ -185,7 +185,7 @@ namespace ZalveRo
 		/// </summary>
 		private void ClearCommitLog()
 		{
-			currentRecord.tDiagramCommitLogDataTable.Clear();
+			BBABAAAA302.tDiagramCommitLogDataTable.Clear();
 		}
 
 		/// <summary>
@@ -208,7 +208,7 @@ namespace ZalveRo
 			SetDiagramType();
 			LoadDiagramHeader();
 			LoadDiagramItems();
-			OnFillTable(this, ABABAAAA430, FillTableType.DiagramCommitLog, "tDiagramCommitLog.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
+			OnFillTable(this, ABABAAAA430, BABBBAAA4166.DiagramCommitLog, "tDiagramCommitLog.ItemIDofDiagram = " + ABBBBABB2179.ToString().Trim(), 0, new EventArgs());
 		}
 
 		/// <summary>
@@ -238,7 +238,7 @@ namespace ZalveRo
 		// What the mouse is doing, the item under it, and the link being drawn or moved.
 		private DesignerMode currentMode = DesignerMode.UserCanViewViewColumn;
 		private int overItemID;
-		private ShapeKind overItemTypeID;
+		private ABBABBBA3728 overItemTypeID;
 		private int overDiagramItemID;
 		private int lastOverItemID;
 		private int lastOverDiagramItemID;
@@ -252,11 +252,11 @@ namespace ZalveRo
 		private bool SelectedOnThisArea;
 		private bool arrivedFromParentDiagram;
 		private bool showInDiagram;
-		private ShapeKind editItemTypeID;
+		private ABBABBBA3728 editItemTypeID;
 		private int editItemID;
 		private int reLinkingItemID;
 		private int reLinkingDiagramItemID;
-		private ShapeKind reLinkingItemTypeID;
+		private ABBABBBA3728 reLinkingItemTypeID;
 		private int pickedLineEnd;
 		private int lineXStartPoint;
 		private int lineYStartPoint;
@@ -311,7 +311,7 @@ namespace ZalveRo
 
 		private void SetMyShapesHidden(bool inHidden)
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
 			{
 				if (oDiagramItem.DiagramItemID == overDiagramItemID || oDiagramItem.BABAABAB1625 == overDiagramItemID)
 				{
@@ -345,7 +345,7 @@ namespace ZalveRo
 		private void FillSelectedDiagramItemIDList(string inStart)
 		{
 			System.Text.StringBuilder names = new System.Text.StringBuilder(inStart == theSelectedDiagramItemIDList ? "" : inStart);
-			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in currentRecord.AAAABABB4083)
+			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in BBABAAAA302.AAAABABB4083)
 			{
 				if (oHelper.IsSelected == 1)
 				{
@@ -360,17 +360,17 @@ namespace ZalveRo
 		/// True for the items that a class view shows without using them as classes: packages
 		/// and notes.
 		/// </summary>
-		private bool IsNotUsingThisItem(ShapeKind inItemType)
+		private bool IsNotUsingThisItem(ABBABBBA3728 inItemType)
 		{
-			return inItemType == ShapeKind.ABAAAAAA3774 || inItemType == ShapeKind.PackageName || inItemType == ShapeKind.Note;
+			return inItemType == ABBABBBA3728.ABAAAAAA3774 || inItemType == ABBABBBA3728.PackageName || inItemType == ABBABBBA3728.Note;
 		}
 
 		/// <summary>
 		/// True for the package names that head a class view's glossary.
 		/// </summary>
-		private bool IsUsingThisItemAsName(ShapeKind inItemType)
+		private bool IsUsingThisItemAsName(ABBABBBA3728 inItemType)
 		{
-			return inItemType == ShapeKind.PackageName;
+			return inItemType == ABBABBBA3728.PackageName;
 		}
 
 		/// <summary>
@@ -380,7 +380,7 @@ namespace ZalveRo
 		private void SelectItemsInBand(int inX1, int inY1, int inX2, int inY2)
 		{
 			Rectangle band = Rectangle.FromLTRB(Math.Min(inX1, inX2), Math.Min(inY1, inY2), Math.Max(inX1, inX2), Math.Max(inY1, inY2));
-			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
 			{
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				if (!oDiagramItem.ABAAABBB183 && oHelper.IsSelected == 0 && band.Contains(new Rectangle(oDiagramItem.X, oDiagramItem.Y, oDiagramItem.DiagramItemWidth, oDiagramItem.DiagramItemHeight)))
@@ -429,7 +429,7 @@ namespace ZalveRo
 		{
 			lastOverItemID = 0;
 			lastOverDiagramItemID = 0;
-			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082)
+			foreach (tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082)
 			{
 				if (ZalveRo.PickingMethods.Picked(oDiagramItem, FindHelperRow(oDiagramItem.BBBABAAA22), MouseX, MouseY, zoom, LogicalXOffset, LogicalYOffset))
 				{
@@ -462,7 +462,7 @@ namespace ZalveRo
 			currentMode = DesignerMode.UserCanViewViewColumn;
 			reLinkingItemID = 0;
 			reLinkingDiagramItemID = 0;
-			reLinkingItemTypeID = ShapeKind.Unknown;
+			reLinkingItemTypeID = ABBABBBA3728.Unknown;
 			pickedLineEnd = 0;
 			Cursor = Cursors.Default;
 			theStatusBarPanelToUse.Text = BAAAABBB2167;
@@ -487,7 +487,7 @@ namespace ZalveRo
 		/// </summary>
 		private void SyncLineSeen()
 		{
-			if (currentRecord.AAAABBAA4082 != null)
+			if (BBABAAAA302.AAAABBAA4082 != null)
 			{
 				SaveDiagramIfNeeded();
 			}

@@ -16,7 +16,7 @@ namespace ZalveRo
 			if ( inCommandType == CommandType.ShowDiagram || inCommandType == CommandType.HideDiagram)
 			{
 
-				foreach( tDiagramDataSet.tDiagramRow oDiagram in currentRecord.ABABAABB4523 )
+				foreach( tDiagramDataSet.tDiagramRow oDiagram in BBABAAAA302.ABABAABB4523 )
 				{
 					oDiagram.ShowDiagram = (inCommandType == CommandType.ShowDiagram );
 					showInDiagram = oDiagram.ShowDiagram;
@@ -30,7 +30,7 @@ namespace ZalveRo
 			{
 				if ( NumberSelected > 0 )
 				{
-					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 						// Only selected items change. Show commands clear the same Hide flags that
@@ -80,7 +80,7 @@ namespace ZalveRo
 
 		private void HandleHideShapesAndLinks()
 		{
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 				{
@@ -92,7 +92,7 @@ namespace ZalveRo
 
 		private void BBBBBBAB2305()
 		{
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 				{
@@ -107,7 +107,7 @@ namespace ZalveRo
 			if ( NumberSelected > 0 )
 			{
 				vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 				{
 					oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				}
@@ -121,7 +121,7 @@ namespace ZalveRo
 
 			int tmp = 0;
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Non-short-circuit & is used, so FindHelperRow is always called and oHelper is
@@ -141,7 +141,7 @@ namespace ZalveRo
 					DialogResult myDialogResult = MessageBox.Show(_RegenerateLinkNameMessage, _RegenerateLinkNameMessageCaption , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if ( myDialogResult == DialogResult.Yes)
 					{
-						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ShapeKind)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
+						HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ABBABBBA3728)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 						break;
 					}
 				}
@@ -152,7 +152,7 @@ namespace ZalveRo
 		/// The new link name is built from the names of the items at both ends. If either end id
 		/// matches no row, that item id stays 0 and its name stays empty.
 		/// </summary>
-		private void HandleNamingFlip(int inFromDiagramItemID, int inToDiagramItemID, ShapeKind inItemTypeID , int inItemID)
+		private void HandleNamingFlip(int inFromDiagramItemID, int inToDiagramItemID, ABBABBBA3728 inItemTypeID , int inItemID)
 		{
 			string newName = "";
 			string FromName = "";
@@ -160,7 +160,7 @@ namespace ZalveRo
 			int  FromItemID=0;
 			int  ToItemID = 0;
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in currentRecord.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramLink.DiagramItemID == inFromDiagramItemID )
 				{
@@ -171,7 +171,7 @@ namespace ZalveRo
 				}
 			}
 
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in currentRecord.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )		
 			{
 				if ( oDiagramLink.DiagramItemID == inToDiagramItemID )
 				{
@@ -190,13 +190,13 @@ namespace ZalveRo
 
 			// The item table is filled only when it is missing or empty, so NameLink always gets a
 			// loaded table.
-			if ( currentRecord.BAAAABAB5497 == null || currentRecord.BAAAABAB5497.Rows.Count == 0 )
+			if ( BBABAAAA302.BAAAABAB5497 == null || BBABAAAA302.BAAAABAB5497.Rows.Count == 0 )
 			{
-				OnFillTable(this, ABABAAAA430, FillTableType.BABBABAA4170,"",0, new System.EventArgs());
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABBABAA4170,"",0, new System.EventArgs());
 			}
 
 
-			newName = linkNaming.GeneratedName(inItemTypeID, FromItemID,ToItemID, FromName, ToName, currentRecord.BAAAABAB5497);
+			newName = linkNaming.GeneratedName(inItemTypeID, FromItemID,ToItemID, FromName, ToName, BBABAAAA302.BAAAABAB5497);
 
 			// The model is reloaded after the rename so the canvas shows the new name.
 			OnChangeItemName(this, inItemTypeID, inItemID, newName, new System.EventArgs());
@@ -207,12 +207,12 @@ namespace ZalveRo
 		private void BBBBBAAB2309()
 		{
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				if ( oDiagramItem.IsLine & oHelper.IsSelected == 1 )		
 				{
-					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ShapeKind)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
+					HandleNamingFlip(oDiagramItem.FromDiagramItemID, oDiagramItem.ToDiagramItemID, (ABBABBBA3728)oHelper.BBBAABBA24, oDiagramItem.BBBABAAA22);
 					break;
 				}
 			}
@@ -237,15 +237,15 @@ namespace ZalveRo
 			// When the user double clicks on a shape that has a child diagram, that child diagram should be disaplyed.
 			// To check to see if something has a child diagram, we really do not need to check for composite
 			// or component, we can determine if an object has a child diagram by running the query.
-			if ( overItemTypeID == ShapeKind.Composite | 
-					overItemTypeID == ShapeKind.Component | 
-					overItemTypeID == ShapeKind.AssemblyClass |
-					overItemTypeID == ShapeKind.Complex)
+			if ( overItemTypeID == ABBABBBA3728.Composite | 
+					overItemTypeID == ABBABBBA3728.Component | 
+					overItemTypeID == ABBABBBA3728.AssemblyClass |
+					overItemTypeID == ABBABBBA3728.Complex)
 			{
 				// The item table is refilled with the children of the clicked item. A non-empty
 				// result means it has a child diagram to open.
-				OnFillTable(this, ABABAAAA430, FillTableType.BABAABAA4186 , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
-				if ( currentRecord.ABBBAAAA5518.Count > 0 )
+				OnFillTable(this, ABABAAAA430, BABBBAAA4166.BABAABAA4186 , "tItem.ParentItemID = " + overItemID.ToString().Trim() , 0 , new System.EventArgs());
+				if ( BBABAAAA302.ABBBAAAA5518.Count > 0 )
 				{
 					showParentDesigner = true;
 				}
@@ -264,7 +264,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+				foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 				{
 					if ( oDiagramItem.DiagramItemID == overDiagramItemID )
 					{
@@ -286,7 +286,7 @@ namespace ZalveRo
 
 		private void theEditBox_Validated(object sender, EventArgs e)
 		{
-			if ( editItemTypeID != ShapeKind.Unknown)
+			if ( editItemTypeID != ABBABBBA3728.Unknown)
 			{
 				// An edit id of 0 means no edit is pending. Returning here leaves editItemTypeID
 				// as it is.
@@ -308,7 +308,7 @@ namespace ZalveRo
 				// The edit state is cleared so a later Validated event does not rename the item
 				// again.
 				editItemID = 0;
-				editItemTypeID = ShapeKind.Unknown;
+				editItemTypeID = ABBABBBA3728.Unknown;
 			}
 		}
 
@@ -316,9 +316,9 @@ namespace ZalveRo
 		{
 			int stereoID = 0;
 			System.Diagnostics.Trace.Assert(editItemID !=0, "EditedItemID is zero", "theComboBox_Validated: This should never happen");
-			System.Diagnostics.Trace.Assert(editItemTypeID != ShapeKind.Unknown, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
+			System.Diagnostics.Trace.Assert(editItemTypeID != ABBABBBA3728.Unknown, "EditedItemTypeID is zero", "theComboBox_Validated: This should never happen");
 
-			foreach( vStereotypeDataSet.vStereotypeRow oStereotype in currentRecord.theStereotypeViewTable )
+			foreach( vStereotypeDataSet.vStereotypeRow oStereotype in BBABAAAA302.theStereotypeViewTable )
 			{
 				// A stereotype change is raised only when the chosen name matches a row whose id
 				// differs from the one kept in the Tag, so choosing the current stereotype raises
@@ -331,7 +331,7 @@ namespace ZalveRo
 				}
 			}
 			editItemID = 0;
-			editItemTypeID  = ShapeKind.Unknown;
+			editItemTypeID  = ABBABBBA3728.Unknown;
 		}
 
 
@@ -380,7 +380,7 @@ namespace ZalveRo
 					reLinkingItemID = theRow.BBBABAAA22;
 					reLinkingDiagramItemID = theRow.DiagramItemID;
 					vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper = FindHelperRow(theRow.BBBABAAA22);
-					reLinkingItemTypeID = (ShapeKind)oHelper.BBBAABBA24;
+					reLinkingItemTypeID = (ABBABBBA3728)oHelper.BBBAABBA24;
 				}
 
 			}
@@ -398,9 +398,9 @@ namespace ZalveRo
 			picked = false;
 			overDiagramItemID = 0;
 			overItemID = 0;
-			overItemTypeID = ShapeKind.Unknown;
+			overItemTypeID = ABBABBBA3728.Unknown;
 			vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+			foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 			{
 				oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 				// Only the first item under the mouse is picked, in DiagItem order.
@@ -409,7 +409,7 @@ namespace ZalveRo
 					picked = true;
 					overItemID = oDiagramItem.BBBABAAA22;
 					overDiagramItemID = oDiagramItem.DiagramItemID;
-					overItemTypeID = (ShapeKind)oHelper.BBBAABBA24;
+					overItemTypeID = (ABBABBBA3728)oHelper.BBBAABBA24;
 					OnIndicateAction(this, CommandType.CurrentCommandOverObject, overItemTypeID, 0, overItemID, e.X, e.Y, 0, "", new System.EventArgs());  // let others know what is going on
 
 					// While linking, relinking, creating a call or rubber-band selecting, a picked
@@ -441,7 +441,7 @@ namespace ZalveRo
 
 				// In ClassView this check also runs for a row that was not picked. The first such
 				// row begins call mode and later ones set the call target.
-				if ( ABBAABBA2200 == ShapeKind.ABAAAAAA3774 && IsNotUsingThisItem((ShapeKind)oHelper.BBBAABBA24) & lineAllowed(oDiagramItem) )
+				if ( ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 && IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24) & lineAllowed(oDiagramItem) )
 				{
 					if ( currentMode != DesignerMode.UserIsCreatingCall )
 					{
@@ -516,7 +516,7 @@ namespace ZalveRo
 				// of a line that is part of a multi-selection does not relink it.
 				if ( currentMode != DesignerMode.UserIsRelinking & NumberSelected == 1 )
 				{
-					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )
+					foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )
 					{
 						if ( oDiagramItem.BBBABAAA22 == overItemID & oDiagramItem.IsLine )
 						{
@@ -557,7 +557,7 @@ namespace ZalveRo
 
 		private void Designer_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CurrentMouseEventIsDown, ShapeKind.Unknown, 0 ,0, e.X, e.Y ,0,"", new System.EventArgs());
+			OnIndicateAction(this, CommandType.CurrentMouseEventIsDown, ABBABBBA3728.Unknown, 0 ,0, e.X, e.Y ,0,"", new System.EventArgs());
 
 			// required to make sure wheel works
 			this.Focus();
@@ -658,7 +658,7 @@ namespace ZalveRo
 		private void Designer_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 
-			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ShapeKind.Unknown, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
+			OnIndicateAction(this,CommandType.CurrentMouseEventIsUp,ABBABBBA3728.Unknown, 0, 0, e.X, e.Y ,0,"", new System.EventArgs());
 			// A mouse up will end the keyIsDown state. So the mouse will no long be pressed.
 			keyIsDown = false;
 			isSelecting = false;
@@ -701,7 +701,7 @@ namespace ZalveRo
 					// relink mode just ends.
 					if ( !(lastOverItemID == 0 | reLinkingItemID == lastOverItemID) )
 					{
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in currentRecord.AAAABBAA4082 )
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramLink in BBABAAAA302.AAAABBAA4082 )
 						{
 							if (oDiagramLink.DiagramItemID == reLinkingDiagramItemID )
 							{
@@ -744,7 +744,7 @@ namespace ZalveRo
 					if ( linkMouseUpItemID != 0 )
 					{
 						System.Diagnostics.Trace.Assert(linkMouseUpDiagramItemID != 0, "The CalleeDiagramItemID is zero");
-						OnCreateNewLink(this, ShapeKind.Call, linkMouseDownItemID, linkMouseUpItemID, linkMouseDownDiagramItemID, linkMouseUpDiagramItemID, e);
+						OnCreateNewLink(this, ABBABBBA3728.Call, linkMouseDownItemID, linkMouseUpItemID, linkMouseDownDiagramItemID, linkMouseUpDiagramItemID, e);
 					}
 					EditModeIsOver();
 					break;
@@ -754,7 +754,7 @@ namespace ZalveRo
 					if ( NumberSelected > 0)
 					{
 						doingRubberBand = false;
-						foreach( vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in currentRecord.AAAABABB4083 )
+						foreach( vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper in BBABAAAA302.AAAABABB4083 )
 						{
 							if (oHelper.IsOver == 1 )
 							{
@@ -843,12 +843,12 @@ namespace ZalveRo
 					if ( e.KeyCode == Keys.Down )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, items that IsNotUsingThisItem returns true for never
 							// move down.
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & IsNotUsingThisItem((ShapeKind)oHelper.BBBAABBA24)))
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24)))
 							{
 								// OldY and IsMoved record the move so it can be saved or undone
 								// later.
@@ -862,15 +862,15 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Up  )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// In ClassView, an item that IsNotUsingThisItem returns true for
 							// cannot move up, and an item that IsUsingThisItemAsName returns true
 							// for cannot move up into the glossary band (GlossaryTopY +
 							// GlossaryHeight). Y is then kept at 0 or more.
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & 
-								(IsNotUsingThisItem((ShapeKind)oHelper.BBBAABBA24) | IsUsingThisItemAsName((ShapeKind)oHelper.BBBAABBA24) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & 
+								(IsNotUsingThisItem((ABBABBBA3728)oHelper.BBBAABBA24) | IsUsingThisItemAsName((ABBABBBA3728)oHelper.BBBAABBA24) & ((oDiagramItem.Y - delta) < (GlossaryTopY + GlossaryHeight)))))
 							{
 								oDiagramItem.BAABBBBB1631 = oDiagramItem.Y;
 								oDiagramItem.Y = oDiagramItem.Y - delta;
@@ -888,11 +888,11 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Left  )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
 							// Package names in ClassView do not move sideways.
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & (ShapeKind)oHelper.BBBAABBA24 == ShapeKind.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & (ABBABBBA3728)oHelper.BBBAABBA24 == ABBABBBA3728.PackageName) )
 							{
 
 								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
@@ -909,10 +909,10 @@ namespace ZalveRo
 					else if ( e.KeyCode == Keys.Right )
 					{
 						vDiagramItemHelperDataSet.vDiagramItemHelperRow oHelper;
-						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in currentRecord.AAAABBAA4082 )		
+						foreach( tDiagramItemDataSet.tDiagramItemRow oDiagramItem in BBABAAAA302.AAAABBAA4082 )		
 						{
 							oHelper = FindHelperRow(oDiagramItem.BBBABAAA22);
-							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ShapeKind.ABAAAAAA3774 & (ShapeKind)oHelper.BBBAABBA24 == ShapeKind.PackageName) )
+							if ( oHelper.IsSelected == 1 & !(ABBAABBA2200 == ABBABBBA3728.ABAAAAAA3774 & (ABBABBBA3728)oHelper.BBBAABBA24 == ABBABBBA3728.PackageName) )
 							{
 								oDiagramItem.BABAAAAA1630 = oDiagramItem.X;
 								oDiagramItem.X = oDiagramItem.X + delta;

@@ -120,11 +120,11 @@ namespace ZalveRo {
 		private System.Drawing.SolidBrush darkBlueTextBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkBlue);
 		private System.Drawing.Brush darkGrayBrush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGray);
 		private System.Drawing.Pen darkGrayPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 2F);
-		private ShapeKind BAABBAAA358;
+		private ABBABBBA3728 BAABBAAA358;
 		private SelectionTypes ABBAABBB2199;
-		private ShapeKind ABBAABBA2200;
+		private ABBABBBA3728 ABBAABBA2200;
 		private int ABBAABAB2201;
-		private ShapeKind ABBAABAA2202;
+		private ABBABBBA3728 ABBAABAA2202;
 		private int ABBAAABB2203 = 100;
 		private int defaultItemHeight = 50;
 		private int connectorWidth = 5;
@@ -133,7 +133,7 @@ namespace ZalveRo {
 		private bool ABABBBBA2208;
 		private int ABABBBAB2209;
 		private int ABABABBA1704;
-		private ShapeKind ABABBABB2211;
+		private ABBABBBA3728 ABABBABB2211;
 		/// <summary>
 		/// zoomFactor multiplies item coordinates to get screen pixels; 1 means unscaled.
 		/// </summary>
@@ -156,12 +156,12 @@ namespace ZalveRo {
 		private int ABAABABB2227;
 		private int ABAABABA2228;
 		private int ABAABAAB2229;
-		private ShapeKind ABAABAAA2230;
+		private ABBABBBA3728 ABAABAAA2230;
 		private int ABAAABBB2231;
 		private int ABAAABBA2232;
 		private int ABAAABAA2234 = 20;
 		private int ABAAAABB2235 = 10;
-		private ShapeKind ABAAABAB2233;
+		private ABBABBBA3728 ABAAABAB2233;
 		private int ABAAAABA2236;
 		public vBrowserDataSet.vBrowserRow CurrentBrowserRow;
 		// Level of the current node.
@@ -511,53 +511,53 @@ namespace ZalveRo {
 			// by RecordLoadTicks even when the assert fires.
 			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ABABAAAA430, "The designer has received a SendTableInstruction which is for something else.", "");
 			
-			// Each case replaces one table reference on currentRecord with the one carried by the
+			// Each case replaces one table reference on BBABAAAA302 with the one carried by the
 			// instruction. Unknown kinds are ignored without error.
 			switch (inSendTableInstruction.BAAAABBB5495) {	
-				case FillTableType.BABBAABA4172:				
-					currentRecord.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
+				case BABBBAAA4166.BABBAABA4172:				
+					BBABAAAA302.ABABAABB4523 = inSendTableInstruction.ABABAABB4523;				
 				break;				
-				case FillTableType.CoordintatesToParent:
-					currentRecord.tAllSubChildren = inSendTableInstruction.tAllSubChildren;
+				case BABBBAAA4166.CoordintatesToParent:
+					BBABAAAA302.tAllSubChildren = inSendTableInstruction.tAllSubChildren;
 					break;
-				case FillTableType.DiagramCommitLog:
-					currentRecord.tDiagramCommitLogDataTable = inSendTableInstruction.tDiagramCommitLogDataTable;
+				case BABBBAAA4166.DiagramCommitLog:
+					BBABAAAA302.tDiagramCommitLogDataTable = inSendTableInstruction.tDiagramCommitLogDataTable;
 					break;
-				case FillTableType.BABBAAAB4173:				
-					currentRecord.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
+				case BABBBAAA4166.BABBAAAB4173:				
+					BBABAAAA302.AAAABBAA4082 = inSendTableInstruction.AAAABBAA4082;
 					break;				
-				case FillTableType.BABABAAB4181:
-					currentRecord.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;				
+				case BABBBAAA4166.BABABAAB4181:
+					BBABAAAA302.AAAABABB4083 = inSendTableInstruction.AAAABABB4083;				
 				break;				
-				case FillTableType.BABBAAAA4174:				
-					currentRecord.ABBBBBBA5504 = inSendTableInstruction.ABBBBBBA5504;				
+				case BABBBAAA4166.BABBAAAA4174:				
+					BBABAAAA302.ABBBBBBA5504 = inSendTableInstruction.ABBBBBBA5504;				
 					break;				
-				case FillTableType.BABABBBB4175:				
-					currentRecord.ABBBBBBB5503 = inSendTableInstruction.ABBBBBBB5503;				
+				case BABBBAAA4166.BABABBBB4175:				
+					BBABAAAA302.ABBBBBBB5503 = inSendTableInstruction.ABBBBBBB5503;				
 					break;				
-				case FillTableType.BABABBBA4176:				
-					currentRecord.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
+				case BABBBAAA4166.BABABBBA4176:				
+					BBABAAAA302.theNamesForItemAndStereotypeTable = inSendTableInstruction.theNamesForItemAndStereotypeTable;				
 					break;				
-				case FillTableType.BABABBAB4177:				
-					currentRecord.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
+				case BABBBAAA4166.BABABBAB4177:				
+					BBABAAAA302.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;				
 					break;				
-				case FillTableType.BABABBAA4178:
-					currentRecord.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;				
+				case BABBBAAA4166.BABABBAA4178:
+					BBABAAAA302.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;				
 					break;				
-				case FillTableType.BABABABB4179:
-					currentRecord.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
+				case BABBBAAA4166.BABABABB4179:
+					BBABAAAA302.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;				
 					break;				
-				case FillTableType.BABABABA4180:
-					currentRecord.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
+				case BABBBAAA4166.BABABABA4180:
+					BBABAAAA302.theDiagramsOfItemTable = inSendTableInstruction.theDiagramsOfItemTable;				
 					break;				
-				case FillTableType.BABBABAA4170:
-					currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;				
+				case BABBBAAA4166.BABBABAA4170:
+					BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;				
 					break;				
-				case FillTableType.BABAABAA4186:
-					currentRecord.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
+				case BABBBAAA4166.BABAABAA4186:
+					BBABAAAA302.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 					break;
-				case FillTableType.BABAAABB4187:				
-					currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+				case BABBBAAA4166.BABAAABB4187:				
+					BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					
 					break;
 				default:

@@ -617,7 +617,7 @@ namespace ZalveRo
 					// A value of -1 means no earlier item type has been recorded. In that case the
 					// plain NewItem command is sent, with zero for every numeric argument and an
 					// empty string.
-					OnIndicateAction(this, CommandType.NewItem, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
+					OnIndicateAction(this, CommandType.NewItem, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
 				}
 				else
 				{
@@ -636,7 +636,7 @@ namespace ZalveRo
 				// NewLink command is sent.
 				if (LastNewLink == -1)
 				{
-					OnIndicateAction(this, CommandType.NewLink, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
+					OnIndicateAction(this, CommandType.NewLink, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", new EventArgs());
 				}
 				else
 				{
@@ -652,49 +652,49 @@ namespace ZalveRo
 			else if ( e.ClickedItem == theLastDiagramToolBarButton )
 			{
 				// Last Diagram
-				OnIndicateAction(this, CommandType.PreviousDiagram, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.PreviousDiagram, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theSaveToolBarButton )
 			{
 				// Save
-				OnIndicateAction(this, CommandType.Save, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Save, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.thePrintToolBarButton )
 			{
 				// Print
-				OnIndicateAction(this, CommandType.Print, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Print, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theCutToolBarButton )
 			{
-                OnIndicateAction(this, CommandType.Cut, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Cut, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theCopyToolBarButton )
 			{
 				// Copy
-				OnIndicateAction(this, CommandType.Copy, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Copy, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.thePasteToolBarButton )
 			{
 				// Paste
-				OnIndicateAction(this, CommandType.Paste, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Paste, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theSelectAlltoolBarButton )
 			{
 				// Select All
-				OnIndicateAction(this, CommandType.SelectAll, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SelectAll, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == theFindToolBarButton )
 			{
 				// Find
-				OnIndicateAction(this, CommandType.ClearFind, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ClearFind, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 				// ClearFind is sent before Find, so the host clears any earlier search state
 				// before the new search starts. Keep the two commands in this order.
-				OnIndicateAction(this, CommandType.Find, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.Find, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theLocateHereToolBarButton )
 			{
 				// Locate Here
-				OnIndicateAction(this, CommandType.LocateHere, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LocateHere, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if ( e.ClickedItem == this.theZoomToSelectionToolBarButton )
 			{
@@ -704,117 +704,117 @@ namespace ZalveRo
 		if (e.ClickedItem == this.theZoomToOneMenuItem)
 			{
 				// Zoom to One
-				OnIndicateAction(this, CommandType.AABBAABA4812, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBAABA4812, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomInToolBarButton)
 			{
 				// Zoom In
-				OnIndicateAction(this, CommandType.ABABBABB4771, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ABABBABB4771, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theZoomOutToolBarButton)
 			{
 				// Zoom Out
-                OnIndicateAction(this, CommandType.ABABBABA4772, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.ABABBABA4772, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFitInWindowToolBarButton)
 			{
 				// Zoom to fit in window
-				OnIndicateAction(this, CommandType.AAAAAAAA2302, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AAAAAAAA2302, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theUndoFitInWindowToolBarButton)
 			{
 				// Undo fit in window
-				OnIndicateAction(this, CommandType.UndoFitInWindow, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.UndoFitInWindow, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFontToolBarButton)
 			{
 				// Font button
-                OnIndicateAction(this, CommandType.Font, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Font, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theTextToolBarButton)
 			{
 				// Text edit button
-				OnIndicateAction(this, CommandType.EditText, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.EditText, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theLineToolBarButton)
 			{
 				// Line button
-				OnIndicateAction(this, CommandType.LineColour, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LineColour, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theLineAsFillToolBarButton)
 			{
 				// Line as fill indicator button
-				OnIndicateAction(this, CommandType.LineAsFill, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.LineAsFill, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFillToolBarButton)
 			{
 				// Fill button
-                OnIndicateAction(this, CommandType.Fill, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.Fill, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theFillAsLineToolBarButton)
 			{
 				// Fill as line indicator button
-				OnIndicateAction(this, CommandType.FillAsLine, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.FillAsLine, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSuppressAttributesToolBarButton)
 			{
 				// Suppress attributes
-				OnIndicateAction(this, CommandType.SuppressAttributes, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SuppressAttributes, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSuppressOperationsToolBarButton)
 			{
 				// Suppress operations
-				OnIndicateAction(this, CommandType.SuppressOperations, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.SuppressOperations, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theShowAttributesToolBarButton)
 			{
 				// Show attributes
-				OnIndicateAction(this, CommandType.ShowAttributes, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.ShowAttributes, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theShowOperationsToolBarButton)
 			{
 				// Show operations
-                OnIndicateAction(this, CommandType.ShowOperations, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+                OnIndicateAction(this, CommandType.ShowOperations, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignTopToolBarButton)
 			{
 				// Align Tops
-				OnIndicateAction(this, CommandType.AABBBBBA4800, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBBBA4800, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignBottomToolBarButton)
 			{
 				// Align Bottoms
-				OnIndicateAction(this, CommandType.AABBBBAB4801, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBBAB4801, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignLeftToolBarButton)
 			{
 				// Align Left
-				OnIndicateAction(this, CommandType.AABBBBAA4802, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBBAA4802, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignRightToolBarButton)
 			{
 				// Align Right
-				OnIndicateAction(this, CommandType.AABBBABB4803, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBABB4803, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignHorizontalCentresToolBarButton)
 			{
 				// Align Horizontal Centres
-				OnIndicateAction(this, CommandType.AABBBABA4804, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBABA4804, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theAlignVerticalCentresToolBarButton)
 			{
 				// Align Verticle Centres
-				OnIndicateAction(this, CommandType.AABBBAAB4805, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.AABBBAAB4805, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameWidthToolBarButton)
 			{
 				// Same width
-				OnIndicateAction(this, CommandType.BBABAABA2348, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAABA2348, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 			else if (e.ClickedItem == this.theSameHeightToolBarButton)
 			{
 				// Same height
-				OnIndicateAction(this, CommandType.BBABAAAB2349, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAAAB2349, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
@@ -824,67 +824,67 @@ namespace ZalveRo
 		{
 			// Each preset zoom menu item sends exactly one zoom command, with no parameters, to
 			// the host.
-			OnIndicateAction(this, CommandType.AABBABBA4808, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBABBA4808, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}		
 
 		private void theZoom400MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABBABAB4809, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBABAB4809, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom300MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABBABAA4810, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBABAA4810, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom200MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABBAABB4811, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAABB4811, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom90MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABBAAAB4813, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAAAB4813, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theZoom80MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABBAAAA4814, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAAAA4814, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom70MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABBBB4815, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBBB4815, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom60MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABBBA4816, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBBA4816, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 			
 		private void theZoom50MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABBAB4817, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBAB4817, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom40MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABBAA4818, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABBAA4818, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom30MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABABB4819, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABABB4819, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom20MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABABA4820, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABABA4820, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theZoom10MenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABAAB4821, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABAAB4821, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -893,7 +893,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToLastSaveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABABAAA4822, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABABAAA4822, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -902,7 +902,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theZoomToOneMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AABBAABA4812, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AABBAABA4812, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		/// <summary>
@@ -911,32 +911,32 @@ namespace ZalveRo
 		/// </summary>
 		private void theYellowMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AAABBABA4836, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABBABA4836, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theBlueMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AAABBAAB4837, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABBAAB4837, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void theGreenMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AAABBAAA4838, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABBAAA4838, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theGreyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AAABABAB4841, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABABAB4841, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 	
 		private void thePurpleMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AAABABBB4839, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABABBB4839, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theOrangeMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AAABABBA4840, ShapeKind.DesignerTool, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AAABABBA4840, ABBABBBA3728.DesignerTool, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion		// End of Component Designer generated code.
 
@@ -962,7 +962,7 @@ namespace ZalveRo
 		private bool	IndicateActionAtPosition	(
 			object					sender,
 			CommandType				inCommand,
-			ShapeKind		inModuleActionType,
+			ABBABBBA3728		inModuleActionType,
 			int						inParameter,
 			int						inItemID,
 			int						inX,

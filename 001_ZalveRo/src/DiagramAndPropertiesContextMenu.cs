@@ -158,31 +158,31 @@ namespace ZalveRo
 		/// Sends the click coordinates with DisplayContext, unlike the other non-create commands
 		/// below, which send 0 for the position.
 		/// </summary>
-		private void theDisplayContextMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DisplayContext, ShapeKind.None, 0, 0, BBBBBBAB1793, BBBBBBAA1794,0,"" , e  );}
+		private void theDisplayContextMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DisplayContext, ABBABBBA3728.None, 0, 0, BBBBBBAB1793, BBBBBBAA1794,0,"" , e  );}
 		
-		private void thePreviousDiagramMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PreviousDiagram, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePreviousDiagramMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.PreviousDiagram, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenTreeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAB237, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenTreeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAB237, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenListerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLister, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenListerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLister, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenLoaderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLoader, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenLoaderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenLoader, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenItemSheetMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenItemSheet, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenItemSheetMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenItemSheet, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenSenderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenSender, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenSenderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenSender, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenPainterMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenPainter, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenPainterMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenPainter, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOpenWizardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenWizard, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOpenWizardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.OpenWizard, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Rename, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Rename, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theChangeStereotypeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ChangeStereotype, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theChangeStereotypeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ChangeStereotype, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRelocateToHereMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABBAAAAB4765, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRelocateToHereMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABBAAAAB4765, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theMoveToLastMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABABBBAB4769, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theMoveToLastMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABABBBAB4769, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// Every create command passes the click position together with theContainerID and
@@ -190,187 +190,187 @@ namespace ZalveRo
 		/// container. The handlers from here down to the Tour item follow this same pattern, each
 		/// with its own ElementType.
 		/// </summary>
-		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.BABBAAAB77, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theActionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.BABBAAAB77, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AAAABABB3315, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theActivityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AAAABABB3315, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABBABBAA3730, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theActorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABBABBAA3730, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABBAABBB3735, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theAssociationClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABBAABBB3735, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABBAAABA3740, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABBAAABA3740, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABABBBBB3743, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABABBBBB3743, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Document, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theDocumentMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Document, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theFolderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Folder, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theFolderMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Folder, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Thing, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theThingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Thing, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABAABBBA3760, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theInstantiatedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAABBBA3760, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABAABBAB3761, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theInstantiatedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAABBAB3761, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABAABBAA3762, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theInterfaceMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAABBAA3762, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Note, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNoteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Note, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Object, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theObjectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Object, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.ABAAAAAA3774, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void thePackageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.ABAAAAAA3774, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AABBBBBA3776, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theParameterisedClassMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABBBBBA3776, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AABBBBAB3777, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theParameterisedClassUtilityMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABBBBAB3777, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AABBABBA3784, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theRequirementMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABBABBA3784, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Benefit, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theBenefitMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Benefit, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theRoleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Role, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theRoleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Role, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.State, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theStateMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.State, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AABABBBA3792, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theSwimlaneMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABABBBA3792, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.TextBox, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theTextBoxMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.TextBox, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AABABAAB3797, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theURLMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABABAAB3797, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.AABABAAA3798, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theUseCaseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.AABABAAA3798, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Owner, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theOwnerMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Owner, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void thePersonMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Person, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void thePersonMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Person, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theTourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ShapeKind.Tour, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
+		private void theTourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Create, ABBABBBA3728.Tour, 0, 0, BBBBBBAB1793, BBBBBBAA1794,BBBBBABB1795, AAAABBAB497, e  );}
 		
 		/// <summary>
 		/// The link-creation commands use CommandType.CreateLink with the link kind given as the
 		/// ElementType. They pass the same click position and container as the shape creates.
 		/// </summary>
-		private void theNewLinkAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Aggregation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Aggregation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkAnchorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Anchor, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkAnchorMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Anchor, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Association, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Association, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkCallMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Call, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkCallMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Call, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkDependencyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Dependency, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkDependencyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Dependency, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkGeneralisationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Generalisation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkGeneralisationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Generalisation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkRealiseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Realise, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkRealiseMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Realise, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkTransitionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.Transition, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkTransitionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.Transition, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkUnidirectionalAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.UnidirectionalAggregation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkUnidirectionalAggregationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAggregation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
-		private void theNewLinkUnidirectionalAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ShapeKind.UnidirectionalAssociation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
+		private void theNewLinkUnidirectionalAssociationMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateLink, ABBABBBA3728.UnidirectionalAssociation, 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e  );}
 		
 		/// <summary>
 		/// Colour, font, alignment, pen width and the other formatting and export commands carry no
 		/// position or container. They pass 0 and an empty name, so the receiver must take its
 		/// targets from the current selection.
 		/// </summary>
-		private void theYellowMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBABA4836, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theYellowMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBABA4836, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theBlueMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBAAB4837, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theBlueMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBAAB4837, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theGreenMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBAAA4838, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theGreenMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABBAAA4838, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theGreyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABAB4841, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theGreyMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABAB4841, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePurpleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABBB4839, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePurpleMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABBB4839, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theOrangeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABBA4840, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theOrangeMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABBA4840, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.FillColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.FillColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LineColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.LineColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTextColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TextColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTextColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.TextColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theFontMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Font, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theFontMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Font, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTransparencyOnMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABAA4842, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTransparencyOnMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABABAA4842, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theTransparencyOffMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAABB4843, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theTransparencyOffMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAABB4843, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameAsFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsFillColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameAsFillColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsFillColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameAsLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsLineColour, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameAsLineColourMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.SameAsLineColour, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameHeightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBABAAAB2349, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameHeightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBABAAAB2349, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSameWidthsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBABAABA2348, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSameWidthsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBABAABA2348, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignTopsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBBA4800, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignTopsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBBA4800, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignBottomsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBAB4801, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignBottomsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBAB4801, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignLeftsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBAA4802, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignLeftsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBBAA4802, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theAlignRightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBABB4803, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theAlignRightsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBABB4803, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theHorizontalCentreMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBABA4804, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theHorizontalCentreMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBABA4804, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theVerticalCentresMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBAAB4805, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theVerticalCentresMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBAAB4805, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// Each of the five pen widths has its own CommandType value rather than a numeric
 		/// argument. Adding a width means adding both a menu item and a command.
 		/// </summary>
-		private void thePenWidth1MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAABA4844, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth1MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAABA4844, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth2MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAB4845, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth2MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAB4845, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth3MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAA4846, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth3MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAABAAAA4846, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth4MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABBBB4847, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth4MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABBBB4847, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void thePenWidth5MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABBBA4848, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void thePenWidth5MenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABBBA4848, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theLinkSelectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABAAABB4827, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theLinkSelectMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABAAABB4827, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSwapLinkEndsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBBBBABB2307, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSwapLinkEndsMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBBBBABB2307, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRegenerateLinkNameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBBBBAAB2309, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRegenerateLinkNameMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BBBBBAAB2309, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theExtractToMicrosoftWordMenuOption_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftWord, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theExtractToMicrosoftWordMenuOption_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftWord, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theExtractToMicrosoftExcelMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftExcel, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theExtractToMicrosoftExcelMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToMicrosoftExcel, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theSendToWebMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToWeb, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theSendToWebMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.DiagramSendToWeb, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToFileMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BABBAABB2379, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToFileMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BABBAABB2379, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToFileThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABABABBA4776, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToFileThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ABABABBA4776, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToClipboardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BABBABAA2378, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToClipboardMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.BABBABAA2378, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRenderDiagramToClipboardThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABABB4851, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRenderDiagramToClipboardThumbnailMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AAAABABB4851, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theDeleteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Delete, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theDeleteMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.Delete, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRestoreDeletesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABAABBB4823, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRestoreDeletesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABAABBB4823, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theReloadMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ReloadDiagram, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theReloadMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ReloadDiagram, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theRedimensionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBAAA4806, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theRedimensionMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.AABBBAAA4806, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
 		/// <summary>
 		/// This is the only handler here that fills the fourth numeric argument, passing
 		/// theDiagramID there. Every other handler passes 0 in that slot.
 		/// </summary>
-		private void theCreateDiagramImageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateDiagramImage, ShapeKind.None, 0,	BAABBAAB357, 0, 0,0,"" , e  );}
+		private void theCreateDiagramImageMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.CreateDiagramImage, ABBABBBA3728.None, 0,	BAABBAAB357, 0, 0,0,"" , e  );}
 		
-		private void theShowImagesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowImages, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theShowImagesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowImages, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theShowNamesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowNames, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theShowNamesMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowNames, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 		
-		private void theShowShadingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowShading, ShapeKind.None, 0, 0, 0, 0,0,"" , e  );}
+		private void theShowShadingMenuItem_Click (object sender, System.EventArgs e) { OnIndicateAction (this, CommandType.ShowShading, ABBABBBA3728.None, 0, 0, 0, 0,0,"" , e  );}
 	}
 }

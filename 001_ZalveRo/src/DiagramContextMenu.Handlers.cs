@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ShapeTypeValues = ZalveRo.ShapeKind;
+using ShapeTypeValues = ZalveRo.ABBABBBA3728;
 
 namespace ZalveRo
 {

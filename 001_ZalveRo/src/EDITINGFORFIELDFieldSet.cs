@@ -12,7 +12,7 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class EDITINGFORFIELDFieldSet : BaseFieldSetControl
 	{
-		private FieldTextBox Field_BBBAABBA4376;
+		private AABAABAA5850 Field_BBBAABBA4376;
 
 		/// <summary>
 		/// Identifies this panel to OnFillTable so that the replies come back to this field set.
@@ -22,7 +22,7 @@ namespace ZalveRo
 		public EDITINGFORFIELDFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
-			Field_BBBAABBA4376 = new FieldTextBox();
+			Field_BBBAABBA4376 = new AABAABAA5850();
 			Field_BBBAABBA4376.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			Field_BBBAABBA4376.Location = new System.Drawing.Point(8, 8);
 			Field_BBBAABBA4376.Name = "Field_BBBAABBA4376";
@@ -42,8 +42,8 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.ABBABABB4243:
-					currentRecord.AABBABBB5575 = inSendTableInstruction.AABBABBB5575;
+				case BABBBAAA4166.ABBABABB4243:
+					BBABAAAA302.AABBABBB5575 = inSendTableInstruction.AABBABBB5575;
 					break;
 			}
 		}
@@ -56,9 +56,9 @@ namespace ZalveRo
 		{
 			CurrentItemID = inItemID;
 			FilterClause = "ItemID = " + CurrentItemID;
-			OnFillTable(this, fillTables, FillTableType.ABBABABB4243, FilterClause, CurrentItemID, new EventArgs());
-			Trace.Assert(currentRecord.AABBABBB5575.Rows.Count == 1, "tEditingForField should have a single record at this stage", "");
-			foreach (tEditingForFieldDataSet.BBBABBAA4370 row in currentRecord.AABBABBB5575)
+			OnFillTable(this, fillTables, BABBBAAA4166.ABBABABB4243, FilterClause, CurrentItemID, new EventArgs());
+			Trace.Assert(BBABAAAA302.AABBABBB5575.Rows.Count == 1, "tEditingForField should have a single record at this stage", "");
+			foreach (tEditingForFieldDataSet.BBBABBAA4370 row in BBABAAAA302.AABBABBB5575)
 			{
 				Field_BBBAABBA4376.FillData(row.BBBAABBA4376, inAllowEdit);
 			}
@@ -67,7 +67,7 @@ namespace ZalveRo
 
 		private void Field_BBBAABBA4376_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "BBBAABBA4376", inMessage, false, false, e);
+			AAABABAB1513(sender, "BBBAABBA4376", inMessage, false, false, e);
 		}
 	}
 }

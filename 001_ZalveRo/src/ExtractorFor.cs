@@ -45,7 +45,7 @@ namespace ZalveRo
 
 		protected	int										DiagramItemIDofDiagram;
 		protected	int										LastSelectedItemID;
-		protected	ShapeKind		LastSelectedItemType;
+		protected	ABBABBBA3728		LastSelectedItemType;
 		/// <summary>
 		/// Set only through SetSaveSend; while it is false the Word clipboard render raises no
 		/// SaveSendInstruction.
@@ -165,7 +165,7 @@ namespace ZalveRo
 		/// item inside a diagram leaves the enclosing diagram's ID as it was.
 		/// </summary>
 		public void	BABAABAB345	(int							inItemID,
-													 ShapeKind	inABestPracticeMethodologyItemType,
+													 ABBABBBA3728	inABestPracticeMethodologyItemType,
 													 string							inItemName)
 		{
 			LastSelectedItemID			=	inItemID;

@@ -26,63 +26,63 @@ namespace ZalveRo
 		private System.Windows.Forms.TabPage theEditorNamePage;
 		private System.Windows.Forms.TabPage theRepeatedCitationsPage;
 		private System.Windows.Forms.TabPage theTitleCapitalisationPage;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
-		private FieldTextBox Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
-		private FieldNumericUpDown Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
-		private FieldNumericUpDown Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
-		private FieldCheckBox Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween;
+		private AABAABAA5850 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom;
+		private ABBAAABA3228 Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore;
+		private ABBAAABA3228 Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_AppearanceType;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith;
+		private AAAAABAB4601 Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsFirstRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAuthorSeparatorsSecondRangeGroupBox;
 		private System.Windows.Forms.GroupBox theAbbreviatedAuthorListGroupBox;
 		private System.Windows.Forms.GroupBox theForSequentWorksBySameAuthorGroupBox;
-		private FieldComboBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
-		private FieldTextBox Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
-		private FieldComboBox Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
-		private FieldComboBox Field_AuthorName_NameFormat_CapitalisationType;
-		private FieldComboBox Field_AuthorName_NameFormat_InitialsType;
-		private FieldComboBox Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
-		private FieldComboBox Field_EditorName_NameFormat_FirstEditorNameFormatType;
-		private FieldComboBox Field_EditorName_NameFormat_InitialsType;
-		private FieldComboBox Field_EditorName_NameFormat_CapitalisationType;
-		private FieldComboBox Field_EditorName_NameFormat_OtherEditorsNameFormatType;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
+		private AABAAABB5851 Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType;
+		private AABAABAA5850 Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText;
+		private AABAAABB5851 Field_AuthorName_NameFormat_OtherAuthorsNameFormatType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_CapitalisationType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_InitialsType;
+		private AABAAABB5851 Field_AuthorName_NameFormat_FirstAuthorNameFormatType;
+		private AABAAABB5851 Field_EditorName_NameFormat_FirstEditorNameFormatType;
+		private AABAAABB5851 Field_EditorName_NameFormat_InitialsType;
+		private AABAAABB5851 Field_EditorName_NameFormat_CapitalisationType;
+		private AABAAABB5851 Field_EditorName_NameFormat_OtherEditorsNameFormatType;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstBetween;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstFrom;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsFirstTo;
 		private System.Windows.Forms.GroupBox theEditorSeparatorsFirstRangeGroupBox;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
-		private FieldTextBox Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
-		private FieldNumericUpDown Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast;
+		private AABAABAA5850 Field_EditorLists_EditorSeparator_NoEditorsSecondBetween;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondFrom;
+		private ABBAAABA3228 Field_EditorLists_EditorSeparator_NoEditorsSecondTo;
 		private System.Windows.Forms.GroupBox theEditorSeparatorsSecondRangeGroupBox;
-		private FieldComboBox Field_EditorLists_AbbreviatedEditorList_AppearanceType;
-		private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
-		private FieldTextBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
-		private FieldCheckBox Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
+		private AABAAABB5851 Field_EditorLists_AbbreviatedEditorList_AppearanceType;
+		private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore;
+		private AABAABAA5850 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith;
+		private AAAAABAB4601 Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic;
 		private System.Windows.Forms.GroupBox theAbbreviatedEditorListGroupBox;
-		private FieldNumericUpDown Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
-		private FieldComboBox Field_TitleCapitalisationType;
-		private FieldCheckBox Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
-		private FieldCheckBox Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle;
+		private ABBAAABA3228 Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX;
+		private AABAAABB5851 Field_TitleCapitalisationType;
+		private AAAAABAB4601 Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference;
+		private AAAAABAB4601 Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle;
 		private System.Windows.Forms.GroupBox theIfAReferenceRepeatsGroupBox;
 		private System.Windows.Forms.GroupBox theIfSameReferenceRepeatsGroupBox;
 		private System.Windows.Forms.GroupBox theIfTheSameSourceRepeatsGroupBox;
-		private FieldTextBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
-		private FieldTextBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
-		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData;
-		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
-		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
-		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle;
-		private FieldCheckBox Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
-		private FieldCheckBox Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
+		private AABAABAA5850 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
+		private AABAABAA5850 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith;
+		private AAAAABAB4601 Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling;
 		private System.ComponentModel.IContainer components;
 
 		private ComponentKind theFieldSetType = ComponentKind.FOOTNOTESTYLEFieldSet;
@@ -128,68 +128,68 @@ namespace ZalveRo
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theTemplatesPage = new System.Windows.Forms.TabPage();
 			this.theRepeatedCitationsPage = new System.Windows.Forms.TabPage();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = new FieldCheckBox();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new FieldTextBox();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new FieldTextBox();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new FieldCheckBox();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle = new AAAAABAB4601();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new AABAABAA5850();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText = new AABAABAA5850();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new AAAAABAB4601();
 			this.theIfAReferenceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theIfSameReferenceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theIfTheSameSourceRepeatsGroupBox = new System.Windows.Forms.GroupBox();
 			this.theEditorListsPage = new System.Windows.Forms.TabPage();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new FieldComboBox();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new FieldNumericUpDown();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new FieldTextBox();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceType = new AABAAABB5851();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore = new ABBAAABA3228();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith = new AABAABAA5850();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
 			this.theAbbreviatedEditorListGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new FieldNumericUpDown();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new FieldNumericUpDown();
-			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new FieldNumericUpDown();
+			this.Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX = new ABBAAABA3228();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondBetween = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondFrom = new ABBAAABA3228();
+			this.Field_EditorLists_EditorSeparator_NoEditorsSecondTo = new ABBAAABA3228();
 			this.theEditorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new FieldTextBox();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new FieldNumericUpDown();
-			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new FieldNumericUpDown();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstBetween = new AABAABAA5850();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstFrom = new ABBAAABA3228();
+			this.Field_EditorLists_EditorSeparator_NoEditorsFirstTo = new ABBAAABA3228();
 			this.theEditorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorListsPage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new FieldComboBox();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType = new AABAAABB5851();
 			this.theForSequentWorksBySameAuthorGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new FieldComboBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new FieldNumericUpDown();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new FieldTextBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new FieldCheckBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new FieldTextBox();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new FieldNumericUpDown();
-			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new FieldNumericUpDown();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceType = new AABAAABB5851();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore = new ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom = new ABBAAABA3228();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith = new AABAABAA5850();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic = new AAAAABAB4601();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo = new ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween = new AABAABAA5850();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom = new ABBAAABA3228();
+			this.Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo = new ABBAAABA3228();
 			this.theAbbreviatedAuthorListGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new FieldNumericUpDown();
+			this.Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX = new ABBAAABA3228();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new FieldComboBox();
-			this.Field_AuthorName_NameFormat_InitialsType = new FieldComboBox();
-			this.Field_AuthorName_NameFormat_CapitalisationType = new FieldComboBox();
-			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new FieldComboBox();
+			this.Field_AuthorName_NameFormat_FirstAuthorNameFormatType = new AABAAABB5851();
+			this.Field_AuthorName_NameFormat_InitialsType = new AABAAABB5851();
+			this.Field_AuthorName_NameFormat_CapitalisationType = new AABAAABB5851();
+			this.Field_AuthorName_NameFormat_OtherAuthorsNameFormatType = new AABAAABB5851();
 			this.theEditorNamePage = new System.Windows.Forms.TabPage();
-			this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new FieldComboBox();
-			this.Field_EditorName_NameFormat_InitialsType = new FieldComboBox();
-			this.Field_EditorName_NameFormat_CapitalisationType = new FieldComboBox();
-			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new FieldComboBox();
+			this.Field_EditorName_NameFormat_FirstEditorNameFormatType = new AABAAABB5851();
+			this.Field_EditorName_NameFormat_InitialsType = new AABAAABB5851();
+			this.Field_EditorName_NameFormat_CapitalisationType = new AABAAABB5851();
+			this.Field_EditorName_NameFormat_OtherEditorsNameFormatType = new AABAAABB5851();
 			this.theTitleCapitalisationPage = new System.Windows.Forms.TabPage();
-			this.Field_TitleCapitalisationType = new FieldComboBox();
+			this.Field_TitleCapitalisationType = new AABAAABB5851();
 			this.theTabControl.SuspendLayout();
 			this.theRepeatedCitationsPage.SuspendLayout();
 			this.theEditorListsPage.SuspendLayout();
@@ -942,9 +942,9 @@ namespace ZalveRo
 		#endregion
 		
 		/// <summary>
-		/// Takes one reply from a fill request and stores its table in currentRecord, choosing the
+		/// Takes one reply from a fill request and stores its table in BBABAAAA302, choosing the
 		/// slot by the table kind in BAAAABBB5495. Load ticks are recorded for every reply, even
-		/// one whose kind matches no case. Such a reply changes nothing in currentRecord.
+		/// one whose kind matches no case. Such a reply changes nothing in BBABAAAA302.
 		/// </summary>
 		public void ReceiveTable( ControlRecord inSendTableInstruction )
 		{
@@ -953,39 +953,39 @@ namespace ZalveRo
 			{
 				// This is the style record itself, which AAAAABBB1527 asks for. The other cases
 				// hold the option lists that FillAndLoad asks for.
-				case FillTableType.ABBABAAA4246:
+				case BABBBAAA4166.ABBABAAA4246:
 				{
-					currentRecord.AABBABAA5578 = inSendTableInstruction.AABBABAA5578;
+					BBABAAAA302.AABBABAA5578 = inSendTableInstruction.AABBABAA5578;
 					break;
 				}	
-				case FillTableType.ABABBAAA4262:
+				case BABBBAAA4166.ABABBAAA4262:
 				{
-					currentRecord.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
+					BBABAAAA302.AABAABAA5594 = inSendTableInstruction.AABAABAA5594;
 					break;
 				}	
-				case FillTableType.ABABABBB4263:
+				case BABBBAAA4166.ABABABBB4263:
 				{
-					currentRecord.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
+					BBABAAAA302.AABAAABB5595 = inSendTableInstruction.AABAAABB5595;
 					break;
 				}	
-				case FillTableType.ABABABAB4265:
+				case BABBBAAA4166.ABABABAB4265:
 				{
-					currentRecord.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
+					BBABAAAA302.AABAAAAB5597 = inSendTableInstruction.AABAAAAB5597;
 					break;
 				}	
-				case FillTableType.ABABABBA4264:
+				case BABBBAAA4166.ABABABBA4264:
 				{
-					currentRecord.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
+					BBABAAAA302.AABAAABA5596 = inSendTableInstruction.AABAAABA5596;
 					break;
 				}	
-				case FillTableType.ABABABAA4266:
+				case BABBBAAA4166.ABABABAA4266:
 				{
-					currentRecord.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
+					BBABAAAA302.AABAAAAA5598 = inSendTableInstruction.AABAAAAA5598;
 					break;
 				}	
-				case FillTableType.ABABAABB4267:
+				case BABBBAAA4166.ABABAABB4267:
 				{
-					currentRecord.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
+					BBABAAAA302.AAABBBBB5599 = inSendTableInstruction.AAABBBBB5599;
 					break;
 				}	
 			}
@@ -993,7 +993,7 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Fills the option lists of every list control, one table kind at a time. Each control
-		/// reads currentRecord straight after its OnFillTable call. So the reply must already be
+		/// reads BBABAAAA302 straight after its OnFillTable call. So the reply must already be
 		/// stored through SendTable when OnFillTable returns. Otherwise the control gets the
 		/// previous table, or none.
 		/// </summary>
@@ -1003,35 +1003,35 @@ namespace ZalveRo
 			// start a second fill. If a fill throws, the flag stays true and the lists are not
 			// filled again for the life of this control.
 			FilledAndLoadedOnce = true;
-			OnFillTable( this, theFieldSetType, FillTableType.ABABBAAA4262, "", 0, new EventArgs() );
+			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABBAAA4262, "", 0, new EventArgs() );
 			// Author and editor controls share one fetched table. Both must be loaded before the
 			// next OnFillTable replaces the slot's contents.
-			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
-			Field_EditorLists_AbbreviatedEditorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABAA5594);
+			Field_AuthorLists_AbbreviatedAuthorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAABAA5594);
+			Field_EditorLists_AbbreviatedEditorList_AppearanceType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAABAA5594);
 
-			OnFillTable( this, theFieldSetType, FillTableType.ABABABBB4263, "", 0, new EventArgs() );
+			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBB4263, "", 0, new EventArgs() );
 			// One name-format table feeds all four name-format controls, for first and other
 			// authors and first and other editors.
-			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-			Field_EditorName_NameFormat_FirstEditorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
-			Field_EditorName_NameFormat_OtherEditorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABB5595);
+			Field_AuthorName_NameFormat_FirstAuthorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+			Field_EditorName_NameFormat_FirstEditorNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+			Field_AuthorName_NameFormat_OtherAuthorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
+			Field_EditorName_NameFormat_OtherEditorsNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABB5595);
 
-			OnFillTable( this, theFieldSetType, FillTableType.ABABABBA4264, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
-			Field_EditorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAABA5596);
+			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABBA4264, "", 0, new EventArgs() );
+			Field_AuthorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABA5596);
+			Field_EditorName_NameFormat_CapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAABA5596);
 
-			OnFillTable( this, theFieldSetType, FillTableType.ABABABAB4265, "", 0, new EventArgs() );
-			Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
-			Field_EditorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAB5597);
+			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAB4265, "", 0, new EventArgs() );
+			Field_AuthorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAB5597);
+			Field_EditorName_NameFormat_InitialsType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAB5597);
 
-			OnFillTable( this, theFieldSetType, FillTableType.ABABABAA4266, "", 0, new EventArgs() );
-			Field_TitleCapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAAAAA5598);
+			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABABAA4266, "", 0, new EventArgs() );
+			Field_TitleCapitalisationType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAAAAA5598);
 
 			// Only the author list has a subsequent-handling control, so this table has a single
 			// consumer.
-			OnFillTable( this, theFieldSetType, FillTableType.ABABAABB4267, "", 0, new EventArgs() );
-			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABBBBB5599);
+			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABABAABB4267, "", 0, new EventArgs() );
+			Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABBBBB5599);
 		}
 	
 		/// <summary>
@@ -1047,14 +1047,14 @@ namespace ZalveRo
 			// This builds the row filter sent with the fill request. For example, inItemID 42
 			// gives "ItemID = 42".
 			FilterClause = "ItemID = " + CurrentItemID;
-			OnFillTable( this, theFieldSetType, FillTableType.ABBABAAA4246, FilterClause, CurrentItemID, new EventArgs() );
+			OnFillTable( this, theFieldSetType, BABBBAAA4166.ABBABAAA4246, FilterClause, CurrentItemID, new EventArgs() );
 
 			// Exactly one row is expected. With zero rows the loop does nothing. The controls and
 			// the mirrored bools then keep the values of the previously loaded style, and
 			// UpdateRepeatedCitationsControls below acts on those stale bools. With several rows,
 			// the last row's values win.
-			System.Diagnostics.Trace.Assert(currentRecord.AABBABAA5578.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
-			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in currentRecord.AABBABAA5578)
+			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBABAA5578.Count == 1, "FootnoteStyleTable should have a single record at this stage", "");
+			foreach(tFootnoteStyleDataSet.AABAAABB4571 row in BBABAAAA302.AABBABAA5578)
 			{
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstFrom, inAllowEdit);
 				Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo.SetValue(row.AuthorLists_AuthorSeparator_NoAuthorsFirstTo, inAllowEdit);
@@ -1143,185 +1143,185 @@ namespace ZalveRo
 		}
 	
 		/// <summary>
-		/// Each UpdateRecord handler passes the new value to UpdateField under the record's column
+		/// Each UpdateRecord handler passes the new value to AAABABAB1513 under the record's column
 		/// name. The string must equal the row property name used in AAAAABBB1527, or the edit is
 		/// saved under a different column than the one it was loaded from.
 		/// </summary>
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFrom", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstTo", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBetween", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstBeforeLast", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondFrom", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondTo", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsSecondBetween", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AuthorSeparator_NoAuthorsFirstFromBeforeLast", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceIfXorMore", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceListFirstX", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWith", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentHandlingType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorLists_AbbreviatedAuthorList_SubsequentReplaceRepeatedAuthorsWithText", inMessage, false, false, e);
 		}	
 
 		private void Field_AuthorName_NameFormat_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_FirstAuthorNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorName_NameFormat_OtherAuthorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_OtherAuthorsNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_CapitalisationType", inMessage, false, false, e);
 		}	
 		private void Field_AuthorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
+			AAABABAB1513(sender, "AuthorName_NameFormat_InitialsType", inMessage, false, false, e);
 		}	
 
 		private void Field_EditorName_NameFormat_FirstEditorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorName_NameFormat_FirstEditorNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_EditorName_NameFormat_OtherEditorsNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorName_NameFormat_OtherEditorsNameFormatType", inMessage, false, false, e);
 		}	
 		private void Field_EditorName_NameFormat_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorName_NameFormat_CapitalisationType", inMessage, false, false, e);
 		}	
 		private void Field_EditorName_NameFormat_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorName_NameFormat_InitialsType", inMessage, false, false, e);
 		}	
 		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFrom", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBetween", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstTo", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstBeforeLast", inMessage, false, false, e);
 		}		
 
 		private void Field_EditorLists_EditorSeparator_NoEditorsSecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondFrom", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsSecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondBetween", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_EditorSeparator_NoEditorsSecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsSecondTo", inMessage, false, false, e);
 		}		
 		
 		private void Field_EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_EditorSeparator_NoEditorsFirstFromBeforeLast", inMessage, false, false, e);
 		}		
 
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceType", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceIfXorMore", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceListFirstX", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWith", inMessage, false, false, e);
 		}		
 		private void Field_EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
+			AAABABAB1513(sender, "EditorLists_AbbreviatedEditorList_AppearanceAbbreviateWithItalic", inMessage, false, false, e);
 		}		
 
 		private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "TitleCapitalisationType", inMessage, false, false, e);
+			AAABABAB1513(sender, "TitleCapitalisationType", inMessage, false, false, e);
 		}		
 
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference", inMessage, false, false, e);
 		}	
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncludeTitleOrShortTitle", inMessage, false, false, e);
 		}	
 
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
 		}	
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
 		}	
 		/// <summary>
 		/// Besides saving, the repeated-citation option handlers refresh the mirrored bool and the
@@ -1331,14 +1331,14 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData", inMessage, false, false, e);
 			// Only "1" counts as set. Any other message, including null or empty, clears the flag.
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
@@ -1347,23 +1347,23 @@ namespace ZalveRo
 		{
 			// Both this handler and the ChangedValue handler update the same bool, each with its
 			// own encoding. Whichever runs last decides the enabled state.
-			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith", inMessage, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWith = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceRepeatedDataWithText", inMessage, false, false, e);
 		}	
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle", inMessage, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ReplaceOnlytheSecondaryTitle = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
+			AAABABAB1513(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = (inMessage == "1");
 			UpdateRepeatedCitationsControls();
 		}	

@@ -4,8 +4,8 @@ namespace ZalveRo
 	using System.Windows.Forms;
 
 	/// <summary>
-	/// The base of the field controls of a field set (FieldTextBox, FieldCheckBox, FieldComboBox,
-	/// FieldNumericUpDown, FieldRichTextBox): a link label that names the field, and the two events
+	/// The base of the field controls of a field set (AABAABAA5850, AAAAABAB4601, AABAAABB5851,
+	/// ABBAAABA3228, FieldRichTextBox): a link label that names the field, and the two events
 	/// a field raises, one when the user commits a new value (the field set saves it) and one on
 	/// every change of the value. No file defines it, so it is written from its subclasses and the
 	/// field sets that use them.

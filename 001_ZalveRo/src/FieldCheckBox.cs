@@ -5,13 +5,13 @@ using System.Drawing;
 
 namespace ZalveRo
 {
-    public class FieldCheckBox : Field
+    public class AAAAABAB4601 : Field
     {
         private bool theOriginalValue = false;
         private SettingCheckBox theControl;
         private System.ComponentModel.IContainer components = null;
 
-        public FieldCheckBox()
+        public AAAAABAB4601()
             : base()
         {
             InitializeComponent();
@@ -64,7 +64,7 @@ namespace ZalveRo
             this.theControl.Validated += new System.EventHandler(this.theControl_Validated);
             this.theControl.CheckedChanged += new System.EventHandler(this.theControl_CheckedChanged);
             // 
-            // FieldCheckBox
+            // AAAAABAB4601
             // 
             this.Controls.Add(this.theControl);
             this.Name = "FieldCheckBox";

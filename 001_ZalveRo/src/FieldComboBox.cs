@@ -8,9 +8,9 @@ using System.Diagnostics;
 namespace ZalveRo
 {
 	/// <summary>
-	/// Summary description for FieldComboBox.
+	/// Summary description for AABAAABB5851.
 	/// </summary>
-	public class FieldComboBox : Field
+	public class AABAAABB5851 : Field
 	{
 		private bool isSettingValue = false;
 		private bool isHyperLink = false;
@@ -35,7 +35,7 @@ namespace ZalveRo
 		private int theSameAsLastCount;
 		private ContextMenu theContextMenu = new ContextMenu();
 
-		public FieldComboBox()
+		public AABAAABB5851()
 		{
 			InitializeComponent();
 
@@ -65,7 +65,7 @@ namespace ZalveRo
 			this.theControl.TabIndex = 1;
 			this.theControl.SelectedIndexChanged += new System.EventHandler(this.theControl_SelectedIndexChanged);
 			// 
-			// FieldComboBox
+			// AABAAABB5851
 			// 
 			this.Controls.AddRange(new Control[] {this.theLinkLabel, this.theControl});
 			this.Name = "FieldComboBox";
@@ -110,7 +110,7 @@ namespace ZalveRo
 			this.theLinkLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			this.theLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(theLinkLabel_LinkClicked);
 			// 
-			// FieldComboBox
+			// AABAAABB5851
 			// 
 			this.Name = "FieldComboBox";
 

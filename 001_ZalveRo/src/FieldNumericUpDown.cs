@@ -5,12 +5,12 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-    public class FieldNumericUpDown : Field
+    public class ABBAAABA3228 : Field
     {
         public decimal theOriginalValue = 0;
         private System.Windows.Forms.NumericUpDown theControl;
         private System.ComponentModel.IContainer components = null;
-        public FieldNumericUpDown()
+        public ABBAAABA3228()
             : base()
         {
             InitializeComponent();
@@ -55,7 +55,7 @@ namespace ZalveRo
             this.theControl.Validated += new System.EventHandler(this.theControl_Validated);
             this.theControl.Leave += new System.EventHandler(this.theControl_Validated);
             // 
-            // FieldNumericUpDown
+            // ABBAAABA3228
             // 
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.theLinkLabel,

@@ -287,34 +287,34 @@ namespace ZalveRo
         {
             // Opening the link is left to the OnIndicateAction handler; the zero arguments carry
             // no position for this command.
-            this.OnIndicateAction(this, CommandType.OpenLink, ShapeKind.None, 0, 0, 0, 0, 0, e.LinkText, new System.EventArgs());
+            this.OnIndicateAction(this, CommandType.OpenLink, ABBABBBA3728.None, 0, 0, 0, 0, 0, e.LinkText, new System.EventArgs());
 
         }
         private void theAmazonComToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The search text is the raw selection, which may be empty because these items are
             // never disabled.
-            OnIndicateAction(this, CommandType.SearchAmazon, ShapeKind.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SearchAmazon, ABBABBBA3728.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
         }
 
         private void theebayToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SearchEbay, ShapeKind.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SearchEbay, ABBABBBA3728.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
         }
 
         private void theGoogleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SearchGoogle, ShapeKind.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SearchGoogle, ABBABBBA3728.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
         }
 
         private void theYahooToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SearchYahoo, ShapeKind.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SearchYahoo, ABBABBBA3728.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
         }
 
         private void theMSNToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SearchMsn, ShapeKind.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SearchMsn, ABBABBBA3728.None, 0, 0, 0, 0, 0, this.theControl.SelectedText, new System.EventArgs());
         }
 
     }

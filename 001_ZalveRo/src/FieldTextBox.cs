@@ -14,7 +14,7 @@ namespace ZalveRo
     /// Labelled multi-line text field. Edits are sent on through OnUpdateRecord only when the text
     /// differs from the last value loaded or saved.
     /// </summary>
-    public class FieldTextBox : Field
+    public class AABAABAA5850 : Field
     {
         private TextBox theControl;
         private IContainer components;
@@ -44,7 +44,7 @@ namespace ZalveRo
         protected System.Globalization.CultureInfo cInfo = new CultureInfo(CultureInfo.CurrentCulture.Name);
         SqlTextEscaper mytext = new SqlTextEscaper();
 
-        public FieldTextBox()
+        public AABAABAA5850()
         {
             InitializeComponent();
         }
@@ -184,7 +184,7 @@ namespace ZalveRo
             this.theMSNToolStripMenuItem.Text = rManager.GetString("MenuItemCaptionMSNThis", cInfo);
             this.theMSNToolStripMenuItem.Click += new System.EventHandler(this.theMSNToolStripMenuItem_Click);
             // 
-            // FieldTextBox
+            // AABAABAA5850
             // 
             this.AllowDrop = true;
             this.Controls.Add(this.theControl);
@@ -301,28 +301,28 @@ namespace ZalveRo
         {
             // Each search item passes the current selection unchanged, which may be empty. Only
             // the CommandType differs between the items.
-            OnIndicateAction(this, CommandType.CONTROL_AMAZON_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_AMAZON_THIS, ABBABBBA3728.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
 
         private void theebayToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_EBAY_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_EBAY_THIS, ABBABBBA3728.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
 
         }
 
         private void theGoogleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_GOOGLE_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_GOOGLE_THIS, ABBABBBA3728.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
 
         private void theYahooToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_YAHOO_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_YAHOO_THIS, ABBABBBA3728.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
 
         private void theMSNToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CONTROL_MSN_THIS, ShapeKind.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
+            OnIndicateAction(this, CommandType.CONTROL_MSN_THIS, ABBABBBA3728.ALL, 0, 0, 0, 0, 0, theControl.SelectedText, new EventArgs());
         }
     }
 }

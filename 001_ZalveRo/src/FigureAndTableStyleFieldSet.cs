@@ -18,24 +18,24 @@ namespace ZalveRo
 
         #region Figures and Tables controls
 
-        private FieldComboBox Field_FigureCaptionPlaceType;
-        private FieldComboBox Field_FigurePlacementType;
-        private FieldComboBox Field_TableCaptionPlaceType;
-        private FieldComboBox Field_TablePlacementType;
-        private FieldCheckBox Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private AABAAABB5851 Field_FigureCaptionPlaceType;
+        private AABAAABB5851 Field_FigurePlacementType;
+        private AABAAABB5851 Field_TableCaptionPlaceType;
+        private AABAAABB5851 Field_TablePlacementType;
+        private AAAAABAB4601 Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines;
         #endregion
 
         #region Separation and Punctuation controls
 
-        private FieldCheckBox Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
-        private FieldComboBox Field_Separation_Image_AboveAndBelowType;
-        private FieldComboBox Field_Separation_WhenAtEnd_AboveAndBelowType;
-        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
-        private FieldCheckBox Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
+        private AAAAABAB4601 Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak;
+        private AABAAABB5851 Field_Separation_Image_AboveAndBelowType;
+        private AABAAABB5851 Field_Separation_WhenAtEnd_AboveAndBelowType;
+        private AAAAABAB4601 Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel;
+        private AAAAABAB4601 Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption;
         private GroupBox theCaptionPunctuationGroupBox;
         private GroupBox theInTextGroupBox;
         private GroupBox theImageSeparationWhenEndOfDocument;
-        private FieldCheckBox Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
+        private AAAAABAB4601 Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines;
         private GroupBox theForFiguresGroupBox;
         private GroupBox theForTablesGroupBox;
         #endregion
@@ -85,20 +85,20 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             this.theFiguresAndTablesTabPage = new System.Windows.Forms.TabPage();
-            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
-            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new FieldCheckBox();
-            this.Field_TableCaptionPlaceType = new FieldComboBox();
-            this.Field_TablePlacementType = new FieldComboBox();
-            this.Field_FigureCaptionPlaceType = new FieldComboBox();
-            this.Field_FigurePlacementType = new FieldComboBox();
+            this.Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines = new AAAAABAB4601();
+            this.Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines = new AAAAABAB4601();
+            this.Field_TableCaptionPlaceType = new AABAAABB5851();
+            this.Field_TablePlacementType = new AABAAABB5851();
+            this.Field_FigureCaptionPlaceType = new AABAAABB5851();
+            this.Field_FigurePlacementType = new AABAAABB5851();
             this.theForFiguresGroupBox = new System.Windows.Forms.GroupBox();
             this.theForTablesGroupBox = new System.Windows.Forms.GroupBox();
             this.theSeparationAndPunctuationTabPage = new System.Windows.Forms.TabPage();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new FieldCheckBox();
-            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new FieldCheckBox();
-            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new FieldComboBox();
-            this.Field_Separation_Image_AboveAndBelowType = new FieldComboBox();
-            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new FieldCheckBox();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption = new AAAAABAB4601();
+            this.Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel = new AAAAABAB4601();
+            this.Field_Separation_WhenAtEnd_AboveAndBelowType = new AABAAABB5851();
+            this.Field_Separation_Image_AboveAndBelowType = new AABAAABB5851();
+            this.Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak = new AAAAABAB4601();
             this.theCaptionPunctuationGroupBox = new System.Windows.Forms.GroupBox();
             this.theInTextGroupBox = new System.Windows.Forms.GroupBox();
             this.theImageSeparationWhenEndOfDocument = new System.Windows.Forms.GroupBox();
@@ -338,20 +338,20 @@ namespace ZalveRo
 
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case FillTableType.ABBABAAB4245:
-                    currentRecord.AABBABAB5577 = inSendTableInstruction.AABBABAB5577;
+                case BABBBAAA4166.ABBABAAB4245:
+                    BBABAAAA302.AABBABAB5577 = inSendTableInstruction.AABBABAB5577;
                     break;
 
-                case FillTableType.ABABBBBB4255:
-                    currentRecord.theLookupTable26 = inSendTableInstruction.theLookupTable26;
+                case BABBBAAA4166.ABABBBBB4255:
+                    BBABAAAA302.theLookupTable26 = inSendTableInstruction.theLookupTable26;
                     break;
 
-                case FillTableType.ABABBBBA4256:
-                    currentRecord.theLookupTable27 = inSendTableInstruction.theLookupTable27;
+                case BABBBAAA4166.ABABBBBA4256:
+                    BBABAAAA302.theLookupTable27 = inSendTableInstruction.theLookupTable27;
                     break;
 
-                case FillTableType.ABABBBAB4257:
-                    currentRecord.theLookupTable28 = inSendTableInstruction.theLookupTable28;
+                case BABBBAAA4166.ABABBBAB4257:
+                    BBABAAAA302.theLookupTable28 = inSendTableInstruction.theLookupTable28;
                     break;
 
                 default:
@@ -372,17 +372,17 @@ namespace ZalveRo
 
             // The next lines read theDataTables straight after this call, so the requested table
             // has to arrive through ReceiveTableResult before OnFillTable returns.
-            OnFillTable(this, theTablesPrefix, FillTableType.ABABBBBB4255, "", 0, new EventArgs());
-            Field_FigurePlacementType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable26);
-            Field_TablePlacementType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable26);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBB4255, "", 0, new EventArgs());
+            Field_FigurePlacementType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable26);
+            Field_TablePlacementType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable26);
 
-            OnFillTable(this, theTablesPrefix, FillTableType.ABABBBBA4256, "", 0, new EventArgs());
-            Field_FigureCaptionPlaceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable27);
-            Field_TableCaptionPlaceType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable27);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBBA4256, "", 0, new EventArgs());
+            Field_FigureCaptionPlaceType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable27);
+            Field_TableCaptionPlaceType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable27);
 
-            OnFillTable(this, theTablesPrefix, FillTableType.ABABBBAB4257, "", 0, new EventArgs());
-            Field_Separation_WhenAtEnd_AboveAndBelowType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable28);
-            Field_Separation_Image_AboveAndBelowType.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable28);
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABABBBAB4257, "", 0, new EventArgs());
+            Field_Separation_WhenAtEnd_AboveAndBelowType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable28);
+            Field_Separation_Image_AboveAndBelowType.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable28);
         } //end of void FillAndLoad()
 
         /// <summary>
@@ -401,14 +401,14 @@ namespace ZalveRo
             CurrentItemID = inItemID;
             // The ItemID is an int, so the filter reads like "ItemID = 7".
             FilterClause = "ItemID = " + CurrentItemID;
-            OnFillTable(this, theTablesPrefix, FillTableType.ABBABAAB4245, FilterClause, CurrentItemID, new EventArgs());
+            OnFillTable(this, theTablesPrefix, BABBBAAA4166.ABBABAAB4245, FilterClause, CurrentItemID, new EventArgs());
 
             // Only the assert checks the count. With no matching row the loop below does nothing
             // and the fields keep their earlier values. With several rows each is loaded in turn
             // and the last one wins.
-            System.Diagnostics.Trace.Assert(currentRecord.AABBABAB5577.Count == 1, "FigureAndTableStyleTable should have a single record at this stage", "");
+            System.Diagnostics.Trace.Assert(BBABAAAA302.AABBABAB5577.Count == 1, "FigureAndTableStyleTable should have a single record at this stage", "");
 
-            foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in currentRecord.AABBABAB5577)
+            foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow theRow in BBABAAAA302.AABBABAB5577)
             {
                 Field_FigurePlacementType.SetValue(theRow.FigurePlacementType, inAllowEdit);
                 Field_FigureCaptionPlaceType.SetValue(theRow.FigureCaptionPlaceType, inAllowEdit);
@@ -435,57 +435,57 @@ namespace ZalveRo
         /// </summary>
         private void Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "FigurePlacementType", inMessage, false, false, e);
+            AAABABAB1513(sender, "FigurePlacementType", inMessage, false, false, e);
         } //end of Field_FigurePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "FigureCaptionPlaceType", inMessage, false, false, e);
+            AAABABAB1513(sender, "FigureCaptionPlaceType", inMessage, false, false, e);
         } //end of Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "TablePlacementType", inMessage, false, false, e);
+            AAABABAB1513(sender, "TablePlacementType", inMessage, false, false, e);
         } //end of Field_TablePlacementType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "TableCaptionPlaceType", inMessage, false, false, e);
+            AAABABAB1513(sender, "TableCaptionPlaceType", inMessage, false, false, e);
         } //end of Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "TableCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+            AAABABAB1513(sender, "TableCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
         } //end of Field_TableCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "Separation_Image_AboveAndBelowType", inMessage, false, false, e);
+            AAABABAB1513(sender, "Separation_Image_AboveAndBelowType", inMessage, false, false, e);
         } //end of Field_Separation_Image_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "Separation_WhenAtEnd_AboveAndBelowType", inMessage, false, false, e);
+            AAABABAB1513(sender, "Separation_WhenAtEnd_AboveAndBelowType", inMessage, false, false, e);
         } //end of Field_Separation_WhenAtEnd_AboveAndBelowType_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "CaptionPunctuation_PlaceAPeriodAfterTheLabel", inMessage, false, false, e);
+            AAABABAB1513(sender, "CaptionPunctuation_PlaceAPeriodAfterTheLabel", inMessage, false, false, e);
         } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheLabel_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "CaptionPunctuation_PlaceAPeriodAfterTheCaption", inMessage, false, false, e);
+            AAABABAB1513(sender, "CaptionPunctuation_PlaceAPeriodAfterTheCaption", inMessage, false, false, e);
         } //end of Field_CaptionPunctuation_PlaceAPeriodAfterTheCaption_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
+            AAABABAB1513(sender, "FigureCaption_PlaceLabelAndCaptionOnSeparateLines", inMessage, false, false, e);
         } //end of Field_FigureCaption_PlaceLabelAndCaptionOnSeparateLines_UpdateRecord(object sender, string inMessage, EventArgs e)
 
         private void Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            UpdateField(sender, "Separation_WhenAtEnd_SeparateEachWithAPageBreak", inMessage, false, false, e);
+            AAABABAB1513(sender, "Separation_WhenAtEnd_SeparateEachWithAPageBreak", inMessage, false, false, e);
         } //end of Field_Separation_WhenAtEnd_SeparateEachWithAPageBreak_UpdateRecord(object sender, string inMessage, EventArgs e)
         #endregion
 	} //end of public class FigureAndTableStyleFieldSet : Field_BaseUserControl

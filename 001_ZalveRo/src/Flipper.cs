@@ -582,12 +582,12 @@ namespace ZalveRo
 
 		private void thePriorButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperMoveToPrior, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperMoveToPrior, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theNextButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperMoveToNext, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperMoveToNext, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -775,13 +775,13 @@ namespace ZalveRo
 		{
 			// The checkbox is cleared first, so the command below carries "False".
 			thePlayPauseButton.Checked = false;
-            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, ShapeKind.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, ABBABBBA3728.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), new System.EventArgs());
 		}
 
 		// HELP{DOC}:FlipperPlayPauseButton
 		private void thePlayPauseButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, ShapeKind.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), e);
+            OnIndicateAction(this, CommandType.CT_FlipperPlayPause, ABBABBBA3728.Default, 0, 0, 0, 0, 0, thePlayPauseButton.Checked.ToString(), e);
 		}
 
 
@@ -863,57 +863,57 @@ namespace ZalveRo
 
 		private void theSeconds1ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet1Second, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet1Second, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds3ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet3Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet3Seconds, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds5ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet5Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet5Seconds, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds10ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet10Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet10Seconds, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds15ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet15Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet15Seconds, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSeconds20ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperSet20Seconds, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperSet20Seconds, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theIncreaseToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperIncreaseSpeed, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperIncreaseSpeed, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theDecreaseToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperDecreaseSpeed, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperDecreaseSpeed, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theHalfSecondToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperHalfSecond, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperHalfSecond, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theWordToggle_CheckedChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.CT_FlipperWordToggle, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.CT_FlipperWordToggle, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theExcelToggle_CheckedChanged(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperExcelToggle, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperExcelToggle, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void thePriorToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -928,12 +928,12 @@ namespace ZalveRo
 
 		private void theFlipperPointButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperFlipperPoint, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperFlipperPoint, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCurrentFlipperPointToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperCurrentPoint, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperCurrentPoint, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 			theFlipperPointButton_Click(this, e);
 		}
 
@@ -967,7 +967,7 @@ namespace ZalveRo
 
 		private void theFillFlipperButton_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperFillFlipper, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperFillFlipper, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -1003,7 +1003,7 @@ namespace ZalveRo
 
 		private void theDisplayContextMenuStripItem_Click(object sender, System.EventArgs e)
 		{
-            OnIndicateAction(this, CommandType.CT_FlipperDisplayMenu, ShapeKind.AppInternal, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.CT_FlipperDisplayMenu, ABBABBBA3728.AppInternal, 0, 0, 0, 0, 0, "", e);
 		}
 
 		#region Input and Output

@@ -56,10 +56,10 @@ namespace ZalveRo
             switch ( inSendTableInstruction.BAAAABBB5495 )
             {
                 //these are command types that subclasses of FieldSet should recognize:
-                case ZalveRo.FillTableType.BAAAABAB4217: 
+                case ZalveRo.BABBBAAA4166.BAAAABAB4217: 
                 {
                     // The table is held by reference as sent, replacing any earlier one.
-                    currentRecord.theGroupTable = inSendTableInstruction.theGroupTable ;
+                    BBABAAAA302.theGroupTable = inSendTableInstruction.theGroupTable ;
                     break;
                 }
             }

@@ -52,7 +52,7 @@ namespace ZalveRo
 
             // Marks this panel's table instructions with the Helper source, which SendSchemaRow
             // asserts on when an instruction comes back.
-            currentRecord.BAAABAAA5494 = theHelperSource;
+            BBABAAAA302.BAAABAAA5494 = theHelperSource;
 			// Replaces the field's default home page with the caller's address; new Uri throws
 			// UriFormatException on a relative or malformed string and ArgumentNullException on
 			// null, so construction fails.
@@ -310,7 +310,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this ,
                 CommandType.CT_SynchroniseHelpWithApplication,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -324,7 +324,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this ,
                 CommandType.CT_SynchroniseApplicationWithHelp,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -351,7 +351,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_AddressChanged,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -371,7 +371,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_GoBack,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -386,7 +386,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_GoForward,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -401,7 +401,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Stop,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -416,7 +416,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Refresh,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,
@@ -431,7 +431,7 @@ namespace ZalveRo
             OnIndicateAction(
                 this,
                 CommandType.CT_Home,
-                ShapeKind.CS_Helper,
+                ABBABBBA3728.CS_Helper,
                 0,
                 0,
                 0,

@@ -8,26 +8,26 @@ namespace ZalveRo
 	{
 		System.Windows.Forms.TabControl theTabControl;
 		System.Windows.Forms.TabPage theConnectionSettingsPage;
-		FieldTextBox Field_ConnectionDatabase;
-		FieldTextBox Field_ConnectionServerAddress;
+		AABAABAA5850 Field_ConnectionDatabase;
+		AABAABAA5850 Field_ConnectionServerAddress;
 		System.Windows.Forms.TabPage theLoginInformationPage;
-		FieldTextBox Field_ConnectionServer;
-		FieldTextBox Field_ConnectionElementSet;
-		FieldComboBox Field_ConnectionRecordSyntax;
-		FieldTextBox Field_ConnectionPortIdentifier;
-		FieldTextBox Field_ConnectionUserIdentifierString;
-		FieldCheckBox Field_ConnectionUseUserIdentifier;
-		FieldTextBox Field_ConnectionPasswordString;
-		FieldCheckBox Field_ConnectionUsePassword;
-		FieldTextBox Field_ConnectionGroupIdentifier;
-		FieldCheckBox Field_ConnectionUseGroupIdentifier;
-		FieldTextBox Field_ConnectionCustomString;
-		FieldCheckBox Field_ConnectionUseCustom;
-		FieldCheckBox Field_ConnectionBatchDownload;
-		FieldComboBox Field_ConnectionText;
-		FieldTextBox Field_ConnectionDatabaseName;
+		AABAABAA5850 Field_ConnectionServer;
+		AABAABAA5850 Field_ConnectionElementSet;
+		AABAAABB5851 Field_ConnectionRecordSyntax;
+		AABAABAA5850 Field_ConnectionPortIdentifier;
+		AABAABAA5850 Field_ConnectionUserIdentifierString;
+		AAAAABAB4601 Field_ConnectionUseUserIdentifier;
+		AABAABAA5850 Field_ConnectionPasswordString;
+		AAAAABAB4601 Field_ConnectionUsePassword;
+		AABAABAA5850 Field_ConnectionGroupIdentifier;
+		AAAAABAB4601 Field_ConnectionUseGroupIdentifier;
+		AABAABAA5850 Field_ConnectionCustomString;
+		AAAAABAB4601 Field_ConnectionUseCustom;
+		AAAAABAB4601 Field_ConnectionBatchDownload;
+		AABAAABB5851 Field_ConnectionText;
+		AABAABAA5850 Field_ConnectionDatabaseName;
 
-		FieldComboBox Field_ImportFilterID;
+		AABAAABB5851 Field_ImportFilterID;
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// Passed with every fill request so replies can be routed back to this panel.
@@ -64,25 +64,25 @@ namespace ZalveRo
 		{ 
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theConnectionSettingsPage = new System.Windows.Forms.TabPage();
-			this.Field_ConnectionPortIdentifier = new FieldTextBox();
-			this.Field_ConnectionText = new FieldComboBox();
-			this.Field_ConnectionRecordSyntax = new FieldComboBox();
-			this.Field_ConnectionElementSet = new FieldTextBox();
-			this.Field_ConnectionBatchDownload = new FieldCheckBox();
-			this.Field_ImportFilterID = new FieldComboBox();
-			this.Field_ConnectionDatabaseName = new FieldTextBox();
-			this.Field_ConnectionDatabase = new FieldTextBox();
-			this.Field_ConnectionServerAddress = new FieldTextBox();
-			this.Field_ConnectionServer = new FieldTextBox();
+			this.Field_ConnectionPortIdentifier = new AABAABAA5850();
+			this.Field_ConnectionText = new AABAAABB5851();
+			this.Field_ConnectionRecordSyntax = new AABAAABB5851();
+			this.Field_ConnectionElementSet = new AABAABAA5850();
+			this.Field_ConnectionBatchDownload = new AAAAABAB4601();
+			this.Field_ImportFilterID = new AABAAABB5851();
+			this.Field_ConnectionDatabaseName = new AABAABAA5850();
+			this.Field_ConnectionDatabase = new AABAABAA5850();
+			this.Field_ConnectionServerAddress = new AABAABAA5850();
+			this.Field_ConnectionServer = new AABAABAA5850();
 			this.theLoginInformationPage = new System.Windows.Forms.TabPage();
-			this.Field_ConnectionCustomString = new FieldTextBox();
-			this.Field_ConnectionUseCustom = new FieldCheckBox();
-			this.Field_ConnectionGroupIdentifier = new FieldTextBox();
-			this.Field_ConnectionUseGroupIdentifier = new FieldCheckBox();
-			this.Field_ConnectionPasswordString = new FieldTextBox();
-			this.Field_ConnectionUsePassword = new FieldCheckBox();
-			this.Field_ConnectionUserIdentifierString = new FieldTextBox();
-			this.Field_ConnectionUseUserIdentifier = new FieldCheckBox();
+			this.Field_ConnectionCustomString = new AABAABAA5850();
+			this.Field_ConnectionUseCustom = new AAAAABAB4601();
+			this.Field_ConnectionGroupIdentifier = new AABAABAA5850();
+			this.Field_ConnectionUseGroupIdentifier = new AAAAABAB4601();
+			this.Field_ConnectionPasswordString = new AABAABAA5850();
+			this.Field_ConnectionUsePassword = new AAAAABAB4601();
+			this.Field_ConnectionUserIdentifierString = new AABAABAA5850();
+			this.Field_ConnectionUseUserIdentifier = new AAAAABAB4601();
 			this.theTabControl.SuspendLayout();
 			this.theConnectionSettingsPage.SuspendLayout();
 			this.theLoginInformationPage.SuspendLayout();
@@ -340,17 +340,17 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.ABABBBAA4258:
-					currentRecord.theLookupTable29 = inSendTableInstruction.theLookupTable29;
+				case BABBBAAA4166.ABABBBAA4258:
+					BBABAAAA302.theLookupTable29 = inSendTableInstruction.theLookupTable29;
 					break;
-				case FillTableType.ABABBABB4259:
-					currentRecord.theLookupTable31 = inSendTableInstruction.theLookupTable31;
+				case BABBBAAA4166.ABABBABB4259:
+					BBABAAAA302.theLookupTable31 = inSendTableInstruction.theLookupTable31;
 					break;
-				case FillTableType.ABABBABA4260:
-					currentRecord.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
+				case BABBBAAA4166.ABABBABA4260:
+					BBABAAAA302.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
-				case FillTableType.ABBABBAB4241:
-					currentRecord.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
+				case BABBBAAA4166.ABBABBAB4241:
+					BBABAAAA302.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
 			}
 		}
@@ -366,16 +366,16 @@ namespace ZalveRo
 			// Each OnFillTable call must come before the matching SetDataSource, because the data
 			// source is read from theDataSet only after ReceiveTable has stored the table the fill
 			// sends back.
-			OnFillTable(this, theFieldSetType, FillTableType.ABABBBAA4258, "", 0, new System.EventArgs());
-			Field_ImportFilterID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable29);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBBAA4258, "", 0, new System.EventArgs());
+			Field_ImportFilterID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable29);
 			Field_ImportFilterID.AAAABBBA5872();
 			// This handler is attached only here, and FillAndLoad runs once per panel through the
 			// flag, so it is not added twice.
-			Field_ImportFilterID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
-			OnFillTable(this, theFieldSetType, FillTableType.ABABBABB4259, "", 0, new System.EventArgs());
-			Field_ConnectionText.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable31);
-			OnFillTable(this, theFieldSetType, FillTableType.ABABBABA4260, "", 0, new System.EventArgs());
-			Field_ConnectionRecordSyntax.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AABAABBA5592);
+			Field_ImportFilterID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(this.Common_SelectInBrowser);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABB4259, "", 0, new System.EventArgs());
+			Field_ConnectionText.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable31);
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs());
+			Field_ConnectionRecordSyntax.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AABAABBA5592);
 		}
 		/// <summary>
 		/// Loads the host record with the given ItemID into every field and always returns true;
@@ -390,13 +390,13 @@ namespace ZalveRo
 			CurrentItemID = inItemID;
 			// Example: an inItemID of 42 gives the filter "ItemID = 42".
 			FilterClause = "ItemID = " + CurrentItemID;
-			OnFillTable(this, theFieldSetType, FillTableType.ABBABBAB4241, FilterClause, CurrentItemID, new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBABBAB4241, FilterClause, CurrentItemID, new System.EventArgs());
 			// OnFillTable is expected to have replaced tHost through ReceiveTable with only the
 			// rows matching theFilterString; the assert only traces a failure, so with zero rows
 			// the loop below shows nothing and the fields keep their previous values, and with
 			// several rows each later row overwrites the fields.
-			System.Diagnostics.Trace.Assert(currentRecord.AABBBAAB5573.Count == 1, "HostTable should have a single record at this stage", "");
-			foreach(tHostDataSet.tHostRow RecordWantedHost in currentRecord.AABBBAAB5573)
+			System.Diagnostics.Trace.Assert(BBABAAAA302.AABBBAAB5573.Count == 1, "HostTable should have a single record at this stage", "");
+			foreach(tHostDataSet.tHostRow RecordWantedHost in BBABAAAA302.AABBBAAB5573)
 			{
 				Field_ImportFilterID.SetValue(RecordWantedHost.ImportFilterID, inAllowEdit);
 				Field_ConnectionServer.FillData(RecordWantedHost.ConnectionServer, inAllowEdit);
@@ -426,92 +426,92 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ConnectionServer_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionServer", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionServer", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionServerAddress_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionServerAddress", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionServerAddress", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionDatabase_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionDatabase", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionDatabase", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionDatabaseName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionDatabaseName", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionDatabaseName", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionElementSet_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionElementSet", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionElementSet", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionRecordSyntax_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionRecordSyntax", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionRecordSyntax", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionText", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionText", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionPortIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionPortIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionPortIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionBatchDownload_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionBatchDownload", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionBatchDownload", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseUserIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUseUserIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUseUserIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUsePassword_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUsePassword", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUsePassword", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUseGroupIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUseGroupIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUseCustom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUseCustom", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUseCustom", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionUserIdentifierString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionUserIdentifierString", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionUserIdentifierString", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionPasswordString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionPasswordString", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionPasswordString", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionGroupIdentifier", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionGroupIdentifier", inMessage, false, false, e);
 		}
 
 		private void Field_ConnectionCustomString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ConnectionCustomString", inMessage, false, false, e);
+			AAABABAB1513(sender, "ConnectionCustomString", inMessage, false, false, e);
 		}
 
 		private void Field_ImportFilterID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ImportFilterID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ImportFilterID", inMessage, false, false, e);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class IMAGEFieldSet : BaseFieldSetControl
 	{
-		private FieldTextBox Field_ImageFileLocation;
+		private AABAABAA5850 Field_ImageFileLocation;
 		private System.Windows.Forms.PictureBox thePictureBox;
 		
 		private System.Windows.Forms.Button theButton;
@@ -64,7 +64,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ImageFileLocation = new FieldTextBox();
+			this.Field_ImageFileLocation = new AABAABAA5850();
 			this.thePictureBox = new PictureBox();
 			this.theButton = new System.Windows.Forms.Button();
 			this.theOpenFileDialog = new System.Windows.Forms.OpenFileDialog();
@@ -131,8 +131,8 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tImage
-				case FillTableType.ABBBBBAB4225:
-					currentRecord.theImageTable = inSendTableInstruction.theImageTable;
+				case BABBBAAA4166.ABBBBBAB4225:
+					BBABAAAA302.theImageTable = inSendTableInstruction.theImageTable;
 					break;
 			}
 		}
@@ -144,13 +144,13 @@ namespace ZalveRo
 			// Exactly one image row is expected per item, and the assertion message includes the
 			// actual count.
 			FilterClause = "ItemID = " + CurrentItemID;	// can only be one image made for each entity
-			OnFillTable(this, theFieldSetType, FillTableType.ABBBBBAB4225, FilterClause, CurrentItemID,  new System.EventArgs());
+			OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBBAB4225, FilterClause, CurrentItemID,  new System.EventArgs());
 
-			Trace.Assert(this.currentRecord.theImageTable.Count == 1, 
+			Trace.Assert(this.BBABAAAA302.theImageTable.Count == 1, 
 				AAABABBA1512() + " should have a single record at this stage: " + 
-				this.currentRecord.theImageTable.Count.ToString(), "");
+				this.BBABAAAA302.theImageTable.Count.ToString(), "");
 			
-			foreach (tImageDataSet.tImageRow aImageRow in this.currentRecord.theImageTable)
+			foreach (tImageDataSet.tImageRow aImageRow in this.BBABAAAA302.theImageTable)
 			{
 				Field_ImageFileLocation.FillData(aImageRow.AABBBBBA192, inAllowEdit);
 				
@@ -183,7 +183,7 @@ namespace ZalveRo
 		}
 		private void Field_ImageFileLocation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ImageFileLocation", inMessage, true, true, e);
+			AAABABAB1513(sender, "ImageFileLocation", inMessage, true, true, e);
 			
 			// The preview is refreshed from the new text straight away, even if the file does not
 			// exist, in which case it is hidden.
@@ -222,7 +222,7 @@ namespace ZalveRo
 					
 					// The value is wrapped in single quotes, unlike the typed path in the handler
 					// above.
-					UpdateField(sender, "ImageFileLocation", "'" + theImageFileLocation + "'", true, true, new System.EventArgs());
+					AAABABAB1513(sender, "ImageFileLocation", "'" + theImageFileLocation + "'", true, true, new System.EventArgs());
 
 					ShowImage();
 				}

@@ -160,7 +160,7 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 			// Marks which table instructions belong to this panel. wSendTableInstruction asserts
 			// against the same value.
-			currentRecord.BAAABAAA5494 = wTopTable;
+			BBABAAAA302.BAAABAAA5494 = wTopTable;
 		}
 		protected override void Dispose( bool disposing )
 		{
@@ -301,7 +301,7 @@ namespace ZalveRo
 		}
 		private void theHideZalveRoCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.HideZalveRoChecked,ShapeKind.Local, 0, 0, 0, 0, 0, theHideZalveRoCheckBox.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.HideZalveRoChecked,ABBABBBA3728.Local, 0, 0, 0, 0, 0, theHideZalveRoCheckBox.Checked.ToString(), new System.EventArgs());
 		}
 		private void InitializeSourceGroup()
 		{
@@ -402,7 +402,7 @@ namespace ZalveRo
 		}
 		private void theGenerateNameCheckBox_CheckStateChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.GenerateNameChecked,ShapeKind.Local, 0, 0, 0, 0, 0, theGenerateNameCheckBox.Checked.ToString(), new System.EventArgs());
+			OnIndicateAction(this, CommandType.GenerateNameChecked,ABBABBBA3728.Local, 0, 0, 0, 0, 0, theGenerateNameCheckBox.Checked.ToString(), new System.EventArgs());
 		}
 		private void InitializeCreatePictureBox()
 		{
@@ -545,8 +545,8 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAABAAA5494 == this.wTopTable, "The image sourcer has received a SendTableInstruction which is for something else.", "");
 			switch(inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.UsageTable:
-					this.currentRecord.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;
+				case BABBBAAA4166.UsageTable:
+					this.BBABAAAA302.theWhereDoIAppearTable = inSendTableInstruction.theWhereDoIAppearTable;
 					break;
 			}
 		}
@@ -574,7 +574,7 @@ namespace ZalveRo
 		}
 		private void SourceFromDesktop()
 		{
-			OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromDesktop,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		/// <summary>
 		/// Puts the selector back at the origin and sizes the scroll ranges to the image.
@@ -661,7 +661,7 @@ namespace ZalveRo
 			theImagePictureBox.Visible = true;
 			theImagePictureBox.Enabled = true;
 			theTabControl.SelectedTab = theCreationImagePage;
-			OnIndicateAction(this, CommandType.PortionSelected, ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.PortionSelected, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		/// <summary>
 		/// Repaints the selector and the selected portion after a new image was loaded.
@@ -753,7 +753,7 @@ namespace ZalveRo
 		}
 		private void SourceFromImageFile()
 		{
-			OnIndicateAction(this, CommandType.SourceFromImageFile,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromImageFile,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		/// <summary>
 		/// Loads a bitmap from the clipboard, or tells the user the clipboard holds none.
@@ -777,11 +777,11 @@ namespace ZalveRo
 		}
 		private void SourceFromClipboard()
 		{
-			OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromClipboard,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		void theSourceFromClipboardMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromClipboard,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		private void CreateLastSelection()
 		{
@@ -800,7 +800,7 @@ namespace ZalveRo
 			System.Diagnostics.Trace.Assert(ibLastSelection != null, "SourceFromSelection called without Last Selection made", "This should not happen");
 			if(ibLastSelection != null)
 			{
-				OnIndicateAction(this, CommandType.SourceFromLastSelection,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromLastSelection,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 		}
 		public void wRequestImageSelectorFocus()
@@ -813,7 +813,7 @@ namespace ZalveRo
 			// checked again here.
 			if(icCreateable)
 			{
-				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.CreateImageFromSelection, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 		private void theCreateImageMenuItem_Click(object sender, System.EventArgs e)
@@ -837,7 +837,7 @@ namespace ZalveRo
 		}
 		private void theSourceFromDesktopMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.SourceFromDesktop,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		private void theVerticalScrollBar_ValueChanged(object sender, System.EventArgs e)
 		{
@@ -888,7 +888,7 @@ namespace ZalveRo
 		}
 		private void theSaveSelectedPortionAsJPEGButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SaveSelectedPortionAsJPEG, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.SaveSelectedPortionAsJPEG, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theSaveasPathToButton_Click(object sender, System.EventArgs e)
 		{
@@ -897,7 +897,7 @@ namespace ZalveRo
 			theSavedFileName = icXMLFileWriter.wSaveAsJPEGFile(this.resourceManager, this.cultureInfo, this.theGenerateNameCheckBox.Checked, this.theImagePictureBox.Image, this.SelectedPortionString, icSourceImagePath);
 			if(theSavedFileName != "")
 			{
-				OnIndicateAction(this, CommandType.CreateImageFromSelection, ShapeKind.Local, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.CreateImageFromSelection, ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", e);
 				if(theSavedFileName.ToUpper().Contains(icSourceImagePath.ToUpper()))
 				{
 					string sName = theSavedFileName.Substring(theSavedFileName.LastIndexOf("\\") + 1, theSavedFileName.Length - theSavedFileName.LastIndexOf("\\") - 5) + " Image";
@@ -915,15 +915,15 @@ namespace ZalveRo
 			// matches none of the four starts nothing.
 			if(this.theSourceFromComboBox.Text == HideZalveRoString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromClipboard,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromClipboard,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			if(this.theSourceFromComboBox.Text == GenerateNameString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromDesktop,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromDesktop,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			if(this.theSourceFromComboBox.Text == FullScreenString)
 			{
-				OnIndicateAction(this, CommandType.SourceFromImageFile,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				OnIndicateAction(this, CommandType.SourceFromImageFile,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			// The last selection goes through SourceFromSelection, which skips the command when no
 			// selection exists.
@@ -935,7 +935,7 @@ namespace ZalveRo
 		}
 		private void theClearButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ClearImageSource,ShapeKind.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.ClearImageSource,ABBABBBA3728.Local, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 
 		public bool SavePropertyVectors(StreamWriter inStreamWriter)

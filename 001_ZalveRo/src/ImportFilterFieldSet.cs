@@ -24,57 +24,57 @@ namespace ZalveRo
 		private System.Windows.Forms.TabPage theMARCRecordsPage;
 		private System.Windows.Forms.TabPage theFieldEditingPage;
 		private System.Windows.Forms.TabPage theSourceParsingPage;
-		private FieldTextBox Field_BasedUpon;
-		private FieldTextBox Field_Comments;
-		private FieldTextBox Field_Category;
-		private FieldTextBox Field_Limitations;
-		private FieldComboBox Field_ParsingOfAuthor_NameOrder;
-		private FieldCheckBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
-		private FieldComboBox Field_ParsingOfAuthor_InterpretFirstNamesAs;
-		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsBetween;
-		private FieldComboBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
-		private FieldComboBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
-		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue;
-		private FieldTextBox Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue;
-		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue;
-		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsBetween;
-		private FieldComboBox Field_ParsingOfEditor_InterpretFirstNamesAs;
-		private FieldComboBox Field_ParsingOfEditor_NameOrder;
-		private FieldComboBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
+		private AABAABAA5850 Field_BasedUpon;
+		private AABAABAA5850 Field_Comments;
+		private AABAABAA5850 Field_Category;
+		private AABAABAA5850 Field_Limitations;
+		private AABAAABB5851 Field_ParsingOfAuthor_NameOrder;
+		private AAAAABAB4601 Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard;
+		private AABAAABB5851 Field_ParsingOfAuthor_InterpretFirstNamesAs;
+		private AABAAABB5851 Field_ParsingOfAuthor_NameSeparatorsBetween;
+		private AABAAABB5851 Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames;
+		private AABAAABB5851 Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID;
+		private AABAABAA5850 Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue;
+		private AABAABAA5850 Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue;
+		private AABAABAA5850 Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue;
+		private AABAAABB5851 Field_ParsingOfEditor_NameSeparatorsBetween;
+		private AABAAABB5851 Field_ParsingOfEditor_InterpretFirstNamesAs;
+		private AABAAABB5851 Field_ParsingOfEditor_NameOrder;
+		private AABAAABB5851 Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames;
 		private System.Windows.Forms.GroupBox theEditorGroupBox;
-		private FieldTextBox Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue;
+		private AABAABAA5850 Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue;
 		private System.Windows.Forms.GroupBox theAuthorEditorGroupBox;
-		private FieldComboBox Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
-		private FieldCheckBox Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
-		private FieldTextBox Field_MARCRecord_MARCSubfieldDelimeter;
-		private FieldCheckBox Field_MARCRecord_ProcessDataFileAsMARCRecord;
+		private AABAAABB5851 Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID;
+		private AAAAABAB4601 Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard;
+		private AABAABAA5850 Field_MARCRecord_MARCSubfieldDelimeter;
+		private AAAAABAB4601 Field_MARCRecord_ProcessDataFileAsMARCRecord;
 		private System.Windows.Forms.GroupBox theMARCGroupBox;
-		private FieldNumericUpDown Field_MARCRecord_DataStartsInColumn;
-		private FieldCheckBox Field_MARCRecord_Import001TagsAsAccessionNumbers;
-		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisData;
+		private ABBAAABA3228 Field_MARCRecord_DataStartsInColumn;
+		private AAAAABAB4601 Field_MARCRecord_Import001TagsAsAccessionNumbers;
+		private AAAAABAB4601 Field_MARCRecord_FirstField_FirstCharacterisData;
 		private System.Windows.Forms.GroupBox theSourceParsingGroupBox;
-		private FieldComboBox Field_ParsingOfSource_JournalArticleSourceTag;
-		private FieldComboBox Field_ParsingOfSource_ImportSourceIntoItemID;
-		private FieldCheckBox Field_ParsingOfSource_UseSmartParsing;
-		private FieldCheckBox Field_ContinuationLines_IgnoreIndents;
-		private FieldCheckBox Field_ContinuationLines_ContinuationMustBeIndented;
-		private FieldCheckBox Field_ContinuationLines_SmartIndentIdentification;
-		private FieldNumericUpDown Field_ContinuationLines_IndentedSpaceCount;
-		private FieldCheckBox Field_RecordLayout_SmartRecordIdentification;
-		private FieldCheckBox Field_RecordLayout_BlankLineSeparatesRecords;
-		private FieldCheckBox Field_RecordLayout_UsesTags;
-		private FieldCheckBox Field_RecordLayout_EachRecordEndsWith;
-		private FieldCheckBox Field_RecordLayout_EachRecordStartsWith;
-		private FieldTextBox Field_RecordLayout_FirstTagString;
-		private FieldTextBox Field_RecordLayout_LastTagString;
-		private FieldTextBox Field_RecordLayout_EachRecordEndsWithString;
-		private FieldTextBox Field_RecordLayout_EachRecordStartsWithString;
-		private FieldCheckBox Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
-		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationTag;
-		private FieldTextBox Field_DefaultReferenceType_VendorIdentificationText;
-		private FieldComboBox Field_DefaultReferenceTypeItemID;
-		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationTag;
-		private FieldTextBox Field_DefaultReferenceType_DatabaseIdentificationText;
+		private AABAAABB5851 Field_ParsingOfSource_JournalArticleSourceTag;
+		private AABAAABB5851 Field_ParsingOfSource_ImportSourceIntoItemID;
+		private AAAAABAB4601 Field_ParsingOfSource_UseSmartParsing;
+		private AAAAABAB4601 Field_ContinuationLines_IgnoreIndents;
+		private AAAAABAB4601 Field_ContinuationLines_ContinuationMustBeIndented;
+		private AAAAABAB4601 Field_ContinuationLines_SmartIndentIdentification;
+		private ABBAAABA3228 Field_ContinuationLines_IndentedSpaceCount;
+		private AAAAABAB4601 Field_RecordLayout_SmartRecordIdentification;
+		private AAAAABAB4601 Field_RecordLayout_BlankLineSeparatesRecords;
+		private AAAAABAB4601 Field_RecordLayout_UsesTags;
+		private AAAAABAB4601 Field_RecordLayout_EachRecordEndsWith;
+		private AAAAABAB4601 Field_RecordLayout_EachRecordStartsWith;
+		private AABAABAA5850 Field_RecordLayout_FirstTagString;
+		private AABAABAA5850 Field_RecordLayout_LastTagString;
+		private AABAABAA5850 Field_RecordLayout_EachRecordEndsWithString;
+		private AABAABAA5850 Field_RecordLayout_EachRecordStartsWithString;
+		private AAAAABAB4601 Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator;
+		private AABAABAA5850 Field_DefaultReferenceType_VendorIdentificationTag;
+		private AABAABAA5850 Field_DefaultReferenceType_VendorIdentificationText;
+		private AABAAABB5851 Field_DefaultReferenceTypeItemID;
+		private AABAABAA5850 Field_DefaultReferenceType_DatabaseIdentificationTag;
+		private AABAABAA5850 Field_DefaultReferenceType_DatabaseIdentificationText;
 		private GroupBox theVendorIdentificationGroupBox;
 		private GroupBox theDatabaseIdentificationGroupBox;
 		private System.Windows.Forms.TabPage theSourceParsingPage2;
@@ -120,66 +120,66 @@ namespace ZalveRo
 		{
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.theAboutPage = new System.Windows.Forms.TabPage();
-			this.Field_Limitations = new ZalveRo.FieldTextBox();
-			this.Field_Comments = new ZalveRo.FieldTextBox();
-			this.Field_Category = new ZalveRo.FieldTextBox();
-			this.Field_BasedUpon = new ZalveRo.FieldTextBox();
+			this.Field_Limitations = new ZalveRo.AABAABAA5850();
+			this.Field_Comments = new ZalveRo.AABAABAA5850();
+			this.Field_Category = new ZalveRo.AABAABAA5850();
+			this.Field_BasedUpon = new ZalveRo.AABAABAA5850();
 			this.theContinuationLinesPage = new System.Windows.Forms.TabPage();
-			this.Field_ContinuationLines_IndentedSpaceCount = new FieldNumericUpDown();
-			this.Field_ContinuationLines_SmartIndentIdentification = new FieldCheckBox();
-			this.Field_ContinuationLines_ContinuationMustBeIndented = new FieldCheckBox();
-			this.Field_ContinuationLines_IgnoreIndents = new FieldCheckBox();
+			this.Field_ContinuationLines_IndentedSpaceCount = new ABBAAABA3228();
+			this.Field_ContinuationLines_SmartIndentIdentification = new AAAAABAB4601();
+			this.Field_ContinuationLines_ContinuationMustBeIndented = new AAAAABAB4601();
+			this.Field_ContinuationLines_IgnoreIndents = new AAAAABAB4601();
 			this.theDefaultReferenceTypePage = new System.Windows.Forms.TabPage();
-			this.Field_DefaultReferenceTypeItemID = new FieldComboBox();
-			this.Field_DefaultReferenceType_DatabaseIdentificationTag = new ZalveRo.FieldTextBox();
-			this.Field_DefaultReferenceType_DatabaseIdentificationText = new ZalveRo.FieldTextBox();
-			this.Field_DefaultReferenceType_VendorIdentificationTag = new ZalveRo.FieldTextBox();
-			this.Field_DefaultReferenceType_VendorIdentificationText = new ZalveRo.FieldTextBox();
+			this.Field_DefaultReferenceTypeItemID = new AABAAABB5851();
+			this.Field_DefaultReferenceType_DatabaseIdentificationTag = new ZalveRo.AABAABAA5850();
+			this.Field_DefaultReferenceType_DatabaseIdentificationText = new ZalveRo.AABAABAA5850();
+			this.Field_DefaultReferenceType_VendorIdentificationTag = new ZalveRo.AABAABAA5850();
+			this.Field_DefaultReferenceType_VendorIdentificationText = new ZalveRo.AABAABAA5850();
 			this.theVendorIdentificationGroupBox = new System.Windows.Forms.GroupBox();
 			this.theDatabaseIdentificationGroupBox = new System.Windows.Forms.GroupBox();
 			this.theSourceParsingPage2 = new System.Windows.Forms.TabPage();
-			this.Field_RecordLayout_EachRecordStartsWithString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_EachRecordEndsWithString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_LastTagString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_FirstTagString = new ZalveRo.FieldTextBox();
-			this.Field_RecordLayout_EachRecordStartsWith = new FieldCheckBox();
-			this.Field_RecordLayout_EachRecordEndsWith = new FieldCheckBox();
-			this.Field_RecordLayout_UsesTags = new FieldCheckBox();
-			this.Field_RecordLayout_BlankLineSeparatesRecords = new FieldCheckBox();
-			this.Field_RecordLayout_SmartRecordIdentification = new FieldCheckBox();
+			this.Field_RecordLayout_EachRecordStartsWithString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_EachRecordEndsWithString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_LastTagString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_FirstTagString = new ZalveRo.AABAABAA5850();
+			this.Field_RecordLayout_EachRecordStartsWith = new AAAAABAB4601();
+			this.Field_RecordLayout_EachRecordEndsWith = new AAAAABAB4601();
+			this.Field_RecordLayout_UsesTags = new AAAAABAB4601();
+			this.Field_RecordLayout_BlankLineSeparatesRecords = new AAAAABAB4601();
+			this.Field_RecordLayout_SmartRecordIdentification = new AAAAABAB4601();
 			this.theEditorParsingPage = new System.Windows.Forms.TabPage();
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new FieldComboBox();
-			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
-			this.Field_ParsingOfEditor_NameSeparatorsBetween = new FieldComboBox();
-			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new FieldCheckBox();
-			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new FieldComboBox();
-			this.Field_ParsingOfEditor_NameOrder = new FieldComboBox();
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID = new AABAAABB5851();
+			this.Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames = new AABAAABB5851();
+			this.Field_ParsingOfEditor_NameSeparatorsBetween = new AABAAABB5851();
+			this.Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard = new AAAAABAB4601();
+			this.Field_ParsingOfEditor_InterpretFirstNamesAs = new AABAAABB5851();
+			this.Field_ParsingOfEditor_NameOrder = new AABAAABB5851();
 			this.theEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theAuthorParsingPage = new System.Windows.Forms.TabPage();
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue = new ZalveRo.FieldTextBox();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new FieldComboBox();
-			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new FieldComboBox();
-			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new FieldComboBox();
-			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new FieldCheckBox();
-			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new FieldComboBox();
-			this.Field_ParsingOfAuthor_NameOrder = new FieldComboBox();
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue = new ZalveRo.AABAABAA5850();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_NameSeparatorsBetween = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard = new AAAAABAB4601();
+			this.Field_ParsingOfAuthor_InterpretFirstNamesAs = new AABAAABB5851();
+			this.Field_ParsingOfAuthor_NameOrder = new AABAAABB5851();
 			this.theAuthorEditorGroupBox = new System.Windows.Forms.GroupBox();
 			this.theSourceParsingPage = new System.Windows.Forms.TabPage();
 			this.theSourceParsingGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_ParsingOfSource_UseSmartParsing = new FieldCheckBox();
-			this.Field_ParsingOfSource_ImportSourceIntoItemID = new FieldComboBox();
-			this.Field_ParsingOfSource_JournalArticleSourceTag = new FieldComboBox();
+			this.Field_ParsingOfSource_UseSmartParsing = new AAAAABAB4601();
+			this.Field_ParsingOfSource_ImportSourceIntoItemID = new AABAAABB5851();
+			this.Field_ParsingOfSource_JournalArticleSourceTag = new AABAAABB5851();
 			this.theMARCRecordsPage = new System.Windows.Forms.TabPage();
-			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new FieldCheckBox();
-			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new FieldCheckBox();
-			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new FieldCheckBox();
-			this.Field_MARCRecord_DataStartsInColumn = new FieldNumericUpDown();
-			this.Field_MARCRecord_MARCSubfieldDelimeter = new ZalveRo.FieldTextBox();
+			this.Field_MARCRecord_ProcessDataFileAsMARCRecord = new AAAAABAB4601();
+			this.Field_MARCRecord_Import001TagsAsAccessionNumbers = new AAAAABAB4601();
+			this.Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator = new AAAAABAB4601();
+			this.Field_MARCRecord_DataStartsInColumn = new ABBAAABA3228();
+			this.Field_MARCRecord_MARCSubfieldDelimeter = new ZalveRo.AABAABAA5850();
 			this.theMARCGroupBox = new System.Windows.Forms.GroupBox();
-			this.Field_MARCRecord_FirstField_FirstCharacterisData = new FieldCheckBox();
+			this.Field_MARCRecord_FirstField_FirstCharacterisData = new AAAAABAB4601();
 			this.theFieldEditingPage = new System.Windows.Forms.TabPage();
 
 			this.theTabControl.SuspendLayout();
@@ -954,30 +954,30 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 
 			// Each case stores only the DataTable that matches the instruction's target, so other
-			// tables already held in currentRecord stay as they were. An action with no case here
+			// tables already held in BBABAAAA302 stay as they were. An action with no case here
 			// is ignored after its timestamp has been recorded.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.MyColumnInformation:
-					this.currentRecord.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
+				case BABBBAAA4166.MyColumnInformation:
+					this.BBABAAAA302.MyColumnInformationDataTable = inSendTableInstruction.MyColumnInformationDataTable;
 					break;
-				case FillTableType.ImportFilter:
-					this.currentRecord.AABBBAAA5574 = inSendTableInstruction.AABBBAAA5574;
+				case BABBBAAA4166.ImportFilter:
+					this.BBABAAAA302.AABBBAAA5574 = inSendTableInstruction.AABBBAAA5574;
 					break;
-				case FillTableType.DataTypes:
-					this.currentRecord.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
+				case BABBBAAA4166.DataTypes:
+					this.BBABAAAA302.DataTypeParametersDataTable = inSendTableInstruction.DataTypeParametersDataTable;
 					break;
-				case FillTableType.UserPreferences:
-					this.currentRecord.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
+				case BABBBAAA4166.UserPreferences:
+					this.BBABAAAA302.UserPreferencesDataTable = inSendTableInstruction.UserPreferencesDataTable;
 					break;
-				case FillTableType.DeleteRow:
-					this.currentRecord.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
+				case BABBBAAA4166.DeleteRow:
+					this.BBABAAAA302.DeleteRowDataTable = inSendTableInstruction.DeleteRowDataTable;
 					break;
-				case FillTableType.ABBAABAB4249:
-					this.currentRecord.theLookupTable20 = inSendTableInstruction.theLookupTable20;
+				case BABBBAAA4166.ABBAABAB4249:
+					this.BBABAAAA302.theLookupTable20 = inSendTableInstruction.theLookupTable20;
 					break;
-				case FillTableType.ABBAAAAA4254:
-					this.currentRecord.theLookupTable25 = inSendTableInstruction.theLookupTable25;
+				case BABBBAAA4166.ABBAAAAA4254:
+					this.BBABAAAA302.theLookupTable25 = inSendTableInstruction.theLookupTable25;
 					break;
 			}
 		}
@@ -985,7 +985,7 @@ namespace ZalveRo
 		/// <summary>
 		/// This fills each combo box from its lookup table in a fixed sequence. Each OnFillTable
 		/// call must come before the loads that read the table it fills, because the loads take
-		/// whatever currentRecord holds at that moment.
+		/// whatever BBABAAAA302 holds at that moment.
 		/// </summary>
 		public void FillAndLoad()
 		{
@@ -997,47 +997,47 @@ namespace ZalveRo
 			// value is loaded into it.
 			Field_MARCRecord_DataStartsInColumn.SetRange(0, 255);
 			
-			OnFillTable(this, ActiveTableActionFor, FillTableType.ABBAABAB4249, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAABAB4249, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable20);
-			Field_ParsingOfEditor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable20);
+			Field_ParsingOfAuthor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable20);
+			Field_ParsingOfEditor_NameOrder.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable20);
 
-			OnFillTable(this, ActiveTableActionFor, FillTableType.DataTypes, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DataTypes, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.DataTypeParametersDataTable);
-			Field_ParsingOfEditor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.DataTypeParametersDataTable);
+			Field_ParsingOfAuthor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.DataTypeParametersDataTable);
+			Field_ParsingOfEditor_InterpretFirstNamesAs.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.DataTypeParametersDataTable);
 
-			OnFillTable(this, ActiveTableActionFor, FillTableType.UserPreferences, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.UserPreferences, "", 0, new EventArgs());
 
-			Field_ParsingOfAuthor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
-			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
-			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.UserPreferencesDataTable);
+			Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsBetween.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.UserPreferencesDataTable);
+			Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.UserPreferencesDataTable);
 
-			OnFillTable(this, ActiveTableActionFor, FillTableType.MyColumnInformation, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.MyColumnInformation, "", 0, new EventArgs());
 
-			Field_ParsingOfSource_ImportSourceIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.MyColumnInformationDataTable);
 			// The "import into" combos require a selection and open the shared browser picker. The
 			// handlers are attached here, not in InitializeComponent, so they are attached once,
 			// guarded by FilledAndLoadedOnce.
 			Field_ParsingOfSource_ImportSourceIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfSource_ImportSourceIntoItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
+			Field_ParsingOfSource_ImportSourceIntoItemID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.MyColumnInformationDataTable);
 			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.MyColumnInformationDataTable);
+			Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.MyColumnInformationDataTable);
 			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.ValueMustBeSelected();
-			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 
 
-			OnFillTable(this, ActiveTableActionFor, FillTableType.ABBAAAAA4254, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ABBAAAAA4254, "", 0, new EventArgs());
 
-			Field_DefaultReferenceTypeItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.theLookupTable25);
+			Field_DefaultReferenceTypeItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.theLookupTable25);
 			Field_DefaultReferenceTypeItemID.ValueMustBeSelected();
-			Field_DefaultReferenceTypeItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_DefaultReferenceTypeItemID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 
 			// The DeleteRow table is requested last. Nothing in this method reads it afterwards.
-			OnFillTable(this, ActiveTableActionFor, FillTableType.DeleteRow, "", 0, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.DeleteRow, "", 0, new EventArgs());
 
 		}
 
@@ -1055,14 +1055,14 @@ namespace ZalveRo
 			CurrentItemID = inItemID;
 			FilterClause = "ItemID = " + CurrentItemID;
 
-			OnFillTable(this, ActiveTableActionFor, FillTableType.ImportFilter, FilterClause, CurrentItemID, new EventArgs());
+			OnFillTable(this, ActiveTableActionFor, BABBBAAA4166.ImportFilter, FilterClause, CurrentItemID, new EventArgs());
 			// Filtering on "ItemID = n" is expected to return exactly one import filter row. The
 			// loop below still runs once per row, so zero rows leaves every field untouched, and
 			// several rows leave the fields showing whichever row comes last.
-			Trace.Assert(currentRecord.AABBBAAA5574.Count == 1, "ImportFilterTable should have a single record at this stage", "");
+			Trace.Assert(BBABAAAA302.AABBBAAA5574.Count == 1, "ImportFilterTable should have a single record at this stage", "");
 
 
-			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in currentRecord.AABBBAAA5574)
+			foreach (tImportFilterDataSet.ImportFilterDataRow ThisRow in BBABAAAA302.AABBBAAA5574)
 			{
 				Field_BasedUpon.FillData(ThisRow.BasedUpon, inAllowEdit);
 
@@ -1157,7 +1157,7 @@ namespace ZalveRo
 		}
 
 
-		private void MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(FieldTextBox inFieldTextBox, string inMessage)
+		private void MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(AABAABAA5850 inFieldTextBox, string inMessage)
 		{
 			// The stored separator text is parsed by name into SeparatorOptions, and only the
 			// member whose numeric value is 4 enables the matching "other value" box. Enum.Parse
@@ -1250,32 +1250,32 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_BasedUpon_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "BasedUpon", inMessage, false, false, e);
+			AAABABAB1513(sender, "BasedUpon", inMessage, false, false, e);
 		}
 
 		private void Field_Category_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "Category", inMessage, false, false, e);
+			AAABABAB1513(sender, "Category", inMessage, false, false, e);
 		}
 
 		private void Field_Comments_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "Comments", inMessage, false, false, e);
+			AAABABAB1513(sender, "Comments", inMessage, false, false, e);
 		}
 
 		private void Field_Limitations_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "Limitations", inMessage, false, false, e);
+			AAABABAB1513(sender, "Limitations", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfAuthor_NameOrder", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameOrder", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_InterpretFirstNamesAs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfAuthor_InterpretFirstNamesAs", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_InterpretFirstNamesAs", inMessage, false, false, e);
 		}
 
 		/// <summary>
@@ -1285,33 +1285,33 @@ namespace ZalveRo
 		private void Field_ParsingOfAuthor_NameSeparatorsBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
 			MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(this.Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue, inMessage);
-			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsBetween", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsBetweenOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNames_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
 			MakeTheOtherFieldHiddenIfOtherValueWasNotSelected(this.Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue, inMessage);
-			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldDiscard", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfAuthor_ParentheticalDatainAuthorFieldImportIntoItemID", inMessage, false, false, e);
 		}
 
 		private void theTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1330,12 +1330,12 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_NameOrder", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameOrder", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_InterpretFirstNamesAs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_InterpretFirstNamesAs", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_InterpretFirstNamesAs", inMessage, false, false, e);
 		}
 
 		/// <summary>
@@ -1344,17 +1344,17 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ParsingOfEditor_NameSeparatorsBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_NameSeparatorsBetween", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsBetween", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsBetweenOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsBetweenOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsLastAndFirstNames_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNames", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_NameSeparatorsBetween_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1369,17 +1369,17 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_NameSeparatorsLastAndFirstNamesOtherValue", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_ParentheticalDatainEditorFieldDiscard_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldDiscard", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldDiscard", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfEditor_ParentheticalDatainEditorFieldImportIntoItemID", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_ProcessDataFileAsMARCRecord_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1389,32 +1389,32 @@ namespace ZalveRo
 
 		private void Field_MARCRecord_ProcessDataFileAsMARCRecord_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "MARCRecord_ProcessDataFileAsMARCRecord", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_ProcessDataFileAsMARCRecord", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_MARCSubfieldDelimeter_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "MARCRecord_MARCSubfieldDelimeter", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_MARCSubfieldDelimeter", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_DataStartsInColumn_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "MARCRecord_DataStartsInColumn", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_DataStartsInColumn", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_Import001TagsAsAccessionNumbers_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "MARCRecord_Import001TagsAsAccessionNumbers", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_Import001TagsAsAccessionNumbers", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_FirstField_FirstCharacterisData_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "MARCRecord_FirstField_FirstCharacterisData", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_FirstField_FirstCharacterisData", inMessage, false, false, e);
 		}
 
 		private void Field_MARCRecord_FirstField_FirstCharacterisFieldDesignator_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "MARCRecord_FirstField_FirstCharacterisFieldDesignator", inMessage, false, false, e);
+			AAABABAB1513(sender, "MARCRecord_FirstField_FirstCharacterisFieldDesignator", inMessage, false, false, e);
 		}
 
 		private void theSourceParsingGroupBox_Enter(object sender, System.EventArgs e)
@@ -1423,17 +1423,17 @@ namespace ZalveRo
 
 		private void Field_ParsingOfSource_JournalArticleSourceTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfSource_JournalArticleSourceTag", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfSource_JournalArticleSourceTag", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_ImportSourceIntoItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfSource_ImportSourceIntoItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfSource_ImportSourceIntoItemID", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_UseSmartParsing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ParsingOfSource_UseSmartParsing", inMessage, false, false, e);
+			AAABABAB1513(sender, "ParsingOfSource_UseSmartParsing", inMessage, false, false, e);
 		}
 
 		private void Field_ParsingOfSource_UseSmartParsing_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1453,22 +1453,22 @@ namespace ZalveRo
 
 		private void Field_ContinuationLines_IgnoreIndents_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ContinuationLines_IgnoreIndents", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_IgnoreIndents", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_ContinuationMustBeIndented_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ContinuationLines_ContinuationMustBeIndented", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_ContinuationMustBeIndented", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_SmartIndentIdentification_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ContinuationLines_SmartIndentIdentification", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_SmartIndentIdentification", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_IndentedSpaceCount_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ContinuationLines_IndentedSpaceCount", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContinuationLines_IndentedSpaceCount", inMessage, false, false, e);
 		}
 
 		private void Field_ContinuationLines_IgnoreIndents_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1486,47 +1486,47 @@ namespace ZalveRo
 
 		private void Field_RecordLayout_SmartRecordIdentification_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_SmartRecordIdentification", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_SmartRecordIdentification", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_BlankLineSeparatesRecords_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_BlankLineSeparatesRecords", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_BlankLineSeparatesRecords", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_UsesTags_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_UsesTags", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_UsesTags", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_FirstTagString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_FirstTagString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_FirstTagString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_LastTagString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_LastTagString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_LastTagString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordStartsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_EachRecordStartsWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordStartsWith", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordEndsWith_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_EachRecordEndsWith", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordEndsWith", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordStartsWithString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_EachRecordStartsWithString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordStartsWithString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_EachRecordEndsWithString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "RecordLayout_EachRecordEndsWithString", inMessage, false, false, e);
+			AAABABAB1513(sender, "RecordLayout_EachRecordEndsWithString", inMessage, false, false, e);
 		}
 
 		private void Field_RecordLayout_SmartRecordIdentification_ChangedValue(object sender, string inMessage, System.EventArgs e)
@@ -1553,27 +1553,27 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_DefaultReferenceTypeItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "DefaultReferenceTypeItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceTypeItemID", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_VendorIdentificationTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "DefaultReferenceType_VendorIdentificationTag", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_VendorIdentificationTag", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_VendorIdentificationText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "DefaultReferenceType_VendorIdentificationText", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_VendorIdentificationText", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_DatabaseIdentificationTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "DefaultReferenceType_DatabaseIdentificationTag", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_DatabaseIdentificationTag", inMessage, false, false, e);
 		}
 
 		private void Field_DefaultReferenceType_DatabaseIdentificationText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "DefaultReferenceType_DatabaseIdentificationText", inMessage, false, false, e);
+			AAABABAB1513(sender, "DefaultReferenceType_DatabaseIdentificationText", inMessage, false, false, e);
 		}
 	}
 }

@@ -245,7 +245,7 @@ namespace ZalveRo
             this.ResumeLayout(false);
 
            
-		      currentRecord.BAAABAAA5494 = theWLSattus;
+		      BBABAAAA302.BAAABAAA5494 = theWLSattus;
             
             // Under the evaluation name the start page is the purchase page. Otherwise it is the
             // address passed in, which must be an absolute URI or new Uri throws here.
@@ -714,7 +714,7 @@ namespace ZalveRo
 
         private void theDisplayIBContextMenuItem_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.DisplayContextMenu, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.DisplayContextMenu, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", e);
         }
 
         private void ThumbnailTS(string inString)
@@ -826,7 +826,7 @@ namespace ZalveRo
                     // Home always returns to the start address chosen in the constructor, not to
                     // the address typed last.
                     this.theWebBrowser.Navigate(new Uri(theController.ToString()));
-                    OnIndicateAction(this, CommandType.BrowserNavigating, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                    OnIndicateAction(this, CommandType.BrowserNavigating, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
                     break;
                 case CommandType.BrowserStop:
                     try
@@ -855,7 +855,7 @@ namespace ZalveRo
                     try
                     {
                         this.theWebBrowser.Navigate(new Uri(inString));
-                        OnIndicateAction(this, CommandType.BrowserNavigating, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                        OnIndicateAction(this, CommandType.BrowserNavigating, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
                     }
                     catch (System.UriFormatException)
                     {
@@ -907,7 +907,7 @@ namespace ZalveRo
         /// </summary>
         private void theWebBrowser_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
-            OnIndicateAction(this, CommandType.BrowserNavigated, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, e.Url.ToString().Trim(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserNavigated, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, e.Url.ToString().Trim(), new System.EventArgs());
          
         }
 
@@ -920,7 +920,7 @@ namespace ZalveRo
         /// </summary>
         private void theBackToolStripButton_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.BrowserGoBack, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());         
+            OnIndicateAction(this, CommandType.BrowserGoBack, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());         
         }
 
         /// <summary>
@@ -928,7 +928,7 @@ namespace ZalveRo
         /// </summary>
         private void theForwardToolStripButton_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.BrowserGoForward, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserGoForward, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         /// <summary>
@@ -936,7 +936,7 @@ namespace ZalveRo
         /// </summary>
         private void theStopToolStripButton_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.BrowserStop, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserStop, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         /// <summary>
@@ -944,7 +944,7 @@ namespace ZalveRo
         /// </summary>
         private void theRefreshToolStripButton_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.BrowserRefresh, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserRefresh, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         /// <summary>
@@ -952,7 +952,7 @@ namespace ZalveRo
         /// </summary>
         private void theHomeToolStripButton_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.BrowserGoHome, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserGoHome, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
 
@@ -967,7 +967,7 @@ namespace ZalveRo
         {
             string url = theGooglePreString + inString.Replace("«-» ", "").Replace("«", "").Replace("»", "").Trim() + theGooglePostString;
             this.theWebBrowser.Navigate(url);
-            OnIndicateAction(this, CommandType.BrowserNavigating, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserNavigating, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         /// <summary>
@@ -978,7 +978,7 @@ namespace ZalveRo
         {
             string url = theebayPreString + inString.Replace(" ", "-").Replace("«-»", "").Replace("«", "").Replace("»", "").Trim() + theebayPostString;
             this.theWebBrowser.Navigate(url);
-            OnIndicateAction(this, CommandType.BrowserNavigating, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserNavigating, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         /// <summary>
@@ -989,7 +989,7 @@ namespace ZalveRo
         {
             string url = theAmazonPreString + inString.Replace(" ", "%20").Replace("«-»", "").Replace("«", "").Replace("»", "").Trim() + theAmazonPostString;
             this.theWebBrowser.Navigate(url);
-            OnIndicateAction(this, CommandType.BrowserNavigating, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserNavigating, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         /// <summary>
@@ -999,7 +999,7 @@ namespace ZalveRo
         {
             string url = theYahooPreString + inString.Replace(" ", "+").Replace("«-»", "").Replace("«", "").Replace("»", "").Trim() + theYahooPostString;
             this.theWebBrowser.Navigate(url);
-            OnIndicateAction(this, CommandType.BrowserNavigating, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserNavigating, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         /// <summary>
@@ -1009,12 +1009,12 @@ namespace ZalveRo
         {
             string url = theMSNPreString + inString.Replace(" ", "+").Replace("«-»", "").Replace("«", "").Replace("»", "").Trim() + theMSNPostString;
             this.theWebBrowser.Navigate(url);
-            OnIndicateAction(this, CommandType.BrowserNavigating, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserNavigating, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         private void theURLAddressComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.BrowserNavigateTo, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, this.theURLAddressComboBox.Text, new System.EventArgs());
+            OnIndicateAction(this, CommandType.BrowserNavigateTo, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, this.theURLAddressComboBox.Text, new System.EventArgs());
         }
 
         private void theAmazonToolStripButton_Click(object sender, System.EventArgs e)
@@ -1051,22 +1051,22 @@ namespace ZalveRo
 
         private void theMSNToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.UserSentThisToMSN, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.UserSentThisToMSN, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
         }
 
         private void theYahooToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.UserSentThisToYahoo, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.UserSentThisToYahoo, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
         }
 
         private void theAmazoncomToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.UserSentThisToAmazon, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.UserSentThisToAmazon, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
         }
 
         private void theebayToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.UserSentThisToebay, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.UserSentThisToebay, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
         }
 
         /// <summary>
@@ -1076,7 +1076,7 @@ namespace ZalveRo
         /// </summary>
         private void theGoogleToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.UserChangedWebAddress, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
+            OnIndicateAction(this, CommandType.UserChangedWebAddress, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, GetWebPageHighlightedString(), new System.EventArgs());
         }
 
         /// <summary>
@@ -1204,7 +1204,7 @@ namespace ZalveRo
 
         private void theSelectedTextToSheetNameToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SendNameToLoader, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SendNameToLoader, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
         }
 
         private void theSelectedTextToSheetDocumentationToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -1217,29 +1217,29 @@ namespace ZalveRo
                 // <time>".
                 buildingDocumentation = buildingDocumentation + ANewLine + ANewLine + this.theWebBrowser.Url.ToString() + ANewLine + DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToShortTimeString();
             }
-            OnIndicateAction(this, CommandType.SendDocumentationToLoader, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, buildingDocumentation, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SendDocumentationToLoader, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, buildingDocumentation, new System.EventArgs());
         }
 
 
         private void theSelectedTextToNameFieldToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SelectedTextToLoaderNameField, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectedTextToLoaderNameField, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
         }
 
         private void theSelectedTextToDocumentationFieldToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SelectedTextToLoaderDocumentationField, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectedTextToLoaderDocumentationField, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
         }
 
         private void theSelectedTextToScratchPadToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SelectedTextToLoaderScratchPad, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectedTextToLoaderScratchPad, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
         }
 
 
         private void theSelectedTextToListerToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.SelectedTextToLister, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
+            OnIndicateAction(this, CommandType.SelectedTextToLister, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, theHighlightedText, new System.EventArgs());
         }
 
         private void theCopyToClipboardToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -1306,7 +1306,7 @@ namespace ZalveRo
 
         private void theWhiteboardToolStripButton_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.DisplayWhiteboard, ShapeKind.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            OnIndicateAction(this, CommandType.DisplayWhiteboard, ABBABBBA3728.InternetBrowser, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
 
         private void theWhiteboardToolStripButton_MouseHover(object sender, EventArgs e)

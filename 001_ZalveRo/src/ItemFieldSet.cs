@@ -29,15 +29,15 @@ namespace ZalveRo
 		/// The kind last loaded. Load compares against it to decide whether the filtered stereotype
 		/// list must be fetched again.
 		/// </summary>
-		private ShapeKind
+		private ABBABBBA3728
 			IenumItemType;
 
-		private FieldTextBox
+		private AABAABAA5850
 			Field_Name;
-		private FieldCheckBox
+		private AAAAABAB4601
 			Field_Deleted,
 			Field_AllowLoading;
-		private FieldComboBox
+		private AABAAABB5851
 			Field_VisibilityID,
 			Field_StereotypeID,
 			Field_ImageID;
@@ -275,7 +275,7 @@ namespace ZalveRo
 			// This runs after every child exists. Common_ShowHideFieldSets with NotSet hides all
 			// kind-specific panels, so nothing extra shows before the first Load.
 			SetTableName("tItem");
-			Common_ShowHideFieldSets(ShapeKind.NotSet);
+			Common_ShowHideFieldSets(ABBABBBA3728.NotSet);
 
 			this.ResumeLayout(false);
 		}
@@ -341,7 +341,7 @@ namespace ZalveRo
 		{
 			// Only the name and documentation fields report actions upward through IndicateAction.
 			// PerformCommand can route undo text back only to these two fields.
-			Field_Name = new FieldTextBox();
+			Field_Name = new AABAABAA5850();
 			Field_Name.Anchor = AnchorLeftRightTop;
 			Field_Name.Location = new System.Drawing.Point(0, 7);
 			Field_Name.Name = "Field_Name";
@@ -355,7 +355,7 @@ namespace ZalveRo
 		}
 		private void HandleField_Deleted()
 		{
-			Field_Deleted = new FieldCheckBox();
+			Field_Deleted = new AAAAABAB4601();
 			Field_Deleted.Anchor = AnchorLeftTop;
 			// The deleted and allow-loading check boxes start hidden and disabled. Nothing in this
 			// panel shows them, although Load still fills them.
@@ -371,7 +371,7 @@ namespace ZalveRo
 		}
 		private void HandleField_AllowLoading()
 		{
-			Field_AllowLoading = new FieldCheckBox();
+			Field_AllowLoading = new AAAAABAB4601();
 			Field_AllowLoading.Anchor = AnchorLeftTop;
 			Field_AllowLoading.Enabled = false;
 			Field_AllowLoading.Location = new System.Drawing.Point(175, 107);
@@ -386,7 +386,7 @@ namespace ZalveRo
 
 		private void HandleField_VisibilityID()
 		{
-			Field_VisibilityID = new FieldComboBox();
+			Field_VisibilityID = new AABAAABB5851();
 			Field_VisibilityID.Anchor = AnchorLeftRightTop;
 			Field_VisibilityID.Location = new System.Drawing.Point(0, 93);
 			Field_VisibilityID.Name = "Field_VisibilityID";
@@ -400,7 +400,7 @@ namespace ZalveRo
 		}
 		private void HandleField_StereotypeID()
 		{
-			Field_StereotypeID = new FieldComboBox();
+			Field_StereotypeID = new AABAAABB5851();
 			Field_StereotypeID.Anchor = AnchorLeftRightTop;
 			Field_StereotypeID.Location = new System.Drawing.Point(0, 94);
 			Field_StereotypeID.Name = "Field_StereotypeID";
@@ -412,12 +412,12 @@ namespace ZalveRo
 			// The type and image lookups get a clickable label. A click selects the referenced
 			// record in the browser through Common_SelectInBrowser.
 			Field_StereotypeID.AAAABBBA5872();
-			Field_StereotypeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_StereotypeID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 			Controls.Add(Field_StereotypeID);
 		}
 		private void HandleField_ImageID()
 		{
-			Field_ImageID = new FieldComboBox();
+			Field_ImageID = new AABAAABB5851();
 			Field_ImageID.Anchor = AnchorLeftRightTop;
 			Field_ImageID.Location = new System.Drawing.Point(0, 120);
 			Field_ImageID.Name = "Field_ImageID";
@@ -427,7 +427,7 @@ namespace ZalveRo
 			theToolTip.SetToolTip(Field_ImageID, "Image for the item");
 			Field_ImageID.UpdateRecord += new Field.UpdateRecordEventHandler(Field_ImageID_UpdateRecord);
 			Field_ImageID.AAAABBBA5872();
-			Field_ImageID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ImageID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 			Controls.Add(Field_ImageID);
 		}
 
@@ -1153,11 +1153,11 @@ namespace ZalveRo
 		/// dereferences every panel field, so it must run only after all HandleFieldSet_ methods
 		/// have created them. The constructor calls it last for that reason.
 		/// </summary>
-		private void Common_ShowHideFieldSets(ShapeKind inItemTypeEnum) 
+		private void Common_ShowHideFieldSets(ABBABBBA3728 inItemTypeEnum) 
 		{
 			// Diagrams cannot change their stereotype. Every other kind, including NotSet at
 			// construction, gets the type lookup enabled again.
-			if (inItemTypeEnum == ShapeKind.Diagram) 
+			if (inItemTypeEnum == ABBABBBA3728.Diagram) 
 			{
 				this.Field_StereotypeID.Enabled = false;
 			} 
@@ -1186,7 +1186,7 @@ namespace ZalveRo
 			if 
 			(
 				theActorFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ABBABBAA3730
+				& inItemTypeEnum != ABBABBBA3728.ABBABBAA3730
 			) 
 			{
 				this.theActorFieldSet.Visible = false;
@@ -1195,7 +1195,7 @@ namespace ZalveRo
 			if 
 			(
 				theStereotypeFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Stereotype
+				& inItemTypeEnum != ABBABBBA3728.Stereotype
 			) 
 			{
 				this.theStereotypeFieldSet.Visible = false;
@@ -1204,7 +1204,7 @@ namespace ZalveRo
 			if 
 			(
 				theItemTypeFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ItemType
+				& inItemTypeEnum != ABBABBBA3728.ItemType
 			) 
 			{
 				theItemTypeFieldSet.Visible = false;
@@ -1213,7 +1213,7 @@ namespace ZalveRo
 			if 
 			(
 				theAttributeFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ABBAABBA3736
+				& inItemTypeEnum != ABBABBBA3728.ABBAABBA3736
 			) 
 			{
 				this.theAttributeFieldSet.Visible = false;
@@ -1222,7 +1222,7 @@ namespace ZalveRo
 			if 
 			(
 				thePackageFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ABAAAAAA3774
+				& inItemTypeEnum != ABBABBBA3728.ABAAAAAA3774
 			) 
 			{
 				this.thePackageFieldSet.Visible = false;
@@ -1231,7 +1231,7 @@ namespace ZalveRo
 			if 
 			(
 				theOperationFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ABAAAABA3772
+				& inItemTypeEnum != ABBABBBA3728.ABAAAABA3772
 			) 
 			{
 				this.theOperationFieldSet.Visible = false;
@@ -1240,7 +1240,7 @@ namespace ZalveRo
 			if 
 			(
 				theUseCaseFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.AABABAAA3798
+				& inItemTypeEnum != ABBABBBA3728.AABABAAA3798
 			) 
 			{
 				this.theUseCaseFieldSet.Visible = false;
@@ -1249,7 +1249,7 @@ namespace ZalveRo
 			if 
 			(
 				theModelFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ABAAABBB3767
+				& inItemTypeEnum != ABBABBBA3728.ABAAABBB3767
 			) 
 			{
 				this.theModelFieldSet.Visible = false;
@@ -1258,7 +1258,7 @@ namespace ZalveRo
 			if 
 			(
 				theRequirementFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.AABBABBA3784
+				& inItemTypeEnum != ABBABBBA3728.AABBABBA3784
 			) 
 			{
 				this.theRequirementFieldSet.Visible = false;
@@ -1267,7 +1267,7 @@ namespace ZalveRo
 			if 
 			(
 				theImageFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Image
+				& inItemTypeEnum != ABBABBBA3728.Image
 			) 
 			{
 				this.theImageFieldSet.Visible = false;
@@ -1276,7 +1276,7 @@ namespace ZalveRo
 			if 
 			(
 				theReferenceFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Reference
+				& inItemTypeEnum != ABBABBBA3728.Reference
 			) 
 			{
 				this.theReferenceFieldSet.Visible = false;
@@ -1285,7 +1285,7 @@ namespace ZalveRo
 			if 
 			(
 				theActionFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.BABBAAAB77
+				& inItemTypeEnum != ABBABBBA3728.BABBAAAB77
 			) 
 			{
 				this.theActionFieldSet.Visible = false;
@@ -1294,7 +1294,7 @@ namespace ZalveRo
 			if 
 			(
 				theReferenceFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Reference
+				& inItemTypeEnum != ABBABBBA3728.Reference
 			) 
 			{
 				this.theReferenceFieldSet.Visible = false;
@@ -1303,7 +1303,7 @@ namespace ZalveRo
 			if 
 			(
 				theArgumentFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Argument
+				& inItemTypeEnum != ABBABBBA3728.Argument
 			) 
 			{
 				this.theArgumentFieldSet.Visible = false;
@@ -1312,7 +1312,7 @@ namespace ZalveRo
 			if 
 			(
 				theComponentFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Component
+				& inItemTypeEnum != ABBABBBA3728.Component
 			) 
 			{
 				this.theComponentFieldSet.Visible = false;
@@ -1321,7 +1321,7 @@ namespace ZalveRo
 			if 
 			(
 				theDeviceFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Device
+				& inItemTypeEnum != ABBABBBA3728.Device
 			) 
 			{
 				this.theDeviceFieldSet.Visible = false;
@@ -1330,7 +1330,7 @@ namespace ZalveRo
 			if 
 			(
 				theDiscussionFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Discussion
+				& inItemTypeEnum != ABBABBBA3728.Discussion
 			) 
 			{
 				this.theDiscussionFieldSet.Visible = false;
@@ -1339,7 +1339,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Document
+				& inItemTypeEnum != ABBABBBA3728.Document
 			) 
 			{
 				this.theDocumentFieldSet.Visible = false;
@@ -1348,7 +1348,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentHistoryFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.DocumentHistory
+				& inItemTypeEnum != ABBABBBA3728.DocumentHistory
 			) 
 			{
 				this.theDocumentHistoryFieldSet.Visible = false;
@@ -1357,7 +1357,7 @@ namespace ZalveRo
 			if 
 			(
 				theDocumentTypeFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.DocumentType
+				& inItemTypeEnum != ABBABBBA3728.DocumentType
 			) 
 			{
 				this.theDocumentTypeFieldSet.Visible = false;
@@ -1366,7 +1366,7 @@ namespace ZalveRo
 			if 
 			(
 				theGroupFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Group
+				& inItemTypeEnum != ABBABBBA3728.Group
 			) 
 			{
 				this.theGroupFieldSet.Visible = false;
@@ -1375,7 +1375,7 @@ namespace ZalveRo
 			if 
 			(
 				theItemTypeFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ItemType
+				& inItemTypeEnum != ABBABBBA3728.ItemType
 			) 
 			{
 				theItemTypeFieldSet.Visible = false;
@@ -1384,7 +1384,7 @@ namespace ZalveRo
 			if 
 			(
 				theLinkFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Link
+				& inItemTypeEnum != ABBABBBA3728.Link
 			) 
 			{
 				this.theLinkFieldSet.Visible = false;
@@ -1393,7 +1393,7 @@ namespace ZalveRo
 			if 
 			(
 				theObjectFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Object
+				& inItemTypeEnum != ABBABBBA3728.Object
 			) 
 			{
 				this.theObjectFieldSet.Visible = false;
@@ -1402,7 +1402,7 @@ namespace ZalveRo
 			if 
 			(
 				theObjectFlowFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ObjectFlow
+				& inItemTypeEnum != ABBABBBA3728.ObjectFlow
 			) 
 			{
 				this.theObjectFlowFieldSet.Visible = false;
@@ -1411,7 +1411,7 @@ namespace ZalveRo
 			if 
 			(
 				theProcessFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Process
+				& inItemTypeEnum != ABBABBBA3728.Process
 			) 
 			{
 				this.theProcessFieldSet.Visible = false;
@@ -1420,7 +1420,7 @@ namespace ZalveRo
 			if 
 			(
 				theProcessorFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Processor
+				& inItemTypeEnum != ABBABBBA3728.Processor
 			) 
 			{
 				this.theProcessorFieldSet.Visible = false;
@@ -1429,7 +1429,7 @@ namespace ZalveRo
 			if 
 			(
 				theProfileFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Profile
+				& inItemTypeEnum != ABBABBBA3728.Profile
 			) 
 			{
 				this.theProfileFieldSet.Visible = false;
@@ -1438,7 +1438,7 @@ namespace ZalveRo
 			if 
 			(
 				theProjectFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Project
+				& inItemTypeEnum != ABBABBBA3728.Project
 			) 
 			{
 				this.theProjectFieldSet.Visible = false;
@@ -1447,7 +1447,7 @@ namespace ZalveRo
 			if 
 			(
 				theRoleFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Role
+				& inItemTypeEnum != ABBABBBA3728.Role
 			) 
 			{
 				this.theRoleFieldSet.Visible = false;
@@ -1456,7 +1456,7 @@ namespace ZalveRo
 			if 
 			(
 				theViewFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.View
+				& inItemTypeEnum != ABBABBBA3728.View
 			) 
 			{
 				this.theViewFieldSet.Visible = false;
@@ -1465,7 +1465,7 @@ namespace ZalveRo
 			if 
 			(
 				theSearchAttributeFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.SearchAttribute
+				& inItemTypeEnum != ABBABBBA3728.SearchAttribute
 			) 
 			{
 				this.theSearchAttributeFieldSet.Visible = false;
@@ -1474,7 +1474,7 @@ namespace ZalveRo
 			if 
 			(
 				theHostFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.Host
+				& inItemTypeEnum != ABBABBBA3728.Host
 			) 
 			{
 				this.theHostFieldSet.Visible = false;
@@ -1483,7 +1483,7 @@ namespace ZalveRo
 			if 
 			(
 				theImportFilterFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.ImportFilter
+				& inItemTypeEnum != ABBABBBA3728.ImportFilter
 			) 
 			{
 				this.theImportFilterFieldSet.Visible = false;
@@ -1492,7 +1492,7 @@ namespace ZalveRo
 			if 
 			(
 				theEditingForFieldFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.EditingForField
+				& inItemTypeEnum != ABBABBBA3728.EditingForField
 			) 
 			{
 				this.theEditingForFieldFieldSet.Visible = false;
@@ -1501,7 +1501,7 @@ namespace ZalveRo
 			if 
 			(
 				theBibliographyStyleFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.BibliographyStyle
+				& inItemTypeEnum != ABBABBBA3728.BibliographyStyle
 			) 
 			{
 				this.theBibliographyStyleFieldSet.Visible = false;
@@ -1510,7 +1510,7 @@ namespace ZalveRo
 			if 
 			(
 				theFigureAndTableStyleFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.FigureAndTableStyle
+				& inItemTypeEnum != ABBABBBA3728.FigureAndTableStyle
 			) 
 			{
 				this.theFigureAndTableStyleFieldSet.Visible = false;
@@ -1519,7 +1519,7 @@ namespace ZalveRo
 			if 
 			(
 				theFootnoteStyleFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.FootnoteStyle
+				& inItemTypeEnum != ABBABBBA3728.FootnoteStyle
 			) 
 			{
 				this.theFootnoteStyleFieldSet.Visible = false;
@@ -1528,7 +1528,7 @@ namespace ZalveRo
 			if 
 			(
 				theCitationStyleFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.CitationStyle
+				& inItemTypeEnum != ABBABBBA3728.CitationStyle
 			) 
 			{
 				this.theCitationStyleFieldSet.Visible = false;
@@ -1537,7 +1537,7 @@ namespace ZalveRo
 			if 
 			(
 				theOutputStyleSetFieldSet.Visible
-				& inItemTypeEnum != ShapeKind.OutputStyleSet
+				& inItemTypeEnum != ABBABBBA3728.OutputStyleSet
 			) 
 			{
 				this.theOutputStyleSetFieldSet.Visible = false;
@@ -1556,12 +1556,12 @@ namespace ZalveRo
 			(
 				this,
 				IenumSenderType,
-				FillTableType.BAABABBA4200,
+				BABBBAAA4166.BAABABBA4200,
 				"",
 				0,
 				new System.EventArgs()
 			);
-			Field_ImageID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theImageIDTable);
+			Field_ImageID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theImageIDTable);
 		}
 
 		/// <summary>
@@ -1576,16 +1576,16 @@ namespace ZalveRo
 			(
 				this,
 				IenumSenderType,
-				FillTableType.BAABABBB4199,
+				BABBBAAA4166.BAABABBB4199,
 				"",
 				0,
 				new System.EventArgs()
 			);
 			// An empty visibility table is treated as an error. Every visibility lookup needs at
 			// least one entry.
-			System.Diagnostics.Trace.Assert(currentRecord.theVisibilityIDTable.Count > 0, "", "");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.theVisibilityIDTable.Count > 0, "", "");
 			// Populate lookup controls
-			Field_VisibilityID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theVisibilityIDTable);
+			Field_VisibilityID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theVisibilityIDTable);
 			//
 			// handle the lookups
 			//
@@ -1607,7 +1607,7 @@ namespace ZalveRo
 				int inImageID,
 				bool inAllowLoading,
 				string inDocumentation,
-				ShapeKind inItemType,
+				ABBABBBA3728 inItemType,
 				bool inAllowEdit
 			)
 		{
@@ -1649,7 +1649,7 @@ namespace ZalveRo
 			if 
 			(
 				inItemType != IenumItemType 
-				| (System.Object)currentRecord.theStereotypeLookup == null
+				| (System.Object)BBABAAAA302.theStereotypeLookup == null
 			)
 			{
 				IenumItemType = inItemType;
@@ -1680,56 +1680,56 @@ namespace ZalveRo
 			{
 				switch(inItemType) 
 				{
-					case ShapeKind.ABBABBAA3730:
+					case ABBABBBA3728.ABBABBAA3730:
 						this.theActorFieldSet.Load(inItemID, inAllowEdit);
 
 						theActorFieldSet.Visible = true;
 						theActorFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theActorFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.ABBAABBA3736:
+					case ABBABBBA3728.ABBAABBA3736:
 						this.theAttributeFieldSet.Load(inItemID, inAllowEdit);
 
 						theAttributeFieldSet.Visible = true;
 						theAttributeFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theAttributeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.ABAAAAAA3774:
+					case ABBABBBA3728.ABAAAAAA3774:
 						this.thePackageFieldSet.Load(inItemID, inAllowEdit);
 
 						thePackageFieldSet.Visible = true;
 						thePackageFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.thePackageFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.ABAAAABA3772:
+					case ABBABBBA3728.ABAAAABA3772:
 						this.theOperationFieldSet.Load(inItemID, inAllowEdit);
 
 						theOperationFieldSet.Visible = true;
 						theOperationFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theOperationFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.AABABAAA3798:
+					case ABBABBBA3728.AABABAAA3798:
 						this.theUseCaseFieldSet.Load(inItemID, inAllowEdit);
 
 						theUseCaseFieldSet.Visible = true;
 						theUseCaseFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theUseCaseFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.ABAAABBB3767:
+					case ABBABBBA3728.ABAAABBB3767:
 						this.theModelFieldSet.Load(inItemID, inAllowEdit);
 
 						theModelFieldSet.Visible = true;
 						theModelFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theModelFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.AABBABBA3784:
+					case ABBABBBA3728.AABBABBA3784:
 						this.theRequirementFieldSet.Load(inItemID, inAllowEdit);
 
 						theRequirementFieldSet.Visible = true;
 						theRequirementFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theRequirementFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.ItemType:
+					case ABBABBBA3728.ItemType:
 						// In the Sneaky_Peek version item types are always read-only, whatever
 						// inAllowEdit says, and the panel is also disabled.
 						this.theItemTypeFieldSet.Load(inItemID, inAllowEdit & ! (AABAABBB215 == AAAABAAB3317.Sneaky_Peek));
@@ -1745,7 +1745,7 @@ namespace ZalveRo
 						}
 						this.Field_Documentation.Height = this.theItemTypeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.Stereotype:
+					case ABBABBBA3728.Stereotype:
 						// In the Sneaky_Peek version stereotypes are always read-only and the
 						// panel is disabled, the same as item types.
 						this.theStereotypeFieldSet.Load(inItemID, inAllowEdit & ! (AABAABBB215 == AAAABAAB3317.Sneaky_Peek));
@@ -1761,77 +1761,77 @@ namespace ZalveRo
 						}
 						this.Field_Documentation.Height = this.theStereotypeFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.Image:
+					case ABBABBBA3728.Image:
 						this.theImageFieldSet.Load(inItemID, inAllowEdit);
 						
 						theImageFieldSet.Visible = true;
 						theImageFieldSet.Enabled = true;
 						this.Field_Documentation.Height = this.theImageFieldSet.Top - Field_Documentation.Top;
 						break;
-					case ShapeKind.Reference:
+					case ABBABBBA3728.Reference:
 						this.theReferenceFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theReferenceFieldSet.Top - Field_Documentation.Top;
 						theReferenceFieldSet.Visible = true;
 						theReferenceFieldSet.Enabled = true;
 						break;
-					case ShapeKind.SearchAttribute:
+					case ABBABBBA3728.SearchAttribute:
 						this.theSearchAttributeFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theSearchAttributeFieldSet.Top - Field_Documentation.Top;
 						theSearchAttributeFieldSet.Visible = true;
 						theSearchAttributeFieldSet.Enabled = true;
 						break;
-					case ShapeKind.Host:
+					case ABBABBBA3728.Host:
 						this.theHostFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theHostFieldSet.Top - Field_Documentation.Top;
 						theHostFieldSet.Visible = true;
 						theHostFieldSet.Enabled = true;
 						break;
-					case ShapeKind.ImportFilter:
+					case ABBABBBA3728.ImportFilter:
 						this.theImportFilterFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theImportFilterFieldSet.Top - Field_Documentation.Top;
 						theImportFilterFieldSet.Visible = true;
 						theImportFilterFieldSet.Enabled = true;
 						break;
-					case ShapeKind.EditingForField:
+					case ABBABBBA3728.EditingForField:
 						this.theEditingForFieldFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theEditingForFieldFieldSet.Top - Field_Documentation.Top;
 						theEditingForFieldFieldSet.Visible = true;
 						theEditingForFieldFieldSet.Enabled = true;
 						break;
-					case ShapeKind.BibliographyStyle:
+					case ABBABBBA3728.BibliographyStyle:
 						this.theBibliographyStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theBibliographyStyleFieldSet.Top - Field_Documentation.Top;
 						theBibliographyStyleFieldSet.Visible = true;
 						theBibliographyStyleFieldSet.Enabled = true;
 						break;
-					case ShapeKind.FigureAndTableStyle:
+					case ABBABBBA3728.FigureAndTableStyle:
 						this.theFigureAndTableStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theFigureAndTableStyleFieldSet.Top - Field_Documentation.Top;
 						theFigureAndTableStyleFieldSet.Visible = true;
 						theFigureAndTableStyleFieldSet.Enabled = true;
 						break;
-					case ShapeKind.FootnoteStyle:
+					case ABBABBBA3728.FootnoteStyle:
 						this.theFootnoteStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theFootnoteStyleFieldSet.Top - Field_Documentation.Top;
 						theFootnoteStyleFieldSet.Visible = true;
 						theFootnoteStyleFieldSet.Enabled = true;
 						break;
-					case ShapeKind.CitationStyle:
+					case ABBABBBA3728.CitationStyle:
 						this.theCitationStyleFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theCitationStyleFieldSet.Top - Field_Documentation.Top;
 						theCitationStyleFieldSet.Visible = true;
 						theCitationStyleFieldSet.Enabled = true;
 						break;
-					case ShapeKind.OutputStyleSet:
+					case ABBABBBA3728.OutputStyleSet:
 						this.theOutputStyleSetFieldSet.Load(inItemID, inAllowEdit);
 						
 						this.Field_Documentation.Height = this.theOutputStyleSetFieldSet.Top - Field_Documentation.Top;
@@ -1845,7 +1845,7 @@ namespace ZalveRo
 			// below then processes any messages queued by the panel loads.
 			this.ResumeLayout(true);
 			// Image items hide the image lookup. Every other kind loads it and shows it.
-			if (inItemType == ShapeKind.Image) 
+			if (inItemType == ABBABBBA3728.Image) 
 			{
 				Field_ImageID.Visible = false;
 			} 
@@ -1879,22 +1879,22 @@ namespace ZalveRo
 				}
 				System.Windows.Forms.MessageBox.Show(resourceManager.GetString("NameSizeLimitCaption", cultureInfo));
 			}
-			UpdateField(sender, "Name", inMessage, true, true, e);
+			AAABABAB1513(sender, "Name", inMessage, true, true, e);
 		}
 
 		private void Field_StereotypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "StereotypeID", inMessage, true, true, e);
+			AAABABAB1513(sender, "StereotypeID", inMessage, true, true, e);
 		}
 
 		private void Field_VisibilityID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "VisibilityID", inMessage, true, true, e);
+			AAABABAB1513(sender, "VisibilityID", inMessage, true, true, e);
 		}
 
 		private void Field_ImageID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			UpdateField(sender, "ImageID", inMessage, true, true, e);		
+			AAABABAB1513(sender, "ImageID", inMessage, true, true, e);		
 		}
 
 		/// <summary>
@@ -1908,7 +1908,7 @@ namespace ZalveRo
 				inMessage = inMessage.Substring(0, 3000);
 				System.Windows.Forms.MessageBox.Show("Documentation may only be up to 3000 characters.");
 			}
-			UpdateField(sender, "Documentation", inMessage, true, true, e);		
+			AAABABAB1513(sender, "Documentation", inMessage, true, true, e);		
 		}
 
 		/// <summary>
@@ -1927,17 +1927,17 @@ namespace ZalveRo
 					// with this sender type are ignored.
 					switch(inSendTableInstruction.BAAAABBB5495) 
 					{
-						case FillTableType.FillItemTypeIDTables:
-							currentRecord.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;
+						case BABBBAAA4166.FillItemTypeIDTables:
+							BBABAAAA302.theItemTypeIDAttributeIDTable = inSendTableInstruction.theItemTypeIDAttributeIDTable;
 							break;
-						case FillTableType.theStereotypeLookup:
-							currentRecord.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
+						case BABBBAAA4166.theStereotypeLookup:
+							BBABAAAA302.theStereotypeLookup = inSendTableInstruction.theStereotypeLookup;
 							break;
-						case FillTableType.BAABABBA4200:
-							currentRecord.theImageIDTable = inSendTableInstruction.theImageIDTable;
+						case BABBBAAA4166.BAABABBA4200:
+							BBABAAAA302.theImageIDTable = inSendTableInstruction.theImageIDTable;
 							break;
-						case FillTableType.BAABABBB4199:
-							currentRecord.theVisibilityIDTable = inSendTableInstruction.theVisibilityIDTable;
+						case BABBBAAA4166.BAABABBB4199:
+							BBABAAAA302.theVisibilityIDTable = inSendTableInstruction.theVisibilityIDTable;
 							break;
 					}
 					break;
@@ -2086,14 +2086,14 @@ namespace ZalveRo
 				(
 					this,
 					IenumSenderType,
-					FillTableType.theStereotypeLookup,
+					BABBBAAA4166.theStereotypeLookup,
 					"tStereotype.ItemTypeID = " + System.Convert.ToInt32(IenumItemType).ToString(),
 					0,
 					new System.EventArgs()
 				);
 			// This reads the list that ReceiveTable stores under FillStereotypeIDTables. If the
 			// reply has not arrived yet, this reads the previous list.
-			Field_StereotypeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theStereotypeLookup);
+			Field_StereotypeID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theStereotypeLookup);
 		}
 	}
 }

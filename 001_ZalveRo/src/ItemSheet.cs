@@ -57,7 +57,7 @@ namespace ZalveRo
 		ListerTree theImageUsedListerTree;
 		public tItemDataSet.tItemRow CurrentItemRow;
 
-		ShapeKind theToolType;
+		ABBABBBA3728 theToolType;
 		#endregion
 		#region interface
 		public DoubleBufferedTabControl theTabControl;
@@ -172,14 +172,14 @@ namespace ZalveRo
 					case CommandType.AddField: // Add
 						// ItemChanged is raised before the field set acts, so listeners learn of
 						// the edit first.
-						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
 						break;
 
 					case CommandType.DeleteField: // Del
-						OnIndicateAction(this, CommandType.ItemChanged, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+						OnIndicateAction(this, CommandType.ItemChanged, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 						
 						theItemFieldSet.PerformCommand(inCommand, inString);
 
@@ -212,44 +212,44 @@ namespace ZalveRo
 
 				switch (inSendTableInstruction.BAAAABBB5495)
 				{
-					case FillTableType.BABAABAA4186:
-						currentRecord.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
+					case BABBBAAA4166.BABAABAA4186:
+						BBABAAAA302.ABBBAAAA5518 = inSendTableInstruction.ABBBAAAA5518;
 						// The instruction object itself is readdressed to ItemFieldSet before it
 						// is passed on, so the caller sees Consumer changed after this returns.
 						inSendTableInstruction.BAAABAAA5494 = ComponentKind.ItemFieldSet;
 						theItemFieldSet.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.BABBABAA4170:
-						currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
+					case BABBBAAA4166.BABBABAA4170:
+						BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 						break;
 
-					case FillTableType.BAABBBBB4191:
-						currentRecord.theListerTable2 = inSendTableInstruction.theListerTable2;
+					case BABBBAAA4166.BAABBBBB4191:
+						BBABAAAA302.theListerTable2 = inSendTableInstruction.theListerTable2;
 						break;
 
-					case FillTableType.BAABBBBA4192:
-						currentRecord.theListerTable3 = inSendTableInstruction.theListerTable3;
+					case BABBBAAA4166.BAABBBBA4192:
+						BBABAAAA302.theListerTable3 = inSendTableInstruction.theListerTable3;
 						break;
 
-					case FillTableType.ABABBAAB4261:
-						currentRecord.theListerTable4 = inSendTableInstruction.theListerTable4;
+					case BABBBAAA4166.ABABBAAB4261:
+						BBABAAAA302.theListerTable4 = inSendTableInstruction.theListerTable4;
 						break;
 
 					// Painter image and texture lists arrive here because Painter_FillTable asks
 					// for them under the ItemSheet consumer.
-					case FillTableType.BAABABBA4200:
+					case BABBBAAA4166.BAABABBA4200:
 						thePainter.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.ABBBBBAB4225:
+					case BABBBAAA4166.ABBBBBAB4225:
 						thePainter.ReceiveTable(inSendTableInstruction);
 						break;
 
-					case FillTableType.Unknown:
+					case BABBBAAA4166.Unknown:
 						// Within this case the condition is always false, so reaching it always
 						// reports the assertion.
-						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.BAAAABBB5495 == FillTableType.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
+						System.Diagnostics.Trace.Assert(!(inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.Unknown), "The Item Sheet has received an unknown FillTableType", "This should never happen");
 						break;
 				} // switch
 
@@ -637,7 +637,7 @@ namespace ZalveRo
 
 			// Fill requests from this control are addressed to ItemSheet, so their results return
 			// through SendTable.
-			currentRecord.BAAABAAA5494 = ComponentKind.ItemSheet;
+			BBABAAAA302.BAAABAAA5494 = ComponentKind.ItemSheet;
 			SetTableName("tItem");
 
 			// theItemFieldSet
@@ -765,7 +765,7 @@ namespace ZalveRo
 		/// Requests from the painter are re-sent as ItemSheet requests. The results come back
 		/// through SendTable, which hands the painter tables on to thePainter.
 		/// </summary>
-		private void Painter_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, EventArgs e)
+		private void Painter_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
 			OnFillTable(this, ComponentKind.ItemSheet, inTable, inWhereClause, inItemID, e);
 		}
@@ -819,7 +819,7 @@ namespace ZalveRo
 		{
 			// CurrentItemRow must already have been set by HandleFields. Before any item has
 			// loaded, this line dereferences null.
-			theItemFieldSet.Load(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.ABAAABBB183, CurrentItemRow.ABBAAAAB157, CurrentItemRow.BBBAABAA26, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.ABABAABB171, (ShapeKind)CurrentItemRow.BBBAABBA24, inAllowEdit);
+			theItemFieldSet.Load(CurrentItemRow.BBBABAAA22, CurrentItemRow.Name, CurrentItemRow.ABAAABBB183, CurrentItemRow.ABBAAAAB157, CurrentItemRow.BBBAABAA26, CurrentItemRow.BABBAABA1612, CurrentItemRow.AllowLoading, CurrentItemRow.ABABAABB171, (ABBABBBA3728)CurrentItemRow.BBBAABBA24, inAllowEdit);
 	
 		} // DoShenanigens
 
@@ -842,7 +842,7 @@ namespace ZalveRo
 			// The where clause carries the ID and the trimmed name separated by "[|]", e.g. item
 			// 42 named "Pump" gives "42[|]Pump". The view is read straight after OnFillTable, so
 			// it must already have arrived through SendTable when that call returns.
-			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BAABBBBB4191, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BAABBBBB4191, inItemID.ToString().Trim() + "[|]" + CurrentItemName.Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theAppearsTreeNode = new System.Windows.Forms.TreeNode("Appears on...");
 
@@ -851,9 +851,9 @@ namespace ZalveRo
 
 			theAppearsListerTree.ClearLister();
 			// With no rows, the lister stays empty after ClearLister.
-			if (currentRecord.theListerTable2.Rows.Count > 0)
+			if (BBABAAAA302.theListerTable2.Rows.Count > 0)
 			{
-				theAppearsListerTree.AddDataSetToListerTree(theAppearsTreeNode, 4, currentRecord.theListerTable2);
+				theAppearsListerTree.AddDataSetToListerTree(theAppearsTreeNode, 4, BBABAAAA302.theListerTable2);
 			}
 
 			AppearsLoaded = true;
@@ -863,16 +863,16 @@ namespace ZalveRo
 		{
 			System.Diagnostics.Trace.Assert(!LinkToLoaded, "Handle Linked To has been called for this item", "Non Optimal");
 					
-			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BAABBBBA4192, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BAABBBBA4192, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theLinkToTreeNode = new System.Windows.Forms.TreeNode(LinksText);
 
 			theLinkToTreeNode.Tag = this.PageLinkedTo.Text + " " + System.DateTime.Now.Ticks.ToString();	
 
 			theLinkToListerTree.ClearLister();
-			if (currentRecord.theListerTable3.Rows.Count > 0)
+			if (BBABAAAA302.theListerTable3.Rows.Count > 0)
 			{
-				theLinkToListerTree.AddDataSetToListerTree(theLinkToTreeNode, 5, currentRecord.theListerTable3);
+				theLinkToListerTree.AddDataSetToListerTree(theLinkToTreeNode, 5, BBABAAAA302.theListerTable3);
 			}
 
 			LinkToLoaded = true;
@@ -882,16 +882,16 @@ namespace ZalveRo
 		{
 			// The where clause is the bare item ID. As with the other lists, the view is read
 			// right after the request, so it must have been delivered by then.
-			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.ABABBAAB4261, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.ABABBAAB4261, inItemID.ToString().Trim(), inItemID, new System.EventArgs() ); 
 			
 			System.Windows.Forms.TreeNode theImageUsedTreeNode = new System.Windows.Forms.TreeNode("Image Used By");
 
 			theImageUsedTreeNode.Tag = "Used By " + System.DateTime.Now.Ticks.ToString();	
 
 			theImageUsedListerTree.ClearLister();
-			if (currentRecord.theListerTable4.Rows.Count > 0)
+			if (BBABAAAA302.theListerTable4.Rows.Count > 0)
 			{
-				theImageUsedListerTree.AddDataSetToListerTree(theImageUsedTreeNode, 6, currentRecord.theListerTable4);
+				theImageUsedListerTree.AddDataSetToListerTree(theImageUsedTreeNode, 6, BBABAAAA302.theListerTable4);
 			}
 
 		} // HandleImageUsed
@@ -904,7 +904,7 @@ namespace ZalveRo
 			IsTabbedItemSheetCurrentlyUpFront = true;
 
 			// The table is expected to hold only the current item, as loaded by HandleFields.
-			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in currentRecord.ABBBAAAA5518)
+			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in BBABAAAA302.ABBBAAAA5518)
 			{
 				// The second argument picks the row of controls: 1 line, 2 fill, 3 text. Fill type
 				// values 1, 2 and 3 select single colour, gradient and texture, each sent as
@@ -963,7 +963,7 @@ namespace ZalveRo
 		/// page visibility, then the fields are shown, and finally the tab set is rebuilt and the
 		/// earlier selection restored.
 		/// </summary>
-		public void ShowItem(int inItemID, ShapeKind inToolType, bool inAllowEdit)
+		public void ShowItem(int inItemID, ABBABBBA3728 inToolType, bool inAllowEdit)
 		{
 			// Under the flag, TextChanged adds the ID to the list and SelectedValueChanged does
 			// not raise Newbie, which would ask for this same item again.
@@ -973,12 +973,12 @@ namespace ZalveRo
 			// The same ID filter is kept in FilterClause for later requests from this control.
 			this.FilterClause = "ItemID = " + inItemID.ToString().Trim();
 			
-			OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BABAABAA4186, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
+			OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BABAABAA4186, "ItemID = " + inItemID.ToString().Trim(), inItemID, new System.EventArgs() );
 
 
 			// No row means the ID is unknown. The method returns before anything else changes, so
 			// the sheet keeps showing the previous item and CurrentItemRow stays as it was.
-			if (currentRecord.ABBBAAAA5518.Count == 0)
+			if (BBABAAAA302.ABBBAAAA5518.Count == 0)
 			{
 				System.Windows.Forms.MessageBox.Show("Item with ID of " + inItemID.ToString().Trim() + " does not exist within the database");
 				return;
@@ -986,9 +986,9 @@ namespace ZalveRo
 			
 			// Exactly one row is expected. With more, the loop below leaves the last row as
 			// current.
-			System.Diagnostics.Trace.Assert(currentRecord.ABBBAAAA5518.Count == 1, "Not a single item record with ItemID of :" + inItemID.ToString().Trim(), "Meaning: a sync issue exists where a request for a missing itemID can occur.");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBAAAA5518.Count == 1, "Not a single item record with ItemID of :" + inItemID.ToString().Trim(), "Meaning: a sync issue exists where a request for a missing itemID can occur.");
 
-			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in currentRecord.ABBBAAAA5518 )
+			foreach ( tItemDataSet.tItemRow IdThisTablesCurrenTtItemRow in BBABAAAA302.ABBBAAAA5518 )
 			{
 				CurrentItemRow = IdThisTablesCurrenTtItemRow;
 				CurrentItemID = IdThisTablesCurrenTtItemRow.BBBABAAA22;
@@ -1001,18 +1001,18 @@ namespace ZalveRo
 				this.theCreateAndChangeDates.ToolTipText = IdThisTablesCurrenTtItemRow.Created.ToString().Trim() + " - " + IdThisTablesCurrenTtItemRow.BBBABBBA3856.ToString().Trim();
 			}
 
-			// The item type view is fetched once, then kept in currentRecord for later items.
-			if (currentRecord.BAAAABAB5497 == null)
+			// The item type view is fetched once, then kept in BBABAAAA302 for later items.
+			if (BBABAAAA302.BAAAABAB5497 == null)
 			{
-				OnFillTable(this, ComponentKind.ItemSheet, FillTableType.BABBABAA4170, "", inItemID, new System.EventArgs() );
+				OnFillTable(this, ComponentKind.ItemSheet, BABBBAAA4166.BABBABAA4170, "", inItemID, new System.EventArgs() );
 
 				System.Console.WriteLine ("ItemSheet: ItemTypeViewTable load complete");
 			} // if item type used has not been previously resolved
 
-			System.Diagnostics.Trace.Assert( !(currentRecord.BAAAABAB5497 == null), "BAAAABAB5497 is null", "This should not happen");
-			System.Diagnostics.Trace.Assert(!(currentRecord.BAAAABAB5497.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
+			System.Diagnostics.Trace.Assert( !(BBABAAAA302.BAAAABAB5497 == null), "BAAAABAB5497 is null", "This should not happen");
+			System.Diagnostics.Trace.Assert(!(BBABAAAA302.BAAAABAB5497.Rows.Count <= 0), "BAAAABAB5497 is empty","This should not happen");
 
-			foreach (vItemTypeDataSet.vItemTypeRow IdThisTablesCurrenTtItemRow in currentRecord.BAAAABAB5497 )
+			foreach (vItemTypeDataSet.vItemTypeRow IdThisTablesCurrenTtItemRow in BBABAAAA302.BAAAABAB5497 )
 			{
 				// Both sides are compared as ushort, so the ToolType value must match the stored
 				// ItemTypeKey in its low 16 bits.
@@ -1054,7 +1054,7 @@ namespace ZalveRo
 			} // foreach
 
 			// The image usage tab depends only on the tool type, not on the type view.
-			PageImageUsed.Visible = ( ShapeKind.Image == inToolType );
+			PageImageUsed.Visible = ( ABBABBBA3728.Image == inToolType );
 
 			{
 				// Removing pages can move the selection, so the tab shown before the refresh is
@@ -1306,52 +1306,52 @@ namespace ZalveRo
 		{
 			if (this.theTabControl.SelectedTab == PageGeneral)
 			{
-				OnIndicateAction(this, CommandType.JumpToGeneral, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToGeneral, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAttributes)
 			{
-				OnIndicateAction(this, CommandType.JumpToAttributes, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAttributes, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageOperations)
 			{
-				OnIndicateAction(this, CommandType.JumpToOperations, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToOperations, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageFormalArguments)
 			{
-				OnIndicateAction(this, CommandType.JumpToFormalArguments, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToFormalArguments, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageNested)
 			{
-				OnIndicateAction(this, CommandType.JumpToNested, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToNested, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageComponents)
 			{
-				OnIndicateAction(this, CommandType.JumpToComponents, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToComponents, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageAppears)
 			{
-				OnIndicateAction(this, CommandType.JumpToAppears, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToAppears, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageLinkedTo)
 			{
-				OnIndicateAction(this, CommandType.JumpToLinkedTo, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToLinkedTo, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageImageUsed)
 			{
-				OnIndicateAction(this, CommandType.JumpToImageUsed, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToImageUsed, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			if (this.theTabControl.SelectedTab == PageColours)
 			{
-				OnIndicateAction(this, CommandType.JumpToColours, ShapeKind.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
+				OnIndicateAction(this, CommandType.JumpToColours, ABBABBBA3728.Unknown, 0, 0, 0, 0, 0, "", new EventArgs() );
 			}
 
 			SetTabControlHeight();
@@ -1417,56 +1417,56 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case ColourType.Fill:
-					UpdateField(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						UpdateField(this, "FillColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						UpdateField(this, "FillColourRto", inRed.ToString(), false, false, new EventArgs());
-						UpdateField(this, "FillColourGto", inGreen.ToString(), false, false, new EventArgs());
-						UpdateField(this, "FillColourBto", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourRto", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourGto", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						UpdateField(this, "FillColourA", inAlpha.ToString(), false, false, new EventArgs());
-						UpdateField(this, "FillColourR", inRed.ToString(), false, false, new EventArgs());
-						UpdateField(this, "FillColourG", inGreen.ToString(), false, false, new EventArgs());
-						UpdateField(this, "FillColourB", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourA", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourR", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourG", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "FillColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 
 				case ColourType.Line:
-					UpdateField(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						UpdateField(this, "LineColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						UpdateField(this, "LineColourRto", inRed.ToString(), false, false, new EventArgs());
-						UpdateField(this, "LineColourGto", inGreen.ToString(), false, false, new EventArgs());
-						UpdateField(this, "LineColourBto", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourRto", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourGto", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						UpdateField(this, "LineColourA", inAlpha.ToString(), false, false, new EventArgs());
-						UpdateField(this, "LineColourR", inRed.ToString(), false, false, new EventArgs());
-						UpdateField(this, "LineColourG", inGreen.ToString(), false, false, new EventArgs());
-						UpdateField(this, "LineColourB", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourA", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourR", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourG", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "LineColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 
 				case ColourType.Text:
-					UpdateField(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(inColourFillType).ToString(), false, false, new EventArgs());
 					if (inTo)
 					{
-						UpdateField(this, "TextColourAto", inAlpha.ToString(), false, false, new EventArgs());
-						UpdateField(this, "TextColourRto", inRed.ToString(), false, false, new EventArgs());
-						UpdateField(this, "TextColourGto", inGreen.ToString(), false, false, new EventArgs());
-						UpdateField(this, "TextColourBto", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourAto", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourRto", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourGto", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourBto", inBlue.ToString(), false, false, new EventArgs());
 					}
 					else
 					{
-						UpdateField(this, "TextColourA", inAlpha.ToString(), false, false, new EventArgs());
-						UpdateField(this, "TextColourR", inRed.ToString(), false, false, new EventArgs());
-						UpdateField(this, "TextColourG", inGreen.ToString(), false, false, new EventArgs());
-						UpdateField(this, "TextColourB", inBlue.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourA", inAlpha.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourR", inRed.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourG", inGreen.ToString(), false, false, new EventArgs());
+						AAABABAB1513(this, "TextColourB", inBlue.ToString(), false, false, new EventArgs());
 					}
 					break;
 			} // switch
@@ -1480,15 +1480,15 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case ColourType.Fill:
-					UpdateField(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Line:
-					UpdateField(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Text:
-					UpdateField(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourGradientAngle", inAngle.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetGradientAngle
@@ -1502,18 +1502,18 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case ColourType.Fill:
-					UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Line:
-					UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Text:
-					UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourTextureZoomFactor", inZoomFactor.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureZoomFactor
@@ -1527,18 +1527,18 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case ColourType.Fill:
-					UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Line:
-					UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Text:
-					UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourTextureWrapType", inWrapMode.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureWrapType
@@ -1552,23 +1552,23 @@ namespace ZalveRo
 			switch (inColorType)
 			{
 				case ColourType.Fill:
-					UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "FillColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Line:
-					UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "LineColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 
 				case ColourType.Text:
-					UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
-					UpdateField(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+					AAABABAB1513(this, "TextColourTextureImageID", inImageItemID.ToString(), false, false, new EventArgs());
 					break;
 			} // switch
 		} // SetTextureImageID
 		
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ABBABBBA3728 inToolType, int inOwnerID, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			// Set while HandleColorsAndEffects pushes stored values into the painter. The painter
 			// reports those changes back through this handler, and skipping them here stops a
@@ -1588,51 +1588,51 @@ namespace ZalveRo
 						case CommandType.ColourSetterSingleColour: // FillTypeFieldChange|flat
 							if (inX == 1)
 							{
-								UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Single_Colour).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 
 						case CommandType.ColourSetterDualColours: // FillTypeFieldChange|gradient
 							if (inX == 1)
 							{
-								UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 
 						case CommandType.ColourSetterImageAsTexture: // FillTypeFieldChange|texture
 							if (inX == 1)
 							{
-								UpdateField(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "LineColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 2)
 							{
-								UpdateField(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "FillColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							else 
 								if (inX == 3)
 							{
-								UpdateField(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
+								AAABABAB1513(this, "TextColourFillType", System.Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), false, false, new EventArgs());
 							} // if
 							break;
 

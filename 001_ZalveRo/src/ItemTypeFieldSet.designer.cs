@@ -11,24 +11,24 @@ namespace ZalveRo
 	public sealed class ItemTypeFieldSet : BaseFieldSetControl
 	{
         #region Fields
-        FieldComboBox Field_ItemTypeClassificationID;
-        FieldComboBox Field_DefaultHeaderItemID;
-        FieldComboBox Field_DefaultFooterItemID;
-        FieldCheckBox Field_Container;
-        FieldTextBox Field_Name;
-        FieldTextBox Field_CreateString;
-        FieldTextBox Field_CreateDocumentation;
-        FieldCheckBox Field_ShowGeneralTabPage;
-        FieldCheckBox Field_ShowAttributesTabPage;
-        FieldCheckBox Field_ShowOperationsTabPage;
-        FieldCheckBox Field_ShowFormalArgumentsTabPage;
-        FieldCheckBox Field_ShowDiagramsTabPage;
-        FieldCheckBox Field_ShowFilesTabPage;
-        FieldCheckBox Field_ShowNestedTabPage;
-        FieldCheckBox Field_ShowComponentsTabPage;
-        FieldCheckBox Field_ShowAppearsTabPage;
-        FieldCheckBox Field_ShowLinkedToTabPage;
-        FieldCheckBox Field_ShowColoursTabPage;
+        AABAAABB5851 Field_ItemTypeClassificationID;
+        AABAAABB5851 Field_DefaultHeaderItemID;
+        AABAAABB5851 Field_DefaultFooterItemID;
+        AAAAABAB4601 Field_Container;
+        AABAABAA5850 Field_Name;
+        AABAABAA5850 Field_CreateString;
+        AABAABAA5850 Field_CreateDocumentation;
+        AAAAABAB4601 Field_ShowGeneralTabPage;
+        AAAAABAB4601 Field_ShowAttributesTabPage;
+        AAAAABAB4601 Field_ShowOperationsTabPage;
+        AAAAABAB4601 Field_ShowFormalArgumentsTabPage;
+        AAAAABAB4601 Field_ShowDiagramsTabPage;
+        AAAAABAB4601 Field_ShowFilesTabPage;
+        AAAAABAB4601 Field_ShowNestedTabPage;
+        AAAAABAB4601 Field_ShowComponentsTabPage;
+        AAAAABAB4601 Field_ShowAppearsTabPage;
+        AAAAABAB4601 Field_ShowLinkedToTabPage;
+        AAAAABAB4601 Field_ShowColoursTabPage;
         private System.Windows.Forms.GroupBox theSheetGroupBox;
         private System.ComponentModel.IContainer components;
         private ComponentKind theFieldSetKind = ComponentKind.BBBBBBBA2816;
@@ -62,25 +62,25 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.Field_ItemTypeClassificationID = new ZalveRo.FieldComboBox();
-            this.Field_DefaultHeaderItemID = new ZalveRo.FieldComboBox();
-            this.Field_DefaultFooterItemID = new ZalveRo.FieldComboBox();
-            this.Field_Container = new ZalveRo.FieldCheckBox();
-            this.Field_Name = new FieldTextBox();
-            this.Field_CreateString = new FieldTextBox();
-            this.Field_CreateDocumentation = new FieldTextBox();
-            this.Field_ShowGeneralTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowAttributesTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowOperationsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowDiagramsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowFilesTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowNestedTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowComponentsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowAppearsTabPage = new ZalveRo.FieldCheckBox();
-            this.Field_ShowLinkedToTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ItemTypeClassificationID = new ZalveRo.AABAAABB5851();
+            this.Field_DefaultHeaderItemID = new ZalveRo.AABAAABB5851();
+            this.Field_DefaultFooterItemID = new ZalveRo.AABAAABB5851();
+            this.Field_Container = new ZalveRo.AAAAABAB4601();
+            this.Field_Name = new AABAABAA5850();
+            this.Field_CreateString = new AABAABAA5850();
+            this.Field_CreateDocumentation = new AABAABAA5850();
+            this.Field_ShowGeneralTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowAttributesTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowOperationsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowFormalArgumentsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowDiagramsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowFilesTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowNestedTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowComponentsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowAppearsTabPage = new ZalveRo.AAAAABAB4601();
+            this.Field_ShowLinkedToTabPage = new ZalveRo.AAAAABAB4601();
             this.theSheetGroupBox = new System.Windows.Forms.GroupBox();
-            this.Field_ShowColoursTabPage = new ZalveRo.FieldCheckBox();
+            this.Field_ShowColoursTabPage = new ZalveRo.AAAAABAB4601();
             this.theSheetGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -318,17 +318,17 @@ namespace ZalveRo
             this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case ZalveRo.FillTableType.BAAABBAA4210:
-                    this.currentRecord.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
+                case ZalveRo.BABBBAAA4166.BAAABBAA4210:
+                    this.BBABAAAA302.ABABABAB5545 = inSendTableInstruction.ABABABAB5545;
                     break;
-                case ZalveRo.FillTableType.ABBBBBAA4226:
-                    this.currentRecord.ABAABABB5555 = inSendTableInstruction.ABAABABB5555;
+                case ZalveRo.BABBBAAA4166.ABBBBBAA4226:
+                    this.BBABAAAA302.ABAABABB5555 = inSendTableInstruction.ABAABABB5555;
                     break;
-                case ZalveRo.FillTableType.BAABAAAB4205:
-                    this.currentRecord.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535;
+                case ZalveRo.BABBBAAA4166.BAABAAAB4205:
+                    this.BBABAAAA302.ABABBBBB5535 = inSendTableInstruction.ABABBBBB5535;
                     break;
-                case ZalveRo.FillTableType.BAABAAAA4206:
-                    this.currentRecord.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536;
+                case ZalveRo.BABBBAAA4166.BAABAAAA4206:
+                    this.BBABAAAA302.ABABBBBA5536 = inSendTableInstruction.ABABBBBA5536;
                     break;
             }
         }
@@ -336,40 +336,40 @@ namespace ZalveRo
         public void FillAndLoad()
         {
             this.FilledAndLoadedOnce = true;
-            if (this.currentRecord.ABABBBBB5535 == null)
+            if (this.BBABAAAA302.ABABBBBB5535 == null)
             {
-                this.currentRecord.ABABBBBB5535 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.BBABAAAA302.ABABBBBB5535 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.currentRecord.ABABBBBB5535.Clear();
+                this.BBABAAAA302.ABABBBBB5535.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAABAAAB4205, "", 0, new System.EventArgs());
-            this.Field_DefaultHeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABABBBBB5535);
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAB4205, "", 0, new System.EventArgs());
+            this.Field_DefaultHeaderItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.ABABBBBB5535);
             this.Field_DefaultHeaderItemID.AAAABBBA5872();
-            this.Field_DefaultHeaderItemID.SelectInBrowser += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
-            if (this.currentRecord.ABABBBBA5536 == null)
+            this.Field_DefaultHeaderItemID.SelectInBrowser += new ZalveRo.AABAAABB5851.HyperLinkToEventHandler(this.Common_SelectInBrowser);
+            if (this.BBABAAAA302.ABABBBBA5536 == null)
             {
-                this.currentRecord.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.BBABAAAA302.ABABBBBA5536 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.currentRecord.ABABBBBA5536.Clear();
+                this.BBABAAAA302.ABABBBBA5536.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAABAAAA4206, "", 0, new System.EventArgs());
-            this.Field_DefaultFooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABABBBBA5536);
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAABAAAA4206, "", 0, new System.EventArgs());
+            this.Field_DefaultFooterItemID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.ABABBBBA5536);
             this.Field_DefaultFooterItemID.AAAABBBA5872();
-            this.Field_DefaultFooterItemID.SelectInBrowser += new ZalveRo.FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
-            if (this.currentRecord.ABAABABB5555 == null)
+            this.Field_DefaultFooterItemID.SelectInBrowser += new ZalveRo.AABAAABB5851.HyperLinkToEventHandler(this.Common_SelectInBrowser);
+            if (this.BBABAAAA302.ABAABABB5555 == null)
             {
-                this.currentRecord.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
+                this.BBABAAAA302.ABAABABB5555 = new ZalveRo.LookupDataSet.tForFieldComboBoxDataTable();
             }
             else
             {
-                this.currentRecord.ABAABABB5555.Clear();
+                this.BBABAAAA302.ABAABABB5555.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.ABBBBBAA4226, "", 0, new System.EventArgs());
-            this.Field_ItemTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.ABAABABB5555);
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.ABBBBBAA4226, "", 0, new System.EventArgs());
+            this.Field_ItemTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.ABAABABB5555);
         }
         
         public bool Load(int inItemID, bool inAllowEdit)
@@ -380,17 +380,17 @@ namespace ZalveRo
             }
             this.CurrentItemID = inItemID;
             this.FilterClause = ("ItemID = " + this.CurrentItemID);
-            if (this.currentRecord.ABABABAB5545 == null)
+            if (this.BBABAAAA302.ABABABAB5545 == null)
             {
-                this.currentRecord.ABABABAB5545 = new ZalveRo.tItemTypeDataSet.tItemTypeDataTable();
+                this.BBABAAAA302.ABABABAB5545 = new ZalveRo.tItemTypeDataSet.tItemTypeDataTable();
             }
             else
             {
-                this.currentRecord.ABABABAB5545.Clear();
+                this.BBABAAAA302.ABABABAB5545.Clear();
             }
-            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.FillTableType.BAAABBAA4210, this.FilterClause, this.CurrentItemID, new System.EventArgs());
-            System.Diagnostics.Trace.Assert((this.currentRecord.ABABABAB5545.Count == 1), "ABABABAB5545 should have a single record at this stage", "");
-            foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.currentRecord.ABABABAB5545)
+            this.OnFillTable(this, this.theFieldSetKind, ZalveRo.BABBBAAA4166.BAAABBAA4210, this.FilterClause, this.CurrentItemID, new System.EventArgs());
+            System.Diagnostics.Trace.Assert((this.BBABAAAA302.ABABABAB5545.Count == 1), "ABABABAB5545 should have a single record at this stage", "");
+            foreach (ZalveRo.tItemTypeDataSet.AAAAABAA2554 theItemTypeRow in this.BBABAAAA302.ABABABAB5545)
             {
                 this.Field_Container.SetValue(theItemTypeRow.Container, inAllowEdit);
                 this.Field_CreateDocumentation.FillData(theItemTypeRow.CreateDocumentation, inAllowEdit);
@@ -416,92 +416,92 @@ namespace ZalveRo
         
         private void Field_ItemTypeClassifcationID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ItemTypeClassificationID", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ItemTypeClassificationID", inMessage, false, false, e);
         }
         
         private void Field_DefaultHeaderItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "DefaultHeaderItemID", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "DefaultHeaderItemID", inMessage, false, false, e);
         }
         
         private void Field_DefaultFooterItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "DefaultFooterItemID", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "DefaultFooterItemID", inMessage, false, false, e);
         }
         
         private void Field_Name_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "Name", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "Name", inMessage, false, false, e);
         }
         
         private void Field_CreateString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "CreateString", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "CreateString", inMessage, false, false, e);
         }
         
         private void Field_CreateDocumentation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "CreateDocumentation", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "CreateDocumentation", inMessage, false, false, e);
         }
         
         private void Field_Container_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "Container", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "Container", inMessage, false, false, e);
         }
         
         private void Field_ShowGeneralTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowGeneralTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowGeneralTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowAttributesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowAttributesTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowAttributesTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowOperationsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowOperationsTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowOperationsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowFormalArgumentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowFormalArgumentsTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowFormalArgumentsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowDiagramsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowDiagramsTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowDiagramsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowFilesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowFilesTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowFilesTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowNestedTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowNestedTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowNestedTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowComponentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowComponentsTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowComponentsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowAppearsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowAppearsTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowAppearsTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowLinkedToTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowLinkedToTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowLinkedToTabPage", inMessage, false, false, e);
         }
         
         private void Field_ShowColoursTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.UpdateField(sender, "ShowColoursTabPage", inMessage, false, false, e);
+            this.AAABABAB1513(sender, "ShowColoursTabPage", inMessage, false, false, e);
         }
 	}
 }

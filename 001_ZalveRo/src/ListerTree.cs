@@ -543,23 +543,23 @@ namespace ZalveRo
 		{
 			// Menu items do not act themselves. They report a CommandType through
 			// OnIndicateAction, using the same values that BABABBAB337 switches on.
-			OnIndicateAction(this, CommandType.BAABAAAA4974, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAABAAAA4974, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // thePlaceMenuItem_Click
 		private void theCollapseToMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBBB4975, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBBB4975, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theCollapseToMenuItem_Click
 		private void theExpandFromMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBBA4976, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBBA4976, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theExpandFromMenuItem_Click
 		private void theRemoveThisMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBAB4977, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBAB4977, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theRemoveThisMenuItem_Click
 		private void theClearAllMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABBAA4978, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABBAA4978, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theClearAllMenuItem_Click
 		
 		// Also called from OUTSIDE
@@ -582,7 +582,7 @@ namespace ZalveRo
 
 		private void theFillFlipperMenuItem_Click(object sender, System.EventArgs e) 
 		{
-			OnIndicateAction(this, CommandType.BAAABABB4979, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABABB4979, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		} // theFillFlipperMenuItem_Click
 		#endregion /// MenuEvents
 #endregion

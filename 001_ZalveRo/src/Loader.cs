@@ -17,7 +17,7 @@ namespace ZalveRo
 		///////////////////////////////////////////////////////////////////
 		// AREA: Privates
 		///////////////////////////////////////////////////////////////////
-		private ShapeKind   Loader_ItemTypeID;
+		private ABBABBBA3728   Loader_ItemTypeID;
 		private int        Loader_StereotypeID;
 	
 		private LoaderBottom     theLoaderBottom;
@@ -279,14 +279,14 @@ namespace ZalveRo
 				theLoaderTop.PassItemForFillingTables(inSendTableInstruction);
 			}
 		}
-		private void theLoaderTop_SetValues(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_SetValues(object sender, ABBABBBA3728 inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// These ids are kept because CreateNewItem carries only a name, documentation and a
 			// placement flag. The item type and stereotype added to the event come from here.
 			this.Loader_ItemTypeID   = inItemTypeID;
 			this.Loader_StereotypeID = inStereoTypeID;
 		}
-		private void theLoaderTop_LoadPages(object sender, ShapeKind inItemTypeID, int inStereoTypeID, System.EventArgs e)
+		private void theLoaderTop_LoadPages(object sender, ABBABBBA3728 inItemTypeID, int inStereoTypeID, System.EventArgs e)
 		{
 			// Taken over from theLoaderTop_SetValues
 			this.Loader_ItemTypeID   = inItemTypeID;
@@ -302,12 +302,12 @@ namespace ZalveRo
 			// neither has fired yet, the item type is still Unknown (0) and the stereotype is 0.
 			OnCreateNewItem(sender, inName, inDocumentation, Loader_ItemTypeID, Loader_StereotypeID, inPlace, e);
 		}
-		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
+		public delegate void CreateNewItemEventHandler(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e);
 		public event CreateNewItemEventHandler CreateNewItem;    
 		///////////////////////////////////////////////////////////////////
 		// AREA: On..<an event>
 		///////////////////////////////////////////////////////////////////
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereoTypeID, bool inPlace, System.EventArgs e)
 		{
 			if (this.CreateNewItem != null) 
 			{

@@ -256,7 +256,7 @@ namespace ZalveRo
 					CreateItem();
 					break;
 				case CommandType.SelectedTextToLoaderScratchPad:
-					OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+					OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 					// New text goes above the existing pad content on its own line. The existing
 					// content is trimmed first.
 					theScratchPad.Text = inString + theLineBreak + theScratchPad.Text.Trim();
@@ -695,12 +695,12 @@ namespace ZalveRo
 
 		private void theMultiSelectToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBAAA4902, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBAAA4902, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSelectAllToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABBB4903, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABBB4903, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void UncheckAll(System.Windows.Forms.ListView inListView)
@@ -729,7 +729,7 @@ namespace ZalveRo
 
 		private void theCreateToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABAAAA4910, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABAAAA4910, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -798,7 +798,7 @@ namespace ZalveRo
 		{
 			if (System.Windows.Forms.MessageBox.Show(resourceManager.GetString("theClearSelectionMenuItemMessage", cultureInfo), resourceManager.GetString("theClearSelectionMenuItemMessageCaption", cultureInfo), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
-				OnIndicateAction(this, CommandType.BBABAABA4908, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAABA4908, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}
 			UpdateLineColumnHeaderText();
 		}
@@ -839,7 +839,7 @@ namespace ZalveRo
 
 		private void theCreateNowToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBAAAAB4893, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBBAAAAB4893, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			// The selection is read and trimmed before Cut, because Cut empties the selection. Cut
 			// also puts the text on the clipboard.
 			string theString = theScratchPad.SelectedText.Trim();
@@ -878,33 +878,33 @@ namespace ZalveRo
 
 		private void theMoveSelectedTextToNameToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBBA4896, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBBA4896, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theMoveSelectedTextToDocumentationToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBAB4897, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBAB4897, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theMoveSelectedTextToNameButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBBA4896, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBBA4896, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theMoveSelectedTextToDocumentationButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBAB4897, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBAB4897, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			MoveSelectedTextToDocumentation();
 		}
 
 		private void theCopySelectedTextToNameToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBAA4898, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBAA4898, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCopySelectedTextToDocumentationToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBABB4899, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBABB4899, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void EnableSelectedTextMenuItems(bool inValue)
@@ -922,7 +922,7 @@ namespace ZalveRo
 
 		private void theCreateUsingToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBBBB4895, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBBBB4895, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCutToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -954,7 +954,7 @@ namespace ZalveRo
 			theScratchPad.SelectAll();
 			// This also raises the select-all command for the line list, so the lines get checked
 			// too.
-			OnIndicateAction(this, CommandType.BBABABBB4903, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABBB4903, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>
@@ -986,7 +986,7 @@ namespace ZalveRo
 
 		private void theMoveSelectedToBottomOfScratchPad_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBAAB4901, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBAAB4901, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void PerformLoaderMoveSelectedTextToBottomOfScratchPad()
@@ -1005,7 +1005,7 @@ namespace ZalveRo
 
 		private void theMoveSelectedToTopOfScratchPad_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABBABA4900, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABBABA4900, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void PerformLoaderMoveSelectedTextToTopOfScratchPad()
@@ -1023,24 +1023,24 @@ namespace ZalveRo
 
 		private void theFillFromClipboardButton_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBAAAAA4894, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBBAAAAA4894, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSelectFromHereUpToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABBA4904, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABBA4904, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSelectFromHereDownToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABAB4905, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABAB4905, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theClearAllLinesToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			if (System.Windows.Forms.MessageBox.Show(resourceManager.GetString("theClearAllLinesMenuItemMessage", cultureInfo), resourceManager.GetString("theClearAllLinesMenuItemMessageCaption", cultureInfo), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 			{
-				OnIndicateAction(this, CommandType.BBABAABB4907, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAABB4907, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
@@ -1048,13 +1048,13 @@ namespace ZalveRo
 		{
 			if (!(theLineListView.FocusedItem == null))
 			{
-				OnIndicateAction(this, CommandType.BBABAAAB4909, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.BBABAAAB4909, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			}
 		}
 
 		private void theLinesContextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			OnIndicateAction(this, CommandType.DisplayLoaderBottomLinesContextMenu, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.DisplayLoaderBottomLinesContextMenu, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			UpdateMenuItemStates();
 		}
 
@@ -1069,7 +1069,7 @@ namespace ZalveRo
 
 		private void theScratchPadContextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			OnIndicateAction(this, CommandType.DisplayLoaderBottomScratchPadContextMenu, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.DisplayLoaderBottomScratchPadContextMenu, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			UpdateMenuItemStates();
 		}
 
@@ -1082,7 +1082,7 @@ namespace ZalveRo
 
 		private void theDeselectAllToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBABABAA4906, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBABABAA4906, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		/// <summary>

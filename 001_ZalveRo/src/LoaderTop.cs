@@ -12,7 +12,7 @@ namespace ZalveRo
 	{
 		#region Private member variables
 
-		ShapeKind						theItemType;
+		ABBABBBA3728						theItemType;
 		int								theItemTypeVariation;
 		
 		CommonSelector					theCommonSelector;
@@ -52,7 +52,7 @@ namespace ZalveRo
 
 			// Marks the table instruction as belonging to this panel; PassItemForFillingTables
 			// asserts this same consumer value.
-			currentRecord.BAAABAAA5494 = ComponentKind.theLoaderTop;
+			BBABAAAA302.BAAABAAA5494 = ComponentKind.theLoaderTop;
 		}
 
 		#region Dispose
@@ -119,7 +119,7 @@ namespace ZalveRo
 					{
 						// The loader tab page is selected before the text changes, so the update
 						// lands on the page that is shown.
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
 						theNameTextBox.Text = inString;
 					}
 					break;
@@ -129,7 +129,7 @@ namespace ZalveRo
 				{
 					if (theDocumentationTextBox.Text != inString)
 					{
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
 						theDocumentationTextBox.Text = inString;
 					}
 					break;
@@ -253,7 +253,7 @@ namespace ZalveRo
 		
 		void AddTheCommonSelector()
 		{
-			// The selector is given the same consumer value as currentRecord, so table
+			// The selector is given the same consumer value as BBABAAAA302, so table
 			// fills it requests are routed back to this panel.
 			theCommonSelector					= new CommonSelector(resourceManager, cultureInfo, ComponentKind.theLoaderTop);
 			theCommonSelector.Anchor			= theTopLeftRightAnchor;
@@ -286,7 +286,7 @@ namespace ZalveRo
 
 		void GetValues()
 		{
-			theItemType				= (ShapeKind)theCommonSelector.GetItemTypeID();
+			theItemType				= (ABBABBBA3728)theCommonSelector.GetItemTypeID();
 			theItemTypeVariation	= theCommonSelector.GetStereotypeID();
 		}
 
@@ -294,7 +294,7 @@ namespace ZalveRo
 
 		public event LoadPagesEventHandler			LoadPages;
 
-		protected virtual void OnLoadPages(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e)
+		protected virtual void OnLoadPages(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e)
 		{
 			if (LoadPages != null)
 			{
@@ -304,7 +304,7 @@ namespace ZalveRo
 
 		public event SetValuesEventHandler			SetValues;
 
-		protected virtual void OnSetValues(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e)
+		protected virtual void OnSetValues(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e)
 		{
 			if (SetValues != null)
 			{
@@ -349,7 +349,7 @@ namespace ZalveRo
 		/// </summary>
 		void BecomeMeOnTopForLoader()
 		{
-			OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 
 		/// <summary>
@@ -366,7 +366,7 @@ namespace ZalveRo
 		{
 			// The click does not create directly; it reports CreateLoader upward, and creation
 			// happens when that command comes back through PerformCommand.
-			OnIndicateAction(this, CommandType.CreateLoader, ShapeKind.Loader, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.CreateLoader, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, "", e);
 		}
 
 		#region Looking for the name/docu, when creating a new item
@@ -410,7 +410,7 @@ namespace ZalveRo
 			}
 		}
 
-		void theCommonSelector_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, EventArgs e)
+		void theCommonSelector_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, EventArgs e)
 		{
 			OnFillTable(this, inConsumer, inTable, inWhereClause, inItemID, e);
 		}
@@ -430,14 +430,14 @@ namespace ZalveRo
 		{
 			EnableDisableCreateItemButton();
 
-			OnIndicateAction(this, CommandType.SetNameInLoaderTopEnterField, ShapeKind.Loader, 0, 0, 0, 0, 0, theNameTextBox.Text, new EventArgs());
+			OnIndicateAction(this, CommandType.SetNameInLoaderTopEnterField, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, theNameTextBox.Text, new EventArgs());
 		}
 
 		/// <summary>
 		/// Maps the selector's own highlight and select commands to the panel-level ones, so
 		/// listeners see them as coming from this panel; other commands pass through unchanged.
 		/// </summary>
-		bool Common_IndicateAction(object sender, CommandType inCommand, ShapeKind inActiveWindowIndicator, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
+		bool Common_IndicateAction(object sender, CommandType inCommand, ABBABBBA3728 inActiveWindowIndicator, int inItemVariation, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e)
 		{
 			if (inCommand == CommandType.HighlightCommonInBrowser)
 			{
@@ -474,7 +474,7 @@ namespace ZalveRo
 
 		void theDocumentationTextBox_TextChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SetDocumentationInLoaderTopEnterField, ShapeKind.Loader, 0, 0, 0, 0, 0, theDocumentationTextBox.Text, new EventArgs());
+			OnIndicateAction(this, CommandType.SetDocumentationInLoaderTopEnterField, ABBABBBA3728.Loader, 0, 0, 0, 0, 0, theDocumentationTextBox.Text, new EventArgs());
 		}
 
 		private void thePlaceCheckBox_CheckedChanged(object sender, System.EventArgs e)
@@ -487,8 +487,8 @@ namespace ZalveRo
 
 		public delegate void CreationPossibleEventHandler(object sender, EventArgs e);
 
-		public delegate void SetValuesEventHandler(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e);
+		public delegate void SetValuesEventHandler(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e);
 
-		public delegate void LoadPagesEventHandler(object sender, ShapeKind inItemType, int inItemTypeVariation, EventArgs e);
+		public delegate void LoadPagesEventHandler(object sender, ABBABBBA3728 inItemType, int inItemTypeVariation, EventArgs e);
 	}
 }

@@ -12,7 +12,7 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class MODELFieldSet : BaseFieldSetControl
 	{
-		private FieldTextBox Field_ABAAAAAB3773;
+		private AABAABAA5850 Field_ABAAAAAB3773;
 
 		/// <summary>
 		/// Identifies this panel to OnFillTable so that the replies come back to this field set.
@@ -22,7 +22,7 @@ namespace ZalveRo
 		public MODELFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			AAABABAA1514(inResourceManager, inCultureInfo);
-			Field_ABAAAAAB3773 = new FieldTextBox();
+			Field_ABAAAAAB3773 = new AABAABAA5850();
 			Field_ABAAAAAB3773.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			Field_ABAAAAAB3773.Location = new System.Drawing.Point(8, 8);
 			Field_ABAAAAAB3773.Name = "Field_ABAAAAAB3773";
@@ -42,8 +42,8 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.BAAABBBA4208:
-					currentRecord.ABABBBAB5537 = inSendTableInstruction.ABABBBAB5537;
+				case BABBBAAA4166.BAAABBBA4208:
+					BBABAAAA302.ABABBBAB5537 = inSendTableInstruction.ABABBBAB5537;
 					break;
 			}
 		}
@@ -56,9 +56,9 @@ namespace ZalveRo
 		{
 			CurrentItemID = inItemID;
 			FilterClause = "ItemID = " + CurrentItemID;
-			OnFillTable(this, fillTables, FillTableType.BAAABBBA4208, FilterClause, CurrentItemID, new EventArgs());
-			Trace.Assert(currentRecord.ABABBBAB5537.Rows.Count == 1, "tModel should have a single record at this stage", "");
-			foreach (tModelDataSet.ABBBAABB6027 row in currentRecord.ABABBBAB5537)
+			OnFillTable(this, fillTables, BABBBAAA4166.BAAABBBA4208, FilterClause, CurrentItemID, new EventArgs());
+			Trace.Assert(BBABAAAA302.ABABBBAB5537.Rows.Count == 1, "tModel should have a single record at this stage", "");
+			foreach (tModelDataSet.ABBBAABB6027 row in BBABAAAA302.ABABBBAB5537)
 			{
 				Field_ABAAAAAB3773.FillData(row.ABAAAAAB3773, inAllowEdit);
 			}
@@ -67,7 +67,7 @@ namespace ZalveRo
 
 		private void Field_ABAAAAAB3773_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "ABAAAAAB3773", inMessage, false, false, e);
+			AAABABAB1513(sender, "ABAAAAAB3773", inMessage, false, false, e);
 		}
 	}
 }

@@ -60,7 +60,7 @@ public class NameGenerator : ComponentML {
 		/// The following function generates a default name for the 
 		/// dependant that is based upon the relationship.
 		/// </summary>
-		public string GeneratedName( ShapeKind inRelationshipItemTypeID, int inFromItemID, int inToItemID, string inFromName, string inToName, vItemTypeDataSet.vItemTypeDataTable inItemTypeView )  {
+		public string GeneratedName( ABBABBBA3728 inRelationshipItemTypeID, int inFromItemID, int inToItemID, string inFromName, string inToName, vItemTypeDataSet.vItemTypeDataTable inItemTypeView )  {
 			// Trace.Assert reports a failure but does not stop execution, so every check below is
 			// advisory and the method carries on after a failed assertion.
 			System.Diagnostics.Trace.Assert( inItemTypeView != null, "NameGenerator.GeneratedName inItemTypeView is empty", "This should not happen" );
@@ -91,171 +91,171 @@ public class NameGenerator : ComponentML {
 					//only applies if the from and to items are set
 					if ( ( inFromItemID != 0 ) || ( inToItemID != 0 ) ) {
             switch ( inRelationshipItemTypeID ) {
-              case ShapeKind.Containment:
+              case ABBABBBA3728.Containment:
                 //Contains
                 result = inFromName + " " + Caption( "ContainsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.AnchoredLink:
+              case ABBABBBA3728.AnchoredLink:
                 //Anchored Link
                 result = inFromName + " " + Caption( "IsAnchoredToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BasicLink:
+              case ABBABBBA3728.BasicLink:
                 //Basic Link
                 result = inFromName + " " + Caption( "IsLinkedToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.DependantLink:
+              case ABBABBBA3728.DependantLink:
                 //Dependant Link
                 result = inFromName + " " + Caption( "DependsUponCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Specialisation:
+              case ABBABBBA3728.Specialisation:
                 //Specialisation
                 result = inFromName + " " + Caption( "IsASpecialisedFormOfCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Realisation:
+              case ABBABBBA3728.Realisation:
                 //Realisation
                 result = inFromName + " " + Caption( "RealisesCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.MutualContainment:
+              case ABBABBBA3728.MutualContainment:
                 //Contain Each Other
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "ContainEachOtherCaption" );
                 break;
-              case ShapeKind.MutualLink:
+              case ABBABBBA3728.MutualLink:
                 //Link To Each Other
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "LinkToEachOtherCaption" );
                 break;
-              case ShapeKind.TransitionsInto:
+              case ABBABBBA3728.TransitionsInto:
                 //Transitions Into
                 result = inFromName + " " + Caption( "TransitionsIntoCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Call:
+              case ABBABBBA3728.Call:
                 //Call
                 result = inFromName + " " + Caption( "CallsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Controls:
+              case ABBABBBA3728.Controls:
                 //Controls
                 result = inFromName + " " + Caption( "ControlsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Governs:
+              case ABBABBBA3728.Governs:
                 //Governs
                 result = inFromName + " " + Caption( "GovernsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Handles:
+              case ABBABBBA3728.Handles:
                 //Handles
                 result = inFromName + " " + Caption( "HandlesCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.IsResponsibleFor:
+              case ABBABBBA3728.IsResponsibleFor:
                 //Is Responsible
                 result = inFromName + " " + Caption( "IsResponsibleForCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Transforms:
+              case ABBABBBA3728.Transforms:
                 //Transforms
                 result = inFromName + " " + Caption( "TransformsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Owns:
+              case ABBABBBA3728.Owns:
                 //Owns
                 result = inFromName + " " + Caption( "OwnsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.HasJuristrictionOver:
+              case ABBABBBA3728.HasJuristrictionOver:
                 //Has Juristriction Over
                 result = inFromName + " " + Caption( "HasJuristrictionOverCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Supervises:
+              case ABBABBBA3728.Supervises:
                 //Supervises
                 result = inFromName + " " + Caption( "SupervisesCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.ReportsTo:
+              case ABBABBBA3728.ReportsTo:
                 //Reports To
                 result = inFromName + " " + Caption( "ReportsToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Becomes:
+              case ABBABBBA3728.Becomes:
                 //Becomes
                 result = inFromName + " " + Caption( "BecomesCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.TurnsInto:
+              case ABBABBBA3728.TurnsInto:
                 //Turns Into
                 result = inFromName + " " + Caption( "TurnsIntoCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Knows:
+              case ABBABBBA3728.Knows:
                 //Knows
                 result = inFromName + " " + Caption( "KnowsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.KnowsAbout:
+              case ABBABBBA3728.KnowsAbout:
                 //Knows About
                 result = inFromName + " " + Caption( "KnowsAboutCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.LinksTo:
+              case ABBABBBA3728.LinksTo:
                 //Links To
                 result = inFromName + " " + Caption( "LinksToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.RelatesTo:
+              case ABBABBBA3728.RelatesTo:
                 //Relates To
                 result = inFromName + " " + Caption( "RelatesToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Then:
+              case ABBABBBA3728.Then:
                 //Then
                 result = inFromName + " " + Caption( "ThenCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Follows:
+              case ABBABBBA3728.Follows:
                 //Follows
                 result = inFromName + " " + Caption( "FollowsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Requires:
+              case ABBABBBA3728.Requires:
                 //Requires
                 result = inFromName + " " + Caption( "RequiresCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.AreSiblings:
+              case ABBABBBA3728.AreSiblings:
                 //Are Siblings
                 result = inFromName + " " + Caption( "AndCaption" ) + " " + inToName + " " + Caption( "AreSiblingsCaption" );
                 break;
-              case ShapeKind.IsParentOf:
+              case ABBABBBA3728.IsParentOf:
                 //Is Parent Of
                 result = inFromName + " " + Caption( "IsAParentOfCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.IsATypeOf:
+              case ABBABBBA3728.IsATypeOf:
                 //Is A Type Of
                 result = inFromName + " " + Caption( "IsATypeOfCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.DependsOn:
+              case ABBABBBA3728.DependsOn:
                 //Depends On
                 result = inFromName + " " + Caption( "DependsOnCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.IsAPartOf:
+              case ABBABBBA3728.IsAPartOf:
                 //Is A Part Of
                 result = inFromName + " " + Caption( "IsAPartOfCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.Contains:
+              case ABBABBBA3728.Contains:
                 //Contains
                 result = inFromName + " " + Caption( "ContainsCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_NormalFlow:
+              case ABBABBBA3728.BPML_NormalFlow:
                 //Flow
                 result = inFromName + " " + Caption( "FlowsToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_UncontrolledFlow:
+              case ABBABBBA3728.BPML_UncontrolledFlow:
                 //Uncontrolled Flows
                 result = inFromName + " " + Caption( "UncontrolledFlowToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_ConditionalFlow:
+              case ABBABBBA3728.BPML_ConditionalFlow:
                 //Conditional Flows
                 result = inFromName + " " + Caption( "ConditionalFlowToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_DefaultFlow:
+              case ABBABBBA3728.BPML_DefaultFlow:
                 //Default Flows
                 result = inFromName + " " + Caption( "DefaultFlowsToCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_ExceptionFlow:
+              case ABBABBBA3728.BPML_ExceptionFlow:
                 //Exception Flows
                 result = inFromName + " " + Caption( "ExceptionFlowCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_MessageFlow:
+              case ABBABBBA3728.BPML_MessageFlow:
                 //Message Flows
                 result = inFromName + " " + Caption( "MessageFlowCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_Association:
+              case ABBABBBA3728.BPML_Association:
                 //Associations
                 result = inFromName + " " + Caption( "IsAssociatedWithCaption" ) + " " + inToName;
                 break;
-              case ShapeKind.BPML_CompensationAssociation:
+              case ABBABBBA3728.BPML_CompensationAssociation:
                 //Associations
                 result = inFromName + " " + Caption( "CompensationAssociationCaption" ) + " " + inToName;
                 break;
@@ -278,50 +278,50 @@ public class NameGenerator : ComponentML {
 		/// True for the relationship item types, whose default name is built from the two items
 		/// they connect.
 		/// </summary>
-		private static bool IsRelationshipType( ShapeKind inItemType ) {
+		private static bool IsRelationshipType( ABBABBBA3728 inItemType ) {
 			switch ( inItemType ) {
-				case ShapeKind.Containment:
-				case ShapeKind.AnchoredLink:
-				case ShapeKind.BasicLink:
-				case ShapeKind.DependantLink:
-				case ShapeKind.Specialisation:
-				case ShapeKind.Realisation:
-				case ShapeKind.MutualContainment:
-				case ShapeKind.MutualLink:
-				case ShapeKind.TransitionsInto:
-				case ShapeKind.Call:
-				case ShapeKind.Controls:
-				case ShapeKind.Governs:
-				case ShapeKind.Handles:
-				case ShapeKind.IsResponsibleFor:
-				case ShapeKind.Transforms:
-				case ShapeKind.Owns:
-				case ShapeKind.HasJuristrictionOver:
-				case ShapeKind.Supervises:
-				case ShapeKind.ReportsTo:
-				case ShapeKind.Becomes:
-				case ShapeKind.TurnsInto:
-				case ShapeKind.Knows:
-				case ShapeKind.KnowsAbout:
-				case ShapeKind.LinksTo:
-				case ShapeKind.RelatesTo:
-				case ShapeKind.Then:
-				case ShapeKind.Follows:
-				case ShapeKind.Requires:
-				case ShapeKind.AreSiblings:
-				case ShapeKind.IsParentOf:
-				case ShapeKind.IsATypeOf:
-				case ShapeKind.DependsOn:
-				case ShapeKind.IsAPartOf:
-				case ShapeKind.Contains:
-				case ShapeKind.BPML_NormalFlow:
-				case ShapeKind.BPML_UncontrolledFlow:
-				case ShapeKind.BPML_ConditionalFlow:
-				case ShapeKind.BPML_DefaultFlow:
-				case ShapeKind.BPML_ExceptionFlow:
-				case ShapeKind.BPML_MessageFlow:
-				case ShapeKind.BPML_Association:
-				case ShapeKind.BPML_CompensationAssociation:
+				case ABBABBBA3728.Containment:
+				case ABBABBBA3728.AnchoredLink:
+				case ABBABBBA3728.BasicLink:
+				case ABBABBBA3728.DependantLink:
+				case ABBABBBA3728.Specialisation:
+				case ABBABBBA3728.Realisation:
+				case ABBABBBA3728.MutualContainment:
+				case ABBABBBA3728.MutualLink:
+				case ABBABBBA3728.TransitionsInto:
+				case ABBABBBA3728.Call:
+				case ABBABBBA3728.Controls:
+				case ABBABBBA3728.Governs:
+				case ABBABBBA3728.Handles:
+				case ABBABBBA3728.IsResponsibleFor:
+				case ABBABBBA3728.Transforms:
+				case ABBABBBA3728.Owns:
+				case ABBABBBA3728.HasJuristrictionOver:
+				case ABBABBBA3728.Supervises:
+				case ABBABBBA3728.ReportsTo:
+				case ABBABBBA3728.Becomes:
+				case ABBABBBA3728.TurnsInto:
+				case ABBABBBA3728.Knows:
+				case ABBABBBA3728.KnowsAbout:
+				case ABBABBBA3728.LinksTo:
+				case ABBABBBA3728.RelatesTo:
+				case ABBABBBA3728.Then:
+				case ABBABBBA3728.Follows:
+				case ABBABBBA3728.Requires:
+				case ABBABBBA3728.AreSiblings:
+				case ABBABBBA3728.IsParentOf:
+				case ABBABBBA3728.IsATypeOf:
+				case ABBABBBA3728.DependsOn:
+				case ABBABBBA3728.IsAPartOf:
+				case ABBABBBA3728.Contains:
+				case ABBABBBA3728.BPML_NormalFlow:
+				case ABBABBBA3728.BPML_UncontrolledFlow:
+				case ABBABBBA3728.BPML_ConditionalFlow:
+				case ABBABBBA3728.BPML_DefaultFlow:
+				case ABBABBBA3728.BPML_ExceptionFlow:
+				case ABBABBBA3728.BPML_MessageFlow:
+				case ABBABBBA3728.BPML_Association:
+				case ABBABBBA3728.BPML_CompensationAssociation:
 					return true;
 				default:
 					return false;

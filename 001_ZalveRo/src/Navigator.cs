@@ -21,7 +21,7 @@ namespace ZalveRo {
 		private bool thePlayMode;
 		private bool theFlipperAtTop;
 		private int theNewbieItemID;
-		private ShapeKind theNewbieShapeType;
+		private ABBABBBA3728 theNewbieShapeType;
 		public int MinimumWidth = 200;
 		private bool theNewbieAllowEdit;
 		public int PreferredWidth;
@@ -77,7 +77,7 @@ namespace ZalveRo {
 		// CONSTRUCTOR
 		public Navigator(AAAABAAB3317 inZalveRoVersionType, ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation, string inStyleSheetLocation, string inConnectionString, StreamWriter inTestLogStreamWriter, string inWebBrowserStartCommand, bool inDisplayCompleteMessage) {
 			AABAABBB215 = inZalveRoVersionType;
-			currentRecord.MoveTable = new tMoveDataSet.tMoveDataTable();
+			BBABAAAA302.MoveTable = new tMoveDataSet.tMoveDataTable();
 			resourceManager = inResourceManager;
 			cultureInfo = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
@@ -396,28 +396,28 @@ namespace ZalveRo {
 		}
 
 		private void theOpenTreeMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenTree, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenListerMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLister, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenLoaderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenLoader, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenItemSheetMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenItemSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenItemSheet, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenSenderMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenSender, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenPainterMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenPainter, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theOpenWizardMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.OpenWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.OpenWizard, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		private void theDisplayContextMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.DisplayContextMenu, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.DisplayContextMenu, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 		/// <summary>
 		/// Routes a command to the first view whose classifier claims it, checked in order: paint,
@@ -927,7 +927,7 @@ namespace ZalveRo {
 			return theTree.SelectNodeByItemID(inItemID);
 		}
 
-		public int GetItemCount(ShapeKind inShapeType) {
+		public int GetItemCount(ABBABBBA3728 inShapeType) {
 			return theTree.GetItemCount(inShapeType);
 		}
 
@@ -936,7 +936,7 @@ namespace ZalveRo {
 		}
 
 		// The item under which a new item of the given type goes (the main window creates it there).
-		public int ABBABBBA2960(ShapeKind inItemType) {
+		public int ABBABBBA2960(ABBABBBA3728 inItemType) {
 			return theTree.FindParentItemID(inItemType);
 		}
 
@@ -953,7 +953,7 @@ namespace ZalveRo {
 			return theTree.GetSelectedItemPath();
 		}
 
-		public void AddTreeNode(int inItemID, ShapeKind inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddTreeNode(int inItemID, ABBABBBA3728 inShapeType, int inShapeSubType, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			theTree.AddNode(inItemID, inShapeType, inShapeSubType, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
 		}
 
@@ -965,18 +965,18 @@ namespace ZalveRo {
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public void RenameNode(object sender, ShapeKind inShapeType, int inItemID, string inName, EventArgs e) {
+		public void RenameNode(object sender, ABBABBBA3728 inShapeType, int inItemID, string inName, EventArgs e) {
 			theTree.RenameNode(inItemID, inShapeType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 			theTree.OfferNewDiagram(inShapeType, inName);
 		}
 
-		public void ChangeNodeShape(object sender, ShapeKind inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
+		public void ChangeNodeShape(object sender, ABBABBBA3728 inShapeType, int inItemID, int inShapeSubType, string inName, EventArgs e) {
 			theTree.ChangeStereotype(inItemID, inShapeType, inShapeSubType, inName, e);
 			theTree.ReloadCurrentTreeNode();
 		}
 
-		public string ABBABABA2964(ShapeKind inShapeType, int inFromItemID, int inToItemID) {
+		public string ABBABABA2964(ABBABBBA3728 inShapeType, int inFromItemID, int inToItemID) {
 			return theTree.FindChildNodeName(inShapeType, inFromItemID, inToItemID);
 		}
 
@@ -1019,7 +1019,7 @@ namespace ZalveRo {
 			// The counter is raised before each compare, so the first row matches position 1, the
 			// second row position 2, and so on: a step back from the last of 5 rows selects the
 			// fourth.
-			foreach (tMoveDataSet.tMoveRow moveRow in currentRecord.MoveTable) {
+			foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
 				NeededForCounting++;
 				if (NeededForCounting == theMovePosition) {
 					itemFound = true;
@@ -1048,7 +1048,7 @@ namespace ZalveRo {
 		public void MoveNext() {
 			// Forward steps are limited by the number of rows in the history, so theMovePosition
 			// never goes past MoveTable.Count.
-			if (theMovePosition < currentRecord.MoveTable.Count) {
+			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
 				theGoingNext = true;
 				NavigateMoves();
 			}
@@ -1059,7 +1059,7 @@ namespace ZalveRo {
 			// Summary:       Sender action for listbox2
 			#endregion			
 			secondaryRecord.theFillMode = 100;
-			secondaryRecord.MoveTable = currentRecord.MoveTable;
+			secondaryRecord.MoveTable = BBABAAAA302.MoveTable;
 			OnUpdateTable(this, secondaryRecord, new EventArgs());
 		}
 
@@ -1086,10 +1086,10 @@ namespace ZalveRo {
 			// taking a new path. Every row past the current position is marked InAlternateFuture
 			// and pointed back at the current row, so those rows are kept in the table and not
 			// deleted.
-			if (theMovePosition < currentRecord.MoveTable.Count) {
+			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
 				// we have to set everything after NOW to "InAlternateFuture"
 				int Counter = 0;
-				foreach (tMoveDataSet.tMoveRow moveRow in currentRecord.MoveTable) {
+				foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
 					Counter++;
 					if (Counter > theMovePosition) {
 						moveRow.InAlternateFuture = true;	// InAlternateFuture - Yes
@@ -1098,7 +1098,7 @@ namespace ZalveRo {
 				}
 			}
 			// insert the new row
-			tMoveDataSet.tMoveRow tMoveRow = currentRecord.MoveTable.NewtMoveRow();
+			tMoveDataSet.tMoveRow tMoveRow = BBABAAAA302.MoveTable.NewtMoveRow();
 			theMoveCount++;
 			// PersistentID - autonumber anyway
 			tMoveRow.ItemID = inBrowserRow.ItemID;	// ItemID
@@ -1106,7 +1106,7 @@ namespace ZalveRo {
 			tMoveRow.Created = System.DateTime.Now;
 			tMoveRow.InAlternateFuture = false;	// InAlternateFuture
 			tMoveRow.PreviousPersistentIDTo = thePreviousPersistentID;	// PreviousPersistentIDTo
-			currentRecord.MoveTable.AddtMoveRow(tMoveRow);
+			BBABAAAA302.MoveTable.AddtMoveRow(tMoveRow);
 			// Only after AddtMoveRow has put the row in the table does PersistentID hold its
 			// generated value, so the row must be added before it is read. Reading it first would
 			// chain the next row to a value that is not the final one.
@@ -1133,7 +1133,7 @@ namespace ZalveRo {
 				theNewbieItemID = inBrowserRow.ItemID;
 				// Shape is narrowed to ushort before the cast to ShapeType. Any bits above 16 are
 				// dropped.
-				theNewbieShapeType = (ShapeKind)(ushort)inBrowserRow.Shape;
+				theNewbieShapeType = (ABBABBBA3728)(ushort)inBrowserRow.Shape;
 				theNewbieAllowEdit = inAllowEdit;
 				theSender.UpdateSelectedItem(theNewbieItemID, theNewbieShapeType,  ((object) inBrowserRow.Name).ToString().Trim());
 				NewbieNode(this, inTreeNode, inBrowserRow, inAllowEdit, e);
@@ -1172,13 +1172,13 @@ namespace ZalveRo {
 
 		private void theTreeControl_NewbieNode(object inSender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, EventArgs e) {
 			// Only block shapes are queued for naming by the sender.
-			if (theCommandClassifier.BBBBABAA266((ShapeKind)(ushort)invBrowserRow.Shape)) {
+			if (theCommandClassifier.BBBBABAA266((ABBABBBA3728)(ushort)invBrowserRow.Shape)) {
 				theSender.QueueNewbie(invBrowserRow.ItemID);	// handle "newbie" naming
 			}
 			OnNewbieNode(inSender, inTreeNode, invBrowserRow, inAllowEdit, e);
 		}
 
-		private void theTreeControl_AskForCreateAndPlace(object sender, ShapeKind inShapeType, EventArgs e) {
+		private void theTreeControl_AskForCreateAndPlace(object sender, ABBABBBA3728 inShapeType, EventArgs e) {
 			OnAskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 		}
 
@@ -1208,13 +1208,13 @@ namespace ZalveRo {
 
 		public event AskForCreateAndPlaceHandler					AskForCreateAndPlace;	// ADdress "create shape and place it at mouse location "
 
-		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ABBABBBA3728 inShapeType, int x, int y, int z, EventArgs e) {
 			if (AskForCreateAndPlace != null) {
 				AskForCreateAndPlace(this, inShapeType, 0, 0, 0, e);	// x, y, z
 				// vwDesigner.DLL reports as being a NewShape not because we pasted it, but because we created it this event handler gets fired (vwDesigner)                 
 				// too, after both the blocks and the lines have been pasted (otherwise it would not be possible to transfer all the data to generate the code appropriately.)
 				// BUT: the reason for creating lines is not supposed to cause these actions to occur, they are supposed to only occur when a block has been created (e.g. for undo)
-				if ((theCommandClassifier.BBBBABAA266(inShapeType)) & (inShapeType != ShapeKind.Note)) {
+				if ((theCommandClassifier.BBBBABAA266(inShapeType)) & (inShapeType != ABBABBBA3728.Note)) {
 					theTree.ReloadCurrentTreeNode();
 				}
 			}
@@ -1235,7 +1235,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theTreeControl_ChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
+		private void theTreeControl_ChangeTo(object sender, int inItemID, ABBABBBA3728 inShapeType, string inName, EventArgs e) {
 			OnChangeTo(this, inItemID, inShapeType, inName, e);
 		}
 
@@ -1289,7 +1289,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		private void theLoader_CreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			OnCreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
 			// After an item is created, the lister is told to reload its item table.
 			theLister.ReloadItemTable = true;
@@ -1297,7 +1297,7 @@ namespace ZalveRo {
 
 		public event CreateNewItemHandler					CreateNewItem;
 
-		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
+		protected virtual void OnCreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inShapeType, int inShapeSubType, bool inPlace, EventArgs e) {
 			// CHANGES:		  02/14/05   /   03/10/05   /   08/07/05    /  11/04/05 - (namer duplicate and add instructions)
 			if (CreateNewItem != null) {
 				CreateNewItem(this, inName, inDocumentation, inShapeType, inShapeSubType, inPlace, e);
@@ -1355,7 +1355,7 @@ namespace ZalveRo {
 				MessageBox.Show(e.Message, "Please Adjust the Config File: LoaderInitialItemType value is missing!", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				theLoaderInitialItemType = "Thing";
 			}
-			OnIndicateAction(this, CommandType.SetLoaderItemType, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
+			OnIndicateAction(this, CommandType.SetLoaderItemType, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, theLoaderInitialItemType, new System.EventArgs());
 			
 			// 07/07/06
 			string theLoaderInitialStereotype = "";
@@ -1366,20 +1366,20 @@ namespace ZalveRo {
 				theLoaderInitialStereotype = "";
 			}
 			if (theLoaderInitialStereotype != "") {
-				OnIndicateAction(this, CommandType.SetLoaderStereotype, ShapeKind.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
+				OnIndicateAction(this, CommandType.SetLoaderStereotype, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, theLoaderInitialStereotype, new System.EventArgs());
 			}
 		}
 
 		private void theLoadPartThenAll_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartThenAll, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartThenAll, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadPartModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadPartModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadPartModel, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theLoadModelButton_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.LoadEntireModel, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.LoadEntireModel, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 		}
 
 		public void LoadEntireModel() {
@@ -1487,14 +1487,14 @@ namespace ZalveRo {
 							theFirstListerLoad = true;
 							theLister.RefreshCommonSelector();	// so we call fillDataSet in case of the lister being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLister, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "TreePage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForTree, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "SheetPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSheet, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						awaitFlipperStep = false;
 						break;
 					case "LoaderTabPage" :
@@ -1503,10 +1503,10 @@ namespace ZalveRo {
 							theFirstLoad = true;
 							theLoader.ReloadDataSet();	// so we call fillDataSet in case of the loader being in front
 						}
-						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForLoader, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "SenderTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForSender, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "OnlineDatabaseListerTabPage" :
 						// The host list is filled the first time the tab is brought to the front.
@@ -1517,10 +1517,10 @@ namespace ZalveRo {
 						theOnlineDatabaseLister.BABAAABB347();
 						break;
 					case "PainterTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForPainter, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 					case "WizardTabPage" :
-						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ShapeKind.Undefined, 0, 0, 0, 0, 0, "", e);
+						OnIndicateAction(this, CommandType.SelectedTabPageForWizard, ABBABBBA3728.Undefined, 0, 0, 0, 0, 0, "", e);
 						break;
 				}
 			}
@@ -1612,18 +1612,18 @@ namespace ZalveRo {
 		public delegate void TangoBubbleInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
 		public delegate void SaveSendInstructionHandler(object sender, SendInstruction inInstruction, EventArgs e);
 		public delegate void InvalidateDesignerHandler(object sender, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inShapeType, int x, int y, int z, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ABBABBBA3728 inShapeType, int x, int y, int z, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void PlaceShapeHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
-		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ShapeKind inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
+		public delegate void CreateNewItemHandler(object sender, string inName, string inDocumentation, ABBABBBA3728 inShapeType, int inShapeSubType, bool inPlace, EventArgs e);
 		public delegate void ReloadCurrentDiagramHandler(object sender, EventArgs e);
 		public delegate void AutoSendToWordHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void AutoSendToExcelHandler(object sender, bool inSetting, EventArgs e);
 		public delegate void ShowDesignerHandler(object sender, EventArgs e);
-		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ABBABBBA3728 inShapeType, string inName, EventArgs e);
 
 		// Uses
 		public event TangoBubbleInstructionHandler					SendInstruction;	// to indicate tango bubble to tango
@@ -1654,7 +1654,7 @@ namespace ZalveRo {
 		// Common
 		public event ChangeToHandler					ChangeTo;
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inShapeType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ABBABBBA3728 inShapeType, string inName, EventArgs e) {
 			if (ChangeTo != null) {
 				ChangeTo(this, inItemID, inShapeType, inName, e);
 			}
@@ -1684,7 +1684,7 @@ namespace ZalveRo {
 			}
 		}
 
-		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ShapeKind inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
+		private bool thePainter_IndicateAction(object sender, CommandType inCommandType, ABBABBBA3728 inShapeType, int inShapeSubType, int inItemID, int inX, int inY, int inZ, string inString, EventArgs e) {	// LOAD - added for Painter stuff !!!      06/14/06
 			// Y is overwritten with 2, which marks the command as a painter command when
 			// PerformCommand routes it.
 			OnIndicateAction(this, inCommandType, inShapeType, inShapeSubType, inItemID, inX, 2, inZ, inString, e);	// y is always 2 for Paint

@@ -40,13 +40,13 @@ namespace ZalveRo
 		private ComboBox theTruncationComboBox;
 		private ComboBox theStructureComboBox;
 		private StatusBar theStatusBar;
-		private FieldComboBox Field_HostSelector;
-		private FieldTextBox Field_ConnectionPortIdentifier;
-		private FieldComboBox Field_ConnectionRecordSyntax;
-		private FieldTextBox Field_ConnectionServerAddress;
-		private FieldTextBox Field_ConnectionPasswordString;
-		private FieldTextBox Field_ConnectionUserIdentifierString;
-		private FieldTextBox Field_ConnectionDatabaseName;
+		private AABAAABB5851 Field_HostSelector;
+		private AABAABAA5850 Field_ConnectionPortIdentifier;
+		private AABAAABB5851 Field_ConnectionRecordSyntax;
+		private AABAABAA5850 Field_ConnectionServerAddress;
+		private AABAABAA5850 Field_ConnectionPasswordString;
+		private AABAABAA5850 Field_ConnectionUserIdentifierString;
+		private AABAABAA5850 Field_ConnectionDatabaseName;
 		private Button theStopButton;
 		private System.ComponentModel.IContainer components;
 		private System.Resources.ResourceManager theResourceManager = new System.Resources.ResourceManager (typeof (OnlineDatabaseLister));
@@ -124,13 +124,13 @@ namespace ZalveRo
 			this.theRelationLabel = new TextLabel ();
 			this.theUseLabel = new TextLabel ();
 			this.theStatusBar = new StatusBar ();
-			this.Field_HostSelector = new FieldComboBox ();
-			this.Field_ConnectionPortIdentifier = new FieldTextBox ();
-			this.Field_ConnectionRecordSyntax = new FieldComboBox ();
-			this.Field_ConnectionDatabaseName = new FieldTextBox ();
-			this.Field_ConnectionServerAddress = new FieldTextBox ();
-			this.Field_ConnectionPasswordString = new FieldTextBox ();
-			this.Field_ConnectionUserIdentifierString = new FieldTextBox ();
+			this.Field_HostSelector = new AABAAABB5851 ();
+			this.Field_ConnectionPortIdentifier = new AABAABAA5850 ();
+			this.Field_ConnectionRecordSyntax = new AABAAABB5851 ();
+			this.Field_ConnectionDatabaseName = new AABAABAA5850 ();
+			this.Field_ConnectionServerAddress = new AABAABAA5850 ();
+			this.Field_ConnectionPasswordString = new AABAABAA5850 ();
+			this.Field_ConnectionUserIdentifierString = new AABAABAA5850 ();
 			this.SuspendLayout ();
 			// 
 			// theUseComboBox
@@ -495,22 +495,22 @@ namespace ZalveRo
 		}
 
 		/// <summary>
-		/// This stores the table named by the instruction into currentRecord and ignores any other
-		/// table kind. FillAndLoad and SetHost read currentRecord as soon as OnFillTable returns, so
+		/// This stores the table named by the instruction into BBABAAAA302 and ignores any other
+		/// table kind. FillAndLoad and SetHost read BBABAAAA302 as soon as OnFillTable returns, so
 		/// the table must have arrived here before that call returns.
 		/// </summary>
 		public void SendTable (ControlRecord inSendTableInstruction)
 		{
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.ABBABBAB4241:
-					this.currentRecord.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
+				case BABBBAAA4166.ABBABBAB4241:
+					this.BBABAAAA302.AABBBAAB5573 = inSendTableInstruction.AABBBAAB5573;
 					break;
-				case FillTableType.AABBBBBA4288:
-					this.currentRecord.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
+				case BABBBAAA4166.AABBBBBA4288:
+					this.BBABAAAA302.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
 					break;
-				case FillTableType.ABABBABA4260:
-					this.currentRecord.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
+				case BABBBAAA4166.ABABBABA4260:
+					this.BBABAAAA302.AABAABBA5592 = inSendTableInstruction.AABAABBA5592;
 					break;
 			}
 		}
@@ -519,27 +519,27 @@ namespace ZalveRo
 			this.FilledAndLoadedOnce = true;
 			// Each table is requested just before the field that shows it is loaded: the record
 			// syntax list first, then the hosts.
-			OnFillTable (this, theListerType, FillTableType.ABABBABA4260, "", 0, new System.EventArgs ());
-			this.Field_ConnectionRecordSyntax.LoadTheseItemsInTheComboBoxToBeChosen (this.currentRecord.AABAABBA5592);
-			OnFillTable (this, theListerType, FillTableType.AABBBBBA4288, "", 0, new System.EventArgs ());
-			this.Field_HostSelector.LoadTheseItemsInTheComboBoxToBeChosen (this.currentRecord.AAAABABA5620);
+			OnFillTable (this, theListerType, BABBBAAA4166.ABABBABA4260, "", 0, new System.EventArgs ());
+			this.Field_ConnectionRecordSyntax.LoadTheseItemsInTheComboBoxToBeChosen (this.BBABAAAA302.AABAABBA5592);
+			OnFillTable (this, theListerType, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs ());
+			this.Field_HostSelector.LoadTheseItemsInTheComboBoxToBeChosen (this.BBABAAAA302.AAAABABA5620);
 			this.Field_HostSelector.Visible = true;
 			this.Field_HostSelector.Enabled = true;
 			// Only the first host row is preselected; the loop breaks after one pass. If the host
 			// table is empty, nothing is preselected.
-			foreach (LookupDataSet.tForFieldComboBoxRow row in this.currentRecord.AAAABABA5620)
+			foreach (LookupDataSet.tForFieldComboBoxRow row in this.BBABAAAA302.AAAABABA5620)
 			{
 				this.Field_HostSelector.SetValue (row.ObjectTypeID, true);
 				break;
 			}
 			this.Field_HostSelector.AAAABBBA5872 ();
-			this.Field_HostSelector.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler (this.OnlineDatabaseLister_SelectInBrowser);
+			this.Field_HostSelector.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler (this.OnlineDatabaseLister_SelectInBrowser);
 		}
 
 		public bool OnlineDatabaseLister_SelectInBrowser (object sender, int inItemID, string inLastSelectedItemName, System.EventArgs e)
 		{
 			OnSelectInBrowser (this, inItemID, inLastSelectedItemName, new System.EventArgs ());
-			OnIndicateAction (this, CommandType.AAABBBBB4831, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.AAABBBBB4831, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			return true;
 		}
 
@@ -553,7 +553,7 @@ namespace ZalveRo
 
 		private void StartSearch ()
 		{
-			OnIndicateAction (this, CommandType.BAAAABBA4728, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
+			OnIndicateAction (this, CommandType.BAAAABBA4728, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs ());
 			RunSearch ();
 		}
 
@@ -561,7 +561,7 @@ namespace ZalveRo
 		{
 			// Clicking Search does not search directly. It raises the search command, and
 			// StartSearch runs when that command reaches BABABBAB337.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSearch, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void CancelSearch ()
@@ -574,7 +574,7 @@ namespace ZalveRo
 
 		private void theStopButton_Click (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerCancel, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void RunSearch ()
@@ -707,17 +707,17 @@ namespace ZalveRo
 		{
 			// The selector's new value goes out as the SetHost command and becomes the HostID
 			// filter in SetHost.
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetHost, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, inMessage, e);
 		}
 
 		private void SetHost (string inMessage)
 		{
 			// inMessage is used as the HostID value in the filter text.
-			this.OnFillTable (this, theListerType, FillTableType.ABBABBAB4241, "HostID = " + inMessage, 0, new System.EventArgs ());
+			this.OnFillTable (this, theListerType, BABBBAAA4166.ABBABBAB4241, "HostID = " + inMessage, 0, new System.EventArgs ());
 			// Exactly one row is expected. If none comes back, theHostRow and the connection
 			// fields keep the previous host's values. If several come back, the last one wins.
-			System.Diagnostics.Trace.Assert (this.currentRecord.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");
-			foreach (tHostDataSet.tHostRow row in this.currentRecord.AABBBAAB5573)
+			System.Diagnostics.Trace.Assert (this.BBABAAAA302.AABBBAAB5573.Count == 1, "There is not a host record", "This should not happen");
+			foreach (tHostDataSet.tHostRow row in this.BBABAAAA302.AABBBAAB5573)
 			{
 				this.theHostRow = row;
 				this.Field_ConnectionServerAddress.FillData (row.BABBAAAA6222, false);
@@ -731,37 +731,37 @@ namespace ZalveRo
 
 		private void theSearchTermTextBox_TextChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetSearchTerm, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSearchTermTextBox.Text, e);
 		}
 
 		private void theUseComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetUse, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theUseComboBox.Text, e);
 		}
 
 		private void theRelationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetRelation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theRelationComboBox.Text, e);
 		}
 
 		private void thePositionComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetPosition, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, thePositionComboBox.Text, e);
 		}
 
 		private void theStructureComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetStructure, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theStructureComboBox.Text, e);
 		}
 
 		private void theTruncationComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetTruncation, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theTruncationComboBox.Text, e);
 		}
 
 		private void theCompletenessComboBox_SelectedValueChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
+			OnIndicateAction (this, CommandType.OnlineDatabaseListerSetCompleteness, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theCompletenessComboBox.Text, e);
 		}
 	}
 }

@@ -15,17 +15,17 @@ namespace ZalveRo
     /// </summary>
     public sealed class OperationFieldSet : BaseFieldSetControl
     {
-        private FieldComboBox Field_ConcurrencyID;
-        private FieldComboBox Field_ReturnTypeClassificationID;
-        private FieldTextBox Field_ReturnType;
-        private FieldTextBox Field_Protocol;
-        private FieldTextBox Field_Qualifications;
-        private FieldTextBox Field_Exceptions;
-        private FieldTextBox Field_OperationSize;
-        private FieldTextBox Field_OperationTime;
-        private FieldTextBox Field_PreConditions;
-        private FieldTextBox Field_Semantics;
-        private FieldTextBox Field_PostConditions;
+        private AABAAABB5851 Field_ConcurrencyID;
+        private AABAAABB5851 Field_ReturnTypeClassificationID;
+        private AABAABAA5850 Field_ReturnType;
+        private AABAABAA5850 Field_Protocol;
+        private AABAABAA5850 Field_Qualifications;
+        private AABAABAA5850 Field_Exceptions;
+        private AABAABAA5850 Field_OperationSize;
+        private AABAABAA5850 Field_OperationTime;
+        private AABAABAA5850 Field_PreConditions;
+        private AABAABAA5850 Field_Semantics;
+        private AABAABAA5850 Field_PostConditions;
         private System.ComponentModel.IContainer components = null;
         private ComponentKind fieldSetType = ComponentKind.OperationFieldSet;
 
@@ -53,17 +53,17 @@ namespace ZalveRo
         /// </summary>
         private void InitializeComponent()
         {
-            this.Field_ReturnType = new FieldTextBox();
-            this.Field_Protocol = new FieldTextBox();
-            this.Field_Qualifications = new FieldTextBox();
-            this.Field_Exceptions = new FieldTextBox();
-            this.Field_OperationSize = new FieldTextBox();
-            this.Field_OperationTime = new FieldTextBox();
-            this.Field_PreConditions = new FieldTextBox();
-            this.Field_Semantics = new FieldTextBox();
-            this.Field_PostConditions = new FieldTextBox();
-            this.Field_ConcurrencyID = new FieldComboBox();
-            this.Field_ReturnTypeClassificationID = new FieldComboBox();
+            this.Field_ReturnType = new AABAABAA5850();
+            this.Field_Protocol = new AABAABAA5850();
+            this.Field_Qualifications = new AABAABAA5850();
+            this.Field_Exceptions = new AABAABAA5850();
+            this.Field_OperationSize = new AABAABAA5850();
+            this.Field_OperationTime = new AABAABAA5850();
+            this.Field_PreConditions = new AABAABAA5850();
+            this.Field_Semantics = new AABAABAA5850();
+            this.Field_PostConditions = new AABAABAA5850();
+            this.Field_ConcurrencyID = new AABAAABB5851();
+            this.Field_ReturnTypeClassificationID = new AABAAABB5851();
             this.SuspendLayout();
             // 
             // Field_ReturnType
@@ -241,17 +241,17 @@ namespace ZalveRo
             this.RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case FillTableType.BAAABBBB4207:
-                    currentRecord.ABBAAAAA5534 = inSendTableInstruction.ABBAAAAA5534;
+                case BABBBAAA4166.BAAABBBB4207:
+                    BBABAAAA302.ABBAAAAA5534 = inSendTableInstruction.ABBAAAAA5534;
                     return;
-                case FillTableType.BAABABAA4202:
-                    currentRecord.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
+                case BABBBAAA4166.BAABABAA4202:
+                    BBABAAAA302.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
                     return;
-                case FillTableType.tQualification:
-                    currentRecord.QualificationDataSet = inSendTableInstruction.QualificationDataSet;
+                case BABBBAAA4166.tQualification:
+                    BBABAAAA302.QualificationDataSet = inSendTableInstruction.QualificationDataSet;
                     return;
-                case FillTableType.BAABBABA4196:
-                    currentRecord.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
+                case BABBBAAA4166.BAABBABA4196:
+                    BBABAAAA302.ABBABAAB5525 = inSendTableInstruction.ABBABAAB5525;
                     return;
             }
         }
@@ -264,12 +264,12 @@ namespace ZalveRo
             //
             // Populate static lookups.
             //
-            this.OnFillTable(this, this.fieldSetType, FillTableType.BAABBABA4196, "", 0, new System.EventArgs());
+            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAABBABA4196, "", 0, new System.EventArgs());
             // The cache is read straight after the fill request, so the cache must already be
             // filled when OnFillTable returns.
-            this.Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBABAAB5525);
-            this.OnFillTable(this, this.fieldSetType, FillTableType.BAABABAA4202, "", 0, new System.EventArgs());
-            this.Field_ReturnTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBAAABB5531);
+            this.Field_ConcurrencyID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABBABAAB5525);
+            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
+            this.Field_ReturnTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABBAAABB5531);
         }
 
         public bool Load(int inItemID, bool inAllowEdit)
@@ -284,12 +284,12 @@ namespace ZalveRo
             this.FilterClause = "ItemID = " + this.CurrentItemID;
             // Cleared so the rows of a previously loaded record don't stay in the cache and affect
             // the single-row check.
-            currentRecord.ABBAAAAA5534.Clear();
-            this.OnFillTable(this, this.fieldSetType, FillTableType.BAAABBBB4207, this.FilterClause, this.CurrentItemID, new System.EventArgs());
+            BBABAAAA302.ABBAAAAA5534.Clear();
+            this.OnFillTable(this, this.fieldSetType, BABBBAAA4166.BAAABBBB4207, this.FilterClause, this.CurrentItemID, new System.EventArgs());
             // Trace.Assert reports a failed check but does not stop execution. With no row, the
             // loop leaves every field as it was.
-            Trace.Assert(currentRecord.ABBAAAAA5534.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
-            foreach (tOperationDataSet.tOperationRow DataRow in currentRecord.ABBAAAAA5534)
+            Trace.Assert(BBABAAAA302.ABBAAAAA5534.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
+            foreach (tOperationDataSet.tOperationRow DataRow in BBABAAAA302.ABBAAAAA5534)
             {
                 this.Field_ConcurrencyID.SetValue(DataRow.ConcurrencyID, inAllowEdit);
                 this.Field_Exceptions.FillData(DataRow.Exceptions, inAllowEdit);
@@ -312,57 +312,57 @@ namespace ZalveRo
         /// </summary>
         private void Field_ReturnTypeClassificationID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
+            AAABABAB1513(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
         }
 
         private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "ConcurrencyID", inMessage, false, false, e);
+            AAABABAB1513(sender, "ConcurrencyID", inMessage, false, false, e);
         }
 
         private void Field_ReturnType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "ReturnType", inMessage, false, false, e);
+            AAABABAB1513(sender, "ReturnType", inMessage, false, false, e);
         }
 
         private void Field_Protocol_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "Protocol", inMessage, false, false, e);
+            AAABABAB1513(sender, "Protocol", inMessage, false, false, e);
         }
 
         private void Field_Qualifications_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "Qualifications", inMessage, false, false, e);
+            AAABABAB1513(sender, "Qualifications", inMessage, false, false, e);
         }
 
         private void Field_Exceptions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "Exceptions", inMessage, false, false, e);
+            AAABABAB1513(sender, "Exceptions", inMessage, false, false, e);
         }
 
         private void Field_OperationSize_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "OperationSize", inMessage, false, false, e);
+            AAABABAB1513(sender, "OperationSize", inMessage, false, false, e);
         }
 
         private void Field_OperationTime_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "OperationTime", inMessage, false, false, e);
+            AAABABAB1513(sender, "OperationTime", inMessage, false, false, e);
         }
 
         private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "PreConditions", inMessage, false, false, e);
+            AAABABAB1513(sender, "PreConditions", inMessage, false, false, e);
         }
 
         private void Field_Semantics_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "Semantics", inMessage, false, false, e);
+            AAABABAB1513(sender, "Semantics", inMessage, false, false, e);
         }
 
         private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            UpdateField(sender, "PostConditions", inMessage, false, false, e);
+            AAABABAB1513(sender, "PostConditions", inMessage, false, false, e);
         }
     }
 }

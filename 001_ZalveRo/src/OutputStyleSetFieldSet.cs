@@ -14,23 +14,23 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     private System.Windows.Forms.TabPage theAboutPage;
     private System.Windows.Forms.TabPage theStylesPage;
     private System.Windows.Forms.TabPage theExtrasPage;
-    private FieldTextBox Field_Limitations;
-    private FieldTextBox Field_Comments;
-    private FieldTextBox Field_Category;
-    private FieldTextBox Field_BasedUpon;
+    private AABAABAA5850 Field_Limitations;
+    private AABAABAA5850 Field_Comments;
+    private AABAABAA5850 Field_Category;
+    private AABAABAA5850 Field_BasedUpon;
     private System.Windows.Forms.GroupBox theJournalNamesGroupBox;
-    private FieldCheckBox Field_JournalName_AbbreviateJournalArticlesOnly;
-    private FieldCheckBox Field_JournalName_RemovePeriods;
+    private AAAAABAB4601 Field_JournalName_AbbreviateJournalArticlesOnly;
+    private AAAAABAB4601 Field_JournalName_RemovePeriods;
     private System.Windows.Forms.GroupBox thePageNumbersGroupBox;
-    private FieldComboBox Field_JournalNameFormatType;
-    private FieldComboBox Field_PageNumberFormatType;
-    private FieldComboBox Field_CitationStyleID;
-    private FieldComboBox Field_FigureAndTableStyleID;
-    private FieldComboBox Field_FootnoteStyleID;
-    private FieldComboBox Field_BibliographyStyleID;
+    private AABAAABB5851 Field_JournalNameFormatType;
+    private AABAAABB5851 Field_PageNumberFormatType;
+    private AABAAABB5851 Field_CitationStyleID;
+    private AABAAABB5851 Field_FigureAndTableStyleID;
+    private AABAAABB5851 Field_FootnoteStyleID;
+    private AABAAABB5851 Field_BibliographyStyleID;
     private System.Windows.Forms.GroupBox theAnonymousWorksHandlingGroupBox;
-    private FieldComboBox Field_AnonymousWorkType;
-    private FieldTextBox Field_AnonymousWorkInsertText;
+    private AABAAABB5851 Field_AnonymousWorkType;
+    private AABAABAA5850 Field_AnonymousWorkInsertText;
     private System.ComponentModel.IContainer components;
     /// <summary>
     /// This value is passed with every fill request so that replies can be sent back to this kind
@@ -57,22 +57,22 @@ public class OutputStyleSetFieldSet : BaseFieldSetControl {
     private void InitializeComponent(){
     this.theTabControl = new System.Windows.Forms.TabControl();
     this.theAboutPage = new System.Windows.Forms.TabPage();
-    this.Field_Limitations = new FieldTextBox();
-    this.Field_Comments = new FieldTextBox();
-    this.Field_Category = new FieldTextBox();
-    this.Field_BasedUpon = new FieldTextBox();
+    this.Field_Limitations = new AABAABAA5850();
+    this.Field_Comments = new AABAABAA5850();
+    this.Field_Category = new AABAABAA5850();
+    this.Field_BasedUpon = new AABAABAA5850();
     this.theStylesPage = new System.Windows.Forms.TabPage();
-    this.Field_BibliographyStyleID = new FieldComboBox();
-    this.Field_FootnoteStyleID = new FieldComboBox();
-    this.Field_FigureAndTableStyleID = new FieldComboBox();
-    this.Field_CitationStyleID = new FieldComboBox();
+    this.Field_BibliographyStyleID = new AABAAABB5851();
+    this.Field_FootnoteStyleID = new AABAAABB5851();
+    this.Field_FigureAndTableStyleID = new AABAAABB5851();
+    this.Field_CitationStyleID = new AABAAABB5851();
     this.theExtrasPage = new System.Windows.Forms.TabPage();
-    this.Field_AnonymousWorkInsertText = new FieldTextBox();
-    this.Field_AnonymousWorkType = new FieldComboBox();
-    this.Field_JournalName_RemovePeriods = new FieldCheckBox();
-    this.Field_JournalName_AbbreviateJournalArticlesOnly = new FieldCheckBox();
-    this.Field_PageNumberFormatType = new FieldComboBox();
-    this.Field_JournalNameFormatType = new FieldComboBox();
+    this.Field_AnonymousWorkInsertText = new AABAABAA5850();
+    this.Field_AnonymousWorkType = new AABAAABB5851();
+    this.Field_JournalName_RemovePeriods = new AAAAABAB4601();
+    this.Field_JournalName_AbbreviateJournalArticlesOnly = new AAAAABAB4601();
+    this.Field_PageNumberFormatType = new AABAAABB5851();
+    this.Field_JournalNameFormatType = new AABAAABB5851();
     this.theAnonymousWorksHandlingGroupBox = new System.Windows.Forms.GroupBox();
     this.thePageNumbersGroupBox = new System.Windows.Forms.GroupBox();
     this.theJournalNamesGroupBox = new System.Windows.Forms.GroupBox();
@@ -332,29 +332,29 @@ public void ReceiveTable(ControlRecord inSendTableInstruction){
 RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 // A table kind not listed here is ignored and nothing is stored.
 switch (inSendTableInstruction.BAAAABBB5495) {
-case FillTableType.ABBAABBA4248:
-currentRecord.AABBAABA5580 = inSendTableInstruction.AABBAABA5580;
+case BABBBAAA4166.ABBAABBA4248:
+BBABAAAA302.AABBAABA5580 = inSendTableInstruction.AABBAABA5580;
 break;
-case FillTableType.ABAABABB4275:
-currentRecord.AAABABBB5607 = inSendTableInstruction.AAABABBB5607;
+case BABBBAAA4166.ABAABABB4275:
+BBABAAAA302.AAABABBB5607 = inSendTableInstruction.AAABABBB5607;
 break;
-case FillTableType.ABAABABA4276:
-currentRecord.AAABABBA5608 = inSendTableInstruction.AAABABBA5608;
+case BABBBAAA4166.ABAABABA4276:
+BBABAAAA302.AAABABBA5608 = inSendTableInstruction.AAABABBA5608;
 break;
-case FillTableType.ABAABAAB4277:
-currentRecord.AAABABAB5609 = inSendTableInstruction.AAABABAB5609;
+case BABBBAAA4166.ABAABAAB4277:
+BBABAAAA302.AAABABAB5609 = inSendTableInstruction.AAABABAB5609;
 break;
-case FillTableType.ABAAABBB4279:
-currentRecord.AAABABAA5610 = inSendTableInstruction.AAABABAA5610;
+case BABBBAAA4166.ABAAABBB4279:
+BBABAAAA302.AAABABAA5610 = inSendTableInstruction.AAABABAA5610;
 break;
-case FillTableType.ABAABAAA4278:
-currentRecord.AAABAABB5611 = inSendTableInstruction.AAABAABB5611;
+case BABBBAAA4166.ABAABAAA4278:
+BBABAAAA302.AAABAABB5611 = inSendTableInstruction.AAABAABB5611;
 break;
-case FillTableType.ABAAABBA4280:
-currentRecord.AAABAABA5612 = inSendTableInstruction.AAABAABA5612;
+case BABBBAAA4166.ABAAABBA4280:
+BBABAAAA302.AAABAABA5612 = inSendTableInstruction.AAABAABA5612;
 break;
-case FillTableType.ABAAABAB4281:
-currentRecord.AAABAAAB5613 = inSendTableInstruction.AAABAAAB5613;
+case BABBBAAA4166.ABAAABAB4281:
+BBABAAAA302.AAABAAAB5613 = inSendTableInstruction.AAABAAAB5613;
 break;
 }
 }
@@ -365,20 +365,20 @@ public void FillAndLoad(){
 this.FilledAndLoadedOnce = true;
 // Each fill is expected to arrive back through ReceiveTable before the next line runs, since the
 // next line reads the table that ReceiveTable stores.
-this.OnFillTable(this, theFieldSetType, FillTableType.ABAABABB4275, "", 0, new EventArgs());
-this.Field_JournalNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABBB5607);
-this.OnFillTable(this, theFieldSetType, FillTableType.ABAABABA4276, "", 0, new EventArgs());
-this.Field_PageNumberFormatType.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABBA5608);
-this.OnFillTable(this, theFieldSetType, FillTableType.ABAABAAB4277, "", 0, new EventArgs());
-this.Field_AnonymousWorkType.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABAB5609);
-this.OnFillTable(this, theFieldSetType, FillTableType.ABAAABBB4279, "", 0, new EventArgs());
-this.Field_BibliographyStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABABAA5610);
-this.OnFillTable(this, theFieldSetType, FillTableType.ABAABAAA4278, "", 0, new EventArgs());
-this.Field_CitationStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABAABB5611);
-this.OnFillTable(this, theFieldSetType, FillTableType.ABAAABBA4280, "", 0, new EventArgs());
-this.Field_FootnoteStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABAABA5612);
-this.OnFillTable(this, theFieldSetType, FillTableType.ABAAABAB4281, "", 0, new EventArgs());
-this.Field_FigureAndTableStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.currentRecord.AAABAAAB5613);
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABB4275, "", 0, new EventArgs());
+this.Field_JournalNameFormatType.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.AAABABBB5607);
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABABA4276, "", 0, new EventArgs());
+this.Field_PageNumberFormatType.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.AAABABBA5608);
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAB4277, "", 0, new EventArgs());
+this.Field_AnonymousWorkType.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.AAABABAB5609);
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBB4279, "", 0, new EventArgs());
+this.Field_BibliographyStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.AAABABAA5610);
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAABAAA4278, "", 0, new EventArgs());
+this.Field_CitationStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.AAABAABB5611);
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABBA4280, "", 0, new EventArgs());
+this.Field_FootnoteStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.AAABAABA5612);
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABAAABAB4281, "", 0, new EventArgs());
+this.Field_FigureAndTableStyleID.LoadTheseItemsInTheComboBoxToBeChosen(this.BBABAAAA302.AAABAAAB5613);
 }
 /// <summary>
 /// Fills in the data into the tables and then loads it into the controls.
@@ -393,12 +393,12 @@ this.FillAndLoad();
 this.CurrentItemID = inItemID;
 // Builds the filter text for the fill, e.g. item 42 gives "ItemID = 42".
 this.FilterClause = "ItemID = " + this.CurrentItemID.ToString();
-this.OnFillTable(this, theFieldSetType, FillTableType.ABBAABBA4248, this.FilterClause, this.CurrentItemID, new EventArgs());
+this.OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBAABBA4248, this.FilterClause, this.CurrentItemID, new EventArgs());
 // The fill for this table is filtered on one ItemID, so exactly one row is expected. With zero
 // rows the loop below sets no field and the panel keeps the previous record's values. With more
 // than one row, the last row's values end up shown.
-System.Diagnostics.Trace.Assert(this.currentRecord.AABBAABA5580.Count == 1, "OutputStyleSetTable should have a single record at this stage", "");
-foreach (tOutputStyleSetDataSet.AABBABBA2504 theRow in this.currentRecord.AABBAABA5580) {
+System.Diagnostics.Trace.Assert(this.BBABAAAA302.AABBAABA5580.Count == 1, "OutputStyleSetTable should have a single record at this stage", "");
+foreach (tOutputStyleSetDataSet.AABBABBA2504 theRow in this.BBABAAAA302.AABBAABA5580) {
 // Fill Strings
 this.Field_BasedUpon.FillData(theRow.AABBAAAA2510, inAllowEdit);
 this.Field_Category.FillData(theRow.AABABBBB2511, inAllowEdit);
@@ -426,46 +426,46 @@ return true;
 /// in the right column.
 /// </summary>
 private void Field_BasedUpon_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "BasedUpon", inMessage, false, false, e);
+this.AAABABAB1513(sender, "BasedUpon", inMessage, false, false, e);
 }
 private void Field_Category_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "Category", inMessage, false, false, e);
+this.AAABABAB1513(sender, "Category", inMessage, false, false, e);
 }
 private void Field_Comments_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "Comments", inMessage, false, false, e);
+this.AAABABAB1513(sender, "Comments", inMessage, false, false, e);
 }
 private void Field_Limitations_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "Limitations", inMessage, false, false, e);
+this.AAABABAB1513(sender, "Limitations", inMessage, false, false, e);
 }
 private void Field_CitationStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "CitationStyleID", inMessage, false, false, e);
+this.AAABABAB1513(sender, "CitationStyleID", inMessage, false, false, e);
 }
 private void Field_FigureAndTableStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "FigureAndTableStyleID", inMessage, false, false, e);
+this.AAABABAB1513(sender, "FigureAndTableStyleID", inMessage, false, false, e);
 }
 private void Field_FootnoteStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "FootnoteStyleID", inMessage, false, false, e);
+this.AAABABAB1513(sender, "FootnoteStyleID", inMessage, false, false, e);
 }
 private void Field_BibliographyStyleID_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "BibliographyStyleID", inMessage, false, false, e);
+this.AAABABAB1513(sender, "BibliographyStyleID", inMessage, false, false, e);
 }
 private void Field_JournalNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "JournalNameFormatType", inMessage, false, false, e);
+this.AAABABAB1513(sender, "JournalNameFormatType", inMessage, false, false, e);
 }
 private void Field_JournalName_AbbreviateJournalArticlesOnly_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "JournalName_AbbreviateJournalArticlesOnly", inMessage, false, false, e);
+this.AAABABAB1513(sender, "JournalName_AbbreviateJournalArticlesOnly", inMessage, false, false, e);
 }
 private void Field_JournalName_RemovePeriods_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "JournalName_RemovePeriods", inMessage, false, false, e);
+this.AAABABAB1513(sender, "JournalName_RemovePeriods", inMessage, false, false, e);
 }
 private void Field_PageNumberFormatType_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "PageNumberFormatType", inMessage, false, false, e);
+this.AAABABAB1513(sender, "PageNumberFormatType", inMessage, false, false, e);
 }
 private void Field_AnonymousWorkType_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "AnonymousWorkType", inMessage, false, false, e);
+this.AAABABAB1513(sender, "AnonymousWorkType", inMessage, false, false, e);
 }
 private void Field_AnonymousWorkInsertText_UpdateRecord(object sender, string inMessage, EventArgs e) {
-this.UpdateField(sender, "AnonymousWorkInsertText", inMessage, false, false, e);
+this.AAABABAB1513(sender, "AnonymousWorkInsertText", inMessage, false, false, e);
 }
 /// <summary>
 /// This runs when the value changes, not only when it is saved, so the insert-text field is enabled

@@ -54,8 +54,8 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
 					//	tInformationFlow
-				case FillTableType.BAAAAAAB4221:
-					currentRecord.theProcessTable = inSendTableInstruction.theProcessTable;
+				case BABBBAAA4166.BAAAAAAB4221:
+					BBABAAAA302.theProcessTable = inSendTableInstruction.theProcessTable;
 					break;
 			}
 		}

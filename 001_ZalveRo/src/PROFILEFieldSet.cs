@@ -22,8 +22,8 @@ namespace ZalveRo
 			RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.BABABBAA4178:
-					currentRecord.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;
+				case BABBBAAA4166.BABABBAA4178:
+					BBABAAAA302.BAAAAAAA5502 = inSendTableInstruction.BAAAAAAA5502;
 					break;
 			}
 		}

@@ -11,8 +11,8 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class PackageFieldSet : BaseFieldSetControl
 	{
-		private FieldCheckBox Field_GlobalSetting;
-		private FieldComboBox Field_ProjectID;
+		private AAAAABAB4601 Field_GlobalSetting;
+		private AABAAABB5851 Field_ProjectID;
 		private System.ComponentModel.IContainer components = null;
 
 		private ComponentKind TheTableType = ComponentKind.BBAAABBB4407;
@@ -40,8 +40,8 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_GlobalSetting = new FieldCheckBox();
-			this.Field_ProjectID = new FieldComboBox();
+			this.Field_GlobalSetting = new AAAAABAB4601();
+			this.Field_ProjectID = new AABAAABB5851();
 			this.SuspendLayout();
 			// 
 			// Field_GlobalSetting
@@ -84,11 +84,11 @@ namespace ZalveRo
 			// is recorded.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-			case FillTableType.BAAAAABA4220:
-				currentRecord.ABABAABA5548 = inSendTableInstruction.ABABAABA5548;
+			case BABBBAAA4166.BAAAAABA4220:
+				BBABAAAA302.ABABAABA5548 = inSendTableInstruction.ABABAABA5548;
 				break;
-			case FillTableType.ABBBBABB4227:
-				currentRecord.ABAABABA5556 = inSendTableInstruction.ABAABABA5556;
+			case BABBBAAA4166.ABBBBABB4227:
+				BBABAAAA302.ABAABABA5556 = inSendTableInstruction.ABAABABA5556;
 				break;
 			}
 		}
@@ -98,10 +98,10 @@ namespace ZalveRo
 		{
 			// Set first so that later calls to LoadRecord skip the fill.
 			FilledAndLoadedOnce = true;
-			OnFillTable(this,TheTableType, FillTableType.ABBBBABB4227, "", 0, new EventArgs());
-			Field_ProjectID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAABABA5556);
+			OnFillTable(this,TheTableType, BABBBAAA4166.ABBBBABB4227, "", 0, new EventArgs());
+			Field_ProjectID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAABABA5556);
 			Field_ProjectID.AAAABBBA5872();
-			Field_ProjectID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+			Field_ProjectID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 		}
 
 		public bool Load(int inItemID, bool inAllowEdit)
@@ -116,13 +116,13 @@ namespace ZalveRo
 			CurrentItemID = inItemID;
 			// Filter for the requested row. For example, item 42 gives "ItemID = 42".
 			FilterClause = "ItemID = " + CurrentItemID;
-			OnFillTable(this, TheTableType, FillTableType.BAAAAABA4220, FilterClause, CurrentItemID, new EventArgs());
+			OnFillTable(this, TheTableType, BABBBAAA4166.BAAAAABA4220, FilterClause, CurrentItemID, new EventArgs());
 			// load fields from record instantiated into ThePackageTable
 			// The record must be available from the events above, so this is not a problem here as it would be for other single row data
-			Trace.Assert(currentRecord.ABABAABA5548.Count == 1,"ABABAABA5548 should have a single record at this stage","");
+			Trace.Assert(BBABAAAA302.ABABAABA5548.Count == 1,"ABABAABA5548 should have a single record at this stage","");
 			// Exactly one row is expected. If more arrive, the last row's values stay in the
 			// fields; if none arrive, the fields keep their previous values.
-			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in currentRecord.ABABAABA5548)
+			foreach (tPackageDataSet.AABBBABB2499 ThePackageRow in BBABAAAA302.ABABAABA5548)
 			{
 				Field_ProjectID.SetValue(ThePackageRow.ABBBAAAB2445, inAllowEdit);
 				Field_GlobalSetting.SetValue(ThePackageRow.AABBBAAB2501, inAllowEdit);
@@ -134,12 +134,12 @@ namespace ZalveRo
 		private void  Field_ProjectID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
 			// The column name passed here identifies which record field changed.
-			UpdateField(sender, "ProjectID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ProjectID", inMessage, false, false, e);
 		}
 
 		private void Field_GlobalSetting_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "GlobalSetting", inMessage, false, false, e);
+			AAABABAB1513(sender, "GlobalSetting", inMessage, false, false, e);
 		}
 	}
 }

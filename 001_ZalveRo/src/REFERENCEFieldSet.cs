@@ -19,66 +19,66 @@ namespace ZalveRo {
 		private ComponentKind theControlType = ComponentKind.REFERENCEFieldSet;
 		private System.Drawing.Size theFieldSize = new System.Drawing.Size(310, 28);
 		
-		private FieldTextBox theFieldTextBox001 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox002 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox003 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox004 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox005 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox006 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox007 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox008 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox009 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox010 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox011 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox012 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox013 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox014 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox015 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox016 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox017 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox018 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox019 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox020 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox021 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox022 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox023 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox024 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox025 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox026 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox027 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox028 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox029 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox030 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox031 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox032 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox033 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox034 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox035 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox036 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox037 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox038 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox039 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox040 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox041 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox042 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox043 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox044 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox045 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox046 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox047 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox048 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox049 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox050 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox051 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox052 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox053 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox054 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox055 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox056 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox057 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox058 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox059 = new FieldTextBox();
-		private FieldTextBox theFieldTextBox060 = new FieldTextBox();
+		private AABAABAA5850 theFieldTextBox001 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox002 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox003 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox004 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox005 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox006 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox007 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox008 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox009 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox010 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox011 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox012 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox013 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox014 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox015 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox016 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox017 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox018 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox019 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox020 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox021 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox022 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox023 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox024 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox025 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox026 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox027 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox028 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox029 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox030 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox031 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox032 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox033 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox034 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox035 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox036 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox037 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox038 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox039 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox040 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox041 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox042 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox043 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox044 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox045 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox046 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox047 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox048 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox049 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox050 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox051 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox052 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox053 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox054 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox055 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox056 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox057 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox058 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox059 = new AABAABAA5850();
+		private AABAABAA5850 theFieldTextBox060 = new AABAABAA5850();
 		
 		public REFERENCEFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
 			AAABABAA1514 (inResourceManager, inCultureInfo);
@@ -187,8 +187,8 @@ namespace ZalveRo {
 		public void ReceiveTable (ControlRecord inSendTableInstruction) {
 			RecordLoadTicks (inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
 			
-			if (inSendTableInstruction.BAAAABBB5495 == FillTableType.ABBBBABA4228) {
-				currentRecord.ABAABAAB5557 = inSendTableInstruction.ABAABAAB5557;
+			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.ABBBBABA4228) {
+				BBABAAAA302.ABAABAAB5557 = inSendTableInstruction.ABAABAAB5557;
 			}
 		}
 		
@@ -198,7 +198,7 @@ namespace ZalveRo {
 		/// count of zero. With the 28-pixel field height, the third box (count 2) sits at y = 2 *
 		/// 28 + 8 = 64.
 		/// </summary>
-		private void ArrangeFieldTextBox (FieldTextBox inFieldtextBox, string inName) {
+		private void ArrangeFieldTextBox (AABAABAA5850 inFieldtextBox, string inName) {
 			// Each row is one field height tall, with an 8-pixel top margin.
 			int tabIndex = theFieldCount * theFieldSize.Height + 8;
 			inFieldtextBox.Location = new System.Drawing.Point (8, tabIndex);
@@ -248,13 +248,13 @@ namespace ZalveRo {
 			FilterClause = "ItemID = " + CurrentItemID;
 
 			// This request is expected to come back through SendTable with the same ABBBBABA4228
-			// kind. That call is what replaces currentRecord.ABAABAAB5557, which the loop below
+			// kind. That call is what replaces BBABAAAA302.ABAABAAB5557, which the loop below
 			// reads.
-			OnFillTable (this, theControlType, FillTableType.ABBBBABA4228, FilterClause, CurrentItemID, new EventArgs());
+			OnFillTable (this, theControlType, BABBBAAA4166.ABBBBABA4228, FilterClause, CurrentItemID, new EventArgs());
 
 			// An empty attribute set only trips this assert. The loop then adds nothing, and the
 			// cleanup below hides all 60 boxes.
-			System.Diagnostics.Trace.Assert (currentRecord.ABAABAAB5557.Count > 0, "ABAABAAB5557 should have records at this stage", "");
+			System.Diagnostics.Trace.Assert (BBABAAAA302.ABAABAAB5557.Count > 0, "ABAABAAB5557 should have records at this stage", "");
 
 			//
 			// fill the fields
@@ -263,7 +263,7 @@ namespace ZalveRo {
 			int recordCount = 0;
 			// Assumes no more than 60 records. A 61st record would index base.Controls[60], past
 			// the last box.
-			foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in currentRecord.ABAABAAB5557) {
+			foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in BBABAAAA302.ABAABAAB5557) {
 
 			//
 			// set visibility of the boxes
@@ -481,7 +481,7 @@ namespace ZalveRo {
 		
 		/// <summary>
 		/// Finds the record for the edited box by position. The box's index in Controls must match
-		/// the record's position when currentRecord.ABAABAAB5557 is enumerated. This only holds if
+		/// the record's position when BBABAAAA302.ABAABAAB5557 is enumerated. This only holds if
 		/// that collection has not been reordered or replaced since AAAAABBB1527 filled the boxes.
 		/// If the sender is not one of the first 60 controls, no update is sent.
 		/// </summary>
@@ -490,7 +490,7 @@ namespace ZalveRo {
 			for (int i = 0; i < 60; i++) {
 				if (base.Controls[i] == sender) {
 					int recordCount = 0;
-					foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in currentRecord.ABAABAAB5557) {
+					foreach (AttributesForAReferenceAdapterDataSet.BBABAAAB4397 aReferenceRecord in BBABAAAA302.ABAABAAB5557) {
 						// The i-th record belongs to the i-th box, because the fill loop assigned
 						// them in that same order.
 						if (i == recordCount) {

@@ -62,7 +62,7 @@ namespace ZalveRo
 
 			// Outgoing table instructions are addressed to this panel type, the same type checked
 			// when instructions are received.
-			currentRecord.BAAABAAA5494 = thePanelType;
+			BBABAAAA302.BAAABAAA5494 = thePanelType;
 		}
 
 		// Clean up any resources being used.
@@ -290,14 +290,14 @@ namespace ZalveRo
 			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == thePanelType, "The Reference sourcer has received a SendTableInstruction which is for something else.", "");
 			// Only Refresh instructions copy their content; every other behaviour is ignored after
 			// its load time is recorded.
-			if(inSendTableInstruction.BAAAABBB5495 != FillTableType.Refresh)
+			if(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.Refresh)
 			{
 				return;
 			}
 			//
 			// This is the only behaviour we are currently interested in, receiving this.
 			//
-			currentRecord.Content = inSendTableInstruction.Content;
+			BBABAAAA302.Content = inSendTableInstruction.Content;
 		}
 
 		public void SetDefaultFocus()
@@ -414,7 +414,7 @@ namespace ZalveRo
 			{
 				// Clearing runs through the command route rather than calling ClearReferences
 				// directly, so the command reaches this panel through PerformCommand.
-				OnIndicateAction(this, CommandType.ClearReferences, ShapeKind.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
+				OnIndicateAction(this, CommandType.ClearReferences, ABBABBBA3728.Reference, 0, 0, 0, 0, 0, "", new EventArgs());
 			}
 		}
 

@@ -24,42 +24,42 @@ namespace ZalveRo
         #region Form controls etc
         // PROTOTYPE
         // Fields
-        private FieldTextBox Field_ImpactOfDelay;
-        private FieldTextBox Field_MethodOfImplementation;
-        private FieldTextBox Field_ReasonFor;
-        private FieldTextBox Field_SuspectDateTime;
-        private FieldTextBox Field_Flags;
-        private FieldTextBox Field_CustomerImpactOfDoing;
-        private FieldTextBox Field_ProjectImpactOfDoing;
-        private FieldTextBox Field_BusinessImpactOfDoing;
-        private FieldTextBox Field_CustomerImpactOfNotDoing;
-        private FieldTextBox Field_ProjectImpactOfNotDoing;
-        private FieldTextBox Field_BusinessImpactOfNotDoing;
-        private FieldTextBox Field_RequirementPrefix;
-        private FieldTextBox Field_LastChildTag;
-        private FieldTextBox Field_BookmarkName;
-        private FieldTextBox Field_DocumentPosition;
-        private FieldTextBox Field_LongTagNumber;
+        private AABAABAA5850 Field_ImpactOfDelay;
+        private AABAABAA5850 Field_MethodOfImplementation;
+        private AABAABAA5850 Field_ReasonFor;
+        private AABAABAA5850 Field_SuspectDateTime;
+        private AABAABAA5850 Field_Flags;
+        private AABAABAA5850 Field_CustomerImpactOfDoing;
+        private AABAABAA5850 Field_ProjectImpactOfDoing;
+        private AABAABAA5850 Field_BusinessImpactOfDoing;
+        private AABAABAA5850 Field_CustomerImpactOfNotDoing;
+        private AABAABAA5850 Field_ProjectImpactOfNotDoing;
+        private AABAABAA5850 Field_BusinessImpactOfNotDoing;
+        private AABAABAA5850 Field_RequirementPrefix;
+        private AABAABAA5850 Field_LastChildTag;
+        private AABAABAA5850 Field_BookmarkName;
+        private AABAABAA5850 Field_DocumentPosition;
+        private AABAABAA5850 Field_LongTagNumber;
         /// <summary>
         /// Lookup fields. Their lists come from FillAndLoad, so they hold no choices until that has
         /// run once.
         /// </summary>
-        private FieldComboBox Field_RequirementTypeID;
-        private FieldComboBox Field_GoConditionID;
-        private FieldComboBox Field_TestingExpectedTimeID;
-        private FieldComboBox Field_DevelopmentExpectedTimeID;
-        private FieldComboBox Field_ApprovalExpectTimeID;
-        private FieldComboBox Field_DueInReleaseID;
-        private FieldComboBox Field_PostPoneUntilReleaseID;
-        private FieldComboBox Field_BookmarkDocumentID;
+        private AABAAABB5851 Field_RequirementTypeID;
+        private AABAAABB5851 Field_GoConditionID;
+        private AABAAABB5851 Field_TestingExpectedTimeID;
+        private AABAAABB5851 Field_DevelopmentExpectedTimeID;
+        private AABAAABB5851 Field_ApprovalExpectTimeID;
+        private AABAAABB5851 Field_DueInReleaseID;
+        private AABAAABB5851 Field_PostPoneUntilReleaseID;
+        private AABAAABB5851 Field_BookmarkDocumentID;
         /// <summary>
         /// Check box fields. Populate gives them their values but no lookup list.
         /// </summary>
-        private FieldCheckBox Field_PostPone;
-        private FieldCheckBox Field_Negotiable;
-        private FieldCheckBox Field_IsUnambiguous;
-        private FieldCheckBox Field_IsTraceable;
-        private FieldCheckBox Field_IsVerifiable;
+        private AAAAABAB4601 Field_PostPone;
+        private AAAAABAB4601 Field_Negotiable;
+        private AAAAABAB4601 Field_IsUnambiguous;
+        private AAAAABAB4601 Field_IsTraceable;
+        private AAAAABAB4601 Field_IsVerifiable;
         // Form stuff
         private TabControl theTabControl;
         private TabPage theBackgroundTabPage;
@@ -100,40 +100,40 @@ namespace ZalveRo
         {
             this.theTabControl = new TabControl();
             this.theBackgroundTabPage = new TabPage();
-            this.Field_ReasonFor = new FieldTextBox();
-            this.Field_GoConditionID = new FieldComboBox();
-            this.Field_RequirementTypeID = new FieldComboBox();
-            this.Field_MethodOfImplementation = new FieldTextBox();
+            this.Field_ReasonFor = new AABAABAA5850();
+            this.Field_GoConditionID = new AABAAABB5851();
+            this.Field_RequirementTypeID = new AABAAABB5851();
+            this.Field_MethodOfImplementation = new AABAABAA5850();
             this.theTracingTabPage = new TabPage();
-            this.Field_Flags = new FieldTextBox();
-            this.Field_SuspectDateTime = new FieldTextBox();
-            this.Field_IsUnambiguous = new FieldCheckBox();
-            this.Field_IsTraceable = new FieldCheckBox();
-            this.Field_IsVerifiable = new FieldCheckBox();
+            this.Field_Flags = new AABAABAA5850();
+            this.Field_SuspectDateTime = new AABAABAA5850();
+            this.Field_IsUnambiguous = new AAAAABAB4601();
+            this.Field_IsTraceable = new AAAAABAB4601();
+            this.Field_IsVerifiable = new AAAAABAB4601();
             this.theImpactOfDoingTabPage = new TabPage();
-            this.Field_CustomerImpactOfDoing = new FieldTextBox();
-            this.Field_ProjectImpactOfDoing = new FieldTextBox();
-            this.Field_BusinessImpactOfDoing = new FieldTextBox();
+            this.Field_CustomerImpactOfDoing = new AABAABAA5850();
+            this.Field_ProjectImpactOfDoing = new AABAABAA5850();
+            this.Field_BusinessImpactOfDoing = new AABAABAA5850();
             this.theImpactOfNotDoingTabPage = new TabPage();
-            this.Field_CustomerImpactOfNotDoing = new FieldTextBox();
-            this.Field_ProjectImpactOfNotDoing = new FieldTextBox();
-            this.Field_BusinessImpactOfNotDoing = new FieldTextBox();
+            this.Field_CustomerImpactOfNotDoing = new AABAABAA5850();
+            this.Field_ProjectImpactOfNotDoing = new AABAABAA5850();
+            this.Field_BusinessImpactOfNotDoing = new AABAABAA5850();
             this.theSchedulingTabPage = new TabPage();
-            this.Field_TestingExpectedTimeID = new FieldComboBox();
-            this.Field_DevelopmentExpectedTimeID = new FieldComboBox();
-            this.Field_ApprovalExpectTimeID = new FieldComboBox();
-            this.Field_DueInReleaseID = new FieldComboBox();
-            this.Field_PostPoneUntilReleaseID = new FieldComboBox();
-            this.Field_PostPone = new FieldCheckBox();
-            this.Field_Negotiable = new FieldCheckBox();
+            this.Field_TestingExpectedTimeID = new AABAAABB5851();
+            this.Field_DevelopmentExpectedTimeID = new AABAAABB5851();
+            this.Field_ApprovalExpectTimeID = new AABAAABB5851();
+            this.Field_DueInReleaseID = new AABAAABB5851();
+            this.Field_PostPoneUntilReleaseID = new AABAAABB5851();
+            this.Field_PostPone = new AAAAABAB4601();
+            this.Field_Negotiable = new AAAAABAB4601();
             this.theReferencingTabPage = new TabPage();
-            this.Field_LongTagNumber = new FieldTextBox();
-            this.Field_DocumentPosition = new FieldTextBox();
-            this.Field_BookmarkName = new FieldTextBox();
-            this.Field_LastChildTag = new FieldTextBox();
-            this.Field_RequirementPrefix = new FieldTextBox();
-            this.Field_BookmarkDocumentID = new FieldComboBox();
-            this.Field_ImpactOfDelay = new FieldTextBox();
+            this.Field_LongTagNumber = new AABAABAA5850();
+            this.Field_DocumentPosition = new AABAABAA5850();
+            this.Field_BookmarkName = new AABAABAA5850();
+            this.Field_LastChildTag = new AABAABAA5850();
+            this.Field_RequirementPrefix = new AABAABAA5850();
+            this.Field_BookmarkDocumentID = new AABAAABB5851();
+            this.Field_ImpactOfDelay = new AABAABAA5850();
             this.theTabControl.SuspendLayout();
             this.theBackgroundTabPage.SuspendLayout();
             this.theTracingTabPage.SuspendLayout();
@@ -610,20 +610,20 @@ namespace ZalveRo
             // no case is ignored.
             switch (inSendTableInstruction.BAAAABBB5495) // PROTOTYPE
             {
-                case FillTableType.ABBBABAA4234:
+                case BABBBAAA4166.ABBBABAA4234:
                     // Populate expects exactly one row here after asking for the record by its id.
-                    currentRecord.ABAABAAA5558 = inSendTableInstruction.ABAABAAA5558; break; // Requirement
-                case FillTableType.ABBBBAAB4229:
-                    currentRecord.ABAAABBB5559 = inSendTableInstruction.ABAAABBB5559; break; // RequirementType
-                case FillTableType.ABBBBAAA4230:
-                    currentRecord.ABAAABBA5560 = inSendTableInstruction.ABAAABBA5560; break; // GoCondition
-                case FillTableType.ABBBABAB4233:
-                    currentRecord.ABAAABAB5561 = inSendTableInstruction.ABAAABAB5561; break; // Document
-                case FillTableType.ABBBABBA4232:
-                    currentRecord.ABAAABAA5562 = inSendTableInstruction.ABAAABAA5562; break; // Release
-                case FillTableType.ABBBABBB4231:
+                    BBABAAAA302.ABAABAAA5558 = inSendTableInstruction.ABAABAAA5558; break; // Requirement
+                case BABBBAAA4166.ABBBBAAB4229:
+                    BBABAAAA302.ABAAABBB5559 = inSendTableInstruction.ABAAABBB5559; break; // RequirementType
+                case BABBBAAA4166.ABBBBAAA4230:
+                    BBABAAAA302.ABAAABBA5560 = inSendTableInstruction.ABAAABBA5560; break; // GoCondition
+                case BABBBAAA4166.ABBBABAB4233:
+                    BBABAAAA302.ABAAABAB5561 = inSendTableInstruction.ABAAABAB5561; break; // Document
+                case BABBBAAA4166.ABBBABBA4232:
+                    BBABAAAA302.ABAAABAA5562 = inSendTableInstruction.ABAAABAA5562; break; // Release
+                case BABBBAAA4166.ABBBABBB4231:
                     // A single table is used for all three expected time lookups.
-                    currentRecord.ABAAAABB5563 = inSendTableInstruction.ABAAAABB5563; break; // ExpectedTime
+                    BBABAAAA302.ABAAAABB5563 = inSendTableInstruction.ABAAAABB5563; break; // ExpectedTime
             }
         }
 
@@ -639,43 +639,43 @@ namespace ZalveRo
             FilledAndLoadedOnce = true;
 			// Load look up data comboboxes before populating the main data source
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABBBBAAB4229, "", 0, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAB4229, "", 0, new System.EventArgs());
             // Reads the table that OnFillTable has just delivered through ReceiveTable. Each
             // request must therefore come before the read that uses it.
-            Field_RequirementTypeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABBB5559);
+            Field_RequirementTypeID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAABBB5559);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABBBBAAA4230, "", 0, new System.EventArgs());
-            Field_GoConditionID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABBA5560);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBBAAA4230, "", 0, new System.EventArgs());
+            Field_GoConditionID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAABBA5560);
             Field_GoConditionID.AAAABBBA5872();
             // Handlers are attached here and nowhere else. Calling FillAndLoad a second time would
             // attach each one twice.
-            Field_GoConditionID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_GoConditionID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 
             // One expected time table feeds testing, development and approval. The release table
             // below feeds both release fields in the same way.
-            OnFillTable(this, theFieldSetType, FillTableType.ABBBABBB4231, "", 0, new System.EventArgs());
-            Field_TestingExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBB4231, "", 0, new System.EventArgs());
+            Field_TestingExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAAABB5563);
             Field_TestingExpectedTimeID.AAAABBBA5872();
-            Field_TestingExpectedTimeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
-            Field_DevelopmentExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
+            Field_TestingExpectedTimeID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_DevelopmentExpectedTimeID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAAABB5563);
             Field_DevelopmentExpectedTimeID.AAAABBBA5872();
-            Field_DevelopmentExpectedTimeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
-            Field_ApprovalExpectTimeID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAAABB5563);
+            Field_DevelopmentExpectedTimeID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_ApprovalExpectTimeID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAAABB5563);
             Field_ApprovalExpectTimeID.AAAABBBA5872();
-            Field_ApprovalExpectTimeID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_ApprovalExpectTimeID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABBBABBA4232, "", 0, new System.EventArgs());
-            Field_DueInReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAA5562);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABBA4232, "", 0, new System.EventArgs());
+            Field_DueInReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAABAA5562);
             Field_DueInReleaseID.AAAABBBA5872();
-            Field_DueInReleaseID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
-            Field_PostPoneUntilReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAA5562);
+            Field_DueInReleaseID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_PostPoneUntilReleaseID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAABAA5562);
             Field_PostPoneUntilReleaseID.AAAABBBA5872();
-            Field_PostPoneUntilReleaseID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_PostPoneUntilReleaseID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
 
-            OnFillTable(this, theFieldSetType, FillTableType.ABBBABAB4233, "", 0, new System.EventArgs());
-            Field_BookmarkDocumentID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABAAABAB5561);
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABAB4233, "", 0, new System.EventArgs());
+            Field_BookmarkDocumentID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABAAABAB5561);
             Field_BookmarkDocumentID.AAAABBBA5872();
-            Field_BookmarkDocumentID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(Common_SelectInBrowser);
+            Field_BookmarkDocumentID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(Common_SelectInBrowser);
         }
 
         // PROTOTYPE
@@ -690,12 +690,12 @@ namespace ZalveRo
             CurrentItemID = inItemID;
             // Filter text for the record request. Id 42 gives "ItemID = 42".
             FilterClause = "ItemID = " + CurrentItemID; // PROTOTYPE important field to search on
-            OnFillTable(this, theFieldSetType, FillTableType.ABBBABAA4234, FilterClause, CurrentItemID, new System.EventArgs());
+            OnFillTable(this, theFieldSetType, BABBBAAA4166.ABBBABAA4234, FilterClause, CurrentItemID, new System.EventArgs());
             // Trace.Assert only reports a failure; execution carries on. With no rows the loop
             // does nothing and the fields keep their earlier values. With several rows, each row
             // overwrites the last and the final one wins.
-            System.Diagnostics.Trace.Assert(currentRecord.ABAABAAA5558.Count == 1, "ABAABAAA5558 should have a single record at this stage", "");
-            foreach (tRequirementDataSet.AAAAABAB3321 inRow in currentRecord.ABAABAAA5558) // PROTOTYPE
+            System.Diagnostics.Trace.Assert(BBABAAAA302.ABAABAAA5558.Count == 1, "ABAABAAA5558 should have a single record at this stage", "");
+            foreach (tRequirementDataSet.AAAAABAB3321 inRow in BBABAAAA302.ABAABAAA5558) // PROTOTYPE
             {
 				// set the values into the fields
                 Field_Flags.FillData(inRow.AABBBABB1475.ToString().Trim(), inAllowEdit);
@@ -742,147 +742,147 @@ namespace ZalveRo
 		{
             // Each handler passes the column name as a fixed string, and it must match the stored
             // column. Renaming a field does not rename the column.
-            UpdateField(sender, "ImpactOfDelay", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "ImpactOfDelay", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_RequirementTypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "RequirementTypeID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "RequirementTypeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_GoConditionID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "GoConditionID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "GoConditionID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_MethodOfImplementation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "MethodOfImplementation", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "MethodOfImplementation", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ReasonFor_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "ReasonFor", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "ReasonFor", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_SuspectDateTime_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "SuspectDateTime", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "SuspectDateTime", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_Flags_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "Flags", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "Flags", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_IsUnambiguous_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "IsUnambiguous", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "IsUnambiguous", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_IsTraceable_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "IsTraceable", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "IsTraceable", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_IsVerifiable_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "IsVerifiable", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "IsVerifiable", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BookmarkDocumentID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "BookmarkDocumentID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "BookmarkDocumentID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_RequirementPrefix_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "RequirementPrefix", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "RequirementPrefix", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_LastChildTag_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "LastChildTag", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "LastChildTag", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BookmarkName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "BookmarkName", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "BookmarkName", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_DocumentPosition_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "DocumentPosition", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "DocumentPosition", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_LongTagNumber_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "LongTagNumber", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "LongTagNumber", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_Negotiable_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "Negotiable", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "Negotiable", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_PostPone_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "PostPone", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "PostPone", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_PostPoneUntilReleaseID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "PostPoneUntilReleaseID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "PostPoneUntilReleaseID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_DueInReleaseID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "DueInReleaseID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "DueInReleaseID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ApprovalExpectTimeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "ApprovalExpectTimeID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "ApprovalExpectTimeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_DevelopmentExpectedTimeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "DevelopmentExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "DevelopmentExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_TestingExpectedTimeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "TestingExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "TestingExpectedTimeID", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BusinessImpactOfDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "BusinessImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "BusinessImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ProjectImpactOfDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "ProjectImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "ProjectImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_CustomerImpactOfDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "CustomerImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "CustomerImpactOfDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_BusinessImpactOfNotDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "BusinessImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "BusinessImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_ProjectImpactOfNotDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "ProjectImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "ProjectImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
         }
 
 		private void Field_CustomerImpactOfNotDoing_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-            UpdateField(sender, "CustomerImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
+            AAABABAB1513(sender, "CustomerImpactOfNotDoing", inMessage, false, false, e); // PROTOTYPE
         }
         #endregion
 

@@ -28,12 +28,12 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			Field_Z39_50Use = new FieldComboBox();
-			Field_Z39_50Relation = new FieldComboBox();
-			Field_Z39_50Position = new FieldComboBox();
-			Field_Z39_50Structure = new FieldComboBox();
-			Field_Z39_50Truncation = new FieldComboBox();
-			Field_Z39_50Completeness = new FieldComboBox();
+			Field_Z39_50Use = new AABAAABB5851();
+			Field_Z39_50Relation = new AABAAABB5851();
+			Field_Z39_50Position = new AABAAABB5851();
+			Field_Z39_50Structure = new AABAAABB5851();
+			Field_Z39_50Truncation = new AABAAABB5851();
+			Field_Z39_50Completeness = new AABAAABB5851();
 			this.SuspendLayout();
 			// 
 			// Field_Z39_50Use
@@ -117,11 +117,11 @@ namespace ZalveRo
 		}
 
 		#endregion
-		private FieldComboBox Field_Z39_50Use;
-		private FieldComboBox Field_Z39_50Relation;
-		private FieldComboBox Field_Z39_50Position;
-		private FieldComboBox Field_Z39_50Structure;
-		private FieldComboBox Field_Z39_50Truncation;
-		private FieldComboBox Field_Z39_50Completeness;
+		private AABAAABB5851 Field_Z39_50Use;
+		private AABAAABB5851 Field_Z39_50Relation;
+		private AABAAABB5851 Field_Z39_50Position;
+		private AABAAABB5851 Field_Z39_50Structure;
+		private AABAAABB5851 Field_Z39_50Truncation;
+		private AABAAABB5851 Field_Z39_50Completeness;
 	}
 }

@@ -38,26 +38,26 @@ namespace ZalveRo
 			// Any other table action is ignored, and DataCache keeps its current tables.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.ABBABBBA4240: // dataset name: BrowseTable action name: FillByItemID
-					currentRecord.AABBBABA5572 = inSendTableInstruction.AABBBABA5572;
+				case BABBBAAA4166.ABBABBBA4240: // dataset name: BrowseTable action name: FillByItemID
+					BBABAAAA302.AABBBABA5572 = inSendTableInstruction.AABBBABA5572;
 					break;
-				case FillTableType.ABAAABAA4282: // dataset name: Z39_50Use action name: Item
-					currentRecord.AAABAAAA5614 = inSendTableInstruction.AAABAAAA5614;
+				case BABBBAAA4166.ABAAABAA4282: // dataset name: Z39_50Use action name: Item
+					BBABAAAA302.AAABAAAA5614 = inSendTableInstruction.AAABAAAA5614;
 					break;
-				case FillTableType.ABAAAABB4283: // dataset name: Z39_50Relation action name: Item
-					currentRecord.AAAABBBB5615 = inSendTableInstruction.AAAABBBB5615;
+				case BABBBAAA4166.ABAAAABB4283: // dataset name: Z39_50Relation action name: Item
+					BBABAAAA302.AAAABBBB5615 = inSendTableInstruction.AAAABBBB5615;
 					break;
-				case FillTableType.ABAAAABA4284: // dataset name: Z39_50Position action name: Item
-					currentRecord.AAAABBBA5616 = inSendTableInstruction.AAAABBBA5616;
+				case BABBBAAA4166.ABAAAABA4284: // dataset name: Z39_50Position action name: Item
+					BBABAAAA302.AAAABBBA5616 = inSendTableInstruction.AAAABBBA5616;
 					break;
-				case FillTableType.ABAAAAAB4285: // dataset name: Z39_50Structure action name: Item
-					currentRecord.AAAABBAB5617 = inSendTableInstruction.AAAABBAB5617;
+				case BABBBAAA4166.ABAAAAAB4285: // dataset name: Z39_50Structure action name: Item
+					BBABAAAA302.AAAABBAB5617 = inSendTableInstruction.AAAABBAB5617;
 					break;
-				case FillTableType.ABAAAAAA4286: // dataset name: Z39_50Truncation action name: Item
-					currentRecord.AAAABBAA5618 = inSendTableInstruction.AAAABBAA5618;
+				case BABBBAAA4166.ABAAAAAA4286: // dataset name: Z39_50Truncation action name: Item
+					BBABAAAA302.AAAABBAA5618 = inSendTableInstruction.AAAABBAA5618;
 					break;
-				case FillTableType.AABBBBBB4287: // dataset name: Z39_50Completeness action name: Item
-					currentRecord.AAAABABB5619 = inSendTableInstruction.AAAABABB5619;
+				case BABBBAAA4166.AABBBBBB4287: // dataset name: Z39_50Completeness action name: Item
+					BBABAAAA302.AAAABABB5619 = inSendTableInstruction.AAAABABB5619;
 					break;
 			}
 		}
@@ -70,41 +70,41 @@ namespace ZalveRo
 
 			// LoadItems reads DataCache right after each request, so this order relies on the
 			// requested table having reached ReceiveTable before OnFillTable returns.
-			OnFillTable(this, fieldSetID, FillTableType.ABAAABAA4282 /* Z39_50Use.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAABAA4282 /* Z39_50Use.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Use.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAABAAAA5614);
+			Field_Z39_50Use.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAABAAAA5614);
 
-			OnFillTable(this, fieldSetID, FillTableType.ABAAAABB4283 /* Z39_50Relation.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAABB4283 /* Z39_50Relation.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Relation.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAAABBBB5615);
+			Field_Z39_50Relation.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAAABBBB5615);
 
-			OnFillTable(this, fieldSetID, FillTableType.ABAAAABA4284 /* Z39_50Position.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAABA4284 /* Z39_50Position.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Position.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAAABBBA5616);
+			Field_Z39_50Position.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAAABBBA5616);
 
-			OnFillTable(this, fieldSetID, FillTableType.ABAAAAAB4285 /* Z39_50Structure.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAAAB4285 /* Z39_50Structure.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Structure.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAAABBAB5617);
+			Field_Z39_50Structure.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAAABBAB5617);
 
-			OnFillTable(this, fieldSetID, FillTableType.ABAAAAAA4286 /* Z39_50Truncation.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABAAAAAA4286 /* Z39_50Truncation.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Truncation.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAAABBAA5618);
+			Field_Z39_50Truncation.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAAABBAA5618);
 
-			OnFillTable(this, fieldSetID, FillTableType.AABBBBBB4287 /* Z39_50Completeness.Item */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.AABBBBBB4287 /* Z39_50Completeness.Item */,
 				"", 0,
 				new EventArgs());
  
-			Field_Z39_50Completeness.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.AAAABABB5619);
+			Field_Z39_50Completeness.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.AAAABABB5619);
 
 		}
 
@@ -126,7 +126,7 @@ namespace ZalveRo
 			// For an ItemID of 42 this gives the filter "ItemID = 42".
 			FilterClause = "ItemID = " + CurrentItemID;
 			
-			OnFillTable(this, fieldSetID, FillTableType.ABBABBBA4240 /* BrowseTable.FillByItemID */,
+			OnFillTable(this, fieldSetID, BABBBAAA4166.ABBABBBA4240 /* BrowseTable.FillByItemID */,
 				FilterClause, CurrentItemID,
 				new EventArgs());
 
@@ -137,11 +137,11 @@ namespace ZalveRo
 
 			// here is where we call user control load methods, so by the time we
 			// move onto the next statement we know that the data has been loaded
-            System.Diagnostics.Trace.Assert(currentRecord.AABBBABA5572.Count == 1, "SearchAttributeTable should have a single record at this stage");
+            System.Diagnostics.Trace.Assert(BBABAAAA302.AABBBABA5572.Count == 1, "SearchAttributeTable should have a single record at this stage");
             // Only one row is expected. With no row the six fields keep whatever they showed
             // before, and with several rows the last one wins.
             foreach (tSearchAttributeDataSet.tSearchAttributeRow currentSearchAttributeRow in
-currentRecord.AABBBABA5572)
+BBABAAAA302.AABBBABA5572)
 			{
 				Field_Z39_50Use.SetValue(currentSearchAttributeRow.Z39_50Use, inAllowEdit);
 				Field_Z39_50Relation.SetValue(currentSearchAttributeRow.Z39_50Relation, inAllowEdit);
@@ -164,32 +164,32 @@ currentRecord.AABBBABA5572)
 		{
 			// The column name here must match the property read for this field in LoadRecord, so
 			// that an edit goes back to the column it was loaded from.
-			UpdateField(sender, "Z39_50Use", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Use", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Relation_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Relation", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Relation", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Position_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Position", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Position", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Structure_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Structure", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Structure", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Truncation_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Truncation", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Truncation", inMessage, false, false, e);
 		}
 
 		private void Field_Z39_50Completeness_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateField(sender, "Z39_50Completeness", inMessage, false, false, e);
+			AAABABAB1513(sender, "Z39_50Completeness", inMessage, false, false, e);
 		}
 
 		#endregion

@@ -116,15 +116,15 @@ namespace ZalveRo
                     // notification with the tab's own command type on top of the one sent here.
                     case CommandType.BAAABBAA4722:
                         if (theTabControl.SelectedTab != theToWordTabPage) theTabControl.SelectedTab = theToWordTabPage;
-                        OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                        OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
                         break;
                     case CommandType.BAAABABB4723:
                         if (theTabControl.SelectedTab != theToExcelTabPage) theTabControl.SelectedTab = theToExcelTabPage;
-                        OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                        OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
                         break;
                     case CommandType.BAAABABA4724:
                         if (theTabControl.SelectedTab != theToWebTabPage) theTabControl.SelectedTab = theToWebTabPage;
-                        OnIndicateAction(this, CommandType.BAAABAAA4726, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+                        OnIndicateAction(this, CommandType.BAAABAAA4726, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
                         break;
                     default:
                         // Any command no family or case claims is reported to the user, yet the
@@ -324,7 +324,7 @@ namespace ZalveRo
         /// <summary>
         /// Only the word and excel senders track the selected item; the web sender is not told.
         /// </summary>
-        public void UpdateSelectedItem(int inItemID, ShapeKind inItemType, string inItemName)
+        public void UpdateSelectedItem(int inItemID, ABBABBBA3728 inItemType, string inItemName)
         {
             theSenderForMicrosoftWord.BABAABAB345(inItemID, inItemType, inItemName);
             theSenderForMicrosoftExcel.BABAABAB345(inItemID, inItemType, inItemName);
@@ -352,9 +352,9 @@ namespace ZalveRo
                 // Each tab reports the same command type that PerformCommand uses to select it, so
                 // the owner learns which target is showing whether the user clicked the tab or a
                 // command selected it.
-                case "theToWordTabPage": OnIndicateAction(this, CommandType.BAAABBAA4722, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
-                case "theToExcelTabPage": OnIndicateAction(this, CommandType.BAAABABB4723, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
-                case "theToWebTabPage": OnIndicateAction(this, CommandType.BAAABABA4724, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
+                case "theToWordTabPage": OnIndicateAction(this, CommandType.BAAABBAA4722, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
+                case "theToExcelTabPage": OnIndicateAction(this, CommandType.BAAABABB4723, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
+                case "theToWebTabPage": OnIndicateAction(this, CommandType.BAAABABA4724, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e); break;
             }
         }// Sender.TabSelectionChanged()
 

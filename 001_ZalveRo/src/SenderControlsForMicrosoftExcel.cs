@@ -352,7 +352,7 @@ namespace ZalveRo
 			// The click only reports the command with idle action and zero numbers. The
 			// instruction event is raised when CreateMatrixOrSpreadsheetInMicrosoftExcel comes
 			// back through PerformCommand.
-			OnIndicateAction (this, CommandType.BBAAABAB4921, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.BBAAABAB4921, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -362,7 +362,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendFlipperToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.BBAAABBA4920, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.BBAAABBA4920, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -372,7 +372,7 @@ namespace ZalveRo
 		{
 			// The click only reports the command. SendDiagramToOffice is carried out in
 			// PerformCommand.
-			OnIndicateAction (this, CommandType.BBAAABBB4919, ShapeKind.Idle, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction (this, CommandType.BBAAABBB4919, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, "", e);
 		}
 
 		// -----------------------------------------------------------------------
@@ -403,24 +403,24 @@ namespace ZalveRo
 		{
 			// The current text is sent as the command string, which PerformCommand compares
 			// against the box text before assigning it.
-			OnIndicateAction (this, CommandType.ABABBAAA5030, ShapeKind.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.ABABBAAA5030, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, RotateComboBox.Text.ToString (), new System.EventArgs ());
 		}
 
 		private void theHyperlinkinMSExcel_CheckedChanged (object sender, System.EventArgs e)
 		{
 			// The new state is sent as "True" or "False", the form PerformCommand compares
 			// against.
-			OnIndicateAction (this, CommandType.ABABBAAB5029, ShapeKind.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.ABABBAAB5029, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theHyperlinkinMSExcel.Checked.ToString (), new System.EventArgs ());
 		}
 
 		private void theIncludeDocumentationForColumn_CheckedChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForColumn, ShapeKind.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForColumn.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.SenderControlsForExcelSetIncludeDocumentationForColumn, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForColumn.Checked.ToString (), new System.EventArgs ());
 		}
 
 		private void theIncludeDocumentationForRows_CheckedChanged (object sender, System.EventArgs e)
 		{
-			OnIndicateAction (this, CommandType.ABABABBB5031, ShapeKind.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
+			OnIndicateAction (this, CommandType.ABABABBB5031, ABBABBBA3728.Idle, 0, 0, 0, 0, 0, theIncludeDocumentationForRows.Checked.ToString (), new System.EventArgs ());
 		}
 	}
 }

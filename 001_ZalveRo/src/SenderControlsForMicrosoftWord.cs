@@ -797,7 +797,7 @@ namespace ZalveRo
             // PerformCommand.
             OnIndicateAction(this, 
                 CommandType.BBAABBBA4912,      
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -806,7 +806,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this, 
                 CommandType.BBAABAAB4917,		
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -815,7 +815,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this, 
                 CommandType.BBAABABA4916,		
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -824,7 +824,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this, 
                 CommandType.BBAABBAA4914,		
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -833,7 +833,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this, 
                 CommandType.BBAABABB4915,		
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -842,7 +842,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this, 
                 CommandType.BBAABAAA4918,		
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -851,7 +851,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this, 
                 CommandType.BBAABBAB4913,		
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, "",
                 e);
         }
@@ -878,12 +878,12 @@ namespace ZalveRo
             // Only the two known pages raise a command. Any other selection is ignored.
             if (theWordTabControl.SelectedTab == theDiagramToWordTabPage) OnIndicateAction(this,
                     CommandType.ABBBBABA4740,
-                    ShapeKind.BAAAABBA2424,
+                    ABBABBBA3728.BAAAABBA2424,
                     0, 0, 0, 0, 0, "",
                     new System.EventArgs());
             else if (theWordTabControl.SelectedTab == theSettingsTabPage) OnIndicateAction(this,
                     CommandType.ABBBBAAB4741,
-                    ShapeKind.BAAAABBA2424,
+                    ABBABBBA3728.BAAAABBA2424,
                     0, 0, 0, 0, 0, "",
                     new System.EventArgs());
         }
@@ -894,7 +894,7 @@ namespace ZalveRo
             // text or steps with "++".
             OnIndicateAction(this, 
                 CommandType.ABABBBAA5026,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, this.InsertAtPointUsingComboBox.Text.ToString(),
                 new System.EventArgs());
         }
@@ -905,7 +905,7 @@ namespace ZalveRo
             // the format the toggle cases in PerformCommand compare against.
             OnIndicateAction(this,
                 CommandType.ABBABBBA5008,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theAutoNumbering.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -914,7 +914,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBABBAB5009,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theDiagramItemsInTable.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -923,7 +923,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBABBAA5010,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theDiagramViaClipboard.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -932,7 +932,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.SenderControlsForWordSetExtraColumn,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theExtraColumn.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -941,7 +941,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBABABB5011,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theHideWordDuring.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -950,7 +950,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBABABA5012,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theHyperlinkinMSWord.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -959,7 +959,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBABAAB5013,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeDocumentation.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -968,7 +968,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBABAAA5014,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeGraphic.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -977,7 +977,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAABBB5015,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeLinks.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -986,7 +986,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAABBA5016,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeParentinModel.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -995,7 +995,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAABAB5017,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludePlaceinModel.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1004,7 +1004,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAABAA5018,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeStereotype.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1013,7 +1013,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAAABB5019,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theIncludeTable.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1022,7 +1022,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAAABA5020,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theItemIDAsComment.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1031,7 +1031,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAAAAB5021,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theMoveToEnd.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1040,7 +1040,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABBAAAAA5022,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theNumbersInImage.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1049,7 +1049,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABABBBBB5023,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, thePageBreak.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1058,7 +1058,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABABBBBA5024,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, thePlaceDiagramHeaderInTable.Checked.ToString(),
                 new System.EventArgs());
         }
@@ -1067,7 +1067,7 @@ namespace ZalveRo
         {
             OnIndicateAction(this,
                 CommandType.ABABBBAB5025,
-                ShapeKind.BAAAABBA2424,
+                ABBABBBA3728.BAAAABBA2424,
                 0, 0, 0, 0, 0, theShading.Checked.ToString(),
                 new System.EventArgs());
         }

@@ -843,7 +843,7 @@ namespace ZalveRo
 			// SendToLaunchPointString, trimmed, so it can arrive back through PerformCommand.
 			if(theSendToLaunchPointFolderBrowserDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 			{
-				OnIndicateAction(this, CommandType.ABBBBBAB4993, ShapeKind.Neither, 0, 0, 0, 0, 0,
+				OnIndicateAction(this, CommandType.ABBBBBAB4993, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 					theSendToLaunchPointFolderBrowserDialog.SelectedPath.Trim(), new System.EventArgs());
 			}		
 		}
@@ -854,7 +854,7 @@ namespace ZalveRo
 		private void HandleSendToWeb()
 		{
 			// need the last saved coordinates
-			OnIndicateAction(this, CommandType.Save, ShapeKind.Neither, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			OnIndicateAction(this, CommandType.Save, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, "", new System.EventArgs());
 
 			// disable the extract button
             theExtractToWebButton.Tag = theExtractToWebButton.Text;
@@ -908,7 +908,7 @@ namespace ZalveRo
 				// name Site gives C:\temp\\Site.HTML.
 				string WebSnapShotFile = FilePath + "\\\\" + BBABBAAB2597.ToString().Trim() + ".HTML";
 
-				OnIndicateAction(this, CommandType.AttemptToWebPage, ShapeKind.Neither, 0, 0, 0, 0, 0, WebSnapShotFile, new System.EventArgs());
+				OnIndicateAction(this, CommandType.AttemptToWebPage, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, WebSnapShotFile, new System.EventArgs());
 			}
 
 			// open the snapshot, my be refreshed by the site - send commands to open the site
@@ -999,7 +999,7 @@ namespace ZalveRo
 		{
 			// A click does no work itself. It raises ShowWeb, and publishing runs only when that
 			// command comes back to PerformCommand, which calls HandleSendToWeb.
-			OnIndicateAction(this, CommandType.BBAABBBB4911, ShapeKind.Neither, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBAABBBB4911, ABBABBBA3728.Neither, 0, 0, 0, 0, 0, "", e);
 		}
 		#endregion
 
@@ -1081,7 +1081,7 @@ namespace ZalveRo
 		{
 			// Every keystroke reports the full, untrimmed text. Trimming happens only when the
 			// settings are copied for sending.
-			OnIndicateAction(this, CommandType.ABBBBBAB4993, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBBAB4993, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theSendToLaunchPoint.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1090,7 +1090,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theCommentToEmailAccount_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ABBBBBAA4994, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBBAA4994, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theCommentToEmailAccount.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1100,7 +1100,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtTop_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at top
-			OnIndicateAction(this, CommandType.ABBBBABA4996, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBABA4996, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtTop.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1110,7 +1110,7 @@ namespace ZalveRo
 		private void theShapeSnapShotFileName_TextChanged(object sender, System.EventArgs e)
 		{
 			// document name
-			OnIndicateAction(this, CommandType.ABBBBAAB4997, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBAAB4997, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotFileName.Text.ToString(), new System.EventArgs());			
 		}
 
@@ -1119,7 +1119,7 @@ namespace ZalveRo
 		/// </summary>
 		private void theShapeSnapShotTitle_TextChanged(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ABBBBAAA4998, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBAAA4998, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theShapeSnapShotTitle.Text.ToString(), new System.EventArgs());
 		}
 
@@ -1129,7 +1129,7 @@ namespace ZalveRo
 		private void theOnEveryPageAtBottom_TextChanged(object sender, System.EventArgs e)
 		{
 			// document inserted at bottom
-			OnIndicateAction(this, CommandType.ABBBBABB4995, ShapeKind.Neither, 0, 0, 0, 0, 0,
+			OnIndicateAction(this, CommandType.ABBBBABB4995, ABBABBBA3728.Neither, 0, 0, 0, 0, 0,
 				theOnEveryPageAtBottom.Text.ToString(), new System.EventArgs());		
 		}
 		#endregion

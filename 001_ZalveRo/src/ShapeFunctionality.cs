@@ -65,8 +65,8 @@ namespace ZalveRo
         //Sequence number for overall program history
         private int theCommandSequenceNumber;
         private CommandType theLastCommandType;
-        private ShapeKind LastCreatedItem_ItemTypeID;
-        private ShapeKind LastCreatedLink_ItemTypeID;
+        private ABBABBBA3728 LastCreatedItem_ItemTypeID;
+        private ABBABBBA3728 LastCreatedLink_ItemTypeID;
         private bool theLogCommandsToFile;
 
         protected bool theStateFlag01;
@@ -487,21 +487,21 @@ namespace ZalveRo
             // of the same table discards the earlier rows.
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case FillTableType.BABBABAA4170:
+                case BABBBAAA4166.BABBABAA4170:
                     theLookupTables.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
                     break;
-                case FillTableType.BABAAABB4187:
+                case BABBBAAA4166.BABAAABB4187:
                     theLookupTables.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
                     System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Item Type does not have a single stereotype", "This should never happen");
                     break;
-                case FillTableType.AABBBBBA4288:
+                case BABBBAAA4166.AABBBBBA4288:
                     theLookupTables.AAAABABA5620 = inSendTableInstruction.AAAABABA5620;
                     System.Diagnostics.Trace.Assert(theLookupTables.AAAABABA5620.Rows.Count > 0, "There are no host", "This should never happen");
                     break;
-                case FillTableType.BAAAABBA2424:
+                case BABBBAAA4166.BAAAABBA2424:
                     // This case is the undefined table type, so the assert always fails when it is
                     // reached.
-                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != FillTableType.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
+                    System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.BAAAABBA2424, this.Name + " received an unknown FillTableType", "This should never happen");
                     break;
             }
             // Only the local parameter is cleared. The caller's instance and the table now held in
@@ -513,8 +513,8 @@ namespace ZalveRo
         /// </summary>
 		private void Test_Application_MakeForTestRun()
 		{
-			TriggerCommand(this, CommandType.AAAAABBA4856, ShapeKind.BAAAABBA2424, 0, 24723, 0, 0, 0, "", new System.EventArgs());
-			TriggerCommand(this, CommandType.AAAAABBA4856, ShapeKind.BAAAABBA2424, 0, 4448, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.AAAAABBA4856, ABBABBBA3728.BAAAABBA2424, 0, 24723, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.AAAAABBA4856, ABBABBBA3728.BAAAABBA2424, 0, 4448, 0, 0, 0, "", new System.EventArgs());
 			TriggerInternalUseEvent(CommandType.AAAAABAA4858);
 			TriggerInternalUseEvent(CommandType.SelectedTabPageForSender);
 			TriggerInternalUseEvent(CommandType.BAAABABA4724);
@@ -541,7 +541,7 @@ namespace ZalveRo
 			theStaticWebPublishSendToLaunchPoint = theConfiguration.ABAAABAB3001("StaticWebPublishSendToLaunchPoint", @"c:\temp", true);
 
 			// The configured publish item ID must be numeric; Convert.ToInt32 throws otherwise.
-			TriggerCommand(this, CommandType.AAAAABBA4856, ShapeKind.BAAAABBA2424, 0, Convert.ToInt32(theStaticWebPublishItemID), 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.AAAAABBA4856, ABBABBBA3728.BAAAABBA2424, 0, Convert.ToInt32(theStaticWebPublishItemID), 0, 0, 0, "", new System.EventArgs());
 			TriggerInternalUseEvent(CommandType.AAAAABAA4858);
 			TriggerInternalUseEvent(CommandType.SelectedTabPageForSender);
 
@@ -567,7 +567,7 @@ namespace ZalveRo
         /// </summary>
 		private void Test_Application_MakeForInstall()
 		{
-			TriggerCommand(this, CommandType.AAAAABBA4856, ShapeKind.BAAAABBA2424, 0, 22754, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.AAAAABBA4856, ABBABBBA3728.BAAAABBA2424, 0, 22754, 0, 0, 0, "", new System.EventArgs());
 			TriggerInternalUseEvent(CommandType.AAAAABAA4858);
 			TriggerInternalUseEvent(CommandType.SelectedTabPageForSender);
 			TriggerInternalUseEvent(CommandType.BAAABABA4724);
@@ -584,7 +584,7 @@ namespace ZalveRo
         /// </summary>
 		private void Test_Application_MakeForWebPublish()
 		{
-			TriggerCommand(this, CommandType.AAAAABBA4856, ShapeKind.BAAAABBA2424, 0, 47269, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.AAAAABBA4856, ABBABBBA3728.BAAAABBA2424, 0, 47269, 0, 0, 0, "", new System.EventArgs());
 			TriggerInternalUseEvent(CommandType.SelectedTabPageForSender);
 			TriggerInternalUseEvent(CommandType.BAAABBAA4722);
 			TriggerInternalUseEvent(CommandType.ABBABAAA5014, "False");
@@ -628,22 +628,22 @@ namespace ZalveRo
             int theOwnerType  = (int)inPainterOwnerType;
 
             //Test select
-            TriggerCommand(this, CommandType.ABABABBA5032, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, "True", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABABABBA5032, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, "True", new System.EventArgs());
 
             //test colours
             for (System.Drawing.KnownColor theColor = 0; theColor <= System.Drawing.KnownColor.YellowGreen; theColor++)
             {
                 System.Drawing.Color mColor = System.Drawing.Color.FromKnownColor(theColor);
-                TriggerCommand(this, CommandType.ABABAABB5035, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, mColor.ToArgb().ToString(), new System.EventArgs());
+                TriggerCommand(this, CommandType.ABABAABB5035, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, mColor.ToArgb().ToString(), new System.EventArgs());
                 System.Windows.Forms.Application.DoEvents();
             }
-            TriggerCommand(this, CommandType.ABABAABA5036, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, System.Drawing.Color.Chocolate.ToArgb().ToString(), new System.EventArgs());
-            TriggerCommand(this, CommandType.ABABABAB5033, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, "True", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABABAABA5036, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, System.Drawing.Color.Chocolate.ToArgb().ToString(), new System.EventArgs());
+            TriggerCommand(this, CommandType.ABABABAB5033, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, "True", new System.EventArgs());
 
             for (System.Drawing.KnownColor theColor = 0; theColor < System.Drawing.KnownColor.YellowGreen; theColor++)
             {
                 System.Drawing.Color mColor = System.Drawing.Color.FromKnownColor(theColor);
-                TriggerCommand(this, CommandType.ABABAABA5036, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, mColor.ToArgb().ToString(), new System.EventArgs());
+                TriggerCommand(this, CommandType.ABABAABA5036, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, mColor.ToArgb().ToString(), new System.EventArgs());
                 System.Windows.Forms.Application.DoEvents();
             }
 
@@ -651,28 +651,28 @@ namespace ZalveRo
             for (System.Drawing.KnownColor theColor = 0; theColor <= System.Drawing.KnownColor.YellowGreen; theColor++)
             {
                 System.Drawing.Color mColor = System.Drawing.Color.FromKnownColor(theColor);
-                TriggerCommand(this, CommandType.ABABAAAB5037, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, mColor.ToArgb().ToString(), new System.EventArgs());
+                TriggerCommand(this, CommandType.ABABAAAB5037, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, mColor.ToArgb().ToString(), new System.EventArgs());
                 System.Windows.Forms.Application.DoEvents();
             }
 
             //test widths
             for (int T = -10; T < 370; T++)
             {
-                TriggerCommand(this, CommandType.ABABAAAA5038, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, T.ToString(), new System.EventArgs());
+                TriggerCommand(this, CommandType.ABABAAAA5038, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, T.ToString(), new System.EventArgs());
                 System.Windows.Forms.Application.DoEvents();
             }
 
             //test shapes
-            TriggerCommand(this, CommandType.ABABABAA5034, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, "True", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABABABAA5034, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, "True", new System.EventArgs());
             // Shape values also start below zero.
             for (int T = -10; T < 210; T++)
             {
-                TriggerCommand(this, CommandType.ABAABBBB5039, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, T.ToString(), new System.EventArgs());
+                TriggerCommand(this, CommandType.ABAABBBB5039, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, T.ToString(), new System.EventArgs());
                 System.Windows.Forms.Application.DoEvents();
             }
             for (int T = 0; T <= 5; T++)
             {
-                TriggerCommand(this, CommandType.ABAABBBA5040, ShapeKind.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, T.ToString(), new System.EventArgs());
+                TriggerCommand(this, CommandType.ABAABBBA5040, ABBABBBA3728.BAAAABBA2424, 0, 0, theSetterType, theOwnerType, 0, T.ToString(), new System.EventArgs());
                 System.Windows.Forms.Application.DoEvents();
             }
         }
@@ -684,14 +684,14 @@ namespace ZalveRo
             int theOwnerType = (int)inPainterOwnerType;
 
             //Paint Intent colours
-            TriggerCommand(this, CommandType.ABBBABBB4743, ShapeKind.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
-            TriggerCommand(this, CommandType.ABBBABBA4744, ShapeKind.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
-            TriggerCommand(this, CommandType.ABBBBAAA4742, ShapeKind.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
-            TriggerCommand(this, CommandType.ABBBABBB4743, ShapeKind.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABBBABBB4743, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABBBABBA4744, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABBBBAAA4742, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABBBABBB4743, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
             Test_PainterWithinOwnerSet(inPainterOwnerType, ABBABBBB3727.Fill);
-            TriggerCommand(this, CommandType.ABBBABBA4744, ShapeKind.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABBBABBA4744, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
             Test_PainterWithinOwnerSet(inPainterOwnerType, ABBABBBB3727.Text);
-            TriggerCommand(this, CommandType.ABBBBAAA4742, ShapeKind.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
+            TriggerCommand(this, CommandType.ABBBBAAA4742, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, theOwnerType, 0, "", new System.EventArgs());
             Test_PainterWithinOwnerSet(inPainterOwnerType, ABBABBBB3727.AABABAAA1750);
         }
         /// <summary>
@@ -724,7 +724,7 @@ namespace ZalveRo
 			TriggerInternalUseEvent(CommandType.BABABBBA4944);
 			theLookupTables.AAAABABA5620 = new LookupDataSet.tForFieldComboBoxDataTable();
 
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.AABBBBBA4288, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.AABBBBBA4288, "", 0, new System.EventArgs());
 
 			System.Diagnostics.Trace.Assert(theLookupTables.AAAABABA5620.Rows.Count  > 0, "Empty theHostLookup", "Should not happen");
 			
@@ -1096,27 +1096,27 @@ namespace ZalveRo
 			int Process     = 0;
 			int Class       = 0;
 
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.BBBBBABB3843, 0, 0, 0, 0, 0, "Diagram", new System.EventArgs()); 
-			TriggerCommand(this, CommandType.Create, ShapeKind.BBBBBBAB3841, 0, 0, 0, 0, 0, "", new System.EventArgs()); 
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, 0, 0, 0, 0, "Diagram", new System.EventArgs()); 
+			TriggerCommand(this, CommandType.Create, ABBABBBA3728.BBBBBBAB3841, 0, 0, 0, 0, 0, "", new System.EventArgs()); 
 			Process = theLastCreatedItemID;
-			TriggerCommand(this, CommandType.Create, ShapeKind.BBBBBBAB3841, 0, 0, 0, 0, 0, "", new System.EventArgs()); 
+			TriggerCommand(this, CommandType.Create, ABBABBBA3728.BBBBBBAB3841, 0, 0, 0, 0, 0, "", new System.EventArgs()); 
 			Class = theLastCreatedItemID;
 
 			TriggerInternalUseEvent(CommandType.DeselectAll);
-			TriggerCommand(this, CommandType.BBAABBAA2354, ShapeKind.BAAAABBA2424, 0, Process, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.BBAABBAA2354, ABBABBBA3728.BAAAABBA2424, 0, Process, 0, 0, 0, "", new System.EventArgs());
 
 			for (int T= 0; T <= 100; T++)
 			{
-				TriggerCommand(this, CommandType.AABAABBA4824, ShapeKind.BAAAABBA2424, 0, 0, 1, 1, 1, "", new System.EventArgs());
+				TriggerCommand(this, CommandType.AABAABBA4824, ABBABBBA3728.BAAAABBA2424, 0, 0, 1, 1, 1, "", new System.EventArgs());
 				System.Windows.Forms.Application.DoEvents();
 			}
 
 			Test_Colouring();
 
-			TriggerCommand(this, CommandType.BBAABBAA2354, ShapeKind.BAAAABBA2424, 0, Class, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.BBAABBAA2354, ABBABBBA3728.BAAAABBA2424, 0, Class, 0, 0, 0, "", new System.EventArgs());
             for (int T = 0; T <= 200; T++)
             {
-                TriggerCommand(this, CommandType.AABAABBA4824, ShapeKind.BAAAABBA2424, 0, 0, 1, 1, 1, "", new System.EventArgs());
+                TriggerCommand(this, CommandType.AABAABBA4824, ABBABBBA3728.BAAAABBA2424, 0, 0, 1, 1, 1, "", new System.EventArgs());
                 System.Windows.Forms.Application.DoEvents();
             }
 
@@ -1136,27 +1136,27 @@ namespace ZalveRo
 			int Target = 0;
 			int RootForLink = 0;
 
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.BBBBBABB3843, 0, 0, 0, 0, 0, "Diagram", new System.EventArgs()); 
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, 0, 0, 0, 0, "Diagram", new System.EventArgs()); 
 
 			// Every item type name is tried, and only types the navigator accepts as linkable get
 			// a pair of items and a link.
-			foreach (string theName in Enum.GetNames(typeof(ShapeKind) ))
+			foreach (string theName in Enum.GetNames(typeof(ABBABBBA3728) ))
 			{
-				ShapeKind theCurrentItemTypeID = (ShapeKind) Enum.Parse(typeof(ShapeKind), theName);
+				ABBABBBA3728 theCurrentItemTypeID = (ABBABBBA3728) Enum.Parse(typeof(ABBABBBA3728), theName);
 
 				if (theConsumerChecker.BBBBAABB267(theCurrentItemTypeID))
 				{
 				    // Each linkable type gets a new row 40 pixels lower, with its source at x 100
 				    // and its target at x 500.
 				    RootForLink = RootForLink + 40;
-					TriggerCommand(this, CommandType.Create, ShapeKind.BBBBBBAB3841, 0, 0, 100, RootForLink, 0, "A " + theName, new System.EventArgs()); 
+					TriggerCommand(this, CommandType.Create, ABBABBBA3728.BBBBBBAB3841, 0, 0, 100, RootForLink, 0, "A " + theName, new System.EventArgs()); 
 					Source = theLastCreatedItemID;
-					TriggerCommand(this, CommandType.Create, ShapeKind.BBBBBBAB3841, 0, 0, 500, RootForLink, 0, "B " + theName, new System.EventArgs()); 
+					TriggerCommand(this, CommandType.Create, ABBABBBA3728.BBBBBBAB3841, 0, 0, 500, RootForLink, 0, "B " + theName, new System.EventArgs()); 
 					Target = theLastCreatedItemID;
 
 					TriggerInternalUseEvent(CommandType.DeselectAll);
-					TriggerCommand(this, CommandType.BBAABBAA2354, ShapeKind.BAAAABBA2424, 0, Source, 0, 0, 0, "", new System.EventArgs());
-					TriggerCommand(this, CommandType.BBAABBAA2354, ShapeKind.BAAAABBA2424, 0, Target, 0, 0, 0, "", new System.EventArgs());
+					TriggerCommand(this, CommandType.BBAABBAA2354, ABBABBBA3728.BAAAABBA2424, 0, Source, 0, 0, 0, "", new System.EventArgs());
+					TriggerCommand(this, CommandType.BBAABBAA2354, ABBABBBA3728.BAAAABBA2424, 0, Target, 0, 0, 0, "", new System.EventArgs());
 					TriggerCommand(this, CommandType.AABAAABB4827, theCurrentItemTypeID, 0, 0, 0, 0, 0, "", new System.EventArgs());
 					System.Windows.Forms.Application.DoEvents();
 				}
@@ -1183,18 +1183,18 @@ namespace ZalveRo
 			// Item types in classification 3 and the listed types are left out of the loader test.
 			string XWhereClause 
 				= "ItemTypeClassificationID <> 3"
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.ABBAABBA3736)
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.ABAAAABA3772)
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.ABAABABB3763)
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.ABAABAAB3765)
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.ABAABAAA3766)
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.AAABBBBA3808)
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.Send)
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.BAAAABBA2424) 
-				+ " AND ItemTypeID <> " + Convert.ToInt32(ShapeKind.AAABBBBB3807);
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.ABBAABBA3736)
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.ABAAAABA3772)
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.ABAABABB3763)
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.ABAABAAB3765)
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.ABAABAAA3766)
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.AAABBBBA3808)
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.Send)
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.BAAAABBA2424) 
+				+ " AND ItemTypeID <> " + Convert.ToInt32(ABBABBBA3728.AAABBBBB3807);
 
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABBABAA4170, XWhereClause, 0, new System.EventArgs());
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABAAABB4187, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABBABAA4170, XWhereClause, 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
 
 			System.Diagnostics.Trace.Assert(theLookupTables.BAAAABAB5497.Rows.Count  > 0, "Empty BAAAABAB5497", "Should not happen");
 			System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
@@ -1241,7 +1241,7 @@ namespace ZalveRo
             OriginalSequenceNumber = theCommandSequenceNumber;
 
             TriggerInternalUseEvent(CommandType.TestRun_Test_Model);
-            TriggerCommand(this, CommandType.AAAAABBA4856, ShapeKind.BAAAABBA2424, 0, theListerItemID, 0, 0, 0, "", new System.EventArgs());
+            TriggerCommand(this, CommandType.AAAAABBA4856, ABBABBBA3728.BAAAABBA2424, 0, theListerItemID, 0, 0, 0, "", new System.EventArgs());
             TriggerInternalUseEvent(CommandType.AAAAABAA4858);
 
             TriggerInternalUseEvent(CommandType.BAABAAAB4717);
@@ -1261,8 +1261,8 @@ namespace ZalveRo
 			theLookupTables.BAAAABAB5497 = new vItemTypeDataSet.vItemTypeDataTable();
 			theLookupTables.ABBBABBA5512 = new vStereotypeDataSet.vStereotypeDataTable();
 
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABBABAA4170, "", 0, new System.EventArgs());
-			Common_FillTable(this, ComponentKind.ShapeFunctionality, FillTableType.BABAAABB4187, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABBABAA4170, "", 0, new System.EventArgs());
+			Common_FillTable(this, ComponentKind.ShapeFunctionality, BABBBAAA4166.BABAAABB4187, "", 0, new System.EventArgs());
 
 			System.Diagnostics.Trace.Assert(theLookupTables.BAAAABAB5497.Rows.Count > 0, "Empty BAAAABAB5497", "Should not happen");
 			System.Diagnostics.Trace.Assert(theLookupTables.ABBBABBA5512.Rows.Count > 0, "Empty theStereotypeViewTable", "Should not happen");
@@ -1419,14 +1419,14 @@ namespace ZalveRo
         /// </summary>
         private void TriggerInternalUseEvent(CommandType inCommandType)
         {
-            TriggerCommand(this, inCommandType, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+            TriggerCommand(this, inCommandType, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
         }
         /// <summary>
         /// Trigger an internal command with a string parameter
         /// </summary>
         private void TriggerInternalUseEvent(CommandType inCommandType, string inString)
         {
-            TriggerCommand(this, inCommandType, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, inString, new System.EventArgs());
+            TriggerCommand(this, inCommandType, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, inString, new System.EventArgs());
         }
 		/// <summary>
 		/// Test the navigator page selection
@@ -1511,7 +1511,7 @@ namespace ZalveRo
 			TriggerInternalUseEvent(CommandType.ABBBAABA4748);
 			for (int T = 1; T < 20; T++)
 			{
-				TriggerCommand(this, CommandType.BABBAABA4940, ShapeKind.BAAAABBA2424, 0, 0, T, 0, 0, "", new System.EventArgs());
+				TriggerCommand(this, CommandType.BABBAABA4940, ABBABBBA3728.BAAAABBA2424, 0, 0, T, 0, 0, "", new System.EventArgs());
 				TriggerInternalUseEvent(CommandType.ABBBAABA4748);
 				System.Windows.Forms.Application.DoEvents();
 			}
@@ -1624,18 +1624,18 @@ namespace ZalveRo
 
             OriginalSequenceNumber = theCommandSequenceNumber;
 			
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.BBBBBABB3843, 0, 0, 0, 0, 0, "Diagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABBAAAAA3742, 0, 0, 0, 0, 0, "ClassDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.AABAABBB3799, 0, 0, 0, 0, 0, "UseCaseDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.AABBAABB3787, 0, 0, 0, 0, 0, "SequenceDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABBABBAB3729, 0, 0, 0, 0, 0, "ActivityDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.AABBAAAB3789, 0, 0, 0, 0, 0, "StateChartDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABABBBBA3744, 0, 0, 0, 0, 0, "CollaborationDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABABBAAA3750, 0, 0, 0, 0, 0, "DeploymentDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABABBBAA3746, 0, 0, 0, 0, 0, "ComponentDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABAAABAA3770, 0, 0, 0, 0, 0, "ObjectDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.BBBBBBBA3840, 0, 0, 0, 0, 0, "BusinessProcessDiagram", new System.EventArgs());
-			TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.BBBBBABA3844, 0, 0, 0, 0, 0, "MindMapDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, 0, 0, 0, 0, "Diagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABBAAAAA3742, 0, 0, 0, 0, 0, "ClassDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.AABAABBB3799, 0, 0, 0, 0, 0, "UseCaseDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.AABBAABB3787, 0, 0, 0, 0, 0, "SequenceDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABBABBAB3729, 0, 0, 0, 0, 0, "ActivityDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.AABBAAAB3789, 0, 0, 0, 0, 0, "StateChartDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABABBBBA3744, 0, 0, 0, 0, 0, "CollaborationDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABABBAAA3750, 0, 0, 0, 0, 0, "DeploymentDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABABBBAA3746, 0, 0, 0, 0, 0, "ComponentDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABAAABAA3770, 0, 0, 0, 0, 0, "ObjectDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.BBBBBBBA3840, 0, 0, 0, 0, 0, "BusinessProcessDiagram", new System.EventArgs());
+			TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABA3844, 0, 0, 0, 0, 0, "MindMapDiagram", new System.EventArgs());
 
 			TriggerInternalUseEvent(CommandType.BAABAABB4715, "Test_NewDiagrams: Finish [" + OriginalSequenceNumber.ToString() + "]");
 		}
@@ -1716,9 +1716,9 @@ namespace ZalveRo
         /// <summary>
         /// Create one item of each given type
         /// </summary>
-		private void Test_CreateItems(ShapeKind[] inItemTypes)
+		private void Test_CreateItems(ABBABBBA3728[] inItemTypes)
 		{
-			foreach (ShapeKind theItemType in inItemTypes)
+			foreach (ABBABBBA3728 theItemType in inItemTypes)
 			{
 				TriggerCommand(this, CommandType.Create, theItemType, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
@@ -1733,9 +1733,9 @@ namespace ZalveRo
 
             OriginalSequenceNumber = theCommandSequenceNumber;
 
-            Test_CreateItems(new ShapeKind[] {
-				ShapeKind.Document, ShapeKind.BBBBBBAA3842, ShapeKind.ABAAAAAB3773, ShapeKind.TextBox,
-				ShapeKind.AABABBAB3793, ShapeKind.BBBBBBAB3841, ShapeKind.AABABAAB3797 });
+            Test_CreateItems(new ABBABBBA3728[] {
+				ABBABBBA3728.Document, ABBABBBA3728.BBBBBBAA3842, ABBABBBA3728.ABAAAAAB3773, ABBABBBA3728.TextBox,
+				ABBABBBA3728.AABABBAB3793, ABBABBBA3728.BBBBBBAB3841, ABBABBBA3728.AABABAAB3797 });
 
 			TriggerInternalUseEvent(CommandType.BAABAABB4715, "Test_NewItem_ZalveRo: Finish [" + OriginalSequenceNumber.ToString() + "]");
 		}
@@ -1749,7 +1749,7 @@ namespace ZalveRo
 
             OriginalSequenceNumber = theCommandSequenceNumber;
 
-            Test_CreateItems(new ShapeKind[] { ShapeKind.AABBABBA3784, ShapeKind.AABBABAA3786, ShapeKind.ABBAABAA3738 });
+            Test_CreateItems(new ABBABBBA3728[] { ABBABBBA3728.AABBABBA3784, ABBABBBA3728.AABBABAA3786, ABBABBBA3728.ABBAABAA3738 });
 
 			TriggerInternalUseEvent(CommandType.BAABAABB4715, "Test_NewItemBusiness: Finish [" + OriginalSequenceNumber.ToString() + "]");
 		}
@@ -1763,12 +1763,12 @@ namespace ZalveRo
 
             OriginalSequenceNumber = theCommandSequenceNumber;
 
-            Test_CreateItems(new ShapeKind[] {
-				ShapeKind.BABBAAAB77, ShapeKind.AAAABABB3315, ShapeKind.ABBABBAA3730, ShapeKind.ABBAABBB3735,
-				ShapeKind.ABBAAABA3740, ShapeKind.ABABBBBB3743, ShapeKind.ABAABBBA3760, ShapeKind.ABAABBAB3761,
-				ShapeKind.ABAABBAA3762, ShapeKind.Note, ShapeKind.Object, ShapeKind.ABAAAAAA3774,
-				ShapeKind.AABBBBBA3776, ShapeKind.AABBBBAB3777, ShapeKind.State, ShapeKind.AABABBBA3792,
-				ShapeKind.AABABAAA3798 });
+            Test_CreateItems(new ABBABBBA3728[] {
+				ABBABBBA3728.BABBAAAB77, ABBABBBA3728.AAAABABB3315, ABBABBBA3728.ABBABBAA3730, ABBABBBA3728.ABBAABBB3735,
+				ABBABBBA3728.ABBAAABA3740, ABBABBBA3728.ABABBBBB3743, ABBABBBA3728.ABAABBBA3760, ABBABBBA3728.ABAABBAB3761,
+				ABBABBBA3728.ABAABBAA3762, ABBABBBA3728.Note, ABBABBBA3728.Object, ABBABBBA3728.ABAAAAAA3774,
+				ABBABBBA3728.AABBBBBA3776, ABBABBBA3728.AABBBBAB3777, ABBABBBA3728.State, ABBABBBA3728.AABABBBA3792,
+				ABBABBBA3728.AABABAAA3798 });
 
 			TriggerInternalUseEvent(CommandType.BAABAABB4715, "Test_NewItem_UML: Finish [" + OriginalSequenceNumber.ToString() + "]");
 		}
@@ -1782,17 +1782,17 @@ namespace ZalveRo
 
             OriginalSequenceNumber = theCommandSequenceNumber;
 
-            Test_CreateItems(new ShapeKind[] {
-				ShapeKind.BPML_Sub_Process, ShapeKind.BPML_Task, ShapeKind.BPML_Annotation, ShapeKind.BPML_DataObject,
-				ShapeKind.BPML_Group, ShapeKind.BPML_Decision, ShapeKind.BPML_ExclusiveXGateway, ShapeKind.BPML_ComplexGateway,
-				ShapeKind.BPML_EventBasedGateway, ShapeKind.BPML_IntermediateCompensation, ShapeKind.BPML_CompensationEnd, ShapeKind.BPML_IntermediateError,
-				ShapeKind.BPML_EndError, ShapeKind.BPML_LinkStart, ShapeKind.BPML_IntermediateLink, ShapeKind.BPML_EndLink,
-				ShapeKind.BPML_StartMessage, ShapeKind.BPML_IntermediateMessage, ShapeKind.BPML_Inclusive_OR_Gateway, ShapeKind.BPML_Parallel_AND_Gateway,
-				ShapeKind.BPML_LaneSwimlane, ShapeKind.BPML_PoolSwimlane, ShapeKind.BPML_StartEvent, ShapeKind.BPML_IntermediateEvent,
-				ShapeKind.BPML_EndEvent, ShapeKind.BPML_IntermediateCancel, ShapeKind.BPML_EndCancel, ShapeKind.BPML_EndMessage,
-				ShapeKind.BPML_StartMultiple, ShapeKind.BPML_IntermediateMultiple, ShapeKind.BPML_EndMultiple, ShapeKind.BPML_StartRule,
-				ShapeKind.BPML_IntermediateRule, ShapeKind.BPML_StartTimer, ShapeKind.BPML_IntermediateTimer, ShapeKind.BPML_EndTerminate,
-				ShapeKind.BPML_OffPageConnector });
+            Test_CreateItems(new ABBABBBA3728[] {
+				ABBABBBA3728.BPML_Sub_Process, ABBABBBA3728.BPML_Task, ABBABBBA3728.BPML_Annotation, ABBABBBA3728.BPML_DataObject,
+				ABBABBBA3728.BPML_Group, ABBABBBA3728.BPML_Decision, ABBABBBA3728.BPML_ExclusiveXGateway, ABBABBBA3728.BPML_ComplexGateway,
+				ABBABBBA3728.BPML_EventBasedGateway, ABBABBBA3728.BPML_IntermediateCompensation, ABBABBBA3728.BPML_CompensationEnd, ABBABBBA3728.BPML_IntermediateError,
+				ABBABBBA3728.BPML_EndError, ABBABBBA3728.BPML_LinkStart, ABBABBBA3728.BPML_IntermediateLink, ABBABBBA3728.BPML_EndLink,
+				ABBABBBA3728.BPML_StartMessage, ABBABBBA3728.BPML_IntermediateMessage, ABBABBBA3728.BPML_Inclusive_OR_Gateway, ABBABBBA3728.BPML_Parallel_AND_Gateway,
+				ABBABBBA3728.BPML_LaneSwimlane, ABBABBBA3728.BPML_PoolSwimlane, ABBABBBA3728.BPML_StartEvent, ABBABBBA3728.BPML_IntermediateEvent,
+				ABBABBBA3728.BPML_EndEvent, ABBABBBA3728.BPML_IntermediateCancel, ABBABBBA3728.BPML_EndCancel, ABBABBBA3728.BPML_EndMessage,
+				ABBABBBA3728.BPML_StartMultiple, ABBABBBA3728.BPML_IntermediateMultiple, ABBABBBA3728.BPML_EndMultiple, ABBABBBA3728.BPML_StartRule,
+				ABBABBBA3728.BPML_IntermediateRule, ABBABBBA3728.BPML_StartTimer, ABBABBBA3728.BPML_IntermediateTimer, ABBABBBA3728.BPML_EndTerminate,
+				ABBABBBA3728.BPML_OffPageConnector });
 
 			TriggerInternalUseEvent(CommandType.BAABAABB4715, "Test_NewItem_BPML: Finish [" + OriginalSequenceNumber.ToString() + "]");
 		}
@@ -2176,8 +2176,8 @@ namespace ZalveRo
 			if (theProductIsNotExpired)
 			{
 				theDesigner.Visible = true;
-				int theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.ABAAABBB3767);
-				theCreator.CreateAndPlace(ShapeKind.ABAAABBB3767, 0, theSendItemID, theItemTypeModelName, "", "", 0, 0, 0, 0, true, 0, 0, 0, false);
+				int theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.ABAAABBB3767);
+				theCreator.CreateAndPlace(ABBABBBA3728.ABAAABBB3767, 0, theSendItemID, theItemTypeModelName, "", "", 0, 0, 0, 0, true, 0, 0, 0, false);
 				System.Windows.Forms.TreeNode theModelNode = theNavigator.ABBBAAAB2957();
 				// The item ID is taken from the tree node's Tag hash. For an int Tag, GetHashCode
 				// returns the value itself.
@@ -2186,41 +2186,41 @@ namespace ZalveRo
 				// Each diagram's parent ID is looked up from the navigator for that diagram type
 				// just before the diagram is created, and the model node is reselected afterwards
 				// so the next package goes under the model.
-				theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.BBBBBABB3843);
-				TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.BBBBBABB3843, 0, theSendItemID, 0, 0, 0, theModelDiagramNameDefault, new System.EventArgs());
-				theDesigner.BABABBAB337(CommandType.Save, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, "");
+				theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.BBBBBABB3843);
+				TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.BBBBBABB3843, 0, theSendItemID, 0, 0, 0, theModelDiagramNameDefault, new System.EventArgs());
+				theDesigner.BABABBAB337(CommandType.Save, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, "");
 				theNavigator.ABBBAAAA2958(theModelNode);
 
 				// The UML packages are offered only for the Strategic version. Either forcing or
 				// switching off the question skips the dialog.
 				if (theVersion == AAAABAAB3317.AAAAABBB3319 && (theForceUMLModelCreation || !theAskNewUMLModelQuestion || MessageBox.Show(theNewUMLModelQuestionMessage, theNewUMLModelQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
 				{
-					theCreator.CreateAndPlace(ShapeKind.ABAAAAAA3774, 0, theModelItemID, theUMLUseCaseViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
-					theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.AABAABBB3799);
-					TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.AABAABBB3799, 0, theSendItemID, 0, 0, 0, theUMLUseCaseDiagramNameDefault, new System.EventArgs());
-					theDesigner.BABABBAB337(CommandType.Save, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, "");
+					theCreator.CreateAndPlace(ABBABBBA3728.ABAAAAAA3774, 0, theModelItemID, theUMLUseCaseViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+					theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.AABAABBB3799);
+					TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.AABAABBB3799, 0, theSendItemID, 0, 0, 0, theUMLUseCaseDiagramNameDefault, new System.EventArgs());
+					theDesigner.BABABBAB337(CommandType.Save, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, "");
 					theNavigator.ABBBAAAA2958(theModelNode);
 
-					theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.ABAAAAAA3774);
-					theCreator.CreateAndPlace(ShapeKind.ABAAAAAA3774, 0, theModelItemID, theUMLClassViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
-					theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.ABBAAAAA3742);
-					TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABBAAAAA3742, 0, theSendItemID, 0, 0, 0, theUMLClassDiagramNameDefault, new System.EventArgs());
-					theDesigner.BABABBAB337(CommandType.Save, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, "");
+					theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.ABAAAAAA3774);
+					theCreator.CreateAndPlace(ABBABBBA3728.ABAAAAAA3774, 0, theModelItemID, theUMLClassViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+					theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.ABBAAAAA3742);
+					TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABBAAAAA3742, 0, theSendItemID, 0, 0, 0, theUMLClassDiagramNameDefault, new System.EventArgs());
+					theDesigner.BABABBAB337(CommandType.Save, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, "");
 					theNavigator.ABBBAAAA2958(theModelNode);
 
-					theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.ABAAAAAA3774);
-					theCreator.CreateAndPlace(ShapeKind.ABAAAAAA3774, 0, theModelItemID, theUMLComponentViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
-					theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.ABABBBAA3746);
-					TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABABBBAA3746, 0, theSendItemID, 0, 0, 0, theUMLComponentDiagramNameDefault, new System.EventArgs());
-					theDesigner.BABABBAB337(CommandType.Save, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, "");
+					theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.ABAAAAAA3774);
+					theCreator.CreateAndPlace(ABBABBBA3728.ABAAAAAA3774, 0, theModelItemID, theUMLComponentViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+					theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.ABABBBAA3746);
+					TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABABBBAA3746, 0, theSendItemID, 0, 0, 0, theUMLComponentDiagramNameDefault, new System.EventArgs());
+					theDesigner.BABABBAB337(CommandType.Save, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, "");
 					theNavigator.ABBBAAAA2958(theModelNode);
 
 					// Unlike the three packages above, the deployment diagram is not saved through
 					// the designer before the model node is reselected.
-					theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.ABAAAAAA3774);
-					theCreator.CreateAndPlace(ShapeKind.ABAAAAAA3774, 0, theModelItemID, theUMLDeploymentViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
-					theSendItemID = theNavigator.ABBABBBA2960(ShapeKind.ABABBAAA3750);
-					TriggerCommand(this, CommandType.CreateDiagram, ShapeKind.ABABBAAA3750, 0, theSendItemID, 0, 0, 0, theUMLDeploymentDiagramNameDefault, new System.EventArgs());
+					theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.ABAAAAAA3774);
+					theCreator.CreateAndPlace(ABBABBBA3728.ABAAAAAA3774, 0, theModelItemID, theUMLDeploymentViewName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+					theSendItemID = theNavigator.ABBABBBA2960(ABBABBBA3728.ABABBAAA3750);
+					TriggerCommand(this, CommandType.CreateDiagram, ABBABBBA3728.ABABBAAA3750, 0, theSendItemID, 0, 0, 0, theUMLDeploymentDiagramNameDefault, new System.EventArgs());
 					theNavigator.ABBBAAAA2958(theModelNode);
 				}
 			}
@@ -2270,7 +2270,7 @@ namespace ZalveRo
 			}
 			this.thePageSetupDialog.ShowDialog();
 			// The page bounds are logged as X and Y, and the landscape flag as the string.
-			TriggerCommand(this, CommandType.PageSetupDetails, ShapeKind.BAAAABBA2424, 0, 0, this.thePrintDocument.DefaultPageSettings.Bounds.Width, this.thePrintDocument.DefaultPageSettings.Bounds.Height, 0, this.thePrintInLandscape.ToString(), new System.EventArgs());
+			TriggerCommand(this, CommandType.PageSetupDetails, ABBABBBA3728.BAAAABBA2424, 0, 0, this.thePrintDocument.DefaultPageSettings.Bounds.Width, this.thePrintDocument.DefaultPageSettings.Bounds.Height, 0, this.thePrintInLandscape.ToString(), new System.EventArgs());
 		}
 		/// <summary>
 		/// Toggle the print orientation
@@ -2285,13 +2285,13 @@ namespace ZalveRo
 			// Only the stored flag is toggled and logged; the print document's page settings are
 			// not changed here.
 			this.thePrintInLandscape = !this.thePrintInLandscape;
-			TriggerCommand(this, CommandType.PageSetupDetails, ShapeKind.BAAAABBA2424, 0, 0, this.thePrintDocument.DefaultPageSettings.Bounds.Width, this.thePrintDocument.DefaultPageSettings.Bounds.Height, 0, this.thePrintInLandscape.ToString(), new System.EventArgs());
+			TriggerCommand(this, CommandType.PageSetupDetails, ABBABBBA3728.BAAAABBA2424, 0, 0, this.thePrintDocument.DefaultPageSettings.Bounds.Width, this.thePrintDocument.DefaultPageSettings.Bounds.Height, 0, this.thePrintInLandscape.ToString(), new System.EventArgs());
 		}
 		private void thePrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			// The diagram is saved before it is drawn to the printer's graphics, with images taken
 			// from the ToPrint folder under the printed-graphics location.
-			TriggerCommand(this, CommandType.Save, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.Save, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			theDesigner.ABAABABB691(e.Graphics, false, false, false, false, false, false, thePrintedGraphicLocation + "\\ToPrint", false);
 		}
 		#endregion
@@ -2302,7 +2302,7 @@ namespace ZalveRo
 			theNavigator.ABABABAB681();
 			theDesigner.ABABABAB681();
 		}
-		private void theCreator_InsertNode(object sender, int inItemID, ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e)
+		private void theCreator_InsertNode(object sender, int inItemID, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int z, bool ForceEdit, System.EventArgs e)
 		{
 			theNavigator.AddTreeNode(inItemID, inItemTypeID, inStereotypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
 			if (inPlaceMe)
@@ -2310,9 +2310,9 @@ namespace ZalveRo
 				theDesigner.ABAAABAB697(x, y, z, inItemID, inItemTypeID, inStereotypeID, inParentItemID, 0, 0, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, true, ForceEdit);
 			}
 			// Creating an item of either of these two types reloads the current diagram.
-			if (inItemTypeID == ShapeKind.ABBAABBA3736 || inItemTypeID == ShapeKind.ABAAAABA3772)
+			if (inItemTypeID == ABBABBBA3728.ABBAABBA3736 || inItemTypeID == ABBABBBA3728.ABAAAABA3772)
 			{
-				TriggerCommand(this, CommandType.ReloadDiagram, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				TriggerCommand(this, CommandType.ReloadDiagram, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 			theAreThereAnyElements = true;
 		}
@@ -2325,7 +2325,7 @@ namespace ZalveRo
 		{
 			return theNavigator.SelectPage(inPage);
 		}
-		private void Common_NewModelElement(object sender, ShapeKind inItemTypeID, int x, int y, int z, System.EventArgs e)
+		private void Common_NewModelElement(object sender, ABBABBBA3728 inItemTypeID, int x, int y, int z, System.EventArgs e)
 		{
 			MakeElement(inItemTypeID, "", "", x, y, z);
 		}
@@ -2335,14 +2335,14 @@ namespace ZalveRo
 		}
 		private void theDesigner_AskForCreateAndPlaceImage(object sender, string inName, string inFileName, int x, int y, int z, System.EventArgs e)
 		{
-			MakeElement(ShapeKind.Image, inName, inFileName, x, y, z);
+			MakeElement(ABBABBBA3728.Image, inName, inFileName, x, y, z);
 		}
 		private void theDesigner_SomeSelected(object sender, uint inNumberSelected, bool SomeClassLikeSelected, System.EventArgs e)
 		{
 			theSomeClassLikeSelected = SomeClassLikeSelected;
 			theNavigator.UpdatePainterEnabled(inNumberSelected);
 		}
-		private void theDesigner_CreateNewLink(object sender, ShapeKind inItemTypeID, int SourceItemID, int TargetItemID, int SourceDiagramItemID, int TargetDiagramItemID, System.EventArgs e)
+		private void theDesigner_CreateNewLink(object sender, ABBABBBA3728 inItemTypeID, int SourceItemID, int TargetItemID, int SourceDiagramItemID, int TargetDiagramItemID, System.EventArgs e)
 		{
 			if (theProductIsNotExpired)
 			{
@@ -2365,7 +2365,7 @@ namespace ZalveRo
 				}
 				else
 				{
-					TriggerCommand(this, CommandType.AABAABAA4826, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+					TriggerCommand(this, CommandType.AABAABAA4826, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 				}
 				return;
 			}
@@ -2382,11 +2382,11 @@ namespace ZalveRo
 		{
 			theDesignerHasNodesToGoBackwards = true;
 		}
-		private void theDesigner_ChangeItemName(object sender, ShapeKind inItemTypeID, int inItemID, string inName, System.EventArgs e)
+		private void theDesigner_ChangeItemName(object sender, ABBABBBA3728 inItemTypeID, int inItemID, string inName, System.EventArgs e)
 		{
 			theNavigator.RenameNode(this, inItemTypeID, inItemID, inName, e);
 		}
-		private void theDesigner_ChangeItemStereotype(object sender, ShapeKind inItemTypeID, int inItemID, int inStereotypeID, string inName, System.EventArgs e)
+		private void theDesigner_ChangeItemStereotype(object sender, ABBABBBA3728 inItemTypeID, int inItemID, int inStereotypeID, string inName, System.EventArgs e)
 		{
 			theNavigator.ChangeNodeShape(this, inItemTypeID, inItemID, inStereotypeID, inName, e);
 		}
@@ -2406,7 +2406,7 @@ namespace ZalveRo
 		private void theNavigator_NewbieNode(object inSender, System.Windows.Forms.TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, System.EventArgs e)
 		{
 			theDesigner.BABAABAB345(inTreeNode, invBrowserRow, inAllowEdit);
-			if (theConsumerChecker.IsMainShapeType((ShapeKind) invBrowserRow.ItemTypeID))
+			if (theConsumerChecker.IsMainShapeType((ABBABBBA3728) invBrowserRow.ItemTypeID))
 			{
 				theDesigner.ABAAABBB695(invBrowserRow.ItemID, inTreeNode.Text.Trim(), inTreeNode.FullPath.Trim().Replace("\\", "] ["), false, true, "");
 				this.Text = FormatCaption(inTreeNode.FullPath.Trim());
@@ -2426,9 +2426,9 @@ namespace ZalveRo
 		}
 		private void theNavigator_EmptyUniverse(object sender, System.EventArgs e)
 		{
-			TriggerCommand(this, CommandType.BABBBABB3139, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.BABBBABB3139, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
-		private void theNavigator_ChangeTo(object sender, int inItemID, ShapeKind inItemTypeID, string inName, System.EventArgs e)
+		private void theNavigator_ChangeTo(object sender, int inItemID, ABBABBBA3728 inItemTypeID, string inName, System.EventArgs e)
 		{
 			theDesigner.ABAABABA692(inItemID, inItemTypeID, inName);
 			if (theConsumerChecker.IsMainShapeType( inItemTypeID ))
@@ -2441,7 +2441,7 @@ namespace ZalveRo
 			theAreThereAnyElements = true;
 			theNavigator.theTabControl.Enabled = theAreThereAnyElements;
 		}
-		private void theNavigator_CreateNewItem(object sender, string inName, string inDocumentation, ShapeKind inItemTypeID, int inStereotypeID, bool inPlace, System.EventArgs e)
+		private void theNavigator_CreateNewItem(object sender, string inName, string inDocumentation, ABBABBBA3728 inItemTypeID, int inStereotypeID, bool inPlace, System.EventArgs e)
 		{
 			if (!theProductIsNotExpired)
 			{
@@ -2465,7 +2465,7 @@ namespace ZalveRo
 		}
 		private void Common_ReloadCurrentDiagram(object sender, System.EventArgs e)
 		{
-			TriggerCommand(this, CommandType.ReloadDiagram, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.ReloadDiagram, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 		}
 		private void Common_ReloadCurrentTreeNode(object sender, System.EventArgs e)
 		{
@@ -2515,15 +2515,15 @@ namespace ZalveRo
 		/// Returns -1 when the evaluation has expired, 0 for a model (which is built through the
 		/// new-model command) and otherwise the created item's ID.
 		/// </summary>
-		private int MakeElement(ShapeKind inItemTypeID, string inName, string inFileName, int x, int y, int z)
+		private int MakeElement(ABBABBBA3728 inItemTypeID, string inName, string inFileName, int x, int y, int z)
 		{
             int theItemID = -1;
 			if (theProductIsNotExpired)
 			{
 				theItemID = 0;
-				if (inItemTypeID == ShapeKind.ABAAABBB3767)
+				if (inItemTypeID == ABBABBBA3728.ABAAABBB3767)
 				{
-					TriggerCommand(this, CommandType.BABBBABB3139, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+					TriggerCommand(this, CommandType.BABBBABB3139, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 				}
 				else
 				{
@@ -2540,14 +2540,14 @@ namespace ZalveRo
 					}
 					theItemID = theCreator.CreateAndPlace(inItemTypeID, 0, mSendItemID, inName, inFileName, "", 0, 0, 0, 0, true, x, y, z, true);
 					System.Diagnostics.Trace.Assert(theItemID > 0, "CreatedItemID is zero or negative", "This should not happen");
-					if (    inItemTypeID == ShapeKind.ABBABBAB3729 
-						|| inItemTypeID == ShapeKind.AABBAAAB3789)
+					if (    inItemTypeID == ABBABBBA3728.ABBABBAB3729 
+						|| inItemTypeID == ABBABBBA3728.AABBAAAB3789)
 					{
 						// These two diagram types also get End and Start states placed at
 						// (300,200) and (100,200). The ID returned is then the Start state's, not
 						// the diagram's.
-						theItemID = theCreator.CreateAndPlace(ShapeKind.State, 0, mSendItemID, "End", "", "", 0, 0, 0, 0, true, 300, 200, 0, false);
-						theItemID = theCreator.CreateAndPlace(ShapeKind.State, 0, mSendItemID, "Start", "", "", 0, 0, 0, 0, true, 100, 200, 0, false);
+						theItemID = theCreator.CreateAndPlace(ABBABBBA3728.State, 0, mSendItemID, "End", "", "", 0, 0, 0, 0, true, 300, 200, 0, false);
+						theItemID = theCreator.CreateAndPlace(ABBABBBA3728.State, 0, mSendItemID, "Start", "", "", 0, 0, 0, 0, true, 100, 200, 0, false);
 					}
 				}
 			}
@@ -2574,7 +2574,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Handle FillTable commands from underlying components
 		/// </summary>
-		private void Common_FillTable(object sender, ComponentKind inConsumer, FillTableType inTable, string inWhereClause, int inItemID, System.EventArgs e)
+		private void Common_FillTable(object sender, ComponentKind inConsumer, BABBBAAA4166 inTable, string inWhereClause, int inItemID, System.EventArgs e)
 		{
 			theController.BBAABABB1331(inConsumer, inTable, inWhereClause, inItemID);
 		}
@@ -2643,7 +2643,7 @@ namespace ZalveRo
                         // Only this one table type is shared. It is sent to the navigator
                         // re-addressed to the web sender, then the consumer is set back so the
                         // caller sees its instance unchanged.
-                        if (FillTableType.BABBAAAB4173 != inSendTableInstruction.BAAAABBB5495) break;
+                        if (BABBBAAA4166.BABBAAAB4173 != inSendTableInstruction.BAAAABBB5495) break;
                         inSendTableInstruction.BAAABAAA5494 = ComponentKind.theSenderForWeb;
                         theNavigator.ReceiveTable(inSendTableInstruction, false);
                         inSendTableInstruction.BAAABAAA5494 = ComponentKind.BBABAAAB3117;
@@ -2662,14 +2662,14 @@ namespace ZalveRo
         /// <summary>
         /// Create a diagram
         /// </summary>
-		private void CreateDiagram(ShapeKind inItemTypeID, int inStereotypeID, int inParentItemID, string inName)
+		private void CreateDiagram(ABBABBBA3728 inItemTypeID, int inStereotypeID, int inParentItemID, string inName)
 		{
 			theLastCreatedDiagramItemID = theCreator.CreateAndPlace(inItemTypeID, inStereotypeID, inParentItemID, inName, "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
 		}
         /// <summary>
         /// Create an item
         /// </summary>
-		private void CreateItem(ShapeKind inItemTypeID, string inName, int inX, int inY, int inZ)
+		private void CreateItem(ABBABBBA3728 inItemTypeID, string inName, int inX, int inY, int inZ)
 		{
 			LastCreatedItem_ItemTypeID = inItemTypeID;
 			// theLastCreatedItemID is what the tests read right after a Create command to get the
@@ -2679,7 +2679,7 @@ namespace ZalveRo
         /// <summary>
         /// Create a link
         /// </summary>
-		private void CreateLink(ShapeKind inItemTypeID)
+		private void CreateLink(ABBABBBA3728 inItemTypeID)
 		{
 			LastCreatedLink_ItemTypeID = inItemTypeID;
 			TriggerCommand(this, CommandType.AABAAABA4828, inItemTypeID, 0, 0, 0, 0, 0, "", new System.EventArgs());
@@ -2687,7 +2687,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Execute a command and log it
 		/// </summary>
-		public bool TriggerCommand(object sender, CommandType inCommandType, ShapeKind inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inZ, string inString, System.EventArgs e)
+		public bool TriggerCommand(object sender, CommandType inCommandType, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inZ, string inString, System.EventArgs e)
 		{
 			theLastCommandType = inCommandType;
 
@@ -2841,7 +2841,7 @@ namespace ZalveRo
         /// <summary>
         /// Dispatch a command to the component that handles it
         /// </summary>
-        private void PerformCommand(CommandType inCommandType, ShapeKind inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inZ, string inString)
+        private void PerformCommand(CommandType inCommandType, ABBABBBA3728 inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inZ, string inString)
         {
             // These three commands all trigger StartSQLExpress before they are dispatched, so the
             // server is running and the database attached before the navigator loads from it.
@@ -2906,7 +2906,7 @@ namespace ZalveRo
 					break;
 				case CommandType.BAABAABA4716:
 					theNavigator.SendMoveData();
-					TriggerCommand(this, CommandType.Save, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+					TriggerCommand(this, CommandType.Save, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 					theExitRequested = true;
 					break;
 				case CommandType.BABBBABB3139:
@@ -2921,7 +2921,7 @@ namespace ZalveRo
 				case CommandType.Close:
 					if (MessageBox.Show(theLeaveQuestionMessage, theLeaveQuestionCaption + " " + this.Text.Trim(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						TriggerCommand(this, CommandType.BAABAABA4716, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+						TriggerCommand(this, CommandType.BAABAABA4716, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 					}
 					break;
 				case CommandType.Create:
@@ -3203,7 +3203,7 @@ namespace ZalveRo
 			if (   (PreviousHeight != this.Height) && (PreviousWidth  != this.Width)   )
 			{
 				// The new width and height are logged as X and Y.
-				TriggerCommand(this, CommandType.BAABABBB4711, ShapeKind.BAAAABBA2424, 0, 0, this.Width, this.Height, 0, "", new System.EventArgs());
+				TriggerCommand(this, CommandType.BAABABBB4711, ABBABBBA3728.BAAAABBA2424, 0, 0, this.Width, this.Height, 0, "", new System.EventArgs());
 				PreviousHeight = this.Height;
 				PreviousWidth  = this.Width;
 			}
@@ -3231,7 +3231,7 @@ namespace ZalveRo
 		private void ShapeFunctionality_Move(object sender, System.EventArgs e)
 		{
 			// The left and top positions are logged as X and Y on every move.
-			TriggerCommand(this, CommandType.BAABABBA4712, ShapeKind.BAAAABBA2424, 0, 0, this.Left, this.Top, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.BAABABBA4712, ABBABBBA3728.BAAAABBA2424, 0, 0, this.Left, this.Top, 0, "", new System.EventArgs());
 		}
 		private string AddSquareBracketsToFileName(string inFileName)
 		{
@@ -3330,7 +3330,7 @@ namespace ZalveRo
 				MessageBox.Show(theKeyNameMismatchMessage, theKeyNameMismatchCaption);
 				theLicence.GK0();
 				theAboutForm.ShowDialog();
-				TriggerCommand(this, CommandType.BAABAABA4716, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				TriggerCommand(this, CommandType.BAABAABA4716, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 			}
 		}
 		/// <summary>
@@ -3374,7 +3374,7 @@ namespace ZalveRo
 		private void theSplitContainer_SplitterMoved(object sender, System.Windows.Forms.SplitterEventArgs e)
 		{
 			// Each splitter move is logged with Panel1's new width in X.
-			TriggerCommand(this, CommandType.BABBAABA4940, ShapeKind.BAAAABBA2424, 0, 0, theSplitContainer.Panel1.Width, 0, 0, "", new System.EventArgs());
+			TriggerCommand(this, CommandType.BABBAABA4940, ABBABBBA3728.BAAAABBA2424, 0, 0, theSplitContainer.Panel1.Width, 0, 0, "", new System.EventArgs());
 		}
 		private void theSplitContainer_DoubleClick(object sender, System.EventArgs e)
 		{
@@ -3383,13 +3383,13 @@ namespace ZalveRo
 			if (theSplitterIsCentred)
 			{
 				theOriginalSplitterDistance = theSplitterDistanceBeforeCentring;
-				TriggerCommand  (this, CommandType.ABBBAABA4748, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
+				TriggerCommand  (this, CommandType.ABBBAABA4748, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new System.EventArgs());
 				return;
 			}
 			// The width is captured before centring, because the centre command overwrites
 			// theOriginalSplitterDistance.
 			theSplitterDistanceBeforeCentring = theSplitContainer.Panel1.Width;
-			TriggerCommand  (this, CommandType.ABBBABAA4746, ShapeKind.BAAAABBA2424, 0, 0, theSplitContainer.Panel1.Width, 0, 0, "", new System.EventArgs());
+			TriggerCommand  (this, CommandType.ABBBABAA4746, ABBABBBA3728.BAAAABBA2424, 0, 0, theSplitContainer.Panel1.Width, 0, 0, "", new System.EventArgs());
 		}
 		#endregion
 	}

@@ -5,7 +5,7 @@ namespace ZalveRo
     /// type must not assume its position in Enum.GetValues matches its declared position. The
     /// ushort base allows values up to 65535, and the largest declared value is 208.
     /// </summary>
-    public enum ShapeKind : ushort
+    public enum ABBABBBA3728 : ushort
     {
         Unknown = 0,
         Shape30 = 30,
@@ -553,8 +553,8 @@ namespace ZalveRo
     }
 
     /// <summary>
-    /// Several member names repeat ShapeKind names but carry different numbers. For example,
-    /// PaletteShape.Shape8 is 1 while ShapeKind.Shape8 is 8. Converting between the two types
+    /// Several member names repeat ABBABBBA3728 names but carry different numbers. For example,
+    /// PaletteShape.Shape8 is 1 while ABBABBBA3728.Shape8 is 8. Converting between the two types
     /// therefore needs a lookup by name or a table, and a numeric cast gives the wrong member.
     /// </summary>
     public enum PaletteShape : byte

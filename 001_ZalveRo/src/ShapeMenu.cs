@@ -417,102 +417,102 @@ namespace ZalveRo
         {
             // Each menu handler only forwards one CommandType to the host with Root scope, zero
             // numeric arguments and empty text. The menu itself prints, closes or moves nothing.
-            OnIndicateAction(this, CommandType.Print, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.Print, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
         }
 
         private void thePageSetupMenuItem_Click(object sender, System.EventArgs e)
         {
-            OnIndicateAction(this, CommandType.PageSetup, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+            OnIndicateAction(this, CommandType.PageSetup, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
         }
 
 		private void theCloseMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Close, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Close, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCutMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Cut, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Cut, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theCopyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Copy, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Copy, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void thePasteMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Paste, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Paste, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theBackMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Back, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Back, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theForwardMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.Forward, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.Forward, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theContentsandIndexMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ContentsandIndex, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ContentsandIndex, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theSearchforHelpOnMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SearchforHelpOn, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.SearchforHelpOn, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theUsingHelpMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.UsingHelp, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.UsingHelp, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theExtendedHelpMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ExtendedHelp, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ExtendedHelp, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theContactingTechnicalSupportMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ContactingTechnicalSupport, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ContactingTechnicalSupport, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theZalveRoontheWebMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ZalveRoontheWeb, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ZalveRoontheWeb, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theModellerNetworkMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ModellerNetwork, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ModellerNetwork, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theAboutZalveRoMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.AboutZalveRo, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.AboutZalveRo, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theFarLeftMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.FarLeft, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.FarLeft, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theToTheMiddleMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.ToTheMiddle, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.ToTheMiddle, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theFarRightMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.FarRight, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.FarRight, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		
 		private void theSplitterAsLastMenuItem_Click(object sender, System.EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.SplitterAsLast, ShapeKind.Root, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.SplitterAsLast, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", e);
 		}
 		#region Private section.
 		private void ResetToDefaultSettings()

@@ -60,18 +60,18 @@ namespace ZalveRo {
 
         // A delegate type for hooking up change notifications.
         public delegate void PreviousDiagramPossibleEventHandler(object sender, EventArgs e);
-        public delegate void ChangeItemStereotypeEventHandler(object sender, ShapeKind inSource, int inItemID, int inChangeItemStereotypeToItemID, string inName, EventArgs e);
-        public delegate void ChangeItemNameEventHandler(object sender, ShapeKind inSource, int inItemID, string inName, EventArgs e);
+        public delegate void ChangeItemStereotypeEventHandler(object sender, ABBABBBA3728 inSource, int inItemID, int inChangeItemStereotypeToItemID, string inName, EventArgs e);
+        public delegate void ChangeItemNameEventHandler(object sender, ABBABBBA3728 inSource, int inItemID, string inName, EventArgs e);
         /// <summary>
         /// x, y and z pass through untouched; this control does no range checking on them.
         /// </summary>
-        public delegate void AskForCreateAndPlaceEventHandler(object sender, ShapeKind inSource, int x, int y, int z, EventArgs e);
+        public delegate void AskForCreateAndPlaceEventHandler(object sender, ABBABBBA3728 inSource, int x, int y, int z, EventArgs e);
         public delegate void AskForCreateAndPlaceImageEventHandler(object sender, string inName, string inFileName, int x, int y, int z, EventArgs e);
         public delegate void FormWindowStateEventHandler(object sender, int inWindowState, EventArgs e);
         public delegate void ExtractToEventHandler(object sender, int inItemID, AABABABB2771 inExtractToType, EventArgs e);
         public delegate void JumpToChildDiagramOfEventHandler(object sender, int inItemID, EventArgs e);
         public delegate void ChangeParentEventHandler(object sender, int inItemID, int inToParentOfItemID, EventArgs e);
-        public delegate void CreateNewLinkWithSourceEventHandler(object sender, ShapeKind inSource, int SourceItemID, int inLinkTypeShiftID, int SourceDiagramItemID, int link_id, EventArgs e);
+        public delegate void CreateNewLinkWithSourceEventHandler(object sender, ABBABBBA3728 inSource, int SourceItemID, int inLinkTypeShiftID, int SourceDiagramItemID, int link_id, EventArgs e);
         /// <summary>
         /// SomeClassLike is an input as well as an output: OnDiagramHasItems only ever turns it
         /// from false to true before raising.
@@ -194,7 +194,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. It simply fires off the saved event. 
         /// </summary>
-        protected virtual void OnChangeItemStereotype(object sender, ShapeKind inSource, int inItemID, int inChangeItemStereotypeToID, string inName, EventArgs e)
+        protected virtual void OnChangeItemStereotype(object sender, ABBABBBA3728 inSource, int inItemID, int inChangeItemStereotypeToID, string inName, EventArgs e)
         {
             if (eChangeItemStereotypeEvent != null)
             {
@@ -230,7 +230,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. It simply fires off the saved event. 
         /// </summary>
-        protected virtual void OnChangeItemName(object sender, ShapeKind inSource, int inItemID, string inName, EventArgs e)
+        protected virtual void OnChangeItemName(object sender, ABBABBBA3728 inSource, int inItemID, string inName, EventArgs e)
         {
             if (eChangeItemNameEvent != null)
             {
@@ -259,7 +259,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. Simply fires off the above event.
         /// </summary>
-        protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inSource, int x, int y, int z, EventArgs e)
+        protected virtual void OnAskForCreateAndPlace(object sender, ABBABBBA3728 inSource, int x, int y, int z, EventArgs e)
         {
             if (eAskForCreateAndPlaceEvent != null)
             {
@@ -439,7 +439,7 @@ namespace ZalveRo {
         /// <summary>
         /// This is the event handler. It simply fires off the saved event. 
         /// </summary>
-        protected virtual void OnCreateNewLink(object sender, ShapeKind inSource, int SourceItemID, int link_id, int SourceDiagramItemID, int DestinationDiagramItemID, EventArgs e)
+        protected virtual void OnCreateNewLink(object sender, ABBABBBA3728 inSource, int SourceItemID, int link_id, int SourceDiagramItemID, int DestinationDiagramItemID, EventArgs e)
         {
             if (eCreateNewLinkEvent != null)
             {
@@ -482,7 +482,7 @@ namespace ZalveRo {
             {
                 // When the eShape table is null the event is not raised at all, even with
                 // subscribers attached, so listeners get no update for this call.
-                if ((currentRecord.AAAABBAA4082 != null))
+                if ((BBABAAAA302.AAAABBAA4082 != null))
                 {
                     // Go through each item in the shape family
                     vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow;
@@ -490,7 +490,7 @@ namespace ZalveRo {
                     // With an empty eShape table the incoming value passes through unchanged. For
                     // example, false with three shapes whose second is class-like makes three
                     // lookups, two IsClassLike calls, and raises true.
-                    foreach ( tDiagramItemDataSet.tDiagramItemRow a in currentRecord.AAAABBAA4082 )
+                    foreach ( tDiagramItemDataSet.tDiagramItemRow a in BBABAAAA302.AAAABBAA4082 )
                     {
                         // The lookup runs before the break test. One extra helper row is looked up
                         // after a class-like item is found, and the first row is looked up even
@@ -504,7 +504,7 @@ namespace ZalveRo {
                         // The cast accepts any integer, including values not defined in
                         // eShapeTypes; whatever IsClassLike makes of such a value decides the
                         // flag.
-                        SomeClassLike = IsClassLike((ShapeKind)aHelperRow.BBBAABBA24);
+                        SomeClassLike = IsClassLike((ABBABBBA3728)aHelperRow.BBBAABBA24);
                     }
 
                     // inNumberOfElements passes through as given; it is not recounted from eShape.
@@ -521,7 +521,7 @@ namespace ZalveRo {
             vDiagramItemHelperDataSet.vDiagramItemHelperRow TheReturnRow = null;
             // Linear scan where the first match wins when item_id repeats. OnDiagramHasItems calls
             // this once per shape, so the cost there grows with shapes times helper rows.
-            foreach ( vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow in currentRecord.AAAABABB4083 )
+            foreach ( vDiagramItemHelperDataSet.vDiagramItemHelperRow aHelperRow in BBABAAAA302.AAAABABB4083 )
             {
                 if (inItemID == aHelperRow.BBBABAAA22)
                 {

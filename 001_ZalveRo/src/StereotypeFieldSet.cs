@@ -38,10 +38,10 @@ namespace ZalveRo
 		}
 		private void InitializeComponent()
 		{
-            this.Field_ConfigurationElement = new FieldCheckBox();
-            this.Field_PureUML = new FieldCheckBox();
-            this.Field_DefaultStereotype = new FieldCheckBox();
-            this.Field_ItemTypeID = new FieldComboBox();
+            this.Field_ConfigurationElement = new AAAAABAB4601();
+            this.Field_PureUML = new AAAAABAB4601();
+            this.Field_DefaultStereotype = new AAAAABAB4601();
+            this.Field_ItemTypeID = new AABAAABB5851();
             this.SuspendLayout();
             // 
             // Field_ConfigurationElement
@@ -98,10 +98,10 @@ namespace ZalveRo
 		}
         
         // data members:
-        FieldCheckBox Field_ConfigurationElement;
-        FieldCheckBox Field_PureUML;
-        FieldCheckBox Field_DefaultStereotype;
-        FieldComboBox Field_ItemTypeID;
+        AAAAABAB4601 Field_ConfigurationElement;
+        AAAAABAB4601 Field_PureUML;
+        AAAAABAB4601 Field_DefaultStereotype;
+        AABAAABB5851 Field_ItemTypeID;
 
         private IContainer components;
         private ComponentKind ThisFieldSetType = ComponentKind.StereotypeFieldSet;
@@ -118,17 +118,17 @@ namespace ZalveRo
                 );
             switch (inSendTableInstruction.BAAAABBB5495)
             {
-                case FillTableType.ABBBBBBA4224:
+                case BABBBAAA4166.ABBBBBBA4224:
                     {
                         // fill-and-load:
-                        this.currentRecord.theStereotypeTable
+                        this.BBABAAAA302.theStereotypeTable
                             = inSendTableInstruction.theStereotypeTable;
                         break;
                     }
-                case FillTableType.theItemTypeLookup:
+                case BABBBAAA4166.theItemTypeLookup:
                     {
                         // just load:
-                        this.currentRecord.theItemTypeLookup
+                        this.BBABAAAA302.theItemTypeLookup
                             = inSendTableInstruction.theItemTypeLookup;
                         break;
                     }
@@ -141,13 +141,13 @@ namespace ZalveRo
             OnFillTable(
                 this
                 , ThisFieldSetType
-                , FillTableType.theItemTypeLookup
+                , BABBBAAA4166.theItemTypeLookup
                 , ""
                 , 0
                 , new EventArgs()
                 );
             this.Field_ItemTypeID.LoadTheseItemsInTheComboBoxToBeChosen(
-                this.currentRecord.theItemTypeLookup
+                this.BBABAAAA302.theItemTypeLookup
                 );
             return;
         }
@@ -163,19 +163,19 @@ namespace ZalveRo
             OnFillTable(
                             this
                             , ThisFieldSetType
-                            , FillTableType.ABBBBBBA4224
+                            , BABBBAAA4166.ABBBBBBA4224
                             , FilterClause
                             , CurrentItemID
                             , new EventArgs()
                             );
             Trace.Assert(
-                this.currentRecord.theStereotypeTable.Count == 1
+                this.BBABAAAA302.theStereotypeTable.Count == 1
                 , "theStereotypeTable should have a single record at this stage"
                 , ""
                 );
             foreach (
                 tStereotypeDataSet.tStereotypeRow
-                theRow in this.currentRecord.theStereotypeTable)
+                theRow in this.BBABAAAA302.theStereotypeTable)
             {
                 this.Field_ConfigurationElement.SetValue(
                     theRow.ConfigurationElement
@@ -203,21 +203,21 @@ namespace ZalveRo
             , EventArgs e
             )
         {
-            UpdateField(sender, "ItemTypeID", inMessage, false, false, e);
+            AAABABAB1513(sender, "ItemTypeID", inMessage, false, false, e);
         }
         private void Field_PureUML_UpdateRecord(object sender
             , string inMessage, EventArgs e) {
-            UpdateField(sender, "PureUML", inMessage, false, false, e);
+            AAABABAB1513(sender, "PureUML", inMessage, false, false, e);
         }
         private void Field_ConfigurationElement_UpdateRecord(object sender
             , string inMessage, EventArgs e) {
-            UpdateField(sender, "ConfigurationElement", inMessage, false, false, e);
+            AAABABAB1513(sender, "ConfigurationElement", inMessage, false, false, e);
         }
 
         private void Field_DefaultStereotype_UpdateRecord(object sender
             , string inMessage, EventArgs e)
         {
-            UpdateField(
+            AAABABAB1513(
                 sender
                 , "DefaultStereotype"
                 , inMessage

@@ -457,7 +457,7 @@ namespace ZalveRo {
 			// theBusinessProcessDiagramToolStripMenuItem
 			theBusinessProcessDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", cultureInfo);
 			theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(theBusinessProcessDiagramToolStripMenuItem_Click);
-			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.BusinessProcessDiagram);
+			theBusinessProcessDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.BusinessProcessDiagram);
 			theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theBusinessDiagramsToolStripMenuItem
@@ -497,13 +497,13 @@ namespace ZalveRo {
 			// theZalveRoDiagramDefaultToolStripMenuItem
 			theZalveRoDiagramDefaultToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", cultureInfo);
 			theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
-			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ShapeKind.ZalveRoDiagram);
+			theZalveRoDiagramDefaultToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ZalveRoDiagram);
 			theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			// theMindMapDiagramToolStripMenuItem
 			theMindMapDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionMindMapDiagram", cultureInfo);
 			theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
-			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.MindMapDiagram);
+			theMindMapDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.MindMapDiagram);
 			theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theTreeView.ContextMenuStrip = theTreeContextMenu;
@@ -650,124 +650,124 @@ namespace ZalveRo {
 
 			theNewActivityDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayActivityDiagram", cultureInfo);
 			theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(theNewActivityDiagramToolStripMenuItem_Click);
-			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ActivityDiagram);
+			theNewActivityDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ActivityDiagram);
 			theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewClassDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayClassDiagram", cultureInfo);
 			theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(theNewClassDiagramToolStripMenuItem_Click);
-			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.ClassDiagram);
+			theNewClassDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ClassDiagram);
 			theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewCollaborationDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram", cultureInfo);
 			theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(theNewCollaborationDiagramToolStripMenuItem_Click);
-			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.CollaborationDiagram);
+			theNewCollaborationDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.CollaborationDiagram);
 			theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewDeploymentDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram", cultureInfo);
 			theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(theNewDeploymentDiagramToolStripMenuItem_Click);
-			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.DeploymentDiagram);
+			theNewDeploymentDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.DeploymentDiagram);
 			theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewSequenceDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", cultureInfo);
 			theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(theNewSequenceDiagramToolStripMenuItem_Click);
-			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.SequenceDiagram);
+			theNewSequenceDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.SequenceDiagram);
 			theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewStatechartDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", cultureInfo);
 			theNewStatechartDiagramToolStripMenuItem.Click += new System.EventHandler(theNewStateChartDiagramToolStripMenuItem_Click);
-			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.StatechartDiagram);
+			theNewStatechartDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.StatechartDiagram);
 			theNewStatechartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewUseCaseDiagramToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", cultureInfo);
 			theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(theNewUseCaseDiagramToolStripMenuItem_Click);
-			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ShapeKind.UseCaseDiagram);
+			theNewUseCaseDiagramToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.UseCaseDiagram);
 			theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewAttributeToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F6;
 			theNewAttributeToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayAttribute", cultureInfo);
 			theNewAttributeToolStripMenuItem.Click += new System.EventHandler(theNewAttributeToolStripMenuItem_Click);
-			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBAABBA3736);
+			theNewAttributeToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBAABBA3736);
 			theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewOperationToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.F7;
 			theNewOperationToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayOperation", cultureInfo);
 			theNewOperationToolStripMenuItem.Click += new System.EventHandler(theNewOperationToolStripMenuItem_Click);
-			theNewOperationToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAAABA3772);
+			theNewOperationToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAAABA3772);
 			theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewModelToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayModel", cultureInfo);
 			theNewModelToolStripMenuItem.Click += new System.EventHandler(theModelToolStripMenuItem_Click);
-			theNewModelToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAABBB3767);
+			theNewModelToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAABBB3767);
 			theNewModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			thePackageToolStripMenuItem.Text = resourceManager.GetString("DCM_thePackageMenuItemText", cultureInfo);
 			thePackageToolStripMenuItem.Click += new System.EventHandler(thePackageToolStripMenuItem_Click);
-			thePackageToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABAAAAAA3774);
+			thePackageToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABAAAAAA3774);
 			thePackageToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theUseCaseToolStripMenuItem.Text = resourceManager.GetString("DCM_theUseCaseMenuItemText", cultureInfo);
 			theUseCaseToolStripMenuItem.Click += new System.EventHandler(theUseCaseToolStripMenuItem_Click);
-			theUseCaseToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABAAA3798);
+			theUseCaseToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABAAA3798);
 			theUseCaseToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActorToolStripMenuItem.Text = resourceManager.GetString("DCM_theActorMenuItemText", cultureInfo);
 			theActorToolStripMenuItem.Click += new System.EventHandler(theActorToolStripMenuItem_Click);
-			theActorToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBABBAA3730);
+			theActorToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBABBAA3730);
 			theActorToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theClassToolStripMenuItem.Text = resourceManager.GetString("DCM_theClassMenuItemText", cultureInfo);
 			theClassToolStripMenuItem.Click += new System.EventHandler(theClassToolStripMenuItem_Click);
-			theClassToolStripMenuItem.Image = BBBABABB275(ShapeKind.ABBAAABA3740);
+			theClassToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.ABBAAABA3740);
 			theClassToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theRequirementToolStripMenuItem.Text = resourceManager.GetString("DCM_theRequirementMenuItemText", cultureInfo);
 			theRequirementToolStripMenuItem.Click += new System.EventHandler(theRequirementToolStripMenuItem_Click);
-			theRequirementToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABBABBA3784);
+			theRequirementToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABBABBA3784);
 			theRequirementToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewDocumentAttachmentToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayFile", cultureInfo);
 			theNewDocumentAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewDocumentAttachmentToolStripMenuItem_Click);
-			theNewDocumentAttachmentToolStripMenuItem.Image = BBBABABB275(ShapeKind.Document);
+			theNewDocumentAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Document);
 			theNewDocumentAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewURLAttachmentToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayURL", cultureInfo);
 			theNewURLAttachmentToolStripMenuItem.Click += new System.EventHandler(theNewURLAttachmentToolStripMenuItem_Click);
-			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABAAB3797);
+			theNewURLAttachmentToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABAAB3797);
 			theNewURLAttachmentToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewNoteToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayNote", cultureInfo);
 			theNewNoteToolStripMenuItem.Click += new System.EventHandler(theNewNoteToolStripMenuItem_Click);
-			theNewNoteToolStripMenuItem.Image = BBBABABB275(ShapeKind.Note);
+			theNewNoteToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Note);
 			theNewNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theNewTextNoteToolStripMenuItem.Text = resourceManager.GetString("MenuItemCaptionDisplayText", cultureInfo);
 			theNewTextNoteToolStripMenuItem.Click += new System.EventHandler(theNewTextNoteToolStripMenuItem_Click);
-			theNewTextNoteToolStripMenuItem.Image = BBBABABB275(ShapeKind.TextBox);
+			theNewTextNoteToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.TextBox);
 			theNewTextNoteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActionToolStripMenuItem.Text = resourceManager.GetString("DCM_theActionMenuItemText", cultureInfo);
 			theActionToolStripMenuItem.Click += new System.EventHandler(theActionToolStripMenuItem_Click);
-			theActionToolStripMenuItem.Image = BBBABABB275(ShapeKind.BABBAAAB77);
+			theActionToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.BABBAAAB77);
 			theActionToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theActivityToolStripMenuItem.Text = resourceManager.GetString("DCM_theActivityMenuItemText", cultureInfo);
 			theActivityToolStripMenuItem.Click += new System.EventHandler(theActivityToolStripMenuItem_Click);
-			theActivityToolStripMenuItem.Image = BBBABABB275(ShapeKind.AAAABABB3315);
+			theActivityToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AAAABABB3315);
 			theActivityToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theObjectToolStripMenuItem.Text = resourceManager.GetString("DCM_theObjectMenuItemText", cultureInfo);
 			theObjectToolStripMenuItem.Click += new System.EventHandler(theObjectToolStripMenuItem_Click);
-			theObjectToolStripMenuItem.Image = BBBABABB275(ShapeKind.Object);
+			theObjectToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.Object);
 			theObjectToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theStateToolStripMenuItem.Text = resourceManager.GetString("DCM_theStateMenuItemText", cultureInfo);
 			theStateToolStripMenuItem.Click += new System.EventHandler(theStateToolStripMenuItem_Click);
-			theStateToolStripMenuItem.Image = BBBABABB275(ShapeKind.State);
+			theStateToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.State);
 			theStateToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 
 			theSwimlaneToolStripMenuItem.Text = resourceManager.GetString("DCM_theSwimlaneMenuItemText", cultureInfo);
 			theSwimlaneToolStripMenuItem.Click += new System.EventHandler(theSwimlaneToolStripMenuItem_Click);
-			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ShapeKind.AABABBBA3792);
+			theSwimlaneToolStripMenuItem.Image = BBBABABB275(ABBABBBA3728.AABABBBA3792);
 			theSwimlaneToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
 		}
 
@@ -898,28 +898,28 @@ namespace ZalveRo {
 				"");
 
 			switch (inSendTableInstruction.BAAAABBB5495) {
-				case FillTableType.BABAAABB4187:
-					currentRecord.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
+				case BABBBAAA4166.BABAAABB4187:
+					BBABAAAA302.ABBBABBA5512 = inSendTableInstruction.ABBBABBA5512;
 					break;
-				case FillTableType.Browser:
-					currentRecord.theBrowserTable = inSendTableInstruction.theBrowserTable;
-					currentRecord.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+				case BABBBAAA4166.Browser:
+					BBABAAAA302.theBrowserTable = inSendTableInstruction.theBrowserTable;
+					BBABAAAA302.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
 					break;
-				case FillTableType.BrowserSingleRecord:
-					currentRecord.theSecondBrowserTable = inSendTableInstruction.theSecondBrowserTable;
+				case BABBBAAA4166.BrowserSingleRecord:
+					BBABAAAA302.theSecondBrowserTable = inSendTableInstruction.theSecondBrowserTable;
 					break;
-				case FillTableType.ContainerType:
-					currentRecord.theForceAcceptanceTable = inSendTableInstruction.theForceAcceptanceTable;
+				case BABBBAAA4166.ContainerType:
+					BBABAAAA302.theForceAcceptanceTable = inSendTableInstruction.theForceAcceptanceTable;
 					break;
-				case FillTableType.BABBABAA4170:
-					currentRecord.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
+				case BABBBAAA4166.BABBABAA4170:
+					BBABAAAA302.BAAAABAB5497 = inSendTableInstruction.BAAAABAB5497;
 					break;
-				case FillTableType.Count:
-					currentRecord.BAAAAABA5500 = inSendTableInstruction.BAAAAABA5500;
+				case BABBBAAA4166.Count:
+					BBABAAAA302.BAAAAABA5500 = inSendTableInstruction.BAAAAABA5500;
 					break;
 				// None only reaches here by mistake; the assert always fails for it.
-				case FillTableType.None:
-					System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != FillTableType.None,
+				case BABBBAAA4166.None:
+					System.Diagnostics.Trace.Assert(inSendTableInstruction.BAAAABBB5495 != BABBBAAA4166.None,
 						"The tree has received an unknown FillTableType",
 						"This should never happen");
 					break;
@@ -931,7 +931,7 @@ namespace ZalveRo {
 		/// under it.
 		/// </summary>
 		public bool OnlyOneElement() {
-			return (currentRecord.theBrowserTable.Count == 1);
+			return (BBABAAAA302.theBrowserTable.Count == 1);
 		}
 
 		/// <summary>
@@ -939,13 +939,13 @@ namespace ZalveRo {
 		/// </summary>
 		private void SetCountAndLoading() {
 			theLoadedItemCount = 0;
-			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.Count, "", 0, new EventArgs());
-			if (currentRecord.BAAAAABA5500 == null) {
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Count, "", 0, new EventArgs());
+			if (BBABAAAA302.BAAAAABA5500 == null) {
 				return;
 			}
-			System.Diagnostics.Trace.Assert(currentRecord.BAAAAABA5500.Count == 1, "A single count does not exist", "This should never happen");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.BAAAAABA5500.Count == 1, "A single count does not exist", "This should never happen");
 			// Exactly one row is expected; with several the last one wins.
-			foreach (TreeDataSet.CountRow currentCountRow in currentRecord.BAAAAABA5500) {
+			foreach (TreeDataSet.CountRow currentCountRow in BBABAAAA302.BAAAAABA5500) {
 				theItemCount = currentCountRow.ItemCount;
 			}
 			OnSendStatusAndProgress(this, "Clearing Number of Items", 0, 1, 0, theItemCount, new EventArgs());
@@ -969,15 +969,15 @@ namespace ZalveRo {
 
 			SetCountAndLoading();
 
-			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.BABBABAA4170, "", 0, new EventArgs());
-			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.ContainerType, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABBABAA4170, "", 0, new EventArgs());
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.ContainerType, "", 0, new EventArgs());
 
-			currentRecord.theBrowserTable.Clear();
-			OnFillTable(this, ComponentKind.TreeContainer, FillTableType.Browser, "SPVBrowserTopNode", 0, new EventArgs());
+			BBABAAAA302.theBrowserTable.Clear();
+			OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.Browser, "SPVBrowserTopNode", 0, new EventArgs());
 			Application.DoEvents();
 
-			if (currentRecord.theBrowserTable.Count != 0) {
-				System.Diagnostics.Trace.Assert(currentRecord.theBrowserTable.Count == 1,
+			if (BBABAAAA302.theBrowserTable.Count != 0) {
+				System.Diagnostics.Trace.Assert(BBABAAAA302.theBrowserTable.Count == 1,
 					"A single universe item record does not exist",
 					"");
 
@@ -985,7 +985,7 @@ namespace ZalveRo {
 				// hierarchy.
 				theTopTreeNode.Tag = 0;
 				theTopTreeNode.ImageIndex = 0;
-				foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
 					// Only the row with ItemID 0 becomes the top node; with no such row the tree
 					// stays empty even though Count was not zero.
 					if (currentUniverseItemRecord.ItemID == 0) {
@@ -1019,7 +1019,7 @@ namespace ZalveRo {
 		/// Command 3 changes the stereotype; command 2 below renames and command 1 moves. ChangeTo
 		/// tells listeners afterwards.
 		/// </summary>
-		public void ChangeStereotype(int inItemID, ShapeKind inItemType, int inStereotypeID, string inName, EventArgs e) {
+		public void ChangeStereotype(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, string inName, EventArgs e) {
 			theRunCommandRow = new RunCommandInstruction();
 			theRunCommandRow.CommandID = 3;
 			theRunCommandRow.ItemID = inItemID;
@@ -1029,7 +1029,7 @@ namespace ZalveRo {
 			OnChangeTo(this, inItemID, inItemType, inName, e);
 		}
 
-		public void RenameNode(int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
+		public void RenameNode(int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e) {
 			theRunCommandRow = new RunCommandInstruction();
 			theRunCommandRow.CommandID = 2;
 			theRunCommandRow.ItemID = inItemID;
@@ -1051,10 +1051,10 @@ namespace ZalveRo {
 		/// Looks up the Containable flag of an item type in the container type table. An unknown
 		/// type gives false.
 		/// </summary>
-		private bool FindIfContainedInItemType(ShapeKind inItemType) {
+		private bool FindIfContainedInItemType(ABBABBBA3728 inItemType) {
 			bool isContainerType = false;
 
-			foreach (TreeDataSet.vForceAcceptanceRow currentItemTypeRow in currentRecord.theForceAcceptanceTable) {
+			foreach (TreeDataSet.vForceAcceptanceRow currentItemTypeRow in BBABAAAA302.theForceAcceptanceTable) {
 				if (currentItemTypeRow.ItemTypeID == (ushort)inItemType) {
 					if (currentItemTypeRow.ForceAcceptance) {
 						isContainerType = true;
@@ -1070,9 +1070,9 @@ namespace ZalveRo {
 		/// containable type goes under the selected node; anything else goes under the nearest
 		/// container above the selection. Needs a selected node.
 		/// </summary>
-		public int FindParentItemID(ShapeKind inItemType) {
+		public int FindParentItemID(ABBABBBA3728 inItemType) {
 			int returnValue = -1;
-			if (inItemType == ShapeKind.ABAAABBB3767) {
+			if (inItemType == ABBABBBA3728.ABAAABBB3767) {
 				returnValue = 0;
 			} else if (FindIfContainedInItemType(inItemType)) {
 				returnValue = theTreeView.SelectedNode.Tag.GetHashCode();
@@ -1109,10 +1109,10 @@ namespace ZalveRo {
 		/// Finds the names of the two end items in the loaded browser rows and lets the name
 		/// builder make the new child's name. An ID that is not loaded gives an empty name.
 		/// </summary>
-		public string FindChildNodeName(ShapeKind inItemType, int inFromItemID, int inToItemID) {
+		public string FindChildNodeName(ABBABBBA3728 inItemType, int inFromItemID, int inToItemID) {
 			string FromItemNameString = "";
 			string ToItemNameString = "";
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
 				if (currentUniverseItemRecord.ItemID == inFromItemID) {
 					FromItemNameString = currentUniverseItemRecord.Name.ToString().Trim();
 				}
@@ -1120,7 +1120,7 @@ namespace ZalveRo {
 					ToItemNameString = currentUniverseItemRecord.Name.ToString().Trim();
 				}
 			}
-			return theChildNameBuilder.GeneratedName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, currentRecord.BAAAABAB5497);
+			return theChildNameBuilder.GeneratedName(inItemType, inFromItemID, inToItemID, FromItemNameString, ToItemNameString, BBABAAAA302.BAAAABAB5497);
 		}
 
 		/// <summary>
@@ -1128,9 +1128,9 @@ namespace ZalveRo {
 		/// one built from the from and to items. The item type must exist in the item type table,
 		/// and the stereotype table is filled on first use.
 		/// </summary>
-		public void AddNode(int inItemID, ShapeKind inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
+		public void AddNode(int inItemID, ABBABBBA3728 inItemType, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID) {
 			bool classifierFound = false;
-			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = currentRecord.theBrowserTable.NewvBrowserRow();
+			vBrowserDataSet.vBrowserRow targetItemBrowserRecord = BBABAAAA302.theBrowserTable.NewvBrowserRow();
 			targetItemBrowserRecord.Containable = FindIfContainedInItemType(inItemType);
 			targetItemBrowserRecord.ItemID = inItemID;
 			targetItemBrowserRecord.ItemTypeID = (ushort)inItemType;
@@ -1144,7 +1144,7 @@ namespace ZalveRo {
 				targetItemBrowserRecord.Name = FindChildNodeName(inItemType, inFromItemID, inToItemID);
 			}
 
-			foreach (vItemTypeDataSet.vItemTypeRow currentItemTypeRow in currentRecord.BAAAABAB5497) {
+			foreach (vItemTypeDataSet.vItemTypeRow currentItemTypeRow in BBABAAAA302.BAAAABAB5497) {
 				if ((ushort)currentItemTypeRow.BBBAABBA24 == (ushort)inItemType) {
 					targetItemBrowserRecord.Classifier = currentItemTypeRow.Classifier;
 					targetItemBrowserRecord.LoadedCaption = resourceManager.GetString("ShouldBeLoadedCaption", cultureInfo);
@@ -1159,14 +1159,14 @@ namespace ZalveRo {
 
 			targetItemBrowserRecord.InTreeView = 1;
 
-			if (currentRecord.ABBBABBA5512 == null) {
-				OnFillTable(this, ComponentKind.TreeContainer, FillTableType.BABAAABB4187, "", 0, new EventArgs());
+			if (BBABAAAA302.ABBBABBA5512 == null) {
+				OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BABAAABB4187, "", 0, new EventArgs());
 			}
 
 			targetItemBrowserRecord.StereotypeName = "";
-			System.Diagnostics.Trace.Assert(currentRecord.ABBBABBA5512.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABBBABBA5512.Count > 0, "theStereotypeView is empty", "The Stereotype view has not been loaded for the tree");
 
-			foreach (vStereotypeDataSet.vStereotypeRow currentStereotypeRow in currentRecord.ABBBABBA5512) {
+			foreach (vStereotypeDataSet.vStereotypeRow currentStereotypeRow in BBABAAAA302.ABBBABBA5512) {
 				if (currentStereotypeRow.BBBAABAA26 == inStereotypeID) {
 					targetItemBrowserRecord.StereotypeID = inStereotypeID;
 					targetItemBrowserRecord.StereotypeName = currentStereotypeRow.BBBAAABB27;
@@ -1175,11 +1175,11 @@ namespace ZalveRo {
 				}
 			}
 
-			currentRecord.theBrowserTable.Rows.Add(targetItemBrowserRecord);
+			BBABAAAA302.theBrowserTable.Rows.Add(targetItemBrowserRecord);
 
 			// Put into Tree
 			TreeNode currentLayerTreeNode = null;
-			if (inItemType == ShapeKind.ABAAABBB3767) {
+			if (inItemType == ABBABBBA3728.ABAAABBB3767) {
 				currentLayerTreeNode = AddNewNodeUsingStereotypeText(theTopTreeNode, targetItemBrowserRecord.StereotypeName.ToString().Trim(), targetItemBrowserRecord.Name.ToString().Trim(), targetItemBrowserRecord.ItemID, targetItemBrowserRecord.ItemTypeID);
 			} else {
 				// Selects the parent so the new node can be added under SelectedNode. If the
@@ -1282,8 +1282,8 @@ namespace ZalveRo {
 		/// <summary>
 		/// The number of loaded items of one item type.
 		/// </summary>
-		public int GetItemCount(ShapeKind inItemType) {
-			return currentRecord.theBrowserTable.Select("ItemTypeID = " + ((int)inItemType).ToString()).Length;
+		public int GetItemCount(ABBABBBA3728 inItemType) {
+			return BBABAAAA302.theBrowserTable.Select("ItemTypeID = " + ((int)inItemType).ToString()).Length;
 		}
 
 		/// <summary>
@@ -1305,8 +1305,8 @@ namespace ZalveRo {
 		private int FindFirstDiagramItemID(int inItemID) {
 			int returnValue = 0;
 
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
-				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ShapeKind)currentUniverseItemRecord.ItemTypeID)) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
+				if ((returnValue == 0) && (currentUniverseItemRecord.ParentItemID == inItemID) && IsDiagram((ABBABBBA3728)currentUniverseItemRecord.ItemTypeID)) {
 					returnValue = currentUniverseItemRecord.ItemID;
 					break;
 				}
@@ -1353,20 +1353,20 @@ namespace ZalveRo {
 
 				OnFillTable(this,
 					ComponentKind.TreeContainer,
-					FillTableType.Browser,
+					BABBBAAA4166.Browser,
 					"spvBrowser " + itemID.ToString(),
 					itemID,
 					new EventArgs());
 
 				// LastFillResultFor_theBrowserTable is the row count the fill reported; zero means
 				// the item has no children and nothing is added.
-				if (currentRecord.LastFillResultFor_theBrowserTable > 0) {
+				if (BBABAAAA302.LastFillResultFor_theBrowserTable > 0) {
 					LoadChildNodes(e.Node);
 				}
 
 				// HasElements is raised at most once per Tree instance, the first time the browser
 				// table holds more than the single top row.
-				if ((!theHasElementsSent) && (currentRecord.theBrowserTable.Count > 1)) {
+				if ((!theHasElementsSent) && (BBABAAAA302.theBrowserTable.Count > 1)) {
 					OnHasElements(this, new EventArgs());
 					theHasElementsSent = true;
 				}
@@ -1376,8 +1376,8 @@ namespace ZalveRo {
 		private void AddDiagramNodes(TreeNode theNode, int inParentItemID) {
 			// Select with ParentItemID and InTreeView = 0 returns only rows of this parent not yet
 			// shown. CurrentRows skips deleted rows.
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
-				if (IsDiagram((ShapeKind)LocalUniverseTableRow.ItemTypeID)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
+				if (IsDiagram((ABBABBBA3728)LocalUniverseTableRow.ItemTypeID)) {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
 					// The first diagram placed during this Tree's life is remembered for
@@ -1394,21 +1394,21 @@ namespace ZalveRo {
 		}
 
 		private void AddPackageNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAAAA3774).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ShapeKind.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABAAAAAA3774).ToString() + " OR ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.Topic).ToString() + ")", null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddAttributeNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABBAABBA3736).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABBAABBA3736).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
 		}
 
 		private void AddOperationNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ShapeKind.ABAAAABA3772).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + System.Convert.ToInt32(ABBABBBA3728.ABAAAABA3772).ToString(), null, System.Data.DataViewRowState.CurrentRows)) {
 				AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 				LocalUniverseTableRow.InTreeView = 1;
 			}
@@ -1419,7 +1419,7 @@ namespace ZalveRo {
 		/// pass but never shown.
 		/// </summary>
 		private void AddRemainingNodes(TreeNode theNode, int inParentItemID) {
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows)) {
 				if (LocalUniverseTableRow.Name.Trim() != "") {
 					AddNewNodeUsingStereotypeText(theNode, LocalUniverseTableRow.StereotypeName, LocalUniverseTableRow.Name, LocalUniverseTableRow.ItemID, LocalUniverseTableRow.ItemTypeID);
 					LocalUniverseTableRow.InTreeView = 1;
@@ -1463,7 +1463,7 @@ namespace ZalveRo {
 		/// After the nodes are cleared no browser row is shown in the tree any more.
 		/// </summary>
 		private void BindTreeNodesToTable() {
-			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in currentRecord.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow currentUniverseItemRecord in BBABAAAA302.theBrowserTable) {
 				currentUniverseItemRecord.InTreeView = 0;
 			}
 		}
@@ -1526,16 +1526,16 @@ namespace ZalveRo {
 							// The edit is saved through RenameNode before the node text and the
 							// cached browser row are updated; the stereotype prefix is not added
 							// back to the text.
-							RenameNode(e.Node.Tag.GetHashCode(), (ShapeKind)e.Node.ImageIndex, e.Label.Trim(), e);
+							RenameNode(e.Node.Tag.GetHashCode(), (ABBABBBA3728)e.Node.ImageIndex, e.Label.Trim(), e);
 							e.Node.Text = e.Label.Trim();
-							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+							foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 								if (LocalUniverseTableRow.ItemID == e.Node.Tag.GetHashCode()) {
 									LocalUniverseTableRow.Name = e.Label.Trim();
 									break;
 								}
 							}
 						}
-						OfferNewDiagram((ShapeKind)e.Node.ImageIndex, e.Label.Trim());
+						OfferNewDiagram((ABBABBBA3728)e.Node.ImageIndex, e.Label.Trim());
 					} else {
 						e.CancelEdit = true;
 						System.Windows.Forms.MessageBox.Show(resourceManager.GetString("InvalidTreeNodeLabelCaption", cultureInfo) + ".\n" + resourceManager.GetString("InvalidCharactersAreCaption", cultureInfo) + ": '@','.', ',', '!'", resourceManager.GetString("TreeNodeLabelEditCaption", cultureInfo));
@@ -1562,12 +1562,12 @@ namespace ZalveRo {
 
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-			OnIndicateAction(this, CommandType.TreeNodeSelected, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeNodeSelected, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 			OnShowStatusAndProgress(this, true, new EventArgs());
 
 			ExpandTreeNode(e.Node, e);
 			bool nodeFound = false;
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow2 in currentRecord.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow2 in BBABAAAA302.theBrowserTable) {
 				if (LocalUniverseTableRow2.ItemID == e.Node.Tag.GetHashCode()) {
 					// Editing is blocked only on the recycle bin node itself.
 					allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
@@ -1616,7 +1616,7 @@ namespace ZalveRo {
 				bool NewParentIsContainer = false;
 
 				// Find RelocateIsContainer
-				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 					if ((LocalUniverseTableRow.ItemID == inTreeNodeToRelocate.Tag.GetHashCode()) && (LocalUniverseTableRow.Containable)) {
 						RelocateIsContainer = true;
 					}
@@ -1624,7 +1624,7 @@ namespace ZalveRo {
 
 				// FindNewParentIsContainer
 				if (!RelocateIsContainer) {
-					foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+					foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 						if ((LocalUniverseTableRow.ItemID == inNewParentTreeNode.Tag.GetHashCode()) && (LocalUniverseTableRow.Container)) {
 							NewParentIsContainer = true;
 						}
@@ -1721,8 +1721,8 @@ namespace ZalveRo {
 		private void theTreeView_ItemDrag(object sender, ItemDragEventArgs e) {
 			bool allowEdit = false;
 			theDropNode = (TreeNode)e.Item;
-			if (!IsDiagram((ShapeKind)theDropNode.ImageIndex)) {
-				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+			if (!IsDiagram((ABBABBBA3728)theDropNode.ImageIndex)) {
+				foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 					if (LocalUniverseTableRow.ItemID == theDropNode.Tag.GetHashCode()) {
 						allowEdit = (theRecycleBinTreeNode != theTreeView.SelectedNode);
 						OnNewbieNode(sender,
@@ -1746,7 +1746,7 @@ namespace ZalveRo {
 			int iOldCarrotNode = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			bool itemused = true;
 			int iNewCarrotNode = System.Convert.ToInt32(theTreeView.TopNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (LocalUniverseTableRow.ItemID == iOldCarrotNode) {
 					itemused = false;
 				}
@@ -1768,7 +1768,7 @@ namespace ZalveRo {
 			int iOldCarrotNode = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
 			bool itemused = false;
 			int iNewCarrotNode = System.Convert.ToInt32(theTreeView.TopNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (itemused) {
 					iNewCarrotNode = LocalUniverseTableRow.ItemID;
 					itemused = false;
@@ -1789,12 +1789,12 @@ namespace ZalveRo {
 		public void ReloadCurrentTreeNode() {
 			bool foundit = false;
 			int SelectedItemID = System.Convert.ToInt32(theTreeView.SelectedNode.Tag);
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (!foundit && (LocalUniverseTableRow.ItemID == SelectedItemID)) {
-					OnFillTable(this, ComponentKind.TreeContainer, FillTableType.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
-					if (currentRecord.theSecondBrowserTable.Rows.Count == 1) {
-						System.Diagnostics.Trace.Assert(currentRecord.theSecondBrowserTable.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
-						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in currentRecord.theSecondBrowserTable) {
+					OnFillTable(this, ComponentKind.TreeContainer, BABBBAAA4166.BrowserSingleRecord, "ItemID = " + SelectedItemID.ToString().Trim(), SelectedItemID, new EventArgs());
+					if (BBABAAAA302.theSecondBrowserTable.Rows.Count == 1) {
+						System.Diagnostics.Trace.Assert(BBABAAAA302.theSecondBrowserTable.Count == 1, "theBrowserTableWithSingleUpdatedRecord has more than one record", "Should nt happen");
+						foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableOneItemRow in BBABAAAA302.theSecondBrowserTable) {
 							LocalUniverseTableRow.Name = LocalUniverseTableOneItemRow.Name;
 							LocalUniverseTableRow.StereotypeID = LocalUniverseTableOneItemRow.StereotypeID;
 							LocalUniverseTableRow.StereotypeName = LocalUniverseTableOneItemRow.StereotypeName;
@@ -1874,7 +1874,7 @@ namespace ZalveRo {
 			bool isContainer = false;
 			int parentItemID = 0;
 
-			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in currentRecord.theBrowserTable) {
+			foreach (vBrowserDataSet.vBrowserRow LocalUniverseTableRow in BBABAAAA302.theBrowserTable) {
 				if (LocalUniverseTableRow.ItemID == inItemID) {
 					if (LocalUniverseTableRow.Container) {
 						parentItemID = LocalUniverseTableRow.ItemID;
@@ -1904,7 +1904,7 @@ namespace ZalveRo {
 		/// </summary>
 		private void PrepareContextMenu() {
 			if (theTreeView.SelectedNode != null) {
-				bool isClassLike = IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex);
+				bool isClassLike = IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex);
 				theNewAttributeToolStripMenuItem.Enabled = isClassLike;
 				theNewOperationToolStripMenuItem.Enabled = isClassLike;
 				theRelocateToTargetToolStripMenuItem.Enabled = (theLocationFromID != -1);
@@ -1936,81 +1936,81 @@ namespace ZalveRo {
 		}
 
 		private void theNewAttributeToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
-			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ShapeKind.ABBAABBA3736, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Attributes", "");
+			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ABBABBBA3728.ABBAABBA3736, e);
 			}
 		}
 
 		private void theNewOperationToolStripMenuItem_Click(object sender, EventArgs e) {
-			System.Diagnostics.Trace.Assert(IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
-			if (IsClassLike((ShapeKind)theTreeView.SelectedNode.ImageIndex)) {
-				OnAskForCreateAndPlace(this, ShapeKind.ABAAAABA3772, e);
+			System.Diagnostics.Trace.Assert(IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex), "You should be on a class like to Add Operations", "");
+			if (IsClassLike((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex)) {
+				OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAAABA3772, e);
 			}
 		}
 
 		private void thePackageToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ABAAAAAA3774, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAAAAA3774, e);
 		}
 
 		private void theUseCaseToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.AABABAAA3798, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAA3798, e);
 		}
 
 		private void theActorToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ABBABBAA3730, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABBABBAA3730, e);
 		}
 
 		private void theClassToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ABBAAABA3740, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABBAAABA3740, e);
 		}
 
 		private void theNewStateChartDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.StatechartDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.StatechartDiagram, e);
 		}
 
 		private void theNewActivityDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ActivityDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ActivityDiagram, e);
 		}
 
 		private void theNewDocumentAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Document, e);
 		}
 
 		private void theNewURLAttachmentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.AABABAAB3797, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAB3797, e);
 		}
 
 		private void theActionToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.BABBAAAB77, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.BABBAAAB77, e);
 		}
 
 		private void theActivityToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.AAAABABB3315, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AAAABABB3315, e);
 		}
 
 		private void theObjectToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Object, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Object, e);
 		}
 
 		private void theStateToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.State, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.State, e);
 		}
 
 		private void theSwimlaneToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.AABABBBA3792, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABBBA3792, e);
 		}
 
 		private void theDocumentToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Document, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Document, e);
 		}
 
 		private void theRequirementToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.AABBABBA3784, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABBABBA3784, e);
 		}
 
 		private void theURLToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.AABABAAB3797, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.AABABAAB3797, e);
 		}
 
 		private void theRenameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -2018,21 +2018,21 @@ namespace ZalveRo {
 		}
 
 		private void theNewNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.Note, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.Note, e);
 		}
 
 		private void theNewTextNoteToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.TextBox, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.TextBox, e);
 		}
 		#endregion
 
 		#region Events
-		public delegate void ChangeToHandler(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e);
+		public delegate void ChangeToHandler(object sender, int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e);
 		public delegate void HasElementsHandler(object sender, EventArgs e);
 		public delegate void EmptyUniverseHandler(object sender, EventArgs e);
 		public delegate void NewbieHandler(object sender, EventArgs e);
 		public delegate void NewbieNodeHandler(object sender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow inBrowserRow, bool inAllowEdit, EventArgs e);
-		public delegate void AskForCreateAndPlaceHandler(object sender, ShapeKind inItemType, EventArgs e);
+		public delegate void AskForCreateAndPlaceHandler(object sender, ABBABBBA3728 inItemType, EventArgs e);
 
 		public event HasElementsHandler HasElements {
 			add { theHasElementsHandler += value; }
@@ -2050,7 +2050,7 @@ namespace ZalveRo {
 			remove { theChangeToHandler -= value; }
 		}
 
-		protected virtual void OnChangeTo(object sender, int inItemID, ShapeKind inItemType, string inName, EventArgs e) {
+		protected virtual void OnChangeTo(object sender, int inItemID, ABBABBBA3728 inItemType, string inName, EventArgs e) {
 			if (theChangeToHandler != null) {
 				theChangeToHandler(this, inItemID, inItemType, inName, e);
 			}
@@ -2065,7 +2065,7 @@ namespace ZalveRo {
 		/// After the create request, Topic and Package items also lead to an offer of a first
 		/// diagram inside them. Nothing happens when no listener is attached.
 		/// </summary>
-		protected virtual void OnAskForCreateAndPlace(object sender, ShapeKind inItemType, EventArgs e) {
+		protected virtual void OnAskForCreateAndPlace(object sender, ABBABBBA3728 inItemType, EventArgs e) {
 			if (theAskForCreateAndPlaceHandler != null) {
 				theAskForCreateAndPlaceHandler(this, inItemType, e);
 				OfferNewDiagram(inItemType, "");
@@ -2230,15 +2230,15 @@ namespace ZalveRo {
 		}
 
 		private void theNewClassDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ClassDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ClassDiagram, e);
 		}
 
 		private void theNewCollaborationDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.CollaborationDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.CollaborationDiagram, e);
 		}
 
 		private void theNewDeploymentDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.DeploymentDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.DeploymentDiagram, e);
 		}
 
 		/// <summary>
@@ -2246,11 +2246,11 @@ namespace ZalveRo {
 		/// and a missing handler would throw.
 		/// </summary>
 		private void theNewSequenceDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			theAskForCreateAndPlaceHandler(this, ShapeKind.SequenceDiagram, e);
+			theAskForCreateAndPlaceHandler(this, ABBABBBA3728.SequenceDiagram, e);
 		}
 
 		private void theNewUseCaseDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.UseCaseDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.UseCaseDiagram, e);
 		}
 		#endregion
 
@@ -2294,12 +2294,12 @@ namespace ZalveRo {
 
 		#region Fill Flipper
 		private void theFillFlipperToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.FillFlipper, ShapeKind.None, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.FillFlipper, ABBABBBA3728.None, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 		#endregion
 
 		private void theModelToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ABAAABBB3767, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ABAAABBB3767, e);
 		}
 
 		#region Mark Spot
@@ -2326,9 +2326,9 @@ namespace ZalveRo {
 		/// <summary>
 		/// Only Topic and Package items get a new diagram offered.
 		/// </summary>
-		public void OfferNewDiagram(ShapeKind inItemType, string inName) {
-			if ((inItemType == ShapeKind.Topic) || (inItemType == ShapeKind.ABAAAAAA3774)) {
-				DoOfferNewDiagram(ShapeKind.ZalveRoDiagram, true, inName);
+		public void OfferNewDiagram(ABBABBBA3728 inItemType, string inName) {
+			if ((inItemType == ABBABBBA3728.Topic) || (inItemType == ABBABBBA3728.ABAAAAAA3774)) {
+				DoOfferNewDiagram(ABBABBBA3728.ZalveRoDiagram, true, inName);
 			}
 		}
 
@@ -2337,15 +2337,15 @@ namespace ZalveRo {
 		/// that diagram type yet. The question is asked only when the name differs from the last
 		/// one asked about, so repeated edits of the same name do not ask twice.
 		/// </summary>
-		private void DoOfferNewDiagram(ShapeKind inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
+		private void DoOfferNewDiagram(ABBABBBA3728 inNewDiagramItemTypeID, bool inFirstBornOnly, string inName) {
 			bool ok = false;
 			bool answer = true;
 
 			if (inFirstBornOnly) {
 				int SelectedItemID = theTreeView.SelectedNode.Tag.GetHashCode();
 				// This query refills the browser table through the Query source.
-				OnFillTable(this, ComponentKind.Query, FillTableType.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
-				if (currentRecord.LastFillResultFor_theBrowserTable == 0) {
+				OnFillTable(this, ComponentKind.Query, BABBBAAA4166.Browser, "SELECT vBrowser.* FROM vBrowser WHERE ParentItemID =" + SelectedItemID.ToString().Trim() + " AND ItemTypeID = " + System.Convert.ToInt32(inNewDiagramItemTypeID).ToString().Trim(), SelectedItemID, new EventArgs());
+				if (BBABAAAA302.LastFillResultFor_theBrowserTable == 0) {
 					ok = true;
 				}
 			} else {
@@ -2806,23 +2806,23 @@ namespace ZalveRo {
 		/// Sends the node's full text, including any stereotype prefix, as the search term.
 		/// </summary>
 		private void theGoogleThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.GoogleThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.GoogleThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theYahooThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.YahooThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.YahooThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theEbayThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.EbayThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.EbayThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theAmazonThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.AmazonThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.AmazonThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 
 		private void theMSNThisToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnIndicateAction(this, CommandType.MSNThis, ShapeKind.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
+			OnIndicateAction(this, CommandType.MSNThis, ABBABBBA3728.None, 0, 0, 0, 0, 0, theTreeView.SelectedNode.Text.Trim(), e);
 		}
 		#endregion
 
@@ -2833,17 +2833,17 @@ namespace ZalveRo {
 		/// </summary>
 		private void theTreeView_BeforeCollapse(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeCollapse, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeExpand(object sender, TreeViewCancelEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeExpand, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeExpand, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 
 		private void theTreeView_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e) {
 			int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
-			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.TreeBeforeLabelEdit, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 		}
 		#endregion Before Events
 
@@ -2855,10 +2855,10 @@ namespace ZalveRo {
 			if (theTreeView.SelectedNode != null) {
 				int actualitemID = theTreeView.SelectedNode.Tag.GetHashCode();
 
-				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ShapeKind)theTreeView.SelectedNode.ImageIndex);
+				thePlaceOnDiagramToolStripMenuItem.Enabled = !IsDiagram((ABBABBBA3728)theTreeView.SelectedNode.ImageIndex);
 				theRenameToolStripMenuItem.Enabled = !(theTreeView.SelectedNode == theRecycleBinTreeNode);
 
-				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ShapeKind.None, 0, actualitemID, 0, 0, 0, "", e);
+				OnIndicateAction(this, CommandType.TreeContextMenuOpening, ABBABBBA3728.None, 0, actualitemID, 0, 0, 0, "", e);
 			}
 		}
 
@@ -2870,7 +2870,7 @@ namespace ZalveRo {
 
 		#region BPML Events
 		private void theBusinessProcessDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.BusinessProcessDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.BusinessProcessDiagram, e);
 		}
 
 		#region Business Diagrams
@@ -2940,11 +2940,11 @@ namespace ZalveRo {
 		#endregion Learning Diagrams
 
 		private void theZalveRoDiagramDefaultToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.ZalveRoDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.ZalveRoDiagram, e);
 		}
 
 		private void theMindMapDiagramToolStripMenuItem_Click(object sender, EventArgs e) {
-			OnAskForCreateAndPlace(this, ShapeKind.MindMapDiagram, e);
+			OnAskForCreateAndPlace(this, ABBABBBA3728.MindMapDiagram, e);
 		}
 
 		private void theZalveRoDiagramToolStripMenuItem03_Click(object sender, EventArgs e) {

@@ -13,18 +13,18 @@ namespace ZalveRo {
 	///-------------------------------------------------------------------------------
 	public sealed class UseCaseFieldSet : BaseFieldSetControl {
 		private void InitializeComponent() {
-			this.Field_MainActorItemID = new FieldComboBox();
-			this.Field_PreConditions = new FieldTextBox();
-			this.Field_PostConditions = new FieldTextBox();
-			this.Field_CostToProvide = new FieldNumericUpDown();
-			this.Field_CostToConsume = new FieldNumericUpDown();
-			this.Field_StartsWhen = new FieldTextBox();
-			this.Field_FinishesWhen = new FieldTextBox();
-			this.Field_NormalFlow = new FieldTextBox();
-			this.Field_Abstract = new FieldCheckBox();
-			this.Field_AsIs = new FieldCheckBox();
-			this.Field_ToBe = new FieldCheckBox();
-			this.Field_Rank = new FieldTextBox();
+			this.Field_MainActorItemID = new AABAAABB5851();
+			this.Field_PreConditions = new AABAABAA5850();
+			this.Field_PostConditions = new AABAABAA5850();
+			this.Field_CostToProvide = new ABBAAABA3228();
+			this.Field_CostToConsume = new ABBAAABA3228();
+			this.Field_StartsWhen = new AABAABAA5850();
+			this.Field_FinishesWhen = new AABAABAA5850();
+			this.Field_NormalFlow = new AABAABAA5850();
+			this.Field_Abstract = new AAAAABAB4601();
+			this.Field_AsIs = new AAAAABAB4601();
+			this.Field_ToBe = new AAAAABAB4601();
+			this.Field_Rank = new AABAABAA5850();
 			this.theTabControl = new System.Windows.Forms.TabControl();
 			this.thePreConditionsPage = new System.Windows.Forms.TabPage();
 			this.theStartPage = new System.Windows.Forms.TabPage();
@@ -32,11 +32,11 @@ namespace ZalveRo {
 			this.theFlowTabControl = new System.Windows.Forms.TabControl();
 			this.theNormalPage = new System.Windows.Forms.TabPage();
 			this.theAlt1Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow01 = new FieldTextBox();
+			this.Field_AlternateFlow01 = new AABAABAA5850();
 			this.theAlt2Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow02 = new FieldTextBox();
+			this.Field_AlternateFlow02 = new AABAABAA5850();
 			this.theAlt3Page = new System.Windows.Forms.TabPage();
-			this.Field_AlternateFlow03 = new FieldTextBox();
+			this.Field_AlternateFlow03 = new AABAABAA5850();
 			this.theFinishPage = new System.Windows.Forms.TabPage();
 			this.thePostConditionsPage = new System.Windows.Forms.TabPage();
 			this.theExtrasPage = new System.Windows.Forms.TabPage();
@@ -365,33 +365,33 @@ namespace ZalveRo {
 			this.theExtrasPage.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
-		private FieldComboBox Field_MainActorItemID;
+		private AABAAABB5851 Field_MainActorItemID;
 		private System.Windows.Forms.TabControl theTabControl;
 		private System.Windows.Forms.TabPage theNormalFlowPage;
 		private System.Windows.Forms.TabPage thePreConditionsPage;
 		private System.Windows.Forms.TabPage thePostConditionsPage;
-		private FieldTextBox Field_PreConditions;
-		private FieldTextBox Field_PostConditions;
-		private FieldNumericUpDown Field_CostToProvide;
-		private FieldNumericUpDown Field_CostToConsume;
+		private AABAABAA5850 Field_PreConditions;
+		private AABAABAA5850 Field_PostConditions;
+		private ABBAAABA3228 Field_CostToProvide;
+		private ABBAAABA3228 Field_CostToConsume;
 		private System.Windows.Forms.TabPage theStartPage;
-		private FieldTextBox Field_StartsWhen;
+		private AABAABAA5850 Field_StartsWhen;
 		private System.Windows.Forms.TabPage theFinishPage;
-		private FieldTextBox Field_FinishesWhen;
+		private AABAABAA5850 Field_FinishesWhen;
 		private System.Windows.Forms.TabControl theFlowTabControl;
-		private FieldTextBox Field_NormalFlow;
+		private AABAABAA5850 Field_NormalFlow;
 		private System.Windows.Forms.TabPage theNormalPage;
-		private FieldCheckBox Field_Abstract;
-		private FieldCheckBox Field_AsIs;
-		private FieldCheckBox Field_ToBe;
-		private FieldTextBox Field_Rank;
+		private AAAAABAB4601 Field_Abstract;
+		private AAAAABAB4601 Field_AsIs;
+		private AAAAABAB4601 Field_ToBe;
+		private AABAABAA5850 Field_Rank;
 		private System.Windows.Forms.TabPage theExtrasPage;
 		private System.Windows.Forms.TabPage theAlt1Page;
 		private System.Windows.Forms.TabPage theAlt2Page;
-		private FieldTextBox Field_AlternateFlow01;
+		private AABAABAA5850 Field_AlternateFlow01;
 		private System.Windows.Forms.TabPage theAlt3Page;
-		private FieldTextBox Field_AlternateFlow02;
-		private FieldTextBox Field_AlternateFlow03;
+		private AABAABAA5850 Field_AlternateFlow02;
+		private AABAABAA5850 Field_AlternateFlow03;
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// Tells OnFillTable which dataset this field set asks for.
@@ -438,12 +438,12 @@ namespace ZalveRo {
 			// Only PerformQuery and PerformUpdate replace a table; any other event code leaves
 			// theTables unchanged.
 			switch (inSendTableInstruction.BAAAABBB5495) {
-				case FillTableType.ABBBAAAB4237: {
-					currentRecord.ABAAAAAA5566 = inSendTableInstruction.ABAAAAAA5566;
+				case BABBBAAA4166.ABBBAAAB4237: {
+					BBABAAAA302.ABAAAAAA5566 = inSendTableInstruction.ABAAAAAA5566;
 					break;
 				}
-				case FillTableType.ABBBAABA4236: {
-					currentRecord.theLookupTable19 = inSendTableInstruction.theLookupTable19;
+				case BABBBAAA4166.ABBBAABA4236: {
+					BBABAAAA302.theLookupTable19 = inSendTableInstruction.theLookupTable19;
 					break;
 				}
 			}
@@ -461,15 +461,15 @@ namespace ZalveRo {
 			// so this call must come first.
 			OnFillTable(this,
 				thisDataset,
-				FillTableType.ABBBAABA4236,
+				BABBBAAA4166.ABBBAABA4236,
 				"", 0,
 				new System.EventArgs()
 				);
-			Field_MainActorItemID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.theLookupTable19);
+			Field_MainActorItemID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.theLookupTable19);
 			Field_MainActorItemID.AAAABBBA5872();
 			// Subscribed here rather than in InitializeComponent, so the link field raises
 			// SelectInBrowser only after its reference list is loaded.
-			Field_MainActorItemID.SelectInBrowser += new FieldComboBox.HyperLinkToEventHandler(this.Common_SelectInBrowser);
+			Field_MainActorItemID.SelectInBrowser += new AABAAABB5851.HyperLinkToEventHandler(this.Common_SelectInBrowser);
 		}
 		///-------------------------------------------------------------------------------
 		/// <summary>
@@ -492,16 +492,16 @@ namespace ZalveRo {
 			// the loop below reads.
 			OnFillTable(this,
 				thisDataset,
-				FillTableType.ABBBAAAB4237,
+				BABBBAAA4166.ABBBAAAB4237,
 				FilterClause, CurrentItemID,
 				new System.EventArgs()
 				);
 
 			// Should only have one local record
-			System.Diagnostics.Trace.Assert(currentRecord.ABAAAAAA5566.Count == 1, "theUseCase should have a single record at this stage", "");
+			System.Diagnostics.Trace.Assert(BBABAAAA302.ABAAAAAA5566.Count == 1, "theUseCase should have a single record at this stage", "");
 			// Each field gets the edit permission with its value, so a read-only load locks every
 			// field shown.
-			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in currentRecord.ABAAAAAA5566) {
+			foreach (tUseCaseDataSet.tUseCaseRow DataRecord in BBABAAAA302.ABAAAAAA5566) {
 				// Interface to the Data record here
 				Field_Abstract.SetValue(DataRecord.ABABBBAB161, inAllowEdit);
 				Field_AlternateFlow01.FillData(DataRecord.AlternateFlow01, inAllowEdit);
@@ -530,10 +530,10 @@ namespace ZalveRo {
 		/// the string here, because nothing ties it to the typed row.
 		/// </summary>
 		private void Field_Rank_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "Rank", inMessage, false, false, e);
+			AAABABAB1513(sender, "Rank", inMessage, false, false, e);
 		}
 		private void Field_MainActorItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "MainActorItemID", inMessage, false, false, e);
+			AAABABAB1513(sender, "MainActorItemID", inMessage, false, false, e);
 		}
 		/// <summary>
 		/// The cost fields save whenever focus leaves them, not through UpdateRecord, so a save
@@ -541,43 +541,43 @@ namespace ZalveRo {
 		/// a message.
 		/// </summary>
 		private void Field_CostToConsume_Leave(object sender, System.EventArgs e) {
-			UpdateField(sender, "CostToConsume", Field_CostToConsume.GetValueText(), false, false, e);
+			AAABABAB1513(sender, "CostToConsume", Field_CostToConsume.GetValueText(), false, false, e);
 		}
 		private void Field_CostToProvide_Leave(object sender, System.EventArgs e) {
-			UpdateField(sender, "CostToProvide", Field_CostToProvide.GetValueText(), false, false, e);
+			AAABABAB1513(sender, "CostToProvide", Field_CostToProvide.GetValueText(), false, false, e);
 		}
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "Abstract", inMessage, false, false, e);
+			AAABABAB1513(sender, "Abstract", inMessage, false, false, e);
 		}
 		private void Field_AsIs_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AsIs", inMessage, false, false, e);
+			AAABABAB1513(sender, "AsIs", inMessage, false, false, e);
 		}
 		private void Field_ToBe_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "ToBe", inMessage, false, false, e);
+			AAABABAB1513(sender, "ToBe", inMessage, false, false, e);
 		}
 		private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "PreConditions", inMessage, false, false, e);
+			AAABABAB1513(sender, "PreConditions", inMessage, false, false, e);
 		}
 		private void Field_StartsWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "StartsWhen", inMessage, false, false, e);
+			AAABABAB1513(sender, "StartsWhen", inMessage, false, false, e);
 		}
 		private void Field_NormalFlow_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "NormalFlow", inMessage, false, false, e);
+			AAABABAB1513(sender, "NormalFlow", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow01_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AlternateFlow01", inMessage, false, false, e);
+			AAABABAB1513(sender, "AlternateFlow01", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow02_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AlternateFlow02", inMessage, false, false, e);
+			AAABABAB1513(sender, "AlternateFlow02", inMessage, false, false, e);
 		}
 		private void Field_AlternateFlow03_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "AlternateFlow03", inMessage, false, false, e);
+			AAABABAB1513(sender, "AlternateFlow03", inMessage, false, false, e);
 		}
 		private void Field_FinishesWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "FinishesWhen", inMessage, false, false, e);
+			AAABABAB1513(sender, "FinishesWhen", inMessage, false, false, e);
 		}
 		private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-			UpdateField(sender, "PostConditions", inMessage, false, false, e);
+			AAABABAB1513(sender, "PostConditions", inMessage, false, false, e);
 		}
 		#endregion
 	}

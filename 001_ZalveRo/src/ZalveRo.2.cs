@@ -66,8 +66,8 @@ namespace ZalveRo
 			// Only this one table kind is stored; any other instruction is just timed.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.BAAAAABB4219:
-					currentRecord.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
+				case BABBBAAA4166.BAAAAABB4219:
+					BBABAAAA302.theObjectFlowTable = inSendTableInstruction.theObjectFlowTable;
 					break;
 			}
 		}
@@ -84,12 +84,12 @@ namespace ZalveRo
 		/// _UpdateRecord handler below. ReturnType and InitialValue also send IndicateAction to
 		/// Common_IndicateAction.
 		/// </summary>
-		private FieldCheckBox 		Field_Derived;
-		private FieldCheckBox 		Field_Static;
-		private FieldComboBox Field_ReturnTypeClassificationID;
-		private FieldTextBox 			Field_ReturnType;
-		private FieldComboBox		Field_ContainmentID;
-		private FieldTextBox 			Field_InitialValue;
+		private AAAAABAB4601 		Field_Derived;
+		private AAAAABAB4601 		Field_Static;
+		private AABAAABB5851 Field_ReturnTypeClassificationID;
+		private AABAABAA5850 			Field_ReturnType;
+		private AABAAABB5851		Field_ContainmentID;
+		private AABAABAA5850 			Field_InitialValue;
 
 		/// <summary>
 		/// This passes with every OnFillTable call to say which field set is asking.
@@ -128,12 +128,12 @@ namespace ZalveRo
 		private void InitializeComponent()
 		//-----------------------------------------------------------------------
 		{
-			Field_Derived = new FieldCheckBox();
-			Field_Static = new FieldCheckBox();
-			Field_ReturnTypeClassificationID = new FieldComboBox();
-			Field_ReturnType = new FieldTextBox();
-			Field_ContainmentID = new FieldComboBox();
-			Field_InitialValue = new FieldTextBox();
+			Field_Derived = new AAAAABAB4601();
+			Field_Static = new AAAAABAB4601();
+			Field_ReturnTypeClassificationID = new AABAAABB5851();
+			Field_ReturnType = new AABAABAA5850();
+			Field_ContainmentID = new AABAAABB5851();
+			Field_InitialValue = new AABAABAA5850();
 			SuspendLayout();
 
 			//
@@ -230,18 +230,18 @@ namespace ZalveRo
 			// recorded for every instruction first.
 			switch (inSendTableInstruction.BAAAABBB5495)
 			{
-				case FillTableType.BAABAABA4204:
+				case BABBBAAA4166.BAABAABA4204:
 					// The record table for the current item is filled by AAAAABBB1527 with a
 					// filter.
-					currentRecord.ABBAAAAB5533 = inSendTableInstruction.ABBAAAAB5533;
+					BBABAAAA302.ABBAAAAB5533 = inSendTableInstruction.ABBAAAAB5533;
 					break;
-				case FillTableType.BAABABAA4202:
+				case BABBBAAA4166.BAABABAA4202:
 					// This is the list behind Field_ReturnTypeClassificationID.
-					currentRecord.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
+					BBABAAAA302.ABBAAABB5531 = inSendTableInstruction.ABBAAABB5531;
 					break;
-				case FillTableType.BAABAABB4203:
+				case BABBBAAA4166.BAABAABB4203:
 					// This is the list behind Field_ContainmentID.
-					currentRecord.ABBAAABA5532 = inSendTableInstruction.ABBAAABA5532;
+					BBABAAAA302.ABBAAABA5532 = inSendTableInstruction.ABBAAABA5532;
 					break;
 			}
 		}
@@ -257,12 +257,12 @@ namespace ZalveRo
 			//
 			// Fill
 			//
-			OnFillTable(this, FieldSetType, FillTableType.BAABAABB4203, "", 0, new System.EventArgs());
+			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABB4203, "", 0, new System.EventArgs());
 			// The table is read only after its fill, because SendTable swaps in the table
 			// carried by the instruction and does not copy into the old one.
-			Field_ContainmentID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBAAABA5532);
-			OnFillTable(this, FieldSetType, FillTableType.BAABABAA4202, "", 0, new System.EventArgs());
-			Field_ReturnTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(currentRecord.ABBAAABB5531);
+			Field_ContainmentID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABBAAABA5532);
+			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABABAA4202, "", 0, new System.EventArgs());
+			Field_ReturnTypeClassificationID.LoadTheseItemsInTheComboBoxToBeChosen(BBABAAAA302.ABBAAABB5531);
 		}
 
 		//-----------------------------------------------------------------------
@@ -280,20 +280,20 @@ namespace ZalveRo
 			FilterClause = "ItemID = " + CurrentItemID;
 			// Rows from the previous item are cleared, so the count check and the loop below see
 			// only the rows for this item.
-			currentRecord.ABBAAAAB5533.Clear();
+			BBABAAAA302.ABBAAAAB5533.Clear();
 
 			//
 			// Fill
 			//
-			OnFillTable(this, FieldSetType, FillTableType.BAABAABA4204, FilterClause, CurrentItemID, new System.EventArgs());
+			OnFillTable(this, FieldSetType, BABBBAAA4166.BAABAABA4204, FilterClause, CurrentItemID, new System.EventArgs());
 
 			//
 			// There should be only 1 record at this stage, so copy it across
 			//
-			Trace.Assert(currentRecord.ABBAAAAB5533.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
+			Trace.Assert(BBABAAAA302.ABBAAAAB5533.Count == 1, AAABABBA1512() + " should have a single record at this stage", "");
 			// If the assertion is dismissed and execution goes on, zero rows leave every field as
 			// it was, and several rows leave the last one shown.
-			foreach (tAttributeDataSet.BBABABAB4393 Record in currentRecord.ABBAAAAB5533)
+			foreach (tAttributeDataSet.BBABABAB4393 Record in BBABAAAA302.ABBAAAAB5533)
 			{
 				Field_ReturnTypeClassificationID.SetValue(Record.AAAABBBB1775, inAllowEdit);				
 				Field_ContainmentID.SetValue(Record.AAAABBBA1776, inAllowEdit);
@@ -314,42 +314,42 @@ namespace ZalveRo
 			// The handlers differ only in the name passed. It is the code name, which is not the
 			// same as the display Tag, for example "ReturnTypeClassificationID" against "Return
 			// Type Classification".
-			UpdateField(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ReturnTypeClassificationID", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_ContainmentID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			UpdateField(sender, "ContainmentID", inMessage, false, false, e);
+			AAABABAB1513(sender, "ContainmentID", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_ReturnType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			UpdateField(sender, "ReturnType", inMessage, false, false, e);
+			AAABABAB1513(sender, "ReturnType", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_InitialValue_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			UpdateField(sender, "InitialValue", inMessage, false, false, e);
+			AAABABAB1513(sender, "InitialValue", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_Static_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			UpdateField(sender, "Static", inMessage, false, false, e);
+			AAABABAB1513(sender, "Static", inMessage, false, false, e);
 		}
 
 		//-------------------------------------------------------------------
 		private void Field_Derived_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		//-------------------------------------------------------------------
 		{
-			UpdateField(sender, "Derived", inMessage, false, false, e);
+			AAABABAB1513(sender, "Derived", inMessage, false, false, e);
 		}
 		#endregion Field UpdateRecord
 

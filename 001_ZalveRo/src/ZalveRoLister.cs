@@ -159,7 +159,7 @@ namespace ZalveRo
 			ResumeLayout(false);
 			// Marks the table kind this panel works with. SendTable asserts that incoming
 			// instructions carry the same value.
-			currentRecord.BAAABAAA5494 = ComponentKind.BBAAABAA5434;
+			BBABAAAA302.BAAABAAA5494 = ComponentKind.BBAAABAA5434;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -221,7 +221,7 @@ namespace ZalveRo
 					// differs.
 					if (theLookForComboBox.Text != inString)
 					{
-						OnIndicateAction(this, CommandType.BAABAAAB4717, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+						OnIndicateAction(this, CommandType.BAABAAAB4717, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 						theLookForComboBox.Text = inString;
 					}
 					break;
@@ -557,7 +557,7 @@ namespace ZalveRo
 
 		private void theSourceComboBox_Validated(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBBB4879, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
 		}
 
 		private void InitializeCommonSelector()
@@ -590,10 +590,10 @@ namespace ZalveRo
 			Trace.Assert(inSendTableInstruction.BAAABAAA5494 == ComponentKind.BBAAABAA5434, "The ZalveRoLister has received a SendTableInstruction which is for something else.", "");
 			// One table kind is recorded and stored as the panel's item table. All others are
 			// passed to the common selector.
-			if (inSendTableInstruction.BAAAABBB5495 == FillTableType.BABABAAA4182)
+			if (inSendTableInstruction.BAAAABBB5495 == BABBBAAA4166.BABABAAA4182)
 			{
 				RecordLoadTicks(inSendTableInstruction.BAAABAAA5494, inSendTableInstruction.BAAAABBB5495);
-				currentRecord.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
+				BBABAAAA302.ABBBABAA5514 = inSendTableInstruction.ABBBABAA5514;
 			}
 			else
 			{
@@ -627,13 +627,13 @@ namespace ZalveRo
 				OnSendStatusAndProgress(this, resourceManager.GetString("ReloadTheItemTableText", cultureInfo), 0, 0, 0, 0, new EventArgs());
 				// The table is created on first use and cleared afterwards. This keeps the same
 				// instance that SendTable may already have stored.
-				if (currentRecord.ABBBABAA5514 == null)
+				if (BBABAAAA302.ABBBABAA5514 == null)
 				{
-					currentRecord.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable();
+					BBABAAAA302.ABBBABAA5514 = new ListerDataSet.tItemForListerDataTable();
 				}
 				else
 				{
-					currentRecord.ABBBABAA5514.Clear();
+					BBABAAAA302.ABBBABAA5514.Clear();
 				}
 				theWhereClauseToSend = "";
 				if (theLookForComboBox.Text.Trim() != "")
@@ -692,7 +692,7 @@ namespace ZalveRo
 				}
 				// Ask for the table with the built where clause. An empty clause is still sent
 				// when no text, type or stereotype was given.
-				OnFillTable(this, ComponentKind.BBAAABAA5434, FillTableType.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
+				OnFillTable(this, ComponentKind.BBAAABAA5434, BABBBAAA4166.BABABAAA4182, theWhereClauseToSend, 0, new EventArgs());
 				ReloadItemTable = false;
 			}
 			TreeNode theCriteriaNode = new TreeNode();
@@ -763,7 +763,7 @@ namespace ZalveRo
 			}
 			// The criteria tree, source number and loaded table are handed over together. The
 			// table is the shared one filled above, or the one from an earlier fill.
-			theFinderResultListerTree.AddDataSetToListerTree(theCriteriaNode, inSourceType, currentRecord.ABBBABAA5514);
+			theFinderResultListerTree.AddDataSetToListerTree(theCriteriaNode, inSourceType, BBABAAAA302.ABBBABAA5514);
 			// The results tree and Clear button start disabled and are first enabled here, once a
 			// search has produced results.
 			theFinderResultListerTree.Enabled = true;
@@ -782,7 +782,7 @@ namespace ZalveRo
 		{
 			// The button does not search directly. It raises the search command, and the search
 			// runs only when that command is passed back into PerformCommand.
-			OnIndicateAction(this, CommandType.BBBBAAAB4877, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BBBBAAAB4877, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 
 		/// <summary>
@@ -849,12 +849,12 @@ namespace ZalveRo
 
 		private void theClearButton_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBBAAAA4878, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BBBBAAAA4878, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theDisplayContextMenuToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABAAB4885, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
+			OnIndicateAction(this, CommandType.BBBABAAB4885, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", new EventArgs());
 		}
 
 		private bool theFinderResultListerTree_AskForFlipperFillFromResult(object sender, TreeNode inResultTreeNode, EventArgs e)
@@ -879,49 +879,49 @@ namespace ZalveRo
 
 		private void theSetFocusToSourceToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABABA4980, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABABA4980, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToItemTypeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABAAB4981, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABAAB4981, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToStereotypeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAABAAA4982, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAABAAA4982, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToLookForToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABBB4983, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABBB4983, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToWhereToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABBA4984, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABBA4984, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToInToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABAB4985, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABAB4985, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 			// Focus is moved here directly as well as by raising the focus command.
 			theInComboBox.Focus();
 		}
 
 		private void theSetFocusToPerformSearchToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAABAA4986, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAABAA4986, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToSearchResultToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAAABB4987, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAAABB4987, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theSetFocusToClearPerformedSearchesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BAAAAABA4988, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
+			OnIndicateAction(this, CommandType.BAAAAABA4988, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, "", e);
 		}
 
 		private void theItemTypeListView_DragEnter(object sender, DragEventArgs e)
@@ -969,22 +969,22 @@ namespace ZalveRo
 		/// </summary>
 		private void theInsideOfComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABABB4883, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theInsideOfComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABABB4883, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInsideOfComboBox.Text, e);
 		}
 
 		private void theLookForComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBAA4882, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theLookForComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBAA4882, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theLookForComboBox.Text, e);
 		}
 
 		private void theInComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABABA4884, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theInComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABABA4884, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theInComboBox.Text, e);
 		}
 
 		private void theSourceComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			OnIndicateAction(this, CommandType.BBBABBBB4879, ShapeKind.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
+			OnIndicateAction(this, CommandType.BBBABBBB4879, ABBABBBA3728.BAAAABBA2424, 0, 0, 0, 0, 0, theSourceComboBox.Text, e);
 		}
 	}
 }
