@@ -211,7 +211,7 @@ namespace ZalveRo
 							}
 						}
 						// Spreads the leftover width evenly; integer division drops the remainder,
-						// which the loop below gives to the last visible column. Example: 103 px
+						// which the loop below gives to the last visible column not resized by hand. Example: 103 px
 						// left over, 4 columns gives 25 each and 3 to the last. A negative
 						// leftover shrinks the columns, but never below PreferredColumnWidth.
 						int widthPerColumn = autoCount > 0 ? remainingWidth / autoCount : 0;
@@ -234,7 +234,7 @@ namespace ZalveRo
 						}
 
 						// Distribute any un-even divisions to the last visible column.
-						for (int i = len - 1;i >= 0 && autoCount > 0;i--)
+						for (int i = len - 1;i >= 0;i--)
 						{
 							if (currentStyle.GridColumnStyles[i].Width > 0 && (!(currentStyle.GridColumnStyles[i] is DataGridAutoSizeColumnTextBoxColumn) || !((DataGridAutoSizeColumnTextBoxColumn)currentStyle.GridColumnStyles[i]).UserResized))
 							{
