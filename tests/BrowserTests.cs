@@ -206,6 +206,9 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 
 		tree.RenameNode(102, ABBABBBA3728.ABAAAAAA3774, "Renamed Package", EventArgs.Empty);
 		tree.ChangeStereotype(102, ABBABBBA3728.ABAAAAAA3774, 317, "Renamed Package", EventArgs.Empty);
+		tree.theTreeView.SelectedNode = Child(Child(tree.GetTopTreeNode(), 12), 100);
+		((ToolStripMenuItem)typeof(Tree).GetField("theRelocateToTargetToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tree)).PerformClick();		// no target set yet: nothing moves
+		Assert.Equal(12, Convert.ToInt32(Scalar("SELECT ParentItemID FROM tItem WHERE ItemID = 100")));
 		tree.RelocateItemToParentOf(103, 102);
 
 		Assert.Equal("Renamed Package", Scalar("SELECT Name FROM tItem WHERE ItemID = 102"));

@@ -24,6 +24,7 @@ public class DesignerMenuTests
 		public ToolStripMenuItem UseCaseItem => theUseCaseMenuItem;
 		public ToolStripMenuItem NewLinkMenu => BAAAAAAB1917;
 		public ToolStripMenuItem AssociationLinkItem => AAAABBAA2034;
+		public ToolStripMenuItem StartEventItem => theBPMNEvent_StartMenuItem;
 
 		public void ClickedAt(int x, int y, int containerID, string containerName)
 		{
@@ -81,6 +82,9 @@ public class DesignerMenuTests
 		menu.UseCaseItem.PerformClick();
 
 		Assert.Equal((CommandType.Create, ABBABBBA3728.AABABAAA3798, 35, 60), (command, type, x, y));
+
+		menu.StartEventItem.PerformClick();
+		Assert.Equal(ABBABBBA3728.BPML_StartEvent, type);
 	}
 
 	[Fact]

@@ -97,9 +97,9 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		public ToolStripMenuItem SwapLinkEndsItem => BBAAAABA1852;
 		public ToolStripMenuItem FillColourItem => BBABBBBB1823;
 		public ColorDialog FillColourDialog => (ColorDialog)typeof(ZalveRo.Designer).GetField("textColorDialog", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
-		public void Drop(string text, System.Drawing.Point at)
+		public void Drop(string text, System.Drawing.Point at, string format = "System.String")
 		{
-			OnDragDrop(new DragEventArgs(new DataObject(typeof(string).FullName, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
+			OnDragDrop(new DragEventArgs(new DataObject(format, text), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy));
 			OnMouseMove(new MouseEventArgs(MouseButtons.None, 0, at.X, at.Y, 0));
 		}
 		public void DoubleClickOn(System.Drawing.Point at)
@@ -234,6 +234,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		designer.AlignTopsItem.PerformClick();
 
 		Assert.Equal(20, designer.Row(302).Y);
+
+		designer.Row(302).DiagramItemHeight += 30;
+		designer.BABABBAB337(CommandType.AABBBBAB4801, ABBABBBA3728.Unknown, 0, 0, 0, 0, "");		// align bottoms
+		Assert.Equal(designer.Row(301).Y + designer.Row(301).DiagramItemHeight, designer.Row(302).Y + designer.Row(302).DiagramItemHeight);
+		Assert.NotEqual(designer.Row(301).Y, designer.Row(302).Y);
 	}
 
 	[Fact]
@@ -310,8 +315,11 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		controller.BBAABBAA1330 += (s, table, e) => { creator.SendTable(table); return true; };
 		creator.DoFillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
 
+		int reportedStereotype = -1;
+		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, edit, e) => reportedStereotype = stereotype;
 		int id = creator.CreateAndPlace(ABBABBBA3728.AABAABBB3799, 0, 2, "Floor", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
 
+		Assert.Equal(Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = " + id)), reportedStereotype);		// the new item's node gets the diagram's stereotype
 		Assert.Equal("0 1 1", Scalar("SELECT CAST(DiagramVersion AS varchar) + ' ' + CAST(ScaleFactor AS varchar) + ' ' + CAST(IncrementNeeded AS varchar) FROM tDiagramCommitLog WHERE ItemIDofDiagram = " + id));
 	}
 
@@ -341,7 +349,8 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 		till.BBBAAAAB29 = 0;
 		designer.BABAABAB345(new TreeNode("Till"), till, true);
 
-		designer.Drop("Till", new System.Drawing.Point(150, 120));
+		// dropped as text in a native format only, as another program may offer it
+		designer.Drop("Till", new System.Drawing.Point(150, 120), DataFormats.UnicodeText);
 
 		// The new shape, as wide as its measured text, is centred across the mouse.
 		Assert.Equal((150 - designer.Row(303).DiagramItemWidth / 2) + ",120", designer.Row(303).X + "," + designer.Row(303).Y);

@@ -326,6 +326,23 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		Assert.Equal(value, Convert.ToString(Scalar("SELECT " + column + " FROM " + table + " WHERE ItemID = " + item)));
 	}
 
+	// Each item type's field set as the item sheet shows it: a field shows its own column's stored value.
+	[Theory]
+	[InlineData(ABBABBBA3728.CitationStyle, "tCitationStyle", "Field_AuthorLists_AbbreviatedAuthorList_SubsequentIfXorMore", "AbbreviatedAuthorList_SubsequentIfXorMore", "7")]
+	[InlineData(ABBABBBA3728.AABBABBA3784, "tRequirement", "Field_ProjectImpactOfNotDoing", "ProjectImpactOfNotDoing", "Late delivery")]
+	[InlineData(ABBABBBA3728.AABABAAA3798, "tUseCase", "Field_ToBe", "ToBe", "True")]
+	public void EachItemTypesFieldSetInTheItemSheetShowsAStoredField(ABBABBBA3728 type, string table, string field, string column, string value)
+	{
+		int item = Convert.ToInt32(Scalar("INSERT INTO tItem (Name, ItemTypeID, Created, Updated) VALUES ('Item', " + (int)type + ", '2026-12-01', '2026-12-03'); SELECT @@IDENTITY"));
+		Scalar("INSERT INTO " + table + " (ItemID, " + column + ") VALUES (" + item + ", '" + (value == "True" ? "1" : value) + "')");
+		var sheet = new ItemSheet(AAAABAAB3317.Most_Fun, resources, CultureInfo.InvariantCulture, sql.ConnectionString("ZalveRo"), Path.GetTempPath());
+		Join(sheet, sheet.ReceiveTable);
+		sheet.ShowItem(item, type, true);
+
+		var shown = sheet.Controls.Find(field, true).First(c => c.Parent.Enabled).Controls.Cast<Control>().First(c => c is TextBoxBase || c is CheckBox || c is NumericUpDown);
+		Assert.Equal(value, shown is CheckBox tick ? tick.Checked.ToString() : shown is NumericUpDown number ? number.Value.ToString() : shown.Text);
+	}
+
 	[Fact]
 	public void DiagramFieldSetSavesItsScaleFactorWhenLeft()
 	{

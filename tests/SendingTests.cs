@@ -64,7 +64,9 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		string folder = Folder("word");
 		Sender sender = NewSender(folder);
 
+		Assert.False(((System.Windows.Forms.CheckBox)sender.Controls.Find("theItemIDAsComment", true).Single()).Checked);		// its setting is absent: off
 		sender.PerformCommand(CommandType.ABBAAABB5019, "True");	// include the item table
+		sender.PerformCommand(CommandType.ABBAAABA5020, "True");	// item IDs as comments
 		sender.PerformCommand(CommandType.BBAABBBA4912, "");		// extract the diagram
 
 		string document = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
@@ -80,6 +82,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		string folder = Folder("links");
 		Sender sender = NewSender(folder);
 		sender.PerformCommand(CommandType.ABBAABBB5015, "False");	// no links
+		sender.PerformCommand(CommandType.ABBAAABA5020, "True");	// item IDs as comments
 		sender.PerformCommand(CommandType.BBAABBBA4912, "");
 		string without = File.ReadAllText(Directory.GetFiles(folder, "From ZalveRo*.doc").Single());
 
@@ -192,14 +195,20 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		var controller = new ABABBAAB6053(sql.ConnectionString("ZalveRo"), null, "", "");
 		controller.BBAABBAA1330 += (s, table, e) => { sender.ReceiveTable(table); return true; };
 		sender.DoFillTable += (s, consumer, table, where, id, e) => controller.BBAABABB1331(consumer, table, where, id);
+		sql.Execute("SET IDENTITY_INSERT tItem ON; INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, Name, Documentation, OwnerItemID, ReviewerItemID) VALUES (900, 2, 427, 'Stock', 'Each order is reordered', 11, 11); SET IDENTITY_INSERT tItem OFF;" +
+			"UPDATE tItem SET StereotypeID = (SELECT StereotypeID FROM tStereotype WHERE tStereotype.ItemTypeID = tItem.ItemTypeID), Created = GETDATE(), Updated = GETDATE() WHERE ItemID = 900;", "ZalveRo");
 		var tree = new System.Windows.Forms.TreeNode("Default") { Tag = 2 };
 		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Ordering") { Tag = 100 });
+		tree.Nodes.Add(new System.Windows.Forms.TreeNode("Stock") { Tag = 900 });
+		tree.Nodes[0].Nodes.Add(new System.Windows.Forms.TreeNode("Order") { Tag = 102 });
 		sender.FillFrom(tree);
+		Assert.False(((System.Windows.Forms.CheckBox)sender.Controls.Find("theIncludeToolbar", true).Single()).Checked);		// as its setting, 0
 		string site = Path.Combine(folder, "site");
 		Directory.CreateDirectory(site);
 		sender.PerformCommand(CommandType.ABBBBBAB4993, site);			// send to this folder
 		sender.PerformCommand(CommandType.ABBBAAAB5005, "False");		// no help snapshot
 		sender.PerformCommand(CommandType.ABBABBBB5007, "False");		// do not open the site
+		sender.PerformCommand(CommandType.ABBBABBB4999, "True");		// link the terms within documentation
 
 		var locks = new System.Collections.Generic.List<bool>();
 		sender.NeedTreeLocked += (s, lockTree, e) => { locks.Add(lockTree); return true; };
@@ -211,6 +220,7 @@ public class SendingTests : IClassFixture<SqlServerFixture>, IDisposable
 		Assert.Contains("Ordering", model);
 		Assert.EndsWith("</HTML>", model.TrimEnd());		// the body opens inside the page, before its close
 		Assert.Contains("How orders flow", diagram);
+		Assert.Contains("is reordered", File.ReadAllText(Path.Combine(site, "2", "900.HTML")));		// a term inside a longer word is left alone
 		Assert.Contains("SRC=\"100.jpg\" USEMAP=\"#themap\"", diagram);		// a diagram's page is its picture with its hotspots
 		Assert.True(File.Exists(Path.Combine(site, "stylesheets.css")) && File.Exists(Path.Combine(site, "watermark.jpg")));
 		Assert.True(File.Exists(Path.Combine(site, "2", "stylesheets.css")) && File.Exists(Path.Combine(site, "2", "watermark.jpg")));

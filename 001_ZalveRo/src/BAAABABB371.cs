@@ -1671,8 +1671,8 @@ namespace ZalveRo
         }
 
         /// <summary>
-        /// Returns the index of LookFor at or after FromPos, skipping any match that already sits
-        /// inside an anchor. A match counts as inside a link when the next "&lt;/a&gt;" comes
+        /// Returns the index of LookFor at or after FromPos, skipping any match that sits inside a
+        /// longer word or already inside an anchor. A match counts as inside a link when the next "&lt;/a&gt;" comes
         /// before the next "&lt;a href=". In that case the search starts again just past that
         /// "&lt;/a&gt;". Returns -1 when there is no free match, or when FromPos leaves too little
         /// text for LookFor to fit.
@@ -1697,6 +1697,12 @@ namespace ZalveRo
             else
             { 
                 retValue = CheckString.IndexOf(LookFor, FromPos);
+            }
+
+            // A match inside a longer word is not the term: the search goes on past it.
+            if (retValue != -1 && ((retValue > 0 && char.IsLetterOrDigit(LookFor[0]) && char.IsLetterOrDigit(CheckString[retValue - 1])) || (retValue + LookFor.Length < CheckString.Length && char.IsLetterOrDigit(LookFor[LookFor.Length - 1]) && char.IsLetterOrDigit(CheckString[retValue + LookFor.Length]))))
+            {
+                return LookForWord(retValue + 1, CheckString, LookFor);
             }
 
             if (retValue != -1)

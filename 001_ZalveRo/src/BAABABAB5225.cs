@@ -254,6 +254,9 @@ namespace ZalveRo
             }
             theDatabase.BBAABABB1331(consumer, BABBBAAA4166.BABABAAB4181, "ItemIDofDiagram = " + safeItemID, 0);
 
+            // The extent is measured afresh for each render.
+            maxWidth = 0;
+            maxHeight = 0;
             foreach (tDiagramItemDataSet.tDiagramItemRow ADOtDiagramItem in BBABAAAA302.AAAABBAA4082)
             {
                 // Non-short-circuit operators are used, so every flag is read on each row.
@@ -266,9 +269,6 @@ namespace ZalveRo
                     // ABABBBAB1697 of 120.
                     if (ADOtDiagramItem.X + ADOtDiagramItem.DiagramItemWidth > ADOtDiagramItem.ABABBBAB1697)
                     {
-                        // maxWidth and maxHeight are fields that are never reset here, so a later
-                        // render in the same instance starts from the previous diagram's extent
-                        // and can only grow.
                         if (ADOtDiagramItem.X + ADOtDiagramItem.DiagramItemWidth > maxWidth)
                         {
                             maxWidth = ADOtDiagramItem.X + ADOtDiagramItem.DiagramItemWidth;
@@ -368,15 +368,21 @@ namespace ZalveRo
             System.Diagnostics.Trace.Assert(inConfigurationAppSettings != null, "Null inConfigurationAppSettings supplied to ", "BaseUserControl.GetBooleamApplicationConfigurationValue");
             System.Diagnostics.Trace.Assert(inValueToCheck != null, "Null inValueToCheck supplied to", "BaseUserControlGetBooleamApplicationConfigurationValue");
 
-            // The setting is read twice. A value other than "1", an empty key or a null result
-            // gives false.
-            if (inValueToCheck.Trim() != "" && (string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(System.String)) != null)
+            // The setting is read twice. A value other than "1", an empty key, a missing key or a
+            // null result gives false.
+            try
             {
-                String valueToCheckValue = (string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(System.String));
-                if (valueToCheckValue.Trim() == "1")
+                if (inValueToCheck.Trim() != "" && (string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(System.String)) != null)
                 {
-                    returnValue = true;
+                    String valueToCheckValue = (string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(System.String));
+                    if (valueToCheckValue.Trim() == "1")
+                    {
+                        returnValue = true;
+                    }
                 }
+            }
+            catch (InvalidOperationException)
+            {
             }
 
             return returnValue;

@@ -1609,8 +1609,11 @@ namespace ZalveRo
 			{
 				
 				// CreateDiagramImage returns the ImageID, not an item ID, because CreateImage is
-				// called with inReturnImageID true.
+				// called with inReturnImageID true. It sets the Image stereotype, so the item's own
+				// is put back for the insert-node event.
+				int itemStereotypeID = CurrentStereotypeID;
 				theItemRow.BABBAABA1612 = CreateDiagramImage(theItemRow.BBBABAAA22);		
+				CurrentStereotypeID = itemStereotypeID;
 				SqlCommand itemImageCommand = new SqlCommand("UPDATE tItem SET ImageID = @ImageID WHERE ItemID = @ItemID");
 				itemImageCommand.Parameters.AddWithValue("@ImageID", theItemRow.BABBAABA1612);
 				itemImageCommand.Parameters.AddWithValue("@ItemID", theItemRow.BBBABAAA22);

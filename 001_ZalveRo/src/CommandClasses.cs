@@ -323,7 +323,7 @@ namespace ZalveRo {
 		}
 		// The commands the item sheet performs.
 		public bool IsItemSheetCommand(CommandType inCommand) {
-			return inCommand == CommandType.JumpToGeneral || inCommand == CommandType.JumpToAttributes || inCommand == CommandType.JumpToOperations || inCommand == CommandType.JumpToFormalArguments || inCommand == CommandType.JumpToNested || inCommand == CommandType.JumpToComponents || inCommand == CommandType.JumpToAppears || inCommand == CommandType.JumpToLinkedTo || inCommand == CommandType.JumpToColours || inCommand == CommandType.AddField || inCommand == CommandType.DeleteField;
+			return inCommand == CommandType.JumpToGeneral || inCommand == CommandType.JumpToAttributes || inCommand == CommandType.JumpToOperations || inCommand == CommandType.JumpToFormalArguments || inCommand == CommandType.JumpToNested || inCommand == CommandType.JumpToComponents || inCommand == CommandType.JumpToAppears || inCommand == CommandType.JumpToLinkedTo || inCommand == CommandType.JumpToImageUsed || inCommand == CommandType.JumpToColours || inCommand == CommandType.AddField || inCommand == CommandType.DeleteField;
 		}
 	}
 }

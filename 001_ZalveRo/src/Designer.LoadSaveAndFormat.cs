@@ -789,7 +789,7 @@ namespace ZalveRo
 
                     if (TDiatemRow.Y + TDiatemRow.DiagramItemHeight > ABBBABBB2183)
                     {
-                        ABBBABBB2183 = TDiatemRow.Y;
+                        ABBBABBB2183 = TDiatemRow.Y + TDiatemRow.DiagramItemHeight;
                     }
 
                     // Get the Min ...
@@ -931,7 +931,7 @@ namespace ZalveRo
                                 break;
 
                             case 4: // make them all bottom alignment
-                                TDiatemRow.Y = ABBBABBB2183;
+                                TDiatemRow.Y = ABBBABBB2183 - TDiatemRow.DiagramItemHeight;
                                 TDiatemRow.FlagRestore = true;
                                 break;
 

@@ -573,9 +573,8 @@ namespace ZalveRo {
 		}
 		private void Designer_DragDrop(object sender, System.Windows.Forms.DragEventArgs e) {
 			textDropped = true;
-			// GetData returns null when no plain string is present, and ToString would then throw.
-			// DragEnter only allows Copy when Text data is present.
-			droppedText = e.Data.GetData("System.String", false).ToString();
+			// DragEnter only allows Copy when Text data is present; it is taken as a plain string.
+			droppedText = e.Data.GetData("System.String", true).ToString();
 		}
 		private void Designer_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
 			// Holds the Control state of the last key pressed. KeyUp clears it for any key, not
@@ -656,9 +655,9 @@ namespace ZalveRo {
 			// about connectorWidth wide in unscaled units, then scaled by zoomFactor. Example with
 			// zoomFactor 1, X 100, DiagramItemWidth 80, connectorWidth 5: left = 100 + 40 - 4 = 136.
 			int leftValue	= (int) ((theRow.X + (theRow.DiagramItemWidth / 2) - ((connectorWidth / zoom) - 1)) * zoom);
-			// leftValue is already scaled, yet it is divided and multiplied again here, so the
-			// width grows with zoom. With zoomFactor 1 and left 136: right = 136 + 5 + 2 = 143.
-			int rightValue = (int) ((leftValue + (connectorWidth / zoom) + 2) * zoom);
+			// leftValue is already scaled, so only the strip's width is scaled here. With zoomFactor
+			// 1 and left 136: right = 136 + 5 + 2 = 143.
+			int rightValue = (int) (leftValue + ((connectorWidth / zoom) + 2) * zoom);
 			// Top is the item's bottom edge, Y plus DiagramItemHeight, scaled to screen pixels.
 			int topValue = (int) ((theRow.Y + theRow.DiagramItemHeight) * zoom);
 			// Dividing and multiplying by zoomFactor cancels out, so the strip reaches down to the

@@ -343,11 +343,9 @@ namespace ZalveRo
         // <returns>void - Nothing.</returns>
         private void theBPMNEvent_StartMenuItem_Click(object sender, EventArgs e)
         {
-            // The shape type here decides what is created, whatever the method name says. Check
-            // the value, not the handler name, when tracing which shape appears.
             OnIndicateAction(this, 
                 CommandType.Create, 
-                ShapeTypeValues.BPML_EndEvent, 
+                ShapeTypeValues.BPML_StartEvent, 
                 0, 0, BBBBBBAB1793, BBBBBBAA1794, BBBBBABB1795, AAAABBAB497, e);
         }
         // BPMN Event Start  Clicked

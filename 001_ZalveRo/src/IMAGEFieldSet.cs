@@ -221,8 +221,8 @@ namespace ZalveRo
 					Field_ImageFileLocation.FillData(theImageFileLocation, true); 
 					
 					// The value is wrapped in single quotes, unlike the typed path in the handler
-					// above.
-					AAABABAB1513(sender, "ImageFileLocation", "'" + theImageFileLocation + "'", true, true, new System.EventArgs());
+					// above, and its quotes are doubled as the text fields do.
+					AAABABAB1513(sender, "ImageFileLocation", "'" + new SqlTextEscaper().Escape(theImageFileLocation) + "'", true, true, new System.EventArgs());
 
 					ShowImage();
 				}

@@ -50,6 +50,7 @@ namespace ZalveRo
 		/// </summary>
 		bool AppearsLoaded = false;
 		bool LinkToLoaded = false;
+		bool ImageUsedLoaded = false;
 
 		ColourSetter thePainter;
 		ListerTree theAppearsListerTree;
@@ -158,6 +159,12 @@ namespace ZalveRo
 					case CommandType.JumpToLinkedTo:
 						if (theTabControl.SelectedTab != PageLinkedTo)
 							theTabControl.SelectedTab =  PageLinkedTo;
+
+						break;
+
+					case CommandType.JumpToImageUsed:
+						if (theTabControl.SelectedTab != PageImageUsed)
+							theTabControl.SelectedTab =  PageImageUsed;
 
 						break;
 
@@ -894,6 +901,7 @@ namespace ZalveRo
 				theImageUsedListerTree.AddDataSetToListerTree(theImageUsedTreeNode, 6, BBABAAAA302.theListerTable4);
 			}
 
+			ImageUsedLoaded = true;
 		} // HandleImageUsed
 
 		private void HandleColorsAndEffects(int inItemID)
@@ -1072,6 +1080,7 @@ namespace ZalveRo
 				// if the Appears is visible, but not loaded... Handle
 				AppearsLoaded = false;
 				LinkToLoaded = false;
+				ImageUsedLoaded = false;
 				// Tabs are shown or hidden by adding them to or removing them from the tab
 				// control, driven by the Visible values set above. A page already present keeps
 				// its place and a newly added one goes to the end, so tab order depends on which
@@ -1366,7 +1375,7 @@ namespace ZalveRo
 			{
 				HandleLinkTo(CurrentItemID);
 			}
-			if ((this.theTabControl.SelectedTab == PageImageUsed) && (!LinkToLoaded)) 
+			if ((this.theTabControl.SelectedTab == PageImageUsed) && (!ImageUsedLoaded)) 
 			{
 				HandleImageUsed(CurrentItemID);
 			}

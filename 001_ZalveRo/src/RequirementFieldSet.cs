@@ -721,7 +721,7 @@ namespace ZalveRo
                 Field_PostPone.SetValue(inRow.BBBABAAB3349, inAllowEdit);
                 Field_PostPoneUntilReleaseID.SetValue(inRow.AAAAAAAB3325, inAllowEdit);
                 Field_ProjectImpactOfDoing.FillData(inRow.BBBABBBA3344, inAllowEdit);
-                Field_ProjectImpactOfNotDoing.FillData(inRow.BBBABBAB3345, inAllowEdit);
+                Field_ProjectImpactOfNotDoing.FillData(inRow.BBBABBBB3343, inAllowEdit);
                 Field_ReasonFor.FillData(inRow.BBBBAABA3340, inAllowEdit);
                 Field_RequirementPrefix.FillData(inRow.BBBBABBB3335, inAllowEdit);
                 Field_RequirementTypeID.SetValue(inRow.AAAAAABB3323, inAllowEdit);

@@ -418,8 +418,8 @@ namespace ZalveRo
         private void HandletheDiagramViaClipboard()
         {
             this.theDiagramViaClipboard.Anchor = theTopLeftRightAnchor;
-            this.theDiagramViaClipboard.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheDiagramViaClipboard", true);
             this.theDiagramViaClipboard.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theDiagramViaClipboard.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheDiagramViaClipboard", true);
             this.theDiagramViaClipboard.Location = new System.Drawing.Point(24, 160);
             this.theDiagramViaClipboard.Name = "theDiagramViaClipboard";
             this.theDiagramViaClipboard.Size = new System.Drawing.Size(164, 15);
@@ -467,8 +467,8 @@ namespace ZalveRo
         private void HandletheIncludeDocumentation()
         {
             this.theIncludeDocumentation.Anchor = theTopLeftRightAnchor;
-            this.theIncludeDocumentation.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeDocumentation", true);
             this.theIncludeDocumentation.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theIncludeDocumentation.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeDocumentation", true);
             this.theIncludeDocumentation.Location = new System.Drawing.Point(9, 24);
             this.theIncludeDocumentation.Name = "theIncludeDocumentation";
             this.theIncludeDocumentation.Size = new System.Drawing.Size(202, 16);
@@ -480,8 +480,8 @@ namespace ZalveRo
         private void HandletheIncludeGraphic()
         {
             this.theIncludeGraphic.Anchor = theTopLeftRightAnchor;
-            this.theIncludeGraphic.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeGraphic", true);
             this.theIncludeGraphic.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theIncludeGraphic.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeGraphic", true);
             this.theIncludeGraphic.Location = new System.Drawing.Point(24, 112);
             this.theIncludeGraphic.Name = "theIncludeGraphic";
             this.theIncludeGraphic.Size = new System.Drawing.Size(180, 16);
@@ -542,8 +542,8 @@ namespace ZalveRo
         private void HandletheIncludeTable()
         {
             this.theIncludeTable.Anchor = theTopLeftRightAnchor;
-            this.theIncludeTable.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeTable", true);
             this.theIncludeTable.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theIncludeTable.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheIncludeTable", true);
             this.theIncludeTable.Location = new System.Drawing.Point(24, 88);
             this.theIncludeTable.Name = "theIncludeTable";
             this.theIncludeTable.Size = new System.Drawing.Size(180, 20);
@@ -555,8 +555,8 @@ namespace ZalveRo
         private void HandletheItemIDAsComment()
         {
             this.theItemIDAsComment.Anchor = theTopLeftRightAnchor;
-            this.theItemIDAsComment.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheItemIDAsComment", false);
             this.theItemIDAsComment.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theItemIDAsComment.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheItemIDAsComment", false);
             this.theItemIDAsComment.Location = new System.Drawing.Point(9, 134);
             this.theItemIDAsComment.Name = "theItemIDAsComment";
             this.theItemIDAsComment.Size = new System.Drawing.Size(206, 16);
@@ -568,8 +568,8 @@ namespace ZalveRo
         private void HandletheMoveToEnd()
         {
             this.theMoveToEnd.Anchor = theTopLeftRightAnchor;
-            this.theMoveToEnd.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheMoveToEnd", true);
             this.theMoveToEnd.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.theMoveToEnd.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendtheMoveToEnd", true);
             this.theMoveToEnd.Location = new System.Drawing.Point(11, 272);
             this.theMoveToEnd.Name = "theMoveToEnd";
             this.theMoveToEnd.Size = new System.Drawing.Size(184, 16);
@@ -593,8 +593,8 @@ namespace ZalveRo
         private void HandlethePageBreak()
         {
             this.thePageBreak.Anchor = theTopLeftRightAnchor;
-            this.thePageBreak.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendthePageBreak", true);
             this.thePageBreak.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.thePageBreak.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendthePageBreak", true);
             this.thePageBreak.Location = new System.Drawing.Point(24, 136);
             this.thePageBreak.Name = "thePageBreak";
             this.thePageBreak.Size = new System.Drawing.Size(180, 17);
@@ -608,8 +608,8 @@ namespace ZalveRo
             this.thePlaceDiagramHeaderInTable.Anchor = theTopLeftRightAnchor;
             this.thePlaceDiagramHeaderInTable.Checked = false;
             // The setting default here is true.
-            this.thePlaceDiagramHeaderInTable.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendthePlaceDiagramHeaderInTable", true);
             this.thePlaceDiagramHeaderInTable.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.thePlaceDiagramHeaderInTable.Checked = BBBBAAAB269(appSettingsReader, "MSWordSendthePlaceDiagramHeaderInTable", true);
             this.thePlaceDiagramHeaderInTable.Location = new System.Drawing.Point(11, 240);
             this.thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
             this.thePlaceDiagramHeaderInTable.Size = new System.Drawing.Size(202, 17);

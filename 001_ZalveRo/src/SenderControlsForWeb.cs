@@ -357,8 +357,8 @@ namespace ZalveRo
 		private void AddTheIncludeToolbar_CheckedChanged()
 		{
 			theIncludeToolbar.Anchor = theTopLeftRightAnchor;
-			theIncludeToolbar.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeToolbar", false);
 			theIncludeToolbar.CheckState = System.Windows.Forms.CheckState.Checked;
+			theIncludeToolbar.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeToolbar", false);
 			theIncludeToolbar.Location = new System.Drawing.Point(8, 112);
 			theIncludeToolbar.Name = "theIncludeToolbar";
 			theIncludeToolbar.Size = new System.Drawing.Size(304, 16);
@@ -403,8 +403,8 @@ namespace ZalveRo
 		private void AddTheIncludeAppearsWithinTables_CheckedChanged()
 		{
 			theIncludeAppearsWithinTables.Anchor = theTopLeftRightAnchor;
-			theIncludeAppearsWithinTables.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeAppearsWithinTables", true);
 			theIncludeAppearsWithinTables.CheckState = System.Windows.Forms.CheckState.Checked;
+			theIncludeAppearsWithinTables.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeAppearsWithinTables", true);
 			theIncludeAppearsWithinTables.Location = new System.Drawing.Point(8, 128);
 			theIncludeAppearsWithinTables.Name = "theIncludeAppearsWithinTables";
 			theIncludeAppearsWithinTables.Size = new System.Drawing.Size(304, 16);
@@ -419,8 +419,8 @@ namespace ZalveRo
 		private void AddTheIncludeLinksFromAnToTables_CheckedChanged()
 		{
 			theIncludeLinksFromAnToTables.Anchor = theTopLeftRightAnchor;
-			theIncludeLinksFromAnToTables.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeLinksFromAnToTables", true);
 			theIncludeLinksFromAnToTables.CheckState = System.Windows.Forms.CheckState.Checked;
+			theIncludeLinksFromAnToTables.Checked = BBBBAAAB269(appSettingsReader, "WebSendtheIncludeLinksFromAnToTables", true);
 			theIncludeLinksFromAnToTables.Location = new System.Drawing.Point(8, 144);
 			theIncludeLinksFromAnToTables.Name = "theIncludeLinksFromAnToTables";
 			theIncludeLinksFromAnToTables.Size = new System.Drawing.Size(304, 16);

@@ -395,7 +395,7 @@ namespace ZalveRo
 		{
 			#region Evaluate.
 			// Only the five pad commands are mapped onto menu items. Any other value shows a
-			// message box naming the command, and no click is raised.
+			// message box naming the command, raises no click and is not performed.
 			switch (inCommand)
 			{
 				// PerformClick raises the item's Click event as a user click would. For Back and
@@ -406,7 +406,7 @@ namespace ZalveRo
 				case CommandType.ForwardPad: theForwardMenuItem.PerformClick(); break;
 				case CommandType.BackPad: theBackMenuItem.PerformClick(); break;
 				case CommandType.HelpPad: theHelpMenu.PerformClick(); break;
-				default: MessageBox.Show(inCommand.ToString() + " unhandled command type passed into PerformCommand of ShapeMenu"); break;
+				default: MessageBox.Show(inCommand.ToString() + " unhandled command type passed into PerformCommand of ShapeMenu"); return false;
 			}
 			return true;
 			#endregion

@@ -220,9 +220,9 @@ namespace ZalveRo
 
             }
 
-            // Because this clause uses @@IDENTITY, the fill returns the row for the last identity
-            // value generated on this connection, not a set chosen by the caller.
-            newCommandSelect.CommandText = "SELECT " + finalStringList + " FROM " + quotedTableName + " WHERE (" + equalsAssignmentList + ");";
+            // The fill reads the whole table; only the insert reads its new row back through
+            // @@IDENTITY.
+            newCommandSelect.CommandText = "SELECT " + finalStringList + " FROM " + quotedTableName + ";";
             newCommandInsert.CommandText = "INSERT INTO " + quotedTableName + " (" + finalInsertStringList + ") VALUES (" + finalInsertFillerStringList + ");SELECT " + finalStringList + " FROM " + quotedTableName + " WHERE (" + equalsAssignmentList + ");";
             // The parameters for this text are @col for each non-key column, @Original_col for
             // every column, and the key @col. The three loops above add them in that order.

@@ -146,10 +146,10 @@ namespace ZalveRo {
 		private TreeNode theFirstDiagramTreeNode = new TreeNode();
 
 		/// <summary>The relocation target node.</summary>
-		private TreeNode theTargetTreeNode = new TreeNode();
+		private TreeNode theTargetTreeNode = null;
 
 		/// <summary>The arrow node.</summary>
-		private TreeNode theArrowTreeNode = new TreeNode();
+		private TreeNode theArrowTreeNode = null;
 
 		/// <summary>The marked spot node.</summary>
 		private TreeNode theSpotTreeNode = new TreeNode();
@@ -1577,8 +1577,8 @@ namespace ZalveRo {
 				}
 			}
 			OnShowStatusAndProgress(this, false, new EventArgs());
-			// theArrowTreeNode and theTargetTreeNode start as fresh empty nodes, never null, so
-			// these checks enable the fire and relocate items as soon as another node is selected.
+			// theArrowTreeNode and theTargetTreeNode start as null, so the fire and relocate items
+			// are enabled only once an arrow or target has been set and another node is selected.
 			if ((theArrowTreeNode != null) && !theFireArrowToolStripMenuItem.Enabled) {
 				theFireArrowToolStripMenuItem.Enabled = (theArrowTreeNode != theTreeView.SelectedNode);
 			}

@@ -518,6 +518,7 @@ namespace ZalveRo {
 				Field_PreConditions.FillData(DataRecord.PreConditions, inAllowEdit);
 				Field_Rank.FillData(DataRecord.Rank, inAllowEdit);
 				Field_StartsWhen.FillData(DataRecord.StartsWhen, inAllowEdit);
+				Field_ToBe.SetValue(DataRecord.ToBe, inAllowEdit);
 			}
 			// false skips an immediate layout pass after the batch of loads.
 			ResumeLayout(false);
