@@ -312,6 +312,7 @@ public class AutoSendTests : IClassFixture<MainWindowFixture>
 			{
 				form = new ShapeFunctionality(new string[0]);
 				form.TriggerCommand(form, CommandType.LoadPartThenAll, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "", EventArgs.Empty);
+				form.TriggerCommand(form, CommandType.ABBAAABA5020, ABBABBBA3728.Root, 0, 0, 0, 0, 0, "True", EventArgs.Empty);		// item IDs as comments
 				var navigator = (Navigator)Field(form, "theNavigator");
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theWordToggle")).Checked = true;
 				((System.Windows.Forms.CheckBox)Field(Field(navigator, "theFlipper"), "theExcelToggle")).Checked = true;
