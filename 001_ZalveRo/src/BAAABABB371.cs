@@ -1671,11 +1671,11 @@ namespace ZalveRo
         }
 
         /// <summary>
-        /// Returns the index of LookFor at or after FromPos, skipping any match that sits inside a
-        /// longer word or already inside an anchor. A match counts as inside a link when the next "&lt;/a&gt;" comes
+        /// Returns the index of LookFor at or after FromPos, skipping any match that already sits
+        /// inside an anchor. A match counts as inside a link when the next "&lt;/a&gt;" comes
         /// before the next "&lt;a href=". In that case the search starts again just past that
         /// "&lt;/a&gt;". Returns -1 when there is no free match, or when FromPos leaves too little
-        /// text for LookFor to fit.
+        /// text for LookFor to fit. A match inside a longer word is skipped too.
         /// </summary>
         private int LookForWord(int FromPos, string CheckString, string LookFor)
         {
