@@ -102,8 +102,15 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		tree.NewbieNode += (s, node, row, allowEdit, e) => newbie = row.ItemID;
 
 		tree.theTreeView.SelectedNode = Child(tree.GetTopTreeNode(), 12);
+		// A right click on empty space keeps the selection, which expanding and collapsing read.
+		var below = new MouseEventArgs(MouseButtons.Right, 1, 2, tree.theTreeView.ClientSize.Height - 2, 0);
+		Assert.Null(tree.theTreeView.GetNodeAt(below.X, below.Y));
+		typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tree.theTreeView, new object[] { below });
+		Child(tree.GetTopTreeNode(), 12).Collapse();
+		Child(tree.GetTopTreeNode(), 12).Expand();
 
 		Assert.Equal(12, newbie);
+		Assert.Equal(12, tree.GetSelectedTreeNode().Tag);
 		Assert.Equal(NodeTexts("ItemID = 100"), Texts(Child(tree.GetTopTreeNode(), 12)));
 		Assert.Empty(Child(Child(tree.GetTopTreeNode(), 12), 100).Nodes);
 		form.Dispose();
@@ -276,10 +283,21 @@ public class BrowserTests : IClassFixture<SqlServerFixture>
 		navigator.MovePrevious();
 		object back = tree.GetSelectedTreeNode().Tag;
 		navigator.MoveNext();
+		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
+		// Back, then a new path: the step back goes where the new item was chosen from, and the
+		// step forward returns to the new item, not to the one left behind.
+		navigator.MovePrevious();
+		navigator.SelectItem(navigator, 1, EventArgs.Empty);
+		navigator.MovePrevious();
+		object backFromNewPath = tree.GetSelectedTreeNode().Tag;
+		navigator.MoveNext();
+		object forwardOnNewPath = tree.GetSelectedTreeNode().Tag;
+		navigator.MoveNext();
 
 		Assert.Equal(new object[] { 1, 2, 11 }, visited);
 		Assert.Equal(2, back);
-		Assert.Equal(11, tree.GetSelectedTreeNode().Tag);
+		Assert.Equal(new object[] { 2, 1 }, new[] { backFromNewPath, forwardOnNewPath });
+		Assert.Equal(1, tree.GetSelectedTreeNode().Tag);
 		form.Dispose();
 	}
 	// The diagram menu's New > Benefit raises the readable kind; the creator makes it with its

@@ -317,6 +317,10 @@ public class DesignerTests : IClassFixture<SqlServerFixture>
 
 		int reportedStereotype = -1;
 		creator.ABBABBAB2705 += (s, itemID, type, stereotype, parent, name, from, to, fromDiagram, toDiagram, place, x, y, z, edit, e) => reportedStereotype = stereotype;
+		// A reference gets an attribute child, with its own stereotype, for each row of vReferenceAttributes.
+		sql.Execute("INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (410, 12, 469, 0, 'Book'); INSERT INTO tItem (ItemID, ParentItemID, ItemTypeID, StereotypeID, Name) VALUES (411, 410, 332, 0, 'Author'); INSERT INTO tStereotype (ItemID, ItemTypeID, Name) VALUES (410, 332, 'Book')", "ZalveRo");
+		int reference = creator.CreateAndPlace(ABBABBBA3728.Reference, 0, 12, "Smith 2001", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
+		Assert.Equal(Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = " + reference)), reportedStereotype);
 		int id = creator.CreateAndPlace(ABBABBBA3728.AABAABBB3799, 0, 2, "Floor", "", "", 0, 0, 0, 0, false, 0, 0, 0, false);
 
 		Assert.Equal(Convert.ToInt32(Scalar("SELECT StereotypeID FROM tItem WHERE ItemID = " + id)), reportedStereotype);		// the new item's node gets the diagram's stereotype

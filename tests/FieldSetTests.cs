@@ -200,9 +200,20 @@ public class FieldSetTests : IClassFixture<SqlServerFixture>
 		int item = NewPackage("Billing", "Invoices and payments");
 
 		var sheet = Sheet(item);
+		// Enter in the ID box asks for the typed item; text that is no number asks for none.
+		int other = NewPackage("Payments", "");
+		var asked = new System.Collections.Generic.List<int>();
+		sheet.Newbie += (s, id, e) => asked.Add(id);
+		var idBox = sheet.Controls.Find("theItemIDComboBox", true)[0];
+		foreach (string typed in new[] { "", "Billing", other.ToString() })
+		{
+			idBox.Text = typed;
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(idBox, new object[] { new KeyEventArgs(Keys.Enter) });
+		}
 
 		Assert.Equal("Billing", Inner(sheet, "Field_Name", typeof(TextBoxBase)).Text);
 		Assert.Equal("Invoices and payments", Inner(sheet, "Field_Documentation", typeof(TextBoxBase)).Text);
+		Assert.Equal(new[] { other }, asked);
 	}
 
 	// The kind's field set reaches below the scrolling item panel; anchored to its bottom, Mono grew

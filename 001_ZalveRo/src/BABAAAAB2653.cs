@@ -1375,7 +1375,8 @@ namespace ZalveRo
 		
 		/// <summary>
 		/// Creates a reference item, then one reference attribute child for every row of the
-		/// vReferenceAttributes view. Each child takes its stereotype from its view row.
+		/// vReferenceAttributes view. Each child takes its stereotype from its view row; the
+		/// reference's own is put back afterwards for the insert-node event.
 		/// </summary>
 		private int CreateReference(ABBABBBA3728 inItemTypeID, int inParentItemID, string inName, string inDocumentation)
 		{
@@ -1393,6 +1394,7 @@ namespace ZalveRo
 			// If the view has no rows, the reference is created with no children and only the
 			// assert reports it.
 			System.Diagnostics.Trace.Assert(viewSetRows > 0, "theReferenceAttributesView is empty", "This should not happen");
+			int referenceStereotypeID = CurrentStereotypeID;
 			foreach (vReferenceAttributesDataSet.ABAAABAB4537 ReferenceAttributesViewRow in BBABAAAA302.theReferenceAttributesTable)
 			{
 				CurrentStereotypeID = ReferenceAttributesViewRow.BBBAABAA26;
@@ -1400,6 +1402,7 @@ namespace ZalveRo
 				// for exactly this type.
 				this.CreateReferenceAttribute(ABBABBBA3728.AAABBBBB3807, returnValue, "", "");
 			}
+			CurrentStereotypeID = referenceStereotypeID;
 			return returnValue;
 
 		}

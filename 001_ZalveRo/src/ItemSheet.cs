@@ -1269,9 +1269,12 @@ namespace ZalveRo
 			if ((e.KeyCode == System.Windows.Forms.Keys.Enter) || (e.KeyCode == System.Windows.Forms.Keys.Tab) || e.KeyCode == System.Windows.Forms.Keys.Space ) 
 			{
 				int theNewSelectedValue;
-				// The text must parse as an Int32. Otherwise Convert.ToInt32 throws here, before
-				// the flag or the event is touched.
-				theNewSelectedValue = System.Convert.ToInt32(this.theItemIDComboBox.Text.Trim());
+				// Text that is no Int32 (empty, or not a number) is left as it is, and no Newbie
+				// is raised.
+				if (!System.Int32.TryParse(this.theItemIDComboBox.Text.Trim(), out theNewSelectedValue))
+				{
+					return;
+				}
 				// Clearing the text under the flag keeps SelectedValueChanged from converting the
 				// empty text or raising Newbie a second time. Newbie is raised once, below, with
 				// the value read before clearing.

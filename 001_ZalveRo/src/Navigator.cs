@@ -1016,10 +1016,14 @@ namespace ZalveRo {
 				// next
 				theMovePosition++;
 			}
-			// The counter is raised before each compare, so the first row matches position 1, the
+			// Rows InAlternateFuture are off the current path and are not counted. The counter is
+			// raised before each compare, so the first row on the path matches position 1, the
 			// second row position 2, and so on: a step back from the last of 5 rows selects the
 			// fourth.
 			foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
+				if (moveRow.InAlternateFuture) {
+					continue;
+				}
 				NeededForCounting++;
 				if (NeededForCounting == theMovePosition) {
 					itemFound = true;
@@ -1046,9 +1050,9 @@ namespace ZalveRo {
 		}
 
 		public void MoveNext() {
-			// Forward steps are limited by the number of rows in the history, so theMovePosition
-			// never goes past MoveTable.Count.
-			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
+			// Forward steps are limited by the number of rows on the current path, so theMovePosition
+			// never goes past the rows that are not InAlternateFuture.
+			if (theMovePosition < BBABAAAA302.MoveTable.Select("InAlternateFuture = false").Length) {
 				theGoingNext = true;
 				NavigateMoves();
 			}
@@ -1066,7 +1070,8 @@ namespace ZalveRo {
 		/// <summary>
 		/// Adds one visited item to the back/forward history and moves theMovePosition one past it.
 		/// Rows at positions above the current position are kept but marked InAlternateFuture.
-		/// theMovePosition therefore counts the rows up to and including the current visit.
+		/// theMovePosition therefore counts the rows on the current path up to and including the
+		/// current visit.
 		/// </summary>
 		private void RecordMove(vBrowserDataSet.vBrowserRow inBrowserRow) {
 			#region Summary
@@ -1083,13 +1088,16 @@ namespace ZalveRo {
 				return;
 			}
 			// When the position is behind the end of the history, the user went back and is now
-			// taking a new path. Every row past the current position is marked InAlternateFuture
-			// and pointed back at the current row, so those rows are kept in the table and not
-			// deleted.
+			// taking a new path. Every row of the path past the current position is marked
+			// InAlternateFuture and pointed back at the current row, so those rows are kept in the
+			// table and not deleted.
 			if (theMovePosition < BBABAAAA302.MoveTable.Count) {
 				// we have to set everything after NOW to "InAlternateFuture"
 				int Counter = 0;
 				foreach (tMoveDataSet.tMoveRow moveRow in BBABAAAA302.MoveTable) {
+					if (moveRow.InAlternateFuture) {
+						continue;
+					}
 					Counter++;
 					if (Counter > theMovePosition) {
 						moveRow.InAlternateFuture = true;	// InAlternateFuture - Yes

@@ -2113,11 +2113,11 @@ namespace ZalveRo {
 
 		/// <summary>
 		/// A right click selects the node under the mouse first so the context menu acts on it.
-		/// Clicking empty space sets SelectedNode to null.
+		/// Clicking empty space keeps the selected node, which the menu and the tree's events read.
 		/// </summary>
 		private void theTreeView_MouseDown(object sender, MouseEventArgs e) {
 			if (e.Button == MouseButtons.Right) {
-				theTreeView.SelectedNode = theTreeView.GetNodeAt(e.X, e.Y);
+				theTreeView.SelectedNode = theTreeView.GetNodeAt(e.X, e.Y) ?? theTreeView.SelectedNode;
 				PrepareContextMenu();
 			}
 		}
